@@ -1,0 +1,454 @@
+using System;
+using Brabevex.Server.Persistence;
+using PelsaZa.SGE.ControleSv;
+using PelsaZa.SGE.Entidade;
+using PelsaZa.SGE.Controladoria.ApuracaoResultados.Entidade;
+using System.Data;
+
+namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv
+{
+    /// <summary>
+    /// Closes one result period for a set of companies: clears earlier balances and allocations,
+    /// reapplies the allocation rules in force, totals entries per centre and account, and records
+    /// the period as processed for each company.
+    /// </summary>
+    public class ProcessadorPeriodoApuracao: Brabevex.Server.Control.BrabevexControlSv
+    {
+        PeriodoApuracao _periodo = null;
+        Empresas _filtroEmpresas = null;
+
+        private PeriodoApuracao Periodo 
+        {
+            get { return this._periodo; }
+            set { this._periodo = value; }
+        }
+
+        private Empresas FiltroEmpresas 
+        {
+            get { return this._filtroEmpresas; }
+            set { this._filtroEmpresas = value; }
+        }
+
+        /// <summary>
+        /// The company set comes from the consolidation code, so one call can cover several
+        /// companies.
+        /// </summary>
+        public ProcessadorPeriodoApuracao(BrabevexPersistenceBroker brabevexPb, PeriodoApuracao periodo,
+            string consolidacao)
+            : base(brabevexPb)
+        {
+            // Only the period is checked here; the company set is whatever the consolidation
+            // lookup returns.
+            if (periodo == null)
+                throw new ArgumentNullException();
+
+            this.Periodo = periodo;
+            ControleEmpresa controleEmpresa = new ControleEmpresa(brabevexPb);
+            this.FiltroEmpresas = controleEmpresa.ObterFiltroEmpresaComTratamentoConsolidacao(consolidacao);
+        }
+
+        public ProcessadorPeriodoApuracao(BrabevexPersistenceBroker brabevexPb, PeriodoApuracao periodo,
+            Empresas filtroEmpresas)
+            : base(brabevexPb)
+        {
+            // Both arguments are required because every step filters by period and company.
+            if (periodo == null || filtroEmpresas == null)
+                throw new ArgumentNullException();
+
+            this.Periodo = periodo;
+            this.FiltroEmpresas = filtroEmpresas;
+        }
+
+        /// <summary>
+        /// Adds one entry into the balance row keyed by period, centre, account, company and
+        /// allocation class, creating the row when it is missing, then links the entry to the row.
+        /// </summary>
+        private void AtualizarSaldoPeriodo(LancamentoDeApuracao lanc)
+        {
+            SaldoCalculadoNoPeriodo saldo = new SaldoCalculadoNoPeriodo(brabevexPb);
+            saldo.PeriodoSaldo = this.Periodo;
+            saldo.CentroSaldo = lanc.CentroLancamento;
+            saldo.ContaSaldo = lanc.ContaLancamento;
+            saldo.FiltroEmpresa = lanc.FiltroEmpresa;
+            saldo.ClassificacaoRateio = lanc.ClassificacaoRateio;
+
+            if (saldo.Exists())
+            {
+                saldo.Edit();
+            }
+            else
+            {
+                // Keys are set again after CreateNew because creating a new row may reset
+                // properties set before it.
+                saldo.CreateNew();
+                saldo.PeriodoSaldo = this.Periodo;
+                saldo.CentroSaldo = lanc.CentroLancamento;
+                saldo.ContaSaldo = lanc.ContaLancamento;
+                saldo.FiltroEmpresa = lanc.FiltroEmpresa;
+            }
+
+            // Amounts add up, so running this twice for the same entry without clearing balances
+            // first would double them.
+            saldo.SaldoCompetencia += lanc.ValorCompetencia;
+            saldo.SaldoCaixaPrevisto += lanc.ValorCaixaPrevisto;
+            saldo.SaldoCaixaRealizado += lanc.ValorCaixaRealizado;
+            saldo.SaldoOrcado += lanc.ValorOrcado;
+
+            saldo.Update(true);
+
+            // This link is what DesfazerRateiosPeriodo uses to tell entries already totalled from
+            // those not yet totalled.
+            RelacaoLancamentoSaldoApuracao relacao = new RelacaoLancamentoSaldoApuracao(brabevexPb);
+            relacao.Lancamento = lanc;
+            relacao.SaldoCalculado = saldo;
+            relacao.CreateNew();
+            relacao.Update();
+        }
+
+        /// <summary>
+        /// Reverts allocations in the period for each company, keeping only entries that have no
+        /// link to a balance row.
+        /// </summary>
+        private void DesfazerRateiosPeriodo()
+        {
+            this.FiltroEmpresas.LoadSet();
+            foreach (Empresa empresa in this.FiltroEmpresas)
+            {
+                LancamentosDeApuracao lancs = new LancamentosDeApuracao(brabevexPb);
+                lancs.FilterByData(">=", this.Periodo.DataInicio);
+                lancs.FilterByData("<=", this.Periodo.DataFim);
+                // Class "D" marks entries generated by allocation; they are deleted outright.
+                lancs.FilterByClassificacaoRateio("D");
+                lancs.FilterByFiltroEmpresa(empresa.Codigo);
+                RelacoesLancamentosSaldosApuracao relacoes = new RelacoesLancamentosSaldosApuracao(brabevexPb);
+                // The left join with a null balance keeps only entries without a link, so entries
+                // already tied to a balance are left alone.
+                relacoes.FilterBySaldoCalculado((SaldoCalculadoNoPeriodo)null);
+                lancs.BrabevexFilterBy(0, "", 0, LancamentoDeApuracao.AutoId_Name, "=", Brabevex.Server.Persistence.Sql.BRABEVEX_JOIN_TYPE.LEFT,
+                    relacoes, RelacaoLancamentoSaldoApuracao.Lancamento_Name, 0);
+                lancs.LoadSet();
+                foreach (LancamentoDeApuracao lanc in lancs)
+                {
+                    lanc.Delete();
+                }
+
+                LancamentosDeApuracao outros = new LancamentosDeApuracao(brabevexPb);
+                outros.FilterByData(">=", this.Periodo.DataInicio);
+                outros.FilterByData("<=", this.Periodo.DataFim);
+                // Class "O" marks sources that were already allocated; they go back to "N" so they
+                // can be allocated again.
+                outros.FilterByClassificacaoRateio("O");
+                outros.FilterByFiltroEmpresa(empresa.Codigo);
+                outros.BrabevexFilterBy(0, "", 0, LancamentoDeApuracao.AutoId_Name, "=", Brabevex.Server.Persistence.Sql.BRABEVEX_JOIN_TYPE.LEFT,
+                    relacoes, RelacaoLancamentoSaldoApuracao.Lancamento_Name, 0);
+                outros.LoadSet();
+
+                foreach (LancamentoDeApuracao outro in outros)
+                {
+                    outro.Edit();
+                    outro.ClassificacaoRateio = "N";
+                    outro.Update();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Balances are deleted before allocations are reverted, so the links are gone by then and
+        /// every "D" and "O" entry in the period qualifies for the revert.
+        /// </summary>
+        public void Desprocessar()
+        {
+            this.FiltroEmpresas.LoadSet();
+            // With no companies the balance deletion is skipped, but the revert and the
+            // processed-record removal still run and also find nothing.
+            if (this.FiltroEmpresas.HasObjects)
+            {
+                foreach (Empresa empresa in this.FiltroEmpresas)
+                {
+                    SaldosCalculadosNosPeriodos saldos = new SaldosCalculadosNosPeriodos(brabevexPb);
+                    saldos.FilterByFiltroEmpresa(empresa.Codigo);
+                    saldos.FilterByPeriodoSaldo(this.Periodo);
+                    saldos.DeleteSet(false, true, true);
+                }
+            }
+            DesfazerRateiosPeriodo();
+            RemoverInformacaoProcessamento();
+        }
+
+        /// <summary>
+        /// Splits one source entry across its destinations by percentage, then marks the source "O"
+        /// so it is not split again.
+        /// </summary>
+        private void EfetuarLancamentoRateio(LancamentoDeApuracao aRatear, DestinosRateios destinosRateio)
+        {
+            decimal porcentagemTotalRateada = 0;
+            decimal vlCompetenciaTotalRateado = 0;
+            decimal cxPrevistoTotalRateado = 0;
+            decimal cxRealizadoTotalRateado = 0;
+            decimal vlOrcadoTotalRateado = 0;
+            int cont = 0;
+
+            // A null destination list fails in the foreach below; an empty one creates no entries
+            // but still marks the source "O".
+            if (destinosRateio != null && destinosRateio.HasObjects)
+                destinosRateio.MoveFirst();
+
+            foreach (DestinoRateio destino in destinosRateio)
+            {
+                cont++;
+
+                // The last destination gets the remainder so that the parts add up exactly to the
+                // source; with 3 destinations of 33.33% on 100.00, the first two get 33.33 each
+                // and the last gets 33.34 and a rate of 0.3334. When the source centre is for
+                // third parties, every destination is computed by percentage and the remainder is
+                // not absorbed.
+                if (cont != destinosRateio.ObjectsCount || aRatear.CentroLancamento.Terceiros)
+                {
+                    // The rate is rounded to 4 places and each amount to 2, which is why the
+                    // remainder on the last destination is needed.
+                    decimal porc = Math.Round(destino.PorcentagemRateada, 4);
+                    decimal vlCompetencia = System.Math.Round(aRatear.ValorCompetencia * porc, 2);
+                    decimal cxPrevisto = System.Math.Round(aRatear.ValorCaixaPrevisto * porc, 2);
+                    decimal cxRealizado = System.Math.Round(aRatear.ValorCaixaRealizado * porc, 2);
+                    decimal vlOrcado = System.Math.Round(aRatear.ValorOrcado * porc, 2);
+
+                    EfetuarLancamentoRateio(aRatear.Data, destino.GetSProperty(DestinoRateio.CentroDestino_Name),
+                        destino.GetSProperty(DestinoRateio.ContaDestino_Name), aRatear.IdObjeto, vlCompetencia, cxPrevisto,
+                        cxRealizado, vlOrcado, aRatear.Historico, aRatear.PorcentagemDoTotal, porc,
+                        aRatear.CDComplementar, "D", aRatear.FiltroEmpresa, aRatear.NamespaceObjeto, aRatear.NomeFormulario);
+
+                    porcentagemTotalRateada += porc;
+                    vlCompetenciaTotalRateado += vlCompetencia;
+                    cxPrevistoTotalRateado += cxPrevisto;
+                    cxRealizadoTotalRateado += cxRealizado;
+                    vlOrcadoTotalRateado += vlOrcado;
+                }
+                else
+                {
+                    EfetuarLancamentoRateio(aRatear.Data, destino.GetSProperty(DestinoRateio.CentroDestino_Name),
+                        destino.GetSProperty(DestinoRateio.ContaDestino_Name), aRatear.IdObjeto,
+                        aRatear.ValorCompetencia - vlCompetenciaTotalRateado,
+                        aRatear.ValorCaixaPrevisto - cxPrevistoTotalRateado,
+                        aRatear.ValorCaixaRealizado - cxRealizadoTotalRateado,
+                        aRatear.ValorOrcado - vlOrcadoTotalRateado, aRatear.Historico, aRatear.PorcentagemDoTotal,
+                        1 - porcentagemTotalRateada, aRatear.CDComplementar, "D", aRatear.FiltroEmpresa,
+                        aRatear.NamespaceObjeto, aRatear.NomeFormulario);
+                }
+            }
+
+            aRatear.Edit();
+            aRatear.ClassificacaoRateio = "O";
+            aRatear.Update();
+        }
+
+        /// <summary>
+        /// Creates one generated entry, class "D" when called from the split above, carrying the
+        /// origin object, form and company of the source.
+        /// </summary>
+        private void EfetuarLancamentoRateio(DateTime dataLancamento, object idCentro, object idConta, long idObjeto,
+            decimal vlCompetencia, decimal cxPrevisto, decimal cxRealizado, decimal vlOrcado, string historico,
+            decimal porcentagem, decimal porcRateada, string cdComplementar, string classificacaoRateio, 
+            string filtroEmpresa, string namespaceObjetoOrigem, string nomeFormularioOrigem)
+        {
+            LancamentoDeApuracao lancamento = new LancamentoDeApuracao(brabevexPb);
+            lancamento.SetSProperty(LancamentoDeApuracao.ContaLancamento_Name, idConta);
+            lancamento.SetSProperty(LancamentoDeApuracao.CentroLancamento_Name, idCentro);
+            lancamento.ClassificacaoRateio = classificacaoRateio;
+            lancamento.Data = dataLancamento;
+            lancamento.FiltroEmpresa = filtroEmpresa;
+            lancamento.IdObjeto = idObjeto;
+            lancamento.NamespaceObjeto = namespaceObjetoOrigem;
+            lancamento.NomeFormulario = nomeFormularioOrigem;
+            // Keys and origin fields are set before CreateNew and the values after it; the amounts
+            // are added onto whatever CreateNew starts them at.
+            lancamento.CreateNew();
+            lancamento.CDComplementar = cdComplementar;
+            lancamento.Historico = historico;
+            lancamento.Manual = false;
+            lancamento.PorcentagemDoTotal = System.Math.Round(porcentagem,2);
+            lancamento.PorcentagemRateada = porcRateada;
+            lancamento.ValorCompetencia += System.Math.Round(vlCompetencia,2);
+            lancamento.ValorCaixaPrevisto += System.Math.Round(cxPrevisto, 2);
+            lancamento.ValorCaixaRealizado += System.Math.Round(cxRealizado, 2);
+            lancamento.ValorOrcado += System.Math.Round(vlOrcado, 2);
+            lancamento.Update();
+        }
+
+        /// <summary>
+        /// Rules whose validity overlaps the period in any way, only for the companies in the
+        /// filter.
+        /// </summary>
+        private OrigensRateios ObterRateiosValidosPeriodo()
+        {
+            OrigensRateios rateios = new OrigensRateios(brabevexPb);
+            rateios.FilterByDataInicialVigencia("<=", this.Periodo.DataFim);
+            rateios.FilterByDataFinalVigencia(">=", this.Periodo.DataInicio);
+            rateios.BrabevexFilterBy(0, "", 0, OrigemRateio.EmpresaOrigem_Name, "=", Brabevex.Server.Persistence.Sql.BRABEVEX_JOIN_TYPE.INNER,
+                this.FiltroEmpresas, Empresa.Codigo_Name, 0);
+            rateios.LoadSet();
+
+            return rateios;
+        }
+
+        /// <summary>
+        /// The order matters: clear, reallocate, total, then record. Totalling before allocation
+        /// would leave the generated entries out of the balances.
+        /// </summary>
+        public void ProcessarPeriodo()
+        {
+            this.Desprocessar();
+            this.RealizarRateiosPeriodo();
+
+            LancamentosDeApuracao lancamentos = new LancamentosDeApuracao(brabevexPb);
+            // The two date conditions are grouped in brackets (the 1 opens, the final 1 closes) so
+            // they combine with the company join as a single range.
+            lancamentos.FilterByData(0, "", 1, ">=", this.Periodo.DataInicio, 0);
+            lancamentos.FilterByData(0, "AND", 0, "<=", this.Periodo.DataFim, 1);
+            lancamentos.BrabevexFilterBy(0, "", 0, LancamentoDeApuracao.FiltroEmpresa_Name, "=", Brabevex.Server.Persistence.Sql.BRABEVEX_JOIN_TYPE.INNER, this.FiltroEmpresas,
+                Empresa.Codigo_Name, 0);
+            lancamentos.LoadSet();
+
+            foreach (LancamentoDeApuracao lanc in lancamentos)
+            {
+                    this.AtualizarSaldoPeriodo(lanc);
+            }
+
+            ControleImportacao ci = new ControleImportacao(brabevexPb);
+            this.FiltroEmpresas.LoadSet();
+            foreach (Empresa empresa in this.FiltroEmpresas)
+            {
+                ci.AdicionarProcessamento(this.Periodo, empresa);
+            }
+        }
+
+        /// <summary>
+        /// Runs the revert again, although Desprocessar has already done it when called from
+        /// ProcessarPeriodo.
+        /// </summary>
+        private void RealizarRateiosPeriodo()
+        {
+            DesfazerRateiosPeriodo();
+
+            OrigensRateios origens = this.ObterRateiosValidosPeriodo();
+
+            if (origens.HasObjects)
+            {
+                DestinosRateios destinos = new DestinosRateios(brabevexPb);
+                LancamentosDeApuracao lancamentos = new LancamentosDeApuracao(brabevexPb);
+                foreach (OrigemRateio origem in origens)
+                {
+                    // The collections are reused across rules, so their filters must be cleared
+                    // each time or conditions would pile up.
+                    destinos.Clear();
+                    destinos.FilterByOrigem(origem);
+                    destinos.LoadSet();
+
+                    lancamentos.Clear();
+                    // Entries must fall inside both the rule's validity and the period.
+                    lancamentos.FilterByData(">=", origem.DataInicialVigencia);
+                    lancamentos.FilterByData("<=", origem.DataFinalVigencia);
+                    lancamentos.FilterByData(">=", this.Periodo.DataInicio);
+                    lancamentos.FilterByData("<=", this.Periodo.DataFim);
+                    lancamentos.FilterByCentroLancamento(origem.CentroOrigem);
+                    lancamentos.FilterByContaLancamento(origem.ContaOrigem);
+                    // Only entries not yet allocated ("N") are split; this prevents the outputs of
+                    // one rule being split again by another rule in the same pass.
+                    lancamentos.FilterByClassificacaoRateio("N");
+                    lancamentos.BrabevexFilterBy(0, "", 0, LancamentoDeApuracao.FiltroEmpresa_Name, "=", Brabevex.Server.Persistence.Sql.BRABEVEX_JOIN_TYPE.INNER,
+                        this.FiltroEmpresas, Empresa.Codigo_Name, 0);
+                    lancamentos.LoadSet();
+
+                    foreach (LancamentoDeApuracao lanc in lancamentos)
+                    {
+                        this.EfetuarLancamentoRateio(lanc, destinos);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Deletes the processed record of the period for each company in the filter.
+        /// </summary>
+        private void RemoverInformacaoProcessamento()
+        {
+            this.FiltroEmpresas.LoadSet();
+            foreach (Empresa empresa in this.FiltroEmpresas)
+            {
+                PeriodosProcessadosApuracao processados = new PeriodosProcessadosApuracao(brabevexPb);
+                processados.FilterByPeriodoProcessadoEmpresa(this.Periodo);
+                processados.FilterByEmpresaProcessada(empresa);
+                processados.DeleteSet(false, false, false);
+            }
+        }
+
+        /// <summary>
+        /// Lists the periods already processed for the current company, optionally filtered by
+        /// description and date range, ordered by start date.
+        /// </summary>
+        public static DataSet ObterDataSetPeriodosApuracao(BrabevexPersistenceBroker brabevexPb, DateTime dataInicio, DateTime dataFim, string descricao, int idMoeda)
+        {
+            DataSet retorno = new DataSet();
+            DataTable periodos = new DataTable("Periodos");
+            periodos.Columns.Add("AutoId", Type.GetType("System.Int32"));
+            periodos.Columns.Add("DataInicio", typeof(DateTime));
+            periodos.Columns.Add("DataFim", typeof(DateTime));
+            periodos.Columns.Add("Descricao", Type.GetType("System.String"));
+            periodos.Columns.Add("ChaveAcesso", Type.GetType("System.String"));
+
+            PeriodosApuracao periodosApuracao = new PeriodosApuracao(brabevexPb);
+
+            // An empty description means no description filter; a null one throws here.
+            if (!descricao.Equals(""))
+            {
+                periodosApuracao.FilterByDescricao(descricao);
+            }
+            // DateTime.MinValue stands for no bound on that side.
+            if (dataInicio > DateTime.MinValue)
+                periodosApuracao.FilterByDataInicio(">=", dataInicio);
+            if (dataFim > DateTime.MinValue)
+                periodosApuracao.FilterByDataFim("<=", dataFim);
+            PeriodosProcessadosApuracao processados = new PeriodosProcessadosApuracao(brabevexPb);
+            processados.FilterByEmpresaProcessada((Empresa)(new ControleEmpresa(brabevexPb).EmpresaCorrente));
+            periodosApuracao.BrabevexFilterBy(0, "", 0, PeriodoApuracao.AutoId_Name, "=", Brabevex.Server.Persistence.Sql.BRABEVEX_JOIN_TYPE.INNER, 
+                processados, PeriodoProcessadoApuracao.PeriodoProcessadoEmpresa_Name, 0);
+            periodosApuracao.SortByDataInicio(true, 1);
+            periodosApuracao.LoadSet();
+
+            foreach (PeriodoApuracao periodo in periodosApuracao)
+            {
+                DataRow dr = periodos.NewRow();
+                dr["AutoId"] = periodo.AutoId;
+                // The date columns are typed DateTime but get the short-date string, so the value
+                // is parsed back according to the current culture.
+                dr["DataInicio"] = periodo.DataInicio.ToShortDateString();
+                dr["DataFim"] = periodo.DataFim.ToShortDateString();
+                dr["Descricao"] = periodo.Descricao;
+                dr["ChaveAcesso"] = periodo.EKey;
+                periodos.Rows.Add(dr);
+            }
+
+            retorno.Tables.Add(periodos);
+            return retorno;
+        }
+
+        /// <summary>
+        /// Unprocesses every period ending on or after the given date, so balances affected by a
+        /// change on that date are cleared.
+        /// </summary>
+        public static void DesprocessarPeriodosAfetados(BrabevexPersistenceBroker brabevexPb, DateTime data, Empresas filtroEmpresas)
+        {
+            PeriodosApuracao peridosAfetados = new PeriodosApuracao(brabevexPb);
+            peridosAfetados.FilterByDataFim(">= ", data);
+            peridosAfetados.LoadSet();
+
+            foreach (PeriodoApuracao periodo in peridosAfetados)
+            {
+                PeriodoApuracao periodoParaApagar = new PeriodoApuracao(brabevexPb);
+                periodoParaApagar.Load(periodo.AutoId);
+                ProcessadorPeriodoApuracao processador = new ProcessadorPeriodoApuracao(brabevexPb, 
+                    periodoParaApagar, filtroEmpresas);
+                processador.Desprocessar();
+            }
+        }
+    }
+}

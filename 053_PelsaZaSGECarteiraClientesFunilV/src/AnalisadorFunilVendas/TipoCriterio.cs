@@ -1,0 +1,20 @@
+using Brabevex.Server.Persistence;
+using Brabevex.Server.BrabevexReportService;
+using PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade;
+using PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv;
+using PelsaZa.SGE.Entidade;
+using PelsaZa.SGE.ControleSv;
+using PelsaZa.SGE.CarteiraClientes.CarteiraClientesSv;
+
+namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.AnalisadorFunilVendas
+{
+    /// <summary>
+    /// Criteria for grouping the funnel analysis; DEFAULT sits last, so adding members before it
+    /// shifts its numeric value.
+    /// </summary>
+    public enum TipoCriterio
+    {
+        ATENDENTE, CORRETOR, CANAL, MIDIA, DEFAULT
+    }
+
+}

@@ -1,0 +1,52 @@
+using System;
+using Brabevex.Server.Sql;
+using Brabevex.Server.Reports;
+using Brabevex.Server.Entity;
+using Brabevex.Server.Business;
+using Brabevex.Server.Persistence;
+using Brabevex.Server.Persistence.BrabevexPersistentCollection;
+using PelsaZa.SGE.Entidade;
+using PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade;
+using PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.AnalisadorFunilVendas;
+using Brabevex.Server.Persistence.Filter;
+using Brabevex.Server.Persistence.Sort;
+using Brabevex.Server.Business.Environment.Parameters;
+using Brabevex.Server.Business.Environment.Security;
+
+namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.Relatorios.FunilVendas
+{
+    /// <summary>
+    /// Holds one funnel record with the date it entered a stage, the stage code and the grouping
+    /// code it is reported under.
+    /// </summary>
+    internal class ItemDadoRelatorioFunilVenda
+    {
+        private FunilVendaEmpreendimento _funil;
+        private DateTime _dataRegistro;
+        private string _codigoFaseRegistro;
+        private string _codigoAgrupamento;
+
+        public FunilVendaEmpreendimento Funil
+        {
+            get { return _funil; }
+            set { _funil = value; }
+        }
+
+        public DateTime DataRegistro
+        {
+            get { return _dataRegistro; }
+            set { _dataRegistro = value; }
+        }
+        
+        public String CodigoFaseRegistro
+        {
+            get { return _codigoFaseRegistro; }
+            set { _codigoFaseRegistro = value; }
+        }
+        public String CodigoAgrupamento
+        {
+            get { return _codigoAgrupamento; }
+            set { _codigoAgrupamento = value; }
+        }
+    }
+}

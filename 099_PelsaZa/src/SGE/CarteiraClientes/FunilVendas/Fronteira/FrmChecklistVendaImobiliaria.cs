@@ -1,0 +1,333 @@
+namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
+  using System.ComponentModel;
+  using System.Drawing;
+  using System.Resources;
+  using System.Windows.Forms;
+  using Brabevex;
+  using Brabevex.Client;
+  using Brabevex.Client.Attributes;
+  using Brabevex.Client.Component.Adapters;
+  using Brabevex.Client.Component.Atomics;
+  using Brabevex.Client.Component.Atomics.Styles;
+  using Brabevex.Client.Component.Compounds;
+  using Brabevex.Client.Component.Implements;
+  using Brabevex.Client.Component.Structures;
+  using Brabevex.Client.Component.Compounds.Forms;
+  using Brabevex.Client.Context;
+  using Brabevex.Client.Data;
+  using Brabevex.Client.Exception;
+  using Brabevex.Client.Manager;
+  using Brabevex.Client.Messenger.Events;
+  using Brabevex.Client.Messenger.Messages;
+  using Brabevex.Client.Presentation;
+  using Brabevex.Client.Presentation.Abstracts;
+  using Brabevex.Client.Presentation.Forms;
+  using Brabevex.Client.Presentation.Util;
+  using Brabevex.Client.Presentation.Widgets;
+  using Brabevex.Client.Query;
+  using Brabevex.Client.Rules;
+  using Brabevex.Client.Rules.Validation;
+  using Brabevex.Client.Utils.Serializers;
+  using Brabevex.Client.Utils;
+
+  public partial class FrmChecklistVendaImobiliaria : FrmBrabevexDataEntry, IFrmBrabevexDataEntry, IFrmBrabevexNet {
+
+    /// <summary>
+    /// Data-side components, one per checklist field. The dates, numbers, texts, flags and lookups
+    /// of every tab are kept here, apart from the on-screen controls declared further down.
+    /// </summary>
+    private BrabevexAutoNum componAutoId;
+    private BrabevexUserObject componProposta;
+    private BrabevexDate componDataRegistro;
+    /// <summary>
+    /// The registration time is held as a number, separate from its date field.
+    /// </summary>
+    private BrabevexNum componHoraRegistro;
+    private BrabevexDate componDataPrevisaoEntrega;
+    private BrabevexUserObject componCheckListProcessoVenda;
+    private BrabevexText componSumarioRelato;
+    private BrabevexText componInsercaoRelato;
+    private BrabevexDate componDataEnvioContratoBanco;
+    private BrabevexText componNumeroProtocoloBanco;
+    private BrabevexDate componDataEnvioContratoCliente;
+    private BrabevexText componNumeroARCliente;
+    private BrabevexDate componDataRegistroContratoCartor;
+    private BrabevexUserObject componResponsavelRegistroContrato;
+    private BrabevexUserObject componCartorio;
+    private BrabevexDate componDataAutorizacaoEnvio;
+    private BrabevexDate componDataEntradaCartorio;
+    private BrabevexDate componDataPrevistaEntregaCartorio;
+    private BrabevexText componNumeroProtocoloCartorio;
+    private BrabevexDate componDataPagamentoTaxasCartorio;
+    private BrabevexNum componValorTaxasCartorio;
+    private BrabevexText componRelatoPendenciaCartorio;
+    private BrabevexDate componDataSolicitacaoGuiaITBI;
+    private BrabevexDate componDataRetornoPrefeitura;
+    private BrabevexDate componDataPagamentoGuiaITBI;
+    private BrabevexNum componValorGuiaITBI;
+    private BrabevexNum componValorPreCalculoRegistro;
+    private BrabevexDate componDataAssinatura;
+    private BrabevexUserObject componRepresentanteAssinatura;
+    private BrabevexBoolean componDemandaMinima;
+    private BrabevexText componNumeroContratoBanco;
+    private BrabevexDate componDataEmissaoContratoBanco;
+    /// <summary>
+    /// Columns of the draft-signing schedule grid, declared just before the grid itself. The
+    /// form-signing grid below repeats the same eight columns, so a column added to one grid has no
+    /// counterpart in the other unless it is added there too.
+    /// </summary>
+    private BrabevexAutoNumColumn componDgAgendamentoMinutaAutoId;
+    private BrabevexDateColumn componDgAgendamentoMinutaDataAgendamento;
+    private BrabevexNumColumn componDgAgendamentoMinutaHoraAgendamento;
+    private BrabevexBooleanColumn componDgAgendamentoMinutaAgendamentoConfirmado;
+    private BrabevexBooleanColumn componDgAgendamentoMinutaVisitaConfirmada;
+    private BrabevexUserObjectColumn componDgAgendamentoMinutaCorretor;
+    private BrabevexUserObjectColumn componDgAgendamentoMinutaFunilVenda;
+    private BrabevexAppObjectColumn componDgAgendamentoMinutaTipoAgendamento;
+    private BrabevexGrid componDgAgendamentoMinuta;
+    /// <summary>
+    /// Same column layout as the draft-signing schedule grid: id, date, hour, two confirmation
+    /// flags, broker, sales funnel and schedule type.
+    /// </summary>
+    private BrabevexAutoNumColumn componDgAssinaturaFormularioAutoId;
+    private BrabevexDateColumn componDgAssinaturaFormularioDataAgendamento;
+    private BrabevexNumColumn componDgAssinaturaFormularioHoraAgendamento;
+    private BrabevexBooleanColumn componDgAssinaturaFormularioAgendamentoConfirmado;
+    private BrabevexBooleanColumn componDgAssinaturaFormularioVisitaConfirmada;
+    private BrabevexUserObjectColumn componDgAssinaturaFormularioCorretor;
+    private BrabevexUserObjectColumn componDgAssinaturaFormularioFunilVenda;
+    private BrabevexAppObjectColumn componDgAssinaturaFormularioTipoAgendamento;
+    private BrabevexGrid componDgAssinaturaFormulario;
+    private BrabevexDate componDataConsultaFinanceira;
+    private BrabevexUserObject componResponsavelConsultaFinanceira;
+    private BrabevexAppObject componResultadoConsultaFinanceira;
+    private BrabevexUserObject componResponsavelLiberacaoAlcada;
+    private BrabevexAppObject componPassivelRenegociacao;
+    private BrabevexDate componDataRenegociacao;
+    private BrabevexUserObject componResponsavelRenegociacao;
+    private BrabevexBoolean componContratoAditivado;
+    private BrabevexBoolean componDistratar;
+    private BrabevexBoolean componEncaminharNovaAnalise;
+    private BrabevexDate componDataEnvioCEHOP;
+    private BrabevexDate componDataLiberacaoCEHOP;
+    private BrabevexDate componDataRegistroPortalCEF;
+    private BrabevexDate componDataAnaliseDefinitiva;
+    private BrabevexAppObject componResultadoAnaliseDefinitiva;
+    private BrabevexUserObject componResponsavelAnaliseDefinitiva;
+    private BrabevexDate componDataAssinaturaFormulario;
+    private BrabevexNum componHoraAssinaturaFormulario;
+    private BrabevexBoolean componUtilizaFGTS;
+    private BrabevexBoolean componDocumentacaoDisponivelFGTS;
+    private BrabevexDate componDataDebitoFGTS;
+    private BrabevexDate componDataRessarcimentosFGTS;
+    private BrabevexUserObject componResponsavelConferencia;
+    private BrabevexDate componDataConferencia;
+    private BrabevexText componDocumentacaoConferida;
+    /// <summary>
+    /// Null before the constructor runs and again after Dispose. In between it holds the entry form
+    /// that owns the data components declared above.
+    /// </summary>
+    private BrabevexEntryForm componBrabevexFrm = null;
+    private IContainer components = null;
+
+    /// <summary>
+    /// Root panel holding every visible control. Lookup fields come as a label, a text box, a
+    /// search button and a second label with the PF suffix.
+    /// </summary>
+    private Panel cpoBrabevexRoot;
+    private Label lblProposta;
+    private TextBox cpoProposta;
+    private Button btnProposta;
+    private Label lblPropostaPF;
+    private Label lblDataRegistro;
+    private TextBox cpoDataRegistro;
+    private Label lblHoraRegistro;
+    private TextBox cpoHoraRegistro;
+    private TabControl cpoTabsDados;
+    private TabPage cpoTabCheckListVendas;
+    private Label lblDataPrevisaoEntrega;
+    private TextBox cpoDataPrevisaoEntrega;
+    private Label lblCheckListProcessoVenda;
+    private TextBox cpoCheckListProcessoVenda;
+    private Button btnCheckListProcessoVenda;
+    private Label lblCheckListProcessoVendaPF;
+    private TabPage cpoTabRelato;
+    private Label lblSumarioRelato;
+    private TextBox cpoSumarioRelato;
+    private Label lblInsercaoRelato;
+    private TextBox cpoInsercaoRelato;
+    private TabPage cpoTabEnvioContrato;
+    private Label lblDataEnvioContratoBanco;
+    private TextBox cpoDataEnvioContratoBanco;
+    private Label lblNumeroProtocoloBanco;
+    private TextBox cpoNumeroProtocoloBanco;
+    private Label lblDataEnvioContratoCliente;
+    private TextBox cpoDataEnvioContratoCliente;
+    private Label lblNumeroARCliente;
+    private TextBox cpoNumeroARCliente;
+    private TabPage cpoTabRegistroContrato;
+    private Label lblDataRegistroContratoCartor;
+    private TextBox cpoDataRegistroContratoCartor;
+    private Label lblResponsavelRegistroContrato;
+    private TextBox cpoResponsavelRegistroContrato;
+    private Button btnResponsavelRegistroContrato;
+    private Label lblResponsavelRegistroContratoPF;
+    private Label lblCartorio;
+    private TextBox cpoCartorio;
+    private Button btnCartorio;
+    private Label lblCartorioPF;
+    private Label lblDataAutorizacaoEnvio;
+    private TextBox cpoDataAutorizacaoEnvio;
+    private TabPage cpoTabCartorio;
+    private Label lblDataEntradaCartorio;
+    private TextBox cpoDataEntradaCartorio;
+    private Label lblDataPrevistaEntregaCartorio;
+    private TextBox cpoDataPrevistaEntregaCartorio;
+    private Label lblNumeroProtocoloCartorio;
+    private TextBox cpoNumeroProtocoloCartorio;
+    private Label lblDataPagamentoTaxasCartorio;
+    private TextBox cpoDataPagamentoTaxasCartorio;
+    private Label lblValorTaxasCartorio;
+    private TextBox cpoValorTaxasCartorio;
+    private Label lblRelatoPendenciaCartorio;
+    private TextBox cpoRelatoPendenciaCartorio;
+    private TabPage cpoTabPrefeitura;
+    private Label lblDataSolicitacaoGuiaITBI;
+    private TextBox cpoDataSolicitacaoGuiaITBI;
+    private Label lblDataRetornoPrefeitura;
+    private TextBox cpoDataRetornoPrefeitura;
+    private Label lblDataPagamentoGuiaITBI;
+    private TextBox cpoDataPagamentoGuiaITBI;
+    private Label lblValorGuiaITBI;
+    private TextBox cpoValorGuiaITBI;
+    private Label lblValorPreCalculoRegistro;
+    private TextBox cpoValorPreCalculoRegistro;
+    private TabPage cpoTabAssinaturaMinuta;
+    private Label lblDataAssinatura;
+    private TextBox cpoDataAssinatura;
+    private Label lblRepresentanteAssinatura;
+    private TextBox cpoRepresentanteAssinatura;
+    private Button btnRepresentanteAssinatura;
+    private Label lblRepresentanteAssinaturaPF;
+    private CheckBox cpoDemandaMinima;
+    private Label lblNumeroContratoBanco;
+    private TextBox cpoNumeroContratoBanco;
+    private Label lblDataEmissaoContratoBanco;
+    private TextBox cpoDataEmissaoContratoBanco;
+    private TabPage cpoTabAgendamentos;
+    /// <summary>
+    /// Each schedule grid is shown as a link label above a list view, one pair per grid.
+    /// </summary>
+    private LinkLabel lblAgendamentoMinuta;
+    private ListView dgAgendamentoMinuta;
+    private LinkLabel lblAssinaturaFormulario;
+    private ListView dgAssinaturaFormulario;
+    private TabPage cpoTabLiberacaoFinanceira;
+    private Label lblDataConsultaFinanceira;
+    private TextBox cpoDataConsultaFinanceira;
+    private Label lblResponsavelConsultaFinanceira;
+    private TextBox cpoResponsavelConsultaFinanceira;
+    private Button btnResponsavelConsultaFinanceira;
+    private Label lblResponsavelConsultaFinanceiraPF;
+    private Label lblResultadoConsultaFinanceira;
+    private ComboBox cpoResultadoConsultaFinanceira;
+    private Label lblResponsavelLiberacaoAlcada;
+    private TextBox cpoResponsavelLiberacaoAlcada;
+    private Button btnResponsavelLiberacaoAlcada;
+    private Label lblResponsavelLiberacaoAlcadaPF;
+    private Label lblPassivelRenegociacao;
+    private ComboBox cpoPassivelRenegociacao;
+    private Label lblDataRenegociacao;
+    private TextBox cpoDataRenegociacao;
+    private Label lblResponsavelRenegociacao;
+    private TextBox cpoResponsavelRenegociacao;
+    private Button btnResponsavelRenegociacao;
+    private Label lblResponsavelRenegociacaoPF;
+    private CheckBox cpoContratoAditivado;
+    private CheckBox cpoDistratar;
+    private CheckBox cpoEncaminharNovaAnalise;
+    /// <summary>
+    /// This tab's name is cased differently from the CEHOP field names it contains, so searches by
+    /// name need to match both spellings.
+    /// </summary>
+    private TabPage cpoTabCEHOp;
+    private Label lblDataEnvioCEHOP;
+    private TextBox cpoDataEnvioCEHOP;
+    private Label lblDataLiberacaoCEHOP;
+    private TextBox cpoDataLiberacaoCEHOP;
+    private TabPage cpoTabPortalCEF;
+    private Label lblDataRegistroPortalCEF;
+    private TextBox cpoDataRegistroPortalCEF;
+    private Label lblDataAnaliseDefinitiva;
+    private TextBox cpoDataAnaliseDefinitiva;
+    private Label lblResultadoAnaliseDefinitiva;
+    private ComboBox cpoResultadoAnaliseDefinitiva;
+    private Label lblResponsavelAnaliseDefinitiva;
+    private TextBox cpoResponsavelAnaliseDefinitiva;    
+    private Button btnResponsavelAnaliseDefinitiva;
+    private Label lblResponsavelAnaliseDefinitivaPF;
+    private TabPage cpoTabAssinaturaFormulario;
+    private Label lblDataAssinaturaFormulario;
+    private TextBox cpoDataAssinaturaFormulario;
+    private Label lblHoraAssinaturaFormulario;
+    private TextBox cpoHoraAssinaturaFormulario;
+    private TabPage cpoTabAnaliseFGTS;
+    private CheckBox cpoUtilizaFGTS;
+    private CheckBox cpoDocumentacaoDisponivelFGTS;
+    private Label lblDataDebitoFGTS;
+    private TextBox cpoDataDebitoFGTS;
+    private Label lblDataRessarcimentosFGTS;
+    private TextBox cpoDataRessarcimentosFGTS;
+    private TabPage cpoTabConferenciaDocumentacao;
+    private Label lblResponsavelConferencia;
+    private TextBox cpoResponsavelConferencia;
+    private Button btnResponsavelConferencia;
+    private Label lblResponsavelConferenciaPF;
+    private Label lblDataConferencia;
+    private TextBox cpoDataConferencia;
+    private Label lblDocumentacaoConferida;
+    private TextBox cpoDocumentacaoConferida;
+
+    // Provê acesso ao Resource Manager, caso exista um Resource associado a este Form
+    ResourceManager resources = new ResourceManager(typeof(FrmChecklistVendaImobiliaria));
+
+    // Versão do Formulário
+    private string FORM_VERSION = "aeb00cfb-a1d2-495b-9205-b4800e94eb45";
+
+    /// <summary>
+    /// The entry form is created from the same thread context before InitializeComponent runs, so
+    /// it is already non-null for every later step of the constructor, including the handler setup
+    /// at the end.
+    /// </summary>
+    public FrmChecklistVendaImobiliaria(BrabevexThreadContext thread) : base(thread) {
+      componBrabevexFrm = new BrabevexEntryForm(Thread);
+      InitializeComponent();
+      	// Runs after InitializeComponent, so the width and height supplied by the thread's
+      	// presentation settings override whatever size the layout code assigned. Moving this line
+      	// above InitializeComponent would let the layout size win.
+      	Size = new Size(thread.Presentation.FormWidth, thread.Presentation.FormHeight);
+      // The skin is applied only once the form is sized and every control exists, so it reaches
+      // all of them.
+      thread.Presentation.SetSkin(this);
+
+      // Handlers are wired last, after the controls, size and skin are in place. Events raised
+      // during layout or skinning therefore never reach them.
+      ConfigureComponentHandler();
+    }
+
+    /// <summary>
+    /// Releases the entry form exactly once. Setting the field to null makes a repeated Dispose
+    /// call skip it, and the base class is still disposed on every call.
+    /// </summary>
+    public override void Dispose() {
+      if (componBrabevexFrm != null) {
+        componBrabevexFrm.Dispose();
+        componBrabevexFrm = null;
+      }
+      
+      // Passing true asks the base class to release its managed resources as well.
+      base.Dispose(true);
+    }
+    
+}
+}

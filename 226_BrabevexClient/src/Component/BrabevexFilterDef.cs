@@ -1,0 +1,56 @@
+namespace Brabevex.Client.Component
+{
+	/// <summary>
+	/// One filter condition: a control name, a logical operator, a comparison operator and a value
+	/// whose meaning depends on VlType.
+	/// </summary>
+	public struct BrabevexFilterDef
+	{
+		public enum VALUE_TYPE {CONTROL = 1, CONSTANT = 2, PH_KEY = 3}
+		string			brabevexCtrl;
+		string			brabevexLgOp;
+		string			brabevexCpOp;
+		VALUE_TYPE		brabevexCpVlTp;
+		string			brabevexCpVl;
+
+		public BrabevexFilterDef(string ctrl, string logicOp, string compareOp, VALUE_TYPE vlType, string vl)
+		{
+			brabevexCtrl = ctrl;
+			brabevexLgOp = logicOp;
+			brabevexCpOp = compareOp;
+			brabevexCpVlTp = vlType;
+			brabevexCpVl = vl;
+		}
+
+		/// <summary>
+		/// Because this is a struct, setting Ctrl or Vl on a copy returned from an indexer leaves
+		/// the stored element unchanged.
+		/// </summary>
+		public string Ctrl
+		{
+			get	{return brabevexCtrl;}
+			set {brabevexCtrl = value;}
+		}
+
+		public string LogicOp
+		{
+			get	{return brabevexLgOp;}
+		}
+
+		public string CompareOp
+		{
+			get	{return brabevexCpOp;}
+		}
+
+		public VALUE_TYPE VlType
+		{
+			get	{return brabevexCpVlTp;}
+		}
+
+		public string Vl
+		{
+			get	{return brabevexCpVl;}
+			set {brabevexCpVl = value;}
+		}
+	}
+}

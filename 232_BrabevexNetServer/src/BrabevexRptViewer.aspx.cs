@@ -1,0 +1,45 @@
+namespace BrabevexNetServer
+{
+	using System;
+	using System.ComponentModel;
+	using System.Web;
+	using System.Web.UI.WebControls;
+	using System.Web.UI.HtmlControls;
+    using System.IO;
+
+	public class BrabevexRptViewer : System.Web.UI.Page
+	{
+		private void Page_Load(object sender, System.EventArgs e)
+		{
+			string locFileName = Request.QueryString[0].ToString();
+			locFileName = AppDomain.CurrentDomain.BaseDirectory + "Report/" + Path.GetFileName(locFileName);
+
+			Response.Clear();
+			Response.ContentType = "application/pdf";
+			Response.WriteFile(locFileName);
+			Response.Flush();
+
+			File.Delete(locFileName);
+		}
+
+		#region Web Form Designer generated code
+		override protected void OnInit(EventArgs e)
+		{
+			//
+			// CODEGEN: This call is required by the ASP.NET Web Form Designer.
+			//
+			InitializeComponent();
+			base.OnInit(e);
+		}
+		
+		/// <summary>
+		///		Required method for Designer support - do not modify
+		///		the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{    
+			this.Load += new System.EventHandler(this.Page_Load);
+		}
+		#endregion
+	}
+}
