@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Net;
 using System.IO;
-using Brabevex.ShortTypes;
 using System.Drawing;
 using System.Threading;
 

@@ -1,7 +1,6 @@
 using System;
 
 using Brabevex.Collections;
-using Brabevex.Exception;
 using Brabevex.Server;
 using Brabevex.Server.Control;
 using Brabevex.Server.EventHandlers;
@@ -11,9 +10,7 @@ using System.Data;
 using System.Web;
 using PelsaZa.OfficeManager.DefinicoesGn;
 using PelsaZa.OfficeManager.Entidade;
-using PelsaZa.OfficeManager.Enumeradores;
 using PelsaZa.OfficeManager.ExcecoesClasssesDominio;
-using PelsaZa.OfficeManager.Util;
 
 namespace PelsaZa.OfficeManager.ControleSv
 {

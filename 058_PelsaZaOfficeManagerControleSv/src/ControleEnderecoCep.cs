@@ -1,7 +1,6 @@
 using System;
 using PelsaZa.OfficeManager.Entidade;
 
-using Brabevex.Exception;
 using Brabevex.Server.Control;
 using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Persistence;

@@ -4,14 +4,12 @@ using PelsaZa.OfficeManager.ExcecoesClasssesDominio;
 using PelsaZa.OfficeManager.Entidade;
 
 using Brabevex.Collections;
-using Brabevex.Exception;
 using Brabevex.Server;
 using Brabevex.Server.Control;
 using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Persistence;
 using System.Data;
 using Brabevex.Server.IO;
-using Brabevex.Persistence;
 using System.IO;
 
 namespace PelsaZa.OfficeManager.ControleSv

@@ -3,14 +3,12 @@ using PelsaZa.OfficeManager.ExcecoesClasssesDominio;
 using PelsaZa.OfficeManager.Entidade;
 using PelsaZa.OfficeManager.DefinicoesGn;
 using Brabevex.Collections;
-using Brabevex.Exception;
 using Brabevex.Server;
 using Brabevex.Server.Control;
 using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Persistence;
 using System.Data;
 using System.Runtime.InteropServices;
-using PelsaZa.OfficeManager.Util;
 
 namespace PelsaZa.OfficeManager.ControleSv
 {

@@ -1,7 +1,6 @@
 using System;
 
 using Brabevex.Collections;
-using Brabevex.Exception;
 using Brabevex.Server;
 using Brabevex.Server.Context;
 using Brabevex.Server.Control;
@@ -13,9 +12,7 @@ using System.Web;
 using System.IO;
 using PelsaZa.OfficeManager.DefinicoesGn;
 using PelsaZa.OfficeManager.Entidade;
-using PelsaZa.OfficeManager.Enumeradores;
 using PelsaZa.OfficeManager.ExcecoesClasssesDominio;
-using PelsaZa.OfficeManager.Util;
 
 namespace PelsaZa.OfficeManager.ControleSv
 {

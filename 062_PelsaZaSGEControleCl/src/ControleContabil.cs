@@ -3,23 +3,12 @@ using System.Windows.Forms;
 using System.Data;
 using Brabevex.Collections;
 using Brabevex;
-using Brabevex.Audit;
 using Brabevex.Client;
 using Brabevex.Client.Data;
-using Brabevex.Client.Design;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Compounds;
-using Brabevex.Client.Component.Compounds.Dialogs;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Groupers;
-using Brabevex.Client.Component.Groupers.Forms;
-using Brabevex.Client.Component.Groupers.Panels;
-using Brabevex.Client.Component.Simples;
-using Brabevex.Data;
-using Brabevex.Data.Query;
-using Brabevex.Exception;
 using Brabevex.Security;
-using Brabevex.Setting;
 
 namespace PelsaZa.SGE.ControleCl
 {
@@ -297,7 +286,7 @@ namespace PelsaZa.SGE.ControleCl
             BrabevexHashTable hashContas = new BrabevexHashTable();
             Int32 conta;
             foreach (BrabevexDataObject obj in this.gridLctos.Objects)
-                if (obj.Event != Event.TELOSOBJECT_EVENT_TYPE.DELETING)
+                if (obj.Event != Brabevex.Event.TELOSOBJECT_EVENT_TYPE.DELETING)
                 {
                     conta = Convert.ToInt32(this.gridLctos.GetColumnValue(nomeCampo, obj));
                     if (!hashContas.ContainsKey(conta))
@@ -436,7 +425,7 @@ namespace PelsaZa.SGE.ControleCl
 
                 Boolean cancelar = false;
                 this.gridLctos.FillHandler(true, ref cancelar);
-                this.gridLctos.Enable(Event.TELOSOBJECT_EVENT_TYPE.INSERTING);
+                this.gridLctos.Enable(Brabevex.Event.TELOSOBJECT_EVENT_TYPE.INSERTING);
             }
         }
         #endregion
@@ -487,7 +476,7 @@ namespace PelsaZa.SGE.ControleCl
             if (this.gridLctos.Objects.Count > 0)
             {
                 foreach (BrabevexDataObject dt in this.gridLctos.Objects)
-                    if (!dt.Event.Equals(Event.TELOSOBJECT_EVENT_TYPE.DELETING))
+                    if (!dt.Event.Equals(Brabevex.Event.TELOSOBJECT_EVENT_TYPE.DELETING))
                         return true;
             }
             return false;
@@ -507,7 +496,7 @@ namespace PelsaZa.SGE.ControleCl
             if (this.gridLctos.Objects.Count > 0)
             {
                 foreach (BrabevexDataObject dt in this.gridLctos.Objects)
-                    if (dt.Event != Event.TELOSOBJECT_EVENT_TYPE.DELETING)
+                    if (dt.Event != Brabevex.Event.TELOSOBJECT_EVENT_TYPE.DELETING)
                     {
                         Boolean ehCredito = Convert.ToInt32(this.gridLctos.GetColumnValue(CAMPO_CONTA_CREDITO, dt)) > 0;
                         Boolean ehDebito = Convert.ToInt32(this.gridLctos.GetColumnValue(CAMPO_CONTA_DEBITO, dt)) > 0;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Brabevex.Framework;
 using PelsaZa.OfficeManager.ControleCl;
 
 namespace PelsaZa.SGE.ControleCl

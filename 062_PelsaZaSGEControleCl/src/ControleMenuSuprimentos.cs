@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using PelsaZa.OfficeManager.ControleCl;
-using Brabevex.Framework;
 
 namespace PelsaZa.SGE.ControleCl
 {

@@ -1,6 +1,4 @@
 using System;
-using Brabevex.Framework;
-using Brabevex.Framework.Cl;
 using System.Windows.Forms;
 using PelsaZa.OfficeManager.ControleCl;
 

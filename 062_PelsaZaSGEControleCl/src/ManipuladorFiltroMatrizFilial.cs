@@ -1,5 +1,4 @@
 using System;
-using Brabevex.Framework;
 using System.Windows;
 using System.Windows.Forms;
 using PelsaZa.OfficeManager.ControleCl;

@@ -2,7 +2,6 @@ using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.OfficeManager.Entidade;
-using PelsaZa.OfficeManager.Entidade.BLL;
 
 namespace PelsaZa.SGE.ControleSv
 {

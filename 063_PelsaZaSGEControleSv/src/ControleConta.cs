@@ -300,7 +300,7 @@ namespace PelsaZa.SGE.ControleSv
 				InteressesEmpresaGrupoConta interesses = new InteressesEmpresaGrupoConta(this.brabevexPb);
 				interesses.FilterByEmpresaInteressada(new ControleEmpresa(this.brabevexPb).EmpresaCorrente);
 				GruposContabeis gcs = new GruposContabeis(this.brabevexPb);
-				gcs.BrabevexFilterBy(0, "", 0, Conta.AutoId_Name, "=", Sql.BRABEVEX_JOIN_TYPE.INNER_JOIN, interesses, InteresseEmpresaGrupoConta.GrupoInteresse_Name, 0);
+				gcs.BrabevexFilterBy(0, "", 0, Conta.AutoId_Name, "=", BRABEVEX_JOIN_TYPE.INNER_JOIN, interesses, InteresseEmpresaGrupoConta.GrupoInteresse_Name, 0);
                 contas.FilterByGrupoConta(gcs);
 			}
 
@@ -558,8 +558,8 @@ namespace PelsaZa.SGE.ControleSv
             // list. Only after that are its ancestors collected, and those come from the
             // unfiltered walk in ObterIdsContasSupereiores.
             Contas contasSuperiores = new Contas(this.brabevexPb);
-            contasSuperiores.FilterByAutoId(0, "", 0, "=", Sql.BRABEVEX_SUB_MOD.IN, itensLancamentosCredito, 0);
-            contasSuperiores.FilterByAutoId(0, "", 0, "=", Sql.BRABEVEX_SUB_MOD.IN, itensLancamentosDebito, 0);
+            contasSuperiores.FilterByAutoId(0, "", 0, "=", BRABEVEX_SUB_MOD.IN, itensLancamentosCredito, 0);
+            contasSuperiores.FilterByAutoId(0, "", 0, "=", BRABEVEX_SUB_MOD.IN, itensLancamentosDebito, 0);
             contasSuperiores.FilterByAutoId(0, "", 0, "IN ( " + ListaIds(idsFilhas), 0, 1);
             contasSuperiores.LoadSet();
             foreach (Conta conta in contasSuperiores)

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Entidade;
-using Brabevex.Persistence;
 using Brabevex.Server.Control;
 using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Persistence;

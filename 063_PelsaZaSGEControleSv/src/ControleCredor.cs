@@ -7,7 +7,6 @@ using PelsaZa.OfficeManager.Entidade;
 
 using Brabevex.Collections;
 using Brabevex.Context;
-using Brabevex.Exception;
 using Brabevex.Server.Control;
 using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Persistence;

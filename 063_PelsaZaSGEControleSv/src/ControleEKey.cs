@@ -1,7 +1,6 @@
 using System;
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
-using PelsaZa.SGE.Controle;
 using PelsaZa.SGE.Entidade;
 using Brabevex.Collections;
 

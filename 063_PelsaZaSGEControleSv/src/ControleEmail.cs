@@ -3,10 +3,9 @@ using System.Data.SqlClient;
 using System.Web.Mail;
 using PelsaZa.SGE.Entidade;
 using Brabevex.Context;
-using Brabevex.Persistence;
+using Brabevex.Server.Persistence;
 using Brabevex.Server.Control;
 using System.Collections;
-using Brabevex.Exception;
 
 namespace PelsaZa.SGE.ControleSv
 {

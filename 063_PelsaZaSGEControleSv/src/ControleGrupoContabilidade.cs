@@ -1,7 +1,5 @@
 using System;
 using PelsaZa.OfficeManager.Entidade;
-using PelsaZa.OfficeManager.Entidade.BLL;
-using PelsaZa.OfficeManager.Entidade.DAL;
 
 using PelsaZa.SGE.Entidade;
 using Brabevex.Context;

@@ -2,7 +2,6 @@ using PelsaZa.SGE.Entidade;
 
 using Brabevex.Collections;
 using Brabevex.Context;
-using Brabevex.Exception;
 using Brabevex.Server.Control;
 using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Persistence;

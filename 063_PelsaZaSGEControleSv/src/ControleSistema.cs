@@ -7,7 +7,6 @@ using Brabevex.Server.Exception;
 using Brabevex.Server.Persistence;
 using System.Web;
 using PelsaZa.OfficeManager.Entidade;
-using PelsaZa.OfficeManager.Entidade.BLL;
 using System.Data;
 namespace PelsaZa.SGE.ControleSv
 {

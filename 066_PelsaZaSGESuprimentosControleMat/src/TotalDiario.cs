@@ -1,22 +1,9 @@
 using System;
 using Brabevex.Server.Persistence;
-using PelsaZa.OfficeManager.DocTecnologico;
 using PelsaZa.OfficeManager;
-using Brabevex.Implementacao.RepositorioPersistencia;
 using Brabevex.Security;
-using Brabevex.TransactionContext;
 using System.Data.Common;
-using Brabevex.Exceptions;
 using Brabevex.Server;
-using Brabevex.SecurityAdmin;
-using Brabevex.Server.Kernel;
-using PelsaZa.OfficeManager.CalendarioDiasUteis;
-using PelsaZa.OfficeManager.EntidadesMedicoes;
-using PelsaZa.OfficeManager.EntidadeParametrosOrganizacao;
-using PelsaZa.Siderurgia.CalendarioSiderurgia;
-using PelsaZa.OfficeManager.Contabilidade;
-using PelsaZa.OfficeManager.TabelasNormalizadoras;
-using PelsaZa.Siderurgia.ParametrosRota;
 using PelsaZa.SGE.Suprimentos.Entidades;
 
 namespace PelsaZa.SGE.Suprimentos.ControleMateriais.ControleSv {

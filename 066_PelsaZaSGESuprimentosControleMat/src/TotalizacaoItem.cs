@@ -1,5 +1,3 @@
-using Brabevex.AccessData;
-using PelsaZa.Siderurgia.Entidades;
 using System.Collections;
 
 

@@ -1,10 +1,3 @@
-using Brabevex.AccessData;
-using PelsaZa.Siderurgia.Entidades;
-using Contabilidade.Entidades;
-using Suprimentos.Entidades;
-using Contabilidade.Sv;
-using Brabevex.ServerAccess;
-using Contabilidade.Rn;
 
 
 namespace PelsaZa.SGE.Suprimentos.ControleMateriais.ControleSv

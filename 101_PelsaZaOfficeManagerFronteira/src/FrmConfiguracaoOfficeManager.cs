@@ -33,7 +33,7 @@ namespace PelsaZa.OfficeManager.Fronteira {
 		/// wired only after it, because ConfigureComponentHandler binds them to checkboxes that
 		/// InitializeComponent creates. If the order is changed, EKControl would receive null.
 		/// </summary>
-		public FrmConfiguracaoOfficeManager(BrabevexThreadContext thread) : base(thread) {
+		public FrmConfiguracaoOfficeManager(Brabevex.Client.Context.BrabevexThreadContext thread) : base(thread) {
 			components = null;
 			resources = new ResourceManager(typeof(FrmConfiguracaoOfficeManager));
 			componBrabevexFrm = new BrabevexEntryForm(Thread);
@@ -146,10 +146,10 @@ namespace PelsaZa.OfficeManager.Fronteira {
 			get { return componBrabevexFrm; }
 		}
 
-		public BrabevexThreadContext Thread {
+		public Brabevex.Client.Context.BrabevexThreadContext Thread {
 			// The "as" cast gives null if the base thread is a different context type. Callers of
 			// Thread.Exception would then fail.
-			get { return base.Thread as BrabevexThreadContext; }
+			get { return base.Thread as Brabevex.Client.Context.BrabevexThreadContext; }
 		}
 
 		public ResourceManager Resources {
@@ -522,69 +522,56 @@ namespace PelsaZa.OfficeManager.Fronteira {
 		/// </summary>
 		System.Windows.Forms.Button IFrmBrabevexDataEntry.BrabevexSearchCtrl {
 			get { return BrabevexSearchCtrl; }
-			set { BrabevexSearchCtrl = value; }
 		}
 		
 		System.Windows.Forms.Button IFrmBrabevexDataEntry.BrabevexAdSearchCtrl {
 			get { return BrabevexAdSearchCtrl; }
-			set { BrabevexAdSearchCtrl = value; }
 		}
 
 		System.Windows.Forms.Button IFrmBrabevexDataEntry.BrabevexDeleteCtrl {
 			get { return BrabevexDeleteCtrl; }
-			set { BrabevexDeleteCtrl = value; }
 		}
 		
 		System.Windows.Forms.Button IFrmBrabevexDataEntry.BrabevexSaveCtrl {
 			get { return BrabevexSaveCtrl; }
-			set { BrabevexSaveCtrl = value; }
 		}
 
 		System.Windows.Forms.Button IFrmBrabevexDataEntry.BrabevexEditCtrl {
 			get { return BrabevexEditCtrl; }
-			set { BrabevexEditCtrl = value; }
 		}
 		#endregion IDataEntryForm Interface
 
 		#region IFrmBrabevexData Interface
 		System.Windows.Forms.Button IFrmBrabevexData.BrabevexNewCtrl {
 			get { return BrabevexNewCtrl; }
-			set { BrabevexNewCtrl = value; }
 		}
 		
 		System.Windows.Forms.Button IFrmBrabevexData.BrabevexUndoCtrl {
 			get { return BrabevexUndoCtrl; }
-			set { BrabevexUndoCtrl = value; }
 		}
 
 		System.Windows.Forms.Button IFrmBrabevexData.BrabevexLastCtrl {
 			get { return BrabevexLastCtrl; }
-			set { BrabevexLastCtrl = value; }
 		}
 		
 		System.Windows.Forms.Button IFrmBrabevexData.BrabevexPreviousCtrl {
 			get { return BrabevexPreviousCtrl; }
-			set { BrabevexPreviousCtrl = value; }
 		}
 
 		System.Windows.Forms.Button IFrmBrabevexData.BrabevexNextCtrl {
 			get { return BrabevexNextCtrl; }
-			set { BrabevexNextCtrl = value; }
 		}
 		
 		System.Windows.Forms.Button IFrmBrabevexData.BrabevexFirstCtrl {
 			get { return BrabevexFirstCtrl; }
-			set { BrabevexFirstCtrl = value; }
 		}
 
-		System.Windows.Forms.Label IFrmBrabevexData.BrabevexNavCtrl {
-			get { return BrabevexNavCtrl; }
-			set { BrabevexNavCtrl = value; }
+		System.Windows.Forms.Label IFrmBrabevexData.BrabevexNavLabelCtrl {
+			get { return BrabevexNavLabelCtrl; }
 		}
 		
-		System.Windows.Forms.Panel IFrmBrabevexData.BrabevexNavPanelFrame {
-			get { return BrabevexNavPanelFrame; }
-			set { BrabevexNavPanelFrame = value; }
+		System.Windows.Forms.Panel IFrmBrabevexData.BrabevexNavCtrl {
+			get { return BrabevexNavCtrl; }
 		}
 		#endregion IFrmBrabevexData Interface
 
@@ -593,24 +580,20 @@ namespace PelsaZa.OfficeManager.Fronteira {
 			get { return BrabevexFormName; }
 		}
 
-		System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabel {
-			get { return BrabevexFormLabel; }
-			set { BrabevexFormLabel = value; }
+		System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabelCtrl {
+			get { return BrabevexFormLabelCtrl; }
 		}
 
-		System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsPanelFrame {
-			get { return BrabevexActionsPanelFrame; }
-			set { BrabevexActionsPanelFrame = value; }
+		System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsCtrl {
+			get { return BrabevexActionsCtrl; }
 		}
 
 		System.Windows.Forms.Label IFrmBrabevex.BrabevexDescLineCtrl {
 			get { return BrabevexDescLineCtrl; }
-			set { BrabevexDescLineCtrl = value; }
 		}
 
 		System.Windows.Forms.Button IFrmBrabevex.BrabevexStateCtrl {
 			get { return BrabevexStateCtrl; }
-			set { BrabevexStateCtrl = value; }
 		}
 
 		System.Windows.Forms.IButtonControl IFrmBrabevex.BrabevexAcceptCtrl {
@@ -678,49 +661,40 @@ namespace PelsaZa.OfficeManager.Fronteira {
 			set { this.DialogResult = value; }
 		}
 
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Frame {
-			get { return BrabevexTools1Frame; }
-			set { BrabevexTools1Frame = value; }
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Ctrl {
+			get { return BrabevexTools1Ctrl; }
 		}
 
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Frame {
-			get { return BrabevexTools2Frame; }
-			set { BrabevexTools2Frame = value; }
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Ctrl {
+			get { return BrabevexTools2Ctrl; }
 		}
 
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Frame {
-			get { return BrabevexTools3Frame; }
-			set { BrabevexTools3Frame = value; }
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Ctrl {
+			get { return BrabevexTools3Ctrl; }
 		}
 
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterFrame {
-			get { return BrabevexFooterFrame; }
-			set { BrabevexFooterFrame = value; }
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterCtrl {
+			get { return BrabevexFooterCtrl; }
 		}
 
 		System.Windows.Forms.Button IFrmBrabevexNet.BrabevexCloseCtrl {
 			get { return BrabevexCloseCtrl; }
-			set { BrabevexCloseCtrl = value; }
 		}
 
 		System.Windows.Forms.Button IFrmBrabevexNet.BrabevexHelpCtrl {
 			get { return BrabevexHelpCtrl; }
-			set { BrabevexHelpCtrl = value; }
 		}
 
 		System.Windows.Forms.ToolTip IFrmBrabevexNet.BrabevexTipCtrl {
 			get { return BrabevexTipCtrl; }
-			set { BrabevexTipCtrl = value; }
 		}
 
 		System.Windows.Forms.Label IFrmBrabevexNet.BrabevexFooterMsgCtrl {
 			get { return BrabevexFooterMsgCtrl; }
-			set { BrabevexFooterMsgCtrl = value; }
 		}
 
 		System.Windows.Forms.PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl {
 			get { return BrabevexFooterSignCtrl; }
-			set { BrabevexFooterSignCtrl = value; }
 		}
 
 		System.Windows.Forms.Control.ControlCollection IFrmBrabevexNet.FormControls {

@@ -11,15 +11,11 @@ using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.ListProviders;
-using Brabevex.Client.Component.Util;
 using Brabevex.Reflection;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Collections;
 using Brabevex.Event;
-using Brabevex.Exception;
-using Brabevex.Mobile.Client;
 
 namespace PelsaZa.OfficeManager.Fronteira
 {
@@ -877,27 +873,19 @@ namespace PelsaZa.OfficeManager.Fronteira
 			get { return this.BrabevexFormName; }
 		}
 
-		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabel
+		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabelCtrl
 		{
 			get
 			{
-				return this.BrabevexFormLabel;
-			}
-			set
-			{
-				this.BrabevexFormLabel = value;
+				return this.BrabevexFormLabelCtrl;
 			}
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsPanelFrame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsCtrl
 		{
 			get
 			{
-				return this.BrabevexActionsPanelFrame;
-			}
-			set
-			{
-				this.BrabevexActionsPanelFrame = value;
+				return this.BrabevexActionsCtrl;
 			}
 		}
 
@@ -907,10 +895,6 @@ namespace PelsaZa.OfficeManager.Fronteira
 			{
 				return this.BrabevexDescLineCtrl;
 			}
-			set
-			{
-				this.BrabevexDescLineCtrl = value;
-			}
 		}
 
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexStateCtrl
@@ -918,10 +902,6 @@ namespace PelsaZa.OfficeManager.Fronteira
 			get
 			{
 				return this.BrabevexStateCtrl;
-			}
-			set
-			{
-				this.BrabevexStateCtrl = value;
 			}
 		}
 
@@ -1009,51 +989,35 @@ namespace PelsaZa.OfficeManager.Fronteira
 			set { this.DialogResult = value; }
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Frame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Ctrl
 		{
 			get
 			{
-				return this.BrabevexTools1Frame;
-			}
-			set
-			{
-				this.BrabevexTools1Frame = value;
+				return this.BrabevexTools1Ctrl;
 			}
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Frame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Ctrl
 		{
 			get
 			{
-				return this.BrabevexTools2Frame;
-			}
-			set
-			{
-				this.BrabevexTools2Frame = value;
+				return this.BrabevexTools2Ctrl;
 			}
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Frame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Ctrl
 		{
 			get
 			{
-				return this.BrabevexTools3Frame;
-			}
-			set
-			{
-				this.BrabevexTools3Frame = value;
+				return this.BrabevexTools3Ctrl;
 			}
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterFrame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterCtrl
 		{
 			get
 			{
-				return this.BrabevexFooterFrame;
-			}
-			set
-			{
-				this.BrabevexFooterFrame = value;
+				return this.BrabevexFooterCtrl;
 			}
 		}
 
@@ -1063,10 +1027,6 @@ namespace PelsaZa.OfficeManager.Fronteira
 			{
 				return this.BrabevexCloseCtrl;
 			}
-			set
-			{
-				this.BrabevexCloseCtrl = value;
-			}
 		}
 
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexHelpCtrl
@@ -1074,10 +1034,6 @@ namespace PelsaZa.OfficeManager.Fronteira
 			get
 			{
 				return this.BrabevexHelpCtrl;
-			}
-			set
-			{
-				this.BrabevexHelpCtrl = value;
 			}
 		}
 
@@ -1087,10 +1043,6 @@ namespace PelsaZa.OfficeManager.Fronteira
 			{
 				return this.BrabevexTipCtrl;
 			}
-			set
-			{
-				this.BrabevexTipCtrl = value;
-			}
 		}
 
 		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterMsgCtrl
@@ -1099,10 +1051,6 @@ namespace PelsaZa.OfficeManager.Fronteira
 			{
 				return this.BrabevexFooterMsgCtrl;
 			}
-			set
-			{
-				this.BrabevexFooterMsgCtrl = value;
-			}
 		}
 
 		System.Windows.Forms.PictureBox Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterSignCtrl
@@ -1110,10 +1058,6 @@ namespace PelsaZa.OfficeManager.Fronteira
 			get
 			{
 				return this.BrabevexFooterSignCtrl;
-			}
-			set
-			{
-				this.BrabevexFooterSignCtrl = value;
 			}
 		}
 

@@ -4,29 +4,13 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Brabevex.Utility;
-using Brabevex.RuleEngine;
-using Brabevex.Exceptions;
-using Brabevex.LookAndFeelFactory;
-using Brabevex.LookAndFeelFactory.Component;
 using Brabevex.Security;
 using Brabevex.Context;
 using Brabevex.Collections;
 using Brabevex.Event;
-using Brabevex.ERP;
-using Brabevex.ERPAdmin;
-using Brabevex.ConfigurationManager;
-using Brabevex.Business;
-using Brabevex.BusinessEngine;
-using Brabevex.BusinessEngine.Users;
-using Brabevex.ReportGenerator;
-using Brabevex.Presentation;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Composite;
-using Brabevex.Client.Component.Objects;
 
-using Brabevex.Client.Presentation.Report;
 using Brabevex.Client.Presentation.Forms;
 
 namespace PelsaZa.SGE.Fronteira

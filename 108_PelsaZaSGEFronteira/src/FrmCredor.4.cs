@@ -5,12 +5,9 @@ using System.Windows.Forms;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Grid;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.BrabevexClientComponent;
 using Brabevex.Collections;
 using Brabevex.Event;
-using Brabevex.MVC.Enum;
 namespace PelsaZa.SGE.Fronteira
 {
 	public partial class FrmCredor : FrmBrabevexDataEntry, IFrmBrabevexDataEntry, IFrmBrabevexData, IFrmBrabevex, IDisposable, IFrmBrabevexNet
@@ -328,17 +325,11 @@ namespace PelsaZa.SGE.Fronteira
 			get {
 				return base.BrabevexSearchCtrl;
 			}
-			set {
-				base.BrabevexSearchCtrl = value;
-			}
 		}
 		
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry.BrabevexAdSearchCtrl {
 			get {
 				return base.BrabevexAdSearchCtrl;
-			}
-			set {
-				base.BrabevexAdSearchCtrl = value;
 			}
 		}
 		
@@ -346,17 +337,11 @@ namespace PelsaZa.SGE.Fronteira
 			get {
 				return base.BrabevexDeleteCtrl;
 			}
-			set {
-				base.BrabevexDeleteCtrl = value;
-			}
 		}
 		
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry.BrabevexSaveCtrl {
 			get {
 				return base.BrabevexSaveCtrl;
-			}
-			set {
-				base.BrabevexSaveCtrl = value;
 			}
 		}
 		
@@ -364,17 +349,11 @@ namespace PelsaZa.SGE.Fronteira
 			get {
 				return base.BrabevexEditCtrl;
 			}
-			set {
-				base.BrabevexEditCtrl = value;
-			}
 		}
 		
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNewCtrl {
 			get {
 				return base.BrabevexNewCtrl;
-			}
-			set {
-				base.BrabevexNewCtrl = value;
 			}
 		}
 		
@@ -382,17 +361,11 @@ namespace PelsaZa.SGE.Fronteira
 			get {
 				return base.BrabevexUndoCtrl;
 			}
-			set {
-				base.BrabevexUndoCtrl = value;
-			}
 		}
 		
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexLastCtrl {
 			get {
 				return base.BrabevexLastCtrl;
-			}
-			set {
-				base.BrabevexLastCtrl = value;
 			}
 		}
 		
@@ -400,17 +373,11 @@ namespace PelsaZa.SGE.Fronteira
 			get {
 				return base.BrabevexPreviousCtrl;
 			}
-			set {
-				base.BrabevexPreviousCtrl = value;
-			}
 		}
 		
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNextCtrl {
 			get {
 				return base.BrabevexNextCtrl;
-			}
-			set {
-				base.BrabevexNextCtrl = value;
 			}
 		}
 		
@@ -418,26 +385,17 @@ namespace PelsaZa.SGE.Fronteira
 			get {
 				return base.BrabevexFirstCtrl;
 			}
-			set {
-				base.BrabevexFirstCtrl = value;
+		}
+		
+		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNavLabelCtrl {
+			get {
+				return base.BrabevexNavLabelCtrl;
 			}
 		}
 		
-		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNavCtrl {
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNavCtrl {
 			get {
 				return base.BrabevexNavCtrl;
-			}
-			set {
-				base.BrabevexNavCtrl = value;
-			}
-		}
-		
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNavPanelFrame {
-			get {
-				return base.BrabevexNavPanelFrame;
-			}
-			set {
-				base.BrabevexNavPanelFrame = value;
 			}
 		}
 		
@@ -450,21 +408,15 @@ namespace PelsaZa.SGE.Fronteira
 			}
 		}
 		
-		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabel {
+		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabelCtrl {
 			get {
-				return base.BrabevexFormLabel;
-			}
-			set {
-				base.BrabevexFormLabel = value;
+				return base.BrabevexFormLabelCtrl;
 			}
 		}
 		
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsPanelFrame {
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsCtrl {
 			get {
-				return base.BrabevexActionsPanelFrame;
-			}
-			set {
-				base.BrabevexActionsPanelFrame = value;
+				return base.BrabevexActionsCtrl;
 			}
 		}
 		
@@ -472,17 +424,11 @@ namespace PelsaZa.SGE.Fronteira
 			get {
 				return base.BrabevexDescLineCtrl;
 			}
-			set {
-				base.BrabevexDescLineCtrl = value;
-			}
 		}
 		
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexStateCtrl {
 			get {
 				return base.BrabevexStateCtrl;
-			}
-			set {
-				base.BrabevexStateCtrl = value;
 			}
 		}
 		
@@ -581,39 +527,27 @@ namespace PelsaZa.SGE.Fronteira
 			}
 		}
 		
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Frame {
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Ctrl {
 			get {
-				return base.BrabevexTools1Frame;
-			}
-			set {
-				base.BrabevexTools1Frame = value;
+				return base.BrabevexTools1Ctrl;
 			}
 		}
 		
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Frame {
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Ctrl {
 			get {
-				return base.BrabevexTools2Frame;
-			}
-			set {
-				base.BrabevexTools2Frame = value;
+				return base.BrabevexTools2Ctrl;
 			}
 		}
 		
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Frame {
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Ctrl {
 			get {
-				return base.BrabevexTools3Frame;
-			}
-			set {
-				base.BrabevexTools3Frame = value;
+				return base.BrabevexTools3Ctrl;
 			}
 		}
 		
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterFrame {
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterCtrl {
 			get {
-				return base.BrabevexFooterFrame;
-			}
-			set {
-				base.BrabevexFooterFrame = value;
+				return base.BrabevexFooterCtrl;
 			}
 		}
 		
@@ -621,17 +555,11 @@ namespace PelsaZa.SGE.Fronteira
 			get {
 				return base.BrabevexCloseCtrl;
 			}
-			set {
-				base.BrabevexCloseCtrl = value;
-			}
 		}
 		
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexHelpCtrl {
 			get {
 				return base.BrabevexHelpCtrl;
-			}
-			set {
-				base.BrabevexHelpCtrl = value;
 			}
 		}
 		
@@ -639,26 +567,17 @@ namespace PelsaZa.SGE.Fronteira
 			get {
 				return base.BrabevexTipCtrl;
 			}
-			set {
-				base.BrabevexTipCtrl = value;
-			}
 		}
 		
 		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterMsgCtrl {
 			get {
 				return base.BrabevexFooterMsgCtrl;
 			}
-			set {
-				base.BrabevexFooterMsgCtrl = value;
-			}
 		}
 		
 		System.Windows.Forms.PictureBox Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterSignCtrl {
 			get {
 				return base.BrabevexFooterSignCtrl;
-			}
-			set {
-				base.BrabevexFooterSignCtrl = value;
 			}
 		}
 		

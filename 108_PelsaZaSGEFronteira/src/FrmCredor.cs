@@ -6,14 +6,7 @@ namespace PelsaZa.SGE.Fronteira
 	using Brabevex.Client.Component.Atomics;
 	using Brabevex.Client.Component.Compounds;
 	using Brabevex.Client.Component.Compounds.Forms;
-	using Brabevex.Client.Component.Compounds.Grids;
-	using Brabevex.Client.Component.Compounds.Messaging;
-	using Brabevex.Client.Presentation.Log;
-	using Brabevex.Client.Presentation.Managers;
-	using Brabevex.Client.Presentation.Messaging;
 	using Brabevex.Client.Presentation.Forms;
-	using Brabevex.Data;
-	using Brabevex.Component;
 	
 	/// <summary>10073 - Tela de cadastro de credores</summary>
 	public partial class FrmCredor : FrmBrabevexDataEntry

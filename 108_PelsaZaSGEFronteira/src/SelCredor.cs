@@ -1510,26 +1510,18 @@ namespace PelsaZa.SGE.Fronteira
         return base.BrabevexFormName;
       }
     }
-    System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabel
+    System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabelCtrl
     {
       get
       {
-        return base.BrabevexFormLabel;
-      }
-      set
-      {
-        base.BrabevexFormLabel = value;
+        return base.BrabevexFormLabelCtrl;
       }
     }
-    System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsPanelFrame
+    System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsCtrl
     {
       get
       {
-        return base.BrabevexActionsPanelFrame;
-      }
-      set
-      {
-        base.BrabevexActionsPanelFrame = value;
+        return base.BrabevexActionsCtrl;
       }
     }
     System.Windows.Forms.Label IFrmBrabevex.BrabevexDescLineCtrl
@@ -1538,20 +1530,12 @@ namespace PelsaZa.SGE.Fronteira
       {
         return base.BrabevexDescLineCtrl;
       }
-      set
-      {
-        base.BrabevexDescLineCtrl = value;
-      }
     }
     System.Windows.Forms.Button IFrmBrabevex.BrabevexStateCtrl
     {
       get
       {
         return base.BrabevexStateCtrl;
-      }
-      set
-      {
-        base.BrabevexStateCtrl = value;
       }
     }
     System.Windows.Forms.IButtonControl IFrmBrabevex.BrabevexAcceptCtrl
@@ -1658,48 +1642,32 @@ namespace PelsaZa.SGE.Fronteira
         base.DialogResult = value;
       }
     }
-    System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Frame
+    System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Ctrl
     {
       get
       {
-        return base.BrabevexTools1Frame;
-      }
-      set
-      {
-        base.BrabevexTools1Frame = value;
+        return base.BrabevexTools1Ctrl;
       }
     }
-    System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Frame
+    System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Ctrl
     {
       get
       {
-        return base.BrabevexTools2Frame;
-      }
-      set
-      {
-        base.BrabevexTools2Frame = value;
+        return base.BrabevexTools2Ctrl;
       }
     }
-    System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Frame
+    System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Ctrl
     {
       get
       {
-        return base.BrabevexTools3Frame;
-      }
-      set
-      {
-        base.BrabevexTools3Frame = value;
+        return base.BrabevexTools3Ctrl;
       }
     }
-    System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterFrame
+    System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterCtrl
     {
       get
       {
-        return base.BrabevexFooterFrame;
-      }
-      set
-      {
-        base.BrabevexFooterFrame = value;
+        return base.BrabevexFooterCtrl;
       }
     }
     System.Windows.Forms.Button IFrmBrabevexNet.BrabevexCloseCtrl
@@ -1708,20 +1676,12 @@ namespace PelsaZa.SGE.Fronteira
       {
         return base.BrabevexCloseCtrl;
       }
-      set
-      {
-        base.BrabevexCloseCtrl = value;
-      }
     }
     System.Windows.Forms.Button IFrmBrabevexNet.BrabevexHelpCtrl
     {
       get
       {
         return base.BrabevexHelpCtrl;
-      }
-      set
-      {
-        base.BrabevexHelpCtrl = value;
       }
     }
     System.Windows.Forms.ToolTip IFrmBrabevexNet.BrabevexTipCtrl
@@ -1730,10 +1690,6 @@ namespace PelsaZa.SGE.Fronteira
       {
         return base.BrabevexTipCtrl;
       }
-      set
-      {
-        base.BrabevexTipCtrl = value;
-      }
     }
     System.Windows.Forms.Label IFrmBrabevexNet.BrabevexFooterMsgCtrl
     {
@@ -1741,20 +1697,12 @@ namespace PelsaZa.SGE.Fronteira
       {
         return base.BrabevexFooterMsgCtrl;
       }
-      set
-      {
-        base.BrabevexFooterMsgCtrl = value;
-      }
     }
     System.Windows.Forms.PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl
     {
       get
       {
         return base.BrabevexFooterSignCtrl;
-      }
-      set
-      {
-        base.BrabevexFooterSignCtrl = value;
       }
     }
     System.Windows.Forms.Control.ControlCollection IFrmBrabevexNet.FormControls

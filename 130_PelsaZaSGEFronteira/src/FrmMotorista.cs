@@ -10,16 +10,11 @@ using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Simple;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Context;
-using Brabevex.ExceptionProvider;
-using Brabevex.Client.Exceptions;
-using Brabevex.Client.Exceptions.FormsMessage;
 using Brabevex.Context;
 using Brabevex.Event;
 using Brabevex.Reflection;
-using Brabevex.Presentation;
 
 using PelsaZa.OfficeManager.ControleCl;
 

@@ -7,7 +7,6 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Brabevex.Primitive;
 using Brabevex.Collections;
 using Brabevex.Event;
 using Brabevex.Reflection;
@@ -1079,7 +1078,7 @@ namespace PelsaZa.SGE.Fronteira
 			get { return BrabevexFooterSignCtrl; }
 		}
 
-		ControlCollection  IFrmBrabevexNet.FormControls	 
+		Control.ControlCollection  IFrmBrabevexNet.FormControls	 
 		{ 
 			get { return FormControls; }
 		}

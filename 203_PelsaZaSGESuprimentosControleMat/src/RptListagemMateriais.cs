@@ -4,13 +4,11 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Threading;
 using Brabevex;
-using Brabevex.Support;
 using Brabevex.Primitive;
 using Brabevex.Context;
 using Brabevex.Client;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation;
-using Brabevex.Client.Presentation.Session;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
@@ -224,7 +222,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Relatorios {
 			this.Text = "Listagem de Materiais";
 			components = new System.ComponentModel.Container();
 			this.SuspendLayout();
-			this.lblBrabevexFormName.Text = "Listagem de Materiais";
+			this.lblBrabevexFormLabel.Text = "Listagem de Materiais";
 			this.brabevexTip.SetToolTip(this, "Listagem de materiais.");
 			//
 			// cpoBrabevexRoot
@@ -495,7 +493,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Relatorios {
 			try{
 				// ClosePre decides the dialog result and whether the form really closes; both are
 				// passed by reference so Close acts on what ClosePre returned.
-				componBrabevexFrm.ClosePre(ref dlgResult, ref closeForm);
+				componBrabevexFrm.ClosePre(out dlgResult, out closeForm);
 				componBrabevexFrm.Close(dlgResult, closeForm);
 				componBrabevexFrm.ClosePos();
 			}catch (System.Exception ex){

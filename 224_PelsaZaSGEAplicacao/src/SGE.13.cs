@@ -2,10 +2,8 @@ using System;
 using System.Windows.Forms;
 using Brabevex.Client;
 using Brabevex.Client.Component;
-using Brabevex.DataAccess;
 using Brabevex.Security;
 
-using Brabevex.ORM;
 
 
 namespace PelsaZa.SGE.Aplicacao

@@ -2,17 +2,7 @@ using System;
 using Brabevex.Client;
 using Brabevex.Client.Component;
 using System.Windows.Forms;
-using Brabevex.Client.Menu;
-using Brabevex.Client.Form;
-using Brabevex.Framework;
-using Brabevex.Framework.Thread;
-using Brabevex.Framework.Application;
-using Brabevex.Framework.Factory;
 using Brabevex.Collections;
-using Brabevex.Data;
-using Brabevex.Framework.Collection;
-using Brabevex.Framework.Form;
-using Brabevex.Framework.Dynamic.Dynamic;
 
 namespace PelsaZa.SGE.Aplicacao
 {

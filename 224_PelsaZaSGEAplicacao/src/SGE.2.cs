@@ -3,8 +3,6 @@ using System.Data;
 using Brabevex;
 using Brabevex.Client;
 using Brabevex.Client.Component;
-using Brabevex.Client.Gui;
-using Brabevex.Client.Configuration;
 using Brabevex.Collections;
 
 namespace PelsaZa.SGE.Aplicacao
@@ -40,7 +38,7 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void RefineException(DataSet eSet)
         {
-            DataRow eRow = Brabevex.Exception.BrabevexExceptionSet.GetRow(eSet);
+            DataRow eRow = BrabevexExceptionSet.GetRow(eSet);
             Exception e;
 
             switch (BrabevexException.GetId(eRow))

@@ -4,11 +4,7 @@ using Brabevex.Client.Component;
 using Brabevex.Client;
 using Brabevex.Client.Data;
 using Brabevex.Collections;
-using Brabevex.Brabevex_System_Statement;
-using BrabevexStatements;
 
-using BrabevexStatements.Language;
-using Enum=BrabevexStatements.Language.Enum;
 
 namespace PelsaZa.SGE.Aplicacao
 {

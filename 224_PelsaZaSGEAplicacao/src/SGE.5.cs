@@ -2,15 +2,8 @@ using System;
 using System.Threading;
 using System.Windows.Forms;
 using Brabevex.Security;
-using Brabevex.Data;
-using Brabevex.Criteria;
-using Brabevex.Exceptions;
-using Brabevex.ORPrimitives;
-using Brabevex.YellowPages;
 using Brabevex.Client;
-using Brabevex.Client.View;
 using Brabevex.Client.Component;
-using Brabevex.ComponentModel;
 
 using System.Security.Permissions;
 using System.Security.Policy;

@@ -1,9 +1,7 @@
 using Brabevex.Client;
 using Brabevex.Client.Component;
-using Brabevex.Data;
 using System;
 using System.Windows.Forms;
-using PelsaZa.SGE.Business;
 namespace PelsaZa.SGE.Aplicacao
 {
   public partial class SGE : BrabevexClientObject, IBrabevexMain

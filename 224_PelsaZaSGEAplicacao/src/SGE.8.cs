@@ -3,9 +3,6 @@ using System.Windows.Forms;
 
 using Brabevex.Client;
 using Brabevex.Client.Component;
-using Brabevex.Client.Design;
-using PelsaZa.SGE.GUI.Forms;
-using Brabevex.Persistence;
 using Brabevex;
 
 namespace PelsaZa.SGE.Aplicacao

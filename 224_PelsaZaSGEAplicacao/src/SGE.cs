@@ -1,12 +1,9 @@
 namespace PelsaZa.SGE.Aplicacao {
 	using Brabevex.Client;
 	using Brabevex.Client.Component;
-	using Brabevex.Client.DataApp;
 	using System.Windows.Forms;
-	using Brabevex.Attributes;
 	using Brabevex;
 	using Brabevex.Collections;
-	using Core.Menu;
 
 	/// <summary>
 	/// Classe de aplicação principal

@@ -5,10 +5,7 @@ namespace PelsaZa.SGE.Aplicacao
 	using System;
 	using System.Windows.Forms;
 	using Brabevex;
-	using Brabevex.Data;
 	using Brabevex.Security;
-	using Brabevex.Classes;
-	using Brabevex.Shared;
 	using Brabevex.Collections;
 	using Brabevex.Client;
 	using Brabevex.Client.Component;

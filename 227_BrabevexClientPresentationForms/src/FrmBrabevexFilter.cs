@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Brabevex.Client.Presentation.Forms.Common;
 
 namespace Brabevex.Client.Presentation.Forms {
 	/// <summary>

@@ -2,10 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Brabevex.Client.Presentation.Core;
-using Brabevex.Client.Presentation.Forms.Common;
 using Brabevex.Client.Presentation.Forms.NetControls;
-using Brabevex.Client.Presentation.Forms.Act;
 
 namespace Brabevex.Client.Presentation.Forms {
 	/// <summary>
@@ -15,6 +12,10 @@ namespace Brabevex.Client.Presentation.Forms {
 	/// </summary>
 	public class FrmBrabevexMain : FrmBrabevex {
 		protected System.Windows.Forms.Panel pnlBrabevexLeft;
+
+		protected BrabevexTaskPanel pnlBrabevexTask;
+		protected BrabevexTaskGroup grpBrabevexCTask;
+		protected BrabevexTaskGroup grpBrabevexFTask;
 
 		protected System.Windows.Forms.ListView pnlBrabevexFavorites;
 
@@ -129,10 +130,6 @@ namespace Brabevex.Client.Presentation.Forms {
 			// btnBrabevexHelp
 			// 
 			this.btnBrabevexHelp.Visible = false;
-			// 
-			// brabevexTip
-			// 
-			this.brabevexTip.BackColor = System.Drawing.Color.Transparent;
 			// 
 			// pctBrabevexFooter
 			// 

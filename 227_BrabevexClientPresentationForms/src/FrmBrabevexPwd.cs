@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Brabevex.Client.Presentation.Forms.Common;
 
 namespace Brabevex.Client.Presentation.Forms {
 	/// <summary>

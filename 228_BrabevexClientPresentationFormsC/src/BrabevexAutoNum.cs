@@ -4,7 +4,6 @@ using Brabevex;
 using Brabevex.Client;
 using Brabevex.Client.Context;
 using Brabevex.Collections;
-using Brabevex.Data;
 
 namespace Brabevex.Client.Presentation.Forms.Controls
 {

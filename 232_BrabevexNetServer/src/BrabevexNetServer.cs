@@ -336,7 +336,7 @@ namespace BrabevexNetServer
 	}
 
 	[WebService(Namespace="http://www.vendor.example/BrabevexNetServer")]
-	public class BrabevexCBroker : System.Web.Services.WebService
+	public partial class BrabevexCBroker : System.Web.Services.WebService
 	{
 		BrabevexThreadContext brabevexThread = null;
 		string brabevexObjServerUrl = "";

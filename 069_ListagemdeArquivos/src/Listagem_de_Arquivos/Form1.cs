@@ -454,6 +454,7 @@ namespace Listagem_de_Arquivos
 					arquivos_atualizados.Clear();
 
 					Obj_Sellania.IniciarAtualizacaoArquivos(txtorigem.Text,txtdestino.Text);
+					if(ckbAtualizar.Checked==true) Obj_Sellania.AtualizarVersaoBanco(txtversao.Text,txthost.Text);
 					arquivos_atualizados = Obj_Sellania.RetornaQtdArquivos();
 					lblatualizacao.Text = "Aguarde...";	
 					Application.DoEvents();	
@@ -896,14 +897,15 @@ namespace Listagem_de_Arquivos
 		private void btn_Limparlogs_Click(object sender, System.EventArgs e)
 		{
 			
-			if(Directory.Exists(@"C:\temp"))
+			string dirLogs = System.Configuration.ConfigurationManager.AppSettings["DiretorioLogs"] ?? @"C:\temp";
+			if(Directory.Exists(dirLogs))
 			{
-				string[] arquivos = Obj_Sellania.PegarCaminhoArquivos(@"C:\temp");
+				string[] arquivos = Obj_Sellania.PegarCaminhoArquivos(dirLogs);
 				for (int i = 0; i < arquivos.Length; i++)
 				{
 					string arquivo = Path.GetFileName(arquivos[i].ToString());
 					string extensao = Path.GetExtension(arquivos[i].ToString());
-					// Only .xml files are deleted. If C:\temp does not exist, nothing happens and
+					// Only .xml files are deleted. If the logs folder does not exist, nothing happens and
 					// no message is shown.
 					if(extensao.ToLower().Equals(".xml"))
 					{

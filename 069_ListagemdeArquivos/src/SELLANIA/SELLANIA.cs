@@ -126,7 +126,7 @@ namespace SELLANIA
                 this.InicializarVariaveis();
 
                 //cria diretório de backup
-                string dretorioBackup = "C:\\Selsalia\\Arquivos\\Atualizacoes\\" + versao + "\\Old_Archives_in_" + DateTime.Now.ToString("yyyyMd-Hmmss");
+                string dretorioBackup = (System.Configuration.ConfigurationManager.AppSettings["DiretorioBackup"] ?? "C:\\Selsalia\\Arquivos\\Atualizacoes") + "\\" + versao + "\\Old_Archives_in_" + DateTime.Now.ToString("yyyyMd-Hmmss");
 
                 CriarDiretoriosBackup(dretorioBackup);
 

@@ -6,7 +6,8 @@ namespace Brabevex.Client.Component
 	/// </summary>
 	public struct BrabevexFilterDef
 	{
-		public enum VALUE_TYPE {CONTROL = 1, CONSTANT = 2, PH_KEY = 3}
+		/// <summary>ENTITY and NUMERIC take the current object's key, as PH_KEY.</summary>
+		public enum VALUE_TYPE {CONTROL = 1, CONSTANT = 2, PH_KEY = 3, ENTITY = PH_KEY, NUMERIC = PH_KEY}
 		string			brabevexCtrl;
 		string			brabevexLgOp;
 		string			brabevexCpOp;

@@ -10,7 +10,6 @@ using Brabevex.Reflection;
 using Brabevex.Client;
 using Brabevex.Client.Data;
 using Brabevex.Client.Component;
-using Brabevex.Client.Forms;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Requesting;
 using Brabevex.Client.Presentation.Forms;

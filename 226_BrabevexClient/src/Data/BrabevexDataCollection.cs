@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Event;
 using Brabevex.Flow;
-using Brabevex.Flow.Services;
-using Brabevex.Interface;
-using Brabevex.Operation;
 using Brabevex.Security.Cryptography;
 
 namespace Brabevex.Client.Data

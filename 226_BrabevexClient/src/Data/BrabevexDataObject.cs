@@ -2,7 +2,6 @@
 using System;
 using System.Data;
 using Brabevex.Event;
-using Brabevex.Client.Forms;
 using Brabevex.Client.Component;
 using Brabevex.Collections;
 using Brabevex.Client.Data;
@@ -107,7 +106,7 @@ namespace Brabevex.Client.Data
 			get
 			{
 				if( brabevexObjSet != null )
-					return BrabevexDataTable.GetPkName( brabevexObjSet.Tables[ brabevexTableName ] );
+					return Brabevex.Client.Data.BrabevexDataTable.GetPkName( brabevexObjSet.Tables[ brabevexTableName ] );
 				else
 					return null;
 			}
@@ -436,9 +435,9 @@ namespace Brabevex.Client.Data
 
 					if( rowEvent == TELOSOBJECT_EVENT_TYPE.TELOSINSERT && brabevexTypeSet != null )
 					{
-						string typePkName	= BrabevexDataTable.GetTypeTableId( brabevexObjSet.Tables[ brabevexTableName ] );
+						string typePkName	= Brabevex.Client.Data.BrabevexDataTable.GetTypeTableId( brabevexObjSet.Tables[ brabevexTableName ] );
 						if( brabevexTypeSet.Tables.Contains( typePkName ) )
-							BrabevexDataTable.NewTypeRow( brabevexTypeSet.Tables[ typePkName ], BrabevexDataRow.GetPK( brabevexObjRow.Row, brabevexTypeSet), brabevexNew,brabevexNew,brabevexNew, Thread );
+							Brabevex.Client.Data.BrabevexDataTable.NewTypeRow( brabevexTypeSet.Tables[ typePkName ], BrabevexDataRow.GetPK( brabevexObjRow.Row, brabevexTypeSet), brabevexNew,brabevexNew,brabevexNew, Thread );
 					}
 				}
 				catch( Exception ex )

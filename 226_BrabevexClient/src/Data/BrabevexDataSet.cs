@@ -3,11 +3,7 @@ using System.Data;
 using Brabevex;
 using Brabevex.Primitive;
 using Brabevex.Collections;
-using Brabevex.Exception;
-using Brabevex.Serialization;
-using Brabevex.Client.Flow;
 using Brabevex.Client.Context;
-using Brabevex.Client.Component.Molecules;
 using CT = Brabevex.Client.Component.Atomics.BrabevexEditableComponent;
 
 namespace Brabevex.Client.Data

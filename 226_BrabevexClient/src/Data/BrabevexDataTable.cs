@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Brabevex.Collections;
 using Brabevex.Client.Context;
 using Brabevex.Flow;
-using Brabevex.Exception;
 using Brabevex.Reflection;
 
 namespace Brabevex.Client.Data

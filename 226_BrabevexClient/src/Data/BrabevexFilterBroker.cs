@@ -210,7 +210,7 @@ namespace Brabevex.Client.Data
 				// call keeps its own code and message. The exception is rethrown in both cases.
 				if( this.Thread.Exception.Number <= 0 )
 				{
-					exc = new Brabevex.Client.BrabevexUnknownException( exc.Message, exc );
+					exc = new BrabevexUnknownException( exc.Message, exc );
 					Thread.Exception.Raise( "BrabevexCl", 25, "["+ objTable.TableName +"]: "+ exc.Message, exc );
 				}
 				throw( exc );

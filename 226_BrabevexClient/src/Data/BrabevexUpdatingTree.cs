@@ -5,7 +5,6 @@ namespace Brabevex.Client.Data
 	using System.Data;
 	
 	using Brabevex.Event;
-	using Brabevex.Exception;
 	using Brabevex.Collections;
 	using Brabevex.Client.Context;
 	using Brabevex.Client.Presentation;

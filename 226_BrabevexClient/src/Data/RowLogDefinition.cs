@@ -3,8 +3,6 @@ using System.Collections;
 using Brabevex.Collections;
 using Brabevex.Security.Cryptography;
 using Brabevex.Client.Context;
-using Brabevex.Client.Monitor;
-using Brabevex.Client.Security;
 
 
 namespace Brabevex.Client.Data

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 
 using Brabevex.Client.Context;
 using Brabevex.Collections;
-using Brabevex.Logger;
 using Brabevex.Primitive;
 using Brabevex.Client.localhost;
 using Brabevex.Client.Presentation;

@@ -7,8 +7,6 @@ using System.Threading;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Windows.Forms;
-using psttrp = Brabevex.Security.Cryptography.PstTripleDES;
-using Brabevex.Exception;
 using Brabevex.Net;
 using Brabevex.Reflection;
 using Brabevex.Client.Context;

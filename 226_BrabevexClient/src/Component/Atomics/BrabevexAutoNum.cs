@@ -1,5 +1,4 @@
 using Brabevex.Primitive;
-using Brabevex.Geometry;
 using Brabevex.Client.Component.Atomics;
 
 namespace Brabevex.Client.Component.Atomics

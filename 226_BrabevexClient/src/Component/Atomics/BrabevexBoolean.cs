@@ -4,15 +4,12 @@ namespace Brabevex.Client.Component.Atomics
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using Brabevex;
-	using Brabevex.Exceptions;
-	using Brabevex.SearchEngine;
 	using Brabevex.Reflection;
 	using Brabevex.Client.Component.Compounds.Forms;
 	using Brabevex.Client.Component;
 	using Brabevex.Client.Context;
 	using Brabevex.Client.Presentation.Forms;
 	using Brabevex.Client.Requesting;
-	using Brabevex.Client.Exceptions;
 	using Brabevex.Client.Presentation;
 	using Brabevex.Collections;
 

@@ -2,9 +2,7 @@ using System;
 using System.Data;
 
 using Brabevex.Collections;
-using Brabevex.Data;
 
-using Brabevex.Client.Binding;
 using Brabevex.Client.Presentation.Forms.NetControls;
 
 namespace Brabevex.Client.Component.Atomics

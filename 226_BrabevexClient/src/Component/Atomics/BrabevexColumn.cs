@@ -1,11 +1,10 @@
 using System;
+using System.Data;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Threading;
-using psttrp = Brabevex.Security.Cryptography.PstTripleDES;
 using Brabevex.Collections;
 using Brabevex.Context;
-using Brabevex.Exception;
 using Brabevex.Reflection;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
@@ -28,7 +27,7 @@ namespace Brabevex.Client.Component.Atomics {
 	// BrabevexColumn
 	//--------------------------------------------------------------------------
 		
-	public class BrabevexColumn: BrabevexEditableComponent
+	public partial class BrabevexColumn: BrabevexEditableComponent
 	,	IBrabevexColumnComponent
 	,	IBrabevexEditableComponent {
 		protected internal BrabevexGrid		brabevexContainer = null;

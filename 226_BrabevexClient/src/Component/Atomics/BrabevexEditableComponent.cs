@@ -3,10 +3,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.Threading;
-using psttrp = Brabevex.Security.Cryptography.PstTripleDES;
 using Brabevex.Collections;
 using Brabevex.Context;
-using Brabevex.Exception;
 using Brabevex.Reflection;
 using Brabevex.Client.Component;
 using Brabevex.Client.Context;
@@ -463,7 +461,7 @@ namespace Brabevex.Client.Component.Atomics {
 		/// </summary>
 		internal static BrabevexProviderInfo DefaultProviderInfo {
 			get {
-				return new BrabevexProviderInfo("Brabevex", "Brabevex.Primitive", "BrabevexString", "V,50");
+				return new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "V,50");
 			}
 		}
 

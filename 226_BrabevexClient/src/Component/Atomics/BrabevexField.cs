@@ -7,13 +7,11 @@ using      System.ComponentModel;
 using      Brabevex;
 using      Brabevex.Collections;
 using      Brabevex.Context;
-using      Brabevex.Data;
 using      Brabevex.Primitive;
 using      Brabevex.Reflection;
 using      Brabevex.Event;
 using      Brabevex.Client.Data;
 using      Brabevex.Client.Component.Atomics;
-using      Brabevex.Client.Component.Molecules;
 using      Brabevex.Client.Component.Compounds;
 using      Brabevex.Client.Component.Compounds.Forms;
 
@@ -22,7 +20,7 @@ namespace Brabevex.Client.Component.Atomics
     /// <summary>
     /// <b>Norm</b> BrabevexField has the general interface to all Brabevex fields.
     /// </summary>
-    public class BrabevexField : BrabevexEditableComponent, IBrabevexFieldComponent
+    public partial class BrabevexField : BrabevexEditableComponent, IBrabevexFieldComponent
     {
         //===========================================================
 		// Declarations

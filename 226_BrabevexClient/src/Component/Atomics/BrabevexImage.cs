@@ -6,15 +6,12 @@ namespace Brabevex.Client.Component.Atomics
 	using System.Security.Cryptography;
 	using System.Windows.Forms;
 	using Brabevex;
-	using Brabevex.Exceptions;
 	using Brabevex.Security.Cryptography;
-	using Brabevex.SearchEngine;
 	using Brabevex.Reflection;
 	using Brabevex.Client.Component.Compounds.Forms;
 	using Brabevex.Client.Component;
 	using Brabevex.Client.Presentation;
 	using Brabevex.Client.Context;
-	using Brabevex.Client.Exceptions;
 	using Brabevex.Collections;
 
 	/// <summary>

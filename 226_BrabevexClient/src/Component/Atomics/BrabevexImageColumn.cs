@@ -2,16 +2,11 @@
 using System;
 using System.Data;
 using Brabevex.Event;
-using Brabevex.Client.Forms;
 using Brabevex.Client.Data;
-using Brabevex.Client.Locale;
 using Brabevex.Client.Component;
 using Brabevex.Client.Context;
 using Brabevex.Collections;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Atomics.Forms;
-using Brabevex.Client.Component.Forms;
-using Brabevex.Client.Plugin;
 #endregion
 
 namespace Brabevex.Client.Component.Atomics

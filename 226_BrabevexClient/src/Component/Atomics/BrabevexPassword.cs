@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Brabevex.Client.Binding;
 
 namespace Brabevex.Client.Component.Atomics
 {

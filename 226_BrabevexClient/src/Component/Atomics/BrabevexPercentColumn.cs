@@ -1,6 +1,5 @@
 using Brabevex.Collections;
 
-using Brabevex.Client.Binding;
 using Brabevex.Client.Presentation.Forms.NetControls;
 
 namespace Brabevex.Client.Component.Atomics

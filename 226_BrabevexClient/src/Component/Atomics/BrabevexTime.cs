@@ -1,8 +1,6 @@
 using Brabevex.Collections;
-using Brabevex.Data;
 using Brabevex.Primitive;
 
-using Brabevex.Client.Binding;
 
 namespace Brabevex.Client.Component.Atomics
 {

@@ -1,12 +1,8 @@
 #region Using directives
-using Brabevex.Client.Forms;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Atomics.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Collections;
-using Brabevex.Client.Component.Forms;
-using Brabevex.Client.Plugin;
 #endregion
 
 namespace Brabevex.Client.Component.Atomics

@@ -1,9 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using psttrp = Brabevex.Security.Cryptography.PstTripleDES;
 using Brabevex.Collections;
 using Brabevex.Context;
-using Brabevex.Exception;
 using Brabevex.Reflection;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;

@@ -4,15 +4,11 @@ namespace Brabevex.Client.Component.Atomics
 	using System.Windows.Forms;
 	using System.ComponentModel;
 	using Brabevex;
-	using Brabevex.Exceptions;
-	using Brabevex.SearchEngine;
 	using Brabevex.Client.Component.Compounds.Forms;
 	using Brabevex.Client.Component;
 	using Brabevex.Client.Presentation;
 	using Brabevex.Client.Context;
-	using Brabevex.Client.Manager.Forms;
 	using Brabevex.Client.Requesting;
-	using Brabevex.Client.Exceptions;
 	using Brabevex.Collections;
 
 	/// <summary>

@@ -3,17 +3,13 @@ namespace Brabevex.Client.Component.Atomics
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using Brabevex;
-	using Brabevex.Exceptions;
 	using Brabevex.Collections;
-	using Brabevex.SearchEngine;
 	using Brabevex.Reflection;
 	using Brabevex.Client.Context;
 	using Brabevex.Client.Component;
 	using Brabevex.Client.Presentation;
-	using Brabevex.Client.Manager.BForms;
 	using Brabevex.Client.Requesting;
 	using Brabevex.Client.Component.Compounds.Forms;
-	using Brabevex.Client.SearchEngine;
 
 	/// <summary>
 	/// Summary description for BrabevexColumn.

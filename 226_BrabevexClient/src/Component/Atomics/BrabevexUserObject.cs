@@ -4,15 +4,10 @@ using System.Threading;
 using System.Data;
 
 using Brabevex.Primitive;
-using Brabevex.Exception;
 using Brabevex.Security;
 using Brabevex.Security.Cryptography;
 using Brabevex.Reflection;
-using Brabevex.Schema;
-using Brabevex.Patterns;
 using Brabevex.Collections;
-using Brabevex.Reflection.Compiling;
-using Brabevex.Enum;
 using Brabevex.Event;
 using Brabevex.Flow;
 using Brabevex.Client.Component.Compounds.Forms;
@@ -983,7 +978,7 @@ namespace Brabevex.Client.Component.Atomics
 				string pf = "";
 				string tableName = "";
 
-                BrabevexReturnedInfo returnedInfo = actChildForm.ReturnedInfo;
+                Compounds.Forms.BrabevexReturnedInfo returnedInfo = actChildForm.ReturnedInfo;
 
 				try
 				{

@@ -5,19 +5,14 @@ namespace Brabevex.Client.Component.Atomics
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using Brabevex;
-	using Brabevex.Exceptions;
 	using Brabevex.Collections;
-	using Brabevex.SearchEngine;
 	using Brabevex.Reflection;
 	using Brabevex.Client.Context;
 	using Brabevex.Client.Component;
-	using Brabevex.Client.Entry;
 	using Brabevex.Client.Presentation;
 	using Brabevex.Client.Presentation.Forms;
-	using Brabevex.Client.Manager.BForms;
 	using Brabevex.Client.Requesting;
 	using Brabevex.Client.Component.Compounds.Forms;
-	using Brabevex.Client.SearchEngine;
 
 	/// <summary>
 	/// Summary description for BrabevexUserObjectColumn.
@@ -147,7 +142,7 @@ namespace Brabevex.Client.Component.Atomics
 				{
 					// For example, with NAME_BLANK_VALUE, type "Person" and value "Ann", the text
 					// is "Person Ann".
-					switch(brabevexPfType)
+					switch((PF_TYPE)brabevexPfType)
 					{
 						default:
 							break;

@@ -8,13 +8,10 @@ using System.Data;
 using Brabevex.Collections;
 using Brabevex.Context;
 using Brabevex.Reflection;
-using Brabevex.Configuration;
-using Brabevex.Exception;
 using Brabevex.Event;
 using Brabevex.Flow;
 using Brabevex.Presentation.Localization;
 using Brabevex.Primitive;
-using Brabevex.Data;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
@@ -171,7 +168,8 @@ namespace Brabevex.Client.Component.Compounds
 			}
 		}
 		
-		public enum GRID_TYPE { SELECTION = 1, OBJ_CHILD = 2 };
+		/// <summary>SEARCH: the result grid of a search screen, a selection grid.</summary>
+		public enum GRID_TYPE { SELECTION = 1, OBJ_CHILD = 2, SEARCH = SELECTION };
 		private GRID_TYPE				brabevexGdTp								= GRID_TYPE.SELECTION;
         public GRID_TYPE GridType
 		{
@@ -1559,7 +1557,7 @@ namespace Brabevex.Client.Component.Compounds
 				{
 					string						childName					= "BrabevexGrid_" + this.brabevexName;
 					object[] args = new object[1] { this.Thread };
-					BrabevexReturnedInfo rtInfo = null;
+					Forms.BrabevexReturnedInfo rtInfo = null;
 					BrabevexActivationInfo childActInfo = null;
 					DataSet				typeSet										= null;
 					DataSet				tpPvdSet									= null;
@@ -1648,7 +1646,7 @@ namespace Brabevex.Client.Component.Compounds
 						{
 							childActInfo.GetInitInfo = false;
 						}
-						rtInfo = new BrabevexReturnedInfo();
+						rtInfo = new Forms.BrabevexReturnedInfo();
 						exForm = BrabevexRequestBroker.GetFormProvider(this.brabevexExpandPvd, args, this.Thread) as IFrmBrabevexData;
 					}
 

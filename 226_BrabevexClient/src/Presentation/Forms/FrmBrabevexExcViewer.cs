@@ -7,10 +7,8 @@ using System.Runtime.Remoting;
 using System.Security.Cryptography;
 
 // User defined
-using Brabevex.Exceptions;
 using Brabevex.Reflection;
 using Brabevex.Flow;
-using Brabevex.EntityConstants;
 using Brabevex.Client;
 using Brabevex.Client.Context;
 using Brabevex.Client.Process;

@@ -6,7 +6,6 @@ using Brabevex.Client.Context;
 using Brabevex.Collections;
 using Brabevex.Security.Cryptography;
 using Brabevex.Client.Component.Net;
-using Brabevex.Client.Security;
 
 
 namespace Brabevex.Client.Presentation.Forms

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Brabevex.Client.Component;
-using Brabevex.Data;
 
 using Brabevex.Client.Context;
 using Brabevex.Event;

@@ -8,11 +8,9 @@ using Brabevex.Client;
 using Brabevex.Client.Requesting;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Facade.AppReports;
 using Brabevex.Client.localhost1;
 using Brabevex.Reflection;
 using Brabevex.Compression;
-using Brabevex.Client.Exceptions.Generic;
 using Brabevex.Event;
 using Brabevex.Flow;
 
@@ -305,8 +303,8 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				if (success)
 				{
 			
-					string outputFullName = BrabevexReturnedInfo.GetReportName(returnedInfo);
-					this.Thread.Presentation.NavigateToReport(BrabevexReturnedInfo.GetReportName(returnedInfo));
+					string outputFullName = Brabevex.Flow.BrabevexReturnedInfo.GetReportName(returnedInfo);
+					this.Thread.Presentation.NavigateToReport(Brabevex.Flow.BrabevexReturnedInfo.GetReportName(returnedInfo));
 					if (returnedInfo != null)
 					{
 						returnedInfo.Dispose();
@@ -522,7 +520,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 					{
 						// For an immediate save, message 41 carries the full name of the written
 						// output; a scheduled save gets message 42 without a name.
-						string outputFullName = BrabevexReturnedInfo.GetFullReportName(returnedInfo);
+						string outputFullName = Brabevex.Flow.BrabevexReturnedInfo.GetFullReportName(returnedInfo);
 						this.Thread.Exception.Raise("BrabevexCl", 41, outputFullName);
 						if (returnedInfo != null)
 						{

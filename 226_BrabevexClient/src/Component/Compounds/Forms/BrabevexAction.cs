@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using Brabevex.Reflection;
-using Brabevex.Client.Component.Molecules;
 
 namespace Brabevex.Client.Component.Compounds.Forms
 {

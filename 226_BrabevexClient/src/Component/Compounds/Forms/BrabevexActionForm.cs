@@ -8,10 +8,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 	using System.Windows.Forms;
 	using Brabevex;
 	using Brabevex.Reflection;
-	using Brabevex.Exceptions;
 	using Brabevex.Event;
-	using Brabevex.SearchEngine;
-	using Brabevex.Session;
 	using Brabevex.Compression;
 	using Brabevex.Client.Component;
 	using Brabevex.Client.Context;
@@ -20,7 +17,6 @@ namespace Brabevex.Client.Component.Compounds.Forms
 	using Brabevex.Client.Component.Atomics;
 	using Brabevex.Client.Presentation;
 	using Brabevex.Collections;
-	using Brabevex.Client.Exceptions;
 
 	/// <summary>
 	/// Summary description for Action_form.

@@ -10,7 +10,6 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
 using Brabevex.Event;
 using Brabevex.Primitive;
-using Brabevex.Scoping;
 
 namespace Brabevex.Client.Component.Compounds.Forms
 {
@@ -664,9 +663,9 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			{
 				// Generalised views are filled before the fields, so fields that depend on them
 				// see current data.
-				foreach(BrabevexAppObject compon in brabevexAppCompons)
+				foreach(BrabevexAppObject appCompon in brabevexAppCompons)
 				{
-					compon.FillGnrzViews();
+					appCompon.FillGnrzViews();
 				}
 
 				BrabevexHashTable logFieldNames;

@@ -8,7 +8,6 @@ using System.IO;
 using System.Reflection;
 using Brabevex.Primitive;
 using Brabevex.Event;
-using Brabevex.Context;
 using Brabevex.Collections;
 using Brabevex.Compression;
 using Brabevex.Client.Context;
@@ -307,7 +306,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				Thread.Exception.Raise("BrabevexCl",
                     5,
                     "[this, SearchProvider]");
-				throw new Brabevex.Reflection.BrabevexModelingException(Thread);
+				throw new BrabevexModelingException(Thread);
 			} //EndIf
 		} //EndMethod
 

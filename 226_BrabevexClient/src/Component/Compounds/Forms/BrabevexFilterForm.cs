@@ -5,7 +5,6 @@ namespace Brabevex.Client.Component.Compounds.Forms
 
     using Brabevex.Client.Component;
     using Brabevex.Client.Context;
-    using Brabevex.Client.ExceptionSupport;
     using Brabevex.Client.Presentation.Forms;
 
     public class BrabevexFilterForm : BrabevexForm, IBrabevexFormComponent

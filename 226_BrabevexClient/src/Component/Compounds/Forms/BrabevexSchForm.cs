@@ -5,7 +5,6 @@ using Brabevex.Collections;
 using Brabevex.Client;
 using Brabevex.Client.Context;
 using Brabevex.Client.Component.Compounds;
-using Brabevex.Client.Component.Compounds.Exceptions;
 
 namespace Brabevex.Client.Component.Compounds.Forms
 {

@@ -6,23 +6,12 @@ using Brabevex.Security;
 using Brabevex.Security.Cryptography;
 using Brabevex.Event;
 using Brabevex.Client.Context;
-using Brabevex.Client.Error;
-using Brabevex.Client.Reflection;
 using Brabevex.Client.Presentation;
-using Brabevex.Client.Presentation.Impl.Message;
+using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component;
-using Brabevex.Client.Component.Statics;
-using Brabevex.Client.Component.Statics.ExternalReporters;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Listeners;
-using Brabevex.Client.Component.Providers;
-using Brabevex.Client.Component.Providers.Impl.Xmls;
 using Brabevex.Client.Data;
-using Brabevex.Client.Flow;
 using Brabevex.Collections;
-using Brabevex.Client.Service;
-using Brabevex.Client.Service.Impl;
-using Brabevex.EntityBroker;
 
 namespace Brabevex.Client.Component.Compounds.Forms
 {

@@ -1,0 +1,175 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using Brabevex.Client.Component.Atomics;
+using Brabevex.Client.Component.Compounds.Forms;
+using Brabevex.Client.Context;
+using Brabevex.Event;
+
+namespace PelsaZa.OfficeManager.ControleCl
+{
+	/// <summary>
+	/// Rotinas de apoio das telas: modo do formulário, leitura e preenchimento de campos por nome,
+	/// chaves prefixadas pela empresa corrente ("empresa.codigo") e a validação clássica de campos.
+	/// </summary>
+	public static class Utilidades
+	{
+		/// <summary>Teclas reservadas dos campos (pesquisa, último valor, valor atual, valor padrão).</summary>
+		private static readonly string[] CARACTERES_RESERVADOS = { "?", ".", "-", "!" };
+
+		/// <summary>Indica se o texto é uma das teclas reservadas dos campos.</summary>
+		public static bool CaractereReservado(string texto)
+		{
+			return texto != null && Array.IndexOf(CARACTERES_RESERVADOS, texto.Trim()) >= 0;
+		}
+
+		/// <summary>Tira do início do texto o prefixo "empresa." da chave.</summary>
+		public static string RemoverPrefixoChave(string empresa, string texto)
+		{
+			string prefixo = empresa + ".";
+			if (texto != null && texto.StartsWith(prefixo) && texto.Length > prefixo.Length)
+				return texto.Substring(prefixo.Length);
+			return texto;
+		}
+
+		#region Modo do formulário
+
+		public static bool ModoCriacao(BrabevexForm form)
+		{
+			return form.Objects.CurrentEvent == TELOSOBJECT_EVENT_TYPE.TELOSINSERT;
+		}
+
+		public static bool ModoEdicao(BrabevexForm form)
+		{
+			return form.Objects.CurrentEvent == TELOSOBJECT_EVENT_TYPE.TELOSUPDATE;
+		}
+
+		public static bool ModoDelecao(BrabevexForm form)
+		{
+			return form.Objects.CurrentEvent == TELOSOBJECT_EVENT_TYPE.TELOSDELETE;
+		}
+
+		/// <summary>Um objeto é mostrado sem evento pendente.</summary>
+		public static bool ModoExpansao(BrabevexForm form)
+		{
+			return form.Objects.CurrentObject != null && form.Objects.CurrentEvent == TELOSOBJECT_EVENT_TYPE.TELOSNONE;
+		}
+
+		#endregion
+
+		#region Campos
+
+		/// <summary>Valor (chave) do campo do formulário de nome dado.</summary>
+		public static object ObterValorCampoFormulario(BrabevexForm form, string nomeCampo)
+		{
+			return ObterCampo(form, nomeCampo).PKValue;
+		}
+
+		public static decimal ObterValorCampoDecimal(BrabevexForm form, string nomeCampo)
+		{
+			return ObterValorCampoDecimal(ObterCampo(form, nomeCampo));
+		}
+
+		/// <summary>Valor do campo como decimal; vazio vale 0.</summary>
+		public static decimal ObterValorCampoDecimal(BrabevexEditableComponent campo)
+		{
+			return Vazio(campo.PKValue) ? 0m : Convert.ToDecimal(campo.PKValue);
+		}
+
+		/// <summary>Valor do campo como inteiro; vazio vale 0.</summary>
+		public static int ObterValorCampoInteiro(BrabevexEditableComponent campo)
+		{
+			return Vazio(campo.PKValue) ? 0 : Convert.ToInt32(campo.PKValue);
+		}
+
+		/// <summary>Valida o valor no campo do formulário de nome dado, como se o usuário o digitasse.</summary>
+		public static void PreencherCampoFormulario(BrabevexForm form, string nomeCampo, object valor)
+		{
+			((BrabevexField)ObterCampo(form, nomeCampo)).Validate(valor);
+		}
+
+		/// <summary>
+		/// Preenche os campos do formulário com as colunas de mesmo nome da linha (valores nulos ficam vazios).
+		/// forcarValidacao valida também campos desabilitados no desenho; bloquearCampos desabilita os campos preenchidos;
+		/// ignorarCamposInexistentes deixa de lado as colunas sem campo (senão é erro).
+		/// </summary>
+		public static void PreencherCamposFormulario(BrabevexForm form, DataRow dados, bool forcarValidacao, bool bloquearCampos, bool ignorarCamposInexistentes)
+		{
+			foreach (DataColumn coluna in dados.Table.Columns)
+			{
+				BrabevexField campo = form.Compons[coluna.ColumnName] as BrabevexField;
+				if (campo == null)
+				{
+					if (ignorarCamposInexistentes)
+						continue;
+					throw new ArgumentException("O formulário não tem o campo '" + coluna.ColumnName + "'.");
+				}
+				campo.Validate(dados.IsNull(coluna) ? "" : dados[coluna], forcarValidacao);
+				if (bloquearCampos)
+					campo.Enabled = false;
+			}
+		}
+
+		/// <summary>Habilita ou desabilita os controles, descendo pelos contêineres (abas, painéis, grupos).</summary>
+		public static void BloquearComponentes(Control.ControlCollection controles, bool bloquear)
+		{
+			foreach (Control controle in controles)
+			{
+				if (controle.HasChildren && !(controle is UserControl))
+					BloquearComponentes(controle.Controls, bloquear);
+				else
+					controle.Enabled = !bloquear;
+			}
+		}
+
+		/// <summary>Carrega a lista do campo com os pares valor/descrição (na mesma posição dos dois vetores).</summary>
+		public static void MontarDropDownList(ref BrabevexAppObject campo, object[] valores, object[] descricoes)
+		{
+			if (valores.Length != descricoes.Length)
+				throw new ArgumentException("Valores e descrições devem ter o mesmo tamanho.");
+			for (int i = 0; i < valores.Length; i++)
+				campo.AddTypeInstance(valores[i], Convert.ToString(descricoes[i]));
+		}
+
+		/// <summary>
+		/// Valida o texto do controle no campo. Com chaveEmpresa, um código digitado (não vazio nem tecla reservada)
+		/// vira a chave "empresa corrente.código". Se o campo recusa o valor, levanta a mensagem numero do pacote,
+		/// mostra-a e cancela a saída do controle.
+		/// </summary>
+		public static void ValidacaoClassica(CancelEventArgs e, BrabevexField campo, Control controle, string pacoteMensagens,
+			int numeroMensagem, bool chaveEmpresa, BrabevexThreadContext thread)
+		{
+			try
+			{
+				if (chaveEmpresa && controle.Text != "" && !CaractereReservado(controle.Text))
+				{
+					string empresa = thread.Session.CustomValue["EmpresaCorrente"].ToString();
+					controle.Text = empresa + "." + RemoverPrefixoChave(empresa, controle.Text);
+				}
+				campo.Validate(controle.Text);
+			}
+			catch
+			{
+				thread.Exception.Raise(pacoteMensagens, numeroMensagem);
+				thread.Presentation.ShowException();
+				e.Cancel = true;
+			}
+		}
+
+		#endregion
+
+		private static BrabevexEditableComponent ObterCampo(BrabevexForm form, string nomeCampo)
+		{
+			BrabevexEditableComponent campo = form.Compons[nomeCampo] as BrabevexEditableComponent;
+			if (campo == null)
+				throw new ArgumentException("O formulário não tem o campo '" + nomeCampo + "'.");
+			return campo;
+		}
+
+		private static bool Vazio(object valor)
+		{
+			return valor == null || valor == DBNull.Value || Convert.ToString(valor).Trim() == "";
+		}
+	}
+}

@@ -1,0 +1,14 @@
+namespace Brabevex.Client.Component.Atomics
+{
+	public partial class BrabevexColumn
+	{
+		/// <summary>What a reference column shows (PfType): the value, the type's name, or both.</summary>
+		public enum PF_TYPE
+		{
+			PF_EXPLICIT = 0,
+			NAME = 1,
+			NAME_BLANK_VALUE = 2,
+			VALUE_BLANK_NAME = 3
+		}
+	}
+}

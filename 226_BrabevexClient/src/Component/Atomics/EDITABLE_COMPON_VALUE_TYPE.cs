@@ -1,0 +1,11 @@
+namespace Brabevex.Client.Component.Atomics
+{
+	/// <summary>Which part of a component value is asked for: the primary key, the external key, the external key with format or the formatted value.</summary>
+	public enum EDITABLE_COMPON_VALUE_TYPE
+	{
+		PK = 1,
+		EK,
+		EK_PF,
+		PF
+	}
+}

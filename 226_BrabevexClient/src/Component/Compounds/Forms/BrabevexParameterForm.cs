@@ -1,0 +1,15 @@
+using Brabevex.Client.Context;
+
+namespace Brabevex.Client.Component.Compounds.Forms
+{
+	/// <summary>
+	/// Form component of a parameter screen: a data form whose one object holds the parameters.
+	/// </summary>
+	public class BrabevexParameterForm : BrabevexDataForm
+	{
+		public BrabevexParameterForm(BrabevexThreadContext thread) : base(thread)
+		{
+			brabevexTp = BRABEVEX_FORM_TYPE.PARAMETER;
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace Brabevex.Client.Presentation.Forms
+{
+	/// <summary>
+	/// An action screen.
+	/// </summary>
+	public interface IFrmBrabevexAction : IFrmBrabevex
+	{
+	}
+}

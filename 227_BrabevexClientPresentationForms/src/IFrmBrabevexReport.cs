@@ -1,0 +1,9 @@
+namespace Brabevex.Client.Presentation.Forms
+{
+	/// <summary>
+	/// A report screen.
+	/// </summary>
+	public interface IFrmBrabevexReport : IFrmBrabevex
+	{
+	}
+}

@@ -1,0 +1,67 @@
+namespace Brabevex.Event
+{
+	/// <summary>
+	/// What is happening to an object: the row event kept in the BrabevexObj_Ev column (0 none,
+	/// 1 insert, 2 update, 3 delete, 4 only update) and the form, navigation and lookup events.
+	/// Names that mean the same event share its value.
+	/// </summary>
+	public enum TELOSOBJECT_EVENT_TYPE
+	{
+		TELOSUNDEFINED = -1,
+		UNDEFINED = -1,
+		UNKNOWN = -1,
+		Unknown = -1,
+
+		TELOSNONE = 0,
+		NONE = 0,
+		None = 0,
+		NoEvent = 0,
+		DEFAULT = 0,
+
+		TELOSINSERT = 1,
+		NEW = 1,
+		Insert = 1,
+		INSERTED = 1,
+		CREATING = 1,
+		INSERTING = 1,
+
+		TELOSUPDATE = 2,
+		EDIT = 2,
+		Update = 2,
+		EDITED = 2,
+		EDITING = 2,
+
+		TELOSDELETE = 3,
+		DELETE = 3,
+		Delete = 3,
+		DELETED = 3,
+		DELETING = 3,
+
+		TELOSONLYUPDATE = 4,
+
+		/// <summary>The object was moved in the tree; it carries no log.</summary>
+		Move = 5,
+		/// <summary>A new object added to the tree as a whole.</summary>
+		Object = 6,
+
+		SELECT = 7,
+		SHOW = 8,
+		FIND = 9,
+		ADSEARCH = 10,
+		SEARCHING = 10,
+		/// <summary>Advanced search typed in, its objects not yet retrieved.</summary>
+		_RESTRIBUTED = 10,
+		BBROWSE = 11,
+
+		MOVE_NEXT = 12,
+		MOVE_PREVIOUS = 13,
+
+		OBJECT_ERROR_THROWN = 14,
+		OBJECT_EXPANDED = 15,
+		OBJECT_SEARCHED = 16,
+		OBJECT_LOADED_BY_EK = 17,
+
+		AT_INSERT = 18,
+		AT_ALL = 19
+	}
+}

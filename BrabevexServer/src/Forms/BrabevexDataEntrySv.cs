@@ -1,0 +1,638 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using Brabevex.Collections;
+using Brabevex.Event;
+using Brabevex.Flow;
+using Brabevex.Reflection;
+using Brabevex.Server.Context;
+using Brabevex.Server.EventHandlers;
+using Brabevex.Server.Persistence;
+using Brabevex.Server.Persistence.Sql;
+
+namespace Brabevex.Server.Forms
+{
+	/// <summary>
+	/// Server side of a data-entry or search screen over one entity: mounts the screen's object tree (the tree table,
+	/// named for the screen's object, and a "Type_" table per entity type), fills it from the database with the
+	/// client's filters and sorts, and saves the rows the client changed. Screens' own Sv classes derive from it;
+	/// for a screen without one the boundary uses it as is over the entity the screen names.
+	/// </summary>
+	public class BrabevexDataEntrySv : IBrabevexSideSv
+	{
+		public const string TYPE_PREFIX = "Type_";
+		public const string LOC_PREFIX = "Local";
+		/// <summary>PopulationType of the tables (the client's TableElementType): type cache, tree, localization.</summary>
+		public const short POPULATION_TYPE = 0, POPULATION_TREE = 2, POPULATION_LOC = 3;
+		private const string PACKAGE = "BrabevexSv";
+
+		protected BrabevexPersistenceBroker brabevexPb;
+		protected BrabevexThreadContext brabevexThread;
+		protected BrabevexTypeDef brabevexTypeDef;
+		protected string brabevexTableName = "";
+		protected BrabevexContainerCInfo brabevexActivationInfo;
+		/// <summary>True to fill the objects' "Type_" rows (key, external key, description, permissions).</summary>
+		protected bool brabevexAddObjCols = true;
+		private BrabevexHashTable brabevexPermissions = new BrabevexHashTable();
+		private BrabevexHashTable brabevexAuditTrail = new BrabevexHashTable();
+
+		public BrabevexDataEntrySv(BrabevexPersistenceBroker pb) : this(new BrabevexContainerCInfo(), pb)
+		{
+		}
+
+		public BrabevexDataEntrySv(BrabevexContainerCInfo info, BrabevexPersistenceBroker pb)
+		{
+			brabevexPb = pb;
+			brabevexThread = pb.Thread;
+			Activate(info);
+		}
+
+		/// <summary>The generic form over the entity class named entityFullName (a BrabevexPersistentObject).</summary>
+		public BrabevexDataEntrySv(BrabevexPersistenceBroker pb, string entityFullName) : this(pb)
+		{
+			Type type = FindType(entityFullName);
+			if (type == null || !typeof(BrabevexPersistentObject).IsAssignableFrom(type) || type.IsAbstract)
+			{
+				brabevexThread.Exception.Raise(PACKAGE, 2, entityFullName);
+				throw new TypeLoadException(entityFullName);
+			}
+			BrabevexSetTypeDef(BrabevexTypeDef.Of(type));
+		}
+
+		private static Type FindType(string fullName)
+		{
+			if (!string.IsNullOrEmpty(fullName))
+				foreach (System.Reflection.Assembly asm in AppDomain.CurrentDomain.GetAssemblies())
+				{
+					Type type = asm.GetType(fullName, false);
+					if (type != null)
+						return type;
+				}
+			return null;
+		}
+
+		/// <summary>
+		/// The object of the entity entityFullName whose code (its EK column) is ek, as table "Object" (PK, EK, EK_PF, PF);
+		/// no row when there is none.
+		/// </summary>
+		public static DataSet LoadTypeObject(BrabevexPersistenceBroker pb, string entityFullName, string ek)
+		{
+			BrabevexDataEntrySv form = new BrabevexDataEntrySv(pb, entityFullName);
+			BrabevexTypeDef entity = form.brabevexTypeDef;
+			DataTable table = BrabevexType.Mount();
+			using (BrabevexPersistentCollection objs = entity.NewCollection(pb))
+			{
+				objs.BrabevexFilterBy(0, "", 0, entity.EKColumn, "=", ToColumnType(entity.FindColumn(entity.EKColumn), ek), 0);
+				objs.LoadSet(false, 1);
+				if (objs.HasObjects)
+					form.InstallTypeObject(table, objs.CurrentObject, objs.CurrentObject.AutoId, false, true, null);
+			}
+			form.Dispose();
+			DataSet retSet = new DataSet("Object");
+			retSet.Tables.Add(table);
+			return retSet;
+		}
+
+		private void Activate(BrabevexContainerCInfo info)
+		{
+			brabevexActivationInfo = info ?? new BrabevexContainerCInfo();
+			if (brabevexActivationInfo.ObjectName.Length > 0)
+				brabevexTableName = brabevexActivationInfo.ObjectName;
+		}
+
+		public virtual void Dispose()
+		{
+			brabevexPermissions.Clear();
+			brabevexAuditTrail.Clear();
+		}
+
+		public BrabevexThreadContext Thread
+		{
+			get { return brabevexThread; }
+		}
+
+		public BrabevexContainerCInfo ActivationInfo
+		{
+			get { return brabevexActivationInfo; }
+		}
+
+		public BrabevexTypeDef TypeDef
+		{
+			get { return brabevexTypeDef; }
+		}
+
+		public string TableName
+		{
+			get { return brabevexTableName; }
+		}
+
+		public BrabevexHashTable Permissions
+		{
+			get { return brabevexPermissions; }
+			set { brabevexPermissions = value ?? new BrabevexHashTable(); }
+		}
+
+		public BrabevexHashTable AuditTrail
+		{
+			get { return brabevexAuditTrail; }
+			set { brabevexAuditTrail = value ?? new BrabevexHashTable(); }
+		}
+
+		/// <summary>Sets the type the form works on; the tree table takes its name unless the container named it.</summary>
+		protected void BrabevexSetTypeDef(BrabevexTypeDef typeDef)
+		{
+			brabevexTypeDef = typeDef;
+			if (brabevexTableName.Length == 0)
+				brabevexTableName = typeDef.Name;
+		}
+
+		#region Overridables
+
+		/// <summary>The entity column a screen control is bound to (the control's name unless a screen maps it).</summary>
+		protected virtual string GetControlSourceName(string ctrlName)
+		{
+			return ctrlName;
+		}
+
+		/// <summary>What the user may do with obj; none restricted unless a screen says so.</summary>
+		protected virtual BrabevexHashTable GetObjectPermissions(BrabevexPersistentObject obj, object customPar)
+		{
+			return new BrabevexHashTable();
+		}
+
+		/// <summary>Screens the form links to (by "frm:" key); a screen adds its own.</summary>
+		public virtual void AppendHRefs(BrabevexHashTable refs)
+		{
+		}
+
+		public virtual void AppendVRefs(BrabevexHashTable refs)
+		{
+		}
+
+		/// <summary>Operations a screen's client calls by name; the base form has none.</summary>
+		public virtual DataSet ProcessOperation(string methodName, DataSet parameters)
+		{
+			brabevexThread.Exception.Raise(PACKAGE, 3, methodName);
+			throw new NotSupportedException(brabevexTypeDef.Id + ": " + methodName);
+		}
+
+		#endregion
+
+		#region Mount
+
+		/// <summary>Adds the tree table of the form (if absent) with its entity's columns, and the type tables it refers to.</summary>
+		public virtual void MountObjectTree(DataSet objTree, BrabevexHashTable types, BrabevexHashTable forms, BrabevexHashTable links, ref object customPar)
+		{
+			forms[brabevexTypeDef.Id] = "";
+			DataTable table;
+			if (!objTree.Tables.Contains(brabevexTableName))
+			{
+				BrabevexTypeDef typeDef = brabevexTypeDef.EntityDef;
+				MountTypeTable(typeDef, objTree, types, null, "", links);
+				table = BrabevexType.Mount(brabevexTableName, "BrabevexObj", false, false, false);
+				ConfigureTableProperties(table, typeDef, POPULATION_TREE);
+				objTree.Tables.Add(table);
+			}
+			else
+				table = objTree.Tables[brabevexTableName];
+			AddTableColumns(table, types, links);
+		}
+
+		/// <summary>
+		/// Adds the type table "Type_" + (column name, else the form's table name) and one per entity that typeDef's
+		/// columns refer to ("Type_" + the entity's full name); types records each.
+		/// </summary>
+		protected void MountTypeTable(BrabevexTypeDef typeDef, DataSet objTree, BrabevexHashTable types, DataColumn column, string columnName, BrabevexHashTable links)
+		{
+			AddTypeTable(objTree, types, TYPE_PREFIX + (string.IsNullOrEmpty(columnName) ? brabevexTableName : columnName));
+			foreach (BrabevexTypeDef.Column col in typeDef.Columns)
+				if (col.Reference != null)
+					AddTypeTable(objTree, types, TYPE_PREFIX + col.Reference.FullName);
+		}
+
+		private static void AddTypeTable(DataSet objTree, BrabevexHashTable types, string tableId)
+		{
+			types[tableId] = "";
+			if (objTree.Tables.Contains(tableId))
+				return;
+			DataTable table = BrabevexType.Mount(tableId, "", true, "System.Object", 0, true, false);
+			table.ExtendedProperties["PopulationType"] = POPULATION_TYPE;
+			objTree.Tables.Add(table);
+		}
+
+		/// <summary>Marks table as a table of the given population type holding typeDef's objects, keyed by AutoId.</summary>
+		protected void ConfigureTableProperties(DataTable table, BrabevexTypeDef typeDef, short populationType)
+		{
+			table.ExtendedProperties["PopulationType"] = populationType;
+			table.ExtendedProperties["PKey"] = BrabevexPersistentObject.AutoId_Name;
+			table.ExtendedProperties["Namespace"] = typeDef.Namespace;
+			table.ExtendedProperties["ClassName"] = typeDef.Name;
+			table.ExtendedProperties["RelationsCount"] = 0;
+		}
+
+		/// <summary>Adds the form entity's columns missing from table (a reference holds the referenced AutoId).</summary>
+		protected void AddTableColumns(DataTable table, BrabevexHashTable types, BrabevexHashTable links)
+		{
+			foreach (BrabevexTypeDef.Column col in brabevexTypeDef.EntityDef.Columns)
+			{
+				if (table.Columns.Contains(col.Name))
+					continue;
+				DataColumn dc = table.Columns.Add(col.Name, Nullable.GetUnderlyingType(col.DataType) ?? col.DataType);
+				if (col.Reference != null)
+					dc.ExtendedProperties["PFProvider"] = col.Reference.FullName;
+			}
+			foreach (string name in new string[] { BrabevexPersistentObject.BrabevexRgDt_Name, BrabevexPersistentObject.BrabevexUpDt_Name })
+				if (!table.Columns.Contains(name))
+					table.Columns.Add(name, typeof(DateTime));
+			if (table.PrimaryKey.Length == 0 && table.Columns.Contains(BrabevexPersistentObject.AutoId_Name))
+			{
+				// New rows of the client get temporary keys below zero until they are saved.
+				DataColumn key = table.Columns[BrabevexPersistentObject.AutoId_Name];
+				key.AutoIncrement = true;
+				key.AutoIncrementSeed = -1;
+				key.AutoIncrementStep = -1;
+				table.PrimaryKey = new DataColumn[] { key };
+			}
+		}
+
+		#endregion
+
+		#region Init info
+
+		/// <summary>What the client needs before showing the screen: its texts and the screens it links to.</summary>
+		public virtual void FillInitInfoSet(DataSet objSet, BrabevexHashTable types, BrabevexHashTable forms,
+			BrabevexHashTable hRefs, BrabevexHashTable vRefs, ref object customPar)
+		{
+			forms[brabevexTypeDef.Id] = "";
+			FillLocalizationSet(objSet, brabevexTypeDef.Namespace, brabevexTypeDef.Name);
+			AppendHRefs(hRefs);
+			AppendVRefs(vRefs);
+		}
+
+		/// <summary>Adds the texts of brabevex_loc named nameSpace.name.* as a localization table ("Local" + nameSpace.name).</summary>
+		protected void FillLocalizationSet(DataSet objSet, string nameSpace, string name)
+		{
+			string id = nameSpace + "." + name;
+			if (objSet.Tables.Contains(LOC_PREFIX + id))
+				return;
+			DataTable loc = brabevexPb.ExecuteQuery(
+				"select name as \"Name\", value as \"Value\" from brabevex_loc where name like @p0 order by name", id + ".%");
+			loc.TableName = LOC_PREFIX + id;
+			loc.ExtendedProperties["PopulationType"] = POPULATION_LOC;
+			objSet.Tables.Add(loc);
+		}
+
+		#endregion
+
+		#region Fill
+
+		/// <summary>Reads the entity's objects that the filters select into the tree table (and their type rows).</summary>
+		public virtual void FillObjectTree(DataSet objTree, DataSet filters, string[] sorts, bool editMode, short topLimit,
+			bool useLike, short bookmark, BrabevexHashTable types, ref object customPar)
+		{
+			BrabevexTypeDef entity = brabevexTypeDef.EntityDef;
+			BrabevexPersistentCollection objs = entity.NewCollection(brabevexPb);
+			Dictionary<string, BrabevexPersistentObject> refs = new Dictionary<string, BrabevexPersistentObject>();
+			try
+			{
+				FilterObjects(filters, sorts, editMode, topLimit, useLike, bookmark, objs, ref customPar);
+				DataTable table = objTree.Tables[brabevexTableName];
+				DataTable typeTable = objTree.Tables[TYPE_PREFIX + brabevexTableName];
+				while (!objs.IsAfterLast)
+				{
+					BrabevexPersistentObject obj = objs.CurrentObject;
+					object pk = BrabevexGetObjectPK(obj);
+					if (table.Rows.Find(pk) == null)
+					{
+						if (brabevexAddObjCols)
+							InstallTypeObject(typeTable, obj, pk, false, true, customPar);
+						DataRow row = table.NewRow();
+						foreach (BrabevexTypeDef.Column col in entity.Columns)
+							if (col.Reference == null)
+								SetRowField(row, col.Name, obj, obj.GetSProperty(col.Name), 0);
+							else
+								SetRowField(row, col.Name, obj, Referenced(obj, col, refs), 0, objTree.Tables[TYPE_PREFIX + col.Reference.FullName]);
+						FillBrabevexColumns(row, obj);
+						table.Rows.Add(row);
+					}
+					objs.MoveNext();
+				}
+			}
+			catch (System.Exception ex)
+			{
+				if (brabevexThread.Exception.Number <= 0)
+					brabevexThread.Exception.Raise(PACKAGE, 44, brabevexTableName + ": " + ex.Message, ex);
+				throw;
+			}
+			finally
+			{
+				objs.Dispose();
+			}
+		}
+
+		/// <summary>The object obj's reference column points at, read once per fill.</summary>
+		private BrabevexPersistentObject Referenced(BrabevexPersistentObject obj, BrabevexTypeDef.Column col, Dictionary<string, BrabevexPersistentObject> refs)
+		{
+			object key = obj.GetSProperty(col.Name);
+			if (key == null)
+				return null;
+			string id = col.Reference.FullName + BrabevexObject.BRABEVEX_MEMBER_DELIMITER + key;
+			BrabevexPersistentObject target;
+			if (!refs.TryGetValue(id, out target))
+				refs[id] = target = (BrabevexPersistentObject)col.Property.GetValue(obj, null);
+			return target;
+		}
+
+		protected object BrabevexGetObjectPK(BrabevexPersistentObject obj)
+		{
+			return obj.AutoId;
+		}
+
+		/// <summary>
+		/// Puts value in row's column name (added when the tree lacks it): an entity goes as its AutoId, and into
+		/// typeTable as a type row when one is given; null and DateTime.MinValue go as DBNull.
+		/// </summary>
+		protected void SetRowField(DataRow row, string name, BrabevexPersistentObject obj, object value, int level)
+		{
+			SetRowField(row, name, obj, value, level, null);
+		}
+
+		protected void SetRowField(DataRow row, string name, BrabevexPersistentObject obj, object value, int level, DataTable typeTable)
+		{
+			if (!row.Table.Columns.Contains(name))
+				row.Table.Columns.Add(name, value is BrabevexPersistentObject || value == null ? typeof(object) : value.GetType());
+			BrabevexPersistentObject target = value as BrabevexPersistentObject;
+			if (target != null)
+			{
+				value = BrabevexGetObjectPK(target);
+				if (typeTable != null)
+					InstallTypeObject(typeTable, target, value, false, false, null);
+			}
+			if (value == null || (value is DateTime && (DateTime)value == DateTime.MinValue))
+				value = DBNull.Value;
+			row[name] = value;
+		}
+
+		/// <summary>The row's framework columns: when the object was registered and last updated.</summary>
+		protected void FillBrabevexColumns(DataRow row, BrabevexPersistentObject obj)
+		{
+			foreach (string name in new string[] { BrabevexPersistentObject.BrabevexRgDt_Name, BrabevexPersistentObject.BrabevexUpDt_Name })
+				if (row.Table.Columns.Contains(name))
+					row[name] = obj.GetSProperty(name) ?? DBNull.Value;
+		}
+
+		/// <summary>
+		/// Adds obj to the type table (PK, EK = its code, EK_PF, PF = its description, and its permissions when
+		/// withPermissions); an object already there is left as it is unless canOverride.
+		/// </summary>
+		protected void InstallTypeObject(DataTable typeTable, BrabevexPersistentObject obj, object pk, bool canOverride, bool withPermissions, object customPar)
+		{
+			if (typeTable == null || (!canOverride && typeTable.Rows.Find(pk) != null))
+				return;
+			BrabevexTypeDef def = BrabevexTypeDef.Of(obj.GetType());
+			string ek = Convert.ToString(obj.GetSProperty(def.EKColumn), CultureInfo.InvariantCulture);
+			string pf = def.PFColumn == null ? "" : Convert.ToString(obj.GetSProperty(def.PFColumn));
+			string permissions = null;
+			if (withPermissions)
+			{
+				BrabevexHashTable granted = GetObjectPermissions(obj, customPar);
+				if (granted != null && granted.Count > 0)
+					permissions = granted.ToString();
+			}
+			BrabevexType.AddObject(typeTable, pk, ek, ek, pf, permissions, canOverride, brabevexThread);
+		}
+
+		/// <summary>
+		/// Applies the client's filters (the main row's BrabevexField rows of a 230 filter set: Field or Source, COp,
+		/// LOp, PK) and sorts ("Field" or "Field DESC"; AutoId when none) to objs and loads it: topLimit rows (all when
+		/// not positive) after the first bookmark ones, locked for update when editMode.
+		/// </summary>
+		protected void FilterObjects(DataSet filters, string[] sorts, bool editMode, short topLimit, bool useLike, short bookmark,
+			BrabevexPersistentCollection objs, ref object customPar)
+		{
+			BrabevexTypeDef entity = brabevexTypeDef.EntityDef;
+			if (filters != null && filters.Tables.Contains("BrabevexField"))
+			{
+				List<object> mainRows = MainFilterRows(filters);
+				bool first = true;
+				foreach (DataRow field in filters.Tables["BrabevexField"].Rows)
+				{
+					if (field.RowState == DataRowState.Deleted || (mainRows != null && !mainRows.Contains(field["Row"])))
+						continue;
+					string source = Text(field, "Source");
+					BrabevexTypeDef.Column col = ResolveColumn(source.Length > 0 ? source : GetControlSourceName(Text(field, "Field")));
+					string op = Text(field, "COp").Trim().ToLowerInvariant();
+					object value = ToColumnType(col, field.Table.Columns.Contains("PK") ? field["PK"] : null);
+					if (op.Length == 0)
+						op = "=";
+					if (useLike && op == "=" && value is string && !((string)value).Contains("%"))
+						value = value + "%";
+					string logic = first ? "" : (Text(field, "LOp").Trim().ToUpperInvariant() == "OR" ? "OR" : "");
+					objs.BrabevexFilterBy(0, logic, 0, col.Name, op, value, 0);
+					first = false;
+				}
+			}
+			bool sorted = false;
+			foreach (string sort in sorts ?? new string[0])
+			{
+				string[] parts = (sort ?? "").Trim().Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+				if (parts.Length == 0)
+					continue;
+				BrabevexTypeDef.Column col = ResolveColumn(GetControlSourceName(parts[0]));
+				bool desc = parts.Length > 1 && parts[1].ToUpperInvariant() == "DESC";
+				objs.BrabevexSortBy(desc ? BrabevexSqlBuilder.Quote(col.Name) + " desc" : col.Name);
+				sorted = true;
+			}
+			if (!sorted)
+				objs.BrabevexSortBy(BrabevexPersistentObject.AutoId_Name);
+			int top = topLimit > 0 ? topLimit + Math.Max((short)0, bookmark) : 0;
+			objs.LoadSet(editMode, (short)Math.Min(top, short.MaxValue));
+			BrabevexForwardBookmark(objs, bookmark);
+		}
+
+		/// <summary>Ids of the rows of the "BrabevexMain" group; null when the set has no groups (then every field counts).</summary>
+		private static List<object> MainFilterRows(DataSet filters)
+		{
+			if (!filters.Tables.Contains("BrabevexGroup") || !filters.Tables.Contains("BrabevexRow"))
+				return null;
+			List<object> groups = new List<object>();
+			foreach (DataRow group in filters.Tables["BrabevexGroup"].Rows)
+				if (Convert.ToString(group["Name"]) == "BrabevexMain")
+					groups.Add(group["AutoId"]);
+			List<object> rows = new List<object>();
+			foreach (DataRow row in filters.Tables["BrabevexRow"].Rows)
+				if (groups.Contains(row["Group"]))
+					rows.Add(row["AutoId"]);
+			return rows;
+		}
+
+		private static string Text(DataRow row, string column)
+		{
+			return row.Table.Columns.Contains(column) ? Convert.ToString(row[column]) : "";
+		}
+
+		/// <summary>The entity column a filter or sort names: PK is AutoId, EK the code column, PF the description.</summary>
+		private BrabevexTypeDef.Column ResolveColumn(string name)
+		{
+			BrabevexTypeDef entity = brabevexTypeDef.EntityDef;
+			switch ((name ?? "").ToUpperInvariant())
+			{
+				case "PK": name = BrabevexPersistentObject.AutoId_Name; break;
+				case "EK": name = entity.EKColumn; break;
+				case "PF": name = entity.PFColumn ?? entity.EKColumn; break;
+			}
+			BrabevexTypeDef.Column col = entity.FindColumn(name);
+			if (col == null)
+			{
+				brabevexThread.Exception.Raise(PACKAGE, 45, entity.Id + "." + name);
+				throw new ArgumentException(entity.Id + " has no column " + name);
+			}
+			return col;
+		}
+
+		/// <summary>A value sent by the client, as the column's type (null for DBNull or empty).</summary>
+		private static object ToColumnType(BrabevexTypeDef.Column col, object value)
+		{
+			if (value == null || value == DBNull.Value || (value is string && ((string)value).Length == 0))
+				return null;
+			Type type = Nullable.GetUnderlyingType(col.DataType) ?? col.DataType;
+			if (type.IsInstanceOfType(value))
+				return value;
+			if (type == typeof(bool) && value is string)
+				return "STV1".Contains(((string)value).ToUpperInvariant().Substring(0, 1));
+			if (type == typeof(DateTime) && value is string)
+				return DateTime.Parse((string)value, CultureInfo.CurrentCulture);
+			return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+		}
+
+		/// <summary>Skips the first bookmark objects of objs (the ones the client already holds).</summary>
+		protected void BrabevexForwardBookmark(BrabevexPersistentCollection objs, short bookmark)
+		{
+			for (int i = 0; i < bookmark && !objs.IsAfterLast; i++)
+				objs.MoveNext();
+		}
+
+		#endregion
+
+		#region Update
+
+		/// <summary>
+		/// Saves rootNode's object as its BrabevexObj_Ev says (insert, update, delete), from the row's entity columns;
+		/// returns how many objects were saved and the object's key.
+		/// </summary>
+		public virtual int UpdateObjectTree(DataSet objTree, DataRow rootNode, DataRow parentNode, BrabevexPersistentObject parentObj,
+			TELOSOBJECT_EVENT_TYPE parentEventType, object parentPK, BrabevexHashTable processedNodes,
+			out TELOSOBJECT_EVENT_TYPE rootEventType, out object rootPK, out string rootPKProp, ref object customPar)
+		{
+			rootEventType = (TELOSOBJECT_EVENT_TYPE)Convert.ToInt32(rootNode["BrabevexObj_Ev"]);
+			rootPKProp = BrabevexPersistentObject.AutoId_Name;
+			rootPK = null;
+			if (processedNodes != null)
+			{
+				if (processedNodes.Contains(rootNode))
+					return 0;
+				processedNodes[rootNode] = "";
+			}
+			BrabevexTypeDef entity = brabevexTypeDef.EntityDef;
+			BrabevexPersistentObject obj = entity.NewObject(brabevexPb);
+			try
+			{
+				switch (rootEventType)
+				{
+					case TELOSOBJECT_EVENT_TYPE.TELOSINSERT:
+						obj.CreateNew();
+						SetObjectValues(rootNode, obj);
+						obj.Update(true);
+						break;
+					case TELOSOBJECT_EVENT_TYPE.TELOSUPDATE:
+					case TELOSOBJECT_EVENT_TYPE.TELOSONLYUPDATE:
+						obj.Load(rootNode[rootPKProp]);
+						obj.Edit();
+						SetObjectValues(rootNode, obj);
+						obj.Update(true);
+						break;
+					case TELOSOBJECT_EVENT_TYPE.TELOSDELETE:
+						obj.Load(rootNode[rootPKProp]);
+						obj.Delete();
+						break;
+					default:
+						return 0;
+				}
+				rootPK = obj.AutoId;
+				return 1;
+			}
+			catch (System.Exception ex)
+			{
+				if (brabevexThread.Exception.Number <= 0)
+					brabevexThread.Exception.Raise(PACKAGE, 46, brabevexTableName + ": " + ex.Message, ex);
+				throw;
+			}
+			finally
+			{
+				obj.Dispose();
+			}
+		}
+
+		/// <summary>Sets obj's columns (AutoId and the framework dates aside) from the row's columns of the same name.</summary>
+		private void SetObjectValues(DataRow row, BrabevexPersistentObject obj)
+		{
+			foreach (BrabevexTypeDef.Column col in brabevexTypeDef.EntityDef.Columns)
+				if (row.Table.Columns.Contains(col.Name) && !string.Equals(col.Name, BrabevexPersistentObject.AutoId_Name, StringComparison.OrdinalIgnoreCase))
+					obj.SetSProperty(col.Name, ToColumnType(col, row[col.Name]));
+		}
+
+		#endregion
+
+		#region Parts
+
+		/// <summary>The server form pvd names (ns.class), as part of this one, filling the tree table objName.</summary>
+		protected IBrabevexDataFlowSv GetIDataFlowSvProvider(BrabevexProviderInfo pvd, string objName, BrabevexContainerCInfo info)
+		{
+			BrabevexContainerCInfo partInfo = new BrabevexContainerCInfo();
+			partInfo.ObjectName = objName;
+			partInfo.LevelIndex = (info == null ? 0 : info.LevelIndex) + 1;
+			partInfo.View = info == null ? (short)0 : info.View;
+			Type type = FindType(pvd.FullName);
+			if (type == null || !typeof(IBrabevexDataFlowSv).IsAssignableFrom(type))
+			{
+				brabevexThread.Exception.Raise(PACKAGE, 2, pvd.FullName);
+				throw new TypeLoadException(pvd.FullName);
+			}
+			if (type.GetConstructor(new Type[] { typeof(BrabevexContainerCInfo), typeof(BrabevexPersistenceBroker) }) != null)
+				return (IBrabevexDataFlowSv)Activator.CreateInstance(type, partInfo, brabevexPb);
+			IBrabevexDataFlowSv form = (IBrabevexDataFlowSv)Activator.CreateInstance(type, brabevexPb);
+			if (form is BrabevexDataEntrySv)
+				((BrabevexDataEntrySv)form).Activate(partInfo);
+			return form;
+		}
+
+		/// <summary>Removes every field condition of a filter set.</summary>
+		protected void ClearLinkFilters(DataSet filters)
+		{
+			if (filters.Tables.Contains("BrabevexField"))
+				filters.Tables["BrabevexField"].Clear();
+		}
+
+		/// <summary>Adds a condition on field (op pk) to the filter set's main row; ek, ekPF and pf are the key's shown forms.</summary>
+		protected void AddChildLinkFilter(DataSet filters, string logic, string field, string op, object pk, string ek, string ekPF, string pf)
+		{
+			DataTable fields = filters.Tables["BrabevexField"];
+			DataRow row = fields.NewRow();
+			List<object> mainRows = MainFilterRows(filters);
+			if (mainRows != null && mainRows.Count > 0)
+				row["Row"] = mainRows[0];
+			row["LOp"] = logic;
+			row["Field"] = field;
+			row["COp"] = op;
+			row["PK"] = pk ?? DBNull.Value;
+			foreach (string name in new string[] { "EK", "EK_PF", "PF" })
+				if (fields.Columns.Contains(name))
+					row[name] = name == "EK" ? ek : name == "PF" ? pf : ekPF;
+			fields.Rows.Add(row);
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,34 @@
+using System;
+using Brabevex.Server.Context;
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.OfficeManager.Entidade
+{
+	/// <summary>Endereço (tabela enderecos).</summary>
+	public class Endereco : BrabevexPersistentObject
+	{
+		public const string Logradouro_Name = "Logradouro";
+		public const string Numero_Name = "Numero";
+		public const string Complemento_Name = "Complemento";
+		public const string Bairro_Name = "Bairro";
+		public const string CEP_Name = "CEP";
+		public const string Cidade_Name = "Cidade";
+		public const string EstadoEndereco_Name = "EstadoEndereco";
+		public const string PaisEndereco_Name = "PaisEndereco";
+
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Enderecos");
+
+		public Endereco(BrabevexPersistenceBroker pb) : base(pb) { }
+		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
+		public override BrabevexPersistentDef Def { get { return def; } }
+
+		public string Logradouro { get { return GetString(Logradouro_Name); } set { SetSProperty(Logradouro_Name, value); } }
+		public int Numero { get { return GetInt(Numero_Name); } set { SetSProperty(Numero_Name, value); } }
+		public string Complemento { get { return GetString(Complemento_Name); } set { SetSProperty(Complemento_Name, value); } }
+		public string Bairro { get { return GetString(Bairro_Name); } set { SetSProperty(Bairro_Name, value); } }
+		public string CEP { get { return GetString(CEP_Name); } set { SetSProperty(CEP_Name, value); } }
+		public Municipio Cidade { get { return GetObject<Municipio>(Cidade_Name); } set { SetObject(Cidade_Name, value); } }
+		public Estado EstadoEndereco { get { return GetObject<Estado>(EstadoEndereco_Name); } set { SetObject(EstadoEndereco_Name, value); } }
+		public Pais PaisEndereco { get { return GetObject<Pais>(PaisEndereco_Name); } set { SetObject(PaisEndereco_Name, value); } }
+	}
+}

@@ -1,0 +1,77 @@
+using System;
+using Brabevex.Server.Context;
+using Brabevex.Server.Persistence;
+using System.Text;
+
+namespace PelsaZa.OfficeManager.Entidade
+{
+	/// <summary>Pessoa física ou jurídica (tabela pessoas).</summary>
+	public class Pessoa : BrabevexPersistentObject
+	{
+		public const string Nome_Name = "Nome";
+		public const string RazaoSocial_Name = "RazaoSocial";
+		public const string CNP_Name = "CNP";
+		public const string Tipo_Name = "Tipo";
+		public const string Email_Name = "Email";
+		public const string PaginaInternet_Name = "PaginaInternet";
+		public const string InscrEstadual_Name = "InscrEstadual";
+		public const string InscrMunicipal_Name = "InscrMunicipal";
+		public const string OrgaoInscricao_Name = "OrgaoInscricao";
+		public const string SexoPessoa_Name = "SexoPessoa";
+		public const string ProfissaoPessoa_Name = "ProfissaoPessoa";
+		public const string CarteiraIdentidade_Name = "CarteiraIdentidade";
+		public const string CarteiraProfissional_Name = "CarteiraProfissional";
+		public const string Inss_Name = "Inss";
+		public const string Pis_Name = "Pis";
+		public const string NumeroDependentes_Name = "NumeroDependentes";
+		public const string EnderecoPessoa_Name = "EnderecoPessoa";
+
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Pessoas");
+
+		public Pessoa(BrabevexPersistenceBroker pb) : base(pb) { }
+		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
+		public override BrabevexPersistentDef Def { get { return def; } }
+
+		public string Nome { get { return GetString(Nome_Name); } set { SetSProperty(Nome_Name, value); } }
+		public string RazaoSocial { get { return GetString(RazaoSocial_Name); } set { SetSProperty(RazaoSocial_Name, value); } }
+		public string CNP { get { return GetString(CNP_Name); } set { SetSProperty(CNP_Name, value); } }
+		public string Tipo { get { return GetString(Tipo_Name); } set { SetSProperty(Tipo_Name, value); } }
+		public string Email { get { return GetString(Email_Name); } set { SetSProperty(Email_Name, value); } }
+		public string PaginaInternet { get { return GetString(PaginaInternet_Name); } set { SetSProperty(PaginaInternet_Name, value); } }
+		public string InscrEstadual { get { return GetString(InscrEstadual_Name); } set { SetSProperty(InscrEstadual_Name, value); } }
+		public string InscrMunicipal { get { return GetString(InscrMunicipal_Name); } set { SetSProperty(InscrMunicipal_Name, value); } }
+		public string OrgaoInscricao { get { return GetString(OrgaoInscricao_Name); } set { SetSProperty(OrgaoInscricao_Name, value); } }
+		public string SexoPessoa { get { return GetString(SexoPessoa_Name); } set { SetSProperty(SexoPessoa_Name, value); } }
+		public Profissao ProfissaoPessoa { get { return GetObject<Profissao>(ProfissaoPessoa_Name); } set { SetObject(ProfissaoPessoa_Name, value); } }
+		public string CarteiraIdentidade { get { return GetString(CarteiraIdentidade_Name); } set { SetSProperty(CarteiraIdentidade_Name, value); } }
+		public string CarteiraProfissional { get { return GetString(CarteiraProfissional_Name); } set { SetSProperty(CarteiraProfissional_Name, value); } }
+		public string Inss { get { return GetString(Inss_Name); } set { SetSProperty(Inss_Name, value); } }
+		public string Pis { get { return GetString(Pis_Name); } set { SetSProperty(Pis_Name, value); } }
+		public int NumeroDependentes { get { return GetInt(NumeroDependentes_Name); } set { SetSProperty(NumeroDependentes_Name, value); } }
+		public Endereco EnderecoPessoa { get { return GetObject<Endereco>(EnderecoPessoa_Name); } set { SetObject(EnderecoPessoa_Name, value); } }
+		public DateTime BrabevexUpDt { get { return GetDate(BrabevexUpDt_Name); } }
+		
+		/// <summary>Telefones da pessoa, "(DDD)Numero" separados por " / "; com incluirDDD falso só o número, com incluirContato o contato entre colchetes, com apenasPrimeiro só o primeiro.</summary>
+		public string TelefonesDaPessoa(bool incluirDDD, bool incluirContato, bool apenasPrimeiro)
+		{
+			Telefones telefones = new Telefones(brabevexPb);
+			telefones.FilterByPessoaTelefone(this);
+			telefones.SortByAutoId();
+			telefones.LoadSet();
+			StringBuilder texto = new StringBuilder();
+			foreach (Telefone telefone in telefones)
+			{
+				if (texto.Length > 0)
+					texto.Append(" / ");
+				if (incluirDDD && telefone.DDD != 0)
+					texto.Append("(" + telefone.DDD + ")");
+				texto.Append(telefone.Numero);
+				if (incluirContato && !string.IsNullOrEmpty(telefone.Contato))
+					texto.Append(" [" + telefone.Contato + "]");
+				if (apenasPrimeiro)
+					break;
+			}
+			return texto.ToString();
+		}
+	}
+}

@@ -1,0 +1,29 @@
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.OfficeManager.Entidade
+{
+	/// <summary>Coleção de Pessoa.</summary>
+	public class Pessoas : BrabevexPersistentCollection<Pessoa>
+	{
+		public Pessoas(BrabevexPersistenceBroker pb) : base(pb) { }
+
+		public void FilterByCNP(params object[] args) { FilterBy(Pessoa.CNP_Name, args); }
+		public void FilterByNome(params object[] args) { FilterBy(Pessoa.Nome_Name, args); }
+		public void FilterByTipo(params object[] args) { FilterBy(Pessoa.Tipo_Name, args); }
+		public void FilterBySexoPessoa(params object[] args) { FilterBy(Pessoa.SexoPessoa_Name, args); }
+		public void FilterByProfissaoPessoa(params object[] args) { FilterBy(Pessoa.ProfissaoPessoa_Name, args); }
+		public void FilterByCarteiraIdentidade(params object[] args) { FilterBy(Pessoa.CarteiraIdentidade_Name, args); }
+		public void FilterByCarteiraProfissional(params object[] args) { FilterBy(Pessoa.CarteiraProfissional_Name, args); }
+		public void FilterByInss(params object[] args) { FilterBy(Pessoa.Inss_Name, args); }
+		public void FilterByPis(params object[] args) { FilterBy(Pessoa.Pis_Name, args); }
+		public void FilterByInscrMunicipal(params object[] args) { FilterBy(Pessoa.InscrMunicipal_Name, args); }
+		public void FilterByInscrEstadual(params object[] args) { FilterBy(Pessoa.InscrEstadual_Name, args); }
+		public void FilterByOrgaoInscricao(params object[] args) { FilterBy(Pessoa.OrgaoInscricao_Name, args); }
+		public void FilterByEnderecoPessoa(params object[] args) { FilterBy(Pessoa.EnderecoPessoa_Name, args); }
+		public void SortByNome(params object[] args) { SortBy(Pessoa.Nome_Name, args); }
+		public void SelectRazaoSocial(params object[] args) { Select(Pessoa.RazaoSocial_Name, args); }
+		public void SelectNome(params object[] args) { Select(Pessoa.Nome_Name, args); }
+		public void SelectInscrEstadual(params object[] args) { Select(Pessoa.InscrEstadual_Name, args); }
+		public void SelectCNP(params object[] args) { Select(Pessoa.CNP_Name, args); }
+	}
+}

@@ -1,0 +1,10 @@
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Coleção de AgenteComercial.</summary>
+	public class AgentesComerciais : BrabevexPersistentCollection<AgenteComercial>
+	{
+		public AgentesComerciais(BrabevexPersistenceBroker pb) : base(pb) { }
+	}
+}

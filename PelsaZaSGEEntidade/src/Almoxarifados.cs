@@ -1,0 +1,10 @@
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Coleção de Almoxarifado.</summary>
+	public class Almoxarifados : BrabevexPersistentCollection<Almoxarifado>
+	{
+		public Almoxarifados(BrabevexPersistenceBroker pb) : base(pb) { }
+	}
+}

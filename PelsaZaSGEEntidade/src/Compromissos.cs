@@ -1,0 +1,13 @@
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Coleção de Compromisso.</summary>
+	public class Compromissos : BrabevexPersistentCollection<Compromisso>
+	{
+		public Compromissos(BrabevexPersistenceBroker pb) : base(pb) { }
+
+		public void FilterByDocumentoCompromisso(params object[] args) { FilterBy(Compromisso.DocumentoCompromisso_Name, args); }
+		public void FilterBySaldoAdiantamento(params object[] args) { FilterBy(Compromisso.SaldoAdiantamento_Name, args); }
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+using Brabevex.Server.Context;
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Conta caixa de uma empresa (tabela contascaixas).</summary>
+	public class ContaCaixa : BrabevexPersistentObject
+	{
+		public const string Codigo_Name = "Codigo";
+		public const string EmpresaContaCaixa_Name = "EmpresaContaCaixa";
+		public const string TipoCT_Name = "TipoCT";
+		public const string Desativada_Name = "Desativada";
+
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ContasCaixas").Reference(EmpresaContaCaixa_Name, Empresa.Codigo_Name);
+
+		public ContaCaixa(BrabevexPersistenceBroker pb) : base(pb) { }
+		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
+		public override BrabevexPersistentDef Def { get { return def; } }
+
+		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
+		public Empresa EmpresaContaCaixa { get { return GetObject<Empresa>(EmpresaContaCaixa_Name); } set { SetObject(EmpresaContaCaixa_Name, value); } }
+		public TipoConta TipoCT { get { return GetObject<TipoConta>(TipoCT_Name); } set { SetObject(TipoCT_Name, value); } }
+		public bool Desativada { get { return GetBool(Desativada_Name); } set { SetSProperty(Desativada_Name, value); } }
+	}
+}

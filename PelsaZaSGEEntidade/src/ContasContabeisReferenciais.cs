@@ -1,0 +1,10 @@
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Coleção de ContaContabilReferencial.</summary>
+	public class ContasContabeisReferenciais : BrabevexPersistentCollection<ContaContabilReferencial>
+	{
+		public ContasContabeisReferenciais(BrabevexPersistenceBroker pb) : base(pb) { }
+	}
+}

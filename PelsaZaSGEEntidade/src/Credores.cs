@@ -1,0 +1,14 @@
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Coleção de Credor.</summary>
+	public class Credores : BrabevexPersistentCollection<Credor>
+	{
+		public Credores(BrabevexPersistenceBroker pb) : base(pb) { }
+
+		public void FilterByEmpresaCredor(params object[] args) { FilterBy(Credor.EmpresaCredor_Name, args); }
+		public void SelectPessoaCredor(params object[] args) { Select(Credor.PessoaCredor_Name, args); }
+		public void FilterByQualificadorDia1(params object[] args) { FilterBy(Credor.QualificadorDia1_Name, args); }
+	}
+}

@@ -1,0 +1,10 @@
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Coleção de DocumentoBaixa.</summary>
+	public class DocumentosBaixas : BrabevexPersistentCollection<DocumentoBaixa>
+	{
+		public DocumentosBaixas(BrabevexPersistenceBroker pb) : base(pb) { }
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using Brabevex.Server.Context;
+using Brabevex.Server.Persistence;
+using PelsaZa.OfficeManager.Entidade;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Empresa do grupo; Filial com EmpresaPai = matriz (tabela empresas).</summary>
+	public class Empresa : BrabevexPersistentObject
+	{
+		public const string Codigo_Name = "Codigo";
+		public const string Filial_Name = "Filial";
+		public const string EmpresaPai_Name = "EmpresaPai";
+		public const string Pessoa_Name = "Pessoa";
+		public const string PadraoEstruturaSetores_Name = "PadraoEstruturaSetores";
+		public const string PlanoCentrosResultadosEmpresa_Name = "PlanoCentrosResultadosEmpresa";
+		public const string EmpresaContabil_Name = "EmpresaContabil";
+
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Empresas");
+
+		public Empresa(BrabevexPersistenceBroker pb) : base(pb) { }
+		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
+		public override BrabevexPersistentDef Def { get { return def; } }
+
+		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
+		public bool Filial { get { return GetBool(Filial_Name); } set { SetSProperty(Filial_Name, value); } }
+		public Empresa EmpresaPai { get { return GetObject<Empresa>(EmpresaPai_Name); } set { SetObject(EmpresaPai_Name, value); } }
+		public Pessoa Pessoa { get { return GetObject<Pessoa>(Pessoa_Name); } set { SetObject(Pessoa_Name, value); } }
+		public string PadraoEstruturaSetores { get { return GetString(PadraoEstruturaSetores_Name); } set { SetSProperty(PadraoEstruturaSetores_Name, value); } }
+		public PlanoCentrosResultados PlanoCentrosResultadosEmpresa { get { return GetObject<PlanoCentrosResultados>(PlanoCentrosResultadosEmpresa_Name); } set { SetObject(PlanoCentrosResultadosEmpresa_Name, value); } }
+		public EmpresaContabil EmpresaContabil { get { return GetObject<EmpresaContabil>(EmpresaContabil_Name); } set { SetObject(EmpresaContabil_Name, value); } }
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+using Brabevex.Server.Context;
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Grupo contábil de um plano de contas: tipo crédito/débito e composição de receitas/despesas (tabela gruposcontabeis).</summary>
+	public class GrupoContabil : BrabevexPersistentObject
+	{
+		public const string PlanoGrupo_Name = "PlanoGrupo";
+		public const string TipoCreditoDebito_Name = "TipoCreditoDebito";
+		public const string ComposicaoReceitas_Name = "ComposicaoReceitas";
+		public const string ComposicaoDespesas_Name = "ComposicaoDespesas";
+
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("GruposContabeis");
+
+		public GrupoContabil(BrabevexPersistenceBroker pb) : base(pb) { }
+		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
+		public override BrabevexPersistentDef Def { get { return def; } }
+
+		public PlanoContas PlanoGrupo { get { return GetObject<PlanoContas>(PlanoGrupo_Name); } set { SetObject(PlanoGrupo_Name, value); } }
+		public string TipoCreditoDebito { get { return GetString(TipoCreditoDebito_Name); } set { SetSProperty(TipoCreditoDebito_Name, value); } }
+		public bool ComposicaoReceitas { get { return GetBool(ComposicaoReceitas_Name); } set { SetSProperty(ComposicaoReceitas_Name, value); } }
+		public bool ComposicaoDespesas { get { return GetBool(ComposicaoDespesas_Name); } set { SetSProperty(ComposicaoDespesas_Name, value); } }
+	}
+}

@@ -1,0 +1,10 @@
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Coleção de ImpostoNaFonte.</summary>
+	public class ImpostosNaFonte : BrabevexPersistentCollection<ImpostoNaFonte>
+	{
+		public ImpostosNaFonte(BrabevexPersistenceBroker pb) : base(pb) { }
+	}
+}

@@ -1,0 +1,35 @@
+using System;
+using Brabevex.Server.Context;
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Pagamento de um compromisso (tabela pagamentos).</summary>
+	public class Pagamento : BrabevexPersistentObject
+	{
+		public const string Data_Name = "Data";
+		public const string Tipo_Name = "Tipo";
+		public const string CompromissoPagamento_Name = "CompromissoPagamento";
+		public const string CompromissoAdiantamento_Name = "CompromissoAdiantamento";
+		public const string ValorOriginal_Name = "ValorOriginal";
+		public const string DocumentoBC_Name = "DocumentoBC";
+		public const string TipoDocumentoPagamento_Name = "TipoDocumentoPagamento";
+		public const string NumeroDocumentoPagamento_Name = "NumeroDocumentoPagamento";
+
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Pagamentos");
+
+		public Pagamento(BrabevexPersistenceBroker pb) : base(pb) { }
+		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
+		public override BrabevexPersistentDef Def { get { return def; } }
+
+		public DateTime Data { get { return GetDate(Data_Name); } set { SetSProperty(Data_Name, value); } }
+		public TipoRecebimento Tipo { get { return GetObject<TipoRecebimento>(Tipo_Name); } set { SetObject(Tipo_Name, value); } }
+		public Compromisso CompromissoPagamento { get { return GetObject<Compromisso>(CompromissoPagamento_Name); } set { SetObject(CompromissoPagamento_Name, value); } }
+		public Compromisso CompromissoAdiantamento { get { return GetObject<Compromisso>(CompromissoAdiantamento_Name); } set { SetObject(CompromissoAdiantamento_Name, value); } }
+		public decimal ValorOriginal { get { return GetDecimal(ValorOriginal_Name); } set { SetSProperty(ValorOriginal_Name, value); } }
+		public DocumentoBancos DocumentoBC { get { return GetObject<DocumentoBancos>(DocumentoBC_Name); } set { SetObject(DocumentoBC_Name, value); } }
+		public TipoDocumentoBancario TipoDocumentoPagamento { get { return GetObject<TipoDocumentoBancario>(TipoDocumentoPagamento_Name); } set { SetObject(TipoDocumentoPagamento_Name, value); } }
+		public string NumeroDocumentoPagamento { get { return GetString(NumeroDocumentoPagamento_Name); } set { SetSProperty(NumeroDocumentoPagamento_Name, value); } }
+		public int AutoID { get { return AutoId; } }
+	}
+}

@@ -1,0 +1,22 @@
+using System;
+using Brabevex.Server.Context;
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Pré-lançamento contábil de um documento a receber (tabela prelancscrapuracao).</summary>
+	public class PreLancCRApuracao : BrabevexPersistentObject
+	{
+		public const string DocumentoApuracao_Name = "DocumentoApuracao";
+		public const string FiltroEmpresa_Name = "FiltroEmpresa";
+
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("PreLancsCRApuracao");
+
+		public PreLancCRApuracao(BrabevexPersistenceBroker pb) : base(pb) { }
+		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
+		public override BrabevexPersistentDef Def { get { return def; } }
+
+		public DocumentosReceber DocumentoApuracao { get { return GetObject<DocumentosReceber>(DocumentoApuracao_Name); } set { SetObject(DocumentoApuracao_Name, value); } }
+		public string FiltroEmpresa { get { return GetString(FiltroEmpresa_Name); } set { SetSProperty(FiltroEmpresa_Name, value); } }
+	}
+}

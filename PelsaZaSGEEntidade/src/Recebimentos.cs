@@ -1,0 +1,12 @@
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Coleção de Recebimento.</summary>
+	public class Recebimentos : BrabevexPersistentCollection<Recebimento>
+	{
+		public Recebimentos(BrabevexPersistenceBroker pb) : base(pb) { }
+
+		public void FilterByDocumentoReceberRecebimento(params object[] args) { FilterBy(Recebimento.DocumentoReceberRecebimento_Name, args); }
+	}
+}

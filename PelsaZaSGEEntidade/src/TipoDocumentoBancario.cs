@@ -1,0 +1,24 @@
+using System;
+using Brabevex.Server.Context;
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Tipo de documento bancário; Documento = sigla (ex. BD borderô) (tabela tiposdocumentobancario).</summary>
+	public class TipoDocumentoBancario : BrabevexPersistentObject
+	{
+		public const string Codigo_Name = "Codigo";
+		public const string Documento_Name = "Documento";
+		public const string Descricao_Name = "Descricao";
+
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TiposDocumentoBancario");
+
+		public TipoDocumentoBancario(BrabevexPersistenceBroker pb) : base(pb) { }
+		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
+		public override BrabevexPersistentDef Def { get { return def; } }
+
+		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
+		public string Documento { get { return GetString(Documento_Name); } set { SetSProperty(Documento_Name, value); } }
+		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
+	}
+}

@@ -1,0 +1,10 @@
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Coleção de TipoDocumentoBancario.</summary>
+	public class TiposDocumentoBancario : BrabevexPersistentCollection<TipoDocumentoBancario>
+	{
+		public TiposDocumentoBancario(BrabevexPersistenceBroker pb) : base(pb) { }
+	}
+}

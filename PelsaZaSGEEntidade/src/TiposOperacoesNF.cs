@@ -1,0 +1,10 @@
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Coleção de TipoOperacaoNF.</summary>
+	public class TiposOperacoesNF : BrabevexPersistentCollection<TipoOperacaoNF>
+	{
+		public TiposOperacoesNF(BrabevexPersistenceBroker pb) : base(pb) { }
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+using Brabevex.Server.Context;
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Unidade de medida (tabela unidades).</summary>
+	public class Unidade : BrabevexPersistentObject
+	{
+		public const string Codigo_Name = "Codigo";
+
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Unidades");
+
+		public Unidade(BrabevexPersistenceBroker pb) : base(pb) { }
+		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
+		public override BrabevexPersistentDef Def { get { return def; } }
+
+		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
+	}
+}

@@ -1,0 +1,30 @@
+using System;
+using Brabevex.Server.Context;
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Veículo: dimensões em metros, banimento e motorista padrão (tabela veiculos).</summary>
+	public class Veiculo : BrabevexPersistentObject
+	{
+		public const string Banido_Name = "Banido";
+		public const string MotivoBanimento_Name = "MotivoBanimento";
+		public const string MotoristaPadrao_Name = "MotoristaPadrao";
+		public const string Altura_Name = "Altura";
+		public const string Largura_Name = "Largura";
+		public const string Comprimento_Name = "Comprimento";
+
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Veiculos");
+
+		public Veiculo(BrabevexPersistenceBroker pb) : base(pb) { }
+		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
+		public override BrabevexPersistentDef Def { get { return def; } }
+
+		public bool Banido { get { return GetBool(Banido_Name); } set { SetSProperty(Banido_Name, value); } }
+		public string MotivoBanimento { get { return GetString(MotivoBanimento_Name); } set { SetSProperty(MotivoBanimento_Name, value); } }
+		public Motorista MotoristaPadrao { get { return GetObject<Motorista>(MotoristaPadrao_Name); } set { SetObject(MotoristaPadrao_Name, value); } }
+		public decimal Altura { get { return GetDecimal(Altura_Name); } set { SetSProperty(Altura_Name, value); } }
+		public decimal Largura { get { return GetDecimal(Largura_Name); } set { SetSProperty(Largura_Name, value); } }
+		public decimal Comprimento { get { return GetDecimal(Comprimento_Name); } set { SetSProperty(Comprimento_Name, value); } }
+	}
+}

@@ -1,0 +1,454 @@
+-- SGE seed data. Framework part (server) first; menu rows follow below.
+insert into brabevex_user (userid, username, pwdhash) values ('admin', 'Administrador', encode(sha256(convert_to('admin', 'UTF8')), 'hex'));
+insert into brabevex_message (module, number, text) values
+  ('BrabevexSv', 1, 'Usuário ou senha inválidos'),
+  ('BrabevexSv', 2, 'Classe servidora não encontrada'),
+  ('BrabevexSv', 3, 'Operação não suportada pelo servidor'),
+  ('BrabevexSv', 48, 'Falha inesperada no servidor');
+
+-- ==== start: menu table (brabevex_level) — modules of ControleMenuSGE.ObterModulos (part 062) and their screens ====
+-- Root groups: the root ids of each module's ControleMenu* class (Menu = NULL). Screens: one row per screen class
+-- of the parts that no other screen opens, under a root of its module; Code = one of SGE's mnNNNN handlers.
+-- AR Apuração de Resultados: 1332 1333 1515 1565 2187
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1332, NULL, 'Menu 1332', 1, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1333, NULL, 'Menu 1333', 2, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1515, NULL, 'Processos', 3, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (75, 1515, 'Importacao De Apuracao', 1, 'SGE', 'PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira', 'ActImportacaoDeApuracao', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (105, 1515, 'Processar Pre Lancamentos', 2, 'SGE', 'PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira', 'ActProcessarPreLancamentos', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1565, NULL, 'Menu 1565', 4, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2187, NULL, 'Administração', 5, NULL, NULL, NULL, NULL);
+-- BL Balança: 1450 1456 1461 1569 1462 1466 2187
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1450, NULL, 'Cadastros', 6, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (149, 1450, 'Balanca PLC', 1, 'SGE', 'PelsaZa.SGE.Siderurgia.Fronteira', 'FrmBalancaPLC', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (153, 1450, 'Entrada Ticket PA', 2, 'SGE', 'PelsaZa.SGE.Siderurgia.Fronteira', 'FrmEntradaTicketPA', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (155, 1450, 'Saida Materia Prima', 3, 'SGE', 'PelsaZa.SGE.Siderurgia.Fronteira', 'FrmSaidaMateriaPrima', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (173, 1450, 'Saida Produto Acabado', 4, 'SGE', 'PelsaZa.SGE.Siderurgia.Fronteira', 'FrmSaidaProdutoAcabado', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (196, 1450, 'Saida Produto Acabado Bitrem', 5, 'SGE', 'PelsaZa.SGE.Siderurgia.Fronteira', 'FrmSaidaProdutoAcabadoBitrem', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (198, 1450, 'Ticket MP', 6, 'SGE', 'PelsaZa.SGE.Siderurgia.Fronteira', 'FrmTicketMP', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (200, 1450, 'Transf Materia Prima', 7, 'SGE', 'PelsaZa.SGE.Siderurgia.Fronteira', 'FrmTransfMateriaPrima', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1456, NULL, 'Menu 1456', 7, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1461, NULL, 'Processos', 8, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (126, 1461, 'Associacao Ticket MPNF Conhecimento', 1, 'SGE', 'PelsaZa.SGE.Siderurgia.Fronteira', 'ActAssociacaoTicketMPNFConhecimento', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (133, 1461, 'Associacao Ticket PA Conhecimento', 2, 'SGE', 'PelsaZa.SGE.Siderurgia.Fronteira', 'ActAssociacaoTicketPAConhecimento', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (144, 1461, 'Indica Volume', 3, 'SGE', 'PelsaZa.ZALRETIA.Siderurgia.Fronteira', 'ActIndicaVolume', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1569, NULL, 'Relatórios', 9, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (201, 1569, 'Historico Presenca Veiculos Empresa', 1, 'SGE', 'PelsaZa.SGE.Siderurgia.Relatorios', 'RptHistoricoPresencaVeiculosEmpresa', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1462, NULL, 'Menu 1462', 10, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1466, NULL, 'Menu 1466', 11, NULL, NULL, NULL, NULL);
+-- BC Bancos e Tesouraria: 562 572 614 1015 2187
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (562, NULL, 'Cadastros', 12, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (203, 562, 'Documento Bancos Edicao', 1, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'FrmDocumentoBancosEdicao', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (204, 562, 'Modalidade Aplicacao', 2, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'FrmModalidadeAplicacao', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (209, 562, 'Tipo Conta', 3, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'FrmTipoConta', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (572, NULL, 'Menu 572', 13, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (614, NULL, 'Processos', 14, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (202, 614, 'Implantar Aplicacao Existente', 1, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'ActImplantarAplicacaoExistente', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (211, 614, 'Resgates Efetuados', 2, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'ParResgatesEfetuados', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (219, 614, 'Listagem Documentos', 3, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Relatorio', 'RptListagemDocumentos', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1015, NULL, 'Consultas', 15, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (230, 1015, 'Modalidade Aplicacao', 1, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'SelModalidadeAplicacao', '');
+-- BF Controle de Base Florestal: 2223 2225 2187
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2223, NULL, 'Menu 2223', 16, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2225, NULL, 'Menu 2225', 17, NULL, NULL, NULL, NULL);
+-- CT Contabilidade: 304 305 307 308 825 875 2187
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (304, NULL, 'Menu 304', 18, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (305, NULL, 'Menu 305', 19, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (307, NULL, 'Processos', 20, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (231, 307, 'Escrituracao Contabil Digital', 1, 'SGE', 'PelsaZa.SGE.Controladoria.Contabilidade.Fronteira', 'ActEscrituracaoContabilDigital', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (233, 307, 'FCONT', 2, 'SGE', 'PelsaZa.SGE.Controladoria.Contabilidade.Fronteira', 'ActFCONT', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (234, 307, 'Gerar Escrituracao Contabil Fiscal', 3, 'SGE', 'PelsaZa.ZALRETIA.Controladoria.Contabilidade.Fronteira', 'ActGerarEscrituracaoContabilFiscal', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (235, 307, 'Manad', 4, 'SGE', 'PelsaZa.SGE.Controladoria.Contabilidade.Fronteira', 'ActManad', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (308, NULL, 'Relatórios', 21, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (236, 308, 'Abertura Encerramento', 1, 'SGE', 'PelsaZa.SGE.Controladoria.Contabilidade.Relatorio', 'RptAberturaEncerramento', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (825, NULL, 'Menu 825', 22, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (875, NULL, 'Menu 875', 23, NULL, NULL, NULL, NULL);
+-- CP Contas a Pagar: 127 169 171 172 443 2187
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (127, NULL, 'Cadastros', 24, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (238, 127, 'Pagamento', 1, 'SGE', 'PelsaZa.SGE.Financeiro.ContasPagar.Fronteira', 'FrmPagamento', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (169, NULL, 'Consultas', 25, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (292, 169, 'Pagamento', 1, 'SGE', 'PelsaZa.SGE.Financeiro.ContasPagar.Fronteira', 'SelPagamento', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (171, NULL, 'Processos', 26, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (263, 171, 'Dados Autorizacao Pg', 1, 'SGE', 'PelsaZa.SGE.Financeiro.ContasPagar.Fronteira', 'ParDadosAutorizacaoPg', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (275, 171, 'Documento Receber Encontro Contas', 2, 'SGE', 'PelsaZa.SGE.Financeiro.ContasPagar.Fronteira', 'ParDocumentoReceberEncontroContas', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (172, NULL, 'Relatórios', 27, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (276, 172, 'Agenda Pagamentos', 1, 'SGE', 'PelsaZa.SGE.Financeiro.ContasPagar.Relatorio', 'RptAgendaPagamentos', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (277, 172, 'Compromissos Por Credor', 2, 'SGE', 'PelsaZa.SGE.Financeiro.ContasPagar.Relatorio', 'RptCompromissosPorCredor', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (281, 172, 'Critica Digitacao', 3, 'SGE', 'PelsaZa.SGE.Financeiro.ContasPagar.Relatorio', 'RptCriticaDigitacao', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (289, 172, 'Pagamentos Centro Resultado', 4, 'SGE', 'PelsaZa.SGE.Financeiro.ContasPagar.Relatorio', 'RptPagamentosCentroResultado', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (291, 172, 'Saldo Adiantamentos', 5, 'SGE', 'PelsaZa.SGE.Financeiro.ContasPagar.Relatorio', 'RptSaldoAdiantamentos', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (443, NULL, 'Menu 443', 28, NULL, NULL, NULL, NULL);
+-- CR Contas a Receber: 239 240 241 1065 280 548 2187
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (239, NULL, 'Cadastros', 29, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (312, 239, 'Grupo Recebimento', 1, 'SGE', 'PelsaZa.SGE.CarteiraClientes.Fronteira', 'FrmGrupoRecebimento', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (318, 239, 'Grupo Recebimento Padrao', 2, 'SGE', 'PelsaZa.SGE.CarteiraClientes.Fronteira', 'FrmGrupoRecebimentoPadrao', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (345, 239, 'Grupo Recebimentos Vinculacao', 3, 'SGE', 'PelsaZa.SGE.CarteiraClientes.Fronteira', 'FrmGrupoRecebimentosVinculacao', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (350, 239, 'Participacoes Clientes Proposta', 4, 'SGE', 'PelsaZa.SGE.CarteiraClientes.Fronteira', 'FrmParticipacoesClientesProposta', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (351, 239, 'Renegociacao Proposta Venda', 5, 'SGE', 'PelsaZa.SGE.CarteiraClientes.Fronteira', 'FrmRenegociacaoPropostaVenda', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (355, 239, 'Vinculacao Venda Unidade', 6, 'SGE', 'PelsaZa.SGE.CarteiraClientes.Fronteira', 'FrmVinculacaoVendaUnidade', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (240, NULL, 'Menu 240', 30, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (241, NULL, 'Processos', 31, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (300, 241, 'Alterar Data Medicao', 1, 'SGE', 'PelsaZa.SGE.Financeiro.ContasReceber.Fronteira', 'ActAlterarDataMedicao', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (301, 241, 'Bordero', 2, 'SGE', 'PelsaZa.SGE.Financeiro.ContasReceber.Fronteira', 'ActBordero', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (302, 241, 'Gerenciar Pagamento Comissao', 3, 'SGE', 'PelsaZa.SGE.CarteiraClientes.Fronteira', 'ActGerenciarPagamentoComissao', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (303, 241, 'Mudanca Plano Carteira', 4, 'SGE', 'PelsaZa.SGE.CarteiraClientes.Fronteira', 'ActMudancaPlanoCarteira', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (311, 241, 'Renegociacao Vencimento', 5, 'SGE', 'PelsaZa.SGE.CarteiraClientes.Fronteira', 'ActRenegociacaoVencimento', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (356, 241, 'Bordero Remessa', 6, 'SGE', 'PelsaZa.SGE.Financeiro.ContasReceber.Fronteira', 'ParBorderoRemessa', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1065, NULL, 'Relatórios', 32, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (357, 1065, 'Acerto Socios Empreendimento', 1, 'SGE', 'PelsaZa.SGE.CarteiraClientes.Relatorios', 'RptAcertoSociosEmpreendimento', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (362, 1065, 'Antecipar Parcelas Carteira', 2, 'SGE', 'PelsaZa.SGE.CarteiraClientes.Fronteira', 'RptAnteciparParcelasCarteira', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (363, 1065, 'Comissao Apos Percentual Conciliado', 3, 'SGE', 'PelsaZa.SGE.CarteiraClientes.Relatorios', 'RptComissaoAposPercentualConciliado', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (364, 1065, 'Detalhamento Distribuicao Socios', 4, 'SGE', 'PelsaZa.SGE.CarteiraClientes.Relatorios', 'RptDetalhamentoDistribuicaoSocios', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (365, 1065, 'Imprimir Duplicata', 5, 'SGE', 'PelsaZa.SGE.Financeiro.ContasReceber.Relatorio', 'RptImprimirDuplicata', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (366, 1065, 'Inadimplencia Faixa Atraso', 6, 'SGE', 'PelsaZa.SGE.CarteiraClientes.Relatorios', 'RptInadimplenciaFaixaAtraso', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (367, 1065, 'Listagem Ocorrencias Reclamacoes', 7, 'SGE', 'PelsaZa.ZALRETIA.CarteiraClientes.Relatorios', 'RptListagemOcorrenciasReclamacoes', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (373, 1065, 'Recebimento Por Agente Comercial', 8, 'SGE', 'PelsaZa.SGE.Financeiro.ContasReceber.Relatorio', 'RptRecebimentoPorAgenteComercial', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (374, 1065, 'Recebimento Por Agente Recebedor', 9, 'SGE', 'PelsaZa.SGE.Financeiro.ContasReceber.Relatorio', 'RptRecebimentoPorAgenteRecebedor', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (375, 1065, 'Recebimento Por Centro Resultado', 10, 'SGE', 'PelsaZa.SGE.Financeiro.ContasReceber.Relatorio', 'RptRecebimentoPorCentroResultado', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (383, 1065, 'Recebimentos Carteira Clientes', 11, 'SGE', 'PelsaZa.SGE.CarteiraClientes.Relatorios', 'RptRecebimentosCarteiraClientes', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (393, 1065, 'Relatorio Liquidacoes', 12, 'SGE', 'PelsaZa.SGE.Financeiro.ContasReceber.Relatorio', 'RptRelatorioLiquidacoes', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (395, 1065, 'Relatorio Vendas Unidades', 13, 'SGE', 'PelsaZa.SGE.CarteiraClientes.Relatorios', 'RptRelatorioVendasUnidades', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (280, NULL, 'Menu 280', 33, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (548, NULL, 'Menu 548', 34, NULL, NULL, NULL, NULL);
+-- CV Controle de Carvão: 1385 1040 1548 2406 1049 1582 1711 1085 2187
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1385, NULL, 'Cadastros', 35, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (406, 1385, 'Alteracao Ticket', 1, 'SGE', 'PelsaZa.SGE.Siderurgia.Carvao.Fronteira', 'FrmAlteracaoTicket', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (408, 1385, 'Historico Alteracao Ticket', 2, 'SGE', 'PelsaZa.SGE.Siderurgia.Carvao.Fronteira', 'FrmHistoricoAlteracaoTicket', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (409, 1385, 'Ticket Antecipacao', 3, 'SGE', 'PelsaZa.SGE.Siderurgia.Carvao.Fronteira', 'FrmTicketAntecipacao', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (411, 1385, 'Ticket Descarga Tara', 4, 'SGE', 'PelsaZa.SGE.Siderurgia.Carvao.Fronteira', 'FrmTicketDescargaTara', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (417, 1385, 'Ticket Portaria Chamada Descarga', 5, 'SGE', 'PelsaZa.SGE.Siderurgia.Carvao.Fronteira', 'FrmTicketPortariaChamadaDescarga', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (422, 1385, 'Ticket Portaria Entrada', 6, 'SGE', 'PelsaZa.SGE.Siderurgia.Carvao.Fronteira', 'FrmTicketPortariaEntrada', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (433, 1385, 'Vale Balanceiro Entrada', 7, 'SGE', 'PelsaZa.SGE.Siderurgia.Carvao.Fronteira', 'FrmValeBalanceiroEntrada', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (437, 1385, 'Vale Descarga', 8, 'SGE', 'PelsaZa.SGE.Siderurgia.Carvao.Fronteira', 'FrmValeDescarga', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1040, NULL, 'Menu 1040', 36, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1548, NULL, 'Processos', 37, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (396, 1548, 'Importar Ticket', 1, 'SGE', 'PelsaZa.SGE.Siderurgia.Carvao.Fronteira', 'ActImportarTicket', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (399, 1548, 'Imprimir Ticket Pagamento Carvao', 2, 'SGE', 'PelsaZa.SGE.Siderurgia.Carvao.Fronteira', 'ActImprimirTicketPagamentoCarvao', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (404, 1548, 'Selecionar Tickets Para Emissao', 3, 'SGE', 'PelsaZa.SGE.Siderurgia.Carvao.Fronteira', 'ActSelecionarTicketsParaEmissao', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (438, 1548, 'Parcela Ticket Pagamento', 4, 'SGE', 'PelsaZa.SGE.Siderurgia.Carvao.Fronteira', 'ParParcelaTicketPagamento', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2406, NULL, 'Relatórios', 38, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (439, 2406, 'Contribuicao Social', 1, 'SGE', 'PelsaZa.SGE.Siderurgia.Carvao.Relatorios', 'RptContribuicaoSocial', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (440, 2406, 'Descontos Volume', 2, 'SGE', 'PelsaZa.SGE.Siderurgia.Carvao.Relatorios', 'RptDescontosVolume', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (444, 2406, 'Entrada Diaria', 3, 'SGE', 'PelsaZa.SGE.Siderurgia.Carvao.Relatorios', 'RptEntradaDiaria', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (445, 2406, 'Listagem Tickets', 4, 'SGE', 'PelsaZa.SGE.Siderurgia.Carvao.Relatorios', 'RptListagemTickets', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (447, 2406, 'Receitas Fazendas', 5, 'SGE', 'PelsaZa.SGE.Siderurgia.Carvao.Relatorios', 'RptReceitasFazendas', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (448, 2406, 'Resumo Geral Notas Fiscais Carvao', 6, 'SGE', 'PelsaZa.SGE.Siderurgia.Carvao.Relatorios', 'RptResumoGeralNotasFiscaisCarvao', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1049, NULL, 'Menu 1049', 39, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1582, NULL, 'Menu 1582', 40, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1711, NULL, 'Menu 1711', 41, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1085, NULL, 'Menu 1085', 42, NULL, NULL, NULL, NULL);
+-- DL Controle Documental: 2448 2467 2468 2469
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2448, NULL, 'Menu 2448', 43, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2467, NULL, 'Menu 2467', 44, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2468, NULL, 'Menu 2468', 45, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2469, NULL, 'Menu 2469', 46, NULL, NULL, NULL, NULL);
+-- CM Controle de Manutenção: 218 220 2268 315 327 349 2187
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (218, NULL, 'Ordem de Serviço Interna', 47, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (449, 218, 'Apontamento Controle Automatizado', 1, 'SGE', 'PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira', 'FrmApontamentoControleAutomatizado', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (454, 218, 'Ordem Servico Manutencao', 2, 'SGE', 'PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira', 'FrmOrdemServicoManutencao', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (220, NULL, 'Ordem de Serviço - Especial', 48, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2268, NULL, 'Portaria de Mão de Obra', 49, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (315, NULL, 'Chamados de Serviço', 50, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (327, NULL, 'Relatórios', 51, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (467, 327, 'Apontamento Bomba', 1, 'SGE', 'PelsaZa.ZALRETIA.Oficina.CtrlManutencao.Relatorio', 'RptApontamentoBomba', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (484, 327, 'Relatorio Apuracao Custos', 2, 'SGE', 'PelsaZa.ZALRETIA.Oficina.CtrlManutencao.Relatorio', 'RptRelatorioApuracaoCustos', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (349, NULL, 'Consultas', 52, NULL, NULL, NULL, NULL);
+-- PT Controle Patrimonial: 977 960 971 972 2187
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (977, NULL, 'Consultas', 53, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (960, NULL, 'Lançamentos', 54, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (971, NULL, 'Relatórios', 55, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (972, NULL, 'Utilitários', 56, NULL, NULL, NULL, NULL);
+-- CS Controle de Serviços: 412 423 2244 1615 1681 421 742 2187
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (412, NULL, 'Nota Fiscal de Serviços', 57, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (423, NULL, 'Cadastros', 58, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2244, NULL, 'Portaria NFS-e', 59, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1615, NULL, 'Consultas', 60, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1681, NULL, 'Utilitários', 61, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (486, 1681, 'Contratos Empreiteiros', 1, 'SGE', 'PelsaZa.SGE.Servicos.CtrlServicos.Fronteira', 'ActContratosEmpreiteiros', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (487, 1681, 'Gerar Documentos Receber Contratos', 2, 'SGE', 'PelsaZa.SGE.Servicos.CtrlServicos.Fronteira', 'ActGerarDocumentosReceberContratos', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (421, NULL, 'Consultas', 62, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (742, NULL, 'Relatórios', 63, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (488, 742, 'Listagem Servicos', 1, 'SGE', 'PelsaZa.SGE.Servicos.CtrlServicos.Relatorios', 'RptListagemServicos', '');
+-- CD Controle de Documentos da Qualidade: 868 869 910 2448
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (868, NULL, 'Menu 868', 64, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (869, NULL, 'Menu 869', 65, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (910, NULL, 'Menu 910', 66, NULL, NULL, NULL, NULL);
+-- EF Escrita Fiscal: 1447 1930 1428 1439 2187
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1447, NULL, 'Cadastros', 67, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (499, 1447, 'Item NFE Produto EF', 1, 'SGE', 'PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira', 'FrmItemNFEProdutoEF', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1930, NULL, 'Menu 1930', 68, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1428, NULL, 'Processos', 69, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (489, 1428, 'Geracao Arquivo IN', 1, 'SGE', 'PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira', 'ActGeracaoArquivoIN86', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (492, 1428, 'Processar Periodo', 2, 'SGE', 'PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira', 'ActProcessarPeriodo', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (494, 1428, 'Reintegra', 3, 'SGE', 'PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira', 'ActReintegra', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1439, NULL, 'Relatórios', 70, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (500, 1439, 'Controle Producao Estoque', 1, 'SGE', 'PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio', 'RptControleProducaoEstoque', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (502, 1439, 'Dapi', 2, 'SGE', 'PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio', 'RptDapi', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (505, 1439, 'Geracao Arquivo', 3, 'SGE', 'PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio', 'RptGeracaoArquivo', '');
+-- EX Exportação: 2008 2009 2573 2094 2187
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2008, NULL, 'Modelo DANFE', 71, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (506, 2008, 'Embarque Lote Exportacao', 1, 'SGE', 'PelsaZa.SGE.Exportacao.Fronteira', 'FrmEmbarqueLoteExportacao', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (510, 2008, 'Embarque Lote Exportacao', 2, 'SGE', 'PelsaZa.SGE.Exportacao.Fronteira', 'SelEmbarqueLoteExportacao', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2009, NULL, 'Relatórios', 72, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (508, 2009, 'Ordens Pagamentos', 1, 'SGE', 'PelsaZa.SGE.Exportacao.Relatorio', 'RptOrdensPagamentos', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2573, NULL, 'SINTEGRA (NOVA VERSÃO)', 73, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2094, NULL, 'Exportação Dados Preço Agrícola', 74, NULL, NULL, NULL, NULL);
+-- FE Faturamento de Entrada: 886 1969 889 1661 1126 2592 2187
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (886, NULL, 'Relatório gerencial', 75, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (570, 886, 'Avaliacao Preco Praticado', 1, 'SGE', 'PelsaZa.SGE.NotasFiscais.Relatorio', 'RptAvaliacaoPrecoPraticado', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (571, 886, 'Demonstrativo Faturamento Cliente', 2, 'SGE', 'PelsaZa.SGE.NotasFiscais.Relatorio', 'RptDemonstrativoFaturamentoCliente', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (580, 886, 'Mapa Vendas Faturamento', 3, 'SGE', 'PelsaZa.SGE.NotasFiscais.Relatorio', 'RptMapaVendasFaturamento', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (589, 886, 'Notas Fiscais', 4, 'SGE', 'PelsaZa.SGE.NotasFiscais.Relatorio', 'RptNotasFiscais', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1969, NULL, 'Lançamentos', 76, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (511, 1969, 'Selecionar Notas Fiscais Entrada', 1, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'ActSelecionarNotasFiscaisEntrada', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (512, 1969, 'Nota Fiscal Entrada Referencia', 2, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'FrmNotaFiscalEntradaReferencia', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (519, 1969, 'Alterar NFE Sem Processar', 3, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'ActAlterarNFESemProcessar', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (546, 1969, 'Alterar NFS Sem Processar', 4, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'ActAlterarNFSSemProcessar', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (554, 1969, 'Emitir NFS Pedido Ticket', 5, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'ActEmitirNFSPedidoTicket', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (555, 1969, 'Gerar Arquivo Eletronico NFE', 6, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'ActGerarArquivoEletronicoNFE', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (556, 1969, 'Impressao GPS', 7, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'ActImpressaoGPS', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (557, 1969, 'Processar Periodo Pis Cofins', 8, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'ActProcessarPeriodoPisCofins', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (558, 1969, 'NFE Referenciadora NFS Referenciada', 9, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'FrmNFEReferenciadoraNFSReferenciada', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (560, 1969, 'Nota Fiscal Saida Empreiteiro', 10, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'FrmNotaFiscalSaidaEmpreiteiro', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (561, 1969, 'Nota Fiscal Saida Pedido', 11, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'FrmNotaFiscalSaidaPedido', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (564, 1969, 'Nota Fiscal Saida Universal', 12, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'FrmNotaFiscalSaidaUniversal', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (565, 1969, 'Rateio Item NFE Produto Centro Resultado', 13, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'FrmRateioItemNFEProdutoCentroResultado', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (567, 1969, 'Item NFS Produto Sem Processar', 14, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'ParItemNFSProdutoSemProcessar', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (889, NULL, 'Consultas', 77, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (513, 889, 'Nota Fiscal Entrada Referencia', 1, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'SelNotaFiscalEntradaReferencia', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (590, 889, 'Rateio Item NFE Produto Centro Resultado', 2, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'SelRateioItemNFEProdutoCentroResultado', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1661, NULL, 'Utilitários', 78, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1126, NULL, 'Integração SEFAZ', 79, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2592, NULL, 'Gerar Créditos PIS/COFINS de Entrada', 80, NULL, NULL, NULL, NULL);
+-- FS Faturamento de Saída: 886 1969 889 1661 1126 2592 2187
+-- FC Fluxo de Caixa: 826 862 547 1015 652 2187
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (826, NULL, 'Totalizadores', 81, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (862, NULL, 'Geração Fluxo do Período Informado', 82, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (547, NULL, 'Relatórios', 83, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (592, 547, 'Gerar Fluxo Caixa', 1, 'SGE', 'PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio', 'RptGerarFluxoCaixa', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (593, 547, 'Movimento Financeiro', 2, 'SGE', 'PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio', 'RptMovimentoFinanceiro', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (652, NULL, 'Utilitários', 84, NULL, NULL, NULL, NULL);
+-- LB Laboratório: 1180 1183 1287 2187
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1180, NULL, 'Consultas', 85, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1183, NULL, 'Lançamentos', 86, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (594, 1183, 'Boletim Analise Quimica', 1, 'SGE', 'PelsaZa.SGE.Siderurgia.Fronteira', 'FrmBoletimAnaliseQuimica', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1287, NULL, 'Relatórios', 87, NULL, NULL, NULL, NULL);
+-- MT Controle de Materiais: 662 1374 761 663 1375 1361 682 803 2187
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (662, NULL, 'Requisições Aguardando Cotações', 88, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1374, NULL, 'Requisições Aguardando Cotações de Prestação de Serviço', 89, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (761, NULL, 'Pedidos', 90, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (663, NULL, 'Consultas', 91, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (626, 663, 'Check In Veiculo Concessionaria', 1, 'SGE', 'PelsaZa.SGE.AutoEstoque.Fronteira', 'SelCheckInVeiculoConcessionaria', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1375, NULL, 'Consulta de Cotações de Prestação de Serviço', 92, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1361, NULL, 'Relatórios', 93, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (625, 1361, 'Listagem Materiais', 1, 'SGE', 'PelsaZa.SGE.Suprimentos.ControleMateriais.Relatorios', 'RptListagemMateriais', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (682, NULL, 'Cadastros', 94, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (617, 682, 'Almoxarifado', 1, 'SGE', 'PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira', 'FrmAlmoxarifado', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (618, 682, 'Check In Veiculo Concessionaria', 2, 'SGE', 'PelsaZa.SGE.AutoEstoque.Fronteira', 'FrmCheckInVeiculoConcessionaria', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (621, 682, 'Coleta Preco Fornecedor', 3, 'SGE', 'PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira', 'FrmColetaPrecoFornecedor', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (623, 682, 'Item Ordem Compra', 4, 'SGE', 'PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira', 'FrmItemOrdemCompra', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (803, NULL, 'Utilitários', 95, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (613, 803, 'Autorizar Compras', 1, 'SGE', 'PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira', 'ActAutorizarCompras', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (615, 803, 'Importar Listas Tecnicas', 2, 'SGE', 'PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira', 'ActImportarListasTecnicas', '');
+-- OM Office Manager: 1263 763 143 1053 1400 1920 2187
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1263, NULL, 'Ordem de Serviço Interna - Office Manager', 96, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (763, NULL, 'Chamados de Serviço - Office Manager', 97, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (143, NULL, 'Contas a Pagar', 98, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1053, NULL, 'Contas a Receber', 99, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1400, NULL, 'Movimento Interno', 100, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1920, NULL, 'Portaria de Mão de Obra', 101, NULL, NULL, NULL, NULL);
+-- PI Controle de Produção Industrial: 1876 1877 1878 2187
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1876, NULL, 'Consultas', 102, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1877, NULL, 'Lançamentos', 103, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (627, 1877, 'Item Avaliacao Termoeletrica', 1, 'SGE', 'PelsaZa.SGE.Siderurgia.TermoEletrica.Fronteira', 'FrmItemAvaliacaoTermoeletrica', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1878, NULL, 'Utilitários', 104, NULL, NULL, NULL, NULL);
+-- PF Produção dos Fornos: 1165 1169 1170 1171 1519 1277 1278 2187
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1165, NULL, 'Relatórios', 105, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (628, 1165, 'Transferencia Corrida Lote', 1, 'SGE', 'PelsaZa.SGE.Siderurgia.Producao.Fronteira', 'ActTransferenciaCorridaLote', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (629, 1165, 'Corrida Lote', 2, 'SGE', 'PelsaZa.SGE.Siderurgia.Producao.Fronteira', 'FrmCorridaLote', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (639, 1165, 'Pesagem Corrida Saida', 3, 'SGE', 'PelsaZa.SGE.Siderurgia.Producao.Fronteira', 'FrmPesagemCorridaSaida', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (641, 1165, 'Corridas Disponiveis', 4, 'SGE', 'PelsaZa.SGE.Siderurgia.Producao.Fronteira', 'ParCorridasDisponiveis', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (643, 1165, 'Controle Compra Materia Prima', 5, 'SGE', 'PelsaZa.SGE.Siderurgia.Producao.Relatorio', 'RptControleCompraMateriaPrima', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (651, 1165, 'Relatorio Gerencial Producao', 6, 'SGE', 'PelsaZa.SGE.Siderurgia.Producao.Relatorio', 'RptRelatorioGerencialProducao', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1169, NULL, 'Producão Por Cyper', 106, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1170, NULL, 'Consultas', 107, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (656, 1170, 'Corrida Lote', 1, 'SGE', 'PelsaZa.SGE.Siderurgia.Producao.Fronteira', 'SelCorridaLote', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1171, NULL, 'Análises', 108, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1519, NULL, 'Quebras por Artigo na Embalagem', 109, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1277, NULL, 'Exportação Artigos Produzidos', 110, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1278, NULL, 'Importação Artigos Produzidos', 111, NULL, NULL, NULL, NULL);
+-- RQ Controle de Registros da Qualidade: 2498 2499 2500 2501 2502 2503 2523
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2498, NULL, 'Cadastros ou Lançamentos', 112, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2499, NULL, 'Consultas', 113, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2500, NULL, 'Planilhas', 114, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2501, NULL, 'Relatórios', 115, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2502, NULL, 'Gestão da Qualidade', 116, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2503, NULL, 'Utilitários', 117, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2523, NULL, 'Administração', 118, NULL, NULL, NULL, NULL);
+-- PA Recibos de Pagamentos de Autônomos: 1740 1741 1742 2187
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1740, NULL, 'Consultas', 119, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1741, NULL, 'Lançamentos', 120, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1742, NULL, 'Relatórios', 121, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (658, 1742, 'Relacao Pagto RPA Tipo Prestador', 1, 'SGE', 'PelsaZa.SGE.Controladoria.RPA.Relatorio', 'RptRelacaoPagtoRPATipoPrestador', '');
+-- SP SPED PIS/COFINS: 2616 2607 2609 2592 2608 2187
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2616, NULL, 'Exportação - EFD-PIS/COFINS', 122, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2607, NULL, 'Geração do Bloco M', 123, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2609, NULL, 'Ajustes - EFD-PIS-COFINS', 124, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2608, NULL, 'Consultas SPED PIS/COFINS', 125, NULL, NULL, NULL, NULL);
+-- VD Vendas: 759 783 700 1718 818 2187
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (759, NULL, 'Pedidos', 126, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (783, NULL, 'Relatórios', 127, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (740, 783, 'Conta Corrente Agente Comercial', 1, 'SGE', 'PelsaZa.SGE.Vendas.Relatorio', 'RptContaCorrenteAgenteComercial', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (753, 783, 'Funil Vendas', 2, 'SGE', 'PelsaZa.SGE.CarteiraClientes.FunilVendas.Relatorios', 'RptFunilVendas', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (754, 783, 'Planejamento Producao Pedidos', 3, 'SGE', 'PelsaZa.SGE.Vendas.Relatorio', 'RptPlanejamentoProducaoPedidos', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (700, NULL, 'Cadastros', 128, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (667, 700, 'Agendamento Assinatura', 1, 'SGE', 'PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira', 'FrmAgendamentoAssinatura', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (668, 700, 'Agendamento Minuta', 2, 'SGE', 'PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira', 'FrmAgendamentoMinuta', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (671, 700, 'Agendamento Visita', 3, 'SGE', 'PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira', 'FrmAgendamentoVisita', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (672, 700, 'Analise CEHOP', 4, 'SGE', 'PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira', 'FrmAnaliseCEHOP', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (673, 700, 'Analise Credito', 5, 'SGE', 'PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira', 'FrmAnaliseCredito', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (674, 700, 'Assinatura Banco', 6, 'SGE', 'PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira', 'FrmAssinaturaBanco', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (675, 700, 'Assinatura Formulario', 7, 'SGE', 'PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira', 'FrmAssinaturaFormulario', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (676, 700, 'Cancelamento Contrato', 8, 'SGE', 'PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira', 'FrmCancelamentoContrato', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (678, 700, 'Checklist Venda Imobiliaria', 9, 'SGE', 'PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira', 'FrmChecklistVendaImobiliaria', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (688, 700, 'Consulta Historico Interessados', 10, 'SGE', 'PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira', 'FrmConsultaHistoricoInteressados', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (691, 700, 'Controle Oportunidade', 11, 'SGE', 'PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira', 'FrmControleOportunidade', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (692, 700, 'Envio Contrato Credito Imobiliario', 12, 'SGE', 'PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira', 'FrmEnvioContratoCreditoImobiliario', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (694, 700, 'Funil Venda Empreendimento', 13, 'SGE', 'PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira', 'FrmFunilVendaEmpreendimento', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (695, 700, 'Gestao Vendas', 14, 'SGE', 'PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira', 'FrmGestaoVendas', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (696, 700, 'Historico Pedido', 15, 'SGE', 'PelsaZa.SGE.Vendas.Fronteira', 'FrmHistoricoPedido', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (697, 700, 'Matricula Imobiliaria', 16, 'SGE', 'PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira', 'FrmMatriculaImobiliaria', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (698, 700, 'Negociacao Cliente', 17, 'SGE', 'PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira', 'FrmNegociacaoCliente', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (702, 700, 'Retorno Analise', 18, 'SGE', 'PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira', 'FrmRetornoAnalise', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (718, 700, 'Solicitacao Analise', 19, 'SGE', 'PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira', 'FrmSolicitacaoAnalise', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (733, 700, 'Visita', 20, 'SGE', 'PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira', 'FrmVisita', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (739, 700, 'Vistoria Liberacao Unidade Imobil', 21, 'SGE', 'PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira', 'FrmVistoriaLiberacaoUnidadeImobil', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1718, NULL, 'Cotação Compra e Venda', 129, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (818, NULL, 'Processos', 130, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (660, 818, 'Gerenciar Pendencias', 1, 'SGE', 'PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira', 'ActGerenciarPendencias', '');
+-- ==== end start ====
+
+-- ==== commonsv: codes the Office Manager controllers read (parts 050/058) and their message texts ====
+insert into tipospessoa (codigo, nome) values ('F', 'Física'), ('J', 'Jurídica');
+insert into sexos (codigo, nome) values ('M', 'Masculino'), ('F', 'Feminino');
+insert into brabevex_message (module, number, text) values
+  ('c-EntidadesSv', 1, 'Registro duplicado'),
+  ('c-EntidadesSv', 2, 'Erro no banco de dados'),
+  ('c-EntidadesSv', 3, 'Registro em uso'),
+  ('c-EntidadesSv', 4, 'Argumentos inválidos'),
+  ('c-EntidadesSv', 5, 'Registro não encontrado'),
+  ('c-EntidadesSv', 6, 'Entidade não é uma enumeração'),
+  ('c-EntidadesSv', 7, 'Listagem inválida'),
+  ('c-OfficeManagerSv', 1, 'Pessoa não encontrada'),
+  ('c-OfficeManagerSv', 2, 'Endereço não encontrado'),
+  ('c-OfficeManagerSv', 3, 'Estado não encontrado'),
+  ('c-OfficeManagerSv', 4, 'Cidade não encontrada'),
+  ('c-OfficeManagerSv', 5, 'País não encontrado'),
+  ('c-OfficeManagerSv', 6, 'Inscrição estadual inválida'),
+  ('c-OfficeManagerSv', 7, 'Inscrição municipal inválida'),
+  ('c-OfficeManagerSv', 40, 'Pasta virtual inexistente'),
+  ('c-OfficeManagerSv', 41, 'A imagem informada não existe'),
+  ('c-OfficeManagerSv', 45, 'Não foi possível ler a imagem');
+-- ==== end commonsv ====
+-- ==== start: texts of the client's screens (brabevex_loc) ====
+insert into brabevex_loc (name, value) values
+  ('BrabevexAdSearch.Text', 'Pesquisa avançada'),
+  ('BrabevexAdSearch.ToolTip', 'Pesquisa com mais critérios.'),
+  ('BrabevexBack.Text', 'Voltar'),
+  ('BrabevexBack.ToolTip', 'Volta à tela anterior.'),
+  ('BrabevexCPrinter.Text', 'Impressora'),
+  ('BrabevexCRptFormat.Text', 'Formato do relatório'),
+  ('BrabevexCancel.Text', 'Cancelar'),
+  ('BrabevexClearCtrls.Text', 'Limpar'),
+  ('BrabevexClearCtrls.ToolTip', 'Limpa os campos da tela.'),
+  ('BrabevexClose.Text', 'Fechar'),
+  ('BrabevexClose.ToolTip', 'Fecha a tela atual.'),
+  ('BrabevexComplementAT.Text', 'Complemento do motivo'),
+  ('BrabevexConfirm.Text', 'Confirmar'),
+  ('BrabevexConstrMsg.Text', 'Critérios'),
+  ('BrabevexDelete.Text', 'Excluir'),
+  ('BrabevexDelete.ToolTip', 'Exclui o registro atual.'),
+  ('BrabevexDescTrail.Text', 'Caminho'),
+  ('BrabevexDescUp.Text', 'Acima'),
+  ('BrabevexDown.Text', 'Para baixo'),
+  ('BrabevexEdit.Text', 'Alterar'),
+  ('BrabevexEdit.ToolTip', 'Altera o registro atual.'),
+  ('BrabevexExcMsg.Text', 'Ocorrências registradas nesta sessão'),
+  ('BrabevexExpand.Text', 'Expandir'),
+  ('BrabevexExpandMsg.Text', 'Clique para expandir'),
+  ('BrabevexFinish.Text', 'Concluir'),
+  ('BrabevexFinish.ToolTip', 'Conclui a operação.'),
+  ('BrabevexForgottenPwdBirthDate.Text', 'Data de nascimento'),
+  ('BrabevexForgottenPwdBirthDate.ToolTip', 'Informe sua data de nascimento.'),
+  ('BrabevexForgottenPwdLink.Text', 'Esqueceu a senha?'),
+  ('BrabevexForgottenPwdRegister.Text', 'Solicitar'),
+  ('BrabevexForgottenPwdRegister.ToolTip', 'Solicita uma nova senha.'),
+  ('BrabevexForgottenPwdUserId.Text', 'Usuário'),
+  ('BrabevexForgottenPwdUserId.ToolTip', 'Informe seu usuário.'),
+  ('BrabevexGridDelete.ToolTip', 'Exclui a linha selecionada.'),
+  ('BrabevexGridEdit.ToolTip', 'Altera a linha selecionada.'),
+  ('BrabevexGridNew.ToolTip', 'Inclui uma linha.'),
+  ('BrabevexGridNext.ToolTip', 'Próxima página.'),
+  ('BrabevexGridPrevious.ToolTip', 'Página anterior.'),
+  ('BrabevexHelp.Text', 'Ajuda'),
+  ('BrabevexHelp.ToolTip', 'Aciona a documentação online.'),
+  ('BrabevexLastLoginMsg', 'Último acesso'),
+  ('BrabevexMainChangePwd.Text', 'Alterar senha'),
+  ('BrabevexMainChangePwd.ToolTip', 'Altera a sua senha.'),
+  ('BrabevexMainExit.Text', 'Sair'),
+  ('BrabevexMainExit.ToolTip', 'Encerra a sessão e fecha o sistema.'),
+  ('BrabevexMainLogin.Text', 'Entrar novamente'),
+  ('BrabevexMainLogin.ToolTip', 'Encerra a sessão e volta à entrada.'),
+  ('BrabevexMainProcessLog.Text', 'Log de processos'),
+  ('BrabevexMainProcessLog.ToolTip', 'Mostra as ocorrências desta sessão.'),
+  ('BrabevexMoveFirst.ToolTip', 'Primeiro registro.'),
+  ('BrabevexMoveLast.ToolTip', 'Último registro.'),
+  ('BrabevexMoveNext.ToolTip', 'Próximo registro.'),
+  ('BrabevexMovePrevious.ToolTip', 'Registro anterior.'),
+  ('BrabevexMsg.Text', 'Mensagem'),
+  ('BrabevexMsgCompl.Text', 'Detalhes'),
+  ('BrabevexMsgObs.Text', 'Observação'),
+  ('BrabevexNew.Text', 'Novo'),
+  ('BrabevexNew.ToolTip', 'Inclui um registro.'),
+  ('BrabevexObsReasonAT.Text', 'Observação do motivo'),
+  ('BrabevexPrint.Text', 'Imprimir'),
+  ('BrabevexPrint.ToolTip', 'Imprime o relatório.'),
+  ('BrabevexPwdChange.Text', 'Alterar'),
+  ('BrabevexPwdChange.ToolTip', 'Grava a nova senha.'),
+  ('BrabevexPwdConf.Text', 'Confirmação'),
+  ('BrabevexPwdConf.ToolTip', 'Repita a nova senha.'),
+  ('BrabevexPwdNew.Text', 'Nova senha'),
+  ('BrabevexPwdNew.ToolTip', 'Informe a nova senha.'),
+  ('BrabevexRTopics.Text', 'Tópicos relacionados'),
+  ('BrabevexReasonAT.Text', 'Motivo'),
+  ('BrabevexRecover.Text', 'Recuperar'),
+  ('BrabevexRecover.ToolTip', 'Recupera os dados gravados.'),
+  ('BrabevexRptSave.Text', 'Salvar'),
+  ('BrabevexRptSave.ToolTip', 'Salva o relatório em arquivo.'),
+  ('BrabevexSPrinters.Text', 'Impressoras'),
+  ('BrabevexSRptFormats.Text', 'Formatos'),
+  ('BrabevexSave.Text', 'Gravar'),
+  ('BrabevexSave.ToolTip', 'Grava o registro.'),
+  ('BrabevexSchTypeNo.Text', 'Não'),
+  ('BrabevexSchTypeYes.Text', 'Sim'),
+  ('BrabevexSearch.Text', 'Pesquisar'),
+  ('BrabevexSearch.ToolTip', 'Pesquisa registros.'),
+  ('BrabevexSelect.Text', 'Selecionar'),
+  ('BrabevexSelectMsg.Text', 'Selecione um item da lista.'),
+  ('BrabevexSortOption.Text', 'Ordenar por'),
+  ('BrabevexUndo.Text', 'Desfazer'),
+  ('BrabevexUndo.ToolTip', 'Desfaz as alterações.'),
+  ('BrabevexUp.Text', 'Para cima'),
+  ('BrabevexVisualize.Text', 'Visualizar'),
+  ('BrabevexVisualize.ToolTip', 'Mostra o resultado em tela.');
+-- ==== end start ====
+
+-- ==== commonsv3: message texts raised by part 063 (creditors, charcoal configuration, additional costs, sales agents) ====
+insert into brabevex_message (module, number, text) values
+  ('c-SGESv', 12, 'Fornecedor não encontrado'),
+  ('c-SGESv', 17, 'Não foi possível alterar o banimento do fornecedor'),
+  ('c-SGESv', 20, 'Empresa corrente não determinada'),
+  ('c-SGESv', 22, 'Credor banido'),
+  ('c-CarvaoSv', 6, 'Não foi possível obter a configuração de carvão'),
+  ('c-CarvaoSv', 15, 'Custo adicional não encontrado'),
+  ('OfficeManager', 2, 'Configuração ausente')
+on conflict do nothing;

@@ -1,0 +1,156 @@
+using System;
+using System.Data;
+using Brabevex.Client.Component;
+using Brabevex.Flow;
+using Brabevex.Server.Boundary;
+using Brabevex.Server.Persistence;
+using PelsaZa.OfficeManager.Entidade;
+using Xunit;
+
+namespace SGE.Tests
+{
+	/// <summary>
+	/// The Common group's driver screens (part 130) as the client drives them: FrmMotorista saves through the
+	/// in-process boundary (generic server form over PelsaZa.SGE.Entidade.Motorista), SelMotorista lists; and the
+	/// framework members the screens rest on. Needs the database of db/setup.sh (user admin/admin).
+	/// </summary>
+	public class CommonScreensTests : IDisposable
+	{
+		private const string ENTIDADE = "PelsaZa.SGE.Entidade.Motorista";
+		private static readonly string[] FRM = { "", "FrmMotorista", "PelsaZa.SGE.Fronteira", "FrmMotorista", "", "frm:1738", "Motorista" };
+		private static readonly string[] SEL = { "", "", "PelsaZa.SGE.Fronteira", "SelMotorista", "", "frm:1739", "Motorista" };
+		private readonly BrabevexBoundaryBroker boundary;
+		private readonly int pessoa;
+
+		public CommonScreensTests()
+		{
+			DataSet session = new DataSet();
+			DataTable info = session.Tables.Add("SessionInfo");
+			foreach (string col in new string[] { "Id", "UserId", "UserPassword", "UserCulture", "Sufix" })
+				info.Columns.Add(col);
+			info.Rows.Add("t", "admin", "admin", "pt-BR", "");
+			boundary = new BrabevexBoundaryBroker(session);
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				Pessoa p = new Pessoa(pb);
+				p.CreateNew();
+				p.Nome = "Motorista de teste " + Guid.NewGuid().ToString("N").Substring(0, 8);
+				p.Update(true);
+				pessoa = p.AutoId;
+			}
+		}
+
+		public void Dispose()
+		{
+			boundary.Dispose();
+		}
+
+		private static void NoException(DataSet ret)
+		{
+			Assert.False(ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0,
+				ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0 ? Convert.ToString(ret.Tables["Exception"].Rows[0]["Description"]) : "");
+		}
+
+		/// <summary>What BrabevexUpdatingTree sends: the screen's tree with the root row and its event.</summary>
+		private DataRow Save(DataSet tree, int ev)
+		{
+			DataTable table = tree.Tables["Motorista"];
+			if (!table.Columns.Contains("BrabevexObj_Ev"))
+				table.Columns.Add("BrabevexObj_Ev", typeof(short));
+			table.Rows[0]["BrabevexObj_Ev"] = (short)ev;
+			DataSet ret = boundary.UpdateObjectTree(tree, new string[] { "Motorista", "0", "Motorista", "0" }, FRM, "", null);
+			NoException(ret);
+			return ret.Tables["Motorista"].Rows.Count > 0 ? ret.Tables["Motorista"].Rows[0] : null;
+		}
+
+		private DataSet NewTree()
+		{
+			DataSet tree = boundary.MountObjectTree(new string[] { "Motorista", "0", ENTIDADE }, FRM, null);
+			NoException(tree);
+			tree.Tables.Remove("CustomValue");
+			return tree;
+		}
+
+		private DataTable Search(string field, object value)
+		{
+			DataSet filters = BrabevexFilter.MountSet();
+			BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filters), field, value, filters);
+			DataSet ret = boundary.FillObjectTree(filters, null, new string[] { "False", "100", "False", "0" },
+				new string[] { "Motorista", "0", ENTIDADE }, SEL, "", null);
+			NoException(ret);
+			return ret.Tables["Motorista"];
+		}
+
+		[Fact]
+		public void FrmMotoristaCreatesEditsAndDeletesADriver()
+		{
+			DataSet tree = NewTree();
+			DataRow row = tree.Tables["Motorista"].NewRow();
+			row["PessoaMotorista"] = pessoa;
+			row["CNH"] = "12345678901";
+			row["DataVencimentoCNH"] = new DateTime(2030, 5, 1);
+			row["Inativo"] = false;
+			tree.Tables["Motorista"].Rows.Add(row);
+			DataRow saved = Save(tree, 1);
+			int id = Convert.ToInt32(saved["AutoId"]);
+			Assert.True(id > 0);
+			Assert.Equal("12345678901", saved["CNH"]);
+
+			DataSet edit = tree.Clone();
+			DataRow changed = edit.Tables["Motorista"].NewRow();
+			changed["AutoId"] = id;
+			changed["CursoMOPP"] = "MOPP-1";
+			edit.Tables["Motorista"].Rows.Add(changed);
+			Assert.Equal("MOPP-1", Save(edit, 2)["CursoMOPP"]);
+
+			DataSet del = tree.Clone();
+			DataRow gone = del.Tables["Motorista"].NewRow();
+			gone["AutoId"] = id;
+			del.Tables["Motorista"].Rows.Add(gone);
+			Assert.Null(Save(del, 3));
+			Assert.Equal(0, Search("AutoId", id).Rows.Count);
+		}
+
+		[Fact]
+		public void SelMotoristaListsTheDriversOfThePersonTyped()
+		{
+			DataSet tree = NewTree();
+			DataRow row = tree.Tables["Motorista"].NewRow();
+			row["PessoaMotorista"] = pessoa;
+			row["Inativo"] = true;
+			tree.Tables["Motorista"].Rows.Add(row);
+			int id = Convert.ToInt32(Save(tree, 1)["AutoId"]);
+
+			DataTable found = Search("PessoaMotorista", pessoa);
+			Assert.Single(found.Rows);
+			Assert.Equal(id, Convert.ToInt32(found.Rows[0]["AutoId"]));
+			Assert.True(Convert.ToBoolean(found.Rows[0]["Inativo"]));
+			Assert.Equal(0, Search("PessoaMotorista", -1).Rows.Count);
+		}
+
+		[Fact]
+		public void ActionAndExpandFiltersTakeTheCurrentObjectKey()
+		{
+			DataTable type = new DataTable("Type_Motorista");
+			foreach (string col in new string[] { "PK", "EK", "EK_PF", "PF" })
+				type.Columns.Add(col, typeof(object));
+			DataRow typeRow = type.Rows.Add(42, "42", "42", "Fulano");
+			DataTable objs = new DataTable("Motorista");
+			objs.Columns.Add("AutoId", typeof(int));
+			objs.Columns.Add("BrabevexObj_Rf", typeof(object));
+			DataRow obj = objs.Rows.Add(42, typeRow);
+
+			Brabevex.Client.Context.BrabevexThreadContext thread = new Brabevex.Client.Context.BrabevexThreadContext(
+				new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
+			foreach (BrabevexFilterDef.VALUE_TYPE kind in new[] { BrabevexFilterDef.VALUE_TYPE.ENTITY, BrabevexFilterDef.VALUE_TYPE.NUMERIC })
+			{
+				BrabevexFiltersDef defs = new BrabevexFiltersDef(2);
+				defs[0] = new BrabevexFilterDef("AutoId", "", "=", kind, "");
+				DataSet set = thread.FilterBroker.MountSetByDef(defs, new Brabevex.Collections.BrabevexHashTable(), null, obj, true, true, null, null);
+				DataRow field = set.Tables["BrabevexField"].Rows[0];
+				Assert.Equal("AutoId", field["Field"]);
+				Assert.Equal(42, Convert.ToInt32(field["PK"]));
+			}
+		}
+	}
+}
