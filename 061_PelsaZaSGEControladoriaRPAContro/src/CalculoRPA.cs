@@ -7,16 +7,11 @@ namespace PelsaZa.SGE.Controladoria.RPA.ControleSv
 	using System.Data;
 
 	using Brabevex;
-	using Brabevex.Data;
-	using Brabevex.Utils;
 	using Brabevex.Collections;
 	using Brabevex.Server;
 	using Brabevex.Server.Control;
 	using Brabevex.Server.EventHandlers;
-	using Brabevex.Server.Control.MessageProcessors;
 	using Brabevex.Server.Persistence;
-	using Brabevex.Server.Persistence.AttributesRT;
-	using Brabevex.Server.Persistence.Events;
 	using Brabevex.Server.Persistence.Sql;
 
 	using PelsaZa.SGE;

@@ -4,14 +4,12 @@ using System.Data.Sql;
 using System.Data.SqlTypes;
 using Brabevex.Server;
 using Brabevex.Server.Persistence;
-using Brabevex.Server.Security;
 using PelsaZa.OfficeManager.Entidade;
 using PelsaZa.SGE.Controladoria.RPA.Entidade;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Entidade;
 using Brabevex.Server.Control;
 using Brabevex.Server.EventHandlers;
-using PelsaZa.SGE.Controladoria.RPA.VO;
 
 namespace PelsaZa.SGE.Controladoria.RPA.ControleSv
 {

@@ -8,7 +8,6 @@ using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Siderurgia.Entidade;
 using Brabevex.Server.Control;
-using Brabevex.Server.Membership.ControlSv;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Controladoria.Contabilidade.ControleSv;
 

@@ -341,9 +341,29 @@ namespace Brabevex.Server.Boundary
 		{
 			return Serve(true, delegate
 			{
+				if (ServerType(pvdInfo, typeof(IBrabevexProcessSv)) != null)
+					return ParameterTree(objInfo);
 				using (BrabevexDataEntrySv form = FormServer(pvdInfo, Info(objInfo, 2)))
 					return Mount(form, adPars);
 			});
+		}
+
+		/// <summary>
+		/// Objects of a report or action screen: the parameters typed on it, one row of table objInfo[0] keyed by
+		/// BrabevexPKey; the client adds a column per field.
+		/// </summary>
+		private static DataSet ParameterTree(string[] objInfo)
+		{
+			DataTable table = new DataTable(Info(objInfo, 0));
+			DataColumn key = table.Columns.Add("BrabevexPKey", typeof(int));
+			key.AutoIncrement = true;
+			table.PrimaryKey = new DataColumn[] { key };
+			table.ExtendedProperties["PopulationType"] = BrabevexDataEntrySv.POPULATION_TREE;
+			table.ExtendedProperties["PKey"] = key.ColumnName;
+			table.ExtendedProperties["RelationsCount"] = 0;
+			DataSet objTree = new DataSet("BrabevexObjTree");
+			objTree.Tables.Add(table);
+			return objTree;
 		}
 
 		private static DataSet Mount(BrabevexDataEntrySv form, DataSet adPars)
@@ -362,15 +382,14 @@ namespace Brabevex.Server.Boundary
 				DataSet objSet = new DataSet("BrabevexInitInfo");
 				BrabevexHashTable hRefs = new BrabevexHashTable(20), vRefs = new BrabevexHashTable(20);
 				object customPar = null;
-				using (BrabevexDataEntrySv form = FormServer(pvdInfo, Info(objInfo, 2)))
-				{
-					form.FillInitInfoSet(objSet, Types(typeList), new BrabevexHashTable(20), hRefs, vRefs, ref customPar);
-					DataTable vInfo = new DataTable("BrabevexVInfo");
-					foreach (string col in new string[] { "Version", "ClCVersion", "HRefs", "VRefs" })
-						vInfo.Columns.Add(col, typeof(string));
-					vInfo.Rows.Add("", "", hRefs.ToString(), vRefs.ToString());
-					objSet.Tables.Add(vInfo);
-				}
+				if (ServerType(pvdInfo, typeof(IBrabevexProcessSv)) == null)
+					using (BrabevexDataEntrySv form = FormServer(pvdInfo, Info(objInfo, 2)))
+						form.FillInitInfoSet(objSet, Types(typeList), new BrabevexHashTable(20), hRefs, vRefs, ref customPar);
+				DataTable vInfo = new DataTable("BrabevexVInfo");
+				foreach (string col in new string[] { "Version", "ClCVersion", "HRefs", "VRefs" })
+					vInfo.Columns.Add(col, typeof(string));
+				vInfo.Rows.Add("", "", hRefs.ToString(), vRefs.ToString());
+				objSet.Tables.Add(vInfo);
 				return objSet;
 			});
 		}

@@ -45,7 +45,8 @@ namespace Brabevex.Server.Persistence
 			brabevexName = entityType.Name;
 			brabevexEntityDef = this;
 			brabevexEntityType = entityType;
-			brabevexKey = BrabevexPersistentCollection.NewObject(entityType, null).Def.KeyColumns;
+			ConstructorInfo ctor = entityType.GetConstructor(new Type[] { typeof(BrabevexPersistenceBroker) });
+			brabevexKey = ctor == null ? null : ((BrabevexPersistentObject)ctor.Invoke(new object[] { null })).Def.KeyColumns;
 			Dictionary<string, Column> found = new Dictionary<string, Column>(StringComparer.OrdinalIgnoreCase);
 			foreach (FieldInfo field in entityType.GetFields(BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy))
 			{
