@@ -4,7 +4,19 @@ insert into brabevex_message (module, number, text) values
   ('BrabevexSv', 1, 'Usuário ou senha inválidos'),
   ('BrabevexSv', 2, 'Classe servidora não encontrada'),
   ('BrabevexSv', 3, 'Operação não suportada pelo servidor'),
-  ('BrabevexSv', 48, 'Falha inesperada no servidor');
+  ('BrabevexSv', 48, 'Falha inesperada no servidor'),
+  ('BrabevexGn', 1, 'Falha inesperada'),
+  ('BrabevexGn', 2, 'Valor não aceito pelo seu tipo'),
+  ('BrabevexGn', 3, 'Complemento de tipo inválido'),
+  ('BrabevexGn', 26, 'Propriedade Provider não informada'),
+  ('BrabevexCl', 1, 'O provedor não pôde ser carregado'),
+  ('BrabevexCl', 3, 'Não foi possível abrir a tela'),
+  ('BrabevexCl', 36, 'Erro desconhecido'),
+  ('BrabevexCl', 37, 'Dados corrompidos'),
+  ('BrabevexCl', 43, 'Senha alterada com sucesso'),
+  ('BrabevexCl', 44, 'Solicitação de nova senha registrada'),
+  ('BrabevexCl', 45, 'A nova senha e a confirmação não conferem'),
+  ('BrabevexCl', 48, 'Falha inesperada');
 
 -- ==== start: menu table (brabevex_level) — modules of ControleMenuSGE.ObterModulos (part 062) and their screens ====
 -- Root groups: the root ids of each module's ControleMenu* class (Menu = NULL). Screens: one row per screen class
@@ -452,3 +464,21 @@ insert into brabevex_message (module, number, text) values
   ('c-CarvaoSv', 15, 'Custo adicional não encontrado'),
   ('OfficeManager', 2, 'Configuração ausente')
 on conflict do nothing;
+-- ==== rpa (issue 8, part 061): module codes the RPA controllers read (ControleSistema.InterfaceEstaAtiva) and their message texts ====
+insert into sistemas (codigo, descricao, ativo)
+  select v.codigo, v.descricao, true from (values ('PA', 'Pagamentos a autônomos (RPA)'), ('CT', 'Contabilidade'), ('AR', 'Apuração de resultados')) v(codigo, descricao)
+  where not exists (select 1 from sistemas s where s.codigo = v.codigo);
+insert into brabevex_message (module, number, text) values
+  ('c-RpaSv', 1, 'Prestador de serviço sem CPF/CNPJ'),
+  ('c-RpaSv', 2, 'Empresa sem CNPJ'),
+  ('c-RpaSv', 3, 'Configuração do RPA incompleta'),
+  ('c-RpaSv', 6, 'O RPA não pode ser cancelado'),
+  ('c-RpaSv', 7, 'Configuração do RPA não encontrada'),
+  ('c-RpaSv', 123, 'Processamento de RPAs'),
+  ('RPALancamentoCl', 4, 'O RPA tem parcela paga'),
+  ('RPALancamentoCl', 5, 'Só um RPA processado pode ser cancelado'),
+  ('InterfaceSGE', 1, 'Data limite da contabilidade'),
+  ('i-Contabilidade', 10, 'Pré-lançamentos já importados pela contabilidade'),
+  ('c-SGECl', 4, 'Data anterior à data limite da contabilidade')
+on conflict do nothing;
+-- ==== end rpa ====

@@ -1,6 +1,5 @@
 using System;
 using PelsaZa.SGE.Siderurgia.Entidade;
-using Brabevex.PersistenceFacility;
 using System.IO;
 using PelsaZa.SGE.Siderurgia.ControleSv;
 using PelsaZa.SGE.ControleSv;

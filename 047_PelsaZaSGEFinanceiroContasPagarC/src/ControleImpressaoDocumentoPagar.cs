@@ -5,7 +5,6 @@ using PelsaZa.SGE.Entidade;
 using Brabevex.Server.Persistence;
 using Brabevex.Server.Persistence.Sql;
 using Brabevex.Context;
-using Brabevex.Common;
 using Brabevex.Server.EventHandlers;
 
 namespace PelsaZa.SGE.Financeiro.ContasPagar.ControleSv

@@ -8,11 +8,6 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.ControleSv
 
 	using Brabevex.Context;
 
-	using Brabevex.Common.DataMng;
-	using Brabevex.Common.Error;
-	using Brabevex.Common.SearchBox;
-	using Brabevex.Common.DataMng.GenericGAR;
-	using Brabevex.Common.GPropertyEngine.GPropertyEngine;
 
 	using PelsaZa.SGE.Entidade;
 

@@ -1,12 +1,10 @@
 using System.Data;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Entidade;
-using Brabevex.Common;
 using System;
 using Brabevex.Server.Persistence.Sql;
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
-using Brabevex.Server.Exceptions;
 using PelsaZa.OfficeManager.Entidade;
 using Brabevex.Server.EventHandlers;
 

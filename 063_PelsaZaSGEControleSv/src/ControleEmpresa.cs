@@ -64,6 +64,44 @@ namespace PelsaZa.SGE.ControleSv
 			return Filtro(ids);
 		}
 
+		/// <summary>Filter (not loaded) of the company and of its branches (the companies below it).</summary>
+		public Empresas ObterFiltroEmpresaComFiliais(Empresa empresa)
+		{
+			return ObterEmpresaComDescendentes(empresa);
+		}
+
+		/// <summary>Filter (not loaded) of the whole group of the current company: its head office and every branch.</summary>
+		public Empresas obterFiltroEmpresasMatrizFiliais()
+		{
+			return ObterEmpresaComDescendentes(ObterEmpresaComTratamentoFilial());
+		}
+
+		/// <summary>
+		/// Filter (not loaded) for a report's company scope (ManipuladorFiltroMatrizFilial's list): "CF" the current company
+		/// and its branches, "F" only the branches, anything else ("C") only the current company.
+		/// </summary>
+		public Empresas ObterFiltroEmpresaComTratamentoConsolidacao(string escopo)
+		{
+			Empresa corrente = EmpresaCorrente;
+			if (escopo == "CF")
+				return ObterEmpresaComDescendentes(corrente);
+			List<int> ids = new List<int>();
+			if (escopo == "F")
+			{
+				Empresas filiais = ObterEmpresaComDescendentes(corrente);
+				filiais.LoadSet();
+				foreach (Empresa filial in filiais)
+					if (filial.AutoId != corrente.AutoId)
+						ids.Add(filial.AutoId);
+				// No branch: an id that no company has, so the filter selects nothing.
+				if (ids.Count == 0)
+					ids.Add(0);
+			}
+			else
+				ids.Add(corrente.AutoId);
+			return Filtro(ids);
+		}
+
 		private Empresas Filtro(List<int> ids)
 		{
 			Empresas empresas = new Empresas(brabevexPb);

@@ -1,8 +1,5 @@
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal {
 	using PelsaZa.SGE.Entidade;
-	using PelsaZa.SGE.OfficeManager;
-	using PelsaZa.SGE.Patrimonio;
-	using PelsaZa.SGE.Suprimentos;
 
 	using Brabevex.Server.EventHandlers;
 	using Brabevex.Server.Persistence;
@@ -10,7 +7,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal {
 	/// <summary>
 	/// Block 0 holds records 0000, 0001 and 0990; all registered children go under 0001.
 	/// </summary>
-	public class Bloco0 : ModeloBloco {
+	public partial class Bloco0 : ModeloBloco {
 		private Registro0000 _0000;
 		private Registro0001 _0001;
 		private Registro0990 _0990;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Text;
 
-using EFiscal.SpedFiscal.Utils;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 {

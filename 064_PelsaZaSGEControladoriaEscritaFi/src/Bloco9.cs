@@ -2,7 +2,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal {
 	using System.Collections;
 	using System.Text;
 
-	using PelsaZa.SGE.OfficeManager;
 
 	using Brabevex.Server.EventHandlers;
 	using Brabevex.Server.Persistence;

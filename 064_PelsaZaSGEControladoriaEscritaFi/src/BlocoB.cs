@@ -1,6 +1,7 @@
 using Brabevex.Server.Persistence;
 
 using PelsaZa.SGE.Entidade;
+using PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade;
 using PelsaZa.SGE.Suprimentos.ControleMateriais.ControleSv;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal

@@ -6,7 +6,6 @@ using PelsaZa.SGE.Entidade;
 using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Persistence;
 using Brabevex.Server.Persistence.Sql;
-using Brabevex.Server.Persistence.BrabevexParams;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 {

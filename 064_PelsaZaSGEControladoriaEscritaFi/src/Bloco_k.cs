@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 
-using EFiscal.SpedFiscal.Utils;
-using EFiscal.Contabilidade;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using PelsaZa.SGE.Controladoria.EscritaFiscal;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 {

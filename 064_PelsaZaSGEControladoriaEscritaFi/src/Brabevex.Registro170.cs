@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Collections;
-using PelsaZa.SGE.Controladoria.EscritaFiscal;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 {

@@ -1,5 +1,4 @@
 using System;
-using PelsaZa.SGE.Controladoria.EscritaFiscal.Enum;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 {

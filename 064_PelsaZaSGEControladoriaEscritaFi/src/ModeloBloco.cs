@@ -1,7 +1,4 @@
-using PelsaZa.SGE.Controladoria.EscritaFiscal.Exception;
 using PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade;
-using PelsaZa.SGE.Controladoria.EscritaFiscal.Basica.Persistence;
-using PelsaZa.SGE.Controladoria.EscritaFiscal.Basica.Control;
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
 

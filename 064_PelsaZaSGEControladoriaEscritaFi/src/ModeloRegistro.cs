@@ -7,7 +7,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 	/// Base for every record line: a record writes its own fields, then its children, and reports
 	/// how many lines it and its descendants make.
 	/// </summary>
-	public abstract class ModeloRegistro
+	public abstract partial class ModeloRegistro
 	{
 		private const string SEPARADOR			= "|";
 

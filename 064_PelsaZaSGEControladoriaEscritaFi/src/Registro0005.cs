@@ -1,6 +1,5 @@
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal {
 	using System.Text;
-	using PelsaZa.SGE.OfficeManager;
 
 	/// <summary>
 	/// Company complement record 0005; every field is read from the company person of the builder

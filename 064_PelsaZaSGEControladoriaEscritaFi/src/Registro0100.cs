@@ -2,7 +2,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal {
 	using System.Text;
 	
 	using PelsaZa.SGE.Entidade;
-	using Brabevex.Framework;
 	
 	/// <summary>
 	/// Accountant record 0100; all fields come from the accountant of the current accounting

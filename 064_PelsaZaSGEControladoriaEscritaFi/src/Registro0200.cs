@@ -8,7 +8,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal {
 
 	using PelsaZa.SGE;
 	using PelsaZa.SGE.Entidade;
-	using Brabevex.Framework;
 	
 	/// <summary>
 	/// Product or service record 0200; Equals and GetHashCode both use Codigo only, so two records

@@ -1,7 +1,5 @@
 using System;
 using System.Text;
-using EFiscal.SpedFiscal.Utils;
-using Brabevex.Utils;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 {

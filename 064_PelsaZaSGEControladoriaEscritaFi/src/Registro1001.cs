@@ -80,7 +80,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
         ///Construtor
         ///</summary>
         ///<param name="pai">Registro pai</param>
-        private Registro1001(Bloco1 pai)
+        public Registro1001(Bloco1 pai)
             : base("1001")
         {
             _paiBloco1 = pai;

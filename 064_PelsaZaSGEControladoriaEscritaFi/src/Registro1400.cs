@@ -1,5 +1,4 @@
 using System;
-using Brabevex.ModeloControle;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 {

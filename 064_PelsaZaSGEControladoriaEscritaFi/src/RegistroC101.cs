@@ -1,13 +1,7 @@
 using System;
 using System.Text;
 
-using PelsaZa.SGE.Controladoria.ControleSv;
-using PelsaZa.SGE.Miscelaneos.SoftwareHouse;
 
-using PelsaZa.SGE.Geral.Comum.ControleSv;
-using PelsaZa.SGE.Suprimentos.ControleSv.Logistica;
-using PelsaZa.SGE.SuprimentosSv;
-using PelsaZa.SGE.SiderurgiaSv;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 {
@@ -40,7 +34,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
         /// <summary>
         /// Campo Pai.
         /// </summary>
-        private RegistroC100 _paiC100;
+        private RegistroNotaFiscal _paiC100;
         #endregion Propriedades
         #endregion Instâncias
 
@@ -60,7 +54,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
         /// <summary>
         /// Retorna o registro que é o pai deste.
         /// </summary>
-        public RegistroC100 PaiC100
+        public RegistroNotaFiscal PaiC100
         {
             get
             {
@@ -76,7 +70,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
         /// Contrutor que inicializa o registro definindo o pai.
         /// </summary>
         /// <param name="pai"></param>
-        public RegistroC101(RegistroC100 pai)
+        public RegistroC101(RegistroNotaFiscal pai)
             : base("C101")
         {
             _paiC100 = pai;

@@ -4,20 +4,11 @@ using System.Text;
 
 using System.Collections;
 
-using PelsaZa.SGE.Comum.Controladoria.ContasAPagarSv;
-using PelsaZa.SGE.Comum.Controladoria.ContaCorrenteSv;
 
-using PelsaZa.SGE.Comum.Controladoria.FaturamentoSv;
 
-using PelsaZa.SGE.ControladoriaSv;
-using PelsaZa.SGE.EscritaFiscalSv;
-using PelsaZa.SGE.SuprimentosSv;
 
-using Core.Comum;
 
-using PelsaZa.SGE.Comum.Geral.Entidades;
 
-using PelsaZa.SGE.CustosEContabilidadeSv.PlanejamentoETributacao;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 {

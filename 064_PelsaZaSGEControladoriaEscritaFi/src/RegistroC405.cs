@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Text;
 
-using PelsaZa.SGE.Controladoria.ControleSv;
-using PelsaZa.SGE.EscritaFiscalSv;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 {

@@ -1,14 +1,7 @@
 using System;
 using System.Text;
 
-using PelsaZa.SGE.Controladoria.ControleSv;
-using PelsaZa.SGE.Miscelaneos.SoftwareHouse;
 
-using PelsaZa.SGE.Geral.Comum.ControleSv;
-using PelsaZa.SGE.Suprimentos.ControleSv.Logistica;
-using PelsaZa.SGE.SuprimentosSv;
-using PelsaZa.SGE.EscritaFiscalSv;
-using PelsaZa.SGE.SiderurgiaSv;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 {

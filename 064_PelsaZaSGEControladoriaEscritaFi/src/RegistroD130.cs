@@ -6,7 +6,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal {
 
 	using PelsaZa.SGE;
 	using PelsaZa.SGE.Entidade;
-	using Brabevex.Framework;
 
 	/// <summary>
 	/// Freight record D130 under D100.

@@ -7,7 +7,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal {
 
 	using PelsaZa.SGE;
 	using PelsaZa.SGE.Entidade;
-	using Brabevex.Framework;
 
 	/// <summary>
 	/// Transported goods record D160 under D100; D161 is always created but written only when it

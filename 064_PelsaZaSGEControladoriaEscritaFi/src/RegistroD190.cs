@@ -7,7 +7,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal {
 
 	using PelsaZa.SGE;
 	using PelsaZa.SGE.Entidade;
-	using Brabevex.Framework;
 	
 	/// <summary>
 	/// Record D190 groups totals by CST, CFOP and ICMS rate; Equals and GetHashCode use those three

@@ -2,11 +2,7 @@ using System;
 using System.Text;
 using System.Collections.Generic;
 
-using PelsaZa.SGE.Comum.Controladoria.ContabilidadeSv.Emprestimos;
-using PelsaZa.SGE.Comum.Geral.Entidades;
 
-using PelsaZa.SGE.Controladoria.ControleSv;
-using PelsaZa.SGE.Comum.Comum.ContaCorrenteSv;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using EFiscal.SpedFiscal.Utils;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 {

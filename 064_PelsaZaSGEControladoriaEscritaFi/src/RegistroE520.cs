@@ -1,17 +1,7 @@
 using System;
 using System.Text;
-using Brabevex.DataManager;
-using Brabevex.PersistenceManager;
-using Brabevex.ScriptManager;
-using Brabevex.Utils;
 using PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade;
-using PelsaZa.SGE.Core.Enum;
-using PelsaZa.SGE.Cadastros.Entidade;
-using PelsaZa.SGE.Suprimentos.Entidade;
-using PelsaZa.SGE.Suprimentos.Negocio;
-using PelsaZa.SGE.Controladoria.EscritaFiscal.Enum;
 using PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal;
-using PelsaZa.SGE.Patrimonio.Entidade;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 {

@@ -1,7 +1,6 @@
 using System.Text;
 
 using Brabevex.Server.Persistence;
-using Brabevex.Shared;
 
 using PelsaZa.SGE.Entidade;
 

@@ -7,7 +7,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal {
 
 	using PelsaZa.SGE;
 	using PelsaZa.SGE.Entidade;
-	using Brabevex.Framework;
 	
 	/// <summary>
 	/// Block G opening record; G110 is written only when there are G125 entries.

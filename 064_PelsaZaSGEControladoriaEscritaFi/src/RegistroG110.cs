@@ -8,7 +8,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal {
 
 	using PelsaZa.SGE;
 	using PelsaZa.SGE.Entidade;
-	using Brabevex.Framework;
 	
 	/// <summary>
 	/// Record G110 for ICMS credit on fixed assets, built from its G125 children.

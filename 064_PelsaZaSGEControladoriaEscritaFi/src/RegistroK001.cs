@@ -2,14 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 
-using PelsaZa.SGE.Controladoria.ControleSv;
-using PelsaZa.SGE.Miscelaneos.SoftwareHouse;
 
-using PelsaZa.SGE.Geral.Comum.ControleSv;
-using PelsaZa.SGE.Suprimentos.ControleSv.Logistica;
-using PelsaZa.SGE.SuprimentosSv;
-using PelsaZa.SGE.SiderurgiaSv;
-using PelsaZa.SGE.EscritaFiscalSv;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 {

@@ -3,12 +3,9 @@ using System.Text;
 using System.Data;
 
 using Brabevex.Context;
-using Brabevex.Applicative;
 using Brabevex.Server.Persistence;
-using Brabevex.Server.OD.Persistence;
 
 using PelsaZa.SGE.Entidade;
-using PelsaZa.Gn.Entidade;
 
 namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
 {

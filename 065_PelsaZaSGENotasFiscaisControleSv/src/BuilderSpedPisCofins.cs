@@ -4,7 +4,6 @@ using System;
 using System.Data;
 using System.Text;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Outros;
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
 

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Data.Odbc;
 
-using Brabevex.BaseDeDados;
 
 namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
 {	

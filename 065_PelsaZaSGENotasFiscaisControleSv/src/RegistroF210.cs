@@ -1,7 +1,6 @@
 using System.Text;
 using System.Data.Odbc;
 
-using Brabevex.BaseDeDados;
 
 namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
 {	

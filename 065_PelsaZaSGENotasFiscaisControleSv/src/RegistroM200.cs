@@ -4,7 +4,6 @@ using System;
 using System.Collections;
 using System.Text;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Outros;
 
 #endregion
 

@@ -3,7 +3,6 @@
 using System;
 using System.Collections;
 using System.Text;
-using PelsaZa.SGE.Outros;
 
 #endregion
 

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Text;
 using System.Data.Odbc;
 
-using Brabevex.BaseDeDados;
 
 namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
 {	

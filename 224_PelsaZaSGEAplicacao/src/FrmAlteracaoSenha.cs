@@ -15,6 +15,7 @@ namespace PelsaZa.SGE.Aplicacao
 		public FrmAlteracaoSenha(BrabevexThreadContext thread) : base(thread)
 		{
 			brabevexThread = thread;
+			AutoScale = false;
 			lblNewPwd.Text = thread.Presentation.PwdNewText;
 			lblConfPwd.Text = thread.Presentation.PwdConfText;
 			btnBrabevexChange.Text = thread.Presentation.PwdChangeText;
@@ -24,6 +25,9 @@ namespace PelsaZa.SGE.Aplicacao
 			btnBrabevexChange.Click += new EventHandler(Alterar_Click);
 			btnBrabevexClose.Click += new EventHandler(Fechar_Click);
 			AcceptButton = btnBrabevexChange;
+			CancelButton = btnBrabevexClose;
+			// FrmBrabevexPwd narrows the form to 752: the close button (x 736) comes back inside it.
+			btnBrabevexClose.Left = ClientSize.Width - btnBrabevexClose.Width - 8;
 		}
 
 		private void Alterar_Click(object sender, EventArgs e)

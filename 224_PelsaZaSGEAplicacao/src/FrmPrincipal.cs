@@ -19,6 +19,9 @@ namespace PelsaZa.SGE.Aplicacao
 		{
 			// Laid out for 1018x740 (MaximumSize 1024x768): Mono's font-based scaling would widen it past that size.
 			AutoScale = false;
+			// The task panel's texts are light (MainLabelForeColor): without the server's skin images the window is dark.
+			BackColor = System.Drawing.Color.FromArgb(47, 72, 102);
+			BrabevexLoginFrame.BackColor = System.Drawing.Color.WhiteSmoke;
 		}
 
 		public ResourceManager Resources

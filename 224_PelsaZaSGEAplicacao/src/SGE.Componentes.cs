@@ -204,7 +204,12 @@ namespace PelsaZa.SGE.Aplicacao
 			roots.Dispose();
 
 			moduloAtual = botao;
-			Thread.Presentation.GenMainForm.Menu = brabevexMainMenu;
+			// Mono sizes the menu bar when the menu is set: an empty module has none.
+			Thread.Presentation.GenMainForm.Menu = null;
+			if (brabevexMainMenu.MenuItems.Count > 0)
+			{
+				Thread.Presentation.GenMainForm.Menu = brabevexMainMenu;
+			}
 			Thread.Presentation.MainForm.BrabevexPresentationImg.Invalidate();
 		}
 

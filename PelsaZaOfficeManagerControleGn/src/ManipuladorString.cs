@@ -25,5 +25,24 @@ namespace PelsaZa.OfficeManager.ControleGn
 					retorno.Append(c);
 			return retorno.ToString().Normalize(System.Text.NormalizationForm.FormC);
 		}
+		/// <summary>Os primeiros tamanhoMaximo caracteres do texto ("" para null).</summary>
+		public static string ObterSubstring(string texto, int tamanhoMaximo)
+		{
+			if (texto == null)
+				return String.Empty;
+			return texto.Length > tamanhoMaximo ? texto.Substring(0, Math.Max(0, tamanhoMaximo)) : texto;
+		}
+
+		/// <summary>Só as letras e dígitos do texto, sem pontos, traços, barras e brancos: "062.123/0001-9" = "06212300019" ("" para null).</summary>
+		public static string RetornaTextoSemFormatacao(string texto)
+		{
+			if (texto == null)
+				return String.Empty;
+			System.Text.StringBuilder retorno = new System.Text.StringBuilder();
+			foreach (char c in texto)
+				if (Char.IsLetterOrDigit(c))
+					retorno.Append(c);
+			return retorno.ToString();
+		}
 	}
 }

@@ -30,5 +30,18 @@ namespace PelsaZa.OfficeManager.Entidade
 		public Municipio Cidade { get { return GetObject<Municipio>(Cidade_Name); } set { SetObject(Cidade_Name, value); } }
 		public Estado EstadoEndereco { get { return GetObject<Estado>(EstadoEndereco_Name); } set { SetObject(EstadoEndereco_Name, value); } }
 		public Pais PaisEndereco { get { return GetObject<Pais>(PaisEndereco_Name); } set { SetObject(PaisEndereco_Name, value); } }
+
+		/// <summary>The address on one line: "Logradouro, Numero - Complemento - Bairro - Cidade/UF - CEP", empty parts left out.</summary>
+		public override string ToString()
+		{
+			string texto = (Logradouro ?? "").Trim();
+			if (Numero != 0)
+				texto += ", " + Numero;
+			string cidade = Cidade == null ? "" : Cidade.Nome + (EstadoEndereco != null ? "/" + EstadoEndereco.Sigla : "");
+			foreach (string parte in new string[] { Complemento, Bairro, cidade, String.IsNullOrEmpty(CEP) ? null : "CEP " + CEP })
+				if (!String.IsNullOrEmpty(parte))
+					texto += (texto.Length > 0 ? " - " : "") + parte.Trim();
+			return texto;
+		}
 	}
 }

@@ -11,6 +11,7 @@ namespace PelsaZa.OfficeManager.Entidade
 		public const string DDD_Name = "DDD";
 		public const string CodigoIBGE_Name = "CodigoIBGE";
 		public const string EstadoMunicipio_Name = "EstadoMunicipio";
+		public const string Codigo_Name = "Codigo";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Municipios");
 
@@ -22,5 +23,6 @@ namespace PelsaZa.OfficeManager.Entidade
 		public int DDD { get { return GetInt(DDD_Name); } set { SetSProperty(DDD_Name, value); } }
 		public string CodigoIBGE { get { return GetString(CodigoIBGE_Name); } set { SetSProperty(CodigoIBGE_Name, value); } }
 		public Estado EstadoMunicipio { get { return GetObject<Estado>(EstadoMunicipio_Name); } set { SetObject(EstadoMunicipio_Name, value); } }
+		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
 	}
 }

@@ -9,6 +9,7 @@ namespace PelsaZa.OfficeManager.Entidade
 	{
 		public const string Codigo_Name = "Codigo";
 		public const string Nome_Name = "Nome";
+		public const string CodigoBACEN_Name = "CodigoBACEN";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Paises");
 
@@ -18,5 +19,6 @@ namespace PelsaZa.OfficeManager.Entidade
 
 		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
 		public string Nome { get { return GetString(Nome_Name); } set { SetSProperty(Nome_Name, value); } }
+		public string CodigoBACEN { get { return GetString(CodigoBACEN_Name); } set { SetSProperty(CodigoBACEN_Name, value); } }
 	}
 }

@@ -25,6 +25,9 @@ namespace PelsaZa.OfficeManager.Entidade
 		public const string Pis_Name = "Pis";
 		public const string NumeroDependentes_Name = "NumeroDependentes";
 		public const string EnderecoPessoa_Name = "EnderecoPessoa";
+		public const string CBO_Name = "CBO";
+		public const string DataAdmissao_Name = "DataAdmissao";
+		public const string Suframa_Name = "Suframa";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Pessoas");
 
@@ -73,5 +76,9 @@ namespace PelsaZa.OfficeManager.Entidade
 			}
 			return texto.ToString();
 		}
+		public string CBO { get { return GetString(CBO_Name); } set { SetSProperty(CBO_Name, value); } }
+		public DateTime DataAdmissao { get { return GetDate(DataAdmissao_Name); } set { SetSProperty(DataAdmissao_Name, value); } }
+		public string Suframa { get { return GetString(Suframa_Name); } set { SetSProperty(Suframa_Name, value); } }
+		public Telefones TelefonesPessoa { get { Telefones t = new Telefones(brabevexPb); t.FilterByPessoaTelefone(this); t.LoadSet(); return t; } }
 	}
 }

@@ -25,5 +25,10 @@ namespace PelsaZa.OfficeManager.Entidade
 		public void SelectNome(params object[] args) { Select(Pessoa.Nome_Name, args); }
 		public void SelectInscrEstadual(params object[] args) { Select(Pessoa.InscrEstadual_Name, args); }
 		public void SelectCNP(params object[] args) { Select(Pessoa.CNP_Name, args); }
+		public void SortByCNP(params object[] args) { SortBy(Pessoa.CNP_Name, args); }
+		public void SelectCBO(params object[] args) { Select(Pessoa.CBO_Name, args); }
+		public void SelectDataAdmissao(params object[] args) { Select(Pessoa.DataAdmissao_Name, args); }
+		public void SelectInss(params object[] args) { Select(Pessoa.Inss_Name, args); }
+		public void SelectPis(params object[] args) { Select(Pessoa.Pis_Name, args); }
 	}
 }

@@ -9,6 +9,15 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public const string DocumentoCompromisso_Name = "DocumentoCompromisso";
 		public const string SaldoAdiantamento_Name = "SaldoAdiantamento";
+		public const string DataPrevisao_Name = "DataPrevisao";
+		public const string DataVencimento_Name = "DataVencimento";
+		public const string SituacaoCompromissoCompromisso_Name = "SituacaoCompromissoCompromisso";
+		public const string Parcela_Name = "Parcela";
+		public const string Valor_Name = "Valor";
+		public const string ValorAutorizado_Name = "ValorAutorizado";
+		public const string Autorizacao_Name = "Autorizacao";
+		public const string AutorizacaoPerfilA_Name = "AutorizacaoPerfilA";
+		public const string AutorizacaoPerfilB_Name = "AutorizacaoPerfilB";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Compromissos");
 
@@ -18,5 +27,14 @@ namespace PelsaZa.SGE.Entidade
 
 		public Documento DocumentoCompromisso { get { return GetObject<Documento>(DocumentoCompromisso_Name); } set { SetObject(DocumentoCompromisso_Name, value); } }
 		public decimal SaldoAdiantamento { get { return GetDecimal(SaldoAdiantamento_Name); } set { SetSProperty(SaldoAdiantamento_Name, value); } }
+		public DateTime DataPrevisao { get { return GetDate(DataPrevisao_Name); } set { SetSProperty(DataPrevisao_Name, value); } }
+		public DateTime DataVencimento { get { return GetDate(DataVencimento_Name); } set { SetSProperty(DataVencimento_Name, value); } }
+		public string SituacaoCompromissoCompromisso { get { return GetString(SituacaoCompromissoCompromisso_Name); } set { SetSProperty(SituacaoCompromissoCompromisso_Name, value); } }
+		public int Parcela { get { return GetInt(Parcela_Name); } set { SetSProperty(Parcela_Name, value); } }
+		public decimal Valor { get { return GetDecimal(Valor_Name); } set { SetSProperty(Valor_Name, value); } }
+		public decimal ValorAutorizado { get { return GetDecimal(ValorAutorizado_Name); } set { SetSProperty(ValorAutorizado_Name, value); } }
+		public bool Autorizacao { get { return GetBool(Autorizacao_Name); } set { SetSProperty(Autorizacao_Name, value); } }
+		public bool AutorizacaoPerfilA { get { return GetBool(AutorizacaoPerfilA_Name); } set { SetSProperty(AutorizacaoPerfilA_Name, value); } }
+		public bool AutorizacaoPerfilB { get { return GetBool(AutorizacaoPerfilB_Name); } set { SetSProperty(AutorizacaoPerfilB_Name, value); } }
 	}
 }

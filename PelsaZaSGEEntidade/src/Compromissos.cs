@@ -9,5 +9,9 @@ namespace PelsaZa.SGE.Entidade
 
 		public void FilterByDocumentoCompromisso(params object[] args) { FilterBy(Compromisso.DocumentoCompromisso_Name, args); }
 		public void FilterBySaldoAdiantamento(params object[] args) { FilterBy(Compromisso.SaldoAdiantamento_Name, args); }
+		public void FilterBySituacaoCompromissoCompromisso(params object[] args) { FilterBy(Compromisso.SituacaoCompromissoCompromisso_Name, args); }
+		public void SelectDocumentoCompromisso(params object[] args) { Select(Compromisso.DocumentoCompromisso_Name, args); }
+		public void SelectParcela(params object[] args) { Select(Compromisso.Parcela_Name, args); }
+		public void SortByParcela(params object[] args) { SortBy(Compromisso.Parcela_Name, args); }
 	}
 }

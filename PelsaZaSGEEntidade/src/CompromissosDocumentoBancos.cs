@@ -6,5 +6,8 @@ namespace PelsaZa.SGE.Entidade
 	public class CompromissosDocumentoBancos : BrabevexPersistentCollection<CompromissoDocumentoBancos>
 	{
 		public CompromissosDocumentoBancos(BrabevexPersistenceBroker pb) : base(pb) { }
+		public void FilterByDocumento(params object[] args) { FilterBy(CompromissoDocumentoBancos.Documento_Name, args); }
+		public void FilterByCompromissoAdiantamento(params object[] args) { FilterBy(CompromissoDocumentoBancos.CompromissoAdiantamento_Name, args); }
+		public void SelectValorDevolucao(params object[] args) { Select(CompromissoDocumentoBancos.ValorDevolucao_Name, args); }
 	}
 }

@@ -11,6 +11,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string EmpresaContaCaixa_Name = "EmpresaContaCaixa";
 		public const string TipoCT_Name = "TipoCT";
 		public const string Desativada_Name = "Desativada";
+		public const string ContaContabil_Name = "ContaContabil";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ContasCaixas").Reference(EmpresaContaCaixa_Name, Empresa.Codigo_Name);
 
@@ -22,5 +23,6 @@ namespace PelsaZa.SGE.Entidade
 		public Empresa EmpresaContaCaixa { get { return GetObject<Empresa>(EmpresaContaCaixa_Name); } set { SetObject(EmpresaContaCaixa_Name, value); } }
 		public TipoConta TipoCT { get { return GetObject<TipoConta>(TipoCT_Name); } set { SetObject(TipoCT_Name, value); } }
 		public bool Desativada { get { return GetBool(Desativada_Name); } set { SetSProperty(Desativada_Name, value); } }
+		public Conta ContaContabil { get { return GetObject<Conta>(ContaContabil_Name); } set { SetObject(ContaContabil_Name, value); } }
 	}
 }

@@ -19,5 +19,6 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByLancamentoManual(params object[] args) { FilterBy(Conta.LancamentoManual_Name, args); }
 		public void SortByCodigoReduzido(params object[] args) { SortBy(Conta.CodigoReduzido_Name, args); }
 		public void SortByEstrutura(params object[] args) { SortBy(Conta.Estrutura_Name, args); }
+		public void SelectCodigoReduzido(params object[] args) { Select(Conta.CodigoReduzido_Name, args); }
 	}
 }

@@ -10,5 +10,6 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByTipoCT(params object[] args) { FilterBy(ContaCaixa.TipoCT_Name, args); }
 		public void FilterByEmpresaContaCaixa(params object[] args) { FilterBy(ContaCaixa.EmpresaContaCaixa_Name, args); }
 		public void FilterByDesativada(params object[] args) { FilterBy(ContaCaixa.Desativada_Name, args); }
+		public void FilterByContaContabil(params object[] args) { FilterBy(ContaCaixa.ContaContabil_Name, args); }
 	}
 }

@@ -19,6 +19,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string CotistaCarvao_Name = "CotistaCarvao";
 		public const string CondicaoPagamento_Name = "CondicaoPagamento";
 		public const string QualificadorDia1_Name = "QualificadorDia1";
+		public const string CategoriaCredor_Name = "CategoriaCredor";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Credores").Reference(EmpresaCredor_Name, Empresa.Codigo_Name);
 
@@ -37,5 +38,6 @@ namespace PelsaZa.SGE.Entidade
 		public Credor CotistaCarvao { get { return GetObject<Credor>(CotistaCarvao_Name); } set { SetObject(CotistaCarvao_Name, value); } }
 		public CondicaoPagamento CondicaoPagamento { get { return GetObject<CondicaoPagamento>(CondicaoPagamento_Name); } set { SetObject(CondicaoPagamento_Name, value); } }
 		public string QualificadorDia1 { get { return GetString(QualificadorDia1_Name); } set { SetSProperty(QualificadorDia1_Name, value); } }
+		public CategoriaCredor CategoriaCredor { get { return GetObject<CategoriaCredor>(CategoriaCredor_Name); } set { SetObject(CategoriaCredor_Name, value); } }
 	}
 }

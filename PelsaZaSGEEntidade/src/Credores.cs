@@ -10,5 +10,8 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByEmpresaCredor(params object[] args) { FilterBy(Credor.EmpresaCredor_Name, args); }
 		public void SelectPessoaCredor(params object[] args) { Select(Credor.PessoaCredor_Name, args); }
 		public void FilterByQualificadorDia1(params object[] args) { FilterBy(Credor.QualificadorDia1_Name, args); }
+		public void FilterByPessoaCredor(params object[] args) { FilterBy(Credor.PessoaCredor_Name, args); }
+		public void SelectCodigo(params object[] args) { Select(Credor.Codigo_Name, args); }
+		public void FilterByCategoriaCredor(params object[] args) { FilterBy(Credor.CategoriaCredor_Name, args); }
 	}
 }

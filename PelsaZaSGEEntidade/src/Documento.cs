@@ -16,6 +16,12 @@ namespace PelsaZa.SGE.Entidade
 		public const string ValorDocumento_Name = "ValorDocumento";
 		public const string Substituto_Name = "Substituto";
 		public const string Cancelado_Name = "Cancelado";
+		public const string NaturezaDocumento_Name = "NaturezaDocumento";
+		public const string Desconto_Name = "Desconto";
+		public const string Total_Name = "Total";
+		public const string ObsComplementar_Name = "ObsComplementar";
+		public const string CondicaoPgtoDocumento_Name = "CondicaoPgtoDocumento";
+		public const string Autorizantecompromisso_Name = "Autorizantecompromisso";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Documentos").Reference(FiltroEmpresa_Name, Empresa.Codigo_Name);
 
@@ -32,5 +38,22 @@ namespace PelsaZa.SGE.Entidade
 		public decimal ValorDocumento { get { return GetDecimal(ValorDocumento_Name); } set { SetSProperty(ValorDocumento_Name, value); } }
 		public bool Substituto { get { return GetBool(Substituto_Name); } set { SetSProperty(Substituto_Name, value); } }
 		public bool Cancelado { get { return GetBool(Cancelado_Name); } set { SetSProperty(Cancelado_Name, value); } }
+		public Natureza NaturezaDocumento { get { return GetObject<Natureza>(NaturezaDocumento_Name); } set { SetObject(NaturezaDocumento_Name, value); } }
+		public decimal Desconto { get { return GetDecimal(Desconto_Name); } set { SetSProperty(Desconto_Name, value); } }
+		public decimal Total { get { return GetDecimal(Total_Name); } set { SetSProperty(Total_Name, value); } }
+		public string ObsComplementar { get { return GetString(ObsComplementar_Name); } set { SetSProperty(ObsComplementar_Name, value); } }
+		public CondicaoPagamento CondicaoPgtoDocumento { get { return GetObject<CondicaoPagamento>(CondicaoPgtoDocumento_Name); } set { SetObject(CondicaoPgtoDocumento_Name, value); } }
+		public Responsavel Autorizantecompromisso { get { return GetObject<Responsavel>(Autorizantecompromisso_Name); } set { SetObject(Autorizantecompromisso_Name, value); } }
+		public Compromissos ListaCompromissos
+		{
+			get
+			{
+				Compromissos compromissos = new Compromissos(brabevexPb);
+				compromissos.FilterByDocumentoCompromisso(this);
+				compromissos.SortByParcela();
+				compromissos.LoadSet();
+				return compromissos;
+			}
+		}
 	}
 }

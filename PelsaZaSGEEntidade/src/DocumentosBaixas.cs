@@ -6,5 +6,6 @@ namespace PelsaZa.SGE.Entidade
 	public class DocumentosBaixas : BrabevexPersistentCollection<DocumentoBaixa>
 	{
 		public DocumentosBaixas(BrabevexPersistenceBroker pb) : base(pb) { }
+		public void FilterByDataCredito(params object[] args) { FilterBy(DocumentoBaixa.DataCredito_Name, args); }
 	}
 }

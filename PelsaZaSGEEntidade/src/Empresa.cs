@@ -15,6 +15,10 @@ namespace PelsaZa.SGE.Entidade
 		public const string PadraoEstruturaSetores_Name = "PadraoEstruturaSetores";
 		public const string PlanoCentrosResultadosEmpresa_Name = "PlanoCentrosResultadosEmpresa";
 		public const string EmpresaContabil_Name = "EmpresaContabil";
+		public const string NaturezaPessoaJuridica_Name = "NaturezaPessoaJuridica";
+		public const string TipoAtividadePreponderante_Name = "TipoAtividadePreponderante";
+		public const string CodigoReceitaPisPadrao_Name = "CodigoReceitaPisPadrao";
+		public const string CodigoReceitaCofinsPadrao_Name = "CodigoReceitaCofinsPadrao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Empresas");
 
@@ -29,5 +33,10 @@ namespace PelsaZa.SGE.Entidade
 		public string PadraoEstruturaSetores { get { return GetString(PadraoEstruturaSetores_Name); } set { SetSProperty(PadraoEstruturaSetores_Name, value); } }
 		public PlanoCentrosResultados PlanoCentrosResultadosEmpresa { get { return GetObject<PlanoCentrosResultados>(PlanoCentrosResultadosEmpresa_Name); } set { SetObject(PlanoCentrosResultadosEmpresa_Name, value); } }
 		public EmpresaContabil EmpresaContabil { get { return GetObject<EmpresaContabil>(EmpresaContabil_Name); } set { SetObject(EmpresaContabil_Name, value); } }
+		public string NaturezaPessoaJuridica { get { return GetString(NaturezaPessoaJuridica_Name); } set { SetSProperty(NaturezaPessoaJuridica_Name, value); } }
+		public short TipoAtividadePreponderante { get { return GetShort(TipoAtividadePreponderante_Name); } set { SetSProperty(TipoAtividadePreponderante_Name, value); } }
+		public CodigoReceitaPISCOFINS CodigoReceitaPisPadrao { get { return GetObject<CodigoReceitaPISCOFINS>(CodigoReceitaPisPadrao_Name); } set { SetObject(CodigoReceitaPisPadrao_Name, value); } }
+		public CodigoReceitaPISCOFINS CodigoReceitaCofinsPadrao { get { return GetObject<CodigoReceitaPISCOFINS>(CodigoReceitaCofinsPadrao_Name); } set { SetObject(CodigoReceitaCofinsPadrao_Name, value); } }
+		public bool SociedadeContaParticipacao() { return NaturezaPessoaJuridica == "05"; }
 	}
 }

@@ -11,5 +11,7 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByEmpresaPai(params object[] args) { FilterBy(Empresa.EmpresaPai_Name, args); }
 		public void FilterByEmpresaContabil(params object[] args) { FilterBy(Empresa.EmpresaContabil_Name, args); }
 		public void SelectCodigo(params object[] args) { Select(Empresa.Codigo_Name, args); }
+		public void FilterByNaturezaPessoaJuridica(params object[] args) { FilterBy(Empresa.NaturezaPessoaJuridica_Name, args); }
+		public void SortByFilial(params object[] args) { SortBy(Empresa.Filial_Name, args); }
 	}
 }

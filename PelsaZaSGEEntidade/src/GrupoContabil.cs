@@ -11,6 +11,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string TipoCreditoDebito_Name = "TipoCreditoDebito";
 		public const string ComposicaoReceitas_Name = "ComposicaoReceitas";
 		public const string ComposicaoDespesas_Name = "ComposicaoDespesas";
+		public const string TipoAtivoPassivo_Name = "TipoAtivoPassivo";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("GruposContabeis");
 
@@ -22,5 +23,6 @@ namespace PelsaZa.SGE.Entidade
 		public string TipoCreditoDebito { get { return GetString(TipoCreditoDebito_Name); } set { SetSProperty(TipoCreditoDebito_Name, value); } }
 		public bool ComposicaoReceitas { get { return GetBool(ComposicaoReceitas_Name); } set { SetSProperty(ComposicaoReceitas_Name, value); } }
 		public bool ComposicaoDespesas { get { return GetBool(ComposicaoDespesas_Name); } set { SetSProperty(ComposicaoDespesas_Name, value); } }
+		public string TipoAtivoPassivo { get { return GetString(TipoAtivoPassivo_Name); } set { SetSProperty(TipoAtivoPassivo_Name, value); } }
 	}
 }

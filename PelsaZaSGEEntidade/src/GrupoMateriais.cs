@@ -10,6 +10,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Estrutura_Name = "Estrutura";
 		public const string Descricao_Name = "Descricao";
 		public const string GrupoPai_Name = "GrupoPai";
+		public const string TipoItem_Name = "TipoItem";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("GruposMateriais");
 
@@ -20,5 +21,6 @@ namespace PelsaZa.SGE.Entidade
 		public string Estrutura { get { return GetString(Estrutura_Name); } set { SetSProperty(Estrutura_Name, value); } }
 		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
 		public GrupoMateriais GrupoPai { get { return GetObject<GrupoMateriais>(GrupoPai_Name); } set { SetObject(GrupoPai_Name, value); } }
+		public string TipoItem { get { return GetString(TipoItem_Name); } set { SetSProperty(TipoItem_Name, value); } }
 	}
 }

@@ -9,6 +9,7 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public const string Codigo_Name = "Codigo";
 		public const string PercentualPadrao_Name = "PercentualPadrao";
+		public const string CodigoRecolhimento_Name = "CodigoRecolhimento";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ImpostosNaFonte");
 
@@ -18,5 +19,6 @@ namespace PelsaZa.SGE.Entidade
 
 		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
 		public decimal PercentualPadrao { get { return GetDecimal(PercentualPadrao_Name); } set { SetSProperty(PercentualPadrao_Name, value); } }
+		public CodigoRecolhimentoIR CodigoRecolhimento { get { return GetObject<CodigoRecolhimentoIR>(CodigoRecolhimento_Name); } set { SetObject(CodigoRecolhimento_Name, value); } }
 	}
 }

@@ -6,5 +6,6 @@ namespace PelsaZa.SGE.Entidade
 	public class ImpostosNaFonte : BrabevexPersistentCollection<ImpostoNaFonte>
 	{
 		public ImpostosNaFonte(BrabevexPersistenceBroker pb) : base(pb) { }
+		public void FilterByCodigo(params object[] args) { FilterBy(ImpostoNaFonte.Codigo_Name, args); }
 	}
 }

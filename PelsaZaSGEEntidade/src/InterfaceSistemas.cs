@@ -11,6 +11,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Sistema2_Name = "Sistema2";
 		public const string FiltroEmpresa_Name = "FiltroEmpresa";
 		public const string Ativa_Name = "Ativa";
+		public const string DataLimite_Name = "DataLimite";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("InterfacesSistemas");
 
@@ -22,5 +23,7 @@ namespace PelsaZa.SGE.Entidade
 		public Sistema Sistema2 { get { return GetObject<Sistema>(Sistema2_Name); } set { SetObject(Sistema2_Name, value); } }
 		public string FiltroEmpresa { get { return GetString(FiltroEmpresa_Name); } set { SetSProperty(FiltroEmpresa_Name, value); } }
 		public bool Ativa { get { return GetBool(Ativa_Name); } set { SetSProperty(Ativa_Name, value); } }
+		/// <summary>Data limite da contabilidade para os documentos do módulo: nada datado até ela pode ser gerado ou cancelado.</summary>
+		public DateTime DataLimite { get { return GetDate(DataLimite_Name); } set { SetSProperty(DataLimite_Name, value); } }
 	}
 }

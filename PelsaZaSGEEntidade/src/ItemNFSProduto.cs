@@ -17,6 +17,29 @@ namespace PelsaZa.SGE.Entidade
 		public const string ValorRateadoDespesas_Name = "ValorRateadoDespesas";
 		public const string ValorRateadoDesconto_Name = "ValorRateadoDesconto";
 		public const string PercentualComissaoVendedor_Name = "PercentualComissaoVendedor";
+		public const string MaterialItem_Name = "MaterialItem";
+		public const string DescricaoMaterial_Name = "DescricaoMaterial";
+		public const string UnidadeItem_Name = "UnidadeItem";
+		public const string ClassificacaoFiscalItem_Name = "ClassificacaoFiscalItem";
+		public const string CFOPItem_Name = "CFOPItem";
+		public const string Quantidade_Name = "Quantidade";
+		public const string ValorDescontoComercial_Name = "ValorDescontoComercial";
+		public const string ValorICMSDesonerado_Name = "ValorICMSDesonerado";
+		public const string AliquotaICMS_Name = "AliquotaICMS";
+		public const string BaseCalculoICMS_Name = "BaseCalculoICMS";
+		public const string AliquotaIPI_Name = "AliquotaIPI";
+		public const string AliquotaPIS_Name = "AliquotaPIS";
+		public const string BaseCalculoPIS_Name = "BaseCalculoPIS";
+		public const string AliquotaCOFINS_Name = "AliquotaCOFINS";
+		public const string BaseCalculoCOFINS_Name = "BaseCalculoCOFINS";
+		public const string SituacaoTributariaItemA_Name = "SituacaoTributariaItemA";
+		public const string SituacaoTributariaItemB_Name = "SituacaoTributariaItemB";
+		public const string SituacaoTributariaIPI_Name = "SituacaoTributariaIPI";
+		public const string SituacaoTributariaPIS_Name = "SituacaoTributariaPIS";
+		public const string SituacaoTributariaCOFINS_Name = "SituacaoTributariaCOFINS";
+		public const string EnquadramentoLegalIPI_Name = "EnquadramentoLegalIPI";
+		public const string NaturezaReceitaST_Name = "NaturezaReceitaST";
+		public const string ContaContabil_Name = "ContaContabil";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ItensNFSProduto");
 
@@ -34,5 +57,28 @@ namespace PelsaZa.SGE.Entidade
 		public decimal ValorRateadoDespesas { get { return GetDecimal(ValorRateadoDespesas_Name); } set { SetSProperty(ValorRateadoDespesas_Name, value); } }
 		public decimal ValorRateadoDesconto { get { return GetDecimal(ValorRateadoDesconto_Name); } set { SetSProperty(ValorRateadoDesconto_Name, value); } }
 		public decimal PercentualComissaoVendedor { get { return GetDecimal(PercentualComissaoVendedor_Name); } set { SetSProperty(PercentualComissaoVendedor_Name, value); } }
+		public Material MaterialItem { get { return GetObject<Material>(MaterialItem_Name); } set { SetObject(MaterialItem_Name, value); } }
+		public string DescricaoMaterial { get { return GetString(DescricaoMaterial_Name); } set { SetSProperty(DescricaoMaterial_Name, value); } }
+		public Unidade UnidadeItem { get { return GetObject<Unidade>(UnidadeItem_Name); } set { SetObject(UnidadeItem_Name, value); } }
+		public ClassificacaoFiscal ClassificacaoFiscalItem { get { return GetObject<ClassificacaoFiscal>(ClassificacaoFiscalItem_Name); } set { SetObject(ClassificacaoFiscalItem_Name, value); } }
+		public CFOp CFOPItem { get { return GetObject<CFOp>(CFOPItem_Name); } set { SetObject(CFOPItem_Name, value); } }
+		public decimal Quantidade { get { return GetDecimal(Quantidade_Name); } set { SetSProperty(Quantidade_Name, value); } }
+		public decimal ValorDescontoComercial { get { return GetDecimal(ValorDescontoComercial_Name); } set { SetSProperty(ValorDescontoComercial_Name, value); } }
+		public decimal ValorICMSDesonerado { get { return GetDecimal(ValorICMSDesonerado_Name); } set { SetSProperty(ValorICMSDesonerado_Name, value); } }
+		public decimal AliquotaICMS { get { return GetDecimal(AliquotaICMS_Name); } set { SetSProperty(AliquotaICMS_Name, value); } }
+		public decimal BaseCalculoICMS { get { return GetDecimal(BaseCalculoICMS_Name); } set { SetSProperty(BaseCalculoICMS_Name, value); } }
+		public decimal AliquotaIPI { get { return GetDecimal(AliquotaIPI_Name); } set { SetSProperty(AliquotaIPI_Name, value); } }
+		public decimal AliquotaPIS { get { return GetDecimal(AliquotaPIS_Name); } set { SetSProperty(AliquotaPIS_Name, value); } }
+		public decimal BaseCalculoPIS { get { return GetDecimal(BaseCalculoPIS_Name); } set { SetSProperty(BaseCalculoPIS_Name, value); } }
+		public decimal AliquotaCOFINS { get { return GetDecimal(AliquotaCOFINS_Name); } set { SetSProperty(AliquotaCOFINS_Name, value); } }
+		public decimal BaseCalculoCOFINS { get { return GetDecimal(BaseCalculoCOFINS_Name); } set { SetSProperty(BaseCalculoCOFINS_Name, value); } }
+		public SituacaoTributariaA SituacaoTributariaItemA { get { return GetObject<SituacaoTributariaA>(SituacaoTributariaItemA_Name); } set { SetObject(SituacaoTributariaItemA_Name, value); } }
+		public SituacaoTributariaB SituacaoTributariaItemB { get { return GetObject<SituacaoTributariaB>(SituacaoTributariaItemB_Name); } set { SetObject(SituacaoTributariaItemB_Name, value); } }
+		public SituacaoTributariaIPI SituacaoTributariaIPI { get { return GetObject<SituacaoTributariaIPI>(SituacaoTributariaIPI_Name); } set { SetObject(SituacaoTributariaIPI_Name, value); } }
+		public SituacaoTributariaPIS SituacaoTributariaPIS { get { return GetObject<SituacaoTributariaPIS>(SituacaoTributariaPIS_Name); } set { SetObject(SituacaoTributariaPIS_Name, value); } }
+		public SituacaoTributariaCOFINS SituacaoTributariaCOFINS { get { return GetObject<SituacaoTributariaCOFINS>(SituacaoTributariaCOFINS_Name); } set { SetObject(SituacaoTributariaCOFINS_Name, value); } }
+		public EnquadramentoLegalIPI EnquadramentoLegalIPI { get { return GetObject<EnquadramentoLegalIPI>(EnquadramentoLegalIPI_Name); } set { SetObject(EnquadramentoLegalIPI_Name, value); } }
+		public NaturezaReceitaSituacaoTributaria NaturezaReceitaST { get { return GetObject<NaturezaReceitaSituacaoTributaria>(NaturezaReceitaST_Name); } set { SetObject(NaturezaReceitaST_Name, value); } }
+		public Conta ContaContabil { get { return GetObject<Conta>(ContaContabil_Name); } set { SetObject(ContaContabil_Name, value); } }
 	}
 }

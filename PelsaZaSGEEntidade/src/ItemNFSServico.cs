@@ -13,6 +13,23 @@ namespace PelsaZa.SGE.Entidade
 		public const string ValorRateadoDespesas_Name = "ValorRateadoDespesas";
 		public const string ValorRateadoDesconto_Name = "ValorRateadoDesconto";
 		public const string PercentualComissaoVendedor_Name = "PercentualComissaoVendedor";
+		public const string ServicoItem_Name = "ServicoItem";
+		public const string UnidadeItem_Name = "UnidadeItem";
+		public const string ClassificacaoFiscal_Name = "ClassificacaoFiscal";
+		public const string CFOP_Name = "CFOP";
+		public const string Quantidade_Name = "Quantidade";
+		public const string ValorDesconto_Name = "ValorDesconto";
+		public const string AliquotaPIS_Name = "AliquotaPIS";
+		public const string BaseCalculoPIS_Name = "BaseCalculoPIS";
+		public const string ValorPIS_Name = "ValorPIS";
+		public const string AliquotaCOFINS_Name = "AliquotaCOFINS";
+		public const string BaseCalculoCOFINS_Name = "BaseCalculoCOFINS";
+		public const string ValorCOFINS_Name = "ValorCOFINS";
+		public const string SituacaoTributariaB_Name = "SituacaoTributariaB";
+		public const string SituacaoTributariaPIS_Name = "SituacaoTributariaPIS";
+		public const string SituacaoTributariaCOFINS_Name = "SituacaoTributariaCOFINS";
+		public const string NaturezaReceitaST_Name = "NaturezaReceitaST";
+		public const string ContaContabil_Name = "ContaContabil";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ItensNFSServico");
 
@@ -26,5 +43,22 @@ namespace PelsaZa.SGE.Entidade
 		public decimal ValorRateadoDespesas { get { return GetDecimal(ValorRateadoDespesas_Name); } set { SetSProperty(ValorRateadoDespesas_Name, value); } }
 		public decimal ValorRateadoDesconto { get { return GetDecimal(ValorRateadoDesconto_Name); } set { SetSProperty(ValorRateadoDesconto_Name, value); } }
 		public decimal PercentualComissaoVendedor { get { return GetDecimal(PercentualComissaoVendedor_Name); } set { SetSProperty(PercentualComissaoVendedor_Name, value); } }
+		public ServicoPadronizado ServicoItem { get { return GetObject<ServicoPadronizado>(ServicoItem_Name); } set { SetObject(ServicoItem_Name, value); } }
+		public Unidade UnidadeItem { get { return GetObject<Unidade>(UnidadeItem_Name); } set { SetObject(UnidadeItem_Name, value); } }
+		public ClassificacaoFiscal ClassificacaoFiscal { get { return GetObject<ClassificacaoFiscal>(ClassificacaoFiscal_Name); } set { SetObject(ClassificacaoFiscal_Name, value); } }
+		public CFOp CFOP { get { return GetObject<CFOp>(CFOP_Name); } set { SetObject(CFOP_Name, value); } }
+		public decimal Quantidade { get { return GetDecimal(Quantidade_Name); } set { SetSProperty(Quantidade_Name, value); } }
+		public decimal ValorDesconto { get { return GetDecimal(ValorDesconto_Name); } set { SetSProperty(ValorDesconto_Name, value); } }
+		public decimal AliquotaPIS { get { return GetDecimal(AliquotaPIS_Name); } set { SetSProperty(AliquotaPIS_Name, value); } }
+		public decimal BaseCalculoPIS { get { return GetDecimal(BaseCalculoPIS_Name); } set { SetSProperty(BaseCalculoPIS_Name, value); } }
+		public decimal ValorPIS { get { return GetDecimal(ValorPIS_Name); } set { SetSProperty(ValorPIS_Name, value); } }
+		public decimal AliquotaCOFINS { get { return GetDecimal(AliquotaCOFINS_Name); } set { SetSProperty(AliquotaCOFINS_Name, value); } }
+		public decimal BaseCalculoCOFINS { get { return GetDecimal(BaseCalculoCOFINS_Name); } set { SetSProperty(BaseCalculoCOFINS_Name, value); } }
+		public decimal ValorCOFINS { get { return GetDecimal(ValorCOFINS_Name); } set { SetSProperty(ValorCOFINS_Name, value); } }
+		public SituacaoTributariaB SituacaoTributariaB { get { return GetObject<SituacaoTributariaB>(SituacaoTributariaB_Name); } set { SetObject(SituacaoTributariaB_Name, value); } }
+		public SituacaoTributariaPIS SituacaoTributariaPIS { get { return GetObject<SituacaoTributariaPIS>(SituacaoTributariaPIS_Name); } set { SetObject(SituacaoTributariaPIS_Name, value); } }
+		public SituacaoTributariaCOFINS SituacaoTributariaCOFINS { get { return GetObject<SituacaoTributariaCOFINS>(SituacaoTributariaCOFINS_Name); } set { SetObject(SituacaoTributariaCOFINS_Name, value); } }
+		public NaturezaReceitaSituacaoTributaria NaturezaReceitaST { get { return GetObject<NaturezaReceitaSituacaoTributaria>(NaturezaReceitaST_Name); } set { SetObject(NaturezaReceitaST_Name, value); } }
+		public Conta ContaContabil { get { return GetObject<Conta>(ContaContabil_Name); } set { SetObject(ContaContabil_Name, value); } }
 	}
 }

@@ -10,5 +10,6 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByGrupo(params object[] args) { FilterBy(Material.Grupo_Name, args); }
 		public void FilterByForaUso(params object[] args) { FilterBy(Material.ForaUso_Name, args); }
 		public void FilterByDescontinuado(params object[] args) { FilterBy(Material.Descontinuado_Name, args); }
+		public void SelectAbreviatura(params object[] args) { Select(Material.Abreviatura_Name, args); }
 	}
 }

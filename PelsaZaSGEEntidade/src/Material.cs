@@ -16,6 +16,10 @@ namespace PelsaZa.SGE.Entidade
 		public const string FabricanteMaterial_Name = "FabricanteMaterial";
 		public const string ForaUso_Name = "ForaUso";
 		public const string Descontinuado_Name = "Descontinuado";
+		public const string Abreviatura_Name = "Abreviatura";
+		public const string AliquotaICMS_Name = "AliquotaICMS";
+		public const string TipoItem_Name = "TipoItem";
+		public const string ClassificacaoFiscalMaterial_Name = "ClassificacaoFiscalMaterial";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Materiais");
 
@@ -32,5 +36,9 @@ namespace PelsaZa.SGE.Entidade
 		public Fabricante FabricanteMaterial { get { return GetObject<Fabricante>(FabricanteMaterial_Name); } set { SetObject(FabricanteMaterial_Name, value); } }
 		public bool ForaUso { get { return GetBool(ForaUso_Name); } set { SetSProperty(ForaUso_Name, value); } }
 		public bool Descontinuado { get { return GetBool(Descontinuado_Name); } set { SetSProperty(Descontinuado_Name, value); } }
+		public string Abreviatura { get { return GetString(Abreviatura_Name); } set { SetSProperty(Abreviatura_Name, value); } }
+		public decimal AliquotaICMS { get { return GetDecimal(AliquotaICMS_Name); } set { SetSProperty(AliquotaICMS_Name, value); } }
+		public string TipoItem { get { return GetString(TipoItem_Name); } set { SetSProperty(TipoItem_Name, value); } }
+		public ClassificacaoFiscal ClassificacaoFiscalMaterial { get { return GetObject<ClassificacaoFiscal>(ClassificacaoFiscalMaterial_Name); } set { SetObject(ClassificacaoFiscalMaterial_Name, value); } }
 	}
 }

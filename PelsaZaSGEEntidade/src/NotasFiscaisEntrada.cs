@@ -6,5 +6,12 @@ namespace PelsaZa.SGE.Entidade
 	public class NotasFiscaisEntrada : BrabevexPersistentCollection<NotaFiscalEntrada>
 	{
 		public NotasFiscaisEntrada(BrabevexPersistenceBroker pb) : base(pb) { }
+		public void FilterByDataRecebimento(params object[] args) { FilterBy(NotaFiscalEntrada.DataRecebimento_Name, args); }
+		public void FilterByEmpresaNota(params object[] args) { FilterBy(NotaFiscalEntrada.EmpresaNota_Name, args); }
+		public void FilterByModeloDocumento(params object[] args) { FilterBy(NotaFiscalEntrada.ModeloDocumento_Name, args); }
+		public void FilterByStatusNota(params object[] args) { FilterBy(NotaFiscalEntrada.StatusNota_Name, args); }
+		public void FilterByValorCofins(params object[] args) { FilterBy(NotaFiscalEntrada.ValorCofins_Name, args); }
+		public void FilterByValorPIS(params object[] args) { FilterBy(NotaFiscalEntrada.ValorPIS_Name, args); }
+		public void SortByAutoID(params object[] args) { SortBy(NotaFiscalEntrada.AutoId_Name, args); }
 	}
 }

@@ -6,5 +6,9 @@ namespace PelsaZa.SGE.Entidade
 	public class NotasFiscaisSaida : BrabevexPersistentCollection<NotaFiscalSaida>
 	{
 		public NotasFiscaisSaida(BrabevexPersistenceBroker pb) : base(pb) { }
+		public void FilterByDataEmissao(params object[] args) { FilterBy(NotaFiscalSaida.DataEmissao_Name, args); }
+		public void FilterByEmpresaNota(params object[] args) { FilterBy(NotaFiscalSaida.EmpresaNota_Name, args); }
+		public void FilterByModeloDocumento(params object[] args) { FilterBy(NotaFiscalSaida.ModeloDocumento_Name, args); }
+		public void FilterByTipoOperacaoNota(params object[] args) { FilterBy(NotaFiscalSaida.TipoOperacaoNota_Name, args); }
 	}
 }

@@ -15,6 +15,10 @@ namespace PelsaZa.SGE.Entidade
 		public const string DocumentoBC_Name = "DocumentoBC";
 		public const string TipoDocumentoPagamento_Name = "TipoDocumentoPagamento";
 		public const string NumeroDocumentoPagamento_Name = "NumeroDocumentoPagamento";
+		public const string ValorAPagar_Name = "ValorAPagar";
+		public const string Numero_Name = "Numero";
+		public const string FiltroEmpresa_Name = "FiltroEmpresa";
+		public const string ContaContabilPagamento_Name = "ContaContabilPagamento";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Pagamentos");
 
@@ -31,5 +35,9 @@ namespace PelsaZa.SGE.Entidade
 		public TipoDocumentoBancario TipoDocumentoPagamento { get { return GetObject<TipoDocumentoBancario>(TipoDocumentoPagamento_Name); } set { SetObject(TipoDocumentoPagamento_Name, value); } }
 		public string NumeroDocumentoPagamento { get { return GetString(NumeroDocumentoPagamento_Name); } set { SetSProperty(NumeroDocumentoPagamento_Name, value); } }
 		public int AutoID { get { return AutoId; } }
+		public decimal ValorAPagar { get { return GetDecimal(ValorAPagar_Name); } set { SetSProperty(ValorAPagar_Name, value); } }
+		public int Numero { get { return GetInt(Numero_Name); } set { SetSProperty(Numero_Name, value); } }
+		public string FiltroEmpresa { get { return GetString(FiltroEmpresa_Name); } set { SetSProperty(FiltroEmpresa_Name, value); } }
+		public Conta ContaContabilPagamento { get { return GetObject<Conta>(ContaContabilPagamento_Name); } set { SetObject(ContaContabilPagamento_Name, value); } }
 	}
 }

@@ -6,5 +6,18 @@ namespace PelsaZa.SGE.Entidade
 	public class Pagamentos : BrabevexPersistentCollection<Pagamento>
 	{
 		public Pagamentos(BrabevexPersistenceBroker pb) : base(pb) { }
+		public void FilterByCompromissoPagamento(params object[] args) { FilterBy(Pagamento.CompromissoPagamento_Name, args); }
+		public void FilterByData(params object[] args) { FilterBy(Pagamento.Data_Name, args); }
+		public void FilterByValorAPagar(params object[] args) { FilterBy(Pagamento.ValorAPagar_Name, args); }
+		public void FilterByTipo(params object[] args) { FilterBy(Pagamento.Tipo_Name, args); }
+		public void FilterByFiltroEmpresa(params object[] args) { FilterBy(Pagamento.FiltroEmpresa_Name, args); }
+		public void FilterByCompromissoAdiantamento(params object[] args) { FilterBy(Pagamento.CompromissoAdiantamento_Name, args); }
+		public void FilterByContaContabilPagamento(params object[] args) { FilterBy(Pagamento.ContaContabilPagamento_Name, args); }
+		public void SelectCompromissoPagamento(params object[] args) { Select(Pagamento.CompromissoPagamento_Name, args); }
+		public void SelectData(params object[] args) { Select(Pagamento.Data_Name, args); }
+		public void SelectNumero(params object[] args) { Select(Pagamento.Numero_Name, args); }
+		public void SelectValorAPagar(params object[] args) { Select(Pagamento.ValorAPagar_Name, args); }
+		public void FilterByAutoID(params object[] args) { FilterByAutoId(args); }
+		public void SelectAutoID(params object[] args) { SelectAutoId(args); }
 	}
 }

@@ -1,6 +1,7 @@
 using System;
 using Brabevex.Server.Context;
 using Brabevex.Server.Persistence;
+using PelsaZa.SGE.Controladoria.ApuracaoResultados.Entidade;
 
 namespace PelsaZa.SGE.Entidade
 {
@@ -9,6 +10,9 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public const string DocumentoApuracao_Name = "DocumentoApuracao";
 		public const string FiltroEmpresa_Name = "FiltroEmpresa";
+		public const string CentroApuracao_Name = "CentroApuracao";
+		public const string ContaApuracao_Name = "ContaApuracao";
+		public const string Valor_Name = "Valor";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("PreLancsCPApuracao");
 
@@ -18,5 +22,8 @@ namespace PelsaZa.SGE.Entidade
 
 		public Documento DocumentoApuracao { get { return GetObject<Documento>(DocumentoApuracao_Name); } set { SetObject(DocumentoApuracao_Name, value); } }
 		public string FiltroEmpresa { get { return GetString(FiltroEmpresa_Name); } set { SetSProperty(FiltroEmpresa_Name, value); } }
+		public CentroResultado CentroApuracao { get { return GetObject<CentroResultado>(CentroApuracao_Name); } set { SetObject(CentroApuracao_Name, value); } }
+		public ContaDeApuracao ContaApuracao { get { return GetObject<ContaDeApuracao>(ContaApuracao_Name); } set { SetObject(ContaApuracao_Name, value); } }
+		public decimal Valor { get { return GetDecimal(Valor_Name); } set { SetSProperty(Valor_Name, value); } }
 	}
 }

@@ -10,6 +10,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string DocumentoReceberRecebimento_Name = "DocumentoReceberRecebimento";
 		public const string DocumentoBaixaRecebimento_Name = "DocumentoBaixaRecebimento";
 		public const string ValorPrincRecebidoRecebimento_Name = "ValorPrincRecebidoRecebimento";
+		public const string ValorRecebidoRecebimento_Name = "ValorRecebidoRecebimento";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Recebimentos");
 
@@ -20,5 +21,6 @@ namespace PelsaZa.SGE.Entidade
 		public DocumentosReceber DocumentoReceberRecebimento { get { return GetObject<DocumentosReceber>(DocumentoReceberRecebimento_Name); } set { SetObject(DocumentoReceberRecebimento_Name, value); } }
 		public DocumentoBaixa DocumentoBaixaRecebimento { get { return GetObject<DocumentoBaixa>(DocumentoBaixaRecebimento_Name); } set { SetObject(DocumentoBaixaRecebimento_Name, value); } }
 		public decimal ValorPrincRecebidoRecebimento { get { return GetDecimal(ValorPrincRecebidoRecebimento_Name); } set { SetSProperty(ValorPrincRecebidoRecebimento_Name, value); } }
+		public decimal ValorRecebidoRecebimento { get { return GetDecimal(ValorRecebidoRecebimento_Name); } set { SetSProperty(ValorRecebidoRecebimento_Name, value); } }
 	}
 }

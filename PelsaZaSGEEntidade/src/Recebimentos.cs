@@ -8,5 +8,7 @@ namespace PelsaZa.SGE.Entidade
 		public Recebimentos(BrabevexPersistenceBroker pb) : base(pb) { }
 
 		public void FilterByDocumentoReceberRecebimento(params object[] args) { FilterBy(Recebimento.DocumentoReceberRecebimento_Name, args); }
+		public void FilterByDocumentoBaixaRecebimento(params object[] args) { FilterBy(Recebimento.DocumentoBaixaRecebimento_Name, args); }
+		public void SelectValorRecebidoRecebimento(params object[] args) { Select(Recebimento.ValorRecebidoRecebimento_Name, args); }
 	}
 }

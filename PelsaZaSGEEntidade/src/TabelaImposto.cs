@@ -22,5 +22,7 @@ namespace PelsaZa.SGE.Entidade
 		public decimal Percentual { get { return GetDecimal(Percentual_Name); } set { SetSProperty(Percentual_Name, value); } }
 		public string DescontaServico { get { return GetString(DescontaServico_Name); } set { SetSProperty(DescontaServico_Name, value); } }
 		public ImpostoNaFonte ImpostoContasPagar { get { return GetObject<ImpostoNaFonte>(ImpostoContasPagar_Name); } set { SetObject(ImpostoContasPagar_Name, value); } }
+		/// <summary>O imposto retido na fonte que este imposto gera (o mesmo que ImpostoContasPagar).</summary>
+		public ImpostoNaFonte ImpostoFonte { get { return ImpostoContasPagar; } }
 	}
 }

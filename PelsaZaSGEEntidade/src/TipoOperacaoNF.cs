@@ -10,6 +10,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Codigo_Name = "Codigo";
 		public const string Descricao_Name = "Descricao";
 		public const string Comissao_Name = "Comissao";
+		public const string CaracterizaVenda_Name = "CaracterizaVenda";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TiposOperacoesNF");
 
@@ -20,5 +21,6 @@ namespace PelsaZa.SGE.Entidade
 		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
 		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
 		public string Comissao { get { return GetString(Comissao_Name); } set { SetSProperty(Comissao_Name, value); } }
+		public string CaracterizaVenda { get { return GetString(CaracterizaVenda_Name); } set { SetSProperty(CaracterizaVenda_Name, value); } }
 	}
 }

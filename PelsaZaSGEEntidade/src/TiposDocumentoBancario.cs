@@ -6,5 +6,6 @@ namespace PelsaZa.SGE.Entidade
 	public class TiposDocumentoBancario : BrabevexPersistentCollection<TipoDocumentoBancario>
 	{
 		public TiposDocumentoBancario(BrabevexPersistenceBroker pb) : base(pb) { }
+		public void SelectCodigo(params object[] args) { Select(TipoDocumentoBancario.Codigo_Name, args); }
 	}
 }

@@ -8,5 +8,7 @@ namespace PelsaZa.SGE.Entidade
 		public TiposDocumentos(BrabevexPersistenceBroker pb) : base(pb) { }
 
 		public void FilterByAdiantamentoTipoDocumento(params object[] args) { FilterBy(TipoDocumento.AdiantamentoTipoDocumento_Name, args); }
+		public void FilterByPrevisao(params object[] args) { FilterBy(TipoDocumento.Previsao_Name, args); }
+		public void SelectCodigo(params object[] args) { Select(TipoDocumento.Codigo_Name, args); }
 	}
 }

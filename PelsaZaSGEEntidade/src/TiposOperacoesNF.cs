@@ -6,5 +6,6 @@ namespace PelsaZa.SGE.Entidade
 	public class TiposOperacoesNF : BrabevexPersistentCollection<TipoOperacaoNF>
 	{
 		public TiposOperacoesNF(BrabevexPersistenceBroker pb) : base(pb) { }
+		public void FilterByCaracterizaVenda(params object[] args) { FilterBy(TipoOperacaoNF.CaracterizaVenda_Name, args); }
 	}
 }

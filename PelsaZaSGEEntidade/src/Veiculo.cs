@@ -13,6 +13,8 @@ namespace PelsaZa.SGE.Entidade
 		public const string Altura_Name = "Altura";
 		public const string Largura_Name = "Largura";
 		public const string Comprimento_Name = "Comprimento";
+		public const string Placa_Name = "Placa";
+		public const string Cidade_Name = "Cidade";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Veiculos");
 
@@ -26,5 +28,7 @@ namespace PelsaZa.SGE.Entidade
 		public decimal Altura { get { return GetDecimal(Altura_Name); } set { SetSProperty(Altura_Name, value); } }
 		public decimal Largura { get { return GetDecimal(Largura_Name); } set { SetSProperty(Largura_Name, value); } }
 		public decimal Comprimento { get { return GetDecimal(Comprimento_Name); } set { SetSProperty(Comprimento_Name, value); } }
+		public string Placa { get { return GetString(Placa_Name); } set { SetSProperty(Placa_Name, value); } }
+		public PelsaZa.OfficeManager.Entidade.Municipio Cidade { get { return GetObject<PelsaZa.OfficeManager.Entidade.Municipio>(Cidade_Name); } set { SetObject(Cidade_Name, value); } }
 	}
 }

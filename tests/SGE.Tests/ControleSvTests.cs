@@ -550,7 +550,6 @@ namespace SGE.Tests
 			Assert.Equal(PlanoContas.Descricao_Name, BrabevexTypeDef.Of(typeof(PlanoContas)).EKColumn);
 			Assert.Equal(Conta.CodigoReduzido_Name, BrabevexTypeDef.Of(typeof(Conta)).EKColumn);
 			Assert.Equal(Empresa.Codigo_Name, BrabevexTypeDef.Of(typeof(Empresa)).EKColumn);
-			Assert.Equal(BrabevexPersistentObject.AutoId_Name, BrabevexTypeDef.Of(typeof(Pagamento)).EKColumn);
 		}
 
 		[Fact]

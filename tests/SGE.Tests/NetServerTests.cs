@@ -3,6 +3,7 @@ using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Net.Sockets;
+using System.Runtime.CompilerServices;
 using Brabevex.Client.localhost1;
 using Brabevex.Compression;
 using Brabevex.Flow;
@@ -28,11 +29,8 @@ namespace SGE.Tests
 		[NetServerFact]
 		public void LoginThroughTheWebServices()
 		{
-			string repo = AppDomain.CurrentDomain.BaseDirectory;
-			while (!File.Exists(Path.Combine(repo, "SGE.csproj")))
-				repo = Path.GetDirectoryName(repo.TrimEnd(Path.DirectorySeparatorChar));
 			ProcessStartInfo start = new ProcessStartInfo("setsid", "sh 232_BrabevexNetServer/run-xsp.sh " + Port);
-			start.WorkingDirectory = repo;
+			start.WorkingDirectory = RepoDir();
 			start.UseShellExecute = false;
 			start.EnvironmentVariables["SITE"] = Path.Combine(Path.GetTempPath(), "sge-netserver-test");
 			using (Process host = Process.Start(start))
@@ -62,6 +60,11 @@ namespace SGE.Tests
 					Process.Start("kill", "-TERM -- -" + host.Id).WaitForExit();
 				}
 			}
+		}
+
+		private static string RepoDir([CallerFilePath] string file = "")
+		{
+			return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(file), "..", ".."));
 		}
 
 		/// <summary>run-xsp.sh builds part 232 first: waits up to 5 minutes for the port to answer.</summary>

@@ -2070,6 +2070,12 @@ namespace Brabevex.Client.Presentation
 			Point lc = new Point(16, GetBottomY(frm)); // left control
 			int navY = GetBottomNavY(frm);
 
+			// The layout below is in the design's pixels: no font-based scaling (Mono's default font is wider).
+			if(frm is Form)
+			{
+				((Form)frm).AutoScale = false;
+			}
+
 			frm.SuspendLayout();
 
 			frm.BackColor = brabevexFrmBackColor;

@@ -58,6 +58,7 @@ namespace Brabevex.Server.Persistence
 		internal readonly List<string> groups = new List<string>();
 		internal readonly List<int> added = new List<int>();
 		internal bool selectAll;
+		internal bool distinct;
 		private DataSet brabevexObjectsSet;
 		private int brabevexPosition;
 		private readonly Dictionary<int, BrabevexPersistentObject> brabevexObjects = new Dictionary<int, BrabevexPersistentObject>();
@@ -330,13 +331,30 @@ namespace Brabevex.Server.Persistence
 			LoadSet(editMode, top, false);
 		}
 
+		/// <summary>As LoadSet(editMode, top); distinct drops repeated rows, allColumns brings this table's columns beside its selects.</summary>
+		public void LoadSet(bool editMode, int top, bool distinct, bool allColumns)
+		{
+			bool keepAll = selectAll;
+			this.distinct = distinct;
+			selectAll = selectAll || allColumns;
+			try
+			{
+				LoadSet(editMode, top, false);
+			}
+			finally
+			{
+				this.distinct = false;
+				selectAll = keepAll;
+			}
+		}
+
 		private void LoadSet(bool editMode, int top, bool nowait)
 		{
 			BrabevexSqlBuilder builder = new BrabevexSqlBuilder();
 			string sql = builder.Build(this, false, false);
 			if (top > 0)
 				sql += " limit " + top;
-			if (editMode && !builder.Aggregated)
+			if (editMode && !builder.Aggregated && !distinct)
 				sql += " for update of " + BrabevexSqlBuilder.Quote(builder.AliasOf(this)) + (nowait ? " nowait" : "");
 			DataTable table = brabevexPb.ExecuteQuery(sql, builder.Values.ToArray());
 			table.TableName = Def.TableName;

@@ -21,6 +21,7 @@ namespace Brabevex.Server.Persistence
 
 		protected BrabevexPersistenceBroker brabevexPb;
 		private Dictionary<string, object> brabevexValues = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+		private DataRow brabevexObjectRow;
 		private List<string> brabevexChanged = new List<string>();
 		private Dictionary<string, BrabevexPersistentObject> brabevexRefs = new Dictionary<string, BrabevexPersistentObject>(StringComparer.OrdinalIgnoreCase);
 		private bool brabevexIsNew = true;
@@ -165,8 +166,15 @@ namespace Brabevex.Server.Persistence
 				brabevexChanged.Add(name);
 		}
 
+		/// <summary>The row of the loaded set this object was read from; null for an object not read through a collection or Load.</summary>
+		public DataRow BrabevexObjectRow
+		{
+			get { return brabevexObjectRow; }
+		}
+
 		internal void Fill(DataRow row)
 		{
+			brabevexObjectRow = row;
 			brabevexValues.Clear();
 			brabevexRefs.Clear();
 			brabevexChanged.Clear();
@@ -438,6 +446,7 @@ namespace Brabevex.Server.Persistence
 		/// <summary>Forgets every value: the object is new and empty.</summary>
 		public void Clear()
 		{
+			brabevexObjectRow = null;
 			brabevexValues.Clear();
 			brabevexRefs.Clear();
 			brabevexChanged.Clear();

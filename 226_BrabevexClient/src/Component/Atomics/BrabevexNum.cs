@@ -18,7 +18,8 @@ namespace Brabevex.Client.Component.Atomics
 		protected internal override void Prepare()
 		{
 			base.Prepare();
-			brabevexEKCtrl.TextAlign = HorizontalAlignment.Right;
+			if (brabevexEKCtrl != null)
+				brabevexEKCtrl.TextAlign = HorizontalAlignment.Right;
 		}
 
 		protected internal override string FormatEKValue(object vl)

@@ -40,7 +40,8 @@ namespace Brabevex.Client.Component.Atomics
 		protected internal override void Prepare()
 		{
 			base.Prepare();
-			SetEKControlHandlers(brabevexEKCtrl);
+			if (brabevexVisible)
+				SetEKControlHandlers(brabevexEKCtrl);
 			RemoveGnrzViews();
 			FillPvdInstances();
 		}
@@ -48,7 +49,7 @@ namespace Brabevex.Client.Component.Atomics
 		protected internal override void ValidateConfig()
 		{
 			base.ValidateConfig();
-			if (brabevexEKCtrl == null)
+			if (brabevexEKCtrl == null && !brabevexDsgnInvisible)
 			{
 				Thread.Exception.Raise("BrabevexCl", 5, "[" + brabevexName + ", EKControl]");
 				throw new BrabevexModelingException(Thread);

@@ -81,7 +81,7 @@ namespace Brabevex.Server.Persistence.Sql
 				for (int i = 0; i < selects.Count; i++)
 					if (selects[i].Aggregate == BRABEVEX_AGGREGATE_TYPE.NONE)
 						groups.Add(StripAlias(selectSql[i]));
-			StringBuilder sql = new StringBuilder("select ");
+			StringBuilder sql = new StringBuilder(coll.distinct && !firstOnly && !keyOnly ? "select distinct " : "select ");
 			if (keyOnly)
 				sql.Append(Quote(alias) + "." + Quote(keyColumn ?? BrabevexPersistentObject.AutoId_Name));
 			else if (firstOnly)

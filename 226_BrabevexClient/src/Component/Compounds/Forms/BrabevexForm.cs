@@ -534,7 +534,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				AddComponColumns(objSet.Tables[brabevexObjs.ObjectType.TableName]);
 		}
 
-		/// <summary>Mounts the objects set when missing and (re)binds the collection to it.</summary>
+		/// <summary>Mounts the objects set when missing, (re)binds the collection to it and gives custom lists their type tables.</summary>
 		protected internal void MountObjTable(bool createIfMissing)
 		{
 			DataSet objSet = brabevexObjs.BrabevexObjectsSet;
@@ -545,6 +545,9 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				MountObjSet(ref objSet, ref typeSet);
 				brabevexObjs.ObjectType.BrabevexTypeSet = typeSet;
 				brabevexObjs.BrabevexObjectsSet = objSet;
+				foreach (BrabevexAppObject appCompon in brabevexAppCompons)
+					if (appCompon.Custom)
+						appCompon.PrepareCustomTypeTable();
 			}
 		}
 

@@ -1,0 +1,24 @@
+using System;
+using Brabevex.Server.Context;
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Configuração das notas fiscais de uma empresa; PIS/COFINS = impostos retidos correspondentes.</summary>
+	public class ConfiguracaoNotasFiscais : BrabevexPersistentObject
+	{
+		public const string EmpresaConfiguracao_Name = "EmpresaConfiguracao";
+		public const string PIS_Name = "PIS";
+		public const string COFINS_Name = "COFINS";
+
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ConfiguracoesNotasFiscais");
+
+		public ConfiguracaoNotasFiscais(BrabevexPersistenceBroker pb) : base(pb) { }
+		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
+		public override BrabevexPersistentDef Def { get { return def; } }
+
+		public Empresa EmpresaConfiguracao { get { return GetObject<Empresa>(EmpresaConfiguracao_Name); } set { SetObject(EmpresaConfiguracao_Name, value); } }
+		public ImpostoNaFonte PIS { get { return GetObject<ImpostoNaFonte>(PIS_Name); } set { SetObject(PIS_Name, value); } }
+		public ImpostoNaFonte COFINS { get { return GetObject<ImpostoNaFonte>(COFINS_Name); } set { SetObject(COFINS_Name, value); } }
+	}
+}

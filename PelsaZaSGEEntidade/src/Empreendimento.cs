@@ -1,0 +1,24 @@
+using System;
+using Brabevex.Server.Context;
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Empreendimento imobiliário (tabela empreendimentos).</summary>
+	public class Empreendimento : BrabevexPersistentObject
+	{
+		public const string Nome_Name = "Nome";
+		public const string NaturezaEmpreendimento_Name = "NaturezaEmpreendimento";
+		public const string TipoUnidadeVendida_Name = "TipoUnidadeVendida";
+
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Empreendimentos").Key(Nome_Name);
+
+		public Empreendimento(BrabevexPersistenceBroker pb) : base(pb) { }
+		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
+		public override BrabevexPersistentDef Def { get { return def; } }
+
+		public string Nome { get { return GetString(Nome_Name); } set { SetSProperty(Nome_Name, value); } }
+		public string NaturezaEmpreendimento { get { return GetString(NaturezaEmpreendimento_Name); } set { SetSProperty(NaturezaEmpreendimento_Name, value); } }
+		public string TipoUnidadeVendida { get { return GetString(TipoUnidadeVendida_Name); } set { SetSProperty(TipoUnidadeVendida_Name, value); } }
+	}
+}

@@ -1,0 +1,13 @@
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Coleção de GrupoRecebimento.</summary>
+	public class GruposRecebimentos : BrabevexPersistentCollection<GrupoRecebimento>
+	{
+		public GruposRecebimentos(BrabevexPersistenceBroker pb) : base(pb) { }
+
+		public void FilterByProposta(params object[] args) { FilterBy(GrupoRecebimento.Proposta_Name, args); }
+		public void FilterBySequencialSubstituicao(params object[] args) { FilterBy(GrupoRecebimento.SequencialSubstituicao_Name, args); }
+	}
+}

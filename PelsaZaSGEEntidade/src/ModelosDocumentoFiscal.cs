@@ -1,0 +1,10 @@
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Coleção de ModeloDocumentoFiscal.</summary>
+	public class ModelosDocumentoFiscal : BrabevexPersistentCollection<ModeloDocumentoFiscal>
+	{
+		public ModelosDocumentoFiscal(BrabevexPersistenceBroker pb) : base(pb) { }
+	}
+}

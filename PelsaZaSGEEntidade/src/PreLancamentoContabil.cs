@@ -1,0 +1,30 @@
+using System;
+using Brabevex.Server.Context;
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Pré-lançamento contábil gerado por um documento de origem (RPAOrigem...), a importar pela contabilidade; Importado = já importado (tabela prelancamentoscontabeis).</summary>
+	public class PreLancamentoContabil : BrabevexPersistentObject
+	{
+		public const string FiltroEmpresa_Name = "FiltroEmpresa";
+		public const string RPAOrigem_Name = "RPAOrigem";
+		public const string Data_Name = "Data";
+		public const string Conta_Name = "Conta";
+		public const string Valor_Name = "Valor";
+		public const string Importado_Name = "Importado";
+
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("PreLancamentosContabeis").Reference(FiltroEmpresa_Name, Empresa.Codigo_Name);
+
+		public PreLancamentoContabil(BrabevexPersistenceBroker pb) : base(pb) { }
+		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
+		public override BrabevexPersistentDef Def { get { return def; } }
+
+		public string FiltroEmpresa { get { return GetString(FiltroEmpresa_Name); } set { SetSProperty(FiltroEmpresa_Name, value); } }
+		public RpaLancada RPAOrigem { get { return GetObject<RpaLancada>(RPAOrigem_Name); } set { SetObject(RPAOrigem_Name, value); } }
+		public DateTime Data { get { return GetDate(Data_Name); } set { SetSProperty(Data_Name, value); } }
+		public Conta Conta { get { return GetObject<Conta>(Conta_Name); } set { SetObject(Conta_Name, value); } }
+		public decimal Valor { get { return GetDecimal(Valor_Name); } set { SetSProperty(Valor_Name, value); } }
+		public bool Importado { get { return GetBool(Importado_Name); } set { SetSProperty(Importado_Name, value); } }
+	}
+}

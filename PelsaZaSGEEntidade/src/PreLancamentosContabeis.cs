@@ -1,0 +1,13 @@
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Coleção de PreLancamentoContabil.</summary>
+	public class PreLancamentosContabeis : BrabevexPersistentCollection<PreLancamentoContabil>
+	{
+		public PreLancamentosContabeis(BrabevexPersistenceBroker pb) : base(pb) { }
+
+		public void FilterByRPAOrigem(params object[] args) { FilterBy(PreLancamentoContabil.RPAOrigem_Name, args); }
+		public void FilterByImportado(params object[] args) { FilterBy(PreLancamentoContabil.Importado_Name, args); }
+	}
+}

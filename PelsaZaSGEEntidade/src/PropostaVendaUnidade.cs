@@ -1,0 +1,30 @@
+using System;
+using Brabevex.Server.Context;
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Proposta/contrato de venda de unidade imobiliária (tabela propostasvendasunidades).</summary>
+	public class PropostaVendaUnidade : BrabevexPersistentObject
+	{
+		public const string EmpresaProponente_Name = "EmpresaProponente";
+		public const string ClienteProposta_Name = "ClienteProposta";
+		public const string UnidadeVendida_Name = "UnidadeVendida";
+		public const string ContratoNumero_Name = "ContratoNumero";
+		public const string ContratoData_Name = "ContratoData";
+		public const string TipoOperacao_Name = "TipoOperacao";
+
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("PropostasVendasUnidades");
+
+		public PropostaVendaUnidade(BrabevexPersistenceBroker pb) : base(pb) { }
+		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
+		public override BrabevexPersistentDef Def { get { return def; } }
+
+		public Empresa EmpresaProponente { get { return GetObject<Empresa>(EmpresaProponente_Name); } set { SetObject(EmpresaProponente_Name, value); } }
+		public Cliente ClienteProposta { get { return GetObject<Cliente>(ClienteProposta_Name); } set { SetObject(ClienteProposta_Name, value); } }
+		public UnidadeEmpreendimento UnidadeVendida { get { return GetObject<UnidadeEmpreendimento>(UnidadeVendida_Name); } set { SetObject(UnidadeVendida_Name, value); } }
+		public decimal ContratoNumero { get { return GetDecimal(ContratoNumero_Name); } set { SetSProperty(ContratoNumero_Name, value); } }
+		public DateTime ContratoData { get { return GetDate(ContratoData_Name); } set { SetSProperty(ContratoData_Name, value); } }
+		public string TipoOperacao { get { return GetString(TipoOperacao_Name); } set { SetSProperty(TipoOperacao_Name, value); } }
+	}
+}

@@ -1,0 +1,15 @@
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Coleção de PropostaVendaUnidade.</summary>
+	public class PropostasVendasUnidades : BrabevexPersistentCollection<PropostaVendaUnidade>
+	{
+		public PropostasVendasUnidades(BrabevexPersistenceBroker pb) : base(pb) { }
+
+		public void FilterByEmpresaProponente(params object[] args) { FilterBy(PropostaVendaUnidade.EmpresaProponente_Name, args); }
+		public void FilterByClienteProposta(params object[] args) { FilterBy(PropostaVendaUnidade.ClienteProposta_Name, args); }
+		public void FilterByUnidadeVendida(params object[] args) { FilterBy(PropostaVendaUnidade.UnidadeVendida_Name, args); }
+		public void FilterByContratoData(params object[] args) { FilterBy(PropostaVendaUnidade.ContratoData_Name, args); }
+	}
+}

@@ -1,0 +1,10 @@
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Coleção de SituacaoTributariaIPI.</summary>
+	public class SituacoesTributariasIPI : BrabevexPersistentCollection<SituacaoTributariaIPI>
+	{
+		public SituacoesTributariasIPI(BrabevexPersistenceBroker pb) : base(pb) { }
+	}
+}

@@ -1,0 +1,10 @@
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Coleção de SituacaoTributariaPIS.</summary>
+	public class SituacoesTributariasPIS : BrabevexPersistentCollection<SituacaoTributariaPIS>
+	{
+		public SituacoesTributariasPIS(BrabevexPersistenceBroker pb) : base(pb) { }
+	}
+}

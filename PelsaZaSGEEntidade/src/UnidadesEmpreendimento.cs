@@ -1,0 +1,13 @@
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Coleção de UnidadeEmpreendimento.</summary>
+	public class UnidadesEmpreendimento : BrabevexPersistentCollection<UnidadeEmpreendimento>
+	{
+		public UnidadesEmpreendimento(BrabevexPersistenceBroker pb) : base(pb) { }
+
+		public void FilterByEmpreendimento(params object[] args) { FilterBy(UnidadeEmpreendimento.Empreendimento_Name, args); }
+		public void SelectIdentificacao(params object[] args) { Select(UnidadeEmpreendimento.Identificacao_Name, args); }
+	}
+}

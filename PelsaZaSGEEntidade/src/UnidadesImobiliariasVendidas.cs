@@ -1,0 +1,13 @@
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Coleção de UnidadeImobiliariaVendida.</summary>
+	public class UnidadesImobiliariasVendidas : BrabevexPersistentCollection<UnidadeImobiliariaVendida>
+	{
+		public UnidadesImobiliariasVendidas(BrabevexPersistenceBroker pb) : base(pb) { }
+
+		public void FilterByPeriodo(params object[] args) { FilterBy(UnidadeImobiliariaVendida.Periodo_Name, args); }
+		public void FilterByAutomatizado(params object[] args) { FilterBy(UnidadeImobiliariaVendida.Automatizado_Name, args); }
+	}
+}

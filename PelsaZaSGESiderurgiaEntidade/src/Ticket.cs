@@ -1,0 +1,114 @@
+using System;
+using Brabevex.Server.Context;
+using Brabevex.Server.Persistence;
+using PelsaZa.SGE.Entidade;
+using PelsaZa.OfficeManager.Entidade;
+
+namespace PelsaZa.SGE.Siderurgia.Entidade
+{
+	/// <summary>Ticket de carvão: entrada na portaria, pesagens, descarga e medidas da carga (tabela tickets). Textos não preenchidos são lidos como "" (o modelo de impressão os lê todos).</summary>
+	public class Ticket : BrabevexPersistentObject
+	{
+		public const string Numero_Name = "Numero";
+		public const string EmpresaTicket_Name = "EmpresaTicket";
+		public const string PlacaVeiculo_Name = "PlacaVeiculo";
+		public const string TipoVeiculoPresente_Name = "TipoVeiculoPresente";
+		public const string MotoristaVeiculo_Name = "MotoristaVeiculo";
+		public const string FornecedorCarvao_Name = "FornecedorCarvao";
+		public const string TransportadorCarvao_Name = "TransportadorCarvao";
+		public const string ClasseCarvaoRecebido_Name = "ClasseCarvaoRecebido";
+		public const string MunicipioDesmate_Name = "MunicipioDesmate";
+		public const string EnderecoOrigem_Name = "EnderecoOrigem";
+		public const string LoteDestino_Name = "LoteDestino";
+		public const string PorteiroEntrada_Name = "PorteiroEntrada";
+		public const string PorteiroSaida_Name = "PorteiroSaida";
+		public const string BalanceiroEntrada_Name = "BalanceiroEntrada";
+		public const string BalanceiroSaida_Name = "BalanceiroSaida";
+		public const string Caixoteiro_Name = "Caixoteiro";
+		public const string Metreiro_Name = "Metreiro";
+		public const string DataEntrada_Name = "DataEntrada";
+		public const string HoraEntrada_Name = "HoraEntrada";
+		public const string DataSaida_Name = "DataSaida";
+		public const string HoraSaida_Name = "HoraSaida";
+		public const string DataEntradaDescarga_Name = "DataEntradaDescarga";
+		public const string HoraEntradaDescarga_Name = "HoraEntradaDescarga";
+		public const string DataSaidaDescarga_Name = "DataSaidaDescarga";
+		public const string HoraSaidaDescarga_Name = "HoraSaidaDescarga";
+		public const string PesoBruto_Name = "PesoBruto";
+		public const string Tara_Name = "Tara";
+		public const string PesoLiquido_Name = "PesoLiquido";
+		public const string PesoEntradaAutomatico_Name = "PesoEntradaAutomatico";
+		public const string PesoSaidaAutomatico_Name = "PesoSaidaAutomatico";
+		public const string PesagemDescargaAutomatica_Name = "PesagemDescargaAutomatica";
+		public const string AlturaMedida_Name = "AlturaMedida";
+		public const string LarguraMedida_Name = "LarguraMedida";
+		public const string ComprimentoMedido_Name = "ComprimentoMedido";
+		public const string AlturaMaisMenos_Name = "AlturaMaisMenos";
+		public const string DiferencaAltura_Name = "DiferencaAltura";
+		public const string Metragem_Name = "Metragem";
+		public const string DensidadeUmida_Name = "DensidadeUmida";
+		public const string DensidadeSeca_Name = "DensidadeSeca";
+		public const string DensidadeSemUmidade_Name = "DensidadeSemUmidade";
+		public const string Umidade_Name = "Umidade";
+		public const string DescontoTerra_Name = "DescontoTerra";
+		public const string DescontoTerraPercentual_Name = "DescontoTerraPercentual";
+		public const string DescontoTico_Name = "DescontoTico";
+		public const string ObservacaoEntrada_Name = "ObservacaoEntrada";
+		public const string ObservacaoSaida_Name = "ObservacaoSaida";
+		public const string ObervacaoDescarga_Name = "ObervacaoDescarga";
+
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Tickets");
+
+		public Ticket(BrabevexPersistenceBroker pb) : base(pb) { }
+		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
+		public override BrabevexPersistentDef Def { get { return def; } }
+
+		public int Numero { get { return GetInt(Numero_Name); } set { SetSProperty(Numero_Name, value); } }
+		public Empresa EmpresaTicket { get { return GetObject<Empresa>(EmpresaTicket_Name); } set { SetObject(EmpresaTicket_Name, value); } }
+		public Veiculo PlacaVeiculo { get { return GetObject<Veiculo>(PlacaVeiculo_Name); } set { SetObject(PlacaVeiculo_Name, value); } }
+		public TipoVeiculo TipoVeiculoPresente { get { return GetObject<TipoVeiculo>(TipoVeiculoPresente_Name); } set { SetObject(TipoVeiculoPresente_Name, value); } }
+		public Motorista MotoristaVeiculo { get { return GetObject<Motorista>(MotoristaVeiculo_Name); } set { SetObject(MotoristaVeiculo_Name, value); } }
+		public Credor FornecedorCarvao { get { return GetObject<Credor>(FornecedorCarvao_Name); } set { SetObject(FornecedorCarvao_Name, value); } }
+		public Credor TransportadorCarvao { get { return GetObject<Credor>(TransportadorCarvao_Name); } set { SetObject(TransportadorCarvao_Name, value); } }
+		public ClasseCarvao ClasseCarvaoRecebido { get { return GetObject<ClasseCarvao>(ClasseCarvaoRecebido_Name); } set { SetObject(ClasseCarvaoRecebido_Name, value); } }
+		public Municipio MunicipioDesmate { get { return GetObject<Municipio>(MunicipioDesmate_Name); } set { SetObject(MunicipioDesmate_Name, value); } }
+		public Endereco EnderecoOrigem { get { return GetObject<Endereco>(EnderecoOrigem_Name); } set { SetObject(EnderecoOrigem_Name, value); } }
+		public LoteProducao LoteDestino { get { return GetObject<LoteProducao>(LoteDestino_Name); } set { SetObject(LoteDestino_Name, value); } }
+		public Responsavel PorteiroEntrada { get { return GetObject<Responsavel>(PorteiroEntrada_Name); } set { SetObject(PorteiroEntrada_Name, value); } }
+		public Responsavel PorteiroSaida { get { return GetObject<Responsavel>(PorteiroSaida_Name); } set { SetObject(PorteiroSaida_Name, value); } }
+		public Responsavel BalanceiroEntrada { get { return GetObject<Responsavel>(BalanceiroEntrada_Name); } set { SetObject(BalanceiroEntrada_Name, value); } }
+		public Responsavel BalanceiroSaida { get { return GetObject<Responsavel>(BalanceiroSaida_Name); } set { SetObject(BalanceiroSaida_Name, value); } }
+		public Responsavel Caixoteiro { get { return GetObject<Responsavel>(Caixoteiro_Name); } set { SetObject(Caixoteiro_Name, value); } }
+		public Responsavel Metreiro { get { return GetObject<Responsavel>(Metreiro_Name); } set { SetObject(Metreiro_Name, value); } }
+		public DateTime DataEntrada { get { return GetDate(DataEntrada_Name); } set { SetSProperty(DataEntrada_Name, value); } }
+		public string HoraEntrada { get { return GetString(HoraEntrada_Name) ?? ""; } set { SetSProperty(HoraEntrada_Name, value); } }
+		public DateTime DataSaida { get { return GetDate(DataSaida_Name); } set { SetSProperty(DataSaida_Name, value); } }
+		public string HoraSaida { get { return GetString(HoraSaida_Name) ?? ""; } set { SetSProperty(HoraSaida_Name, value); } }
+		public DateTime DataEntradaDescarga { get { return GetDate(DataEntradaDescarga_Name); } set { SetSProperty(DataEntradaDescarga_Name, value); } }
+		public string HoraEntradaDescarga { get { return GetString(HoraEntradaDescarga_Name) ?? ""; } set { SetSProperty(HoraEntradaDescarga_Name, value); } }
+		public DateTime DataSaidaDescarga { get { return GetDate(DataSaidaDescarga_Name); } set { SetSProperty(DataSaidaDescarga_Name, value); } }
+		public string HoraSaidaDescarga { get { return GetString(HoraSaidaDescarga_Name) ?? ""; } set { SetSProperty(HoraSaidaDescarga_Name, value); } }
+		public decimal PesoBruto { get { return GetDecimal(PesoBruto_Name); } set { SetSProperty(PesoBruto_Name, value); } }
+		public decimal Tara { get { return GetDecimal(Tara_Name); } set { SetSProperty(Tara_Name, value); } }
+		public decimal PesoLiquido { get { return GetDecimal(PesoLiquido_Name); } set { SetSProperty(PesoLiquido_Name, value); } }
+		public bool PesoEntradaAutomatico { get { return GetBool(PesoEntradaAutomatico_Name); } set { SetSProperty(PesoEntradaAutomatico_Name, value); } }
+		public bool PesoSaidaAutomatico { get { return GetBool(PesoSaidaAutomatico_Name); } set { SetSProperty(PesoSaidaAutomatico_Name, value); } }
+		public bool PesagemDescargaAutomatica { get { return GetBool(PesagemDescargaAutomatica_Name); } set { SetSProperty(PesagemDescargaAutomatica_Name, value); } }
+		public decimal AlturaMedida { get { return GetDecimal(AlturaMedida_Name); } set { SetSProperty(AlturaMedida_Name, value); } }
+		public decimal LarguraMedida { get { return GetDecimal(LarguraMedida_Name); } set { SetSProperty(LarguraMedida_Name, value); } }
+		public decimal ComprimentoMedido { get { return GetDecimal(ComprimentoMedido_Name); } set { SetSProperty(ComprimentoMedido_Name, value); } }
+		public string AlturaMaisMenos { get { return GetString(AlturaMaisMenos_Name) ?? ""; } set { SetSProperty(AlturaMaisMenos_Name, value); } }
+		public decimal DiferencaAltura { get { return GetDecimal(DiferencaAltura_Name); } set { SetSProperty(DiferencaAltura_Name, value); } }
+		public decimal Metragem { get { return GetDecimal(Metragem_Name); } set { SetSProperty(Metragem_Name, value); } }
+		public decimal DensidadeUmida { get { return GetDecimal(DensidadeUmida_Name); } set { SetSProperty(DensidadeUmida_Name, value); } }
+		public decimal DensidadeSeca { get { return GetDecimal(DensidadeSeca_Name); } set { SetSProperty(DensidadeSeca_Name, value); } }
+		public decimal DensidadeSemUmidade { get { return GetDecimal(DensidadeSemUmidade_Name); } set { SetSProperty(DensidadeSemUmidade_Name, value); } }
+		public decimal Umidade { get { return GetDecimal(Umidade_Name); } set { SetSProperty(Umidade_Name, value); } }
+		public decimal DescontoTerra { get { return GetDecimal(DescontoTerra_Name); } set { SetSProperty(DescontoTerra_Name, value); } }
+		public decimal DescontoTerraPercentual { get { return GetDecimal(DescontoTerraPercentual_Name); } set { SetSProperty(DescontoTerraPercentual_Name, value); } }
+		public decimal DescontoTico { get { return GetDecimal(DescontoTico_Name); } set { SetSProperty(DescontoTico_Name, value); } }
+		public string ObservacaoEntrada { get { return GetString(ObservacaoEntrada_Name) ?? ""; } set { SetSProperty(ObservacaoEntrada_Name, value); } }
+		public string ObservacaoSaida { get { return GetString(ObservacaoSaida_Name) ?? ""; } set { SetSProperty(ObservacaoSaida_Name, value); } }
+		public string ObervacaoDescarga { get { return GetString(ObervacaoDescarga_Name) ?? ""; } set { SetSProperty(ObervacaoDescarga_Name, value); } }
+	}
+}
