@@ -482,3 +482,59 @@ insert into brabevex_message (module, number, text) values
   ('c-SGECl', 4, 'Data anterior à data limite da contabilidade')
 on conflict do nothing;
 -- ==== end rpa ====
+-- ==== piscofins (issue 10, part 065): CST 01 that the PIS/COFINS processing reads for automated F200 sales, and its message texts ====
+insert into situacoestributariaspis (codigo, descricao) select '01', 'Operação tributável com alíquota básica' where not exists (select 1 from situacoestributariaspis where codigo = '01');
+insert into situacoestributariascofins (codigo, descricao) select '01', 'Operação tributável com alíquota básica' where not exists (select 1 from situacoestributariascofins where codigo = '01');
+insert into brabevex_message (module, number, text) values
+  ('OfficeManager', 5, 'Informação obrigatória'),
+  ('OfficeManager', 6, 'Operação não permitida')
+on conflict do nothing;
+-- ==== end piscofins ====
+-- carteira (issue 12): amortisation systems read by FabricaParcelador ("0" SAC, "1" Price, "2" SAC incremental)
+insert into tiposamortizacoes (codigo, nome)
+select v.codigo, v.nome from (values ('0', 'SAC'), ('1', 'Price'), ('2', 'SAC Incremental')) as v(codigo, nome)
+where not exists (select 1 from tiposamortizacoes t where t.codigo = v.codigo);
+
+-- ==== banks: message texts raised by parts 042/040 (banks) ====
+insert into brabevex_message (module, number, text) values
+  ('c-BancosSv', 1, 'A empresa corrente não tem configuração de bancos'),
+  ('c-BancosSv', 2, 'Compromisso sem código de barras'),
+  ('c-BancosSv', 4, 'Agência do credor não informada'),
+  ('c-BancosSv', 5, 'Banco do credor não informado'),
+  ('c-BancosSv', 6, 'Conta do credor não informada'),
+  ('c-BancosSv', 7, 'O caminho de geração do arquivo não existe'),
+  ('c-BancosSv', 8, 'O documento não tem pagamentos'),
+  ('c-BancosSv', 9, 'CPF/CNPJ não informado'),
+  ('c-BancosSv', 10, 'Formato de arquivo de retorno incorreto'),
+  ('c-BancosSv', 11, 'Ocorrências no retorno do lote'),
+  ('c-BancosSv', 13, 'Nenhuma conta caixa analisada no controle de transferências'),
+  ('c-BancosSv', 15, 'Não foi possível processar o pagamento eletrônico'),
+  ('c-BancosSv', 16, 'Ocorrência de retorno não cadastrada'),
+  ('c-BancosSv', 17, 'Valor inválido'),
+  ('c-BancosSv', 19, 'Erro no posicionamento do cheque');
+
+-- ==== fin (issue 6, parts 047/048/045): codes the payables/receivables controllers read ====
+-- Status of a document to receive (StatusDocumentosReceber.Codigo loaded by ContasReceber.ControleSv and its return-file processing).
+insert into statusdocumentosreceber (codigo, descricao) select v.c, v.d from (values ('PD', 'Pendente'), ('EB', 'Em borderô'), ('RP', 'Recebido parcialmente'), ('RC', 'Recebido'), ('C', 'Cancelado')) v(c, d)
+  where not exists (select 1 from statusdocumentosreceber s where s.codigo = v.c);
+-- The single payables configuration row that ContasPagar.ControleSv (ControleAutorizacao, ControleParametrosContasPagar) loads.
+insert into configuracoescontaspagar (autorizacaomultipla) select false where not exists (select 1 from configuracoescontaspagar);
+-- Message texts raised by ContasReceber.ControleSv (the call adds the details as the complement).
+insert into brabevex_message (module, number, text) values
+  ('c-ContasReceberSv', 5, 'Nenhum documento encontrado para o relatório'),
+  ('c-ContasReceberSv', 6, 'O diretório de geração do arquivo de remessa não existe'),
+  ('c-ContasReceberSv', 7, 'Número de agência ou conta bancária inválido')
+  on conflict do nothing;
+-- ==== end fin ====
+
+-- contab (issue 8: parts 046, 170): signer qualifications of the SPED table (ECD/FCONT J930) and the accounting servers' messages
+insert into qualificadoresassinantessped (codigo, nome) values
+  ('203', 'Diretor'), ('204', 'Conselheiro de Administração'), ('205', 'Administrador'), ('309', 'Procurador'),
+  ('801', 'Empresário'), ('900', 'Contador'), ('999', 'Outros');
+insert into brabevex_message (module, number, text) values
+  ('c-ContabilidadeSv', 3, 'Falha ao obter o registro contábil'),
+  ('c-ContabilidadeSv', 4, 'Falha ao obter o número do próximo lançamento do lote'),
+  ('c-ContabilidadeSv', 5, 'Falha ao obter o histórico padronizado'),
+  ('F-SGE', 1, 'Cadastro incompleto para a geração do arquivo'),
+  ('F-SGE', 24, 'Parametrização incompleta para a geração do arquivo')
+on conflict do nothing;

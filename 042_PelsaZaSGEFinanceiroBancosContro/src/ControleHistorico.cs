@@ -3,7 +3,6 @@ using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.ControleSv;
 using Brabevex.Server.Control;
-using PelsaZa.SGE.FluxoSv;
 
 namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
 {

@@ -46,8 +46,8 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv {
             // At least one monitored account is required; otherwise the table would contain only
             // the description, OUTRAS and Total columns.
             if (!contasCaixas.HasObjects) {
-                Context.Exception.Raise("c-BancosSv", 13);
-                throw new Exception(Context.Exception.FullDescription);
+                Thread.Exception.Raise("c-BancosSv", 13);
+                throw new Exception(Thread.Exception.FullDescription);
             }
 
             DataColumn dc = null;
@@ -311,7 +311,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv {
             DocumentoBancos documentoBancos = new DocumentoBancos(this.brabevexPb);
             documentoBancos.CreateNew();
             // The related accounts are set by id only, without loading them.
-            documentoBancos.ContaCaixaDocumento.SetSProperty(ContaCaixa.AutoId_Name, idContaOrigem);
+            documentoBancos.SetSProperty(DocumentoBancos.ContaCaixaDocumento_Name, idContaOrigem);
             documentoBancos.Tipo = tipoTransferencia;
             documentoBancos.Data = data;
             documentoBancos.DataLancamento = data;
@@ -321,7 +321,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv {
             // account into the destination account. The counterpart document type is taken from
             // the transfer type configured for banks.
             documentoBancos.Operacao = 2;
-            documentoBancos.ContaCaixaLancar.SetSProperty(ContaCaixa.AutoId_Name, idContaDestino);
+            documentoBancos.SetSProperty(DocumentoBancos.ContaCaixaLancar_Name, idContaDestino);
             documentoBancos.TipoDocumentoContrapartida = tipoTransferencia.TipoDocumentoContrapartida;
             documentoBancos.Update();
         }

@@ -5,12 +5,10 @@ using System.Text;
 using System.IO;
 using System.Globalization;
 
-using Brabevex.Exception;
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
 using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Exceptions;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Controladoria.Contabilidade.Entidade;
 using PelsaZa.SGE.Controladoria.Contabilidade.ControleSv;

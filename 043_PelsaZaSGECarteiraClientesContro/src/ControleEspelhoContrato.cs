@@ -3,7 +3,6 @@ using System;
 using PelsaZa.OfficeManager.ControleSv;
 using PelsaZa.OfficeManager.Entidade;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.GrandComercial.ControleSv;
 
 using Brabevex.Server.Control;
 using Brabevex.Server.EventHandlers;

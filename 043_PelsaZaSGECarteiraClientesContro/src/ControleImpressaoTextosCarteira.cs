@@ -8,8 +8,6 @@ using Brabevex.Server.EventHandlers;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.OfficeManager.Entidade;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Enumeracoes;
-using PelsaZa.SGE.ControleSv.ContasReceber;
 using Brabevex.Context;
 using PelsaZa.OfficeManager.ControleGn;
 

@@ -7,8 +7,6 @@ using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Entidade;
 using Brabevex.App.Entities;
 using System.Data;
-using PelsaZa.Graficos;
-using PelsaZa.OfficeManager.SvGn;
 using PelsaZa.OfficeManager.ControleSv;
 using Brabevex.Server.Persistence.Sql;
 using System.Drawing;

@@ -6,8 +6,6 @@ using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.OfficeManager.ControleSv;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Linguagem;
-using PelsaZa.SGE.Properties;
 using Brabevex.App.Entities;
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence.Sql;

@@ -8,7 +8,6 @@ using Brabevex.Server.Persistence.Sql;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.OfficeManager.ControleSv;
 using Brabevex.Context;
-using PelsaZa.Graficos;
 using System.Drawing;
 
 namespace PelsaZa.SGE.CarteiraClientes.ControleSv

@@ -9,7 +9,6 @@ using PelsaZa.OfficeManager.Entidade;
 using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.OfficeManager.ControleSv;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Enumeracoes;
 using PelsaZa.SGE.CarteiraClientes.ControleSv.Financiamento;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Financeiro.ContasReceber.ControleSv;

@@ -2,7 +2,6 @@ using PelsaZa.SGE.Entidade;
 
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
-using Brabevex.Context.Object;
 
 namespace PelsaZa.SGE.CarteiraClientes.ControleSv
 {

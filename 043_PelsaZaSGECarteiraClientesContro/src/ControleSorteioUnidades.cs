@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using PelsaZa.Facil.ControleSv;
 using PelsaZa.OfficeManager.ControleSv;
 using PelsaZa.SGE.CarteiraClientes.ControleSv.SorteioUnidades;
 using PelsaZa.SGE.Entidade;

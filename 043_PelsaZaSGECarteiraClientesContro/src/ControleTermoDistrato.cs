@@ -3,10 +3,8 @@ using System;
 using PelsaZa.OfficeManager.Entidade;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.OfficeManager.ControleGn;
-using PelsaZa.SGE.ControleGn;
 
 using Brabevex.Server.Persistence;
-using Brabevex.Context.Object;
 
 
 namespace PelsaZa.SGE.CarteiraClientes.ControleSv

@@ -4,18 +4,12 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
     #region Using Directives
     using System.Collections.Generic;
     using System.Data;
-    using PelsaZa.SGE.CarteiraClientes.ControleSv.Operacao;
     using PelsaZa.SGE.CarteiraClientes.ControleSv.Financiamento;
-    using PelsaZa.SGE.CarteiraClientes.ControleSv.Rule;
-    using PelsaZa.SGE.CarteiraClientes.ControleSv.Rule.Operacao;
     using PelsaZa.SGE.ControleSv;
     using PelsaZa.SGE.Entidade;
-    using PelsaZa.SGE.Financeiro.ContasReceber.Entidade.Enumeracoes;
     using Brabevex.Server.Control;
     using Brabevex.Server.Persistence;
     using PelsaZa.SGE.Financeiro.ContasReceber.ControleSv;
-    using PelsaZa.SGE.CarteiraClientes.Entidade;
-    using PelsaZa.SGE.Entidade.Enum;
     #endregion
     /// <summary>
     /// Undoes the early payment of a contracted sale's installments. It checks the reference

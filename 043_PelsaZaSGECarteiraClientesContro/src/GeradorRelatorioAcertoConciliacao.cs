@@ -6,7 +6,6 @@ using Brabevex.Server.Persistence;
 using Brabevex.Server.Persistence.Sql;
 
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Enumeracoes;
 using PelsaZa.SGE.Financeiro.ContasReceber.ControleSv;
 using PelsaZa.OfficeManager.ControleSv;
 using PelsaZa.OfficeManager.Entidade;

@@ -3,7 +3,6 @@ using System.Data;
 using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Entidade;
-using ManagerGN.OfficeManager.Entidade;
 using PelsaZa.SGE.CarteiraClientes.ControleSv;
 
 namespace PelsaZa.SGE.CarteiraClientes.ControleSv {

@@ -2,18 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 
-using Brabevex.Base.Collections;
-using Brabevex.Base.Generics;
-using Brabevex.Base.Utilities;
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
 
 using PelsaZa.SGE.CarteiraClientes.ControleSv.Financiamento;
-using PelsaZa.SGE.CarteiraClientes.ControleSv.Financiamento.Entidades;
 using PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Financeiro.ContasReceber.ControleSv;
-using PelsaZa.SGE.Financeiro.Enumerados;
 using PelsaZa.SGE.ControleSv;
 
 namespace PelsaZa.SGE.CarteiraClientes.ControleSv

@@ -8,27 +8,16 @@ using Brabevex.Server.Control;
 using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Persistence;
 using Brabevex.Context;
-using Brabevex.Exception;
 using Brabevex.Collections;
 
-using PelsaZa.OfficeManager.Base;
-using PelsaZa.OfficeManager.Infra;
 using PelsaZa.OfficeManager.Entidade;
 using PelsaZa.OfficeManager.ControleGn;
-using PelsaZa.OfficeManager.BaseGn.Entidade;
-using PelsaZa.OfficeManager.BaseGn.ControleGn;
-using PelsaZa.OfficeManager.BaseGn.ControleSv;
-using PelsaZa.OfficeManager.Documento.Entidade;
-using PelsaZa.OfficeManager.Documento.ControleSv;
 
 using PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv;
 using PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv;
-using PelsaZa.SGE.ControleGn;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Enumeracoes;
 using PelsaZa.SGE.Financeiro.ContasReceber.ControleSv;
-using PelsaZa.SGE.SegurancaAcesso.ControleSv;
 
 #region Carteira de Clientes
 

@@ -4,7 +4,6 @@ using System.Linq;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Entidade;
 using Brabevex.Server.EventHandlers;
-using PelsaZa.SGE.Entidade.Enums;
 using Brabevex.Server.Control;
 
 namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv.CobrancaEscritural

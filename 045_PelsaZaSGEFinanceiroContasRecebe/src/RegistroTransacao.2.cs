@@ -1,5 +1,4 @@
 using System;
-using PelsaZa.SGE.Financeiro.ContasReceber.ControleSv.CobrancaEscritural.MotivoSv;
 
 namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv.CobrancaEscritural {
 		/// <summary>

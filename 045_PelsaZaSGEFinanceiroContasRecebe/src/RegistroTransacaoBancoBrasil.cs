@@ -1,6 +1,5 @@
 using PelsaZa.OfficeManager.ControleGn;
 using System;
-using PelsaZa.OfficeManager.Framework;
 
 namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv.CobrancaEscritural
 {

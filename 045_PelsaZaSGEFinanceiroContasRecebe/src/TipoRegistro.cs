@@ -1,4 +1,3 @@
-using PelsaZa.SGE.Financeiro.ContasReceber.ControleSv.DetalheSv;
 
 namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv.CobrancaEscritural {
 		/// <summary>

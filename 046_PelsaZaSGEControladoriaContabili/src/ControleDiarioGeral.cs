@@ -1,9 +1,6 @@
 using System;
-using Brabevex.Server.Exceptions;
 using Brabevex.Server.Persistence;
 using Brabevex.Server.Persistence.Sql;
-using Brabevex.ServerSec;
-using Brabevex.ServerNf;
 using System.Data;
 using Brabevex.Server.Control;
 using PelsaZa.SGE.ControleSv;

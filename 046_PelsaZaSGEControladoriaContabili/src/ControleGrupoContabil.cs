@@ -2,16 +2,12 @@ using System;
 using Brabevex.Server;
 using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Control;
-using Brabevex.Server.Communication;
 using Brabevex.Server.Persistence;
 using Brabevex.Server.Persistence.Sql;
 using Brabevex.Server.Persistence.Oql;
-using Brabevex.Server.Security;
-using Brabevex.Server.Exceptions;
 using Brabevex;
-using Brabevex.Generic;
-using Brabevex.Logger;
 using PelsaZa.SGE.Entidade;
+using PelsaZa.SGE.ControleSv;
 
 namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
 {

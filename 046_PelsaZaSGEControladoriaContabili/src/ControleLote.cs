@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Data;
 using Brabevex.Server.Control;
-using Brabevex.Exception;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Controladoria.Contabilidade.DefinicoesGn;
 using Brabevex.Context;

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Text;
 using PelsaZa.SGE.Entidade;
-using Brabevex.ConstantsDefinition;
 using System.IO;
 using PelsaZa.OfficeManager.Entidade;
 using Brabevex.Persistence;
@@ -1813,14 +1812,11 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
         {
             if (sb.Length > 0)
             {
-                // This assumes a two-character line break ("\r\n") and checks whether the builder
-                // ends with it. The caller's WriteLine adds one, so removing it avoids blank
-                // lines, which would throw the line counts off. With a builder of length 1,
-                // Remove(0, -1) throws.
-                string quebraLinha = sb.ToString().Remove(0, sb.Length - 2);
+                // Strips the line break (Environment.NewLine, "\r\n" or "\n") the caller's WriteLine would repeat.
+                string quebraLinha = sb.ToString().Remove(0, sb.Length - Math.Min(sb.Length, Environment.NewLine.Length));
                 if (quebraLinha == Environment.NewLine)
                 {
-                    sb.Remove(sb.Length - 2, 2);
+                    sb.Remove(sb.Length - Environment.NewLine.Length, Environment.NewLine.Length);
                 }
             }
         }

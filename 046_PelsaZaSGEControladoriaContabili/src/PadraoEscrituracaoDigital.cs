@@ -2317,12 +2317,11 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
         {
             if (sb.Length > 0)
             {
-                // This keeps only the last two characters of the builder and strips them if they
-                // are a CRLF. Newlines of any other length would not be detected.
-                string linha = sb.ToString().Remove(0, sb.Length - 2);
+                // Strips the line break (Environment.NewLine, "\r\n" or "\n") the caller's WriteLine would repeat.
+                string linha = sb.ToString().Remove(0, sb.Length - Math.Min(sb.Length, Environment.NewLine.Length));
                 if (linha == Environment.NewLine)
                 {
-                    sb.Remove(sb.Length - 2, 2);
+                    sb.Remove(sb.Length - Environment.NewLine.Length, Environment.NewLine.Length);
                 }
             }
         }

@@ -2,7 +2,6 @@ using System;
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Entidade;
-using Brabevex.Server.Control.Query;
 using PelsaZa.SGE.Financeiro.ContasReceber.ControleSv;
 using System.Collections;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using Brabevex.Server.Control;
-using Brabevex.Server.Information;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.OfficeManager.Entidade;
 using PelsaZa.OfficeManager.ControleGn;

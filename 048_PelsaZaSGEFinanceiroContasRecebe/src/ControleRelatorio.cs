@@ -8,6 +8,7 @@ using Brabevex.Context;
 using Brabevex.Server;
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
+using soKeys = Brabevex.Server.Persistence.Sql.BRABEVEX_JOIN_TYPE;
 
 namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 {
@@ -274,7 +275,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
                 documentos.SortByDataEmissao();
                 documentos.LoadSet();
 
-                foreach (DocumentoReceber doc in documentos)
+                foreach (DocumentosReceber doc in documentos)
                 {
                     linhaRetorno[0] = doc.AutoId;
                     linhaRetorno[1] = doc.EmpresaDocumento;

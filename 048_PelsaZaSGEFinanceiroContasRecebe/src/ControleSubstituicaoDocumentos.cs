@@ -63,12 +63,12 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 
                 statusDocumento.Codigo = "PD";
                 statusDocumento.Load();
-                documentoRecebido.FilterByStatusDocumento((short)EnumAgrupadores.Inicio, "or", (short)EnumAgrupadores.Inicio, EnumComparadores.Igual, statusDocumento, EnumAgrupadores.Fim);
+                documentoRecebido.FilterByStatusDocumento((short)EnumAgrupadores.Inicio, "or", (short)EnumAgrupadores.Fim, EnumComparadores.Igual, statusDocumento, EnumAgrupadores.Inicio);
                 statusDocumento.Clear();
 
                 statusDocumento.Codigo = "EB";
                 statusDocumento.Load();
-                documentoRecebido.FilterByStatusDocumento((short)EnumAgrupadores.Inicio, "or", (short)EnumAgrupadores.Inicio, EnumComparadores.Igual, statusDocumento, EnumAgrupadores.Inicio);
+                documentoRecebido.FilterByStatusDocumento((short)EnumAgrupadores.Inicio, "or", (short)EnumAgrupadores.Inicio, EnumComparadores.Igual, statusDocumento, EnumAgrupadores.Fim);
             }
            
             tipoDocumento.FilterByPermiteSubstituicao(false);

@@ -5,7 +5,6 @@ using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Persistence;
 using Brabevex.Collections;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Utils;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv;
 using System.Text;

@@ -8,19 +8,14 @@ using Brabevex.Server.Persistence.Sql;
 using Brabevex.Server.EventHandlers;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.ControleSv;
-using PelsaZa.SGE.Faturamento.ControleSv;
 using PelsaZa.OfficeManager.Entidade;
-using PelsaZa.SGE.Financeiro.ControleSv;
 using PelsaZa.SGE.Financeiro.ContasReceber.ControleSv;
-using PelsaZa.SGE.Financeiro.ContasReceber.InterfaceSv;
-using PelsaZa.SGE.Controladoria.Contabilidade.EntidadeSv;
 using PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv;
 using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.SGE.Servicos.CtrlServicos.Entidade;
 using PelsaZa.SGE.Servicos.CtrlServicos.DefinicoesGn;
 using PelsaZa.SGE.Vendas.ControleSv;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Financeiro.ContasReceber.Entidade;
 
 namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
 {

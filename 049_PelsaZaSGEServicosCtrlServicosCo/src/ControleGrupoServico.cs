@@ -4,6 +4,7 @@ using Brabevex.Server.Control;
 using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Entidade;
+using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Servicos.CtrlServicos.Entidade;
 
 namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv

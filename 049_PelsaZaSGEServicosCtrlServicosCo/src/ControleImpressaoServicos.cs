@@ -3,9 +3,7 @@ using System.IO;
 
 using Brabevex.Server;
 using Brabevex.Context;
-using Brabevex.Data;
 using Brabevex.Collections;
-using Brabevex.Logging;
 using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Persistence;
 

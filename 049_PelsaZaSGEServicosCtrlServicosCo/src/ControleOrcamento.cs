@@ -13,7 +13,6 @@ using PelsaZa.SGE.Entidade;
 
 // Entidades SVServicos - Modulo Controle de Servicos
 using PelsaZa.SGE.Servicos.CtrlServicos.Entidade;
-using PelsaZa.SGE.Servicos.CtrlServicos.ControleGn;
 
 namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv {
     

@@ -5,19 +5,12 @@ using Brabevex.Server.Control;
 using PelsaZa.OfficeManager;
 using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.SGE.Servicos.CtrlServicos;
-using PelsaZa.SGE.Servicos.CtrlServicos.Excecao;
 using Brabevex.Server.Persistence;
 using Brabevex.Server.EventHandlers;
-using PelsaZa.SGE.Servicos.CtrlServicos.DefinicoesGn;
-using PelsaZa.OfficeManager.Entidade.DaoEx;
 using Brabevex.Server.Persistence.Sql;
+using PelsaZa.SGE.Servicos.CtrlServicos.DefinicoesGn;
 using PelsaZa.SGE.Servicos.CtrlServicos.Entidade;
 using PelsaZa.SGE.Entidade;
-using Brabevex.Context.Exception;
-using PelsaZa.OfficeManager.DataAccessLayerExEx.Sql;
-using Brabevex.Server.ThreadContext.Msg;
-using Brabevex.Context.Faults;
-using PelsaZa.SGE.Entidade.DaoEx;
 
 namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
 {
@@ -197,7 +190,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                         // is in the list.
                         colServicos.FilterByAutoID(0, "OR", 0, "=", ((ArrayList)idsServicos)[i], 0);
                     }
-                    _servicoOS1.BrabevexFilterBy(0, "AND", 0, ServicoOS.Servico_Name, "=", Sql.BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_NONE, colServicos, ServicoPadronizado.AutoID_Name, 0);
+                    _servicoOS1.BrabevexFilterBy(0, "AND", 0, ServicoOS.Servico_Name, "=", BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_NONE, colServicos, ServicoPadronizado.AutoID_Name, 0);
                 }
             }
 
@@ -270,7 +263,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
             {
 
                 rowsOrdenadorServicos = dtServicos.Select("OS=" + _servicoOS1.CurrentObject.OS.AutoID.ToString());
-                foreach (ServicosOS servicoOS in _servicoOS1)
+                foreach (ServicoOS servicoOS in _servicoOS1)
                 {
                     int idServico = servicoOS.AutoID;
                     rowsOrdenadorServicos = null;

@@ -6,16 +6,12 @@ using Brabevex.Server.Control;
 using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Persistence;
 using Brabevex.Server.Persistence.Sql;
-using Brabevex.Server.Rkp;
 using System.Data;
 using System.Collections;
 using PelsaZa.SGE.Servicos.CtrlServicos.DefinicoesGn;
-using PelsaZa.SGE.Servicos.CtrlServicos.Auxiliar;
 using PelsaZa.SGE.Servicos.CtrlServicos.Entidade;
-using PelsaZa.SGE.Servicos.CtrlServicos.Collection;
 using PelsaZa.OfficeManager.Entidade;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Helper;
 # endregion
 
 namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
@@ -439,7 +435,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                 servicos.BrabevexFilterBy
                     (0, "",                     
                     1, ServicoPadronizado.GruposServicos_Name, 
-                    "=", Sql.BRABEVEX_JOIN_TYPE.INNER_JOIN,
+                    "=", BRABEVEX_JOIN_TYPE.INNER_JOIN,
                     interessantes, GrupoServicos.AutoId_Name,
                     1);
             }

@@ -10,17 +10,8 @@ using PelsaZa.SGE.Servicos.CtrlServicos;
 
 namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
 {
-	public class ControleRelatorio : BrabevexControlSv
+	public partial class ControleRelatorio : BrabevexControlSv
 	{
-		//Definição das colunas da tabela de retorno
-		private const string COLUNA_NOME = "Nome";
-		private const string COLUNA_TEMPO = "Tempo";
-		private const string COLUNA_DATA = "Data";
-		private const string COLUNA_LOCAL = "Local";
-		private const string COLUNA_DESCRICAO = "Descricao";
-
-		//Coleção que representa os 'OS' que podem ser faturados em um dado momento
-		Hashtable listaOSfaturaveis;
 
 		public DataSet MontarFaturamentoContrato(string Mostrar, object idcontrato, object periodoinicio, object periodofim, object idcliente)
 		{

@@ -19,15 +19,10 @@ using Brabevex.Server.Persistence;
 using Brabevex.Server.Control;
 using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.OfficeManager.DefinicoesGn;
-using PelsaZa.OfficeManager.EventosControl;
-using PelsaZa.OfficeManager.Parametros;
-using PelsaZa.OfficeManager.Security;
 using PelsaZa.SGE.Servicos.CtrlServicos.ControleSv;
 using PelsaZa.SGE.Servicos.CtrlServicos.DefinicoesGn;
-using PelsaZa.SGE.Controle.ControleSv;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.DefinicoesGn;
-using PelsaZa.SGE.Controle.ControleGn;
 
 namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
 {

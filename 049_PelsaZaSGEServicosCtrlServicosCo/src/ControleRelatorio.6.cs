@@ -6,15 +6,13 @@ using System.Data;
 using System.Linq;
 using Brabevex.Server.Control;
 using Brabevex.Server.EventHandlers;
-using Brabevex.Server.ExceptionServer;
 using Brabevex.Server.Persistence;
+using Brabevex.Server.Persistence.Sql;
 
 namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
 {
-    public class ControleRelatorio : BrabevexControlSv
+    public partial class ControleRelatorio : BrabevexControlSv
     {
-        private const string COLUNA_GRUPO = "Grupo";
-        private const string COLUNA_DESCRICAO = "Descricao";
 
         public DataSet MontarRelatorioAdministracao(object centro, object cronogramamedicao)
         {
@@ -73,7 +71,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
             _docsPagar.FilterByCancelado("<>", true);
             _compais.Clear();
             _compais.FilterByDataFechamentoMedicao(_cronograma);
-            _docsPagar.BrabevexFilterBy((short)0, "", (short)1, Documento.AutoId_Name, "=", Sql.BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_INNER, _compais, Compromisso.DocumentoCompromisso_Name, (short)1);
+            _docsPagar.BrabevexFilterBy((short)0, "", (short)1, Documento.AutoId_Name, "=", BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_INNER, _compais, Compromisso.DocumentoCompromisso_Name, (short)1);
             _docsPagar.LoadSet(false, 0, true, true);
 
             foreach (Documento _docsPg in _docsPagar)

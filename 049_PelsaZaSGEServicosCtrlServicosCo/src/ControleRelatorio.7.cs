@@ -8,7 +8,6 @@ using Brabevex.Context;
 using Brabevex.Server;
 using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Control;
-using Brabevex.Server.Formatting;
 using Brabevex.Server.Persistence;
 using Brabevex.Server.Persistence.Sql;
 using PelsaZa.SGE.Servicos.CtrlServicos.Entidade;

@@ -3,14 +3,11 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Data;
 using Brabevex.Server;
-using PelsaZa.SGE.Oficina.CtrlManutencao.Entidade;
 using PelsaZa.SGE.Servicos.CtrlServicos.DefinicoesGn;
 using PelsaZa.SGE.Servicos.CtrlServicos.Entidade;
-using PelsaZa.SGE.Servicos.CtrlServicos.GestorGn;
 using System.Collections;
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
-using PelsaZa.SGE.Oficina.CtrlManutencao.GestorGn;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.OfficeManager.Entidade;
 

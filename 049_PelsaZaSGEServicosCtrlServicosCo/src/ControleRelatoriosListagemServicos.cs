@@ -3,11 +3,9 @@ using System.Collections;
 using System.Data;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Enumeracoes;
 using PelsaZa.OfficeManager.ControleEntidadesSv;
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
-using PelsaZa.SGE.Entidade.Bases;
 
 namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
 {

@@ -8,10 +8,7 @@ using Brabevex.Server;
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.ContasReceber.Entidade;
 using PelsaZa.SGE.Servicos.CtrlServicos.Entidade;
-using PelsaZa.SGE.CentrosCusto.ControleSv;
-using PelsaZa.SGE.ContasReceber.ControleSv;
 using PelsaZa.OfficeManager.ControleSv;
 using PelsaZa.OfficeManager.Entidade;
 

@@ -8,7 +8,6 @@ using Brabevex.Server.EventHandlers;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Servicos.CtrlServicos.Entidade;
 using PelsaZa.SGE.Servicos.CtrlServicos.DefinicoesGn;
-using PelsaZa.SGE.Servicos.CtrlServicos.Persistence;
 
 namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
 {

@@ -5,7 +5,6 @@ using Brabevex.Persistence;
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
 using PelsaZa.OfficeManager.ControleGn;
-using PelsaZa.SGE.Constantes;
 
 namespace PelsaZa.SGE.NotasFiscais.ControleSv
 {

@@ -5,9 +5,7 @@ using System.Text;
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
 using PelsaZa.OfficeManager.Entidade;
-using PelsaZa.OfficeManager.ControleCn;
 using PelsaZa.OfficeManager.ControleGn;
-using PelsaZa.QueryObjects;
 
 namespace PelsaZa.SGE.NotasFiscais.ControleSv
 {

@@ -1,6 +1,5 @@
 using System;
 
-using PelsaZa.SGE.Fachada;
 using PelsaZa.SGE.Entidade;
 
 using Brabevex.Server.Control;

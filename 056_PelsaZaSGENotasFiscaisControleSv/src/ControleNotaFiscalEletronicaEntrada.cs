@@ -1,21 +1,17 @@
 using System;
 using PelsaZa;
 using Brabevex.Server.Persistence;
+using Brabevex.Server.Persistence.Sql;
 using Brabevex.Server.EventHandlers;
-using PelsaZa.SGE.Producao.ControleSv;
 using PelsaZa.SGE.NotasFiscais.ControleSv;
 using PelsaZa.SGE.Vendas.ControleSv;
 using PelsaZa.OfficeManager.ControleGn;
-using PelsaZa.SISTEMA;
 using PelsaZa.SGE.ControleSv;
-using PelsaZa.SGE.DeclaracoesValePresenteSv.ControleSv;
 using PelsaZa.SGE.Siderurgia.ControleSv;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Siderurgia.Entidade;
 using PelsaZa.OfficeManager.Entidade;
-using PelsaZa.SGE.EstoqueTextil.Entidade;
 using PelsaZa.OfficeManager.ControleSv;
-using PelsaZa.SGE.Entidade.Enumeracoes;
 
 namespace PelsaZa.SGE.NotasFiscais.ControleSv
 {
@@ -301,7 +297,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv
                         0,
                         NotaFiscalEntrada.AutoID_Name,
                         "=",
-                        Sql.BRABEVEX_JOIN_TYPE.TELOSJOIN_LEFT,
+                        BRABEVEX_JOIN_TYPE.TELOSJOIN_LEFT,
                         nfer,
                         NotaFiscalEntradaReferencia.NotaFiscalReferencia_Name,
                         0
@@ -338,7 +334,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv
                         0,
                         NotaFiscalSaida.AutoId_Name,
                         "=",
-                        Sql.BRABEVEX_JOIN_TYPE.TELOSJOIN_LEFT,
+                        BRABEVEX_JOIN_TYPE.TELOSJOIN_LEFT,
                         nfer,
                         NFEReferenciadoraNFSReferenciada.NFSReferenciada_Name,
                         0

@@ -1,19 +1,13 @@
 using System;
 using Brabevex.Server.Persistence;
 using Brabevex.Server.EventHandlers;
-using environment = Brabevex.Server.Environment;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.OfficeManager.Entidade;
 using PelsaZa.OfficeManager.ControleGn;
-using PelsaZa.ContasPagar.Entidade;
-using PelsaZa.ContasPagar.ControleGn;
-using PelsaZa.ContasPagar.ControleSv;
-using PelsaZa.EstoqueTextil.ControleGn;
 using PelsaZa.OfficeManager;
 using PelsaZa.OfficeManager.ControleSv;
 using PelsaZa.SGE.Siderurgia.Entidade;
-using Brabevex.Server.NHibernate.Generic;
 
 namespace PelsaZa.SGE.NotasFiscais.ControleSv
 {

@@ -4,9 +4,6 @@ using PelsaZa.SGE.Entidade;
 using PelsaZa.OfficeManager.Entidade;
 using PelsaZa.OfficeManager.ControleGn;
 using Brabevex.Server.Persistence.Sql;
-using Brabevex.Capacitacao;
-using PelsaZa.SGE.ControleGn;
-using Brabevex.Attributes;
 
 namespace PelsaZa.SGE.NotasFiscais.ControleSv
 {

@@ -55,6 +55,12 @@ namespace PelsaZa.SGE.ControleSv
 			return Filtro(ids);
 		}
 
+		/// <summary>Filter (not loaded) of the company and of every company below it (as ObterEmpresaComDescendentes).</summary>
+		public Empresas ObterFiltroEmpresaComDescendentes(Empresa empresa)
+		{
+			return ObterEmpresaComDescendentes(empresa);
+		}
+
 		/// <summary>Filter (not loaded) of the company and of its head office, when it has one.</summary>
 		public Empresas ObterFiltroEmpresaComMatriz(Empresa empresa)
 		{

@@ -85,7 +85,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 				if (configEF == null)
 				{
 					ConfiguracoesEscritaFiscal configs = new ConfiguracoesEscritaFiscal(brabevexPb);
-					configs.FilterByFiltroEmpresa(periodo.FiltroEmpresa);
+					configs.FilterByEmpresa(periodo.FiltroEmpresa);
 					configs.LoadSet();
 					configEF = new ConfiguracaoEscritaFiscal(brabevexPb);
 					if (configs.HasObjects)

@@ -499,7 +499,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
             // Inner join: only invoices with a matching extemporaneous entry for this period are
             // kept.
             filtroNfeRecebidasAntesMaio.BrabevexFilterBy((short) 0, "", (short) 0, NotaFiscalEntrada.AutoID_Name, "=",
-                BRABEVEX_JOIN_TYPE.INNER_JOIN, nfsExt.CurrentObject, NFEExtemporaneaPISCOFINS.NFE_Name, 0);
+                BRABEVEX_JOIN_TYPE.INNER_JOIN, nfsExt, NFEExtemporaneaPISCOFINS.NFE_Name, 0);
 
             var filtroItemNfeProdutoComCreditoPIS = new ItensNFEProduto(brabevexPb);
             filtroItemNfeProdutoComCreditoPIS.FilterByValorPIS(">", 0);
@@ -680,7 +680,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
             var filtroNfeRecebidasAntesMaio = new NotasFiscaisEntrada(brabevexPb);
             filtroNfeRecebidasAntesMaio.FilterByDataRecebimento("<=", Registro1101.DATA_LIMITE_REGISTRO);
             filtroNfeRecebidasAntesMaio.BrabevexFilterBy((short)0, "", (short)0, NotaFiscalEntrada.AutoID_Name, "=",
-                BRABEVEX_JOIN_TYPE.INNER_JOIN, nfsExt.CurrentObject, NFEExtemporaneaPISCOFINS.NFE_Name, 0);
+                BRABEVEX_JOIN_TYPE.INNER_JOIN, nfsExt, NFEExtemporaneaPISCOFINS.NFE_Name, 0);
 
             var filtroItemNfeProdutoComCreditoCOFINS = new ItensNFEProduto(brabevexPb);
             filtroItemNfeProdutoComCreditoCOFINS.FilterByValorCOFINS(">", 0);

@@ -218,12 +218,12 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
       
       if (periodo == null)
       {
-        thread.Exception.Raise("OfficeManager", 5, "É obrigatório informar o periodo de apuração.");
+        Thread.Exception.Raise("OfficeManager", 5, "É obrigatório informar o periodo de apuração.");
         throw new Exception();
       }
       else if (!periodo.Processado)
       {
-        thread.Exception.Raise("OfficeManager", 5, "É obrigatório processar o periodo de apuração.");
+        Thread.Exception.Raise("OfficeManager", 5, "É obrigatório processar o periodo de apuração.");
         throw new Exception();
       }
 

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using Brabevex.Server.Persistence;
 using Brabevex.Server.Persistence.Sql;
 using Brabevex.Server.Context;
-using PelsaZa.Brabevex;
-using PelsaZa.SGE.Constantes;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE;
@@ -165,6 +163,9 @@ namespace GeradorMovimentosAgCom
 			// before the connection is opened and before any control below is built from this
 			// broker.
 			thread.Session.CustomValue.Add("EmpresaCorrente", cpoEmpresa.Text);
+			// usuário e senha conferidos pelo login do framework
+			if (thread.ExceptionSet.HasObjects(new Brabevex.Server.Boundary.BrabevexBoundaryBroker(thread).Login(), false, true))
+				throw new Brabevex.BrabevexException(thread);
 			// abre conexão
 			persistence.OpenConnection();
 			// OpenConnection sits outside the try, so if it fails there is no rollback and no

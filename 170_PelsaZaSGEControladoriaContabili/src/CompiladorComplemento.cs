@@ -224,9 +224,9 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv {
         /// The bank document is always set after construction; pgto and adiantamentoCliente may
         /// stay null, and every override below checks them before use.
         /// </summary>
-        private Entidade.DocumentoBancos documento = null;
-        private Entidade.Pagamento pgto = null;
-        private Entidade.DocumentosReceber adiantamentoCliente = null;
+        private SGE.Entidade.DocumentoBancos documento = null;
+        private SGE.Entidade.Pagamento pgto = null;
+        private SGE.Entidade.DocumentosReceber adiantamentoCliente = null;
 
         /// <summary>
         /// Construtor.
@@ -236,7 +236,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv {
         /// <param name="pgto">Pgto de entrada.</param>
         /// <param name="brabevexPb">Pb de persistência.</param>
         public CompiladorComplementoBancos(Brabevex.Server.Persistence.BrabevexPersistenceBroker brabevexPb,
-            string pseudoComplemento, Entidade.DocumentoBancos documento, Entidade.Pagamento pgto) :
+            string pseudoComplemento, SGE.Entidade.DocumentoBancos documento, SGE.Entidade.Pagamento pgto) :
                 base(brabevexPb, pseudoComplemento) {
 
             // When no document is given, the one behind the payment is used. A document that is
@@ -248,7 +248,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv {
             // link exists; with none or several, the advance stays null and the advance receipt
             // fields fall back to DIVERSOS.
             if (this.documento != null && this.documento.Operacao.Equals((short)0)) {
-                Entidade.DocumentosReceberDocumentoBancos rels = new Entidade.DocumentosReceberDocumentoBancos(brabevexPb);
+                SGE.Entidade.DocumentosReceberDocumentoBancos rels = new SGE.Entidade.DocumentosReceberDocumentoBancos(brabevexPb);
                 rels.FilterByDocumento(this.documento);
                 rels.LoadSet();
 
@@ -283,22 +283,22 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv {
             string codigoTipoDocumento = " ";
 
             switch (documento.Operacao) {
-                case (byte)Entidade.Enum.OperacaoDocumentoBancosEnum.TRANSFERENCIA:
-                case (byte)Entidade.Enum.OperacaoDocumentoBancosEnum.REJEITADO:
+                case (byte)SGE.Entidade.Enum.OperacaoDocumentoBancosEnum.TRANSFERENCIA:
+                case (byte)SGE.Entidade.Enum.OperacaoDocumentoBancosEnum.REJEITADO:
                     break;
-                case (byte)Entidade.Enum.OperacaoDocumentoBancosEnum.CONTRAPARTIDA:
+                case (byte)SGE.Entidade.Enum.OperacaoDocumentoBancosEnum.CONTRAPARTIDA:
                     if (documento.TipoDocumentoContrapartida != null) {
                         codigoTipoDocumento = documento.TipoDocumentoContrapartida.Codigo;
                     }
                     break;
                 // The advance type code, or DIVERSOS when the constructor found no single linked
                 // advance.
-                case (byte)Entidade.Enum.OperacaoDocumentoBancosEnum.RECEBIMENTO_DE_ADIANTAMENTO:
+                case (byte)SGE.Entidade.Enum.OperacaoDocumentoBancosEnum.RECEBIMENTO_DE_ADIANTAMENTO:
                     codigoTipoDocumento = adiantamentoCliente != null ? 
                         adiantamentoCliente.TipoDocumentoDocumento.Codigo :
                         CompiladorComplemento.DIVERSOS;
                     break;
-                case (byte)Entidade.Enum.OperacaoDocumentoBancosEnum.PAGAMENTO_DE_ADIANTAMENTO:
+                case (byte)SGE.Entidade.Enum.OperacaoDocumentoBancosEnum.PAGAMENTO_DE_ADIANTAMENTO:
                     if (pgto != null) {
                         if (pgto.CompromissoAdiantamento != null) {
                             codigoTipoDocumento = pgto.CompromissoAdiantamento.DocumentoCompromisso.TipoDocDocumento.Codigo;
@@ -323,7 +323,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv {
                     else if (documento.ListaPagamentos.ObjectsCount == 1) {
                         // The list is positioned on its first object before CurrentObject is read.
                         documento.ListaPagamentos.MoveFirst();
-                        Entidade.Pagamento pgtoDoc = documento.ListaPagamentos.CurrentObject;
+                        SGE.Entidade.Pagamento pgtoDoc = documento.ListaPagamentos.CurrentObject;
 
                         if (pgtoDoc.CompromissoAdiantamento != null)
                             codigoTipoDocumento = pgtoDoc.CompromissoAdiantamento.DocumentoCompromisso.TipoDocDocumento.Codigo;
@@ -364,7 +364,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv {
         protected override string ObterContaCaixa() {
             // The payment path prefers the document's own cash account over the account to post
             // to. Without a payment, only the document's own account is used.
-            Entidade.ContaCaixa cc = null;
+            SGE.Entidade.ContaCaixa cc = null;
 
             if (pgto != null) {
                 if (pgto.DocumentoBC != null) {
@@ -444,21 +444,21 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv {
             string descricaoTipoDocumento = " ";
 
             switch (documento.Operacao) {
-                case (byte)Entidade.Enum.OperacaoDocumentoBancosEnum.TRANSFERENCIA:
-                case (byte)Entidade.Enum.OperacaoDocumentoBancosEnum.REJEITADO:
+                case (byte)SGE.Entidade.Enum.OperacaoDocumentoBancosEnum.TRANSFERENCIA:
+                case (byte)SGE.Entidade.Enum.OperacaoDocumentoBancosEnum.REJEITADO:
                     break;
-                case (byte)Entidade.Enum.OperacaoDocumentoBancosEnum.CONTRAPARTIDA:
+                case (byte)SGE.Entidade.Enum.OperacaoDocumentoBancosEnum.CONTRAPARTIDA:
                     if (documento.TipoDocumentoContrapartida != null) {
                         descricaoTipoDocumento = documento.TipoDocumentoContrapartida.Descricao;
                     }
                     break;
-                case (byte)Entidade.Enum.OperacaoDocumentoBancosEnum.RECEBIMENTO_DE_ADIANTAMENTO:
+                case (byte)SGE.Entidade.Enum.OperacaoDocumentoBancosEnum.RECEBIMENTO_DE_ADIANTAMENTO:
                     if (adiantamentoCliente != null)
                         descricaoTipoDocumento = adiantamentoCliente.TipoDocumentoDocumento.Descricao;
                     else
                         descricaoTipoDocumento = CompiladorComplemento.DIVERSOS;
                     break;
-                case (byte)Entidade.Enum.OperacaoDocumentoBancosEnum.PAGAMENTO_DE_ADIANTAMENTO:
+                case (byte)SGE.Entidade.Enum.OperacaoDocumentoBancosEnum.PAGAMENTO_DE_ADIANTAMENTO:
                     if (pgto != null) {
                         if (pgto.CompromissoAdiantamento != null) {
                             descricaoTipoDocumento = pgto.CompromissoAdiantamento.DocumentoCompromisso.TipoDocDocumento.Descricao;
@@ -478,7 +478,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv {
                     }
                     else if (documento.ListaPagamentos.ObjectsCount == 1) {
                         documento.ListaPagamentos.MoveFirst();
-                        Entidade.Pagamento pgtoDoc = documento.ListaPagamentos.CurrentObject;
+                        SGE.Entidade.Pagamento pgtoDoc = documento.ListaPagamentos.CurrentObject;
 
                         if (pgtoDoc.CompromissoAdiantamento != null)
                             descricaoTipoDocumento = pgtoDoc.CompromissoAdiantamento.DocumentoCompromisso.TipoDocDocumento.Descricao;
@@ -531,21 +531,21 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv {
             string numeroDocumento = " ";
 
             switch (documento.Operacao) {
-                case (byte)Entidade.Enum.OperacaoDocumentoBancosEnum.TRANSFERENCIA:
-                case (byte)Entidade.Enum.OperacaoDocumentoBancosEnum.REJEITADO:
+                case (byte)SGE.Entidade.Enum.OperacaoDocumentoBancosEnum.TRANSFERENCIA:
+                case (byte)SGE.Entidade.Enum.OperacaoDocumentoBancosEnum.REJEITADO:
                     break;
-                case (byte)Entidade.Enum.OperacaoDocumentoBancosEnum.CONTRAPARTIDA:
+                case (byte)SGE.Entidade.Enum.OperacaoDocumentoBancosEnum.CONTRAPARTIDA:
                     // Taken as stored, so a null or empty counterpart number removes the
                     // placeholder.
                     numeroDocumento = documento.NumeroDocumentoContrapartida;
                     break;
-                case (byte)Entidade.Enum.OperacaoDocumentoBancosEnum.RECEBIMENTO_DE_ADIANTAMENTO:
+                case (byte)SGE.Entidade.Enum.OperacaoDocumentoBancosEnum.RECEBIMENTO_DE_ADIANTAMENTO:
                     if (adiantamentoCliente != null)
                         numeroDocumento = adiantamentoCliente.NumeroDocumento;
                     else 
                         numeroDocumento = CompiladorComplemento.DIVERSOS;
                     break;
-                case (byte)Entidade.Enum.OperacaoDocumentoBancosEnum.PAGAMENTO_DE_ADIANTAMENTO:
+                case (byte)SGE.Entidade.Enum.OperacaoDocumentoBancosEnum.PAGAMENTO_DE_ADIANTAMENTO:
                     if (pgto != null && pgto.CompromissoAdiantamento != null) {
                         numeroDocumento = pgto.CompromissoAdiantamento.DocumentoCompromisso.NumeroDocumento;
                     }
@@ -561,7 +561,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv {
                     }
                     else if (documento.ListaPagamentos.HasObjects) {
                         /* Caso algum pgto tenha compromisso, imprime o certo. */
-                        foreach (Entidade.Pagamento pg in documento.ListaPagamentos) {
+                        foreach (SGE.Entidade.Pagamento pg in documento.ListaPagamentos) {
 
                             if (numeroDocumento.Trim() != string.Empty) numeroDocumento += ", ";
 
@@ -601,7 +601,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv {
             // except commitment posting.
             string parc = this.ObterNumeroDocumento();
 
-            if (this.documento.Operacao == (short)Entidade.Enum.OperacaoDocumentoBancosEnum.LANCAMENTO_DE_COMPROMISSO) {
+            if (this.documento.Operacao == (short)SGE.Entidade.Enum.OperacaoDocumentoBancosEnum.LANCAMENTO_DE_COMPROMISSO) {
                 // Format arguments are type code, number, instalment, instalment count and
                 // creditor. The short form skips the instalment and count. For example, with
                 // comParcela set, instalment 2 of 5 gives "XX 123 2/5 Name"; without it, the
@@ -626,11 +626,11 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv {
                 else {
                     // Without a specific payment, the document's payments are loaded, restricted
                     // to those whose payment commitment belongs to a document.
-                    Entidade.Documentos documentos = new PelsaZa.SGE.Entidade.Documentos(this.brabevexPb);
-                    Entidade.Compromissos compromissos = new PelsaZa.SGE.Entidade.Compromissos(this.brabevexPb);
+                    SGE.Entidade.Documentos documentos = new PelsaZa.SGE.Entidade.Documentos(this.brabevexPb);
+                    SGE.Entidade.Compromissos compromissos = new PelsaZa.SGE.Entidade.Compromissos(this.brabevexPb);
                     compromissos.FilterByDocumentoCompromisso(documentos);
 
-                    Entidade.Pagamentos pagamentos = new PelsaZa.SGE.Entidade.Pagamentos(this.brabevexPb);
+                    SGE.Entidade.Pagamentos pagamentos = new PelsaZa.SGE.Entidade.Pagamentos(this.brabevexPb);
                     pagamentos.FilterByDocumentoBC(this.documento);
                     pagamentos.FilterByCompromissoPagamento(compromissos);
                     documentos.SortByCredorDocumento();
@@ -643,7 +643,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv {
                         System.Collections.Hashtable compromissosPagos = new System.Collections.Hashtable();
 
                         /* Carrega para uma tabela paras ser possível lançar dois ou mais compromissos de um mesmo credor em uma linha ao invés de várias. */
-                        foreach (Entidade.Pagamento pagamento in pagamentos) {
+                        foreach (SGE.Entidade.Pagamento pagamento in pagamentos) {
                             string numero = string.Empty;
                             string credor = string.Empty;
 
@@ -705,7 +705,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv {
         /// </summary>
         protected override string ObterObservacaoComplementar() {
             // Empty when no single commitment can be identified; see ObterCompromisso.
-            Entidade.Compromisso compromisso = this.ObterCompromisso();
+            SGE.Entidade.Compromisso compromisso = this.ObterCompromisso();
 
             if (compromisso != null)
                 return compromisso.DocumentoCompromisso.ObsComplementar;
@@ -729,8 +729,8 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv {
         /// Retorna o complemento Razão Social Credor/Fornecedor.
         /// </summary>
         protected override string ObterRazaoSocialCredor() {
-            Entidade.Compromisso compromisso = ObterCompromisso();
-            Entidade.Credor credor = null;
+            SGE.Entidade.Compromisso compromisso = ObterCompromisso();
+            SGE.Entidade.Credor credor = null;
             // A single space means no creditor was found. The Trim check below uses it to decide
             // when to add a separator.
             string razao = " ";
@@ -741,7 +741,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv {
 
             } else if (documento.ListaPagamentos.HasObjects) {
                 /* Compatibilização para caso ocorram dois ou mais adiantamentos a pagar ou pagamentos a pagar. */
-                foreach (Entidade.Pagamento pagamento in documento.ListaPagamentos) {
+                foreach (SGE.Entidade.Pagamento pagamento in documento.ListaPagamentos) {
                     if (razao.Trim() != string.Empty) razao += ", ";
 
                     razao += pagamento.CompromissoPagamento.DocumentoCompromisso.CredorDocumento.PessoaCredor.RazaoSocial;
@@ -759,11 +759,11 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv {
         /// <summary>
         /// Retorna o compromisso atrelado ao doc de banco ou ao seu pgto.
         /// </summary>
-        private Entidade.Compromisso ObterCompromisso() {
+        private SGE.Entidade.Compromisso ObterCompromisso() {
             // An advance commitment takes precedence over a payment commitment. Without a specific
             // payment, a commitment is found only when the document has exactly one payment;
             // otherwise the result is null.
-            Entidade.Compromisso compromisso = null;
+            SGE.Entidade.Compromisso compromisso = null;
 
             if (pgto != null) {
                 if (pgto.CompromissoAdiantamento != null) {
@@ -776,7 +776,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv {
             else if (documento.ListaPagamentos.ObjectsCount == 1) {
                 // The list is positioned on its first object before CurrentObject is read.
                 documento.ListaPagamentos.MoveFirst();
-                Entidade.Pagamento pgtoDoc = documento.ListaPagamentos.CurrentObject;
+                SGE.Entidade.Pagamento pgtoDoc = documento.ListaPagamentos.CurrentObject;
 
                 if (pgtoDoc.CompromissoAdiantamento != null) {
                     compromisso = pgtoDoc.CompromissoAdiantamento;

@@ -5,7 +5,6 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv {
 	using Brabevex.Server.Persistence;
 
 	using PelsaZa.SGE.Entidade;
-	using PelsaZa.SGE.Basic;
 
 	/// <summary>
 	/// Compilador dos dados complementares dos registros contábeis

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Brabevex.Client.Component;
+using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Requesting;
@@ -47,6 +48,16 @@ namespace PelsaZa.SGE.Aplicacao
 			janela.ProcessLogCtrl.LinkClicked += new LinkLabelLinkClickedEventHandler(LogProcessos_LinkClicked);
 			janela.ExitCtrl.LinkClicked += new LinkLabelLinkClickedEventHandler(Sair_LinkClicked);
 			janela.FormClosing += new FormClosingEventHandler(Janela_FormClosing);
+			// Screens open in the MDI area that the presentation group covers: it steps aside while one is open.
+			thread.Presentation.OnFormShowingHandler = new BrabevexOnFormShowingHandler(thread.Presentation.HidePresentationGroup);
+			thread.Presentation.OnFormClosedHandler = new BrabevexOnFormClosedHandler(MostrarApresentacao);
+			foreach (Control area in janela.Controls)
+			{
+				if (area is MdiClient)
+				{
+					area.ControlRemoved += new ControlEventHandler(Janela_TelaFechada);
+				}
+			}
 
 			Application.Run(janela);
 		}
@@ -115,7 +126,24 @@ namespace PelsaZa.SGE.Aplicacao
 			frm.StartPosition = FormStartPosition.Manual;
 			frm.MdiParent = janela;
 			frm.Location = thread.Presentation.FormLocation;
+			thread.Presentation.OnFormShowingHandler();
 			frm.Show();
+		}
+
+		private static void Janela_TelaFechada(object sender, ControlEventArgs e)
+		{
+			janela.BeginInvoke(new MethodInvoker(MostrarApresentacao));
+		}
+
+		/// <summary>
+		/// The presentation group comes back when no screen is left open (and a user is in).
+		/// </summary>
+		private static void MostrarApresentacao()
+		{
+			if (janela.ActiveMdiChild == null && thread.Session.UserId.Length > 0)
+			{
+				thread.Presentation.ShowPresentationGroup();
+			}
 		}
 
 		private static void Sair_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

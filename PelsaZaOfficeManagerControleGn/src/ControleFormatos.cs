@@ -30,6 +30,18 @@ namespace PelsaZa.OfficeManager.ControleGn
 			return documento;
 		}
 
+		/// <summary>8 dígitos como 00000-000; outros textos voltam como vieram ("" para null).</summary>
+		public static string MascararCEP(string cep)
+		{
+			if (cep == null)
+				return String.Empty;
+			StringBuilder d = new StringBuilder();
+			foreach (char c in cep)
+				if (Char.IsDigit(c))
+					d.Append(c);
+			return d.Length == 8 ? d.ToString(0, 5) + "-" + d.ToString(5, 3) : cep;
+		}
+
 		/// <summary>Valor em reais por extenso, em maiúsculas: 1234.56 = "MIL DUZENTOS E TRINTA E QUATRO REAIS E CINQUENTA E SEIS CENTAVOS".</summary>
 		public static string FormatarExtenso(decimal valor)
 		{

@@ -27,5 +27,45 @@ namespace PelsaZa.OfficeManager.ControleGn
 			object valor = Ler(linha, coluna);
 			return valor == null ? 0 : Convert.ToInt32(valor, System.Globalization.CultureInfo.InvariantCulture);
 		}
+
+		/// <summary>Reparte o total em partes iguais arredondadas a centavos; a diferença do arredondamento fica na última.</summary>
+		public static decimal[] Ratear(decimal total, int partes)
+		{
+			decimal[] pesos = new decimal[Math.Max(partes, 0)];
+			for (int i = 0; i < pesos.Length; i++)
+				pesos[i] = 1;
+			return Ratear(total, pesos);
+		}
+
+		/// <summary>Reparte o total na proporção dos pesos, em centavos; a diferença do arredondamento fica na última parte de peso não nulo
+		/// (pesos todos nulos: partes iguais).</summary>
+		public static decimal[] Ratear(decimal total, decimal[] pesos)
+		{
+			decimal[] partes = new decimal[pesos.Length];
+			if (partes.Length == 0)
+				return partes;
+			decimal soma = 0;
+			foreach (decimal peso in pesos)
+				soma += peso;
+			if (soma == 0)
+				return Ratear(total, partes.Length);
+			int ultima = 0;
+			decimal repartido = 0;
+			for (int i = 0; i < pesos.Length; i++)
+			{
+				partes[i] = Decimal.Round(total * pesos[i] / soma, 2);
+				repartido += partes[i];
+				if (pesos[i] != 0)
+					ultima = i;
+			}
+			partes[ultima] += total - repartido;
+			return partes;
+		}
+
+		/// <summary>A tabela como texto (BrabevexHashTable.ToString; BrabevexHashTable.LoadString a lê de volta).</summary>
+		public static string Serializar(Brabevex.Collections.BrabevexHashTable tabela)
+		{
+			return tabela == null ? String.Empty : tabela.ToString();
+		}
 	}
 }

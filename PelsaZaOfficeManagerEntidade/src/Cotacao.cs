@@ -10,6 +10,7 @@ namespace PelsaZa.OfficeManager.Entidade
 		public const string Codigo_Name = "Codigo";
 		public const string DataCotacao_Name = "DataCotacao";
 		public const string Valor_Name = "Valor";
+		public const string ValorMedio_Name = "ValorMedio";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Cotacoes");
 
@@ -20,5 +21,6 @@ namespace PelsaZa.OfficeManager.Entidade
 		public Moeda Codigo { get { return GetObject<Moeda>(Codigo_Name); } set { SetObject(Codigo_Name, value); } }
 		public DateTime DataCotacao { get { return GetDate(DataCotacao_Name); } set { SetSProperty(DataCotacao_Name, value); } }
 		public decimal Valor { get { return GetDecimal(Valor_Name); } set { SetSProperty(Valor_Name, value); } }
+		public decimal ValorMedio { get { return GetDecimal(ValorMedio_Name); } set { SetSProperty(ValorMedio_Name, value); } }
 	}
 }

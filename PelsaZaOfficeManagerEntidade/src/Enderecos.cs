@@ -17,5 +17,6 @@ namespace PelsaZa.OfficeManager.Entidade
 		public void SelectComplemento(params object[] args) { Select(Endereco.Complemento_Name, args); }
 		public void SelectLogradouro(params object[] args) { Select(Endereco.Logradouro_Name, args); }
 		public void SelectNumero(params object[] args) { Select(Endereco.Numero_Name, args); }
+		public void FilterByEstadoEndereco(params object[] args) { FilterBy(Endereco.EstadoEndereco_Name, args); }
 	}
 }

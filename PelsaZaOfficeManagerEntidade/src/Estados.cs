@@ -8,5 +8,6 @@ namespace PelsaZa.OfficeManager.Entidade
 		public Estados(BrabevexPersistenceBroker pb) : base(pb) { }
 
 		public void SelectSigla(params object[] args) { Select(Estado.Sigla_Name, args); }
+		public void SortBySigla(params object[] args) { SortBy(Estado.Sigla_Name, args); }
 	}
 }

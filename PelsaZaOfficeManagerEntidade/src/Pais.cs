@@ -10,6 +10,7 @@ namespace PelsaZa.OfficeManager.Entidade
 		public const string Codigo_Name = "Codigo";
 		public const string Nome_Name = "Nome";
 		public const string CodigoBACEN_Name = "CodigoBACEN";
+		public const string CodigoSISCOMEX_Name = "CodigoSISCOMEX";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Paises");
 
@@ -20,5 +21,6 @@ namespace PelsaZa.OfficeManager.Entidade
 		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
 		public string Nome { get { return GetString(Nome_Name); } set { SetSProperty(Nome_Name, value); } }
 		public string CodigoBACEN { get { return GetString(CodigoBACEN_Name); } set { SetSProperty(CodigoBACEN_Name, value); } }
+		public string CodigoSISCOMEX { get { return GetString(CodigoSISCOMEX_Name); } set { SetSProperty(CodigoSISCOMEX_Name, value); } }
 	}
 }

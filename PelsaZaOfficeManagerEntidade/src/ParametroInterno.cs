@@ -10,6 +10,10 @@ namespace PelsaZa.OfficeManager.Entidade
 		public const string NomeParametro_Name = "NomeParametro";
 		public const string FiltroEmpresa_Name = "FiltroEmpresa";
 		public const string Valor_Name = "Valor";
+		public const string NFE_ENDERECO_EMAIL = "NFeEnderecoEmail";
+		public const string NFE_SENHA_EMAIL = "NFeSenhaEmail";
+		public const string NFE_SMTP = "NFeSMTP";
+		public const string NFE_URL_BACKUP = "NFeURLBackup";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ParametrosInternos");
 

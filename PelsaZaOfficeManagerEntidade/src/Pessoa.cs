@@ -28,6 +28,7 @@ namespace PelsaZa.OfficeManager.Entidade
 		public const string CBO_Name = "CBO";
 		public const string DataAdmissao_Name = "DataAdmissao";
 		public const string Suframa_Name = "Suframa";
+		public const string OptanteSimples_Name = "OptanteSimples";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Pessoas");
 
@@ -80,5 +81,8 @@ namespace PelsaZa.OfficeManager.Entidade
 		public DateTime DataAdmissao { get { return GetDate(DataAdmissao_Name); } set { SetSProperty(DataAdmissao_Name, value); } }
 		public string Suframa { get { return GetString(Suframa_Name); } set { SetSProperty(Suframa_Name, value); } }
 		public Telefones TelefonesPessoa { get { Telefones t = new Telefones(brabevexPb); t.FilterByPessoaTelefone(this); t.LoadSet(); return t; } }
+		/// <summary>E-mail to which the person's NF-e are sent.</summary>
+		public string ObterEmailNFe() { return Email.Trim(); }
+		public string OptanteSimples { get { return GetString(OptanteSimples_Name); } set { SetSProperty(OptanteSimples_Name, value); } }
 	}
 }

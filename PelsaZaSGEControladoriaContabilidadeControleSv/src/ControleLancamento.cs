@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.ControleSv;
@@ -36,6 +37,35 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
 					return interfaces.CurrentObject.DataLimite;
 			}
 			return DateTime.MinValue;
+		}
+
+		/// <summary>
+		/// Saldos das contas de resultado (grupos de receitas e despesas) no encerramento de dataEncerramento, sem os lançamentos desse
+		/// encerramento: colunas IdConta, CodigoReduzido, Estrutura, Descricao, TipoCreditoDebito, TipoDetalheTotalizador, Valor (saldo na
+		/// natureza da conta). nivel &lt;= 0: só contas analíticas; senão as contas até esse nível.
+		/// </summary>
+		public DataTable ObterSaldosContasAntesEncerramento(DateTime dataEncerramento, string escopoEmpresas, int nivel)
+		{
+			DataTable balancete = new ControleBalancete(brabevexPb).ObterDadosBalancete(DateTime.MinValue, dataEncerramento, null, nivel, "",
+				"", escopoEmpresas, true).Tables[0];
+			ControleGrupoContabil grupos = new ControleGrupoContabil(brabevexPb);
+			GruposContabeis receitas = grupos.ObterGrupoReceitas();
+			GruposContabeis despesas = grupos.ObterGrupoDespesas();
+
+			DataTable saldos = new DataTable("Saldos");
+			foreach (string coluna in new string[] { "IdConta", "CodigoReduzido", "Estrutura", "Descricao", "TipoCreditoDebito", "TipoDetalheTotalizador" })
+				saldos.Columns.Add(coluna, balancete.Columns[coluna].DataType);
+			saldos.Columns.Add(ItemLancamento.Valor_Name, typeof(decimal));
+			foreach (DataRow r in balancete.Rows)
+			{
+				string estrutura = r["Estrutura"].ToString();
+				if (nivel <= 0 && r["TipoDetalheTotalizador"].ToString() == "T")
+					continue;
+				if (!grupos.ContaPertenceGrupo(estrutura, receitas) && !grupos.ContaPertenceGrupo(estrutura, despesas))
+					continue;
+				saldos.Rows.Add(r["IdConta"], r["CodigoReduzido"], estrutura, r["Descricao"], r["TipoCreditoDebito"], r["TipoDetalheTotalizador"], r["SaldoAtual"]);
+			}
+			return saldos;
 		}
 	}
 }

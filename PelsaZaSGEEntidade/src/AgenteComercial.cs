@@ -16,6 +16,8 @@ namespace PelsaZa.SGE.Entidade
 		public const string ComissaoConsideraDespesa_Name = "ComissaoConsideraDespesa";
 		public const string AbaterPIS_Name = "AbaterPIS";
 		public const string AbaterCONFINS_Name = "AbaterCONFINS";
+		public const string Descricao_Name = "Descricao";
+		public const string CredorAgenteComercial_Name = "CredorAgenteComercial";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("AgentesComerciais");
 
@@ -32,5 +34,7 @@ namespace PelsaZa.SGE.Entidade
 		public bool ComissaoConsideraDespesa { get { return GetBool(ComissaoConsideraDespesa_Name); } set { SetSProperty(ComissaoConsideraDespesa_Name, value); } }
 		public bool AbaterPIS { get { return GetBool(AbaterPIS_Name); } set { SetSProperty(AbaterPIS_Name, value); } }
 		public bool AbaterCONFINS { get { return GetBool(AbaterCONFINS_Name); } set { SetSProperty(AbaterCONFINS_Name, value); } }
+		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
+		public Credor CredorAgenteComercial { get { return GetObject<Credor>(CredorAgenteComercial_Name); } set { SetObject(CredorAgenteComercial_Name, value); } }
 	}
 }

@@ -6,5 +6,7 @@ namespace PelsaZa.SGE.Entidade
 	public class AgentesComerciais : BrabevexPersistentCollection<AgenteComercial>
 	{
 		public AgentesComerciais(BrabevexPersistenceBroker pb) : base(pb) { }
+
+		public void FilterByComissaoAgenteComercial(params object[] args) { FilterBy(AgenteComercial.ComissaoAgenteComercial_Name, args); }
 	}
 }

@@ -9,5 +9,6 @@ namespace PelsaZa.SGE.Entidade
 
 		public void FilterByEmpresaAgRecebedor(params object[] args) { FilterBy(AgenteRecebedor.EmpresaAgRecebedor_Name, args); }
 		public void FilterByContaAgente(params object[] args) { FilterBy(AgenteRecebedor.ContaAgente_Name, args); }
+		public void SelectContaAgente(params object[] args) { Select(AgenteRecebedor.ContaAgente_Name, args); }
 	}
 }

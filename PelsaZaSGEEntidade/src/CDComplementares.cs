@@ -10,5 +10,7 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByTipo(params object[] args) { FilterBy(CDComplementar.Tipo_Name, args); }
 		public void FilterByPagamentoLancamento(params object[] args) { FilterBy(CDComplementar.PagamentoLancamento_Name, args); }
 		public void SelectPagamentoLancamento(params object[] args) { Select(CDComplementar.PagamentoLancamento_Name, args); }
+		public void SelectValor(params object[] args) { Select(CDComplementar.Valor_Name, args); }
+		public void SelectAutoID(params object[] args) { SelectAutoId(args); }
 	}
 }

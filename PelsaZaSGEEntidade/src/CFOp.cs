@@ -10,6 +10,8 @@ namespace PelsaZa.SGE.Entidade
 		public const string Codigo_Name = "Codigo";
 		public const string Descricao_Name = "Descricao";
 		public const string Tipo_Name = "Tipo";
+		public const string Agrupamento_Name = "Agrupamento";
+		public const string TipoLinhaDAPI_Name = "TipoLinhaDAPI";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("CFOps").Key(Codigo_Name);
 
@@ -20,5 +22,7 @@ namespace PelsaZa.SGE.Entidade
 		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
 		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
 		public string Tipo { get { return GetString(Tipo_Name); } set { SetSProperty(Tipo_Name, value); } }
+		public AgrupamentoCFOp Agrupamento { get { return GetObject<AgrupamentoCFOp>(Agrupamento_Name); } set { SetObject(Agrupamento_Name, value); } }
+		public string TipoLinhaDAPI { get { return GetString(TipoLinhaDAPI_Name); } set { SetSProperty(TipoLinhaDAPI_Name, value); } }
 	}
 }

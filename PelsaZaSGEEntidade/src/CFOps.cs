@@ -6,5 +6,10 @@ namespace PelsaZa.SGE.Entidade
 	public class CFOps : BrabevexPersistentCollection<CFOp>
 	{
 		public CFOps(BrabevexPersistenceBroker pb) : base(pb) { }
+		public void SelectCodigo(params object[] args) { Select(CFOp.Codigo_Name, args); }
+		public void SelectDescricao(params object[] args) { Select(CFOp.Descricao_Name, args); }
+		public void SelectTipo(params object[] args) { Select(CFOp.Tipo_Name, args); }
+		public void SelectTipoLinhaDAPI(params object[] args) { Select(CFOp.TipoLinhaDAPI_Name, args); }
+		public void SortByCodigo(params object[] args) { SortBy(CFOp.Codigo_Name, args); }
 	}
 }

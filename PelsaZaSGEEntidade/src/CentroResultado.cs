@@ -10,6 +10,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Estrutura_Name = "Estrutura";
 		public const string Descricao_Name = "Descricao";
 		public const string CodigoReduzido_Name = "CodigoReduzido";
+		public const string CentroPai_Name = "CentroPai";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("CentrosResultados");
 
@@ -20,5 +21,6 @@ namespace PelsaZa.SGE.Entidade
 		public string Estrutura { get { return GetString(Estrutura_Name); } set { SetSProperty(Estrutura_Name, value); } }
 		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
 		public int CodigoReduzido { get { return GetInt(CodigoReduzido_Name); } set { SetSProperty(CodigoReduzido_Name, value); } }
+		public CentroResultado CentroPai { get { return GetObject<CentroResultado>(CentroPai_Name); } set { SetObject(CentroPai_Name, value); } }
 	}
 }

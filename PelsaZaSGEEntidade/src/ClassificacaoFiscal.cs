@@ -10,6 +10,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string CodigoFiscal_Name = "CodigoFiscal";
 		public const string Descricao_Name = "Descricao";
 		public const string Genero_Name = "Genero";
+		public const string PercentualIPI_Name = "PercentualIPI";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ClassificacoesFiscais").Key(CodigoFiscal_Name);
 
@@ -20,5 +21,7 @@ namespace PelsaZa.SGE.Entidade
 		public string CodigoFiscal { get { return GetString(CodigoFiscal_Name); } set { SetSProperty(CodigoFiscal_Name, value); } }
 		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
 		public string Genero { get { return GetString(Genero_Name); } set { SetSProperty(Genero_Name, value); } }
+		public decimal PercentualIPI { get { return GetDecimal(PercentualIPI_Name); } set { SetSProperty(PercentualIPI_Name, value); } }
+		public string Codigo { get { return CodigoFiscal; } set { CodigoFiscal = value; } }
 	}
 }

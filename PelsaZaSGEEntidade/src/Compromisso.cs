@@ -1,6 +1,7 @@
 using System;
 using Brabevex.Server.Context;
 using Brabevex.Server.Persistence;
+using PelsaZa.SGE.Servicos.CtrlServicos.Entidade;
 
 namespace PelsaZa.SGE.Entidade
 {
@@ -18,6 +19,13 @@ namespace PelsaZa.SGE.Entidade
 		public const string Autorizacao_Name = "Autorizacao";
 		public const string AutorizacaoPerfilA_Name = "AutorizacaoPerfilA";
 		public const string AutorizacaoPerfilB_Name = "AutorizacaoPerfilB";
+		public const string CodigoBarras_Name = "CodigoBarras";
+		public const string ContaCaixaPagamento_Name = "ContaCaixaPagamento";
+		public const string Desconto_Name = "Desconto";
+		public const string TotalPagar_Name = "TotalPagar";
+		public const string TotalPago_Name = "TotalPago";
+		public const string DataFechamentoMedicao_Name = "DataFechamentoMedicao";
+		public const string TipoApuracaoValorServicoDoc_Name = "TipoApuracaoValorServicoDoc";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Compromissos");
 
@@ -36,5 +44,13 @@ namespace PelsaZa.SGE.Entidade
 		public bool Autorizacao { get { return GetBool(Autorizacao_Name); } set { SetSProperty(Autorizacao_Name, value); } }
 		public bool AutorizacaoPerfilA { get { return GetBool(AutorizacaoPerfilA_Name); } set { SetSProperty(AutorizacaoPerfilA_Name, value); } }
 		public bool AutorizacaoPerfilB { get { return GetBool(AutorizacaoPerfilB_Name); } set { SetSProperty(AutorizacaoPerfilB_Name, value); } }
+		public string CodigoBarras { get { return GetString(CodigoBarras_Name); } set { SetSProperty(CodigoBarras_Name, value); } }
+		public ContaCaixa ContaCaixaPagamento { get { return GetObject<ContaCaixa>(ContaCaixaPagamento_Name); } set { SetObject(ContaCaixaPagamento_Name, value); } }
+		public decimal Desconto { get { return GetDecimal(Desconto_Name); } set { SetSProperty(Desconto_Name, value); } }
+		public decimal TotalPagar { get { return GetDecimal(TotalPagar_Name); } set { SetSProperty(TotalPagar_Name, value); } }
+		public decimal TotalPago { get { return GetDecimal(TotalPago_Name); } set { SetSProperty(TotalPago_Name, value); } }
+		public CronogramaMedicao DataFechamentoMedicao { get { return GetObject<CronogramaMedicao>(DataFechamentoMedicao_Name); } set { SetObject(DataFechamentoMedicao_Name, value); } }
+		public TipoApuracaoValorServico TipoApuracaoValorServicoDoc { get { return GetObject<TipoApuracaoValorServico>(TipoApuracaoValorServicoDoc_Name); } set { SetObject(TipoApuracaoValorServicoDoc_Name, value); } }
+		public Pagamentos ListaPagamentos { get { Pagamentos lista = new Pagamentos(brabevexPb); lista.FilterByCompromissoPagamento(this); lista.LoadSet(); return lista; } }
 	}
 }

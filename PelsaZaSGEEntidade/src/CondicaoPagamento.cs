@@ -9,6 +9,7 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public const string Codigo_Name = "Codigo";
 		public const string Fora_Name = "Fora";
+		public const string Descricao_Name = "Descricao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("CondicoesPagamento");
 
@@ -18,6 +19,7 @@ namespace PelsaZa.SGE.Entidade
 
 		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
 		public string Fora { get { return GetString(Fora_Name); } set { SetSProperty(Fora_Name, value); } }
+		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
 		public ParcelasCondicaoPagamento ListaPacelas
 		{
 			get

@@ -23,6 +23,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string DadosMedidasVeiculoObrigatorio_Name = "DadosMedidasVeiculoObrigatorio";
 		public const string MunicipioObrigatorioEntrada_Name = "MunicipioObrigatorioEntrada";
 		public const string AvisoCaminhaoSemMunicipio_Name = "AvisoCaminhaoSemMunicipio";
+		public const string ContribuicaoSocial_Name = "ContribuicaoSocial";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ConfiguracoesCarvao");
 
@@ -57,5 +58,6 @@ namespace PelsaZa.SGE.Entidade
 				return custos;
 			}
 		}
+		public ImpostoNaFonte ContribuicaoSocial { get { return GetObject<ImpostoNaFonte>(ContribuicaoSocial_Name); } set { SetObject(ContribuicaoSocial_Name, value); } }
 	}
 }

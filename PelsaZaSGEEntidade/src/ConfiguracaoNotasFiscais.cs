@@ -10,6 +10,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string EmpresaConfiguracao_Name = "EmpresaConfiguracao";
 		public const string PIS_Name = "PIS";
 		public const string COFINS_Name = "COFINS";
+		public const string FormatoImpressaoDANFE_Name = "FormatoImpressaoDANFE";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ConfiguracoesNotasFiscais");
 
@@ -20,5 +21,6 @@ namespace PelsaZa.SGE.Entidade
 		public Empresa EmpresaConfiguracao { get { return GetObject<Empresa>(EmpresaConfiguracao_Name); } set { SetObject(EmpresaConfiguracao_Name, value); } }
 		public ImpostoNaFonte PIS { get { return GetObject<ImpostoNaFonte>(PIS_Name); } set { SetObject(PIS_Name, value); } }
 		public ImpostoNaFonte COFINS { get { return GetObject<ImpostoNaFonte>(COFINS_Name); } set { SetObject(COFINS_Name, value); } }
+		public short FormatoImpressaoDANFE { get { return GetShort(FormatoImpressaoDANFE_Name); } set { SetSProperty(FormatoImpressaoDANFE_Name, value); } }
 	}
 }

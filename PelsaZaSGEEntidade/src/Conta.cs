@@ -18,6 +18,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string TipoDetalheTotalizador_Name = "TipoDetalheTotalizador";
 		public const string LancamentoManual_Name = "LancamentoManual";
 		public const string Desativada_Name = "Desativada";
+		public const string TipoCreditoDebito_Name = "TipoCreditoDebito";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Contas").Key(FiltroPlanoContas_Name, CodigoReduzido_Name);
 
@@ -36,5 +37,6 @@ namespace PelsaZa.SGE.Entidade
 		public string TipoDetalheTotalizador { get { return GetString(TipoDetalheTotalizador_Name); } set { SetSProperty(TipoDetalheTotalizador_Name, value); } }
 		public bool LancamentoManual { get { return GetBool(LancamentoManual_Name); } set { SetSProperty(LancamentoManual_Name, value); } }
 		public bool Desativada { get { return GetBool(Desativada_Name); } set { SetSProperty(Desativada_Name, value); } }
+		public string TipoCreditoDebito { get { return GetString(TipoCreditoDebito_Name); } set { SetSProperty(TipoCreditoDebito_Name, value); } }
 	}
 }

@@ -12,6 +12,11 @@ namespace PelsaZa.SGE.Entidade
 		public const string TipoCT_Name = "TipoCT";
 		public const string Desativada_Name = "Desativada";
 		public const string ContaContabil_Name = "ContaContabil";
+		public const string AgenciaConta_Name = "AgenciaConta";
+		public const string ContaComplementar_Name = "ContaComplementar";
+		public const string Descricao_Name = "Descricao";
+		public const string Numero_Name = "Numero";
+		public const string Tipo_Name = "Tipo";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ContasCaixas").Reference(EmpresaContaCaixa_Name, Empresa.Codigo_Name);
 
@@ -24,5 +29,10 @@ namespace PelsaZa.SGE.Entidade
 		public TipoConta TipoCT { get { return GetObject<TipoConta>(TipoCT_Name); } set { SetObject(TipoCT_Name, value); } }
 		public bool Desativada { get { return GetBool(Desativada_Name); } set { SetSProperty(Desativada_Name, value); } }
 		public Conta ContaContabil { get { return GetObject<Conta>(ContaContabil_Name); } set { SetObject(ContaContabil_Name, value); } }
+		public Agencia AgenciaConta { get { return GetObject<Agencia>(AgenciaConta_Name); } set { SetObject(AgenciaConta_Name, value); } }
+		public string ContaComplementar { get { return GetString(ContaComplementar_Name); } set { SetSProperty(ContaComplementar_Name, value); } }
+		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
+		public string Numero { get { return GetString(Numero_Name); } set { SetSProperty(Numero_Name, value); } }
+		public string Tipo { get { return GetString(Tipo_Name); } set { SetSProperty(Tipo_Name, value); } }
 	}
 }

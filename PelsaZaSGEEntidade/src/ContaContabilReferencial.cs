@@ -8,6 +8,7 @@ namespace PelsaZa.SGE.Entidade
 	public class ContaContabilReferencial : BrabevexPersistentObject
 	{
 		public const string Codigo_Name = "Codigo";
+		public const string Estrutura_Name = "Estrutura";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ContasContabeisReferenciais").Key(Codigo_Name);
 
@@ -16,5 +17,6 @@ namespace PelsaZa.SGE.Entidade
 		public override BrabevexPersistentDef Def { get { return def; } }
 
 		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
+		public string Estrutura { get { return GetString(Estrutura_Name); } set { SetSProperty(Estrutura_Name, value); } }
 	}
 }

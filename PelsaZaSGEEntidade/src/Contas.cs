@@ -20,5 +20,11 @@ namespace PelsaZa.SGE.Entidade
 		public void SortByCodigoReduzido(params object[] args) { SortBy(Conta.CodigoReduzido_Name, args); }
 		public void SortByEstrutura(params object[] args) { SortBy(Conta.Estrutura_Name, args); }
 		public void SelectCodigoReduzido(params object[] args) { Select(Conta.CodigoReduzido_Name, args); }
+		public void SelectContaPai(params object[] args) { Select(Conta.ContaPai_Name, args); }
+		public void SelectDescricao(params object[] args) { Select(Conta.Descricao_Name, args); }
+		public void SelectEstrutura(params object[] args) { Select(Conta.Estrutura_Name, args); }
+		public void SelectTipoCreditoDebito(params object[] args) { Select(Conta.TipoCreditoDebito_Name, args); }
+		public void SelectTipoDetalheTotalizador(params object[] args) { Select(Conta.TipoDetalheTotalizador_Name, args); }
+		public void SelectGrupoConta(params object[] args) { Select(Conta.GrupoConta_Name, args); }
 	}
 }

@@ -11,5 +11,6 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByEmpresaContaCaixa(params object[] args) { FilterBy(ContaCaixa.EmpresaContaCaixa_Name, args); }
 		public void FilterByDesativada(params object[] args) { FilterBy(ContaCaixa.Desativada_Name, args); }
 		public void FilterByContaContabil(params object[] args) { FilterBy(ContaCaixa.ContaContabil_Name, args); }
+		public void SortByCodigo(params object[] args) { SortBy(ContaCaixa.Codigo_Name, args); }
 	}
 }

@@ -6,5 +6,6 @@ namespace PelsaZa.SGE.Entidade
 	public class ContasContabeisReferenciais : BrabevexPersistentCollection<ContaContabilReferencial>
 	{
 		public ContasContabeisReferenciais(BrabevexPersistenceBroker pb) : base(pb) { }
+		public void SelectEstrutura(params object[] args) { Select(ContaContabilReferencial.Estrutura_Name, args); }
 	}
 }

@@ -20,6 +20,13 @@ namespace PelsaZa.SGE.Entidade
 		public const string CondicaoPagamento_Name = "CondicaoPagamento";
 		public const string QualificadorDia1_Name = "QualificadorDia1";
 		public const string CategoriaCredor_Name = "CategoriaCredor";
+		public const string Agencia_Name = "Agencia";
+		public const string Banco_Name = "Banco";
+		public const string CNPContaCaixa_Name = "CNPContaCaixa";
+		public const string Conta_Name = "Conta";
+		public const string AntecipaProrroga_Name = "AntecipaProrroga";
+		public const string CodigoANTT_Name = "CodigoANTT";
+		public const string ModeloImpressaoNFEntrada_Name = "ModeloImpressaoNFEntrada";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Credores").Reference(EmpresaCredor_Name, Empresa.Codigo_Name);
 
@@ -39,5 +46,12 @@ namespace PelsaZa.SGE.Entidade
 		public CondicaoPagamento CondicaoPagamento { get { return GetObject<CondicaoPagamento>(CondicaoPagamento_Name); } set { SetObject(CondicaoPagamento_Name, value); } }
 		public string QualificadorDia1 { get { return GetString(QualificadorDia1_Name); } set { SetSProperty(QualificadorDia1_Name, value); } }
 		public CategoriaCredor CategoriaCredor { get { return GetObject<CategoriaCredor>(CategoriaCredor_Name); } set { SetObject(CategoriaCredor_Name, value); } }
+		public string Agencia { get { return GetString(Agencia_Name); } set { SetSProperty(Agencia_Name, value); } }
+		public Banco Banco { get { return GetObject<Banco>(Banco_Name); } set { SetObject(Banco_Name, value); } }
+		public string CNPContaCaixa { get { return GetString(CNPContaCaixa_Name); } set { SetSProperty(CNPContaCaixa_Name, value); } }
+		public string Conta { get { return GetString(Conta_Name); } set { SetSProperty(Conta_Name, value); } }
+		public string AntecipaProrroga { get { return GetString(AntecipaProrroga_Name); } set { SetSProperty(AntecipaProrroga_Name, value); } }
+		public string CodigoANTT { get { return GetString(CodigoANTT_Name); } set { SetSProperty(CodigoANTT_Name, value); } }
+		public ModeloImpressaoNotaFiscal ModeloImpressaoNFEntrada { get { return GetObject<ModeloImpressaoNotaFiscal>(ModeloImpressaoNFEntrada_Name); } set { SetObject(ModeloImpressaoNFEntrada_Name, value); } }
 	}
 }

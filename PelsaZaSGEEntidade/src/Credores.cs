@@ -13,5 +13,6 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByPessoaCredor(params object[] args) { FilterBy(Credor.PessoaCredor_Name, args); }
 		public void SelectCodigo(params object[] args) { Select(Credor.Codigo_Name, args); }
 		public void FilterByCategoriaCredor(params object[] args) { FilterBy(Credor.CategoriaCredor_Name, args); }
+		public void FilterByAntecipaProrroga(params object[] args) { FilterBy(Credor.AntecipaProrroga_Name, args); }
 	}
 }

@@ -34,7 +34,7 @@ namespace PelsaZa.SGE.Entidade
 		public DateTime DataRecebimentoDocto { get { return GetDate(DataRecebimentoDocto_Name); } set { SetSProperty(DataRecebimentoDocto_Name, value); } }
 		public Credor CredorDocumento { get { return GetObject<Credor>(CredorDocumento_Name); } set { SetObject(CredorDocumento_Name, value); } }
 		public TipoDocumento TipoDocDocumento { get { return GetObject<TipoDocumento>(TipoDocDocumento_Name); } set { SetObject(TipoDocDocumento_Name, value); } }
-		public Empresa FiltroEmpresa { get { return GetObject<Empresa>(FiltroEmpresa_Name); } set { SetObject(FiltroEmpresa_Name, value); } }
+		public string FiltroEmpresa { get { return GetString(FiltroEmpresa_Name); } set { SetSProperty(FiltroEmpresa_Name, value); } }
 		public decimal ValorDocumento { get { return GetDecimal(ValorDocumento_Name); } set { SetSProperty(ValorDocumento_Name, value); } }
 		public bool Substituto { get { return GetBool(Substituto_Name); } set { SetSProperty(Substituto_Name, value); } }
 		public bool Cancelado { get { return GetBool(Cancelado_Name); } set { SetSProperty(Cancelado_Name, value); } }

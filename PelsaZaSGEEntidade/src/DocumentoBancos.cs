@@ -14,6 +14,25 @@ namespace PelsaZa.SGE.Entidade
 		public const string Data_Name = "Data";
 		public const string Valor_Name = "Valor";
 		public const string ContaCaixaDocumento_Name = "ContaCaixaDocumento";
+		public const string ContaCaixaLancar_Name = "ContaCaixaLancar";
+		public const string Convenio_Name = "Convenio";
+		public const string FiltroEmpresa_Name = "FiltroEmpresa";
+		public const string Historico_Name = "Historico";
+		public const string LocalCheque_Name = "LocalCheque";
+		public const string NomeArquivoRemessa_Name = "NomeArquivoRemessa";
+		public const string NumeroBanco_Name = "NumeroBanco";
+		public const string PortadorCheque_Name = "PortadorCheque";
+		public const string TipoDocumentoContrapartida_Name = "TipoDocumentoContrapartida";
+		public const string TipoLancamento_Name = "TipoLancamento";
+		public const string TipoServicoBordero_Name = "TipoServicoBordero";
+		public const string Situacao_Name = "Situacao";
+		public const string DocumentoOrigem_Name = "DocumentoOrigem";
+		public const string DataConciliacao_Name = "DataConciliacao";
+		public const string CPMF_Name = "CPMF";
+		public const string DocRecebimento_Name = "DocRecebimento";
+		public const string AdiantamentoReapresentado_Name = "AdiantamentoReapresentado";
+		public const string ValorReapresentado_Name = "ValorReapresentado";
+		public const string NumeroDocumentoContrapartida_Name = "NumeroDocumentoContrapartida";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("DocumentosBancos");
 
@@ -28,5 +47,26 @@ namespace PelsaZa.SGE.Entidade
 		public DateTime Data { get { return GetDate(Data_Name); } set { SetSProperty(Data_Name, value); } }
 		public decimal Valor { get { return GetDecimal(Valor_Name); } set { SetSProperty(Valor_Name, value); } }
 		public ContaCaixa ContaCaixaDocumento { get { return GetObject<ContaCaixa>(ContaCaixaDocumento_Name); } set { SetObject(ContaCaixaDocumento_Name, value); } }
+		public ContaCaixa ContaCaixaLancar { get { return GetObject<ContaCaixa>(ContaCaixaLancar_Name); } set { SetObject(ContaCaixaLancar_Name, value); } }
+		public Convenio Convenio { get { return GetObject<Convenio>(Convenio_Name); } set { SetObject(Convenio_Name, value); } }
+		public string FiltroEmpresa { get { return GetString(FiltroEmpresa_Name); } set { SetSProperty(FiltroEmpresa_Name, value); } }
+		public string Historico { get { return GetString(Historico_Name); } set { SetSProperty(Historico_Name, value); } }
+		public string LocalCheque { get { return GetString(LocalCheque_Name); } set { SetSProperty(LocalCheque_Name, value); } }
+		public string NomeArquivoRemessa { get { return GetString(NomeArquivoRemessa_Name); } set { SetSProperty(NomeArquivoRemessa_Name, value); } }
+		public string NumeroBanco { get { return GetString(NumeroBanco_Name); } set { SetSProperty(NumeroBanco_Name, value); } }
+		public string PortadorCheque { get { return GetString(PortadorCheque_Name); } set { SetSProperty(PortadorCheque_Name, value); } }
+		public TipoDocumentoBancario TipoDocumentoContrapartida { get { return GetObject<TipoDocumentoBancario>(TipoDocumentoContrapartida_Name); } set { SetObject(TipoDocumentoContrapartida_Name, value); } }
+		public string TipoLancamento { get { return GetString(TipoLancamento_Name); } set { SetSProperty(TipoLancamento_Name, value); } }
+		public short TipoServicoBordero { get { return GetShort(TipoServicoBordero_Name); } set { SetSProperty(TipoServicoBordero_Name, value); } }
+		public string Situacao { get { return GetString(Situacao_Name); } set { SetSProperty(Situacao_Name, value); } }
+		public DocumentoBancos DocumentoOrigem { get { return GetObject<DocumentoBancos>(DocumentoOrigem_Name); } set { SetObject(DocumentoOrigem_Name, value); } }
+		public DateTime DataConciliacao { get { return GetDate(DataConciliacao_Name); } set { SetSProperty(DataConciliacao_Name, value); } }
+		public bool CPMF { get { return GetBool(CPMF_Name); } set { SetSProperty(CPMF_Name, value); } }
+		/// <summary>Pagamentos do documento (borderô, cheque), carregados.</summary>
+		public Pagamentos ListaPagamentos { get { Pagamentos lista = new Pagamentos(brabevexPb); lista.FilterByDocumentoBC(this); lista.LoadSet(); return lista; } }
+		public Recebimento DocRecebimento { get { return GetObject<Recebimento>(DocRecebimento_Name); } set { SetObject(DocRecebimento_Name, value); } }
+		public DocumentosReceber AdiantamentoReapresentado { get { return GetObject<DocumentosReceber>(AdiantamentoReapresentado_Name); } set { SetObject(AdiantamentoReapresentado_Name, value); } }
+		public decimal ValorReapresentado { get { return GetDecimal(ValorReapresentado_Name); } set { SetSProperty(ValorReapresentado_Name, value); } }
+		public string NumeroDocumentoContrapartida { get { return GetString(NumeroDocumentoContrapartida_Name); } set { SetSProperty(NumeroDocumentoContrapartida_Name, value); } }
 	}
 }

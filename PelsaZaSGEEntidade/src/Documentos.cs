@@ -28,5 +28,8 @@ namespace PelsaZa.SGE.Entidade
 		public void SelectValorDocumento(params object[] args) { Select(Documento.ValorDocumento_Name, args); }
 		public void SelectFiltroEmpresa(params object[] args) { Select(Documento.FiltroEmpresa_Name, args); }
 		public void FilterByBrabevexRgDt(params object[] args) { FilterBy(Documento.BrabevexRgDt_Name, args); }
+		public void SelectBrabevexRgDt(params object[] args) { Select(Documento.BrabevexRgDt_Name, args); }
+		public void SelectTotal(params object[] args) { Select(Documento.Total_Name, args); }
+		public void SortByCredorDocumento(params object[] args) { SortBy(Documento.CredorDocumento_Name, args); }
 	}
 }

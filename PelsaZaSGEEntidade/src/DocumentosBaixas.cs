@@ -7,5 +7,9 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public DocumentosBaixas(BrabevexPersistenceBroker pb) : base(pb) { }
 		public void FilterByDataCredito(params object[] args) { FilterBy(DocumentoBaixa.DataCredito_Name, args); }
+		public void FilterByAgenteRecebedorBaixa(params object[] args) { FilterBy(DocumentoBaixa.AgenteRecebedorBaixa_Name, args); }
+		public void FilterByDataRecebimento(params object[] args) { FilterBy(DocumentoBaixa.DataRecebimento_Name, args); }
+		public void FilterByEmpresaBaixa(params object[] args) { FilterBy(DocumentoBaixa.EmpresaBaixa_Name, args); }
+		public void SortByDataRecebimento(params object[] args) { SortBy(DocumentoBaixa.DataRecebimento_Name, args); }
 	}
 }

@@ -11,5 +11,15 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByData(params object[] args) { FilterBy(DocumentoBancos.Data_Name, args); }
 		public void SelectData(params object[] args) { Select(DocumentoBancos.Data_Name, args); }
 		public void SelectNumero(params object[] args) { Select(DocumentoBancos.Numero_Name, args); }
+		public void FilterByDataLancamento(params object[] args) { FilterBy(DocumentoBancos.DataLancamento_Name, args); }
+		public void FilterByDocumentoOrigem(params object[] args) { FilterBy(DocumentoBancos.DocumentoOrigem_Name, args); }
+		public void FilterByOperacao(params object[] args) { FilterBy(DocumentoBancos.Operacao_Name, args); }
+		public void FilterBySituacao(params object[] args) { FilterBy(DocumentoBancos.Situacao_Name, args); }
+		public void SelectContaCaixaDocumento(params object[] args) { Select(DocumentoBancos.ContaCaixaDocumento_Name, args); }
+		public void SelectFiltroEmpresa(params object[] args) { Select(DocumentoBancos.FiltroEmpresa_Name, args); }
+		public void SelectHistorico(params object[] args) { Select(DocumentoBancos.Historico_Name, args); }
+		public void SelectNumeroBanco(params object[] args) { Select(DocumentoBancos.NumeroBanco_Name, args); }
+		public void FilterByAdiantamentoReapresentado(params object[] args) { FilterBy(DocumentoBancos.AdiantamentoReapresentado_Name, args); }
+		public void FilterByDocRecebimento(params object[] args) { FilterBy(DocumentoBancos.DocRecebimento_Name, args); }
 	}
 }

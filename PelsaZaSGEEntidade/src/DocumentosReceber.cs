@@ -13,6 +13,28 @@ namespace PelsaZa.SGE.Entidade
 		public const string ClienteDocumento_Name = "ClienteDocumento";
 		public const string ValorDocumentoReceber_Name = "ValorDocumentoReceber";
 		public const string TotalPrincipalRecebido_Name = "TotalPrincipalRecebido";
+		public const string EmpresaDocumento_Name = "EmpresaDocumento";
+		public const string StatusDocumento_Name = "StatusDocumento";
+		public const string DataVencimentoDocumento_Name = "DataVencimentoDocumento";
+		public const string TotalaReceber_Name = "TotalaReceber";
+		public const string DataEmissao_Name = "DataEmissao";
+		public const string DataQuitacao_Name = "DataQuitacao";
+		public const string Desconto_Name = "Desconto";
+		public const string TotalaReceberRenegociado_Name = "TotalaReceberRenegociado";
+		public const string TotalRecebido_Name = "TotalRecebido";
+		public const string ValorDebitadoAdiantamento_Name = "ValorDebitadoAdiantamento";
+		public const string SaldoSubstituido_Name = "SaldoSubstituido";
+		public const string ValorUtilizadoSubstituicao_Name = "ValorUtilizadoSubstituicao";
+		public const string NumeroDocBanco_Name = "NumeroDocBanco";
+		public const string Serie_Name = "Serie";
+		public const string ObsComplementar_Name = "ObsComplementar";
+		public const string InstrucaoBancaria_Name = "InstrucaoBancaria";
+		public const string FiltroAgenteRecebedor_Name = "FiltroAgenteRecebedor";
+		public const string FiltroBordero_Name = "FiltroBordero";
+		public const string FiltroRenegociacao_Name = "FiltroRenegociacao";
+		public const string FiltroTipoRecebimento_Name = "FiltroTipoRecebimento";
+		public const string NaturezaDocumentosReceber_Name = "NaturezaDocumentosReceber";
+		public const string DataMedicao_Name = "DataMedicao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("DocumentosReceber");
 
@@ -26,5 +48,44 @@ namespace PelsaZa.SGE.Entidade
 		public Cliente ClienteDocumento { get { return GetObject<Cliente>(ClienteDocumento_Name); } set { SetObject(ClienteDocumento_Name, value); } }
 		public decimal ValorDocumentoReceber { get { return GetDecimal(ValorDocumentoReceber_Name); } set { SetSProperty(ValorDocumentoReceber_Name, value); } }
 		public decimal TotalPrincipalRecebido { get { return GetDecimal(TotalPrincipalRecebido_Name); } set { SetSProperty(TotalPrincipalRecebido_Name, value); } }
+		public string EmpresaDocumento { get { return GetString(EmpresaDocumento_Name); } set { SetSProperty(EmpresaDocumento_Name, value); } }
+		public StatusDocumentosReceber StatusDocumento { get { return GetObject<StatusDocumentosReceber>(StatusDocumento_Name); } set { SetObject(StatusDocumento_Name, value); } }
+		public DateTime DataVencimentoDocumento { get { return GetDate(DataVencimentoDocumento_Name); } set { SetSProperty(DataVencimentoDocumento_Name, value); } }
+		public decimal TotalaReceber { get { return GetDecimal(TotalaReceber_Name); } set { SetSProperty(TotalaReceber_Name, value); } }
+		public DateTime DataEmissao { get { return GetDate(DataEmissao_Name); } set { SetSProperty(DataEmissao_Name, value); } }
+		public DateTime DataQuitacao { get { return GetDate(DataQuitacao_Name); } set { SetSProperty(DataQuitacao_Name, value); } }
+		public decimal Desconto { get { return GetDecimal(Desconto_Name); } set { SetSProperty(Desconto_Name, value); } }
+		public decimal TotalaReceberRenegociado { get { return GetDecimal(TotalaReceberRenegociado_Name); } set { SetSProperty(TotalaReceberRenegociado_Name, value); } }
+		public decimal TotalRecebido { get { return GetDecimal(TotalRecebido_Name); } set { SetSProperty(TotalRecebido_Name, value); } }
+		public decimal ValorDebitadoAdiantamento { get { return GetDecimal(ValorDebitadoAdiantamento_Name); } set { SetSProperty(ValorDebitadoAdiantamento_Name, value); } }
+		public decimal SaldoSubstituido { get { return GetDecimal(SaldoSubstituido_Name); } set { SetSProperty(SaldoSubstituido_Name, value); } }
+		public decimal ValorUtilizadoSubstituicao { get { return GetDecimal(ValorUtilizadoSubstituicao_Name); } set { SetSProperty(ValorUtilizadoSubstituicao_Name, value); } }
+		public string NumeroDocBanco { get { return GetString(NumeroDocBanco_Name); } set { SetSProperty(NumeroDocBanco_Name, value); } }
+		public string Serie { get { return GetString(Serie_Name); } set { SetSProperty(Serie_Name, value); } }
+		public string ObsComplementar { get { return GetString(ObsComplementar_Name); } set { SetSProperty(ObsComplementar_Name, value); } }
+		public string InstrucaoBancaria { get { return GetString(InstrucaoBancaria_Name); } set { SetSProperty(InstrucaoBancaria_Name, value); } }
+		public AgenteRecebedor FiltroAgenteRecebedor { get { return GetObject<AgenteRecebedor>(FiltroAgenteRecebedor_Name); } set { SetObject(FiltroAgenteRecebedor_Name, value); } }
+		public BorderoRemessa FiltroBordero { get { return GetObject<BorderoRemessa>(FiltroBordero_Name); } set { SetObject(FiltroBordero_Name, value); } }
+		public Renegociacao FiltroRenegociacao { get { return GetObject<Renegociacao>(FiltroRenegociacao_Name); } set { SetObject(FiltroRenegociacao_Name, value); } }
+		public TipoRecebimento FiltroTipoRecebimento { get { return GetObject<TipoRecebimento>(FiltroTipoRecebimento_Name); } set { SetObject(FiltroTipoRecebimento_Name, value); } }
+		public Natureza NaturezaDocumentosReceber { get { return GetObject<Natureza>(NaturezaDocumentosReceber_Name); } set { SetObject(NaturezaDocumentosReceber_Name, value); } }
+		public Renegociacoes RenegociacaoDocumento
+		{
+			get
+			{
+				Renegociacoes renegociacoes = new Renegociacoes(brabevexPb);
+				renegociacoes.FilterByDocumentoReceberRenegociacao(this);
+				renegociacoes.LoadSet();
+				return renegociacoes;
+			}
+		}
+		public void AlterarStatusParaPendente()
+		{
+			StatusDocumentosReceber status = new StatusDocumentosReceber(brabevexPb);
+			status.Codigo = "PD";
+			status.Load();
+			StatusDocumento = status;
+		}
+		public DateTime DataMedicao { get { return GetDate(DataMedicao_Name); } set { SetSProperty(DataMedicao_Name, value); } }
 	}
 }

@@ -10,6 +10,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Nome_Name = "Nome";
 		public const string NaturezaEmpreendimento_Name = "NaturezaEmpreendimento";
 		public const string TipoUnidadeVendida_Name = "TipoUnidadeVendida";
+		public const string EmpresaEmpreendedora_Name = "EmpresaEmpreendedora";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Empreendimentos").Key(Nome_Name);
 
@@ -20,5 +21,6 @@ namespace PelsaZa.SGE.Entidade
 		public string Nome { get { return GetString(Nome_Name); } set { SetSProperty(Nome_Name, value); } }
 		public string NaturezaEmpreendimento { get { return GetString(NaturezaEmpreendimento_Name); } set { SetSProperty(NaturezaEmpreendimento_Name, value); } }
 		public string TipoUnidadeVendida { get { return GetString(TipoUnidadeVendida_Name); } set { SetSProperty(TipoUnidadeVendida_Name, value); } }
+		public Empresa EmpresaEmpreendedora { get { return GetObject<Empresa>(EmpresaEmpreendedora_Name); } set { SetObject(EmpresaEmpreendedora_Name, value); } }
 	}
 }

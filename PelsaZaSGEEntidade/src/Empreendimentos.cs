@@ -10,5 +10,6 @@ namespace PelsaZa.SGE.Entidade
 		public void SelectNome(params object[] args) { Select(Empreendimento.Nome_Name, args); }
 		public void SelectNaturezaEmpreendimento(params object[] args) { Select(Empreendimento.NaturezaEmpreendimento_Name, args); }
 		public void SelectTipoUnidadeVendida(params object[] args) { Select(Empreendimento.TipoUnidadeVendida_Name, args); }
+		public void FilterByEmpresaEmpreendedora(params object[] args) { FilterBy(Empreendimento.EmpresaEmpreendedora_Name, args); }
 	}
 }

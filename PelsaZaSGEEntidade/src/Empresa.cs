@@ -19,6 +19,11 @@ namespace PelsaZa.SGE.Entidade
 		public const string TipoAtividadePreponderante_Name = "TipoAtividadePreponderante";
 		public const string CodigoReceitaPisPadrao_Name = "CodigoReceitaPisPadrao";
 		public const string CodigoReceitaCofinsPadrao_Name = "CodigoReceitaCofinsPadrao";
+		public const string CNAE_Name = "CNAE";
+		public const string ConfiguracaoEmailNFe_Name = "ConfiguracaoEmailNFe";
+		public const string NFeCaminhoBackupEntrada_Name = "NFeCaminhoBackupEntrada";
+		public const string NFeCaminhoBackupSaida_Name = "NFeCaminhoBackupSaida";
+		public const string NFeURLBackup_Name = "NFeURLBackup";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Empresas");
 
@@ -38,5 +43,10 @@ namespace PelsaZa.SGE.Entidade
 		public CodigoReceitaPISCOFINS CodigoReceitaPisPadrao { get { return GetObject<CodigoReceitaPISCOFINS>(CodigoReceitaPisPadrao_Name); } set { SetObject(CodigoReceitaPisPadrao_Name, value); } }
 		public CodigoReceitaPISCOFINS CodigoReceitaCofinsPadrao { get { return GetObject<CodigoReceitaPISCOFINS>(CodigoReceitaCofinsPadrao_Name); } set { SetObject(CodigoReceitaCofinsPadrao_Name, value); } }
 		public bool SociedadeContaParticipacao() { return NaturezaPessoaJuridica == "05"; }
+		public string CNAE { get { return GetString(CNAE_Name); } set { SetSProperty(CNAE_Name, value); } }
+		public ConfiguracaoEmailNFe ConfiguracaoEmailNFe { get { return GetObject<ConfiguracaoEmailNFe>(ConfiguracaoEmailNFe_Name); } set { SetObject(ConfiguracaoEmailNFe_Name, value); } }
+		public string NFeCaminhoBackupEntrada { get { return GetString(NFeCaminhoBackupEntrada_Name); } set { SetSProperty(NFeCaminhoBackupEntrada_Name, value); } }
+		public string NFeCaminhoBackupSaida { get { return GetString(NFeCaminhoBackupSaida_Name); } set { SetSProperty(NFeCaminhoBackupSaida_Name, value); } }
+		public string NFeURLBackup { get { return GetString(NFeURLBackup_Name); } set { SetSProperty(NFeURLBackup_Name, value); } }
 	}
 }

@@ -12,6 +12,13 @@ namespace PelsaZa.SGE.Entidade
 		public const string PlanoEmpresa_Name = "PlanoEmpresa";
 		public const string Contador_Name = "Contador";
 		public const string CrcContador_Name = "CrcContador";
+		public const string ContaEncerramento_Name = "ContaEncerramento";
+		public const string ContaPatrimonioLiquido_Name = "ContaPatrimonioLiquido";
+		public const string DataRegJuntaComercial_Name = "DataRegJuntaComercial";
+		public const string QualificadorAssinanteContador_Name = "QualificadorAssinanteContador";
+		public const string QualificadorAssinanteResponsav_Name = "QualificadorAssinanteResponsav";
+		public const string RegistroJuntaComercial_Name = "RegistroJuntaComercial";
+		public const string ResponsavelContabil_Name = "ResponsavelContabil";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("EmpresasContabeis");
 
@@ -23,5 +30,12 @@ namespace PelsaZa.SGE.Entidade
 		public PlanoContas PlanoEmpresa { get { return GetObject<PlanoContas>(PlanoEmpresa_Name); } set { SetObject(PlanoEmpresa_Name, value); } }
 		public Pessoa Contador { get { return GetObject<Pessoa>(Contador_Name); } set { SetObject(Contador_Name, value); } }
 		public string CrcContador { get { return GetString(CrcContador_Name); } set { SetSProperty(CrcContador_Name, value); } }
+		public Conta ContaEncerramento { get { return GetObject<Conta>(ContaEncerramento_Name); } set { SetObject(ContaEncerramento_Name, value); } }
+		public Conta ContaPatrimonioLiquido { get { return GetObject<Conta>(ContaPatrimonioLiquido_Name); } set { SetObject(ContaPatrimonioLiquido_Name, value); } }
+		public DateTime DataRegJuntaComercial { get { return GetDate(DataRegJuntaComercial_Name); } set { SetSProperty(DataRegJuntaComercial_Name, value); } }
+		public int QualificadorAssinanteContador { get { return GetInt(QualificadorAssinanteContador_Name); } set { SetSProperty(QualificadorAssinanteContador_Name, value); } }
+		public int QualificadorAssinanteResponsav { get { return GetInt(QualificadorAssinanteResponsav_Name); } set { SetSProperty(QualificadorAssinanteResponsav_Name, value); } }
+		public string RegistroJuntaComercial { get { return GetString(RegistroJuntaComercial_Name); } set { SetSProperty(RegistroJuntaComercial_Name, value); } }
+		public Pessoa ResponsavelContabil { get { return GetObject<Pessoa>(ResponsavelContabil_Name); } set { SetObject(ResponsavelContabil_Name, value); } }
 	}
 }

@@ -13,5 +13,6 @@ namespace PelsaZa.SGE.Entidade
 		public void SelectCodigo(params object[] args) { Select(Empresa.Codigo_Name, args); }
 		public void FilterByNaturezaPessoaJuridica(params object[] args) { FilterBy(Empresa.NaturezaPessoaJuridica_Name, args); }
 		public void SortByFilial(params object[] args) { SortBy(Empresa.Filial_Name, args); }
+		public void FilterByPessoa(params object[] args) { FilterBy(Empresa.Pessoa_Name, args); }
 	}
 }

@@ -9,6 +9,8 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public const string RecebimentoEstorno_Name = "RecebimentoEstorno";
 		public const string ValorEstorno_Name = "ValorEstorno";
+		public const string DataEstorno_Name = "DataEstorno";
+		public const string MotivoEstorno_Name = "MotivoEstorno";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("EstornosRecebimentos");
 
@@ -18,5 +20,7 @@ namespace PelsaZa.SGE.Entidade
 
 		public Recebimento RecebimentoEstorno { get { return GetObject<Recebimento>(RecebimentoEstorno_Name); } set { SetObject(RecebimentoEstorno_Name, value); } }
 		public decimal ValorEstorno { get { return GetDecimal(ValorEstorno_Name); } set { SetSProperty(ValorEstorno_Name, value); } }
+		public DateTime DataEstorno { get { return GetDate(DataEstorno_Name); } set { SetSProperty(DataEstorno_Name, value); } }
+		public string MotivoEstorno { get { return GetString(MotivoEstorno_Name); } set { SetSProperty(MotivoEstorno_Name, value); } }
 	}
 }

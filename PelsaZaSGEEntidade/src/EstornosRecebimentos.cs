@@ -8,5 +8,6 @@ namespace PelsaZa.SGE.Entidade
 		public EstornosRecebimentos(BrabevexPersistenceBroker pb) : base(pb) { }
 
 		public void FilterByRecebimentoEstorno(params object[] args) { FilterBy(EstornoRecebimento.RecebimentoEstorno_Name, args); }
+		public void FilterByDataEstorno(params object[] args) { FilterBy(EstornoRecebimento.DataEstorno_Name, args); }
 	}
 }

@@ -12,6 +12,9 @@ namespace PelsaZa.SGE.Entidade
 		public const string ComposicaoReceitas_Name = "ComposicaoReceitas";
 		public const string ComposicaoDespesas_Name = "ComposicaoDespesas";
 		public const string TipoAtivoPassivo_Name = "TipoAtivoPassivo";
+		public const string Estrutura_Name = "Estrutura";
+		public const string Descricao_Name = "Descricao";
+		public const string ZeraSaldo_Name = "ZeraSaldo";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("GruposContabeis");
 
@@ -24,5 +27,8 @@ namespace PelsaZa.SGE.Entidade
 		public bool ComposicaoReceitas { get { return GetBool(ComposicaoReceitas_Name); } set { SetSProperty(ComposicaoReceitas_Name, value); } }
 		public bool ComposicaoDespesas { get { return GetBool(ComposicaoDespesas_Name); } set { SetSProperty(ComposicaoDespesas_Name, value); } }
 		public string TipoAtivoPassivo { get { return GetString(TipoAtivoPassivo_Name); } set { SetSProperty(TipoAtivoPassivo_Name, value); } }
+		public short Estrutura { get { return GetShort(Estrutura_Name); } set { SetSProperty(Estrutura_Name, value); } }
+		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
+		public bool ZeraSaldo { get { return GetBool(ZeraSaldo_Name); } set { SetSProperty(ZeraSaldo_Name, value); } }
 	}
 }

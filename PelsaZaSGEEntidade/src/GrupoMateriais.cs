@@ -11,6 +11,8 @@ namespace PelsaZa.SGE.Entidade
 		public const string Descricao_Name = "Descricao";
 		public const string GrupoPai_Name = "GrupoPai";
 		public const string TipoItem_Name = "TipoItem";
+		public const string PercentualAproximadoTributos_Name = "PercentualAproximadoTributos";
+		public const string ValorAproximadoTributos_Name = "ValorAproximadoTributos";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("GruposMateriais");
 
@@ -22,5 +24,7 @@ namespace PelsaZa.SGE.Entidade
 		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
 		public GrupoMateriais GrupoPai { get { return GetObject<GrupoMateriais>(GrupoPai_Name); } set { SetObject(GrupoPai_Name, value); } }
 		public string TipoItem { get { return GetString(TipoItem_Name); } set { SetSProperty(TipoItem_Name, value); } }
+		public decimal PercentualAproximadoTributos { get { return GetDecimal(PercentualAproximadoTributos_Name); } set { SetSProperty(PercentualAproximadoTributos_Name, value); } }
+		public decimal ValorAproximadoTributos { get { return GetDecimal(ValorAproximadoTributos_Name); } set { SetSProperty(ValorAproximadoTributos_Name, value); } }
 	}
 }

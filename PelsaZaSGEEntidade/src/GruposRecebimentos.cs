@@ -9,5 +9,6 @@ namespace PelsaZa.SGE.Entidade
 
 		public void FilterByProposta(params object[] args) { FilterBy(GrupoRecebimento.Proposta_Name, args); }
 		public void FilterBySequencialSubstituicao(params object[] args) { FilterBy(GrupoRecebimento.SequencialSubstituicao_Name, args); }
+		public void SelectQuantidadeParcelas(params object[] args) { Select(GrupoRecebimento.QuantidadeParcelas_Name, args); }
 	}
 }

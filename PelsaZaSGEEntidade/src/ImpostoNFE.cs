@@ -10,6 +10,8 @@ namespace PelsaZa.SGE.Entidade
 		public const string NFEOrigem_Name = "NFEOrigem";
 		public const string ImpostoNota_Name = "ImpostoNota";
 		public const string Valor_Name = "Valor";
+		public const string Percentual_Name = "Percentual";
+		public const string ValorBaseCalculo_Name = "ValorBaseCalculo";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ImpostosNFE");
 
@@ -20,5 +22,7 @@ namespace PelsaZa.SGE.Entidade
 		public NotaFiscalEntrada NFEOrigem { get { return GetObject<NotaFiscalEntrada>(NFEOrigem_Name); } set { SetObject(NFEOrigem_Name, value); } }
 		public ImpostoNaFonte ImpostoNota { get { return GetObject<ImpostoNaFonte>(ImpostoNota_Name); } set { SetObject(ImpostoNota_Name, value); } }
 		public decimal Valor { get { return GetDecimal(Valor_Name); } set { SetSProperty(Valor_Name, value); } }
+		public decimal Percentual { get { return GetDecimal(Percentual_Name); } set { SetSProperty(Percentual_Name, value); } }
+		public decimal ValorBaseCalculo { get { return GetDecimal(ValorBaseCalculo_Name); } set { SetSProperty(ValorBaseCalculo_Name, value); } }
 	}
 }

@@ -10,6 +10,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Codigo_Name = "Codigo";
 		public const string PercentualPadrao_Name = "PercentualPadrao";
 		public const string CodigoRecolhimento_Name = "CodigoRecolhimento";
+		public const string Identificacao_Name = "Identificacao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ImpostosNaFonte");
 
@@ -20,5 +21,6 @@ namespace PelsaZa.SGE.Entidade
 		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
 		public decimal PercentualPadrao { get { return GetDecimal(PercentualPadrao_Name); } set { SetSProperty(PercentualPadrao_Name, value); } }
 		public CodigoRecolhimentoIR CodigoRecolhimento { get { return GetObject<CodigoRecolhimentoIR>(CodigoRecolhimento_Name); } set { SetObject(CodigoRecolhimento_Name, value); } }
+		public string Identificacao { get { return GetString(Identificacao_Name); } set { SetSProperty(Identificacao_Name, value); } }
 	}
 }

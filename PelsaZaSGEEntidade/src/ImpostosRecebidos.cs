@@ -9,5 +9,6 @@ namespace PelsaZa.SGE.Entidade
 
 		public void FilterByDocumentoRecebido(params object[] args) { FilterBy(ImpostoRecebido.DocumentoRecebido_Name, args); }
 		public void FilterByImpostoFonte(params object[] args) { FilterBy(ImpostoRecebido.ImpostoFonte_Name, args); }
+		public void SelectValor(params object[] args) { Select(ImpostoRecebido.Valor_Name, args); }
 	}
 }

@@ -1,3 +1,4 @@
+using PelsaZa.OfficeManager.Entidade;
 using System;
 using Brabevex.Server.Context;
 using Brabevex.Server.Persistence;
@@ -35,6 +36,24 @@ namespace PelsaZa.SGE.Entidade
 		public const string EnquadramentoLegalIPI_Name = "EnquadramentoLegalIPI";
 		public const string NaturezaBCPisCofins_Name = "NaturezaBCPisCofins";
 		public const string ContaContabil_Name = "ContaContabil";
+		public const string Sequencial_Name = "Sequencial";
+		public const string ValorUnitario_Name = "ValorUnitario";
+		public const string ValorRateadoFrete_Name = "ValorRateadoFrete";
+		public const string ValorRateadoDespesas_Name = "ValorRateadoDespesas";
+		public const string Observacao_Name = "Observacao";
+		public const string DINumero_Name = "DINumero";
+		public const string DIData_Name = "DIData";
+		public const string DILocalDesembaraco_Name = "DILocalDesembaraco";
+		public const string DIUFDesembaraco_Name = "DIUFDesembaraco";
+		public const string DIDataDesembaraco_Name = "DIDataDesembaraco";
+		public const string DICodigoExportador_Name = "DICodigoExportador";
+		public const string DINumeroAdicao_Name = "DINumeroAdicao";
+		public const string DINumeroSequencialAdicao_Name = "DINumeroSequencialAdicao";
+		public const string DICodigoFabricanteEstrangeiro_Name = "DICodigoFabricanteEstrangeiro";
+		public const string DIBaseCalculoImposto_Name = "DIBaseCalculoImposto";
+		public const string DIDespesasAduaneiras_Name = "DIDespesasAduaneiras";
+		public const string DIValorImpostoImportacao_Name = "DIValorImpostoImportacao";
+		public const string DIValorIOF_Name = "DIValorIOF";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ItensNFEProduto");
 
@@ -70,5 +89,23 @@ namespace PelsaZa.SGE.Entidade
 		public EnquadramentoLegalIPI EnquadramentoLegalIPI { get { return GetObject<EnquadramentoLegalIPI>(EnquadramentoLegalIPI_Name); } set { SetObject(EnquadramentoLegalIPI_Name, value); } }
 		public NaturezaBCPisCofins NaturezaBCPisCofins { get { return GetObject<NaturezaBCPisCofins>(NaturezaBCPisCofins_Name); } set { SetObject(NaturezaBCPisCofins_Name, value); } }
 		public Conta ContaContabil { get { return GetObject<Conta>(ContaContabil_Name); } set { SetObject(ContaContabil_Name, value); } }
+		public int Sequencial { get { return GetInt(Sequencial_Name); } set { SetSProperty(Sequencial_Name, value); } }
+		public decimal ValorUnitario { get { return GetDecimal(ValorUnitario_Name); } set { SetSProperty(ValorUnitario_Name, value); } }
+		public decimal ValorRateadoFrete { get { return GetDecimal(ValorRateadoFrete_Name); } set { SetSProperty(ValorRateadoFrete_Name, value); } }
+		public decimal ValorRateadoDespesas { get { return GetDecimal(ValorRateadoDespesas_Name); } set { SetSProperty(ValorRateadoDespesas_Name, value); } }
+		public string Observacao { get { return GetString(Observacao_Name); } set { SetSProperty(Observacao_Name, value); } }
+		public string DINumero { get { return GetString(DINumero_Name); } set { SetSProperty(DINumero_Name, value); } }
+		public DateTime DIData { get { return GetDate(DIData_Name); } set { SetSProperty(DIData_Name, value); } }
+		public string DILocalDesembaraco { get { return GetString(DILocalDesembaraco_Name); } set { SetSProperty(DILocalDesembaraco_Name, value); } }
+		public Estado DIUFDesembaraco { get { return GetObject<Estado>(DIUFDesembaraco_Name); } set { SetObject(DIUFDesembaraco_Name, value); } }
+		public DateTime DIDataDesembaraco { get { return GetDate(DIDataDesembaraco_Name); } set { SetSProperty(DIDataDesembaraco_Name, value); } }
+		public string DICodigoExportador { get { return GetString(DICodigoExportador_Name); } set { SetSProperty(DICodigoExportador_Name, value); } }
+		public short DINumeroAdicao { get { return GetShort(DINumeroAdicao_Name); } set { SetSProperty(DINumeroAdicao_Name, value); } }
+		public short DINumeroSequencialAdicao { get { return GetShort(DINumeroSequencialAdicao_Name); } set { SetSProperty(DINumeroSequencialAdicao_Name, value); } }
+		public string DICodigoFabricanteEstrangeiro { get { return GetString(DICodigoFabricanteEstrangeiro_Name); } set { SetSProperty(DICodigoFabricanteEstrangeiro_Name, value); } }
+		public decimal DIBaseCalculoImposto { get { return GetDecimal(DIBaseCalculoImposto_Name); } set { SetSProperty(DIBaseCalculoImposto_Name, value); } }
+		public decimal DIDespesasAduaneiras { get { return GetDecimal(DIDespesasAduaneiras_Name); } set { SetSProperty(DIDespesasAduaneiras_Name, value); } }
+		public decimal DIValorImpostoImportacao { get { return GetDecimal(DIValorImpostoImportacao_Name); } set { SetSProperty(DIValorImpostoImportacao_Name, value); } }
+		public decimal DIValorIOF { get { return GetDecimal(DIValorIOF_Name); } set { SetSProperty(DIValorIOF_Name, value); } }
 	}
 }

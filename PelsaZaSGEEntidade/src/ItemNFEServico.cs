@@ -1,3 +1,4 @@
+using PelsaZa.OfficeManager.Entidade;
 using System;
 using Brabevex.Server.Context;
 using Brabevex.Server.Persistence;
@@ -28,6 +29,14 @@ namespace PelsaZa.SGE.Entidade
 		public const string NaturezaBCPisCofins_Name = "NaturezaBCPisCofins";
 		public const string NaturezaFreteItem_Name = "NaturezaFreteItem";
 		public const string ContaContabil_Name = "ContaContabil";
+		public const string AliquotaICMS_Name = "AliquotaICMS";
+		public const string BaseCalculoICMS_Name = "BaseCalculoICMS";
+		public const string ValorICMS_Name = "ValorICMS";
+		public const string AliquotaISS_Name = "AliquotaISS";
+		public const string ValorISS_Name = "ValorISS";
+		public const string ValorUnitario_Name = "ValorUnitario";
+		public const string ValorRateadoDespesas_Name = "ValorRateadoDespesas";
+		public const string MunicipioOcorrenciaFatoGerador_Name = "MunicipioOcorrenciaFatoGerador";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ItensNFEServico");
 
@@ -56,5 +65,13 @@ namespace PelsaZa.SGE.Entidade
 		public NaturezaBCPisCofins NaturezaBCPisCofins { get { return GetObject<NaturezaBCPisCofins>(NaturezaBCPisCofins_Name); } set { SetObject(NaturezaBCPisCofins_Name, value); } }
 		public NaturezaFrete NaturezaFreteItem { get { return GetObject<NaturezaFrete>(NaturezaFreteItem_Name); } set { SetObject(NaturezaFreteItem_Name, value); } }
 		public Conta ContaContabil { get { return GetObject<Conta>(ContaContabil_Name); } set { SetObject(ContaContabil_Name, value); } }
+		public decimal AliquotaICMS { get { return GetDecimal(AliquotaICMS_Name); } set { SetSProperty(AliquotaICMS_Name, value); } }
+		public decimal BaseCalculoICMS { get { return GetDecimal(BaseCalculoICMS_Name); } set { SetSProperty(BaseCalculoICMS_Name, value); } }
+		public decimal ValorICMS { get { return GetDecimal(ValorICMS_Name); } set { SetSProperty(ValorICMS_Name, value); } }
+		public decimal AliquotaISS { get { return GetDecimal(AliquotaISS_Name); } set { SetSProperty(AliquotaISS_Name, value); } }
+		public decimal ValorISS { get { return GetDecimal(ValorISS_Name); } set { SetSProperty(ValorISS_Name, value); } }
+		public decimal ValorUnitario { get { return GetDecimal(ValorUnitario_Name); } set { SetSProperty(ValorUnitario_Name, value); } }
+		public decimal ValorRateadoDespesas { get { return GetDecimal(ValorRateadoDespesas_Name); } set { SetSProperty(ValorRateadoDespesas_Name, value); } }
+		public Municipio MunicipioOcorrenciaFatoGerador { get { return GetObject<Municipio>(MunicipioOcorrenciaFatoGerador_Name); } set { SetObject(MunicipioOcorrenciaFatoGerador_Name, value); } }
 	}
 }

@@ -40,6 +40,12 @@ namespace PelsaZa.SGE.Entidade
 		public const string EnquadramentoLegalIPI_Name = "EnquadramentoLegalIPI";
 		public const string NaturezaReceitaST_Name = "NaturezaReceitaST";
 		public const string ContaContabil_Name = "ContaContabil";
+		public const string AliquotaSubstituicaoTributaria_Name = "AliquotaSubstituicaoTributaria";
+		public const string BaseCalculoSubstituicao_Name = "BaseCalculoSubstituicao";
+		public const string ValorSubstituicaoTributaria_Name = "ValorSubstituicaoTributaria";
+		public const string PercentualReducaoBCICMS_Name = "PercentualReducaoBCICMS";
+		public const string ValorUnitario_Name = "ValorUnitario";
+		public const string ItemOrdemCompraCliente_Name = "ItemOrdemCompraCliente";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ItensNFSProduto");
 
@@ -80,5 +86,11 @@ namespace PelsaZa.SGE.Entidade
 		public EnquadramentoLegalIPI EnquadramentoLegalIPI { get { return GetObject<EnquadramentoLegalIPI>(EnquadramentoLegalIPI_Name); } set { SetObject(EnquadramentoLegalIPI_Name, value); } }
 		public NaturezaReceitaSituacaoTributaria NaturezaReceitaST { get { return GetObject<NaturezaReceitaSituacaoTributaria>(NaturezaReceitaST_Name); } set { SetObject(NaturezaReceitaST_Name, value); } }
 		public Conta ContaContabil { get { return GetObject<Conta>(ContaContabil_Name); } set { SetObject(ContaContabil_Name, value); } }
+		public decimal AliquotaSubstituicaoTributaria { get { return GetDecimal(AliquotaSubstituicaoTributaria_Name); } set { SetSProperty(AliquotaSubstituicaoTributaria_Name, value); } }
+		public decimal BaseCalculoSubstituicao { get { return GetDecimal(BaseCalculoSubstituicao_Name); } set { SetSProperty(BaseCalculoSubstituicao_Name, value); } }
+		public decimal ValorSubstituicaoTributaria { get { return GetDecimal(ValorSubstituicaoTributaria_Name); } set { SetSProperty(ValorSubstituicaoTributaria_Name, value); } }
+		public decimal PercentualReducaoBCICMS { get { return GetDecimal(PercentualReducaoBCICMS_Name); } set { SetSProperty(PercentualReducaoBCICMS_Name, value); } }
+		public decimal ValorUnitario { get { return GetDecimal(ValorUnitario_Name); } set { SetSProperty(ValorUnitario_Name, value); } }
+		public int ItemOrdemCompraCliente { get { return GetInt(ItemOrdemCompraCliente_Name); } set { SetSProperty(ItemOrdemCompraCliente_Name, value); } }
 	}
 }

@@ -1,3 +1,4 @@
+using PelsaZa.OfficeManager.Entidade;
 using System;
 using Brabevex.Server.Context;
 using Brabevex.Server.Persistence;
@@ -30,6 +31,12 @@ namespace PelsaZa.SGE.Entidade
 		public const string SituacaoTributariaCOFINS_Name = "SituacaoTributariaCOFINS";
 		public const string NaturezaReceitaST_Name = "NaturezaReceitaST";
 		public const string ContaContabil_Name = "ContaContabil";
+		public const string AliquotaICMS_Name = "AliquotaICMS";
+		public const string BaseCalculoICMS_Name = "BaseCalculoICMS";
+		public const string AliquotaISS_Name = "AliquotaISS";
+		public const string ValorISS_Name = "ValorISS";
+		public const string ValorUnitario_Name = "ValorUnitario";
+		public const string MunicipioOcorrenciaFatoGerador_Name = "MunicipioOcorrenciaFatoGerador";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ItensNFSServico");
 
@@ -60,5 +67,11 @@ namespace PelsaZa.SGE.Entidade
 		public SituacaoTributariaCOFINS SituacaoTributariaCOFINS { get { return GetObject<SituacaoTributariaCOFINS>(SituacaoTributariaCOFINS_Name); } set { SetObject(SituacaoTributariaCOFINS_Name, value); } }
 		public NaturezaReceitaSituacaoTributaria NaturezaReceitaST { get { return GetObject<NaturezaReceitaSituacaoTributaria>(NaturezaReceitaST_Name); } set { SetObject(NaturezaReceitaST_Name, value); } }
 		public Conta ContaContabil { get { return GetObject<Conta>(ContaContabil_Name); } set { SetObject(ContaContabil_Name, value); } }
+		public decimal AliquotaICMS { get { return GetDecimal(AliquotaICMS_Name); } set { SetSProperty(AliquotaICMS_Name, value); } }
+		public decimal BaseCalculoICMS { get { return GetDecimal(BaseCalculoICMS_Name); } set { SetSProperty(BaseCalculoICMS_Name, value); } }
+		public decimal AliquotaISS { get { return GetDecimal(AliquotaISS_Name); } set { SetSProperty(AliquotaISS_Name, value); } }
+		public decimal ValorISS { get { return GetDecimal(ValorISS_Name); } set { SetSProperty(ValorISS_Name, value); } }
+		public decimal ValorUnitario { get { return GetDecimal(ValorUnitario_Name); } set { SetSProperty(ValorUnitario_Name, value); } }
+		public Municipio MunicipioOcorrenciaFatoGerador { get { return GetObject<Municipio>(MunicipioOcorrenciaFatoGerador_Name); } set { SetObject(MunicipioOcorrenciaFatoGerador_Name, value); } }
 	}
 }

@@ -9,6 +9,9 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public const string Data_Name = "Data";
 		public const string FiltroEmpresaContabil_Name = "FiltroEmpresaContabil";
+		public const string LoteLancamento_Name = "LoteLancamento";
+		public const string Numero_Name = "Numero";
+		public const string FiltroEmpresaNormal_Name = "FiltroEmpresaNormal";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Lancamentos");
 
@@ -18,5 +21,8 @@ namespace PelsaZa.SGE.Entidade
 
 		public DateTime Data { get { return GetDate(Data_Name); } set { SetSProperty(Data_Name, value); } }
 		public string FiltroEmpresaContabil { get { return GetString(FiltroEmpresaContabil_Name); } set { SetSProperty(FiltroEmpresaContabil_Name, value); } }
+		public short Numero { get { return GetShort(Numero_Name); } set { SetSProperty(Numero_Name, value); } }
+		public string FiltroEmpresaNormal { get { return GetString(FiltroEmpresaNormal_Name); } set { SetSProperty(FiltroEmpresaNormal_Name, value); } }
+		public Lote LoteLancamento { get { return GetObject<Lote>(LoteLancamento_Name); } set { SetObject(LoteLancamento_Name, value); } }
 	}
 }

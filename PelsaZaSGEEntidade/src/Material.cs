@@ -20,6 +20,9 @@ namespace PelsaZa.SGE.Entidade
 		public const string AliquotaICMS_Name = "AliquotaICMS";
 		public const string TipoItem_Name = "TipoItem";
 		public const string ClassificacaoFiscalMaterial_Name = "ClassificacaoFiscalMaterial";
+		public const string CodigoAnpProduto_Name = "CodigoAnpProduto";
+		public const string PercentualAproximadoTributos_Name = "PercentualAproximadoTributos";
+		public const string ValorAproximadoTributos_Name = "ValorAproximadoTributos";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Materiais");
 
@@ -40,5 +43,8 @@ namespace PelsaZa.SGE.Entidade
 		public decimal AliquotaICMS { get { return GetDecimal(AliquotaICMS_Name); } set { SetSProperty(AliquotaICMS_Name, value); } }
 		public string TipoItem { get { return GetString(TipoItem_Name); } set { SetSProperty(TipoItem_Name, value); } }
 		public ClassificacaoFiscal ClassificacaoFiscalMaterial { get { return GetObject<ClassificacaoFiscal>(ClassificacaoFiscalMaterial_Name); } set { SetObject(ClassificacaoFiscalMaterial_Name, value); } }
+		public string CodigoAnpProduto { get { return GetString(CodigoAnpProduto_Name); } set { SetSProperty(CodigoAnpProduto_Name, value); } }
+		public decimal PercentualAproximadoTributos { get { return GetDecimal(PercentualAproximadoTributos_Name); } set { SetSProperty(PercentualAproximadoTributos_Name, value); } }
+		public decimal ValorAproximadoTributos { get { return GetDecimal(ValorAproximadoTributos_Name); } set { SetSProperty(ValorAproximadoTributos_Name, value); } }
 	}
 }

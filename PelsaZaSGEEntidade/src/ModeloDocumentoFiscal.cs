@@ -9,6 +9,7 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public const string Codigo_Name = "Codigo";
 		public const string Descricao_Name = "Descricao";
+		public const string Eletronico_Name = "Eletronico";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ModelosDocumentoFiscal").Key(Codigo_Name);
 
@@ -18,5 +19,6 @@ namespace PelsaZa.SGE.Entidade
 
 		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
 		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
+		public bool Eletronico { get { return GetBool(Eletronico_Name); } set { SetSProperty(Eletronico_Name, value); } }
 	}
 }

@@ -6,5 +6,6 @@ namespace PelsaZa.SGE.Entidade
 	public class ModelosDocumentoFiscal : BrabevexPersistentCollection<ModeloDocumentoFiscal>
 	{
 		public ModelosDocumentoFiscal(BrabevexPersistenceBroker pb) : base(pb) { }
+		public void FilterByCodigo(params object[] args) { FilterBy(ModeloDocumentoFiscal.Codigo_Name, args); }
 	}
 }

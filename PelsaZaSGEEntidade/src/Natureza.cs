@@ -12,6 +12,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Descricao_Name = "Descricao";
 		public const string Tipo_Name = "Tipo";
 		public const string TipDetalheTotalizador_Name = "TipDetalheTotalizador";
+		public const string Apelido_Name = "Apelido";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Naturezas");
 
@@ -24,5 +25,6 @@ namespace PelsaZa.SGE.Entidade
 		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
 		public string Tipo { get { return GetString(Tipo_Name); } set { SetSProperty(Tipo_Name, value); } }
 		public string TipDetalheTotalizador { get { return GetString(TipDetalheTotalizador_Name); } set { SetSProperty(TipDetalheTotalizador_Name, value); } }
+		public string Apelido { get { return GetString(Apelido_Name); } set { SetSProperty(Apelido_Name, value); } }
 	}
 }

@@ -1,3 +1,4 @@
+using PelsaZa.OfficeManager.Entidade;
 using System;
 using Brabevex.Server.Context;
 using Brabevex.Server.Persistence;
@@ -47,6 +48,28 @@ namespace PelsaZa.SGE.Entidade
 		public const string DataPagamentoCOFINSImportacao_Name = "DataPagamentoCOFINSImportacao";
 		public const string LocalExecucaoServico_Name = "LocalExecucaoServico";
 		public const string Observacao_Name = "Observacao";
+		public const string ImportadaEF_Name = "ImportadaEF";
+		public const string SistemaOrigem_Name = "SistemaOrigem";
+		public const string TipoOperacaoNota_Name = "TipoOperacaoNota";
+		public const string TransportadorNota_Name = "TransportadorNota";
+		public const string EnderecoFornecedor_Name = "EnderecoFornecedor";
+		public const string MunicipioPrestacaoServico_Name = "MunicipioPrestacaoServico";
+		public const string NaturezaOperacaoISS_Name = "NaturezaOperacaoISS";
+		public const string BaseSubstituicaoTributaria_Name = "BaseSubstituicaoTributaria";
+		public const string ValorSubstituicaoTributaria_Name = "ValorSubstituicaoTributaria";
+		public const string ContingenciaData_Name = "ContingenciaData";
+		public const string ContingenciaJustificativa_Name = "ContingenciaJustificativa";
+		public const string DescricaoCFOP_Name = "DescricaoCFOP";
+		public const string HoraEntrada_Name = "HoraEntrada";
+		public const string Especie_Name = "Especie";
+		public const string Marca_Name = "Marca";
+		public const string NumeroVolumes_Name = "NumeroVolumes";
+		public const string QuantidadeVolumes_Name = "QuantidadeVolumes";
+		public const string PesoBruto_Name = "PesoBruto";
+		public const string PesoLiquido_Name = "PesoLiquido";
+		public const string PlacaTransportador_Name = "PlacaTransportador";
+		public const string UFPlacaTransportador_Name = "UFPlacaTransportador";
+		public const string TransportadorNome_Name = "TransportadorNome";
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("NotasFiscaisEntrada");
 
 		public NotaFiscalEntrada(BrabevexPersistenceBroker pb) : base(pb) { }
@@ -61,7 +84,7 @@ namespace PelsaZa.SGE.Entidade
 		public string StatusNota { get { return GetString(StatusNota_Name); } set { SetSProperty(StatusNota_Name, value); } }
 		public ModeloDocumentoFiscal ModeloDocumento { get { return GetObject<ModeloDocumentoFiscal>(ModeloDocumento_Name); } set { SetObject(ModeloDocumento_Name, value); } }
 		public string SituacaoFiscal { get { return GetString(SituacaoFiscal_Name); } set { SetSProperty(SituacaoFiscal_Name, value); } }
-		public int FinalidadeEmissao { get { return GetInt(FinalidadeEmissao_Name); } set { SetSProperty(FinalidadeEmissao_Name, value); } }
+		public short FinalidadeEmissao { get { return GetShort(FinalidadeEmissao_Name); } set { SetSProperty(FinalidadeEmissao_Name, value); } }
 		public string ChaveAcessoNFe { get { return GetString(ChaveAcessoNFe_Name); } set { SetSProperty(ChaveAcessoNFe_Name, value); } }
 		public DateTime DataEmissao { get { return GetDate(DataEmissao_Name); } set { SetSProperty(DataEmissao_Name, value); } }
 		public DateTime DataRecebimento { get { return GetDate(DataRecebimento_Name); } set { SetSProperty(DataRecebimento_Name, value); } }
@@ -93,6 +116,32 @@ namespace PelsaZa.SGE.Entidade
 		public DateTime DataPagamentoCOFINSImportacao { get { return GetDate(DataPagamentoCOFINSImportacao_Name); } set { SetSProperty(DataPagamentoCOFINSImportacao_Name, value); } }
 		public string LocalExecucaoServico { get { return GetString(LocalExecucaoServico_Name); } set { SetSProperty(LocalExecucaoServico_Name, value); } }
 		public string Observacao { get { return GetString(Observacao_Name); } set { SetSProperty(Observacao_Name, value); } }
-		public int AutoID { get { return AutoId; } }
+		public int AutoID { get { return AutoId; } set { AutoId = value; } }
+		public bool ImportadaEF { get { return GetBool(ImportadaEF_Name); } set { SetSProperty(ImportadaEF_Name, value); } }
+		public string SistemaOrigem { get { return GetString(SistemaOrigem_Name); } set { SetSProperty(SistemaOrigem_Name, value); } }
+		public TipoOperacaoNF TipoOperacaoNota { get { return GetObject<TipoOperacaoNF>(TipoOperacaoNota_Name); } set { SetObject(TipoOperacaoNota_Name, value); } }
+		public Credor TransportadorNota { get { return GetObject<Credor>(TransportadorNota_Name); } set { SetObject(TransportadorNota_Name, value); } }
+		public ItensNFEProduto ItensNotaFiscalEntrada { get { ItensNFEProduto c = new ItensNFEProduto(brabevexPb); c.FilterByNFEItem(this); c.LoadSet(); return c; } }
+		public ItensNFEServico NotaFiscalDoItemServico { get { ItensNFEServico c = new ItensNFEServico(brabevexPb); c.FilterByNFSItem(this); c.LoadSet(); return c; } }
+		public Endereco EnderecoFornecedor { get { return GetObject<Endereco>(EnderecoFornecedor_Name); } set { SetObject(EnderecoFornecedor_Name, value); } }
+		public Municipio MunicipioPrestacaoServico { get { return GetObject<Municipio>(MunicipioPrestacaoServico_Name); } set { SetObject(MunicipioPrestacaoServico_Name, value); } }
+		public NaturezaOperacaoISS NaturezaOperacaoISS { get { return GetObject<NaturezaOperacaoISS>(NaturezaOperacaoISS_Name); } set { SetObject(NaturezaOperacaoISS_Name, value); } }
+		public decimal BaseSubstituicaoTributaria { get { return GetDecimal(BaseSubstituicaoTributaria_Name); } set { SetSProperty(BaseSubstituicaoTributaria_Name, value); } }
+		public decimal ValorSubstituicaoTributaria { get { return GetDecimal(ValorSubstituicaoTributaria_Name); } set { SetSProperty(ValorSubstituicaoTributaria_Name, value); } }
+		public DateTime ContingenciaData { get { return GetDate(ContingenciaData_Name); } set { SetSProperty(ContingenciaData_Name, value); } }
+		public string ContingenciaJustificativa { get { return GetString(ContingenciaJustificativa_Name); } set { SetSProperty(ContingenciaJustificativa_Name, value); } }
+		public string DescricaoCFOP { get { return GetString(DescricaoCFOP_Name); } set { SetSProperty(DescricaoCFOP_Name, value); } }
+		public string HoraEntrada { get { return GetString(HoraEntrada_Name); } set { SetSProperty(HoraEntrada_Name, value); } }
+		public string Especie { get { return GetString(Especie_Name); } set { SetSProperty(Especie_Name, value); } }
+		public string Marca { get { return GetString(Marca_Name); } set { SetSProperty(Marca_Name, value); } }
+		public string NumeroVolumes { get { return GetString(NumeroVolumes_Name); } set { SetSProperty(NumeroVolumes_Name, value); } }
+		public int QuantidadeVolumes { get { return GetInt(QuantidadeVolumes_Name); } set { SetSProperty(QuantidadeVolumes_Name, value); } }
+		public decimal PesoBruto { get { return GetDecimal(PesoBruto_Name); } set { SetSProperty(PesoBruto_Name, value); } }
+		public decimal PesoLiquido { get { return GetDecimal(PesoLiquido_Name); } set { SetSProperty(PesoLiquido_Name, value); } }
+		public string PlacaTransportador { get { return GetString(PlacaTransportador_Name); } set { SetSProperty(PlacaTransportador_Name, value); } }
+		public string UFPlacaTransportador { get { return GetString(UFPlacaTransportador_Name); } set { SetSProperty(UFPlacaTransportador_Name, value); } }
+		public string TransportadorNome { get { return GetString(TransportadorNome_Name); } set { SetSProperty(TransportadorNome_Name, value); } }
+		public CreditosDebitosComplementaresNFE CreditosDebitosNFE { get { CreditosDebitosComplementaresNFE c = new CreditosDebitosComplementaresNFE(brabevexPb); c.FilterByNFEOrigem(this); c.LoadSet(); return c; } }
+		public ImpostosNFE ImpostoDaNFE { get { ImpostosNFE c = new ImpostosNFE(brabevexPb); c.FilterByNFEOrigem(this); c.LoadSet(); return c; } }
 	}
 }

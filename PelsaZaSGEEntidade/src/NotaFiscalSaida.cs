@@ -1,3 +1,4 @@
+using PelsaZa.OfficeManager.Entidade;
 using System;
 using Brabevex.Server.Context;
 using Brabevex.Server.Persistence;
@@ -38,6 +39,37 @@ namespace PelsaZa.SGE.Entidade
 		public const string BaseCalculoCOFINS_Name = "BaseCalculoCOFINS";
 		public const string ValorTotalCOFINS_Name = "ValorTotalCOFINS";
 		public const string Observacoes_Name = "Observacoes";
+		public const string Despesas_Name = "Despesas";
+		public const string ImportadaEF_Name = "ImportadaEF";
+		public const string TransportadorNota_Name = "TransportadorNota";
+		public const string EnderecoEntrega_Name = "EnderecoEntrega";
+		public const string NotaFiscalEntradaNota_Name = "NotaFiscalEntradaNota";
+		public const string AliquotaICMSFrete_Name = "AliquotaICMSFrete";
+		public const string BaseCalculoSubstituicao_Name = "BaseCalculoSubstituicao";
+		public const string ValorICMSSubstituicao_Name = "ValorICMSSubstituicao";
+		public const string ValorTotalProdutos_Name = "ValorTotalProdutos";
+		public const string ContingenciaData_Name = "ContingenciaData";
+		public const string ContingenciaJustificativa_Name = "ContingenciaJustificativa";
+		public const string DataSaida_Name = "DataSaida";
+		public const string HoraSaida_Name = "HoraSaida";
+		public const string DescricaoCFOP_Name = "DescricaoCFOP";
+		public const string EmbarqueLocal_Name = "EmbarqueLocal";
+		public const string EmbarqueUF_Name = "EmbarqueUF";
+		public const string EmpresaDestino_Name = "EmpresaDestino";
+		public const string Fornecedor_Name = "Fornecedor";
+		public const string FornecedorNFE_Name = "FornecedorNFE";
+		public const string Especie_Name = "Especie";
+		public const string Marca_Name = "Marca";
+		public const string NumeroVolumes_Name = "NumeroVolumes";
+		public const string QuantidadeVolumes_Name = "QuantidadeVolumes";
+		public const string PesoBruto_Name = "PesoBruto";
+		public const string PesoLiquido_Name = "PesoLiquido";
+		public const string Placa_Name = "Placa";
+		public const string UFPlacaTransportador_Name = "UFPlacaTransportador";
+		public const string TransportadorNome_Name = "TransportadorNome";
+		public const string MunicipioPrestacaoServico_Name = "MunicipioPrestacaoServico";
+		public const string ObservacaoNotasFilhas_Name = "ObservacaoNotasFilhas";
+		public const string OrdemCompraCliente_Name = "OrdemCompraCliente";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("NotasFiscaisSaida");
 
@@ -55,7 +87,7 @@ namespace PelsaZa.SGE.Entidade
 		public SerieNotaFiscal Serie { get { return GetObject<SerieNotaFiscal>(Serie_Name); } set { SetObject(Serie_Name, value); } }
 		public ModeloDocumentoFiscal ModeloDocumento { get { return GetObject<ModeloDocumentoFiscal>(ModeloDocumento_Name); } set { SetObject(ModeloDocumento_Name, value); } }
 		public string SituacaoFiscal { get { return GetString(SituacaoFiscal_Name); } set { SetSProperty(SituacaoFiscal_Name, value); } }
-		public int FinalidadeEmissao { get { return GetInt(FinalidadeEmissao_Name); } set { SetSProperty(FinalidadeEmissao_Name, value); } }
+		public short FinalidadeEmissao { get { return GetShort(FinalidadeEmissao_Name); } set { SetSProperty(FinalidadeEmissao_Name, value); } }
 		public bool Cancelada { get { return GetBool(Cancelada_Name); } set { SetSProperty(Cancelada_Name, value); } }
 		public string ChaveAcessoNFe { get { return GetString(ChaveAcessoNFe_Name); } set { SetSProperty(ChaveAcessoNFe_Name, value); } }
 		public DateTime DataExecucaoServico { get { return GetDate(DataExecucaoServico_Name); } set { SetSProperty(DataExecucaoServico_Name, value); } }
@@ -76,5 +108,38 @@ namespace PelsaZa.SGE.Entidade
 		public decimal BaseCalculoCOFINS { get { return GetDecimal(BaseCalculoCOFINS_Name); } set { SetSProperty(BaseCalculoCOFINS_Name, value); } }
 		public decimal ValorTotalCOFINS { get { return GetDecimal(ValorTotalCOFINS_Name); } set { SetSProperty(ValorTotalCOFINS_Name, value); } }
 		public string Observacoes { get { return GetString(Observacoes_Name); } set { SetSProperty(Observacoes_Name, value); } }
+		public decimal Despesas { get { return GetDecimal(Despesas_Name); } set { SetSProperty(Despesas_Name, value); } }
+		public bool ImportadaEF { get { return GetBool(ImportadaEF_Name); } set { SetSProperty(ImportadaEF_Name, value); } }
+		public ItensNFSProduto NotaFiscalDoItem { get { ItensNFSProduto c = new ItensNFSProduto(brabevexPb); c.FilterByNFSItem(this); c.LoadSet(); return c; } }
+		public Credor TransportadorNota { get { return GetObject<Credor>(TransportadorNota_Name); } set { SetObject(TransportadorNota_Name, value); } }
+		public EnderecoEntrega EnderecoEntrega { get { return GetObject<EnderecoEntrega>(EnderecoEntrega_Name); } set { SetObject(EnderecoEntrega_Name, value); } }
+		public NotaFiscalEntrada NotaFiscalEntradaNota { get { return GetObject<NotaFiscalEntrada>(NotaFiscalEntradaNota_Name); } set { SetObject(NotaFiscalEntradaNota_Name, value); } }
+		public decimal AliquotaICMSFrete { get { return GetDecimal(AliquotaICMSFrete_Name); } set { SetSProperty(AliquotaICMSFrete_Name, value); } }
+		public decimal BaseCalculoSubstituicao { get { return GetDecimal(BaseCalculoSubstituicao_Name); } set { SetSProperty(BaseCalculoSubstituicao_Name, value); } }
+		public decimal ValorICMSSubstituicao { get { return GetDecimal(ValorICMSSubstituicao_Name); } set { SetSProperty(ValorICMSSubstituicao_Name, value); } }
+		public decimal ValorTotalProdutos { get { return GetDecimal(ValorTotalProdutos_Name); } set { SetSProperty(ValorTotalProdutos_Name, value); } }
+		public DateTime ContingenciaData { get { return GetDate(ContingenciaData_Name); } set { SetSProperty(ContingenciaData_Name, value); } }
+		public string ContingenciaJustificativa { get { return GetString(ContingenciaJustificativa_Name); } set { SetSProperty(ContingenciaJustificativa_Name, value); } }
+		public DateTime DataSaida { get { return GetDate(DataSaida_Name); } set { SetSProperty(DataSaida_Name, value); } }
+		public string HoraSaida { get { return GetString(HoraSaida_Name); } set { SetSProperty(HoraSaida_Name, value); } }
+		public string DescricaoCFOP { get { return GetString(DescricaoCFOP_Name); } set { SetSProperty(DescricaoCFOP_Name, value); } }
+		public string EmbarqueLocal { get { return GetString(EmbarqueLocal_Name); } set { SetSProperty(EmbarqueLocal_Name, value); } }
+		public Estado EmbarqueUF { get { return GetObject<Estado>(EmbarqueUF_Name); } set { SetObject(EmbarqueUF_Name, value); } }
+		public Empresa EmpresaDestino { get { return GetObject<Empresa>(EmpresaDestino_Name); } set { SetObject(EmpresaDestino_Name, value); } }
+		public Credor Fornecedor { get { return GetObject<Credor>(Fornecedor_Name); } set { SetObject(Fornecedor_Name, value); } }
+		public Credor FornecedorNFE { get { return GetObject<Credor>(FornecedorNFE_Name); } set { SetObject(FornecedorNFE_Name, value); } }
+		public string Especie { get { return GetString(Especie_Name); } set { SetSProperty(Especie_Name, value); } }
+		public string Marca { get { return GetString(Marca_Name); } set { SetSProperty(Marca_Name, value); } }
+		public string NumeroVolumes { get { return GetString(NumeroVolumes_Name); } set { SetSProperty(NumeroVolumes_Name, value); } }
+		public string QuantidadeVolumes { get { return GetString(QuantidadeVolumes_Name); } set { SetSProperty(QuantidadeVolumes_Name, value); } }
+		public decimal PesoBruto { get { return GetDecimal(PesoBruto_Name); } set { SetSProperty(PesoBruto_Name, value); } }
+		public decimal PesoLiquido { get { return GetDecimal(PesoLiquido_Name); } set { SetSProperty(PesoLiquido_Name, value); } }
+		public string Placa { get { return GetString(Placa_Name); } set { SetSProperty(Placa_Name, value); } }
+		public string UFPlacaTransportador { get { return GetString(UFPlacaTransportador_Name); } set { SetSProperty(UFPlacaTransportador_Name, value); } }
+		public string TransportadorNome { get { return GetString(TransportadorNome_Name); } set { SetSProperty(TransportadorNome_Name, value); } }
+		public Municipio MunicipioPrestacaoServico { get { return GetObject<Municipio>(MunicipioPrestacaoServico_Name); } set { SetObject(MunicipioPrestacaoServico_Name, value); } }
+		public string ObservacaoNotasFilhas { get { return GetString(ObservacaoNotasFilhas_Name); } set { SetSProperty(ObservacaoNotasFilhas_Name, value); } }
+		public string OrdemCompraCliente { get { return GetString(OrdemCompraCliente_Name); } set { SetSProperty(OrdemCompraCliente_Name, value); } }
+		public ItensNFSServico NotaFiscalDoItemServico { get { ItensNFSServico c = new ItensNFSServico(brabevexPb); c.FilterByNFSItem(this); c.LoadSet(); return c; } }
 	}
 }

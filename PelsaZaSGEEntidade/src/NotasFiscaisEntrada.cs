@@ -13,5 +13,12 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByValorCofins(params object[] args) { FilterBy(NotaFiscalEntrada.ValorCofins_Name, args); }
 		public void FilterByValorPIS(params object[] args) { FilterBy(NotaFiscalEntrada.ValorPIS_Name, args); }
 		public void SortByAutoID(params object[] args) { SortBy(NotaFiscalEntrada.AutoId_Name, args); }
+		public void InnerJoin(RelacoesPeriodosPisCofinsNFEs relacoes) { BrabevexFilterBy(NotaFiscalEntrada.AutoId_Name, "=", relacoes, RelacaoPeriodoPisCofinsNFE.NFE_Name); }
+		public void FilterByTipoOperacaoNota(params object[] args) { FilterBy(NotaFiscalEntrada.TipoOperacaoNota_Name, args); }
+		public void FilterByDataEmissao(params object[] args) { FilterBy(NotaFiscalEntrada.DataEmissao_Name, args); }
+		public void FilterByValorServicos(params object[] args) { FilterBy(NotaFiscalEntrada.ValorServicos_Name, args); }
+		public void SortByDataEmissao(params object[] args) { SortBy(NotaFiscalEntrada.DataEmissao_Name, args); }
+		public void SortByNumero(params object[] args) { SortBy(NotaFiscalEntrada.Numero_Name, args); }
+		public void SortBySerie(params object[] args) { SortBy(NotaFiscalEntrada.Serie_Name, args); }
 	}
 }

@@ -19,6 +19,9 @@ namespace PelsaZa.SGE.Entidade
 		public const string Numero_Name = "Numero";
 		public const string FiltroEmpresa_Name = "FiltroEmpresa";
 		public const string ContaContabilPagamento_Name = "ContaContabilPagamento";
+		public const string Autenticacao_Name = "Autenticacao";
+		public const string ClienteEncontroContas_Name = "ClienteEncontroContas";
+		public const string Observacoes_Name = "Observacoes";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Pagamentos");
 
@@ -34,10 +37,15 @@ namespace PelsaZa.SGE.Entidade
 		public DocumentoBancos DocumentoBC { get { return GetObject<DocumentoBancos>(DocumentoBC_Name); } set { SetObject(DocumentoBC_Name, value); } }
 		public TipoDocumentoBancario TipoDocumentoPagamento { get { return GetObject<TipoDocumentoBancario>(TipoDocumentoPagamento_Name); } set { SetObject(TipoDocumentoPagamento_Name, value); } }
 		public string NumeroDocumentoPagamento { get { return GetString(NumeroDocumentoPagamento_Name); } set { SetSProperty(NumeroDocumentoPagamento_Name, value); } }
-		public int AutoID { get { return AutoId; } }
+		public int AutoID { get { return AutoId; } set { AutoId = value; } }
 		public decimal ValorAPagar { get { return GetDecimal(ValorAPagar_Name); } set { SetSProperty(ValorAPagar_Name, value); } }
 		public int Numero { get { return GetInt(Numero_Name); } set { SetSProperty(Numero_Name, value); } }
 		public string FiltroEmpresa { get { return GetString(FiltroEmpresa_Name); } set { SetSProperty(FiltroEmpresa_Name, value); } }
 		public Conta ContaContabilPagamento { get { return GetObject<Conta>(ContaContabilPagamento_Name); } set { SetObject(ContaContabilPagamento_Name, value); } }
+		public string Autenticacao { get { return GetString(Autenticacao_Name); } set { SetSProperty(Autenticacao_Name, value); } }
+		/// <summary>Créditos/débitos complementares do pagamento, carregados.</summary>
+		public CDComplementares ListaCDComplementares { get { CDComplementares lista = new CDComplementares(brabevexPb); lista.FilterByPagamentoLancamento(this); lista.LoadSet(); return lista; } }
+		public Cliente ClienteEncontroContas { get { return GetObject<Cliente>(ClienteEncontroContas_Name); } set { SetObject(ClienteEncontroContas_Name, value); } }
+		public string Observacoes { get { return GetString(Observacoes_Name); } set { SetSProperty(Observacoes_Name, value); } }
 	}
 }

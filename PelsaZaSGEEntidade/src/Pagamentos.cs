@@ -19,5 +19,7 @@ namespace PelsaZa.SGE.Entidade
 		public void SelectValorAPagar(params object[] args) { Select(Pagamento.ValorAPagar_Name, args); }
 		public void FilterByAutoID(params object[] args) { FilterByAutoId(args); }
 		public void SelectAutoID(params object[] args) { SelectAutoId(args); }
+		public void FilterByDocumentoBC(params object[] args) { FilterBy(Pagamento.DocumentoBC_Name, args); }
+		public void SelectDocumentoBC(params object[] args) { Select(Pagamento.DocumentoBC_Name, args); }
 	}
 }

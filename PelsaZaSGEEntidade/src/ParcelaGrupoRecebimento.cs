@@ -9,6 +9,11 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public const string GrupoRecebimentoOrigem_Name = "GrupoRecebimentoOrigem";
 		public const string DocumentoReceberCorrespondente_Name = "DocumentoReceberCorrespondente";
+		public const string NumeroParcelaGrupo_Name = "NumeroParcelaGrupo";
+		public const string DataPrevista_Name = "DataPrevista";
+		public const string ValorPrincipal_Name = "ValorPrincipal";
+		public const string ValorSeguro_Name = "ValorSeguro";
+		public const string ValorTaxaBoletoPraticada_Name = "ValorTaxaBoletoPraticada";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ParcelasGruposRecebimentos");
 
@@ -18,5 +23,10 @@ namespace PelsaZa.SGE.Entidade
 
 		public GrupoRecebimento GrupoRecebimentoOrigem { get { return GetObject<GrupoRecebimento>(GrupoRecebimentoOrigem_Name); } set { SetObject(GrupoRecebimentoOrigem_Name, value); } }
 		public DocumentosReceber DocumentoReceberCorrespondente { get { return GetObject<DocumentosReceber>(DocumentoReceberCorrespondente_Name); } set { SetObject(DocumentoReceberCorrespondente_Name, value); } }
+		public int NumeroParcelaGrupo { get { return GetInt(NumeroParcelaGrupo_Name); } set { SetSProperty(NumeroParcelaGrupo_Name, value); } }
+		public DateTime DataPrevista { get { return GetDate(DataPrevista_Name); } set { SetSProperty(DataPrevista_Name, value); } }
+		public decimal ValorPrincipal { get { return GetDecimal(ValorPrincipal_Name); } set { SetSProperty(ValorPrincipal_Name, value); } }
+		public decimal ValorSeguro { get { return GetDecimal(ValorSeguro_Name); } set { SetSProperty(ValorSeguro_Name, value); } }
+		public decimal ValorTaxaBoletoPraticada { get { return GetDecimal(ValorTaxaBoletoPraticada_Name); } set { SetSProperty(ValorTaxaBoletoPraticada_Name, value); } }
 	}
 }

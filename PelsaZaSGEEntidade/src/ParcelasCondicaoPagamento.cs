@@ -10,5 +10,6 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByCondicaoParcela(params object[] args) { FilterBy(ParcelaCondicaoPagamento.CondicaoParcela_Name, args); }
 		public void SortByNumeroDias(params object[] args) { SortBy(ParcelaCondicaoPagamento.NumeroDias_Name, args); }
 		public ParcelaCondicaoPagamento this[int index] { get { return (ParcelaCondicaoPagamento)ObjectAt(index); } }
+		public void FilterByCondicaoPgto(params object[] args) { FilterBy(ParcelaCondicaoPagamento.CondicaoParcela_Name, args); }
 	}
 }

@@ -9,6 +9,7 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public const string Descricao_Name = "Descricao";
 		public const string PadraoEstruturas_Name = "PadraoEstruturas";
+		public const string Niveis_Name = "Niveis";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("PlanosContas").Key(Descricao_Name);
 
@@ -18,5 +19,6 @@ namespace PelsaZa.SGE.Entidade
 
 		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
 		public string PadraoEstruturas { get { return GetString(PadraoEstruturas_Name); } set { SetSProperty(PadraoEstruturas_Name, value); } }
+		public int Niveis { get { return GetInt(Niveis_Name); } set { SetSProperty(Niveis_Name, value); } }
 	}
 }

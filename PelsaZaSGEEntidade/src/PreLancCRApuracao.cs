@@ -9,6 +9,7 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public const string DocumentoApuracao_Name = "DocumentoApuracao";
 		public const string FiltroEmpresa_Name = "FiltroEmpresa";
+		public const string CentroApuracao_Name = "CentroApuracao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("PreLancsCRApuracao");
 
@@ -18,5 +19,6 @@ namespace PelsaZa.SGE.Entidade
 
 		public DocumentosReceber DocumentoApuracao { get { return GetObject<DocumentosReceber>(DocumentoApuracao_Name); } set { SetObject(DocumentoApuracao_Name, value); } }
 		public string FiltroEmpresa { get { return GetString(FiltroEmpresa_Name); } set { SetSProperty(FiltroEmpresa_Name, value); } }
+		public CentroResultado CentroApuracao { get { return GetObject<CentroResultado>(CentroApuracao_Name); } set { SetObject(CentroApuracao_Name, value); } }
 	}
 }

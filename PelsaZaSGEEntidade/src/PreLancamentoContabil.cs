@@ -13,6 +13,8 @@ namespace PelsaZa.SGE.Entidade
 		public const string Conta_Name = "Conta";
 		public const string Valor_Name = "Valor";
 		public const string Importado_Name = "Importado";
+		public const string DocumentoBCOrigem_Name = "DocumentoBCOrigem";
+		public const string DocumentoBaixaOrigem_Name = "DocumentoBaixaOrigem";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("PreLancamentosContabeis").Reference(FiltroEmpresa_Name, Empresa.Codigo_Name);
 
@@ -26,5 +28,7 @@ namespace PelsaZa.SGE.Entidade
 		public Conta Conta { get { return GetObject<Conta>(Conta_Name); } set { SetObject(Conta_Name, value); } }
 		public decimal Valor { get { return GetDecimal(Valor_Name); } set { SetSProperty(Valor_Name, value); } }
 		public bool Importado { get { return GetBool(Importado_Name); } set { SetSProperty(Importado_Name, value); } }
+		public DocumentoBancos DocumentoBCOrigem { get { return GetObject<DocumentoBancos>(DocumentoBCOrigem_Name); } set { SetObject(DocumentoBCOrigem_Name, value); } }
+		public DocumentoBaixa DocumentoBaixaOrigem { get { return GetObject<DocumentoBaixa>(DocumentoBaixaOrigem_Name); } set { SetObject(DocumentoBaixaOrigem_Name, value); } }
 	}
 }

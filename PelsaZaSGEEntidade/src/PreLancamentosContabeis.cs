@@ -9,5 +9,7 @@ namespace PelsaZa.SGE.Entidade
 
 		public void FilterByRPAOrigem(params object[] args) { FilterBy(PreLancamentoContabil.RPAOrigem_Name, args); }
 		public void FilterByImportado(params object[] args) { FilterBy(PreLancamentoContabil.Importado_Name, args); }
+		public void FilterByDocumentoBCOrigem(params object[] args) { FilterBy(PreLancamentoContabil.DocumentoBCOrigem_Name, args); }
+		public void FilterByDocumentoBaixaOrigem(params object[] args) { FilterBy(PreLancamentoContabil.DocumentoBaixaOrigem_Name, args); }
 	}
 }

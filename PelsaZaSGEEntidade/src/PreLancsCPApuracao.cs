@@ -10,5 +10,6 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByDocumentoApuracao(params object[] args) { FilterBy(PreLancCPApuracao.DocumentoApuracao_Name, args); }
 		public void FilterByFiltroEmpresa(params object[] args) { FilterBy(PreLancCPApuracao.FiltroEmpresa_Name, args); }
 		public void FilterByCentroApuracao(params object[] args) { FilterBy(PreLancCPApuracao.CentroApuracao_Name, args); }
+		public void SelectValor(params object[] args) { Select(PreLancCPApuracao.Valor_Name, args); }
 	}
 }

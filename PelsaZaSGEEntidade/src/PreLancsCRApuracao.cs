@@ -9,5 +9,7 @@ namespace PelsaZa.SGE.Entidade
 
 		public void FilterByDocumentoApuracao(params object[] args) { FilterBy(PreLancCRApuracao.DocumentoApuracao_Name, args); }
 		public void FilterByFiltroEmpresa(params object[] args) { FilterBy(PreLancCRApuracao.FiltroEmpresa_Name, args); }
+		public void FilterByCentroApuracao(params object[] args) { FilterBy(PreLancCRApuracao.CentroApuracao_Name, args); }
+		public void SelectDocumentoApuracao(params object[] args) { Select(PreLancCRApuracao.DocumentoApuracao_Name, args); }
 	}
 }

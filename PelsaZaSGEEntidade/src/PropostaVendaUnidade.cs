@@ -13,6 +13,9 @@ namespace PelsaZa.SGE.Entidade
 		public const string ContratoNumero_Name = "ContratoNumero";
 		public const string ContratoData_Name = "ContratoData";
 		public const string TipoOperacao_Name = "TipoOperacao";
+		public const string ValorVenda_Name = "ValorVenda";
+		public const string FaixaApolice_Name = "FaixaApolice";
+		public const string Observacao_Name = "Observacao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("PropostasVendasUnidades");
 
@@ -26,5 +29,8 @@ namespace PelsaZa.SGE.Entidade
 		public decimal ContratoNumero { get { return GetDecimal(ContratoNumero_Name); } set { SetSProperty(ContratoNumero_Name, value); } }
 		public DateTime ContratoData { get { return GetDate(ContratoData_Name); } set { SetSProperty(ContratoData_Name, value); } }
 		public string TipoOperacao { get { return GetString(TipoOperacao_Name); } set { SetSProperty(TipoOperacao_Name, value); } }
+		public decimal ValorVenda { get { return GetDecimal(ValorVenda_Name); } set { SetSProperty(ValorVenda_Name, value); } }
+		public FaixaApolice FaixaApolice { get { return GetObject<FaixaApolice>(FaixaApolice_Name); } set { SetObject(FaixaApolice_Name, value); } }
+		public string Observacao { get { return GetString(Observacao_Name); } set { SetSProperty(Observacao_Name, value); } }
 	}
 }

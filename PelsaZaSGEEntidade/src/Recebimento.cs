@@ -11,6 +11,8 @@ namespace PelsaZa.SGE.Entidade
 		public const string DocumentoBaixaRecebimento_Name = "DocumentoBaixaRecebimento";
 		public const string ValorPrincRecebidoRecebimento_Name = "ValorPrincRecebidoRecebimento";
 		public const string ValorRecebidoRecebimento_Name = "ValorRecebidoRecebimento";
+		public const string FiltroEmpresa_Name = "FiltroEmpresa";
+		public const string FiltroRenegociacao_Name = "FiltroRenegociacao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Recebimentos");
 
@@ -22,5 +24,7 @@ namespace PelsaZa.SGE.Entidade
 		public DocumentoBaixa DocumentoBaixaRecebimento { get { return GetObject<DocumentoBaixa>(DocumentoBaixaRecebimento_Name); } set { SetObject(DocumentoBaixaRecebimento_Name, value); } }
 		public decimal ValorPrincRecebidoRecebimento { get { return GetDecimal(ValorPrincRecebidoRecebimento_Name); } set { SetSProperty(ValorPrincRecebidoRecebimento_Name, value); } }
 		public decimal ValorRecebidoRecebimento { get { return GetDecimal(ValorRecebidoRecebimento_Name); } set { SetSProperty(ValorRecebidoRecebimento_Name, value); } }
+		public string FiltroEmpresa { get { return GetString(FiltroEmpresa_Name); } set { SetSProperty(FiltroEmpresa_Name, value); } }
+		public Renegociacao FiltroRenegociacao { get { return GetObject<Renegociacao>(FiltroRenegociacao_Name); } set { SetObject(FiltroRenegociacao_Name, value); } }
 	}
 }

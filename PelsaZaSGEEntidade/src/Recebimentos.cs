@@ -10,5 +10,6 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByDocumentoReceberRecebimento(params object[] args) { FilterBy(Recebimento.DocumentoReceberRecebimento_Name, args); }
 		public void FilterByDocumentoBaixaRecebimento(params object[] args) { FilterBy(Recebimento.DocumentoBaixaRecebimento_Name, args); }
 		public void SelectValorRecebidoRecebimento(params object[] args) { Select(Recebimento.ValorRecebidoRecebimento_Name, args); }
+		public void FilterByFiltroEmpresa(params object[] args) { FilterBy(Recebimento.FiltroEmpresa_Name, args); }
 	}
 }

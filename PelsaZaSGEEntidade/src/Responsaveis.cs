@@ -8,5 +8,6 @@ namespace PelsaZa.SGE.Entidade
 		public Responsaveis(BrabevexPersistenceBroker pb) : base(pb) { }
 
 		public void FilterByUsuario(params object[] args) { FilterBy(Responsavel.Usuario_Name, args); }
+		public void FilterByCodigo(params object[] args) { FilterBy(Responsavel.Codigo_Name, args); }
 	}
 }

@@ -8,6 +8,8 @@ namespace PelsaZa.SGE.Entidade
 	public class SerieNotaFiscal : BrabevexPersistentObject
 	{
 		public const string Serie_Name = "Serie";
+		public const string ConfiguracaoNotaFiscal_Name = "ConfiguracaoNotaFiscal";
+		public const string EntradaSaida_Name = "EntradaSaida";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("SeriesNotasFiscais");
 
@@ -16,5 +18,7 @@ namespace PelsaZa.SGE.Entidade
 		public override BrabevexPersistentDef Def { get { return def; } }
 
 		public string Serie { get { return GetString(Serie_Name); } set { SetSProperty(Serie_Name, value); } }
+		public ConfiguracaoNotasFiscais ConfiguracaoNotaFiscal { get { return GetObject<ConfiguracaoNotasFiscais>(ConfiguracaoNotaFiscal_Name); } set { SetObject(ConfiguracaoNotaFiscal_Name, value); } }
+		public string EntradaSaida { get { return GetString(EntradaSaida_Name); } set { SetSProperty(EntradaSaida_Name, value); } }
 	}
 }

@@ -1,6 +1,7 @@
 using System;
 using Brabevex.Server.Context;
 using Brabevex.Server.Persistence;
+using PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade;
 
 namespace PelsaZa.SGE.Entidade
 {
@@ -9,6 +10,7 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public const string Codigo_Name = "Codigo";
 		public const string Descricao_Name = "Descricao";
+		public const string TributacaoGerada_Name = "TributacaoGerada";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("SituacoesTributariasB").Key(Codigo_Name);
 
@@ -18,5 +20,6 @@ namespace PelsaZa.SGE.Entidade
 
 		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
 		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
+		public Tributacao TributacaoGerada { get { return GetObject<Tributacao>(TributacaoGerada_Name); } set { SetObject(TributacaoGerada_Name, value); } }
 	}
 }

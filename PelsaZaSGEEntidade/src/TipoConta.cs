@@ -9,6 +9,7 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public const string Codigo_Name = "Codigo";
 		public const string MutuoComFilhas_Name = "MutuoComFilhas";
+		public const string Descricao_Name = "Descricao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TiposConta");
 
@@ -18,5 +19,6 @@ namespace PelsaZa.SGE.Entidade
 
 		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
 		public bool MutuoComFilhas { get { return GetBool(MutuoComFilhas_Name); } set { SetSProperty(MutuoComFilhas_Name, value); } }
+		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
 	}
 }

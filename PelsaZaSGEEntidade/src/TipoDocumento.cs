@@ -11,6 +11,8 @@ namespace PelsaZa.SGE.Entidade
 		public const string Descricao_Name = "Descricao";
 		public const string AdiantamentoTipoDocumento_Name = "AdiantamentoTipoDocumento";
 		public const string Previsao_Name = "Previsao";
+		public const string GerarFluxoCaixa_Name = "GerarFluxoCaixa";
+		public const string PermiteSubstituicao_Name = "PermiteSubstituicao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TiposDocumentos");
 
@@ -22,5 +24,7 @@ namespace PelsaZa.SGE.Entidade
 		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
 		public bool AdiantamentoTipoDocumento { get { return GetBool(AdiantamentoTipoDocumento_Name); } set { SetSProperty(AdiantamentoTipoDocumento_Name, value); } }
 		public bool Previsao { get { return GetBool(Previsao_Name); } set { SetSProperty(Previsao_Name, value); } }
+		public bool GerarFluxoCaixa { get { return GetBool(GerarFluxoCaixa_Name); } set { SetSProperty(GerarFluxoCaixa_Name, value); } }
+		public bool PermiteSubstituicao { get { return GetBool(PermiteSubstituicao_Name); } set { SetSProperty(PermiteSubstituicao_Name, value); } }
 	}
 }

@@ -10,6 +10,8 @@ namespace PelsaZa.SGE.Entidade
 		public const string Codigo_Name = "Codigo";
 		public const string Documento_Name = "Documento";
 		public const string Descricao_Name = "Descricao";
+		public const string TipoDocumentoContrapartida_Name = "TipoDocumentoContrapartida";
+		public const string Movimento_Name = "Movimento";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TiposDocumentoBancario");
 
@@ -20,5 +22,7 @@ namespace PelsaZa.SGE.Entidade
 		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
 		public string Documento { get { return GetString(Documento_Name); } set { SetSProperty(Documento_Name, value); } }
 		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
+		public TipoDocumentoBancario TipoDocumentoContrapartida { get { return GetObject<TipoDocumentoBancario>(TipoDocumentoContrapartida_Name); } set { SetObject(TipoDocumentoContrapartida_Name, value); } }
+		public string Movimento { get { return GetString(Movimento_Name); } set { SetSProperty(Movimento_Name, value); } }
 	}
 }

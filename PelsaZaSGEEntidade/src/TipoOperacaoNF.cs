@@ -1,6 +1,7 @@
 using System;
 using Brabevex.Server.Context;
 using Brabevex.Server.Persistence;
+using PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade;
 
 namespace PelsaZa.SGE.Entidade
 {
@@ -11,6 +12,15 @@ namespace PelsaZa.SGE.Entidade
 		public const string Descricao_Name = "Descricao";
 		public const string Comissao_Name = "Comissao";
 		public const string CaracterizaVenda_Name = "CaracterizaVenda";
+		public const string EntradaSaida_Name = "EntradaSaida";
+		public const string SituacaoTributariaA_Name = "SituacaoTributariaA";
+		public const string SituacaoTributariaTabB_Name = "SituacaoTributariaTabB";
+		public const string TipoDocumentoEF_Name = "TipoDocumentoEF";
+		public const string TributacaoDiferencaICMS_Name = "TributacaoDiferencaICMS";
+		public const string TributacaoIPITributado_Name = "TributacaoIPITributado";
+		public const string TributacaoIPINaoTributado_Name = "TributacaoIPINaoTributado";
+		public const string Devolucao_Name = "Devolucao";
+		public const string FinalidadeEmissao_Name = "FinalidadeEmissao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TiposOperacoesNF");
 
@@ -22,5 +32,14 @@ namespace PelsaZa.SGE.Entidade
 		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
 		public string Comissao { get { return GetString(Comissao_Name); } set { SetSProperty(Comissao_Name, value); } }
 		public string CaracterizaVenda { get { return GetString(CaracterizaVenda_Name); } set { SetSProperty(CaracterizaVenda_Name, value); } }
+		public string EntradaSaida { get { return GetString(EntradaSaida_Name); } set { SetSProperty(EntradaSaida_Name, value); } }
+		public SituacaoTributariaA SituacaoTributariaA { get { return GetObject<SituacaoTributariaA>(SituacaoTributariaA_Name); } set { SetObject(SituacaoTributariaA_Name, value); } }
+		public SituacaoTributariaB SituacaoTributariaTabB { get { return GetObject<SituacaoTributariaB>(SituacaoTributariaTabB_Name); } set { SetObject(SituacaoTributariaTabB_Name, value); } }
+		public ModeloDocumentoFiscal TipoDocumentoEF { get { return GetObject<ModeloDocumentoFiscal>(TipoDocumentoEF_Name); } set { SetObject(TipoDocumentoEF_Name, value); } }
+		public Tributacao TributacaoDiferencaICMS { get { return GetObject<Tributacao>(TributacaoDiferencaICMS_Name); } set { SetObject(TributacaoDiferencaICMS_Name, value); } }
+		public Tributacao TributacaoIPITributado { get { return GetObject<Tributacao>(TributacaoIPITributado_Name); } set { SetObject(TributacaoIPITributado_Name, value); } }
+		public Tributacao TributacaoIPINaoTributado { get { return GetObject<Tributacao>(TributacaoIPINaoTributado_Name); } set { SetObject(TributacaoIPINaoTributado_Name, value); } }
+		public string Devolucao { get { return GetString(Devolucao_Name); } set { SetSProperty(Devolucao_Name, value); } }
+		public short FinalidadeEmissao { get { return GetShort(FinalidadeEmissao_Name); } set { SetSProperty(FinalidadeEmissao_Name, value); } }
 	}
 }

@@ -11,6 +11,10 @@ namespace PelsaZa.SGE.Entidade
 		public const string Descricao_Name = "Descricao";
 		public const string Ingresso_Name = "Ingresso";
 		public const string TipoOperacao_Name = "TipoOperacao";
+		public const string TipoOperacaoRecebimento_Name = "TipoOperacaoRecebimento";
+		public const string Exportacao_Name = "Exportacao";
+		public const string Desconto_Name = "Desconto";
+		public const string Juridico_Name = "Juridico";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TiposRecebimentos");
 
@@ -22,5 +26,9 @@ namespace PelsaZa.SGE.Entidade
 		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
 		public bool Ingresso { get { return GetBool(Ingresso_Name); } set { SetSProperty(Ingresso_Name, value); } }
 		public string TipoOperacao { get { return GetString(TipoOperacao_Name); } set { SetSProperty(TipoOperacao_Name, value); } }
+		public string TipoOperacaoRecebimento { get { return GetString(TipoOperacaoRecebimento_Name); } set { SetSProperty(TipoOperacaoRecebimento_Name, value); } }
+		public bool Exportacao { get { return GetBool(Exportacao_Name); } set { SetSProperty(Exportacao_Name, value); } }
+		public bool Desconto { get { return GetBool(Desconto_Name); } set { SetSProperty(Desconto_Name, value); } }
+		public bool Juridico { get { return GetBool(Juridico_Name); } set { SetSProperty(Juridico_Name, value); } }
 	}
 }

@@ -10,5 +10,10 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByAdiantamentoTipoDocumento(params object[] args) { FilterBy(TipoDocumento.AdiantamentoTipoDocumento_Name, args); }
 		public void FilterByPrevisao(params object[] args) { FilterBy(TipoDocumento.Previsao_Name, args); }
 		public void SelectCodigo(params object[] args) { Select(TipoDocumento.Codigo_Name, args); }
+		public void FilterByGerarFluxoCaixa(params object[] args) { FilterBy(TipoDocumento.GerarFluxoCaixa_Name, args); }
+		public void FilterByCodigo(params object[] args) { FilterBy(TipoDocumento.Codigo_Name, args); }
+		public void FilterByPermiteSubstituicao(params object[] args) { FilterBy(TipoDocumento.PermiteSubstituicao_Name, args); }
+		public void SelectAdiantamentoTipoDocumento(params object[] args) { Select(TipoDocumento.AdiantamentoTipoDocumento_Name, args); }
+		public void SelectDescricao(params object[] args) { Select(TipoDocumento.Descricao_Name, args); }
 	}
 }

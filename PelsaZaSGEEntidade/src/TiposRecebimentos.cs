@@ -6,5 +6,11 @@ namespace PelsaZa.SGE.Entidade
 	public class TiposRecebimentos : BrabevexPersistentCollection<TipoRecebimento>
 	{
 		public TiposRecebimentos(BrabevexPersistenceBroker pb) : base(pb) { }
+		public void FilterByCodigo(params object[] args) { FilterBy(TipoRecebimento.Codigo_Name, args); }
+		public void FilterByDescricao(params object[] args) { FilterBy(TipoRecebimento.Descricao_Name, args); }
+		public void FilterByTipoOperacaoRecebimento(params object[] args) { FilterBy(TipoRecebimento.TipoOperacaoRecebimento_Name, args); }
+		public void FilterByExportacao(params object[] args) { FilterBy(TipoRecebimento.Exportacao_Name, args); }
+		public void FilterByDesconto(params object[] args) { FilterBy(TipoRecebimento.Desconto_Name, args); }
+		public void FilterByJuridico(params object[] args) { FilterBy(TipoRecebimento.Juridico_Name, args); }
 	}
 }

@@ -9,6 +9,11 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public const string Empreendimento_Name = "Empreendimento";
 		public const string Identificacao_Name = "Identificacao";
+		public const string DataRealizadaEntrega_Name = "DataRealizadaEntrega";
+		public const string Quadra_Name = "Quadra";
+		public const string Codigo_Name = "Codigo";
+		public const string AreaUtil_Name = "AreaUtil";
+		public const string Regiao_Name = "Regiao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("UnidadesEmpreendimento");
 
@@ -18,5 +23,10 @@ namespace PelsaZa.SGE.Entidade
 
 		public Empreendimento Empreendimento { get { return GetObject<Empreendimento>(Empreendimento_Name); } set { SetObject(Empreendimento_Name, value); } }
 		public string Identificacao { get { return GetString(Identificacao_Name); } set { SetSProperty(Identificacao_Name, value); } }
+		public DateTime DataRealizadaEntrega { get { return GetDate(DataRealizadaEntrega_Name); } set { SetSProperty(DataRealizadaEntrega_Name, value); } }
+		public GrupoUnidadesEmpreendimento Quadra { get { return GetObject<GrupoUnidadesEmpreendimento>(Quadra_Name); } set { SetObject(Quadra_Name, value); } }
+		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
+		public decimal AreaUtil { get { return GetDecimal(AreaUtil_Name); } set { SetSProperty(AreaUtil_Name, value); } }
+		public Regiao Regiao { get { return GetObject<Regiao>(Regiao_Name); } set { SetObject(Regiao_Name, value); } }
 	}
 }

@@ -9,5 +9,7 @@ namespace PelsaZa.SGE.Entidade
 
 		public void FilterByEmpreendimento(params object[] args) { FilterBy(UnidadeEmpreendimento.Empreendimento_Name, args); }
 		public void SelectIdentificacao(params object[] args) { Select(UnidadeEmpreendimento.Identificacao_Name, args); }
+		public void FilterByQuadra(params object[] args) { FilterBy(UnidadeEmpreendimento.Quadra_Name, args); }
+		public void SelectCodigo(params object[] args) { Select(UnidadeEmpreendimento.Codigo_Name, args); }
 	}
 }

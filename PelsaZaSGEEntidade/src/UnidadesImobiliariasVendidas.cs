@@ -9,5 +9,6 @@ namespace PelsaZa.SGE.Entidade
 
 		public void FilterByPeriodo(params object[] args) { FilterBy(UnidadeImobiliariaVendida.Periodo_Name, args); }
 		public void FilterByAutomatizado(params object[] args) { FilterBy(UnidadeImobiliariaVendida.Automatizado_Name, args); }
+		public void FilterByFilial(params object[] args) { FilterBy(UnidadeImobiliariaVendida.Filial_Name, args); }
 	}
 }

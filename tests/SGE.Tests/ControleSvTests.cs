@@ -74,7 +74,7 @@ namespace SGE.Tests
 		private Documento NovoDocumento(Credor credor, TipoDocumento tipo, string numero, DateTime data, decimal valor)
 		{
 			return Novo(new Documento(pb), d => { d.CredorDocumento = credor; d.TipoDocDocumento = tipo; d.NumeroDocumento = numero; d.DataEmissao = data;
-				d.DataRecebimentoDocto = data; d.ValorDocumento = valor; d.FiltroEmpresa = empresa; d.Cancelado = false; });
+				d.DataRecebimentoDocto = data; d.ValorDocumento = valor; d.FiltroEmpresa = empresa.Codigo; d.Cancelado = false; });
 		}
 
 		private MovimentoCCCredor[] Movimentos(Credor credor)
@@ -564,7 +564,7 @@ namespace SGE.Tests
 			Documento doc = new Documento(pb);
 			doc.Load(docs.CurrentObject.AutoId, true);
 			Assert.Equal(BRABEVEX_RS_UPDATING_MODE.Editing, doc.BrabevexUpdatingMode);
-			Assert.Equal("T3", doc.FiltroEmpresa.Codigo);
+			Assert.Equal("T3", doc.FiltroEmpresa);
 		}
 	}
 }

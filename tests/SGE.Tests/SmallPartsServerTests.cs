@@ -3,7 +3,17 @@ using System.Data;
 using Brabevex.Server.Context;
 using Brabevex.Server.Persistence;
 using Brabevex.Collections;
+using System.Globalization;
+using System.IO;
+using System.Runtime.CompilerServices;
+using PelsaZa.OfficeManager.Entidade;
+using PelsaZa.SGE.Siderurgia.Carvao.ControleSv;
+using PelsaZa.SGE.Siderurgia.ControleSv;
+using PelsaZa.SGE.Siderurgia.Entidade;
+using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.SGE.Entidade;
+using PelsaZa.SGE.Suprimentos.ControleMateriais.ControleSv.Importadores;
+using PelsaZa.SGE.Suprimentos.Entidades;
 using PelsaZa.SGE.Siderurgia.Laboratorio.ControleSv;
 using PelsaZa.SGE.Siderurgia.Laboratorio.Entidade;
 using PelsaZa.SGE.Siderurgia.TermoEletrica.ControleSv;
@@ -30,10 +40,14 @@ namespace SGE.Tests
 			pb.BeginTransaction();
 		}
 
+		private string pastaCriada;
+
 		public void Dispose()
 		{
 			pb.CloseTransaction();
 			pb.CloseConnection();
+			if (pastaCriada != null)
+				Directory.Delete(pastaCriada, true);
 		}
 
 		#region 067 termoelétrica
@@ -380,7 +394,7 @@ namespace SGE.Tests
 
 			Assert.Equal(2, t.Rows.Count);
 			DataRow silicio = t.Select("Elemento = 'SI - Silício'")[0];
-			Assert.Equal(0.65m, decimal.Parse((string)silicio["Valor"], System.Globalization.CultureInfo.InvariantCulture));
+			Assert.Equal(0.65m, decimal.Parse((string)silicio["Valor"]));
 			Assert.Equal("ABS - Absorção", silicio["Metodo"]);
 			Assert.Equal("False", t.Select("Elemento = 'S - Enxofre'")[0]["Valida"]);
 		}
@@ -412,6 +426,357 @@ namespace SGE.Tests
 		public void MaterialRangesRefuseAnUnknownMaterial()
 		{
 			Assert.ThrowsAny<Exception>(() => new ControleElementoPadraoAnaliseMateriaPrimaFundentes(pb).RecuperarElementosPadroes(-1));
+		}
+
+		#endregion
+	
+		#region 066 importação de listas técnicas
+
+		private const string Cabecalho = "Data de vigência;01/06/2024\nMaterial Pai;Material Filho;Quantidade;Perda\n(código);(código);(unid.);(%)\n";
+
+		private Material NovoMaterial(string codigo, Unidade estoque)
+		{
+			Material m = new Material(pb);
+			m.CreateNew();
+			m.Codigo = codigo;
+			m.UnidadeEstoque = estoque;
+			m.Update();
+			return m;
+		}
+
+		private Unidade NovaUnidade(string codigo)
+		{
+			Unidade u = new Unidade(pb);
+			u.CreateNew();
+			u.Codigo = codigo;
+			u.Update();
+			return u;
+		}
+
+		private ImportadorListasTecnicasProdutos Importador(string linhas, Empresa empresa = null)
+		{
+			ImportadorListasTecnicasProdutos imp = new ImportadorListasTecnicasProdutos();
+			imp.Empresa = empresa;
+			imp.Planilha = new SpreadsheetReader(Cabecalho + linhas, ';', false, new CultureInfo("pt-BR"));
+			imp.Repositorio = new RepositorioSuprimentos(pb);
+			return imp;
+		}
+
+		private ComposicaoListaTecnica Composicao(Material pai, Material filho)
+		{
+			RepositorioSuprimentos repo = new RepositorioSuprimentos(pb);
+			ListaTecnicaProduto lista = repo.ObterListaTecnicaProduto(new DateTime(2024, 6, 1), pai);
+			return lista == null ? null : repo.ObterComposicao(lista, filho);
+		}
+
+		[Fact]
+		public void TechnicalListsAreImportedFromTheSheet()
+		{
+			Empresa empresa = EmpresaCorrente("S1");
+			Unidade kg = NovaUnidade("KG"), t = NovaUnidade("T");
+			Material pai = NovoMaterial("GUSA", t), coque = NovoMaterial("COQUE", t), minerio = NovoMaterial("MINERIO", t);
+			UnidadeProducaoMaterial up = new UnidadeProducaoMaterial(pb);
+			up.CreateNew();
+			up.MaterialProducao = coque;
+			up.EmpresaProducao = empresa;
+			up.UnidadeProducao = kg;
+			up.Update();
+
+			ImportadorListasTecnicasProdutos imp = Importador("GUSA;COQUE;2,5;1,23456\nGUSA;MINERIO;1,6;0\n;;;\nGUSA;COQUE;1,5;9\n", empresa);
+			imp.Importar();
+
+			Assert.Empty(imp.Erros);
+			Assert.Equal(2, imp.Registros.Count);
+			ComposicaoListaTecnica c = Composicao(pai, coque);
+			Assert.Equal(4m, c.Quantidade);
+			Assert.Equal(1.2346m, c.PercentualPerdaPadrao);
+			Assert.Equal("KG", c.Unidade.Codigo);
+			Assert.Equal("T", Composicao(pai, minerio).Unidade.Codigo);
+			Assert.Equal(new DateTime(2024, 6, 1), c.ListaTecnica.DataVigenciaInicial);
+		}
+
+		[Fact]
+		public void BadLinesAreReportedAndTheOthersStillImported()
+		{
+			Unidade t = NovaUnidade("T");
+			Material pai = NovoMaterial("GUSA", t), coque = NovoMaterial("COQUE", t);
+
+			ImportadorListasTecnicasProdutos imp = Importador(
+				"GUSA;XISTO;1;0\nGUSA;COQUE;-1;0\nGUSA;COQUE;1;\nGUSA;COQUE;abc;0\nGUSA;COQUE;3;0,5\n");
+			imp.Importar();
+
+			Assert.Equal(new[] {
+				"Linha 3: Material inexistente. Código: XISTO",
+				"Linha 4: A quantidade não pode ser negativa.",
+				"Linha 5: É obrigatório informar Perda (coluna 4).",
+				"Valor inválido 'abc' na linha 7, coluna 3 (número)." }, imp.Erros.ToArray());
+			Assert.Equal(3m, Composicao(pai, coque).Quantidade);
+		}
+
+		[Fact]
+		public void AnExistingCompositionIsOverwrittenNotAdded()
+		{
+			Unidade t = NovaUnidade("T"), kg = NovaUnidade("KG");
+			Material pai = NovoMaterial("GUSA", t), coque = NovoMaterial("COQUE", kg);
+			Importador("GUSA;COQUE;9;5\n").Importar();
+
+			ImportadorListasTecnicasProdutos imp = Importador("GUSA;COQUE;2;1\n");
+			imp.Importar();
+
+			ComposicoesListasTecnicas todas = new ComposicoesListasTecnicas(pb);
+			todas.FilterByMaterialFilho(coque);
+			todas.LoadSet();
+			Assert.Equal(1, todas.ObjectsCount);
+			Assert.Equal(2m, todas.CurrentObject.Quantidade);
+			Assert.Equal(1m, todas.CurrentObject.PercentualPerdaPadrao);
+		}
+
+		[Fact]
+		public void ImportNeedsSheetAndRepository()
+		{
+			ImportadorListasTecnicasProdutos imp = new ImportadorListasTecnicasProdutos();
+			Assert.Equal("Planilha", Assert.Throws<InvalidOperationException>(() => imp.Importar()).Message);
+			imp.Planilha = new SpreadsheetReader("", ';', false, null);
+			Assert.Equal("Repositorio", Assert.Throws<InvalidOperationException>(() => imp.Importar()).Message);
+		}
+
+		[Fact]
+		public void SheetCellsMayBeQuoted()
+		{
+			SpreadsheetReader r = new SpreadsheetReader("\"A;B\";\" x \"\r\n\"linha\ncom \"\"aspas\"\"\";10/02/2024\n;;", ';', true, new CultureInfo("pt-BR"));
+
+			Assert.True(r.ContainsHeader);
+			Assert.Equal(3, r.NumberOfLines);
+			Assert.Equal("A;B", r.ReadText(0, 0));
+			Assert.Equal("x", r.ReadText(0, 1));
+			Assert.Equal("linha\ncom \"aspas\"", r.ReadText(1, 0));
+			Assert.Equal(new DateTime(2024, 2, 10), r.ReadDate(1, 1));
+			Assert.True(r.IsEmptyLine(2));
+			Assert.True(r.IsEmpty(5, 5));
+			Assert.Throws<CsvValueException>(() => r.ReadDate(0, 0));
+		}
+
+		#endregion
+	
+		#region 044 impressão do ticket de carvão
+
+		private static string RepoDir([CallerFilePath] string file = "")
+		{
+			return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(file), "..", ".."));
+		}
+
+		/// <summary>An application folder holding the shipped ticket model (and the company's own when given); reports go to its rpt folder.</summary>
+		private string PastaAplicacao(string modeloEmpresa = null)
+		{
+			string pasta = Path.Combine(Path.GetTempPath(), "smallsv-ticket-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+			string modelos = Path.Combine(Path.Combine(pasta, "Bin"), "ModelosImpressao");
+			Directory.CreateDirectory(modelos);
+			pastaCriada = pasta;
+			Directory.CreateDirectory(pasta + "rpt");
+			File.Copy(Path.Combine(Path.Combine(RepoDir(), "ModelosImpressao"), "TICKETCARVAO.xml"), Path.Combine(modelos, "TICKETCARVAO.xml"));
+			if (modeloEmpresa != null)
+				File.WriteAllText(Path.Combine(modelos, modeloEmpresa), "<TICKETCARVAO LINHAS=\"2\" COLUNAS=\"20\"><MODOIMPRESSAO MODO=\"Matricial\" />" +
+					"<CAMPO NOME=\"PLACA\" LINHAINICIAL=\"2\" COLUNAINICIAL=\"3\" COLUNAFINAL=\"12\" /></TICKETCARVAO>");
+			pb.Thread.Session.Application.FullAppPath = pasta;
+			pb.Thread.Session.Application.FullOnlineRptExpPath = pasta + "rpt" + Path.DirectorySeparatorChar;
+			return pasta;
+		}
+
+		private Credor NovoCredor(Empresa empresa, short codigo, string nome, string cnp)
+		{
+			Credor c = new Credor(pb);
+			c.CreateNew();
+			c.EmpresaCredor = empresa;
+			c.Codigo = codigo;
+			c.PessoaCredor = NovaPessoaTicket(nome, cnp);
+			c.Update();
+			return c;
+		}
+
+		private Pessoa NovaPessoaTicket(string nome, string cnp)
+		{
+			Pessoa p = new Pessoa(pb);
+			p.CreateNew();
+			p.Nome = nome;
+			p.RazaoSocial = nome;
+			p.CNP = cnp;
+			p.Update();
+			return p;
+		}
+
+		private Responsavel NovoResponsavel(string codigo, string nome)
+		{
+			Responsavel r = new Responsavel(pb);
+			r.CreateNew();
+			r.Codigo = codigo;
+			r.Nome = nome;
+			r.Update();
+			return r;
+		}
+
+		private Ticket NovoTicket()
+		{
+			Empresa empresa = EmpresaCorrente("T1");
+			Estado mg = new Estado(pb);
+			mg.CreateNew();
+			mg.Sigla = "MG";
+			mg.Update();
+			Municipio cidade = new Municipio(pb);
+			cidade.CreateNew();
+			cidade.Nome = "Sete Lagoas";
+			cidade.EstadoMunicipio = mg;
+			cidade.Update();
+			Endereco endereco = new Endereco(pb);
+			endereco.CreateNew();
+			endereco.Logradouro = "Fazenda Boa Vista";
+			endereco.Bairro = "Zona Rural";
+			endereco.Cidade = cidade;
+			endereco.EstadoEndereco = mg;
+			endereco.Update();
+			Pessoa pessoaEmpresa = NovaPessoaTicket("Siderúrgica Teste Ltda", "12345678000195");
+			pessoaEmpresa.InscrEstadual = "0012345";
+			pessoaEmpresa.EnderecoPessoa = endereco;
+			pessoaEmpresa.Update();
+			empresa.Pessoa = pessoaEmpresa;
+			empresa.Update();
+
+			Veiculo veiculo = new Veiculo(pb);
+			veiculo.CreateNew();
+			veiculo.Placa = "ABC1D23";
+			veiculo.Cidade = cidade;
+			veiculo.Altura = 2.5m;
+			veiculo.Largura = 2.4m;
+			veiculo.Comprimento = 0;
+			veiculo.Update();
+			Motorista motorista = new Motorista(pb);
+			motorista.CreateNew();
+			motorista.PessoaMotorista = NovaPessoaTicket("João Motorista", "12345678909");
+			motorista.Update();
+			TipoVeiculo tipo = new TipoVeiculo(pb);
+			tipo.CreateNew();
+			tipo.Codigo = "TRK";
+			tipo.Descricao = "Truck";
+			tipo.Update();
+
+			Ticket t = new Ticket(pb);
+			t.CreateNew();
+			t.Numero = 4711;
+			t.EmpresaTicket = empresa;
+			t.PlacaVeiculo = veiculo;
+			t.TipoVeiculoPresente = tipo;
+			t.MotoristaVeiculo = motorista;
+			t.FornecedorCarvao = NovoCredor(empresa, 15, "Carvoaria Serra", "98765432000110");
+			t.TransportadorCarvao = NovoCredor(empresa, 16, "Transportes Rápidos", null);
+			t.MunicipioDesmate = cidade;
+			t.EnderecoOrigem = endereco;
+			t.PorteiroEntrada = NovoResponsavel("P1", "Pedro");
+			t.BalanceiroEntrada = NovoResponsavel("B1", "Bruno");
+			t.DataEntrada = new DateTime(2024, 7, 3);
+			t.HoraEntrada = "07:45";
+			t.PesoBruto = 32480;
+			t.Tara = 14230;
+			t.PesoLiquido = 18250;
+			t.PesoEntradaAutomatico = true;
+			t.AlturaMedida = 2.35m;
+			t.LarguraMedida = 2.4m;
+			t.AlturaMaisMenos = "E";
+			t.DiferencaAltura = 0.15m;
+			t.Metragem = 48.5m;
+			t.DensidadeSeca = 0.2214m;
+			t.Umidade = 0.125m;
+			t.DescontoTerraPercentual = 0.0375m;
+			t.ObservacaoEntrada = "Carga coberta";
+			t.ObservacaoSaida = "";
+			t.ObervacaoDescarga = "";
+			t.Update();
+			return t;
+		}
+
+		private static string Linha(string texto, int linha)
+		{
+			return texto.Split(new[] { Environment.NewLine }, StringSplitOptions.None)[linha - 1];
+		}
+
+		[Fact]
+		public void CharcoalTicketIsPrintedOnItsModel()
+		{
+			PastaAplicacao();
+			Ticket ticket = NovoTicket();
+
+			string texto = new ControleImpressaoTicket(pb, ticket.AutoId).Gerar(false, "");
+
+			Assert.Equal(34, texto.Split(new[] { Environment.NewLine }, StringSplitOptions.None).Length);
+			Assert.StartsWith("SIDERÚRGICA TESTE LTDA", Linha(texto, 1));
+			Assert.EndsWith("TICKET Nº        4711", Linha(texto, 1));
+			Assert.StartsWith("12.345.678/0001-95   0012345", Linha(texto, 2));
+			Assert.StartsWith("Fazenda Boa Vista - Zona Rural - Sete Lagoas/MG", Linha(texto, 3));
+			Assert.Contains("15     Carvoaria Serra", Linha(texto, 5));
+			Assert.Contains("João Motorista", Linha(texto, 7));
+			Assert.Equal("12345678909", Linha(texto, 7).Substring(61).Trim());
+			Assert.StartsWith("Placa:        ABC1D23    Sete Lagoas - MG", Linha(texto, 8));
+			Assert.Contains("TRK    Truck", Linha(texto, 8));
+			Assert.Contains("Carga coberta", Linha(texto, 25));
+			Assert.Contains("Pedro", Linha(texto, 32));
+			Assert.StartsWith("admin", Linha(texto, 34));
+		}
+
+		[Fact]
+		public void TicketValuesFollowTheirFormats()
+		{
+			PastaAplicacao();
+			Ticket ticket = NovoTicket();
+			ControleImpressaoTicket c = new ControleImpressaoTicket(pb, ticket);
+
+			Assert.Equal((32480m).ToString("#,##0"), c.PESOBRUTO);
+			Assert.Equal("-" + (0.15m).ToString("#,##0.000"), c.DIFERENCAALTURA);
+			Assert.Equal((12.5m).ToString("0.00"), c.UMIDADE);
+			Assert.Equal((3.75m).ToString("0.00"), c.DESCONTOTERRAPERCENTUAL);
+			Assert.Equal((0m).ToString("#,##0.000"), c.DENSIDADEUMIDA);
+			Assert.Equal("", c.COMPRIMENTOMEDIDO);
+			Assert.Equal("", c.VEICULOCOMPRIMENTO);
+			Assert.Equal("", c.DATASAIDA);
+			Assert.Equal("Automática", c.PESOENTRADAAUTOMATICO);
+			Assert.Equal("Manual", c.PESOSAIDAAUTOMATICO);
+			Assert.Equal("", c.TRANSPORTADORCNPJ);
+			Assert.Equal("", c.LOTEDESTINO);
+			Assert.Equal("P1 - Pedro", c.PORTEIROENTRADA);
+			Assert.Equal("", c.METREIRO);
+		}
+
+		[Fact]
+		public void HtmlModeWritesTheTicketPageToTheReportFolder()
+		{
+			string pasta = PastaAplicacao();
+			ControleImpressaoTicket c = new ControleImpressaoTicket(pb, NovoTicket());
+
+			string nome = c.Gerar();
+
+			Assert.StartsWith("TICKETCARVAOadmin", nome);
+			Assert.Equal(nome, c.Parametros.UrlHTML);
+			string html = File.ReadAllText(Path.Combine(pasta + "rpt", nome), System.Text.Encoding.Default);
+			Assert.Contains("<PRE>", html);
+			Assert.Contains("ABC1D23", html);
+		}
+
+		[Fact]
+		public void CompanyModelReplacesTheDefaultOne()
+		{
+			PastaAplicacao("TICKETCARVAOT1.xml");
+			Ticket ticket = NovoTicket();
+
+			Assert.Equal("TICKETCARVAOT1.xml", new ControleBalanca(pb).ObterNomeArquivoImpressao("TICKETCARVAO.xml"));
+			Assert.Equal("  ABC1D23           ", Linha(new ControleImpressaoTicket(pb, ticket.AutoId).Gerar(), 2));
+			EmpresaCorrente("T2");
+			Assert.Equal("TICKETCARVAO.xml", new ControleBalanca(pb).ObterNomeArquivoImpressao("TICKETCARVAO.xml"));
+		}
+
+		[Fact]
+		public void TicketPrintRefusesNoTicketAndAMissingModel()
+		{
+			Assert.Throws<ArgumentNullException>(() => new ControleImpressaoTicket(pb, (Ticket)null));
+			pb.Thread.Session.Application.FullAppPath = Path.Combine(Path.GetTempPath(), "smallsv-vazio") + Path.DirectorySeparatorChar;
+			Ticket ticket = NovoTicket();
+			Assert.Throws<FileNotFoundException>(() => new ControleImpressaoTicket(pb, ticket.AutoId).Gerar(false, ""));
 		}
 
 		#endregion

@@ -5,7 +5,6 @@ using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Entidade;
 using System.Data;
 using Brabevex.Context;
-using PelsaZa.Enumeracoes;
 using PelsaZa.OfficeManager.ControleSv;
 
 namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv.Relatorios

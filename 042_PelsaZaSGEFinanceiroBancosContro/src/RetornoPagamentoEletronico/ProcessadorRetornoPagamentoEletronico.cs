@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Financeiro.Bancos.ControleSv.PagamentoEletronico;
-using Brabevex.Geral.SGE.Web;
-using PelsaZa.SGE.Geral.Gn;
-using Brabevex.Geral.OfficeManager.Web;
+using Lote = PelsaZa.SGE.Financeiro.Bancos.ControleSv.PagamentoEletronico.Lote;
 
 namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv.RetornoPagamentoEletronico
 {

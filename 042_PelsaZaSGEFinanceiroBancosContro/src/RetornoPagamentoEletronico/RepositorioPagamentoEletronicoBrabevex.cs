@@ -107,7 +107,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv.RetornoPagamentoEletronico
             doc.Update();
             Credor credor = new Credor(brabevexPb);
             credor.Load(pagamento.CompromissoPagamento.DocumentoCompromisso.GetSProperty(Documento.CredorDocumento_Name));
-            SGE.ControleSv.ControleContaCorrenteCredor controleCC = new ControleContaCorrenteCredor(brabevexPb);
+            SGE.ControleSv.ControleContaCorrenteCredor controleCC = new ControleContaCorrenteCredor(brabevexPb, credor);
             controleCC.ExcluirMovimento(pagamento);
             pagamento.Delete();
             RegerarPreLancamentosContabeis(doc);

@@ -1,8 +1,5 @@
 using PelsaZa.OfficeManager.ControleSv;
-using PelsaZa.OfficeManager.EntidadeSv;
-using PelsaZa.SGE.CarteiraClientes.ControleSv.CalculadorasPagamentosVendas;
 using PelsaZa.SGE.CarteiraClientes.ControleSv.Financiamento;
-using PelsaZa.SGE.CarteiraClientes.ControleSv.IndicesAtualizacaoMonetaria;
 using PelsaZa.SGE.Entidade;
 using System;
 

@@ -5,7 +5,6 @@ using Brabevex.Server.Persistence;
 
 using PelsaZa.OfficeManager.ControleSv;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Enumeracoes;
 
 namespace PelsaZa.SGE.CarteiraClientes.ControleSv.CalculoVinculacaoVenda
 {

@@ -7,7 +7,6 @@ using PelsaZa.SGE.Entidade;
 using PelsaZa.OfficeManager.Entidade;
 using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.SGE.ControleSv;
-using PelsaZa.Enumeracoes;
 
 namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Exportadores
 {

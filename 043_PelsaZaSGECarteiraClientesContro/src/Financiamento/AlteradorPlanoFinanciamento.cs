@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Enumeracoes;
 using PelsaZa.OfficeManager.Entidade;
-using PelsaZa.OfficeManager.Enumeracoes;
 using PelsaZa.OfficeManager.ControleGn;
 using Brabevex.Server.Persistence;
-using Brabevex.Server.Interfaces;
-using Brabevex.Server.Connection;
 using Brabevex.Server;
 
 namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Financiamento {

@@ -1,29 +1,15 @@
 using System;
 using System.Data.OleDb;
 
-using Brabevex.PersistenciaV3;
-using Brabevex.BancoDeDados;
-using Brabevex.BancoDeDados.Procedimentos.MySql;
 
-using Brabevex.Geral.Seguranca;
 
-using Brabevex.Excecoes;
 using Brabevex.Server;
 
-using Brabevex.ScriptCreatorV3;
-using Brabevex.ScriptCreatorV2;
 
-using Brabevex.PersistenciaV2;
 
-using Brabevex.Framework;
-using Brabevex.Framework.Procedures.OleDb;
-using PelsaZa.ContasAReceber.ProcessaBaixas;
-using Brabevex.CustomReports.CoreProcedures.ManipuladorGraficos;
 
-using PelsaZa.ContasAReceber;
 
 using PelsaZa.SGE.CarteiraClientes.ControleSv.Financiamento;
-using PelsaZa.SGE.Cadastros.ControlesSv;
 
 namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Financiamento {
     /// <summary>

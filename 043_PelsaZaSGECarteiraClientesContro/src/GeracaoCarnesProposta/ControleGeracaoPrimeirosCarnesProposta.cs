@@ -3,9 +3,6 @@ using PelsaZa.SGE.Entidade;
 using System.Data;
 using Brabevex.Server.Persistence;
 using Brabevex.Server.Control;
-using Brabevex.Criptography;
-using Brabevex.Server.Metadata;
-using Brabevex.ApplicationStruct;
 using Brabevex.Server.EventHandlers;
 
 namespace PelsaZa.SGE.CarteiraClientes.ControleSv.GeracaoCarnesProposta

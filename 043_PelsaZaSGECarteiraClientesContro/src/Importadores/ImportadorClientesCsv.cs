@@ -11,8 +11,6 @@ using PelsaZa.OfficeManager.ControleSv;
 
 
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.SGESv;
-using PelsaZa.SGE.ControleGn;
 
 namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Importadores
 {

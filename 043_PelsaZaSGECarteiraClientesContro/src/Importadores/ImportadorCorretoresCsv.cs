@@ -2,16 +2,8 @@
 
 using System;
 
-using Brabevex.Conhecimento;
-using Brabevex.ConhecimentoApp;
-using Brabevex.EntityManager;
-using Brabevex.EntityManagerApp;
-using Brabevex.Framework;
-using Brabevex.Kernel;
-using Brabevex.KernelApp;
 using Brabevex.Security;
 using Brabevex.Persistence;
-using Brabevex.PersistenceApp;
 using Brabevex.Server.Persistence;
 
 using PelsaZa.OfficeManager.ControleGn;
@@ -19,7 +11,6 @@ using PelsaZa.OfficeManager.ControleSv;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.OfficeManager.Entidade;
-using PelsaZa.ApuracaoImpostos.ControleSv;
 
 #endregion
 

@@ -8,10 +8,7 @@ using Brabevex.Server.Control;
 using Brabevex.Server.EventHandlers;
 
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Bancos.ControleSv;
 using PelsaZa.SGE.ControleSv;
-using PelsaZa.OfficeManager.AcessoDadosSv;
-using PelsaZa.SGE.Contabilidade.AcessoDadosSv;
 using PelsaZa.SGE.Financeiro.Bancos.ControleSv;
 
 namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Sinal

@@ -3,14 +3,9 @@ using System.Text;
 
 using Brabevex.Server.Persistence;
 using Brabevex.Server.Control;
-using Brabevex.Base.Collections;
-using Brabevex.Data;
 
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.ControleSv;
-using PelsaZa.SGE.Financeiro.Enumerados;
-using PelsaZa.Util;
-using PelsaZa.SGE.CarteiraClientes.ControleSv.Enumeracoes;
 
 namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Sinal
 {

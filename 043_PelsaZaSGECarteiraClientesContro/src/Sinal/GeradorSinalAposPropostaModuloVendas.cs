@@ -4,7 +4,6 @@ using Brabevex.Server.Persistence;
 using PelsaZa.OfficeManager.ControleSv;
 
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Bancos.ControleSv;
 using PelsaZa.SGE.ControleSv;
 
 namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Sinal

@@ -3,14 +3,12 @@ using System.Collections.Generic;
 using System.Data;
 using PelsaZa.OfficeManager.Entidade;
 using PelsaZa.SGE.ControleSv;
-using PelsaZa.SGE.ControleSv.Proxy.CalculosSv;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Financeiro.ContasReceber.ControleSv.CobrancaEscritural.Remessa.ArquivoRemessa;
 using PelsaZa.SGE.Financeiro.ContasReceber.ControleSv.CobrancaEscritural.Remessa.EscritoresArquivoRemessa;
 using Brabevex.Server.Persistence;
 using Brabevex.Server.Persistence.Sql;
 using Brabevex.Server.Control;
-using Brabevex.Server.Exceptions;
 
 namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv.CobrancaEscritural.Remessa {
 		/// <summary>
@@ -131,7 +129,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv.CobrancaEscritural.Rem
 						ArquivoRemessaCobrancaEscritural arquivoRemessa = new ArquivoRemessaCobrancaEscritural();
 						// The e-mail setting is read here, once per file, after every tuple has
 						// been built.
-						arquivoRemessa.MontarAquivo(carteira, empresa, contaAgenteBordero, tuplas, utilitarios, GerarDetalheOpcionalEnvioEmail);
+						arquivoRemessa.MontarAquivo(contaAgenteBordero, empresa, carteira, tuplas, utilitarios, GerarDetalheOpcionalEnvioEmail);
 						return arquivoRemessa;
 				}
 

@@ -9,7 +9,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins.POCO
     /// adjustments and tax values. Most members are plain stored values. ValorMercadorias,
     /// ValorTotalServicos, TemProdutos and TemServicos are derived from Itens on each read.
     /// </summary>
-    public class DocumentoFiscal
+    public partial class DocumentoFiscal
     {
         /// <summary>
         /// _empresa and _finalidade have no initializer, so Empresa and Finalidade return null

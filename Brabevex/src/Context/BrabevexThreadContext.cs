@@ -14,6 +14,7 @@ namespace Brabevex.Context
 		private BrabevexExceptionSet brabevexExceptionSet;
 		private BrabevexTypeLoader brabevexTypeLoader;
 		private BrabevexInstanceLoader brabevexInstanceLoader;
+		private readonly Brabevex.Collections.BrabevexHashTable brabevexCustomValue = new Brabevex.Collections.BrabevexHashTable();
 
 		public BrabevexThreadContext(BrabevexSessionContext session)
 		{
@@ -55,6 +56,12 @@ namespace Brabevex.Context
 		public BrabevexInstanceLoader InstanceLoader
 		{
 			get { return brabevexInstanceLoader; }
+		}
+
+		/// <summary>Values this thread's code keeps for itself (e.g. report options); never null.</summary>
+		public Brabevex.Collections.BrabevexHashTable CustomValue
+		{
+			get { return brabevexCustomValue; }
 		}
 	}
 }

@@ -7,6 +7,6 @@ namespace Brabevex.Server.Persistence
 	{
 		NoUpdated = 0, BRABEVEX_UPDATING_MODE_NOT_EDITING = 0,
 		Editing = 1,
-		Adding = 2, New = 2
+		Adding = 2, New = 2, BRABEVEX_UPDATING_MODE_INSERTING = 2
 	}
 }

@@ -15,6 +15,13 @@ namespace Brabevex.Server.Persistence
 	/// </summary>
 	public abstract class BrabevexPersistentCollection : IEnumerable, IDisposable
 	{
+		/// <summary>Logic operator of a BrabevexFilterBy condition (NO_LOGIC_OP = AND with the others).</summary>
+		public enum BrabevexLogicOperator { BRABEVEX_NO_LOGIC_OP }
+		/// <summary>Comparison operator of a BrabevexFilterBy condition.</summary>
+		public enum BrabevexComparisonOperator { BRABEVEX_EQUAL }
+		/// <summary>Parentheses count of a BrabevexFilterBy condition.</summary>
+		public enum BrabevexEvaluationLeft { BRABEVEX_NO_LEFT_PARENTHESIS }
+
 		internal class FilterItem
 		{
 			public string Logic, Column, Operator, Raw, InList, SubColumn;
@@ -57,8 +64,10 @@ namespace Brabevex.Server.Persistence
 		internal readonly List<SortItem> sorts = new List<SortItem>();
 		internal readonly List<string> groups = new List<string>();
 		internal readonly List<int> added = new List<int>();
+		internal readonly List<BrabevexPersistentCollection> unions = new List<BrabevexPersistentCollection>();
 		internal bool selectAll;
 		internal bool distinct;
+		private string loadStm;
 		private DataSet brabevexObjectsSet;
 		private int brabevexPosition;
 		private readonly Dictionary<int, BrabevexPersistentObject> brabevexObjects = new Dictionary<int, BrabevexPersistentObject>();
@@ -103,7 +112,7 @@ namespace Brabevex.Server.Persistence
 
 		/// <summary>
 		/// What every FilterByX of an entity collection does with its arguments:
-		/// (v) | (op, v) | (bool in, collection) | (BRABEVEX_JOIN_TYPE, collection) | (tableType, logic, open, op, v, close) |
+		/// (v) | (op, v) | (bool in, collection) | (BRABEVEX_JOIN_TYPE, collection) | (tableType, logic, open, op, v[, close]) |
 		/// (tableType, logic, open, op, BRABEVEX_SUB_MOD, collection, close).
 		/// v may be a value, null, an entity (its key) or a collection (joined on the column; in the 6-argument form the
 		/// column must be IN that collection's keys instead). op may also open an id list, "IN ( 4, 7, ", which v and
@@ -113,6 +122,13 @@ namespace Brabevex.Server.Persistence
 		{
 			if (args == null)
 				args = new object[] { null };
+			for (int i = 0; i < args.Length; i++)
+			{
+				if (args[i] is EnumComparadores)
+					args[i] = (EnumComparadores)args[i] == EnumComparadores.Igual ? "=" : "<>";
+				else if (args[i] is EnumAgrupadores && ((EnumAgrupadores)args[i] == EnumAgrupadores.And || (EnumAgrupadores)args[i] == EnumAgrupadores.Or))
+					args[i] = (EnumAgrupadores)args[i] == EnumAgrupadores.And ? "and" : "or";
+			}
 			if (args.Length == 1)
 				AddCondition("", 0, column, "=", args[0], 0);
 			else if (args.Length == 2 && args[0] is bool && args[1] is BrabevexPersistentCollection)
@@ -121,6 +137,8 @@ namespace Brabevex.Server.Persistence
 				AddJoin(column, "=", (BRABEVEX_JOIN_TYPE)args[0], (BrabevexPersistentCollection)args[1], Def.ReferenceTarget(column));
 			else if (args.Length == 2 && (args[0] is string || args[0] == null))
 				AddCondition("", 0, column, (string)args[0], args[1], 0);
+			else if (args.Length == 5)
+				AddCondition((string)args[1], Convert.ToInt32(args[2]), column, (string)args[3], args[4], 0);
 			else if (args.Length == 6 && args[4] is BrabevexPersistentCollection)
 				filters.Add(new FilterItem { Logic = (string)args[1], Open = Convert.ToInt32(args[2]), Column = column, In = true,
 					Subquery = (BrabevexPersistentCollection)args[4], SubColumn = Def.ReferenceTarget(column), Close = Convert.ToInt32(args[5]) });
@@ -154,11 +172,19 @@ namespace Brabevex.Server.Persistence
 		/// (column, value) | (thisColumn, collection, otherColumn) | (thisColumn, op, collection, otherColumn) |
 		/// (thisColumn, joinType, collection, otherColumn) | ("" = autoid, otherColumn, joinType, collection) |
 		/// (joinType, collection, otherColumn, thisColumn, op) | (tableType, logic, open, rawSql, close) |
-		/// (tableType, logic, open, column, op, v, close) | (tableType, logic, open, column, propertyType, op, v, close) |
+		/// (tableType, logic, open, column, op, v, close) | (tableType, logic, open, column, bool in, collection, close) |
+		/// (tableType, logic, open, column, propertyType, op, v, close) |
 		/// (tableType, logic, open, thisColumn, op, joinType, collection, otherColumn[, close]).
 		/// </summary>
 		public void BrabevexFilterBy(params object[] a)
 		{
+			for (int i = 0; i < a.Length; i++)
+				if (a[i] is BrabevexLogicOperator)
+					a[i] = "";
+				else if (a[i] is BrabevexComparisonOperator)
+					a[i] = "=";
+				else if (a[i] is BrabevexEvaluationLeft)
+					a[i] = 0;
 			int n = a.Length;
 			if (n == 2 && a[0] is string)
 				AddCondition("", 0, (string)a[0], "=", a[1], 0);
@@ -174,6 +200,9 @@ namespace Brabevex.Server.Persistence
 				AddJoin((string)a[3], (string)a[4], (BRABEVEX_JOIN_TYPE)a[0], (BrabevexPersistentCollection)a[1], (string)a[2]);
 			else if (n == 5 && a[3] is string)
 				filters.Add(new FilterItem { Logic = (string)a[1], Open = Convert.ToInt32(a[2]), Raw = (string)a[3], Close = Convert.ToInt32(a[4]) });
+			else if (n == 7 && a[4] is bool && a[5] is BrabevexPersistentCollection)
+				filters.Add(new FilterItem { Logic = (string)a[1], Open = Convert.ToInt32(a[2]), Column = (string)a[3], In = (bool)a[4],
+					Subquery = (BrabevexPersistentCollection)a[5], Close = Convert.ToInt32(a[6]) });
 			else if (n == 7)
 				AddCondition((string)a[1], Convert.ToInt32(a[2]), (string)a[3], (string)a[4], a[5], Convert.ToInt32(a[6]));
 			else if (n == 8 && !(a[5] is BRABEVEX_JOIN_TYPE))
@@ -200,6 +229,43 @@ namespace Brabevex.Server.Persistence
 			Select(BrabevexPersistentObject.AutoId_Name, args);
 		}
 
+		public void FilterByAutoID(params object[] args)
+		{
+			FilterBy(BrabevexPersistentObject.AutoId_Name, args);
+		}
+
+		public void SortByAutoID(params object[] args)
+		{
+			SortBy(BrabevexPersistentObject.AutoId_Name, args);
+		}
+
+		public void SelectAutoID(params object[] args)
+		{
+			Select(BrabevexPersistentObject.AutoId_Name, args);
+		}
+
+		public void SelectBrabevexRgDt(params object[] args)
+		{
+			Select(BrabevexPersistentObject.BrabevexRgDt_Name, args);
+		}
+
+		public void SortByBrabevexRgDt(params object[] args)
+		{
+			SortBy(BrabevexPersistentObject.BrabevexRgDt_Name, args);
+		}
+
+		/// <summary>Appends other's query to this one (SQL UNION): loading, or using this as a subquery, brings the rows of both.</summary>
+		public void Union(BrabevexPersistentCollection other)
+		{
+			unions.Add(other);
+		}
+
+		/// <summary>The selected fields (Clear() leaves the table's own columns, or what Select adds next).</summary>
+		public System.Collections.IList BrabevexSqlFields
+		{
+			get { return selects; }
+		}
+
 		/// <summary>Selects every column of this collection's table beside the other selects.</summary>
 		public void SelectAll()
 		{
@@ -223,6 +289,7 @@ namespace Brabevex.Server.Persistence
 			sorts.Clear();
 			groups.Clear();
 			added.Clear();
+			unions.Clear();
 			if (brabevexObjectsSet != null)
 				brabevexObjectsSet.Dispose();
 			brabevexObjectsSet = null;
@@ -348,13 +415,19 @@ namespace Brabevex.Server.Persistence
 			}
 		}
 
+		/// <summary>Makes the next LoadSets run this whole statement (its rows must be this collection's table rows) instead of the built query.</summary>
+		public void SetLoadStm(string sql)
+		{
+			loadStm = sql;
+		}
+
 		private void LoadSet(bool editMode, int top, bool nowait)
 		{
 			BrabevexSqlBuilder builder = new BrabevexSqlBuilder();
-			string sql = builder.Build(this, false, false);
+			string sql = loadStm ?? builder.Build(this, false, false);
 			if (top > 0)
 				sql += " limit " + top;
-			if (editMode && !builder.Aggregated && !distinct)
+			if (editMode && loadStm == null && !builder.Aggregated && !distinct)
 				sql += " for update of " + BrabevexSqlBuilder.Quote(builder.AliasOf(this)) + (nowait ? " nowait" : "");
 			DataTable table = brabevexPb.ExecuteQuery(sql, builder.Values.ToArray());
 			table.TableName = Def.TableName;
@@ -387,7 +460,7 @@ namespace Brabevex.Server.Persistence
 
 		public DataSet BrabevexObjectsSet
 		{
-			get { return brabevexObjectsSet; }
+			get { return brabevexObjectsSet ?? (brabevexObjectsSet = new DataSet()); }
 			set
 			{
 				brabevexObjectsSet = value;

@@ -14,6 +14,12 @@ namespace Brabevex.Server.Persistence
 			get { return (T)base.CurrentObject; }
 		}
 
+		/// <summary>The loaded object at index (0-based).</summary>
+		public T this[int index]
+		{
+			get { return (T)ObjectAt(index); }
+		}
+
 		public new IEnumerator<T> GetEnumerator()
 		{
 			foreach (object obj in (BrabevexPersistentCollection)this)

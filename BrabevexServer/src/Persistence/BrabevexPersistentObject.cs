@@ -40,10 +40,34 @@ namespace Brabevex.Server.Persistence
 			get { return brabevexPb.Thread; }
 		}
 
+		/// <summary>The persistence broker this object reads and writes through.</summary>
+		public BrabevexPersistenceBroker BrabevexPb
+		{
+			get { return brabevexPb; }
+		}
+
+		/// <summary>A column or selected alias of the row this object was filled from (= GetSProperty).</summary>
+		public object this[string name]
+		{
+			get { return GetSProperty(name); }
+		}
+
+		public int AutoID
+		{
+			get { return AutoId; }
+			set { AutoId = value; }
+		}
+
 		public int AutoId
 		{
 			get { return GetInt(AutoId_Name); }
 			set { SetSProperty(AutoId_Name, value); }
+		}
+
+		/// <summary>When the row was recorded (column BrabevexRgDt).</summary>
+		public DateTime BrabevexRgDt
+		{
+			get { return GetDate(BrabevexRgDt_Name); }
 		}
 
 		/// <summary>The primary key value (the autoid; null while the object has none).</summary>
@@ -87,7 +111,7 @@ namespace Brabevex.Server.Persistence
 		protected string GetString(string name)
 		{
 			object v = GetSProperty(name);
-			return v == null ? null : Convert.ToString(v);
+			return v == null ? "" : Convert.ToString(v);
 		}
 
 		protected int GetInt(string name)
@@ -258,6 +282,13 @@ namespace Brabevex.Server.Persistence
 			return key != null && Find(WhereKey(key), false);
 		}
 
+		/// <summary>Loads the row whose autoid is key, locked for this transaction when editMode; false when there is none.</summary>
+		public bool Exists(object key, bool editMode)
+		{
+			Clear();
+			return key != null && Find(WhereKey(key), editMode);
+		}
+
 		/// <summary>Loads the object whose access key is ek; when there is none the object stays new and empty.</summary>
 		public void LoadByEKey(string ek)
 		{
@@ -344,7 +375,7 @@ namespace Brabevex.Server.Persistence
 
 		private static KeyValuePair<string, List<object>> WhereKey(object key)
 		{
-			return new KeyValuePair<string, List<object>>(BrabevexSqlBuilder.Quote(AutoId_Name) + " = @p0", new List<object> { Convert.ToInt32(key) });
+			return new KeyValuePair<string, List<object>>(BrabevexSqlBuilder.Quote(AutoId_Name) + " = @p0", new List<object> { Convert.ToInt32(key is BrabevexPersistentObject ? ((BrabevexPersistentObject)key).AutoId : key) });
 		}
 
 		private bool Find(KeyValuePair<string, List<object>> where, bool editMode)

@@ -1,6 +1,5 @@
 using System;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Entidade.Enums;
 
 namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv.CobrancaEscritural.Remessa.ArquivoRemessa
 {

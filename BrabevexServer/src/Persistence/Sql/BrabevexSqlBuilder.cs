@@ -7,7 +7,8 @@ namespace Brabevex.Server.Persistence.Sql
 {
 	/// <summary>
 	/// Writes the parameterised SELECT of a persistent collection: its filters, the collections joined to it (their
-	/// filters in the join's ON clause, their selects and sorts added to the query), subqueries, grouping and order.
+	/// filters in the join's ON clause, in the WHERE for a LEFT join, so they still restrict the rows as its callers
+	/// (041, 053, 056, 061) expect; their selects and sorts added to the query), subqueries, grouping and order.
 	/// Identifiers are written lower case and quoted; values always go as parameters @p0, @p1...
 	/// </summary>
 	internal class BrabevexSqlBuilder
@@ -19,6 +20,7 @@ namespace Brabevex.Server.Persistence.Sql
 		private Dictionary<string, int> tablesUsed = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
 		private readonly Dictionary<BrabevexPersistentCollection, string> aliases = new Dictionary<BrabevexPersistentCollection, string>();
 		private bool aggregated;
+		private List<string> leftWheres = new List<string>();
 
 		public List<object> Values
 		{
@@ -50,6 +52,8 @@ namespace Brabevex.Server.Persistence.Sql
 		public string Build(BrabevexPersistentCollection coll, bool firstOnly, bool keyOnly, string keyColumn = null)
 		{
 			Dictionary<string, int> outerTables = tablesUsed;
+			List<string> outerLeftWheres = leftWheres;
+			leftWheres = new List<string>();
 			if (firstOnly || keyOnly)
 				tablesUsed = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
 			string alias = Alias(coll);
@@ -65,6 +69,8 @@ namespace Brabevex.Server.Persistence.Sql
 			foreach (KeyValuePair<int, string> d in deferred)
 				groups[d.Key] = Quote(OwnerAlias(coll, d.Value) ?? alias) + "." + Quote(d.Value);
 			string where = Where(coll, alias, coll.filters);
+			foreach (string w in leftWheres)
+				where = (where.Length > 0 ? "(" + where + ") and " : "") + "(" + w + ")";
 			if (coll.added.Count > 0)
 			{
 				List<string> ids = new List<string>();
@@ -100,7 +106,9 @@ namespace Brabevex.Server.Persistence.Sql
 			string having = Where(coll, alias, coll.havings);
 			if (having.Length > 0 && !keyOnly)
 				sql.Append(" having ").Append(having);
-			if (!firstOnly && !keyOnly && sorts.Count > 0)
+			foreach (BrabevexPersistentCollection u in coll.unions)
+				sql.Append(" union ").Append(Build(u, firstOnly || keyOnly, false));
+			if (!firstOnly && !keyOnly && sorts.Count > 0 && coll.unions.Count == 0)
 			{
 				List<int> order = new List<int>();
 				for (int i = 0; i < sorts.Count; i++)
@@ -114,6 +122,7 @@ namespace Brabevex.Server.Persistence.Sql
 			if (!firstOnly && !keyOnly)
 				aggregated = hasAggregate || groups.Count > 0;
 			tablesUsed = outerTables;
+			leftWheres = outerLeftWheres;
 			return sql.ToString();
 		}
 
@@ -181,11 +190,13 @@ namespace Brabevex.Server.Persistence.Sql
 			foreach (BrabevexPersistentCollection.JoinItem j in coll.joins)
 			{
 				string otherAlias = Alias(j.Other);
-				string kind = j.JoinType == BRABEVEX_JOIN_TYPE.LEFT ? "left join" : j.JoinType == BRABEVEX_JOIN_TYPE.RIGHT_JOIN ? "right join" : "inner join";
+				string kind = j.JoinType == BRABEVEX_JOIN_TYPE.LEFT || j.JoinType == BRABEVEX_JOIN_TYPE.RIGHT_JOIN ? "left join" : "inner join";
 				from.Append(" ").Append(kind).Append(" ").Append(Table(j.Other, otherAlias)).Append(" on ")
 					.Append(Qualify(alias, j.ThisColumn, coll)).Append(" ").Append(Operator(j.Operator)).Append(" ").Append(Qualify(otherAlias, j.OtherColumn, j.Other));
 				string on = Where(j.Other, otherAlias, j.Other.filters);
-				if (on.Length > 0)
+				if (on.Length > 0 && j.JoinType == BRABEVEX_JOIN_TYPE.LEFT)
+					leftWheres.Add(on);
+				else if (on.Length > 0)
 					from.Append(" and (").Append(on).Append(")");
 				if (j.Other.selectAll)
 				{
@@ -243,7 +254,7 @@ namespace Brabevex.Server.Persistence.Sql
 						sql.Append(column).Append(op == "=" ? " is null" : " is not null");
 					else
 					{
-						if (f.Value is string && ((string)f.Value).IndexOf('%') >= 0 && (op == "=" || op == "<>"))
+						if (f.Value is string && ((string)f.Value).IndexOfAny(new[] { '%', '_' }) >= 0 && (op == "=" || op == "<>"))
 							op = op == "=" ? "like" : "not like";
 						values.Add(f.Value);
 						sql.Append(column).Append(" ").Append(op).Append(" @p").Append(values.Count - 1);

@@ -1,0 +1,40 @@
+using System;
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.OfficeManager.ControleSv
+{
+	/// <summary>Reading of raw values (own columns or selected aliases) of persistent objects.</summary>
+	public static class UtilidadesSv
+	{
+		/// <summary>The value as text; "" for NULL.</summary>
+		public static string LerString(BrabevexPersistentObject objeto, string nome)
+		{
+			object valor = objeto.GetSProperty(nome);
+			return valor == null || valor == DBNull.Value ? String.Empty : Convert.ToString(valor);
+		}
+
+		/// <summary>The decimal of a data row's column; 0 when the column is missing or NULL.</summary>
+		public static decimal LerDecimal(System.Data.DataRow linha, string coluna)
+		{
+			if (linha == null || !linha.Table.Columns.Contains(coluna) || linha[coluna] == DBNull.Value)
+				return 0m;
+			return Convert.ToDecimal(linha[coluna]);
+		}
+
+		/// <summary>
+		/// Beside each column of a referenced entity (its autoid) in the set's tables, a text column "&lt;coluna&gt;EKey"
+		/// with the referenced object's access key ("" when the row holds none).
+		/// </summary>
+		public static void AdicionarParametroEKey(System.Data.DataSet conjunto, BrabevexPersistentObject tipo, string coluna)
+		{
+			foreach (System.Data.DataTable tabela in conjunto.Tables)
+			{
+				if (!tabela.Columns.Contains(coluna) || tabela.Columns.Contains(coluna + "EKey"))
+					continue;
+				tabela.Columns.Add(coluna + "EKey", typeof(string));
+				foreach (System.Data.DataRow linha in tabela.Rows)
+					linha[coluna + "EKey"] = linha[coluna] != DBNull.Value && tipo.Exists(Convert.ToInt32(linha[coluna])) ? tipo.EKey : String.Empty;
+			}
+		}
+	}
+}

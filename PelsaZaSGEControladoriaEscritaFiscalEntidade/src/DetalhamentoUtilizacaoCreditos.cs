@@ -1,0 +1,32 @@
+using System;
+using Brabevex.Server.Context;
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade
+{
+	/// <summary>DAPI linha 26: utilização de créditos recebidos (tabela detalhamentosutilizacaocreditos).</summary>
+	public class DetalhamentoUtilizacaoCreditos : BrabevexPersistentObject
+	{
+		public const string DetalhamentoDeducoes_Name = "DetalhamentoDeducoes";
+		public const string NotaFiscal_Name = "NotaFiscal";
+		public const string Serie_Name = "Serie";
+		public const string DataEmissao_Name = "DataEmissao";
+		public const string DataVisto_Name = "DataVisto";
+		public const string MotivoTransferencia_Name = "MotivoTransferencia";
+		public const string Valor_Name = "Valor";
+
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("DetalhamentosUtilizacaoCreditos");
+
+		public DetalhamentoUtilizacaoCreditos(BrabevexPersistenceBroker pb) : base(pb) { }
+		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
+		public override BrabevexPersistentDef Def { get { return def; } }
+
+		public DetalhamentoDeducoes DetalhamentoDeducoes { get { return GetObject<DetalhamentoDeducoes>(DetalhamentoDeducoes_Name); } set { SetObject(DetalhamentoDeducoes_Name, value); } }
+		public int NotaFiscal { get { return GetInt(NotaFiscal_Name); } set { SetSProperty(NotaFiscal_Name, value); } }
+		public string Serie { get { return GetString(Serie_Name); } set { SetSProperty(Serie_Name, value); } }
+		public DateTime DataEmissao { get { return GetDate(DataEmissao_Name); } set { SetSProperty(DataEmissao_Name, value); } }
+		public DateTime DataVisto { get { return GetDate(DataVisto_Name); } set { SetSProperty(DataVisto_Name, value); } }
+		public MotivoTransferencia MotivoTransferencia { get { return GetObject<MotivoTransferencia>(MotivoTransferencia_Name); } set { SetObject(MotivoTransferencia_Name, value); } }
+		public decimal Valor { get { return GetDecimal(Valor_Name); } set { SetSProperty(Valor_Name, value); } }
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using Brabevex.Server.Context;
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Borderô de remessa de títulos a um banco (carteira de cobrança) (tabela borderosremessas).</summary>
+	public class BorderoRemessa : BrabevexPersistentObject
+	{
+		public const string NumeroBordero_Name = "NumeroBordero";
+		public const string FiltroEmpresa_Name = "FiltroEmpresa";
+		public const string CarteiraBordero_Name = "CarteiraBordero";
+		public const string AgenteRecebedor_Name = "AgenteRecebedor";
+		public const string JurosDiarios_Name = "JurosDiarios";
+
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("BorderosRemessas");
+
+		public BorderoRemessa(BrabevexPersistenceBroker pb) : base(pb) { }
+		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
+		public override BrabevexPersistentDef Def { get { return def; } }
+
+		public string NumeroBordero { get { return GetString(NumeroBordero_Name); } set { SetSProperty(NumeroBordero_Name, value); } }
+		public string FiltroEmpresa { get { return GetString(FiltroEmpresa_Name); } set { SetSProperty(FiltroEmpresa_Name, value); } }
+		public Carteira CarteiraBordero { get { return GetObject<Carteira>(CarteiraBordero_Name); } set { SetObject(CarteiraBordero_Name, value); } }
+		public AgenteRecebedor AgenteRecebedor { get { return GetObject<AgenteRecebedor>(AgenteRecebedor_Name); } set { SetObject(AgenteRecebedor_Name, value); } }
+		public decimal JurosDiarios { get { return GetDecimal(JurosDiarios_Name); } set { SetSProperty(JurosDiarios_Name, value); } }
+	}
+}

@@ -1,0 +1,12 @@
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Coleção de ContaBancariaCredor.</summary>
+	public class ContasBancariasCredores : BrabevexPersistentCollection<ContaBancariaCredor>
+	{
+		public ContasBancariasCredores(BrabevexPersistenceBroker pb) : base(pb) { }
+
+		public void FilterByCredor(params object[] args) { FilterBy(ContaBancariaCredor.Credor_Name, args); }
+	}
+}

@@ -1,0 +1,10 @@
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Coleção de EmbarqueLoteExportacao.</summary>
+	public class EmbarquesLotesExportacao : BrabevexPersistentCollection<EmbarqueLoteExportacao>
+	{
+		public EmbarquesLotesExportacao(BrabevexPersistenceBroker pb) : base(pb) { }
+	}
+}

@@ -1,0 +1,12 @@
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Coleção de EtapaLancamentoEmpreendimento.</summary>
+	public class EtapasLancamentoEmpreendimento : BrabevexPersistentCollection<EtapaLancamentoEmpreendimento>
+	{
+		public EtapasLancamentoEmpreendimento(BrabevexPersistenceBroker pb) : base(pb) { }
+
+		public void FilterByEmpreendimento(params object[] args) { FilterBy(EtapaLancamentoEmpreendimento.Empreendimento_Name, args); }
+	}
+}

@@ -1,0 +1,26 @@
+using System;
+using Brabevex.Server.Context;
+using Brabevex.Server.Persistence;
+using PelsaZa.SGE.Entidade;
+using PelsaZa.OfficeManager.Entidade;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Inscrição estadual de substituto tributário de uma empresa noutro estado (tabela infssubsttributaria).</summary>
+	public class InfSubstTributaria : BrabevexPersistentObject
+	{
+		public const string EmpresaSubstituicao_Name = "EmpresaSubstituicao";
+		public const string EstadoDestino_Name = "EstadoDestino";
+		public const string InscEstSubstTrib_Name = "InscEstSubstTrib";
+
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("InfsSubstTributaria");
+
+		public InfSubstTributaria(BrabevexPersistenceBroker pb) : base(pb) { }
+		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
+		public override BrabevexPersistentDef Def { get { return def; } }
+
+		public Empresa EmpresaSubstituicao { get { return GetObject<Empresa>(EmpresaSubstituicao_Name); } set { SetObject(EmpresaSubstituicao_Name, value); } }
+		public Estado EstadoDestino { get { return GetObject<Estado>(EstadoDestino_Name); } set { SetObject(EstadoDestino_Name, value); } }
+		public string InscEstSubstTrib { get { return GetString(InscEstSubstTrib_Name); } set { SetSProperty(InscEstSubstTrib_Name, value); } }
+	}
+}

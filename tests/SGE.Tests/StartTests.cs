@@ -1,0 +1,201 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using Brabevex.Client.Component;
+using Brabevex.Client.Requesting;
+using Brabevex.Reflection;
+using Brabevex.Server.Persistence;
+using PelsaZa.SGE.Aplicacao;
+using Xunit;
+using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
+using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
+using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+using ServerApp = Brabevex.Server.Context.BrabevexApplicationContext;
+using ServerSession = Brabevex.Server.Context.BrabevexSessionContext;
+using ServerThread = Brabevex.Server.Context.BrabevexThreadContext;
+
+// Windows Forms under Mono shares one X connection between threads: tests that show windows run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SGE.Tests
+{
+	/// <summary>
+	/// The program's start as Program.Main joins it: the client thread context over the in-process boundary, the main
+	/// window FrmPrincipal, login, SGE's menu from brabevex_level, the password change and a menu row opening its screen.
+	/// Needs the database of db/setup.sh (user admin/admin).
+	/// </summary>
+	public class StartTests : IDisposable
+	{
+		private readonly BrabevexPersistenceBroker pb;
+		private readonly string usuario = "t" + Guid.NewGuid().ToString("N").Substring(0, 12);
+		private readonly ClientThread thread;
+		private readonly FrmPrincipal janela;
+
+		public StartTests()
+		{
+			ServerSession session = new ServerSession(new ServerApp());
+			session.UserId = "admin";
+			pb = new BrabevexPersistenceBroker(new ServerThread(session));
+			pb.ExecuteNonQuery("insert into brabevex_user (userid, username, pwdhash) values (@p0, 'Teste', encode(sha256(convert_to(@p1, 'UTF8')), 'hex'))",
+				usuario, "velha");
+
+			thread = new ClientThread(new ClientSession(new ClientApp()));
+			janela = new FrmPrincipal();
+			janela.Text = "SGE";
+			thread.Presentation.LoadStaticSkin(janela);
+			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
+		}
+
+		public void Dispose()
+		{
+			pb.ExecuteNonQuery("delete from brabevex_user where userid = @p0", usuario);
+			pb.Dispose();
+			janela.Dispose();
+		}
+
+		/// <summary>Runs the action, closing each modal box it shows (on this thread: other tests run beside); returns their texts.</summary>
+		private static List<string> Responder(Action action)
+		{
+			List<string> mensagens = new List<string>();
+			using (Timer timer = new Timer { Interval = 100 })
+			{
+				timer.Tick += delegate
+				{
+					foreach (Form form in new List<Form>(Abertas()))
+						if (form.Modal && !form.InvokeRequired)
+						{
+							mensagens.Add(Texts(form));
+							form.DialogResult = DialogResult.Cancel;
+						}
+				};
+				timer.Start();
+				try
+				{
+					action();
+				}
+				finally
+				{
+					timer.Stop();
+				}
+			}
+			return mensagens;
+		}
+
+		private static IEnumerable<Form> Abertas()
+		{
+			foreach (Form form in Application.OpenForms)
+				yield return form;
+		}
+
+		private static string Texts(Control parent)
+		{
+			string text = parent.Text;
+			foreach (Control child in parent.Controls)
+				text += " " + Texts(child);
+			ListView list = parent as ListView;
+			if (list != null)
+				foreach (ListViewItem item in list.Items)
+					foreach (ListViewItem.ListViewSubItem sub in item.SubItems)
+						text += " " + sub.Text;
+			return text;
+		}
+
+		private static string Hash(BrabevexPersistenceBroker pb, string usuario)
+		{
+			return Convert.ToString(pb.ExecuteQuery("select pwdhash from brabevex_user where userid = @p0", usuario).Rows[0][0]);
+		}
+
+		/// <summary>Logs in as Program's login button does and loads SGE as the application.</summary>
+		private IBrabevexMain Entrar(string user, string pwd)
+		{
+			thread.OpenSession(user, pwd, "");
+			IBrabevexMain aplicacao = BrabevexRequestBroker.GetAppProvider(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Aplicacao", "SGE"), new object[] { thread }, thread);
+			janela.Aplicacao = aplicacao;
+			thread.Presentation.Prepare();
+			return aplicacao;
+		}
+
+		[Fact]
+		public void LoginRefusesAWrongPasswordWithTheFrameworksMessageAndLetsTheSeededUserIn()
+		{
+			List<string> mensagens = Responder(delegate { Assert.ThrowsAny<Exception>(delegate { thread.OpenSession("admin", "errada", ""); }); });
+			Assert.Single(mensagens);
+			Assert.Contains("Usuário ou senha inválidos", mensagens[0]);
+			Assert.Equal("Usuário ou senha inválidos", thread.Exception.Description);
+
+			thread.Exception.Clear();
+			DataSet login = thread.OpenSession("admin", "admin", "");
+			Assert.Equal("Administrador", Convert.ToString(login.Tables["BrabevexLogin"].Rows[0]["UserName"]));
+			Assert.Contains("Administrador", janela.BrabevexFooterMsgCtrl.Text);
+		}
+
+		[Fact]
+		public void MenuIsBuiltFromTheTableAndAModuleTileShowsItsMenus()
+		{
+			IBrabevexMain sge = Entrar("admin", "admin");
+			DataTable level = pb.ExecuteQuery("select code, namespace, classname from brabevex_level where classname <> '' order by code");
+			Assert.True(level.Rows.Count > 100);
+			foreach (DataRow row in level.Rows)
+			{
+				BrabevexMenu menu = sge.Options["mn:" + row["code"]] as BrabevexMenu;
+				if (menu == null)
+					continue;
+				Assert.Equal(Convert.ToString(row["namespace"]), menu.Provider.NameSpace);
+				Assert.Equal(Convert.ToString(row["classname"]), menu.Provider.ClassName);
+				Assert.Same(menu, sge.Options[menu.MenuControl]);
+			}
+			BrabevexMenu listagem = (BrabevexMenu)sge.Options["mn:625"];
+			Assert.Equal("Listagem Materiais", ((MenuItem)listagem.MenuControl).Text);
+
+			// Contas a Pagar is the 7th module (codes sorted): its tile at column 0, row 1 of the presentation frame.
+			MethodInfo onMouseUp = typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic);
+			onMouseUp.Invoke(janela.BrabevexPresentationImg, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 60, 120, 0) });
+			List<string> raizes = new List<string>();
+			foreach (MenuItem item in janela.Menu.MenuItems)
+				raizes.Add(item.Text);
+			Assert.Equal(new[] { "Cadastros", "Consultas", "Processos", "Relatórios" }, raizes);
+			Assert.Equal("Pagamento", janela.Menu.MenuItems[0].MenuItems[0].Text);
+		}
+
+		[Fact]
+		public void PasswordChangeIsStoredAndTheNewPasswordLogsIn()
+		{
+			Entrar(usuario, "velha");
+			string antes = Hash(pb, usuario);
+
+			Assert.ThrowsAny<Exception>(delegate { thread.ChangeUserPwd("nova", "outra"); });
+			Assert.Equal("A nova senha e a confirmação não conferem", thread.Exception.Description);
+			Assert.Equal(antes, Hash(pb, usuario));
+
+			thread.Exception.Clear();
+			List<string> mensagens = Responder(delegate { thread.ChangeUserPwd("nova", "nova"); });
+			Assert.Contains("Senha alterada com sucesso", mensagens[0]);
+			Assert.NotEqual(antes, Hash(pb, usuario));
+
+			thread.CloseSession();
+			Responder(delegate { Assert.ThrowsAny<Exception>(delegate { thread.OpenSession(usuario, "velha", ""); }); });
+			thread.Exception.Clear();
+			Assert.NotNull(thread.OpenSession(usuario, "nova", ""));
+		}
+
+		[Fact]
+		public void MenuRowOpensItsScreenOrReportsTheMissingClass()
+		{
+			IBrabevexMain sge = Entrar("admin", "admin");
+			janela.Show();
+
+			// 625 Listagem Materiais: RptListagemMateriais (part 203) is in the build.
+			List<string> mensagens = Responder(delegate { ((MenuItem)((BrabevexMenu)sge.Options["mn:625"]).MenuControl).PerformClick(); });
+			Assert.Empty(mensagens);
+			Assert.Contains(janela.MdiChildren, f => f.GetType().FullName == "PelsaZa.SGE.Suprimentos.ControleMateriais.Relatorios.RptListagemMateriais");
+
+			// 238 Pagamento: its screen is not in the build; the type loader finds no class and the framework says so.
+			mensagens = Responder(delegate { ((MenuItem)((BrabevexMenu)sge.Options["mn:238"]).MenuControl).PerformClick(); });
+			Assert.Single(mensagens);
+			Assert.Contains("Falha inesperada", mensagens[0]);
+			Assert.Contains("PelsaZa.SGE.Financeiro.ContasPagar.Fronteira.FrmPagamento", thread.Exception.FullDescription);
+		}
+	}
+}
