@@ -5,20 +5,11 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Resources;
 
-using Brabevex.Datatypes;
 using Brabevex.Reflection;
-using Brabevex.InputMask;
-using Brabevex.Config;
 using Brabevex.Reflection;
 using Brabevex.Event;
-using Brabevex.Property;
-using Brabevex.TypeObject;
-using Brabevex.Property.TypeBased;
 using Brabevex.Client.Context;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Relationships;
-using Brabevex.Client.Component.Aggregations;
-using Brabevex.Client.Component.Associations;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 

@@ -5,33 +5,18 @@ using System.ComponentModel;
 using System.Data;
 using System.Resources;
 using System.Windows.Forms;
-using Brabevex.Enterprise;
 using Brabevex;
-using Brabevex.Context;
-using Brabevex.Configuration;
 using Brabevex.Security;
-using Brabevex.Exceptions;
-using Brabevex.Logging;
 using Brabevex.Event;
 using Brabevex.Collections;
 using Brabevex.Presentation;
-using Brabevex.Remoting.Services;
-using Brabevex.Remoting.Services.Interfaces;
 using Brabevex.Client.Context;
-using Brabevex.Client.Enterprise;
-using Brabevex.Client.Remoting.Services;
-using Brabevex.Client.Remoting.Services.Interfaces;
-using Brabevex.Client.Remoting.Protocols.SAOS;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.UAEnterprise;
-using Brabevex.Client.Component.UAEnterprise.Forms;
-using PelsaZa.SGE.Enumeracoes;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Clientes.Primitivos;
 
 namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira {
 	/// <summary>

@@ -9,6 +9,7 @@ using Brabevex.Server.Persistence;
 using PelsaZa.OfficeManager.Entidade;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.NotasFiscais.ControleSv;
+using PelsaZa.SGE.NotasFiscais.ControleSv.NFe;
 using PelsaZa.SGE.NotasFiscais.DefinicoesGn;
 using Xunit;
 
@@ -268,6 +269,39 @@ namespace SGE.Tests
 			Assert.Equal("1234.50", ControleNotaFiscalEletronica.FormatarValor(1234.5m));
 			Assert.Equal("10.0000", ControleNotaFiscalEletronica.FormatarValor(10m, 4));
 			Assert.Equal("8", ControleNotaFiscalEletronica.FormatarValor(7.6m, 0));
+		}
+
+		[Fact]
+		public void NFeAutorizadaJuntaNotaEProtocoloEmNfeProc()
+		{
+			NotaFiscalSaida nota = NovaNotaSaida(30);
+			XmlDocument assinada = Xml(new ControleNotaFiscalEletronicaSaida(pb, nota.AutoId, 1).Gerar());
+			XmlDocument retorno = new XmlDocument();
+			retorno.LoadXml("<retConsReciNFe versao=\"2.00\"><protNFe versao=\"2.00\"><infProt><nProt>131110000000001</nProt><cStat>100</cStat></infProt></protNFe></retConsReciNFe>");
+
+			XmlDocument autorizada = GeradorXmlNFeAutorizada.GerarXmlNFeAutorizada(assinada, retorno);
+
+			XmlElement proc = autorizada.DocumentElement;
+			Assert.Equal("nfeProc", proc.Name);
+			Assert.Equal("2.00", proc.GetAttribute("versao"));
+			Assert.Equal(new[] { "NFe", "protNFe" }, proc.ChildNodes.Cast<XmlNode>().Select(n => n.Name).ToArray());
+			Assert.Equal("1000.00", Texto(autorizada, "vNF"));
+			Assert.Equal("131110000000001", Texto(autorizada, "nProt"));
+		}
+
+		[Fact]
+		public void NFeAutorizadaRecusaRetornoSemProtocoloUnicoOuVersao()
+		{
+			XmlDocument nfe = new XmlDocument();
+			nfe.LoadXml("<NFe><infNFe/></NFe>");
+			XmlDocument semVersao = new XmlDocument();
+			semVersao.LoadXml("<ret><protNFe><infProt/></protNFe></ret>");
+			XmlDocument dois = new XmlDocument();
+			dois.LoadXml("<ret><protNFe versao=\"2.00\"/><protNFe versao=\"2.00\"/></ret>");
+
+			Assert.Throws<ArgumentNullException>(() => GeradorXmlNFeAutorizada.GerarXmlNFeAutorizada(nfe, null));
+			Assert.Equal("atributo versao não encontrado na tag protNFe", Assert.Throws<ArgumentException>(() => GeradorXmlNFeAutorizada.GerarXmlNFeAutorizada(nfe, semVersao)).Message);
+			Assert.Equal("tag protNFe não encontrada como única", Assert.Throws<ArgumentException>(() => GeradorXmlNFeAutorizada.GerarXmlNFeAutorizada(nfe, dois)).Message);
 		}
 	}
 }
