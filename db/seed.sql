@@ -538,3 +538,46 @@ insert into brabevex_message (module, number, text) values
   ('F-SGE', 1, 'Cadastro incompleto para a geração do arquivo'),
   ('F-SGE', 24, 'Parametrização incompleta para a geração do arquivo')
 on conflict do nothing;
+-- ==== bankssv2 (issue 7, part 040): income-tax brackets of investments by age in days (ConfiguracaoBancos.FaixaDeducaoIRRF) and message texts ====
+insert into faixasporcentagemaplicacao (codigo, descricao) select 'IRRF', 'IRRF regressivo de aplicações financeiras'
+  where not exists (select 1 from faixasporcentagemaplicacao where codigo = 'IRRF');
+insert into itensfaixaporcentagemaplicacao (faixa, diasinicial, diasfinal, porcentagem)
+  select f.autoid, v.ini, v.fim, v.pct from faixasporcentagemaplicacao f, (values (0, 180, 22.5), (181, 360, 20.0), (361, 720, 17.5), (721, 0, 15.0)) v(ini, fim, pct)
+  where f.codigo = 'IRRF' and not exists (select 1 from itensfaixaporcentagemaplicacao i where i.faixa = f.autoid);
+insert into brabevex_message (module, number, text) values
+  ('OfficeManager', 1, 'Erro'),
+  ('OfficeManager', 3, 'Registro não encontrado'),
+  ('OfficeManager', 4, 'Parâmetro não encontrado')
+on conflict do nothing;
+-- ==== end bankssv2 ====
+-- ==== funil (issue 13: phases of the sales funnel and of the relationship service, service situations, c-FunilVendasSv texts) ====
+insert into fasesfunisvendas (codigo, descricao, sequencial) values
+  ('GC', 'Geração de Contato', 1), ('AT', 'Atendimento', 2), ('AV', 'Agendamento de Visita', 3), ('VI', 'Visita', 4),
+  ('SA', 'Solicitação de Análise', 5), ('AC', 'Análise de Crédito', 6), ('RA', 'Retorno da Análise', 7), ('NC', 'Negociação com o Cliente', 8),
+  ('AP', 'Análise da Proposta', 9), ('AA', 'Agendamento da Assinatura do Contrato', 10), ('RP', 'Revisão da Proposta', 11), ('CT', 'Contrato', 12),
+  ('CC', 'Cancelamento do Contrato', 13), ('CD', 'Conferência da Documentação', 14), ('FG', 'Análise do FGTS', 15),
+  ('AAF', 'Agendamento da Assinatura do Formulário', 16), ('AF', 'Assinatura do Formulário', 17), ('PC', 'Portal CEF', 18), ('CE', 'CEHOP', 19),
+  ('LF', 'Liberação Financeira', 20), ('AM', 'Agendamento da Minuta', 21), ('AS', 'Assinatura', 22), ('PF', 'Prefeitura', 23), ('CA', 'Cartório', 24),
+  ('RC', 'Registro do Contrato na CEF', 25), ('EC', 'Envio do Contrato', 26), ('CV', 'Checklist da Venda', 27), ('CM', 'Campanha', 28),
+  ('VCC', 'Vistoria do Comitê de Clientes', 29), ('VL', 'Vistoria e Liberação da Unidade', 30), ('AU', 'Autorização Financeira da Entrega', 31),
+  ('AVR', 'Agendamento da Vistoria', 32), ('VC', 'Vistoria do Cliente', 33), ('TT', 'Transferência de Titularidade', 34), ('PS', 'Pesquisa de Satisfação', 35);
+insert into fasesrelacionamentos (codigofase, descricao, sequencial) values
+  ('AA', 'Abertura do Atendimento', 1), ('AV', 'Agendamento da Vistoria', 2), ('VS', 'Vistoria', 3), ('PS', 'Planejamento do Serviço', 4),
+  ('NG', 'Negociação do Distrato', 5), ('RN', 'Revisão da Negociação', 6), ('AD', 'Agendamento do Distrato', 7), ('TR', 'Tratamento', 8),
+  ('RA', 'Retorno do Atendimento', 9);
+insert into situacoesatendimentoscontatos (codigo, descricao) values
+  (1, 'Em tratamento'), (2, 'Improcedente'), (3, 'Procedente'), (4, 'Relato inconsistente'), (5, 'Cancelado');
+insert into brabevex_message (module, number, text) values
+  ('c-FunilVendasSv', 1, 'A empresa corrente não tem configuração do funil de vendas'),
+  ('c-FunilVendasSv', 2, 'A fase não tem checklist padrão na configuração do funil de vendas')
+on conflict do nothing;
+-- ==== end funil ====
+-- ==== report (issue 5): texts of the messages the client's report path raises (BrabevexReportForm, NavigateToReport) ====
+insert into brabevex_message (module, number, text) values
+  ('BrabevexCl', 41, 'Relatório emitido'),
+  ('BrabevexCl', 42, 'Relatório agendado'),
+  ('BrabevexCl', 46, 'O relatório foi aberto no navegador'),
+  ('BrabevexCl', 62, 'Operação cancelada'),
+  ('BrabevexCl', 700, 'Nenhuma impressora disponível')
+on conflict do nothing;
+-- ==== end report ====

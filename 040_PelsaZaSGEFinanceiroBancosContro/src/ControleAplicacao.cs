@@ -3,8 +3,6 @@ using Brabevex.Context;
 using Brabevex.Server.Control;
 using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Persistence;
-using Brabevex.Server.Persistence.Relational;
-using Brabevex.Server.Report;
 using PelsaZa.OfficeManager.Entidade;
 using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.OfficeManager.ControleSv;

@@ -3,13 +3,10 @@ using System.Collections.Generic;
 using AplicacaoFinanceiraEntidade = PelsaZa.SGE.Financeiro.Entidade.AplicacaoFinanceira;
 using MovimentoAplicacaoEntidade = PelsaZa.SGE.Financeiro.Entidade.MovimentoAplicacao;
 using RelacaoDocBancoMoviAplicacaoEntidade = PelsaZa.SGE.Financeiro.Entidade.RelacaoDocBancoMoviAplicacao;
-using ClassificadorCRCEntidade = PelsaZa.SGE.Entidade.ClassificadorCRC;
-using PelsaZa.OfficeManager.ControleGn.ControleDesmembramento;
 using DocumentoBancosEntidade = PelsaZa.SGE.Entidade.DocumentoBancos;
 using Brabevex.Server.Persistence;
 using Brabevex.Server.Control;
 using Brabevex.Context;
-using Brabevex.OrmMapping;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Financeiro.Entidade;
 

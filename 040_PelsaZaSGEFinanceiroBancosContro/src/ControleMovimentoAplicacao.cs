@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using AplicacaoFinanceiraEntidade = PelsaZa.SGE.Financeiro.Entidade.AplicacaoFinanceira;
 using MovimentoAplicacaoEntidade = PelsaZa.SGE.Financeiro.Entidade.MovimentoAplicacao;
-using ClassificadorCRCEntidade = PelsaZa.SGE.Entidade.ClassificadorCRC;
-using PelsaZa.OfficeManager.ControleGn.ControleDesmembramento;
 using DocumentoBancosEntidade = PelsaZa.SGE.Entidade.DocumentoBancos;
 using Brabevex.Server.Persistence;
 using Brabevex.Server.Control;

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 
 using Brabevex.Server.Persistence;
-using PelsaZa.SGE.Financeiro.EntidadesSv;
 using PelsaZa.OfficeManager.BrokerSv;
 using PelsaZa.SGE.Financeiro.Entidade;
-using PelsaZa.SGE.Financeiro.Bancos.ContainerSv.AplicacaoFinanceiraSv.ControleAplicacaoSv;
 using PelsaZa.OfficeManager.Entidade;
 
 namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv.AplicacaoFinanceiraSv

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using Brabevex.Server.Persistence;
-using PelsaZa.SGE.Financeiro.EntidadesSv;
 using PelsaZa.OfficeManager.BrokerSv;
 using PelsaZa.SGE.Financeiro.Entidade;
 

@@ -4,13 +4,11 @@ using System.Collections.Generic;
 using PelsaZa.OfficeManager.Entidade;
 
 using Brabevex.Server.Control;
-using Brabevex.Server.Exceptions;
 using Brabevex.Server.Persistence;
 
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.CarteiraClientes.Entidade;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade;
-using PelsaZa.SGE.CarteiraClientes.FunilVendas.ExcecaoSv;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv
 {

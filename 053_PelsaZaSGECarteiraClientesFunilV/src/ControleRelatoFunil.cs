@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Text;
 
-using Brabevex.Schematic;
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
 

@@ -1,6 +1,5 @@
 using System;
 using Brabevex.Persistence;
-using Brabevex.Geral;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv
 {

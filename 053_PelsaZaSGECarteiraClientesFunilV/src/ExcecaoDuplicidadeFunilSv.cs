@@ -1,13 +1,5 @@
 using System;
-using Brabevex.Framework;
-using PelsaZa.SGE.CarteiraClientes.Entidades;
-using PelsaZa.SGE.CarteiraClientes.RepositorioDados;
-using PelsaZa.SGE.AtendimentoVendas.RepositorioDados;
-using PelsaZa.SGE.AtendimentoVendas.Entidades;
-using PelsaZa.SGE.OfficeManager.Entidades;
 using Brabevex.Server;
-using PelsaZa.SGE.OfficeManager.Servicos;
-using PelsaZa.SGE.AtendimentoVendas.FunilVendas.Entidades;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv
 {

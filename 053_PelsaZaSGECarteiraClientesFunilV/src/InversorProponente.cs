@@ -1,6 +1,5 @@
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
-using Brabevex.Schematic;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.OfficeManager.Entidade;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade;

@@ -1,9 +1,7 @@
 using System;
 using System.Collections;
-using PelsaZa.Persistence;
 using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Persistence;
-using Brabevex.Base.PersistentObject;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv

@@ -1,5 +1,3 @@
-using Brabevex.PersistenceServer;
-using Brabevex.Classification;
 
 using PelsaZa.SGE.Financeiro.FluxoCaixa.ControleSv.MovimentoFinanceiro.Modelo;
 

@@ -83,6 +83,12 @@ namespace PelsaZa.OfficeManager.ControleCl
 			return Vazio(campo.PKValue) ? 0 : Convert.ToInt32(campo.PKValue);
 		}
 
+		/// <summary>Valor do campo (caixa de marcação) como bool; vazio vale false.</summary>
+		public static bool ObterValorCampoBoolean(BrabevexEditableComponent campo)
+		{
+			return !Vazio(campo.PKValue) && Convert.ToBoolean(campo.PKValue);
+		}
+
 		/// <summary>Valida o valor no campo do formulário de nome dado, como se o usuário o digitasse.</summary>
 		public static void PreencherCampoFormulario(BrabevexForm form, string nomeCampo, object valor)
 		{

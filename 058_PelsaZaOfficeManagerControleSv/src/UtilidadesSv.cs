@@ -36,5 +36,11 @@ namespace PelsaZa.OfficeManager.ControleSv
 					linha[coluna + "EKey"] = linha[coluna] != DBNull.Value && tipo.Exists(Convert.ToInt32(linha[coluna])) ? tipo.EKey : String.Empty;
 			}
 		}
+
+		/// <summary>Description of a code in an enumeration (list of fixed values); "" when the code is none of its values.</summary>
+		public static string ObterNomeTipoEnumeracao(Brabevex.Server.Forms.BrabevexAppObjectSv tipo, string codigo)
+		{
+			return tipo.Description(codigo);
+		}
 	}
 }

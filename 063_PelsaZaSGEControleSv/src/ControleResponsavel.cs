@@ -26,6 +26,14 @@ namespace PelsaZa.SGE.ControleSv
 			}
 		}
 
+		/// <summary>The responsible with this code; null when none.</summary>
+		public Responsavel ObterResponsavel(string codigo)
+		{
+			Responsavel responsavel = new Responsavel(brabevexPb);
+			responsavel.Codigo = codigo;
+			return responsavel.Exists() ? responsavel : null;
+		}
+
 		/// <summary>True when the responsible's user has the role.</summary>
 		public bool VerificarPerfilResponsavel(Responsavel responsavel, BrabevexRole perfil)
 		{

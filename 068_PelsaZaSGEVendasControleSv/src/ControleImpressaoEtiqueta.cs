@@ -2,12 +2,6 @@ namespace PelsaZa.SGE.Vendas.ControleSv
 {
 	using System;
 
-	using Brabevex.DataAccess;
-	using Brabevex.ApplicationFramework;
-	using Brabevex.DataPersistence;
-	using Brabevex.ExceptionHandler;
-	using Brabevex.ExceptionHandler.ApplicationBlock;
-	using Brabevex.CoreServer;
     using Brabevex.Context;
 
     using PelsaZa.SGE;

@@ -3,8 +3,6 @@ using System.IO;
 using System.Data;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Entidade;
-using Brabevex.OfficeManager.Control;
-using Brabevex.OfficeManager.Entidade;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.OfficeManager.ControleGn;
 

@@ -1,22 +1,10 @@
 using System;
-using Brabevex.Control;
 using PelsaZa.SGE.Entidade;
 using Brabevex.Persistence;
-using BrabevexSpace.Reports.Server.View;
-using BrabevexSpace.Reports.Server.Banco.ImpressaoObj;
-using BrabevexSpace.Reports.Server;
-using BrabevexSpace.Reports.Server.Control;
-using BrabevexSpace.Reports.Server.Spec;
 using Brabevex.Server.Control;
 using Brabevex.Server.EventHandlers;
-using PelsaZa.SGE.Entidade.EventsArgs;
-using PelsaZa.SGE.Suprimentos.Consultas.DadosReports;
-using PelsaZa.SGE.Entidade.DTO;
-using PelsaZa.SGE.Suprimentos.ControleSv;
 using Brabevex.Server.Persistence;
 using PelsaZa.OfficeManager.Entidade;
-using Brabevex.Server.Calc.Framework;
-using PelsaZa.SGE.Vendas.Consultas.DadosReports;
 
 
 namespace PelsaZa.SGE.Vendas.ControleSv

@@ -2,10 +2,8 @@ using System;
 using System.Data;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Entidade;
-using Brabevex.Server.Configuration;
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
-using Brabevex.Server.ExceptionHandling;
 using Brabevex.Server.EventHandlers;
 using PelsaZa.SGE.Suprimentos.ControleMateriais.ControleSv;
 

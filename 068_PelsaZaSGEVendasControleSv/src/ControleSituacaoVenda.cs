@@ -1,8 +1,6 @@
 using System;
-using Brabevex.Server.Configuration;
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
-using Brabevex.Server.ExceptionHandling;
 using Brabevex.Server.EventHandlers;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Entidade;

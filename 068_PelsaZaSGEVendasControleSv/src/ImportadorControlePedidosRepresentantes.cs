@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Data;
-using Brabevex.Utils;
 using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;

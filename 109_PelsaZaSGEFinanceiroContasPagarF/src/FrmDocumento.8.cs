@@ -174,41 +174,41 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
         /// These explicit implementations forward each interface member to the base form's member
         /// of the same name.
         /// </summary>
-        Button IFrmBrabevexDataEntry.BrabevexSearchCtrl { get { return base.BrabevexSearchCtrl; } set { base.BrabevexSearchCtrl = value; } }
+        Button IFrmBrabevexDataEntry.BrabevexSearchCtrl { get { return base.BrabevexSearchCtrl; }  }
 
-        Button IFrmBrabevexDataEntry.BrabevexAdSearchCtrl { get { return base.BrabevexAdSearchCtrl; } set { base.BrabevexAdSearchCtrl = value; } }
+        Button IFrmBrabevexDataEntry.BrabevexAdSearchCtrl { get { return base.BrabevexAdSearchCtrl; }  }
 
-        Button IFrmBrabevexDataEntry.BrabevexDeleteCtrl { get { return base.BrabevexDeleteCtrl; } set { base.BrabevexDeleteCtrl = value; } }
+        Button IFrmBrabevexDataEntry.BrabevexDeleteCtrl { get { return base.BrabevexDeleteCtrl; }  }
 
-        Button IFrmBrabevexDataEntry.BrabevexSaveCtrl { get { return base.BrabevexSaveCtrl; } set { base.BrabevexSaveCtrl = value; } }
+        Button IFrmBrabevexDataEntry.BrabevexSaveCtrl { get { return base.BrabevexSaveCtrl; }  }
 
-        Button IFrmBrabevexDataEntry.BrabevexEditCtrl { get { return base.BrabevexEditCtrl; } set { base.BrabevexEditCtrl = value; } }
+        Button IFrmBrabevexDataEntry.BrabevexEditCtrl { get { return base.BrabevexEditCtrl; }  }
 
-        Button IFrmBrabevexData.BrabevexNewCtrl { get { return base.BrabevexNewCtrl; } set { base.BrabevexNewCtrl = value; } }
+        Button IFrmBrabevexData.BrabevexNewCtrl { get { return base.BrabevexNewCtrl; }  }
 
-        Button IFrmBrabevexData.BrabevexUndoCtrl { get { return base.BrabevexUndoCtrl; } set { base.BrabevexUndoCtrl = value; } }
+        Button IFrmBrabevexData.BrabevexUndoCtrl { get { return base.BrabevexUndoCtrl; }  }
 
-        Button IFrmBrabevexData.BrabevexLastCtrl { get { return base.BrabevexLastCtrl; } set { base.BrabevexLastCtrl = value; } }
+        Button IFrmBrabevexData.BrabevexLastCtrl { get { return base.BrabevexLastCtrl; }  }
 
-        Button IFrmBrabevexData.BrabevexPreviousCtrl { get { return base.BrabevexPreviousCtrl; } set { base.BrabevexPreviousCtrl = value; } }
+        Button IFrmBrabevexData.BrabevexPreviousCtrl { get { return base.BrabevexPreviousCtrl; }  }
 
-        Button IFrmBrabevexData.BrabevexNextCtrl { get { return base.BrabevexNextCtrl; } set { base.BrabevexNextCtrl = value; } }
+        Button IFrmBrabevexData.BrabevexNextCtrl { get { return base.BrabevexNextCtrl; }  }
 
-        Button IFrmBrabevexData.BrabevexFirstCtrl { get { return base.BrabevexFirstCtrl; } set { base.BrabevexFirstCtrl = value; } }
+        Button IFrmBrabevexData.BrabevexFirstCtrl { get { return base.BrabevexFirstCtrl; }  }
 
-        Label IFrmBrabevexData.BrabevexNavCtrl { get { return base.BrabevexNavCtrl; } set { base.BrabevexNavCtrl = value; } }
+        Label IFrmBrabevexData.BrabevexNavLabelCtrl { get { return base.BrabevexNavLabelCtrl; }  }
 
-        Panel IFrmBrabevexData.BrabevexNavPanelFrame { get { return base.BrabevexNavPanelFrame; } set { base.BrabevexNavPanelFrame = value; } }
+        Panel IFrmBrabevexData.BrabevexNavCtrl { get { return base.BrabevexNavCtrl; }  }
 
         string IFrmBrabevex.BrabevexFormName { get { return base.BrabevexFormName; } }
 
-        Label IFrmBrabevex.BrabevexFormLabel { get { return base.BrabevexFormLabel; } set { base.BrabevexFormLabel = value; } }
+        Label IFrmBrabevex.BrabevexFormLabelCtrl { get { return base.BrabevexFormLabelCtrl; }  }
 
-        Panel IFrmBrabevex.BrabevexActionsPanelFrame { get { return base.BrabevexActionsPanelFrame; } set { base.BrabevexActionsPanelFrame = value; } }
+        Panel IFrmBrabevex.BrabevexActionsCtrl { get { return base.BrabevexActionsCtrl; }  }
 
-        Label IFrmBrabevex.BrabevexDescLineCtrl { get { return base.BrabevexDescLineCtrl; } set { base.BrabevexDescLineCtrl = value; } }
+        Label IFrmBrabevex.BrabevexDescLineCtrl { get { return base.BrabevexDescLineCtrl; }  }
 
-        Button IFrmBrabevex.BrabevexStateCtrl { get { return base.BrabevexStateCtrl; } set { base.BrabevexStateCtrl = value; } }
+        Button IFrmBrabevex.BrabevexStateCtrl { get { return base.BrabevexStateCtrl; }  }
 
         IButtonControl IFrmBrabevex.BrabevexAcceptCtrl { get { return base.BrabevexAcceptCtrl; } set { base.BrabevexAcceptCtrl = value; } }
 
@@ -239,23 +239,23 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 
         System.Windows.Forms.DialogResult Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.DialogResult { get { return base.DialogResult; } set { base.DialogResult = value; } }
 
-        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Frame { get { return base.BrabevexTools1Frame; } set { base.BrabevexTools1Frame = value; } }
+        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Ctrl { get { return base.BrabevexTools1Ctrl; }  }
 
-        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Frame { get { return base.BrabevexTools2Frame; } set { base.BrabevexTools2Frame = value; } }
+        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Ctrl { get { return base.BrabevexTools2Ctrl; }  }
 
-        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Frame { get { return base.BrabevexTools3Frame; } set { base.BrabevexTools3Frame = value; } }
+        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Ctrl { get { return base.BrabevexTools3Ctrl; }  }
 
-        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterFrame { get { return base.BrabevexFooterFrame; } set { base.BrabevexFooterFrame = value; } }
+        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterCtrl { get { return base.BrabevexFooterCtrl; }  }
 
-        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexCloseCtrl { get { return base.BrabevexCloseCtrl; } set { base.BrabevexCloseCtrl = value; } }
+        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexCloseCtrl { get { return base.BrabevexCloseCtrl; }  }
 
-        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexHelpCtrl { get { return base.BrabevexHelpCtrl; } set { base.BrabevexHelpCtrl = value; } }
+        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexHelpCtrl { get { return base.BrabevexHelpCtrl; }  }
 
-        System.Windows.Forms.ToolTip Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTipCtrl { get { return base.BrabevexTipCtrl; } set { base.BrabevexTipCtrl = value; } }
+        System.Windows.Forms.ToolTip Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTipCtrl { get { return base.BrabevexTipCtrl; }  }
 
-        System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterMsgCtrl { get { return base.BrabevexFooterMsgCtrl; } set { base.BrabevexFooterMsgCtrl = value; } }
+        System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterMsgCtrl { get { return base.BrabevexFooterMsgCtrl; }  }
 
-        System.Windows.Forms.PictureBox Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterSignCtrl { get { return base.BrabevexFooterSignCtrl; } set { base.BrabevexFooterSignCtrl = value; } }
+        System.Windows.Forms.PictureBox Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterSignCtrl { get { return base.BrabevexFooterSignCtrl; }  }
 
         System.Windows.Forms.Control.ControlCollection Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.FormControls { get { return base.FormControls; } }
 

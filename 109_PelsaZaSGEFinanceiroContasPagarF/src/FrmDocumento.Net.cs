@@ -1790,21 +1790,15 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
 			}
 		}
 
-		Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabel {
+		Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabelCtrl {
 			get {
-				return this.BrabevexFormLabel;
-			}
-			set {
-				this.BrabevexFormLabel = value;
+				return this.BrabevexFormLabelCtrl;
 			}
 		}
 
-		Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsPanelFrame {
+		Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsCtrl {
 			get {
-				return this.BrabevexActionsPanelFrame;
-			}
-			set {
-				this.BrabevexActionsPanelFrame = value;
+				return this.BrabevexActionsCtrl;
 			}
 		}
 
@@ -1817,39 +1811,27 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
 			}
 		}
 
-		Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Frame {
+		Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Ctrl {
 			get {
-				return this.BrabevexTools1Frame;
-			}
-			set {
-				this.BrabevexTools1Frame = value;
+				return this.BrabevexTools1Ctrl;
 			}
 		}
 
-		Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Frame {
+		Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Ctrl {
 			get {
-				return this.BrabevexTools2Frame;
-			}
-			set {
-				this.BrabevexTools2Frame = value;
+				return this.BrabevexTools2Ctrl;
 			}
 		}
 
-		Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Frame {
+		Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Ctrl {
 			get {
-				return this.BrabevexTools3Frame;
-			}
-			set {
-				this.BrabevexTools3Frame = value;
+				return this.BrabevexTools3Ctrl;
 			}
 		}
 
-		Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterFrame {
+		Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterCtrl {
 			get {
-				return this.BrabevexFooterFrame;
-			}
-			set {
-				this.BrabevexFooterFrame = value;
+				return this.BrabevexFooterCtrl;
 			}
 		}
 
@@ -1857,17 +1839,11 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
 			get {
 				return this.BrabevexCloseCtrl;
 			}
-			set {
-				this.BrabevexCloseCtrl = value;
-			}
 		}
 
 		Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexHelpCtrl {
 			get {
 				return this.BrabevexHelpCtrl;
-			}
-			set {
-				this.BrabevexHelpCtrl = value;
 			}
 		}
 
@@ -1875,17 +1851,11 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
 			get {
 				return this.BrabevexDescLineCtrl;
 			}
-			set {
-				this.BrabevexDescLineCtrl = value;
-			}
 		}
 
 		Button Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexStateCtrl {
 			get {
 				return this.BrabevexStateCtrl;
-			}
-			set {
-				this.BrabevexStateCtrl = value;
 			}
 		}
 
@@ -1893,26 +1863,17 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
 			get {
 				return this.BrabevexTipCtrl;
 			}
-			set {
-				this.BrabevexTipCtrl = value;
-			}
 		}
 
 		Label Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterMsgCtrl {
 			get {
 				return this.BrabevexFooterMsgCtrl;
 			}
-			set {
-				this.BrabevexFooterMsgCtrl = value;
-			}
 		}
 
 		PictureBox Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterSignCtrl {
 			get {
 				return this.BrabevexFooterSignCtrl;
-			}
-			set {
-				this.BrabevexFooterSignCtrl = value;
 			}
 		}
 

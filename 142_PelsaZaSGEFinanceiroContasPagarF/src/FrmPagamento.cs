@@ -1161,7 +1161,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             System.Drawing.Color cellColor = new System.Drawing.Color();
             try {
                 this.componDgCDComplementares.FillPre(refreshing, out cellColor);
-                this.componDgCDComplementares.Fill(refreshing, cellColor, out hasModifiedRows);
+                this.componDgCDComplementares.Fill(refreshing, cellColor, ref hasModifiedRows);
                 this.componDgCDComplementares.FillPos(refreshing);
             }
             catch (System.Exception applicationException) {
@@ -1296,7 +1296,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             System.Drawing.Color cellColor = new System.Drawing.Color();
             try {
                 this.componDgEncontroContas.FillPre(refreshing, out cellColor);
-                this.componDgEncontroContas.Fill(refreshing, cellColor, out hasModifiedRows);
+                this.componDgEncontroContas.Fill(refreshing, cellColor, ref hasModifiedRows);
                 this.componDgEncontroContas.FillPos(refreshing);
             }
             catch (System.Exception applicationException) {
@@ -1461,17 +1461,11 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             get {
                 return base.BrabevexSearchCtrl;
             }
-            set {
-                base.BrabevexSearchCtrl = value;
-            }
         }
         
         System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry.BrabevexAdSearchCtrl {
             get {
                 return base.BrabevexAdSearchCtrl;
-            }
-            set {
-                base.BrabevexAdSearchCtrl = value;
             }
         }
         
@@ -1479,17 +1473,11 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             get {
                 return base.BrabevexDeleteCtrl;
             }
-            set {
-                base.BrabevexDeleteCtrl = value;
-            }
         }
         
         System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry.BrabevexSaveCtrl {
             get {
                 return base.BrabevexSaveCtrl;
-            }
-            set {
-                base.BrabevexSaveCtrl = value;
             }
         }
         
@@ -1497,17 +1485,11 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             get {
                 return base.BrabevexEditCtrl;
             }
-            set {
-                base.BrabevexEditCtrl = value;
-            }
         }
         
         System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNewCtrl {
             get {
                 return base.BrabevexNewCtrl;
-            }
-            set {
-                base.BrabevexNewCtrl = value;
             }
         }
         
@@ -1515,17 +1497,11 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             get {
                 return base.BrabevexUndoCtrl;
             }
-            set {
-                base.BrabevexUndoCtrl = value;
-            }
         }
         
         System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexLastCtrl {
             get {
                 return base.BrabevexLastCtrl;
-            }
-            set {
-                base.BrabevexLastCtrl = value;
             }
         }
         
@@ -1533,17 +1509,11 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             get {
                 return base.BrabevexPreviousCtrl;
             }
-            set {
-                base.BrabevexPreviousCtrl = value;
-            }
         }
         
         System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNextCtrl {
             get {
                 return base.BrabevexNextCtrl;
-            }
-            set {
-                base.BrabevexNextCtrl = value;
             }
         }
         
@@ -1551,26 +1521,17 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             get {
                 return base.BrabevexFirstCtrl;
             }
-            set {
-                base.BrabevexFirstCtrl = value;
+        }
+        
+        System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNavLabelCtrl {
+            get {
+                return base.BrabevexNavLabelCtrl;
             }
         }
         
-        System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNavCtrl {
+        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNavCtrl {
             get {
                 return base.BrabevexNavCtrl;
-            }
-            set {
-                base.BrabevexNavCtrl = value;
-            }
-        }
-        
-        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNavPanelFrame {
-            get {
-                return base.BrabevexNavPanelFrame;
-            }
-            set {
-                base.BrabevexNavPanelFrame = value;
             }
         }
         
@@ -1580,21 +1541,15 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             }
         }
         
-        System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabel {
+        System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabelCtrl {
             get {
-                return base.BrabevexFormLabel;
-            }
-            set {
-                base.BrabevexFormLabel = value;
+                return base.BrabevexFormLabelCtrl;
             }
         }
         
-        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsPanelFrame {
+        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsCtrl {
             get {
-                return base.BrabevexActionsPanelFrame;
-            }
-            set {
-                base.BrabevexActionsPanelFrame = value;
+                return base.BrabevexActionsCtrl;
             }
         }
         
@@ -1602,17 +1557,11 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             get {
                 return base.BrabevexDescLineCtrl;
             }
-            set {
-                base.BrabevexDescLineCtrl = value;
-            }
         }
         
         System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexStateCtrl {
             get {
                 return base.BrabevexStateCtrl;
-            }
-            set {
-                base.BrabevexStateCtrl = value;
             }
         }
         
@@ -1703,39 +1652,27 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             }
         }
         
-        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Frame {
+        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Ctrl {
             get {
-                return base.BrabevexTools1Frame;
-            }
-            set {
-                base.BrabevexTools1Frame = value;
+                return base.BrabevexTools1Ctrl;
             }
         }
         
-        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Frame {
+        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Ctrl {
             get {
-                return base.BrabevexTools2Frame;
-            }
-            set {
-                base.BrabevexTools2Frame = value;
+                return base.BrabevexTools2Ctrl;
             }
         }
         
-        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Frame {
+        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Ctrl {
             get {
-                return base.BrabevexTools3Frame;
-            }
-            set {
-                base.BrabevexTools3Frame = value;
+                return base.BrabevexTools3Ctrl;
             }
         }
         
-        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterFrame {
+        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterCtrl {
             get {
-                return base.BrabevexFooterFrame;
-            }
-            set {
-                base.BrabevexFooterFrame = value;
+                return base.BrabevexFooterCtrl;
             }
         }
         
@@ -1743,17 +1680,11 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             get {
                 return base.BrabevexCloseCtrl;
             }
-            set {
-                base.BrabevexCloseCtrl = value;
-            }
         }
         
         System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexHelpCtrl {
             get {
                 return base.BrabevexHelpCtrl;
-            }
-            set {
-                base.BrabevexHelpCtrl = value;
             }
         }
         
@@ -1761,26 +1692,17 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             get {
                 return base.BrabevexTipCtrl;
             }
-            set {
-                base.BrabevexTipCtrl = value;
-            }
         }
         
         System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterMsgCtrl {
             get {
                 return base.BrabevexFooterMsgCtrl;
             }
-            set {
-                base.BrabevexFooterMsgCtrl = value;
-            }
         }
         
         System.Windows.Forms.PictureBox Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterSignCtrl {
             get {
                 return base.BrabevexFooterSignCtrl;
-            }
-            set {
-                base.BrabevexFooterSignCtrl = value;
             }
         }
         

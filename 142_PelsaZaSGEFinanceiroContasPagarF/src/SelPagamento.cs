@@ -6,8 +6,6 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 	using System.Data;
 	using System.Windows.Forms;
 	
-	using Brabevex.Geometry;
-	using Brabevex.BrabevexStructure;
 	using Brabevex;
 	
 	
@@ -502,7 +500,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			}
 		}
 		
-		public void dgBrabevexObjs_Fill(bool refreshing, out bool hasModifiedRows)
+		public void dgBrabevexObjs_Fill(bool refreshing, ref bool hasModifiedRows)
 		{
 			Color lineColor;
 			// Set before the try so the out parameter has a value even when filling fails. Callers
@@ -511,7 +509,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			try
 		    {
 				this.componDgBrabevexObjs.FillPre(refreshing, out lineColor);
-				this.componDgBrabevexObjs.Fill(refreshing, lineColor, out hasModifiedRows);
+				this.componDgBrabevexObjs.Fill(refreshing, lineColor, ref hasModifiedRows);
 				this.componDgBrabevexObjs.FillPos(refreshing);
 			}
 			catch(Exception E)
@@ -523,14 +521,14 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			}
 		}
 		
-		public void dgBrabevexObjs_MountColumns(out bool hasAppCols)
+		public void dgBrabevexObjs_MountColumns(ref bool hasAppCols)
 		{
 			// Set before the try so the out parameter has a value when mounting the columns fails.
 			hasAppCols = false;
 			try
 		    {
 				this.componDgBrabevexObjs.MountColumnsPre();
-				this.componDgBrabevexObjs.MountColumns(out hasAppCols);
+				this.componDgBrabevexObjs.MountColumns(ref hasAppCols);
 				this.componDgBrabevexObjs.MountColumnsPos(); 
 			}
 			catch(Exception E)
@@ -546,7 +544,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 		/// Returns null if any step fails, since row stays unassigned. The error is shown, not
 		/// rethrown.
 		/// </summary>
-		public ListViewItem dgBrabevexObjs_MountRow(DataRow objRow, int rowIndex, out bool modified)
+		public ListViewItem dgBrabevexObjs_MountRow(DataRow objRow, int rowIndex, ref bool modified)
 		{
 			ListViewItem row = null;
 			Brabevex.Event.TELOSOBJECT_EVENT_TYPE eventType;
@@ -556,7 +554,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			modified = false;
 			try
 			{
-				this.componDgBrabevexObjs.MountRowPre(objRow, out eventType, out userRowProperties, out modified);
+				this.componDgBrabevexObjs.MountRowPre(objRow, out eventType, out userRowProperties, ref modified);
 				
 				row = this.componDgBrabevexObjs.MountRow(objRow, eventType, userRowProperties, rowIndex);
 
@@ -735,36 +733,24 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			}
 		}
 
-		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabel
+		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabelCtrl
 		{
-			set
-			{
-				base.BrabevexFormLabel = value;
-			}
 			get
 			{
-				return base.BrabevexFormLabel;
+				return base.BrabevexFormLabelCtrl;
 			}
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsPanelFrame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsCtrl
 		{
-			set
-			{
-				base.BrabevexActionsPanelFrame = value;
-			}
 			get
 			{
-				return base.BrabevexActionsPanelFrame;
+				return base.BrabevexActionsCtrl;
 			}
 		}
 
 		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexDescLineCtrl
 		{
-			set
-			{
-				base.BrabevexDescLineCtrl = value;
-			}
 			get
 			{
 				return base.BrabevexDescLineCtrl;
@@ -773,10 +759,6 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexStateCtrl
 		{
-			set
-			{
-				base.BrabevexStateCtrl = value;
-			}
 			get
 			{
 				return base.BrabevexStateCtrl;
@@ -901,60 +883,40 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			}
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Frame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Ctrl
 		{
-			set
-			{
-				base.BrabevexTools1Frame = value;
-			}
 			get
 			{
-				return base.BrabevexTools1Frame;
+				return base.BrabevexTools1Ctrl;
 			}
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Frame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Ctrl
 		{
-			set
-			{
-				base.BrabevexTools2Frame = value;
-			}
 			get
 			{
-				return base.BrabevexTools2Frame;
+				return base.BrabevexTools2Ctrl;
 			}
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Frame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Ctrl
 		{
-			set
-			{
-				base.BrabevexTools3Frame = value;
-			}
 			get
 			{
-				return base.BrabevexTools3Frame;
+				return base.BrabevexTools3Ctrl;
 			}
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterFrame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterCtrl
 		{
-			set
-			{
-				base.BrabevexFooterFrame = value;
-			}
 			get
 			{
-				return base.BrabevexFooterFrame;
+				return base.BrabevexFooterCtrl;
 			}
 		}
 
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexCloseCtrl
 		{
-			set
-			{
-				base.BrabevexCloseCtrl = value;
-			}
 			get
 			{
 				return base.BrabevexCloseCtrl;
@@ -963,10 +925,6 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexHelpCtrl
 		{
-			set
-			{
-				base.BrabevexHelpCtrl = value;
-			}
 			get
 			{
 				return base.BrabevexHelpCtrl;
@@ -975,10 +933,6 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 
 		System.Windows.Forms.ToolTip Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTipCtrl
 		{
-			set
-			{
-				base.BrabevexTipCtrl = value;
-			}
 			get
 			{
 				return base.BrabevexTipCtrl;
@@ -987,10 +941,6 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 
 		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterMsgCtrl
 		{
-			set
-			{
-				base.BrabevexFooterMsgCtrl = value;
-			}
 			get
 			{
 				return base.BrabevexFooterMsgCtrl;
@@ -999,10 +949,6 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 
 		System.Windows.Forms.PictureBox Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterSignCtrl
 		{
-			set
-			{
-				base.BrabevexFooterSignCtrl = value;
-			}
 			get
 			{
 				return base.BrabevexFooterSignCtrl;

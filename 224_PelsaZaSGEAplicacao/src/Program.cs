@@ -28,6 +28,10 @@ namespace PelsaZa.SGE.Aplicacao
 			BrabevexApplicationContext app = new BrabevexApplicationContext();
 			app.UseRemoteServerTiers = Configuracao.Obter("UseRemoteServerTiers", "false").ToLower() == "true";
 			app.FullEventProcessingPath = Configuracao.Obter("EventProcessingPath", "");
+			// Reports are written (by the in-process server) into setting ReportPath, default "rpt" beside the program, and opened from there.
+			string relatorios = Configuracao.Obter("ReportPath", "");
+			app.FullOnlineRptExpPath = (relatorios.Length > 0 ? relatorios : System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "rpt"))
+				.TrimEnd(System.IO.Path.DirectorySeparatorChar) + System.IO.Path.DirectorySeparatorChar;
 			thread = new BrabevexThreadContext(new BrabevexSessionContext(app));
 
 			janela = new FrmPrincipal();

@@ -157,6 +157,8 @@ namespace Brabevex.Client.Presentation.Forms
 		protected System.Windows.Forms.Panel pnlBrabevexActions;
         protected System.Windows.Forms.Button btnBrabevexState;
         protected System.Windows.Forms.Label lblBrabevexFormLabel;
+        /// <summary>The form's title label as another version's screens name it.</summary>
+        protected System.Windows.Forms.Label lblBrabevexFormName { get { return lblBrabevexFormLabel; } }
 		//NOTE: El siguiente procedimiento es requerido por el Diseñador de Windows Forms
 		//Puede modificarse usando el Diseñador de Windows Forms. 
 		//No lo modifique con el editor de código.

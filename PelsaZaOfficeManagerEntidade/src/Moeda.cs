@@ -12,6 +12,7 @@ namespace PelsaZa.OfficeManager.Entidade
 		public const string TipoValor_Name = "TipoValor";
 		public const string DiarioMensal_Name = "DiarioMensal";
 		public const string Estrangeira_Name = "Estrangeira";
+		public const string TipoMoeda_Name = "TipoMoeda";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Moedas");
 
@@ -24,5 +25,6 @@ namespace PelsaZa.OfficeManager.Entidade
 		public string TipoValor { get { return GetString(TipoValor_Name); } set { SetSProperty(TipoValor_Name, value); } }
 		public string DiarioMensal { get { return GetString(DiarioMensal_Name); } set { SetSProperty(DiarioMensal_Name, value); } }
 		public bool Estrangeira { get { return GetBool(Estrangeira_Name); } set { SetSProperty(Estrangeira_Name, value); } }
+		public string TipoMoeda { get { return GetString(TipoMoeda_Name); } set { SetSProperty(TipoMoeda_Name, value); } }
 	}
 }

@@ -29,6 +29,7 @@ namespace PelsaZa.OfficeManager.Entidade
 		public const string DataAdmissao_Name = "DataAdmissao";
 		public const string Suframa_Name = "Suframa";
 		public const string OptanteSimples_Name = "OptanteSimples";
+		public const string TelefoneMovel1_Name = "TelefoneMovel1";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Pessoas");
 
@@ -84,5 +85,6 @@ namespace PelsaZa.OfficeManager.Entidade
 		/// <summary>E-mail to which the person's NF-e are sent.</summary>
 		public string ObterEmailNFe() { return Email.Trim(); }
 		public string OptanteSimples { get { return GetString(OptanteSimples_Name); } set { SetSProperty(OptanteSimples_Name, value); } }
+		public string TelefoneMovel1 { get { return GetString(TelefoneMovel1_Name); } set { SetSProperty(TelefoneMovel1_Name, value); } }
 	}
 }

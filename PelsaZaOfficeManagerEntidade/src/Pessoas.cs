@@ -30,5 +30,7 @@ namespace PelsaZa.OfficeManager.Entidade
 		public void SelectDataAdmissao(params object[] args) { Select(Pessoa.DataAdmissao_Name, args); }
 		public void SelectInss(params object[] args) { Select(Pessoa.Inss_Name, args); }
 		public void SelectPis(params object[] args) { Select(Pessoa.Pis_Name, args); }
+		public void SelectEmail(params object[] args) { Select(Pessoa.Email_Name, args); }
+		public void SelectTelefoneMovel1(params object[] args) { Select(Pessoa.TelefoneMovel1_Name, args); }
 	}
 }

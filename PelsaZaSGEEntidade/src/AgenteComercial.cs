@@ -18,6 +18,9 @@ namespace PelsaZa.SGE.Entidade
 		public const string AbaterCONFINS_Name = "AbaterCONFINS";
 		public const string Descricao_Name = "Descricao";
 		public const string CredorAgenteComercial_Name = "CredorAgenteComercial";
+		public const string Codigo_Name = "Codigo";
+		public const string ResponsavelAgenteComercial_Name = "ResponsavelAgenteComercial";
+		public const string EmpresaAgenteComercial_Name = "EmpresaAgenteComercial";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("AgentesComerciais");
 
@@ -36,5 +39,8 @@ namespace PelsaZa.SGE.Entidade
 		public bool AbaterCONFINS { get { return GetBool(AbaterCONFINS_Name); } set { SetSProperty(AbaterCONFINS_Name, value); } }
 		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
 		public Credor CredorAgenteComercial { get { return GetObject<Credor>(CredorAgenteComercial_Name); } set { SetObject(CredorAgenteComercial_Name, value); } }
+		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
+		public Responsavel ResponsavelAgenteComercial { get { return GetObject<Responsavel>(ResponsavelAgenteComercial_Name); } set { SetObject(ResponsavelAgenteComercial_Name, value); } }
+		public Empresa EmpresaAgenteComercial { get { return GetObject<Empresa>(EmpresaAgenteComercial_Name); } set { SetObject(EmpresaAgenteComercial_Name, value); } }
 	}
 }

@@ -8,5 +8,8 @@ namespace PelsaZa.SGE.Entidade
 		public AgentesComerciais(BrabevexPersistenceBroker pb) : base(pb) { }
 
 		public void FilterByComissaoAgenteComercial(params object[] args) { FilterBy(AgenteComercial.ComissaoAgenteComercial_Name, args); }
+		public void FilterByCredorAgenteComercial(params object[] args) { FilterBy(AgenteComercial.CredorAgenteComercial_Name, args); }
+		public void FilterByEmpresaAgenteComercial(params object[] args) { FilterBy(AgenteComercial.EmpresaAgenteComercial_Name, args); }
+		public void FilterByResponsavelAgenteComercial(params object[] args) { FilterBy(AgenteComercial.ResponsavelAgenteComercial_Name, args); }
 	}
 }

@@ -6,5 +6,6 @@ namespace PelsaZa.SGE.Entidade
 	public class Almoxarifados : BrabevexPersistentCollection<Almoxarifado>
 	{
 		public Almoxarifados(BrabevexPersistenceBroker pb) : base(pb) { }
+		public void FilterByEmpresaAlmoxarifado(params object[] args) { FilterBy(Almoxarifado.EmpresaAlmoxarifado_Name, args); }
 	}
 }

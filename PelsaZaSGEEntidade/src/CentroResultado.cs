@@ -11,6 +11,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Descricao_Name = "Descricao";
 		public const string CodigoReduzido_Name = "CodigoReduzido";
 		public const string CentroPai_Name = "CentroPai";
+		public const string Apelido_Name = "Apelido";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("CentrosResultados");
 
@@ -22,5 +23,6 @@ namespace PelsaZa.SGE.Entidade
 		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
 		public int CodigoReduzido { get { return GetInt(CodigoReduzido_Name); } set { SetSProperty(CodigoReduzido_Name, value); } }
 		public CentroResultado CentroPai { get { return GetObject<CentroResultado>(CentroPai_Name); } set { SetObject(CentroPai_Name, value); } }
+		public string Apelido { get { return GetString(Apelido_Name); } set { SetSProperty(Apelido_Name, value); } }
 	}
 }

@@ -23,5 +23,6 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByTipoDocumentoCliente(params object[] args) { FilterBy(Cliente.TipoDocumentoCliente_Name, args); }
 		public void FilterByValorLimiteCredito(params object[] args) { FilterBy(Cliente.ValorLimiteCredito_Name, args); }
 		public void FilterByVendaBloqueada(params object[] args) { FilterBy(Cliente.VendaBloqueada_Name, args); }
+		public void SelectCodigoCliente(params object[] args) { Select(Cliente.CodigoCliente_Name, args); }
 	}
 }

@@ -26,6 +26,8 @@ namespace PelsaZa.SGE.Entidade
 		public const string TotalPago_Name = "TotalPago";
 		public const string DataFechamentoMedicao_Name = "DataFechamentoMedicao";
 		public const string TipoApuracaoValorServicoDoc_Name = "TipoApuracaoValorServicoDoc";
+		public const string FiltroEmpresa_Name = "FiltroEmpresa";
+		public const string Renegociado_Name = "Renegociado";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Compromissos");
 
@@ -52,5 +54,7 @@ namespace PelsaZa.SGE.Entidade
 		public CronogramaMedicao DataFechamentoMedicao { get { return GetObject<CronogramaMedicao>(DataFechamentoMedicao_Name); } set { SetObject(DataFechamentoMedicao_Name, value); } }
 		public TipoApuracaoValorServico TipoApuracaoValorServicoDoc { get { return GetObject<TipoApuracaoValorServico>(TipoApuracaoValorServicoDoc_Name); } set { SetObject(TipoApuracaoValorServicoDoc_Name, value); } }
 		public Pagamentos ListaPagamentos { get { Pagamentos lista = new Pagamentos(brabevexPb); lista.FilterByCompromissoPagamento(this); lista.LoadSet(); return lista; } }
+		public string FiltroEmpresa { get { return GetString(FiltroEmpresa_Name); } set { SetSProperty(FiltroEmpresa_Name, value); } }
+		public bool Renegociado { get { return GetBool(Renegociado_Name); } set { SetSProperty(Renegociado_Name, value); } }
 	}
 }

@@ -10,6 +10,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Codigo_Name = "Codigo";
 		public const string Fora_Name = "Fora";
 		public const string Descricao_Name = "Descricao";
+		public const string Acrescimo_Name = "Acrescimo";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("CondicoesPagamento");
 
@@ -35,5 +36,6 @@ namespace PelsaZa.SGE.Entidade
 			}
 		}
 		private ParcelasCondicaoPagamento listaParcelas;
+		public decimal Acrescimo { get { return GetDecimal(Acrescimo_Name); } set { SetSProperty(Acrescimo_Name, value); } }
 	}
 }

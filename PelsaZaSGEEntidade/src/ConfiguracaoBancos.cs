@@ -14,6 +14,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string TipoDocumentoIRAplicacao_Name = "TipoDocumentoIRAplicacao";
 		public const string TipoDocumentoRendimento_Name = "TipoDocumentoRendimento";
 		public const string TipoDocumentoBancarioResgate_Name = "TipoDocumentoBancarioResgate";
+		public const string FaixaDeducaoIRRF_Name = "FaixaDeducaoIRRF";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ConfiguracoesBancos").Reference(EmpresaConfiguracao_Name, Empresa.Codigo_Name);
 
@@ -28,5 +29,6 @@ namespace PelsaZa.SGE.Entidade
 		public TipoDocumentoBancario TipoDocumentoIRAplicacao { get { return GetObject<TipoDocumentoBancario>(TipoDocumentoIRAplicacao_Name); } set { SetObject(TipoDocumentoIRAplicacao_Name, value); } }
 		public TipoDocumentoBancario TipoDocumentoRendimento { get { return GetObject<TipoDocumentoBancario>(TipoDocumentoRendimento_Name); } set { SetObject(TipoDocumentoRendimento_Name, value); } }
 		public TipoDocumentoBancario TipoDocumentoBancarioResgate { get { return GetObject<TipoDocumentoBancario>(TipoDocumentoBancarioResgate_Name); } set { SetObject(TipoDocumentoBancarioResgate_Name, value); } }
+		public FaixaPorcentagemAplicacao FaixaDeducaoIRRF { get { return GetObject<FaixaPorcentagemAplicacao>(FaixaDeducaoIRRF_Name); } set { SetObject(FaixaDeducaoIRRF_Name, value); } }
 	}
 }

@@ -11,6 +11,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string PIS_Name = "PIS";
 		public const string COFINS_Name = "COFINS";
 		public const string FormatoImpressaoDANFE_Name = "FormatoImpressaoDANFE";
+		public const string VerificarCreditoFaturamento_Name = "VerificarCreditoFaturamento";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ConfiguracoesNotasFiscais");
 
@@ -22,5 +23,6 @@ namespace PelsaZa.SGE.Entidade
 		public ImpostoNaFonte PIS { get { return GetObject<ImpostoNaFonte>(PIS_Name); } set { SetObject(PIS_Name, value); } }
 		public ImpostoNaFonte COFINS { get { return GetObject<ImpostoNaFonte>(COFINS_Name); } set { SetObject(COFINS_Name, value); } }
 		public short FormatoImpressaoDANFE { get { return GetShort(FormatoImpressaoDANFE_Name); } set { SetSProperty(FormatoImpressaoDANFE_Name, value); } }
+		public string VerificarCreditoFaturamento { get { return GetString(VerificarCreditoFaturamento_Name); } set { SetSProperty(VerificarCreditoFaturamento_Name, value); } }
 	}
 }

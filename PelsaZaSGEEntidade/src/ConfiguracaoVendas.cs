@@ -20,6 +20,16 @@ namespace PelsaZa.SGE.Entidade
 		public const string ComissaoConsideraDespesa_Name = "ComissaoConsideraDespesa";
 		public const string AbaterPIS_Name = "AbaterPIS";
 		public const string AbaterCOFINS_Name = "AbaterCOFINS";
+		public const string AlmoxarifadoPadrao_Name = "AlmoxarifadoPadrao";
+		public const string CategoriaClienteAtacadista_Name = "CategoriaClienteAtacadista";
+		public const string CondicaoPagamentoAVista_Name = "CondicaoPagamentoAVista";
+		public const string ConsiderarPedidodeVendaCliente_Name = "ConsiderarPedidodeVendaCliente";
+		public const string DiasToleranciaAnaliseCredito_Name = "DiasToleranciaAnaliseCredito";
+		public const string NumeradorAnualPedido_Name = "NumeradorAnualPedido";
+		public const string SitVendaPadraoCredReprovado_Name = "SitVendaPadraoCredReprovado";
+		public const string VerificaAlmoxEmpresasIrmas_Name = "VerificaAlmoxEmpresasIrmas";
+		public const string VerificaCreditoPedido_Name = "VerificaCreditoPedido";
+		public const string VerificaEstoque_Name = "VerificaEstoque";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ConfiguracoesVendas");
 
@@ -40,5 +50,15 @@ namespace PelsaZa.SGE.Entidade
 		public bool ComissaoConsideraDespesa { get { return GetBool(ComissaoConsideraDespesa_Name); } set { SetSProperty(ComissaoConsideraDespesa_Name, value); } }
 		public bool AbaterPIS { get { return GetBool(AbaterPIS_Name); } set { SetSProperty(AbaterPIS_Name, value); } }
 		public bool AbaterCOFINS { get { return GetBool(AbaterCOFINS_Name); } set { SetSProperty(AbaterCOFINS_Name, value); } }
+		public Almoxarifado AlmoxarifadoPadrao { get { return GetObject<Almoxarifado>(AlmoxarifadoPadrao_Name); } set { SetObject(AlmoxarifadoPadrao_Name, value); } }
+		public CategoriaCliente CategoriaClienteAtacadista { get { return GetObject<CategoriaCliente>(CategoriaClienteAtacadista_Name); } set { SetObject(CategoriaClienteAtacadista_Name, value); } }
+		public CondicaoPagamento CondicaoPagamentoAVista { get { return GetObject<CondicaoPagamento>(CondicaoPagamentoAVista_Name); } set { SetObject(CondicaoPagamentoAVista_Name, value); } }
+		public bool ConsiderarPedidodeVendaCliente { get { return GetBool(ConsiderarPedidodeVendaCliente_Name); } set { SetSProperty(ConsiderarPedidodeVendaCliente_Name, value); } }
+		public int DiasToleranciaAnaliseCredito { get { return GetInt(DiasToleranciaAnaliseCredito_Name); } set { SetSProperty(DiasToleranciaAnaliseCredito_Name, value); } }
+		public int NumeradorAnualPedido { get { return GetInt(NumeradorAnualPedido_Name); } set { SetSProperty(NumeradorAnualPedido_Name, value); } }
+		public SituacaoVenda SitVendaPadraoCredReprovado { get { return GetObject<SituacaoVenda>(SitVendaPadraoCredReprovado_Name); } set { SetObject(SitVendaPadraoCredReprovado_Name, value); } }
+		public string VerificaAlmoxEmpresasIrmas { get { return GetString(VerificaAlmoxEmpresasIrmas_Name); } set { SetSProperty(VerificaAlmoxEmpresasIrmas_Name, value); } }
+		public string VerificaCreditoPedido { get { return GetString(VerificaCreditoPedido_Name); } set { SetSProperty(VerificaCreditoPedido_Name, value); } }
+		public string VerificaEstoque { get { return GetString(VerificaEstoque_Name); } set { SetSProperty(VerificaEstoque_Name, value); } }
 	}
 }

@@ -6,5 +6,7 @@ namespace PelsaZa.SGE.Entidade
 	public class ConfiguracoesVendas : BrabevexPersistentCollection<ConfiguracaoVendas>
 	{
 		public ConfiguracoesVendas(BrabevexPersistenceBroker pb) : base(pb) { }
+		public void FilterByEmpresaConfiguracao(params object[] args) { FilterBy(ConfiguracaoVendas.EmpresaConfiguracao_Name, args); }
+		public void SelectAlmoxarifadoPadrao(params object[] args) { Select(ConfiguracaoVendas.AlmoxarifadoPadrao_Name, args); }
 	}
 }

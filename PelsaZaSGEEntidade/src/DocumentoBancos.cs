@@ -33,6 +33,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string AdiantamentoReapresentado_Name = "AdiantamentoReapresentado";
 		public const string ValorReapresentado_Name = "ValorReapresentado";
 		public const string NumeroDocumentoContrapartida_Name = "NumeroDocumentoContrapartida";
+		public const string DocBaixa_Name = "DocBaixa";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("DocumentosBancos");
 
@@ -68,5 +69,6 @@ namespace PelsaZa.SGE.Entidade
 		public DocumentosReceber AdiantamentoReapresentado { get { return GetObject<DocumentosReceber>(AdiantamentoReapresentado_Name); } set { SetObject(AdiantamentoReapresentado_Name, value); } }
 		public decimal ValorReapresentado { get { return GetDecimal(ValorReapresentado_Name); } set { SetSProperty(ValorReapresentado_Name, value); } }
 		public string NumeroDocumentoContrapartida { get { return GetString(NumeroDocumentoContrapartida_Name); } set { SetSProperty(NumeroDocumentoContrapartida_Name, value); } }
+		public DocumentoBaixa DocBaixa { get { return GetObject<DocumentoBaixa>(DocBaixa_Name); } set { SetObject(DocBaixa_Name, value); } }
 	}
 }

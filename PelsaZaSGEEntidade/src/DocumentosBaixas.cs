@@ -11,5 +11,6 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByDataRecebimento(params object[] args) { FilterBy(DocumentoBaixa.DataRecebimento_Name, args); }
 		public void FilterByEmpresaBaixa(params object[] args) { FilterBy(DocumentoBaixa.EmpresaBaixa_Name, args); }
 		public void SortByDataRecebimento(params object[] args) { SortBy(DocumentoBaixa.DataRecebimento_Name, args); }
+		public void SelectDataRecebimento(params object[] args) { Select(DocumentoBaixa.DataRecebimento_Name, args); }
 	}
 }

@@ -21,5 +21,6 @@ namespace PelsaZa.SGE.Entidade
 		public void SelectNumeroBanco(params object[] args) { Select(DocumentoBancos.NumeroBanco_Name, args); }
 		public void FilterByAdiantamentoReapresentado(params object[] args) { FilterBy(DocumentoBancos.AdiantamentoReapresentado_Name, args); }
 		public void FilterByDocRecebimento(params object[] args) { FilterBy(DocumentoBancos.DocRecebimento_Name, args); }
+		public void FilterByFiltroEmpresa(params object[] args) { FilterBy(DocumentoBancos.FiltroEmpresa_Name, args); }
 	}
 }

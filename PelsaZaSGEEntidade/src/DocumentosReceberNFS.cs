@@ -9,5 +9,6 @@ namespace PelsaZa.SGE.Entidade
 
 		public void FilterByDocReceber(params object[] args) { FilterBy(DocumentoReceberNFS.DocReceber_Name, args); }
 		public void FilterByNFSOrigem(params object[] args) { FilterBy(DocumentoReceberNFS.NFSOrigem_Name, args); }
+		public void SelectDocReceber(params object[] args) { Select(DocumentoReceberNFS.DocReceber_Name, args); }
 	}
 }

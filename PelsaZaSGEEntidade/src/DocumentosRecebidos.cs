@@ -31,5 +31,8 @@ namespace PelsaZa.SGE.Entidade
 		public void SelectTotalaReceber(params object[] args) { Select(DocumentosReceber.TotalaReceber_Name, args); }
 		public void SelectTotalaReceberRenegociado(params object[] args) { Select(DocumentosReceber.TotalaReceberRenegociado_Name, args); }
 		public void SelectValorDocumentoReceber(params object[] args) { Select(DocumentosReceber.ValorDocumentoReceber_Name, args); }
+		public void FilterByTotalRecebido(params object[] args) { FilterBy(DocumentosReceber.TotalRecebido_Name, args); }
+		public void SortByDataVencimentoDocumento(params object[] args) { SortBy(DocumentosReceber.DataVencimentoDocumento_Name, args); }
+		public void SelectDataVencimentoDocumento(params object[] args) { Select(DocumentosReceber.DataVencimentoDocumento_Name, args); }
 	}
 }

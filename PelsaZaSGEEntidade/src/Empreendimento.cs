@@ -11,6 +11,9 @@ namespace PelsaZa.SGE.Entidade
 		public const string NaturezaEmpreendimento_Name = "NaturezaEmpreendimento";
 		public const string TipoUnidadeVendida_Name = "TipoUnidadeVendida";
 		public const string EmpresaEmpreendedora_Name = "EmpresaEmpreendedora";
+		public const string NumeroAPF_Name = "NumeroAPF";
+		public const string DataContratoPJ_Name = "DataContratoPJ";
+		public const string DataEntregaCondominio_Name = "DataEntregaCondominio";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Empreendimentos").Key(Nome_Name);
 
@@ -22,5 +25,8 @@ namespace PelsaZa.SGE.Entidade
 		public string NaturezaEmpreendimento { get { return GetString(NaturezaEmpreendimento_Name); } set { SetSProperty(NaturezaEmpreendimento_Name, value); } }
 		public string TipoUnidadeVendida { get { return GetString(TipoUnidadeVendida_Name); } set { SetSProperty(TipoUnidadeVendida_Name, value); } }
 		public Empresa EmpresaEmpreendedora { get { return GetObject<Empresa>(EmpresaEmpreendedora_Name); } set { SetObject(EmpresaEmpreendedora_Name, value); } }
+		public string NumeroAPF { get { return GetString(NumeroAPF_Name); } set { SetSProperty(NumeroAPF_Name, value); } }
+		public DateTime DataContratoPJ { get { return GetDate(DataContratoPJ_Name); } set { SetSProperty(DataContratoPJ_Name, value); } }
+		public DateTime DataEntregaCondominio { get { return GetDate(DataEntregaCondominio_Name); } set { SetSProperty(DataEntregaCondominio_Name, value); } }
 	}
 }

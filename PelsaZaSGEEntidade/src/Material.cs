@@ -23,6 +23,8 @@ namespace PelsaZa.SGE.Entidade
 		public const string CodigoAnpProduto_Name = "CodigoAnpProduto";
 		public const string PercentualAproximadoTributos_Name = "PercentualAproximadoTributos";
 		public const string ValorAproximadoTributos_Name = "ValorAproximadoTributos";
+		public const string CodigoBarra_Name = "CodigoBarra";
+		public const string Modelo_Name = "Modelo";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Materiais");
 
@@ -46,5 +48,7 @@ namespace PelsaZa.SGE.Entidade
 		public string CodigoAnpProduto { get { return GetString(CodigoAnpProduto_Name); } set { SetSProperty(CodigoAnpProduto_Name, value); } }
 		public decimal PercentualAproximadoTributos { get { return GetDecimal(PercentualAproximadoTributos_Name); } set { SetSProperty(PercentualAproximadoTributos_Name, value); } }
 		public decimal ValorAproximadoTributos { get { return GetDecimal(ValorAproximadoTributos_Name); } set { SetSProperty(ValorAproximadoTributos_Name, value); } }
+		public string CodigoBarra { get { return GetString(CodigoBarra_Name); } set { SetSProperty(CodigoBarra_Name, value); } }
+		public string Modelo { get { return GetString(Modelo_Name); } set { SetSProperty(Modelo_Name, value); } }
 	}
 }

@@ -11,5 +11,6 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByNFSOrigem(params object[] args) { FilterBy(MovimentoCCAgenteComercial.NFSOrigem_Name, args); }
 		public void FilterByDocumentoReceberOrigem(params object[] args) { FilterBy(MovimentoCCAgenteComercial.DocumentoReceberOrigem_Name, args); }
 		public void FilterByRecebimentoOrigem(params object[] args) { FilterBy(MovimentoCCAgenteComercial.RecebimentoOrigem_Name, args); }
+		public void FilterByBrabevexRgDt(params object[] args) { FilterBy(MovimentoCCAgenteComercial.BrabevexRgDt_Name, args); }
 	}
 }

@@ -18,5 +18,7 @@ namespace PelsaZa.SGE.Entidade
 		public void SortByDataEmissao(params object[] args) { SortBy(NotaFiscalSaida.DataEmissao_Name, args); }
 		public void SortByNumero(params object[] args) { SortBy(NotaFiscalSaida.Numero_Name, args); }
 		public void SortBySerie(params object[] args) { SortBy(NotaFiscalSaida.Serie_Name, args); }
+		public void FilterByCondicaoPagamentoNota(params object[] args) { FilterBy(NotaFiscalSaida.CondicaoPagamentoNota_Name, args); }
+		public void FilterByValorTotalNota(params object[] args) { FilterBy(NotaFiscalSaida.ValorTotalNota_Name, args); }
 	}
 }

@@ -22,6 +22,9 @@ namespace PelsaZa.SGE.Entidade
 		public const string Autenticacao_Name = "Autenticacao";
 		public const string ClienteEncontroContas_Name = "ClienteEncontroContas";
 		public const string Observacoes_Name = "Observacoes";
+		public const string Pago_Name = "Pago";
+		public const string Cancelado_Name = "Cancelado";
+		public const string CredorDevolucao_Name = "CredorDevolucao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Pagamentos");
 
@@ -47,5 +50,8 @@ namespace PelsaZa.SGE.Entidade
 		public CDComplementares ListaCDComplementares { get { CDComplementares lista = new CDComplementares(brabevexPb); lista.FilterByPagamentoLancamento(this); lista.LoadSet(); return lista; } }
 		public Cliente ClienteEncontroContas { get { return GetObject<Cliente>(ClienteEncontroContas_Name); } set { SetObject(ClienteEncontroContas_Name, value); } }
 		public string Observacoes { get { return GetString(Observacoes_Name); } set { SetSProperty(Observacoes_Name, value); } }
+		public bool Pago { get { return GetBool(Pago_Name); } set { SetSProperty(Pago_Name, value); } }
+		public bool Cancelado { get { return GetBool(Cancelado_Name); } set { SetSProperty(Cancelado_Name, value); } }
+		public Credor CredorDevolucao { get { return GetObject<Credor>(CredorDevolucao_Name); } set { SetObject(CredorDevolucao_Name, value); } }
 	}
 }

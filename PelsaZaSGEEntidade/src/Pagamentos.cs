@@ -21,5 +21,8 @@ namespace PelsaZa.SGE.Entidade
 		public void SelectAutoID(params object[] args) { SelectAutoId(args); }
 		public void FilterByDocumentoBC(params object[] args) { FilterBy(Pagamento.DocumentoBC_Name, args); }
 		public void SelectDocumentoBC(params object[] args) { Select(Pagamento.DocumentoBC_Name, args); }
+		public void FilterByPago(params object[] args) { FilterBy(Pagamento.Pago_Name, args); }
+		public void FilterByCancelado(params object[] args) { FilterBy(Pagamento.Cancelado_Name, args); }
+		public void SortByData(params object[] args) { SortBy(Pagamento.Data_Name, args); }
 	}
 }

@@ -10,6 +10,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string CondicaoParcela_Name = "CondicaoParcela";
 		public const string NumeroDias_Name = "NumeroDias";
 		public const string Percentual_Name = "Percentual";
+		public const string Indexador_Name = "Indexador";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ParcelasCondicaoPagamento");
 
@@ -20,5 +21,6 @@ namespace PelsaZa.SGE.Entidade
 		public CondicaoPagamento CondicaoParcela { get { return GetObject<CondicaoPagamento>(CondicaoParcela_Name); } set { SetObject(CondicaoParcela_Name, value); } }
 		public int NumeroDias { get { return GetInt(NumeroDias_Name); } set { SetSProperty(NumeroDias_Name, value); } }
 		public decimal Percentual { get { return GetDecimal(Percentual_Name); } set { SetSProperty(Percentual_Name, value); } }
+		public decimal Indexador { get { return GetDecimal(Indexador_Name); } set { SetSProperty(Indexador_Name, value); } }
 	}
 }

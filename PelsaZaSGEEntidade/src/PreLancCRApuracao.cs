@@ -10,6 +10,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string DocumentoApuracao_Name = "DocumentoApuracao";
 		public const string FiltroEmpresa_Name = "FiltroEmpresa";
 		public const string CentroApuracao_Name = "CentroApuracao";
+		public const string Valor_Name = "Valor";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("PreLancsCRApuracao");
 
@@ -20,5 +21,6 @@ namespace PelsaZa.SGE.Entidade
 		public DocumentosReceber DocumentoApuracao { get { return GetObject<DocumentosReceber>(DocumentoApuracao_Name); } set { SetObject(DocumentoApuracao_Name, value); } }
 		public string FiltroEmpresa { get { return GetString(FiltroEmpresa_Name); } set { SetSProperty(FiltroEmpresa_Name, value); } }
 		public CentroResultado CentroApuracao { get { return GetObject<CentroResultado>(CentroApuracao_Name); } set { SetObject(CentroApuracao_Name, value); } }
+		public decimal Valor { get { return GetDecimal(Valor_Name); } set { SetSProperty(Valor_Name, value); } }
 	}
 }

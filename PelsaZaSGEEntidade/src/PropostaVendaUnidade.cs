@@ -16,6 +16,10 @@ namespace PelsaZa.SGE.Entidade
 		public const string ValorVenda_Name = "ValorVenda";
 		public const string FaixaApolice_Name = "FaixaApolice";
 		public const string Observacao_Name = "Observacao";
+		public const string Situacao_Name = "Situacao";
+		public const string PropostaContratada_Name = "PropostaContratada";
+		public const string ContratoDataDistrato_Name = "ContratoDataDistrato";
+		public const string DataDesativacaoSeguro_Name = "DataDesativacaoSeguro";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("PropostasVendasUnidades");
 
@@ -32,5 +36,11 @@ namespace PelsaZa.SGE.Entidade
 		public decimal ValorVenda { get { return GetDecimal(ValorVenda_Name); } set { SetSProperty(ValorVenda_Name, value); } }
 		public FaixaApolice FaixaApolice { get { return GetObject<FaixaApolice>(FaixaApolice_Name); } set { SetObject(FaixaApolice_Name, value); } }
 		public string Observacao { get { return GetString(Observacao_Name); } set { SetSProperty(Observacao_Name, value); } }
+		public SituacaoPropostaVenda Situacao { get { return GetObject<SituacaoPropostaVenda>(Situacao_Name); } set { SetObject(Situacao_Name, value); } }
+		public bool PropostaContratada { get { return GetBool(PropostaContratada_Name); } set { SetSProperty(PropostaContratada_Name, value); } }
+		public DateTime ContratoDataDistrato { get { return GetDate(ContratoDataDistrato_Name); } set { SetSProperty(ContratoDataDistrato_Name, value); } }
+		public DateTime DataDesativacaoSeguro { get { return GetDate(DataDesativacaoSeguro_Name); } set { SetSProperty(DataDesativacaoSeguro_Name, value); } }
+		/// <summary>The contract was rescinded (has a rescission date).</summary>
+		public bool ContratoDistratado() { return ContratoDataDistrato > DateTime.MinValue; }
 	}
 }

@@ -11,5 +11,8 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByClienteProposta(params object[] args) { FilterBy(PropostaVendaUnidade.ClienteProposta_Name, args); }
 		public void FilterByUnidadeVendida(params object[] args) { FilterBy(PropostaVendaUnidade.UnidadeVendida_Name, args); }
 		public void FilterByContratoData(params object[] args) { FilterBy(PropostaVendaUnidade.ContratoData_Name, args); }
+		public void FilterBySituacao(params object[] args) { FilterBy(PropostaVendaUnidade.Situacao_Name, args); }
+		public void FilterByPropostaContratada(params object[] args) { FilterBy(PropostaVendaUnidade.PropostaContratada_Name, args); }
+		public void FilterByContratoDataDistrato(params object[] args) { FilterBy(PropostaVendaUnidade.ContratoDataDistrato_Name, args); }
 	}
 }

@@ -11,6 +11,9 @@ namespace PelsaZa.SGE.Entidade
 		public const string Codigo_Name = "Codigo";
 		public const string Nome_Name = "Nome";
 		public const string Usuario_Name = "Usuario";
+		public const string AgenteComercialRelacionado_Name = "AgenteComercialRelacionado";
+		public const string Email_Name = "Email";
+		public const string Telefone_Name = "Telefone";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Responsaveis");
 
@@ -21,5 +24,8 @@ namespace PelsaZa.SGE.Entidade
 		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
 		public string Nome { get { return GetString(Nome_Name); } set { SetSProperty(Nome_Name, value); } }
 		public BrabevexUser Usuario { get { return GetObject<BrabevexUser>(Usuario_Name); } set { SetObject(Usuario_Name, value); } }
+		public AgenteComercial AgenteComercialRelacionado { get { return GetObject<AgenteComercial>(AgenteComercialRelacionado_Name); } set { SetObject(AgenteComercialRelacionado_Name, value); } }
+		public string Email { get { return GetString(Email_Name); } set { SetSProperty(Email_Name, value); } }
+		public string Telefone { get { return GetString(Telefone_Name); } set { SetSProperty(Telefone_Name, value); } }
 	}
 }

@@ -10,6 +10,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Codigo_Name = "Codigo";
 		public const string MutuoComFilhas_Name = "MutuoComFilhas";
 		public const string Descricao_Name = "Descricao";
+		public const string GerarFluxo_Name = "GerarFluxo";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TiposConta");
 
@@ -20,5 +21,6 @@ namespace PelsaZa.SGE.Entidade
 		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
 		public bool MutuoComFilhas { get { return GetBool(MutuoComFilhas_Name); } set { SetSProperty(MutuoComFilhas_Name, value); } }
 		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
+		public bool GerarFluxo { get { return GetBool(GerarFluxo_Name); } set { SetSProperty(GerarFluxo_Name, value); } }
 	}
 }

@@ -13,6 +13,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Previsao_Name = "Previsao";
 		public const string GerarFluxoCaixa_Name = "GerarFluxoCaixa";
 		public const string PermiteSubstituicao_Name = "PermiteSubstituicao";
+		public const string GerarApuracao_Name = "GerarApuracao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TiposDocumentos");
 
@@ -26,5 +27,6 @@ namespace PelsaZa.SGE.Entidade
 		public bool Previsao { get { return GetBool(Previsao_Name); } set { SetSProperty(Previsao_Name, value); } }
 		public bool GerarFluxoCaixa { get { return GetBool(GerarFluxoCaixa_Name); } set { SetSProperty(GerarFluxoCaixa_Name, value); } }
 		public bool PermiteSubstituicao { get { return GetBool(PermiteSubstituicao_Name); } set { SetSProperty(PermiteSubstituicao_Name, value); } }
+		public bool GerarApuracao { get { return GetBool(GerarApuracao_Name); } set { SetSProperty(GerarApuracao_Name, value); } }
 	}
 }

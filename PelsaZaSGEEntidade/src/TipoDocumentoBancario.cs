@@ -12,6 +12,8 @@ namespace PelsaZa.SGE.Entidade
 		public const string Descricao_Name = "Descricao";
 		public const string TipoDocumentoContrapartida_Name = "TipoDocumentoContrapartida";
 		public const string Movimento_Name = "Movimento";
+		public const string TipoDocumentoEstorno_Name = "TipoDocumentoEstorno";
+		public const string NaturezaTipoDocumento_Name = "NaturezaTipoDocumento";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TiposDocumentoBancario");
 
@@ -24,5 +26,7 @@ namespace PelsaZa.SGE.Entidade
 		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
 		public TipoDocumentoBancario TipoDocumentoContrapartida { get { return GetObject<TipoDocumentoBancario>(TipoDocumentoContrapartida_Name); } set { SetObject(TipoDocumentoContrapartida_Name, value); } }
 		public string Movimento { get { return GetString(Movimento_Name); } set { SetSProperty(Movimento_Name, value); } }
+		public TipoDocumentoBancario TipoDocumentoEstorno { get { return GetObject<TipoDocumentoBancario>(TipoDocumentoEstorno_Name); } set { SetObject(TipoDocumentoEstorno_Name, value); } }
+		public Natureza NaturezaTipoDocumento { get { return GetObject<Natureza>(NaturezaTipoDocumento_Name); } set { SetObject(NaturezaTipoDocumento_Name, value); } }
 	}
 }

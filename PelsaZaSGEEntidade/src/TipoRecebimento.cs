@@ -15,6 +15,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Exportacao_Name = "Exportacao";
 		public const string Desconto_Name = "Desconto";
 		public const string Juridico_Name = "Juridico";
+		public const string Cartorio_Name = "Cartorio";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TiposRecebimentos");
 
@@ -30,5 +31,6 @@ namespace PelsaZa.SGE.Entidade
 		public bool Exportacao { get { return GetBool(Exportacao_Name); } set { SetSProperty(Exportacao_Name, value); } }
 		public bool Desconto { get { return GetBool(Desconto_Name); } set { SetSProperty(Desconto_Name, value); } }
 		public bool Juridico { get { return GetBool(Juridico_Name); } set { SetSProperty(Juridico_Name, value); } }
+		public bool Cartorio { get { return GetBool(Cartorio_Name); } set { SetSProperty(Cartorio_Name, value); } }
 	}
 }

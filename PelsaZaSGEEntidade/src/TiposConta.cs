@@ -8,5 +8,6 @@ namespace PelsaZa.SGE.Entidade
 		public TiposConta(BrabevexPersistenceBroker pb) : base(pb) { }
 
 		public void FilterByMutuoComFilhas(params object[] args) { FilterBy(TipoConta.MutuoComFilhas_Name, args); }
+		public void FilterByGerarFluxo(params object[] args) { FilterBy(TipoConta.GerarFluxo_Name, args); }
 	}
 }

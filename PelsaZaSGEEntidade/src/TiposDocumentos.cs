@@ -15,5 +15,6 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByPermiteSubstituicao(params object[] args) { FilterBy(TipoDocumento.PermiteSubstituicao_Name, args); }
 		public void SelectAdiantamentoTipoDocumento(params object[] args) { Select(TipoDocumento.AdiantamentoTipoDocumento_Name, args); }
 		public void SelectDescricao(params object[] args) { Select(TipoDocumento.Descricao_Name, args); }
+		public void FilterByGerarApuracao(params object[] args) { FilterBy(TipoDocumento.GerarApuracao_Name, args); }
 	}
 }

@@ -12,5 +12,8 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByExportacao(params object[] args) { FilterBy(TipoRecebimento.Exportacao_Name, args); }
 		public void FilterByDesconto(params object[] args) { FilterBy(TipoRecebimento.Desconto_Name, args); }
 		public void FilterByJuridico(params object[] args) { FilterBy(TipoRecebimento.Juridico_Name, args); }
+		public void FilterByCartorio(params object[] args) { FilterBy(TipoRecebimento.Cartorio_Name, args); }
+		public void SortByDescricao(params object[] args) { SortBy(TipoRecebimento.Descricao_Name, args); }
+		public void FilterByIngresso(params object[] args) { FilterBy(TipoRecebimento.Ingresso_Name, args); }
 	}
 }

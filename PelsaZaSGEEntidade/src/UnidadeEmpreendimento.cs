@@ -14,6 +14,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Codigo_Name = "Codigo";
 		public const string AreaUtil_Name = "AreaUtil";
 		public const string Regiao_Name = "Regiao";
+		public const string Situacao_Name = "Situacao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("UnidadesEmpreendimento");
 
@@ -28,5 +29,6 @@ namespace PelsaZa.SGE.Entidade
 		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
 		public decimal AreaUtil { get { return GetDecimal(AreaUtil_Name); } set { SetSProperty(AreaUtil_Name, value); } }
 		public Regiao Regiao { get { return GetObject<Regiao>(Regiao_Name); } set { SetObject(Regiao_Name, value); } }
+		public SituacaoUnidadeEmpreendimento Situacao { get { return GetObject<SituacaoUnidadeEmpreendimento>(Situacao_Name); } set { SetObject(Situacao_Name, value); } }
 	}
 }

@@ -20,6 +20,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string CreditoRecebimentoMaior_Name = "CreditoRecebimentoMaior";
 		public const string DebitoRecebimentoValorMenor_Name = "DebitoRecebimentoValorMenor";
 		public const string TipoDSubstituicao_Name = "TipoDSubstituicao";
+		public const string TipoDocChequeDevolvido_Name = "TipoDocChequeDevolvido";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("UtilitariosContasReceber");
 
@@ -40,5 +41,6 @@ namespace PelsaZa.SGE.Entidade
 		public TipoCDComplementar CreditoRecebimentoMaior { get { return GetObject<TipoCDComplementar>(CreditoRecebimentoMaior_Name); } set { SetObject(CreditoRecebimentoMaior_Name, value); } }
 		public TipoCDComplementar DebitoRecebimentoValorMenor { get { return GetObject<TipoCDComplementar>(DebitoRecebimentoValorMenor_Name); } set { SetObject(DebitoRecebimentoValorMenor_Name, value); } }
 		public TipoCDComplementar TipoDSubstituicao { get { return GetObject<TipoCDComplementar>(TipoDSubstituicao_Name); } set { SetObject(TipoDSubstituicao_Name, value); } }
+		public TipoDocumento TipoDocChequeDevolvido { get { return GetObject<TipoDocumento>(TipoDocChequeDevolvido_Name); } set { SetObject(TipoDocChequeDevolvido_Name, value); } }
 	}
 }

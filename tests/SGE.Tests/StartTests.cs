@@ -191,11 +191,12 @@ namespace SGE.Tests
 			Assert.Empty(mensagens);
 			Assert.Contains(janela.MdiChildren, f => f.GetType().FullName == "PelsaZa.SGE.Suprimentos.ControleMateriais.Relatorios.RptListagemMateriais");
 
-			// 238 Pagamento: its screen is not in the build; the type loader finds no class and the framework says so.
-			mensagens = Responder(delegate { ((MenuItem)((BrabevexMenu)sge.Options["mn:238"]).MenuControl).PerformClick(); });
+			// A row naming a screen that is not in the program: the type loader finds no class and the framework says so.
+			BrabevexMenu ausente = new BrabevexMenu(9999, new MenuItem(), null, new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Fronteira", "FrmAusente"));
+			mensagens = Responder(delegate { using (BrabevexMenuThread t = new BrabevexMenuThread()) { t.Menu = ausente; t.Open(thread); } });
 			Assert.Single(mensagens);
 			Assert.Contains("Falha inesperada", mensagens[0]);
-			Assert.Contains("PelsaZa.SGE.Financeiro.ContasPagar.Fronteira.FrmPagamento", thread.Exception.FullDescription);
+			Assert.Contains("PelsaZa.SGE.Fronteira.FrmAusente", thread.Exception.FullDescription);
 		}
 	}
 }

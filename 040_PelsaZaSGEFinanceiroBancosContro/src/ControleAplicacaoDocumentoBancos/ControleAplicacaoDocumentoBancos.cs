@@ -2,8 +2,6 @@ using System;
 using Brabevex.Server.Control;
 using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Persistence;
-using Brabevex.Server.Persistence.Relational;
-using Brabevex.Server.Report;
 using PelsaZa.OfficeManager.Entidade;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Financeiro.Entidade;

@@ -2,9 +2,6 @@ using System;
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
 using Brabevex.Server.EventHandlers;
-using PelsaZa.Excecoes;
-using Brabevex.Utilities;
-using Brabevex.Utilities.Extensions;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Financeiro.FluxoCaixa.Entidade;
 

@@ -3,10 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Threading;
 using System.Collections;
-using Brabevex.Old;
 using Brabevex.Server;
-using Brabevex.Optimistic;
-using Brabevex.Data;
 using PelsaZa.SGE.Entidade;
 namespace PelsaZa.SGE.Financeiro.FluxoCaixa.ControleSv
 {

@@ -1,4 +1,3 @@
-using Brabevex.Server.TypeConverter;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.AnalisadorFaseFunilVendas
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Brabevex.Server.TypeConverter;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade;
 

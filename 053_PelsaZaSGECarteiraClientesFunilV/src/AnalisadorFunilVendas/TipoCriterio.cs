@@ -1,10 +1,8 @@
 using Brabevex.Server.Persistence;
-using Brabevex.Server.BrabevexReportService;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.ControleSv;
-using PelsaZa.SGE.CarteiraClientes.CarteiraClientesSv;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.AnalisadorFunilVendas
 {

@@ -8,7 +8,6 @@ using Brabevex.Server;
 using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Persistence;
 using Brabevex.Server.Persistence.Sql;
-using PelsaZa.SGE.Entidade.enums;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.Relatorios

@@ -1,8 +1,6 @@
 using System;
 using Brabevex.Server.Persistence;
-using Brabevex.Server.Exceptions;
 using Brabevex.Server.EventHandlers;
-using Brabevex.Server.Messages;
 using Brabevex.Server.Control;
 using System.Data;
 

@@ -2074,6 +2074,7 @@ namespace Brabevex.Client.Presentation
 			if(frm is Form)
 			{
 				((Form)frm).AutoScale = false;
+				AlignLinkTexts((Form)frm);
 			}
 
 			frm.SuspendLayout();
@@ -2201,6 +2202,35 @@ namespace Brabevex.Client.Presentation
 			}
 
 			frm.ResumeLayout(false);
+		}
+
+		/// <summary>
+		/// Mono's LinkLabel moves the link areas, which libgdiplus measures already aligned, by the text alignment once
+		/// more: a link not aligned top-left draws no text and takes no click. Under Mono such a link is set top-left
+		/// (no move) and its string format keeps the alignment, so text, link area and click agree.
+		/// </summary>
+		private static void AlignLinkTexts(Control parent)
+		{
+			System.Reflection.FieldInfo format = typeof(Label).GetField("string_format", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+			foreach(Control child in parent.Controls)
+			{
+				LinkLabel link = child as LinkLabel;
+				if(link != null && link.TextAlign != ContentAlignment.TopLeft && format != null && Type.GetType("Mono.Runtime") != null)
+				{
+					int align = (int)link.TextAlign;
+					link.TextAlign = ContentAlignment.TopLeft;
+					StringFormat sf = (StringFormat)format.GetValue(link);
+					sf.Alignment = (align & 0x444) != 0 ? StringAlignment.Far : (align & 0x222) != 0 ? StringAlignment.Center : StringAlignment.Near;
+					sf.LineAlignment = align >= 0x100 ? StringAlignment.Far : align >= 0x10 ? StringAlignment.Center : StringAlignment.Near;
+					if(link.IsHandleCreated)
+					{
+						string text = link.Text;
+						link.Text = text + " ";
+						link.Text = text;
+					}
+				}
+				AlignLinkTexts(child);
+			}
 		}
 
 		private void SetToolsImage(IFrmBrabevexNet frm)

@@ -24,6 +24,7 @@ namespace Brabevex.Event
 		INSERTED = 1,
 		CREATING = 1,
 		INSERTING = 1,
+		CREATED = 1,
 
 		TELOSUPDATE = 2,
 		EDIT = 2,
@@ -51,6 +52,10 @@ namespace Brabevex.Event
 		SEARCHING = 10,
 		/// <summary>Advanced search typed in, its objects not yet retrieved.</summary>
 		_RESTRIBUTED = 10,
+		/// <summary>Another version's name of the same search state (screens' AdSearch toggles on it).</summary>
+		EVENT_UPDATE = 10,
+		/// <summary>Same search state as another version names it (FrmPagamento's AdSearch toggles on it).</summary>
+		SEARCH = 10,
 		BBROWSE = 11,
 
 		MOVE_NEXT = 12,

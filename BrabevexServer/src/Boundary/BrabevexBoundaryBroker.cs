@@ -385,6 +385,7 @@ namespace Brabevex.Server.Boundary
 				if (ServerType(pvdInfo, typeof(IBrabevexProcessSv)) == null)
 					using (BrabevexDataEntrySv form = FormServer(pvdInfo, Info(objInfo, 2)))
 						form.FillInitInfoSet(objSet, Types(typeList), new BrabevexHashTable(20), hRefs, vRefs, ref customPar);
+				AddAppObjectTypes(objSet, Types(typeList));
 				DataTable vInfo = new DataTable("BrabevexVInfo");
 				foreach (string col in new string[] { "Version", "ClCVersion", "HRefs", "VRefs" })
 					vInfo.Columns.Add(col, typeof(string));
@@ -392,6 +393,18 @@ namespace Brabevex.Server.Boundary
 				objSet.Tables.Add(vInfo);
 				return objSet;
 			});
+		}
+
+		/// <summary>The lists of fixed values (BrabevexAppObjectSv classes) that the client's type list names, as "Type_" tables.</summary>
+		private static void AddAppObjectTypes(DataSet objSet, BrabevexHashTable types)
+		{
+			foreach (object key in types.Keys)
+			{
+				string tableId = BrabevexDataEntrySv.TYPE_PREFIX + key;
+				Type type = typeof(BrabevexBoundaryBroker).Assembly.GetType(Convert.ToString(key), false);
+				if (type != null && typeof(BrabevexAppObjectSv).IsAssignableFrom(type) && !type.IsAbstract && !objSet.Tables.Contains(tableId))
+					objSet.Tables.Add(((BrabevexAppObjectSv)Activator.CreateInstance(type)).MountTypeTable(tableId));
+			}
 		}
 
 		/// <summary>

@@ -68,6 +68,7 @@ namespace Brabevex.Server.Persistence
 		internal bool selectAll;
 		internal bool distinct;
 		private string loadStm;
+		private object[] loadStmValues;
 		private DataSet brabevexObjectsSet;
 		private int brabevexPosition;
 		private readonly Dictionary<int, BrabevexPersistentObject> brabevexObjects = new Dictionary<int, BrabevexPersistentObject>();
@@ -346,16 +347,16 @@ namespace Brabevex.Server.Persistence
 		}
 
 		private static readonly System.Text.RegularExpressions.Regex inListOp =
-			new System.Text.RegularExpressions.Regex(@"^\s*IN\s*\(([0-9,\s]*)$", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+			new System.Text.RegularExpressions.Regex(@"^\s*IN\s*\(((?:[0-9,\s]|'[^'\\]*')*)$", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
-		/// <summary>The ids of an operator that opens an id list ("IN ( 4, 7, "), null for other operators.</summary>
+		/// <summary>The ids (or quoted codes, "IN ( 'PD', ") of an operator that opens an id list ("IN ( 4, 7, "), null for other operators.</summary>
 		private static string InListOf(string op)
 		{
 			if (op == null || !op.TrimStart().StartsWith("IN", StringComparison.OrdinalIgnoreCase) || op.Trim().Length == 2)
 				return null;
 			System.Text.RegularExpressions.Match m = inListOp.Match(op);
 			if (!m.Success)
-				throw new ArgumentException("Id list filter holds more than ids: " + op);
+				throw new ArgumentException("Id list filter holds more than ids or quoted codes: " + op);
 			return m.Groups[1].Value;
 		}
 
@@ -421,6 +422,15 @@ namespace Brabevex.Server.Persistence
 			loadStm = sql;
 		}
 
+		/// <summary>The statement LoadSet would run now; its parameter values are kept for a SetLoadStm of the same (edited) text.</summary>
+		public string GetLoadStm()
+		{
+			BrabevexSqlBuilder builder = new BrabevexSqlBuilder();
+			string sql = builder.Build(this, false, false);
+			loadStmValues = builder.Values.ToArray();
+			return sql;
+		}
+
 		private void LoadSet(bool editMode, int top, bool nowait)
 		{
 			BrabevexSqlBuilder builder = new BrabevexSqlBuilder();
@@ -429,7 +439,7 @@ namespace Brabevex.Server.Persistence
 				sql += " limit " + top;
 			if (editMode && loadStm == null && !builder.Aggregated && !distinct)
 				sql += " for update of " + BrabevexSqlBuilder.Quote(builder.AliasOf(this)) + (nowait ? " nowait" : "");
-			DataTable table = brabevexPb.ExecuteQuery(sql, builder.Values.ToArray());
+			DataTable table = brabevexPb.ExecuteQuery(sql, loadStm != null && loadStmValues != null ? loadStmValues : builder.Values.ToArray());
 			table.TableName = Def.TableName;
 			if (brabevexObjectsSet != null)
 				brabevexObjectsSet.Dispose();

@@ -18,6 +18,9 @@ namespace Brabevex.Server.Persistence
 		public const string AutoID_Name = "AutoId";
 		public const string BrabevexRgDt_Name = "BrabevexRgDt";
 		public const string BrabevexUpDt_Name = "BrabevexUpDt";
+		/// <summary>Names of the framework's user stamps (who recorded / last updated a row); no entity stores them as columns.</summary>
+		public const string BrabevexRgUs_Name = "BrabevexRgUs";
+		public const string BrabevexUpUs_Name = "BrabevexUpUs";
 
 		protected BrabevexPersistenceBroker brabevexPb;
 		private Dictionary<string, object> brabevexValues = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
@@ -62,6 +65,12 @@ namespace Brabevex.Server.Persistence
 		{
 			get { return GetInt(AutoId_Name); }
 			set { SetSProperty(AutoId_Name, value); }
+		}
+
+		/// <summary>The type description of this entity (columns, external key, type table name).</summary>
+		public BrabevexTypeDef TypeDef
+		{
+			get { return BrabevexTypeDef.Of(GetType()); }
 		}
 
 		/// <summary>When the row was recorded (column BrabevexRgDt).</summary>

@@ -116,6 +116,12 @@ namespace Brabevex.Server.Persistence
 			get { return brabevexEntityDef == this ? brabevexColumns.AsReadOnly() : brabevexEntityDef.Columns; }
 		}
 
+		/// <summary>Name of the type table that screens receive for this type's objects ("Type_" + full name).</summary>
+		public string FullTypeName
+		{
+			get { return "Type_" + Id; }
+		}
+
 		public Column FindColumn(string name)
 		{
 			foreach (Column col in Columns)

@@ -4,8 +4,6 @@ using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
 using System.Data;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade;
-using Brabevex.Kernel.Persistence;
-using Brabevex.Server.Data;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.Relatorios.ContatosPorCanalMidia
 {

@@ -1,17 +1,8 @@
 using System;
-using Brabevex.Server.Sql;
-using Brabevex.Server.Reports;
-using Brabevex.Server.Entity;
-using Brabevex.Server.Business;
 using Brabevex.Server.Persistence;
-using Brabevex.Server.Persistence.BrabevexPersistentCollection;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.AnalisadorFunilVendas;
-using Brabevex.Server.Persistence.Filter;
-using Brabevex.Server.Persistence.Sort;
-using Brabevex.Server.Business.Environment.Parameters;
-using Brabevex.Server.Business.Environment.Security;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.Relatorios.FunilVendas
 {

@@ -1,18 +1,9 @@
 using System;
-using Brabevex.Server.Sql;
 using System.Data;
-using Brabevex.Server.Reports;
-using Brabevex.Server.Entity;
-using Brabevex.Server.Business;
 using Brabevex.Server.Persistence;
-using Brabevex.Server.Persistence.BrabevexPersistentCollection;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.AnalisadorFunilVendas;
-using Brabevex.Server.Persistence.Filter;
-using Brabevex.Server.Persistence.Sort;
-using Brabevex.Server.Business.Environment.Parameters;
-using Brabevex.Server.Business.Environment.Security;
 using System.Collections;
 using System.Collections.Generic;
 

@@ -1,13 +1,10 @@
 using System;
-using Brabevex.Server.Sql;
 using System.Data;
-using Brabevex.Server.Entity;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.AnalisadorFunilVendas;
 using System.Collections;
 using System.Collections.Generic;
-using PelsaZa.SGE.Entidade.Financeiro.Enumeracao;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.Relatorios.FunilVendas
 {

@@ -2,13 +2,8 @@ using System.Collections.Generic;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.ContabilidadeFiscal.Entidade;
 using PelsaZa.OfficeManager.Entidade;
 using System.Data.SqlClient;
-using PelsaZa.Enumeracoes;
-using PelsaZa.EntidadesGn;
-using PelsaZa.OfficeManagerGn;
-using PelsaZa.OfficeManagerGn.ControleSv;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.Relatorios.FunilVendas
 {

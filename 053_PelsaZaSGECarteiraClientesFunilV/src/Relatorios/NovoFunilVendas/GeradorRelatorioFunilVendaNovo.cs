@@ -3,7 +3,6 @@ using PelsaZa.SGE.CarteiraClientes.FunilVendas.Controle.Enumeracoes;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.RelatorioGerenciais.Controle.Enumeracoes;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidades;
-using PelsaZa.SGE.CarteiraClientes.FunilVendas.Brabevex;
 using Brabevex.Persistence;
 using Brabevex.Server.Persistence;
 

@@ -33,7 +33,9 @@ namespace Brabevex.Client.Component.Atomics {
 		public enum DATA_ALIGN {
 			LEFT = 1,
 			CENTER,
-			RIGHT
+			RIGHT,
+			MIDDLE = CENTER,
+			RIGHT_ALIGN = RIGHT
 		}
 		public delegate object GetDValueHandler();
 		protected internal bool							brabevexMustPaint = false;

@@ -301,7 +301,12 @@ namespace Brabevex.Client.Component.Compounds.Forms
 					field.Thread = Thread;
 				field.Prepare();
 				if (compon is BrabevexAppObject)
+				{
 					brabevexAppCompons.Add(compon);
+					// a list of fixed values the server sent binds its combo now
+					if (!field.Custom && ((BrabevexAppObject)compon).TypeTable != null)
+						((BrabevexAppObject)compon).PrepareTypeTable();
+				}
 				BrabevexField fld = compon as BrabevexField;
 				if (fld != null && fld.Visible && fld.brabevexGenEKCtrl != null && (first == null || fld.Index < first.Index))
 					first = fld;
@@ -449,7 +454,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			string[] objInfo = ObjInfo();
 			string[] pvdInfo = FormProvider(brabevexActivationInfo).ToStringArray(true);
 			DataSet typeSet = brabevexActivationInfo.TypeSet;
-			string typeList = BrabevexDataSet.GetTypeList(typeSet).ToString();
+			string typeList = AppObjectTypes(BrabevexDataSet.GetTypeList(typeSet), typeSet).ToString();
 			DataSet retSet;
 			if (Thread.Session.Application.UseRemoteServerTiers)
 			{
@@ -482,10 +487,55 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			brabevexActivationInfo.GetInitInfo = false;
 		}
 
+		/// <summary>Adds the lists of fixed values of the fields and grid columns (non-custom app objects) that typeSet lacks, for the server to send.</summary>
+		private BrabevexHashTable AppObjectTypes(BrabevexHashTable types, DataSet typeSet)
+		{
+			foreach (object compon in brabevexCompons.Values)
+			{
+				BrabevexGrid grid = compon as BrabevexGrid;
+				foreach (object item in grid != null ? grid.Compons.Values : (ICollection)new object[] { compon })
+				{
+					IBrabevexEditableAppObject app = item as IBrabevexEditableAppObject;
+					if (app != null && !((BrabevexEditableComponent)item).Custom && app.TypeTableName.Length > 0
+						&& (typeSet == null || !typeSet.Tables.Contains(app.TypeTableName)))
+						types[app.TypeTableName] = (int)CONTAINER_TYPE.LIST;
+				}
+			}
+			return types;
+		}
+
 		/// <summary>What the server needs to find the form's objects: object name, level index, entity full name.</summary>
 		protected internal string[] ObjInfo()
 		{
 			return new string[] { brabevexObjs.ObjectType.TableName, Convert.ToString(brabevexActivationInfo.LevelIndex), brabevexSvPvd.FullName };
+		}
+
+		/// <summary>
+		/// Runs the operation methodName of the screen's server class (its ProcessOperation) with the parameters;
+		/// a server error is shown and thrown.
+		/// </summary>
+		public DataSet ProcessOperation(string methodName, DataSet parameters)
+		{
+			Thread.Exception.Clear();
+			string[] objInfo = new string[] { brabevexObjs.ObjectType.TableName, Convert.ToString(brabevexActivationInfo.LevelIndex), methodName };
+			string[] pvdInfo = FormProvider(brabevexActivationInfo).ToStringArray(true);
+			DataSet retSet;
+			if (Thread.Session.Application.UseRemoteServerTiers)
+			{
+				Brabevex.Client.localhost.BrabevexSBroker broker = BrabevexRequestBroker.GetWsSProvider(Thread);
+				retSet = BrabevexCompressionBroker.UnZipDataSet(broker.ProcessOperation(BrabevexCompressionBroker.ZipDataSet(parameters), objInfo, pvdInfo, Thread.Session.Passivate()));
+				broker.Dispose();
+			}
+			else
+			{
+				IBrabevexBoundaryBroker broker = BrabevexRequestBroker.GetFormEventBroker(Thread);
+				retSet = broker.ProcessOperation(parameters, objInfo, pvdInfo);
+				broker.Dispose();
+			}
+			retSet = Thread.Session.Activate(retSet);
+			if (!Thread.NoExceptionsInReturnedInfo(retSet, true, true))
+				ThrowServerException();
+			return retSet;
 		}
 
 		private void ThrowServerException()

@@ -1,0 +1,14 @@
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Coleção de Estoque.</summary>
+	public class Estoques : BrabevexPersistentCollection<Estoque>
+	{
+		public Estoques(BrabevexPersistenceBroker pb) : base(pb) { }
+
+		public void FilterByFiltroEmpresa(params object[] args) { FilterBy(Estoque.FiltroEmpresa_Name, args); }
+		public void FilterByMaterialEstoque(params object[] args) { FilterBy(Estoque.MaterialEstoque_Name, args); }
+		public void FilterByAlmoxarifadoEstoque(params object[] args) { FilterBy(Estoque.AlmoxarifadoEstoque_Name, args); }
+	}
+}

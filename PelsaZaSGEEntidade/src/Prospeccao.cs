@@ -1,0 +1,24 @@
+using System;
+using Brabevex.Server.Context;
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Ficha de entrevista (prospecção) de um interessado (tabela prospeccoes).</summary>
+	public class Prospeccao : BrabevexPersistentObject
+	{
+		public const string EmpresaProspectora_Name = "EmpresaProspectora";
+		public const string Nome_Name = "Nome";
+		public const string Observacao_Name = "Observacao";
+
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Prospeccoes");
+
+		public Prospeccao(BrabevexPersistenceBroker pb) : base(pb) { }
+		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
+		public override BrabevexPersistentDef Def { get { return def; } }
+
+		public Empresa EmpresaProspectora { get { return GetObject<Empresa>(EmpresaProspectora_Name); } set { SetObject(EmpresaProspectora_Name, value); } }
+		public string Nome { get { return GetString(Nome_Name); } set { SetSProperty(Nome_Name, value); } }
+		public string Observacao { get { return GetString(Observacao_Name); } set { SetSProperty(Observacao_Name, value); } }
+	}
+}

@@ -1,0 +1,17 @@
+#!/bin/sh
+# STAND-IN: the screens' own .resx files (their button artwork) are not shipped with the code. This script writes
+# plain stand-in .resources for the screens of the build that read images from ResourceManager(typeof(screen)):
+# each image is a 16x16 square with the first letter of the button's name, as stubs/SkinImages.cs draws the skin.
+# SGE.csproj embeds every <namespace>.<class>.resources of this folder under its own name. Run it where mono-devel is
+# installed: sh stubs/Resources/make-resources.sh   (add a line "<class full name> <image key> ..." below for a new screen)
+cd "$(dirname "$0")"
+cat > /tmp/make-resources.cs <<'CS'
+using System; using System.Drawing; using System.IO; using System.Resources;
+class M { static void Main() { string line; while ((line = Console.ReadLine()) != null) { string[] p = line.Split(' ');
+	if (p.Length < 2) continue; using (ResourceWriter w = new ResourceWriter(p[0] + ".resources")) { for (int i = 1; i < p.Length; i++) {
+	Bitmap b = new Bitmap(16, 16); using (Graphics g = Graphics.FromImage(b)) using (Font f = new Font("Tahoma", 7F)) { g.Clear(Color.SteelBlue);
+	g.DrawString(p[i].Substring(3, 1), f, Brushes.White, new PointF(3, 2)); } w.AddResource(p[i], b); } } } } }
+CS
+mcs -r:System.Drawing /tmp/make-resources.cs -out:/tmp/make-resources.exe && mono /tmp/make-resources.exe <<'LIST'
+PelsaZa.SGE.Fronteira.FrmMotorista btnImprimirCartilhaMotorista.Image
+LIST
