@@ -1471,7 +1471,7 @@ create table if not exists atendimentosrelacionamentos (autoid serial primary ke
 create table if not exists checklistsvendas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), descricao varchar(60));
 create table if not exists configuracoesfunisvendas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresaconfiguracao integer, checklistretornoatendimento integer, motivocontatodistratopadrao integer, relatomanifestacaodistratopadr text, checklistprocessovenda integer, checklistcomiteclientes integer, checklistliberacaounidade integer, checklistentregacliente integer, checklistpesquisasatisfacao integer);
 create table if not exists metasconversoesfasesfunis (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), fasefunil integer, metapercentual numeric(18,6));
-create table if not exists canaisatendimento (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), descricao varchar(60));
+create table if not exists canaisatendimentos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), descricao varchar(60));
 create table if not exists lojasvendasempreendimentos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), descricao varchar(60));
 create table if not exists prospeccoes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresaprospectora integer, nome varchar(100), observacao text);
 create table if not exists situacoespropostasvendas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), reprovada boolean, expirada boolean, codigo varchar(3), descricao varchar(60), cancelada boolean, aprovada boolean);
@@ -1510,3 +1510,19 @@ alter table compromissos add column if not exists filtroempresa varchar(60);
 alter table compromissos add column if not exists renegociado boolean;
 alter table tiposdocumentos add column if not exists gerarapuracao boolean;
 -- <<< bankssv2 (052)
+-- funil batch 2 (part 053 reports: regions, stores, prospect contacts)
+create table if not exists regioesdeatuacao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60));
+alter table funisvendasempreendimentos add column if not exists loja integer;
+alter table prospeccoes add column if not exists email varchar(100), add column if not exists telefonecelular varchar(30), add column if not exists telefonecomercial varchar(30), add column if not exists telefoneresidencial varchar(30);
+alter table lojasvendasempreendimentos add column if not exists codigo varchar(10);
+alter table agentescomerciais add column if not exists regiaoatuacaoagentecomercial integer;
+-- funil batch 3 (flags that part 053 filters by "= false" default to false)
+alter table situacoespropostasvendas alter column cancelada set default false, alter column aprovada set default false, alter column reprovada set default false, alter column expirada set default false;
+alter table propostasvendasunidades alter column propostacontratada set default false;
+alter table motivoscontatosatendimentos alter column geratratamentomanutencao set default false, alter column geratratamentodistrato set default false;
+alter table atendimentosrelacionamentos alter column garantia set default false, alter column emtratamento set default false;
+-- prodscreens (issue 15 screens 095/107/123): PelsaZa.SGE.Siderurgia.Entidade PLC, BalancaPLC, ItemBalancaPLC; PelsaZa.SGE.Entidade CorridaLote
+create table if not exists plcs (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(30));
+create table if not exists balancasplc (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresaplc integer);
+create table if not exists itensbalancaplc (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), balancaitem integer, plc integer, carvao boolean, minerio boolean, fundente boolean);
+create table if not exists corridaslotes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), corridacorridalote integer, lotecorridalote integer, quantidadesolicitada numeric(18,6));

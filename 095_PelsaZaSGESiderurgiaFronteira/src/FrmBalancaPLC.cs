@@ -1,26 +1,16 @@
 namespace PelsaZa.SGE.Siderurgia.Fronteira
 {
-	using Brabevex.Primitive;
 	using Brabevex;
-	using Brabevex.Context;
 	using Brabevex.Client.Context;
-	using Brabevex.Data;
 	using Brabevex.Client.Presentation.Forms;
 	using Brabevex.Collections;
-	using Brabevex.ExceptionHandler;
 	using Brabevex.Client.Component.Compounds;
 	using Brabevex.Client.Component.Compounds.Forms;
 	using Brabevex.Client.Component.Atomics;
 	using Brabevex.Client.Component;
 	using Brabevex.Event;
-	using Brabevex.IO.Filter;
-	using Brabevex.IO.Sort;
-	using Brabevex.Native;
-	using Brabevex.Parameter;
 	using Brabevex.Reflection;
-	using Brabevex.Resources;
 	using Brabevex.Security;
-	using Brabevex.Security.Crypto;
 	using System;
 	using System.Windows.Forms;
 	using System.Drawing;
@@ -28,7 +18,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 	using System.ComponentModel;
 	using System.Data;
 	using System.Resources;
-	using BrabevexProvider = Brabevex.Client.Component.Atomics.BrabevexValueProvider;
 	using PelsaZa.SGE;
 	using PelsaZa.SGE.Fronteira;
 	using PelsaZa.SGE.Siderurgia.Entidade;
@@ -160,7 +149,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			// DataLength 9 matches the BalancaItem and PLC columns, which also use 9.
 			componDgItensAutoId.DataLength = 9;
 			componDgItensAutoId.PfLength = 0;
-			componDgItensAutoId.PfType = BrabevexColumn.PF_TYPE.A;
+			componDgItensAutoId.PfType = (int)BrabevexColumn.PF_TYPE.A;
 			componDgItensAutoId.Required = true;
 			componDgItensAutoId.Visible = false;
 			
@@ -172,7 +161,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			componDgItensBalancaItem.DataAlign = BrabevexColumn.DATA_ALIGN.Left;
 			componDgItensBalancaItem.DataLength = 9;
 			componDgItensBalancaItem.PfLength = 15;
-			componDgItensBalancaItem.PfType = BrabevexColumn.PF_TYPE.A;
+			componDgItensBalancaItem.PfType = (int)BrabevexColumn.PF_TYPE.A;
 			componDgItensBalancaItem.Required = true;
 			// The BalancaItem column is required but hidden. It holds the link back to the parent
 			// and is not edited in the grid.
@@ -187,7 +176,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			componDgItensPLC.DataAlign = BrabevexColumn.DATA_ALIGN.Left;
 			componDgItensPLC.DataLength = 9;
 			componDgItensPLC.PfLength = 17;
-			componDgItensPLC.PfType = BrabevexColumn.PF_TYPE.A;
+			componDgItensPLC.PfType = (int)BrabevexColumn.PF_TYPE.A;
 			componDgItensPLC.Required = true;
 			// The PLC column has two client providers: a 10-long word (index 0) and a 30-long
 			// string (index 1).
@@ -205,7 +194,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			// "Carvão", "Minério" and "Fundente".
 			componDgItensCarvao.DataLength = 1;
 			componDgItensCarvao.PfLength = 6;
-			componDgItensCarvao.PfType = BrabevexColumn.PF_TYPE.A;
+			componDgItensCarvao.PfType = (int)BrabevexColumn.PF_TYPE.A;
 			componDgItensCarvao.Required = true;
 			
 			componDgItensMinerio = new BrabevexBooleanColumn();
@@ -216,7 +205,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			componDgItensMinerio.DataAlign = BrabevexColumn.DATA_ALIGN.Right;
 			componDgItensMinerio.DataLength = 1;
 			componDgItensMinerio.PfLength = 7;
-			componDgItensMinerio.PfType = BrabevexColumn.PF_TYPE.A;
+			componDgItensMinerio.PfType = (int)BrabevexColumn.PF_TYPE.A;
 			componDgItensMinerio.Required = true;
 			
 			componDgItensFundente = new BrabevexBooleanColumn();
@@ -227,7 +216,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			componDgItensFundente.DataAlign = BrabevexColumn.DATA_ALIGN.Right;
 			componDgItensFundente.DataLength = 1;
 			componDgItensFundente.PfLength = 8;
-			componDgItensFundente.PfType = BrabevexColumn.PF_TYPE.A;
+			componDgItensFundente.PfType = (int)BrabevexColumn.PF_TYPE.A;
 			componDgItensFundente.Required = true;
 			
 			componDgItens.Name = "Itens";
@@ -704,7 +693,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				// UndoObjectEvent overwrites the event type that UndoObjectEventPre returned.
 				// UndoObjectEventPos therefore receives the value from the undo itself, not the
 				// one from the pre step.
-				componBrabevexFrm.UndoObjectEvent(out auxEventType);
+				componBrabevexFrm.UndoObjectEvent(ref auxEventType);
 				componBrabevexFrm.UndoObjectEventPos(auxEventType);
 			}
 			catch (Exception oEx)
@@ -808,7 +797,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{ 
 				// MountRowPre gives the row's event type and per-column state. It also sets
 				// modified, which goes back to the grid caller.
-				componDgItens.MountRowPre(objRow, out objEventType, out objToColState, out modified);
+				componDgItens.MountRowPre(objRow, out objEventType, out objToColState, ref modified);
 				dgListViewItem = componDgItens.MountRow(objRow, objEventType, objToColState, rowIndex);
 				componDgItens.MountRowPos(dgListViewItem);
 			}
@@ -1015,10 +1004,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				// same name. They add no behavior of their own.
 				return base.BrabevexSearchCtrl;
 			}
-			set
-			{
-				base.BrabevexSearchCtrl = value;
-			}
 		}
 		
 		Button IFrmBrabevexDataEntry.BrabevexAdSearchCtrl
@@ -1026,10 +1011,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			get
 			{
 				return base.BrabevexAdSearchCtrl;
-			}
-			set
-			{
-				base.BrabevexAdSearchCtrl = value;
 			}
 		}
 		
@@ -1039,10 +1020,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				return base.BrabevexDeleteCtrl;
 			}
-			set
-			{
-				base.BrabevexDeleteCtrl = value;
-			}
 		}
 		
 		Button IFrmBrabevexDataEntry.BrabevexSaveCtrl
@@ -1051,10 +1028,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				return base.BrabevexSaveCtrl;
 			}
-			set
-			{
-				base.BrabevexSaveCtrl = value;
-			}
 		}
 		
 		Button IFrmBrabevexDataEntry.BrabevexEditCtrl
@@ -1062,10 +1035,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			get
 			{
 				return base.BrabevexEditCtrl;
-			}
-			set
-			{
-				base.BrabevexEditCtrl = value;
 			}
 		}
 		
@@ -1078,10 +1047,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				return base.BrabevexNewCtrl;
 			}
-			set
-			{
-				base.BrabevexNewCtrl = value;
-			}
 		}
 		
 		Button IFrmBrabevexData.BrabevexUndoCtrl
@@ -1089,10 +1054,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			get
 			{
 				return base.BrabevexUndoCtrl;
-			}
-			set
-			{
-				base.BrabevexUndoCtrl = value;
 			}
 		}
 		
@@ -1102,10 +1063,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				return base.BrabevexLastCtrl;
 			}
-			set
-			{
-				base.BrabevexLastCtrl = value;
-			}
 		}
 		
 		Button IFrmBrabevexData.BrabevexPreviousCtrl
@@ -1113,10 +1070,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			get
 			{
 				return base.BrabevexPreviousCtrl;
-			}
-			set
-			{
-				base.BrabevexPreviousCtrl = value;
 			}
 		}
 		
@@ -1126,10 +1079,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				return base.BrabevexNextCtrl;
 			}
-			set
-			{
-				base.BrabevexNextCtrl = value;
-			}
 		}
 		
 		Button IFrmBrabevexData.BrabevexFirstCtrl
@@ -1138,33 +1087,21 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				return base.BrabevexFirstCtrl;
 			}
-			set
+		}
+		
+		Label IFrmBrabevexData.BrabevexNavLabelCtrl
+		{
+			get
 			{
-				base.BrabevexFirstCtrl = value;
+				return base.BrabevexNavLabelCtrl;
 			}
 		}
 		
-		Label IFrmBrabevexData.BrabevexNavCtrl
+		Panel IFrmBrabevexData.BrabevexNavCtrl
 		{
 			get
 			{
 				return base.BrabevexNavCtrl;
-			}
-			set
-			{
-				base.BrabevexNavCtrl = value;
-			}
-		}
-		
-		Panel IFrmBrabevexData.BrabevexNavPanelFrame
-		{
-			get
-			{
-				return base.BrabevexNavPanelFrame;
-			}
-			set
-			{
-				base.BrabevexNavPanelFrame = value;
 			}
 		}
 		
@@ -1179,27 +1116,19 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			}
 		}
 		
-		Label IFrmBrabevex.BrabevexFormLabel
+		Label IFrmBrabevex.BrabevexFormLabelCtrl
 		{
 			get
 			{
-				return base.BrabevexFormLabel;
-			}
-			set
-			{
-				base.BrabevexFormLabel = value;
+				return base.BrabevexFormLabelCtrl;
 			}
 		}
 		
-		Panel IFrmBrabevex.BrabevexActionsPanelFrame
+		Panel IFrmBrabevex.BrabevexActionsCtrl
 		{
 			get
 			{
-				return base.BrabevexActionsPanelFrame;
-			}
-			set
-			{
-				base.BrabevexActionsPanelFrame = value;
+				return base.BrabevexActionsCtrl;
 			}
 		}
 		
@@ -1209,10 +1138,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				return base.BrabevexDescLineCtrl;
 			}
-			set
-			{
-				base.BrabevexDescLineCtrl = value;
-			}
 		}
 		
 		Button IFrmBrabevex.BrabevexStateCtrl
@@ -1220,10 +1145,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			get
 			{
 				return base.BrabevexStateCtrl;
-			}
-			set
-			{
-				base.BrabevexStateCtrl = value;
 			}
 		}
 		
@@ -1345,51 +1266,35 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			}
 		}
 		
-		Panel IFrmBrabevexNet.BrabevexTools1Frame
+		Panel IFrmBrabevexNet.BrabevexTools1Ctrl
 		{
 			get
 			{
-				return base.BrabevexTools1Frame;
-			}
-			set
-			{
-				base.BrabevexTools1Frame = value;
+				return base.BrabevexTools1Ctrl;
 			}
 		}
 		
-		Panel IFrmBrabevexNet.BrabevexTools2Frame
+		Panel IFrmBrabevexNet.BrabevexTools2Ctrl
 		{
 			get
 			{
-				return base.BrabevexTools2Frame;
-			}
-			set
-			{
-				base.BrabevexTools2Frame = value;
+				return base.BrabevexTools2Ctrl;
 			}
 		}
 		
-		Panel IFrmBrabevexNet.BrabevexTools3Frame
+		Panel IFrmBrabevexNet.BrabevexTools3Ctrl
 		{
 			get
 			{
-				return base.BrabevexTools3Frame;
-			}
-			set
-			{
-				base.BrabevexTools3Frame = value;
+				return base.BrabevexTools3Ctrl;
 			}
 		}
 		
-		Panel IFrmBrabevexNet.BrabevexFooterFrame
+		Panel IFrmBrabevexNet.BrabevexFooterCtrl
 		{
 			get
 			{
-				return base.BrabevexFooterFrame;
-			}
-			set
-			{
-				base.BrabevexFooterFrame = value;
+				return base.BrabevexFooterCtrl;
 			}
 		}
 		
@@ -1399,10 +1304,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				return base.BrabevexCloseCtrl;
 			}
-			set
-			{
-				base.BrabevexCloseCtrl = value;
-			}
 		}
 		
 		Button IFrmBrabevexNet.BrabevexHelpCtrl
@@ -1410,10 +1311,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			get
 			{
 				return base.BrabevexHelpCtrl;
-			}
-			set
-			{
-				base.BrabevexHelpCtrl = value;
 			}
 		}
 		
@@ -1423,10 +1320,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				return base.BrabevexTipCtrl;
 			}
-			set
-			{
-				base.BrabevexTipCtrl = value;
-			}
 		}
 		
 		Label IFrmBrabevexNet.BrabevexFooterMsgCtrl
@@ -1435,10 +1328,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				return base.BrabevexFooterMsgCtrl;
 			}
-			set
-			{
-				base.BrabevexFooterMsgCtrl = value;
-			}
 		}
 		
 		PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl
@@ -1446,10 +1335,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			get
 			{
 				return base.BrabevexFooterSignCtrl;
-			}
-			set
-			{
-				base.BrabevexFooterSignCtrl = value;
 			}
 		}
 		

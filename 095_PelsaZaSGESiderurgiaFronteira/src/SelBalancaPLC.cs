@@ -9,15 +9,11 @@ using Brabevex;
 using Brabevex.Reflection;
 using Brabevex.Client;
 using Brabevex.Client.Presentation;
-using Brabevex.Client.Presentation.Net;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Thread;
-using Brabevex.Data;
-using Brabevex.Data.Broker;
 using Brabevex.Collections;
 using Brabevex.Event;
 
@@ -446,7 +442,7 @@ public class SelBalancaPLC : FrmBrabevexSearch, IFrmBrabevexSearch, IFrmBrabevex
       // The close steps pass the dialog result and close state by ref from ClosePre into Close.
       // They start as None and false, so if ClosePre does not set them, Close receives those
       // defaults.
-      componBrabevexFrm.ClosePre(ref brabevexDialogReturn, ref brabevexCloseState);
+      componBrabevexFrm.ClosePre(out brabevexDialogReturn, out brabevexCloseState);
       componBrabevexFrm.Close(brabevexDialogReturn, brabevexCloseState);
       componBrabevexFrm.ClosePos();
     } catch (Exception exc) {
@@ -500,7 +496,7 @@ public class SelBalancaPLC : FrmBrabevexSearch, IFrmBrabevexSearch, IFrmBrabevex
     try {
       // FillPre may set the colour used for modified rows; Color.Empty means no colour was chosen.
       // Fill then reports through hasModifiedRows whether any rows were marked as modified.
-      componDgBrabevexObjs.FillPre(refreshing, ref modifiedRowColor);
+      componDgBrabevexObjs.FillPre(refreshing, out modifiedRowColor);
       componDgBrabevexObjs.Fill(refreshing, modifiedRowColor, ref hasModifiedRows);
       componDgBrabevexObjs.FillPos(refreshing);
     } catch (Exception e) {
@@ -542,7 +538,7 @@ public class SelBalancaPLC : FrmBrabevexSearch, IFrmBrabevexSearch, IFrmBrabevex
     try {
       // MountRowPre decides the row's event type and instruction table before MountRow uses them.
       // If a step throws, row stays null and null is returned to the grid.
-      componDgBrabevexObjs.MountRowPre(objRow, ref eventoDaLinha, ref hashInstrucao, ref modified);
+      componDgBrabevexObjs.MountRowPre(objRow, out eventoDaLinha, out hashInstrucao, ref modified);
       row = componDgBrabevexObjs.MountRow(objRow, eventoDaLinha, hashInstrucao, rowIndex);
       componDgBrabevexObjs.MountRowPos(row);
     } catch (Exception exc) {
@@ -762,21 +758,15 @@ public class SelBalancaPLC : FrmBrabevexSearch, IFrmBrabevexSearch, IFrmBrabevex
     }
   }
 
-  System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabel {
+  System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabelCtrl {
     get {
-      return base.BrabevexFormLabel;
-    }
-    set {
-      base.BrabevexFormLabel = value;
+      return base.BrabevexFormLabelCtrl;
     }
   }
 
-  System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsPanelFrame {
+  System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsCtrl {
     get {
-      return base.BrabevexActionsPanelFrame;
-    }
-    set {
-      base.BrabevexActionsPanelFrame = value;
+      return base.BrabevexActionsCtrl;
     }
   }
 
@@ -784,17 +774,11 @@ public class SelBalancaPLC : FrmBrabevexSearch, IFrmBrabevexSearch, IFrmBrabevex
     get {
       return base.BrabevexDescLineCtrl;
     }
-    set {
-      base.BrabevexDescLineCtrl = value;
-    }
   }
   
   System.Windows.Forms.Button IFrmBrabevex.BrabevexStateCtrl {
     get {
       return base.BrabevexStateCtrl;
-    }
-    set {
-      base.BrabevexStateCtrl = value;
     }
   }
 
@@ -887,40 +871,28 @@ public class SelBalancaPLC : FrmBrabevexSearch, IFrmBrabevexSearch, IFrmBrabevex
     }
   }
 
-  System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Frame {
+  System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Ctrl {
     get {
-      return base.BrabevexTools1Frame;
-    }
-    set {
-      base.BrabevexTools1Frame = value;
+      return base.BrabevexTools1Ctrl;
     }
   }
 
 
-  System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Frame {
+  System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Ctrl {
     get {
-      return base.BrabevexTools2Frame;
-    }
-    set {
-      base.BrabevexTools2Frame = value;
+      return base.BrabevexTools2Ctrl;
     }
   }
 
-  System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Frame {
+  System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Ctrl {
     get {
-      return base.BrabevexTools3Frame;
-    }
-    set {
-      base.BrabevexTools3Frame = value;
+      return base.BrabevexTools3Ctrl;
     }
   }
 
-  System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterFrame {
+  System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterCtrl {
     get {
-      return base.BrabevexFooterFrame;
-    }
-    set {
-      base.BrabevexFooterFrame = value;
+      return base.BrabevexFooterCtrl;
     }
   }
 
@@ -928,17 +900,11 @@ public class SelBalancaPLC : FrmBrabevexSearch, IFrmBrabevexSearch, IFrmBrabevex
     get {
       return base.BrabevexCloseCtrl;
     }
-    set {
-      base.BrabevexCloseCtrl = value;
-    }
   }
   
   System.Windows.Forms.Button IFrmBrabevexNet.BrabevexHelpCtrl {
     get {
       return base.BrabevexHelpCtrl;
-    }
-    set {
-      base.BrabevexHelpCtrl = value;
     }
   }
 
@@ -947,26 +913,17 @@ public class SelBalancaPLC : FrmBrabevexSearch, IFrmBrabevexSearch, IFrmBrabevex
     get {
       return base.BrabevexTipCtrl;
     }
-    set {
-      base.BrabevexTipCtrl = value;
-    }
   }
 
   System.Windows.Forms.Label IFrmBrabevexNet.BrabevexFooterMsgCtrl {
     get {
       return base.BrabevexFooterMsgCtrl;
     }
-    set {
-      base.BrabevexFooterMsgCtrl = value;
-    }
   }
 
   System.Windows.Forms.PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl {
     get {
       return base.BrabevexFooterSignCtrl;
-    }
-    set {
-      base.BrabevexFooterSignCtrl = value;
     }
   }
   

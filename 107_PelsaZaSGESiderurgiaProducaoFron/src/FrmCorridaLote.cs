@@ -627,7 +627,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
 
                 // current starts at the default event type. The Pre step may change it, and the
                 // final step receives the resulting value.
-                objForm.UndoObjectEventPre(ref current);
+                objForm.UndoObjectEventPre(out current);
                 objForm.UndoObjectEvent(ref current);
                 objForm.UndoObjectEventPos(current);
             }
@@ -694,7 +694,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             {
                 // The Pre step can change current by ref. SaveObjectPos then receives the value as
                 // it stands after Pre, not the default.
-                componBrabevexFrm.SaveObjectPre(ref current);
+                componBrabevexFrm.SaveObjectPre(out current);
                 // The record is sent to the server between the Pre and Pos steps. If the server
                 // call throws, SaveObjectPos is not run.
                 componBrabevexFrm.SaveObjectOnServer();
@@ -769,7 +769,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
 
             try
             {
-                componBrabevexFrm.ClosePre(ref action, ref isToCloseFictsParent);
+                componBrabevexFrm.ClosePre(out action, out isToCloseFictsParent);
                 componBrabevexFrm.Close(action, isToCloseFictsParent);
                 componBrabevexFrm.ClosePos();
             }
@@ -1011,10 +1011,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             {
                 return this.BrabevexSearchCtrl;
             }
-            set
-            {
-                this.BrabevexSearchCtrl = value;
-            }
         }
 
         Button IFrmBrabevexDataEntry.BrabevexAdSearchCtrl
@@ -1022,10 +1018,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             get
             {
                 return this.BrabevexAdSearchCtrl;
-            }
-            set
-            {
-                this.BrabevexAdSearchCtrl = value;
             }
         }
 
@@ -1035,10 +1027,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             {
                 return this.BrabevexDeleteCtrl;
             }
-            set
-            {
-                this.BrabevexDeleteCtrl = value;
-            }
         }
 
         Button IFrmBrabevexDataEntry.BrabevexSaveCtrl
@@ -1046,10 +1034,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             get
             {
                 return this.BrabevexSaveCtrl;
-            }
-            set
-            {
-                this.BrabevexSaveCtrl = value;
             }
         }
 
@@ -1059,10 +1043,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             {
                 return this.BrabevexEditCtrl;
             }
-            set
-            {
-                this.BrabevexEditCtrl = value;
-            }
         }
 
         Button IFrmBrabevexData.BrabevexNewCtrl
@@ -1070,10 +1050,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             get
             {
                 return this.BrabevexNewCtrl;
-            }
-            set
-            {
-                this.BrabevexNewCtrl = value;
             }
         }
 
@@ -1083,10 +1059,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             {
                 return this.BrabevexUndoCtrl;
             }
-            set
-            {
-                this.BrabevexUndoCtrl = value;
-            }
         }
 
         Button IFrmBrabevexData.BrabevexLastCtrl
@@ -1094,10 +1066,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             get
             {
                 return this.BrabevexLastCtrl;
-            }
-            set
-            {
-                this.BrabevexLastCtrl = value;
             }
         }
 
@@ -1107,10 +1075,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             {
                 return this.BrabevexPreviousCtrl;
             }
-            set
-            {
-                this.BrabevexPreviousCtrl = value;
-            }
         }
 
         Button IFrmBrabevexData.BrabevexNextCtrl
@@ -1118,10 +1082,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             get
             {
                 return this.BrabevexNextCtrl;
-            }
-            set
-            {
-                this.BrabevexNextCtrl = value;
             }
         }
 
@@ -1131,33 +1091,21 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             {
                 return this.BrabevexFirstCtrl;
             }
-            set
+        }
+
+        Label IFrmBrabevexData.BrabevexNavLabelCtrl
+        {
+            get
             {
-                this.BrabevexFirstCtrl = value;
+                return this.BrabevexNavLabelCtrl;
             }
         }
 
-        Label IFrmBrabevexData.BrabevexNavCtrl
+        Panel IFrmBrabevexData.BrabevexNavCtrl
         {
             get
             {
                 return this.BrabevexNavCtrl;
-            }
-            set
-            {
-                this.BrabevexNavCtrl = value;
-            }
-        }
-
-        Panel IFrmBrabevexData.BrabevexNavPanelFrame
-        {
-            get
-            {
-                return this.BrabevexNavPanelFrame;
-            }
-            set
-            {
-                this.BrabevexNavPanelFrame = value;
             }
         }
 
@@ -1169,27 +1117,19 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             }
         }
 
-        Label IFrmBrabevex.BrabevexFormLabel
+        Label IFrmBrabevex.BrabevexFormLabelCtrl
         {
             get
             {
-                return this.BrabevexFormLabel;
-            }
-            set
-            {
-                this.BrabevexFormLabel = value;
+                return this.BrabevexFormLabelCtrl;
             }
         }
 
-        Panel IFrmBrabevex.BrabevexActionsPanelFrame
+        Panel IFrmBrabevex.BrabevexActionsCtrl
         {
             get
             {
-                return this.BrabevexActionsPanelFrame;
-            }
-            set
-            {
-                this.BrabevexActionsPanelFrame = value;
+                return this.BrabevexActionsCtrl;
             }
         }
 
@@ -1199,10 +1139,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             {
                 return this.BrabevexDescLineCtrl;
             }
-            set
-            {
-                this.BrabevexDescLineCtrl = value;
-            }
         }
 
         Button IFrmBrabevex.BrabevexStateCtrl
@@ -1210,10 +1146,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             get
             {
                 return this.BrabevexStateCtrl;
-            }
-            set
-            {
-                this.BrabevexStateCtrl = value;
             }
         }
 
@@ -1339,51 +1271,35 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             }
         }
 
-        Panel IFrmBrabevexNet.BrabevexTools1Frame
+        Panel IFrmBrabevexNet.BrabevexTools1Ctrl
         {
             get
             {
-                return this.BrabevexTools1Frame;
-            }
-            set
-            {
-                this.BrabevexTools1Frame = value;
+                return this.BrabevexTools1Ctrl;
             }
         }
 
-        Panel IFrmBrabevexNet.BrabevexTools2Frame
+        Panel IFrmBrabevexNet.BrabevexTools2Ctrl
         {
             get
             {
-                return this.BrabevexTools2Frame;
-            }
-            set
-            {
-                this.BrabevexTools2Frame = value;
+                return this.BrabevexTools2Ctrl;
             }
         }
 
-        Panel IFrmBrabevexNet.BrabevexTools3Frame
+        Panel IFrmBrabevexNet.BrabevexTools3Ctrl
         {
             get
             {
-                return this.BrabevexTools3Frame;
-            }
-            set
-            {
-                this.BrabevexTools3Frame = value;
+                return this.BrabevexTools3Ctrl;
             }
         }
 
-        Panel IFrmBrabevexNet.BrabevexFooterFrame
+        Panel IFrmBrabevexNet.BrabevexFooterCtrl
         {
             get
             {
-                return this.BrabevexFooterFrame;
-            }
-            set
-            {
-                this.BrabevexFooterFrame = value;
+                return this.BrabevexFooterCtrl;
             }
         }
 
@@ -1393,10 +1309,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             {
                 return this.BrabevexCloseCtrl;
             }
-            set
-            {
-                this.BrabevexCloseCtrl = value;
-            }
         }
 
         Button IFrmBrabevexNet.BrabevexHelpCtrl
@@ -1404,10 +1316,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             get
             {
                 return this.BrabevexHelpCtrl;
-            }
-            set
-            {
-                this.BrabevexHelpCtrl = value;
             }
         }
 
@@ -1417,10 +1325,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             {
                 return this.BrabevexTipCtrl;
             }
-            set
-            {
-                this.BrabevexTipCtrl = value;
-            }
         }
 
         Label IFrmBrabevexNet.BrabevexFooterMsgCtrl
@@ -1429,10 +1333,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             {
                 return this.BrabevexFooterMsgCtrl;
             }
-            set
-            {
-                this.BrabevexFooterMsgCtrl = value;
-            }
         }
 
         PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl
@@ -1440,10 +1340,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             get
             {
                 return this.BrabevexFooterSignCtrl;
-            }
-            set
-            {
-                this.BrabevexFooterSignCtrl = value;
             }
         }
 

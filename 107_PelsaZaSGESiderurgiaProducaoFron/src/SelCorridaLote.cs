@@ -320,7 +320,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{
 				// ClosePre, Close and ClosePos always run in this order. If one step throws, the
 				// later steps are skipped and the error is shown.
-				componBrabevexFrm.ClosePre(ref evClose, ref runDefault);
+				componBrabevexFrm.ClosePre(out evClose, out runDefault);
 				componBrabevexFrm.Close(evClose, runDefault);
 				componBrabevexFrm.ClosePos();
 			}
@@ -347,7 +347,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			Color oldColor = Color.Empty;
 			try
 			{
-				componDgBrabevexObjs.FillPre(refreshing, ref oldColor);
+				componDgBrabevexObjs.FillPre(refreshing, out oldColor);
 				componDgBrabevexObjs.Fill(refreshing, oldColor, ref hasModifiedRows);
 				componDgBrabevexObjs.FillPos(refreshing);
 			}
@@ -384,7 +384,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{
 				// MountRowPre decides the event type, the affected columns and the modified flag
 				// that MountRow uses.
-				componDgBrabevexObjs.MountRowPre(objRow, ref evType, ref objEffectedCols, ref modified);
+				componDgBrabevexObjs.MountRowPre(objRow, out evType, out objEffectedCols, ref modified);
 				item = componDgBrabevexObjs.MountRow(objRow, evType, objEffectedCols, rowIndex);
 				componDgBrabevexObjs.MountRowPos(item);
 			}
@@ -558,10 +558,10 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 		System.Windows.Forms.Label IFrmBrabevexSearch.BrabevexSelLblCtrl { get => base.BrabevexSelLblCtrl; }
 		System.Windows.Forms.Label IFrmBrabevexSearch.BrabevexConstrLblCtrl { get => base.BrabevexConstrLblCtrl; }
 		string IFrmBrabevex.BrabevexFormName { get => base.BrabevexFormName; }
-		System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabel { get => base.BrabevexFormLabel; set => base.BrabevexFormLabel = value; }
-		System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsPanelFrame { get => base.BrabevexActionsPanelFrame; set => base.BrabevexActionsPanelFrame = value; }
-		System.Windows.Forms.Label IFrmBrabevex.BrabevexDescLineCtrl { get => base.BrabevexDescLineCtrl; set => base.BrabevexDescLineCtrl = value; }
-		System.Windows.Forms.Button IFrmBrabevex.BrabevexStateCtrl { get => base.BrabevexStateCtrl; set => base.BrabevexStateCtrl = value; }
+		System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabelCtrl { get => base.BrabevexFormLabelCtrl; }
+		System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsCtrl { get => base.BrabevexActionsCtrl; }
+		System.Windows.Forms.Label IFrmBrabevex.BrabevexDescLineCtrl { get => base.BrabevexDescLineCtrl; }
+		System.Windows.Forms.Button IFrmBrabevex.BrabevexStateCtrl { get => base.BrabevexStateCtrl; }
 		System.Windows.Forms.IButtonControl IFrmBrabevex.BrabevexAcceptCtrl { get => base.BrabevexAcceptCtrl; set => base.BrabevexAcceptCtrl = value; }
 		System.Windows.Forms.IButtonControl IFrmBrabevex.BrabevexCancelCtrl { get => base.BrabevexCancelCtrl; set => base.BrabevexCancelCtrl = value; }
 
@@ -594,15 +594,15 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 		System.Drawing.Point IFrmBrabevexNet.Location { get => base.Location; set => base.Location = value; }
 		Form IFrmBrabevexNet.MdiParent { get => base.MdiParent; set => base.MdiParent = value; }
 		DialogResult IFrmBrabevexNet.DialogResult { get => base.DialogResult; set => base.DialogResult = value; }
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Frame { get => base.BrabevexTools1Frame; set => base.BrabevexTools1Frame = value; }
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Frame { get => base.BrabevexTools2Frame; set => base.BrabevexTools2Frame = value; }
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Frame { get => base.BrabevexTools3Frame; set => base.BrabevexTools3Frame = value; }
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterFrame { get => base.BrabevexFooterFrame; set => base.BrabevexFooterFrame = value; }
-		System.Windows.Forms.Button IFrmBrabevexNet.BrabevexCloseCtrl { get => base.BrabevexCloseCtrl; set => base.BrabevexCloseCtrl = value; }
-		System.Windows.Forms.Button IFrmBrabevexNet.BrabevexHelpCtrl { get => base.BrabevexHelpCtrl; set => base.BrabevexHelpCtrl = value; }
-		System.Windows.Forms.ToolTip IFrmBrabevexNet.BrabevexTipCtrl { get => base.BrabevexTipCtrl; set => base.BrabevexTipCtrl = value; }
-		System.Windows.Forms.Label IFrmBrabevexNet.BrabevexFooterMsgCtrl { get => base.BrabevexFooterMsgCtrl; set => base.BrabevexFooterMsgCtrl = value; }
-		System.Windows.Forms.PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl { get => base.BrabevexFooterSignCtrl; set => base.BrabevexFooterSignCtrl = value; }
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Ctrl { get => base.BrabevexTools1Ctrl; }
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Ctrl { get => base.BrabevexTools2Ctrl; }
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Ctrl { get => base.BrabevexTools3Ctrl; }
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterCtrl { get => base.BrabevexFooterCtrl; }
+		System.Windows.Forms.Button IFrmBrabevexNet.BrabevexCloseCtrl { get => base.BrabevexCloseCtrl; }
+		System.Windows.Forms.Button IFrmBrabevexNet.BrabevexHelpCtrl { get => base.BrabevexHelpCtrl; }
+		System.Windows.Forms.ToolTip IFrmBrabevexNet.BrabevexTipCtrl { get => base.BrabevexTipCtrl; }
+		System.Windows.Forms.Label IFrmBrabevexNet.BrabevexFooterMsgCtrl { get => base.BrabevexFooterMsgCtrl; }
+		System.Windows.Forms.PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl { get => base.BrabevexFooterSignCtrl; }
 		System.Windows.Forms.Control.ControlCollection IFrmBrabevexNet.FormControls { get => base.FormControls; }
 		System.Drawing.Size IFrmBrabevexNet.Size { get => base.Size; set => base.Size = value; }
 		#endregion

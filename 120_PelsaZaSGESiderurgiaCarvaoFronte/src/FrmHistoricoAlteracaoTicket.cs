@@ -5,31 +5,19 @@ using System.Windows.Forms;
 using System.Resources;
 
 using Brabevex;
-using Brabevex.Caching;
-using Brabevex.Action;
 using Brabevex.Event;
 using Brabevex.Reflection;
 using Brabevex.Security;
-using Brabevex.Security.Context;
-using Brabevex.Exception;
-using Brabevex.Support;
 
 using Brabevex.Persistence;
-using Brabevex.Persistence.Client;
-using Brabevex.Persistence.Service;
 using Brabevex.Client.Context;
-using Brabevex.Client.Proxy;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.JavaScript;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Fronteira;
-using PelsaZa.SGE.Negocio;
 using PelsaZa.SGE.Siderurgia.Entidade;
-using PelsaZa.SGE.Siderurgia.Carvao.Negocio;
-using PelsaZa.SGE.Siderurgia.Carvao.Entidade;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 	/// <summary>
@@ -687,74 +675,57 @@ public void brabevexObject_UpdateTree() {
 				/// </summary>
 				Button IFrmBrabevexDataEntry.BrabevexSearchCtrl {
 					get {return base.BrabevexSearchCtrl;}
-					set {base.BrabevexSearchCtrl = value;}
 				}
 				Button IFrmBrabevexDataEntry.BrabevexAdSearchCtrl {
 					get {return base.BrabevexAdSearchCtrl;}
-					set {base.BrabevexAdSearchCtrl = value;}
 				}
 				Button IFrmBrabevexDataEntry.BrabevexDeleteCtrl {
 					get {return base.BrabevexDeleteCtrl;}
-					set {base.BrabevexDeleteCtrl = value;}
 				}
 				Button IFrmBrabevexDataEntry.BrabevexSaveCtrl {
 					get {return base.BrabevexSaveCtrl;}
-					set {base.BrabevexSaveCtrl = value;}
 				}
 				Button IFrmBrabevexDataEntry.BrabevexEditCtrl {
 					get {return base.BrabevexEditCtrl;}
-					set {base.BrabevexEditCtrl = value;}
 				}
 				Button IFrmBrabevexData.BrabevexNewCtrl {
 					get {return base.BrabevexNewCtrl;}
-					set {base.BrabevexNewCtrl = value;}
 				}
 				Button IFrmBrabevexData.BrabevexUndoCtrl {
 					get {return base.BrabevexUndoCtrl;}
-					set {base.BrabevexUndoCtrl = value;}
 				}
 				Button IFrmBrabevexData.BrabevexLastCtrl {
 					get {return base.BrabevexLastCtrl;}
-					set {base.BrabevexLastCtrl = value;}
 				}
 				Button IFrmBrabevexData.BrabevexPreviousCtrl {
 					get {return base.BrabevexPreviousCtrl;}
-					set {base.BrabevexPreviousCtrl = value;}
 				}
 				Button IFrmBrabevexData.BrabevexNextCtrl {
 					get {return base.BrabevexNextCtrl;}
-					set {base.BrabevexNextCtrl = value;}
 				}
 				Button IFrmBrabevexData.BrabevexFirstCtrl {
 					get {return base.BrabevexFirstCtrl;}
-					set {base.BrabevexFirstCtrl = value;}
 				}
-				Label IFrmBrabevexData.BrabevexNavCtrl {
+				Label IFrmBrabevexData.BrabevexNavLabelCtrl {
+					get {return base.BrabevexNavLabelCtrl;}
+				}
+				Panel IFrmBrabevexData.BrabevexNavCtrl {
 					get {return base.BrabevexNavCtrl;}
-					set {base.BrabevexNavCtrl = value;}
-				}
-				Panel IFrmBrabevexData.BrabevexNavPanelFrame {
-					get {return base.BrabevexNavPanelFrame;}
-					set {base.BrabevexNavPanelFrame = value;}
 				}
 				string IFrmBrabevex.BrabevexFormName {
 					get {return base.BrabevexFormName;}
 				}
-				Label IFrmBrabevex.BrabevexFormLabel {
-					get {return base.BrabevexFormLabel;}
-					set {base.BrabevexFormLabel = value;}
+				Label IFrmBrabevex.BrabevexFormLabelCtrl {
+					get {return base.BrabevexFormLabelCtrl;}
 				}
-				Panel IFrmBrabevex.BrabevexActionsPanelFrame {
-					get {return base.BrabevexActionsPanelFrame;}
-					set {base.BrabevexActionsPanelFrame = value;}
+				Panel IFrmBrabevex.BrabevexActionsCtrl {
+					get {return base.BrabevexActionsCtrl;}
 				}
 				Label IFrmBrabevex.BrabevexDescLineCtrl {
 					get {return base.BrabevexDescLineCtrl;}
-					set {base.BrabevexDescLineCtrl = value;}
 				}
 				Button IFrmBrabevex.BrabevexStateCtrl {
 					get {return  base.BrabevexStateCtrl;}
-					set {base.BrabevexStateCtrl = value;}
 				}
 				IButtonControl IFrmBrabevex.BrabevexAcceptCtrl {
 					get {return base.BrabevexAcceptCtrl;}
@@ -806,41 +777,32 @@ public void brabevexObject_UpdateTree() {
 			get {return base.DialogResult;}
 			set {base.DialogResult = value;}
 		}
-		Panel IFrmBrabevexNet.BrabevexTools1Frame {
-			get {return base.BrabevexTools1Frame;}
-			set {base.BrabevexTools1Frame = value;}
+		Panel IFrmBrabevexNet.BrabevexTools1Ctrl {
+			get {return base.BrabevexTools1Ctrl;}
 		}
-		Panel IFrmBrabevexNet.BrabevexTools2Frame {
-			get {return base.BrabevexTools2Frame;}
-			set {base.BrabevexTools2Frame = value;}
+		Panel IFrmBrabevexNet.BrabevexTools2Ctrl {
+			get {return base.BrabevexTools2Ctrl;}
 		}
-		Panel IFrmBrabevexNet.BrabevexTools3Frame {
-			get {return base.BrabevexTools3Frame;}
-			set {base.BrabevexTools3Frame = value;}
+		Panel IFrmBrabevexNet.BrabevexTools3Ctrl {
+			get {return base.BrabevexTools3Ctrl;}
 		}
-		Panel IFrmBrabevexNet.BrabevexFooterFrame {
-			get {return base.BrabevexFooterFrame;}
-			set {base.BrabevexFooterFrame = value;}
+		Panel IFrmBrabevexNet.BrabevexFooterCtrl {
+			get {return base.BrabevexFooterCtrl;}
 		}
 		Button IFrmBrabevexNet.BrabevexCloseCtrl {
 			get {return base.BrabevexCloseCtrl;}
-			set {base.BrabevexCloseCtrl = value;}
 		}
 		Button IFrmBrabevexNet.BrabevexHelpCtrl {
 			get {return base.BrabevexHelpCtrl;}
-			set {base.BrabevexHelpCtrl = value;}
 		}
 		ToolTip IFrmBrabevexNet.BrabevexTipCtrl {
 			get {return base.BrabevexTipCtrl;}
-			set {base.BrabevexTipCtrl = value;}
 		}
 		Label IFrmBrabevexNet.BrabevexFooterMsgCtrl {
 			get {return base.BrabevexFooterMsgCtrl;}
-			set {base.BrabevexFooterMsgCtrl = value;}
 		}
 		PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl {
 			get {return base.BrabevexFooterSignCtrl;}
-			set {base.BrabevexFooterSignCtrl = value;}
 		}
 		Control.ControlCollection IFrmBrabevexNet.FormControls {
 			get {return base.FormControls;}

@@ -513,7 +513,7 @@ public void btnBrabevexClose_Click(object sender, System.EventArgs e)
 
     try
     {
-        this.componBrabevexFrm.ClosePre(ref result, ref selected);
+        this.componBrabevexFrm.ClosePre(out result, out selected);
         this.componBrabevexFrm.Close(result, selected);
         this.componBrabevexFrm.ClosePos();
     }
@@ -606,7 +606,7 @@ public void btnBrabevexSave_Click(object sender, System.EventArgs e)
 
     try
     {
-        this.componBrabevexFrm.SaveObjectPre(ref saveResult);
+        this.componBrabevexFrm.SaveObjectPre(out saveResult);
         this.componBrabevexFrm.SaveObjectOnServer();
         this.componBrabevexFrm.SaveObjectPos(saveResult);
     }
@@ -643,7 +643,7 @@ public void btnBrabevexUndo_Click(object sender, System.EventArgs e)
     TELOSOBJECT_EVENT_TYPE undoResult = new TELOSOBJECT_EVENT_TYPE();
     try
     {
-        this.componBrabevexFrm.UndoObjectEventPre(ref undoResult);
+        this.componBrabevexFrm.UndoObjectEventPre(out undoResult);
         this.componBrabevexFrm.UndoObjectEvent(ref undoResult);
         this.componBrabevexFrm.UndoObjectEventPos(undoResult);
     }

@@ -438,7 +438,7 @@ namespace  PelsaZa.SGE.Siderurgia.Fronteira {
       bool needConfirm = false;
 
       try {
-        componBrabevexFrm.ClosePre(ref result, ref needConfirm);
+        componBrabevexFrm.ClosePre(out result, out needConfirm);
         componBrabevexFrm.Close(result, needConfirm);
         componBrabevexFrm.ClosePos();
       }
@@ -501,7 +501,7 @@ namespace  PelsaZa.SGE.Siderurgia.Fronteira {
       TELOSOBJECT_EVENT_TYPE objectEvent = default(TELOSOBJECT_EVENT_TYPE);
 
       try {
-        componBrabevexFrm.SaveObjectPre(ref objectEvent);
+        componBrabevexFrm.SaveObjectPre(out objectEvent);
         componBrabevexFrm.SaveObjectOnServer();
         componBrabevexFrm.SaveObjectPos(objectEvent);
       }
@@ -529,7 +529,7 @@ namespace  PelsaZa.SGE.Siderurgia.Fronteira {
       TELOSOBJECT_EVENT_TYPE objectEvent = default(TELOSOBJECT_EVENT_TYPE);
 
       try {
-        componBrabevexFrm.UndoObjectEventPre(ref objectEvent);
+        componBrabevexFrm.UndoObjectEventPre(out objectEvent);
         componBrabevexFrm.UndoObjectEvent(ref objectEvent);
         componBrabevexFrm.UndoObjectEventPos(objectEvent);
       }
@@ -636,40 +636,25 @@ namespace  PelsaZa.SGE.Siderurgia.Fronteira {
       get {
         return base.BrabevexSearchCtrl;
       }
-      set {
-        base.BrabevexSearchCtrl = value;
-      }
     }
     System.Windows.Forms.Button  IFrmBrabevexDataEntry.BrabevexAdSearchCtrl{
       get {
         return base.BrabevexAdSearchCtrl;
-      }
-      set {
-        base.BrabevexAdSearchCtrl = value;
       }
     }
     System.Windows.Forms.Button  IFrmBrabevexDataEntry.BrabevexDeleteCtrl{
       get {
         return base.BrabevexDeleteCtrl;
       }
-      set {
-        base.BrabevexDeleteCtrl = value;
-      }
     }
     System.Windows.Forms.Button  IFrmBrabevexDataEntry.BrabevexSaveCtrl{
       get {
         return base.BrabevexSaveCtrl;
       }
-      set {
-        base.BrabevexSaveCtrl = value;
-      }
     }
     System.Windows.Forms.Button  IFrmBrabevexDataEntry.BrabevexEditCtrl{
       get {
         return base.BrabevexEditCtrl;
-      }
-      set {
-        base.BrabevexEditCtrl = value;
       }
     }
     #endregion // IFrmBrabevexDataEntry Members
@@ -678,64 +663,40 @@ namespace  PelsaZa.SGE.Siderurgia.Fronteira {
       get {
         return base.BrabevexNewCtrl;
       }
-      set {
-        base.BrabevexNewCtrl = value;
-      }
     }
     System.Windows.Forms.Button  IFrmBrabevexData.BrabevexUndoCtrl{
       get {
         return base.BrabevexUndoCtrl;
-      }
-      set {
-        base.BrabevexUndoCtrl = value;
       }
     }
     System.Windows.Forms.Button  IFrmBrabevexData.BrabevexLastCtrl{
       get {
         return base.BrabevexLastCtrl;
       }
-      set {
-        base.BrabevexLastCtrl = value;
-      }
     }
     System.Windows.Forms.Button  IFrmBrabevexData.BrabevexPreviousCtrl{
       get {
         return base.BrabevexPreviousCtrl;
-      }
-      set {
-        base.BrabevexPreviousCtrl = value;
       }
     }
     System.Windows.Forms.Button  IFrmBrabevexData.BrabevexNextCtrl{
       get {
         return base.BrabevexNextCtrl;
       }
-      set {
-        base.BrabevexNextCtrl = value;
-      }
     }
     System.Windows.Forms.Button  IFrmBrabevexData.BrabevexFirstCtrl{
       get {
         return base.BrabevexFirstCtrl;
       }
-      set {
-        base.BrabevexFirstCtrl = value;
+    }
+    System.Windows.Forms.Label  IFrmBrabevexData.BrabevexNavLabelCtrl{
+      get {
+        return base.BrabevexNavLabelCtrl;
       }
     }
-    System.Windows.Forms.Label  IFrmBrabevexData.BrabevexNavCtrl{
+    System.Windows.Forms.Panel  IFrmBrabevexData.BrabevexNavCtrl{
       get {
         return base.BrabevexNavCtrl;
-      }
-      set {
-        base.BrabevexNavCtrl = value;
-      }
-    }
-    System.Windows.Forms.Panel  IFrmBrabevexData.BrabevexNavPanelFrame{
-      get {
-        return base.BrabevexNavPanelFrame;
-      }
-      set {
-        base.BrabevexNavPanelFrame = value;
       }
     }
     #endregion // IFrmBrabevexData Members
@@ -745,36 +706,24 @@ namespace  PelsaZa.SGE.Siderurgia.Fronteira {
         return base.BrabevexFormName;
       }
     }
-    System.Windows.Forms.Label  IFrmBrabevex.BrabevexFormLabel{
+    System.Windows.Forms.Label  IFrmBrabevex.BrabevexFormLabelCtrl{
       get {
-        return base.BrabevexFormLabel;
-      }
-      set {
-        base.BrabevexFormLabel = value;
+        return base.BrabevexFormLabelCtrl;
       }
     }
-    System.Windows.Forms.Panel  IFrmBrabevex.BrabevexActionsPanelFrame{
+    System.Windows.Forms.Panel  IFrmBrabevex.BrabevexActionsCtrl{
       get {
-        return base.BrabevexActionsPanelFrame;
-      }
-      set {
-        base.BrabevexActionsPanelFrame = value;
+        return base.BrabevexActionsCtrl;
       }
     }
     System.Windows.Forms.Label  IFrmBrabevex.BrabevexDescLineCtrl{
       get {
         return base.BrabevexDescLineCtrl;
       }
-      set {
-        base.BrabevexDescLineCtrl = value;
-      }
     }
     System.Windows.Forms.Button  IFrmBrabevex.BrabevexStateCtrl{
       get {
         return base.BrabevexStateCtrl;
-      }
-      set {
-        base.BrabevexStateCtrl = value;
       }
     }
     System.Windows.Forms.IButtonControl  IFrmBrabevex.BrabevexAcceptCtrl{
@@ -853,76 +802,49 @@ namespace  PelsaZa.SGE.Siderurgia.Fronteira {
         base.DialogResult = value;
       }
     }
-    System.Windows.Forms.Panel  Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Frame{
+    System.Windows.Forms.Panel  Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Ctrl{
       get {
-        return base.BrabevexTools1Frame;
-      }
-      set {
-        base.BrabevexTools1Frame = value;
+        return base.BrabevexTools1Ctrl;
       }
     }
-    System.Windows.Forms.Panel  Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Frame{
+    System.Windows.Forms.Panel  Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Ctrl{
       get {
-        return base.BrabevexTools2Frame;
-      }
-      set {
-        base.BrabevexTools2Frame = value;
+        return base.BrabevexTools2Ctrl;
       }
     }
-    System.Windows.Forms.Panel  Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Frame{
+    System.Windows.Forms.Panel  Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Ctrl{
       get {
-        return base.BrabevexTools3Frame;
-      }
-      set {
-        base.BrabevexTools3Frame = value;
+        return base.BrabevexTools3Ctrl;
       }
     }
-    System.Windows.Forms.Panel  Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterFrame{
+    System.Windows.Forms.Panel  Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterCtrl{
       get {
-        return base.BrabevexFooterFrame;
-      }
-      set {
-        base.BrabevexFooterFrame = value;
+        return base.BrabevexFooterCtrl;
       }
     }
     System.Windows.Forms.Button  Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexCloseCtrl{
       get {
         return base.BrabevexCloseCtrl;
       }
-      set {
-        base.BrabevexCloseCtrl = value;
-      }
     }
     System.Windows.Forms.Button  Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexHelpCtrl{
       get {
         return base.BrabevexHelpCtrl;
-      }
-      set {
-        base.BrabevexHelpCtrl = value;
       }
     }
     System.Windows.Forms.ToolTip  Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTipCtrl{
       get {
         return base.BrabevexTipCtrl;
       }
-      set {
-        base.BrabevexTipCtrl = value;
-      }
     }
     System.Windows.Forms.Label  Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterMsgCtrl{
       get {
         return base.BrabevexFooterMsgCtrl;
       }
-      set {
-        base.BrabevexFooterMsgCtrl = value;
-      }
     }
     System.Windows.Forms.PictureBox  Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterSignCtrl{
       get {
         return base.BrabevexFooterSignCtrl;
-      }
-      set {
-        base.BrabevexFooterSignCtrl = value;
       }
     }
     System.Windows.Forms.Control.ControlCollection  Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.FormControls{

@@ -8,23 +8,16 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 	using System.ComponentModel;
 
 	using Brabevex;
-	using Brabevex.Action;
 	using Brabevex.Event;
 	using Brabevex.Security;
 	using Brabevex.Collections;
-	using Brabevex.Component;
 	using Brabevex.Context;
-	using Brabevex.Exception;
 	using Brabevex.Reflection;
-	using Brabevex.SystemInterface;
-	using Brabevex.Project.Change;
 
-	using Brabevex.Primitive;
 	using Brabevex.Client.Component.Atomics;
 	using Brabevex.Client.Component.Compounds;
 	using Brabevex.Client.Component.Compounds.Forms;
 	using Brabevex.Client.Presentation.Forms;
-	using Brabevex.Client.Project.Change.Forms;
 
 	public class SelItemBalancaPLC : FrmBrabevexSearch, IFrmBrabevexSearch, IFrmBrabevex, IDisposable, IFrmBrabevexNet
 	{
@@ -445,7 +438,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 
 			try
 			{
-				componBrabevexFrm.ClosePre(ref result, ref isWindowButtonPressed);
+				componBrabevexFrm.ClosePre(out result, out isWindowButtonPressed);
 				componBrabevexFrm.Close(result, isWindowButtonPressed);
 				componBrabevexFrm.ClosePos();
 			}
@@ -523,7 +516,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 
 			try
 			{
-				componDgBrabevexObjs.FillPre(refreshing, ref gridColor);
+				componDgBrabevexObjs.FillPre(refreshing, out gridColor);
 				componDgBrabevexObjs.Fill(refreshing, gridColor, ref hasModifiedRows);
 				componDgBrabevexObjs.FillPos(refreshing);
 			}
@@ -569,7 +562,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				// MountRowPre decides the event type and properties that MountRow then applies to
 				// the row.
-				componDgBrabevexObjs.MountRowPre(objRow, ref eventType, ref propertyHT, ref modified);
+				componDgBrabevexObjs.MountRowPre(objRow, out eventType, out propertyHT, ref modified);
 				item = componDgBrabevexObjs.MountRow(objRow, eventType, propertyHT, rowIndex);
 				componDgBrabevexObjs.MountRowPos(item);
 			}
@@ -770,27 +763,19 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			}
 		}
 
-		Label IFrmBrabevex.BrabevexFormLabel
+		Label IFrmBrabevex.BrabevexFormLabelCtrl
 		{
 			get
 			{
-				return base.BrabevexFormLabel;
-			}
-			set
-			{
-				base.BrabevexFormLabel = value;
+				return base.BrabevexFormLabelCtrl;
 			}
 		}
 
-		Panel IFrmBrabevex.BrabevexActionsPanelFrame
+		Panel IFrmBrabevex.BrabevexActionsCtrl
 		{
 			get
 			{
-				return base.BrabevexActionsPanelFrame;
-			}
-			set
-			{
-				base.BrabevexActionsPanelFrame = value;
+				return base.BrabevexActionsCtrl;
 			}
 		}
 
@@ -800,10 +785,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				return base.BrabevexDescLineCtrl;
 			}
-			set
-			{
-				base.BrabevexDescLineCtrl = value;
-			}
 		}
 
 		Button IFrmBrabevex.BrabevexStateCtrl
@@ -811,10 +792,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			get
 			{
 				return base.BrabevexStateCtrl;
-			}
-			set
-			{
-				base.BrabevexStateCtrl = value;
 			}
 		}
 
@@ -940,48 +917,32 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			}
 		}
 
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Frame
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Ctrl
 		{
 			get
 			{
-				return base.BrabevexTools1Frame;
-			}
-			set
-			{
-				base.BrabevexTools1Frame = value;
+				return base.BrabevexTools1Ctrl;
 			}
 		}
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Frame
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Ctrl
 		{
 			get
 			{
-				return base.BrabevexTools2Frame;
-			}
-			set
-			{
-				base.BrabevexTools2Frame = value;
+				return base.BrabevexTools2Ctrl;
 			}
 		}
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Frame
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Ctrl
 		{
 			get
 			{
-				return base.BrabevexTools3Frame;
-			}
-			set
-			{
-				base.BrabevexTools3Frame = value;
+				return base.BrabevexTools3Ctrl;
 			}
 		}
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterFrame
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterCtrl
 		{
 			get
 			{
-				return base.BrabevexFooterFrame;
-			}
-			set
-			{
-				base.BrabevexFooterFrame = value;
+				return base.BrabevexFooterCtrl;
 			}
 		}
 		System.Windows.Forms.Button IFrmBrabevexNet.BrabevexCloseCtrl
@@ -990,20 +951,12 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				return base.BrabevexCloseCtrl;
 			}
-			set
-			{
-				base.BrabevexCloseCtrl = value;
-			}
 		}
 		System.Windows.Forms.Button IFrmBrabevexNet.BrabevexHelpCtrl
 		{
 			get
 			{
 				return base.BrabevexHelpCtrl;
-			}
-			set
-			{
-				base.BrabevexHelpCtrl = value;
 			}
 		}
 		System.Windows.Forms.ToolTip IFrmBrabevexNet.BrabevexTipCtrl
@@ -1012,10 +965,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				return base.BrabevexTipCtrl;
 			}
-			set
-			{
-				base.BrabevexTipCtrl = value;
-			}
 		}
 		System.Windows.Forms.Label IFrmBrabevexNet.BrabevexFooterMsgCtrl
 		{
@@ -1023,20 +972,12 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				return base.BrabevexFooterMsgCtrl;
 			}
-			set
-			{
-				base.BrabevexFooterMsgCtrl = value;
-			}
 		}
 		System.Windows.Forms.PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl
 		{
 			get
 			{
 				return base.BrabevexFooterSignCtrl;
-			}
-			set
-			{
-				base.BrabevexFooterSignCtrl = value;
 			}
 		}
 		System.Windows.Forms.Control.ControlCollection IFrmBrabevexNet.FormControls

@@ -607,17 +607,11 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 			get {
 				return base.BrabevexNewCtrl;
 			}
-			set {
-				base.BrabevexNewCtrl = value;
-			}
 		}
 
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexUndoCtrl {
 			get {
 				return base.BrabevexUndoCtrl;
-			}
-			set {
-				base.BrabevexUndoCtrl = value;
 			}
 		}
 
@@ -625,17 +619,11 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 			get {
 				return base.BrabevexLastCtrl;
 			}
-			set {
-				base.BrabevexLastCtrl = value;
-			}
 		}
 
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexPreviousCtrl {
 			get {
 				return base.BrabevexPreviousCtrl;
-			}
-			set {
-				base.BrabevexPreviousCtrl = value;
 			}
 		}
 
@@ -643,35 +631,23 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 			get {
 				return base.BrabevexNextCtrl;
 			}
-			set {
-				base.BrabevexNextCtrl = value;
-			}
 		}
 
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexFirstCtrl {
 			get {
 				return base.BrabevexFirstCtrl;
 			}
-			set {
-				base.BrabevexFirstCtrl = value;
+		}
+
+		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNavLabelCtrl {
+			get {
+				return base.BrabevexNavLabelCtrl;
 			}
 		}
 
-		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNavCtrl {
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNavCtrl {
 			get {
 				return base.BrabevexNavCtrl;
-			}
-			set {
-				base.BrabevexNavCtrl = value;
-			}
-		}
-
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNavPanelFrame {
-			get {
-				return base.BrabevexNavPanelFrame;
-			}
-			set {
-				base.BrabevexNavPanelFrame = value;
 			}
 		}
 
@@ -685,21 +661,15 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 			}
 		}
 
-		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabel {
+		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabelCtrl {
 			get {
-				return base.BrabevexFormLabel;
-			}
-			set {
-				base.BrabevexFormLabel = value;
+				return base.BrabevexFormLabelCtrl;
 			}
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsPanelFrame {
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsCtrl {
 			get {
-				return base.BrabevexActionsPanelFrame;
-			}
-			set {
-				base.BrabevexActionsPanelFrame = value;
+				return base.BrabevexActionsCtrl;
 			}
 		}
 
@@ -707,17 +677,11 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 			get {
 				return base.BrabevexDescLineCtrl;
 			}
-			set {
-				base.BrabevexDescLineCtrl = value;
-			}
 		}
 
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexStateCtrl {
 			get {
 				return base.BrabevexStateCtrl;
-			}
-			set {
-				base.BrabevexStateCtrl = value;
 			}
 		}
 
@@ -811,39 +775,27 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 			}
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Frame {
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Ctrl {
 			get {
-				return base.BrabevexTools1Frame;
-			}
-			set {
-				base.BrabevexTools1Frame = value;
+				return base.BrabevexTools1Ctrl;
 			}
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Frame {
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Ctrl {
 			get {
-				return base.BrabevexTools2Frame;
-			}
-			set {
-				base.BrabevexTools2Frame = value;
+				return base.BrabevexTools2Ctrl;
 			}
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Frame {
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Ctrl {
 			get {
-				return base.BrabevexTools3Frame;
-			}
-			set {
-				base.BrabevexTools3Frame = value;
+				return base.BrabevexTools3Ctrl;
 			}
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterFrame {
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterCtrl {
 			get {
-				return base.BrabevexFooterFrame;
-			}
-			set {
-				base.BrabevexFooterFrame = value;
+				return base.BrabevexFooterCtrl;
 			}
 		}
 
@@ -851,17 +803,11 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 			get {
 				return base.BrabevexCloseCtrl;
 			}
-			set {
-				base.BrabevexCloseCtrl = value;
-			}
 		}
 
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexHelpCtrl {
 			get {
 				return base.BrabevexHelpCtrl;
-			}
-			set {
-				base.BrabevexHelpCtrl = value;
 			}
 		}
 
@@ -869,26 +815,17 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 			get {
 				return base.BrabevexTipCtrl;
 			}
-			set {
-				base.BrabevexTipCtrl = value;
-			}
 		}
 
 		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterMsgCtrl {
 			get {
 				return base.BrabevexFooterMsgCtrl;
 			}
-			set {
-				base.BrabevexFooterMsgCtrl = value;
-			}
 		}
 
 		System.Windows.Forms.PictureBox Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterSignCtrl {
 			get {
 				return base.BrabevexFooterSignCtrl;
-			}
-			set {
-				base.BrabevexFooterSignCtrl = value;
 			}
 		}
 

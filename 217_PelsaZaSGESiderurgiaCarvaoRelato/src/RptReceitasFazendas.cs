@@ -8,12 +8,9 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
 	using Brabevex.Client.Component;
 	using Brabevex.Client.Presentation;
 	using Brabevex.Client.Presentation.Forms;
-	using Brabevex.Client.Presentation.Forms.Skins;
 	using Brabevex.Client.Component.Atomics;
 	using Brabevex.Client.Component.Compounds;
 	using Brabevex.Client.Component.Compounds.Forms;
-	using Brabevex.Client.Component.Compounds.Network;
-	using Brabevex.Client.Component.Compounds.Collections;
 
 	using System;
 	using System.ComponentModel;
@@ -24,7 +21,6 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
 	#region  
 
 	using Brabevex.Reflection;
-	using Brabevex.Configuration;
 
 	#endregion  
 	#endregion

@@ -15,7 +15,7 @@ namespace PelsaZa.OfficeManager.ControleGn
 		}
 
 		/// <summary>Texto sem acentos e sem sinais de formatação (só letras, dígitos e brancos): "José D'Ávila-Sá" = "Jose DAvilaSa".</summary>
-		public static string RemoveAcentuacaoFormatacao(string texto)
+		public static string RemoveAcentuacaoFormatacao(this string texto)
 		{
 			if (texto == null)
 				return String.Empty;
@@ -26,7 +26,7 @@ namespace PelsaZa.OfficeManager.ControleGn
 			return retorno.ToString().Normalize(System.Text.NormalizationForm.FormC);
 		}
 		/// <summary>Os primeiros tamanhoMaximo caracteres do texto ("" para null).</summary>
-		public static string ObterSubstring(string texto, int tamanhoMaximo)
+		public static string ObterSubstring(this string texto, int tamanhoMaximo)
 		{
 			if (texto == null)
 				return String.Empty;
@@ -99,7 +99,7 @@ namespace PelsaZa.OfficeManager.ControleGn
 		}
 
 		/// <summary>O texto sem os caracteres dados ("" para null): Remover("1234-5", '-', '.') = "12345".</summary>
-		public static string Remover(string texto, params char[] caracteres)
+		public static string Remover(this string texto, params char[] caracteres)
 		{
 			System.Text.StringBuilder sb = new System.Text.StringBuilder();
 			foreach (char c in texto ?? String.Empty)
@@ -112,6 +112,43 @@ namespace PelsaZa.OfficeManager.ControleGn
 		public static string RemoverEspacosEntrePalavras(this string texto)
 		{
 			return System.Text.RegularExpressions.Regex.Replace(texto ?? String.Empty, " {2,}", " ");
+		}
+
+		/// <summary>Digits of an already formatted number ("1.234,5600" -> "12345600"), zero-padded on the left to tamanho.</summary>
+		public static string FormatarValor(this string valorFormatado, int tamanho)
+		{
+			System.Text.StringBuilder digitos = new System.Text.StringBuilder();
+			foreach (char c in valorFormatado ?? String.Empty)
+				if (Char.IsDigit(c))
+					digitos.Append(c);
+			return InsereZeroEsquerda(digitos.ToString(), tamanho);
+		}
+
+		/// <summary>As FormatarValor(valor, tamanho), refusing a value wider than the field: throws ArgumentException(mensagem).</summary>
+		public static string FormatarValor(this decimal valor, int tamanho, string mensagem)
+		{
+			VerificarTamanho(FormatarValor(valor), tamanho, mensagem);
+			return FormatarValor(valor, tamanho);
+		}
+
+		/// <summary>As InsereZeroEsquerda(texto, tamanho), refusing a text wider than the field: throws ArgumentException(mensagem).</summary>
+		public static string InsereZeroEsquerda(this string texto, int tamanho, string mensagem)
+		{
+			VerificarTamanho(texto, tamanho, mensagem);
+			return InsereZeroEsquerda(texto, tamanho);
+		}
+
+		/// <summary>As InsereEspacosDireita(texto, tamanho), refusing a text wider than the field: throws ArgumentException(mensagem).</summary>
+		public static string InsereEspacosDireita(this string texto, int tamanho, string mensagem)
+		{
+			VerificarTamanho(texto, tamanho, mensagem);
+			return InsereEspacosDireita(texto, tamanho);
+		}
+
+		private static void VerificarTamanho(string texto, int tamanho, string mensagem)
+		{
+			if ((texto ?? String.Empty).Length > tamanho)
+				throw new ArgumentException(mensagem);
 		}
 	}
 }

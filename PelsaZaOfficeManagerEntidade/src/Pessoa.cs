@@ -31,7 +31,7 @@ namespace PelsaZa.OfficeManager.Entidade
 		public const string OptanteSimples_Name = "OptanteSimples";
 		public const string TelefoneMovel1_Name = "TelefoneMovel1";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Pessoas");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Pessoas").Key(AutoId_Name);
 
 		public Pessoa(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

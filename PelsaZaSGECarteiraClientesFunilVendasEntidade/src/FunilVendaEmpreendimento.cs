@@ -8,6 +8,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade
 	/// <summary>Funil de venda de um interessado num empreendimento (tabela funisvendasempreendimentos).</summary>
 	public class FunilVendaEmpreendimento : BrabevexPersistentObject
 	{
+		public const string Loja_Name = "Loja";
 		public const string Numero_Name = "Numero";
 		public const string Observacao_Name = "Observacao";
 		public const string Correspondente_Name = "Correspondente";
@@ -87,6 +88,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
 		public override BrabevexPersistentDef Def { get { return def; } }
 
+		public LojaVendaEmpreendimento Loja { get { return GetObject<LojaVendaEmpreendimento>(Loja_Name); } set { SetObject(Loja_Name, value); } }
 		public int Numero { get { return GetInt(Numero_Name); } set { SetSProperty(Numero_Name, value); } }
 		public string Observacao { get { return GetString(Observacao_Name); } set { SetSProperty(Observacao_Name, value); } }
 		public Responsavel Correspondente { get { return GetObject<Responsavel>(Correspondente_Name); } set { SetObject(Correspondente_Name, value); } }

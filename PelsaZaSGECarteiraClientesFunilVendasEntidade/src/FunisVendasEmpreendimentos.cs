@@ -7,6 +7,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade
 	{
 		public FunisVendasEmpreendimentos(BrabevexPersistenceBroker pb) : base(pb) { }
 
+		public void FilterByLoja(params object[] args) { FilterBy(FunilVendaEmpreendimento.Loja_Name, args); }
 		public void FilterByFaseAtualFunil(params object[] args) { FilterBy(FunilVendaEmpreendimento.FaseAtualFunil_Name, args); }
 		public void FilterByEmpreendimento(params object[] args) { FilterBy(FunilVendaEmpreendimento.Empreendimento_Name, args); }
 		public void FilterByProspeccaoFunil(params object[] args) { FilterBy(FunilVendaEmpreendimento.ProspeccaoFunil_Name, args); }

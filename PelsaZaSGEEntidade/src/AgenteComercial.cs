@@ -21,6 +21,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Codigo_Name = "Codigo";
 		public const string ResponsavelAgenteComercial_Name = "ResponsavelAgenteComercial";
 		public const string EmpresaAgenteComercial_Name = "EmpresaAgenteComercial";
+		public const string RegiaoAtuacaoAgenteComercial_Name = "RegiaoAtuacaoAgenteComercial";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("AgentesComerciais");
 
@@ -42,5 +43,6 @@ namespace PelsaZa.SGE.Entidade
 		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
 		public Responsavel ResponsavelAgenteComercial { get { return GetObject<Responsavel>(ResponsavelAgenteComercial_Name); } set { SetObject(ResponsavelAgenteComercial_Name, value); } }
 		public Empresa EmpresaAgenteComercial { get { return GetObject<Empresa>(EmpresaAgenteComercial_Name); } set { SetObject(EmpresaAgenteComercial_Name, value); } }
+		public RegiaoDeAtuacao RegiaoAtuacaoAgenteComercial { get { return GetObject<RegiaoDeAtuacao>(RegiaoAtuacaoAgenteComercial_Name); } set { SetObject(RegiaoAtuacaoAgenteComercial_Name, value); } }
 	}
 }

@@ -11,5 +11,7 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByCredorAgenteComercial(params object[] args) { FilterBy(AgenteComercial.CredorAgenteComercial_Name, args); }
 		public void FilterByEmpresaAgenteComercial(params object[] args) { FilterBy(AgenteComercial.EmpresaAgenteComercial_Name, args); }
 		public void FilterByResponsavelAgenteComercial(params object[] args) { FilterBy(AgenteComercial.ResponsavelAgenteComercial_Name, args); }
+		public void FilterByRegiaoAtuacaoAgenteComercial(params object[] args) { FilterBy(AgenteComercial.RegiaoAtuacaoAgenteComercial_Name, args); }
+		public void SelectDescricao(params object[] args) { Select(AgenteComercial.Descricao_Name, args); }
 	}
 }

@@ -9,7 +9,7 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public const string Descricao_Name = "Descricao";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("CanaisAtendimento");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("CanaisAtendimentos");
 
 		public CanalAtendimento(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

@@ -231,6 +231,31 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void AMouseClickOnTheVisualizeCaptionOpensTheReport()
+		{
+			string viewed = Path.Combine(tools, "viewed.txt");
+			Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", Script("viewer", "echo \"$1\" > \"" + viewed + "\""));
+			ClientThread thread;
+			RptListagemMateriais tela = AbrirTela(out thread);
+			LinkLabel link = tela.FormCompon.VisualizeControl;
+			Assert.Equal("Visualizar", link.Text);
+			Assert.NotEqual(IntPtr.Zero, link.Handle);
+			// the caption stands right-aligned and vertically centred (designer's MiddleRight): click inside it
+			MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, link.Width - 4, link.Height / 2 - 2, 0);
+			System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+			List<string> mensagens = Responder(delegate
+			{
+				typeof(Control).GetMethod("OnMouseDown", flags).Invoke(link, new object[] { click });
+				typeof(Control).GetMethod("OnMouseUp", flags).Invoke(link, new object[] { click });
+			}, "");
+			Assert.Empty(mensagens);
+			for (int i = 0; i < 50 && !File.Exists(viewed); i++)
+				System.Threading.Thread.Sleep(100);
+			Assert.True(File.Exists(viewed), "the click did not reach Visualize");
+			Assert.Contains("<td>R5-002</td>", File.ReadAllText(File.ReadAllText(viewed).Trim().Trim('"')));
+		}
+
+		[Fact]
 		public void PrintSpoolsTheDocumentOnTheChosenPrinterAndSaveWritesTheChosenFormat()
 		{
 			string spooled = Path.Combine(tools, "lp.txt");
@@ -247,7 +272,9 @@ namespace SGE.Tests
 				Assert.Single(mensagens);
 				string[] lp = File.ReadAllText(spooled).Trim().Split(' ');
 				Assert.Equal(new[] { "-d", "sge-teste" }, new[] { lp[0], lp[1] });
-				Assert.Contains("<td>R5-002</td>", File.ReadAllText(lp[2]));
+				// the spooler gets the rows as plain text in columns
+				Assert.EndsWith(".txt", lp[2]);
+				Assert.Matches(@"R5-002 +Alicate +Manuais R5 +R5 Alfa", File.ReadAllText(lp[2]));
 
 				mensagens = Responder(delegate { tela.FormCompon.Save_Click(null, null); }, "XML");
 				// message 41 carries the saved file's full name: report folder + name

@@ -25,12 +25,16 @@ namespace Brabevex.Event
 		CREATING = 1,
 		INSERTING = 1,
 		CREATED = 1,
+		CREATE = 1,
+		NEW_OBJECT = 1,
 
 		TELOSUPDATE = 2,
 		EDIT = 2,
 		Update = 2,
 		EDITED = 2,
 		EDITING = 2,
+		UPDATE = 2,
+		EDIT_OBJECT = 2,
 
 		TELOSDELETE = 3,
 		DELETE = 3,
@@ -56,6 +60,10 @@ namespace Brabevex.Event
 		EVENT_UPDATE = 10,
 		/// <summary>Same search state as another version names it (FrmPagamento's AdSearch toggles on it).</summary>
 		SEARCH = 10,
+		/// <summary>Other versions' names of the same search state (screens' AdSearch toggles on it).</summary>
+		RECOVER = 10,
+		NAVIGATING = 10,
+		TELOSOBJ_REC = 10,
 		BBROWSE = 11,
 
 		MOVE_NEXT = 12,

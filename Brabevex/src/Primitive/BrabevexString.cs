@@ -44,12 +44,13 @@ namespace Brabevex.Primitive
 			return text == null ? 0 : text.Length;
 		}
 
-		/// <summary>Up to length characters of text from position start, counted from 1 as in VB (a start below 1 counts as 1).</summary>
+		/// <summary>Up to length characters of text from position start, counted from 0 as its callers do (Mid(x, 0, n) = the first n,
+		/// Mid("Type_X", 5, 200) = "X"); a start below 0 counts as 0.</summary>
 		public static string Mid(string text, int start, int length)
 		{
 			if (text == null || length <= 0)
 				return "";
-			int from = Math.Max(start, 1) - 1;
+			int from = Math.Max(start, 0);
 			if (from >= text.Length)
 				return "";
 			return text.Substring(from, Math.Min(length, text.Length - from));

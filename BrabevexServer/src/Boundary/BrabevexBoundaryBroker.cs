@@ -500,7 +500,7 @@ namespace Brabevex.Server.Boundary
 		/// <summary>
 		/// Action or report: runs the screen's server class (IBrabevexProcessSv). A report names its layout;
 		/// its data then go to the renderer and BrabevexConfig names the document. activationArs [3]:
-		/// "1" preview, "2" print on printer [5], "3" save in format [6].
+		/// "1" preview, "2" print (plain text) on printer [5], "3" save in format [6].
 		/// </summary>
 		public DataSet Process(DataSet filterSet, string[] objInfo, string[] pvdInfo)
 		{
@@ -523,7 +523,7 @@ namespace Brabevex.Server.Boundary
 				if (layout.Length == 0) return result;
 
 				string folder = brabevexThread.Session.Application.FullOnlineRptExpPath;
-				string document = BrabevexReportRenderer.Render(result, layout, folder, Info(objInfo, 3) == "3" ? Info(objInfo, 6) : "");
+				string document = BrabevexReportRenderer.Render(result, layout, folder, Info(objInfo, 3) == "3" ? Info(objInfo, 6) : Info(objInfo, 3) == "2" ? "txt" : "");
 				if (Info(objInfo, 3) == "2") BrabevexReportRenderer.Print(Path.Combine(folder, document), Info(objInfo, 5));
 				DataTable config = new DataTable("BrabevexConfig");
 				config.Columns.Add("ReportName", typeof(string));

@@ -16,7 +16,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.Relatorios.FunilVe
     internal abstract class Populador
     {
         protected DataTable tab;
-        protected String CODIGO_GERAL = "ZZ";
+        protected const String CODIGO_GERAL = "ZZ";
         
         private ControleFaseFunil _ctrlFaseFunil = null;
         private Dictionary<String, String> _mapeamentoResultadosAnalisesCreditos = new Dictionary<String, String>();

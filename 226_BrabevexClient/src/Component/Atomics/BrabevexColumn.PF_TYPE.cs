@@ -6,6 +6,7 @@ namespace Brabevex.Client.Component.Atomics
 		public enum PF_TYPE
 		{
 			PF_EXPLICIT = 0,
+			A = PF_EXPLICIT,
 			NAME = 1,
 			NAME_BLANK_VALUE = 2,
 			VALUE_BLANK_NAME = 3

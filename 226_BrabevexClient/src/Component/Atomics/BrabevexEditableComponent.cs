@@ -35,7 +35,8 @@ namespace Brabevex.Client.Component.Atomics {
 			CENTER,
 			RIGHT,
 			MIDDLE = CENTER,
-			RIGHT_ALIGN = RIGHT
+			RIGHT_ALIGN = RIGHT,
+			Left = LEFT, Center = CENTER, Right = RIGHT, DATA_LEFT = LEFT, DATA_RIGHT = RIGHT, AUTO = LEFT
 		}
 		public delegate object GetDValueHandler();
 		protected internal bool							brabevexMustPaint = false;

@@ -713,12 +713,17 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				grid.Enable(objEvent);
 		}
 
+		/// <summary>Run-time state only: a field disabled at design time stays disabled (Enabled would change that state).</summary>
 		public void EnableAtomicCompons()
 		{
 			foreach (BrabevexField field in Fields())
 				if (!field.Filtered)
 				{
-					field.Enabled = true;
+					if (field.CanChangeEnabled)
+					{
+						field.brabevexEnabled = true;
+						field.Enable();
+					}
 					field.Paint();
 				}
 		}
@@ -727,7 +732,11 @@ namespace Brabevex.Client.Component.Compounds.Forms
 		{
 			foreach (BrabevexField field in Fields())
 			{
-				field.Enabled = false;
+				if (!field.Filtered)
+				{
+					field.brabevexEnabled = false;
+					field.Disable();
+				}
 				field.Paint();
 			}
 		}

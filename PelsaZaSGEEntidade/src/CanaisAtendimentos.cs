@@ -3,9 +3,9 @@ using Brabevex.Server.Persistence;
 namespace PelsaZa.SGE.Entidade
 {
 	/// <summary>Coleção de CanalAtendimento.</summary>
-	public class CanaisAtendimento : BrabevexPersistentCollection<CanalAtendimento>
+	public class CanaisAtendimentos : BrabevexPersistentCollection<CanalAtendimento>
 	{
-		public CanaisAtendimento(BrabevexPersistenceBroker pb) : base(pb) { }
+		public CanaisAtendimentos(BrabevexPersistenceBroker pb) : base(pb) { }
 
 		public void SelectDescricao(params object[] args) { Select(CanalAtendimento.Descricao_Name, args); }
 	}
