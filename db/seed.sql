@@ -581,3 +581,15 @@ insert into brabevex_message (module, number, text) values
   ('BrabevexCl', 700, 'Nenhuma impressora disponível')
 on conflict do nothing;
 -- ==== end report ====
+-- ==== common5 (issue 4): menu rows of the Common screens no screen opens, and the messages the screens raise ====
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (756, 1385, 'Motoristas', 9, 'SGE', 'PelsaZa.SGE.Fronteira', 'FrmMotorista', '') on conflict do nothing;
+insert into brabevex_message (module, number, text) values
+  ('BrabevexCl', 19, 'Registro não encontrado'),
+  ('BrabevexCl', 29, 'Campo obrigatório não preenchido:'),
+  ('MotoristaCl', 1, 'Pessoa não encontrada: informe o código de uma pessoa cadastrada'),
+  ('MotoristaCl', 2, 'Transportador não encontrado: informe o código de um credor da empresa')
+on conflict do nothing;
+-- ==== end common5 ====
+
+-- nfscreens: the base version the NF-e generator writes as verProc (ParametroGlobal.VersaoBase; the patch installer 069 updates it)
+insert into parametroglobal (versaobase) select '1.0.0' where not exists (select 1 from parametroglobal);

@@ -12,10 +12,8 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira
     using Brabevex.Client.Component;
     using Brabevex.Client.Component.Atomics;
     using Brabevex.Client.Component.Compounds.Forms;
-    using Brabevex.Client.Component.Compounds.Grids;
     using Brabevex.Client.Presentation.Forms;
     using Brabevex.Collections;
-    using Brabevex.Properties;
     using Brabevex.Reflection;
     using System.IO;
     using System.Windows.Forms;
@@ -671,7 +669,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira
             bool analyzeReturnedValue = false;
             try
             {
-                componBrabevexFrm.ClosePre(ref resultReturned, ref analyzeReturnedValue);
+                componBrabevexFrm.ClosePre(out resultReturned, out analyzeReturnedValue);
                 componBrabevexFrm.Close(resultReturned, analyzeReturnedValue);
                 componBrabevexFrm.ClosePos();
             }
@@ -700,7 +698,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira
             try
             {
                 componBrabevexFrm.ExecutePre();
-                componBrabevexFrm.Execute(ref showResult, ref successfulExecution, ref setData);
+                componBrabevexFrm.Execute(out showResult, out successfulExecution, out setData);
 
                 if (successfulExecution)
                 {
@@ -1107,28 +1105,24 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira
             get { return base.BrabevexFormName; }
         }
 
-        Label IFrmBrabevex.BrabevexFormLabel
+        Label IFrmBrabevex.BrabevexFormLabelCtrl
         {
-            get { return base.BrabevexFormLabel; }
-            set { base.BrabevexFormLabel = value; }
+            get { return base.BrabevexFormLabelCtrl; }
         }
 
-        Panel IFrmBrabevex.BrabevexActionsPanelFrame
+        Panel IFrmBrabevex.BrabevexActionsCtrl
         {
-            get { return base.BrabevexActionsPanelFrame; }
-            set { base.BrabevexActionsPanelFrame = value; }
+            get { return base.BrabevexActionsCtrl; }
         }
 
         Label IFrmBrabevex.BrabevexDescLineCtrl
         {
             get { return base.BrabevexDescLineCtrl; }
-            set { base.BrabevexDescLineCtrl = value; }
         }
 
         Button IFrmBrabevex.BrabevexStateCtrl
         {
             get { return base.BrabevexStateCtrl; }
-            set { base.BrabevexStateCtrl = value; }
         }
 
         IButtonControl IFrmBrabevex.BrabevexAcceptCtrl
@@ -1203,58 +1197,49 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira
             set { base.DialogResult = value; }
         }
 
-        Panel IFrmBrabevexNet.BrabevexTools1Frame
+        Panel IFrmBrabevexNet.BrabevexTools1Ctrl
         {
-            get { return base.BrabevexTools1Frame; }
-            set { base.BrabevexTools1Frame = value; }
+            get { return base.BrabevexTools1Ctrl; }
         }
 
-        Panel IFrmBrabevexNet.BrabevexTools2Frame
+        Panel IFrmBrabevexNet.BrabevexTools2Ctrl
         {
-            get { return base.BrabevexTools2Frame; }
-            set { base.BrabevexTools2Frame = value; }
+            get { return base.BrabevexTools2Ctrl; }
         }
 
-        Panel IFrmBrabevexNet.BrabevexTools3Frame
+        Panel IFrmBrabevexNet.BrabevexTools3Ctrl
         {
-            get { return base.BrabevexTools3Frame; }
-            set { base.BrabevexTools3Frame = value; }
+            get { return base.BrabevexTools3Ctrl; }
         }
 
-        Panel IFrmBrabevexNet.BrabevexFooterFrame
+        Panel IFrmBrabevexNet.BrabevexFooterCtrl
         {
-            get { return base.BrabevexFooterFrame; }
-            set { base.BrabevexFooterFrame = value; }
+            get { return base.BrabevexFooterCtrl; }
         }
 
         Button IFrmBrabevexNet.BrabevexCloseCtrl
         {
             get { return base.BrabevexCloseCtrl; }
-            set { base.BrabevexCloseCtrl = value; }
         }
 
         Button IFrmBrabevexNet.BrabevexHelpCtrl
         {
             get { return base.BrabevexHelpCtrl; }
-            set { base.BrabevexHelpCtrl = value; }
         }
 
         ToolTip IFrmBrabevexNet.BrabevexTipCtrl
         {
             get { return base.BrabevexTipCtrl; }
-            set { base.BrabevexTipCtrl = value; }
         }
 
         Label IFrmBrabevexNet.BrabevexFooterMsgCtrl
         {
             get { return base.BrabevexFooterMsgCtrl; }
-            set { base.BrabevexFooterMsgCtrl = value; }
         }
 
         PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl
         {
             get { return base.BrabevexFooterSignCtrl; }
-            set { base.BrabevexFooterSignCtrl = value; }
         }
 
         Control.ControlCollection IFrmBrabevexNet.FormControls

@@ -11,7 +11,6 @@ using Brabevex.Security;
 using Brabevex.Client;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Controls;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Collections;
@@ -26,7 +25,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira
 	/// <summary>
 	/// Summary description for ActFCONT.
 	/// </summary>
-	public class ActFCONT : Brabevex.Client.Presentation.Forms.FrmBrabevexAction	   
+	public class ActFCONT : Brabevex.Client.Presentation.Forms.FrmBrabevexAction, IFrmBrabevexAction	   
 	{
 
 		#region Initialize
@@ -1287,7 +1286,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira
 			DataSet result = null;
 			bool refaz = true;
 			bool operacaoSucesso;
-			DialogResult response;
+			bool response;
 			try
 			{
 				try

@@ -11,16 +11,11 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
     using Brabevex;
     using Brabevex.Collections;
     using Brabevex.Client;
-    using Brabevex.Client.Component.Proxies;
     using Brabevex.Client.Component.Atomics;
     using Brabevex.Client.Component.Compounds;
     using Brabevex.Client.Component.Compounds.Forms;
-    using Brabevex.Client.Component.Compounds.Grids;
     using Brabevex.Client.Context;
-    using Brabevex.Client.Controls;
-    using Brabevex.Client.Exceptions;
     using Brabevex.Client.Presentation.Forms;
-    using Brabevex.Primitive;
     using PelsaZa.OfficeManager.ControleCl;
 
 

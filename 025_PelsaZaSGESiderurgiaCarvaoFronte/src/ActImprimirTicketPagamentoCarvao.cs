@@ -19,6 +19,8 @@ using PelsaZa.OfficeManager;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 {
+    using ControleCl = PelsaZa.OfficeManager.ControleCl;
+    using ControleGn = PelsaZa.OfficeManager.ControleGn;
     public class ActImprimirTicketPagamentoCarvao : FrmBrabevexAction, IFrmBrabevexAction
     {
         public ActImprimirTicketPagamentoCarvao(BrabevexThreadContext thread)
@@ -514,7 +516,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             try
             {
                 this.componDgParcelas.FillPre(refreshing, out parentBackColor);
-                this.componDgParcelas.Fill(refreshing, parentBackColor, out hasModifiedRows);
+                this.componDgParcelas.Fill(refreshing, parentBackColor, ref hasModifiedRows);
                 this.componDgParcelas.FillPos(refreshing);
             }
             catch (System.Exception exc)
@@ -530,7 +532,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             try
             {
                 this.componDgParcelas.MountColumnsPre();
-                this.componDgParcelas.MountColumns(out hasAppCols);
+                this.componDgParcelas.MountColumns(ref hasAppCols);
                 this.componDgParcelas.MountColumnsPos();
             }
             catch (System.Exception exc)
@@ -552,7 +554,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             BrabevexHashTable brabevexObjAfterBeforeFields;
             try
             {
-                this.componDgParcelas.MountRowPre(objRow, out brabevexObjEvType, out brabevexObjAfterBeforeFields, out modified);
+                this.componDgParcelas.MountRowPre(objRow, out brabevexObjEvType, out brabevexObjAfterBeforeFields, ref modified);
                 row = this.componDgParcelas.MountRow(objRow, brabevexObjEvType, brabevexObjAfterBeforeFields, rowIndex);
                 this.componDgParcelas.MountRowPos(row);
             }

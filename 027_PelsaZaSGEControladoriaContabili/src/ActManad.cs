@@ -11,13 +11,9 @@ using Brabevex.Collections;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
-using Brabevex.Client.Exceptions;
+using BrabevexThreadContext = Brabevex.Client.Context.BrabevexThreadContext;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Context;
-using Brabevex.Exceptions;
-using Brabevex.Instrumentation;
-using Brabevex.Localization;
-using Brabevex.Message;
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
 
@@ -256,7 +252,7 @@ public class ActManad : FrmBrabevexAction, IFrmBrabevexAction, IFrmBrabevex, IFr
       try {
         // The three close steps must run in this order, with ClosePre deciding the dialog result
         // and whether closing is allowed before Close uses them.
-        componBrabevexFrm.ClosePre(ref dialogResult, ref closingAllowed);
+        componBrabevexFrm.ClosePre(out dialogResult, out closingAllowed);
         componBrabevexFrm.Close(dialogResult, closingAllowed);
         componBrabevexFrm.ClosePos();
       }
@@ -286,7 +282,7 @@ public class ActManad : FrmBrabevexAction, IFrmBrabevexAction, IFrmBrabevex, IFr
       try {
 
         componBrabevexFrm.ExecutePre();
-        componBrabevexFrm.Execute(ref createReport, ref executionOk, ref resultReport);
+        componBrabevexFrm.Execute(out createReport, out executionOk, out resultReport);
 
         if (executionOk) {
 

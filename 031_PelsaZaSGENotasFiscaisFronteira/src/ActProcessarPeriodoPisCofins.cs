@@ -6,11 +6,7 @@ using System.Windows.Forms;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
-using Brabevex.Client.Exceptions;
-using Brabevex.Client.Factory;
-using Brabevex.Client.Metadata;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Exceptions;
 using Brabevex.Reflection;
 
 using PelsaZa.OfficeManager.ControleCl;
@@ -240,21 +236,15 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
 			}
 		}
 		
-		Label IFrmBrabevex.BrabevexFormLabel {
+		Label IFrmBrabevex.BrabevexFormLabelCtrl {
 			get {
-				return base.BrabevexFormLabel;
-			}
-			set {
-				base.BrabevexFormLabel = value;
+				return base.BrabevexFormLabelCtrl;
 			}
 		}
 
-		Panel IFrmBrabevex.BrabevexActionsPanelFrame {
+		Panel IFrmBrabevex.BrabevexActionsCtrl {
 			get {
-				return base.BrabevexActionsPanelFrame;
-			}
-			set {
-				base.BrabevexActionsPanelFrame = value;
+				return base.BrabevexActionsCtrl;
 			}
 		}
 
@@ -262,17 +252,11 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
 			get {
 				return base.BrabevexDescLineCtrl;
 			}
-			set {
-				base.BrabevexDescLineCtrl = value;
-			}
 		}
 
 		Button IFrmBrabevex.BrabevexStateCtrl {
 			get {
 				return base.BrabevexStateCtrl;
-			}
-			set {
-				base.BrabevexStateCtrl = value;
 			}
 		}
 		
@@ -366,39 +350,27 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
 			}
 		}
 
-		Panel IFrmBrabevexNet.BrabevexTools1Frame {
+		Panel IFrmBrabevexNet.BrabevexTools1Ctrl {
 			get {
-				return base.BrabevexTools1Frame;
-			}
-			set {
-				base.BrabevexTools1Frame = value;
+				return base.BrabevexTools1Ctrl;
 			}
 		}
 
-		Panel IFrmBrabevexNet.BrabevexTools2Frame {
+		Panel IFrmBrabevexNet.BrabevexTools2Ctrl {
 			get {
-				return base.BrabevexTools2Frame;
-			}
-			set {
-				base.BrabevexTools2Frame = value;
+				return base.BrabevexTools2Ctrl;
 			}
 		}
 
-		Panel IFrmBrabevexNet.BrabevexTools3Frame {
+		Panel IFrmBrabevexNet.BrabevexTools3Ctrl {
 			get {
-				return base.BrabevexTools3Frame;
-			}
-			set {
-				base.BrabevexTools3Frame = value;
+				return base.BrabevexTools3Ctrl;
 			}
 		}
 
-		Panel IFrmBrabevexNet.BrabevexFooterFrame {
+		Panel IFrmBrabevexNet.BrabevexFooterCtrl {
 			get {
-				return base.BrabevexFooterFrame;
-			}
-			set {
-				base.BrabevexFooterFrame = value;
+				return base.BrabevexFooterCtrl;
 			}
 		}
 
@@ -406,17 +378,11 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
 			get {
 				return base.BrabevexCloseCtrl;
 			}
-			set {
-				base.BrabevexCloseCtrl = value;
-			}
 		}
 
 		Button IFrmBrabevexNet.BrabevexHelpCtrl {
 			get {
 				return base.BrabevexHelpCtrl;
-			}
-			set {
-				base.BrabevexHelpCtrl = value;
 			}
 		}
 
@@ -424,26 +390,17 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
 			get {
 				return base.BrabevexTipCtrl;
 			}
-			set {
-				base.BrabevexTipCtrl = value;
-			}
 		}
 
 		Label IFrmBrabevexNet.BrabevexFooterMsgCtrl {
 			get {
 				return base.BrabevexFooterMsgCtrl;
 			}
-			set {
-				base.BrabevexFooterMsgCtrl = value;
-			}
 		}
 
 		PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl {
 			get {
 				return base.BrabevexFooterSignCtrl;
-			}
-			set {
-				base.BrabevexFooterSignCtrl = value;
 			}
 		}
 
@@ -798,7 +755,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
 			try {
 				try {
 					this.componBrabevexFrm.ExecutePre();
-					System.Windows.Forms.DialogResult result;
+					bool result;
 					bool success;
 					this.componBrabevexFrm.Execute(out result, out success, out resultData);
 					// Execute returned, so the file paths can show their own outcome in place of

@@ -9,11 +9,8 @@ namespace	PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 	using PelsaZa.SGE.Entidade;
 	using Brabevex.Client;
 	using Brabevex.Server;
-	using Brabevex.Server.Bus;
 	using Brabevex.Server.Control;
 	using Brabevex.Server.Persistence;
-	using Brabevex.Server.Cache.Generic;
-	using Brabevex.Transport.Serializer;
 
 
 	/// <summary>

@@ -43,6 +43,15 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 		public ArrayList AlmoxarifadosSelecionados = new ArrayList();
 		public ArrayList ProdutosSelecionados = new ArrayList();
 
+		/// <summary>Complementary information (0450) and observations (0460) that the document blocks record for block 0.</summary>
+		public static InformacaoComplementarCollection InformacoesComplementares = new InformacaoComplementarCollection();
+		public static ObservacaoCollection Observacoes = new ObservacaoCollection();
+
+		/// <summary>A block that needs no period (block 9, which totals the others' counters).</summary>
+		protected ControleEFD(BrabevexPersistenceBroker brabevexPbk) : base(brabevexPbk)
+		{
+		}
+
 		protected ControleEFD(BrabevexPersistenceBroker brabevexPbk, PeriodoFiscal periodoFiscal) : base(brabevexPbk)
 		{
 			this.periodoFiscal = periodoFiscal;
@@ -62,7 +71,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 
 		protected void AdicionarInfo(string registro, string origem, string detalhes, string descricao)
 		{
-			info.Add(new object[] { registro, origem, periodoFiscal.FiltroEmpresa.Codigo, descricao, detalhes });
+			info.Add(new object[] { registro, origem, periodoFiscal == null ? string.Empty : periodoFiscal.FiltroEmpresa.Codigo, descricao, detalhes });
 		}
 
 		protected static string ObterSubstring255(string texto)

@@ -5,7 +5,7 @@ using System.Text;
 using PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade;
 using PelsaZa.SGE.Controladoria.Patrimonio.Entidade;
 using PelsaZa.SGE.Entidade;
-using Brabevex.Exception;
+using Brabevex;
 using Brabevex.Server;
 using Brabevex.Server.Persistence;
 using Brabevex.Server.Persistence.Sql;
@@ -197,7 +197,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 						0, 
 						BaixaBemPatrimonial.BemBaixa_Name, 
 						"=", 
-						Sql.BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_INNER,
+						BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_INNER,
 						creditosPorDevolucao,
 						CreditoCiap.BemPatrimonialCiap_Name, 
 						0);

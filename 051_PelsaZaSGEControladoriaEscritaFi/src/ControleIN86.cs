@@ -1,16 +1,11 @@
 using System;
 using System.Text;
-using Brabevex.Framework;
 using Brabevex.Server.Control;
 using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Persistence.Sql;
 using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.OfficeManager.Entidade;
-using PelsaZa.SGE.Comum.Entidade;
-using PelsaZa.SGE.Comum.ControleGn;
 using PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade;
-using PelsaZa.SGE.Controladoria.Contabilidade.ContabilidadeSv
- ;
 using Brabevex.Server.Persistence;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv

@@ -1,24 +1,13 @@
 using System;
 using System.Text;
 using System.Threading;
-using Brabevex.Server.Exceptions;
-using Brabevex.SecurityPolicy;
-using Brabevex.Server.Resources;
 using Brabevex.Server;
 using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Persistence;
-using Brabevex.Server.Persistence.Mapping;
 using Brabevex.Server.Persistence.Sql;
-using Brabevex.Server.Persistence.Imp;
-using Brabevex.Server.Naming;
-using Brabevex.Server.Config;
-using Brabevex.Server.Initialization;
-using Brabevex.Server.ContextBc;
 using System.Text;
-using Brabevex.Server.AssemblyResources;
 using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade;
-using PelsaZa.SGE.NotasFiscais.Entidade;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 {

@@ -1,27 +1,12 @@
 using System;
 using System.Security.Cryptography;
 using Brabevex.Server.Persistence;
-using Brabevex.Server.Exceptions;
 using Brabevex.Server.Control;
-using Brabevex.Exceptions.Server;
-using Brabevex.Exceptions.Server.Persistence;
 using Brabevex.Collections;
-using Brabevex.Presentation.Xml;
 using PelsaZa;
-using PelsaZa.Controladoria;
-using PelsaZa.Security;
-using PelsaZa.Security.Entidade;
-using PelsaZa.Security.ControleSv;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Controladoria;
-using PelsaZa.SGE.Controladoria.Generico;
 using PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade;
-using PelsaZa.SGE.Controladoria.ContasPagar.Entidade;
-using PelsaZa.SGE.Controladoria.Financeiro.Entidade;
-using PelsaZa.SGE.Controladoria.Suprimentos.Entidade;
-using PelsaZa.SGE.Controladoria.Suprimentos.ControleSv;
-using PelsaZa.SGE.Controladoria.Suprimentos.Gn;
-using PelsaZa.Contabilidade.Entidade;
 
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv

@@ -1,28 +1,17 @@
 using System;
 using PelsaZa.OfficeManager.ControleGn;
-using PelsaZa.SGE.Controladoria.Comercial.Entidade;
-using PelsaZa.SGE.Controladoria.Comercial.ColecaoDeValor;
 using Brabevex.Server.EventHandlers;
 using Brabevex.Server;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Controladoria.PointOfSale.Entidade;
 using PelsaZa.OfficeManager.Entidade;
-using PelsaZa.SGE.UtilComum;
-using Brabevex.ObjectOwner;
-using PelsaZa.Patrimonio.ControleSv;
 using Brabevex.Context;
 using System.Data;
-using PelsaZa.i_ContabilidadeSv;
 using Brabevex.Server.Persistence;
 using Brabevex.Server.Control;
 using PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade;
 using PelsaZa.SGE.Suprimentos.ControleMateriais.ControleSv;
 using PelsaZa.SGE.Siderurgia;
-using PelsaZa.SGE.Process.Distribuicao.ControleSv;
-using PelsaZa.SGE.Process.Distribuicao.Entidade;
-using PelsaZa.SGE.Controladoria.EmissaoDeNotas.Entidade;
-using PelsaZa.SGE.Exportacao.Entidade;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 {

@@ -2,17 +2,11 @@ using System;
 using System.Collections;
 using System.Data;
 using Brabevex;
-using Brabevex.Error;
-using Brabevex.Exceptions;
 using Brabevex.Persistence;
 using Brabevex.Server.Control;
-using Brabevex.Shared.Data;
-using Brabevex.Shared.Resources;
-using Brabevex.Shared.Util;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade; 
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Controladoria.Entidade;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 {

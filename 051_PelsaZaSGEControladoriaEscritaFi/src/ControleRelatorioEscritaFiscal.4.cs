@@ -11,7 +11,6 @@ using PelsaZa.OfficeManager.Entidade;
 
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade;
-using PelsaZa.OfficeManager.EnderecosSv.Entidade;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 {

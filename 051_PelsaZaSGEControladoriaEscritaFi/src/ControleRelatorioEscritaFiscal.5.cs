@@ -1,13 +1,10 @@
 using System;
 using Brabevex.Server.Control;
-using Brabevex.Server.Database;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.ControleGn;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade;
 using PelsaZa.OfficeManager.ControleGn;
 using System.Data;
-using Brabevex.Server.Security;
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 {
     public partial class ControleRelatorioEscritaFiscal: BrabevexControlSv

@@ -4,11 +4,8 @@ using Brabevex.Server;
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
 using Brabevex.Server.EventHandlers;
-using Brabevex.Server.Util;
 using Brabevex.Context;
-using Brabevex.ServerExceptions;
 using PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade;
-using ORM = PelsaZa.SGE.Controladoria.ControleDocumentosFiscaisGn.Entidade;
 using PelsaZa.OfficeManager.ControleGn;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv

@@ -7,37 +7,12 @@ using Brabevex.Server.Persistence;
 using PelsaZa.SGE.ControleSv;
 
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.SGE.Entidade;
-using PelsaZa.SGE.Suprimentos.Entidade;
 
 using PelsaZa.OfficeManager.Entidade;
-using PelsaZa.OfficeManager.Entidade.EscritaFiscal;
-using PelsaZa.SGE.Fachada;
 using PelsaZa.OfficeManager.ControleGn;
-using PelsaZa.OfficeManager.Fachada;
-using PelsaZa.SGE.Suprimentos.ControleSv;
 using PelsaZa.SGE.NotasFiscais.ControleSv;
-using PelsaZa.SGE.NotasFiscais.Entidade;
 using PelsaZa.OfficeManager.ControleSv;
-using PelsaZa.SGE.Controladoria.EscritaFiscal.Fachada;
 using PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade;
-using PelsaZa.OfficeManager.ControleSv.EscritaFiscal;
-using PelsaZa.SGE.Contabilidade.ControleSv;
-using PelsaZa.SGE.Entidade.Util;
-using PelsaZa.SGE.Contabilidade.Entidade;
-using PelsaZa.SGE.Contabilidade.ControleGn;
-using PelsaZa.SGE.Patrimonio.Entidade;
-using PelsaZa.SGE.Patrimonio.Entidade.Enumeradores;
-using PelsaZa.SGE.Patrimonio.ControleSv;
-using PelsaZa.SGE.Contabilidade.Entidade.Enumeradores;
-using PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade.Enumeradores;
-using PelsaZa.SGE.Controladoria.EscritaFiscal.ControleGn;
-using PelsaZa.SGE.exportacao.Entidade;
-using PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.Util;
-using PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade.Util;
-using PelsaZa.SGE.Controladoria.EscritaFiscal.ControleGn.ProcessadorEscritaFiscal;
-using PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade.ManipuladorTXT;
-using PelsaZa.SGE.Entidade.Siderurgia;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using Brabevex.Server.Control;
 using PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade;
-using PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade.RelatorioTxT.RegistroE110;
 using System.Collections;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.ControleSv;
@@ -12,7 +11,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 	/// <summary>
     /// Serviços dos Relatórios.
 	/// </summary>
-	public class ControleRelatorioEscritaFiscal : BrabevexControlSv
+	public partial class ControleRelatorioEscritaFiscal : BrabevexControlSv
 	{
         public DataSet Teste( DateTime dataInicio, DateTime dataFinal, string tipoEntradaSaida )
         {

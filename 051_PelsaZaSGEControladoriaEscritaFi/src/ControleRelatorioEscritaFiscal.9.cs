@@ -3,14 +3,12 @@ using System.Collections;
 using System.Data;
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
-using Brabevex.Server.Report;
 using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.OfficeManager.Entidade;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade;
 using PelsaZa.SGE.Entidade;
 using Brabevex.Context;
-using Brabevex.Attributes;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 {

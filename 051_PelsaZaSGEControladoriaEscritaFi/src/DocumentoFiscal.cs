@@ -1,15 +1,9 @@
 #region Using
 using System;
 using System.Collections;
-using PelsaZa.OfficeManager.Controle.Sv;
-using PelsaZa.SGE.Controladoria.BensPatrimoniais.Entidade;
 using PelsaZa.SGE.Controladoria.Contabilidade.Entidade;
 using PelsaZa.SGE.Controladoria.Contabilidade.ControleSv;
 using PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade;
-using PelsaZa.SGE.Controladoria.Entidade;
-using PelsaZa.Controladoria.Exportacao.ControleSv;
-using PelsaZa.Controladoria.Exportacao.Entidade;
-using PelsaZa.SGE.Controladoria.Suprimentos.Entidade;
 using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Persistence;
 #endregion

@@ -4,7 +4,6 @@ using Brabevex.Server.Control;
 using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Persistence;
 using Brabevex.Context;
-using Brabevex.Design.CodeGeneration;
 using System.IO;
 using Brabevex.Collections;
 

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using Brabevex.Client.Component.Atomics;
@@ -127,6 +128,30 @@ namespace PelsaZa.OfficeManager.ControleCl
 				else
 					controle.Enabled = !bloquear;
 			}
+		}
+
+		/// <summary>Valor do campo (data) como DateTime; vazio vale DateTime.MinValue.</summary>
+		public static DateTime ObterValorCampoData(BrabevexEditableComponent campo)
+		{
+			return Vazio(campo.PKValue) ? DateTime.MinValue : Convert.ToDateTime(campo.PKValue);
+		}
+
+		/// <summary>Esvazia o campo (valor e texto do controle).</summary>
+		public static void LimparComponente(BrabevexEditableComponent campo)
+		{
+			campo.Clear();
+			campo.Paint();
+		}
+
+		/// <summary>Carrega a lista com os pares chave/descrição da tabela (em ordem de chave) e seleciona a chave padrão.</summary>
+		public static void MontarDropDownList(ref BrabevexAppObject campo, Brabevex.Collections.BrabevexHashTable valores, string chavePadrao)
+		{
+			ArrayList chaves = new ArrayList(valores.Keys);
+			chaves.Sort();
+			foreach (object chave in chaves)
+				campo.AddTypeInstance(chave, Convert.ToString(valores[chave]));
+			if (chavePadrao != null && valores.ContainsKey(chavePadrao))
+				campo.Validate(Convert.ToString(valores[chavePadrao]));
 		}
 
 		/// <summary>Carrega a lista do campo com os pares valor/descrição (na mesma posição dos dois vetores).</summary>

@@ -7,23 +7,15 @@ using System.Resources;
 using System.Threading;
 using Brabevex;
 using Brabevex.Event;
-using Brabevex.Action;
 using Brabevex.Client;
 using Brabevex.Client.Context;
-using Brabevex.Client.Action;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Joins;
 using Brabevex.Client.Component.Compounds;
-using Brabevex.Client.Component.Plugged;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Primitive;
-using Brabevex.Exception;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Reflection;
 using Brabevex.Security;
-using Brabevex.Device.Printer;
-using Brabevex.Client.Component.Compounds.Web;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {
@@ -440,79 +432,66 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 		System.Windows.Forms.Button IFrmBrabevexDataEntry.BrabevexSearchCtrl
 		{
 			get{ return this.BrabevexSearchCtrl;}
-			set{ this.BrabevexSearchCtrl = value;}
 		}
 
 		System.Windows.Forms.Button IFrmBrabevexDataEntry.BrabevexAdSearchCtrl
 		{
 			get{ return this.BrabevexAdSearchCtrl;}
-			set{ this.BrabevexAdSearchCtrl = value;}
 		}
 
 		System.Windows.Forms.Button IFrmBrabevexDataEntry.BrabevexDeleteCtrl
 		{
 			get{ return this.BrabevexDeleteCtrl;}
-			set{ this.BrabevexDeleteCtrl = value;}
 		}
 
 		System.Windows.Forms.Button IFrmBrabevexDataEntry.BrabevexSaveCtrl
 		{
 			get{ return this.BrabevexSaveCtrl;}
-			set{ this.BrabevexSaveCtrl = value;}
 		}
 
 		System.Windows.Forms.Button IFrmBrabevexDataEntry.BrabevexEditCtrl
 		{
 			get{ return this.BrabevexEditCtrl;}
-			set{ this.BrabevexEditCtrl = value;}
 		}
 
 		System.Windows.Forms.Button IFrmBrabevexData.BrabevexNewCtrl
 		{
 			get{ return this.BrabevexNewCtrl;}
-			set{ this.BrabevexNewCtrl = value;}
 		}
 
 		System.Windows.Forms.Button IFrmBrabevexData.BrabevexUndoCtrl
 		{
 			get{ return this.BrabevexUndoCtrl;}
-			set{ this.BrabevexUndoCtrl = value;}
 		}
 
 		System.Windows.Forms.Button IFrmBrabevexData.BrabevexLastCtrl
 		{
 			get{ return this.BrabevexLastCtrl;}
-			set{ this.BrabevexLastCtrl = value;}
 		}
 
 		System.Windows.Forms.Button IFrmBrabevexData.BrabevexPreviousCtrl
 		{
 			get{ return this.BrabevexPreviousCtrl;}
-			set{ this.BrabevexPreviousCtrl = value;}
 		}
 
 		System.Windows.Forms.Button IFrmBrabevexData.BrabevexNextCtrl
 		{
 			get{ return this.BrabevexNextCtrl;}
-			set{ this.BrabevexNextCtrl = value;}
 		}
 
 		System.Windows.Forms.Button IFrmBrabevexData.BrabevexFirstCtrl
 		{
 			get{ return this.BrabevexFirstCtrl;}
-			set{ this.BrabevexFirstCtrl = value;}
 		}
 
-		System.Windows.Forms.Label IFrmBrabevexData.BrabevexNavCtrl
+		System.Windows.Forms.Label IFrmBrabevexData.BrabevexNavLabelCtrl
 		{
 			get{ return this.BrabevexNavCtrl;}
-			set{ this.BrabevexNavCtrl = value;}
 		}
 
-		System.Windows.Forms.Panel IFrmBrabevexData.BrabevexNavPanelFrame
+		System.Windows.Forms.Panel IFrmBrabevexData.BrabevexNavCtrl
 		{
 			get{ return this.BrabevexNavPanelFrame;}
-			set{ this.BrabevexNavPanelFrame = value;}
 		}
 
 		string IFrmBrabevex.BrabevexFormName
@@ -520,28 +499,24 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			get{ return this.BrabevexFormName;}
 		}
 
-		System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabel
+		System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabelCtrl
 		{
 			get{ return this.BrabevexFormLabel;}
-			set{ this.BrabevexFormLabel = value;}
 		}
 
-		System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsPanelFrame
+		System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsCtrl
 		{
 			get{ return this.BrabevexActionsPanelFrame;}
-			set{ this.BrabevexActionsPanelFrame = value;}
 		}
 
 		System.Windows.Forms.Label IFrmBrabevex.BrabevexDescLineCtrl
 		{
 			get{ return this.BrabevexDescLineCtrl;}
-			set{ this.BrabevexDescLineCtrl = value;}
 		}
 
 		System.Windows.Forms.Button IFrmBrabevex.BrabevexStateCtrl
 		{
 			get{ return this.BrabevexStateCtrl;}
-			set{ this.BrabevexStateCtrl = value;}
 		}
 
 		System.Windows.Forms.IButtonControl IFrmBrabevex.BrabevexAcceptCtrl
@@ -619,58 +594,49 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			set{ this.DialogResult = value; }
 		}
 
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Frame
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Ctrl
 		{
 			get{ return this.BrabevexTools1Frame; }
-			set{ this.BrabevexTools1Frame = value; }
 		}
 
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Frame
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Ctrl
 		{
 			get{ return this.BrabevexTools2Frame; }
-			set{ this.BrabevexTools2Frame = value; }
 		}
 
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Frame
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Ctrl
 		{
 			get{ return this.BrabevexTools3Frame; }
-			set{ this.BrabevexTools3Frame = value; }
 		}
 
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterFrame
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterCtrl
 		{
 			get{ return this.BrabevexFooterFrame; }
-			set{ this.BrabevexFooterFrame = value; }
 		}
 
 		System.Windows.Forms.Button IFrmBrabevexNet.BrabevexCloseCtrl
 		{
 			get{ return this.BrabevexCloseCtrl; }
-			set{ this.BrabevexCloseCtrl = value; }
 		}
 
 		System.Windows.Forms.Button IFrmBrabevexNet.BrabevexHelpCtrl
 		{
 			get{ return this.BrabevexHelpCtrl; }
-			set{ this.BrabevexHelpCtrl = value; }
 		}
 
 		System.Windows.Forms.ToolTip IFrmBrabevexNet.BrabevexTipCtrl
 		{
 			get{ return this.BrabevexTipCtrl; }
-			set{ this.BrabevexTipCtrl = value; }
 		}
 
 		System.Windows.Forms.Label IFrmBrabevexNet.BrabevexFooterMsgCtrl
 		{
 			get{ return this.BrabevexFooterMsgCtrl; }
-			set{ this.BrabevexFooterMsgCtrl = value; }
 		}
 
 		System.Windows.Forms.PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl
 		{
 			get{ return this.BrabevexFooterSignCtrl; }
-			set{ this.BrabevexFooterSignCtrl = value; }
 		}
 
 		System.Windows.Forms.Control.ControlCollection IFrmBrabevexNet.FormControls

@@ -6,23 +6,15 @@ using System.Resources;
 using System.Threading;
 using Brabevex;
 using Brabevex.Event;
-using Brabevex.Action;
 using Brabevex.Client;
 using Brabevex.Client.Context;
-using Brabevex.Client.Action;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Joins;
 using Brabevex.Client.Component.Compounds;
-using Brabevex.Client.Component.Plugged;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Primitive;
-using Brabevex.Exception;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Reflection;
 using Brabevex.Security;
-using Brabevex.Device.Printer;
-using Brabevex.Client.Component.Compounds.Web;
 
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira

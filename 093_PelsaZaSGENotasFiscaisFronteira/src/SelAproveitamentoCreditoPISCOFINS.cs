@@ -11,7 +11,6 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
-using Brabevex.Context;
 using Brabevex.Event;
 using Brabevex.Reflection;
 
@@ -1040,12 +1039,8 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                }
           }
 
-          System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabel
+          System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabelCtrl
           {
-               set
-               {
-                    BrabevexFormLabel = value;
-               }
 
                get
                {
@@ -1053,12 +1048,8 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                }
           }
 
-          System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsPanelFrame
+          System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsCtrl
           {
-               set
-               {
-                    BrabevexActionsPanelFrame = value;
-               }
 
                get
                {
@@ -1068,10 +1059,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
           System.Windows.Forms.Label IFrmBrabevex.BrabevexDescLineCtrl
           {
-               set
-               {
-                    BrabevexDescLineCtrl = value;
-               }
 
                get
                {
@@ -1081,10 +1068,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
           System.Windows.Forms.Button IFrmBrabevex.BrabevexStateCtrl
           {
-               set
-               {
-                    BrabevexStateCtrl = value;
-               }
 
                get
                {
@@ -1212,12 +1195,8 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                }
           }
 
-          System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Frame
+          System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Ctrl
           {
-               set
-               {
-                    BrabevexTools1Frame = value;
-               }
 
                get
                {
@@ -1225,12 +1204,8 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                }
           }
 
-          System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Frame
+          System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Ctrl
           {
-               set
-               {
-                    BrabevexTools2Frame = value;
-               }
 
                get
                {
@@ -1238,12 +1213,8 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                }
           }
 
-          System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Frame
+          System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Ctrl
           {
-               set
-               {
-                    BrabevexTools3Frame = value;
-               }
 
                get
                {
@@ -1251,12 +1222,8 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                }
           }
 
-          System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterFrame
+          System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterCtrl
           {
-               set
-               {
-                    BrabevexFooterFrame = value;
-               }
 
                get
                {
@@ -1266,10 +1233,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
           System.Windows.Forms.Button IFrmBrabevexNet.BrabevexCloseCtrl
           {
-               set
-               {
-                    BrabevexCloseCtrl = value;
-               }
 
                get
                {
@@ -1279,10 +1242,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
           System.Windows.Forms.Button IFrmBrabevexNet.BrabevexHelpCtrl
           {
-               set
-               {
-                    BrabevexHelpCtrl = value;
-               }
 
                get
                {
@@ -1292,10 +1251,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
           System.Windows.Forms.ToolTip IFrmBrabevexNet.BrabevexTipCtrl
           {
-               set
-               {
-                    BrabevexTipCtrl = value;
-               }
 
                get
                {
@@ -1305,10 +1260,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
           System.Windows.Forms.Label IFrmBrabevexNet.BrabevexFooterMsgCtrl
           {
-               set
-               {
-                    BrabevexFooterMsgCtrl = value;
-               }
 
                get
                {
@@ -1318,10 +1269,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
           System.Windows.Forms.PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl
           {
-               set
-               {
-                    BrabevexFooterSignCtrl = value;
-               }
 
                get
                {

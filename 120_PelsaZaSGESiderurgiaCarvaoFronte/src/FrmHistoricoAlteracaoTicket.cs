@@ -489,7 +489,7 @@ public void btnBrabevexClose_Click(object sender, System.EventArgs e) {
 			try {
 				// ClosePre decides the dialog result and whether confirmation is required, for
 				// example with unsaved changes. Close relies on both values.
-				componBrabevexFrm.ClosePre(ref result, ref mustConfirm);
+				componBrabevexFrm.ClosePre(out result, out mustConfirm);
 				componBrabevexFrm.Close(result, mustConfirm);
 				componBrabevexFrm.ClosePos();
 	} catch (System.Exception ex) {
@@ -552,7 +552,7 @@ public void btnBrabevexSave_Click(object sender, System.EventArgs e) {
 	// SaveObjectPos because the form's current event can differ once the server save completes.
 	TELOSOBJECT_EVENT_TYPE savedEvent = default(TELOSOBJECT_EVENT_TYPE);
 			try {
-				componBrabevexFrm.SaveObjectPre(ref savedEvent);
+				componBrabevexFrm.SaveObjectPre(out savedEvent);
 				componBrabevexFrm.SaveObjectOnServer();
 				componBrabevexFrm.SaveObjectPos(savedEvent);
 	} catch (System.Exception ex) {
@@ -579,7 +579,7 @@ public void btnBrabevexUndo_Click(object sender, System.EventArgs e) {
 	try {
 				// The event is passed by reference through both calls, so UndoObjectEvent can
 				// adjust it before the Pos step uses it.
-				componBrabevexFrm.UndoObjectEventPre(ref savedEvent);
+				componBrabevexFrm.UndoObjectEventPre(out savedEvent);
 				componBrabevexFrm.UndoObjectEvent(ref savedEvent);
 				componBrabevexFrm.UndoObjectEventPos(savedEvent);
 	} catch (System.Exception ex) {

@@ -422,7 +422,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 				// Undo runs in three steps: the Pre step produces the event type, Undo fills it in
 				// again, and the Pos step receives the final value.
 				componBrabevexFrm.UndoObjectEventPre(out eventType);
-				componBrabevexFrm.UndoObjectEvent(out eventType);
+				componBrabevexFrm.UndoObjectEvent(ref eventType);
 				componBrabevexFrm.UndoObjectEventPos(eventType);
 			}
 			catch(System.Exception ex){

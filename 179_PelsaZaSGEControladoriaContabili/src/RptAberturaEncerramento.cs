@@ -229,7 +229,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Relatorio
 
             try
             {
-                componBrabevexFrm.ClosePre(ref resultDlg, ref populaInfo);
+                componBrabevexFrm.ClosePre(out resultDlg, out populaInfo);
                 componBrabevexFrm.Close(resultDlg, populaInfo);
                 componBrabevexFrm.ClosePos();
             }

@@ -1,6 +1,5 @@
 using Brabevex;
 using Brabevex.Client;
-using Brabevex.Client.Core;
 using Brabevex.Client.Context;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
@@ -10,7 +9,6 @@ using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
 using Brabevex.Reflection;
-using Brabevex.Rules;
 using Brabevex.Security;
 using PelsaZa.OfficeManager.ControleCl;
 using System;
@@ -417,7 +415,7 @@ namespace PelsaZa.SGE.Controladoria.RPA.Relatorio {
 			try {
 				// The three steps must run in order: ClosePre decides the result, Close acts on
 				// it, and ClosePos finishes.
-				componBrabevexFrm.ClosePre(ref result, ref exception);
+				componBrabevexFrm.ClosePre(out result, out exception);
 				componBrabevexFrm.Close(result, exception);
 				componBrabevexFrm.ClosePos();
 			} catch (Exception exc) {
@@ -1147,24 +1145,20 @@ namespace PelsaZa.SGE.Controladoria.RPA.Relatorio {
 			get { return base.BrabevexFormName; }
 		}
 
-		Label IFrmBrabevex.BrabevexFormLabel {
-			get { return base.BrabevexFormLabel; }
-			set { base.BrabevexFormLabel = value; }
+		Label IFrmBrabevex.BrabevexFormLabelCtrl {
+			get { return base.BrabevexFormLabelCtrl; }
 		}
 
-		Panel IFrmBrabevex.BrabevexActionsPanelFrame {
-			get { return base.BrabevexActionsPanelFrame; }
-			set { base.BrabevexActionsPanelFrame = value; }
+		Panel IFrmBrabevex.BrabevexActionsCtrl {
+			get { return base.BrabevexActionsCtrl; }
 		}
 
 		Label IFrmBrabevex.BrabevexDescLineCtrl {
 			get { return base.BrabevexDescLineCtrl; }
-			set { base.BrabevexDescLineCtrl = value; }
 		}
 
 		Button IFrmBrabevex.BrabevexStateCtrl {
 			get { return base.BrabevexStateCtrl; }
-			set { base.BrabevexStateCtrl = value; }
 		}
 
 		IButtonControl IFrmBrabevex.BrabevexAcceptCtrl {
@@ -1214,49 +1208,40 @@ namespace PelsaZa.SGE.Controladoria.RPA.Relatorio {
 			set { base.DialogResult = value; }
 		}
 
-		Panel IFrmBrabevexNet.BrabevexTools1Frame {
-			get { return base.BrabevexTools1Frame; }
-			set { base.BrabevexTools1Frame = value; }
+		Panel IFrmBrabevexNet.BrabevexTools1Ctrl {
+			get { return base.BrabevexTools1Ctrl; }
 		}
 
-		Panel IFrmBrabevexNet.BrabevexTools2Frame {
-			get { return base.BrabevexTools2Frame; }
-			set { base.BrabevexTools2Frame = value; }
+		Panel IFrmBrabevexNet.BrabevexTools2Ctrl {
+			get { return base.BrabevexTools2Ctrl; }
 		}
 
-		Panel IFrmBrabevexNet.BrabevexTools3Frame {
-			get { return base.BrabevexTools3Frame; }
-			set { base.BrabevexTools3Frame = value; }
+		Panel IFrmBrabevexNet.BrabevexTools3Ctrl {
+			get { return base.BrabevexTools3Ctrl; }
 		}
 
-		Panel IFrmBrabevexNet.BrabevexFooterFrame {
-			get { return base.BrabevexFooterFrame; }
-			set { base.BrabevexFooterFrame = value; }
+		Panel IFrmBrabevexNet.BrabevexFooterCtrl {
+			get { return base.BrabevexFooterCtrl; }
 		}
 
 		Button IFrmBrabevexNet.BrabevexCloseCtrl {
 			get { return base.BrabevexCloseCtrl; }
-			set { base.BrabevexCloseCtrl = value; }
 		}
 
 		Button IFrmBrabevexNet.BrabevexHelpCtrl {
 			get { return base.BrabevexHelpCtrl; }
-			set { base.BrabevexHelpCtrl = value; }
 		}
 
 		ToolTip IFrmBrabevexNet.BrabevexTipCtrl {
 			get { return base.BrabevexTipCtrl; }
-			set { base.BrabevexTipCtrl = value; }
 		}
 
 		Label IFrmBrabevexNet.BrabevexFooterMsgCtrl {
 			get { return base.BrabevexFooterMsgCtrl; }
-			set { base.BrabevexFooterMsgCtrl = value; }
 		}
 
 		PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl {
 			get { return base.BrabevexFooterSignCtrl; }
-			set { base.BrabevexFooterSignCtrl = value; }
 		}
 
 		Control.ControlCollection IFrmBrabevexNet.FormControls {

@@ -83,7 +83,21 @@ namespace Brabevex
 			SetEventType(row, eventType);
 			SetLog(row, log);
 			SetLd(row, logDef);
+			// A new object gets its type row at once, under a provisional key and code (negative, unique in this run) that
+			// the saving path matches and the server's answer replaces.
+			string typeName = row.Table.ExtendedProperties.Contains("TypeName") ? Convert.ToString(row.Table.ExtendedProperties["TypeName"]) : row.Table.TableName;
+			if (GetTypeRef(row) == null && row.Table.Columns.Contains(RF) && typeSet != null && typeSet.Tables.Contains(typeName))
+			{
+				DataTable typeTable = typeSet.Tables[typeName];
+				object pk = System.Threading.Interlocked.Decrement(ref provisionalKey);
+				if (typeTable.Columns.Contains("PK") && typeTable.Columns["PK"].DataType != typeof(object))
+					pk = Convert.ChangeType(pk, typeTable.Columns["PK"].DataType);
+				string ek = Convert.ToString(pk);
+				UpdateTypeRef(ref row, pk, ek, ek, "", null, typeTable, false, thread);
+			}
 		}
+
+		private static int provisionalKey = 0;
 
 		/// <summary>The value of a column: the logged new value when there is one, else the row's.</summary>
 		public static object GetColValue(DataRow row, BrabevexHashTable log, string column)

@@ -117,11 +117,23 @@ namespace PelsaZa.OfficeManager.ControleGn
 		/// <summary>Digits of an already formatted number ("1.234,5600" -> "12345600"), zero-padded on the left to tamanho.</summary>
 		public static string FormatarValor(this string valorFormatado, int tamanho)
 		{
+			return InsereZeroEsquerda(Digitos(valorFormatado), tamanho);
+		}
+
+		private static string Digitos(string texto)
+		{
 			System.Text.StringBuilder digitos = new System.Text.StringBuilder();
-			foreach (char c in valorFormatado ?? String.Empty)
+			foreach (char c in texto ?? String.Empty)
 				if (Char.IsDigit(c))
 					digitos.Append(c);
-			return InsereZeroEsquerda(digitos.ToString(), tamanho);
+			return digitos.ToString();
+		}
+
+		/// <summary>As FormatarValor(valorFormatado, tamanho), refusing more digits than the field: throws ArgumentException(mensagem).</summary>
+		public static string FormatarValor(this string valorFormatado, int tamanho, string mensagem)
+		{
+			VerificarTamanho(Digitos(valorFormatado).TrimStart('0'), tamanho, mensagem);
+			return FormatarValor(valorFormatado, tamanho);
 		}
 
 		/// <summary>As FormatarValor(valor, tamanho), refusing a value wider than the field: throws ArgumentException(mensagem).</summary>

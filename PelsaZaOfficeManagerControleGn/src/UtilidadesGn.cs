@@ -14,6 +14,15 @@ namespace PelsaZa.OfficeManager.ControleGn
 			return valor == DBNull.Value ? null : valor;
 		}
 
+		/// <summary>O DataSet lido de um texto XML com esquema (o que DataSet.GetXml/WriteXml escreveram); vazio para texto vazio.</summary>
+		public static DataSet XMLParaDataSet(string xml)
+		{
+			DataSet ds = new DataSet();
+			if (!String.IsNullOrEmpty(xml))
+				ds.ReadXml(new System.IO.StringReader(xml), XmlReadMode.Auto);
+			return ds;
+		}
+
 		/// <summary>O texto da coluna ("" quando a coluna falta ou é nula).</summary>
 		public static string LerString(DataRow linha, string coluna)
 		{
@@ -66,6 +75,14 @@ namespace PelsaZa.OfficeManager.ControleGn
 		public static string Serializar(Brabevex.Collections.BrabevexHashTable tabela)
 		{
 			return tabela == null ? String.Empty : tabela.ToString();
+		}
+
+		/// <summary>A tabela escrita por Serializar (vazia para texto vazio).</summary>
+		public static Brabevex.Collections.BrabevexHashTable Desserializar(string texto)
+		{
+			Brabevex.Collections.BrabevexHashTable tabela = new Brabevex.Collections.BrabevexHashTable();
+			tabela.LoadString(texto);
+			return tabela;
 		}
 	}
 }

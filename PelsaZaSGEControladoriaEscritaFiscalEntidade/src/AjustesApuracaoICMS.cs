@@ -11,5 +11,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade
 		public void FilterByAjusteSaldoApuracaoICMS(params object[] args) { FilterBy(AjusteApuracaoICMS.AjusteSaldoApuracaoICMS_Name, args); }
 		public void SelectDetalhamentoOutrosCreditos(params object[] args) { Select(AjusteApuracaoICMS.DetalhamentoOutrosCreditos_Name, args); }
 		public void SelectDetalhamentoOutrosDebitos(params object[] args) { Select(AjusteApuracaoICMS.DetalhamentoOutrosDebitos_Name, args); }
+		public class AjustesApuracaoICMSEnumerator : BrabevexPersistentEnumerator<AjusteApuracaoICMS> { public AjustesApuracaoICMSEnumerator(AjustesApuracaoICMS c) : base(c) { } }
+		public new AjustesApuracaoICMSEnumerator GetEnumerator() { return new AjustesApuracaoICMSEnumerator(this); }
 	}
 }

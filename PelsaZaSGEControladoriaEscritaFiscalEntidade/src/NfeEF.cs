@@ -41,6 +41,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade
 		public const string PesoLiquido_Name = "PesoLiquido";
 		public const string QuantidadeVolumes_Name = "QuantidadeVolumes";
 		public const string Transportador_Name = "Transportador";
+		public const string EstadoNota_Name = "EstadoNota";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("NfesEF").Reference(FiltroEmpresa_Name, Empresa.Codigo_Name);
 
@@ -83,5 +84,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade
 		public enum ItensEF { SERVICOS = 900 }
 		public TributacoesNFE Tributacoes { get { TributacoesNFE c = new TributacoesNFE(brabevexPb); c.FilterByNFETributada(this); c.LoadSet(); return c; } }
 		public ItensNFEProdutoEF ItensProduto { get { ItensNFEProdutoEF c = new ItensNFEProdutoEF(brabevexPb); c.FilterByNFEItem(this); c.LoadSet(); return c; } }
+		public string EstadoNota { get { return GetString(EstadoNota_Name); } set { SetSProperty(EstadoNota_Name, value); } }
 	}
 }

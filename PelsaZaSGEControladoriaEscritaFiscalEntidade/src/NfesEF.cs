@@ -17,5 +17,8 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade
 		public void SelectTipoOperacao(params object[] args) { Select(NfeEF.TipoOperacao_Name, args); }
 		public void SelectValorContabil(params object[] args) { Select(NfeEF.ValorContabil_Name, args); }
 		public void SortByNumero(params object[] args) { SortBy(NfeEF.Numero_Name, args); }
+		public void SelectDataEntrada(params object[] args) { Select(NfeEF.DataEntrada_Name, args); }
+		public void SelectFechamentoNota(params object[] args) { Select(NfeEF.FechamentoNota_Name, args); }
+		public void SelectNumero(params object[] args) { Select(NfeEF.Numero_Name, args); }
 	}
 }

@@ -11,6 +11,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade
 		public const string Descricao_Name = "Descricao";
 		public const string CalculaImposto_Name = "CalculaImposto";
 		public const string TipodaColunaDAPi_Name = "TipodaColunaDAPi";
+		public const string ColunaLivroFiscal_Name = "ColunaLivroFiscal";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Tributacoes");
 
@@ -22,5 +23,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade
 		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
 		public string CalculaImposto { get { return GetString(CalculaImposto_Name); } set { SetSProperty(CalculaImposto_Name, value); } }
 		public string TipodaColunaDAPi { get { return GetString(TipodaColunaDAPi_Name); } set { SetSProperty(TipodaColunaDAPi_Name, value); } }
+		public string ColunaLivroFiscal { get { return GetString(ColunaLivroFiscal_Name); } set { SetSProperty(ColunaLivroFiscal_Name, value); } }
 	}
 }

@@ -6,5 +6,9 @@ namespace PelsaZa.SGE.Entidade
 	public class DocumentosEstoques : BrabevexPersistentCollection<DocumentoEstoque>
 	{
 		public DocumentosEstoques(BrabevexPersistenceBroker pb) : base(pb) { }
+		public void FilterByFiltroEmpresa(params object[] args) { FilterBy(DocumentoEstoque.FiltroEmpresa_Name, args); }
+		public void FilterByTipo(params object[] args) { FilterBy(DocumentoEstoque.Tipo_Name, args); }
+		public void FilterByAlmoxarifadoDoc(params object[] args) { FilterBy(DocumentoEstoque.AlmoxarifadoDoc_Name, args); }
+		public void FilterByDataDocumento(params object[] args) { FilterBy(DocumentoEstoque.DataDocumento_Name, args); }
 	}
 }

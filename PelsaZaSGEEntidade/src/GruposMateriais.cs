@@ -9,5 +9,6 @@ namespace PelsaZa.SGE.Entidade
 
 		public void FilterByEstrutura(params object[] args) { FilterBy(GrupoMateriais.Estrutura_Name, args); }
 		public void SortByEstrutura(params object[] args) { SortBy(GrupoMateriais.Estrutura_Name, args); }
+		public void FilterByGrupoPai(params object[] args) { FilterBy(GrupoMateriais.GrupoPai_Name, args); }
 	}
 }

@@ -25,7 +25,7 @@ namespace Brabevex.Server.Forms
 		public const string TYPE_PREFIX = "Type_";
 		public const string LOC_PREFIX = "Local";
 		/// <summary>PopulationType of the tables (the client's TableElementType): type cache, tree, localization.</summary>
-		public const short POPULATION_TYPE = 0, POPULATION_TREE = 2, POPULATION_LOC = 3;
+		public const short POPULATION_TYPE = 0, POPULATION_AREF = 1, POPULATION_TREE = 2, POPULATION_LOC = 3;
 		private const string PACKAGE = "BrabevexSv";
 
 		protected BrabevexPersistenceBroker brabevexPb;
@@ -319,6 +319,11 @@ namespace Brabevex.Server.Forms
 					}
 					objs.MoveNext();
 				}
+				// The type rows of the objects read go to a client that holds the type tables already: it merges
+				// them only from reference tables (AREF), and drops a type cache (TYPE) it has.
+				foreach (DataTable filled in objTree.Tables)
+					if (filled.TableName.StartsWith(TYPE_PREFIX) && filled.Rows.Count > 0 && Convert.ToInt16(filled.ExtendedProperties["PopulationType"]) == POPULATION_TYPE)
+						filled.ExtendedProperties["PopulationType"] = POPULATION_AREF;
 			}
 			catch (System.Exception ex)
 			{

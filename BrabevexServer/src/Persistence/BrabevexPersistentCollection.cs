@@ -130,7 +130,17 @@ namespace Brabevex.Server.Persistence
 				else if (args[i] is EnumAgrupadores && ((EnumAgrupadores)args[i] == EnumAgrupadores.And || (EnumAgrupadores)args[i] == EnumAgrupadores.Or))
 					args[i] = (EnumAgrupadores)args[i] == EnumAgrupadores.And ? "and" : "or";
 			}
-			if (args.Length == 1)
+			if (args.Length == 1 && args[0] is IList && !(args[0] is string) && ((IList)args[0]).Count > 1)
+			{
+				IList ids = (IList)args[0];
+				List<string> first = new List<string>();
+				for (int i = 0; i < ids.Count - 1; i++)
+					first.Add(Convert.ToInt64(ids[i]).ToString(System.Globalization.CultureInfo.InvariantCulture));
+				AddCondition("", 0, column, "IN ( " + string.Join(", ", first.ToArray()) + ", ", ids[ids.Count - 1], 1);
+			}
+			else if (args.Length == 1 && args[0] is IList && !(args[0] is string))
+				AddCondition("", 0, column, "=", ((IList)args[0]).Count == 1 ? ((IList)args[0])[0] : null, 0);
+			else if (args.Length == 1)
 				AddCondition("", 0, column, "=", args[0], 0);
 			else if (args.Length == 2 && args[0] is bool && args[1] is BrabevexPersistentCollection)
 				filters.Add(new FilterItem { Column = column, In = (bool)args[0], Subquery = (BrabevexPersistentCollection)args[1], Logic = "" });

@@ -336,6 +336,19 @@ namespace Brabevex.Client.Component.Compounds.Forms
 		}
 
 		/// <summary>
+		/// Call after Execute: a failed run shows its pending error (a generic one when none was raised).
+		/// </summary>
+		public void ShowExecutionResult(bool wasScheduled, bool withSuccess, System.Data.DataSet resultSet)
+		{
+			if(!withSuccess)
+			{
+				if(Thread.Exception.Number <= 0)
+					Thread.Exception.Raise("BrabevexCl", 36, brabevexSvPvd != null ? brabevexSvPvd.FullName : "");
+				Thread.Presentation.ShowException();
+			}
+		}
+
+		/// <summary>
 		/// These overloads fill in null sorts, a fresh activation info and a discarded returned
 		/// info, then forward to the full version.
 		/// </summary>

@@ -11,5 +11,12 @@ namespace Brabevex.Client.Component.Compounds.Forms
 		{
 			brabevexTp = BRABEVEX_FORM_TYPE.PARAMETER;
 		}
+
+		/// <summary>The parameter screen this component drives (its generic and data form).</summary>
+		public Brabevex.Client.Presentation.Forms.IFrmBrabevexParameter Form
+		{
+			get { return brabevexDataForm as Brabevex.Client.Presentation.Forms.IFrmBrabevexParameter; }
+			set { brabevexDataForm = value; brabevexGenForm = value; }
+		}
 	}
 }

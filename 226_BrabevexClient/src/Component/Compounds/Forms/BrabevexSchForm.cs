@@ -27,6 +27,8 @@ namespace Brabevex.Client.Component.Compounds.Forms
 		/// </summary>
 		protected internal int brabevexSchType = 1;
 		protected internal MenuItem brabevexTitleMenuTrail = null;
+		/// <summary>SchType values of the older interface: Where = run now on the typed filters (no schedule controls).</summary>
+		public static class BrabevexModeKind { public const int Where = 1; }
 
 		internal BrabevexSchForm(Context.BrabevexThreadContext thread):base(thread)
 		{

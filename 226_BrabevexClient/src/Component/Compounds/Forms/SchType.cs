@@ -1,0 +1,8 @@
+namespace Brabevex.Client.Component.Compounds.Forms
+{
+	/// <summary>SchType values of the older interface: Parameter = run now on the typed parameters (no schedule controls).</summary>
+	public static class SchType
+	{
+		public const int Parameter = 1;
+	}
+}
