@@ -1608,3 +1608,9 @@ alter table notasfiscaissaida add column if not exists despesas numeric(18,6), a
 alter table seriesnotasfiscais add column if not exists configuracaonotafiscal integer, add column if not exists entradasaida varchar(1);
 alter table paises add column if not exists codigosiscomex varchar(10);
 alter table agrupamentoscfop add column if not exists tipo varchar(10);
+
+-- escrita (issue 9, part 064 block K): stock documents
+create table if not exists tiposdocumentosestoques (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(80), tipomovimento varchar(1), classificacaoproducao varchar(2));
+create table if not exists itensdocumentosestoques (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), documento integer, materialdoc integer, quantidade numeric(18,6), materialsubstituido integer, itemproduzido integer);
+alter table documentosestoques add column if not exists filtroempresa varchar(20), add column if not exists tipo integer, add column if not exists almoxarifadodoc integer,
+  add column if not exists datadocumento timestamp, add column if not exists dataajuste timestamp;

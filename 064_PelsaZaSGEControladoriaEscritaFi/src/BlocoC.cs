@@ -64,7 +64,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 				return;
 			Wrapper w = Builder.Wrapper;
 			w.ValidarChaveNFe("C100", nfe);
-			RegistroNotaFiscal c100 = NovoC100(Constantes.OPERACAO_ENTRADA, w.WrapTipoNotaFiscal(nfe.TipoNfe), nfe.FornecedorNota,
+			RegistroNotaFiscal c100 = NovoC100(Constantes.OPERACAO_ENTRADA, w.WrapTipoNotaFiscal(nfe.TipoNfe), nfe.FornecedorNota == null ? null : nfe.FornecedorNota.PessoaCredor,
 				nfe.ModeloDocumentoNFE, w.WrapSituacao(nfe.SituacaoNota, nfe.FinalidadeEmissao), nfe.Serie, nfe.Numero, nfe.ChaveNFe);
 			c100.DataEmissao = nfe.DataEmissao;
 			c100.DataEntradaSaida = nfe.DataEntrada;

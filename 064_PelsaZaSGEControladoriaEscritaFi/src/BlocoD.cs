@@ -67,9 +67,9 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 			RegistroD100 d100 = new RegistroD100(D001);
 			d100.IndicadorOperacao = Constantes.OPERACAO_ENTRADA;
 			d100.IndicadorEmitente = w.WrapTipoNotaFiscal(nfe.TipoNfe);
-			if (nfe.FornecedorNota != null)
+			if (nfe.FornecedorNota != null && nfe.FornecedorNota.PessoaCredor != null)
 			{
-				Registro0150 r0150 = w.WrapParticipante(nfe.FornecedorNota);
+				Registro0150 r0150 = w.WrapParticipante(nfe.FornecedorNota.PessoaCredor);
 				if (!Builder.Bloco0.TemParticipante(r0150))
 					Builder.Bloco0.RegistrarParticipante(r0150);
 				d100.Participante = r0150.Codigo;

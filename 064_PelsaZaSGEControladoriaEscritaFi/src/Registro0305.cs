@@ -9,7 +9,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 	{
 		private Registro0300 _pai0300;
 
-		public string CentroCusto;
+		public int CentroCusto;
 		public string Funcao;
 		public int VidaUtil;
 

@@ -752,7 +752,7 @@ namespace PelsaZa.SGE.Vendas.Fronteira
 				// The undone event is read first by the Pre step and then overwritten by
 				// UndoObjectEvent; the Pos step receives the value from the undo itself.
 				componBrabevexFrm.UndoObjectEventPre (out eventUndone);
-				componBrabevexFrm.UndoObjectEvent (out eventUndone);
+				componBrabevexFrm.UndoObjectEvent (ref eventUndone);
 				componBrabevexFrm.UndoObjectEventPos (eventUndone);
 			}
 			catch (Exception ex)
@@ -887,31 +887,26 @@ namespace PelsaZa.SGE.Vendas.Fronteira
 		Button IFrmBrabevexDataEntry.BrabevexSearchCtrl
 		{
 			get {return this.BrabevexSearchCtrl;}
-			set {this.BrabevexSearchCtrl = value;}
 		}
 	
 		Button IFrmBrabevexDataEntry.BrabevexAdSearchCtrl
 		{
 			get {return this.BrabevexAdSearchCtrl;}
-			set {this.BrabevexAdSearchCtrl = value;}
 		}
 	
 		Button IFrmBrabevexDataEntry.BrabevexDeleteCtrl
 		{
 			get {return this.BrabevexDeleteCtrl;}
-			set {this.BrabevexDeleteCtrl = value;}
 		}
 	
 		Button IFrmBrabevexDataEntry.BrabevexSaveCtrl
 		{
 			get {return this.BrabevexSaveCtrl;}
-			set {this.BrabevexSaveCtrl = value;}
 		}
 	
 		Button IFrmBrabevexDataEntry.BrabevexEditCtrl
 		{
 			get {return this.BrabevexEditCtrl;}
-			set {this.BrabevexEditCtrl = value;}
 		}
 	
 
@@ -922,49 +917,41 @@ namespace PelsaZa.SGE.Vendas.Fronteira
 		Button IFrmBrabevexData.BrabevexNewCtrl
 		{
 			get {return this.BrabevexNewCtrl;}
-			set {this.BrabevexNewCtrl = value;}
 		}
 	
 		Button IFrmBrabevexData.BrabevexUndoCtrl
 		{
 			get {return this.BrabevexUndoCtrl;}
-			set {this.BrabevexUndoCtrl = value;}
 		}
 	
 		Button IFrmBrabevexData.BrabevexLastCtrl
 		{
 			get {return this.BrabevexLastCtrl;}
-			set {this.BrabevexLastCtrl = value;}
 		}
 	
 		Button IFrmBrabevexData.BrabevexPreviousCtrl
 		{
 			get {return this.BrabevexPreviousCtrl;}
-			set {this.BrabevexPreviousCtrl = value;}
 		}
 	
 		Button IFrmBrabevexData.BrabevexNextCtrl
 		{
 			get {return this.BrabevexNextCtrl;}
-			set {this.BrabevexNextCtrl = value;}
 		}
 	
 		Button IFrmBrabevexData.BrabevexFirstCtrl
 		{
 			get {return this.BrabevexFirstCtrl;}
-			set {this.BrabevexFirstCtrl = value;}
 		}
 	
-		Label IFrmBrabevexData.BrabevexNavCtrl
+		Label IFrmBrabevexData.BrabevexNavLabelCtrl
+		{
+			get {return this.BrabevexNavLabelCtrl;}
+		}
+	
+		Panel IFrmBrabevexData.BrabevexNavCtrl
 		{
 			get {return this.BrabevexNavCtrl;}
-			set {this.BrabevexNavCtrl = value;}
-		}
-	
-		Panel IFrmBrabevexData.BrabevexNavPanelFrame
-		{
-			get {return this.BrabevexNavPanelFrame;}
-			set {this.BrabevexNavPanelFrame = value;}
 		}
 	
 
@@ -979,28 +966,24 @@ namespace PelsaZa.SGE.Vendas.Fronteira
 			get {return this.BrabevexFormName;}
 		}
 
-		Label IFrmBrabevex.BrabevexFormLabel
+		Label IFrmBrabevex.BrabevexFormLabelCtrl
 		{
-			get {return this.BrabevexFormLabel;}
-			set {this.BrabevexFormLabel = value;}
+			get {return this.BrabevexFormLabelCtrl;}
 		}
 
-		Panel IFrmBrabevex.BrabevexActionsPanelFrame
+		Panel IFrmBrabevex.BrabevexActionsCtrl
 		{
-			get {return this.BrabevexActionsPanelFrame;}
-			set {this.BrabevexActionsPanelFrame = value;}
+			get {return this.BrabevexActionsCtrl;}
 		}
 
 		Label IFrmBrabevex.BrabevexDescLineCtrl
 		{
 			get {return this.BrabevexDescLineCtrl;}
-			set {this.BrabevexDescLineCtrl = value;}
 		}
 	
 		Button IFrmBrabevex.BrabevexStateCtrl
 		{
 			get {return this.BrabevexStateCtrl;}
-			set {this.BrabevexStateCtrl = value;}
 		}
 
 		IButtonControl IFrmBrabevex.BrabevexAcceptCtrl
@@ -1082,58 +1065,49 @@ namespace PelsaZa.SGE.Vendas.Fronteira
 			set {base.DialogResult = value;}
 		}
 
-		Panel IFrmBrabevexNet.BrabevexTools1Frame
+		Panel IFrmBrabevexNet.BrabevexTools1Ctrl
 		{
-			get {return base.BrabevexTools1Frame;}
-			set {base.BrabevexTools1Frame = value;}
+			get {return base.BrabevexTools1Ctrl;}
 		}
 
-		Panel IFrmBrabevexNet.BrabevexTools2Frame
+		Panel IFrmBrabevexNet.BrabevexTools2Ctrl
 		{
-			get {return base.BrabevexTools2Frame;}
-			set {base.BrabevexTools2Frame = value;}
+			get {return base.BrabevexTools2Ctrl;}
 		}
 	
-		Panel IFrmBrabevexNet.BrabevexTools3Frame
+		Panel IFrmBrabevexNet.BrabevexTools3Ctrl
 		{
-			get {return base.BrabevexTools3Frame;}
-			set {base.BrabevexTools3Frame = value;}
+			get {return base.BrabevexTools3Ctrl;}
 		}
 	
-		Panel IFrmBrabevexNet.BrabevexFooterFrame
+		Panel IFrmBrabevexNet.BrabevexFooterCtrl
 		{
-			get {return base.BrabevexFooterFrame;}
-			set {base.BrabevexFooterFrame = value;}
+			get {return base.BrabevexFooterCtrl;}
 		}
 	
 		Button IFrmBrabevexNet.BrabevexCloseCtrl
 		{
 			get {return base.BrabevexCloseCtrl;}
-			set {base.BrabevexCloseCtrl = value;}
 		}
 
 		Button IFrmBrabevexNet.BrabevexHelpCtrl
 		{
 			get {return base.BrabevexHelpCtrl;}
-			set {base.BrabevexHelpCtrl = value;}
 		}
 
 		ToolTip IFrmBrabevexNet.BrabevexTipCtrl
 		{
 			get {return base.BrabevexTipCtrl;}
-			set {base.BrabevexTipCtrl = value;}
 		}
 
 		Label IFrmBrabevexNet.BrabevexFooterMsgCtrl
 		{
 			get {return base.BrabevexFooterMsgCtrl;}
-			set {base.BrabevexFooterMsgCtrl = value;}
 		}
 
 		PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl
 		{
 			get {return base.BrabevexFooterSignCtrl;}
-			set {base.BrabevexFooterSignCtrl = value;}
 		}
 
 		Control.ControlCollection IFrmBrabevexNet.FormControls

@@ -593,7 +593,7 @@ namespace PelsaZa.SGE.Vendas.Relatorio {
 			try{
 				// ClosePre fills dr and retorno by ref, and Close then acts on them. The Pre,
 				// Close and Pos calls must stay in this order.
-				componBrabevexFrm.ClosePre(ref dr, ref retorno);
+				componBrabevexFrm.ClosePre(out dr, out retorno);
 				componBrabevexFrm.Close(dr, retorno);
 				componBrabevexFrm.ClosePos();
 			} catch (Exception oErro) {
@@ -715,21 +715,17 @@ namespace PelsaZa.SGE.Vendas.Relatorio {
 		/// The explicit interface members below only forward to the base form, so the framework
 		/// reaches these members through the interfaces.
 		/// </summary>
-		Label IFrmBrabevex.BrabevexFormLabel {
-			get {return base.BrabevexFormLabel;}
-			set {base.BrabevexFormLabel = value;}
+		Label IFrmBrabevex.BrabevexFormLabelCtrl {
+			get {return base.BrabevexFormLabelCtrl;}
 		}
-		Panel IFrmBrabevex.BrabevexActionsPanelFrame {
-			get {return base.BrabevexActionsPanelFrame;}
-			set {base.BrabevexActionsPanelFrame = value;}
+		Panel IFrmBrabevex.BrabevexActionsCtrl {
+			get {return base.BrabevexActionsCtrl;}
 		}
 		Label IFrmBrabevex.BrabevexDescLineCtrl {
 			get {return base.BrabevexDescLineCtrl;}
-			set {base.BrabevexDescLineCtrl = value;}
 		}
 		Button IFrmBrabevex.BrabevexStateCtrl {
 			get {return base.BrabevexStateCtrl;}
-			set {base.BrabevexStateCtrl = value;}
 		}
 		IButtonControl IFrmBrabevex.BrabevexAcceptCtrl {
 			get {return base.BrabevexAcceptCtrl;}
@@ -767,41 +763,32 @@ namespace PelsaZa.SGE.Vendas.Relatorio {
 			get {return base.DialogResult;}
 			set {base.DialogResult = value;}
 		}
-		Panel IFrmBrabevexNet.BrabevexTools1Frame {
-			get {return base.BrabevexTools1Frame;}
-			set {base.BrabevexTools1Frame = value;}
+		Panel IFrmBrabevexNet.BrabevexTools1Ctrl {
+			get {return base.BrabevexTools1Ctrl;}
 		}
-		Panel IFrmBrabevexNet.BrabevexTools2Frame {
-			get {return base.BrabevexTools2Frame;}
-			set {base.BrabevexTools2Frame = value;}
+		Panel IFrmBrabevexNet.BrabevexTools2Ctrl {
+			get {return base.BrabevexTools2Ctrl;}
 		}
-		Panel IFrmBrabevexNet.BrabevexTools3Frame {
-			get {return base.BrabevexTools3Frame;}
-			set {base.BrabevexTools3Frame = value;}
+		Panel IFrmBrabevexNet.BrabevexTools3Ctrl {
+			get {return base.BrabevexTools3Ctrl;}
 		}
-		Panel IFrmBrabevexNet.BrabevexFooterFrame {
-			get {return base.BrabevexFooterFrame;}
-			set {base.BrabevexFooterFrame = value;}
+		Panel IFrmBrabevexNet.BrabevexFooterCtrl {
+			get {return base.BrabevexFooterCtrl;}
 		}
 		Button IFrmBrabevexNet.BrabevexCloseCtrl {
 			get {return base.BrabevexCloseCtrl;}
-			set {base.BrabevexCloseCtrl = value;}
 		}
 		Button IFrmBrabevexNet.BrabevexHelpCtrl {
 			get {return base.BrabevexHelpCtrl;}
-			set {base.BrabevexHelpCtrl = value;}
 		}
 		ToolTip IFrmBrabevexNet.BrabevexTipCtrl {
 			get {return base.BrabevexTipCtrl;}
-			set {base.BrabevexTipCtrl = value;}
 		}
 		Label IFrmBrabevexNet.BrabevexFooterMsgCtrl {
 			get {return base.BrabevexFooterMsgCtrl;}
-			set {base.BrabevexFooterMsgCtrl = value;}
 		}
 		PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl {
 			get {return base.BrabevexFooterSignCtrl;}
-			set {base.BrabevexFooterSignCtrl = value;}
 		}
 		Control.ControlCollection IFrmBrabevexNet.FormControls {
 			get {return base.FormControls;}

@@ -22,7 +22,7 @@ namespace PelsaZa.SGE.Controladoria.Patrimonio.Entidade
 		public string FiltroEmpresa { get { return GetString(FiltroEmpresa_Name); } set { SetSProperty(FiltroEmpresa_Name, value); } }
 		public BemPatrimonial BemPatrimonialCiap { get { return GetObject<BemPatrimonial>(BemPatrimonialCiap_Name); } set { SetObject(BemPatrimonialCiap_Name, value); } }
 		public DateTime MesAnoCredito { get { return GetDate(MesAnoCredito_Name); } set { SetSProperty(MesAnoCredito_Name, value); } }
-		public int ParcelaAtual { get { return GetInt(ParcelaAtual_Name); } set { SetSProperty(ParcelaAtual_Name, value); } }
+		public short ParcelaAtual { get { return GetShort(ParcelaAtual_Name); } set { SetSProperty(ParcelaAtual_Name, value); } }
 		public decimal SaldoIcms { get { return GetDecimal(SaldoIcms_Name); } set { SetSProperty(SaldoIcms_Name, value); } }
 	}
 }

@@ -11,5 +11,7 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByValorPIS(params object[] args) { FilterBy(ItemNFEProduto.ValorPIS_Name, args); }
 		public void FilterByValorCOFINS(params object[] args) { FilterBy(ItemNFEProduto.ValorCOFINS_Name, args); }
 		public void SortByAutoID(params object[] args) { SortBy(ItemNFEProduto.AutoId_Name, args); }
+		public void FilterByMaterialItem(params object[] args) { FilterBy(ItemNFEProduto.MaterialItem_Name, args); }
+		public void SelectSequencial(params object[] args) { Select(ItemNFEProduto.Sequencial_Name, args); }
 	}
 }

@@ -7,5 +7,6 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public ModelosDocumentoFiscal(BrabevexPersistenceBroker pb) : base(pb) { }
 		public void FilterByCodigo(params object[] args) { FilterBy(ModeloDocumentoFiscal.Codigo_Name, args); }
+		public void SelectCodigo(params object[] args) { Select(ModeloDocumentoFiscal.Codigo_Name, args); }
 	}
 }

@@ -20,5 +20,11 @@ namespace PelsaZa.SGE.Entidade
 		public void SortByDataEmissao(params object[] args) { SortBy(NotaFiscalEntrada.DataEmissao_Name, args); }
 		public void SortByNumero(params object[] args) { SortBy(NotaFiscalEntrada.Numero_Name, args); }
 		public void SortBySerie(params object[] args) { SortBy(NotaFiscalEntrada.Serie_Name, args); }
+		public void FilterByFornecedor(params object[] args) { FilterBy(NotaFiscalEntrada.Fornecedor_Name, args); }
+		public void SelectChaveAcessoNFe(params object[] args) { Select(NotaFiscalEntrada.ChaveAcessoNFe_Name, args); }
+		public void SelectDataEmissao(params object[] args) { Select(NotaFiscalEntrada.DataEmissao_Name, args); }
+		public void SelectNumero(params object[] args) { Select(NotaFiscalEntrada.Numero_Name, args); }
+		public void SelectSerie(params object[] args) { Select(NotaFiscalEntrada.Serie_Name, args); }
+		public void SelectTipoNFE(params object[] args) { Select(NotaFiscalEntrada.TipoNFE_Name, args); }
 	}
 }

@@ -6,5 +6,6 @@ namespace PelsaZa.SGE.Entidade
 	public class SituacoesTributariasCOFINS : BrabevexPersistentCollection<SituacaoTributariaCOFINS>
 	{
 		public SituacoesTributariasCOFINS(BrabevexPersistenceBroker pb) : base(pb) { }
+		public void SelectCodigo(params object[] args) { Select(SituacaoTributariaCOFINS.Codigo_Name, args); }
 	}
 }

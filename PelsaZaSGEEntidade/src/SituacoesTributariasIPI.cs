@@ -6,5 +6,6 @@ namespace PelsaZa.SGE.Entidade
 	public class SituacoesTributariasIPI : BrabevexPersistentCollection<SituacaoTributariaIPI>
 	{
 		public SituacoesTributariasIPI(BrabevexPersistenceBroker pb) : base(pb) { }
+		public void SelectCodigo(params object[] args) { Select(SituacaoTributariaIPI.Codigo_Name, args); }
 	}
 }

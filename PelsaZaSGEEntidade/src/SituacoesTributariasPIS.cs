@@ -6,5 +6,6 @@ namespace PelsaZa.SGE.Entidade
 	public class SituacoesTributariasPIS : BrabevexPersistentCollection<SituacaoTributariaPIS>
 	{
 		public SituacoesTributariasPIS(BrabevexPersistenceBroker pb) : base(pb) { }
+		public void SelectCodigo(params object[] args) { Select(SituacaoTributariaPIS.Codigo_Name, args); }
 	}
 }

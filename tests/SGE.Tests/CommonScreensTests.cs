@@ -1,11 +1,21 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
 using Brabevex.Client.Component;
+using Brabevex.Client.Presentation.Forms;
+using Brabevex.Reflection;
 using Brabevex.Flow;
 using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
 using PelsaZa.OfficeManager.Entidade;
 using Xunit;
+using PelsaZa.SGE.Fronteira;
+using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
+using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
+using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 
 namespace SGE.Tests
 {
@@ -150,6 +160,97 @@ namespace SGE.Tests
 				DataRow field = set.Tables["BrabevexField"].Rows[0];
 				Assert.Equal("AutoId", field["Field"]);
 				Assert.Equal(42, Convert.ToInt32(field["PK"]));
+			}
+		}
+			// ---- FrmMotorista as a user runs it: the menu opens it (its search first), New, Save ----
+
+		private static void Invoke(object form, string handler, object sender, EventArgs e)
+		{
+			form.GetType().GetMethod(handler).Invoke(form, new object[] { sender, e });
+		}
+
+		/// <summary>Runs action while a timer closes the screen's own search (as its Voltar button does) and notes the message boxes.</summary>
+		private static List<string> Responder(Action action)
+		{
+			List<string> mensagens = new List<string>();
+			using (Timer timer = new Timer { Interval = 200 })
+			{
+				timer.Tick += delegate
+				{
+					foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+						if (form.Modal && !form.InvokeRequired)
+						{
+							if (form is SelMotorista)
+								Invoke(form, "btnBrabevexClose_Click", null, EventArgs.Empty);
+							else
+							{
+								mensagens.Add(Texts(form));
+								form.DialogResult = DialogResult.Cancel;
+							}
+						}
+				};
+				timer.Start();
+				action();
+			}
+			return mensagens;
+		}
+
+		private static string Texts(Control parent)
+		{
+			string text = parent.Text;
+			if (parent is ListView)
+				foreach (ListViewItem item in ((ListView)parent).Items)
+					foreach (ListViewItem.ListViewSubItem sub in item.SubItems)
+						text += " " + sub.Text;
+			foreach (Control child in parent.Controls)
+				text += " " + Texts(child);
+			return text;
+		}
+
+		private static void Digitar(Form frm, string control, string text)
+		{
+			Control field = frm.Controls.Find(control, true)[0];
+			Invoke(frm, control + "_GotFocus", field, EventArgs.Empty);
+			field.Text = text;
+			CancelEventArgs e = new CancelEventArgs();
+			Invoke(frm, control + "_Validating", field, e);
+			Assert.False(e.Cancel, control + " = " + text);
+		}
+
+		[Fact]
+		public void FrmMotoristaFromItsMenuRefusesAnEmptyPersonAndSavesTheDriverTyped()
+		{
+			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
+			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
+			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
+			thread.OpenSession("admin", "admin", "");
+			IFrmBrabevex opened = null;
+			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Fronteira", "FrmMotorista"), ref opened, "", 756, thread); });
+			FrmMotorista frm = Assert.IsType<FrmMotorista>(opened);
+			try
+			{
+				frm.Show();
+				frm.btnBrabevexNew_Click(null, EventArgs.Empty);
+				List<string> mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				Assert.Contains(mensagens, m => m.Contains("Campo obrigatório não preenchido") && m.Contains("Pessoa"));
+				Assert.Equal(29, thread.Exception.Number);
+
+				string cnh = DateTime.Now.ToString("HHmmssfffff");
+				Digitar(frm, "cpoPessoaMotorista", Convert.ToString(pessoa));
+				Digitar(frm, "cpoCNH", cnh);
+				Digitar(frm, "cpoCursoMOPP", "MOPP-T");
+				thread.Exception.Clear();
+				Assert.Empty(Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); }));
+				Assert.Equal(0, thread.Exception.Number);
+
+				DataTable found = Search("PessoaMotorista", pessoa);
+				Assert.Single(found.Rows);
+				Assert.Equal(cnh, found.Rows[0]["CNH"]);
+				Assert.False(Convert.ToBoolean(found.Rows[0]["Inativo"]));
+			}
+			finally
+			{
+				frm.Close();
 			}
 		}
 	}

@@ -64,6 +64,7 @@ namespace Brabevex.Event
 		RECOVER = 10,
 		NAVIGATING = 10,
 		TELOSOBJ_REC = 10,
+		EVENT_FILL = 10,
 		BBROWSE = 11,
 
 		MOVE_NEXT = 12,
