@@ -1614,3 +1614,6 @@ create table if not exists tiposdocumentosestoques (autoid serial primary key, b
 create table if not exists itensdocumentosestoques (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), documento integer, materialdoc integer, quantidade numeric(18,6), materialsubstituido integer, itemproduzido integer);
 alter table documentosestoques add column if not exists filtroempresa varchar(20), add column if not exists tipo integer, add column if not exists almoxarifadodoc integer,
   add column if not exists datadocumento timestamp, add column if not exists dataajuste timestamp;
+-- vendscreens (issue 11 screen 121 FrmHistoricoPedido): PelsaZa.SGE.Entidade HistoricoPedido
+create table if not exists historicospedido (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
+  pedidoorigem integer, situacaoapontada integer, brabevexrgus varchar(15), data timestamp);

@@ -29,6 +29,7 @@ INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classna
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (105, 1515, 'Processar Pre Lancamentos', 2, 'SGE', 'PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira', 'ActProcessarPreLancamentos', '');
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1565, NULL, 'Menu 1565', 4, NULL, NULL, NULL, NULL);
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2187, NULL, 'Administração', 5, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (757, 2187, 'Configuração Office Manager', 1, 'SGE', 'PelsaZa.OfficeManager.Fronteira', 'FrmConfiguracaoOfficeManager', '');
 -- BL Balança: 1450 1456 1461 1569 1462 1466 2187
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1450, NULL, 'Cadastros', 6, NULL, NULL, NULL, NULL);
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (149, 1450, 'Balanca PLC', 1, 'SGE', 'PelsaZa.SGE.Siderurgia.Fronteira', 'FrmBalancaPLC', '');
@@ -593,3 +594,18 @@ on conflict do nothing;
 
 -- nfscreens: the base version the NF-e generator writes as verProc (ParametroGlobal.VersaoBase; the patch installer 069 updates it)
 insert into parametroglobal (versaobase) select '1.0.0' where not exists (select 1 from parametroglobal);
+-- finscreens (screens of issue 6): messages the payment screens raise
+insert into brabevex_message (module, number, text) values
+  ('BrabevexCl', 11, 'Nenhum registro encontrado'),
+  ('f-ContasPagar', 13, 'O pagamento está ligado a um documento de bancos e não pode ser excluído.')
+on conflict do nothing;
+-- ==== ctbscreens (issue 8: screens 012, 013, 027, 179, 218): messages raised by RptAberturaEncerramento and the accounting screens' servers ====
+insert into brabevex_message (module, number, text) values
+  ('AberturaEncerramentoGn', 1, 'Número de folhas inválido'),
+  ('AberturaEncerramentoGn', 2, 'Número do livro inválido'),
+  ('AberturaEncerramentoGn', 3, 'Data inválida'),
+  ('AberturaEncerramentoGn', 4, 'A data de encerramento deve ser posterior à data de abertura'),
+  ('c-ContabilidadeFronteiraSv', 1, 'Campo obrigatório não preenchido:'),
+  ('c-ContabilidadeFronteiraSv', 2, 'A empresa corrente não tem empresa contábil com plano de contas:')
+on conflict do nothing;
+-- ==== end ctbscreens ====

@@ -271,7 +271,7 @@ namespace PelsaZa.OfficeManager.Fronteira {
 
 			try {
 				// Pre procedures
-				componBrabevexFrm.ClosePre(ref Result, ref closeWhenUndo);
+				componBrabevexFrm.ClosePre(out Result, out closeWhenUndo);
 
 				// Method
 				componBrabevexFrm.Close(Result, closeWhenUndo);
@@ -366,7 +366,7 @@ namespace PelsaZa.OfficeManager.Fronteira {
 
 			try {
 				// Pre procedures
-				componBrabevexFrm.SaveObjectPre(ref oldBrabevexObjectSaveEvent);
+				componBrabevexFrm.SaveObjectPre(out oldBrabevexObjectSaveEvent);
 
 				// Method
 				componBrabevexFrm.SaveObjectOnServer();
@@ -404,7 +404,7 @@ namespace PelsaZa.OfficeManager.Fronteira {
 
 			try {
 				// Pre procedures
-				componBrabevexFrm.UndoObjectEventPre(ref oldEvent);
+				componBrabevexFrm.UndoObjectEventPre(out oldEvent);
 
 				// Method
 				componBrabevexFrm.UndoObjectEvent(ref oldEvent);

@@ -476,7 +476,7 @@ namespace PelsaZa.OfficeManager.Fronteira
 
 			try
 			{
-				componBrabevexFrm.ClosePre(ref dialogResult, ref cancel);
+				componBrabevexFrm.ClosePre(out dialogResult, out cancel);
 
 				componBrabevexFrm.Close(dialogResult, cancel);
 
@@ -574,7 +574,7 @@ namespace PelsaZa.OfficeManager.Fronteira
 
 			try
 			{
-				componDgBrabevexObjs.FillPre(refreshing, ref rowColor);
+				componDgBrabevexObjs.FillPre(refreshing, out rowColor);
 
 				componDgBrabevexObjs.Fill(refreshing, rowColor, ref hasModifiedRows);
 
@@ -625,7 +625,7 @@ namespace PelsaZa.OfficeManager.Fronteira
 
 			try
 			{
-				componDgBrabevexObjs.MountRowPre(objRow, ref eventType, ref rowValues, ref modified);
+				componDgBrabevexObjs.MountRowPre(objRow, out eventType, out rowValues, ref modified);
 
 				item = componDgBrabevexObjs.MountRow(objRow, eventType, rowValues, rowIndex);
 

@@ -13,5 +13,6 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByResponsavelAgenteComercial(params object[] args) { FilterBy(AgenteComercial.ResponsavelAgenteComercial_Name, args); }
 		public void FilterByRegiaoAtuacaoAgenteComercial(params object[] args) { FilterBy(AgenteComercial.RegiaoAtuacaoAgenteComercial_Name, args); }
 		public void SelectDescricao(params object[] args) { Select(AgenteComercial.Descricao_Name, args); }
+		public void SortByCodigo(params object[] args) { SortBy(AgenteComercial.Codigo_Name, args); }
 	}
 }

@@ -12,5 +12,9 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByDocumentoReceberOrigem(params object[] args) { FilterBy(MovimentoCCAgenteComercial.DocumentoReceberOrigem_Name, args); }
 		public void FilterByRecebimentoOrigem(params object[] args) { FilterBy(MovimentoCCAgenteComercial.RecebimentoOrigem_Name, args); }
 		public void FilterByBrabevexRgDt(params object[] args) { FilterBy(MovimentoCCAgenteComercial.BrabevexRgDt_Name, args); }
+		public void FilterByDataDocumento(params object[] args) { FilterBy(MovimentoCCAgenteComercial.DataDocumento_Name, args); }
+		public void FilterByCancelado(params object[] args) { FilterBy(MovimentoCCAgenteComercial.Cancelado_Name, args); }
+		public void SortByDataDocumento(params object[] args) { SortBy(MovimentoCCAgenteComercial.DataDocumento_Name, args); }
+		public void SortBySequencial(params object[] args) { SortBy(MovimentoCCAgenteComercial.Sequencial_Name, args); }
 	}
 }

@@ -37,7 +37,8 @@ namespace SGE.Tests
 			brasil = Novo(new Pais(pb), p => { p.Codigo = "BR"; p.Nome = "BRASIL"; p.CodigoBACEN = "1058"; });
 			Estado mg = Novo(new Estado(pb), e => { e.Sigla = "MG"; e.Nome = "Minas Gerais"; e.PaisEstado = brasil; });
 			cidade = Novo(new Municipio(pb), m => { m.Nome = "Belo Horizonte"; m.CodigoIBGE = "3106200"; m.EstadoMunicipio = mg; });
-			empresa = Novo(new Empresa(pb), e => { e.Codigo = "EF1"; e.Pessoa = NovaPessoa("Empresa EF1", "11222333000181"); });
+			EmpresaContabil contabil = Novo(new EmpresaContabil(pb), c => { c.Codigo = "EF1"; c.Contador = NovaPessoa("Contador", "12345678909"); c.CrcContador = "MG-1"; });
+			empresa = Novo(new Empresa(pb), e => { e.Codigo = "EF1"; e.Pessoa = NovaPessoa("Empresa EF1", "11222333000181"); e.EmpresaContabil = contabil; });
 			icms = Novo(new ImpostoEF(pb), i => i.Descricao = "ICMS");
 			ImpostoEF ipi = Novo(new ImpostoEF(pb), i => i.Descricao = "IPI");
 			Novo(new ConfiguracaoEscritaFiscal(pb), c => { c.Empresa = empresa; c.ICMS = icms; c.IPI = ipi; c.Perfil = "A"; c.IndicadorTipoAtividade = "1";
@@ -123,11 +124,11 @@ namespace SGE.Tests
 			Assert.Equal(new[] { "EF1_012024_4_3_1.txt", "EF1_012024_4_3_2.txt", "EF1_012024_4_3_3.txt", "EF1_012024_4_3_4.txt", "EF1_012024_4_9_1.txt", "EF1_012024_4_9_5.txt" },
 				arquivos.Rows.Cast<DataRow>().Select(r => (string)r["Path"]).ToArray());
 			Assert.All(arquivos.Rows.Cast<DataRow>(), r => Assert.Equal("/tmp/", r["Diretorio"]));
+			// own documents: the exit; the third-party entry (TipoNfe "T") goes to the third parties' file
 			string[] proprias = Linhas((string)arquivos.Rows[0]["Arquivo"]);
-			Assert.Equal(2, proprias.Length);
+			Assert.Single(proprias);
 			Assert.StartsWith("S", proprias[0]);
-			Assert.Contains(proprias, l => l.StartsWith("E"));
-			Assert.Equal(proprias[0].Length, proprias[1].Length);
+			Assert.Single(Linhas((string)arquivos.Rows[2]["Arquivo"]));
 		}
 
 		[Fact]

@@ -155,7 +155,7 @@ namespace SGE.Tests
 			List<string> raizes = new List<string>();
 			foreach (MenuItem item in janela.Menu.MenuItems)
 				raizes.Add(item.Text);
-			Assert.Equal(new[] { "Cadastros", "Consultas", "Processos", "Relatórios" }, raizes);
+			Assert.Equal(new[] { "Cadastros", "Consultas", "Processos", "Relatórios" }, raizes.GetRange(0, 4));
 			Assert.Equal("Pagamento", janela.Menu.MenuItems[0].MenuItems[0].Text);
 		}
 

@@ -27,6 +27,8 @@ namespace Brabevex.Event
 		CREATED = 1,
 		CREATE = 1,
 		NEW_OBJECT = 1,
+		/// <summary>A row inserted by the form a search screen opened (another version's name).</summary>
+		REMOTE_INSERT = 1,
 
 		TELOSUPDATE = 2,
 		EDIT = 2,
@@ -35,6 +37,8 @@ namespace Brabevex.Event
 		EDITING = 2,
 		UPDATE = 2,
 		EDIT_OBJECT = 2,
+		/// <summary>A row edited in the form a search screen opened (another version's name).</summary>
+		REMOTE_UPDATE = 2,
 
 		TELOSDELETE = 3,
 		DELETE = 3,
@@ -65,6 +69,7 @@ namespace Brabevex.Event
 		NAVIGATING = 10,
 		TELOSOBJ_REC = 10,
 		EVENT_FILL = 10,
+		Fill = 10,
 		BBROWSE = 11,
 
 		MOVE_NEXT = 12,

@@ -313,6 +313,13 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			}
 			if (brabevexFirstFieldCompon == null)
 				brabevexFirstFieldCompon = first;
+			bool hasAppCols = false;
+			foreach (BrabevexGrid grid in brabevexCompoundCompons.Values)
+			{
+				if (grid.Thread == null)
+					grid.Thread = Thread;
+				grid.Prepare(ref hasAppCols);
+			}
 		}
 
 		protected internal virtual void ValidateConfig()
