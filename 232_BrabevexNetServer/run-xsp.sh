@@ -11,6 +11,8 @@ SITE=${SITE:-/tmp/sge-netserver}
 mkdir -p "$SITE/bin" "$SITE/Report"
 dotnet build "$HERE/BrabevexNetServer.csproj" -nologo -v q -p:OutputPath="$SITE/bin/" -p:IntermediateOutputPath=obj/netserver/
 cp "$HERE"/*.asmx "$HERE"/*.aspx "$HERE/web.config" "$HERE/../SGE.config.xml" "$SITE/"
+# reports go where BrabevexRptViewer.aspx serves them from
+sed -i "s|</SGE>|  <add key=\"ReportPath\" value=\"$SITE/Report/\" />\n</SGE>|" "$SITE/SGE.config.xml"
 if xsp4 --version >/dev/null 2>&1; then
 	exec xsp4 --address 127.0.0.1 --port "$PORT" --root "$SITE" --nonstop
 fi

@@ -1617,3 +1617,5 @@ alter table documentosestoques add column if not exists filtroempresa varchar(20
 -- vendscreens (issue 11 screen 121 FrmHistoricoPedido): PelsaZa.SGE.Entidade HistoricoPedido
 create table if not exists historicospedido (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
   pedidoorigem integer, situacaoapontada integer, brabevexrgus varchar(15), data timestamp);
+-- common6 (issue 4, screens 108 SelCredor/FrmCredor): Credor members the screens bind
+alter table credores add column if not exists naturezapadrao integer, add column if not exists descontoadiantamentoempreiteir boolean;

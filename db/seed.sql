@@ -606,6 +606,7 @@ insert into brabevex_message (module, number, text) values
   ('AberturaEncerramentoGn', 3, 'Data inválida'),
   ('AberturaEncerramentoGn', 4, 'A data de encerramento deve ser posterior à data de abertura'),
   ('c-ContabilidadeFronteiraSv', 1, 'Campo obrigatório não preenchido:'),
-  ('c-ContabilidadeFronteiraSv', 2, 'A empresa corrente não tem empresa contábil com plano de contas:')
+  ('c-ContabilidadeFronteiraSv', 2, 'A empresa corrente não tem empresa contábil com plano de contas:'),
+  ('c-ContabilidadeFronteiraSv', 3, 'Nenhuma empresa corrente cadastrada com o código:')
 on conflict do nothing;
 -- ==== end ctbscreens ====

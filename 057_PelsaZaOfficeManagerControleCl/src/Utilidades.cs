@@ -136,6 +136,16 @@ namespace PelsaZa.OfficeManager.ControleCl
 			return Vazio(campo.PKValue) ? DateTime.MinValue : Convert.ToDateTime(campo.PKValue);
 		}
 
+		/// <summary>Valores de uma coluna da grade, linha a linha (na ordem em que a grade as mostra).</summary>
+		public static ArrayList ObterDadosGrid(Brabevex.Client.Component.Compounds.BrabevexGrid grade, string coluna, EDITABLE_COMPON_VALUE_TYPE tipo)
+		{
+			ArrayList valores = new ArrayList();
+			int linhas = grade.GridControl == null ? 0 : grade.GridControl.Items.Count;
+			for (int i = 0; i < linhas; i++)
+				valores.Add(grade.GetColumnValue(coluna, i, tipo));
+			return valores;
+		}
+
 		/// <summary>Esvazia o campo (valor e texto do controle).</summary>
 		public static void LimparComponente(BrabevexEditableComponent campo)
 		{

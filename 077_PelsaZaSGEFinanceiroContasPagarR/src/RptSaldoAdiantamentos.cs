@@ -3,11 +3,7 @@
     using System.Resources;
     using Brabevex.Client.Context;
     using Brabevex.Client.Component.Atomics;
-    using Brabevex.Client.Component.Composition;
-    using Brabevex.Client.Component.Compounds.Grids;
     using Brabevex.Client.Component.Compounds.Forms;
-    using Brabevex.Client.Component.Compounds.TreeViews;
-    using Brabevex.Client.Component.Compounds.ListViews;
     using Brabevex.Client.Presentation.Forms;
     using Brabevex.Reflection;
     using System.Windows.Forms;

@@ -1115,7 +1115,7 @@ namespace PelsaZa.SGE.Fronteira
 
       try
       {
-        componBrabevexFrm.ClosePre(ref closeResult, ref closeOK);
+        componBrabevexFrm.ClosePre(out closeResult, out closeOK);
         componBrabevexFrm.Close(closeResult, closeOK);
         componBrabevexFrm.ClosePos();
       }
@@ -1274,7 +1274,7 @@ namespace PelsaZa.SGE.Fronteira
       {
         // The order Pre, then Fill, then Pos is kept. If Fill throws, FillPos is skipped and
         // hasModifiedRows keeps whatever value was set before the throw.
-        componDgBrabevexObjs.FillPre(refreshing, ref color);
+        componDgBrabevexObjs.FillPre(refreshing, out color);
         componDgBrabevexObjs.Fill(refreshing, color, ref hasModifiedRows);
         componDgBrabevexObjs.FillPos(refreshing);
       }
@@ -1316,7 +1316,7 @@ namespace PelsaZa.SGE.Fronteira
       {
         // currentEventType starts at its default and permissionSet starts as null. MountRowPre
         // fills both by reference before MountRow uses them.
-        componDgBrabevexObjs.MountRowPre(objRow, ref currentEventType, ref permissionSet, ref modified);
+        componDgBrabevexObjs.MountRowPre(objRow, out currentEventType, out permissionSet, ref modified);
         listViewItem = componDgBrabevexObjs.MountRow(objRow, currentEventType, permissionSet, rowIndex);
         componDgBrabevexObjs.MountRowPos(listViewItem);
       }

@@ -7,12 +7,10 @@ using Brabevex.Context;
 using Brabevex.Client.Context;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Components;
 using Brabevex.Collections;
-using Brabevex.Client.Attribute;
-using Brabevex.Caching;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Event;
+using BrabevexThreadContext = Brabevex.Client.Context.BrabevexThreadContext;
 
 namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 {

@@ -7,13 +7,11 @@ using Brabevex.Client;
 using Brabevex.Collections;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Grids;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
 
 using PelsaZa.SGE.CarteiraClientes.ControleCl;
 using PelsaZa.OfficeManager.ControleCl;
-
 
 namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 	public partial class FrmGrupoRecebimento : FrmBrabevexDataEntry {

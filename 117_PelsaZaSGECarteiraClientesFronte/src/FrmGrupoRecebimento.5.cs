@@ -2,9 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.BusinessLogic;
-using PelsaZa.SGE.CarteiraClientes.Dominio;
-using Brabevex.Framework;
 namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 {
     public partial class FrmGrupoRecebimento : FrmBrabevexDataEntry, IFrmBrabevexDataEntry, IFrmBrabevexData, IFrmBrabevex, IDisposable, IFrmBrabevexNet

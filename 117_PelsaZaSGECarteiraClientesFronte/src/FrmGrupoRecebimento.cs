@@ -3,25 +3,13 @@ using System.ComponentModel;
 using System.Resources;
 using System.Windows.Forms;
 using Brabevex.Client;
-using Brabevex.Client.Attributes;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.AssemblyWS;
 using Brabevex.Client.Context;
-using Brabevex.Wire;
 using System.Xml.Serialization;
 using System.Security.Cryptography;
-using Brabevex.Framework.Reflection.Entity;
-using Brabevex.Framework.Reflection.Business;
-using Brabevex.Framework.Reflection.Action;
-using Brabevex.Framework.Reflection.Algorithm;
-using PelsaZa.SGE.CarteiraClientes.Dados;
-using PelsaZa.SGE.CarteiraClientes.Negocio;
-using PelsaZa.SGE.OfficeManager.Dados;
-using PelsaZa.SGE.OfficeManager.Negocio;
-using Brabevex.Forms;
 
 namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 {

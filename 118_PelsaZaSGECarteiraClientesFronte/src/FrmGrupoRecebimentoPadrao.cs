@@ -11,24 +11,15 @@ using Brabevex.Event;
 using Brabevex.Client;
 using Brabevex.Context;
 using Brabevex.Client.Context;
-using Brabevex.Data;
-using Brabevex.Domain;
-using Brabevex.Exception;
 using Brabevex.Reflection;
-using Brabevex.BaseService;
-using Brabevex.Policy;
 using Brabevex.Security;
-using Brabevex.Security.Client;
 using Brabevex.Presentation;
-using Brabevex.Component;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Management;
-using Brabevex.Client.Security.Client;
 using PelsaZa.SGE.Entidade;
 
 namespace PelsaZa.SGE.CarteiraClientes.Fronteira

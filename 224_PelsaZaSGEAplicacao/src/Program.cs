@@ -24,6 +24,8 @@ namespace PelsaZa.SGE.Aplicacao
 		public static void Main()
 		{
 			Application.EnableVisualStyles();
+			// Dates and numbers are typed, shown and parsed in the application's culture; the session takes it as UserCulture.
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(Configuracao.Obter("AppCulture", "pt-BR"));
 
 			BrabevexApplicationContext app = new BrabevexApplicationContext();
 			app.UseRemoteServerTiers = Configuracao.Obter("UseRemoteServerTiers", "false").ToLower() == "true";

@@ -15,7 +15,7 @@ namespace BrabevexNetServer
 			locFileName = AppDomain.CurrentDomain.BaseDirectory + "Report/" + Path.GetFileName(locFileName);
 
 			Response.Clear();
-			Response.ContentType = "application/pdf";
+			Response.ContentType = MimeMapping.GetMimeMapping(locFileName);
 			Response.WriteFile(locFileName);
 			Response.Flush();
 

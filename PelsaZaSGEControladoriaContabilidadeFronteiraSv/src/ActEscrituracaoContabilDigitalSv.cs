@@ -36,6 +36,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.FronteiraSv
 		public string Gerar(DateTime inicio, DateTime fim, string numeroOrdem, string situacaoEspecial, bool encerramento, string consolidacao, int nivel, string versaoLayout)
 		{
 			((IDictionary)brabevexThread.Session.CustomValue).Remove(RETORNO_ARQUIVO);
+			ObterProfundidadePlanoContas(brabevexPb);
 			CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
 			System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
 			try

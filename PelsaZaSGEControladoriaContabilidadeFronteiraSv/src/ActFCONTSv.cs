@@ -38,6 +38,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.FronteiraSv
 			string[] trimestresArbitrados, string[] apuracaoTrimestres, string numeroOrdem, string situacaoEspecial, bool encerramento, string consolidacao,
 			int nivel, string versaoLayout)
 		{
+			ActEscrituracaoContabilDigitalSv.ObterProfundidadePlanoContas(brabevexPb);
 			CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
 			System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
 			try

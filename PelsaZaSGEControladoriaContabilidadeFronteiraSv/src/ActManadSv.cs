@@ -33,6 +33,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.FronteiraSv
 
 		public bool Gerar(int ano)
 		{
+			ActEscrituracaoContabilDigitalSv.ObterProfundidadePlanoContas(brabevexPb);
 			CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
 			System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
 			try

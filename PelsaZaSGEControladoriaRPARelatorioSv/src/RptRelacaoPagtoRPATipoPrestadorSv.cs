@@ -7,6 +7,7 @@ using Brabevex.Server.Boundary;
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Controladoria.RPA.ControleSv;
+using PelsaZa.SGE.ControleSv;
 
 namespace PelsaZa.SGE.Controladoria.RPA.RelatorioSv
 {
@@ -36,6 +37,11 @@ namespace PelsaZa.SGE.Controladoria.RPA.RelatorioSv
 		public DataSet Gerar(DateTime inicio, DateTime fim, int prestador, int tipoPrestador, int referencia, string dataBase, string tipoRelatorio,
 			string quebra, string consolidacao, bool comDescricao)
 		{
+			if (new ControleEmpresa(brabevexPb).EmpresaCorrente == null)
+			{
+				Thread.Exception.Raise("c-ContabilidadeFronteiraSv", 3, Convert.ToString(((IDictionary)Thread.Session.CustomValue)["EmpresaCorrente"]));
+				throw new InvalidOperationException(Thread.Exception.FullDescription);
+			}
 			DataSet dados = new ControleRelatorioRPA(brabevexPb).RelatorioPagtosRPATipoPrestador(inicio, fim, prestador, tipoPrestador, referencia,
 				dataBase ?? "RPA", quebra ?? "T", consolidacao ?? "");
 			DataTable rpas = dados.Tables["Result"];

@@ -27,6 +27,8 @@ namespace PelsaZa.SGE.Entidade
 		public const string AntecipaProrroga_Name = "AntecipaProrroga";
 		public const string CodigoANTT_Name = "CodigoANTT";
 		public const string ModeloImpressaoNFEntrada_Name = "ModeloImpressaoNFEntrada";
+		public const string NaturezaPadrao_Name = "NaturezaPadrao";
+		public const string DescontoAdiantamentoEmpreiteir_Name = "DescontoAdiantamentoEmpreiteir";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Credores").Reference(EmpresaCredor_Name, Empresa.Codigo_Name);
 
@@ -53,5 +55,7 @@ namespace PelsaZa.SGE.Entidade
 		public string AntecipaProrroga { get { return GetString(AntecipaProrroga_Name); } set { SetSProperty(AntecipaProrroga_Name, value); } }
 		public string CodigoANTT { get { return GetString(CodigoANTT_Name); } set { SetSProperty(CodigoANTT_Name, value); } }
 		public ModeloImpressaoNotaFiscal ModeloImpressaoNFEntrada { get { return GetObject<ModeloImpressaoNotaFiscal>(ModeloImpressaoNFEntrada_Name); } set { SetObject(ModeloImpressaoNFEntrada_Name, value); } }
+		public Natureza NaturezaPadrao { get { return GetObject<Natureza>(NaturezaPadrao_Name); } set { SetObject(NaturezaPadrao_Name, value); } }
+		public bool DescontoAdiantamentoEmpreiteir { get { return GetBool(DescontoAdiantamentoEmpreiteir_Name); } set { SetSProperty(DescontoAdiantamentoEmpreiteir_Name, value); } }
 	}
 }

@@ -167,7 +167,8 @@ namespace PelsaZa.SGE.Vendas.RelatorioSv
 		private static decimal Valor(MovimentoCCAgenteComercial movimento)
 		{
 			TipoMovtoCCAgenteComercial tipo = movimento.TipoDoMovimento;
-			return tipo != null && tipo.DebitoCredito == "D" ? -movimento.Valor : movimento.Valor;
+			decimal valor = Math.Round(movimento.Valor, 2);
+			return tipo != null && tipo.DebitoCredito == "D" ? -valor : valor;
 		}
 
 		public static decimal IRRF(decimal saldo, decimal percentual)

@@ -180,7 +180,7 @@ namespace SGE.Tests
 					foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
 						if (form.Modal && !form.InvokeRequired)
 						{
-							if (form is SelMotorista)
+							if (form.GetType().Name.StartsWith("Sel"))
 								Invoke(form, "btnBrabevexClose_Click", null, EventArgs.Empty);
 							else
 							{
@@ -252,6 +252,100 @@ namespace SGE.Tests
 			{
 				frm.Close();
 			}
+		}
+
+		// ---- FrmConfiguracaoOfficeManager (part 101) from its menu row 757 (Administração) ----
+
+		private static ClientThread LoggedThread()
+		{
+			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
+			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
+			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
+			thread.OpenSession("admin", "admin", "");
+			return thread;
+		}
+
+		private static void Marcar(Form frm, string control, bool value)
+		{
+			CheckBox box = (CheckBox)frm.Controls.Find(control, true)[0];
+			Invoke(frm, control + "_GotFocus", box, EventArgs.Empty);
+			box.Checked = value;
+			CancelEventArgs e = new CancelEventArgs();
+			Invoke(frm, control + "_Validating", box, e);
+			Assert.False(e.Cancel, control);
+		}
+
+		private DataTable Configuracoes(string field, object value)
+		{
+			DataSet filters = BrabevexFilter.MountSet();
+			BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filters), field, value, filters);
+			DataSet ret = boundary.FillObjectTree(filters, null, new string[] { "False", "100", "False", "0" },
+				new string[] { "ConfiguracaoOfficeManager", "0", "PelsaZa.OfficeManager.Entidade.ConfiguracaoOfficeManager" },
+				new string[] { "", "", "PelsaZa.OfficeManager.Fronteira", "SelConfiguracaoOfficeManager", "", "4012", "ConfiguracaoOfficeManager" }, "", null);
+			NoException(ret);
+			return ret.Tables["ConfiguracaoOfficeManager"];
+		}
+
+		[Fact]
+		public void FrmConfiguracaoOfficeManagerFromItsMenuSavesTheSettingsTicked()
+		{
+			ClientThread thread = LoggedThread();
+			IFrmBrabevex opened = null;
+			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.OfficeManager.Fronteira", "FrmConfiguracaoOfficeManager"), ref opened, "", 757, thread); });
+			PelsaZa.OfficeManager.Fronteira.FrmConfiguracaoOfficeManager frm = Assert.IsType<PelsaZa.OfficeManager.Fronteira.FrmConfiguracaoOfficeManager>(opened);
+			try
+			{
+				frm.Show();
+				frm.btnBrabevexNew_Click(null, EventArgs.Empty);
+				Marcar(frm, "cpoPermissaoIE", true);
+				Marcar(frm, "cpoPermissaoIM", false);
+				thread.Exception.Clear();
+				Assert.Empty(Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); }));
+				Assert.Equal(0, thread.Exception.Number);
+			}
+			finally
+			{
+				frm.Close();
+			}
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				ConfiguracoesOfficeManager todas = new ConfiguracoesOfficeManager(pb);
+				todas.SortByAutoId(true);
+				todas.LoadSet(false, 1);
+				Assert.True(todas.CurrentObject.PermissaoIE);
+				Assert.False(todas.CurrentObject.PermissaoIM);
+				DataTable found = Configuracoes("AutoId", todas.CurrentObject.AutoId);
+				Assert.Single(found.Rows);
+				Assert.True(Convert.ToBoolean(found.Rows[0]["PermissaoIE"]));
+			}
+		}
+
+		// ---- SelCredor (part 108) ----
+
+		[Fact]
+		public void SelCredorListsTheCreditorsOfThePersonTyped()
+		{
+			int id;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				PelsaZa.SGE.Entidade.Credor credor = new PelsaZa.SGE.Entidade.Credor(pb);
+				credor.CreateNew();
+				credor.PessoaCredor = new Pessoa(pb);
+				credor.PessoaCredor.Load(pessoa);
+				credor.DescontoAdiantamentoEmpreiteir = true;
+				credor.Update(true);
+				id = credor.AutoId;
+			}
+			DataSet filters = BrabevexFilter.MountSet();
+			BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filters), "PessoaCredor", pessoa, filters);
+			DataSet ret = boundary.FillObjectTree(filters, null, new string[] { "False", "100", "False", "0" },
+				new string[] { "Credor", "0", "PelsaZa.SGE.Entidade.Credor" },
+				new string[] { "", "", "PelsaZa.SGE.Fronteira", "SelCredor", "", "276", "Credor" }, "", null);
+			NoException(ret);
+			DataTable found = ret.Tables["Credor"];
+			Assert.Single(found.Rows);
+			Assert.Equal(id, Convert.ToInt32(found.Rows[0]["AutoId"]));
+			Assert.True(Convert.ToBoolean(found.Rows[0]["DescontoAdiantamentoEmpreiteir"]));
 		}
 	}
 }

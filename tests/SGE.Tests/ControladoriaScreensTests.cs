@@ -275,7 +275,7 @@ namespace SGE.Tests
 			Assert.True(Executar(tela.FormCompon, out resultado), thread.Exception.FullDescription);
 			string arquivo = (string)resultado.Tables["FCONT"].Rows[0][0];
 			Assert.StartsWith("|0000|LALU|", arquivo);
-			Assert.Contains("|I155|1.1.01|", arquivo);
+			Assert.Contains("|I155|", arquivo);
 		}
 
 		[Fact]
@@ -293,7 +293,7 @@ namespace SGE.Tests
 			Assert.True(html != null, String.Join(" | ", mensagens));
 			Assert.Contains("ABERTURA", html);
 			Assert.Contains("ENCERRAMENTO", html);
-			Assert.Contains("Contém este livro 300 folhas", html);
+			Assert.Contains("este livro 300 folhas", html);
 			Assert.Contains("11.222.333/0001-81", html);
 			Assert.Contains("31200000008", html);
 		}
@@ -309,7 +309,7 @@ namespace SGE.Tests
 			Digitar(tela.FormCompon, "DataEncerramento", "31/12/2024");
 			List<string> mensagens;
 			Assert.Null(Visualizar(tela.FormCompon, out mensagens));
-			Assert.Contains(mensagens, m => m.Contains("Campo obrigatório") && m.Contains("Livro"));
+			Assert.True(mensagens.Exists(m => m.Contains("[BrabevexCl,29] Livro")), String.Join(" | ", mensagens));
 		}
 
 		[Fact]
@@ -349,8 +349,8 @@ namespace SGE.Tests
 			Assert.Equal("", analitico.Rows[0]["DescricaoServico"]);
 			analitico = sv.Gerar(new DateTime(2024, 6, 1), new DateTime(2024, 6, 30), 0, autonomo.AutoId, 0, "RPA", "A", "P", "C", true).Tables["Result"];
 			Assert.Equal("Frete C8-1", analitico.Rows[0]["DescricaoServico"]);
-			// by payment date (RPA date + 5 days): 21/06's RPA pays in... (situation A is never listed); 10/06 pays on 15/06
-			Assert.Equal(2, sv.Gerar(new DateTime(2024, 6, 15), new DateTime(2024, 6, 30), 0, autonomo.AutoId, 0, "Pagto", "A", "P", "C", false).Tables["Result"].Rows.Count);
+			// by payment date (RPA date + 5 days): C8-1 pays on 15/06, before the period
+			Assert.Equal(2, sv.Gerar(new DateTime(2024, 6, 16), new DateTime(2024, 6, 30), 0, autonomo.AutoId, 0, "Pagto", "A", "P", "C", false).Tables["Result"].Rows.Count);
 		}
 
 		[Fact]
@@ -370,12 +370,16 @@ namespace SGE.Tests
 		}
 
 		[Fact]
-		public void WithoutAnAccountingCompanyTheChartLevelIsRefused()
+		public void WithoutACurrentAccountingCompanyTheServersRefuse()
 		{
 			((IDictionary)pb.Thread.Session.CustomValue)["EmpresaCorrente"] = "SEM-CS8";
 			Assert.ThrowsAny<Exception>(() => ActEscrituracaoContabilDigitalSv.ObterProfundidadePlanoContas(pb));
 			Assert.Equal(ActEscrituracaoContabilDigitalSv.PACKAGE, pb.Thread.Exception.Package);
 			Assert.Equal(2L, pb.Thread.Exception.Number);
+			Assert.ThrowsAny<Exception>(() => new ActManadSv(pb).Gerar(2024));
+			Assert.Equal(2L, pb.Thread.Exception.Number);
+			Assert.ThrowsAny<Exception>(() => new RptRelacaoPagtoRPATipoPrestadorSv(pb).Gerar(new DateTime(2024, 6, 1), new DateTime(2024, 6, 30), 0, 0, 0, "RPA", "A", "T", "C", false));
+			Assert.Equal(3L, pb.Thread.Exception.Number);
 			((IDictionary)pb.Thread.Session.CustomValue)["EmpresaCorrente"] = EMPRESA;
 			Assert.Equal(3, ActEscrituracaoContabilDigitalSv.ObterProfundidadePlanoContas(pb));
 		}

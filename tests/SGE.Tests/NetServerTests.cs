@@ -2,11 +2,15 @@ using System;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net.Sockets;
 using System.Runtime.CompilerServices;
+using Brabevex.Client.localhost;
 using Brabevex.Client.localhost1;
 using Brabevex.Compression;
 using Brabevex.Flow;
+using Brabevex.Server.Boundary;
+using Brabevex.Server.Persistence;
 using Xunit;
 
 namespace SGE.Tests
@@ -21,45 +25,43 @@ namespace SGE.Tests
 		}
 	}
 
-	/// <summary>A login through the client's proxy to part 232's services, hosted by 232_BrabevexNetServer/run-xsp.sh (needs db/setup.sh's database).</summary>
-	public class NetServerTests
+	/// <summary>Part 232's services hosted by 232_BrabevexNetServer/run-xsp.sh on a port of their own, for the tests of one class.</summary>
+	public sealed class NetServerHost : IDisposable
 	{
-		private const int Port = 8097;
+		public const int Port = 8097;
+		private readonly Process host;
 
-		[NetServerFact]
-		public void LoginThroughTheWebServices()
+		public NetServerHost()
 		{
+			if (!File.Exists("/usr/bin/xsp4"))
+				return;
 			ProcessStartInfo start = new ProcessStartInfo("setsid", "sh 232_BrabevexNetServer/run-xsp.sh " + Port);
 			start.WorkingDirectory = RepoDir();
 			start.UseShellExecute = false;
 			start.EnvironmentVariables["SITE"] = Path.Combine(Path.GetTempPath(), "sge-netserver-test");
-			using (Process host = Process.Start(start))
+			host = Process.Start(start);
+			try
 			{
-				try
-				{
-					WaitForPort(host);
-					DataSet session = BrabevexSessionInfo.Mount();
-					DataRow row = session.Tables["SessionInfo"].NewRow();
-					row["Id"] = "";
-					row["UserId"] = "admin";
-					row["UserPassword"] = "admin";
-					row["UserCulture"] = "pt-BR";
-					row["Sufix"] = "";
-					session.Tables["SessionInfo"].Rows.Add(row);
-
-					BrabevexCBroker broker = new BrabevexCBroker();
-					broker.Url = "http://127.0.0.1:" + Port + "/BrabevexCBroker.asmx";
-					DataSet login = BrabevexCompressionBroker.UnZipDataSet(broker.Login(BrabevexCompressionBroker.ZipDataSet(session)));
-					broker.Dispose();
-
-					Assert.False(login.Tables.Contains(Brabevex.BrabevexExceptionSet.TABLE_NAME), "login refused");
-					Assert.Equal("Administrador", login.Tables["BrabevexLogin"].Rows[0]["UserName"]);
-				}
-				finally
-				{
-					Process.Start("kill", "-TERM -- -" + host.Id).WaitForExit();
-				}
+				WaitForPort();
 			}
+			catch
+			{
+				Dispose();
+				throw;
+			}
+		}
+
+		public void Dispose()
+		{
+			if (host == null)
+				return;
+			Process.Start("kill", "-TERM -- -" + host.Id).WaitForExit();
+			host.Dispose();
+		}
+
+		public static string Url(string service)
+		{
+			return "http://127.0.0.1:" + Port + "/" + service;
 		}
 
 		private static string RepoDir([CallerFilePath] string file = "")
@@ -68,7 +70,7 @@ namespace SGE.Tests
 		}
 
 		/// <summary>run-xsp.sh builds part 232 first: waits up to 5 minutes for the port to answer.</summary>
-		private static void WaitForPort(Process host)
+		private void WaitForPort()
 		{
 			DateTime limit = DateTime.Now.AddMinutes(5);
 			while (DateTime.Now < limit)
@@ -85,6 +87,66 @@ namespace SGE.Tests
 				}
 			}
 			throw new TimeoutException("the web services did not start on port " + Port);
+		}
+	}
+
+	/// <summary>Requests through the client's proxies to part 232's services (needs db/setup.sh's database, user admin/admin).</summary>
+	public class NetServerTests : IClassFixture<NetServerHost>
+	{
+		private static string Session()
+		{
+			DataSet session = BrabevexSessionInfo.Mount();
+			DataRow row = session.Tables["SessionInfo"].NewRow();
+			row["Id"] = "";
+			row["UserId"] = "admin";
+			row["UserPassword"] = "admin";
+			row["UserCulture"] = "pt-BR";
+			row["Sufix"] = "";
+			session.Tables["SessionInfo"].Rows.Add(row);
+			return BrabevexCompressionBroker.ZipDataSet(session);
+		}
+
+		[NetServerFact]
+		public void LoginThroughTheWebServices()
+		{
+			BrabevexCBroker broker = new BrabevexCBroker();
+			broker.Url = NetServerHost.Url("BrabevexCBroker.asmx");
+			DataSet login = BrabevexCompressionBroker.UnZipDataSet(broker.Login(Session()));
+			broker.Dispose();
+
+			Assert.False(login.Tables.Contains(Brabevex.BrabevexExceptionSet.TABLE_NAME), "login refused");
+			Assert.Equal("Administrador", login.Tables["BrabevexLogin"].Rows[0]["UserName"]);
+		}
+
+		/// <summary>SelMotorista's Recuperar on the remote tier: FillObjectTree through BrabevexSBroker.</summary>
+		[NetServerFact]
+		public void SelMotoristaListsDriversThroughTheWebServices()
+		{
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				int pessoa = Convert.ToInt32(pb.ExecuteQuery("insert into pessoas (nome, tipo) values ('Motorista da rede', 'F') returning autoid").Rows[0][0]);
+				pb.ExecuteNonQuery("insert into motoristas (pessoamotorista, cnh, inativo) values (@p0, '98765432100', false)", pessoa);
+				try
+				{
+					DataSet filters = BrabevexFilter.MountSet();
+					BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filters), "PessoaMotorista", pessoa, filters);
+					BrabevexSBroker broker = new BrabevexSBroker();
+					broker.Url = NetServerHost.Url("BrabevexSBroker.asmx");
+					DataSet ret = BrabevexCompressionBroker.UnZipDataSet(broker.FillObjectTree(BrabevexCompressionBroker.ZipDataSet(filters), null,
+						new string[] { "False", "100", "False", "0" }, new string[] { "Motorista", "0", "PelsaZa.SGE.Entidade.Motorista" },
+						new string[] { "", "", "PelsaZa.SGE.Fronteira", "SelMotorista", "", "frm:1739", "Motorista" }, "", "", Session()));
+					broker.Dispose();
+
+					Assert.False(ret.Tables.Contains(Brabevex.BrabevexExceptionSet.TABLE_NAME) && ret.Tables[Brabevex.BrabevexExceptionSet.TABLE_NAME].Rows.Count > 0, "listing refused");
+					DataRow found = Assert.Single(ret.Tables["Motorista"].Rows.Cast<DataRow>());
+					Assert.Equal("98765432100", found["CNH"]);
+					Assert.Equal(pessoa, Convert.ToInt32(found["PessoaMotorista"]));
+				}
+				finally
+				{
+					pb.ExecuteNonQuery("delete from motoristas where pessoamotorista = @p0; delete from pessoas where autoid = @p0", pessoa);
+				}
+			}
 		}
 	}
 }

@@ -8,7 +8,7 @@ namespace Brabevex.Client.Component
 	{
 		/// <summary>ENTITY and NUMERIC take the current object's key, as PH_KEY.</summary>
 		public enum VALUE_TYPE {CONTROL = 1, CONSTANT = 2, PH_KEY = 3, ENTITY = PH_KEY, NUMERIC = PH_KEY, OBJECT = PH_KEY, VALUES = PH_KEY,
-			COMPONENT_CONTENT = PH_KEY, EXPR = PH_KEY, LOCAL_FIELD = PH_KEY, IMPORT_COMPON = PH_KEY, VALUE = PH_KEY}
+			COMPONENT_CONTENT = PH_KEY, EXPR = PH_KEY, LOCAL_FIELD = PH_KEY, IMPORT_COMPON = PH_KEY, VALUE = PH_KEY, FIELD = PH_KEY}
 		string			brabevexCtrl;
 		string			brabevexLgOp;
 		string			brabevexCpOp;

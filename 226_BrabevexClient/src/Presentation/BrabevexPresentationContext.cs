@@ -1596,13 +1596,13 @@ namespace Brabevex.Client.Presentation
 		//Funcao para ser usada somente na emissao de relatorios.
 		internal void NavigateToReport(String repName)
 		{
-			// With remote tiers, a blank page is opened first and then the report on the object
-			// server. Message 46 is then shown once and cleared, so it never stays as a pending
-			// exception.
+			// With remote tiers, the report is shown by the object server's (else the web tier's)
+			// BrabevexRptViewer.aspx. Message 46 is then shown once and cleared, so it never stays
+			// as a pending exception.
 			if(Thread.Session.Application.UseRemoteServerTiers)
 			{
-				NavigateTo(Thread.Session.Application.FullObjectServerUrl + "/Report/_Null.html");
-				NavigateTo(Thread.Session.Application.FullObjectServerUrl + repName);
+				string server = Thread.Session.Application.FullObjectServerUrl.Length > 0 ? Thread.Session.Application.FullObjectServerUrl : Thread.Session.Application.FullEventProcessingPath;
+				NavigateTo(server.TrimEnd('/') + "/BrabevexRptViewer.aspx?Report=" + Uri.EscapeDataString(repName));
 
 				Thread.Exception.Raise("BrabevexCl", 46, "");
 				MessageBox.Show(Thread.Exception.Description);

@@ -39,6 +39,7 @@ namespace Brabevex.Event
 		EDIT_OBJECT = 2,
 		/// <summary>A row edited in the form a search screen opened (another version's name).</summary>
 		REMOTE_UPDATE = 2,
+		MODIFY = 2,
 
 		TELOSDELETE = 3,
 		DELETE = 3,
@@ -70,6 +71,7 @@ namespace Brabevex.Event
 		TELOSOBJ_REC = 10,
 		EVENT_FILL = 10,
 		Fill = 10,
+		RETRIEVE = 10,
 		BBROWSE = 11,
 
 		MOVE_NEXT = 12,

@@ -71,6 +71,9 @@ namespace Brabevex.Server.Boundary
 				session.UserPassword = Convert.ToString(row["UserPassword"]);
 				session.UserCulture = Convert.ToString(row["UserCulture"]);
 				session.ConfigNameSufix = Convert.ToString(row["Sufix"]);
+				if (session.UserCulture.Length > 0)
+					System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture =
+						new System.Globalization.CultureInfo(session.UserCulture);
 			}
 			if (sessionInfo.Tables.Contains("CustomValue"))
 				foreach (DataRow row in sessionInfo.Tables["CustomValue"].Rows)
@@ -201,6 +204,13 @@ namespace Brabevex.Server.Boundary
 				retSet.Tables.Add(login);
 
 				retSet.Tables.Add(FavoritesTable());
+				// The session's current company (a company code; "" when the table holds none), unless the client chose one.
+				IDictionary customs = brabevexThread.Session.CustomValue;
+				if (customs["EmpresaCorrente"] == null)
+				{
+					DataTable empresas = Pb.ExecuteQuery("select codigo from empresas where codigo is not null order by autoid limit 1");
+					customs["EmpresaCorrente"] = empresas.Rows.Count > 0 ? Convert.ToString(empresas.Rows[0][0]) : "";
+				}
 				return retSet;
 			});
 		}

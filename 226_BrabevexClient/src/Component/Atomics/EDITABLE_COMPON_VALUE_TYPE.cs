@@ -6,6 +6,8 @@ namespace Brabevex.Client.Component.Atomics
 		PK = 1,
 		EK,
 		EK_PF,
-		PF
+		PF,
+		/// <summary>Another version's name of the value itself (= PK).</summary>
+		CurrentValue = PK
 	}
 }

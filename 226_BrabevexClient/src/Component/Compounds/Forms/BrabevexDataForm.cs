@@ -610,6 +610,8 @@ namespace Brabevex.Client.Component.Compounds.Forms
 
 			objRow = brabevexObjs.CurrentObject.BrabevexRow;
 			objEvent = brabevexObjs.CurrentEvent;
+			// A loaded or just saved object (no pending row event) is shown: SHOW, its row event stays NONE.
+			bool shown = objEvent == TELOSOBJECT_EVENT_TYPE.NONE;
 
 			// When refreshing, plain fields keep their values and the descriptive line is not
 			// rebuilt.
@@ -617,6 +619,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			FillCompoundCompons(objEvent,refreshing,ref autoModify); //an event is changed
 			FillAutomaticCompons(objRow);
 			objRow = null;
+			if(shown) objEvent = TELOSOBJECT_EVENT_TYPE.SHOW;
 
 			// A SHOW whose compound fields filled themselves is turned into EDIT. The object is
 			// put into edit mode directly, so no SHOW event is raised first.
@@ -641,7 +644,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 
 			// The possibly promoted event is written back to the current object before the buttons
 			// are set from it.
-			brabevexObjs.CurrentObject.Event = objEvent; //new object row event
+			brabevexObjs.CurrentObject.Event = shown && objEvent == TELOSOBJECT_EVENT_TYPE.SHOW ? TELOSOBJECT_EVENT_TYPE.NONE : objEvent; //new object row event
 			ActivateObjectOptions(objEvent);
 		}
 		

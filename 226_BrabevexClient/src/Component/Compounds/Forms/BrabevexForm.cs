@@ -53,6 +53,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 		private BrabevexUpdateTreeHandler brabevexUpdateTreeHandler = null;
 		private DialogResult brabevexCloseResult = DialogResult.OK;
 		private BrabevexActionCollection brabevexActions = null;
+		private BrabevexNextList brabevexWithNextList = new BrabevexNextList();
 
 		public BrabevexForm(BrabevexThreadContext thread) : base(thread)
 		{
@@ -189,6 +190,12 @@ namespace Brabevex.Client.Component.Compounds.Forms
 		{
 			get { return brabevexActions; }
 			set { brabevexActions = value; }
+		}
+
+		/// <summary>Tab controls the Tab key walks page by page (see BrabevexNextList).</summary>
+		public BrabevexNextList WithNextList
+		{
+			get { return brabevexWithNextList; }
 		}
 
 		public BrabevexUpdateTreeHandler UpdateTreeHandler
