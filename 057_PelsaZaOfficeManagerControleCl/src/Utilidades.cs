@@ -164,6 +164,15 @@ namespace PelsaZa.OfficeManager.ControleCl
 				campo.Validate(Convert.ToString(valores[chavePadrao]));
 		}
 
+		/// <summary>Carrega a lista com os pares chave/descrição do dicionário (na ordem dele) e seleciona a chave padrão.</summary>
+		public static void MontarDropDownList(ref BrabevexAppObject campo, System.Collections.Generic.SortedDictionary<string, string> valores, string chavePadrao)
+		{
+			foreach (System.Collections.Generic.KeyValuePair<string, string> par in valores)
+				campo.AddTypeInstance(par.Key, par.Value);
+			if (chavePadrao != null && valores.ContainsKey(chavePadrao))
+				campo.Validate(valores[chavePadrao]);
+		}
+
 		/// <summary>Carrega a lista do campo com os pares valor/descrição (na mesma posição dos dois vetores).</summary>
 		public static void MontarDropDownList(ref BrabevexAppObject campo, object[] valores, object[] descricoes)
 		{

@@ -72,7 +72,7 @@ namespace PelsaZa.SGE.Fronteira {
             System.Windows.Forms.DialogResult DlgResult=System.Windows.Forms.DialogResult.OK;
             bool Close=true;
             try {
-                ((global::Brabevex.Client.Component.Compounds.Forms.BrabevexForm)(this.componBrabevexFrm)).ClosePre(ref DlgResult, ref Close);
+                ((global::Brabevex.Client.Component.Compounds.Forms.BrabevexForm)(this.componBrabevexFrm)).ClosePre(out DlgResult, out Close);
                 ((global::Brabevex.Client.Component.Compounds.Forms.BrabevexForm)(this.componBrabevexFrm)).Close(DlgResult, Close);
                 ((global::Brabevex.Client.Component.Compounds.Forms.BrabevexForm)(this.componBrabevexFrm)).ClosePos();
             }
@@ -179,7 +179,7 @@ namespace PelsaZa.SGE.Fronteira {
             global::Brabevex.Event.TELOSOBJECT_EVENT_TYPE OldEvent;
             try {
                 ((global::Brabevex.Client.Component.Compounds.Forms.BrabevexDataForm)(this.componBrabevexFrm)).UndoObjectEventPre(out OldEvent);
-                ((global::Brabevex.Client.Component.Compounds.Forms.BrabevexDataForm)(this.componBrabevexFrm)).UndoObjectEvent(out OldEvent);
+                ((global::Brabevex.Client.Component.Compounds.Forms.BrabevexDataForm)(this.componBrabevexFrm)).UndoObjectEvent(ref OldEvent);
                 ((global::Brabevex.Client.Component.Compounds.Forms.BrabevexDataForm)(this.componBrabevexFrm)).UndoObjectEventPos(OldEvent);
             }
             catch (System.Exception Exc) {

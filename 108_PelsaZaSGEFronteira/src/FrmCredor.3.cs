@@ -489,7 +489,7 @@ namespace PelsaZa.SGE.Fronteira
 
 			   try
 			   {
-				   componDgCasosPagamentoTaxaReposicao.FillPre(refreshing, ref objColor);
+				   componDgCasosPagamentoTaxaReposicao.FillPre(refreshing, out objColor);
 				   componDgCasosPagamentoTaxaReposicao.Fill(refreshing, objColor, ref hasModifiedRows);
 				   componDgCasosPagamentoTaxaReposicao.FillPos(refreshing);
 			   }
@@ -533,7 +533,7 @@ namespace PelsaZa.SGE.Fronteira
 			   
 			   try
 			   {
-				   componDgCasosPagamentoTaxaReposicao.MountRowPre(objRow, ref objEvent, ref objErrorMessages, ref modified);
+				   componDgCasosPagamentoTaxaReposicao.MountRowPre(objRow, out objEvent, out objErrorMessages, ref modified);
 				   objItem = componDgCasosPagamentoTaxaReposicao.MountRow(objRow, objEvent, objErrorMessages, rowIndex);
 				   componDgCasosPagamentoTaxaReposicao.MountRowPos(objItem);
 			   }
@@ -658,7 +658,7 @@ namespace PelsaZa.SGE.Fronteira
 
 			   try
 			   {
-				   componDgGridImpostoNaFonteCredor.FillPre(refreshing, ref objColor);
+				   componDgGridImpostoNaFonteCredor.FillPre(refreshing, out objColor);
 				   componDgGridImpostoNaFonteCredor.Fill(refreshing, objColor, ref hasModifiedRows);
 				   componDgGridImpostoNaFonteCredor.FillPos(refreshing);
 			   }
@@ -699,7 +699,7 @@ namespace PelsaZa.SGE.Fronteira
 			   
 			   try
 			   {
-				   componDgGridImpostoNaFonteCredor.MountRowPre(objRow, ref objEvent, ref objErrorMessages, ref modified);
+				   componDgGridImpostoNaFonteCredor.MountRowPre(objRow, out objEvent, out objErrorMessages, ref modified);
 				   objItem = componDgGridImpostoNaFonteCredor.MountRow(objRow, objEvent, objErrorMessages, rowIndex);
 				   componDgGridImpostoNaFonteCredor.MountRowPos(objItem);
 			   }
@@ -820,7 +820,7 @@ namespace PelsaZa.SGE.Fronteira
 
 			   try
 			   {
-				   componDgInscricoesRurais.FillPre(refreshing, ref objColor);
+				   componDgInscricoesRurais.FillPre(refreshing, out objColor);
 				   componDgInscricoesRurais.Fill(refreshing, objColor, ref hasModifiedRows);
 				   componDgInscricoesRurais.FillPos(refreshing);
 			   }
@@ -861,7 +861,7 @@ namespace PelsaZa.SGE.Fronteira
 			   
 			   try
 			   {
-				   componDgInscricoesRurais.MountRowPre(objRow, ref objEvent, ref objErrorMessages, ref modified);
+				   componDgInscricoesRurais.MountRowPre(objRow, out objEvent, out objErrorMessages, ref modified);
 				   objItem = componDgInscricoesRurais.MountRow(objRow, objEvent, objErrorMessages, rowIndex);
 				   componDgInscricoesRurais.MountRowPos(objItem);
 			   }

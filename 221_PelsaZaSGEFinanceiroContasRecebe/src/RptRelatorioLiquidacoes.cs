@@ -9,7 +9,6 @@ using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Primitive;
  
 namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio {
 	/// <summary>
@@ -70,24 +69,20 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio {
 			get { return base.BrabevexFormName; }
 		}
 
-		System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabel {
-			get { return base.BrabevexFormLabel; }
-			set { base.BrabevexFormLabel = value; }
+		System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabelCtrl {
+			get { return base.BrabevexFormLabelCtrl; }
 		}
 
-		System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsPanelFrame {
-			get { return base.BrabevexActionsPanelFrame; }
-			set { base.BrabevexActionsPanelFrame = value; }
+		System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsCtrl {
+			get { return base.BrabevexActionsCtrl; }
 		}
 
 		System.Windows.Forms.Label IFrmBrabevex.BrabevexDescLineCtrl {
 			get { return base.BrabevexDescLineCtrl; }
-			set { base.BrabevexDescLineCtrl = value; }
 		}
 
 		System.Windows.Forms.Button IFrmBrabevex.BrabevexStateCtrl {
 			get { return base.BrabevexStateCtrl; }
-			set { base.BrabevexStateCtrl = value; }
 		}
 
 		System.Windows.Forms.IButtonControl IFrmBrabevex.BrabevexAcceptCtrl {
@@ -155,50 +150,41 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio {
 			set { base.DialogResult = value; }
 		}
 
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Frame {
-			get { return base.BrabevexTools1Frame; }
-			set { base.BrabevexTools1Frame = value; }
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Ctrl {
+			get { return base.BrabevexTools1Ctrl; }
 		}
 
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Frame {
-			get { return base.BrabevexTools2Frame; }
-			set { base.BrabevexTools2Frame = value; }
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Ctrl {
+			get { return base.BrabevexTools2Ctrl; }
 		}
 
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Frame {
-			get { return base.BrabevexTools3Frame; }
-			set { base.BrabevexTools3Frame = value; }
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Ctrl {
+			get { return base.BrabevexTools3Ctrl; }
 		}
 
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterFrame {
-			get { return base.BrabevexFooterFrame; }
-			set { base.BrabevexFooterFrame = value; }
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterCtrl {
+			get { return base.BrabevexFooterCtrl; }
 		}
 
 
 		System.Windows.Forms.Button IFrmBrabevexNet.BrabevexCloseCtrl {
 			get { return base.BrabevexCloseCtrl; }
-			set { base.BrabevexCloseCtrl = value; }
 		}
 
 		System.Windows.Forms.Button IFrmBrabevexNet.BrabevexHelpCtrl {
 			get { return base.BrabevexHelpCtrl; }
-			set { base.BrabevexHelpCtrl = value; }
 		}
 
 		System.Windows.Forms.ToolTip IFrmBrabevexNet.BrabevexTipCtrl {
 			get { return base.BrabevexTipCtrl; }
-			set { base.BrabevexTipCtrl = value; }
 		}
 
 		System.Windows.Forms.Label IFrmBrabevexNet.BrabevexFooterMsgCtrl {
 			get { return base.BrabevexFooterMsgCtrl; }
-			set { base.BrabevexFooterMsgCtrl = value; }
 		}
 
 		System.Windows.Forms.PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl {
 			get { return base.BrabevexFooterSignCtrl; }
-			set { base.BrabevexFooterSignCtrl = value; }
 		}
 
 		#endregion
@@ -1014,7 +1000,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio {
 			DialogResult formResult = new DialogResult();
 			bool FormCloseControl = new Boolean();
 			try {
-				componBrabevexFrm.ClosePre(ref formResult, ref FormCloseControl);
+				componBrabevexFrm.ClosePre(out formResult, out FormCloseControl);
 				componBrabevexFrm.Close(formResult, FormCloseControl);
 				componBrabevexFrm.ClosePos();
 			}

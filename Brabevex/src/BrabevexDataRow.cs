@@ -208,12 +208,17 @@ namespace Brabevex
 			return typeRow[valueTp.ToString()];
 		}
 
-		/// <summary>The permissions kept in a type row (BrabevexObj_Pm, as BrabevexHashTable.ToString writes them).</summary>
+		/// <summary>
+		/// The permissions kept in a type row (BrabevexObj_Pm, as BrabevexHashTable.ToString writes them); null when
+		/// the row holds none (the server restricts nothing: the form's permissions apply).
+		/// </summary>
 		public static BrabevexHashTable GetPermissions(DataRow typeRow)
 		{
+			string text = typeRow.Table.Columns.Contains("BrabevexObj_Pm") ? Convert.ToString(typeRow["BrabevexObj_Pm"]) : "";
+			if (text.Length == 0)
+				return null;
 			BrabevexHashTable permissions = new BrabevexHashTable(5);
-			if (typeRow.Table.Columns.Contains("BrabevexObj_Pm"))
-				permissions.LoadString(Convert.ToString(typeRow["BrabevexObj_Pm"]));
+			permissions.LoadString(text);
 			return permissions;
 		}
 

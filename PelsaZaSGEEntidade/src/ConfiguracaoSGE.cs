@@ -8,6 +8,7 @@ namespace PelsaZa.SGE.Entidade
 	public class ConfiguracaoSGE : BrabevexPersistentObject
 	{
 		public const string PadraoEstruturaNatureza_Name = "PadraoEstruturaNatureza";
+		public const string QualificacaoCredorObrigatoria_Name = "QualificacaoCredorObrigatoria";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ConfiguracoesSGE");
 
@@ -16,6 +17,7 @@ namespace PelsaZa.SGE.Entidade
 		public override BrabevexPersistentDef Def { get { return def; } }
 
 		public string PadraoEstruturaNatureza { get { return GetString(PadraoEstruturaNatureza_Name); } set { SetSProperty(PadraoEstruturaNatureza_Name, value); } }
+		public bool QualificacaoCredorObrigatoria { get { return GetBool(QualificacaoCredorObrigatoria_Name); } set { SetSProperty(QualificacaoCredorObrigatoria_Name, value); } }
 
 		/// <summary>A configuração gravada (a primeira linha); uma nova, vazia, quando não há nenhuma.</summary>
 		public static ConfiguracaoSGE ObterInstancia(BrabevexPersistenceBroker pb)

@@ -29,6 +29,42 @@ namespace PelsaZa.SGE.Entidade
 		public const string ModeloImpressaoNFEntrada_Name = "ModeloImpressaoNFEntrada";
 		public const string NaturezaPadrao_Name = "NaturezaPadrao";
 		public const string DescontoAdiantamentoEmpreiteir_Name = "DescontoAdiantamentoEmpreiteir";
+		public const string NomeAgencia_Name = "NomeAgencia";
+		public const string DatadeCadastramento_Name = "DatadeCadastramento";
+		public const string MaterialServicoFornecido_Name = "MaterialServicoFornecido";
+		public const string LimiteCredito_Name = "LimiteCredito";
+		public const string LimiteDescAdiant_Name = "LimiteDescAdiant";
+		public const string LimiteDescAdiantPercent_Name = "LimiteDescAdiantPercent";
+		public const string DiaVencPrev_Name = "DiaVencPrev";
+		public const string QualificadorDia2_Name = "QualificadorDia2";
+		public const string DataPrevVenc1_Name = "DataPrevVenc1";
+		public const string ValorPrev_Name = "ValorPrev";
+		public const string ContaPadraoAR_Name = "ContaPadraoAR";
+		public const string CentroPadraoAR_Name = "CentroPadraoAR";
+		public const string Observacoes_Name = "Observacoes";
+		public const string RegistroAmbiental_Name = "RegistroAmbiental";
+		public const string ToleranciaUmidade_Name = "ToleranciaUmidade";
+		public const string FornosEmpresa_Name = "FornosEmpresa";
+		public const string PercentualComissao_Name = "PercentualComissao";
+		public const string ValorComissao_Name = "ValorComissao";
+		public const string DataQualificacao_Name = "DataQualificacao";
+		public const string Responsavel_Name = "Responsavel";
+		public const string PossuiIso_Name = "PossuiIso";
+		public const string QualIso_Name = "QualIso";
+		public const string RazaoSocial1_Name = "RazaoSocial1";
+		public const string Telefone1_Name = "Telefone1";
+		public const string Contato1_Name = "Contato1";
+		public const string RazaoSocial2_Name = "RazaoSocial2";
+		public const string Telefone2_Name = "Telefone2";
+		public const string Contato2_Name = "Contato2";
+		public const string RazaoSocial3_Name = "RazaoSocial3";
+		public const string Telefone3_Name = "Telefone3";
+		public const string Contato3_Name = "Contato3";
+		public const string AptoParaFornecer_Name = "AptoParaFornecer";
+		public const string AmostraMaterialServico_Name = "AmostraMaterialServico";
+		public const string Visita_Name = "Visita";
+		public const string Entrevista_Name = "Entrevista";
+		public const string OutrasVerificacoes_Name = "OutrasVerificacoes";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Credores").Reference(EmpresaCredor_Name, Empresa.Codigo_Name);
 
@@ -57,5 +93,41 @@ namespace PelsaZa.SGE.Entidade
 		public ModeloImpressaoNotaFiscal ModeloImpressaoNFEntrada { get { return GetObject<ModeloImpressaoNotaFiscal>(ModeloImpressaoNFEntrada_Name); } set { SetObject(ModeloImpressaoNFEntrada_Name, value); } }
 		public Natureza NaturezaPadrao { get { return GetObject<Natureza>(NaturezaPadrao_Name); } set { SetObject(NaturezaPadrao_Name, value); } }
 		public bool DescontoAdiantamentoEmpreiteir { get { return GetBool(DescontoAdiantamentoEmpreiteir_Name); } set { SetSProperty(DescontoAdiantamentoEmpreiteir_Name, value); } }
+		public string NomeAgencia { get { return GetString(NomeAgencia_Name); } set { SetSProperty(NomeAgencia_Name, value); } }
+		public DateTime DatadeCadastramento { get { return GetDate(DatadeCadastramento_Name); } set { SetSProperty(DatadeCadastramento_Name, value); } }
+		public string MaterialServicoFornecido { get { return GetString(MaterialServicoFornecido_Name); } set { SetSProperty(MaterialServicoFornecido_Name, value); } }
+		public decimal LimiteCredito { get { return GetDecimal(LimiteCredito_Name); } set { SetSProperty(LimiteCredito_Name, value); } }
+		public decimal LimiteDescAdiant { get { return GetDecimal(LimiteDescAdiant_Name); } set { SetSProperty(LimiteDescAdiant_Name, value); } }
+		public decimal LimiteDescAdiantPercent { get { return GetDecimal(LimiteDescAdiantPercent_Name); } set { SetSProperty(LimiteDescAdiantPercent_Name, value); } }
+		public int DiaVencPrev { get { return GetInt(DiaVencPrev_Name); } set { SetSProperty(DiaVencPrev_Name, value); } }
+		public string QualificadorDia2 { get { return GetString(QualificadorDia2_Name); } set { SetSProperty(QualificadorDia2_Name, value); } }
+		public int DataPrevVenc1 { get { return GetInt(DataPrevVenc1_Name); } set { SetSProperty(DataPrevVenc1_Name, value); } }
+		public decimal ValorPrev { get { return GetDecimal(ValorPrev_Name); } set { SetSProperty(ValorPrev_Name, value); } }
+		public Conta ContaPadraoAR { get { return GetObject<Conta>(ContaPadraoAR_Name); } set { SetObject(ContaPadraoAR_Name, value); } }
+		public CentroResultado CentroPadraoAR { get { return GetObject<CentroResultado>(CentroPadraoAR_Name); } set { SetObject(CentroPadraoAR_Name, value); } }
+		public string Observacoes { get { return GetString(Observacoes_Name); } set { SetSProperty(Observacoes_Name, value); } }
+		public string RegistroAmbiental { get { return GetString(RegistroAmbiental_Name); } set { SetSProperty(RegistroAmbiental_Name, value); } }
+		public decimal ToleranciaUmidade { get { return GetDecimal(ToleranciaUmidade_Name); } set { SetSProperty(ToleranciaUmidade_Name, value); } }
+		public bool FornosEmpresa { get { return GetBool(FornosEmpresa_Name); } set { SetSProperty(FornosEmpresa_Name, value); } }
+		public decimal PercentualComissao { get { return GetDecimal(PercentualComissao_Name); } set { SetSProperty(PercentualComissao_Name, value); } }
+		public decimal ValorComissao { get { return GetDecimal(ValorComissao_Name); } set { SetSProperty(ValorComissao_Name, value); } }
+		public DateTime DataQualificacao { get { return GetDate(DataQualificacao_Name); } set { SetSProperty(DataQualificacao_Name, value); } }
+		public Responsavel Responsavel { get { return GetObject<Responsavel>(Responsavel_Name); } set { SetObject(Responsavel_Name, value); } }
+		public bool PossuiIso { get { return GetBool(PossuiIso_Name); } set { SetSProperty(PossuiIso_Name, value); } }
+		public string QualIso { get { return GetString(QualIso_Name); } set { SetSProperty(QualIso_Name, value); } }
+		public string RazaoSocial1 { get { return GetString(RazaoSocial1_Name); } set { SetSProperty(RazaoSocial1_Name, value); } }
+		public string Telefone1 { get { return GetString(Telefone1_Name); } set { SetSProperty(Telefone1_Name, value); } }
+		public string Contato1 { get { return GetString(Contato1_Name); } set { SetSProperty(Contato1_Name, value); } }
+		public string RazaoSocial2 { get { return GetString(RazaoSocial2_Name); } set { SetSProperty(RazaoSocial2_Name, value); } }
+		public string Telefone2 { get { return GetString(Telefone2_Name); } set { SetSProperty(Telefone2_Name, value); } }
+		public string Contato2 { get { return GetString(Contato2_Name); } set { SetSProperty(Contato2_Name, value); } }
+		public string RazaoSocial3 { get { return GetString(RazaoSocial3_Name); } set { SetSProperty(RazaoSocial3_Name, value); } }
+		public string Telefone3 { get { return GetString(Telefone3_Name); } set { SetSProperty(Telefone3_Name, value); } }
+		public string Contato3 { get { return GetString(Contato3_Name); } set { SetSProperty(Contato3_Name, value); } }
+		public bool AptoParaFornecer { get { return GetBool(AptoParaFornecer_Name); } set { SetSProperty(AptoParaFornecer_Name, value); } }
+		public string AmostraMaterialServico { get { return GetString(AmostraMaterialServico_Name); } set { SetSProperty(AmostraMaterialServico_Name, value); } }
+		public string Visita { get { return GetString(Visita_Name); } set { SetSProperty(Visita_Name, value); } }
+		public string Entrevista { get { return GetString(Entrevista_Name); } set { SetSProperty(Entrevista_Name, value); } }
+		public string OutrasVerificacoes { get { return GetString(OutrasVerificacoes_Name); } set { SetSProperty(OutrasVerificacoes_Name, value); } }
 	}
 }

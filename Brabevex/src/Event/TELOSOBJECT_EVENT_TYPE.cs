@@ -29,6 +29,7 @@ namespace Brabevex.Event
 		NEW_OBJECT = 1,
 		/// <summary>A row inserted by the form a search screen opened (another version's name).</summary>
 		REMOTE_INSERT = 1,
+		INSERT = 1,
 
 		TELOSUPDATE = 2,
 		EDIT = 2,
@@ -72,6 +73,7 @@ namespace Brabevex.Event
 		EVENT_FILL = 10,
 		Fill = 10,
 		RETRIEVE = 10,
+		ADD = 10,
 		BBROWSE = 11,
 
 		MOVE_NEXT = 12,

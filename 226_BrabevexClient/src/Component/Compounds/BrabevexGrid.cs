@@ -170,7 +170,7 @@ namespace Brabevex.Client.Component.Compounds
 		
 		/// <summary>SEARCH: the result grid of a search screen, a selection grid.</summary>
 		public enum GRID_TYPE { SELECTION = 1, OBJ_CHILD = 2, SEARCH = SELECTION, LISTVIEW = SELECTION, SELECTION_GRID = SELECTION,
-			FRAME = SELECTION, EXPANDABLE = SELECTION, MD = OBJ_CHILD, NORMAL = OBJ_CHILD, MULTIPLE_SELECTION = SELECTION };
+			FRAME = SELECTION, EXPANDABLE = SELECTION, MD = OBJ_CHILD, NORMAL = OBJ_CHILD, MULTIPLE_SELECTION = SELECTION, GRID_TYPE_LIST = SELECTION };
 		private GRID_TYPE				brabevexGdTp								= GRID_TYPE.SELECTION;
         public GRID_TYPE GridType
 		{

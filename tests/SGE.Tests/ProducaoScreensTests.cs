@@ -1,0 +1,255 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using Brabevex.Client.Presentation.Forms;
+using Brabevex.Flow;
+using Brabevex.Reflection;
+using Brabevex.Server.Boundary;
+using Brabevex.Server.Persistence;
+using PelsaZa.SGE.Entidade;
+using Xunit;
+using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
+using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
+using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+
+namespace SGE.Tests
+{
+	/// <summary>
+	/// Production screens of issue 15 as the client drives them through the in-process boundary: FrmBalancaPLC/SelBalancaPLC (095),
+	/// FrmCorridaLote/SelCorridaLote (107), FrmItemAvaliacaoTermoeletrica (122); and each from its menu row refusing an empty required field.
+	/// Needs the database of db/setup.sh.
+	/// </summary>
+	public class ProducaoScreensTests : IDisposable
+	{
+		private const string SIDERURGIA = "PelsaZa.SGE.Siderurgia.Fronteira", PRODUCAO = "PelsaZa.SGE.Siderurgia.Producao.Fronteira",
+			TERMO = "PelsaZa.SGE.Siderurgia.TermoEletrica.Fronteira";
+		private const string BALANCA = "PelsaZa.SGE.Siderurgia.Entidade.BalancaPLC", CORRIDA_LOTE = "PelsaZa.SGE.Entidade.CorridaLote",
+			ITEM = "PelsaZa.SGE.Siderurgia.TermoEletrica.Entidade.ItemAvaliacaoTermoeletrica";
+		private static readonly string[] FRM_BALANCA = { "", "FrmBalancaPLC", SIDERURGIA, "FrmBalancaPLC", "", "3125", "BalancaPLC" };
+		private static readonly string[] SEL_BALANCA = { "", "", SIDERURGIA, "SelBalancaPLC", "", "", "BalancaPLC" };
+		private static readonly string[] FRM_CORRIDA_LOTE = { "", "FrmCorridaLote", PRODUCAO, "FrmCorridaLote", "", "2096", "CorridaLote" };
+		private static readonly string[] SEL_CORRIDA_LOTE = { "", "", PRODUCAO, "SelCorridaLote", "", "", "CorridaLote" };
+		private static readonly string[] FRM_ITEM = { "", "FrmItemAvaliacaoTermoeletrica", TERMO, "FrmItemAvaliacaoTermoeletrica", "", "4035", "ItemAvaliacaoTermoeletrica" };
+		private readonly BrabevexBoundaryBroker boundary;
+		private readonly int empresa, corrida, lote;
+
+		public ProducaoScreensTests()
+		{
+			DataSet session = new DataSet();
+			DataTable info = session.Tables.Add("SessionInfo");
+			foreach (string col in new string[] { "Id", "UserId", "UserPassword", "UserCulture", "Sufix" })
+				info.Columns.Add(col);
+			info.Rows.Add("t", "admin", "admin", "pt-BR", "");
+			boundary = new BrabevexBoundaryBroker(session);
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				Empresa e = new Empresa(pb);
+				e.CreateNew();
+				e.Codigo = "P" + Guid.NewGuid().ToString("N").Substring(0, 8);
+				e.Update(true);
+				empresa = e.AutoId;
+				Corrida c = new Corrida(pb);
+				c.CreateNew();
+				c.Update(true);
+				corrida = c.AutoId;
+				LoteProducao l = new LoteProducao(pb);
+				l.CreateNew();
+				l.NumeroLote = "L" + Guid.NewGuid().ToString("N").Substring(0, 8);
+				l.Update(true);
+				lote = l.AutoId;
+			}
+		}
+
+		public void Dispose()
+		{
+			boundary.Dispose();
+		}
+
+		private static void NoException(DataSet ret)
+		{
+			bool exc = ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0;
+			Assert.False(exc, exc ? Convert.ToString(ret.Tables["Exception"].Rows[0]["Description"]) : "");
+		}
+
+		private DataSet NewTree(string obj, string entity, string[] frm)
+		{
+			DataSet tree = boundary.MountObjectTree(new string[] { obj, "0", entity }, frm, null);
+			NoException(tree);
+			tree.Tables.Remove("CustomValue");
+			return tree;
+		}
+
+		/// <summary>Sends one root row of the tree's table obj with the event ev (1 insert, 2 update, 3 delete) as BrabevexUpdatingTree does.</summary>
+		private DataRow Save(DataSet model, string obj, string[] frm, Dictionary<string, object> values, int ev)
+		{
+			DataSet tree = model.Clone();
+			DataTable table = tree.Tables[obj];
+			if (!table.Columns.Contains("BrabevexObj_Ev"))
+				table.Columns.Add("BrabevexObj_Ev", typeof(short));
+			DataRow row = table.NewRow();
+			foreach (KeyValuePair<string, object> v in values)
+				row[v.Key] = v.Value;
+			row["BrabevexObj_Ev"] = (short)ev;
+			table.Rows.Add(row);
+			DataSet ret = boundary.UpdateObjectTree(tree, new string[] { obj, "0", obj, "0" }, frm, "", null);
+			NoException(ret);
+			return ret.Tables[obj].Rows.Count > 0 ? ret.Tables[obj].Rows[0] : null;
+		}
+
+		private DataTable Search(string obj, string entity, string[] sel, string field, object value)
+		{
+			DataSet filters = BrabevexFilter.MountSet();
+			BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filters), field, value, filters);
+			DataSet ret = boundary.FillObjectTree(filters, null, new string[] { "False", "100", "False", "0" }, new string[] { obj, "0", entity }, sel, "", null);
+			NoException(ret);
+			return ret.Tables[obj];
+		}
+
+		private static Dictionary<string, object> V(params object[] kv)
+		{
+			Dictionary<string, object> d = new Dictionary<string, object>();
+			for (int i = 0; i < kv.Length; i += 2)
+				d[(string)kv[i]] = kv[i + 1];
+			return d;
+		}
+
+		[Fact]
+		public void FrmBalancaPLCCreatesAndDeletesAScaleAndSelBalancaPLCListsItByCompany()
+		{
+			DataSet tree = NewTree("BalancaPLC", BALANCA, FRM_BALANCA);
+			int id = Convert.ToInt32(Save(tree, "BalancaPLC", FRM_BALANCA, V("EmpresaPLC", empresa), 1)["AutoId"]);
+			DataTable found = Search("BalancaPLC", BALANCA, SEL_BALANCA, "EmpresaPLC", empresa);
+			Assert.Single(found.Rows);
+			Assert.Equal(id, Convert.ToInt32(found.Rows[0]["AutoId"]));
+			Assert.Null(Save(tree, "BalancaPLC", FRM_BALANCA, V("AutoId", id), 3));
+			Assert.Equal(0, Search("BalancaPLC", BALANCA, SEL_BALANCA, "EmpresaPLC", empresa).Rows.Count);
+		}
+
+		[Fact]
+		public void FrmCorridaLoteCreatesEditsAndDeletesARequestAndSelCorridaLoteListsItByLot()
+		{
+			DataSet tree = NewTree("CorridaLote", CORRIDA_LOTE, FRM_CORRIDA_LOTE);
+			DataRow saved = Save(tree, "CorridaLote", FRM_CORRIDA_LOTE,
+				V("CorridaCorridaLote", corrida, "LoteCorridaLote", lote, "QuantidadeSolicitada", 12.5m), 1);
+			int id = Convert.ToInt32(saved["AutoId"]);
+			Assert.Equal(12.5m, Convert.ToDecimal(saved["QuantidadeSolicitada"]));
+			Assert.Equal(30m, Convert.ToDecimal(Save(tree, "CorridaLote", FRM_CORRIDA_LOTE, V("AutoId", id, "QuantidadeSolicitada", 30m), 2)["QuantidadeSolicitada"]));
+
+			DataTable found = Search("CorridaLote", CORRIDA_LOTE, SEL_CORRIDA_LOTE, "LoteCorridaLote", lote);
+			Assert.Single(found.Rows);
+			Assert.Equal(corrida, Convert.ToInt32(found.Rows[0]["CorridaCorridaLote"]));
+			Assert.Equal(0, Search("CorridaLote", CORRIDA_LOTE, SEL_CORRIDA_LOTE, "LoteCorridaLote", -1).Rows.Count);
+
+			Assert.Null(Save(tree, "CorridaLote", FRM_CORRIDA_LOTE, V("AutoId", id), 3));
+			Assert.Equal(0, Search("CorridaLote", CORRIDA_LOTE, SEL_CORRIDA_LOTE, "LoteCorridaLote", lote).Rows.Count);
+		}
+
+		[Fact]
+		public void FrmItemAvaliacaoTermoeletricaCreatesEditsAndDeletesAnItem()
+		{
+			string codigo = "I" + Guid.NewGuid().ToString("N").Substring(0, 8);
+			DataSet tree = NewTree("ItemAvaliacaoTermoeletrica", ITEM, FRM_ITEM);
+			int id = Convert.ToInt32(Save(tree, "ItemAvaliacaoTermoeletrica", FRM_ITEM,
+				V("Codigo", codigo, "Descricao", "Pressão do vapor", "TipoAvaliacao", "MD", "OrigemAvaliacao", "C"), 1)["AutoId"]);
+			DataRow edited = Save(tree, "ItemAvaliacaoTermoeletrica", FRM_ITEM, V("AutoId", id, "TipoAvaliacao", "VM", "OrigemAvaliacao", "T"), 2);
+			Assert.Equal("VM", edited["TipoAvaliacao"]);
+			Assert.Equal(codigo, Search("ItemAvaliacaoTermoeletrica", ITEM, FRM_ITEM, "Codigo", codigo).Rows[0]["Codigo"]);
+			Assert.Null(Save(tree, "ItemAvaliacaoTermoeletrica", FRM_ITEM, V("AutoId", id), 3));
+			Assert.Equal(0, Search("ItemAvaliacaoTermoeletrica", ITEM, FRM_ITEM, "Codigo", codigo).Rows.Count);
+		}
+
+		[Fact]
+		public void FrmItemAvaliacaoTermoeletricaListsTheValueKindsAndOrigins()
+		{
+			DataSet init = boundary.GetInitInfoSet(new string[] { "ItemAvaliacaoTermoeletrica", "0", ITEM }, FRM_ITEM,
+				"PelsaZa.SGE.Siderurgia.TermoEletrica.Entidade.TipoValorAvaliacao=1;PelsaZa.SGE.Siderurgia.TermoEletrica.Entidade.OrigemItemAvaliacaoTermoeletrica=1");
+			NoException(init);
+			DataTable tipos = init.Tables["Type_PelsaZa.SGE.Siderurgia.TermoEletrica.Entidade.TipoValorAvaliacao"];
+			Assert.Equal(new object[] { "MD", "VM", "VL" }, new[] { tipos.Rows[0]["PK"], tipos.Rows[1]["PK"], tipos.Rows[2]["PK"] });
+			DataTable origens = init.Tables["Type_PelsaZa.SGE.Siderurgia.TermoEletrica.Entidade.OrigemItemAvaliacaoTermoeletrica"];
+			Assert.Equal("Torre de resfriamento", origens.Rows.Find("R")["PF"]);
+		}
+
+		// ---- each screen from its menu row: New, Save with nothing typed -> BrabevexCl 29 naming the field ----
+
+		private static List<string> Responder(Action action)
+		{
+			List<string> mensagens = new List<string>();
+			using (Timer timer = new Timer { Interval = 200 })
+			{
+				timer.Tick += delegate
+				{
+					foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+						if (form.Modal && !form.InvokeRequired)
+						{
+							if (form.GetType().Name.StartsWith("Sel"))
+								form.GetType().GetMethod("btnBrabevexClose_Click").Invoke(form, new object[] { null, EventArgs.Empty });
+							else
+							{
+								mensagens.Add(Texts(form));
+								form.DialogResult = DialogResult.Cancel;
+							}
+						}
+				};
+				timer.Start();
+				action();
+			}
+			return mensagens;
+		}
+
+		private static string Texts(Control parent)
+		{
+			string text = parent.Text;
+			if (parent is ListView)
+				foreach (ListViewItem item in ((ListView)parent).Items)
+					foreach (ListViewItem.ListViewSubItem sub in item.SubItems)
+						text += " " + sub.Text;
+			foreach (Control child in parent.Controls)
+				text += " " + Texts(child);
+			return text;
+		}
+
+		private static void RefusesEmpty(string ns, string screen, int menu, string table, string label)
+		{
+			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
+			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
+			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
+			thread.OpenSession("admin", "admin", "");
+			IFrmBrabevex opened = null;
+			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", ns, screen), ref opened, "", menu, thread); });
+			Form frm = (Form)opened;
+			Assert.Equal(screen, frm.GetType().Name);
+			try
+			{
+				frm.Show();
+				Responder(delegate { frm.GetType().GetMethod("btnBrabevexNew_Click").Invoke(frm, new object[] { null, EventArgs.Empty }); });
+				object antes;
+				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+					antes = pb.ExecuteQuery("select count(*) from " + table).Rows[0][0];
+				thread.Exception.Clear();
+				List<string> mensagens = Responder(delegate { frm.GetType().GetMethod("btnBrabevexSave_Click").Invoke(frm, new object[] { null, EventArgs.Empty }); });
+				Assert.Contains(mensagens, m => m.Contains("Campo obrigatório não preenchido") && m.Contains(label));
+				Assert.Equal(29, thread.Exception.Number);
+				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+					Assert.Equal(antes, pb.ExecuteQuery("select count(*) from " + table).Rows[0][0]);
+			}
+			finally
+			{
+				frm.Close();
+			}
+		}
+
+		[Fact]
+		public void FrmCorridaLoteFromItsMenuRefusesAnEmptyRequiredField()
+		{
+			RefusesEmpty(PRODUCAO, "FrmCorridaLote", 629, "corridaslotes", "");
+		}
+
+		[Fact]
+		public void FrmItemAvaliacaoTermoeletricaFromItsMenuRefusesAnEmptyRequiredField()
+		{
+			RefusesEmpty(TERMO, "FrmItemAvaliacaoTermoeletrica", 627, "itensavaliacoestermoeletrica", "");
+		}
+	}
+}
