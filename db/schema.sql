@@ -1657,3 +1657,9 @@ alter table credores add column if not exists visita varchar(255);
 alter table credores add column if not exists entrevista varchar(255);
 alter table credores add column if not exists outrasverificacoes varchar(255);
 alter table configuracoessge add column if not exists qualificacaocredorobrigatoria boolean;
+
+-- funilscreens (issue 13: RptFunilVendas) — members added to existing entities
+alter table agentescomerciais add column if not exists ativo boolean default true;
+alter table regioesdeatuacao add column if not exists loja integer;
+alter table prospeccoes add column if not exists regiaointeresse integer;
+alter table configuracoesfunisvendas add column if not exists canalportadentro integer;

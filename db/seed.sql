@@ -610,3 +610,14 @@ insert into brabevex_message (module, number, text) values
   ('c-ContabilidadeFronteiraSv', 3, 'Nenhuma empresa corrente cadastrada com o código:')
 on conflict do nothing;
 -- ==== end ctbscreens ====
+-- ==== credor (issue 4: FrmCredor messages) ====
+insert into brabevex_message (module, number, text) values
+  ('CredorCl', 1, 'O vencimento em dias úteis não pode passar do 23º dia útil'),
+  ('CredorCl', 5, 'Pessoa sem CPF/CNPJ não pode ser credor')
+on conflict do nothing;
+-- ==== funilscreens (issue 13: RptFunilVendas) ====
+insert into brabevex_message (module, number, text) values
+  ('c-FunilVendasSv', 3, 'Informe um período válido: a data final não pode ser anterior à inicial'),
+  ('c-FunilVendasSv', 4, 'O relatório analítico não detalha esta coluna')
+on conflict do nothing;
+-- ==== end funilscreens ====

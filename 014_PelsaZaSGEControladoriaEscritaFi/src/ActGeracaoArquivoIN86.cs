@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Resources;
 using System.Data;
 using PelsaZa.OfficeManager.ControleGn;
-using PelsaZa.OfficeManager.ControleControladoria;
 using System.IO;
 using System.Collections;
 
@@ -13,7 +12,6 @@ using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Primitive;
 using Brabevex.Reflection;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
@@ -577,28 +575,20 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
     }
 
 
-    System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabel
+    System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabelCtrl
     {
 	    get
       {
-        return base.BrabevexFormLabel;
-      }
-	    set
-      {
-        base.BrabevexFormLabel = value;
+        return base.BrabevexFormLabelCtrl;
       }
 	  }
 
 
-    System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsPanelFrame
+    System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsCtrl
     {
 	    get
       {
-        return base.BrabevexActionsPanelFrame;
-      }
-	    set
-      {
-        base.BrabevexActionsPanelFrame = value;
+        return base.BrabevexActionsCtrl;
       }
 	  }
 
@@ -609,10 +599,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       {
         return base.BrabevexDescLineCtrl;
       }
-	    set
-      {
-        base.BrabevexDescLineCtrl = value;
-      }
 	  }
 
 
@@ -621,10 +607,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
 	    get
       {
         return base.BrabevexStateCtrl;
-      }
-	    set
-      {
-        base.BrabevexStateCtrl = value;
       }
 	  }
 
@@ -748,51 +730,35 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       }
     }
 
-    System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Frame
+    System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Ctrl
     {
       get
       {
-        return base.BrabevexTools1Frame;
-      }
-      set
-      {
-        base.BrabevexTools1Frame = value;
+        return base.BrabevexTools1Ctrl;
       }
     }
 
-    System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Frame
+    System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Ctrl
     {
       get
       {
-        return base.BrabevexTools2Frame;
-      }
-      set
-      {
-        base.BrabevexTools2Frame = value;
+        return base.BrabevexTools2Ctrl;
       }
     }
 
-    System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Frame
+    System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Ctrl
     {
       get
       {
-        return base.BrabevexTools3Frame;
-      }
-      set
-      {
-        base.BrabevexTools3Frame = value;
+        return base.BrabevexTools3Ctrl;
       }
     }
 
-    System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterFrame
+    System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterCtrl
     {
       get
       {
-        return base.BrabevexFooterFrame;
-      }
-      set
-      {
-        base.BrabevexFooterFrame = value;
+        return base.BrabevexFooterCtrl;
       }
     }
 
@@ -802,10 +768,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       {
         return base.BrabevexCloseCtrl;
       }
-      set
-      {
-        base.BrabevexCloseCtrl = value;
-      }
     }
 
     System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexHelpCtrl
@@ -813,10 +775,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       get
       {
         return base.BrabevexHelpCtrl;
-      }
-      set
-      {
-        base.BrabevexHelpCtrl = value;
       }
     }
 
@@ -826,10 +784,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       {
         return base.BrabevexTipCtrl;
       }
-      set
-      {
-        base.BrabevexTipCtrl = value;
-      }
     }
 
     System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterMsgCtrl
@@ -838,10 +792,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       {
         return base.BrabevexFooterMsgCtrl;
       }
-      set
-      {
-        base.BrabevexFooterMsgCtrl = value;
-      }
     }
 
     System.Windows.Forms.PictureBox Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterSignCtrl
@@ -849,10 +799,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       get
       {
         return base.BrabevexFooterSignCtrl;
-      }
-      set
-      {
-        base.BrabevexFooterSignCtrl = value;
       }
     }
 

@@ -400,7 +400,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       try
       {
           // preprocessamento da aplicação
-          componBrabevexFrm.ClosePre(ref formClosingResult, ref destroyOnly);
+          componBrabevexFrm.ClosePre(out formClosingResult, out destroyOnly);
       
           // encerramento da aplicação
           componBrabevexFrm.Close(formClosingResult, destroyOnly);
@@ -431,7 +431,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
         componBrabevexFrm.ExecutePre();
         
         // *** execução
-        componBrabevexFrm.Execute(ref hasModifiedObjects, ref refreshObjects, ref resultSet);
+        componBrabevexFrm.Execute(out hasModifiedObjects, out refreshObjects, out resultSet);
 
         if (OcorreramErros(resultSet))
         {
@@ -496,7 +496,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       
       try
       {
-        componDgPeriodoFiscal.FillPre(refreshing, ref rowColor);
+        componDgPeriodoFiscal.FillPre(refreshing, out rowColor);
         
         componDgPeriodoFiscal.Fill(refreshing, rowColor, ref hasModifiedRows);
         
@@ -544,7 +544,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
 
       try
       {
-        componDgPeriodoFiscal.MountRowPre(objRow, ref eventType, ref htMapEvents, ref modified);
+        componDgPeriodoFiscal.MountRowPre(objRow, out eventType, out htMapEvents, ref modified);
         
         lstLine = componDgPeriodoFiscal.MountRow(objRow, eventType, htMapEvents, rowIndex);
         
@@ -690,27 +690,19 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       }
     }
 
-    System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabel
+    System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabelCtrl
     {
       get
       {
-        return base.BrabevexFormLabel;
-      }
-      set
-      {
-        base.BrabevexFormLabel = value;
+        return base.BrabevexFormLabelCtrl;
       }
     }
 
-    System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsPanelFrame
+    System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsCtrl
     {
       get
       {
-        return base.BrabevexActionsPanelFrame;
-      }
-      set
-      {
-        base.BrabevexActionsPanelFrame = value;
+        return base.BrabevexActionsCtrl;
       }
     }
 
@@ -720,10 +712,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       {
         return base.BrabevexDescLineCtrl;
       }
-      set
-      {
-        base.BrabevexDescLineCtrl = value;
-      }
     }
 
     System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexStateCtrl
@@ -731,10 +719,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       get
       {
         return base.BrabevexStateCtrl;
-      }
-      set
-      {
-        base.BrabevexStateCtrl = value;
       }
     }
 
@@ -852,51 +836,35 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       }
     }
 
-    System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Frame
+    System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Ctrl
     {
       get
       {
-        return base.BrabevexTools1Frame;
-      }
-      set
-      {
-        base.BrabevexTools1Frame = value;
+        return base.BrabevexTools1Ctrl;
       }
     }
 
-    System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Frame
+    System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Ctrl
     {
       get
       {
-        return base.BrabevexTools2Frame;
-      }
-      set
-      {
-        base.BrabevexTools2Frame = value;
+        return base.BrabevexTools2Ctrl;
       }
     }
 
-    System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Frame
+    System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Ctrl
     {
       get
       {
-        return base.BrabevexTools3Frame;
-      }
-      set
-      {
-        base.BrabevexTools3Frame = value;
+        return base.BrabevexTools3Ctrl;
       }
     }
 
-    System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterFrame
+    System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterCtrl
     {
       get
       {
-        return base.BrabevexFooterFrame;
-      }
-      set
-      {
-        base.BrabevexFooterFrame = value;
+        return base.BrabevexFooterCtrl;
       }
     }
 
@@ -906,10 +874,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       {
         return base.BrabevexCloseCtrl;
       }
-      set
-      {
-        base.BrabevexCloseCtrl = value;
-      }
     }
 
     System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexHelpCtrl
@@ -917,10 +881,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       get
       {
         return base.BrabevexHelpCtrl;
-      }
-      set
-      {
-        base.BrabevexHelpCtrl = value;
       }
     }
 
@@ -930,10 +890,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       {
         return base.BrabevexTipCtrl;
       }
-      set
-      {
-        base.BrabevexTipCtrl = value;
-      }
     }
 
     System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterMsgCtrl
@@ -942,10 +898,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       {
         return base.BrabevexFooterMsgCtrl;
       }
-      set
-      {
-        base.BrabevexFooterMsgCtrl = value;
-      }
     }
 
     System.Windows.Forms.PictureBox Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterSignCtrl
@@ -953,10 +905,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       get
       {
         return base.BrabevexFooterSignCtrl;
-      }
-      set
-      {
-        base.BrabevexFooterSignCtrl = value;
       }
     }
 

@@ -164,12 +164,25 @@ namespace PelsaZa.OfficeManager.ControleCl
 				campo.Validate(Convert.ToString(valores[chavePadrao]));
 		}
 
-		/// <summary>Carrega a lista com os pares chave/descrição do dicionário (na ordem dele) e seleciona a chave padrão.</summary>
+		/// <summary>
+		/// Carrega a lista com os pares chave/descrição do dicionário e seleciona a chave padrão. Uma descrição repetida
+		/// entra uma vez só (a da chave padrão, senão a primeira): a lista não distingue textos iguais.
+		/// </summary>
 		public static void MontarDropDownList(ref BrabevexAppObject campo, System.Collections.Generic.SortedDictionary<string, string> valores, string chavePadrao)
 		{
-			foreach (System.Collections.Generic.KeyValuePair<string, string> par in valores)
-				campo.AddTypeInstance(par.Key, par.Value);
+			System.Collections.Generic.List<string> descricoes = new System.Collections.Generic.List<string>();
 			if (chavePadrao != null && valores.ContainsKey(chavePadrao))
+			{
+				campo.AddTypeInstance(chavePadrao, valores[chavePadrao]);
+				descricoes.Add(valores[chavePadrao]);
+			}
+			foreach (System.Collections.Generic.KeyValuePair<string, string> par in valores)
+				if (!descricoes.Contains(par.Value))
+				{
+					campo.AddTypeInstance(par.Key, par.Value);
+					descricoes.Add(par.Value);
+				}
+			if (descricoes.Count > 0 && chavePadrao != null && valores.ContainsKey(chavePadrao))
 				campo.Validate(valores[chavePadrao]);
 		}
 

@@ -11,9 +11,6 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
 	using Brabevex.Client.Component.Compounds;
 	using Brabevex.Client.Component.Compounds.Forms;
 	using Brabevex.Client.Context;
-	using Brabevex.Filters;
-	using Brabevex.Geral;
-	using Brabevex.WS;
 	using Brabevex.Client.Presentation.Forms;
 	using PelsaZa.SGE.CarteiraClientes;
 	using PelsaZa.SGE.CarteiraClientes.FunilVendas;

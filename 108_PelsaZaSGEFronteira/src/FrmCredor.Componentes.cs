@@ -903,7 +903,7 @@ namespace PelsaZa.SGE.Fronteira
 			this.componCodigo.Container = this.componBrabevexFrm;
 			this.componCodigo.LabelControl = this.lblCodigo;
 			this.componCodigo.EKControl = this.cpoCodigo;
-			this.componCodigo.Required = true;
+			this.componCodigo.Required = false;
 			this.componCodigo.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexNatural", "v,4", "");
 			this.componCodigo.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoCodigo_Validating);
 			this.componCodigo.GotFocusHandler = new System.EventHandler(this.cpoCodigo_GotFocus);
@@ -933,6 +933,8 @@ namespace PelsaZa.SGE.Fronteira
 			this.componCategoriaCredor.Required = false;
 			this.componCategoriaCredor.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,10", "");
 			this.componCategoriaCredor.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "CategoriaCredor", "", "");
+			this.componCategoriaCredor.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmCategoriaCredor", "PelsaZa.SGE.Fronteira", "SelCategoriaCredor", "", "frm:223", "Categoria Credor");
+			this.componCategoriaCredor.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmCategoriaCredor", "PelsaZa.SGE.Fronteira", "FrmCategoriaCredor", "", "frm:223", "Categoria Credor");
 			this.componCategoriaCredor.SearchControl = this.btnCategoriaCredor;
 			this.componCategoriaCredor.PFControl = this.lblCategoriaCredorPF;
 			this.componCategoriaCredor.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoCategoriaCredor_Validating);
@@ -947,6 +949,8 @@ namespace PelsaZa.SGE.Fronteira
 			this.componBanco.Required = false;
 			this.componBanco.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,10", "");
 			this.componBanco.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "Banco", "", "");
+			this.componBanco.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmBanco", "PelsaZa.SGE.Financeiro.Bancos.Fronteira", "SelBanco", "", "frm:1132", "Banco");
+			this.componBanco.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmBanco", "PelsaZa.SGE.Financeiro.Bancos.Fronteira", "FrmBanco", "", "frm:1132", "Banco");
 			this.componBanco.SearchControl = this.btnBanco;
 			this.componBanco.PFControl = this.lblBancoPF;
 			this.componBanco.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoBanco_Validating);
@@ -1027,6 +1031,8 @@ namespace PelsaZa.SGE.Fronteira
 			this.componNaturezaPadrao.Required = false;
 			this.componNaturezaPadrao.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexAutoNum", "", "");
 			this.componNaturezaPadrao.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "Natureza", "", "");
+			this.componNaturezaPadrao.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmNatureza", "PelsaZa.SGE.Fronteira", "SelNatureza", "", "frm:1062", "Natureza Padrao");
+			this.componNaturezaPadrao.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmNatureza", "PelsaZa.SGE.Fronteira", "FrmNatureza", "", "frm:1062", "Natureza Padrao");
 			this.componNaturezaPadrao.SearchControl = this.btnNaturezaPadrao;
 			this.componNaturezaPadrao.PFControl = this.lblNaturezaPadraoPF;
 			this.componNaturezaPadrao.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoNaturezaPadrao_Validating);
@@ -1041,6 +1047,8 @@ namespace PelsaZa.SGE.Fronteira
 			this.componCondicaoPagamento.Required = false;
 			this.componCondicaoPagamento.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,10", "");
 			this.componCondicaoPagamento.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "CondicaoPagamento", "", "");
+			this.componCondicaoPagamento.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmCondicaoPagamento", "PelsaZa.SGE.Fronteira", "SelCondicaoPagamento", "", "frm:257", "Condicao Pagamento");
+			this.componCondicaoPagamento.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmCondicaoPagamento", "PelsaZa.SGE.Fronteira", "FrmCondicaoPagamento", "", "frm:257", "Condicao Pagamento");
 			this.componCondicaoPagamento.SearchControl = this.btnCondicaoPagamento;
 			this.componCondicaoPagamento.PFControl = this.lblCondicaoPagamentoPF;
 			this.componCondicaoPagamento.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoCondicaoPagamento_Validating);
@@ -1157,6 +1165,8 @@ namespace PelsaZa.SGE.Fronteira
 			this.componContaPadraoAR.Required = false;
 			this.componContaPadraoAR.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexNatural", "v,9", "");
 			this.componContaPadraoAR.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "Conta", "", "");
+			this.componContaPadraoAR.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmConta", "PelsaZa.SGE.Fronteira", "SelConta", "", "frm:605", "Conta Padrao AR");
+			this.componContaPadraoAR.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmConta", "PelsaZa.SGE.Fronteira", "FrmConta", "", "frm:605", "Conta Padrao AR");
 			this.componContaPadraoAR.SearchControl = this.btnContaPadraoAR;
 			this.componContaPadraoAR.PFControl = this.lblContaPadraoARPF;
 			this.componContaPadraoAR.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoContaPadraoAR_Validating);
@@ -1171,6 +1181,8 @@ namespace PelsaZa.SGE.Fronteira
 			this.componCentroPadraoAR.Required = false;
 			this.componCentroPadraoAR.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexAutoNum", "", "");
 			this.componCentroPadraoAR.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "CentroResultado", "", "");
+			this.componCentroPadraoAR.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmCentroResultado", "PelsaZa.SGE.Fronteira", "SelCentroResultado", "", "frm:1008", "Centro Padrao AR");
+			this.componCentroPadraoAR.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmCentroResultado", "PelsaZa.SGE.Fronteira", "FrmCentroResultado", "", "frm:1008", "Centro Padrao AR");
 			this.componCentroPadraoAR.SearchControl = this.btnCentroPadraoAR;
 			this.componCentroPadraoAR.PFControl = this.lblCentroPadraoARPF;
 			this.componCentroPadraoAR.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoCentroPadraoAR_Validating);
@@ -1196,6 +1208,8 @@ namespace PelsaZa.SGE.Fronteira
 			this.componModeloImpressaoNFEntrada.Required = false;
 			this.componModeloImpressaoNFEntrada.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexAutoNum", "", "");
 			this.componModeloImpressaoNFEntrada.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "ModeloImpressaoNotaFiscal", "", "");
+			this.componModeloImpressaoNFEntrada.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmModeloImpressaoNotaFiscal", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelModeloImpressaoNotaFiscal", "", "", "Modelo Impressao NFEntrada");
+			this.componModeloImpressaoNFEntrada.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmModeloImpressaoNotaFiscal", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmModeloImpressaoNotaFiscal", "", "", "Modelo Impressao NFEntrada");
 			this.componModeloImpressaoNFEntrada.SearchControl = this.btnModeloImpressaoNFEntrada;
 			this.componModeloImpressaoNFEntrada.PFControl = this.lblModeloImpressaoNFEntradaPF;
 			this.componModeloImpressaoNFEntrada.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoModeloImpressaoNFEntrada_Validating);
@@ -1254,6 +1268,8 @@ namespace PelsaZa.SGE.Fronteira
 			this.componClasseCarvao.Required = false;
 			this.componClasseCarvao.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,10", "");
 			this.componClasseCarvao.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "ClasseCarvao", "", "");
+			this.componClasseCarvao.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmClasseCarvao", "PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "SelClasseCarvao", "", "frm:1736", "Classe Carvao");
+			this.componClasseCarvao.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmClasseCarvao", "PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "FrmClasseCarvao", "", "frm:1736", "Classe Carvao");
 			this.componClasseCarvao.SearchControl = this.btnClasseCarvao;
 			this.componClasseCarvao.PFControl = this.lblClasseCarvaoPF;
 			this.componClasseCarvao.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoClasseCarvao_Validating);
@@ -1356,6 +1372,8 @@ namespace PelsaZa.SGE.Fronteira
 			this.componResponsavel.Required = false;
 			this.componResponsavel.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,10", "");
 			this.componResponsavel.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "Responsavel", "", "");
+			this.componResponsavel.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmResponsavel", "PelsaZa.SGE.Fronteira", "SelResponsavel", "", "frm:1582", "Responsavel");
+			this.componResponsavel.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmResponsavel", "PelsaZa.SGE.Fronteira", "FrmResponsavel", "", "frm:1582", "Responsavel");
 			this.componResponsavel.SearchControl = this.btnResponsavel;
 			this.componResponsavel.PFControl = this.lblResponsavelPF;
 			this.componResponsavel.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoResponsavel_Validating);

@@ -17,6 +17,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade
 		public const string CheckListLiberacaoUnidade_Name = "CheckListLiberacaoUnidade";
 		public const string CheckListEntregaCliente_Name = "CheckListEntregaCliente";
 		public const string CheckListPesquisaSatisfacao_Name = "CheckListPesquisaSatisfacao";
+		public const string CanalPortaDentro_Name = "CanalPortaDentro";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ConfiguracoesFunisVendas");
 
@@ -33,5 +34,6 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade
 		public ChecklistVenda CheckListLiberacaoUnidade { get { return GetObject<ChecklistVenda>(CheckListLiberacaoUnidade_Name); } set { SetObject(CheckListLiberacaoUnidade_Name, value); } }
 		public ChecklistVenda CheckListEntregaCliente { get { return GetObject<ChecklistVenda>(CheckListEntregaCliente_Name); } set { SetObject(CheckListEntregaCliente_Name, value); } }
 		public ChecklistVenda CheckListPesquisaSatisfacao { get { return GetObject<ChecklistVenda>(CheckListPesquisaSatisfacao_Name); } set { SetObject(CheckListPesquisaSatisfacao_Name, value); } }
+		public CanalAtendimento CanalPortaDentro { get { return GetObject<CanalAtendimento>(CanalPortaDentro_Name); } set { SetObject(CanalPortaDentro_Name, value); } }
 	}
 }

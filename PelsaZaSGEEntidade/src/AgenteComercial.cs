@@ -22,6 +22,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string ResponsavelAgenteComercial_Name = "ResponsavelAgenteComercial";
 		public const string EmpresaAgenteComercial_Name = "EmpresaAgenteComercial";
 		public const string RegiaoAtuacaoAgenteComercial_Name = "RegiaoAtuacaoAgenteComercial";
+		public const string Ativo_Name = "Ativo";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("AgentesComerciais");
 
@@ -44,5 +45,6 @@ namespace PelsaZa.SGE.Entidade
 		public Responsavel ResponsavelAgenteComercial { get { return GetObject<Responsavel>(ResponsavelAgenteComercial_Name); } set { SetObject(ResponsavelAgenteComercial_Name, value); } }
 		public Empresa EmpresaAgenteComercial { get { return GetObject<Empresa>(EmpresaAgenteComercial_Name); } set { SetObject(EmpresaAgenteComercial_Name, value); } }
 		public RegiaoDeAtuacao RegiaoAtuacaoAgenteComercial { get { return GetObject<RegiaoDeAtuacao>(RegiaoAtuacaoAgenteComercial_Name); } set { SetObject(RegiaoAtuacaoAgenteComercial_Name, value); } }
+		public bool Ativo { get { return GetBool(Ativo_Name); } set { SetSProperty(Ativo_Name, value); } }
 	}
 }

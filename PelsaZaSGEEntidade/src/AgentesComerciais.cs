@@ -14,5 +14,6 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByRegiaoAtuacaoAgenteComercial(params object[] args) { FilterBy(AgenteComercial.RegiaoAtuacaoAgenteComercial_Name, args); }
 		public void SelectDescricao(params object[] args) { Select(AgenteComercial.Descricao_Name, args); }
 		public void SortByCodigo(params object[] args) { SortBy(AgenteComercial.Codigo_Name, args); }
+		public void FilterByAtivo(params object[] args) { FilterBy(AgenteComercial.Ativo_Name, args); }
 	}
 }

@@ -14,6 +14,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string EmpresaProspectora_Name = "EmpresaProspectora";
 		public const string Nome_Name = "Nome";
 		public const string Observacao_Name = "Observacao";
+		public const string RegiaoInteresse_Name = "RegiaoInteresse";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Prospeccoes");
 
@@ -28,5 +29,6 @@ namespace PelsaZa.SGE.Entidade
 		public Empresa EmpresaProspectora { get { return GetObject<Empresa>(EmpresaProspectora_Name); } set { SetObject(EmpresaProspectora_Name, value); } }
 		public string Nome { get { return GetString(Nome_Name); } set { SetSProperty(Nome_Name, value); } }
 		public string Observacao { get { return GetString(Observacao_Name); } set { SetSProperty(Observacao_Name, value); } }
+		public PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.RegiaoInteresseCompra RegiaoInteresse { get { return GetObject<PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.RegiaoInteresseCompra>(RegiaoInteresse_Name); } set { SetObject(RegiaoInteresse_Name, value); } }
 	}
 }

@@ -10,5 +10,6 @@ namespace PelsaZa.SGE.Entidade
 		public void SelectNome(params object[] args) { Select(Prospeccao.Nome_Name, args); }
 		public void SelectEmail(params object[] args) { Select(Prospeccao.Email_Name, args); }
 		public void SelectTelefoneCelular(params object[] args) { Select(Prospeccao.TelefoneCelular_Name, args); }
+		public void FilterByRegiaoInteresse(params object[] args) { FilterBy(Prospeccao.RegiaoInteresse_Name, args); }
 	}
 }

@@ -9,6 +9,7 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public const string Codigo_Name = "Codigo";
 		public const string Descricao_Name = "Descricao";
+		public const string Loja_Name = "Loja";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("RegioesDeAtuacao");
 
@@ -18,5 +19,6 @@ namespace PelsaZa.SGE.Entidade
 
 		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
 		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
+		public LojaVendaEmpreendimento Loja { get { return GetObject<LojaVendaEmpreendimento>(Loja_Name); } set { SetObject(Loja_Name, value); } }
 	}
 }

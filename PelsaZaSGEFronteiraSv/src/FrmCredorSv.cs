@@ -40,20 +40,41 @@ namespace PelsaZa.SGE.FronteiraSv
 				InstallTypeObject(table, tipo, tipo.Codigo, false, false, customPar);
 		}
 
-		/// <summary>A new creditor gets the session's current company.</summary>
+		/// <summary>A new creditor gets the company's next code and, when none was given, the session's current company
+		/// (set on the saved object: the tree's reference column holds keys, the company is referenced by its code).</summary>
 		public override int UpdateObjectTree(DataSet objTree, DataRow rootNode, DataRow parentNode, BrabevexPersistentObject parentObj,
 			TELOSOBJECT_EVENT_TYPE parentEventType, object parentPK, BrabevexHashTable processedNodes,
 			out TELOSOBJECT_EVENT_TYPE rootEventType, out object rootPK, out string rootPKProp, ref object customPar)
 		{
-			if (Convert.ToInt32(rootNode["BrabevexObj_Ev"]) == (int)TELOSOBJECT_EVENT_TYPE.TELOSINSERT && rootNode.Table.Columns.Contains(Credor.EmpresaCredor_Name)
-				&& Convert.ToString(rootNode[Credor.EmpresaCredor_Name]).Length == 0)
+			Empresa empresa = null;
+			if (Convert.ToInt32(rootNode["BrabevexObj_Ev"]) == (int)TELOSOBJECT_EVENT_TYPE.TELOSINSERT)
 			{
-				Empresa empresa = new ControleEmpresa(brabevexPb).EmpresaCorrente;
-				if (empresa != null)
-					rootNode[Credor.EmpresaCredor_Name] = empresa.Codigo;
+				if (!rootNode.Table.Columns.Contains(Credor.EmpresaCredor_Name) || Convert.ToString(rootNode[Credor.EmpresaCredor_Name]).Length == 0)
+					empresa = new ControleEmpresa(brabevexPb).EmpresaCorrente;
+				if (rootNode.Table.Columns.Contains(Credor.Codigo_Name) && (rootNode[Credor.Codigo_Name] == DBNull.Value || Convert.ToInt32(rootNode[Credor.Codigo_Name]) == 0))
+					rootNode[Credor.Codigo_Name] = ProximoCodigo(empresa != null ? empresa.Codigo : Convert.ToString(rootNode[Credor.EmpresaCredor_Name]));
 			}
-			return base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
+			int result = base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
 				out rootEventType, out rootPK, out rootPKProp, ref customPar);
+			if (empresa != null && rootPK != null && rootPK != DBNull.Value)
+			{
+				Credor credor = new Credor(brabevexPb);
+				credor.Load(Convert.ToInt32(rootPK));
+				credor.Edit();
+				credor.EmpresaCredor = empresa;
+				credor.Update();
+			}
+			return result;
+		}
+
+		/// <summary>Code of a new creditor: one more than the company's highest (the screen shows "(Auto)").</summary>
+		public short ProximoCodigo(string codigoEmpresa)
+		{
+			Credores credores = new Credores(brabevexPb);
+			credores.FilterByEmpresaCredor(codigoEmpresa);
+			credores.BrabevexSortBy("codigo desc");
+			credores.LoadSet(false, 1);
+			return (short)(credores.HasObjects ? credores.CurrentObject.Codigo + 1 : 1);
 		}
 
 		public override DataSet ProcessOperation(string methodName, DataSet parameters)

@@ -56,7 +56,7 @@ namespace SGE.Tests
 			table.Rows[0]["BrabevexObj_Ev"] = (short)ev;
 			DataSet ret = boundary.UpdateObjectTree(tree, new string[] { TABELA, "0", TABELA, "0" }, FRM, "", null);
 			NoException(ret);
-			return ret.Tables[TABELA].Rows.Count > 0 ? ret.Tables[TABELA].Rows[0] : null;
+			return ret.Tables.Contains(TABELA) && ret.Tables[TABELA].Rows.Count > 0 ? ret.Tables[TABELA].Rows[0] : null;
 		}
 
 		private DataSet NewTree()

@@ -70,7 +70,7 @@ namespace SGE.Tests
 			table.Rows[0]["BrabevexObj_Ev"] = (short)ev;
 			DataSet ret = boundary.UpdateObjectTree(tree, new string[] { "Motorista", "0", "Motorista", "0" }, FRM, "", null);
 			NoException(ret);
-			return ret.Tables["Motorista"].Rows.Count > 0 ? ret.Tables["Motorista"].Rows[0] : null;
+			return ret.Tables.Contains("Motorista") && ret.Tables["Motorista"].Rows.Count > 0 ? ret.Tables["Motorista"].Rows[0] : null;
 		}
 
 		private DataSet NewTree()
@@ -170,7 +170,7 @@ namespace SGE.Tests
 		}
 
 		/// <summary>Runs action while a timer closes the screen's own search (as its Voltar button does) and notes the message boxes.</summary>
-		private static List<string> Responder(Action action)
+		private static List<string> Responder(Action action, DialogResult answer = DialogResult.Cancel)
 		{
 			List<string> mensagens = new List<string>();
 			using (Timer timer = new Timer { Interval = 200 })
@@ -185,7 +185,7 @@ namespace SGE.Tests
 							else
 							{
 								mensagens.Add(Texts(form));
-								form.DialogResult = DialogResult.Cancel;
+								form.DialogResult = answer;
 							}
 						}
 				};
@@ -252,6 +252,22 @@ namespace SGE.Tests
 			{
 				frm.Close();
 			}
+		}
+
+
+		/// <summary>Fault 4: login puts the first company's code into the session as EmpresaCorrente (the client gets it back).</summary>
+		[Fact]
+		public void LoginSetsTheFirstCompanyAsTheSessionsCurrentCompany()
+		{
+			string primeira;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				if (pb.ExecuteQuery("select 1 from empresas where codigo is not null").Rows.Count == 0)
+					pb.ExecuteNonQuery("insert into empresas (codigo) values ('T1')");
+				primeira = Convert.ToString(pb.ExecuteQuery("select codigo from empresas where codigo is not null order by autoid limit 1").Rows[0][0]);
+			}
+			ClientThread thread = LoggedThread();
+			Assert.Equal(primeira, Convert.ToString(((Brabevex.Context.BrabevexSessionContext)thread.Session).CustomValue["EmpresaCorrente"]));
 		}
 
 		// ---- FrmConfiguracaoOfficeManager (part 101) from its menu row 757 (Administração) ----
@@ -346,6 +362,110 @@ namespace SGE.Tests
 			Assert.Single(found.Rows);
 			Assert.Equal(id, Convert.ToInt32(found.Rows[0]["AutoId"]));
 			Assert.True(Convert.ToBoolean(found.Rows[0]["DescontoAdiantamentoEmpreiteir"]));
+		}
+
+		// ---- FrmCredor (part 108) and its server side PelsaZa.SGE.FronteiraSv.FrmCredorSv ----
+
+		private static readonly string[] FRMCREDOR = { "", "FrmCredor", "PelsaZa.SGE.Fronteira", "FrmCredor", "", "frm:275", "Credor" };
+
+		private int PessoaComCnp(string cnp)
+		{
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				Pessoa p = new Pessoa(pb);
+				p.CreateNew();
+				p.Nome = "Credor de teste " + Guid.NewGuid().ToString("N").Substring(0, 8);
+				p.CNP = cnp;
+				p.Update(true);
+				return p.AutoId;
+			}
+		}
+
+		private DataRow SaveCredor(DataRow row, int ev)
+		{
+			DataSet tree = row.Table.DataSet;
+			if (!row.Table.Columns.Contains("BrabevexObj_Ev"))
+				row.Table.Columns.Add("BrabevexObj_Ev", typeof(short));
+			row["BrabevexObj_Ev"] = (short)ev;
+			DataSet ret = boundary.UpdateObjectTree(tree, new string[] { "Credor", "0", "Credor", "0" }, FRMCREDOR, "", null);
+			NoException(ret);
+			string nomes = ""; foreach (DataTable t in ret.Tables) nomes += t.TableName + "(" + t.Rows.Count + ") ";
+			Assert.True(ret.Tables.Contains("Credor") || ev == 3, nomes);
+			return ret.Tables.Contains("Credor") && ret.Tables["Credor"].Rows.Count > 0 ? ret.Tables["Credor"].Rows[0] : null;
+		}
+
+		private DataRow CredorRow(int id)
+		{
+			DataSet tree = boundary.MountObjectTree(new string[] { "Credor", "0", "PelsaZa.SGE.Entidade.Credor" }, FRMCREDOR, null);
+			NoException(tree);
+			tree.Tables.Remove("CustomValue");
+			DataSet edit = tree.Clone();
+			DataRow row = edit.Tables["Credor"].NewRow();
+			row["AutoId"] = id;
+			edit.Tables["Credor"].Rows.Add(row);
+			return row;
+		}
+
+		[Fact]
+		public void FrmCredorCreatesEditsAndDeletesACreditor()
+		{
+			int pessoaCnp = PessoaComCnp("11222333000181");
+			ClientThread thread = LoggedThread();
+			IFrmBrabevex opened = null;
+			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "FrmCredor", "PelsaZa.SGE.Fronteira", "FrmCredor", "", "frm:275", "Credor"), ref opened, "", 0, thread); });
+			FrmCredor frm = Assert.IsType<FrmCredor>(opened);
+			try
+			{
+				frm.Show();
+				frm.btnBrabevexNew_Click(null, EventArgs.Empty);
+				Assert.Equal("(Auto)", frm.Controls.Find("cpoCodigo", true)[0].Text);
+				Digitar(frm, "cpoPessoaCredor", Convert.ToString(pessoaCnp));
+				Digitar(frm, "cpoConta", "12345-6");
+				thread.Exception.Clear();
+				string erros = string.Join("|", Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); }));
+				Assert.True(erros.Length == 0, erros);
+				Assert.Equal(0, thread.Exception.Number);
+			}
+			finally
+			{
+				frm.Close();
+			}
+			int id;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				PelsaZa.SGE.Entidade.Credores credores = new PelsaZa.SGE.Entidade.Credores(pb);
+				credores.FilterByPessoaCredor(pessoaCnp);
+				credores.LoadSet();
+				Assert.Equal(1, credores.ObjectsCount);
+				Assert.True(credores.CurrentObject.Codigo > 0);
+				Assert.Equal("12345-6", credores.CurrentObject.Conta);
+				id = credores.CurrentObject.AutoId;
+			}
+
+			DataRow edit = CredorRow(id);
+			edit["Observacoes"] = "Fornece carvão";
+			Assert.Equal("Fornece carvão", SaveCredor(edit, 2)["Observacoes"]);
+			Assert.Null(SaveCredor(CredorRow(id), 3));
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				PelsaZa.SGE.Entidade.Credor gone = new PelsaZa.SGE.Entidade.Credor(pb);
+				gone.AutoId = id;
+				Assert.False(gone.Exists());
+			}
+		}
+
+		[Fact]
+		public void FrmCredorSvAdmitsAsCreditorOnlyAPersonWithCnp()
+		{
+			int semCnp = PessoaComCnp("");
+			int comCnp = PessoaComCnp("12345678909");
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				PelsaZa.SGE.FronteiraSv.FrmCredorSv sv = new PelsaZa.SGE.FronteiraSv.FrmCredorSv(pb);
+				Assert.False(sv.PessoaPermitida(semCnp));
+				Assert.True(sv.PessoaPermitida(comCnp));
+				Assert.False(sv.PessoaPermitida(-1));
+			}
 		}
 	}
 }

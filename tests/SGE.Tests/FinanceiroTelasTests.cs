@@ -56,7 +56,7 @@ namespace SGE.Tests
 			table.Rows[0]["BrabevexObj_Ev"] = (short)ev;
 			DataSet ret = boundary.UpdateObjectTree(tree, new string[] { "Pagamento", "0", "Pagamento", "0" }, FRM, "", null);
 			NoException(ret);
-			return ret.Tables["Pagamento"].Rows.Count > 0 ? ret.Tables["Pagamento"].Rows[0] : null;
+			return ret.Tables.Contains("Pagamento") && ret.Tables["Pagamento"].Rows.Count > 0 ? ret.Tables["Pagamento"].Rows[0] : null;
 		}
 
 		private DataSet NewTree()

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
+using Brabevex.Client.Component;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Flow;
 using Brabevex.Reflection;
@@ -80,7 +81,7 @@ namespace SGE.Tests
 			return tree;
 		}
 
-		/// <summary>Sends one root row of the tree's table obj with the event ev (1 insert, 2 update, 3 delete) as BrabevexUpdatingTree does.</summary>
+		/// <summary>Sends one root row (the whole row, as the client does: columns left out are saved empty) of the tree's table obj with the event ev (1 insert, 2 update, 3 delete) as BrabevexUpdatingTree does.</summary>
 		private DataRow Save(DataSet model, string obj, string[] frm, Dictionary<string, object> values, int ev)
 		{
 			DataSet tree = model.Clone();
@@ -94,7 +95,7 @@ namespace SGE.Tests
 			table.Rows.Add(row);
 			DataSet ret = boundary.UpdateObjectTree(tree, new string[] { obj, "0", obj, "0" }, frm, "", null);
 			NoException(ret);
-			return ret.Tables[obj].Rows.Count > 0 ? ret.Tables[obj].Rows[0] : null;
+			return ret.Tables.Contains(obj) && ret.Tables[obj].Rows.Count > 0 ? ret.Tables[obj].Rows[0] : null;
 		}
 
 		private DataTable Search(string obj, string entity, string[] sel, string field, object value)
@@ -134,7 +135,7 @@ namespace SGE.Tests
 				V("CorridaCorridaLote", corrida, "LoteCorridaLote", lote, "QuantidadeSolicitada", 12.5m), 1);
 			int id = Convert.ToInt32(saved["AutoId"]);
 			Assert.Equal(12.5m, Convert.ToDecimal(saved["QuantidadeSolicitada"]));
-			Assert.Equal(30m, Convert.ToDecimal(Save(tree, "CorridaLote", FRM_CORRIDA_LOTE, V("AutoId", id, "QuantidadeSolicitada", 30m), 2)["QuantidadeSolicitada"]));
+			Assert.Equal(30m, Convert.ToDecimal(Save(tree, "CorridaLote", FRM_CORRIDA_LOTE, V("AutoId", id, "CorridaCorridaLote", corrida, "LoteCorridaLote", lote, "QuantidadeSolicitada", 30m), 2)["QuantidadeSolicitada"]));
 
 			DataTable found = Search("CorridaLote", CORRIDA_LOTE, SEL_CORRIDA_LOTE, "LoteCorridaLote", lote);
 			Assert.Single(found.Rows);
@@ -152,7 +153,7 @@ namespace SGE.Tests
 			DataSet tree = NewTree("ItemAvaliacaoTermoeletrica", ITEM, FRM_ITEM);
 			int id = Convert.ToInt32(Save(tree, "ItemAvaliacaoTermoeletrica", FRM_ITEM,
 				V("Codigo", codigo, "Descricao", "Pressão do vapor", "TipoAvaliacao", "MD", "OrigemAvaliacao", "C"), 1)["AutoId"]);
-			DataRow edited = Save(tree, "ItemAvaliacaoTermoeletrica", FRM_ITEM, V("AutoId", id, "TipoAvaliacao", "VM", "OrigemAvaliacao", "T"), 2);
+			DataRow edited = Save(tree, "ItemAvaliacaoTermoeletrica", FRM_ITEM, V("AutoId", id, "Codigo", codigo, "Descricao", "Pressão do vapor", "TipoAvaliacao", "VM", "OrigemAvaliacao", "T"), 2);
 			Assert.Equal("VM", edited["TipoAvaliacao"]);
 			Assert.Equal(codigo, Search("ItemAvaliacaoTermoeletrica", ITEM, FRM_ITEM, "Codigo", codigo).Rows[0]["Codigo"]);
 			Assert.Null(Save(tree, "ItemAvaliacaoTermoeletrica", FRM_ITEM, V("AutoId", id), 3));
@@ -249,7 +250,7 @@ namespace SGE.Tests
 		[Fact]
 		public void FrmItemAvaliacaoTermoeletricaFromItsMenuRefusesAnEmptyRequiredField()
 		{
-			RefusesEmpty(TERMO, "FrmItemAvaliacaoTermoeletrica", 627, "itensavaliacoestermoeletrica", "");
+			RefusesEmpty(TERMO, "FrmItemAvaliacaoTermoeletrica", 627, "itensavaliacoestermoeletrica", "Origem de Avaliação");
 		}
 	}
 }

@@ -161,7 +161,7 @@ namespace SGE.Tests
 			linha["BrabevexObj_Ev"] = (short)evento;
 			DataSet ret = boundary.UpdateObjectTree(table.DataSet, new string[] { tabela, "0", tabela, "0" }, frm, "", null);
 			SemExcecao(ret);
-			return ret.Tables[tabela].Rows.Count > 0 ? ret.Tables[tabela].Rows[0] : null;
+			return ret.Tables.Contains(tabela) && ret.Tables[tabela].Rows.Count > 0 ? ret.Tables[tabela].Rows[0] : null;
 		}
 
 		private static DataTable Pesquisar(BrabevexBoundaryBroker boundary, string[] sel, string tabela, string entidade, string campo, object valor)

@@ -94,7 +94,7 @@ namespace SGE.Tests
 			table.Rows[0]["BrabevexObj_Ev"] = (short)ev;
 			DataSet ret = boundary.UpdateObjectTree(tree, new string[] { OBJ, "0", OBJ, "0" }, FRM, "", null);
 			NoException(ret);
-			return ret.Tables[OBJ].Rows.Count > 0 ? ret.Tables[OBJ].Rows[0] : null;
+			return ret.Tables.Contains(OBJ) && ret.Tables[OBJ].Rows.Count > 0 ? ret.Tables[OBJ].Rows[0] : null;
 		}
 
 		private static DataTable Search(BrabevexBoundaryBroker boundary, string field, object value)

@@ -378,6 +378,7 @@ namespace Brabevex.Client.Data
 						hasProperties = false;
 						break;
 					case TELOSOBJECT_EVENT_TYPE.Move:
+					case TELOSOBJECT_EVENT_TYPE.Delete: // a deleted row goes by its key alone (it may carry no log)
 						mountInstance = true;
 						hasProperties = false;
 						break;

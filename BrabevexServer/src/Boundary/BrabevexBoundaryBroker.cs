@@ -456,14 +456,14 @@ namespace Brabevex.Server.Boundary
 						out rootEvent, out rootPK, out rootPKProp, ref customPar);
 					Pb.Transaction.Commit();
 
+					// A deleted object has nothing to refresh: no reply set, the client drops its row.
+					if (rootEvent == TELOSOBJECT_EVENT_TYPE.Delete)
+						return null;
 					DataSet refreshed = Mount(form, adPars);
-					if (rootEvent != TELOSOBJECT_EVENT_TYPE.Delete)
-					{
-						DataSet filters = BrabevexFilter.MountSet();
-						BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filters), rootPKProp, rootPK, filters);
-						customPar = adPars;
-						form.FillObjectTree(refreshed, filters, null, true, 1, false, 0, Types(typeList), ref customPar);
-					}
+					DataSet filters = BrabevexFilter.MountSet();
+					BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filters), rootPKProp, rootPK, filters);
+					customPar = adPars;
+					form.FillObjectTree(refreshed, filters, null, true, 1, false, 0, Types(typeList), ref customPar);
 					return refreshed;
 				}
 			});

@@ -29,6 +29,8 @@ namespace Brabevex.Client.Component.Compounds.Forms
 		protected internal MenuItem brabevexTitleMenuTrail = null;
 		/// <summary>SchType values of the older interface: Where = run now on the typed filters (no schedule controls).</summary>
 		public static class BrabevexModeKind { public const int Where = 1; }
+		/// <summary>SchType values of the older interface: QBF = run now on the typed filters (no schedule controls).</summary>
+		public static class SchTypes { public const int QBF = 1; }
 
 		internal BrabevexSchForm(Context.BrabevexThreadContext thread):base(thread)
 		{

@@ -1,0 +1,260 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Brabevex.Client.Component;
+using Brabevex.Client.Component.Atomics;
+using Brabevex.Client.Presentation.Forms;
+using Brabevex.Reflection;
+using Brabevex.Server.Persistence;
+using PelsaZa.SGE.Aplicacao;
+using PelsaZa.SGE.CarteiraClientes.FunilVendas.Relatorios;
+using PelsaZa.SGE.CarteiraClientes.FunilVendas.RelatoriosSv;
+using Xunit;
+using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
+using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
+using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+using ServerApp = Brabevex.Server.Context.BrabevexApplicationContext;
+using ServerSession = Brabevex.Server.Context.BrabevexSessionContext;
+using ServerThread = Brabevex.Server.Context.BrabevexThreadContext;
+
+namespace SGE.Tests
+{
+	/// <summary>
+	/// Funnel screens (issue 13): RptFunilVendas (part 196) run from its menu entry through the in-process boundary, and its
+	/// server RptFunilVendasSv's rules. Rows marked "FVT" are the test's own; the period is in March 2031.
+	/// Funnel 1: channel "FVT Loja", active broker C1, store FVT1, GC + AT in the period (and a GC before it: funnel 3).
+	/// Funnel 2: walk-in channel "FVT Porta", inactive broker C2, no store, GC + VI.
+	/// </summary>
+	public class FunilVendasScreensTests : IDisposable
+	{
+		private static readonly DateTime Inicio = new DateTime(2031, 3, 1), Fim = new DateTime(2031, 3, 31);
+		private readonly BrabevexPersistenceBroker pb;
+		private readonly string tools = Path.Combine(Path.GetTempPath(), "sge-funil-tests-" + Guid.NewGuid().ToString("N"));
+		private readonly int corretorAtivo, corretorInativo, canalLoja;
+		private readonly object portaAnterior;
+		private readonly int configuracao;
+		private readonly bool configuracaoPropria;
+
+		public FunilVendasScreensTests()
+		{
+			ServerSession session = new ServerSession(new ServerApp());
+			session.UserId = "admin";
+			pb = new BrabevexPersistenceBroker(new ServerThread(session));
+			Limpar();
+			// the login's current company: the first by autoid
+			if (pb.ExecuteQuery("select 1 from empresas").Rows.Count == 0)
+				pb.ExecuteNonQuery("insert into empresas (codigo) values ('FVTEMP')");
+			DataRow empresa = pb.ExecuteQuery("select autoid, codigo from empresas order by autoid limit 1").Rows[0];
+			((Hashtable)pb.Thread.Session.CustomValue)["EmpresaCorrente"] = Convert.ToString(empresa["codigo"]);
+			pb.ExecuteNonQuery("insert into canaisatendimentos (descricao) values ('FVT Loja'), ('FVT Porta');" +
+				"insert into lojasvendasempreendimentos (codigo, descricao) values ('FVT1', 'FVT Loja Centro');" +
+				"insert into regioesdeatuacao (codigo, descricao, loja) select 'FVTR', 'FVT Região', autoid from lojasvendasempreendimentos where codigo = 'FVT1';" +
+				"insert into agentescomerciais (codigo, descricao, ativo, regiaoatuacaoagentecomercial) select 'FVT-C1', 'FVT Corretor Ativo', true, autoid " +
+				"from regioesdeatuacao where codigo = 'FVTR';" +
+				"insert into agentescomerciais (codigo, descricao, ativo) values ('FVT-C2', 'FVT Corretor Inativo', false)");
+			corretorAtivo = Id("select autoid from agentescomerciais where codigo = 'FVT-C1'");
+			corretorInativo = Id("select autoid from agentescomerciais where codigo = 'FVT-C2'");
+			canalLoja = Id("select autoid from canaisatendimentos where descricao = 'FVT Loja'");
+			int canalPorta = Id("select autoid from canaisatendimentos where descricao = 'FVT Porta'");
+			int loja = Id("select autoid from lojasvendasempreendimentos where codigo = 'FVT1'");
+			DataTable cfg = pb.ExecuteQuery("select autoid, canalportadentro from configuracoesfunisvendas where empresaconfiguracao = @p0", empresa["autoid"]);
+			configuracaoPropria = cfg.Rows.Count == 0;
+			if (configuracaoPropria)
+				pb.ExecuteNonQuery("insert into configuracoesfunisvendas (empresaconfiguracao) values (@p0)", empresa["autoid"]);
+			else
+				portaAnterior = cfg.Rows[0]["canalportadentro"];
+			configuracao = Id("select autoid from configuracoesfunisvendas where empresaconfiguracao = " + empresa["autoid"] + " order by autoid limit 1");
+			pb.ExecuteNonQuery("update configuracoesfunisvendas set canalportadentro = @p0 where autoid = @p1", canalPorta, configuracao);
+
+			int funil1 = Funil(canalLoja, corretorAtivo, loja), funil2 = Funil(canalPorta, corretorInativo, 0), funil3 = Funil(canalLoja, corretorAtivo, loja);
+			Registro(funil1, "GC", new DateTime(2031, 3, 2));
+			Registro(funil1, "AT", new DateTime(2031, 3, 5));
+			Registro(funil1, "NC", new DateTime(2031, 3, 6));
+			pb.ExecuteNonQuery("update funisvendasempreendimentos set nivelnegociacao = 'Q' where autoid = @p0", funil1);
+			Registro(funil2, "GC", new DateTime(2031, 3, 10));
+			Registro(funil2, "VI", new DateTime(2031, 3, 31, 18, 0, 0));
+			Registro(funil3, "GC", new DateTime(2031, 2, 28));
+		}
+
+		private int Id(string sql)
+		{
+			return Convert.ToInt32(pb.ExecuteQuery(sql).Rows[0][0]);
+		}
+
+		private int Funil(int canal, int corretor, int loja)
+		{
+			return Convert.ToInt32(pb.ExecuteQuery("insert into funisvendasempreendimentos (observacao, canal, corretor, loja) values ('FVT', @p0, @p1, @p2) returning autoid",
+				canal, corretor, loja == 0 ? (object)DBNull.Value : loja).Rows[0][0]);
+		}
+
+		private void Registro(int funil, string fase, DateTime data)
+		{
+			pb.ExecuteNonQuery("insert into registrosfasesfunisvendas (funilvendaregistro, faseregistro, dataregistro) select @p0, autoid, @p2 from fasesfunisvendas where codigo = @p1",
+				funil, fase, data);
+		}
+
+		private void Limpar()
+		{
+			pb.ExecuteNonQuery("delete from registrosfasesfunisvendas where funilvendaregistro in (select autoid from funisvendasempreendimentos where observacao = 'FVT');" +
+				"delete from funisvendasempreendimentos where observacao = 'FVT'; delete from agentescomerciais where codigo like 'FVT-%';" +
+				"delete from regioesdeatuacao where codigo = 'FVTR'; delete from lojasvendasempreendimentos where codigo = 'FVT1';" +
+				"delete from canaisatendimentos where descricao like 'FVT %'");
+		}
+
+		public void Dispose()
+		{
+			if (configuracaoPropria)
+				pb.ExecuteNonQuery("delete from configuracoesfunisvendas where autoid = @p0", configuracao);
+			else
+				pb.ExecuteNonQuery("update configuracoesfunisvendas set canalportadentro = @p0 where autoid = @p1", portaAnterior ?? DBNull.Value, configuracao);
+			Limpar();
+			pb.ExecuteNonQuery("delete from empresas where codigo = 'FVTEMP'");
+			pb.Dispose();
+			if (Directory.Exists(tools))
+				Directory.Delete(tools, true);
+		}
+
+		private static DataRow Linha(DataSet set, string agrupamento, string criterio)
+		{
+			return set.Tables["Result"].Select().FirstOrDefault(r => Convert.ToString(r["AgrupamentoCodigo"]) == agrupamento &&
+				Convert.ToString(r["Criterio"]) == criterio && Convert.ToInt32(r["TipoLinha"]) == 0);
+		}
+
+		// ---- the report's job, as a user runs it: menu entry 753, typed filters, Visualizar ----
+
+		[Fact]
+		public void VisualizeShowsTheFunnelOfThePeriodByChannel()
+		{
+			string viewed = Path.Combine(tools, "viewed.txt");
+			Directory.CreateDirectory(tools);
+			string viewer = Path.Combine(tools, "viewer");
+			File.WriteAllText(viewer, "#!/bin/sh\necho \"$1\" > \"" + viewed + "\"\n");
+			System.Diagnostics.Process.Start("chmod", "+x \"" + viewer + "\"").WaitForExit();
+			Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
+
+			ClientApp app = new ClientApp();
+			app.FullOnlineRptExpPath = new ServerApp().FullOnlineRptExpPath;
+			ClientThread thread = new ClientThread(new ClientSession(app));
+			thread.Presentation.LoadStaticSkin(new FrmPrincipal());
+			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
+			thread.OpenSession("admin", "admin", "");
+			IFrmBrabevex frm = null;
+			BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.CarteiraClientes.FunilVendas.Relatorios", "RptFunilVendas"),
+				ref frm, "", 753, thread);
+			Assert.True(frm is RptFunilVendas, "[" + thread.Exception.Package + "," + thread.Exception.Number + "] " + thread.Exception.FullDescription);
+			RptFunilVendas tela = (RptFunilVendas)frm;
+			((BrabevexField)tela.FormCompon.Compons["DataInicial"]).Validate(Inicio.ToShortDateString());
+			((BrabevexField)tela.FormCompon.Compons["DataFinal"]).Validate(Fim.ToShortDateString());
+			((BrabevexField)tela.FormCompon.Compons["Agrupamento"]).Validate("Canal");
+
+			List<string> mensagens = new List<string>();
+			using (Timer timer = new Timer { Interval = 200 })
+			{
+				timer.Tick += delegate
+				{
+					foreach (Form form in Application.OpenForms.Cast().ToList())
+						if (form.Modal)
+						{
+							mensagens.Add(form.Text + " " + string.Join(" ", form.Controls.Cast<Control>().Select(c => c.Text)));
+							form.DialogResult = DialogResult.Cancel;
+						}
+				};
+				timer.Start();
+				tela.FormCompon.Visualize_Click(null, null);
+			}
+			Assert.Empty(mensagens);
+			for (int i = 0; i < 50 && !File.Exists(viewed); i++)
+				System.Threading.Thread.Sleep(100);
+			string document = File.ReadAllText(viewed).Trim().Trim('"');
+			Assert.StartsWith(thread.Session.Application.FullOnlineRptExpPath + "RptFunilVendas_", document);
+			string html = File.ReadAllText(document);
+			Assert.Contains("FVT Loja", html);
+			Assert.Contains("FVT Porta", html);
+			Assert.Contains("FVT Loja Centro", html);
+		}
+
+		// ---- the server's rules ----
+
+		[Fact]
+		public void SummaryCountsThePhasesOfThePeriodAndKeepsWalkInApart()
+		{
+			DataSet set = new RptFunilVendasSv(pb).Gerar(Inicio, Fim, 0, "T", 0, 0, 0, 0, "CN", "S", "");
+			DataRow loja = Linha(set, RptFunilVendasSv.CODIGO_GERAL, "FVT Loja");
+			// funnel 3's contact is before the period
+			Assert.Equal(1, loja["QuantidadeContatosValidos"]);
+			Assert.Equal(1, loja["QuantidadeContatosExcetoPortaDentro"]);
+			Assert.Equal(1, loja["QuantidadeAtendimentos"]);
+			DataRow porta = Linha(set, RptFunilVendasSv.CODIGO_GERAL, "FVT Porta");
+			Assert.Equal(1, porta["QuantidadeContatosValidos"]);
+			Assert.Equal(0, porta["QuantidadeContatosExcetoPortaDentro"]);
+			// the visit at 18:00 of the last day is inside the period
+			Assert.Equal(1, porta["QuantidadeVisitasPortaDentro"]);
+			// the store block holds the store's funnels only
+			Assert.NotNull(Linha(set, "FVT1", "FVT Loja"));
+			Assert.Null(Linha(set, "FVT1", "FVT Porta"));
+			Assert.Equal("FVT Loja Centro", Convert.ToString(Linha(set, "FVT1", "FVT Loja")["AgrupamentoDescricao"]));
+		}
+
+		[Fact]
+		public void HotNegotiationsOfThePeriodAreCountedPerCriterion()
+		{
+			DataSet set = new RptFunilVendasSv(pb).Gerar(Inicio, Fim, 0, "T", 0, 0, 0, 0, "CN", "S", "");
+			DataRow loja = Linha(set, "FVT1", "FVT Loja");
+			Assert.Equal(1, loja["QuantidadeNegociacoesQuentesAtivas"]);
+			Assert.Equal(0, loja["QuantidadeNegociacoesFriasAtivas"]);
+			Assert.Equal(1, loja["QuantidadeTotalNegociacoesQuentesPeriodo"]);
+			// attended in the period without a visit yet
+			Assert.Equal(1, loja["QuantidadeContatosAtualizadosAteVisita"]);
+			Assert.Equal(0, Linha(set, RptFunilVendasSv.CODIGO_GERAL, "FVT Porta")["QuantidadeNegociacoesQuentesAtivas"]);
+		}
+
+		[Fact]
+		public void AnalyticViewListsTheFunnelsOfTheChosenColumnPerStore()
+		{
+			RptFunilVendasSv sv = new RptFunilVendasSv(pb);
+			DataSet set = sv.Gerar(Inicio, Fim, 0, "T", 0, 0, 0, 0, "CN", "A", "QuantidadeNegociacoesQuentesAtivas");
+			DataRow[] linhas = set.Tables["Result"].Select().Where(r => Convert.ToString(r["CodigoLoja"]) == "FVT1").ToArray();
+			Assert.Single(linhas);
+			Assert.Equal("Neg. Quente Ativa", linhas[0]["NomeAgrupamento"]);
+			Assert.Equal("FVT Loja Centro", linhas[0]["Loja"]);
+			// a column the analytic view does not detail is refused with its own message
+			Assert.Throws<ArgumentException>(() => sv.Gerar(Inicio, Fim, 0, "T", 0, 0, 0, 0, "CN", "A", "QuantidadeTotalVisitas"));
+			Assert.Equal(4, pb.Thread.Exception.Number);
+		}
+
+		[Fact]
+		public void BrokerAndBrokerSituationFilterTheFunnels()
+		{
+			RptFunilVendasSv sv = new RptFunilVendasSv(pb);
+			DataSet inativos = sv.Gerar(Inicio, Fim, 0, "I", 0, 0, 0, 0, "CN", "S", "");
+			Assert.Null(Linha(inativos, RptFunilVendasSv.CODIGO_GERAL, "FVT Loja"));
+			Assert.NotNull(Linha(inativos, RptFunilVendasSv.CODIGO_GERAL, "FVT Porta"));
+			DataSet doCorretor = sv.Gerar(Inicio, Fim, corretorAtivo, "T", 0, 0, 0, 0, "CN", "S", "");
+			Assert.NotNull(Linha(doCorretor, RptFunilVendasSv.CODIGO_GERAL, "FVT Loja"));
+			Assert.Null(Linha(doCorretor, RptFunilVendasSv.CODIGO_GERAL, "FVT Porta"));
+			DataSet doCanal = sv.Gerar(Inicio, Fim, 0, "T", canalLoja, 0, 0, 0, "CO", "S", "");
+			Assert.Contains(doCanal.Tables["Result"].Select(), r => Convert.ToString(r["Criterio"]) == "FVT Corretor Ativo");
+			Assert.DoesNotContain(doCanal.Tables["Result"].Select(), r => Convert.ToString(r["Criterio"]) == "FVT Corretor Inativo");
+		}
+
+		[Fact]
+		public void BrokersStoreComesFromItsRegion()
+		{
+			RptFunilVendasSv sv = new RptFunilVendasSv(pb);
+			Assert.Equal("FVT Loja Centro", sv.ObterLojaRegiaoCorretor(corretorAtivo));
+			Assert.Equal("", sv.ObterLojaRegiaoCorretor(corretorInativo));
+		}
+
+		[Fact]
+		public void AnInvalidPeriodIsRefused()
+		{
+			RptFunilVendasSv sv = new RptFunilVendasSv(pb);
+			Assert.Throws<ArgumentException>(() => sv.Gerar(Fim, Inicio, 0, "T", 0, 0, 0, 0, "CN", "S", ""));
+			Assert.Equal(3, pb.Thread.Exception.Number);
+		}
+	}
+}
