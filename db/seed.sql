@@ -621,3 +621,36 @@ insert into brabevex_message (module, number, text) values
   ('c-FunilVendasSv', 4, 'O relatório analítico não detalha esta coluna')
 on conflict do nothing;
 -- ==== end funilscreens ====
+-- msgs: framework message texts
+insert into brabevex_message (module, number, text) values
+  ('BrabevexCl', 2, 'O provedor servidor da ação não tem assembly informado:'),
+  ('BrabevexCl', 4, 'Não foi possível preencher a lista de registros'),
+  ('BrabevexCl', 5, 'Propriedade obrigatória do componente não informada'),
+  ('BrabevexCl', 8, 'Valor inválido para o campo'),
+  ('BrabevexCl', 9, 'Falha ao preencher o conjunto de dados'),
+  ('BrabevexCl', 12, 'Não foi possível atualizar o controle do campo'),
+  ('BrabevexCl', 13, 'O filtro refere-se a um campo inexistente:'),
+  ('BrabevexCl', 14, 'Nenhum registro selecionado'),
+  ('BrabevexCl', 15, 'Código não encontrado:'),
+  ('BrabevexCl', 16, 'Não foi possível carregar o componente do formulário de cadastro'),
+  ('BrabevexCl', 17, 'O formulário de cadastro não tem a estrutura esperada'),
+  ('BrabevexCl', 18, 'Não foi possível abrir o formulário de cadastro'),
+  ('BrabevexCl', 20, 'Referência ambígua: vários registros com o mesmo código'),
+  ('BrabevexCl', 21, 'O registro foi alterado. Deseja salvar as alterações?'),
+  ('BrabevexCl', 22, 'Confirma a exclusão do registro?'),
+  ('BrabevexCl', 23, 'Não há alterações a salvar'),
+  ('BrabevexCl', 24, 'Falha ao atualizar a tabela'),
+  ('BrabevexCl', 25, 'Falha ao montar os dados para envio'),
+  ('BrabevexCl', 27, 'Não foi possível abrir o registro'),
+  ('BrabevexCl', 28, 'Falha ao ler o atributo da classe'),
+  ('BrabevexCl', 30, 'Confirma a exclusão dos registros selecionados?'),
+  ('BrabevexCl', 39, 'Não há mais registros nesta direção'),
+  ('BrabevexCl', 40, 'Operação cancelada pelo usuário'),
+  ('BrabevexCl', 47, 'Valor inválido:'),
+  ('BrabevexCl', 49, 'A consulta foi limitada a @q registros'),
+  ('BrabevexCl', 54, 'O registro retornado não corresponde ao enviado'),
+  ('BrabevexCl', 59, 'Coluna não encontrada na tabela:'),
+  ('BrabevexCl', 60, 'Ordem de colunas inválida na grade:'),
+  ('BrabevexCl', 61, 'As relações da tabela não conferem com o modelo'),
+  ('BrabevexCl', 66, 'Informe a observação exigida pelo motivo')
+on conflict do nothing;
