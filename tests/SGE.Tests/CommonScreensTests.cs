@@ -139,6 +139,29 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void SelMotoristaWithNomeTypedListsTheDriverOfThatPerson()
+		{
+			DataSet tree = NewTree();
+			DataRow row = tree.Tables["Motorista"].NewRow();
+			row["PessoaMotorista"] = pessoa;
+			row["Inativo"] = false;
+			tree.Tables["Motorista"].Rows.Add(row);
+			int id = Convert.ToInt32(Save(tree, 1)["AutoId"]);
+			string nome;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				Pessoa p = new Pessoa(pb);
+				p.Load(pessoa);
+				nome = p.Nome;
+			}
+
+			DataTable found = Search("Nome", nome);
+			Assert.Single(found.Rows);
+			Assert.Equal(id, Convert.ToInt32(found.Rows[0]["AutoId"]));
+			Assert.Equal(0, Search("Nome", nome + " inexistente").Rows.Count);
+		}
+
+		[Fact]
 		public void ActionAndExpandFiltersTakeTheCurrentObjectKey()
 		{
 			DataTable type = new DataTable("Type_Motorista");
