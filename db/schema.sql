@@ -772,7 +772,6 @@ alter table correcoesgruposrecebimentos add column if not exists codigo varchar(
 alter table correcoesgruposrecebimentos add column if not exists descricao varchar(255);
 alter table correcoesgruposrecebimentos add column if not exists frequenciameses integer;
 create table if not exists empreendimentos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
-alter table empreendimentos add column if not exists nome varchar(255);
 alter table empreendimentos add column if not exists naturezaempreendimento varchar(255);
 alter table empreendimentos add column if not exists tipounidadevendida varchar(255);
 alter table empreendimentos add column if not exists empresaempreendedora integer;
@@ -785,8 +784,6 @@ alter table faixasapolices add column if not exists codigo varchar(255);
 alter table faixasapolices add column if not exists descricao varchar(255);
 alter table faixasapolices add column if not exists valorpremiomensal numeric(18,6);
 create table if not exists gruposrecebimentos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
-alter table gruposrecebimentos add column if not exists proposta integer;
-alter table gruposrecebimentos add column if not exists sequencialsubstituicao integer;
 alter table gruposrecebimentos add column if not exists sequencial smallint;
 alter table gruposrecebimentos add column if not exists descricao varchar(255);
 alter table gruposrecebimentos add column if not exists tiposerie integer;
@@ -845,8 +842,6 @@ alter table modelosrecebimentos add column if not exists descricao varchar(255);
 alter table modelosrecebimentos add column if not exists sistemaamortizacao varchar(255);
 alter table modelosrecebimentos add column if not exists ativo boolean;
 create table if not exists parcelasgruposrecebimentos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
-alter table parcelasgruposrecebimentos add column if not exists gruporecebimentoorigem integer;
-alter table parcelasgruposrecebimentos add column if not exists documentorecebercorrespondente integer;
 alter table parcelasgruposrecebimentos add column if not exists numeroparcelagrupo integer;
 alter table parcelasgruposrecebimentos add column if not exists dataprevista timestamp;
 alter table parcelasgruposrecebimentos add column if not exists valorprincipal numeric(18,6);
@@ -862,11 +857,6 @@ alter table periodossemreajustescarteira add column if not exists mesanosemreaju
 alter table periodossemreajustescarteira add column if not exists semcorrecao boolean;
 alter table periodossemreajustescarteira add column if not exists semjuros boolean;
 create table if not exists propostasvendasunidades (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
-alter table propostasvendasunidades add column if not exists empresaproponente integer;
-alter table propostasvendasunidades add column if not exists clienteproposta integer;
-alter table propostasvendasunidades add column if not exists unidadevendida integer;
-alter table propostasvendasunidades add column if not exists contratonumero numeric(18,6);
-alter table propostasvendasunidades add column if not exists contratodata timestamp;
 alter table propostasvendasunidades add column if not exists tipooperacao varchar(255);
 alter table propostasvendasunidades add column if not exists valorvenda numeric(18,6);
 alter table propostasvendasunidades add column if not exists faixaapolice integer;
@@ -889,7 +879,6 @@ alter table tiposseriesrecebimentos add column if not exists financiamento boole
 alter table tiposseriesrecebimentos add column if not exists entrada boolean;
 alter table tiposseriesrecebimentos add column if not exists intermediacao boolean;
 create table if not exists unidadesempreendimento (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
-alter table unidadesempreendimento add column if not exists empreendimento integer;
 alter table unidadesempreendimento add column if not exists identificacao varchar(255);
 alter table unidadesempreendimento add column if not exists datarealizadaentrega timestamp;
 alter table unidadesempreendimento add column if not exists quadra integer;
@@ -1348,7 +1337,6 @@ create table if not exists itensprodutoscartascorrecoesnfs (autoid serial primar
 alter table estados add column if not exists codigoibge varchar(2);
 alter table pessoas add column if not exists optantesimples varchar(1);
 create table if not exists parametroglobal (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), versaobase varchar(10));
-alter table parametroglobal add column if not exists versaobase varchar(10);
 create table if not exists replicasdadosfiscaistickets (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), nfentrada integer, motorista integer);
 alter table configuracoesnotasfiscais add column if not exists formatoimpressaodanfe smallint;
 -- nfe: parametroglobal (created by tool069's block with versaobase only) as an entity table (ParametroGlobal)
