@@ -254,7 +254,6 @@ alter table documentosbancos add column if not exists data timestamp;
 alter table documentosbancos add column if not exists valor numeric(18,6);
 alter table documentosbancos add column if not exists contacaixadocumento integer;
 alter table contascaixas add column if not exists contacontabil integer;
-create table if not exists centrosresultados (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), estrutura varchar(40), descricao varchar(60), codigoreduzido integer);
 alter table centrosresultados add column if not exists codigoreduzido integer;
 alter table contasdeapuracao add column if not exists codigoreduzido integer;
 alter table configuracoescontaspagar add column if not exists autorizacaomultipla boolean;
@@ -546,7 +545,6 @@ create table if not exists configuracoesnotasfiscais (autoid serial primary key,
 alter table configuracoesnotasfiscais add column if not exists empresaconfiguracao integer;
 alter table configuracoesnotasfiscais add column if not exists pis integer;
 alter table configuracoesnotasfiscais add column if not exists cofins integer;
-create table if not exists centrosresultados (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table centrosresultados add column if not exists estrutura varchar(60);
 alter table centrosresultados add column if not exists descricao varchar(255);
 create table if not exists empreendimentos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
@@ -573,7 +571,6 @@ alter table gruposrecebimentos add column if not exists sequencialsubstituicao i
 create table if not exists parcelasgruposrecebimentos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table parcelasgruposrecebimentos add column if not exists gruporecebimentoorigem integer;
 alter table parcelasgruposrecebimentos add column if not exists documentorecebercorrespondente integer;
-create table if not exists notasfiscaisentrada (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table notasfiscaisentrada add column if not exists empresanota integer;
 alter table notasfiscaisentrada add column if not exists fornecedor integer;
 alter table notasfiscaisentrada add column if not exists numero integer;
@@ -614,7 +611,6 @@ alter table notasfiscaisentrada add column if not exists valorpagocofinsimportac
 alter table notasfiscaisentrada add column if not exists datapagamentocofinsimportacao timestamp;
 alter table notasfiscaisentrada add column if not exists localexecucaoservico varchar(1);
 alter table notasfiscaisentrada add column if not exists observacao text;
-create table if not exists notasfiscaissaida (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table notasfiscaissaida add column if not exists empresanota integer;
 alter table notasfiscaissaida add column if not exists serie integer;
 alter table notasfiscaissaida add column if not exists modelodocumento integer;
@@ -640,7 +636,6 @@ alter table notasfiscaissaida add column if not exists valortotalpis numeric(18,
 alter table notasfiscaissaida add column if not exists basecalculocofins numeric(18,6);
 alter table notasfiscaissaida add column if not exists valortotalcofins numeric(18,6);
 alter table notasfiscaissaida add column if not exists observacoes text;
-create table if not exists itensnfsproduto (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table itensnfsproduto add column if not exists materialitem integer;
 alter table itensnfsproduto add column if not exists descricaomaterial varchar(255);
 alter table itensnfsproduto add column if not exists unidadeitem integer;
@@ -664,7 +659,6 @@ alter table itensnfsproduto add column if not exists situacaotributariacofins in
 alter table itensnfsproduto add column if not exists enquadramentolegalipi integer;
 alter table itensnfsproduto add column if not exists naturezareceitast integer;
 alter table itensnfsproduto add column if not exists contacontabil integer;
-create table if not exists itensnfsservico (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table itensnfsservico add column if not exists servicoitem integer;
 alter table itensnfsservico add column if not exists unidadeitem integer;
 alter table itensnfsservico add column if not exists classificacaofiscal integer;
@@ -682,28 +676,19 @@ alter table itensnfsservico add column if not exists situacaotributariapis integ
 alter table itensnfsservico add column if not exists situacaotributariacofins integer;
 alter table itensnfsservico add column if not exists naturezareceitast integer;
 alter table itensnfsservico add column if not exists contacontabil integer;
-create table if not exists empresas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table empresas add column if not exists naturezapessoajuridica varchar(2);
 alter table empresas add column if not exists tipoatividadepreponderante smallint;
 alter table empresas add column if not exists codigoreceitapispadrao integer;
 alter table empresas add column if not exists codigoreceitacofinspadrao integer;
-create table if not exists empresascontabeis (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table empresascontabeis add column if not exists contador integer;
 alter table empresascontabeis add column if not exists crccontador varchar(15);
-create table if not exists materiais (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table materiais add column if not exists aliquotaicms numeric(18,6);
 alter table materiais add column if not exists tipoitem varchar(2);
 alter table materiais add column if not exists classificacaofiscalmaterial integer;
-create table if not exists gruposmateriais (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table gruposmateriais add column if not exists tipoitem varchar(2);
-create table if not exists gruposcontabeis (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table gruposcontabeis add column if not exists tipoativopassivo varchar(2);
-create table if not exists unidades (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table unidades add column if not exists descricao varchar(60);
-create table if not exists recebimentos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table recebimentos add column if not exists valorrecebidorecebimento numeric(18,6);
-create table if not exists documentosbaixas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
-create table if not exists tiposoperacoesnf (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table tiposoperacoesnf add column if not exists caracterizavenda varchar(1);
 create table if not exists cfops (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table cfops add column if not exists codigo varchar(5);
@@ -715,7 +700,6 @@ alter table situacoestributariaspis add column if not exists descricao varchar(2
 create table if not exists situacoestributariascofins (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table situacoestributariascofins add column if not exists codigo varchar(2);
 alter table situacoestributariascofins add column if not exists descricao varchar(255);
-create table if not exists configuracoesescritafiscal (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table configuracoesescritafiscal add column if not exists empresa integer;
 create table if not exists agrupamentoscfop (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table agrupamentoscfop add column if not exists codigo varchar(10);
@@ -751,11 +735,8 @@ alter table modelosdocumentofiscal add column if not exists codigo varchar(2);
 alter table modelosdocumentofiscal add column if not exists descricao varchar(255);
 create table if not exists seriesnotasfiscais (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table seriesnotasfiscais add column if not exists serie varchar(4);
-create table if not exists paises (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table paises add column if not exists codigobacen varchar(5);
-create table if not exists pessoas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table pessoas add column if not exists suframa varchar(9);
-create table if not exists telefones (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 reset client_min_messages;
 -- ==== end piscofins ====
 
@@ -771,7 +752,6 @@ create table if not exists correcoesgruposrecebimentos (autoid serial primary ke
 alter table correcoesgruposrecebimentos add column if not exists codigo varchar(255);
 alter table correcoesgruposrecebimentos add column if not exists descricao varchar(255);
 alter table correcoesgruposrecebimentos add column if not exists frequenciameses integer;
-create table if not exists empreendimentos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table empreendimentos add column if not exists naturezaempreendimento varchar(255);
 alter table empreendimentos add column if not exists tipounidadevendida varchar(255);
 alter table empreendimentos add column if not exists empresaempreendedora integer;
@@ -783,7 +763,6 @@ create table if not exists faixasapolices (autoid serial primary key, brabevexrg
 alter table faixasapolices add column if not exists codigo varchar(255);
 alter table faixasapolices add column if not exists descricao varchar(255);
 alter table faixasapolices add column if not exists valorpremiomensal numeric(18,6);
-create table if not exists gruposrecebimentos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table gruposrecebimentos add column if not exists sequencial smallint;
 alter table gruposrecebimentos add column if not exists descricao varchar(255);
 alter table gruposrecebimentos add column if not exists tiposerie integer;
@@ -841,7 +820,6 @@ alter table modelosrecebimentos add column if not exists codigo varchar(255);
 alter table modelosrecebimentos add column if not exists descricao varchar(255);
 alter table modelosrecebimentos add column if not exists sistemaamortizacao varchar(255);
 alter table modelosrecebimentos add column if not exists ativo boolean;
-create table if not exists parcelasgruposrecebimentos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table parcelasgruposrecebimentos add column if not exists numeroparcelagrupo integer;
 alter table parcelasgruposrecebimentos add column if not exists dataprevista timestamp;
 alter table parcelasgruposrecebimentos add column if not exists valorprincipal numeric(18,6);
@@ -856,7 +834,6 @@ alter table periodossemreajustescarteira add column if not exists datafinalcontr
 alter table periodossemreajustescarteira add column if not exists mesanosemreajuste timestamp;
 alter table periodossemreajustescarteira add column if not exists semcorrecao boolean;
 alter table periodossemreajustescarteira add column if not exists semjuros boolean;
-create table if not exists propostasvendasunidades (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table propostasvendasunidades add column if not exists tipooperacao varchar(255);
 alter table propostasvendasunidades add column if not exists valorvenda numeric(18,6);
 alter table propostasvendasunidades add column if not exists faixaapolice integer;
@@ -878,11 +855,9 @@ alter table tiposseriesrecebimentos add column if not exists periodicidade integ
 alter table tiposseriesrecebimentos add column if not exists financiamento boolean;
 alter table tiposseriesrecebimentos add column if not exists entrada boolean;
 alter table tiposseriesrecebimentos add column if not exists intermediacao boolean;
-create table if not exists unidadesempreendimento (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table unidadesempreendimento add column if not exists identificacao varchar(255);
 alter table unidadesempreendimento add column if not exists datarealizadaentrega timestamp;
 alter table unidadesempreendimento add column if not exists quadra integer;
-create table if not exists cotacoes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table cotacoes add column if not exists codigo integer;
 alter table cotacoes add column if not exists datacotacao timestamp;
 alter table cotacoes add column if not exists valor numeric(18,6);
@@ -1336,7 +1311,6 @@ create table if not exists itensprodutoscartascorrecoesnfe (autoid serial primar
 create table if not exists itensprodutoscartascorrecoesnfs (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), carta integer, itemcorrigido integer, cfopitem integer, originalcfopitem integer, situacaotributariaitema integer, originalsituacaotributariaa integer, situacaotributariaitemb integer, originalsituacaotributariab integer, situacaotributariaipi integer, originalsituacaotributariaipi integer, situacaotributariapis integer, originalsituacaotributariapis integer, situacaotributariacofins integer, originalsituacaotributariacof integer, classificacaofiscalitem integer, originalclassificacaofiscal integer, itemordemcompracliente integer, originalitemordemcompracliente integer);
 alter table estados add column if not exists codigoibge varchar(2);
 alter table pessoas add column if not exists optantesimples varchar(1);
-create table if not exists parametroglobal (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), versaobase varchar(10));
 create table if not exists replicasdadosfiscaistickets (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), nfentrada integer, motorista integer);
 alter table configuracoesnotasfiscais add column if not exists formatoimpressaodanfe smallint;
 -- nfe: parametroglobal (created by tool069's block with versaobase only) as an entity table (ParametroGlobal)
@@ -1556,7 +1530,6 @@ create table if not exists calculosentradaipi (autoid serial primary key, brabev
 create table if not exists calculossaidaipi (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), periodopai integer, cfopcalculado integer, valorcontabil numeric(18,6), basecalculo numeric(18,6), impostodebitado numeric(18,6), isentas numeric(18,6), outras numeric(18,6));
 create table if not exists tiposagrupamento (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), nome varchar(120));
 create table if not exists tiposcfop (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), nome varchar(120));
-create table if not exists agrupamentoscfop (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), tipo varchar(10));
 create table if not exists tabelasidentnaturezaoperacoes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(2), descricao varchar(120));
 create table if not exists tabelasfinalidadeapresentacao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(2), descricao varchar(120));
 create table if not exists declaracoesexportacao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), periodofiscal integer, tipodocumento varchar(1), numero varchar(14), data timestamp, natureza varchar(1), registroexportacaonumero varchar(12), registroexportacaodata timestamp, conhecimentoembarquenumero varchar(18), conhecimentoembarquedata timestamp, dataaverbacao timestamp, tipoconhecimentotransporte varchar(2), paisdestino integer);

@@ -1,125 +1,30 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 
 namespace Brabevex.Client.Presentation.Forms
 {
 	/// <summary>
-	/// Dialog listing report formats; double-click accepts the highlighted one with OK, the close
-	/// button cancels.
+	/// Dialog listing report formats: the printer dialog's list bound to the formats table instead.
 	/// </summary>
-	internal class FrmBrabevexCRptFormat : System.Windows.Forms.Form
+	internal class FrmBrabevexCRptFormat : FrmBrabevexCPrinter
 	{
-		private System.Windows.Forms.ImageList brabevexImages;
-		internal System.Windows.Forms.ListBox Formats;
-		private System.Windows.Forms.Button btnBrabevexClose;
-		private System.ComponentModel.IContainer components;
+		internal System.Windows.Forms.ListBox Formats { get { return this.Printers; } }
 
-		internal FrmBrabevexCRptFormat(DataSet pSet, Context.BrabevexThreadContext thread)
+		internal FrmBrabevexCRptFormat(DataSet pSet, Context.BrabevexThreadContext thread) : base(new DataSet(), thread)
 		{
-			InitializeComponent();
-			// Ampersands are stripped so the localized text shows no mnemonic markers.
-			btnBrabevexClose.Text = thread.Presentation.GetLocDescription("BrabevexCancel.Text").Replace("&", "");
-			this.Text = thread.Presentation.GetLocDescription("BrabevexCRptFormat.Text").Replace("&", "");
-			FillFormats(pSet);
-		}
-
-		protected override void Dispose( bool disposing )
-		{
-			if(disposing)
-			{
-				if(components != null)
-				{
-					components.Dispose();
-				}
-			}
-			base.Dispose( disposing );
-		}
-
-		private void InitializeComponent()
-		{
-			this.components = new System.ComponentModel.Container();
-			this.btnBrabevexClose = new System.Windows.Forms.Button();
-			this.brabevexImages = new System.Windows.Forms.ImageList(this.components);
-			this.Formats = new System.Windows.Forms.ListBox();
-			this.SuspendLayout();
-			//
-			// btnBrabevexClose
-			//
-			this.btnBrabevexClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.btnBrabevexClose.Location = new System.Drawing.Point(384, 168);
-			this.btnBrabevexClose.Name = "btnBrabevexClose";
-			this.btnBrabevexClose.Size = new System.Drawing.Size(64, 32);
-			this.btnBrabevexClose.TabIndex = 2;
-			this.btnBrabevexClose.Click += new System.EventHandler(this.btnBrabevexClose_Click);
-			//
-			// brabevexImages
-			//
-			this.brabevexImages.ColorDepth = System.Windows.Forms.ColorDepth.Depth24Bit;
-			this.brabevexImages.ImageSize = new System.Drawing.Size(16, 16);
-			this.brabevexImages.TransparentColor = System.Drawing.Color.Transparent;
-			//
-			// Formats
-			//
-			this.Formats.Location = new System.Drawing.Point(8, 16);
-			this.Formats.Name = "Formats";
-			this.Formats.Size = new System.Drawing.Size(440, 134);
-			this.Formats.TabIndex = 3;
-			this.Formats.DoubleClick += new System.EventHandler(this.Formats_DoubleClick);
-			//
-			// FrmBrabevexCRptFormat
-			//
-			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
-			this.BackColor = System.Drawing.Color.WhiteSmoke;
-			this.CancelButton = this.btnBrabevexClose;
-			this.ClientSize = new System.Drawing.Size(458, 215);
-			this.Controls.Add(this.Formats);
-			this.Controls.Add(this.btnBrabevexClose);
-			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-			this.MaximizeBox = false;
-			this.MinimizeBox = false;
 			this.Name = "FrmBrabevexCRptFormat";
-			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-			this.ResumeLayout(false);
-
-		}
-		private void btnBrabevexClose_Click(object sender, System.EventArgs e)
-		{
-			try
-			{
-				// The form is hidden rather than closed, so the caller can still read the
-				// selection before disposing it.
-				this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-				this.Hide();
-			}
-			catch{}
-		}
-		private void FillFormats(DataSet pSet)
-		{
-			// The format table is detached from the set before binding; with no such table the
-			// list stays empty.
+			this.Text = thread.Presentation.GetLocDescription("BrabevexCRptFormat.Text").Replace("&", "");
+			// The format table is detached from the set before binding; with no such table the list stays empty.
 			if(pSet.Tables.Contains("BrabevexRptFormats"))
 			{
 				DataTable myTable = pSet.Tables["BrabevexRptFormats"];
 				pSet.Tables.Remove("BrabevexRptFormats");
-				this.Formats.BeginUpdate();
-				this.Formats.Sorted = false;
-				this.Formats.DataSource = myTable;
-				this.Formats.DisplayMember = "Description";
-				this.Formats.ValueMember = "Code";
-				this.Formats.EndUpdate();
+				this.Printers.DataSource = myTable;
+				this.Printers.DisplayMember = "Description";
+				this.Printers.ValueMember = "Code";
 				if (myTable.Rows.Count > 0)
-					this.Formats.SelectedIndex = 0;
+					this.Printers.SelectedIndex = 0;
 			}
-		}
-		private void Formats_DoubleClick(object sender, System.EventArgs e)
-		{
-			try
-			{
-				this.DialogResult = System.Windows.Forms.DialogResult.OK;
-				this.Hide();
-			}
-			catch{}
 		}
 	}
 }
