@@ -1624,3 +1624,169 @@ alter table agentescomerciais add column if not exists ativo boolean default tru
 alter table regioesdeatuacao add column if not exists loja integer;
 alter table prospeccoes add column if not exists regiaointeresse integer;
 alter table configuracoesfunisvendas add column if not exists canalportadentro integer;
+
+-- common7 (session 2): FrmCredor's child collections (inscrições rurais, casos de pagamento da taxa de reposição)
+create table if not exists inscricoesrurais (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
+  fornecedorcarvao integer, numeroinscricao varchar(30), enderecoorigem integer);
+create table if not exists casospagamentotaxareposicao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
+  fornecedorcarvao integer, tipocarvaopagamento varchar(10));
+-- vendas (session 2, issue 11 screens 148 FrmRateioItemNFEProdutoCentroResultado): PelsaZa.SGE.Entidade RateioItemNFEProdutoCentroResultado
+create table if not exists rateiositensnfeprodutocentroresultado (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
+  itemnfe integer, quantidade numeric(18,6), centroresultadodestino integer);
+-- receber (session 2: ActAlterarDataMedicao)
+alter table documentosreceber add column if not exists aliquotapresuncao numeric(18,6);
+alter table documentosreceber add column if not exists dataprevista timestamp;
+-- vendas (session 2): CentroResultado.Desativado (148's destination-center check)
+alter table centrosresultados add column if not exists desativado boolean;
+-- bancos (session 2): account types and cash accounts as their screens (162 FrmTipoConta, 104 FrmContaCaixa) edit them
+alter table tiposconta add column if not exists mutuo boolean;
+alter table tiposconta add column if not exists aplicacao boolean;
+alter table tiposconta add column if not exists garantida boolean;
+alter table tiposconta add column if not exists classificacaoconta varchar(2);
+alter table contascaixas add column if not exists modalidade varchar(15);
+alter table contascaixas add column if not exists moeda integer;
+alter table contascaixas add column if not exists limitecredito numeric(18,6);
+alter table contascaixas add column if not exists juros numeric(18,6);
+alter table contascaixas add column if not exists rendimento numeric(18,6);
+alter table contascaixas add column if not exists juroscontratual numeric(18,6);
+alter table contascaixas add column if not exists datacontagarantida timestamp;
+-- controlad (session 2): PelsaZa.SGE.Controladoria.ApuracaoResultados.Entidade, PelsaZa.SGE.CustoOrcamento.Entidade, results entities of PelsaZa.SGE.Entidade / Patrimonio.Entidade (part 041)
+create table if not exists periodosapuracao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), datainicio timestamp, datafim timestamp, descricao varchar(60));
+create table if not exists periodosprocessadosapuracao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), periodoprocessadoempresa integer, empresaprocessada integer, dataultimoproc timestamp, responsavelultimoproc varchar(60));
+create table if not exists configuracoesapuracao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), filtroempresa varchar(20), origemnaturezasugerida varchar(1));
+create table if not exists lancamentosdeapuracao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), contalancamento integer, centrolancamento integer, projeto integer, data timestamp, filtroempresa varchar(20), idobjeto bigint, namespaceobjeto varchar(200), nomeformulario varchar(100), classificacaorateio varchar(1), cdcomplementar varchar(60), historico varchar(250), manual boolean, porcentagemdototal numeric(18,6), porcentagemrateada numeric(18,6), valorcompetencia numeric(18,6), valorcaixaprevisto numeric(18,6), valorcaixarealizado numeric(18,6), valororcado numeric(18,6), sistemaexternoorigem varchar(60));
+create table if not exists saldoscalculadosnosperiodos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), periodosaldo integer, centrosaldo integer, contasaldo integer, filtroempresa varchar(20), classificacaorateio varchar(1), saldocompetencia numeric(18,6), saldocaixaprevisto numeric(18,6), saldocaixarealizado numeric(18,6), saldoorcado numeric(18,6));
+create table if not exists relacoeslancamentossaldosapuracao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), lancamento integer, saldocalculado integer);
+create table if not exists origensrateios (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresaorigem varchar(20), datainicialvigencia timestamp, datafinalvigencia timestamp, centroorigem integer, contaorigem integer);
+create table if not exists destinosrateios (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), origem integer, centrodestino integer, contadestino integer, porcentagemrateada numeric(18,6));
+create table if not exists parametrosapuracaoimpostosreceitas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresaparametrizada integer, impostoparametrizado varchar(20), contaparametrizada integer);
+create table if not exists parametrosapuracaoreceitaclientes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresaparametrizada integer, clienteparametrizado integer, contaparametrizada integer, centroparametrizado integer);
+create table if not exists parametrosapuracaoreceitagruposmats (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresaparametrizada integer, grupoparametrizado integer, contaparametrizada integer, centroparametrizado integer);
+create table if not exists parametrosapuracaoreceitagrupossvs (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresaparametrizada integer, grupoparametrizado integer, contaparametrizada integer, centroparametrizado integer);
+create table if not exists parametrosapuracaoreceitaprodutos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresaparametrizada integer, produtoparametrizado integer, contaparametrizada integer, centroparametrizado integer);
+create table if not exists parametrosapuracaoreceitaservicos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresaparametrizada integer, servicoparametrizado integer, contaparametrizada integer, centroparametrizado integer);
+create table if not exists parametrosapuracaoentradagrupossrvs (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresaparametrizada integer, grupoparametrizado integer, centroresultadoparametrizado integer, naturezaaplicacaoparametrizada integer, contaresultados integer);
+create table if not exists paramsapuracaotiposdocumentosbancs (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresaparametrizada integer, tipoparametrizado integer, contaparametrizada integer, centroparametrizado integer);
+create table if not exists mapamentosexternoscontasapuracao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), planocontas integer, codigoexterno varchar(60), orcado boolean);
+create table if not exists itensmapamentosexternoscontasapur (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), mapeamento integer, contamapeada integer, percentual numeric(18,6));
+create table if not exists informacoesimportacao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresainfimportacao varchar(20), datainicialobtencao timestamp, dataultimoprocessamento timestamp, datalimitelancamento timestamp, responsavel varchar(60));
+create table if not exists contaspadraoarcp (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), cdcomplementar integer, contaarpadrao integer, filtroempresa varchar(20));
+create table if not exists contaspadraoarcr (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), cdcomplementar integer, contaarpadrao integer, filtroempresa varchar(20));
+create table if not exists planoscontasapuracao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), descricao varchar(60), padraoestruturas varchar(60));
+create table if not exists gruposdeapuracao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), estrutura varchar(40), descricao varchar(60), tipocreditodebito varchar(1), planogrupo integer);
+create table if not exists projetosapuracao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), descricao varchar(60));
+create table if not exists tiposcentrosresultados (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), descricao varchar(60));
+create table if not exists naturezasaplicacao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), descricao varchar(60));
+create table if not exists prelancsccapuracao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), documentoapuracao integer, contratacaoservicoorigem integer, filtroempresa varchar(20), centroapuracao integer, contaapuracao integer, valor numeric(18,6), historico varchar(250));
+create table if not exists prelancsexapuracao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), documentoapuracao integer, data timestamp, filtroempresa varchar(20), centroapuracao integer, contaapuracao integer, valor numeric(18,6), historico varchar(250));
+create table if not exists contratacoesservicoscarteira (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), contrato integer, datapedido timestamp, sequencial integer, valor numeric(18,6));
+create table if not exists configuracoesctrlmanutencao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresaconfiguracao integer, contacreditoapuramaoobradireta integer, contadebitoapuramaoobradireta integer, centroresultadooficina integer);
+create table if not exists situacoesosmanutencao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), situacao varchar(1));
+create table if not exists ordensservicomanutencao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), numero varchar(20), datageracao timestamp, filtroempresa varchar(60), aplicacao integer, situacaoos integer);
+create table if not exists maosobrautilizadas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), ordemservico integer, valortotal numeric(18,6));
+create table if not exists planilhasprojetos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), descricao varchar(60), centroresultadocorrespondente integer);
+create table if not exists itensplanilhasprojetos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), planilha integer, descricao varchar(60), contaapuracao integer, precounitario numeric(18,6));
+create table if not exists itenscronogramasitensplanprojetos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), periodo integer, itemplanilha integer, quantidaderealizada numeric(18,6), filtroempresa varchar(20));
+create table if not exists calculos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), bemcalculo integer, mesanocalculo timestamp, contabem integer, centrobem integer, depreciacaogerencialmesfap numeric(18,6), depreciacaogerencialmesmc numeric(18,6));
+create table if not exists documentospagarnfe (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), docpagar integer, nfeorigem integer);
+alter table aplicacoespatrimoniais add column if not exists centroresultado integer;
+alter table centrosresultados add column if not exists terceiros boolean;
+alter table planoscontasapuracao add column if not exists niveis integer;
+alter table contascontabeiscontapatrimonio add column if not exists contaapuracaodepreciacao integer;
+alter table documentos add column if not exists totallancadoapuracao numeric(18,6);
+alter table documentosreceber add column if not exists servicoorigemcarteira integer;
+alter table empresas add column if not exists planoapuracaoresultados integer;
+alter table gruposrecebimentos add column if not exists substituido boolean;
+alter table notasfiscaissaida add column if not exists meiopagamentonota integer;
+alter table propostasvendasunidades add column if not exists numero integer;
+alter table tiposrecebimentos add column if not exists movcontacaixa boolean;
+alter table tiposdocumentos add column if not exists gerarsoprevistorealizadoar boolean;
+alter table tiposdocumentos add column if not exists orcamentoapuracao boolean;
+alter table tiposdocumentosestoques add column if not exists interfaceapuracao boolean;
+alter table prelancsnfsapuracao add column if not exists apuracaoimpostosobrereceita boolean;
+alter table configuracoescarteirasclientes add column if not exists tipoadiantamentosinal integer;
+alter table configuracoescarteirasclientes add column if not exists tiporecebtoadiantamentosinal integer;
+alter table configuracoesapuracao add column if not exists apurarimpostossobrereceita boolean;
+alter table configuracoesapuracao add column if not exists contavariacaocambialativaex integer;
+alter table configuracoesapuracao add column if not exists contavariacaocambialpassivaex integer;
+alter table contasdeapuracao add column if not exists filtroplanocontas varchar(60);
+alter table contasdeapuracao add column if not exists tipodetalhetotalizador varchar(1);
+alter table contasdeapuracao add column if not exists contapai integer;
+alter table contasdeapuracao add column if not exists desativada boolean;
+alter table contasdeapuracao add column if not exists gruporesultado integer;
+alter table contasdeapuracao add column if not exists naturezaconta integer;
+alter table tiposoperacoesnf add column if not exists simplesfaturamento varchar(1);
+alter table tiposoperacoesnf add column if not exists contasreceber varchar(1);
+alter table tiposoperacoesnf add column if not exists geraapuracao varchar(1);
+alter table prelancsbcapuracao add column if not exists centroapuracao integer;
+alter table prelancsbcapuracao add column if not exists contaapuracao integer;
+alter table prelancsbcapuracao add column if not exists historico varchar(250);
+alter table prelancsbcapuracao add column if not exists projeto integer;
+alter table prelancsbcapuracao add column if not exists valor numeric(18,6);
+alter table prelancscpapuracao add column if not exists centroapuracao integer;
+alter table prelancscpapuracao add column if not exists contaapuracao integer;
+alter table prelancscpapuracao add column if not exists historico varchar(250);
+alter table prelancscpapuracao add column if not exists projeto integer;
+alter table prelancscpapuracao add column if not exists valor numeric(18,6);
+alter table prelancscrapuracao add column if not exists centroapuracao integer;
+alter table prelancscrapuracao add column if not exists contaapuracao integer;
+alter table prelancscrapuracao add column if not exists historico varchar(250);
+alter table prelancscrapuracao add column if not exists projeto integer;
+alter table prelancscrapuracao add column if not exists valor numeric(18,6);
+alter table prelancsmtapuracao add column if not exists centroapuracao integer;
+alter table prelancsmtapuracao add column if not exists contaapuracao integer;
+alter table prelancsmtapuracao add column if not exists historico varchar(250);
+alter table prelancsmtapuracao add column if not exists projeto integer;
+alter table prelancsmtapuracao add column if not exists valor numeric(18,6);
+alter table prelancsnfeapuracao add column if not exists centroapuracao integer;
+alter table prelancsnfeapuracao add column if not exists contaapuracao integer;
+alter table prelancsnfeapuracao add column if not exists historico varchar(250);
+alter table prelancsnfeapuracao add column if not exists projeto integer;
+alter table prelancsnfeapuracao add column if not exists valor numeric(18,6);
+alter table prelancsnfsapuracao add column if not exists centroapuracao integer;
+alter table prelancsnfsapuracao add column if not exists contaapuracao integer;
+alter table prelancsnfsapuracao add column if not exists historico varchar(250);
+alter table prelancsnfsapuracao add column if not exists projeto integer;
+alter table prelancsnfsapuracao add column if not exists valor numeric(18,6);
+-- bancos (session 2): filters a user saved last for a report (RptMovimentoFinanceiro's CarregarFiltros/SalvarFiltros)
+create table if not exists filtrosrelatorios (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), usuario varchar(60), relatorio varchar(120), filtros text);
+-- vendas (session 2): NotaFiscalEntrada.TransportadorNota (133's referenced-invoice data)
+alter table notasfiscaisentrada add column if not exists transportadornota integer;
+
+-- carvao (session 2): ticket closing date (RptDescontosVolume date base F; PelsaZa.SGE.Siderurgia.Entidade.Ticket.DataFechamento)
+alter table tickets add column if not exists datafechamento timestamp;
+-- receber (session 2: ActBordero)
+alter table borderosremessas add column if not exists databordero timestamp;
+-- fiscal (session 2): PelsaZa.SGE.Entidade.AproveitamentoCreditoPISCOFINS (screens 093 Frm/SelAproveitamentoCreditoPISCOFINS)
+create table if not exists aproveitamentoscreditopiscofins (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
+  periodoaproveitador integer, periodoanterior integer, valortotalcreditoaproveitado numeric(18,6), tipocreditoaproveitado integer, imposto varchar(6));
+-- bancos (session 2): accounting parameters of a cash account's reconciliation (FrmContaCaixa's grid)
+create table if not exists parametroscontabeisconciliacao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), contacaixaparametrizada integer, tipodocumentoparametrizado integer, contacontabilconciliacao integer);
+-- carteira2 (session 2): issue 12 reports (184 commission after conciliated percentage)
+alter table propostasvendasunidades add column if not exists comissaopaga boolean;
+alter table propostasvendasunidades add column if not exists percentualrecebtocomissao numeric(18,6);
+alter table propostasvendasunidades add column if not exists datapagamentocomissao timestamp;
+alter table propostasvendasunidades add column if not exists coordenadorcomissionado integer;
+alter table propostasvendasunidades add column if not exists corretoracomissionada integer;
+alter table propostasvendasunidades add column if not exists corretorcomissionado integer;
+alter table propostasvendasunidades add column if not exists outrocomissionado1 integer;
+alter table propostasvendasunidades add column if not exists outrocomissionado2 integer;
+alter table propostasvendasunidades add column if not exists comissaocoordenador numeric(18,6);
+alter table propostasvendasunidades add column if not exists comissaocorretora numeric(18,6);
+alter table propostasvendasunidades add column if not exists comissaocorretor numeric(18,6);
+alter table propostasvendasunidades add column if not exists comissaooutro1 numeric(18,6);
+alter table propostasvendasunidades add column if not exists comissaooutro2 numeric(18,6);
+create table if not exists sinaisunidadesempreendimentos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), propostacontratada integer, documento integer);
+-- carteira2 (session 2): 119 FrmGrupoRecebimentosVinculacao (the group's down payment slip)
+alter table gruposrecebimentos add column if not exists sinal integer;
+-- carteira2 (session 2): 144 FrmParticipacoesClientesProposta / SelPropostaVendaUnidade
+create table if not exists formulariosvendasunidades (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empreendimento integer, numero integer);
+create table if not exists motivosdistratos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(15), descricao varchar(60));
+create table if not exists participacoesclientespropostas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), proposta integer, participante integer);
+alter table propostasvendasunidades add column if not exists formulario integer;
+alter table propostasvendasunidades add column if not exists contratodataencerramento timestamp;
+alter table propostasvendasunidades add column if not exists datahoraexportacao timestamp;
+alter table propostasvendasunidades add column if not exists mesanoultimoreajuste timestamp;
+alter table propostasvendasunidades add column if not exists motivodistrato integer;
+alter table propostasvendasunidades add column if not exists observacaodistrato varchar(255);
+alter table propostasvendasunidades add column if not exists filtropropostacontratada varchar(1);

@@ -654,3 +654,63 @@ insert into brabevex_message (module, number, text) values
   ('BrabevexCl', 61, 'As relações da tabela não conferem com o modelo'),
   ('BrabevexCl', 66, 'Informe a observação exigida pelo motivo')
 on conflict do nothing;
+
+-- common7 (session 2): master-detail save
+insert into brabevex_message (module, number, text) values
+  ('BrabevexSv', 47, 'O item não pertence ao registro que está sendo salvo');
+-- ==== bancos (session 2, issue 7): menu rows of the banks screens no built screen opens ====
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1161, 562, 'Conta Caixa', 4, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'FrmContaCaixa', '') on conflict do nothing;
+-- ==== end bancos ====
+-- ==== fiscal (session 2, issues 9/10 screens): SINTEGRA codes RptGeracaoArquivo looks up (record 10) and the messages its servers raise ====
+insert into tabelasidentnaturezaoperacoes (codigo, descricao) select v.c, v.d from (values
+  ('1', 'Interestaduais - somente operações sujeitas à substituição tributária'),
+  ('2', 'Interestaduais - operações com ou sem substituição tributária'),
+  ('3', 'Totalidade das operações do informante')) v(c, d)
+  where not exists (select 1 from tabelasidentnaturezaoperacoes t where t.codigo = v.c);
+insert into tabelasfinalidadeapresentacao (codigo, descricao) select v.c, v.d from (values
+  ('1', 'Normal'), ('2', 'Retificação total de arquivo'), ('3', 'Retificação aditiva de arquivo'), ('5', 'Desfazimento')) v(c, d)
+  where not exists (select 1 from tabelasfinalidadeapresentacao t where t.codigo = v.c);
+insert into brabevex_message (module, number, text) values
+  ('c-EscritaFiscalFronteiraSv', 1, 'A data final é anterior à data inicial'),
+  ('c-EscritaFiscalFronteiraSv', 2, 'Empresa corrente não encontrada'),
+  ('c-EscritaFiscalFronteiraSv', 3, 'Nenhum item de exportação no período'),
+  ('c-EscritaFiscal', 2, 'Período não processado'),
+  ('c-EscritaFiscal', 7, 'Erro na geração do arquivo'),
+  ('ControleSv', 1, 'Erro na geração do arquivo'),
+  ('c-bancosSv', 12, 'Empresa corrente não informada')
+on conflict do nothing;
+-- ==== end fiscal ====
+-- ==== controlad (issue 8: part 041 results and screens 021/032): messages raised by the results controllers and screens ====
+insert into brabevex_message (module, number, text) values
+  ('c-ApuracaoSv', 1, 'Conta de apuração pai não encontrada:'),
+  ('c-ApuracaoSv', 2, 'Não foi possível obter a próxima estrutura da conta de apuração:'),
+  ('c-ApuracaoSv', 3, 'Não foi possível obter as contas de apuração.'),
+  ('c-ApuracaoSv', 4, 'Plano de contas de apuração inválido:'),
+  ('c-ApuracaoSv', 5, 'Conta de apuração não encontrada:'),
+  ('c-ApuracaoSv.resx', 4, 'Plano de contas de apuração inválido:'),
+  ('c-ApuracaoFronteiraSv', 1, 'Campo obrigatório não preenchido:'),
+  ('c-ApuracaoFronteiraSv', 2, 'Nenhuma empresa corrente na sessão.'),
+  ('f-Apuracao', 5, 'Data inválida:')
+on conflict do nothing;
+insert into sistemas (codigo, descricao, ativo)
+  select v.codigo, v.descricao, true from (values ('CM', 'Controle de manutenção'), ('PT', 'Patrimônio')) v(codigo, descricao)
+  where not exists (select 1 from sistemas s where s.codigo = v.codigo);
+-- ==== end controlad ====
+-- ==== pagar (issue 6 payables screens 174, 190, 210): messages of ParDadosAutorizacaoPg ====
+insert into brabevex_message (module, number, text) values
+  ('f-ContasPagar', 2, 'O valor autorizado excede o valor a autorizar.'),
+  ('f-ContasPagar', 32, 'Autenticação não realizada.')
+on conflict do nothing;
+-- ==== end pagar ====
+-- ==== fiscal (session 2): menu rows of screen 093 (credit use of PIS/COFINS: entry under Lançamentos, search under Consultas) ====
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (3965, 1969, 'Aproveitamento Credito PIS COFINS', 15, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'FrmAproveitamentoCreditoPISCOFINS', '') ON CONFLICT DO NOTHING;
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (3966, 889, 'Aproveitamento Credito PIS COFINS', 3, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'SelAproveitamentoCreditoPISCOFINS', '') ON CONFLICT DO NOTHING;
+-- ==== end fiscal menu ====
+-- bancos (session 2): message ActImplantarAplicacaoExistente raises for a date typed that is not valid
+insert into brabevex_message (module, number, text) values ('OfficeManager', 7, 'Data inválida:') on conflict do nothing;
+-- receber (session 2): message texts the receivables screens 007 ActBordero and 010 ActDocumentosdeAdiantamento raise
+insert into brabevex_message (module, number, text) values
+  ('BorderoRemessaCl', 1, 'Agente recebedor sem conta.'),
+  ('BorderoRemessaCl', 2, 'Selecione ao menos um documento para o borderô.'),
+  ('DocumentosAdiantamento', 1, 'O tipo de documento informado não é de adiantamento.')
+on conflict do nothing;

@@ -1,9 +1,6 @@
 using System;
 using System.Drawing;
 using Brabevex;
-using Brabevex.Text;
-using Brabevex.Expressions;
-using Brabevex.Primitive;
 using Brabevex.Security;
 using Brabevex.Client;
 using Brabevex.Client.Component.Atomics;
@@ -547,7 +544,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 				//
 				// Do whatever needs to be done before closing the Action
 				//
-				componBrabevexFrm.ClosePre(ref dialogResult, ref done);
+				componBrabevexFrm.ClosePre(out dialogResult, out done);
 
 				//
 				// Close the Action window
@@ -596,7 +593,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 				//
 				// Execute the Process
 				//
-				componBrabevexFrm.Execute(ref pendingReportType, ref done, ref messageDataSet);
+				componBrabevexFrm.Execute(out pendingReportType, out done, out messageDataSet);
 
 				//
 				// Show the process result to the user
@@ -776,28 +773,24 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 			get { return base.BrabevexFormName;}
 		}
 	
-		Label IFrmBrabevex.BrabevexFormLabel
+		Label IFrmBrabevex.BrabevexFormLabelCtrl
 		{
-			get { return base.BrabevexFormLabel;}
-			set { base.BrabevexFormLabel = value;}
+			get { return base.BrabevexFormLabelCtrl;}
 		}
 	
-		Panel IFrmBrabevex.BrabevexActionsPanelFrame
+		Panel IFrmBrabevex.BrabevexActionsCtrl
 		{
-			get { return base.BrabevexActionsPanelFrame;}
-			set { base.BrabevexActionsPanelFrame = value;}
+			get { return base.BrabevexActionsCtrl;}
 		}
 	
 		Label IFrmBrabevex.BrabevexDescLineCtrl
 		{
 			get { return base.BrabevexDescLineCtrl;}
-			set { base.BrabevexDescLineCtrl = value;}
 		}
 	
 		Button IFrmBrabevex.BrabevexStateCtrl
 		{
 			get { return base.BrabevexStateCtrl;}
-			set { base.BrabevexStateCtrl = value;}
 		}
 	
 		IButtonControl IFrmBrabevex.BrabevexAcceptCtrl
@@ -876,61 +869,52 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 			set { base.DialogResult = value;}
 		}
 	
-		Panel IFrmBrabevexNet.BrabevexTools1Frame
+		Panel IFrmBrabevexNet.BrabevexTools1Ctrl
 		{
-			get { return base.BrabevexTools1Frame;}
-			set { base.BrabevexTools1Frame = value;}
+			get { return base.BrabevexTools1Ctrl;}
 		}
 	
-		Panel IFrmBrabevexNet.BrabevexTools2Frame
+		Panel IFrmBrabevexNet.BrabevexTools2Ctrl
 		{
-			get { return base.BrabevexTools2Frame;}
-			set { base.BrabevexTools2Frame = value;}
+			get { return base.BrabevexTools2Ctrl;}
 		}
 	
-		Panel IFrmBrabevexNet.BrabevexTools3Frame
+		Panel IFrmBrabevexNet.BrabevexTools3Ctrl
 		{
-			get { return base.BrabevexTools3Frame;}
-			set { base.BrabevexTools3Frame = value;}
+			get { return base.BrabevexTools3Ctrl;}
 		}
 	
-		Panel IFrmBrabevexNet.BrabevexFooterFrame
+		Panel IFrmBrabevexNet.BrabevexFooterCtrl
 		{
-			get { return base.BrabevexFooterFrame;}
-			set { base.BrabevexFooterFrame = value;}
+			get { return base.BrabevexFooterCtrl;}
 		}
 	
 		Button IFrmBrabevexNet.BrabevexCloseCtrl
 		{
 			get { return base.BrabevexCloseCtrl;}
-			set { base.BrabevexCloseCtrl = value;}
 		}
 	
 		Button IFrmBrabevexNet.BrabevexHelpCtrl
 		{
 			get { return base.BrabevexHelpCtrl;}
-			set { base.BrabevexHelpCtrl = value;}
 		}
 	
 		ToolTip IFrmBrabevexNet.BrabevexTipCtrl
 		{
 			get { return base.BrabevexTipCtrl;}
-			set { base.BrabevexTipCtrl = value;}
 		}
 	
 		Label IFrmBrabevexNet.BrabevexFooterMsgCtrl
 		{
 			get { return base.BrabevexFooterMsgCtrl;}
-			set { base.BrabevexFooterMsgCtrl = value;}
 		}
 	
 		PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl
 		{
 			get { return base.BrabevexFooterSignCtrl;}
-			set { base.BrabevexFooterSignCtrl = value;}
 		}
 	
-		Control.ControlCollection IFrmBrabevexNet.FormControls
+		System.Windows.Forms.Control.ControlCollection IFrmBrabevexNet.FormControls
 		{
 			get { return base.FormControls;}
 		}

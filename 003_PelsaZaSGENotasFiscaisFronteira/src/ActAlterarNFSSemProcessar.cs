@@ -8,27 +8,12 @@ using Brabevex;
 using Brabevex.Collections;
 using Brabevex.Persistence;
 using Brabevex.Context;
-using Brabevex.Data;
-using Brabevex.Encryption;
-using Brabevex.BrabevexSpecialObjects;
-using Brabevex.Exceptions;
 using Brabevex.Reflection;
 using Brabevex.Security;
-using Brabevex.Util;
-using Brabevex.Domain;
 using Brabevex.Event;
-using Brabevex.UtilForms;
-using Brabevex.UtilBusiness;
 using Brabevex.Client.Context;
+using BrabevexThreadContext = Brabevex.Client.Context.BrabevexThreadContext;
 using Brabevex.Client.Component;
-using Brabevex.Client.Security;
-using Brabevex.Client.Broker;
-using Brabevex.Client.Primitive;
-using Brabevex.Client.Providers;
-using Brabevex.Client.Business;
-using Brabevex.Client.Exceptions;
-using Brabevex.Client.Events;
-using Brabevex.Client.Persistence;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
@@ -1111,7 +1096,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			System.Drawing.Color appLineColor = System.Drawing.Color.Empty;
 			try
 			{
-				this.componDgProdutos.FillPre(refreshing, ref appLineColor);
+				this.componDgProdutos.FillPre(refreshing, out appLineColor);
 				this.componDgProdutos.Fill(refreshing, appLineColor, ref hasModifiedRows);
 				this.componDgProdutos.FillPos(refreshing);
 			}
@@ -1148,7 +1133,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			Brabevex.Collections.BrabevexHashTable brabevexDataColumns;
 			try 
 			{
-				this.componDgProdutos.MountRowPre(objRow, out eventType, out brabevexDataColumns, out modified); 
+				this.componDgProdutos.MountRowPre(objRow, out eventType, out brabevexDataColumns, ref modified); 
 				result = this.componDgProdutos.MountRow(objRow, eventType, brabevexDataColumns, rowIndex);
 				this.componDgProdutos.MountRowPos(result);
 			}
@@ -1213,7 +1198,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			System.Drawing.Color appLineColor = System.Drawing.Color.Empty;
 			try
 			{
-				this.componDgServicos.FillPre(refreshing, ref appLineColor);
+				this.componDgServicos.FillPre(refreshing, out appLineColor);
 				this.componDgServicos.Fill(refreshing, appLineColor, ref hasModifiedRows);
 				this.componDgServicos.FillPos(refreshing);
 			}
@@ -1249,7 +1234,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			Brabevex.Collections.BrabevexHashTable brabevexDataColumns;
 			try 
 			{
-				this.componDgServicos.MountRowPre(objRow, out eventType, out brabevexDataColumns, out modified); 
+				this.componDgServicos.MountRowPre(objRow, out eventType, out brabevexDataColumns, ref modified); 
 				result = this.componDgServicos.MountRow(objRow, eventType, brabevexDataColumns, rowIndex);
 				this.componDgServicos.MountRowPos(result);
 			}
@@ -1479,28 +1464,24 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                 get { return base.BrabevexFormName; }
         }
 
-        System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabel
+        System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabelCtrl
         {
-                get { return base.BrabevexFormLabel; }
-                set { base.BrabevexFormLabel = value; }
+                get { return base.BrabevexFormLabelCtrl; }
         }
 
-        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsPanelFrame
+        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsCtrl
         {
-                get { return base.BrabevexActionsPanelFrame; }
-                set { base.BrabevexActionsPanelFrame = value; }
+                get { return base.BrabevexActionsCtrl; }
         }
 
         System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexDescLineCtrl
         {
                 get { return base.BrabevexDescLineCtrl; }
-                set { base.BrabevexDescLineCtrl = value; }
         }
 
         System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexStateCtrl
         {
                 get { return base.BrabevexStateCtrl; }
-                set { base.BrabevexStateCtrl = value; }
         }
 
         System.Windows.Forms.IButtonControl Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexAcceptCtrl
@@ -1579,58 +1560,49 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                 set { base.DialogResult = value; }
         }
 
-        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Frame
+        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Ctrl
         {
-                get { return base.BrabevexTools1Frame; }
-                set { base.BrabevexTools1Frame = value; }
+                get { return base.BrabevexTools1Ctrl; }
         }
 
-        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Frame
+        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Ctrl
         {
-                get { return base.BrabevexTools2Frame; }
-                set { base.BrabevexTools2Frame = value; }
+                get { return base.BrabevexTools2Ctrl; }
         }
 
-        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Frame
+        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Ctrl
         {
-                get { return base.BrabevexTools3Frame; }
-                set { base.BrabevexTools3Frame = value; }
+                get { return base.BrabevexTools3Ctrl; }
         }
 
-        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterFrame
+        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterCtrl
         {
-                get { return base.BrabevexFooterFrame; }
-                set { base.BrabevexFooterFrame = value; }
+                get { return base.BrabevexFooterCtrl; }
         }
 
         System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexCloseCtrl
         {
                 get { return base.BrabevexCloseCtrl; }
-                set { base.BrabevexCloseCtrl = value; }
         }
 
         System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexHelpCtrl
         {
                 get { return base.BrabevexHelpCtrl; }
-                set { base.BrabevexHelpCtrl = value; }
         }
 
         System.Windows.Forms.ToolTip Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTipCtrl
         {
                 get { return base.BrabevexTipCtrl; }
-                set { base.BrabevexTipCtrl = value; }
         }
 
         System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterMsgCtrl
         {
                 get { return base.BrabevexFooterMsgCtrl; }
-                set { base.BrabevexFooterMsgCtrl = value; }
         }
 
         System.Windows.Forms.PictureBox Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterSignCtrl
         {
                 get { return base.BrabevexFooterSignCtrl; }
-                set { base.BrabevexFooterSignCtrl = value; }
         }
 
         System.Windows.Forms.Control.ControlCollection Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.FormControls

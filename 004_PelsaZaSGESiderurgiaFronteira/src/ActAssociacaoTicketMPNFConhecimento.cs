@@ -874,27 +874,19 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
             get { return base.BrabevexFormName; }
         }
 
-        Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabel
+        Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabelCtrl
         {
             get
             {
-                return base.BrabevexFormLabel;
-            }
-            set
-            {
-                base.BrabevexFormLabel = value;
+                return base.BrabevexFormLabelCtrl;
             }
         }
 
-        Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsPanelFrame
+        Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsCtrl
         {
             get
             {
-                return base.BrabevexActionsPanelFrame;
-            }
-            set
-            {
-                base.BrabevexActionsPanelFrame = value;
+                return base.BrabevexActionsCtrl;
             }
         }
 
@@ -904,10 +896,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
             {
                 return base.BrabevexDescLineCtrl;
             }
-            set
-            {
-                base.BrabevexDescLineCtrl = value;
-            }
         }
 
         Button Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexStateCtrl
@@ -915,10 +903,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
             get
             {
                 return base.BrabevexStateCtrl;
-            }
-            set
-            {
-                base.BrabevexStateCtrl = value;
             }
         }
 
@@ -1040,51 +1024,35 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
             }
         }
 
-        Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Frame
+        Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Ctrl
         {
             get
             {
-                return base.BrabevexTools1Frame;
-            }
-            set
-            {
-                base.BrabevexTools1Frame = value;
+                return base.BrabevexTools1Ctrl;
             }
         }
 
-        Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Frame
+        Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Ctrl
         {
             get
             {
-                return base.BrabevexTools2Frame;
-            }
-            set
-            {
-                base.BrabevexTools2Frame = value;
+                return base.BrabevexTools2Ctrl;
             }
         }
 
-        Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Frame
+        Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Ctrl
         {
             get
             {
-                return base.BrabevexTools3Frame;
-            }
-            set
-            {
-                base.BrabevexTools3Frame = value;
+                return base.BrabevexTools3Ctrl;
             }
         }
 
-        Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterFrame
+        Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterCtrl
         {
             get
             {
-                return base.BrabevexFooterFrame;
-            }
-            set
-            {
-                base.BrabevexFooterFrame = value;
+                return base.BrabevexFooterCtrl;
             }
         }
 
@@ -1094,10 +1062,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
             {
                 return base.BrabevexCloseCtrl;
             }
-            set
-            {
-                base.BrabevexCloseCtrl = value;
-            }
         }
 
         Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexHelpCtrl
@@ -1105,10 +1069,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
             get
             {
                 return base.BrabevexHelpCtrl;
-            }
-            set
-            {
-                base.BrabevexHelpCtrl = value;
             }
         }
 
@@ -1118,10 +1078,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
             {
                 return base.BrabevexTipCtrl;
             }
-            set
-            {
-                base.BrabevexTipCtrl = value;
-            }
         }
 
         Label Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterMsgCtrl
@@ -1130,10 +1086,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
             {
                 return base.BrabevexFooterMsgCtrl;
             }
-            set
-            {
-                base.BrabevexFooterMsgCtrl = value;
-            }
         }
 
         PictureBox Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterSignCtrl
@@ -1141,10 +1093,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
             get
             {
                 return base.BrabevexFooterSignCtrl;
-            }
-            set
-            {
-                base.BrabevexFooterSignCtrl = value;
             }
         }
 

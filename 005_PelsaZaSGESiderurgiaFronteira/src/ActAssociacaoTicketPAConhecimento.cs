@@ -820,10 +820,10 @@
 				/// The explicit IFrmBrabevex members only forward to the inherited FrmBrabevexAction
 				/// members, so both interfaces see the same controls as the base form.
 				/// </summary>
-				Label IFrmBrabevex.BrabevexFormLabel {get{return base.BrabevexFormLabel;} set{base.BrabevexFormLabel=value;}}
-				Panel IFrmBrabevex.BrabevexActionsPanelFrame {get{return base.BrabevexActionsPanelFrame;} set{base.BrabevexActionsPanelFrame=value;}}
-				Label IFrmBrabevex.BrabevexDescLineCtrl {get{return base.BrabevexDescLineCtrl;} set{base.BrabevexDescLineCtrl=value;}}
-				Button IFrmBrabevex.BrabevexStateCtrl {get{return base.BrabevexStateCtrl;} set{base.BrabevexStateCtrl=value;}}
+				Label IFrmBrabevex.BrabevexFormLabelCtrl {get{return base.BrabevexFormLabelCtrl;}}
+				Panel IFrmBrabevex.BrabevexActionsCtrl {get{return base.BrabevexActionsCtrl;}}
+				Label IFrmBrabevex.BrabevexDescLineCtrl {get{return base.BrabevexDescLineCtrl;}}
+				Button IFrmBrabevex.BrabevexStateCtrl {get{return base.BrabevexStateCtrl;}}
 				IButtonControl IFrmBrabevex.BrabevexAcceptCtrl {get{return base.BrabevexAcceptCtrl;} set{base.BrabevexAcceptCtrl=value;}}
 				IButtonControl IFrmBrabevex.BrabevexCancelCtrl {get{return base.BrabevexCancelCtrl;} set{base.BrabevexCancelCtrl=value;}}
 
@@ -849,15 +849,15 @@
 				Form IFrmBrabevexNet.MdiParent {get{return base.MdiParent;}	set{base.MdiParent=value;}}
 				DialogResult IFrmBrabevexNet.DialogResult {get{return base.DialogResult;} set{base.DialogResult=value;}}
 
-				Panel IFrmBrabevexNet.BrabevexTools1Frame {get{return base.BrabevexTools1Frame;} set{base.BrabevexTools1Frame=value;}}
-				Panel IFrmBrabevexNet.BrabevexTools2Frame {get{return base.BrabevexTools2Frame;} set{base.BrabevexTools2Frame=value;}}
-				Panel IFrmBrabevexNet.BrabevexTools3Frame {get{return base.BrabevexTools3Frame;} set{base.BrabevexTools3Frame=value;}}
-				Panel IFrmBrabevexNet.BrabevexFooterFrame {get{return base.BrabevexFooterFrame;} set{base.BrabevexFooterFrame=value;}}
-				Button IFrmBrabevexNet.BrabevexCloseCtrl {get{return base.BrabevexCloseCtrl;} set{base.BrabevexCloseCtrl=value;}}
-				Button IFrmBrabevexNet.BrabevexHelpCtrl {get{return base.BrabevexHelpCtrl;} set{base.BrabevexHelpCtrl=value;}}
-				ToolTip IFrmBrabevexNet.BrabevexTipCtrl {get{return base.BrabevexTipCtrl;} set{base.BrabevexTipCtrl=value;}}
-				Label IFrmBrabevexNet.BrabevexFooterMsgCtrl {get{return base.BrabevexFooterMsgCtrl;} set{base.BrabevexFooterMsgCtrl=value;}}
-				PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl {get{return base.BrabevexFooterSignCtrl;} set{base.BrabevexFooterSignCtrl=value;}}
+				Panel IFrmBrabevexNet.BrabevexTools1Ctrl {get{return base.BrabevexTools1Ctrl;}}
+				Panel IFrmBrabevexNet.BrabevexTools2Ctrl {get{return base.BrabevexTools2Ctrl;}}
+				Panel IFrmBrabevexNet.BrabevexTools3Ctrl {get{return base.BrabevexTools3Ctrl;}}
+				Panel IFrmBrabevexNet.BrabevexFooterCtrl {get{return base.BrabevexFooterCtrl;}}
+				Button IFrmBrabevexNet.BrabevexCloseCtrl {get{return base.BrabevexCloseCtrl;}}
+				Button IFrmBrabevexNet.BrabevexHelpCtrl {get{return base.BrabevexHelpCtrl;}}
+				ToolTip IFrmBrabevexNet.BrabevexTipCtrl {get{return base.BrabevexTipCtrl;}}
+				Label IFrmBrabevexNet.BrabevexFooterMsgCtrl {get{return base.BrabevexFooterMsgCtrl;}}
+				PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl {get{return base.BrabevexFooterSignCtrl;}}
 				Control.ControlCollection IFrmBrabevexNet.FormControls {get{return base.FormControls;}}
 				Size IFrmBrabevexNet.Size { get{return base.Size;} set{base.Size=value;} }
 

@@ -12,27 +12,15 @@ using PelsaZa.OfficeManager.ControleCl;
 using Brabevex;
 using Brabevex.Reflection;
 using Brabevex.Collections;
-using Brabevex.Interface;
-using Brabevex.NumDate;
-using Brabevex.Exceptions;
-using Brabevex.Constants;
-using Brabevex.TypeConversion;
 using Brabevex.Event;
 
 using Brabevex.Client;
 using Brabevex.Client.Context;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Composites;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Tree;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Skins;
-using Brabevex.Reflection.Serializable;
-using Brabevex.Client.Component.Compounds.Wizard;
-using Brabevex.Context;
-using Brabevex.Event.Args;
 #endregion
 
 namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
@@ -123,7 +111,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
         {
             if (componBrabevexFrm != null)
             {
-                ((BrabevexObject)componBrabevexFrm).Dispose();
+                ((IDisposable)componBrabevexFrm).Dispose();
                 componBrabevexFrm = null;
             }
 
@@ -1163,7 +1151,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
             {
                 System.Drawing.Color fgColor;
                 componDgDocumentos.FillPre(refreshing, out fgColor);
-                componDgDocumentos.Fill(refreshing, fgColor, out hasModifiedRows);
+                componDgDocumentos.Fill(refreshing, fgColor, ref hasModifiedRows);
                 componDgDocumentos.FillPos(refreshing);
             }
             catch (Exception ex)
@@ -1180,7 +1168,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
             try
             {
                 componDgDocumentos.MountColumnsPre();
-                componDgDocumentos.MountColumns(out hasAppCols);
+                componDgDocumentos.MountColumns(ref hasAppCols);
                 componDgDocumentos.MountColumnsPos();
             }
             catch (Exception ex)
@@ -1201,7 +1189,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
                 Brabevex.Event.TELOSOBJECT_EVENT_TYPE eventType;
                 BrabevexHashTable objInfo;
 
-                componDgDocumentos.MountRowPre(objRow, out eventType, out objInfo, out modified);
+                componDgDocumentos.MountRowPre(objRow, out eventType, out objInfo, ref modified);
                 ret = componDgDocumentos.MountRow(objRow, eventType, objInfo, rowIndex);
                 componDgDocumentos.MountRowPos(ret);
             }

@@ -562,28 +562,20 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 		}
 
 
-		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabel
+		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabelCtrl
 		{
 			get
 			{
-				return base.BrabevexFormLabel;
-			}
-			set
-			{
-				base.BrabevexFormLabel = value;
+				return base.BrabevexFormLabelCtrl;
 			}
 		}
 
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsPanelFrame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsCtrl
 		{
 			get
 			{
-				return base.BrabevexActionsPanelFrame;
-			}
-			set
-			{
-				base.BrabevexActionsPanelFrame = value;
+				return base.BrabevexActionsCtrl;
 			}
 		}
 
@@ -594,10 +586,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{
 				return base.BrabevexDescLineCtrl;
 			}
-			set
-			{
-				base.BrabevexDescLineCtrl = value;
-			}
 		}
 
 
@@ -606,10 +594,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			get
 			{
 				return base.BrabevexStateCtrl;
-			}
-			set
-			{
-				base.BrabevexStateCtrl = value;
 			}
 		}
 
@@ -736,54 +720,38 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 		}
 
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Frame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Ctrl
 		{
 			get
 			{
-				return base.BrabevexTools1Frame;
-			}
-			set
-			{
-				base.BrabevexTools1Frame = value;
+				return base.BrabevexTools1Ctrl;
 			}
 		}
 
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Frame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Ctrl
 		{
 			get
 			{
-				return base.BrabevexTools2Frame;
-			}
-			set
-			{
-				base.BrabevexTools2Frame = value;
+				return base.BrabevexTools2Ctrl;
 			}
 		}
 
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Frame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Ctrl
 		{
 			get
 			{
-				return base.BrabevexTools3Frame;
-			}
-			set
-			{
-				base.BrabevexTools3Frame = value;
+				return base.BrabevexTools3Ctrl;
 			}
 		}
 
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterFrame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterCtrl
 		{
 			get
 			{
-				return base.BrabevexFooterFrame;
-			}
-			set
-			{
-				base.BrabevexFooterFrame = value;
+				return base.BrabevexFooterCtrl;
 			}
 		}
 
@@ -794,10 +762,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{
 				return base.BrabevexCloseCtrl;
 			}
-			set
-			{
-				base.BrabevexCloseCtrl = value;
-			}
 		}
 
 
@@ -806,10 +770,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			get
 			{
 				return base.BrabevexHelpCtrl;
-			}
-			set
-			{
-				base.BrabevexHelpCtrl = value;
 			}
 		}
 
@@ -820,10 +780,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{
 				return base.BrabevexTipCtrl;
 			}
-			set
-			{
-				base.BrabevexTipCtrl = value;
-			}
 		}
 
 
@@ -833,10 +789,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{
 				return base.BrabevexFooterMsgCtrl;
 			}
-			set
-			{
-				base.BrabevexFooterMsgCtrl = value;
-			}
 		}
 
 
@@ -845,10 +797,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			get
 			{
 				return base.BrabevexFooterSignCtrl;
-			}
-			set
-			{
-				base.BrabevexFooterSignCtrl = value;
 			}
 		}
 

@@ -6,21 +6,16 @@ using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.Collections;
-using Brabevex.Exception;
 using Brabevex.Collections;
-using Brabevex.BrabevexDataSetTypedTableAdapters;
 using Brabevex.Reflection;
 using Brabevex.Event;
 using Brabevex.Context;
 using Brabevex.Client;
-using Brabevex.BrabevexUtil;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.BrabevexDataBroker;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
-using Brabevex.Client.Component.Action;
 using PelsaZa.OfficeManager.ControleCl;
 
 namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
@@ -931,7 +926,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
             try
                 {
                     this.componDgGridDocumentosAdiantamento.MountColumnsPre();
-                    this.componDgGridDocumentosAdiantamento.MountColumns(out hasAppCols);
+                    this.componDgGridDocumentosAdiantamento.MountColumns(ref hasAppCols);
                     this.componDgGridDocumentosAdiantamento.MountColumnsPos();
                 }
             catch(Exception excpt)
@@ -952,7 +947,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
             try
                 {
                     this.componDgGridDocumentosAdiantamento.FillPre(refreshing, out foreColor);
-                    this.componDgGridDocumentosAdiantamento.Fill(refreshing, foreColor, out hasModifiedRows);
+                    this.componDgGridDocumentosAdiantamento.Fill(refreshing, foreColor, ref hasModifiedRows);
                     this.componDgGridDocumentosAdiantamento.FillPos(refreshing);
                 }
             catch(Exception excpt)
@@ -975,7 +970,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 
             try
                 {
-                    this.componDgGridDocumentosAdiantamento.MountRowPre(objRow, out eventType, out complementaryInfo, out modified);
+                    this.componDgGridDocumentosAdiantamento.MountRowPre(objRow, out eventType, out complementaryInfo, ref modified);
 
                     row = this.componDgGridDocumentosAdiantamento.MountRow(objRow, eventType, complementaryInfo, rowIndex);
 

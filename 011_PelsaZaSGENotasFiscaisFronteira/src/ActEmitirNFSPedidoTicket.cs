@@ -10,20 +10,15 @@ using Brabevex;
 using Brabevex.Primitive;
 using Brabevex.Collections;
 using Brabevex.Client;
-using Brabevex.Client.Aids;
-using Brabevex.Client.Entity;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
-using fie = Brabevex.Reflection.BrabevexFieldInfo;
-using mtd = Brabevex.Reflection.BrabevexMethodInfo;
 
 using base_frm = Brabevex.Client.Presentation.Forms.FrmBrabevexAction;
 using nom_frm = PelsaZa.SGE.NotasFiscais.Fronteira.ActEmitirNFSPedidoTicket;
 
 using frm_ext = PelsaZa.SGE.NotasFiscais.Fronteira.ActEmitirNFSPedidoTicket;
-using ent_ext = Brabevex.Client.Entity.BrabevexObject;
 using nom_ext = Brabevex.BrabevexObject;
 using nat = Brabevex.Primitive.BrabevexNatural;
 using mdm = PelsaZa.OfficeManager.ControleGn.UtilidadesGn;

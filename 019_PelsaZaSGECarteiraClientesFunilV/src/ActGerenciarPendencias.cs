@@ -2,15 +2,12 @@ using System;
 using System.Data;
 
 using Brabevex.Event;
-using Brabevex.Etc;
-using Brabevex.Trace;
 using Brabevex.Reflection;
 using Brabevex.Context;
 using Brabevex.Collections;
 using Brabevex.Primitive;
 
 using Brabevex.Client;
-using Brabevex.Client.Engine;
 using Brabevex.Client.Context;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;

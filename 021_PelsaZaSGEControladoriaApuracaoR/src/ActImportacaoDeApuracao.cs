@@ -648,7 +648,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira {
       DialogResult resultDlg = DialogResult.None;
       bool endActivities = false;
       try {
-        componBrabevexFrm.ClosePre(ref resultDlg, ref endActivities);
+        componBrabevexFrm.ClosePre(out resultDlg, out endActivities);
         componBrabevexFrm.Close(resultDlg, endActivities);
         componBrabevexFrm.ClosePos();
       }
@@ -690,7 +690,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira {
         // ExecutePre, Execute, ShowExecutionResult and ExecutePos run in this order inside one
         // try. If any step throws, the later steps are skipped and the exception is shown.
         componBrabevexFrm.ExecutePre();
-        componBrabevexFrm.Execute(ref showResult, ref endActivities, ref outputData);
+        componBrabevexFrm.Execute(out showResult, out endActivities, out outputData);
         // showExecution is set to true above and never changed, so the execution result is always
         // shown.
         if (showExecution) {
@@ -922,24 +922,20 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira {
       get { return base.BrabevexFormName; }
     }
 
-    System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabel {
-      get { return base.BrabevexFormLabel; }
-      set { base.BrabevexFormLabel = value; }
+    System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabelCtrl {
+      get { return base.BrabevexFormLabelCtrl; }
     }
 
-    System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsPanelFrame {
-      get { return base.BrabevexActionsPanelFrame; }
-      set { base.BrabevexActionsPanelFrame = value; }
+    System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsCtrl {
+      get { return base.BrabevexActionsCtrl; }
     }
 
     System.Windows.Forms.Label IFrmBrabevex.BrabevexDescLineCtrl {
       get { return base.BrabevexDescLineCtrl; }
-      set { base.BrabevexDescLineCtrl = value; }
     }
 
     System.Windows.Forms.Button IFrmBrabevex.BrabevexStateCtrl {
       get { return base.BrabevexStateCtrl; }
-      set { base.BrabevexStateCtrl = value; }
     }
 
     System.Windows.Forms.IButtonControl IFrmBrabevex.BrabevexAcceptCtrl {
@@ -1002,49 +998,40 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira {
       set { base.DialogResult = value; }
     }
 
-    System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Frame {
-      get { return base.BrabevexTools1Frame; }
-      set { base.BrabevexTools1Frame = value; }
+    System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Ctrl {
+      get { return base.BrabevexTools1Ctrl; }
     }
 
-    System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Frame {
-      get { return base.BrabevexTools2Frame; }
-      set { base.BrabevexTools2Frame = value; }
+    System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Ctrl {
+      get { return base.BrabevexTools2Ctrl; }
     }
 
-    System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Frame {
-      get { return base.BrabevexTools3Frame; }
-      set { base.BrabevexTools3Frame = value; }
+    System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Ctrl {
+      get { return base.BrabevexTools3Ctrl; }
     }
 
-    System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterFrame {
-      get { return base.BrabevexFooterFrame; }
-      set { base.BrabevexFooterFrame = value; }
+    System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterCtrl {
+      get { return base.BrabevexFooterCtrl; }
     }
 
     System.Windows.Forms.Button IFrmBrabevexNet.BrabevexCloseCtrl {
       get { return base.BrabevexCloseCtrl; }
-      set { base.BrabevexCloseCtrl = value; }
     }
 
     System.Windows.Forms.Button IFrmBrabevexNet.BrabevexHelpCtrl {
       get { return base.BrabevexHelpCtrl; }
-      set { base.BrabevexHelpCtrl = value; }
     }
 
     System.Windows.Forms.ToolTip IFrmBrabevexNet.BrabevexTipCtrl {
       get { return base.BrabevexTipCtrl; }
-      set { base.BrabevexTipCtrl = value; }
     }
 
     System.Windows.Forms.Label IFrmBrabevexNet.BrabevexFooterMsgCtrl {
       get { return base.BrabevexFooterMsgCtrl; }
-      set { base.BrabevexFooterMsgCtrl = value; }
     }
 
     System.Windows.Forms.PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl {
       get { return base.BrabevexFooterSignCtrl; }
-      set { base.BrabevexFooterSignCtrl = value; }
     }
 
     System.Windows.Forms.Control.ControlCollection IFrmBrabevexNet.FormControls {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Resources;
-using Brabevex.Data;
 using Brabevex.Client.Context;
 using Brabevex.Reflection;
 using Brabevex.Client.Component.Atomics;
@@ -12,7 +11,7 @@ using Brabevex.Client.Presentation.Forms;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 {
-	public partial class ActImportarTicket : FrmBrabevexAction
+	public partial class ActImportarTicket : FrmBrabevexAction, IFrmBrabevexAction
 	{
 
 		private new string FORM_VERSION;

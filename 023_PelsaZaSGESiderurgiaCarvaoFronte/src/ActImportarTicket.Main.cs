@@ -15,7 +15,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			try
 			{
-				componBrabevexFrm.ClosePre(ref brabevexAction, ref requestFormFinish);
+				componBrabevexFrm.ClosePre(out brabevexAction, out requestFormFinish);
 				componBrabevexFrm.Close(brabevexAction, requestFormFinish);
 				componBrabevexFrm.ClosePos();
 			}
@@ -124,7 +124,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			try
 			{
 				componBrabevexFrm.ExecutePre();
-				componBrabevexFrm.Execute(ref actionResult, ref requestFormFinish, ref brabevexResultDataSet);
+				componBrabevexFrm.Execute(out actionResult, out requestFormFinish, out brabevexResultDataSet);
 				
 				// Both conditions are needed: brabevexResultDataSet stays null unless Execute fills
 				// it, and Rows[0] assumes "Retorno" has at least one row.

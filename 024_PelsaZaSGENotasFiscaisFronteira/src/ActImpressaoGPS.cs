@@ -978,7 +978,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			try
 			{
 				componDgNotasFiscais.FillPre(refreshing, out backColor);
-				componDgNotasFiscais.Fill(refreshing, backColor, out hasModifiedRows);
+				componDgNotasFiscais.Fill(refreshing, backColor, ref hasModifiedRows);
 				componDgNotasFiscais.FillPos(refreshing);
 			}
 			catch(Exception excp)
@@ -996,7 +996,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			try
 			{
 				componDgNotasFiscais.MountColumnsPre();
-				componDgNotasFiscais.MountColumns(out hasAppCols);
+				componDgNotasFiscais.MountColumns(ref hasAppCols);
 				componDgNotasFiscais.MountColumnsPos();
 			}
 			catch(Exception excp)
@@ -1017,7 +1017,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
 			try
 			{
-				componDgNotasFiscais.MountRowPre(objRow, out rowEventType, out changedColsData, out modified);
+				componDgNotasFiscais.MountRowPre(objRow, out rowEventType, out changedColsData, ref modified);
 
 				linha = componDgNotasFiscais.MountRow(objRow, rowEventType, changedColsData, rowIndex);
 			
@@ -1221,27 +1221,19 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			}
 		}
 
-		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabel
+		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabelCtrl
 		{
 			get
 			{
-				return base.BrabevexFormLabel;
-			}
-			set
-			{
-				base.BrabevexFormLabel = value;
+				return base.BrabevexFormLabelCtrl;
 			}
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsPanelFrame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsCtrl
 		{
 			get
 			{
-				return base.BrabevexActionsPanelFrame;
-			}
-			set
-			{
-				base.BrabevexActionsPanelFrame = value;
+				return base.BrabevexActionsCtrl;
 			}
 		}
 
@@ -1251,10 +1243,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				return base.BrabevexDescLineCtrl;
 			}
-			set
-			{
-				base.BrabevexDescLineCtrl = value;
-			}
 		}
 
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexStateCtrl
@@ -1262,10 +1250,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			get
 			{
 				return base.BrabevexStateCtrl;
-			}
-			set
-			{
-				base.BrabevexStateCtrl = value;
 			}
 		}
 
@@ -1383,51 +1367,35 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			}
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Frame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Ctrl
 		{
 			get
 			{
-				return base.BrabevexTools1Frame;
-			}
-			set
-			{
-				base.BrabevexTools1Frame = value;
+				return base.BrabevexTools1Ctrl;
 			}
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Frame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Ctrl
 		{
 			get
 			{
-				return base.BrabevexTools2Frame;
-			}
-			set
-			{
-				base.BrabevexTools2Frame = value;
+				return base.BrabevexTools2Ctrl;
 			}
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Frame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Ctrl
 		{
 			get
 			{
-				return base.BrabevexTools3Frame;
-			}
-			set
-			{
-				base.BrabevexTools3Frame = value;
+				return base.BrabevexTools3Ctrl;
 			}
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterFrame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterCtrl
 		{
 			get
 			{
-				return base.BrabevexFooterFrame;
-			}
-			set
-			{
-				base.BrabevexFooterFrame = value;
+				return base.BrabevexFooterCtrl;
 			}
 		}
 
@@ -1437,10 +1405,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				return base.BrabevexCloseCtrl;
 			}
-			set
-			{
-				base.BrabevexCloseCtrl = value;
-			}
 		}
 
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexHelpCtrl
@@ -1448,10 +1412,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			get
 			{
 				return base.BrabevexHelpCtrl;
-			}
-			set
-			{
-				base.BrabevexHelpCtrl = value;
 			}
 		}
 
@@ -1461,10 +1421,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				return base.BrabevexTipCtrl;
 			}
-			set
-			{
-				base.BrabevexTipCtrl = value;
-			}
 		}
 
 		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterMsgCtrl
@@ -1473,10 +1429,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				return base.BrabevexFooterMsgCtrl;
 			}
-			set
-			{
-				base.BrabevexFooterMsgCtrl = value;
-			}
 		}
 
 		System.Windows.Forms.PictureBox Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterSignCtrl
@@ -1484,10 +1436,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			get
 			{
 				return base.BrabevexFooterSignCtrl;
-			}
-			set
-			{
-				base.BrabevexFooterSignCtrl = value;
 			}
 		}
 

@@ -10,9 +10,7 @@ using System.Resources;
 using System.Windows.Forms;
 
 using Brabevex;
-using Brabevex.TypeConverter;
 using Brabevex.Collections;
-using Brabevex.Exception;
 using Brabevex.Client;
 using Brabevex.Client.Context;
 using Brabevex.Client.Data;
@@ -20,20 +18,10 @@ using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Menus;
-using Brabevex.Client.Component.DAO;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Forms.SchAction;
-using Brabevex.Client.Presentation.Forms.SchEdit;
-using Brabevex.Client.Presentation.Forms.SchIndirect;
-using Brabevex.Client.Presentation.Forms.SchReport;
 using Brabevex.Event;
-using Brabevex.IO.File;
-using Brabevex.Trigger;
 using Brabevex.Reflection;
-using Brabevex.SearchEngine;
-using Brabevex.Client.SearchEngine;
 
 namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 	public class ActMudancaPlanoCarteira : FrmBrabevexAction, IFrmBrabevexAction {

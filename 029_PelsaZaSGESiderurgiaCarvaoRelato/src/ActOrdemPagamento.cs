@@ -2,13 +2,13 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Context;
+using BrabevexThreadContext = Brabevex.Client.Context.BrabevexThreadContext;
 using Brabevex.Context;
 using Brabevex.Client;
 using System;
 using Brabevex;
 using System.Windows.Forms;
 using System.Drawing;
-using Brabevex.Attributes;
 using System.ComponentModel;
 using Brabevex.Collections;
 using System.Data;
@@ -442,7 +442,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios {
 			try {
 				componBrabevexFrm.ExecutePre(); 
 				bool isOK = false, isCancel = false;
-				componBrabevexFrm.Execute(ref isOK, ref isCancel, ref returnedParameters);
+				componBrabevexFrm.Execute(out isOK, out isCancel, out returnedParameters);
 				Imprimir();
 				if (refreshInfo) {
 					componBrabevexFrm.ShowExecutionResult(isOK, isCancel, returnedParameters);
@@ -473,7 +473,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios {
 			try {
 				System.Windows.Forms.DialogResult result = default(System.Windows.Forms.DialogResult);
 				bool refreshInfo = false;
-				componBrabevexFrm.ClosePre(ref result, ref refreshInfo); 
+				componBrabevexFrm.ClosePre(out result, out refreshInfo); 
 				componBrabevexFrm.Close(result, refreshInfo);
 				componBrabevexFrm.ClosePos(); 
 			}

@@ -12,17 +12,11 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira
 	using Brabevex.Context;
 	using Brabevex.Collections;
 	using Brabevex.Reflection;
-	using Brabevex.Security;
 	using Brabevex.Client.Context;
+	using BrabevexThreadContext = Brabevex.Client.Context.BrabevexThreadContext;
 	using Brabevex.Client.Presentation.Forms;
-	using Brabevex.Client.Presentation.ActiveX;
-	using Brabevex.Client.Presentation.Controls;
-	using Brabevex.Client.Presentation.Controls.Grids.Basic;
 	using Brabevex.Client.Component.Atomics;
 	using Brabevex.Client.Component.Compounds.Forms;
-	using Brabevex.Client.Component.Compounds.Views;
-	using Brabevex.Client.Component.Compounds.Queries;
-	using Brabevex.Client.Component.BackgroundTask;
 	
 	using PelsaZa.OfficeManager.ControleCl;
 	using PelsaZa.SGE.Controladoria.ApuracaoResultados.Entidade;
@@ -66,25 +60,21 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira
 		{
 			get { return base.BrabevexFormName; }
 		} 
-		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabel 
+		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabelCtrl 
 		{
-			get { return base.BrabevexFormLabel; }
-			set { base.BrabevexFormLabel = value; }
+			get { return base.BrabevexFormLabelCtrl; }
 		} 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsPanelFrame 
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsCtrl 
 		{
-			get { return base.BrabevexActionsPanelFrame; }
-			set { base.BrabevexActionsPanelFrame = value; }
+			get { return base.BrabevexActionsCtrl; }
 		} 
 		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexDescLineCtrl 
 		{
 			get { return base.BrabevexDescLineCtrl; }
-			set { base.BrabevexDescLineCtrl = value; }
 		} 
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexStateCtrl 
 		{
 			get { return base.BrabevexStateCtrl; }
-			set { base.BrabevexStateCtrl = value; }
 		}
 		System.Windows.Forms.IButtonControl Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexAcceptCtrl 
 		{
@@ -159,58 +149,49 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira
 			set { base.DialogResult = value; }
 		} 
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Frame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Ctrl
 		{
-			get { return base.BrabevexTools1Frame; }
-			set { base.BrabevexTools1Frame = value; }
+			get { return base.BrabevexTools1Ctrl; }
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Frame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Ctrl
 		{
-			get { return base.BrabevexTools2Frame; }
-			set { base.BrabevexTools2Frame = value; }
+			get { return base.BrabevexTools2Ctrl; }
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Frame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Ctrl
 		{
-			get { return base.BrabevexTools3Frame; }
-			set { base.BrabevexTools3Frame = value; }
+			get { return base.BrabevexTools3Ctrl; }
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterFrame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterCtrl
 		{
-			get { return base.BrabevexFooterFrame; }
-			set { base.BrabevexFooterFrame = value; }
+			get { return base.BrabevexFooterCtrl; }
 		}
 
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexCloseCtrl
 		{
 			get { return base.BrabevexCloseCtrl; }
-			set { base.BrabevexCloseCtrl = value; }
 		}
 
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexHelpCtrl
 		{
 			get { return base.BrabevexHelpCtrl; }
-			set { base.BrabevexHelpCtrl = value; }
 		}
 
 		System.Windows.Forms.ToolTip Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTipCtrl
 		{
 			get { return base.BrabevexTipCtrl; }
-			set { base.BrabevexTipCtrl = value; }
 		}
 
 		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterMsgCtrl
 		{
 			get { return base.BrabevexFooterMsgCtrl; }
-			set { base.BrabevexFooterMsgCtrl = value; }
 		}
 
 		System.Windows.Forms.PictureBox Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterSignCtrl
 		{
 			get { return base.BrabevexFooterSignCtrl; }
-			set { base.BrabevexFooterSignCtrl = value; }
 		}
 
 		System.Windows.Forms.Control.ControlCollection Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.FormControls

@@ -11,9 +11,7 @@ using Brabevex.Client.Context;
 using Brabevex.Reflection;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Persistence;
 
-using Brabevex.Resources;
 #endregion
 namespace  PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira {
 
@@ -539,7 +537,7 @@ namespace  PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira {
 			// the normal and the exception path.
 			System.Data.DataSet data = null;
 			bool refresh = true, errorOccur;
-			string fullMessage;
+			bool fullMessage;
 			try {
 				// Runs the framework's pre-step, execution and post-step in that order. Execute
 				// fills the message, the error flag and the data set that the save step reads
@@ -783,23 +781,19 @@ namespace  PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira {
 		#region "IFrmBrabevex/IFrmBrabevexNet implementation"
 		//*********************** IFrmBrabevex implementation ***********************//
 		string IFrmBrabevex.BrabevexFormName { get { return base.BrabevexFormName; } }
-		System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabel {
-			get { return base.BrabevexFormLabel; }
-			set { base.BrabevexFormLabel = value; }
+		System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabelCtrl {
+			get { return base.BrabevexFormLabelCtrl; }
 		}
-		System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsPanelFrame {
-			get { return base.BrabevexActionsPanelFrame; }
-			set { base.BrabevexActionsPanelFrame = value; }
+		System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsCtrl {
+			get { return base.BrabevexActionsCtrl; }
 		}
 
 		System.Windows.Forms.Label IFrmBrabevex.BrabevexDescLineCtrl {
 			get { return base.BrabevexDescLineCtrl; }
-			set { base.BrabevexDescLineCtrl = value; }
 		}
 
 		System.Windows.Forms.Button IFrmBrabevex.BrabevexStateCtrl {
 			get { return base.BrabevexStateCtrl; }
-			set { base.BrabevexStateCtrl = value; }
 		}
 		System.Windows.Forms.IButtonControl IFrmBrabevex.BrabevexAcceptCtrl {
 			get { return base.BrabevexAcceptCtrl; }
@@ -862,44 +856,35 @@ namespace  PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira {
 			set { base.DialogResult = value; }
 		}
 
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Frame {
-			get { return base.BrabevexTools1Frame; }
-			set { base.BrabevexTools1Frame = value; }
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Ctrl {
+			get { return base.BrabevexTools1Ctrl; }
 		}
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Frame {
-			get { return base.BrabevexTools2Frame; }
-			set { base.BrabevexTools2Frame = value; }
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Ctrl {
+			get { return base.BrabevexTools2Ctrl; }
 		}
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Frame {
-			get { return base.BrabevexTools3Frame; }
-			set { base.BrabevexTools3Frame = value; }
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Ctrl {
+			get { return base.BrabevexTools3Ctrl; }
 		}
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterFrame {
-			get { return base.BrabevexFooterFrame; }
-			set { base.BrabevexFooterFrame = value; }
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterCtrl {
+			get { return base.BrabevexFooterCtrl; }
 		}
 
 		System.Windows.Forms.Button IFrmBrabevexNet.BrabevexCloseCtrl {
 			get { return base.BrabevexCloseCtrl; }
-			set { base.BrabevexCloseCtrl = value; }
 		}
 		System.Windows.Forms.Button IFrmBrabevexNet.BrabevexHelpCtrl {
 			get { return base.BrabevexHelpCtrl; }
-			set { base.BrabevexHelpCtrl = value; }
 		}
 
 		System.Windows.Forms.ToolTip IFrmBrabevexNet.BrabevexTipCtrl {
 			get { return base.BrabevexTipCtrl; }
-			set { base.BrabevexTipCtrl = value; }
 		}
 		System.Windows.Forms.Label IFrmBrabevexNet.BrabevexFooterMsgCtrl {
 			get { return base.BrabevexFooterMsgCtrl; }
-			set { base.BrabevexFooterMsgCtrl = value; }
 		}
 
 		System.Windows.Forms.PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl {
 			get { return base.BrabevexFooterSignCtrl; }
-			set { base.BrabevexFooterSignCtrl = value; }
 		}
 
 		System.Windows.Forms.Control.ControlCollection IFrmBrabevexNet.FormControls {

@@ -10,7 +10,6 @@ using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
 using Brabevex.Event;
-using Brabevex.Exceptions;
 using Brabevex.Reflection;
 using System;
 using System.ComponentModel;
@@ -871,7 +870,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			try
 			{
 				componDgNotasFiscaisEntrada.FillPre(refreshing, out rowColor);
-				componDgNotasFiscaisEntrada.Fill(refreshing, rowColor, out hasModifiedRows);
+				componDgNotasFiscaisEntrada.Fill(refreshing, rowColor, ref hasModifiedRows);
 				componDgNotasFiscaisEntrada.FillPos(refreshing);
 			}
 			catch (Exception exception)
@@ -894,7 +893,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			BrabevexHashTable hashEvent;
 			try
 			{
-				componDgNotasFiscaisEntrada.MountRowPre(objRow, out eventType, out hashEvent, out modified);
+				componDgNotasFiscaisEntrada.MountRowPre(objRow, out eventType, out hashEvent, ref modified);
 				itemList = componDgNotasFiscaisEntrada.MountRow(objRow, eventType, hashEvent, rowIndex);
 				componDgNotasFiscaisEntrada.MountRowPos(itemList);
 			}

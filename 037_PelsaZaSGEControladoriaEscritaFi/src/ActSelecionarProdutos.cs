@@ -7,17 +7,14 @@ using System.Collections;
 
 using Brabevex;
 using Brabevex.Primitive;
-using Brabevex.Data;
 using Brabevex.Collections;
 using Brabevex.Context;
 using Brabevex.Event;
 using Brabevex.Reflection;
-using Brabevex.Exceptions;
-using Brabevex.Configuration;
 
 using Brabevex.Client.Data;
-using Brabevex.Client.Security;
 using Brabevex.Client.Context;
+using BrabevexThreadContext = Brabevex.Client.Context.BrabevexThreadContext;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;

@@ -6,19 +6,14 @@ using System.Data;
 using System.Windows.Forms;
 using Brabevex.Client;
 using Brabevex.Client.Context;
+using BrabevexThreadContext = Brabevex.Client.Context.BrabevexThreadContext;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Listeners;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Resources;
 using Brabevex.Context;
-using Brabevex.Data;
 using Brabevex.Event;
 using Brabevex.Reflection;
-using Brabevex.Repository;
-using Brabevex.Security.Access.Protocol;
-using Brabevex.Resource;
 using Brabevex.Collections;
 using Brabevex.Primitive;
 using Brabevex;
@@ -826,7 +821,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				bool returnCancel = false;
 				// ClosePre may change the dialog result and the cancel flag, and Close then
 				// receives them.
-				this.FormCompon.ClosePre(ref dialogResult, ref returnCancel);
+				this.FormCompon.ClosePre(out dialogResult, out returnCancel);
 				this.FormCompon.Close(dialogResult,returnCancel);
 				this.FormCompon.ClosePos();
 			}
@@ -1103,7 +1098,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			try
 			{
 				// Pré-fill do componente BrabevexGrid1
-				this.componDgTicketsEncontrados.FillPre(refreshing, ref defaultColor);
+				this.componDgTicketsEncontrados.FillPre(refreshing, out defaultColor);
 				// Fill do componente BrabevexGrid1
 				this.componDgTicketsEncontrados.Fill(refreshing, defaultColor, ref hasModifiedRows);
 				// Pós-fill do componente BrabevexGrid1
@@ -1161,7 +1156,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			try
 			{   //=== Pré-execução do componente BrabevexGrid1.
-				this.componDgTicketsEncontrados.MountRowPre(objRow, ref userAction, ref customHash, ref modified);
+				this.componDgTicketsEncontrados.MountRowPre(objRow, out userAction, out customHash, ref modified);
 				//=== Execução da carga da linha do BrabevexGrid1.
 				item  = this.componDgTicketsEncontrados.MountRow(objRow, userAction, customHash, rowIndex);
 				//=== Pós-execução do componente BrabevexGrid1.
@@ -1569,28 +1564,24 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			get {return base.BrabevexFormName;}
 		}
 
-		Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabel
+		Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabelCtrl
 		{
-			get {return base.BrabevexFormLabel;}
-			set {base.BrabevexFormLabel = value;}
+			get {return base.BrabevexFormLabelCtrl;}
 		}
 
-		Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsPanelFrame
+		Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsCtrl
 		{
-			get {return base.BrabevexActionsPanelFrame;}
-			set {base.BrabevexActionsPanelFrame = value;}
+			get {return base.BrabevexActionsCtrl;}
 		}
 
 		Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexDescLineCtrl
 		{
 			get {return base.BrabevexDescLineCtrl;}
-			set {base.BrabevexDescLineCtrl = value;}
 		}
 
 		Button Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexStateCtrl
 		{
 			get {return base.BrabevexStateCtrl;}
-			set {base.BrabevexStateCtrl = value;}
 		}
 
 		IButtonControl Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexAcceptCtrl
@@ -1665,58 +1656,49 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			set{base.DialogResult = value;}
 		}
 
-		Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Frame
+		Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Ctrl
 		{
-			get {return base.BrabevexTools1Frame;}
-			set {base.BrabevexTools1Frame = value;}
+			get {return base.BrabevexTools1Ctrl;}
 		}
 
-		Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Frame
+		Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Ctrl
 		{
-			get {return base.BrabevexTools2Frame;}
-			set {base.BrabevexTools2Frame = value;}
+			get {return base.BrabevexTools2Ctrl;}
 		}
 
-		Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Frame
+		Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Ctrl
 		{
-			get {return base.BrabevexTools3Frame;}
-			set {base.BrabevexTools3Frame = value;}
+			get {return base.BrabevexTools3Ctrl;}
 		}
 
-		Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterFrame
+		Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterCtrl
 		{
-			get {return base.BrabevexFooterFrame;}
-			set {base.BrabevexFooterFrame = value;}
+			get {return base.BrabevexFooterCtrl;}
 		}
 
 		Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexCloseCtrl
 		{
 			get {return base.BrabevexCloseCtrl;}
-			set {base.BrabevexCloseCtrl = value;}
 		}
 
 		Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexHelpCtrl
 		{
 			get {return base.BrabevexHelpCtrl;}
-			set {base.BrabevexHelpCtrl = value;}
 		}
 
 		ToolTip Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTipCtrl
 		{
 			get {return base.BrabevexTipCtrl;}
-			set {base.BrabevexTipCtrl = value;}
 		}
 
 		Label Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterMsgCtrl
 		{
 			get {return base.BrabevexFooterMsgCtrl;}
-			set {base.BrabevexFooterMsgCtrl = value;}
 		}
 
 		PictureBox Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterSignCtrl
 		{
 			get {return base.BrabevexFooterSignCtrl;}
-			set {base.BrabevexFooterSignCtrl = value;}
 		}
 
 		Control.ControlCollection Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.FormControls

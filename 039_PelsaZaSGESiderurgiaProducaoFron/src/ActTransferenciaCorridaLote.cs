@@ -1341,27 +1341,19 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			}
 		}
 
-		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabel
+		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabelCtrl
 		{
 			get
 			{
-				return base.BrabevexFormLabel;
-			}
-			set
-			{
-				base.BrabevexFormLabel = value;
+				return base.BrabevexFormLabelCtrl;
 			}
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsPanelFrame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsCtrl
 		{
 			get
 			{
-				return base.BrabevexActionsPanelFrame;
-			}
-			set
-			{
-				base.BrabevexActionsPanelFrame = value;
+				return base.BrabevexActionsCtrl;
 			}
 		}
 
@@ -1371,10 +1363,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{
 				return base.BrabevexDescLineCtrl;
 			}
-			set
-			{
-				base.BrabevexDescLineCtrl = value;
-			}
 		}
 
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexStateCtrl
@@ -1382,10 +1370,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			get
 			{
 				return base.BrabevexStateCtrl;
-			}
-			set
-			{
-				base.BrabevexStateCtrl = value;
 			}
 		}
 
@@ -1507,51 +1491,35 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			}
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Frame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Ctrl
 		{
 			get 
 			{ 
-				return base.BrabevexTools1Frame; 
-			}
-			set 
-			{ 
-				base.BrabevexTools1Frame = value; 
+				return base.BrabevexTools1Ctrl; 
 			}
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Frame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Ctrl
 		{
 			get 
 			{ 
-				return base.BrabevexTools2Frame; 
-			}
-			set 
-			{ 
-				base.BrabevexTools2Frame = value; 
+				return base.BrabevexTools2Ctrl; 
 			}
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Frame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Ctrl
 		{
 			get 
 			{ 
-				return base.BrabevexTools3Frame; 
-			}
-			set 
-			{ 
-				base.BrabevexTools3Frame = value; 
+				return base.BrabevexTools3Ctrl; 
 			}
 		}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterFrame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterCtrl
 		{
 			get 
 			{ 
-				return base.BrabevexFooterFrame; 
-			}
-			set 
-			{ 
-				base.BrabevexFooterFrame = value; 
+				return base.BrabevexFooterCtrl; 
 			}
 		}
 
@@ -1561,10 +1529,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{ 
 				return base.BrabevexCloseCtrl; 
 			}
-			set 
-			{ 
-				base.BrabevexCloseCtrl = value; 
-			}
 		}
 
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexHelpCtrl
@@ -1572,10 +1536,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			get 
 			{ 
 				return base.BrabevexHelpCtrl; 
-			}
-			set 
-			{ 
-				base.BrabevexHelpCtrl = value; 
 			}
 		}
 
@@ -1585,10 +1545,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{ 
 				return base.BrabevexTipCtrl; 
 			}
-			set 
-			{ 
-				base.BrabevexTipCtrl = value; 
-			}
 		}
 
 		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterMsgCtrl
@@ -1597,10 +1553,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{ 
 				return base.BrabevexFooterMsgCtrl; 
 			}
-			set 
-			{ 
-				base.BrabevexFooterMsgCtrl = value; 
-			}
 		}
 
 		System.Windows.Forms.PictureBox Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterSignCtrl
@@ -1608,10 +1560,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			get 
 			{ 
 				return base.BrabevexFooterSignCtrl; 
-			}
-			set 
-			{ 
-				base.BrabevexFooterSignCtrl = value; 
 			}
 		}
 

@@ -1,9 +1,7 @@
 using System;
 using System.Data;
-using Brabevex.Exception;
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
-using Brabevex.Server.Query;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Controladoria.ApuracaoResultados.Entidade;
 

@@ -178,7 +178,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv {
             PeriodoProcessadoApuracao _periodoProcessado = new PeriodoProcessadoApuracao(brabevexPb);
             // The period record is matched against the current company, so a period processed only
             // for other companies returns null.
-            _periodoProcessado.EmpresaProcessada = (PeriodoProcessadoApuracao.empresaprocessada_type)new ControleEmpresa(brabevexPb).EmpresaCorrente;
+            _periodoProcessado.EmpresaProcessada = new ControleEmpresa(brabevexPb).EmpresaCorrente;
             PeriodoApuracao _periodo = new PeriodoApuracao(brabevexPb);
             _periodo.Load(autoIdPeriodo);
             _periodoProcessado.PeriodoProcessadoEmpresa = _periodo;
@@ -191,7 +191,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv {
             // company through the join below, are listed, one line per period.
             periodosApuracao.FilterByDataFim(">= ", data);
             PeriodosProcessadosApuracao periodosProcessadosApuracao = new PeriodosProcessadosApuracao(brabevexPb);
-            periodosProcessadosApuracao.FilterByEmpresaProcessada((PeriodosProcessadosApuracao.empresaprocessada_type)new ControleEmpresa(brabevexPb).EmpresaCorrente);
+            periodosProcessadosApuracao.FilterByEmpresaProcessada(new ControleEmpresa(brabevexPb).EmpresaCorrente);
 
             periodosApuracao.BrabevexFilterBy((short)0, "", (short)0, PeriodoApuracao.AutoId_Name, "=", BRABEVEX_JOIN_TYPE.Repeated, periodosProcessadosApuracao, PeriodoProcessadoApuracao.PeriodoProcessadoEmpresa_Name);
             periodosApuracao.LoadSet();

@@ -1,11 +1,9 @@
 using System;
-using Brabevex.Exception;
 using Brabevex.Server;
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
 using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Fiscal.Control;
 using PelsaZa.SGE.Controladoria.ApuracaoResultados.Entidade;
 
 namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv
@@ -291,7 +289,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv
             ParamsApuracaoTiposDocumentosBancs paramsApuracaoTiposDocumentosBancs
                 = new ParamsApuracaoTiposDocumentosBancs(brabevexPb);
             paramsApuracaoTiposDocumentosBancs.FilterByEmpresaParametrizada(
-                ControleGn.EmpresaCorrente);
+                new ControleEmpresaGn(brabevexPb).EmpresaCorrente);
             paramsApuracaoTiposDocumentosBancs.FilterByTipoParametrizado(tipo);
             paramsApuracaoTiposDocumentosBancs.LoadSet();
             if (paramsApuracaoTiposDocumentosBancs.HasObjects)

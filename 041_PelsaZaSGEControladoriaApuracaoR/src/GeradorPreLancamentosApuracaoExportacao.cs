@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Brabevex.Exception;
 using Brabevex.Server;
 using Brabevex.Server.Persistence;
 using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Fiscal.Control;
 using PelsaZa.SGE.Controladoria.ApuracaoResultados.Entidade;
 
 namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv

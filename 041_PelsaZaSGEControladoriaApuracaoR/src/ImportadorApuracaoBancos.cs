@@ -1,6 +1,5 @@
 using System;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Financeiro.Bancos.Entidade;
 using PelsaZa.SGE.Controladoria.ApuracaoResultados.Entidade;
 using Brabevex.Server.Persistence.Sql;
 

@@ -1,6 +1,4 @@
 using System;
-using PelsaZa.SGE.Suprimentos.ControleMateriais.Entidade;
-using PelsaZa.SGE.Suprimentos.ControleMateriais.Servidor;
 using PelsaZa.SGE.Entidade;
 using System.Collections;
 using Brabevex.Server.Persistence;

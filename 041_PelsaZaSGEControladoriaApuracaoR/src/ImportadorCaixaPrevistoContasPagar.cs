@@ -4,7 +4,6 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv {
 	using Brabevex.Collections;
 	using Brabevex.Server.Persistence;
 	using Brabevex.Server.Persistence.Sql;
-	using Brabevex.Server.Persistence.BrabevexPersistentCollection;
 
 	using PelsaZa.SGE.Controladoria.ApuracaoResultados;
 	using PelsaZa.SGE.Entidade;

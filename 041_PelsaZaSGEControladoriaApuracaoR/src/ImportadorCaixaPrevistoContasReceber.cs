@@ -1,9 +1,6 @@
 using System;
-using Brabevex.Attributes;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Entidade;
-using Brabevex.Server.Attributes;
-using Brabevex.Server.ServerConfig;
 using Brabevex.Server.Persistence.Sql;
 using PelsaZa.SGE.ControleSv;
 

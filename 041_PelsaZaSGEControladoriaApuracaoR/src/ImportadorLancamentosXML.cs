@@ -1,12 +1,9 @@
 using System;
 using System.Collections;
 using System.IO;
-using Brabevex.Attributes;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Entidade;
-using Brabevex.Server.Attributes;
 using System.Xml;
-using Brabevex.Server.ServerConfig;
 using Brabevex.Server.Persistence.Sql;
 using PelsaZa.SGE.ControleSv;
 using Brabevex.Collections;

@@ -261,7 +261,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 			tribData.BrabevexGroupBy(TributacaoNFE.NFETributada_Name);
 			// Only invoices whose CFOPs fall on more than one DAPI line type are prorated. An
 			// invoice that sits on a single line keeps its full accounting value on every row.
-			tribData.BrabevexHaving(string.Empty, "COUNT(DISTINCT CFOP.TipoLinhaDAPI) > 1");
+			tribData.BrabevexHaving(string.Empty, "COUNT(DISTINCT CFOps.TipoLinhaDAPI) > 1");
 			tribData.LoadSet();
 
 			foreach (TributacaoNFE unit in tribData)
@@ -284,7 +284,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 			tribData.FilterByNFSTributada(true, periodosNotasFiscais);
 			tribData.FilterByCFOPTributado(cfop);
 			tribData.BrabevexGroupBy(TributacaoNFS.NFSTributada_Name);
-			tribData.BrabevexHaving(string.Empty, "COUNT(DISTINCT CFOP.TipoLinhaDAPI) > 1");
+			tribData.BrabevexHaving(string.Empty, "COUNT(DISTINCT CFOps.TipoLinhaDAPI) > 1");
 			tribData.LoadSet();
 
 			foreach(TributacaoNFS unit in tribData)

@@ -34,6 +34,12 @@ namespace PelsaZa.OfficeManager.ControleCl
 			return texto;
 		}
 
+		/// <summary>A chave "empresa.código" do texto digitado (vazio fica vazio).</summary>
+		public static string MontarChave(string empresa, string texto)
+		{
+			return String.IsNullOrEmpty(texto) ? texto : empresa + "." + texto;
+		}
+
 		#region Modo do formulário
 
 		public static bool ModoCriacao(BrabevexForm form)
@@ -67,6 +73,12 @@ namespace PelsaZa.OfficeManager.ControleCl
 			return ObterCampo(form, nomeCampo).PKValue;
 		}
 
+		/// <summary>Valor digitado (chave de acesso, EK) do campo do formulário de nome dado.</summary>
+		public static object ObterChaveAcessoCampoFormulario(BrabevexForm form, string nomeCampo)
+		{
+			return ObterCampo(form, nomeCampo).EKValue;
+		}
+
 		public static decimal ObterValorCampoDecimal(BrabevexForm form, string nomeCampo)
 		{
 			return ObterValorCampoDecimal(ObterCampo(form, nomeCampo));
@@ -76,6 +88,12 @@ namespace PelsaZa.OfficeManager.ControleCl
 		public static decimal ObterValorCampoDecimal(BrabevexEditableComponent campo)
 		{
 			return Vazio(campo.PKValue) ? 0m : Convert.ToDecimal(campo.PKValue);
+		}
+
+		/// <summary>Indica se o campo não tem valor (nulo ou vazio).</summary>
+		public static bool CampoNulo(BrabevexEditableComponent campo)
+		{
+			return Vazio(campo.PKValue);
 		}
 
 		/// <summary>Valor do campo como inteiro; vazio vale 0.</summary>
@@ -118,6 +136,32 @@ namespace PelsaZa.OfficeManager.ControleCl
 			}
 		}
 
+		/// <summary>Tipos de consulta dos relatórios (SchType de BrabevexReportForm): listagem direta, sem agendamento.</summary>
+		public static class ListagemTipoConsulta
+		{
+			public const int listagemdireta = Brabevex.Client.Component.Compounds.Forms.BrabevexForm.SCH_TYPE.NORMAL;
+		}
+
+		/// <summary>Como acima, deixando de lado as colunas sem campo.</summary>
+		public static void PreencherCamposFormulario(BrabevexForm form, DataRow dados, bool forcarValidacao, bool bloquearCampos)
+		{
+			PreencherCamposFormulario(form, dados, forcarValidacao, bloquearCampos, true);
+		}
+
+		/// <summary>Preenche os campos nomeados pelas chaves da tabela com os valores dela (chaves sem campo ficam de lado).</summary>
+		public static void PreencherCamposFormulario(BrabevexForm form, System.Collections.IDictionary campos, bool forcarValidacao, bool bloquearCampos)
+		{
+			foreach (System.Collections.DictionaryEntry item in campos)
+			{
+				BrabevexField campo = form.Compons[Convert.ToString(item.Key)] as BrabevexField;
+				if (campo == null)
+					continue;
+				campo.Validate(item.Value == null || item.Value == DBNull.Value ? "" : item.Value, forcarValidacao);
+				if (bloquearCampos)
+					campo.Enabled = false;
+			}
+		}
+
 		/// <summary>Habilita ou desabilita os controles, descendo pelos contêineres (abas, painéis, grupos).</summary>
 		public static void BloquearComponentes(Control.ControlCollection controles, bool bloquear)
 		{
@@ -146,11 +190,46 @@ namespace PelsaZa.OfficeManager.ControleCl
 			return valores;
 		}
 
+		/// <summary>Valores de várias colunas da grade: coluna -> ArrayList dos valores, linha a linha.</summary>
+		public static Hashtable ObterDadosGrid(Brabevex.Client.Component.Compounds.BrabevexGrid grade, string[] colunas, EDITABLE_COMPON_VALUE_TYPE tipo)
+		{
+			Hashtable dados = new Hashtable();
+			foreach (string coluna in colunas)
+				dados[coluna] = ObterDadosGrid(grade, coluna, tipo);
+			return dados;
+		}
+
 		/// <summary>Esvazia o campo (valor e texto do controle).</summary>
 		public static void LimparComponente(BrabevexEditableComponent campo)
 		{
 			campo.Clear();
 			campo.Paint();
+		}
+
+		/// <summary>Esvazia a grade: as linhas mostradas e as da sua tabela de objetos.</summary>
+		public static void LimparGrid(Brabevex.Client.Component.Compounds.BrabevexGrid grade)
+		{
+			if (grade.GridControl != null)
+				grade.Clear(false);
+			if (grade.Objects != null && grade.Objects.BrabevexObjectsSet != null && grade.Objects.BrabevexObjectsTable != null)
+				grade.Objects.BrabevexObjectsTable.Rows.Clear();
+		}
+
+		/// <summary>Habilita ou desabilita o campo (e o seu controle).</summary>
+		public static void HabilitarComponente(BrabevexEditableComponent campo, bool habilitar)
+		{
+			campo.Enabled = habilitar;
+		}
+
+		/// <summary>Abre a tela (classe do namespace, na montagem do programa) como a abre o menu, ao lado da tela que a chama.</summary>
+		public static void ChamarFormularioAcao(string classe, string nameSpace, BrabevexForm chamador, BrabevexThreadContext thread)
+		{
+			Brabevex.Client.Presentation.Forms.IFrmBrabevex frm = null;
+			Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", nameSpace, classe), ref frm, "", 0, thread);
+			frm.StartPosition = FormStartPosition.Manual;
+			frm.MdiParent = thread.Presentation.GenMainForm;
+			frm.Location = thread.Presentation.FormLocation;
+			frm.Show();
 		}
 
 		/// <summary>Carrega a lista com os pares chave/descrição da tabela (em ordem de chave) e seleciona a chave padrão.</summary>

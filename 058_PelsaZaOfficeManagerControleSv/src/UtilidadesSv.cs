@@ -7,18 +7,70 @@ namespace PelsaZa.OfficeManager.ControleSv
 	public static class UtilidadesSv
 	{
 		/// <summary>The value as text; "" for NULL.</summary>
-		public static string LerString(BrabevexPersistentObject objeto, string nome)
+		public static string LerString(this BrabevexPersistentObject objeto, string nome)
 		{
 			object valor = objeto.GetSProperty(nome);
 			return valor == null || valor == DBNull.Value ? String.Empty : Convert.ToString(valor);
 		}
 
+		/// <summary>The value as int; 0 for NULL.</summary>
+		public static int LerInt(this BrabevexPersistentObject objeto, string nome)
+		{
+			object valor = objeto.GetSProperty(nome);
+			return valor == null || valor == DBNull.Value ? 0 : Convert.ToInt32(valor);
+		}
+
+		/// <summary>The value as decimal; 0 for NULL.</summary>
+		public static decimal LerDecimal(this BrabevexPersistentObject objeto, string nome)
+		{
+			object valor = objeto.GetSProperty(nome);
+			return valor == null || valor == DBNull.Value ? 0m : Convert.ToDecimal(valor);
+		}
+
+		/// <summary>The value as date; MinValue for NULL.</summary>
+		public static DateTime LerDateTime(this BrabevexPersistentObject objeto, string nome)
+		{
+			object valor = objeto.GetSProperty(nome);
+			return valor == null || valor == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(valor);
+		}
+
+		/// <summary>The value as bool; false for NULL.</summary>
+		public static bool LerBoolean(this BrabevexPersistentObject objeto, string nome)
+		{
+			object valor = objeto.GetSProperty(nome);
+			return valor != null && valor != DBNull.Value && Convert.ToBoolean(valor);
+		}
+
+		/// <summary>The text of a data row's column; "" when the column is missing or NULL.</summary>
+		public static string LerString(System.Data.DataRow linha, string coluna)
+		{
+			if (linha == null || !linha.Table.Columns.Contains(coluna) || linha[coluna] == DBNull.Value)
+				return String.Empty;
+			return Convert.ToString(linha[coluna]);
+		}
+
+		/// <summary>The int of a data row's column; 0 when the column is missing or NULL.</summary>
+		public static int LerInt(System.Data.DataRow linha, string coluna)
+		{
+			if (linha == null || !linha.Table.Columns.Contains(coluna) || linha[coluna] == DBNull.Value)
+				return 0;
+			return Convert.ToInt32(linha[coluna]);
+		}
+
 		/// <summary>The decimal of a data row's column; 0 when the column is missing or NULL.</summary>
-		public static decimal LerDecimal(System.Data.DataRow linha, string coluna)
+		public static decimal LerDecimal(this System.Data.DataRow linha, string coluna)
 		{
 			if (linha == null || !linha.Table.Columns.Contains(coluna) || linha[coluna] == DBNull.Value)
 				return 0m;
 			return Convert.ToDecimal(linha[coluna]);
+		}
+
+		/// <summary>The date of a data row's column; MinValue when the column is missing or NULL.</summary>
+		public static DateTime LerDateTime(this System.Data.DataRow linha, string coluna)
+		{
+			if (linha == null || !linha.Table.Columns.Contains(coluna) || linha[coluna] == DBNull.Value)
+				return DateTime.MinValue;
+			return Convert.ToDateTime(linha[coluna]);
 		}
 
 		/// <summary>

@@ -8,22 +8,13 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 
     using Brabevex;
     using Brabevex.Client;
-    using Brabevex.Client.Schema;
     using Brabevex.Client.Context;
-    using Brabevex.Client.Exceptions;
     using Brabevex.Client.Component;
-    using Brabevex.Client.Component.Hosts;
     using Brabevex.Client.Component.Atomics;
     using Brabevex.Client.Component.Compounds;
     using Brabevex.Client.Component.Compounds.Forms;
     using Brabevex.Client.Presentation.Forms;
 
-	using Brabevex.Client.Apps.SGE.CarteiraClientes.FunilVendas.Model;
-	using Brabevex.Client.Apps.Util.Basico.Pessoas.FisicaJuridica.Model;
-	using Brabevex.Client.Apps.Util.Basico.Pessoas.FisicaJuridica.Apresentacao;
-	using Brabevex.Client.Apps.Util.Basico.Parametros.Parametro.Model;
-	using Brabevex.Client.Business.Util.Basico.Pessoas.FisicaJuridica;
-	using Brabevex.Client.Business.Util.Basico.Parametros.GrupoParametro;
 	
 	/// <summary>
 	/// Brabevex .NET Client for the class ControleEnvioContratoCreditoImobiliario.

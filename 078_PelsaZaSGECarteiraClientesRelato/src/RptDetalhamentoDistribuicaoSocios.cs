@@ -10,7 +10,6 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
     using Brabevex.Client.Component.Compounds.Forms;
     using Brabevex.Client.Presentation.Forms;
     using Brabevex.Client.Context;
-    using Brabevex.Domain;
     using Brabevex.Reflection;
 
     /// <summary>

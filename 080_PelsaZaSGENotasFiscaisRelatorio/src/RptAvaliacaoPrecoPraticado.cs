@@ -8,60 +8,25 @@ using System.ComponentModel;
 using System.Resources;
 
 using Brabevex;
-using Brabevex.Client.Application;
 
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Containers;
 
 using Brabevex.Client.Context;
-using Brabevex.Client.Event;
 
-using Brabevex.Geral;
 using Brabevex.Event;
-using Brabevex.Entity;
 using Brabevex.Presentation;
 using Brabevex.Reflection;
 using Brabevex.Collections;
 
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Menus;
-using Brabevex.Client.Presentation.Navigation;
-using Brabevex.Client.Presentation.Schedule;
 
-using Brabevex.Client.Render;
 
-using Brabevex.Class.Executor;
-using Brabevex.SGE.Interface;
 
-using PelsaZa.OfficeManager.AtendimentoCl;
-using PelsaZa.OfficeManager.AtendimentoGn;
 using PelsaZa.OfficeManager.ControleCl;
-using PelsaZa.OfficeManager.FinanceiroCl;
-using PelsaZa.OfficeManager.FinanceiroGn;
-using PelsaZa.OfficeManager.ManagerCl;
-using PelsaZa.OfficeManager.ManagerGn;
-using PelsaZa.SGE.Admin.DadosBasicos.Chart;
-using PelsaZa.SGE.Admin.Menus.Chart;
-using PelsaZa.SGE.Comercial.Atendimento.Chart;
-using PelsaZa.SGE.Comercial.NotasFiscais.Chart;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Entidade.Integracao.Aderencia;
-using PelsaZa.SGE.Entidade.Integracao.Fatura;
-using PelsaZa.SGE.Entidade.Integracao.Resumo;
-using PelsaZa.SGE.Entidade.Integracao.Perdacomercial;
-using PelsaZa.SGE.Financeiro.Chart;
-using PelsaZa.SGE.Financeiro.ContasReceber.Chart;
-using PelsaZa.SGE.Financeiro.ContasReceber.Ctrl;
 using PelsaZa.SGE.Fronteira;
-using PelsaZa.SGE.Fronteira.Tool;
-using PelsaZa.SGE.Suprimentos.ControleMateriais.Chart;
-using PelsaZa.MetaWeb.Chart;
-using PelsaZa.OfficeManager.ManagerCl.Chart;
-using PelsaZa.OfficeManager.ManagerGn.Chart;
-using PelsaZa.OfficeManager.ManagerGn.Forms;
-using PelsaZa.Fronteira;
 
 namespace PelsaZa.SGE.NotasFiscais.Relatorio
 {

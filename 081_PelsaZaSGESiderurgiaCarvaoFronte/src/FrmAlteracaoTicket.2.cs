@@ -12,8 +12,6 @@ using System.Drawing;
 using System.Resources;
 using System.Globalization;
 using System.ComponentModel;
-using c_CarvaoCl;
-using c_OfficeManagerCl;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 {

@@ -1,10 +1,4 @@
 #region USINGS
-using Brabevex.Framework;
-using Brabevex.Business;
-using Brabevex.DataAccess;
-using Brabevex.WebClientPresentation;
-using Brabevex.Client.PresentationBase;
-using Brabevex.DynamicQuery;
 using Brabevex.Client.Presentation.Forms;
 
 
@@ -12,26 +6,13 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using Brabevex.Security;
-using Brabevex.Utility;
 
 
 using System.Data.SqlClient;
 using System.ServiceProcess;
 using System.Web;
 
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraBars;
-using DevExpress.XtraTree;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraTreeList.Nodes.Operations;
-using DevExpress.XtraTreeList.Columns;
 
-using Brabevex.Siderurgia.Carvao.CarvaoEntities;
 using System.Runtime.Serialization.Json;
 #endregion
 
@@ -297,5 +278,19 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             set { base.Size = value; }
         }
         #endregion
+        public virtual void Prepare(Brabevex.Client.Component.Compounds.Forms.BrabevexActivationInfo activationInfo, Brabevex.Client.Component.Compounds.Forms.IBrabevexFormComponent container, Brabevex.Client.Component.Compounds.Forms.BrabevexReturnedInfo returnedInfo)
+        {
+            componBrabevexFrm.Prepare(activationInfo, container, returnedInfo);
+        }
+
+        public virtual void RefreshObjects()
+        {
+            componBrabevexFrm.RefreshObjects();
+        }
+
+        Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm IFrmBrabevexDataEntry.FormCompon
+        {
+            get { return componBrabevexFrm; }
+        }
     }
 }

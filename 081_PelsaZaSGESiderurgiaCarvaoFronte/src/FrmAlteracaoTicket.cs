@@ -9,10 +9,6 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Client.Data;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Shared.Common.DataTypes;
-using Brabevex.Shared.Exceptions;
-using Brabevex.Shared.Globalizer;
-using Brabevex.Shared.Messages;
 using PelsaZa.SGE.Siderurgia.Carvao.ControleCl;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
@@ -275,13 +271,13 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 		/// ThreadField is set by the base constructor. The cast throws if it holds any other
 		/// context type, and yields null if it holds null.
 		/// </summary>
-		public override BrabevexThreadContext Thread {
+		public new BrabevexThreadContext Thread {
 			get { return (BrabevexThreadContext) ThreadField; }
 		}
 		/// <summary>
 		/// Gives the base form this form's own ResourceManager instead of a shared one.
 		/// </summary>
-		public override global::System.Resources.ResourceManager Resources {
+		public new global::System.Resources.ResourceManager Resources {
 			get { return resources; }
 		}
 		/// <summary>

@@ -5,15 +5,12 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Collections;
-using Brabevex.Client.Component.Collections.DataSet;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
 using Brabevex.Context;
 using Brabevex.Event;
-using Brabevex.Security.Service.Schemed;
 
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira

@@ -3,18 +3,14 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using Brabevex.Client;
-using Brabevex.Client.Business;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Helpers;
 using Brabevex.Collections;
 using Brabevex.Event;
-using Brabevex.Interface;
 using PelsaZa.OfficeManager;
 using PelsaZa.OfficeManager.ControleCl;
-using Brabevex.Client.Presentation.Primitives;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {

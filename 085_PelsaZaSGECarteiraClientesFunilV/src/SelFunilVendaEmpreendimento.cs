@@ -5,14 +5,11 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
   using System.Data;
   using System.Resources;
 
-  using Brabevex.BrabevexDataException;
   using Brabevex;
   using Brabevex.Primitive;
-  using Brabevex.NextPlatf;
   using Brabevex.Collections;
   using Brabevex.Persistence;
   using Brabevex.Security;
-  using Brabevex.Transaction;
   using Brabevex.Client.Component;
   using Brabevex.Client.Component.Atomics;
   using Brabevex.Client.Presentation.Forms;

@@ -1,27 +1,16 @@
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Grid;
-using Brabevex.Client.Component.Compounds.Memory;
-using Brabevex.Client.Component.Compounds.Search;
 using Brabevex.Client.Context;
-using Brabevex.Client.Mapping;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Environment.Client;
 using Brabevex.Event;
 using System;
 using System.Collections;
 using System.ComponentModel;
-using Brabevex.Mapping;
 using System.Resources;
 using System.Threading;
 using System.Windows.Forms;
-using PelsaZa.OfficeManager.CarteiraClientes.FunilVendas.Negocios;
 using PelsaZa.OfficeManager.ControleCl;
-using PelsaZa.OfficeManager.ServiceApi.Resultado;
-using PelsaZa.OfficeManager.ServiceApi.ControleCl;
-using PelsaZa.OfficeManager.Servicos;
-using Brabevex.Mapping.Pose;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {

@@ -6,7 +6,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using PelsaZa.OfficeManager.ControleCl;
-using PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleCl;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;

@@ -6,17 +6,8 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 	using Brabevex.Client.Context;				// BrabevexThreadContext
 	using Brabevex.Client.Component.Atomics;	// BrabevexNum, BrabevexText, BrabevexPhone, BrabevexDate, BrabevexBoolean, BrabevexAppObject, BrabevexUserObject, BrabevexException, BrabevexDialog 
 	using Brabevex.Client.Component.Compounds; // BrabevexGrid, BrabevexGridColumn, BrabevexQueryGrid
-	using BrabevexNET.System.Collections;	    // BrabevexObjectComparer
-	using Brabevex.Client.Component.HTML;		// BrabevexHTMLControl
-	using Brabevex.Client.Component.Atomics.Data;// IBrabevexDBComponent
 	using Brabevex.Client.Component.Compounds.Forms;// BrabevexEntryForm, BrabevexQueryForm
-	using Brabevex.Client.Component.Command;	// BrabevexCompCall, BrabevexCompDBCall
-	using Brabevex.Client.Collections;			// BrabevexPropertyCollection
 	using Brabevex.Client.Presentation.Forms;	// FrmBrabevex, FrmBrabevexDataEntry
-	using Brabevex.Client.Presentation.Skins;	// BrabevexColor, BrabevexColorCollection
-	using Brabevex.Client.Util;
-    using PelsaZa.SGE.CarteiraClientes.FunilVendas.Controle;
-    using PelsaZa.SGE.VendasFunil.Controle;
 
 	#region class Models
 	

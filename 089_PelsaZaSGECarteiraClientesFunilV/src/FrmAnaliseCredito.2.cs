@@ -8,8 +8,6 @@ using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Data.Connector;
-using Brabevex.Integration;
 using Brabevex.Primitive;
 using Brabevex.Reflection;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade;

@@ -11,14 +11,9 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Base.Membership;
-using Brabevex.Client.Component.Compounds.Base.Others.FiniteGridUO;
-using Brabevex.Interface.Client.Abstractions.Component.Atomics;
 using PelsaZa.SGE;
 using PelsaZa.OfficeManager;
 using PelsaZa.OfficeManager.ControleCl;
-using PelsaZa.SGE.Ppto;
-using PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleCl;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
     /// <summary>

@@ -10,17 +10,8 @@ using System.Drawing ;
 using System.Resources ;
 
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Framework;
-using Brabevex.Client.Shortcut;
-using Brabevex.Criptografia;
-using Brabevex.Client.Library;
-using Brabevex.Library;
 using Brabevex.Client ;
-using Brabevex.Client.Presentation.Controls;
-using Brabevex.Business.Classes;
-using PelsaZa.SGE.OfficeManager.Fronteira.Utils;
 using System.Collections.Generic;
-using PelsaZa.SGE.FunilVendas.Fronteira;
 
  namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
  {

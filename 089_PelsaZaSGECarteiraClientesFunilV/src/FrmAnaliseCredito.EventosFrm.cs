@@ -2,14 +2,10 @@ using System;
 using System.ComponentModel;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Presentation.Exceptions;
 using Brabevex.Client.Component.Compounds.Forms;
-using PelsaZa.SGE.CarteiraClientes.FunilVendasCL.Negocio;
 using Brabevex.Context;
-using PelsaZa.SGE.CarteiraClientesCL;
 using Brabevex.Event;
 using PelsaZa.OfficeManager.ControleCl;
-using PelsaZa.SGE.IntegracaoSegurosCL;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {

@@ -3,19 +3,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using Brabevex;
 using Brabevex.Client;
-using Brabevex.Client.AppServer;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Media;
-using Brabevex.Client.Component.Compounds.Reports;
-using Brabevex.Client.Component.Decorations;
 using Brabevex.Client.Context;
-using Brabevex.Client.Persistence;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Grid;
-using OfficeManagerCl.Catalogacao.Publico;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira

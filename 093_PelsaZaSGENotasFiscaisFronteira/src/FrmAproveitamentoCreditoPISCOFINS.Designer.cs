@@ -486,12 +486,12 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
 		System.Windows.Forms.Label IFrmBrabevexData.BrabevexNavLabelCtrl
 		{
-			get{ return this.BrabevexNavCtrl;}
+			get{ return this.BrabevexNavLabelCtrl;}
 		}
 
 		System.Windows.Forms.Panel IFrmBrabevexData.BrabevexNavCtrl
 		{
-			get{ return this.BrabevexNavPanelFrame;}
+			get{ return this.BrabevexNavCtrl;}
 		}
 
 		string IFrmBrabevex.BrabevexFormName
@@ -501,12 +501,12 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
 		System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabelCtrl
 		{
-			get{ return this.BrabevexFormLabel;}
+			get{ return this.BrabevexFormLabelCtrl;}
 		}
 
 		System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsCtrl
 		{
-			get{ return this.BrabevexActionsPanelFrame;}
+			get{ return this.BrabevexActionsCtrl;}
 		}
 
 		System.Windows.Forms.Label IFrmBrabevex.BrabevexDescLineCtrl
@@ -596,22 +596,22 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
 		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Ctrl
 		{
-			get{ return this.BrabevexTools1Frame; }
+			get{ return this.BrabevexTools1Ctrl; }
 		}
 
 		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Ctrl
 		{
-			get{ return this.BrabevexTools2Frame; }
+			get{ return this.BrabevexTools2Ctrl; }
 		}
 
 		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Ctrl
 		{
-			get{ return this.BrabevexTools3Frame; }
+			get{ return this.BrabevexTools3Ctrl; }
 		}
 
 		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterCtrl
 		{
-			get{ return this.BrabevexFooterFrame; }
+			get{ return this.BrabevexFooterCtrl; }
 		}
 
 		System.Windows.Forms.Button IFrmBrabevexNet.BrabevexCloseCtrl
@@ -672,7 +672,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			System.Windows.Forms.DialogResult closeBrabevexFormResult = new DialogResult();
 			bool formClosed = false;
 			try{
-				componBrabevexFrm.ClosePre(ref closeBrabevexFormResult, ref formClosed);
+				componBrabevexFrm.ClosePre(out closeBrabevexFormResult, out formClosed);
 				componBrabevexFrm.Close(closeBrabevexFormResult, formClosed);
 				componBrabevexFrm.ClosePos();
 			}
@@ -705,7 +705,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 		{
 			TELOSOBJECT_EVENT_TYPE refEvent = TELOSOBJECT_EVENT_TYPE.NONE_TELOSOBJECT_EVENT_TYPE;
 			try{
-				componBrabevexFrm.UndoObjectEventPre(ref refEvent);
+				componBrabevexFrm.UndoObjectEventPre(out refEvent);
 				componBrabevexFrm.UndoObjectEvent(ref refEvent);
 				componBrabevexFrm.UndoObjectEventPos(refEvent);
 			}
@@ -754,7 +754,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 		{
 			TELOSOBJECT_EVENT_TYPE refEvent = TELOSOBJECT_EVENT_TYPE.NONE_TELOSOBJECT_EVENT_TYPE;
 			try{
-				componBrabevexFrm.SaveObjectPre(ref refEvent);
+				componBrabevexFrm.SaveObjectPre(out refEvent);
 				componBrabevexFrm.SaveObjectOnServer();
 				componBrabevexFrm.SaveObjectPos(refEvent);
 			}

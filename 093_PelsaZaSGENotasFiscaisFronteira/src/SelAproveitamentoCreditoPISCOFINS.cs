@@ -228,7 +228,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                componDgBrabevexObjsPeriodoAproveitador.DataAlign = BrabevexEditableComponent.DATA_ALIGN.DATA_ALIGN_RIGHT;
                componDgBrabevexObjsPeriodoAproveitador.DataLength = 9;
                componDgBrabevexObjsPeriodoAproveitador.PfLength = 20;
-               componDgBrabevexObjsPeriodoAproveitador.PfType = BrabevexColumn.PF_TYPE.PF_EXPLICIT;
+               componDgBrabevexObjsPeriodoAproveitador.PfType = (int)BrabevexColumn.PF_TYPE.PF_EXPLICIT;
                componDgBrabevexObjsPeriodoAproveitador.Required = false;
                componDgBrabevexObjsPeriodoAproveitador.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,10", "");
                componDgBrabevexObjsPeriodoAproveitador.ClientProviders[1] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,10", "");
@@ -240,7 +240,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                componDgBrabevexObjsPeriodoAnterior.DataAlign = BrabevexEditableComponent.DATA_ALIGN.DATA_ALIGN_RIGHT;
                componDgBrabevexObjsPeriodoAnterior.DataLength = 9;
                componDgBrabevexObjsPeriodoAnterior.PfLength = 40;
-               componDgBrabevexObjsPeriodoAnterior.PfType = BrabevexColumn.PF_TYPE.PF_EXPLICIT;
+               componDgBrabevexObjsPeriodoAnterior.PfType = (int)BrabevexColumn.PF_TYPE.PF_EXPLICIT;
                componDgBrabevexObjsPeriodoAnterior.Required = false;
                componDgBrabevexObjsPeriodoAnterior.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,10", "");
                componDgBrabevexObjsPeriodoAnterior.ClientProviders[1] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,10", "");
@@ -252,7 +252,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                componDgBrabevexObjsTipoCreditoAproveitado.DataAlign = BrabevexEditableComponent.DATA_ALIGN.DATA_ALIGN_RIGHT;
                componDgBrabevexObjsTipoCreditoAproveitado.DataLength = 9;
                componDgBrabevexObjsTipoCreditoAproveitado.PfLength = 257;
-               componDgBrabevexObjsTipoCreditoAproveitado.PfType = BrabevexColumn.PF_TYPE.PF_EXPLICIT;
+               componDgBrabevexObjsTipoCreditoAproveitado.PfType = (int)BrabevexColumn.PF_TYPE.PF_EXPLICIT;
                componDgBrabevexObjsTipoCreditoAproveitado.Required = false;
                componDgBrabevexObjsTipoCreditoAproveitado.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "f,3", "");
                componDgBrabevexObjsTipoCreditoAproveitado.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "TipoCreditoPISCOFINS", "", "");
@@ -263,7 +263,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                componDgBrabevexObjsImposto.DataAlign = BrabevexEditableComponent.DATA_ALIGN.DATA_ALIGN_RIGHT;
                componDgBrabevexObjsImposto.DataLength = 6;
                componDgBrabevexObjsImposto.PfLength = 28;
-               componDgBrabevexObjsImposto.PfType = BrabevexColumn.PF_TYPE.PF_EXPLICIT;
+               componDgBrabevexObjsImposto.PfType = (int)BrabevexColumn.PF_TYPE.PF_EXPLICIT;
                componDgBrabevexObjsImposto.Required = false;
                componDgBrabevexObjsImposto.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,6", "");
                componDgBrabevexObjsImposto.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "QualificadorImposto", "", "");
@@ -274,7 +274,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                componDgBrabevexObjsAutoId.DataAlign = BrabevexEditableComponent.DATA_ALIGN.DATA_ALIGN_CENTER;
                componDgBrabevexObjsAutoId.DataLength = 9;
                componDgBrabevexObjsAutoId.PfLength = 9;
-               componDgBrabevexObjsAutoId.PfType = BrabevexColumn.PF_TYPE.PF_EXPLICIT;
+               componDgBrabevexObjsAutoId.PfType = (int)BrabevexColumn.PF_TYPE.PF_EXPLICIT;
                componDgBrabevexObjsAutoId.Required = false;
                componDgBrabevexObjsAutoId.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexAutoNum", "", "");
                componDgBrabevexObjs.Name = "AproveitamentoCreditoPISCOFINS";
@@ -804,7 +804,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                     // first. hasModifiedRows is written by Fill. It is left unchanged if FillPre
                     // throws first.
                     componDgBrabevexObjs.FillPre(refreshing, out listColor);
-                    componDgBrabevexObjs.Fill(refreshing, listColor, out hasModifiedRows);
+                    componDgBrabevexObjs.Fill(refreshing, listColor, ref hasModifiedRows);
                     componDgBrabevexObjs.FillPos(refreshing);
                }
                catch (Exception e)
@@ -824,7 +824,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                     componDgBrabevexObjs.MountColumnsPre();
                     // hasAppCols is set only by MountColumns. If MountColumnsPre throws, the
                     // caller's value is kept.
-                    componDgBrabevexObjs.MountColumns(out hasAppCols);
+                    componDgBrabevexObjs.MountColumns(ref hasAppCols);
                     componDgBrabevexObjs.MountColumnsPos();
                }
                catch (Exception e)
@@ -847,7 +847,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                {
                     // MountRowPre supplies the event type, the auxiliary hash table and the
                     // modified flag that MountRow needs, so these calls cannot be reordered.
-                    componDgBrabevexObjs.MountRowPre(objRow, out eventType, out objAux, out modified);
+                    componDgBrabevexObjs.MountRowPre(objRow, out eventType, out objAux, ref modified);
                     row = componDgBrabevexObjs.MountRow(objRow, eventType, objAux, rowIndex);
                     componDgBrabevexObjs.MountRowPos(row);
                }
@@ -1044,7 +1044,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
                get
                {
-                    return BrabevexFormLabel;
+                    return BrabevexFormLabelCtrl;
                }
           }
 
@@ -1053,7 +1053,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
                get
                {
-                    return BrabevexActionsPanelFrame;
+                    return BrabevexActionsCtrl;
                }
           }
 
@@ -1200,7 +1200,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
                get
                {
-                    return BrabevexTools1Frame;
+                    return BrabevexTools1Ctrl;
                }
           }
 
@@ -1209,7 +1209,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
                get
                {
-                    return BrabevexTools2Frame;
+                    return BrabevexTools2Ctrl;
                }
           }
 
@@ -1218,7 +1218,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
                get
                {
-                    return BrabevexTools3Frame;
+                    return BrabevexTools3Ctrl;
                }
           }
 
@@ -1227,7 +1227,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
                get
                {
-                    return BrabevexFooterFrame;
+                    return BrabevexFooterCtrl;
                }
           }
 

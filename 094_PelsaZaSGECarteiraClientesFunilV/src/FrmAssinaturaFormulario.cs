@@ -8,19 +8,14 @@ using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Files;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Enumerations;
-using Brabevex.Shared.Component;
 using Brabevex.Exceptions;
 using Brabevex.Event;
 using Brabevex.Reflection;
-using Brabevex.UserInterfaceToolkit;
 
 using PelsaZa.OfficeManager.ControleCl;
 
-using Brabevex.TriggerToolkit;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {

@@ -8,9 +8,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 	using System.Resources;
 
 	using Brabevex.Primitive;
-	using Brabevex.Business;
 	using Brabevex.Collections;
-	using Brabevex.ReportBuilder;
 	using Brabevex.Client.Context;
 	using Brabevex.Client.Component;
 	using Brabevex.Client.Component.Atomics;

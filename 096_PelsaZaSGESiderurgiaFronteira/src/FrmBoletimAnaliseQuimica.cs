@@ -11,22 +11,16 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 	using Brabevex;
 	using Brabevex.Context;
 	using Brabevex.Exceptions;
-	using Brabevex.Search;
-	using Brabevex.Service;
 	using Brabevex.Reflection;
 	using Brabevex.Collections;
-	using Brabevex.Utilities;
 	using Brabevex.Event;
 	using Brabevex.Client;
 	using Brabevex.Client.Context;
 	using Brabevex.Client.Component;
 	using Brabevex.Client.Component.Atomics;
-	using Brabevex.Client.Component.Composed;
 	using Brabevex.Client.Component.Compounds;
 	using Brabevex.Client.Component.Compounds.Forms;
-	using Brabevex.Client.Presentation.Cache;
 	using Brabevex.Client.Presentation.Forms;
-	using ClientDef = Brabevex.Client.Definitions.BrabevexClientDefinitions;
 	using PelsaZa.OfficeManager.ControleCl;
 	
 	public class FrmBoletimAnaliseQuimica : FrmBrabevexDataEntry, IFrmBrabevexDataEntry, IFrmBrabevexData, IFrmBrabevex, IDisposable, IFrmBrabevexNet

@@ -5,19 +5,14 @@ using System.ComponentModel;
 using System.Drawing;
 
 using Brabevex.Client.Context;
-using Brabevex.Client.Application;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Agent;
-using Brabevex.Client.Presentation.Windows;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.File;
 
 using Brabevex.Reflection;						
 
-using Brabevex.Primitive;
 using Brabevex.Event;
 using Brabevex.Collections;
 

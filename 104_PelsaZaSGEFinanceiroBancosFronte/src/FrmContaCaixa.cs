@@ -1198,7 +1198,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			((Brabevex.Client.Component.Atomics.BrabevexColumn)(this.componDgParametrosContabeisConciliacaoAutoId)).DataAlign = ((Brabevex.Client.Component.Atomics.BrabevexEditableComponent.DATA_ALIGN)(3));
 			((Brabevex.Client.Component.Atomics.BrabevexColumn)(this.componDgParametrosContabeisConciliacaoAutoId)).DataLength = 9;
 			((Brabevex.Client.Component.Atomics.BrabevexColumn)(this.componDgParametrosContabeisConciliacaoAutoId)).PfLength = 0;
-			((Brabevex.Client.Component.Atomics.BrabevexColumn)(this.componDgParametrosContabeisConciliacaoAutoId)).PfType = ((long)(0));
+			((Brabevex.Client.Component.Atomics.BrabevexColumn)(this.componDgParametrosContabeisConciliacaoAutoId)).PfType = ((int)(0));
 			((Brabevex.Client.Component.Atomics.BrabevexEditableComponent)(this.componDgParametrosContabeisConciliacaoAutoId)).Required = true;
 			((Brabevex.Client.Component.Atomics.BrabevexEditableComponent)(this.componDgParametrosContabeisConciliacaoAutoId)).Visible = false;
 			// 
@@ -1211,7 +1211,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			((Brabevex.Client.Component.Atomics.BrabevexColumn)(this.componDgParametrosContabeisConciliacaoContaCaixaParametrizada)).DataAlign = ((Brabevex.Client.Component.Atomics.BrabevexEditableComponent.DATA_ALIGN)(1));
 			((Brabevex.Client.Component.Atomics.BrabevexColumn)(this.componDgParametrosContabeisConciliacaoContaCaixaParametrizada)).DataLength = 9;
 			((Brabevex.Client.Component.Atomics.BrabevexColumn)(this.componDgParametrosContabeisConciliacaoContaCaixaParametrizada)).PfLength = 64;
-			((Brabevex.Client.Component.Atomics.BrabevexColumn)(this.componDgParametrosContabeisConciliacaoContaCaixaParametrizada)).PfType = ((long)(0));
+			((Brabevex.Client.Component.Atomics.BrabevexColumn)(this.componDgParametrosContabeisConciliacaoContaCaixaParametrizada)).PfType = ((int)(0));
 			((Brabevex.Client.Component.Atomics.BrabevexEditableComponent)(this.componDgParametrosContabeisConciliacaoContaCaixaParametrizada)).Required = true;
 			((Brabevex.Client.Component.Atomics.BrabevexEditableComponent)(this.componDgParametrosContabeisConciliacaoContaCaixaParametrizada)).Visible = false;
 			((Brabevex.Client.Component.Atomics.BrabevexEditableComponent)(this.componDgParametrosContabeisConciliacaoContaCaixaParametrizada)).ClientProviders[0]=new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,10","") ;
@@ -1229,7 +1229,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			((Brabevex.Client.Component.Atomics.BrabevexColumn)(this.componDgParametrosContabeisConciliacaoTipoDocumentoParametrizado)).DataAlign = ((Brabevex.Client.Component.Atomics.BrabevexEditableComponent.DATA_ALIGN)(1));
 			((Brabevex.Client.Component.Atomics.BrabevexColumn)(this.componDgParametrosContabeisConciliacaoTipoDocumentoParametrizado)).DataLength = 9;
 			((Brabevex.Client.Component.Atomics.BrabevexColumn)(this.componDgParametrosContabeisConciliacaoTipoDocumentoParametrizado)).PfLength = 26;
-			((Brabevex.Client.Component.Atomics.BrabevexColumn)(this.componDgParametrosContabeisConciliacaoTipoDocumentoParametrizado)).PfType = ((long)(0));
+			((Brabevex.Client.Component.Atomics.BrabevexColumn)(this.componDgParametrosContabeisConciliacaoTipoDocumentoParametrizado)).PfType = ((int)(0));
 			((Brabevex.Client.Component.Atomics.BrabevexEditableComponent)(this.componDgParametrosContabeisConciliacaoTipoDocumentoParametrizado)).Required = true;
 			((Brabevex.Client.Component.Atomics.BrabevexEditableComponent)(this.componDgParametrosContabeisConciliacaoTipoDocumentoParametrizado)).ClientProviders[0]=new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexAlphaNum", "v,6","") ;
 			this.componDgParametrosContabeisConciliacaoTipoDocumentoParametrizado.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "TipoDocumentoBancario","", "");
@@ -1243,7 +1243,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			((Brabevex.Client.Component.Atomics.BrabevexColumn)(this.componDgParametrosContabeisConciliacaoContaContabilConciliacao)).DataAlign = ((Brabevex.Client.Component.Atomics.BrabevexEditableComponent.DATA_ALIGN)(1));
 			((Brabevex.Client.Component.Atomics.BrabevexColumn)(this.componDgParametrosContabeisConciliacaoContaContabilConciliacao)).DataLength = 9;
 			((Brabevex.Client.Component.Atomics.BrabevexColumn)(this.componDgParametrosContabeisConciliacaoContaContabilConciliacao)).PfLength = 86;
-			((Brabevex.Client.Component.Atomics.BrabevexColumn)(this.componDgParametrosContabeisConciliacaoContaContabilConciliacao)).PfType = ((long)(0));
+			((Brabevex.Client.Component.Atomics.BrabevexColumn)(this.componDgParametrosContabeisConciliacaoContaContabilConciliacao)).PfType = ((int)(0));
 			((Brabevex.Client.Component.Atomics.BrabevexEditableComponent)(this.componDgParametrosContabeisConciliacaoContaContabilConciliacao)).Required = true;
 			((Brabevex.Client.Component.Atomics.BrabevexEditableComponent)(this.componDgParametrosContabeisConciliacaoContaContabilConciliacao)).ClientProviders[0]=new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "V,32","") ;
 			((Brabevex.Client.Component.Atomics.BrabevexEditableComponent)(this.componDgParametrosContabeisConciliacaoContaContabilConciliacao)).ClientProviders[1]=new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexNatural", "V,6","") ;
@@ -1296,11 +1296,11 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			this.componBrabevexFrm.SetComplInfo("1161", FORM_VERSION , "ContaCaixa", "PelsaZa.SGE.Entidade.ContaCaixa",false);
 			((Brabevex.Client.Component.Compounds.Forms.BrabevexForm)(this.componBrabevexFrm)).NewHandler = new System.EventHandler(this.btnBrabevexNew_Click);
 			((Brabevex.Client.Component.Compounds.Forms.BrabevexDataForm)(this.componBrabevexFrm)).UndoHandler = new System.EventHandler(this.btnBrabevexUndo_Click);
-			((Brabevex.Client.Component.Compounds.Forms.BrabevexForm)(this.componBrabevexFrm)).EditHandler = new System.EventHandler(this.btnBrabevexEdit_Click);
-			((Brabevex.Client.Component.Compounds.Forms.BrabevexForm)(this.componBrabevexFrm)).DeleteHandler = new System.EventHandler(this.btnBrabevexDelete_Click);
-			((Brabevex.Client.Component.Compounds.Forms.BrabevexForm)(this.componBrabevexFrm)).SaveHandler = new System.EventHandler(this.btnBrabevexSave_Click);
-			((Brabevex.Client.Component.Compounds.Forms.BrabevexForm)(this.componBrabevexFrm)).SearchHandler = new System.EventHandler(this.btnBrabevexSearch_Click);
-			((Brabevex.Client.Component.Compounds.Forms.BrabevexForm)(this.componBrabevexFrm)).AdSearchHandler = new System.EventHandler(this.btnBrabevexAdSearch_Click);
+			((Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm)(this.componBrabevexFrm)).EditHandler = new System.EventHandler(this.btnBrabevexEdit_Click);
+			((Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm)(this.componBrabevexFrm)).DeleteHandler = new System.EventHandler(this.btnBrabevexDelete_Click);
+			((Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm)(this.componBrabevexFrm)).SaveHandler = new System.EventHandler(this.btnBrabevexSave_Click);
+			((Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm)(this.componBrabevexFrm)).SearchHandler = new System.EventHandler(this.btnBrabevexSearch_Click);
+			((Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm)(this.componBrabevexFrm)).AdSearchHandler = new System.EventHandler(this.btnBrabevexAdSearch_Click);
 			((Brabevex.Client.Component.Compounds.Forms.BrabevexForm)(this.componBrabevexFrm)).UpdateTreeHandler = new Brabevex.Client.Component.Compounds.Forms.BrabevexUpdateTreeHandler(this.brabevexObject_UpdateTree);
 			((Brabevex.Client.Component.Compounds.Forms.BrabevexForm)(this.componBrabevexFrm)).LeaveExpansionHandler = new Brabevex.Client.Component.Compounds.Forms.BrabevexLeaveExpansionHandler(this.brabevexObject_LeaveExpansion);
 			((Brabevex.Client.Component.Compounds.Forms.BrabevexDataForm)(this.componBrabevexFrm)).RefreshDescLineHandler = new Brabevex.Client.Component.Compounds.Forms.BrabevexRefreshDescLineHandler(this.brabevexDescLine_Refresh);

@@ -4,19 +4,13 @@ using System.Windows.Forms;
 using Brabevex;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Context;
-using Brabevex.Client.Cryptography;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.External;
-using Brabevex.Data;
 using Brabevex.Reflection;
 using Brabevex.Event;
 using Brabevex.Collections;
-using Brabevex.Validation;
-using Brabevex.Types;
-using Brabevex.Text;
 
 using PelsaZa.SGE.Financeiro.Bancos.Fronteira;
 

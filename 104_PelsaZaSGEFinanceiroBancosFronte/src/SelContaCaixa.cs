@@ -11,9 +11,6 @@ using Brabevex.Client.Component;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
-using Brabevex.Client.Cryptography;
-using Brabevex.Client.External;
-using Brabevex.Data;
 using Brabevex.Security;
 using Brabevex.Event;
 

@@ -5,9 +5,7 @@ using System.ComponentModel;
 using System.Drawing;
 
 using Brabevex.Persistence;
-using Brabevex.Expressions;
 using Brabevex.Context;
-using Brabevex.IO;
 using Brabevex.Collections;
 using Brabevex.Event;
 using Brabevex;

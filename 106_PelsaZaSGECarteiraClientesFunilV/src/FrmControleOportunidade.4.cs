@@ -4,12 +4,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Tree;
-using Brabevex.Client.Presentation.UserControls;
-using Brabevex.Client.Presentation.DataGrid;
-using Brabevex.Client.Utils;
-using Brabevex.Entity;
-using Brabevex.Bizz;
 using Brabevex.Client;
  namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
  public partial class FrmControleOportunidade : FrmBrabevexDataEntry {

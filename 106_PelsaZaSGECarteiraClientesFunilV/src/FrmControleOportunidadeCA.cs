@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Brabevex.Own.Common;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Atomics;
@@ -12,7 +11,6 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Reflection;
 using Brabevex;
 
-using Brabevex.Client.Component.BrabevexInvestigation;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira 
 {

@@ -7,17 +7,12 @@
     using System.ComponentModel.Design;
     
     using Brabevex.Context;
-    using Brabevex.Classes;
     using Brabevex.Event;
-    using Brabevex.Client.Event;
     using Brabevex.Client.Component;
-    using Brabevex.Client.IO;
     using Brabevex.Client.Component.Compounds;
     using Brabevex.Client.Component.Compounds.Forms;
     using Brabevex.Client.Presentation.Forms;
-    using Brabevex.Security.Principal;
     using Brabevex.Client.Context;
-    using Brabevex.Client.Component.Compounds.Collections;
     
    
 #endregion

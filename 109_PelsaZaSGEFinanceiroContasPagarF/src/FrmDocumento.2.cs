@@ -2,43 +2,19 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using PelsaZa.OfficeManager.ControleCl;
-using PelsaZa.SGE.ContasPagar.Coordenacao;
-using PelsaZa.SGE.ContasPagar.EntidadesNegocio;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
-using Brabevex.Client.Component.Compounds.Composites;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Grid.DefaultComponents;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Component.Data.Support.BrabevexData;
-using Brabevex.Component.Data.Support.BrabevexDataErrors;
 using Brabevex.Context;
 using Brabevex.Event;
-using Brabevex.Properties;
 using Brabevex.Reflection;
-using Brabevex.Report.Server;
-using Brabevex.UserInterface;
-using Brabevex.Utils;
-using Brabevex.XMLManager;
-using PelsaZa.OfficeManager.ConfigurationsCl;
-using Brabevex.Report.Client;
-using Brabevex.Client.Component.Compounds.Navigation;
-using PelsaZa.SGE.ContasPagar.ObjetosSGE;
-using Brabevex.Client.Component.Compounds.Queries;
 
 using PelsaZa.SGE.ControleCl;
 
-using PelsaZa.OfficeManager.SegurancaGn;
 
-using PelsaZa.OfficeManager.SegurancaCl;
 
-using PelsaZa.OfficeManager.SegurancaCl.ConfigurationGn;
-using PelsaZa.CommonCl.FechamentoCl;
-using PelsaZa.SGE.Arquitetura;
-using PelsaZa.SGE.ContasPagar.ApplicationInterfaces;
 
-using PelsaZa.SGE.ContasPagar.ObjetosDeNegocioGn;
-using PelsaZa.SGE.ContasPagar.SrvProvider;
 
 namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 {

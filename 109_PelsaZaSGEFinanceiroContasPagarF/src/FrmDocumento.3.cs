@@ -3,42 +3,19 @@ using System.Data;
 using System.Drawing;
 using Brabevex.Collections;
 using Brabevex.Event;
-using Brabevex.CustomExceptions;
-using Brabevex.Data;
 using Brabevex.Security;
-using Brabevex.Client.Config;
 using Brabevex.Client.Context;
-using Brabevex.Client.Language;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
-using Brabevex.Client.Component.Misc;
-using Brabevex.Client.Component.Compounds.Popup;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Types;
-using Brabevex.Client.Component.Compounds.Finder;
-using Brabevex.Client.Component.Compounds.EasyKit;
-using Brabevex.Client.Component.Compounds.Exceptions;
-using Brabevex.Client.Component.Compounds.Catalog;
-using Brabevex.Client.Component.Compounds.CatalogViews;
-using Brabevex.Client.Component.Compounds.CatalogCommands;
-using Brabevex.Client.Component.Constants;
-using Brabevex.Client.Component.Enums;
-using Brabevex.Client.Component.Interfaces;
-using Brabevex.Client.Component.Structs;
-using Brabevex.Components.Catalog;
-using Brabevex.Components.Compounds.Atomics;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Components;
 using System.Resources;
 using System.ComponentModel;
 using Microsoft.Win32;
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.SGE.ControleCl;
 using System.Windows.Forms;
-using Brabevex.Client.Component.Visual;
 
-using PelsaZa.SGE.Financeiro.ContasPagar.Controle;
-using PelsaZa.SGE.Financeiro.ContasPagar.Negocio;
 
 namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 {

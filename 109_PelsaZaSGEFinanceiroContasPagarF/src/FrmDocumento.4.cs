@@ -16,7 +16,6 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
     using Brabevex.Client.Presentation.Forms;
     using Brabevex.Collections;
     using Brabevex.Context;
-    using Brabevex.DataAccess.Entities;
     using Brabevex.Event;
     using Brabevex.Reflection;
 

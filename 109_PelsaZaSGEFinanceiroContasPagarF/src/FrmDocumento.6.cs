@@ -5,19 +5,11 @@ using Brabevex.Client.Data;
 using Brabevex.Client.Context;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Colections;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Forms.Messages;
-using Brabevex.Data.Access;
-using Brabevex.Data.Access.DMLCommands;
-using Brabevex.Data.Access.DMLCommands.DML;
-using Brabevex.Data.Access.DMLCommands.DMLStructures;
-using Brabevex.Data.Access.Query_Structures;
 
 #endregion
 #region Brabevex Configuration
-using Brabevex.Configuration;
 #endregion
 
 
@@ -29,9 +21,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
-using PelsaZa.SGE.Financeiro.ContasPagar.ControleCl;
 using PelsaZa.SGE.ControleCl;
-using Brabevex.Data.Access.DMLCommands.DML.Extended;
 
 #endregion
 namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira

@@ -16,14 +16,8 @@ using PelsaZa.OfficeManager.ControleCl;
 
 using PelsaZa.SGE.ControleCl;
 using PelsaZa.OfficeManager;
-using Brabevex.ObjectMap;
-using PelsaZa.OfficeManager.HierarquiaOrganizacional.Enum;
 using System.Data;
 using Brabevex.Context;
-using Brabevex.Exception;
-using PelsaZa.OfficeManager.Financeiro.ContasPagar.Dados;
-using PelsaZa.OfficeManager.ModelagemConhecimento.Riscos;
-using PelsaZa.OfficeManager.Financeiro.Tesouraria.Dados;
 
 namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 {

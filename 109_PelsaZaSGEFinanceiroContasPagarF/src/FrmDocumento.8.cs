@@ -7,7 +7,6 @@ using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using System.Windows.Forms;
-using PelsaZa.SGE.Financeiro.ContasPagar.DefinicoesGn;
 using System;
 using PelsaZa.SGE.ControleCl;
 #endregion

@@ -9,13 +9,10 @@ using Brabevex;
 using Brabevex.Event;
 using Brabevex.Client.Context;
 using Brabevex.Collections;
-using Brabevex.Primitive;
 using Brabevex.Client;
 using Brabevex.Reflection;
-using Brabevex.Exceptions;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Security;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
@@ -1303,7 +1300,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
 			try {
 				// ClosePre may change dialogRes and returnNull through ref. If it leaves them
 				// unchanged, Close gets DialogResult.None and returnNull false.
-				componBrabevexFrm.ClosePre(ref dialogRes, ref returnNull);
+				componBrabevexFrm.ClosePre(out dialogRes, out returnNull);
 				// The three close steps run in order. An exception in one skips the rest and goes
 				// to the catch.
 				componBrabevexFrm.Close(dialogRes, returnNull);
@@ -1468,7 +1465,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
 				// FillPre supplies the row colour that Fill uses. Fill assigns hasModifiedRows
 				// through out.
 				this.componDgBrabevexObjs.FillPre(refreshing, out rowColor);
-				this.componDgBrabevexObjs.Fill(refreshing, rowColor, out hasModifiedRows);
+				this.componDgBrabevexObjs.Fill(refreshing, rowColor, ref hasModifiedRows);
 				this.componDgBrabevexObjs.FillPos(refreshing);
 			} catch(Exception exc) {
 				if (Thread.Exception.Number == BrabevexExceptionConstants.NO_ERROR)
@@ -1479,7 +1476,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
 		public void dgBrabevexObjs_MountColumns(ref bool hasAppCols) {
 			try {
 				this.componDgBrabevexObjs.MountColumnsPre();
-				this.componDgBrabevexObjs.MountColumns(out hasAppCols);
+				this.componDgBrabevexObjs.MountColumns(ref hasAppCols);
 				this.componDgBrabevexObjs.MountColumnsPos();
 			} catch(Exception exc) {
 				if (Thread.Exception.Number == BrabevexExceptionConstants.NO_ERROR)
@@ -1494,7 +1491,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
 			try {
 				// MountRowPre produces eventType, addInfo and modified, which MountRow then
 				// consumes.
-				this.componDgBrabevexObjs.MountRowPre(objRow, out eventType, out addInfo, out modified);
+				this.componDgBrabevexObjs.MountRowPre(objRow, out eventType, out addInfo, ref modified);
 				gridItem = this.componDgBrabevexObjs.MountRow(objRow, eventType, addInfo, rowIndex);
 				this.componDgBrabevexObjs.MountRowPos(gridItem);
 			} catch(Exception exc) {

@@ -7,38 +7,16 @@ using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Service.Proxy.Cliente;
-using Brabevex.Client.Service.Proxy.Pessoa.Cadastral;
-using Brabevex.Client.Service.Proxy.Pessoa.Funcional;
-using Brabevex.Client.Service.Proxy.Brabevex.Seguranca;
-using Brabevex.Client.Service.Proxy.Financeiro;
-using Brabevex.Client.Service.Proxy.Financeiro.ContasPagar.Cadastral;
-using Brabevex.Client.Service.Proxy.Material.Cadastral;
-using Brabevex.Client.Service.Proxy.Material.Movimentacao;
 using Brabevex.Collections;
 using Brabevex.Event;
 using Brabevex.Security;
 using Brabevex.Client;
 using Brabevex.Client.Context;
-using Brabevex.Client.DataBaseAccess;
-using Brabevex.Client.Exception;
-using Brabevex.Client.Management;
-using Brabevex.Client.Messages;
-using Brabevex.Client.Print;
-using Brabevex.Client.Resources;
-using Brabevex.Transfer.Reporting;
 using System.IO.IsolatedStorage;
 
 using PelsaZa.SGE.ControleCl;
-using Brabevex.Client.Service.Proxy.Common.Email;
 using Microsoft.Win32;
-using Brabevex.Nand.Client.Service.DataBaseAccess;
-using Brabevex.Client.Presentation.MasterDetail;
-using Brabevex.Client.Service.Proxy.Financeiro.Cadastral;
 using System.Threading;
-using Brabevex.Client.Management.Transfer.Brabevex;
-using Brabevex.Transfer;
-using Brabevex.Client.Service.Proxy.Common.Anexo;
 namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 {
 	public partial class FrmDocumento : FrmBrabevexDataEntry

@@ -11,9 +11,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
   using Brabevex.Client.Component.Compounds.Forms;
   using Brabevex.Client.Data;
   using Brabevex.Collections;
-  using Brabevex.Configuration;
   using Brabevex.Event;
-  using Brabevex.Event.Args;
   using Brabevex.Reflection;
 
   public partial class FrmDocumentoBancos

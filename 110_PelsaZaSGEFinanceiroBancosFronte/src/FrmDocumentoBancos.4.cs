@@ -9,31 +9,17 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 	using Brabevex.Collections;
 	using Brabevex.Event;
 	using Brabevex.Reflection;
-	using Brabevex.Reflection.Serializer;
 	using Brabevex.Context;
-	using Brabevex.Context.Exception;
-	using Brabevex.Component.Atomics;
-	using Brabevex.Component.Compounds;
-	using Brabevex.Component.Compounds.Forms;
 	using Brabevex.Client;
 	using Brabevex.Client.Context;
 	using Brabevex.Client.Presentation;
 	using Brabevex.Client.Component.Atomics;
-	using Brabevex.Client.Component.Atomics.Themes;
 	using Brabevex.Client.Component.Compounds;
-	using Brabevex.Client.Component.Compounds.Themes;
 	using Brabevex.Client.Component.Compounds.Forms;
-	using Brabevex.Client.Component.Compounds.Forms.Themes;
 	using Brabevex.Client.Presentation.Forms;
-	using Brabevex.Client.Presentation.Windows;
-	using Brabevex.Client.Windows.Searching;
-	using Brabevex.Client.Component.Compounds.Defaults;
-	using PelsaZa.OfficeManager.GestaoNegociosGn.ProspeccaoClienteGn.Fronteira;
 	using PelsaZa.OfficeManager.ControleCl;
-	using Brabevex.Client.Component.Compounds.Cockpit;
 	using System.Collections.Generic;
 	using System.Linq;
-	using PelsaZa.OfficeManager.ControleCl.Fronteira;
 	
 	public partial class FrmDocumentoBancos : FrmBrabevexDataEntry, IFrmBrabevexDataEntry
 	{

@@ -1,10 +1,6 @@
 #region NameSpaces
 
 using PelsaZa.OfficeManager.ControleCl;
-using PelsaZa.OfficeManager.ControleCl.DTO;
-using PelsaZa.SGE.Financeiro.Bancos.Controle;
-using PelsaZa.SGE.Financeiro.Bancos.Dados;
-using PelsaZa.SGE.QuadroGeral;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -5,8 +5,6 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Data;
-using Brabevex.Data;
-using Brabevex.Data.BrabevexClient;
 using Brabevex.Collections;
 
 namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira

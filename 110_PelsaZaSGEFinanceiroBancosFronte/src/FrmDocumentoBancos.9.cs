@@ -4,22 +4,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Views;
-using Brabevex.Client.Presentation.Entity;
-using Brabevex.Client.Update;
 using Brabevex.Client;
-using Brabevex.Data;
-using Brabevex.Data.Structures;
-using PelsaZa.SGE.Comercial.Gn;
-using ManagerGN.GN.Processos.BAT;
-using ManagerMovOps.Mo;
-using Manager;
-using WBBase = Manager.WBBase;
-using Brabevex.Common;
-using ManagerOfficeManager.OfficeManagerUI.Cl;
-using Brabevex.Framework;
 using System.Collections.Generic;
-using Recco;
 
 namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 {

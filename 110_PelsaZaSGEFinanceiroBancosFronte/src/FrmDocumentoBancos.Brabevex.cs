@@ -5,15 +5,12 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Brabevex.Client;
 using Brabevex.Client.Context;
-using Brabevex.Client.Exceptions;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 using System.Resources;
-using c_SGECl;
 using PelsaZa.SGE.ControleCl;
-using OfficeManagerCl.OfficeManagerGn.Email;
 using Microsoft.Win32;
 
 namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira

@@ -4,31 +4,15 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using PelsaZa.OfficeManager.ControleCl;
-using PelsaZa.OfficeManager.GeradorBancoEmpresa;
-using PelsaZa.SGE.Contabilidade.BrabevexProviders;
-using PelsaZa.SGE.Financeiro.Banco.NegocioGn;
-using PelsaZa.SGE.Financeiro.Bancos.NegocioCl;
-using PelsaZa.SGE.Financeiro.Bancos.NegocioGn;
-using PelsaZa.SGE.Financeiro.Caixa.NegocioCl;
-using PelsaZa.SGE.Financeiro.Caixa.NegocioGn;
-using PelsaZa.SGE.Financeiro.ContasReceber.NegocioGn;
-using PelsaZa.SGE.Financeiro.Parametrizador.Fronteira;
-using PelsaZa.SGE.Financeiro.Parametrizador.NegocioGn;
-using PelsaZa.SGE.Fiscal.Grupos;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Data;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
-using Brabevex.ComplexTypes;
 using Brabevex.Context;
-using Brabevex.Data.Tudo;
 using Brabevex.Event;
-using Brabevex.Exception;
-using Brabevex.Provisions;
 using Brabevex.Reflection;
 using Brabevex.Security;
-using Brabevex.Util;
 
 namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 {

@@ -2,10 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Collections;
 using System.Windows.Forms;
-using Brabevex.ZeusException;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Context;
-using Brabevex.Setup;
 
 
 // BRABEVEX - WINDOWS.FORMS ABSTRACTION COMPONENT LAYER 

@@ -4,34 +4,15 @@ Description:   MÚDULO CONTAS BANCÁRIAS</br>
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Infragistics.Win;
-using Infragistics.Win.Misc;
 using Brabevex.Client;
 using Brabevex.Reflection;
-using Brabevex.Data;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Search;
-using Brabevex.Client.Component.Primitive;
-using Brabevex.Client.Component.Enumeration;
-using Brabevex.Client.File;
-using Brabevex.Client.Login;
 using Brabevex.Client.Process;
-using Brabevex.Client.Property;
-using Brabevex.Client.Logs;
-using Brabevex.Client.Emaill;
-using Brabevex.Client.Report;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.User;
-using Brabevex.Client.Presentation.NetLine;
-using Brabevex.Integration.SGE;
-using Infragistics.Win.UltraWinGrid;
-using PelsaZa.SGE.Estoque.Fronteira;
 using PelsaZa.SGE.Entidade;
-using Brabevex.Infrastructure;
-using PelsaZa.SGE.Financeiro.Fronteira;
 
 namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 {

@@ -11,25 +11,11 @@ using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.DataGrid;
-using Brabevex.Client.Component.Compounds.TreeView;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Context;
-using Brabevex.Client.Context.Coordinator;
 using Brabevex.Collections;
 using Brabevex.Event;
-using Brabevex.Search;
-using client_dac = PelsaZa.SGE.Financeiro.DAC;
-using entities = PelsaZa.SGE.Financeiro.Entities;
-using scon = Brabevex.Contract.Service;
-using scom = Brabevex.Service.Gerencial;
-using scadcon = PelsaZa.Contract.Service;
-using rules = PelsaZa.Framework.Rules;
-using PelsaZa.Framework.Component;
-using BrabevexSWFLAtom = Brabevex.Client.Web.UI.WebControl.BrabevexSWFLAtom;
-using PelsaZa.Base.Client;
-using PelsaZa.Base.Client.Helper;
 #endregion
 
 namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira

@@ -1,5 +1,4 @@
 using PelsaZa.OfficeManager.ControleCl;
-using PelsaZa.SGE.AutoGen.Fat.Documento.Controle;
 using PelsaZa.SGE.ControleCl;
 using System;
 using System.Windows.Forms;
@@ -7,7 +6,6 @@ using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
-using Brabevex.Client.Form;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
 using Brabevex.Context;

@@ -10,13 +10,9 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.ComCrud;
 using Brabevex;
 
-using PelsaZa.SGE.BaseCl.ObjetoNegocio;
 using PelsaZa.SGE.ControleCl;
-using PelsaZa.SGE.Financeiro.Bancos.ObjetoNegocio;
-using PelsaZa.SGE.Contabilidade.ObjetoNegocio;
 
 #endregion
 

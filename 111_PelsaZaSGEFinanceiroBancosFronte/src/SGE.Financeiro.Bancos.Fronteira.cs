@@ -1,16 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-using Brabevex.Client.Presentation.UI.Services;
-using Brabevex.Client.Presentation.UI.Services.ExceptionManager;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Controls;
-using Brabevex.Client.Presentation.Controls.BrabevexCombo;
-using Brabevex.Client.Presentation.Controls.BrabevexGrid;
-using Brabevex.Client.ApplicationBlocks.BrabevexSearch;
-using Brabevex.Client.Delegates;
-using Brabevex.Client.Collections;
-using Brabevex.ServicesFacade.Contracts;
 
 namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 {

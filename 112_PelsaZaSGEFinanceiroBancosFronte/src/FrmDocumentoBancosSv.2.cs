@@ -2,9 +2,6 @@
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Financeiro.Bancos.InterfaceSv;
-using PelsaZa.SGE.Financeiro.ContasReceber.InterfaceSv;
-using PelsaZa.SGE.NegociosSv;
 using System;
 using System.Data;
 using Brabevex.Flow;

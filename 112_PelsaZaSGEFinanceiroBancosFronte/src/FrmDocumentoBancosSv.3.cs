@@ -3,16 +3,11 @@ namespace PelsaZa.SGE.Financeiro.Bancos.FronteiraSv {
     using Brabevex.Reflection;
     using Brabevex.Primitive;
     using Brabevex.Flow;
-    using Brabevex.ExternalProvider;
-    using Brabevex.ExternalProviderFactory;
     using Brabevex.Security;
-    using Brabevex.Boundary;
-    using Brabevex.Server.Reflection;
     using Brabevex.Server.Persistence;
     using Brabevex.Server.Forms;
     using Brabevex.Server;
     using Brabevex.Collections;
-    using Brabevex.Framework;
     
     
     public partial class FrmDocumentoBancosSv : Brabevex.Server.Forms.BrabevexDataEntrySv, Brabevex.Server.IBrabevexSideSv, Brabevex.Server.Forms.IBrabevexDataFlowSv, Brabevex.Server.Forms.IBrabevexFormSv, System.IDisposable {

@@ -1,19 +1,8 @@
-using e.Apuracao;
-using e.Contabilidade;
-using e.e_Enumeracoes;
-using e.e_Enumeracoes.Contabilidade;
-using e.e_OfficeManager;
 using PelsaZa.SGE.ControleSv;
-using PelsaZa.SGE.Cotidiano.ContasPagarSv;
-using PelsaZa.SGE.Cotidiano.ContasReceberSv;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Financeiro.OfficeManagerSv;
 using System;
 using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence.Sql;
-using e.SGE;
-using PelsaZa.SGE.Contabilidade.ContabilidadeSv;
-using PelsaZa.SGE.Financeiro.Bancos.BancosSv;
 
 namespace PelsaZa.SGE.Financeiro.Bancos.FronteiraSv {
     public partial class FrmDocumentoBancosSv : BrabevexDataEntrySv, IBrabevexSideSv, IBrabevexDataFlowSv, IBrabevexFormSv {

@@ -1,34 +1,16 @@
-using System; using System.Data; using System.Text; using System.Collections; using System.Collections.Generic; using System.ComponentModel; using Framework;
-using Brabevex.EventClasses; using Brabevex.ServerForms; using Brabevex.Generics; using Brabevex.Reflection; using Brabevex.ExceptionHandler; using Brabevex.Forms; using Brabevex.LogManager; using Brabevex.PersistencyService; using Brabevex.Collections; using Brabevex.Contracts; using Brabevex.RemotingServices; using PelsaZa.SGE.FronteiraSv; using PelsaZa.SGE.CRM;
+using System; using System.Data; using System.Text; using System.Collections; using System.Collections.Generic; using System.ComponentModel;
+using Brabevex.Reflection; using Brabevex.Collections; using PelsaZa.SGE.FronteiraSv;
 using Brabevex.Security;
-using Brabevex.Forms;
 using PelsaZa.OfficeManager.Entidade;
-using PelsaZa.OfficeManager.FronteiraSv;
-using Brabevex.LogManager;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Enumeracoes;
 using PelsaZa.SGE.FronteiraSv;
-using Brabevex.Contracts;
-using Brabevex.RemotingServices;
-using Brabevex.PersistencyService;
-using PelsaZa.SGE.Financeiro.Bancos.Entidade;
-using Brabevex.Generics;
 using Brabevex.Reflection;
-using Brabevex.EventClasses;
-using PelsaZa.SGE.NFe.Entidade;
-using PelsaZa.SGE.Faturamento.Entidade;
-using PelsaZa.SGE.Controladoria.Apuracao.Entidade;
-using Brabevex.BaseForm;
-using Brabevex.ExceptionHandler;
-using PelsaZa.OfficeManager.Enumeracoes;
-using PelsaZa.SGE.Apuracao.Enumeracoes;
-using PelsaZa.SGE.Contabilidade.Enumeracoes;
 using Brabevex.Server.Boundary;
 using Brabevex.Server;
 using Brabevex.Server.Persistence;
 using Brabevex.Server.Forms;
 using Brabevex.Server.EventHandlers;
-using Brabevex.Server.RemotingServices;
 namespace PelsaZa.SGE.Financeiro.Bancos.FronteiraSv 
 {
     [BrabevexServerForm(PelsaZa.Constantes.LISTENER, PelsaZa.Constantes.DOMAIN, PelsaZa.Constantes.PARTITION, PelsaZa.Constantes.FORM_NAME,PelsaZa.Constantes.TYPE_NAME, Moniker="frm:1200",JumpDef="PelsaZa.SGE.Financeiro.Bancos.Fronteira.FrmDocumentoBancos",Version="21524bd1-2b94-46dd-8b1a-6144fbb33c45", Titulo="Brabevex e-SGE", Icon="app:2|PelsaZa.SGE.Financeiro.Bancos.Icons.documento_bancos.gif",DataclassType="PelsaZa.SGE.Financeiro.Bancos.Entidade.DocumentoBancos", IsEnabled="true", IsSystem="false")]

@@ -948,91 +948,74 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
         Button IFrmBrabevexDataEntry.BrabevexSearchCtrl
         {
             get { return this.BrabevexSearchCtrl; }
-            set { this.BrabevexSearchCtrl = value; }
         }
         Button IFrmBrabevexDataEntry.BrabevexAdSearchCtrl
         {
             get { return this.BrabevexAdSearchCtrl; }
-            set { this.BrabevexAdSearchCtrl = value; }
         }
         Button IFrmBrabevexDataEntry.BrabevexDeleteCtrl
         {
             get { return this.BrabevexDeleteCtrl; }
-            set { this.BrabevexDeleteCtrl = value; }
         }
         Button IFrmBrabevexDataEntry.BrabevexSaveCtrl
         {
             get { return this.BrabevexSaveCtrl; }
-            set { this.BrabevexSaveCtrl = value; }
         }
         Button IFrmBrabevexDataEntry.BrabevexEditCtrl
         {
             get { return this.BrabevexEditCtrl; }
-            set { this.BrabevexEditCtrl = value; }
         }
         Button IFrmBrabevexData.BrabevexNewCtrl
         {
             get { return this.BrabevexNewCtrl; }
-            set { this.BrabevexNewCtrl = value; }
         }
         Button IFrmBrabevexData.BrabevexUndoCtrl
         {
             get { return this.BrabevexUndoCtrl; }
-            set { this.BrabevexUndoCtrl = value; }
         }
         Button IFrmBrabevexData.BrabevexLastCtrl
         {
             get { return this.BrabevexLastCtrl; }
-            set { this.BrabevexLastCtrl = value; }
         }
         Button IFrmBrabevexData.BrabevexPreviousCtrl
         {
             get { return this.BrabevexPreviousCtrl; }
-            set { this.BrabevexPreviousCtrl = value; }
         }
         Button IFrmBrabevexData.BrabevexNextCtrl
         {
             get { return this.BrabevexNextCtrl; }
-            set { this.BrabevexNextCtrl = value; }
         }
         Button IFrmBrabevexData.BrabevexFirstCtrl
         {
             get { return this.BrabevexFirstCtrl; }
-            set { this.BrabevexFirstCtrl = value; }
         }
-        Label IFrmBrabevexData.BrabevexNavCtrl
+        Label IFrmBrabevexData.BrabevexNavLabelCtrl
+        {
+            get { return this.BrabevexNavLabelCtrl; }
+        }
+        Panel IFrmBrabevexData.BrabevexNavCtrl
         {
             get { return this.BrabevexNavCtrl; }
-            set { this.BrabevexNavCtrl = value; }
-        }
-        Panel IFrmBrabevexData.BrabevexNavPanelFrame
-        {
-            get { return this.BrabevexNavPanelFrame; }
-            set { this.BrabevexNavPanelFrame = value; }
         }
         string IFrmBrabevex.BrabevexFormName
         {
             get { return this.BrabevexFormName; }
         }
-        Label IFrmBrabevex.BrabevexFormLabel
+        Label IFrmBrabevex.BrabevexFormLabelCtrl
         {
-            get { return this.BrabevexFormLabel; }
-            set { this.BrabevexFormLabel = value; }
+            get { return this.BrabevexFormLabelCtrl; }
         }
-        Panel IFrmBrabevex.BrabevexActionsPanelFrame
+        Panel IFrmBrabevex.BrabevexActionsCtrl
         {
-            get { return this.BrabevexActionsPanelFrame; }
-            set { this.BrabevexActionsPanelFrame = value; }
+            get { return this.BrabevexActionsCtrl; }
         }
         Label IFrmBrabevex.BrabevexDescLineCtrl
         {
             get { return this.BrabevexDescLineCtrl; }
-            set { this.BrabevexDescLineCtrl = value; }
         }
         Button IFrmBrabevex.BrabevexStateCtrl
         {
             get { return this.BrabevexStateCtrl; }
-            set { this.BrabevexStateCtrl = value; }
         }
         IButtonControl IFrmBrabevex.BrabevexAcceptCtrl
         {
@@ -1096,50 +1079,41 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
         ////////////////////////////////////////////////////////
         //Main Form Controls Accessors
         ////////////////////////////////////////////////////////
-        System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Frame
+        System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Ctrl
         {
-            get { return this.BrabevexTools1Frame; }
-            set { this.BrabevexTools1Frame = value; }
+            get { return this.BrabevexTools1Ctrl; }
         }
-        System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Frame
+        System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Ctrl
         {
-            get { return this.BrabevexTools2Frame; }
-            set { this.BrabevexTools2Frame = value; }
+            get { return this.BrabevexTools2Ctrl; }
         }
-        System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Frame
+        System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Ctrl
         {
-            get { return this.BrabevexTools3Frame; }
-            set { this.BrabevexTools3Frame = value; }
+            get { return this.BrabevexTools3Ctrl; }
         }
-        System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterFrame
+        System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterCtrl
         {
-            get { return this.BrabevexFooterFrame; }
-            set { this.BrabevexFooterFrame = value; }
+            get { return this.BrabevexFooterCtrl; }
         }
         System.Windows.Forms.Button IFrmBrabevexNet.BrabevexCloseCtrl
         {
             get { return this.BrabevexCloseCtrl; }
-            set { this.BrabevexCloseCtrl = value; }
         }
         System.Windows.Forms.Button IFrmBrabevexNet.BrabevexHelpCtrl
         {
             get { return this.BrabevexHelpCtrl; }
-            set { this.BrabevexHelpCtrl = value; }
         }
         System.Windows.Forms.ToolTip IFrmBrabevexNet.BrabevexTipCtrl
         {
             get { return this.BrabevexTipCtrl; }
-            set { this.BrabevexTipCtrl = value; }
         }
         System.Windows.Forms.Label IFrmBrabevexNet.BrabevexFooterMsgCtrl
         {
             get { return this.BrabevexFooterMsgCtrl; }
-            set { this.BrabevexFooterMsgCtrl = value; }
         }
         System.Windows.Forms.PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl
         {
             get { return this.BrabevexFooterSignCtrl; }
-            set { this.BrabevexFooterSignCtrl = value; }
         }
         System.Windows.Forms.Control.ControlCollection IFrmBrabevexNet.FormControls
         {

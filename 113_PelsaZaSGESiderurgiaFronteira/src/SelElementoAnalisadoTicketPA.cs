@@ -13,13 +13,13 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
     using Brabevex.Collections;
     using Brabevex.Context;
     using Brabevex.Client.Context;
+    using BrabevexThreadContext = Brabevex.Client.Context.BrabevexThreadContext;
     using Brabevex.Client.Component;
     using Brabevex.Client.Component.Atomics;
     using Brabevex.Client.Component.Compounds;
     using Brabevex.Client.Component.Compounds.Forms;
     using Brabevex.Client.Presentation;
     using Brabevex.Client.Presentation.Forms;
-    using Brabevex.Client.Presentation.Controls;
 
     /// <summary>
     /// Search form for analysed chemical elements of finished-product tickets. All filtering, grid
@@ -799,21 +799,15 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
             }
         }
 
-        System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabel {
+        System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabelCtrl {
             get {
-                return base.BrabevexFormLabel;
-            }
-            set {
-                base.BrabevexFormLabel = value;
+                return base.BrabevexFormLabelCtrl;
             }
         }
 
-        System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsPanelFrame {
+        System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsCtrl {
             get {
-                return base.BrabevexActionsPanelFrame;
-            }
-            set {
-                base.BrabevexActionsPanelFrame = value;
+                return base.BrabevexActionsCtrl;
             }
         }
 
@@ -821,17 +815,11 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
             get {
                 return base.BrabevexDescLineCtrl;
             }
-            set {
-                base.BrabevexDescLineCtrl = value;
-            }
         }
 
         System.Windows.Forms.Button IFrmBrabevex.BrabevexStateCtrl {
             get {
                 return base.BrabevexStateCtrl;
-            }
-            set {
-                base.BrabevexStateCtrl = value;
             }
         }
 
@@ -922,39 +910,27 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
             }
         }
 
-        System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Frame {
+        System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Ctrl {
             get {
-                return base.BrabevexTools1Frame;
-            }
-            set {
-                base.BrabevexTools1Frame = value;
+                return base.BrabevexTools1Ctrl;
             }
         }
 
-        System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Frame {
+        System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Ctrl {
             get {
-                return base.BrabevexTools2Frame;
-            }
-            set {
-                base.BrabevexTools2Frame = value;
+                return base.BrabevexTools2Ctrl;
             }
         }
 
-        System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Frame {
+        System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Ctrl {
             get {
-                return base.BrabevexTools3Frame;
-            }
-            set {
-                base.BrabevexTools3Frame = value;
+                return base.BrabevexTools3Ctrl;
             }
         }
 
-        System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterFrame {
+        System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterCtrl {
             get {
-                return base.BrabevexFooterFrame;
-            }
-            set {
-                base.BrabevexFooterFrame = value;
+                return base.BrabevexFooterCtrl;
             }
         }
 
@@ -962,17 +938,11 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
             get {
                 return base.BrabevexCloseCtrl;
             }
-            set {
-                base.BrabevexCloseCtrl = value;
-            }
         }
 
         System.Windows.Forms.Button IFrmBrabevexNet.BrabevexHelpCtrl {
             get {
                 return base.BrabevexHelpCtrl;
-            }
-            set {
-                base.BrabevexHelpCtrl = value;
             }
         }
 
@@ -980,26 +950,17 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
             get {
                 return base.BrabevexTipCtrl;
             }
-            set {
-                base.BrabevexTipCtrl = value;
-            }
         }
 
         System.Windows.Forms.Label IFrmBrabevexNet.BrabevexFooterMsgCtrl {
             get {
                 return base.BrabevexFooterMsgCtrl;
             }
-            set {
-                base.BrabevexFooterMsgCtrl = value;
-            }
         }
 
         System.Windows.Forms.PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl {
             get {
                 return base.BrabevexFooterSignCtrl;
-            }
-            set {
-                base.BrabevexFooterSignCtrl = value;
             }
         }
 

@@ -1936,7 +1936,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
 			    System.Windows.Forms.DialogResult returnResult = System.Windows.Forms.DialogResult.Cancel;
 			    bool undoDataForm = false;
             
-			    this.componBrabevexFrm.ClosePre(ref returnResult, ref undoDataForm);
+			    this.componBrabevexFrm.ClosePre(out returnResult, out undoDataForm);
 			    this.componBrabevexFrm.Close(returnResult, undoDataForm);
 			    this.componBrabevexFrm.ClosePos();
 			}
@@ -2127,7 +2127,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
 				Brabevex.Event.TELOSOBJECT_EVENT_TYPE oldEvent;
             
 				this.componBrabevexFrm.UndoObjectEventPre(out oldEvent);
-				this.componBrabevexFrm.UndoObjectEvent(out oldEvent);
+				this.componBrabevexFrm.UndoObjectEvent(ref oldEvent);
 				this.componBrabevexFrm.UndoObjectEventPos(oldEvent);
 			}
             catch (System.Exception theException)
@@ -2893,7 +2893,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             try
             {
                 componDgValoresComplementares.FillPre(refreshing, out listForeColor);
-                componDgValoresComplementares.Fill(refreshing, listForeColor, out hasModifiedRows);
+                componDgValoresComplementares.Fill(refreshing, listForeColor, ref hasModifiedRows);
                 componDgValoresComplementares.FillPos(refreshing);
             }
             catch (System.Exception theException)
@@ -2916,7 +2916,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             try
             {
                 componDgValoresComplementares.MountColumnsPre();
-                componDgValoresComplementares.MountColumns(out hasAppCols);
+                componDgValoresComplementares.MountColumns(ref hasAppCols);
                 componDgValoresComplementares.MountColumnsPos();
             }
             catch (System.Exception theException)
@@ -2942,7 +2942,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             
             try
             {
-                componDgValoresComplementares.MountRowPre(objRow, out obtainedEvent, out colItems, out modified);
+                componDgValoresComplementares.MountRowPre(objRow, out obtainedEvent, out colItems, ref modified);
                 itemList = componDgValoresComplementares.MountRow(objRow, obtainedEvent, colItems, rowIndex);
                 componDgValoresComplementares.MountRowPos(itemList);
             }
@@ -2970,7 +2970,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             try
             {
                 componDgContratosCambio.FillPre(refreshing, out listForeColor);
-                componDgContratosCambio.Fill(refreshing, listForeColor, out hasModifiedRows);
+                componDgContratosCambio.Fill(refreshing, listForeColor, ref hasModifiedRows);
                 componDgContratosCambio.FillPos(refreshing);
             }
             catch (System.Exception theException)
@@ -2993,7 +2993,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             try
             {
                 componDgContratosCambio.MountColumnsPre();
-                componDgContratosCambio.MountColumns(out hasAppCols);
+                componDgContratosCambio.MountColumns(ref hasAppCols);
                 componDgContratosCambio.MountColumnsPos();
             }
             catch (System.Exception theException)
@@ -3019,7 +3019,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             
             try
             {
-                componDgContratosCambio.MountRowPre(objRow, out obtainedEvent, out colItems, out modified);
+                componDgContratosCambio.MountRowPre(objRow, out obtainedEvent, out colItems, ref modified);
                 itemList = componDgContratosCambio.MountRow(objRow, obtainedEvent, colItems, rowIndex);
                 componDgContratosCambio.MountRowPos(itemList);
             }
@@ -3047,7 +3047,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             try
             {
                 componDgGridItensNotas.FillPre(refreshing, out listForeColor);
-                componDgGridItensNotas.Fill(refreshing, listForeColor, out hasModifiedRows);
+                componDgGridItensNotas.Fill(refreshing, listForeColor, ref hasModifiedRows);
                 componDgGridItensNotas.FillPos(refreshing);
             }
             catch (System.Exception theException)
@@ -3070,7 +3070,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             try
             {
                 componDgGridItensNotas.MountColumnsPre();
-                componDgGridItensNotas.MountColumns(out hasAppCols);
+                componDgGridItensNotas.MountColumns(ref hasAppCols);
                 componDgGridItensNotas.MountColumnsPos();
             }
             catch (System.Exception theException)
@@ -3096,7 +3096,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             
             try
             {
-                componDgGridItensNotas.MountRowPre(objRow, out obtainedEvent, out colItems, out modified);
+                componDgGridItensNotas.MountRowPre(objRow, out obtainedEvent, out colItems, ref modified);
                 itemList = componDgGridItensNotas.MountRow(objRow, obtainedEvent, colItems, rowIndex);
                 componDgGridItensNotas.MountRowPos(itemList);
             }
@@ -3124,7 +3124,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             try
             {
                 componDgItensComplementos.FillPre(refreshing, out listForeColor);
-                componDgItensComplementos.Fill(refreshing, listForeColor, out hasModifiedRows);
+                componDgItensComplementos.Fill(refreshing, listForeColor, ref hasModifiedRows);
                 componDgItensComplementos.FillPos(refreshing);
             }
             catch (System.Exception theException)
@@ -3147,7 +3147,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             try
             {
                 componDgItensComplementos.MountColumnsPre();
-                componDgItensComplementos.MountColumns(out hasAppCols);
+                componDgItensComplementos.MountColumns(ref hasAppCols);
                 componDgItensComplementos.MountColumnsPos();
             }
             catch (System.Exception theException)
@@ -3173,7 +3173,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             
             try
             {
-                componDgItensComplementos.MountRowPre(objRow, out obtainedEvent, out colItems, out modified);
+                componDgItensComplementos.MountRowPre(objRow, out obtainedEvent, out colItems, ref modified);
                 itemList = componDgItensComplementos.MountRow(objRow, obtainedEvent, colItems, rowIndex);
                 componDgItensComplementos.MountRowPos(itemList);
             }
@@ -3201,7 +3201,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             try
             {
                 componDgItensDevolucoes.FillPre(refreshing, out listForeColor);
-                componDgItensDevolucoes.Fill(refreshing, listForeColor, out hasModifiedRows);
+                componDgItensDevolucoes.Fill(refreshing, listForeColor, ref hasModifiedRows);
                 componDgItensDevolucoes.FillPos(refreshing);
             }
             catch (System.Exception theException)
@@ -3224,7 +3224,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             try
             {
                 componDgItensDevolucoes.MountColumnsPre();
-                componDgItensDevolucoes.MountColumns(out hasAppCols);
+                componDgItensDevolucoes.MountColumns(ref hasAppCols);
                 componDgItensDevolucoes.MountColumnsPos();
             }
             catch (System.Exception theException)
@@ -3250,7 +3250,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             
             try
             {
-                componDgItensDevolucoes.MountRowPre(objRow, out obtainedEvent, out colItems, out modified);
+                componDgItensDevolucoes.MountRowPre(objRow, out obtainedEvent, out colItems, ref modified);
                 itemList = componDgItensDevolucoes.MountRow(objRow, obtainedEvent, colItems, rowIndex);
                 componDgItensDevolucoes.MountRowPos(itemList);
             }

@@ -3,7 +3,6 @@ using System.Resources;
 using System.Drawing;
 using System.Windows.Forms;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.DGridForms;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Context;
 namespace PelsaZa.SGE.Exportacao.Fronteira {
@@ -672,7 +671,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira {
 			System.Windows.Forms.DialogResult dlgRetorno = new System.Windows.Forms.DialogResult();
 			bool destroi = new bool();
 			try {
-				componBrabevexFrm.ClosePre(ref dlgRetorno, ref destroi);
+				componBrabevexFrm.ClosePre(out dlgRetorno, out destroi);
 				componBrabevexFrm.Close(dlgRetorno, destroi);
 				componBrabevexFrm.ClosePos();
 			}
@@ -810,7 +809,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira {
 				componDgBrabevexObjs.MountColumnsPre();
 				// hasAppCols is set only by MountColumns. If MountColumnsPre throws, the caller
 				// keeps its own value.
-				componDgBrabevexObjs.MountColumns(out hasAppCols);
+				componDgBrabevexObjs.MountColumns(ref hasAppCols);
 				componDgBrabevexObjs.MountColumnsPos();
 			}
 			catch (Exception ex) {
@@ -826,7 +825,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira {
 			// MountRowPre replaces both initial values through out.
 			Brabevex.Collections.BrabevexHashTable returnValues = new Brabevex.Collections.BrabevexHashTable();
 			try {
-				componDgBrabevexObjs.MountRowPre(objRow, out eventType, out returnValues, out modified);
+				componDgBrabevexObjs.MountRowPre(objRow, out eventType, out returnValues, ref modified);
 				newLine = componDgBrabevexObjs.MountRow(objRow, eventType, returnValues, rowIndex);
 				componDgBrabevexObjs.MountRowPos(newLine);
 			}
@@ -889,21 +888,15 @@ namespace PelsaZa.SGE.Exportacao.Fronteira {
 			}
 		}
 
-		System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabel {
+		System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabelCtrl {
 			get {
-				return this.BrabevexFormLabel;
-			}
-			set {
-				this.BrabevexFormLabel = value;
+				return this.BrabevexFormLabelCtrl;
 			}
 		}
 
-		System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsPanelFrame {
+		System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsCtrl {
 			get {
-				return this.BrabevexActionsPanelFrame;
-			}
-			set {
-				this.BrabevexActionsPanelFrame = value;
+				return this.BrabevexActionsCtrl;
 			}
 		}
 
@@ -911,17 +904,11 @@ namespace PelsaZa.SGE.Exportacao.Fronteira {
 			get {
 				return this.BrabevexDescLineCtrl;
 			}
-			set {
-				this.BrabevexDescLineCtrl = value;
-			}
 		}
 
 		System.Windows.Forms.Button IFrmBrabevex.BrabevexStateCtrl {
 			get {
 				return this.BrabevexStateCtrl;
-			}
-			set {
-				this.BrabevexStateCtrl = value;
 			}
 		}
 
@@ -1020,39 +1007,27 @@ namespace PelsaZa.SGE.Exportacao.Fronteira {
 			}
 		}
 
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Frame {
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Ctrl {
 			get {
-				return this.BrabevexTools1Frame;
-			}
-			set {
-				this.BrabevexTools1Frame = value;
+				return this.BrabevexTools1Ctrl;
 			}
 		}
 
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Frame {
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Ctrl {
 			get {
-				return this.BrabevexTools2Frame;
-			}
-			set {
-				this.BrabevexTools2Frame = value;
+				return this.BrabevexTools2Ctrl;
 			}
 		}
 
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Frame {
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Ctrl {
 			get {
-				return this.BrabevexTools3Frame;
-			}
-			set {
-				this.BrabevexTools3Frame = value;
+				return this.BrabevexTools3Ctrl;
 			}
 		}
 
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterFrame {
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterCtrl {
 			get {
-				return this.BrabevexFooterFrame;
-			}
-			set {
-				this.BrabevexFooterFrame = value;
+				return this.BrabevexFooterCtrl;
 			}
 		}
 
@@ -1060,17 +1035,11 @@ namespace PelsaZa.SGE.Exportacao.Fronteira {
 			get {
 				return this.BrabevexCloseCtrl;
 			}
-			set {
-				this.BrabevexCloseCtrl = value;
-			}
 		}
 
 		System.Windows.Forms.Button IFrmBrabevexNet.BrabevexHelpCtrl {
 			get {
 				return this.BrabevexHelpCtrl;
-			}
-			set {
-				this.BrabevexHelpCtrl = value;
 			}
 		}
 
@@ -1078,26 +1047,17 @@ namespace PelsaZa.SGE.Exportacao.Fronteira {
 			get {
 				return this.BrabevexTipCtrl;
 			}
-			set {
-				this.BrabevexTipCtrl = value;
-			}
 		}
 
 		System.Windows.Forms.Label IFrmBrabevexNet.BrabevexFooterMsgCtrl {
 			get {
 				return this.BrabevexFooterMsgCtrl;
 			}
-			set {
-				this.BrabevexFooterMsgCtrl = value;
-			}
 		}
 
 		System.Windows.Forms.PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl {
 			get {
 				return this.BrabevexFooterSignCtrl;
-			}
-			set {
-				this.BrabevexFooterSignCtrl = value;
 			}
 		}
 

@@ -2,16 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Brabevex.Client.Presentation.Forms;
-using ManagerClient.FW.DataBase.Fronteira;
-using ManagerClient.SGE.CarteiraClientes;
-using Brabevex.Capacitacao;
-using Brabevex.Framework;
-using PelsaZa.SGE.CarteiraClientes.FunilVendas.Negocio;
-using PelsaZa.SGE.CarteiraClientes.FunilVendas.Objeto;
-using PelsaZa.SGE.CarteiraClientes.FunilVendas.Modelo;
-using Brabevex.Utilidades;
-using Brabevex.Core.Aplicacao;
-using Brabevex.Core.Manager;
 using MessageBoxBrabevex = Brabevex.Client.Presentation.Forms.MessageBox;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira

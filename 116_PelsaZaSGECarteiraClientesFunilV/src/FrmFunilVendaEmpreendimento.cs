@@ -3,24 +3,11 @@ using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-using PelsaZa.SGE.CarteiraClientes.FunilVendas.Negocio;
-using PelsaZa.SGE.Common.Validates;
-using PelsaZa.SGE.CarteiraClientes.Cliente.Negocio;
-using Brabevex.Customization.SGE.WorkFlow.Fronteira;
-using PelsaZa.SGE.Administrativo.Contrato.Negocio;
 using PelsaZa.SGE.CarteiraClientes.Histórico.Negocio;
-using Brabevex.BrabevexData.LLBLGen;
 using Brabevex.Client.Component;
 using System.Diagnostics.CodeAnalysis;
-using PelsaZa.SGE.Common.Base.Fronteira;
-using PelsaZa.SGE.Common.Base.Negocio;
-using Brabevex.LoadSettings;
-using Brabevex.BrabevexData;
-using Brabevex.Configuration;
 
 using Brabevex;
-using Brabevex.Mailing;
-using Brabevex.Common.Data;
 using Brabevex.Client;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
@@ -30,7 +17,6 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Hybrids;
 #endregion 
 
 

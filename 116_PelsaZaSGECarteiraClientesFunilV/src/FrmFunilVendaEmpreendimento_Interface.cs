@@ -3,7 +3,6 @@ using System;
 using System.Windows.Forms;
 using System.Collections;
 
-using Framework;
 
 using Brabevex.Client;
 using Brabevex.Client.Component;

@@ -4,36 +4,23 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 	using System.Drawing ;
 	using System.Collections.Generic ;
 	using System.Windows.Forms ;
-	using Brabevex.APSystem ;
 	using Brabevex.Reflection ;
 	using Brabevex.Client ;
 	using Brabevex.Client.Presentation ;
-	using Brabevex.Client.Presentation.Artefact ;
 	using Brabevex.Client.Presentation.Forms ;
 	using Brabevex.Client.Component ;
 	using Brabevex.Client.Component.Atomics ;
 	using Brabevex.Client.Component.Compounds.Forms ;
-	using Brabevex.Client.Component.Compounds.Reports ;
-	using Brabevex.Client.Component.Compounds.Lists ;
-	using Brabevex.Client.Component.Compounds.Udts ;
 	using Brabevex.Collections ;
 	using Brabevex.Event ;
 	using Brabevex.Context ;
-	using Brabevex.Authentication.Infrastructure;
 	using PelsaZa.OfficeManager.ControleCl;
 	using Brabevex;
-	using Brabevex.Schema;
 	using System.Windows;
 	using PelsaZa.OfficeManager.Entidade;
 	using PelsaZa.OfficeManager.Fronteira;
-	using PelsaZa.SGE.Facade;
 	using PelsaZa.SGE.Entidade;
 	using PelsaZa.SGE.Enumeracoes;
-	using PelsaZa.OfficeManager.Enumeracoes;
-	using PelsaZa.SGE.Erros;
-	using PelsaZa.OfficeManager.Erros;
-	using PelsaZa.OfficeManager.ControleCl.Armazenamento;
-	using PelsaZa.SGE.ControleCl.Armazenamento;
 
 	public class FrmGrupoRecebimentosVinculacao: FrmBrabevexDataEntry, IFrmBrabevexDataEntry, IFrmBrabevexData, IFrmBrabevex, IDisposable, IFrmBrabevexNet {
 		BrabevexAutoNum componAutoId ;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using Brabevex;
-using Brabevex.Common;
 using Brabevex.Exceptions;
 using Brabevex.Persistence;
 using Brabevex.Collections;
@@ -17,7 +16,6 @@ using Brabevex.Client.Context;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Presentation.Skin;
 using Brabevex.Client.Presentation.Forms;
 
 using PelsaZa.OfficeManager.ControleCl;
@@ -4015,80 +4013,67 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
         Button IFrmBrabevexDataEntry.BrabevexSearchCtrl 
         {
             get { return BrabevexSearchCtrl; }
-            set { BrabevexSearchCtrl = value; }
         }
 
         Button IFrmBrabevexDataEntry.BrabevexAdSearchCtrl 
         {
             get { return BrabevexAdSearchCtrl; }
-            set { BrabevexAdSearchCtrl = value; }
         }
 
         Button IFrmBrabevexDataEntry.BrabevexDeleteCtrl 
         {
             get { return BrabevexDeleteCtrl; }
-            set { BrabevexDeleteCtrl = value; }
         }
 
         Button IFrmBrabevexDataEntry.BrabevexSaveCtrl 
         {
             get { return BrabevexSaveCtrl; }
-            set { BrabevexSaveCtrl = value; }
         }
 
         Button IFrmBrabevexDataEntry.BrabevexEditCtrl 
         {
             get { return BrabevexEditCtrl; }
-            set { BrabevexEditCtrl = value; }
         }
 
         // Interface IFrmBrabevexData
         Button IFrmBrabevexData.BrabevexNewCtrl 
         {
             get { return BrabevexNewCtrl; }
-            set { BrabevexNewCtrl = value; }
         }
 
         Button IFrmBrabevexData.BrabevexUndoCtrl 
         {
             get { return BrabevexUndoCtrl; }
-            set { BrabevexUndoCtrl = value; }		
         }
 
         Button IFrmBrabevexData.BrabevexLastCtrl 
         {
             get { return BrabevexLastCtrl; }
-            set { BrabevexLastCtrl = value; }		
         }
 
         Button IFrmBrabevexData.BrabevexPreviousCtrl 
         {
             get { return BrabevexPreviousCtrl; }
-            set { BrabevexPreviousCtrl = value; }		
         }
 
         Button IFrmBrabevexData.BrabevexNextCtrl 
         {
             get { return BrabevexNextCtrl; }
-            set { BrabevexNextCtrl = value; }		
         }
 
         Button IFrmBrabevexData.BrabevexFirstCtrl 
         {
             get { return BrabevexFirstCtrl; }
-            set { BrabevexFirstCtrl = value; }		
         }
 
-        Label IFrmBrabevexData.BrabevexNavCtrl 
+        Label IFrmBrabevexData.BrabevexNavLabelCtrl 
+        {
+            get { return BrabevexNavLabelCtrl; }
+        }
+
+        Panel IFrmBrabevexData.BrabevexNavCtrl 
         {
             get { return BrabevexNavCtrl; }
-            set { BrabevexNavCtrl = value; }
-        }
-
-        Panel IFrmBrabevexData.BrabevexNavPanelFrame 
-        {
-            get { return BrabevexNavPanelFrame; }
-            set { BrabevexNavPanelFrame = value; }
         }
 
         // Interface IFrmBrabevex
@@ -4097,28 +4082,24 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             get { return BrabevexFormName; } 
         }
 
-        Label IFrmBrabevex.BrabevexFormLabel 
+        Label IFrmBrabevex.BrabevexFormLabelCtrl 
         { 
-            get { return BrabevexFormLabel; } 
-            set { BrabevexFormLabel = value; }
+            get { return BrabevexFormLabelCtrl; } 
         }
 
-        Panel IFrmBrabevex.BrabevexActionsPanelFrame 
+        Panel IFrmBrabevex.BrabevexActionsCtrl 
         {
-            get { return BrabevexActionsPanelFrame; }
-            set { BrabevexActionsPanelFrame = value; }
+            get { return BrabevexActionsCtrl; }
         }
 
         Label IFrmBrabevex.BrabevexDescLineCtrl 
         {
             get { return BrabevexDescLineCtrl; }
-            set { BrabevexDescLineCtrl = value; }
         }
 
         Button IFrmBrabevex.BrabevexStateCtrl 
         {
             get { return BrabevexStateCtrl; }
-            set { BrabevexStateCtrl = value; }
         }
 
         IButtonControl IFrmBrabevex.BrabevexAcceptCtrl 
@@ -4223,58 +4204,49 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             }
         }
 
-        Panel IFrmBrabevexNet.BrabevexTools1Frame 
+        Panel IFrmBrabevexNet.BrabevexTools1Ctrl 
         {
-            get { return BrabevexTools1Frame; }
-            set { BrabevexTools1Frame = value; }
+            get { return BrabevexTools1Ctrl; }
         }
 
-        Panel IFrmBrabevexNet.BrabevexTools2Frame
+        Panel IFrmBrabevexNet.BrabevexTools2Ctrl
         {
-            get { return BrabevexTools2Frame; }
-            set { BrabevexTools2Frame = value; }
+            get { return BrabevexTools2Ctrl; }
         }
 
-        Panel IFrmBrabevexNet.BrabevexTools3Frame
+        Panel IFrmBrabevexNet.BrabevexTools3Ctrl
         {
-            get { return BrabevexTools3Frame; }
-            set { BrabevexTools3Frame = value; }
+            get { return BrabevexTools3Ctrl; }
         }
 
-        Panel IFrmBrabevexNet.BrabevexFooterFrame
+        Panel IFrmBrabevexNet.BrabevexFooterCtrl
         {
-            get { return BrabevexFooterFrame; }
-            set { BrabevexFooterFrame = value; }
+            get { return BrabevexFooterCtrl; }
         }
 
         Button IFrmBrabevexNet.BrabevexCloseCtrl 
         {
             get { return BrabevexCloseCtrl; }
-            set { BrabevexCloseCtrl = value; }
         }
 
         Button IFrmBrabevexNet.BrabevexHelpCtrl 
         {
             get { return BrabevexHelpCtrl; }
-            set { BrabevexHelpCtrl = value; }
         }
 
         ToolTip IFrmBrabevexNet.BrabevexTipCtrl 
         {
             get { return BrabevexTipCtrl; }
-            set { BrabevexTipCtrl = value; }
         }
 
         Label IFrmBrabevexNet.BrabevexFooterMsgCtrl 
         {
             get { return BrabevexFooterMsgCtrl; }
-            set { BrabevexFooterMsgCtrl = value; }
         }
 
         PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl 
         {
             get { return BrabevexFooterSignCtrl; }
-            set { BrabevexFooterSignCtrl = value; }
         }
 
         Control.ControlCollection IFrmBrabevexNet.FormControls 

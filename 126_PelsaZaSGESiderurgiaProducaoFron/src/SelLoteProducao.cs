@@ -7,9 +7,6 @@ using System.Collections;
 using System.Resources;
 using Brabevex;
 using Brabevex.Collections;
-using Brabevex.Util;
-using Brabevex.Error;
-using Brabevex.BrabevexException;
 using Brabevex.Reflection;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
@@ -1192,24 +1189,20 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
         get { return base.BrabevexFormName; }
     }
 
-    Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabel {
-        get { return base.BrabevexFormLabel; }
-        set { base.BrabevexFormLabel = value; }
+    Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabelCtrl {
+        get { return base.BrabevexFormLabelCtrl; }
     }
 
-    Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsPanelFrame {
-        get { return base.BrabevexActionsPanelFrame; }
-        set { base.BrabevexActionsPanelFrame = value; }
+    Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsCtrl {
+        get { return base.BrabevexActionsCtrl; }
     }
 
     Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexDescLineCtrl {
         get { return base.BrabevexDescLineCtrl; }
-        set { base.BrabevexDescLineCtrl = value; }
     }
 
     Button Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexStateCtrl {
         get { return base.BrabevexStateCtrl; }
-        set { base.BrabevexStateCtrl = value; }
     }
 
     IButtonControl Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexAcceptCtrl {
@@ -1275,49 +1268,40 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
         set { base.DialogResult = value; }
     }
 
-    Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Frame {
-        get { return base.BrabevexTools1Frame; }
-        set { base.BrabevexTools1Frame = value; }
+    Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Ctrl {
+        get { return base.BrabevexTools1Ctrl; }
     }
 
-    Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Frame {
-        get { return base.BrabevexTools2Frame; }
-        set { base.BrabevexTools2Frame = value; }
+    Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Ctrl {
+        get { return base.BrabevexTools2Ctrl; }
     }
 
-    Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Frame {
-        get { return base.BrabevexTools3Frame; }
-        set { base.BrabevexTools3Frame = value; }
+    Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Ctrl {
+        get { return base.BrabevexTools3Ctrl; }
     }
 
-    Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterFrame {
-        get { return base.BrabevexFooterFrame; }
-        set { base.BrabevexFooterFrame = value; }
+    Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterCtrl {
+        get { return base.BrabevexFooterCtrl; }
     }
 
     Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexCloseCtrl {
         get { return base.BrabevexCloseCtrl; }
-        set { base.BrabevexCloseCtrl = value; }
     }
 
     Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexHelpCtrl {
         get { return base.BrabevexHelpCtrl; }
-        set { base.BrabevexHelpCtrl = value; }
     }
 
     ToolTip Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTipCtrl {
         get { return base.BrabevexTipCtrl; }
-        set { base.BrabevexTipCtrl = value; }
     }
 
     Label Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterMsgCtrl {
         get { return base.BrabevexFooterMsgCtrl; }
-        set { base.BrabevexFooterMsgCtrl = value; }
     }
 
     PictureBox Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterSignCtrl {
         get { return base.BrabevexFooterSignCtrl; }
-        set { base.BrabevexFooterSignCtrl = value; }
     }
 
     Control.ControlCollection Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.FormControls {

@@ -8,10 +8,10 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.ComponentModel;
-using ControleCl = PelsaZa.OfficeManager.ControleCl;
 
 namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 {
+    using ControleCl = PelsaZa.OfficeManager.ControleCl;
     public partial class FrmMaterial : FrmBrabevexDataEntry
     {
         public void btnClassificacaoFiscalMaterial_Click(System.Object sender, System.EventArgs e)
@@ -290,7 +290,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
             try
             {
                 this.componBrabevexFrm.UndoObjectEventPre(out newEvent);
-                this.componBrabevexFrm.UndoObjectEvent(out newEvent);
+                this.componBrabevexFrm.UndoObjectEvent(ref newEvent);
                 // Gets the event as last set by UndoObjectEvent. That call overwrites the value
                 // set by UndoObjectEventPre.
                 this.componBrabevexFrm.UndoObjectEventPos(newEvent);

@@ -4,19 +4,14 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using Brabevex.Exceptions;
-using Brabevex.Configuration;
 using Brabevex.Client.Data;
-using Brabevex.Data;
 using Brabevex.Collections;
 using Brabevex.Event;
 using Brabevex.Reflection;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Classes;
-using Brabevex.Client.Presentation.Grid;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
-using Brabevex.Client.Component.Info;
 using Brabevex.Client;
 
 namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
@@ -169,7 +164,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 
 			try
 			{
-				this.componDgFaixasMaterialProducao.FillPre(refreshing, ref rowsForeColor);
+				this.componDgFaixasMaterialProducao.FillPre(refreshing, out rowsForeColor);
 				// hasModifiedRows is passed straight through by ref, so the caller sees the value
 				// Fill leaves in it.
 				this.componDgFaixasMaterialProducao.Fill(refreshing, rowsForeColor, ref hasModifiedRows);
@@ -217,7 +212,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 
 			try
 			{
-				this.componDgFaixasMaterialProducao.MountRowPre(objRow, ref rowEventType, ref rowSourceCells, ref modified);
+				this.componDgFaixasMaterialProducao.MountRowPre(objRow, out rowEventType, out rowSourceCells, ref modified);
 				rowItem = this.componDgFaixasMaterialProducao.MountRow(objRow, rowEventType, rowSourceCells, rowIndex);
 				this.componDgFaixasMaterialProducao.MountRowPos(rowItem);
 			}
@@ -329,7 +324,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			{
 				// Same Pre, main, Pos order as the production ranges grid: the color from FillPre
 				// feeds Fill.
-				this.componDgParametrosEstoque.FillPre(refreshing, ref rowsForeColor);
+				this.componDgParametrosEstoque.FillPre(refreshing, out rowsForeColor);
 				this.componDgParametrosEstoque.Fill(refreshing, rowsForeColor, ref hasModifiedRows);
 				this.componDgParametrosEstoque.FillPos(refreshing);
 			}
@@ -366,7 +361,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 
 			try
 			{
-				this.componDgParametrosEstoque.MountRowPre(objRow, ref rowEventType, ref rowSourceCells, ref modified);
+				this.componDgParametrosEstoque.MountRowPre(objRow, out rowEventType, out rowSourceCells, ref modified);
 				rowItem = this.componDgParametrosEstoque.MountRow(objRow, rowEventType, rowSourceCells, rowIndex);
 				this.componDgParametrosEstoque.MountRowPos(rowItem);
 			}
@@ -474,7 +469,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			{
 				// Same ordering as the other grids: FillPre must provide the row color before Fill
 				// runs.
-				this.componDgFornecedores.FillPre(refreshing, ref rowsForeColor);
+				this.componDgFornecedores.FillPre(refreshing, out rowsForeColor);
 				this.componDgFornecedores.Fill(refreshing, rowsForeColor, ref hasModifiedRows);
 				this.componDgFornecedores.FillPos(refreshing);
 			}
@@ -511,7 +506,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 
 			try
 			{
-				this.componDgFornecedores.MountRowPre(objRow, ref rowEventType, ref rowSourceCells, ref modified);
+				this.componDgFornecedores.MountRowPre(objRow, out rowEventType, out rowSourceCells, ref modified);
 				rowItem = this.componDgFornecedores.MountRow(objRow, rowEventType, rowSourceCells, rowIndex);
 				this.componDgFornecedores.MountRowPos(rowItem);
 			}
@@ -618,7 +613,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			try
 			{
 				// FillPre must run first because it may set the color that Fill uses.
-				this.componDgListaTecnica.FillPre(refreshing, ref rowsForeColor);
+				this.componDgListaTecnica.FillPre(refreshing, out rowsForeColor);
 				this.componDgListaTecnica.Fill(refreshing, rowsForeColor, ref hasModifiedRows);
 				this.componDgListaTecnica.FillPos(refreshing);
 			}
@@ -655,7 +650,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 
 			try
 			{
-				this.componDgListaTecnica.MountRowPre(objRow, ref rowEventType, ref rowSourceCells, ref modified);
+				this.componDgListaTecnica.MountRowPre(objRow, out rowEventType, out rowSourceCells, ref modified);
 				rowItem = this.componDgListaTecnica.MountRow(objRow, rowEventType, rowSourceCells, rowIndex);
 				this.componDgListaTecnica.MountRowPos(rowItem);
 			}
@@ -762,7 +757,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			try
 			{
 				// FillPre runs first so that Fill gets the color it may set.
-				this.componDgTabelaParametros.FillPre(refreshing, ref rowsForeColor);
+				this.componDgTabelaParametros.FillPre(refreshing, out rowsForeColor);
 				this.componDgTabelaParametros.Fill(refreshing, rowsForeColor, ref hasModifiedRows);
 				this.componDgTabelaParametros.FillPos(refreshing);
 			}
@@ -799,7 +794,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 
 			try
 			{
-				this.componDgTabelaParametros.MountRowPre(objRow, ref rowEventType, ref rowSourceCells, ref modified);
+				this.componDgTabelaParametros.MountRowPre(objRow, out rowEventType, out rowSourceCells, ref modified);
 				rowItem = this.componDgTabelaParametros.MountRow(objRow, rowEventType, rowSourceCells, rowIndex);
 				this.componDgTabelaParametros.MountRowPos(rowItem);
 			}
@@ -906,7 +901,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			try
 			{
 				// FillPre runs first so that Fill gets the color it may set.
-				this.componDgVariantes.FillPre(refreshing, ref rowsForeColor);
+				this.componDgVariantes.FillPre(refreshing, out rowsForeColor);
 				this.componDgVariantes.Fill(refreshing, rowsForeColor, ref hasModifiedRows);
 				this.componDgVariantes.FillPos(refreshing);
 			}

@@ -6,7 +6,6 @@ using Brabevex.Client;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Resource;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
@@ -16,14 +15,6 @@ using Brabevex.Event;
 using PelsaZa;
 using PelsaZa.OfficeManager;
 using PelsaZa.OfficeManager.ControleCl;
-using PelsaZa.SGE.Suprimentos.ControleMateriais.Controla;
-using PelsaZa.SGE.Suprimentos.ControleMateriais.Entidade;
-using PelsaZa.SGE.Vendas.ControleCliente.Fronteira;
-using PelsaZa.SGE.Producao.Catalogo.Controla;
-using PelsaZa.SGE.Producao.Catalogo.Entidade;
-using PelsaZa.SGE.Producao.Catalogo.Fronteira;
-using PelsaZa.SGE.Producao.Planejamento.Entidade;
-using PelsaZa.SGE.Producao.Planejamento.Fronteira;
 
 namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 {
@@ -44,7 +35,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
         // Pre decides the event type, the attributes and whether the row is modified. MountRow and
         // MountRowPos depend on those results, so the order must stay. If building the row fails,
         // null is returned.
-        this.componDgVariantes.MountRowPre(objRow, out eventType, out attributes, out modified);
+        this.componDgVariantes.MountRowPre(objRow, out eventType, out attributes, ref modified);
           
         theRow = this.componDgVariantes.MountRow( objRow, eventType, attributes, rowIndex);
         this.componDgVariantes.MountRowPos( theRow );

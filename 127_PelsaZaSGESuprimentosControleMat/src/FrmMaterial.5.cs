@@ -7,10 +7,6 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
   using PelsaZa.OfficeManager.ControleCl;
   using Brabevex.Client.Component.Atomics;
   using Brabevex.Client.Presentation.Forms;
-  using Brabevex.Client.Presentation.Messages;
-  using Brabevex.Client.Utility.Select;
-  using Brabevex.Utils.Draw;
-  using Brabevex.Utils.Messages;
   #endregion
   /// <summary>
   /// Classe de implementação do formulário do encapsulador ControleMateriais.

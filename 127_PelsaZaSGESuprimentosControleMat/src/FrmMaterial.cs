@@ -1,14 +1,11 @@
 using System;
 using Brabevex;
 using Brabevex.Client;
-using Brabevex.Client.Compounds;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using System.Windows.Forms;
 using System.Drawing;
-using Brabevex.Client.Component.Compounds.Broker;
 using PelsaZa.SGE;
-using PelsaZa.SGE.Suprimentos.ControleMateriais.Interface;
 
 namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 {

@@ -12,7 +12,6 @@ using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Reflection;
 using Brabevex.Event;
-using Brabevex.Exception;
 using Brabevex.Collections;
 using Brabevex.Client.Presentation.Forms;
 

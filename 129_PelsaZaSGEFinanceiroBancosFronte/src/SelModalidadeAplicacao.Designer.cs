@@ -10,7 +10,6 @@ using Brabevex.Collections;
 using Brabevex.Reflection;
 using Brabevex.Event;
 
-using Brabevex.BrabevexException;
 
 using Brabevex.Client;
 using Brabevex.Client.Presentation.Forms;

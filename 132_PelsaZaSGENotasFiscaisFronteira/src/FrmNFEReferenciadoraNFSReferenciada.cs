@@ -8,13 +8,10 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
   using Brabevex;
 	using Brabevex.Context;
   using Brabevex.Event;
-	using Brabevex.Primitive;
-  using Brabevex.Action;
   using Brabevex.Reflection;
   using Brabevex.Client.Context;
-  using Brabevex.Client.Event;
+  using BrabevexThreadContext = Brabevex.Client.Context.BrabevexThreadContext;
   using Brabevex.Client.Presentation.Forms;
-  using Brabevex.Client.Passport;
 	using Brabevex.Client.Component.Atomics;
   using Brabevex.Client.Component.Compounds.Forms;
 

@@ -13,7 +13,6 @@ using Brabevex.Client.Component.Atomics;
 using Brabevex.Event;
 using Brabevex.Client.Component;
 using Brabevex.Collections;
-using Brabevex.FrameworkConfigurationDefinition;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 

@@ -502,7 +502,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                 // The event value from Pre is overwritten by UndoObjectEvent's out value, and the
                 // later one is what Pos receives.
                 componBrabevexFrm.UndoObjectEventPre(out brabevexObjEvent);
-                componBrabevexFrm.UndoObjectEvent(out brabevexObjEvent);
+                componBrabevexFrm.UndoObjectEvent(ref brabevexObjEvent);
                 componBrabevexFrm.UndoObjectEventPos(brabevexObjEvent);
             }
             catch (Exception ex)

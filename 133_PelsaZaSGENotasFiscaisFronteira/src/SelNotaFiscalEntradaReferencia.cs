@@ -8,7 +8,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
   using Brabevex;
   using Brabevex.Client.Context;
   using Brabevex.Client.Presentation.Forms;
-  using Brabevex.Client.Property;
   using Brabevex.Client.Component;
   using Brabevex.Client.Component.Compounds;
   using Brabevex.Client.Component.Atomics;  
@@ -640,7 +639,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             {
                 Color gridForeColor;
                 componDgBrabevexObjs.FillPre(refreshing, out gridForeColor);            
-                componDgBrabevexObjs.Fill(refreshing, gridForeColor, out hasModifiedRows);
+                componDgBrabevexObjs.Fill(refreshing, gridForeColor, ref hasModifiedRows);
                 componDgBrabevexObjs.FillPos(refreshing);
             }
             catch(Exception exc)
@@ -659,7 +658,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             try
             {
                 componDgBrabevexObjs.MountColumnsPre();          
-                componDgBrabevexObjs.MountColumns(out hasAppCols);          
+                componDgBrabevexObjs.MountColumns(ref hasAppCols);          
                 componDgBrabevexObjs.MountColumnsPos();
             }
             catch(Exception exc)
@@ -680,7 +679,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             {
                 // MountRowPre yields the event type and row state that MountRow needs, so the two
                 // calls must stay in this order.
-                componDgBrabevexObjs.MountRowPre(objRow, out eventType, out rowState, out modified);            
+                componDgBrabevexObjs.MountRowPre(objRow, out eventType, out rowState, ref modified);            
                 row = componDgBrabevexObjs.MountRow(objRow, eventType, rowState, rowIndex);
                 componDgBrabevexObjs.MountRowPos(row);
             }

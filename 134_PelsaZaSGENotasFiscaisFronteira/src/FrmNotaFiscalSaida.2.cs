@@ -2,36 +2,17 @@ using System;
 using System.Collections;
 using System.Text.RegularExpressions;
 
-using Brabevex.Cache;
-using Brabevex.Classification;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Presentation.Bases;
-using Brabevex.Client.Presentation.DLL;
-using Brabevex.Client.Presentation.DLL.Framework;
-using Brabevex.Client.Presentation.Enumerators;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
-using Brabevex.DataAccess;
-using Brabevex.Exceptions;
-using Brabevex.Framework;
-using Brabevex.NFe;
-using Brabevex.Report;
-using Brabevex.Report.Auxiliary;
 using Brabevex.Security;
-using Brabevex.System.Collections;
 
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.SGE;
-using PelsaZa.SGE.AgenteComercial.Dominio;
 using PelsaZa.SGE.ControleCl;
-using PelsaZa.SGE.NotasFiscais.ControleCl;
-using PelsaZa.SGE.NotasFiscais.Dominio;
-using PelsaZa.SGE.NotasFiscais.Dominio.Enumeradores;
-using PelsaZa.SGE.Servicos.BancoHoras.Dominio;
-using PelsaZa.TMK.ParceiroNegocio.Dominio;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {

@@ -10,24 +10,15 @@ using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 
 using Brabevex.Client.Context;
-using Brabevex.Interface.Framework;
 
 using Brabevex.Collections;
-using Brabevex.Data;
 
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.OfficeManager.ControleCl.Utilidades;
 using PelsaZa.SGE.ControleCl;
-using PelsaZa.SGE.ControleGn;
 using Brabevex.Client;
-using Brabevex.Client.Component.Atomics.Exceptions;
-using Brabevex.Client.Grid;
-using Brabevex.Client.Text;
 using Brabevex.Client.Component;
-using Brabevex.Client.Component.Agent;
-using Brabevex.Client.PlugIn;
-using Brabevex.Business.Framework.Rules;
 using Brabevex.Server;
 using Brabevex.Context;
 

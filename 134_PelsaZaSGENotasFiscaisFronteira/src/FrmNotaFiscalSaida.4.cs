@@ -4,18 +4,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using PelsaZa.OfficeManager.ControleCl;
-using PelsaZa.OfficeManager.SGTCl;
-using PelsaZa.OfficeManager.SGTGn;
-using PelsaZa.SGE.NotasFiscaisCl;
-using PelsaZa.SGE.NotasFiscaisGn;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
-using Brabevex.Client.Component.Compounds.Filter;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Data;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Report;
-using Brabevex.Client.Utility.Extensions;
 using Brabevex.Context;
 using OficinaUtilidades = PelsaZa.OfficeManager.ControleCl.Utilidades;
 

@@ -2,28 +2,16 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
     using System;
     using System.Collections;
     using System.Windows.Forms;
-    using PelsaZa.NotasFiscaisGn;
     using PelsaZa.OfficeManager.ControleCl;
     using PelsaZa.OfficeManager.ControleGn;
     using PelsaZa.SGE.ControleCl;
-    using PelsaZa.SGE.ControleGn;
-    using PelsaZa.SGE.NotasFiscais.Aplicacao.CU;
-    using Brabevex.Aop.Component;
     using Brabevex.Client;
     using Brabevex.Client.Component.Atomics;
     using Brabevex.Client.Component.Compounds;
-    using Brabevex.Client.Component.Compounds.Controls;
     using Brabevex.Client.Component.Compounds.Forms;
-    using Brabevex.Client.Component.Compounds.Grids;
     using Brabevex.Client.Presentation.Forms;
     using Brabevex.Collections;
     using Brabevex.Context;
-    using Brabevex.Control.ControlObject;
-    using Brabevex.Core.Library.Discipline;
-    using Brabevex.Core.Library.Discipline.Core.Ex;
-    using Brabevex.Report;
-    using Brabevex.Service;
-    using Brabevex.Support.Debug.Persistence.Finder;
     public partial class FrmNotaFiscalSaida : FrmBrabevexDataEntry {
         private void ValidarTipoOperacao(bool forcarCST) {
             if ((!this.cpoTipoOperacaoNota.Text.Equals("")) && (!Utilidades.CaractereReservado(this.cpoTipoOperacaoNota.Text))) {

@@ -1,8 +1,6 @@
 #region Brabevex NameSpaces
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Context;
-using Brabevex.ExceptionHandler;
-using Brabevex.PersistenceManager;
 using System;
 using System.Data;
 using Brabevex.Collections;
@@ -12,8 +10,6 @@ using Brabevex.Client.Component.Compounds;
 using Brabevex.Event;
 using Brabevex;
 // BRABEVEX ADDED
-using PelsaZa.SGE.NotasFiscais.Controle;
-using Brabevex.Security.Client;
 #endregion
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira

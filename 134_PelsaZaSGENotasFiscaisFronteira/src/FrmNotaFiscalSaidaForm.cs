@@ -1,17 +1,9 @@
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {
-    using PelsaZa.ControllerSC.Controller;
     using System;
     using System.Drawing;
     using System.Windows.Forms;
     using System.Collections.Generic;
-    using ManagerOMS.OMS.OrganizacaoGn;
-    using ManagerOMS.OMS.FinanceiroGn;
-    using ManagerOMS.OMS.ExportacaoGn;
-    using ManagerOMS.OMS.BibliotecaGn;
-    using ManagerOMS.OMS.CadastroEmpresaGn.Fronteira;
-    using ManagerOMS.OMS.BibliotecaCl;
-    using ManagerOMS.OMS.ProdutoGn;
     using PelsaZa.SGE.NotasFiscais.DefinicoesGn;
     using Brabevex.Collections;
     using Brabevex.Client.Component.Atomics;
@@ -19,22 +11,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
     using Brabevex.Client.Component.Compounds.Forms;
     using Brabevex.Client.Presentation;
     using Brabevex.Client.Presentation.Forms;
-    using PelsaZa.SGE.NotasFiscais.ControleGn.BusinessComponents;
-    using PelsaZa.SGE.NotasFiscais.ControleGn;
-    using PelsaZa.SGE.ControleGn;
-    using ManagerOMS.OMS.TabelaGn;
-    using ManagerOMS.OMS.GerencialGn;
-    using ManagerOMS.OMS.WorkflowGn.BusinessComponents;
-    using ManagerOMS.OMS.ContaPagarReceberGn.BusinessComponents.Query;
-    using ManagerOMS.OMS.ContaPagarReceberGn.BusinessComponents;
-    using ManagerOMS.OMS.ApuracaoResultadosGn;
-    using ManagerOMS.OMS.FinanceiroGn.BusinessComponents;
-    using PelsaZa.SGE.NotasFiscais.ControleGn.BusinessEntity;
-    using ManagerOMS.OMS.WorkflowGn;
-    using ManagerOMS.OMS.ProjetoGn;
-    using ManagerOMS.OMS.OrcamentoGn;
-    using ManagerOMS.OMS.ServicoGn;
-    using ManagerOMS.OMS.WorkflowDsGn;
 
     public partial class FrmNotaFiscalSaida : FrmBrabevexDataEntry
     {

@@ -9,19 +9,9 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 	using Brabevex.Client.Component.Atomics;
 	using Brabevex.Client.Component.Compounds;
 	using Brabevex.Client.Component.Compounds.Forms;
-	using Brabevex.Client.Component.Principal;
 	using Brabevex.Client.Presentation;
 	using Brabevex.Client.Presentation.Forms;
-	using Brabevex.Client.Presentation.Forms.Persistence;
-	using Brabevex.Exceptions;
-	using Brabevex.Brabevex.Persistence;
-	using Brabevex.Brabevex.Persistence.DataEntity;
-	using Brabevex.Brabevex.Persistence.Dataset;
-	using Brabevex.Brabevex.Persistence.Metadata;
-	using Brabevex.Brabevex.Persistence.Query;
-	using Brabevex.Brabevex.Persistence.Security;
 
-	using ManagerOMS.OMS.CadastroEmpresaGn.Fronteira;
 
 	public partial class FrmNotaFiscalSaida
 	{

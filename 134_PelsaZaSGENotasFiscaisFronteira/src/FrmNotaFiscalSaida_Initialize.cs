@@ -7,15 +7,8 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 	using Brabevex.Client.Component.Atomics;
 	using Brabevex.Client.Component.Compounds;
 	using Brabevex.Client.Component.Compounds.Forms;
-	using Brabevex.Client.Component.Principal;
 	using Brabevex.Client.Presentation;
 	using Brabevex.Client.Presentation.Forms;
-	using Brabevex.Exceptions;
-	using Brabevex.Brabevex.Persistence;
-	using Brabevex.Brabevex.Persistence.DataEntity;
-	using Brabevex.Brabevex.Persistence.Dataset;
-	using Brabevex.Brabevex.Persistence.Metadata;
-	using Brabevex.Brabevex.Persistence.Query;
 
 	public partial class FrmNotaFiscalSaida : FrmBrabevexDataEntry
 	{

@@ -3,30 +3,10 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
    using System.Resources;
    using System.Windows.Forms;
    using Brabevex.Client.Component.Compounds;
-   using Brabevex.Client.Component.Compounds.Data;
    using Brabevex.Client.Component.Compounds.Forms;
    using Brabevex.Client.Component.Atomics;
-   using Brabevex.Client.Environment;
    using Brabevex.Client.Presentation.Forms;
-   using Brabevex.Exceptions;
-   using Brabevex.Primitives;
-   using Brabevex.Parameters;
-   using Brabevex.Geometry;
    using Brabevex.Reflection;
-   using Brabevex.Integration;
-   using Brabevex.Compound.String;
-   using Brabevex.Compound.Date;
-   using Brabevex.Client.Compound.Date;
-   using Brabevex.Compound.HourMinSec;
-   using Brabevex.Compound.Number;
-   using Brabevex.Client.Compound.Number;
-   using Brabevex.Compound.Money;
-   using Brabevex.Client.Compound.Money;
-   using Brabevex.Client.Component.Extended.Data;
-   using Brabevex.Client.Component.Pickers;
-   using Brabevex.Client.Component.Units;
-   using Brabevex.Compound.BrabevexProvider;
-   using Brabevex.Client.Compound.BrabevexProvider;
 
    partial class FrmNotaFiscalSaidaEmpreiteiro : IFrmBrabevexDataEntry
    {

@@ -5,29 +5,17 @@ using System.Windows.Forms;
 
 using Brabevex.Collections;
 using Brabevex.Context;
-using Brabevex.Data;
 using Brabevex.Client;
-using Brabevex.Client.Interface;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Grid;
-using Brabevex.Client.Component.Report;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Security;
 
 
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
-using PelsaZa.OfficeManager.EscrituracaoContabil;
-using PelsaZa.OfficeManager.EscrituracaoContabil.Fronteira;
-using PelsaZa.SGE.Faturamento.Fronteira;
-using PelsaZa.SGE.DocumentosAuxiliares.Fronteira;
-using PelsaZa.SGE.Clientes.Fronteira;
 using PelsaZa.SGE.ControleCl;
-using PelsaZa.SGE.ControleGn;
-using PelsaZa.OfficeManager.IntegracaoAgenteFiscal;
-using PelsaZa.OfficeManager.IntegracaoAgenteFiscal.Dominio;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {

@@ -1,30 +1,23 @@
 namespace PelsaZa.SGE.NotasFiscais.Fronteira {
-	using Brabevex.DataManipulation;
 	using Brabevex.Client.Component;
 	using Brabevex.Client.Component.Atomics;
 	using Brabevex.Client.Component.Compounds;
 	using Brabevex.Client.Component.Compounds.Forms;
 	using Brabevex.Client.Presentation.Forms;
-	using Brabevex.Exception;
 	using System;
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.Data;
 	using System.Windows.Forms;
-	using Brabevex.Data;
 	using System.Data.SqlClient;
 	using Brabevex.Collections;
 	using Brabevex.Client.Context;
-	using Brabevex.ShellItems;
 	using Brabevex.Event;
 	using Brabevex;
 
 	using PelsaZa.OfficeManager.ControleCl;
 	using PelsaZa.OfficeManager.ControleGn;
 	using PelsaZa.SGE.ControleCl;
-    using PelsaZa.SGE.ControleGn;
-	using PelsaZa.OfficeManager.FronteiraEntidadeGn;
-	using PelsaZa.SGE.FronteiraEntidadeGn;
 
 	public partial class FrmNotaFiscalSaidaPedido : FrmBrabevexDataEntry {
 

@@ -4,25 +4,18 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
 
-using Brabevex.Instruction;
 using Brabevex.Context;
 using Brabevex.Event;
-using Brabevex.ExceptionHandling;
 
 using Brabevex.Client;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Controls;
 using Brabevex.Client.Data;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 
-using PelsaZa.SGE.NotasFiscais.DefinicoesCl;
 using PelsaZa.SGE.NotasFiscais.DefinicoesGn;
-using PelsaZa.SGE.NotasFiscais.Aplicacao;
-using PelsaZa.SGE.NotasFiscais.Apresentacao;
-using PelsaZa.SGE.Vendas.DefinicoesCl;
 using PelsaZa.SGE.Vendas.DefinicoesGn;
 #endregion
 

@@ -1,24 +1,10 @@
 namespace PelsaZa.SGE.NotasFiscais.Fronteira {
     using PelsaZa.OfficeManager.ControleCl;
     using PelsaZa.OfficeManager.ControleGn;
-    using PelsaZa.OfficeManager.VendasCl;
-    using PelsaZa.OfficeManager.VendasGn;
-    using PelsaZa.SGE.CTeCl;
-    using PelsaZa.SGE.NotasFiscais.ControleCl;
     using PelsaZa.SGE.NotasFiscais.DefinicoesGn;
-    using PelsaZa.SGE.NotasFiscaisCl;
-    using Brabevex.Client.Business;
     using Brabevex.Client.Component.Atomics;
-    using Brabevex.Client.Component.ListBrowser;
-    using Brabevex.Client.Component.UserControls;
     using Brabevex.Client.Presentation.Forms;
-    using Brabevex.Client.Presentation.Interface.Forms;
     using Brabevex.Context;
-    using Brabevex.Criteria;
-    using Brabevex.DataSources;
-    using Brabevex.Domain;
-    using Brabevex.Resources;
-    using Brabevex.Security.Domain;
     using System;
     using System.Collections;
     using System.ComponentModel;

@@ -3,30 +3,18 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
-using PelsaZa.OfficeManager.BancoBll;
 using PelsaZa.OfficeManager.ControleCl;
-using PelsaZa.OfficeManager.EntidadesCl;
-using PelsaZa.OfficeManager.EntidadesCl.Atomics;
-using PelsaZa.OfficeManager.EntidadesCl.Atomics.BrabevexTypes;
 
-using PelsaZa.OfficeManager.EntidadesCl.Compounds.Gridable;
 
 using PelsaZa.SGE.ControleCl;
-using PelsaZa.SGE.NotasFiscais.EntidadesCl;
-using PelsaZa.SGE.NotasFiscais.EntidadesCl.Atomic;
-using PelsaZa.SGE.NotasFiscais.EntidadesCl.Compounds.Gridable;
 using PelsaZa.SGE.NotasFiscais.Fronteira;
-using PelsaZa.NotasFiscais.EntidadesCl.Compounds.Gridable;
 
 
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Gridable;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Context;
-using Brabevex.Rdm.DataAccess;
-using Brabevex.Tqm.DatabaseAccess;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {

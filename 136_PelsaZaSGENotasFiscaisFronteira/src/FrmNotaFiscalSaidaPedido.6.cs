@@ -10,9 +10,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
     using Brabevex.Client.Component.Atomics;
     using Brabevex.Client.Component.Compounds;
     using Brabevex.Client.Component.Compounds.Forms;
-    using Brabevex.Client.Component.Forms;
     using Brabevex.Client.Presentation.Forms;
-    using Brabevex.Client.Tools;
     using Brabevex.Collections;
     using Brabevex.Context;
     using ControleD = PelsaZa.SGE.NotasFiscais.ControleCl;

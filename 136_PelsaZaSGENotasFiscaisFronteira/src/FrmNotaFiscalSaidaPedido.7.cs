@@ -1,9 +1,6 @@
 namespace PelsaZa.SGE.NotasFiscais.Fronteira {
     using PelsaZa.OfficeManager.ControleCl;
-    using PelsaZa.SGE.Component;
     using PelsaZa.SGE.ControleCl;
-    using PelsaZa.SGE.Exceptions;
-    using PelsaZa.SGE.Negocio;
     using System;
     using System.Collections;
     using System.Windows.Forms;
@@ -11,13 +8,9 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
     using Brabevex.Client.Component.Atomics;
     using Brabevex.Client.Component.Compounds;
     using Brabevex.Client.Component.Compounds.Forms;
-    using Brabevex.Client.Debug;
     using Brabevex.Client.Presentation.Forms;
     using Brabevex.Collections;
-    using Brabevex.Comm;
-    using Brabevex.Components;
     using Brabevex.Context;
-    using Brabevex.ExceptionControl;
     public partial class FrmNotaFiscalSaidaPedido : FrmBrabevexDataEntry {
         private void TotalizaGridProdutos(bool atualizarPesos) {
             // A new invoice has no totals to compute yet, so the whole pass is skipped. The stored

@@ -5,36 +5,20 @@ using System.Windows.Forms;
 
 using System.Threading;
 
-using Brabevex.Logging;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.MDI;
-using Brabevex.Client.Component.Compounds.Groups;
-using Brabevex.Client.Component.Compounds.Widgets;
 
-using Brabevex.Client.Security;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
 using Brabevex.Context;
-using Brabevex.Definitions;
 using Brabevex.Reflection;
-using Brabevex.Exceptions;
 
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
 
 using PelsaZa.SGE.ControleCl;
-using PelsaZa.SGE.ControleDd;
-using PelsaZa.SGE.ControleGn;
-using PelsaZa.SGE.ControleCl.Utilidades;
-using PelsaZa.SGE.Utilidades;
 
-using PelsaZa.SGE.Estoque.DefinicoesGn;
-using PelsaZa.SGE.NotasFiscais.ControleCl;
-using PelsaZa.SGE.NotasFiscais.ControleCl.Calculadoras;
-using PelsaZa.SGE.NotasFiscais.ControleCl.Planilha;
 using PelsaZa.SGE.NotasFiscais.DefinicoesGn;
-using PelsaZa.SGE.Vendas.ControleDd;
 using PelsaZa.SGE.Vendas.DefinicoesGn;
 
 

@@ -7,23 +7,15 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Security.SecurityForm;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.CodApplication.Types;
 using Brabevex.Context;
-using Brabevex.Dynamic.Component.Compounds.Activity;
-using Brabevex.DynamicSchema.Component.Compounds.Nodes;
 using Brabevex.Event;
-using Brabevex.Exception;
-using Brabevex.Pattern;
-using Brabevex.RuleEngine.Execution;
 using ReferenciaVendas = PelsaZa.OfficeManager.Referencia.VendasGn;
 using ReferenciaVendasClient = PelsaZa.OfficeManager.Referencia.VendasCl;
 using ReferenciaNotasFiscais = PelsaZa.OfficeManager.Referencia.NotasFiscaisGn;
 using ReferenciaNotasFiscaisClient = PelsaZa.OfficeManager.Referencia.NotasFiscaisCl;
 using Brabevex.Reflection;
 using PelsaZa.SGE.ControleCl;
-using PelsaZa.OfficeManager.Referencia;
 
 #endregion
 

@@ -3,17 +3,10 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 
-using Brabevex.Class;
 using Brabevex.Client.Component;
 using Brabevex.Client.Context;
-using Brabevex.Client.Control;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Context;
-using Brabevex.Context.Consts;
-using Brabevex.Control;
-using Brabevex.Control.Consts;
-using Brabevex.Message.Consts;
-using Brabevex.Model;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {

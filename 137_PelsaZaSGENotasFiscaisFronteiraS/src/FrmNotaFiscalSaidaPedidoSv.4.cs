@@ -6,14 +6,7 @@ using Brabevex.Server;
 using Brabevex.Server.Boundary;
 using Brabevex.Server.Exception;
 using Brabevex.Server.Forms;
-using Brabevex.Server.Forms.Default;
-using Brabevex.Server.Forms.TableCatalog;
-using Brabevex.Server.Security;
-using Brabevex.Server.Support.TableCatalog;
-using Brabevex.ServerInterface;
-using PelsaZa.SGE.Billing.VendasSv;
 using PelsaZa.SGE;
-using PelsaZa.SGE.NotasFiscais.NotasFiscaisGn;
 
 namespace PelsaZa.SGE.NotasFiscais.FronteiraSv {
     public partial class FrmNotaFiscalSaidaPedidoSv : BrabevexDataEntrySv, IBrabevexSideSv, IBrabevexDataFlowSv, IBrabevexFormSv, IDisposable {

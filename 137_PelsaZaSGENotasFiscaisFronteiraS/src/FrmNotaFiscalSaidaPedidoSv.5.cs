@@ -4,22 +4,16 @@ using PelsaZa.SGE.Controladoria.Contabilidade.ControleSv;
 using PelsaZa.OfficeManager.Entidade;
 using PelsaZa.SGE.NotasFiscais.ControleSv;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.NotasFiscais.Entidade;
 using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv;
 using Brabevex.Collections;
 using PelsaZa.SGE.ControleSv;
-using PelsaZa.SGE.ControleSv.Interface;
-using PelsaZa.SGE.NotasFiscais.InterfaceSv;
 using PelsaZa.OfficeManager.ControleSv;
 using PelsaZa.SGE.Financeiro.ContasPagar.ControleSv;
-using PelsaZa.SGE.NotasFiscaisSv.Interfaces;
 using Brabevex.Security;
 using PelsaZa.SGE.Vendas.ControleSv;
 using PelsaZa.SGE.Financeiro.ContasReceber.ControleSv;
 using PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv;
-using PelsaZa.SGE.Entidade.Criterion;
-using PelsaZa.SGE.Controladoria.ApuracaoResultados.InterfaceSv;
 
 namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 {

@@ -1,23 +1,9 @@
 using System.Runtime.CompilerServices;
 using System;
-using Brabevex.Attributes;
-using Brabevex.Interfaces;
 using Brabevex.Flow;
 using Brabevex.Reflection;
-using Brabevex.Business;
-using Brabevex.Security.Design.Elements;
-using Brabevex.Criteria;
-using Brabevex.Bundle;
-using Brabevex.Domain;
-using Brabevex.Forms;
 using Brabevex.Collections;
-using Brabevex.DoubleBytes;
-using Brabevex.Configuration;
-using Brabevex.Localization;
-using Brabevex.Globalization;
-using Brabevex.Boundary;using Brabevex.Server;using Brabevex.Server.Boundary;
 using Brabevex.Server.Forms;
-using Brabevex.Server.Collections;
 using Brabevex.Server.Persistence;
 using Brabevex.Server.EventHandlers;
 

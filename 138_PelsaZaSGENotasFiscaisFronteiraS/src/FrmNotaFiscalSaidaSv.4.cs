@@ -1,16 +1,10 @@
 using System;
 using System.Collections;
 using System.Data;
-using Enums;
-using PelsaZa.SGE.Forms;
-using PelsaZa.SGE.NotasFiscais.DominioSv;
-using Brabevex.Interface;
 using Brabevex.Persistence;
-using Brabevex.Persistence.Extras;
 using Brabevex.Server;
 using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence;
-using Brabevex.Server.Reflection;
 using Brabevex.Collections;
 using Brabevex.Flow;
 using Brabevex.Reflection;

@@ -1,15 +1,7 @@
 #region using
 using System;
 using System.Data;
-using Brabevex.TypeDef;
-using Brabevex.Constants;
-using Brabevex.EntityKeyDef;
-using Brabevex.PersistenceLayer;
 using Brabevex.Context;
-using Brabevex.ClientBoundary;
-using Brabevex.ServerBoundary;
-using Brabevex.BrabevexSys;
-using Brabevex.Components;
 using Brabevex.Flow;
 using Brabevex.Reflection;
 using Brabevex.Collections;
@@ -17,21 +9,15 @@ using Brabevex.Server;
 using Brabevex.Server.Forms;
 using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
-using Brabevex.Server.ControlPanel;
 using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Exception;
 
 // Services
-using PelsaZa.SGE.Financeiro.ControleServicosSv;
-using PelsaZa.SGE.Diversos.ControleServicosSv;
-using PelsaZa.SGE.NotasFiscais.ControleServicosSv;
 using PelsaZa.SGE.NotasFiscais.ControleSv;
 using PelsaZa.SGE.Controladoria.Contabilidade.ControleSv;
 
 // Entities
-using PelsaZa.SGE.Diversos.Entidade;
 using PelsaZa.SGE.Enumeracoes;
-using PelsaZa.SGE.Estoque.Entidade;
 using PelsaZa.SGE.Entidade;
 #endregion
 

@@ -1,27 +1,8 @@
 namespace PelsaZa.SGE.NotasFiscais.FronteiraSv {
   using System;
   using System.Windows.Forms;
-  using Brabevex.Rule;
-  using Brabevex.Framework;
   using Brabevex.Security;
-  using Brabevex.DataAccess;
-  using Brabevex.Forms;
-  using Brabevex.Visualization;
-  using Brabevex.Filter;
-  using Brabevex.ReportWriter;
-  using Brabevex.Configurator;
-  using Brabevex.Components;
-  using Brabevex.Classes;
-  using Brabevex.Forms.PageBroker;
-  using Brabevex.Geometry;
-  using Brabevex.Relation;
   using Brabevex.Collections;
-  using Brabevex.ExceptionHandling;
-  using Brabevex.Floor;
-  using Brabevex.Extensions.Data;
-  using Brabevex.PesquisaProdutos;
-  using Brabevex.Principal;
-  using Brabevex.Web;
   using PelsaZa.SGE;
   using PelsaZa.SGE.Fronteira;
   using PelsaZa.OfficeManager.Fronteira;
@@ -34,33 +15,14 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv {
   using PelsaZa.SGE.NotasFiscais.Fronteira;
   using PelsaZa.SGE.NotasFiscais.Relatorio;
   using PelsaZa.SGE.Siderurgia;
-  using PelsaZa.SGE.Siderurgia.BaseFlorestal;
-  using PelsaZa.SGE.Siderurgia.BaseFlorestal.Fronteira;
   using PelsaZa.SGE.Siderurgia.Carvao.Fronteira;
   using PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira;
   using PelsaZa.SGE.Vendas.Fronteira;
-  using PelsaZa.SGE.WebReportSGE;
-  using Brabevex.Workflow;
-  using Brabevex.Workflow.Client;
-  using Brabevex.Workflow.Client.Sv;
   using Brabevex.Server;
-  using Brabevex.Server.ExceptionHandling;
-  using Brabevex.Server.BulkSend;
-  using Brabevex.Server.Collections;
-  using Brabevex.Server.Floor;
   using Brabevex.Server.Forms;
-  using Brabevex.Server.Framework;
-  using Brabevex.Server.Principal;
   using Brabevex.Server.Persistence;
-  using Brabevex.Server.Filter;
-  using Brabevex.Server.DataAccess;
   using Brabevex.Server.EventHandlers;
-  using Brabevex.Server.Security;
-  using Brabevex.Server.Relation;
-  using Brabevex.Server.SAP;
-  using Brabevex.Server.WebServicesBrabevex;
   using Brabevex.Flow;
-  using Brabevex.Flow.Base.Framework;
 
   public partial class FrmNotaFiscalSaidaSv: BrabevexDataEntrySv {
 

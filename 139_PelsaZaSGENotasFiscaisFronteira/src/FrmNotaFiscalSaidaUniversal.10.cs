@@ -11,7 +11,6 @@ using Brabevex.Collections;
 using Brabevex.Context;
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
-using PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalSaida;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {

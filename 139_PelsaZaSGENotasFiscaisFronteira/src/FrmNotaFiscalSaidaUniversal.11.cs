@@ -6,19 +6,11 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
     using Brabevex.Client.Presentation.Forms;
     using Brabevex.Client.Presentation;
 
-    using SGE.NotasFiscais.Aplicacao;
-    using SGE.NotasFiscais.Dominio;
-
-    using EstoquePlan.Aplicacao;
-    using EstoquePlan.Dominio;
-
-    using SGE.Estoque.Aplicacao;
-    using SGE.Estoque.Dominio;
-
-    using POS.Movimentacoes.Dominio.GerenciadorFiscalizacao;
 
 
-    using Brabevex.Geral;
+
+
+
 
     /// <summary> 
     /// Formulario MDI de NES

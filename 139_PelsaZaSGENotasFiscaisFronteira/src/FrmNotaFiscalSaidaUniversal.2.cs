@@ -5,19 +5,10 @@ using System.Collections;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
 
-using PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalSaida;
-using Brabevex.Client.Core.Util;
-using Brabevex.Client.Component.Presentation;
-using Brabevex.Client.Core.Services;
-using Brabevex.Client.Component.Fields;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Data.Transfer;
 
 using Brabevex.Collections;
 using Brabevex.Client.Component;
-using Brabevex.Client.Core.Exceptions;
-using Brabevex.Client.Core.Resources;
-using OfficeManagerGn.Fato;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {

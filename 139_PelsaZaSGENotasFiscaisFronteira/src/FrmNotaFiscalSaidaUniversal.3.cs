@@ -6,29 +6,15 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using Brabevex.DALC;
-using Brabevex.Shared;
 using Brabevex.Context;
-using Brabevex.Properties;
 using Brabevex.Collections;
 
 using Brabevex.Security;
-using Brabevex.Security.Client;
 
-using Brabevex.ObjectBase;
 
-using Brabevex.Strings;
-using Brabevex.Support;
-using Brabevex.Classes;
-using Brabevex.Js.ObjectModel;
-using Brabevex.Exceptions;
-using Brabevex.Record.Classes;
 using Brabevex.Client.Component;
-using Brabevex.Client.Component.Browse;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Integrator.Office;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Workspace.Controls;
 
 using BrabevexApp = Brabevex.Properties.Application;
 

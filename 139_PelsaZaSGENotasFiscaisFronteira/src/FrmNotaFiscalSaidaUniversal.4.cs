@@ -4,33 +4,13 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Brabevex.Attributes;
-using Brabevex.Business.Value;
-using Brabevex.Business.Value.Domain;
-using Brabevex.Business;
-using Brabevex.Business.Application;
-using Brabevex.Client.Business.EFilter;
 using Brabevex.Client.Component.Compounds;
-using Brabevex.Client.Component.Events;
-using Brabevex.Client.Component.Overrides;
 using Brabevex.Client.Component;
-using Brabevex.Client.Context.Presentation;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Utilities;
-using Brabevex.Client.Serializers;
-using Brabevex.Client.SharedFiles;
 using Brabevex.Client;
-using Brabevex.Data.Access;
-using Brabevex.Domain;
-using Brabevex.Domain.Queries;
 using Brabevex.Event;
-using Brabevex.Facade;
-using Brabevex.Facade.Business;
-using Brabevex.Framework;
-using Brabevex.Ide.Reflection;
 
-using PelsaZa.SGE.NotasFiscais.Negocio;
 
 #endregion
 

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Collections.Generic;
 
-using PelsaZa.OfficeManager.ExceptionCl;
 
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
@@ -14,29 +13,14 @@ using Brabevex.Client.Context;
 using Brabevex.Collections;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
-using Brabevex.Client.Component.Context;
-using Brabevex.Client.Component.Member;
-using Brabevex.Client.Component.Schema;
-using Brabevex.Client.Component.Search;
-using Brabevex.Client.Component.ValueObj;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Component.Compounds.Dialogs;
 
-using PelsaZa.SGE.Cadastros.AplicacaoGn;
 
 using System.Threading;
 
 using BrabevexAction = Brabevex.Action;
 using PelsaZa.OfficeManager;
-using Brabevex.Client.Context.Dialogs;
-using PelsaZa.OfficeManager.SecurityCl;
-using Brabevex.Client.Aplicacao.Templateth;
-using PelsaZa.SGE.OrdensServico.AssistenciaTecnica.DefinicoesGn;
-using PelsaZa.OfficeManager.ControleGn.Dtos;
-using PelsaZa.SGE.Projetos.Fronteira;
-using PelsaZa.OfficeManager.Comandos.Filtros;
-using PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalSaida;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {

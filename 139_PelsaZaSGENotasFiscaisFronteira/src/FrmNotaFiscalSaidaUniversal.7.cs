@@ -3,10 +3,6 @@ using System.Windows.Forms;
 using System.Collections;
 using Brabevex.Event;
 using Brabevex.Context;
-using Brabevex.Data;
-using Brabevex.Operator;
-using Brabevex.Logging;
-using Brabevex.Interfaces.DataAccess;
 using Brabevex.Client.Data;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Atomics;
@@ -15,9 +11,6 @@ using Brabevex.Client.Component.Compounds.Forms;
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.OfficeManager.DefinicoesGn;
-using PelsaZa.SGE.NotasFiscais.ControleCl;
-using PelsaZa.SGE.NotasFiscais.ControleGn;
-using PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalSaida;
 using Utilidades = PelsaZa.OfficeManager.ControleCl.Utilidades;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira

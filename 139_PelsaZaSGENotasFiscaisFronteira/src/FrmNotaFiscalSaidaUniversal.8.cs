@@ -1,13 +1,8 @@
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {
-	using PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalSaida;
 	using PelsaZa.OfficeManager.ControleCl;
-	using PelsaZa.SGE.NotasFiscais.EnderecoEntrega;
-	using PelsaZa.SGE.NotasFiscais.CFOP;
-	using PelsaZa.SGE.NotasFiscais.ConfiguracaoNotaFiscalSaida;
 	using System;
 	using System.Collections;
-	using PelsaZa.SGE.NotasFiscais.Fone;
 	using PelsaZa.OfficeManager.ControleGn;
 	using System.Drawing;
 	using System.Threading;
@@ -15,12 +10,9 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 	using System.Collections.Generic;
 	using Brabevex.Client.Component.Compounds.Forms;
 	using Brabevex.Client.Component.Compounds;
-    using PelsaZa.OfficeManager.FronteiraCl;
 	using System.Windows.Forms;
 	using Brabevex.Client.Presentation.Forms;
 	using System.Data;
-	using PelsaZa.SGE.NotasFiscais.NaturezaOperacao;
-	using Brabevex.Client.Component.Compounds.Device;
 	using Brabevex.Client.Component;
     using Brabevex.Collections;
 

@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
-using PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalSaida;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Data;

@@ -1,8 +1,6 @@
 using System;
 using PelsaZa.OfficeManager.ControleCl;
-using PelsaZa.OfficeManager.Interface;
 using Brabevex.Client.Component.Atomics;
-using PelsaZa.SGE.NotasFiscais.Negocio;
 using Brabevex.Client.Presentation.Forms;
 
 

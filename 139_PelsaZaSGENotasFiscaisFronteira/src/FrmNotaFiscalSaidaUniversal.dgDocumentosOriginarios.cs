@@ -6,17 +6,6 @@ using System.Collections.Generic;
 using Brabevex.Event;
 using Brabevex.Context;
 using Brabevex.Security;
-using Brabevex.Classes;
-using Brabevex.Element;
-using Brabevex.Action;
-using Brabevex.Attribute;
-using Brabevex.Utility;
-using Brabevex.PropertyService;
-using ManagerGn;
-using ManagerCl;
-using Brabevex.DataAccess;
-using Brabevex.Filter;
-using Brabevex.Element.Presentation;
 using Drs = ManagerGn.DOCUMENTOSORIGINARIOSRELDRSENTITY;
 using OSA = ManagerCl.ORDEMSERVICOAGENDAPLANEJADAENTITY;
 

@@ -7,18 +7,14 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
     using Brabevex;
     using Brabevex.Collections;
     using Brabevex.Context;
-    using Brabevex.Exception;
     using Brabevex.Event;
     using Brabevex.Flow;
     using Brabevex.Reflection;
-    using Brabevex.SqlEngine;
     using Brabevex.Server;
     using Brabevex.Server.Boundary;
     using Brabevex.Server.Exception;
     using Brabevex.Server.Forms;
     using Brabevex.Server.Persistence;
-    using PelsaZa.SGE.BaseFlorestal.ControleSv;
-    using PelsaZa.SGE.Siderurgia.BaseFlorestal.ControleSv;
     using PelsaZa.SGE.ControleSv;
     using PelsaZa.SGE.Entidade;
     using PelsaZa.SGE.NotasFiscais.ControleSv;

@@ -6,22 +6,12 @@ using Brabevex.Persistence;
 using Brabevex.Reflection;
 using Brabevex.Server.Forms;
 using Brabevex.Server.Boundary;
-using Brabevex.Server.Services;
 using Brabevex.Server.Persistence;
 using Brabevex.Server.EventHandlers;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Enumeracoes;
-using PelsaZa.SGE.Financeiro.Bancarias;
-using PelsaZa.SGE.Financeiro.CAF;
-using PelsaZa.SGE.Financeiro.CAP;
-using PelsaZa.SGE.Financeiro.CAR;
-using PelsaZa.SGE.Financeiro.Diversos;
-using PelsaZa.SGE.Financeiro.Helpers;
-using PelsaZa.SGE.Controladoria.FinanceiroGerencial;
-using PelsaZa.SGE.Programacao;
 using PelsaZa.SGE.Controladoria.Contabilidade;
 using PelsaZa.SGE.Controladoria.Contabilidade.FronteiraSv;
-using PelsaZa.SGE.Controladoria.FinanceiroGerencial.ControleSv;
 using PelsaZa.SGE.NotasFiscais.ControleSv;
 
 namespace PelsaZa.SGE.NotasFiscais.FronteiraSv

@@ -1,18 +1,9 @@
 using System;
 using System.Data;
 using Brabevex.Context;
-using Brabevex.Data;
 using Brabevex.Flow;
-using Brabevex.Generic;
 using Brabevex.Server;
 using Brabevex.Server.Forms;
-using Brabevex.Toolbox.Core;
-using Brabevex.Toolbox.Output;
-using PelsaZa.Exceptions;
-using PelsaZa.Common;
-using PelsaZa.EscritaContabilFiscal.FronteiraGn;
-using PelsaZa.ContaContabil.FronteiraSv;
-using PelsaZa.SGE.NotasFiscais.FronteiraGn;
 using Brabevex.Server.Exception;
 
 namespace PelsaZa.SGE.NotasFiscais.FronteiraSv

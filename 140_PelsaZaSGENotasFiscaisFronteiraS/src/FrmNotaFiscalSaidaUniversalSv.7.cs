@@ -12,10 +12,8 @@ using PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv;
 using PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Exportacao.ControleSv;
 using PelsaZa.SGE.Financeiro.ContasReceber.ControleSv;
 using PelsaZa.SGE.NotasFiscais.ControleSv;
-using PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalSaida;
 using PelsaZa.SGE.Vendas.ControleSv;
 
 namespace PelsaZa.SGE.NotasFiscais.FronteiraSv

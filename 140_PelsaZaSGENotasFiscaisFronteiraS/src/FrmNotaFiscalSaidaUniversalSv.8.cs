@@ -6,17 +6,10 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
     using PelsaZa.OfficeManager.Entidade;
     using PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv;
     using PelsaZa.SGE.ControleSv;
-    using PelsaZa.SGE.ControleSv.GerenciadorNumeroNF;
-    using PelsaZa.SGE.ControleSv.InterfaceExterna;
     using PelsaZa.SGE.Entidade.IcmsPorEstado.Interfaco;
-    using PelsaZa.SGE.Entidade.Interface;
-    using PelsaZa.SGE.Entidade.VendasPorPedido;
     using PelsaZa.SGE.Enumeracoes;
-    using PelsaZa.SGE.Faturamento.FronteiraSv;
     using PelsaZa.SGE.NotasFiscais.ControleSv;
     using PelsaZa.SGE.NotasFiscais.DefinicoesGn;
-    using PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalSaida;
-    using PelsaZa.SGE.NotasFiscais.FronteiraGn.NfsUniversal;
     using PelsaZa.SGE.Vendas.ControleSv;
     using System;
     using System.Collections.Generic;

@@ -1,34 +1,9 @@
 using System;
-using Brabevex.Attributes;
-using Brabevex.ConfigurationManager;
-using Brabevex.PessoaNatureza;
 using Brabevex.Persistence;
 using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence;
-using Brabevex.Server.Resources;
-using Brabevex.Server.SecurityMngr_Namespace;
-using Brabevex.TypeDefNamespace;
 using Brabevex.Collections;
-using PelsaZa.SGE.Controller.Fronteira;
-using PelsaZa.SGE.Controller.Fronteira.Actions;
-using PelsaZa.OfficeManager.Controller.Fronteira;
-using PelsaZa.OfficeManager.Controller.Fronteira.Actions;
-using PelsaZa.SGE.NotasFiscais.Controller.Fronteira;
-using PelsaZa.SGE.NotasFiscais.Controller.Fronteira.Actions;
-using PelsaZa.SGE.NotasFiscais.Controller.Relatorio;
-using PelsaZa.SGE.NotasFiscais.Boundary.Fronteira;
-using PelsaZa.SGE.Controladoria.Boundary.EscritaFiscal;
-using PelsaZa.SGE.Controladoria.Boundary.Fronteira.Actions;
-using PelsaZa.SGE.Siderurgia.BaseFlorestal.Boundary.Fronteira;
-using PelsaZa.SGE.Financeiro.ContasReceber.Boundary.Fronteira;
-using PelsaZa.SGE.Siderurgia.Boundary.Fronteira;
-using PelsaZa.SGE.Suprimentos.ControleMateriais.Boundary.Fronteira;
-using PelsaZa.SGE.Siderurgia.Carvao.Boundary.Fronteira;
-using PelsaZa.SGE.Siderurgia.Carvao.Boundary.Fronteira.Actions;
-using PelsaZa.SGE.Controladoria.ApuracaoResultados.Boundary.Fronteira;
-using PelsaZa.SGE.NotasFiscais.Boundary.Relatorio;
-using PelsaZa.SGE.Controladoria.Contabilidade.Boundary.Fronteira;
 
 namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 {

@@ -1045,7 +1045,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				//
 				// Prepare close
 				//
-				this.componBrabevexFrm.ClosePre(ref fResult, ref bValidate);
+				this.componBrabevexFrm.ClosePre(out fResult, out bValidate);
 				// Valida o saldo a pagar.
 				this.componSaldoOriginalPagar.Validate((object)Utilidades.ObterValorCampoDecimal(this.componValorAPagar));
 
@@ -1251,7 +1251,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				//
 				// Prepare save
 				//
-				this.componBrabevexFrm.SaveObjectPre(ref eEventType);
+				this.componBrabevexFrm.SaveObjectPre(out eEventType);
 	
 				//	
 				// Save object on server
@@ -1297,7 +1297,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				//
 				// Prepare undo event
 				//
-				((Brabevex.Client.Component.Compounds.Forms.BrabevexDataForm)this.componBrabevexFrm).UndoObjectEventPre(ref eEventType);
+				((Brabevex.Client.Component.Compounds.Forms.BrabevexDataForm)this.componBrabevexFrm).UndoObjectEventPre(out eEventType);
 				
 				//
 				// Undo event
@@ -1533,7 +1533,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				//
 				// Prepare fill grid
 				//
-				this.componDgCDComplementar.FillPre(refreshing, ref color);   
+				this.componDgCDComplementar.FillPre(refreshing, out color);   
 
 				//
 				// Fill grid
@@ -1585,7 +1585,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				//
 				// Prepare mount row
 				//
-				this.componDgCDComplementar.MountRowPre(objRow, ref eEvent, ref htKeys, ref modified);
+				this.componDgCDComplementar.MountRowPre(objRow, out eEvent, out htKeys, ref modified);
 
 				//
 				// Mount row
@@ -1919,7 +1919,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				Boolean validate = false;
 				// The expansion form is closed with validate set to false before the grid is
 				// refilled, so the grid shows the inserted rows.
-				frmPagamentoCDComplementar.ClosePre(ref cloBrabevexForm, ref validate);
+				frmPagamentoCDComplementar.ClosePre(out cloBrabevexForm, out validate);
 				frmPagamentoCDComplementar.Close(cloBrabevexForm, validate);
 				frmPagamentoCDComplementar.ClosePos();
 								
@@ -1944,7 +1944,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 
 			try 
 			{
-				form.ClosePre(ref loEvent, ref validate);	
+				form.ClosePre(out loEvent, out validate);	
 				form.Close(loEvent, validate);
 				form.ClosePos();
 			} 
@@ -2113,91 +2113,74 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry.BrabevexSearchCtrl {
 			get { return base.BrabevexSearchCtrl; }
-			set { base.BrabevexSearchCtrl = value; }
 		}
 		
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry.BrabevexAdSearchCtrl {
 			get { return base.BrabevexAdSearchCtrl; }
-			set { base.BrabevexAdSearchCtrl = value; }
 		}
 		
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry.BrabevexDeleteCtrl {
 			get { return base.BrabevexDeleteCtrl; }
-			set { base.BrabevexDeleteCtrl = value; }
 		}
 		
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry.BrabevexSaveCtrl {
 			get { return base.BrabevexSaveCtrl; }
-			set { base.BrabevexSaveCtrl = value; }
 		}
 		
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry.BrabevexEditCtrl {
 			get { return base.BrabevexEditCtrl; }
-			set { base.BrabevexEditCtrl = value; }
 		}
 		
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNewCtrl {
 			get { return base.BrabevexNewCtrl; }
-			set { base.BrabevexNewCtrl = value; }
 		}
 		
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexUndoCtrl {
 			get { return base.BrabevexUndoCtrl; }
-			set { base.BrabevexUndoCtrl = value; }
 		}
 		
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexLastCtrl {
 			get { return base.BrabevexLastCtrl; }
-			set { base.BrabevexLastCtrl = value; }
 		}
 		
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexPreviousCtrl {
 			get { return base.BrabevexPreviousCtrl; }
-			set { base.BrabevexPreviousCtrl = value; }
 		}
 		
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNextCtrl {
 			get { return base.BrabevexNextCtrl; }
-			set { base.BrabevexNextCtrl = value; }
 		}
 		
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexFirstCtrl {
 			get { return base.BrabevexFirstCtrl; }
-			set { base.BrabevexFirstCtrl = value; }
 		}
 		
-		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNavCtrl {
+		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNavLabelCtrl {
+			get { return base.BrabevexNavLabelCtrl; }
+		}
+		
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNavCtrl {
 			get { return base.BrabevexNavCtrl; }
-			set { base.BrabevexNavCtrl = value; }
-		}
-		
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNavPanelFrame {
-			get { return base.BrabevexNavPanelFrame; }
-			set { base.BrabevexNavPanelFrame = value; }
 		}
 		
 		string Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormName {
 			get { return base.BrabevexFormName; }
 		}
 		
-		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabel {
-			get { return base.BrabevexFormLabel; }
-			set { base.BrabevexFormLabel = value; }
+		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabelCtrl {
+			get { return base.BrabevexFormLabelCtrl; }
 		}
 		
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsPanelFrame {
-			get { return base.BrabevexActionsPanelFrame; }
-			set { base.BrabevexActionsPanelFrame = value; }
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsCtrl {
+			get { return base.BrabevexActionsCtrl; }
 		}
 		
 		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexDescLineCtrl {
 			get { return base.BrabevexDescLineCtrl; }
-			set { base.BrabevexDescLineCtrl = value; }
 		}
 		
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexStateCtrl {
 			get { return base.BrabevexStateCtrl; }
-			set { base.BrabevexStateCtrl = value; }
 		}
 		
 		System.Windows.Forms.IButtonControl Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexAcceptCtrl {
@@ -2260,49 +2243,40 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 			set { base.DialogResult = value; }
 		}
 		
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Frame {
-			get { return base.BrabevexTools1Frame; }
-			set { base.BrabevexTools1Frame = value; }
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Ctrl {
+			get { return base.BrabevexTools1Ctrl; }
 		}
 		
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Frame {
-			get { return base.BrabevexTools2Frame; }
-			set { base.BrabevexTools2Frame = value; }
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Ctrl {
+			get { return base.BrabevexTools2Ctrl; }
 		}
 		
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Frame {
-			get { return base.BrabevexTools3Frame; }
-			set { base.BrabevexTools3Frame = value; }
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Ctrl {
+			get { return base.BrabevexTools3Ctrl; }
 		}
 		
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterFrame {
-			get { return base.BrabevexFooterFrame; }
-			set { base.BrabevexFooterFrame = value; }
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterCtrl {
+			get { return base.BrabevexFooterCtrl; }
 		}
 		
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexCloseCtrl {
 			get { return base.BrabevexCloseCtrl; }
-			set { base.BrabevexCloseCtrl = value; }
 		}
 		
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexHelpCtrl {
 			get { return base.BrabevexHelpCtrl; }
-			set { base.BrabevexHelpCtrl = value; }
 		}
 		
 		System.Windows.Forms.ToolTip Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTipCtrl {
 			get { return base.BrabevexTipCtrl; }
-			set { base.BrabevexTipCtrl = value; }
 		}
 		
 		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterMsgCtrl {
 			get { return base.BrabevexFooterMsgCtrl; }
-			set { base.BrabevexFooterMsgCtrl = value; }
 		}
 		
 		System.Windows.Forms.PictureBox Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterSignCtrl {
 			get { return base.BrabevexFooterSignCtrl; }
-			set { base.BrabevexFooterSignCtrl = value; }
 		}
 		
 		System.Windows.Forms.Control.ControlCollection Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.FormControls {

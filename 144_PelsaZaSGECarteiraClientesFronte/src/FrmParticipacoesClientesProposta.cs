@@ -9,10 +9,8 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 	using Brabevex;
 	using Brabevex.Reflection;
 	using Brabevex.Collections;
-	using Brabevex.Entities;
 	using Brabevex.Client.Context;
 	using Brabevex.Client;
-	using Brabevex.Client.ObjectContext;
 	using Brabevex.Client.Component;
 	using Brabevex.Client.Component.Atomics;
 	using Brabevex.Client.Component.Compounds;

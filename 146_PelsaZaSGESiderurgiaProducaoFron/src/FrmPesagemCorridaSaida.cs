@@ -9,16 +9,12 @@ using System.Windows.Forms;
 
 using Brabevex.Event;
 using Brabevex.Collections;
-using Brabevex.Exception;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Primitives;
-using Brabevex.Client.Component.Exceptions;
-using Brabevex.Client.Component.EKMediator;
 using Brabevex.Reflection;
 using Brabevex.Client;
 using Brabevex.Client.Context;

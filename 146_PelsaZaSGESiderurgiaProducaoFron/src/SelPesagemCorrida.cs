@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Resources;
 
-using Brabevex.Type;
 using Brabevex.Reflection;
 using Brabevex.Collections;
 using Brabevex.Client.Context;
@@ -1326,7 +1325,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
     Label		 IFrmBrabevexNet.BrabevexFooterMsgCtrl		{ get { return base.BrabevexFooterMsgCtrl;    } } 
     PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl	{ get { return base.BrabevexFooterSignCtrl;    } } 
     
-    ControlCollection IFrmBrabevexNet.FormControls
+    Control.ControlCollection IFrmBrabevexNet.FormControls
     { 
       get { return base.FormControls; }
     }

@@ -14,7 +14,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
     using Brabevex.Client.Presentation.Forms;
     using Brabevex.Collections;
     using Brabevex.Event;
-    using Brabevex.Exceptions;
     using Brabevex.Reflection;
     using PelsaZa.OfficeManager.ControleCl;
 
@@ -22,7 +21,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
     /// Data-entry screen for one split of an invoice product line to a result center. It holds a
     /// quantity, a destination center and the hidden line and key fields.
     /// </summary>
-    public class FrmRateioItemNFEProdutoCentroResultado : FrmBrabevexDataEntry
+    public class FrmRateioItemNFEProdutoCentroResultado : FrmBrabevexDataEntry, IFrmBrabevexDataEntry, IFrmBrabevexNet
     {
         /// <summary>
         /// Required designer variable.
@@ -97,7 +96,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             // and the base form. Setting it to null lets a repeated Dispose skip it.
             if (this.componBrabevexFrm != null)
             {
-                ((BrabevexObject)this.componBrabevexFrm).Dispose();
+                ((IDisposable)this.componBrabevexFrm).Dispose();
                 this.componBrabevexFrm = null;
             }
             if (components != null)
@@ -763,7 +762,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                 // The event type from the undo itself replaces the one from UndoObjectEventPre
                 // before it is passed to UndoObjectEventPos.
                 this.componBrabevexFrm.UndoObjectEventPre(out eventError);
-                this.componBrabevexFrm.UndoObjectEvent(out eventError);
+                this.componBrabevexFrm.UndoObjectEvent(ref eventError);
                 this.componBrabevexFrm.UndoObjectEventPos(eventError);
             }
             catch (Exception exc)
@@ -1101,43 +1100,43 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
         #region Atributos, propriedades e métodos da interface de apresentação.
 
-        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry.BrabevexSearchCtrl { set { base.BrabevexSearchCtrl = value; } get { return base.BrabevexSearchCtrl; } }
+        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry.BrabevexSearchCtrl {  get { return base.BrabevexSearchCtrl; } }
 
-        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry.BrabevexAdSearchCtrl { set { base.BrabevexAdSearchCtrl = value; } get { return base.BrabevexAdSearchCtrl; } }
+        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry.BrabevexAdSearchCtrl {  get { return base.BrabevexAdSearchCtrl; } }
 
-        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry.BrabevexDeleteCtrl { set { base.BrabevexDeleteCtrl = value; } get { return base.BrabevexDeleteCtrl; } }
+        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry.BrabevexDeleteCtrl {  get { return base.BrabevexDeleteCtrl; } }
 
-        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry.BrabevexSaveCtrl { set { base.BrabevexSaveCtrl = value; } get { return base.BrabevexSaveCtrl; } }
+        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry.BrabevexSaveCtrl {  get { return base.BrabevexSaveCtrl; } }
 
-        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry.BrabevexEditCtrl { set { base.BrabevexEditCtrl = value; } get { return base.BrabevexEditCtrl; } }
+        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry.BrabevexEditCtrl {  get { return base.BrabevexEditCtrl; } }
 
 
-        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNewCtrl { set { base.BrabevexNewCtrl = value; } get { return base.BrabevexNewCtrl; } }
+        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNewCtrl {  get { return base.BrabevexNewCtrl; } }
 
-        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexUndoCtrl { set { base.BrabevexUndoCtrl = value; } get { return base.BrabevexUndoCtrl; } }
+        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexUndoCtrl {  get { return base.BrabevexUndoCtrl; } }
 
-        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexLastCtrl { set { base.BrabevexLastCtrl = value; } get { return base.BrabevexLastCtrl; } }
+        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexLastCtrl {  get { return base.BrabevexLastCtrl; } }
 
-        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexPreviousCtrl { set { base.BrabevexPreviousCtrl = value; } get { return base.BrabevexPreviousCtrl; } }
+        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexPreviousCtrl {  get { return base.BrabevexPreviousCtrl; } }
 
-        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNextCtrl { set { base.BrabevexNextCtrl = value; } get { return base.BrabevexNextCtrl; } }
+        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNextCtrl {  get { return base.BrabevexNextCtrl; } }
 
-        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexFirstCtrl { set { base.BrabevexFirstCtrl = value; } get { return base.BrabevexFirstCtrl; } }
+        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexFirstCtrl {  get { return base.BrabevexFirstCtrl; } }
 
-        System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNavCtrl { set { base.BrabevexNavCtrl = value; } get { return base.BrabevexNavCtrl; } }
+        System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNavLabelCtrl {  get { return base.BrabevexNavLabelCtrl; } }
 
-        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNavPanelFrame { set { base.BrabevexNavPanelFrame = value; } get { return base.BrabevexNavPanelFrame; } }
+        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNavCtrl {  get { return base.BrabevexNavCtrl; } }
 
 
         string Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormName { get { return base.BrabevexFormName; } }
 
-        System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabel { set { base.BrabevexFormLabel = value; } get { return base.BrabevexFormLabel; } }
+        System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabelCtrl {  get { return base.BrabevexFormLabelCtrl; } }
 
-        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsPanelFrame { set { base.BrabevexActionsPanelFrame = value; } get { return base.BrabevexActionsPanelFrame; } }
+        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsCtrl {  get { return base.BrabevexActionsCtrl; } }
 
-        System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexDescLineCtrl { set { base.BrabevexDescLineCtrl = value; } get { return base.BrabevexDescLineCtrl; } }
+        System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexDescLineCtrl {  get { return base.BrabevexDescLineCtrl; } }
 
-        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexStateCtrl { set { base.BrabevexStateCtrl = value; } get { return base.BrabevexStateCtrl; } }
+        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexStateCtrl {  get { return base.BrabevexStateCtrl; } }
 
         System.Windows.Forms.IButtonControl Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexAcceptCtrl { set { base.BrabevexAcceptCtrl = value; } get { return base.BrabevexAcceptCtrl; } }
 
@@ -1184,23 +1183,23 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
         System.Windows.Forms.DialogResult Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.DialogResult { set { base.DialogResult = value; } get { return base.DialogResult; } }
 
-        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Frame { set { base.BrabevexTools1Frame = value; } get { return base.BrabevexTools1Frame; } }
+        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Ctrl {  get { return base.BrabevexTools1Ctrl; } }
 
-        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Frame { set { base.BrabevexTools2Frame = value; } get { return base.BrabevexTools2Frame; } }
+        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Ctrl {  get { return base.BrabevexTools2Ctrl; } }
 
-        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Frame { set { base.BrabevexTools3Frame = value; } get { return base.BrabevexTools3Frame; } }
+        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Ctrl {  get { return base.BrabevexTools3Ctrl; } }
 
-        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterFrame { set { base.BrabevexFooterFrame = value; } get { return base.BrabevexFooterFrame; } }
+        System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterCtrl {  get { return base.BrabevexFooterCtrl; } }
 
-        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexCloseCtrl { set { base.BrabevexCloseCtrl = value; } get { return base.BrabevexCloseCtrl; } }
+        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexCloseCtrl {  get { return base.BrabevexCloseCtrl; } }
 
-        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexHelpCtrl { set { base.BrabevexHelpCtrl = value; } get { return base.BrabevexHelpCtrl; } }
+        System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexHelpCtrl {  get { return base.BrabevexHelpCtrl; } }
 
-        System.Windows.Forms.ToolTip Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTipCtrl { set { base.BrabevexTipCtrl = value; } get { return base.BrabevexTipCtrl; } }
+        System.Windows.Forms.ToolTip Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTipCtrl {  get { return base.BrabevexTipCtrl; } }
 
-        System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterMsgCtrl { set { base.BrabevexFooterMsgCtrl = value; } get { return base.BrabevexFooterMsgCtrl; } }
+        System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterMsgCtrl {  get { return base.BrabevexFooterMsgCtrl; } }
 
-        System.Windows.Forms.PictureBox Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterSignCtrl { set { base.BrabevexFooterSignCtrl = value; } get { return base.BrabevexFooterSignCtrl; } }
+        System.Windows.Forms.PictureBox Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterSignCtrl {  get { return base.BrabevexFooterSignCtrl; } }
 
         System.Windows.Forms.Control.ControlCollection Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.FormControls { get { return base.FormControls; } }
 

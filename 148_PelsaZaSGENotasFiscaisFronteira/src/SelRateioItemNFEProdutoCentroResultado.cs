@@ -564,7 +564,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				// ClosePre fills resultPre and checkQueryModified by reference, and Close consumes
 				// both, so the three calls must stay in this order. If ClosePre or Close throws,
 				// ClosePos is skipped.
-				this.componBrabevexFrm.ClosePre(ref resultPre, ref checkQueryModified);
+				this.componBrabevexFrm.ClosePre(out resultPre, out checkQueryModified);
 				this.componBrabevexFrm.Close(resultPre, checkQueryModified);
 				this.componBrabevexFrm.ClosePos();
 			} catch (Exception exception) {
@@ -631,7 +631,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			// the rows with it.
 			Color rowColor = new Color();
 			try {
-				this.componDgBrabevexObjs.FillPre(refreshing, ref rowColor);
+				this.componDgBrabevexObjs.FillPre(refreshing, out rowColor);
 				this.componDgBrabevexObjs.Fill(refreshing, rowColor, ref hasModifiedRows);
 				// FillPos runs only when FillPre and Fill both succeed.
 				this.componDgBrabevexObjs.FillPos(refreshing);
@@ -665,7 +665,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			Brabevex.Event.TELOSOBJECT_EVENT_TYPE eventType = Brabevex.Event.TELOSOBJECT_EVENT_TYPE.NULL;
 			BrabevexHashTable rowValues = null;
 			try {
-				this.componDgBrabevexObjs.MountRowPre(objRow, ref eventType, ref rowValues, ref modified);
+				this.componDgBrabevexObjs.MountRowPre(objRow, out eventType, out rowValues, ref modified);
 				listViewItem1 = this.componDgBrabevexObjs.MountRow(objRow, eventType, rowValues, rowIndex);
 				this.componDgBrabevexObjs.MountRowPos(listViewItem1);
 			} catch (Exception exception) {
@@ -790,27 +790,19 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			get { return base.BrabevexFormName; }
 		}
 
-		Label IFrmBrabevex.BrabevexFormLabel
+		Label IFrmBrabevex.BrabevexFormLabelCtrl
 		{
 			get
 			{
-				return base.BrabevexFormLabel;
-			}
-			set
-			{
-				base.BrabevexFormLabel = value;
+				return base.BrabevexFormLabelCtrl;
 			}
 		}
 
-		Panel IFrmBrabevex.BrabevexActionsPanelFrame
+		Panel IFrmBrabevex.BrabevexActionsCtrl
 		{
 			get
 			{
-				return base.BrabevexActionsPanelFrame;
-			}
-			set
-			{
-				base.BrabevexActionsPanelFrame = value;
+				return base.BrabevexActionsCtrl;
 			}
 		}
 
@@ -820,10 +812,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				return base.BrabevexDescLineCtrl;
 			}
-			set
-			{
-				base.BrabevexDescLineCtrl = value;
-			}
 		}
 
 		Button IFrmBrabevex.BrabevexStateCtrl
@@ -831,10 +819,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			get
 			{
 				return base.BrabevexStateCtrl;
-			}
-			set
-			{
-				base.BrabevexStateCtrl = value;
 			}
 		}
 
@@ -956,51 +940,35 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			}
 		}
 
-		Panel IFrmBrabevexNet.BrabevexTools1Frame
+		Panel IFrmBrabevexNet.BrabevexTools1Ctrl
 		{
 			get 
 			{ 
-				return base.BrabevexTools1Frame; 
-			}
-			set 
-			{ 
-				base.BrabevexTools1Frame = value; 
+				return base.BrabevexTools1Ctrl; 
 			}
 		}
 
-		Panel IFrmBrabevexNet.BrabevexTools2Frame
+		Panel IFrmBrabevexNet.BrabevexTools2Ctrl
 		{
 			get 
 			{ 
-				return base.BrabevexTools2Frame; 
-			}
-			set 
-			{ 
-				base.BrabevexTools2Frame = value; 
+				return base.BrabevexTools2Ctrl; 
 			}
 		}
 
-		Panel IFrmBrabevexNet.BrabevexTools3Frame
+		Panel IFrmBrabevexNet.BrabevexTools3Ctrl
 		{
 			get 
 			{ 
-				return base.BrabevexTools3Frame; 
-			}
-			set 
-			{ 
-				base.BrabevexTools3Frame = value; 
+				return base.BrabevexTools3Ctrl; 
 			}
 		}
 
-		Panel IFrmBrabevexNet.BrabevexFooterFrame
+		Panel IFrmBrabevexNet.BrabevexFooterCtrl
 		{
 			get 
 			{ 
-				return base.BrabevexFooterFrame; 
-			}
-			set 
-			{ 
-				base.BrabevexFooterFrame = value; 
+				return base.BrabevexFooterCtrl; 
 			}
 		}
 
@@ -1010,10 +978,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{ 
 				return base.BrabevexCloseCtrl; 
 			}
-			set 
-			{ 
-				base.BrabevexCloseCtrl = value; 
-			}
 		}
 
 		Button IFrmBrabevexNet.BrabevexHelpCtrl
@@ -1021,10 +985,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			get 
 			{ 
 				return base.BrabevexHelpCtrl; 
-			}
-			set 
-			{ 
-				base.BrabevexHelpCtrl = value; 
 			}
 		}
 
@@ -1034,10 +994,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{ 
 				return base.BrabevexTipCtrl; 
 			}
-			set 
-			{ 
-				base.BrabevexTipCtrl = value; 
-			}
 		}
 
 		Label IFrmBrabevexNet.BrabevexFooterMsgCtrl
@@ -1046,10 +1002,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{ 
 				return base.BrabevexFooterMsgCtrl; 
 			}
-			set 
-			{ 
-				base.BrabevexFooterMsgCtrl = value; 
-			}
 		}
 
 		PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl
@@ -1057,10 +1009,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			get 
 			{ 
 				return base.BrabevexFooterSignCtrl; 
-			}
-			set 
-			{ 
-				base.BrabevexFooterSignCtrl = value; 
 			}
 		}
 

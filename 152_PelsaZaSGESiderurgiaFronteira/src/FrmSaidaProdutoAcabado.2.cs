@@ -1,19 +1,14 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using Brabevex.Client.Exception;
 using Brabevex.Client;
-using Brabevex.Client.Connections;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Services;
 using Brabevex.Reflection;
-using Brabevex.Client.Component.Pendencies;
-using PelsaZa.SGE.Siderurgia.Pesagem;
 using System.Windows.Forms;
 
 namespace PelsaZa.SGE.Siderurgia.Fronteira

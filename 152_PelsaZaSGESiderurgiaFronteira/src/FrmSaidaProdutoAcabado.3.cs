@@ -6,24 +6,13 @@ using System.Resources;
 using System.Threading;
 using System.Windows.Forms;
 using PelsaZa.OfficeManager.ControleCl;
-using PelsaZa.OfficeManager.Fachada;
-using PelsaZa.OfficeManager.Negocio;
-using PelsaZa.OfficeManager.Persistencia;
-using PelsaZa.SGCorrespondencia.Fachada;
-using PelsaZa.SGE.Siderurgia.Controle;
-using PelsaZa.SGE.Siderurgia.Fachada;
-using PelsaZa.Siderurgia.Negocio;
-using PelsaZa.Siderurgia.Persistencia;
 using Brabevex.Client;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Context;
-using Brabevex.Criteria;
 using Brabevex.Event;
-using Brabevex.Queries;
-using Brabevex.Utility;
 
 namespace PelsaZa.SGE.Siderurgia.Fronteira
 {

@@ -6,8 +6,6 @@ using System.Collections;
 using Brabevex.Collections;
 using Brabevex.Client.Presentation.Forms;
 using PelsaZa.SGE.Siderurgia.Fronteira;
-using Brabevex.Client.Component.Util;
-using Brabevex.Client.Component.Interface.BrabevexInterface;
 using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.SGE.Siderurgia.ControleCl;
 using PelsaZa.OfficeManager.ControleCl;

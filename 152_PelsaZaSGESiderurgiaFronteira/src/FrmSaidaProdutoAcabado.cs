@@ -3,38 +3,18 @@ using System.Drawing.Imaging;
 using System.IO.Ports;
 using System.Windows.Forms;
 
-using c_OfficeManagerCl;
-using c_OfficeManagerGn;
-using c_SiderurgiaCl;
-using PelsaZa.SGE.Carvao.Negocio;
 using Brabevex;
-using Brabevex.BusinessObjects;
-using Brabevex.Classes;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Grouping;
-using Brabevex.Client.Component.Reporting;
 using Brabevex.Client.Context;
-using Brabevex.Client.Core;
-using Brabevex.Client.Css;
-using Brabevex.Client.Exceptions;
-using Brabevex.Client.Generators.Formula;
-using Brabevex.Client.Messaging;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
-using Brabevex.ExceptionHandler;
-using Brabevex.Forms;
-using Brabevex.Messaging;
-using Brabevex.Message;
 
-using PelsaZa.SGE.Siderurgia.Negocio;
 using PelsaZa.SGE.Siderurgia.ControleCl;
 using PelsaZa.SGE;
-using Brabevex.Client.Generators.Mask;
-using PelsaZa.SGE.Siderurgia.Integracao;
 
 namespace PelsaZa.SGE.Siderurgia.Fronteira
 {

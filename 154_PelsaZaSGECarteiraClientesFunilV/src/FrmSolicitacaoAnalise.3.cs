@@ -4,19 +4,13 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using Brabevex.Event;
-using Brabevex.Properties;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Form;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Function;
-using Brabevex.Script.Lib;
 
-using PelsaZa.OfficeManager.Tabelas;
 using PelsaZa.OfficeManager.ControleCl;
-using PelsaZa.SGE.CarteiraClientes.SolicitaAssunto;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira;
 

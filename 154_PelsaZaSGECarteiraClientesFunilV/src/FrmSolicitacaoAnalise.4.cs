@@ -13,7 +13,6 @@ using Brabevex.Event;
 using Brabevex.Exceptions;
 using Brabevex.Client;
 using Brabevex.Client.Presentation.Forms;
-using PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleCl;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {

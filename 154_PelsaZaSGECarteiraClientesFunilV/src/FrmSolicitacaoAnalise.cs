@@ -5,16 +5,11 @@ using System.Windows.Forms;
 using System.Resources;
 using Brabevex.Client;
 using Brabevex.Client.Context;
-using Brabevex.Client.Context.Forms;
-using Brabevex.Client.Presentation.Dialogs;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Panels;
-using Brabevex.Client.Interoperation.Client;
-using Brabevex.Client.Interoperation.Links;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {

@@ -7,15 +7,8 @@ using System.ComponentModel;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.BrabevexException;
-using Brabevex.Client.Component.Controls;
-using Brabevex.Client.Presentation.Controls;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation;
-using Brabevex.Client.Component.Panels;
-using Brabevex.Utilities;
-using Brabevex.Visual;
-using Brabevex.Client.Presentation.Controls.ControlList;
 using Brabevex.Collections;
 
 using PelsaZa.OfficeManager.ControleCl;

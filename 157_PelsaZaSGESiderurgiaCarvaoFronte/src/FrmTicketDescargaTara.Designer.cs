@@ -4,7 +4,6 @@
     using System;
     using Brabevex.Client.Component.Atomics;
     using Brabevex.Client.Component.Compounds.Forms;
-    using Brabevex.Client.Component.Controls;
     using Brabevex.Client.Context;
     using Brabevex.Client.Presentation.Forms;
 #endregion

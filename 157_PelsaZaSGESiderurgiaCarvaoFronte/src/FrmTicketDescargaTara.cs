@@ -8,16 +8,8 @@ using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
-using BrabevexCl;
 
 using PelsaZa.SGE.Siderurgia.Carvao.ControleCl;
-using PelsaZa.SGE.Siderurgia.Tco.Common;
-using PelsaZa.SGE.Siderurgia.ControleCl;
-using Brabevex.Utils;
-using Brabevex.DbBase;
-using Brabevex.Business;
-using Brabevex.BusinessEntity;
-using PelsaZa.SGE.Siderurgia.Carvao.Common;
 using System.Windows.Forms.VisualStyles;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira

@@ -3,7 +3,6 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
     using PelsaZa.OfficeManager.Entidade;
     using PelsaZa.SGE.ControleSv;
     using PelsaZa.SGE.Entidade;
-    using PelsaZa.SGE.Siderurgia.BaseFlorestal.Entidade;
     using PelsaZa.SGE.Siderurgia.Entidade;
     using System;
     using System.Data;

@@ -1,15 +1,7 @@
 using System;
-using PelsaZa.SGE.Siderurgia.Carvao.FronteiraControls;
-using PelsaZa.SGE.Siderurgia.Carvao.FronteiraGn;
-using PelsaZa.SGE.Siderurgia.Carvao.FronteiraTy;
-using Brabevex.Boundary;
-using Brabevex.Constants;
-using Brabevex.Events;
 using Brabevex.Flow;
 using Brabevex.Server;
-using Brabevex.Server.Constants;
 using Brabevex.Server.EventHandlers;
-using Brabevex.Server.Flow;
 using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence;
 

@@ -6,7 +6,6 @@ using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.SGE.Siderurgia.Entidade;
 using PelsaZa.SGE.DefinicoesGn;
 using PelsaZa.SGE.Siderurgia.Carvao.ControleSv;
-using PelsaZa.SGE.Siderurgia.Carvao.DefinicoesGn;
 using PelsaZa.SGE.Entidade;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv

@@ -1,22 +1,13 @@
 using System;
-using Brabevex.Applications;
 using Brabevex.Collections;
-using Brabevex.Data;
-using Brabevex.Data.Relations;
 using Brabevex.Exceptions;
-using Brabevex.Types;
-using Brabevex.Types.Enum;
-using Brabevex.Types.Enum.Data;
-using Brabevex.Events;
 
-using Brabevex.Framework;
 using Brabevex.Reflection;
 using Brabevex.Security;
 using Brabevex.Server;
 using Brabevex.Server.Boundary;
 using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Persistence;
-using Brabevex.Server.Flow;
 using Brabevex.Server.Forms;
 
 using PelsaZa.SGE.Siderurgia.Carvao.Fronteira;
@@ -24,19 +15,13 @@ using PelsaZa.SGE.Siderurgia.Carvao.Relatorios;
 using PelsaZa.SGE.Siderurgia.Carvao;
 using PelsaZa.SGE.Financeiro.ContasPagar.Fronteira;
 using PelsaZa.SGE.NotasFiscais.Fronteira;
-using PelsaZa.SGE.Siderurgia.BaseFlorestal.Fronteira;
 using PelsaZa.SGE.Siderurgia.Producao.Fronteira;
 using PelsaZa.SGE.Fronteira;
 using PelsaZa.SGE.Siderurgia.Fronteira;
 using PelsaZa.OfficeManager.Fronteira;
-using Brabevex.Enumeracoes.Siderurgia.Carvao;
-using PelsaZa.SGE.Siderurgia.BaseFlorestal;
 using PelsaZa.SGE.Siderurgia.Producao;
-using Brabevex.Enumeracoes;
 using PelsaZa.SGE.Financeiro.ContasPagar;
 using PelsaZa.SGE.NotasFiscais;
-using PelsaZa.OfficeManager.Gerencia;
-using PelsaZa.SGE.Siderurgia.Carvao.Gerencia;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 {

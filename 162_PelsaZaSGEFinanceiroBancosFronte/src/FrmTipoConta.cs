@@ -745,7 +745,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 				this.componBrabevexFrm.UndoObjectEventPre(out  eventT);
 				// This overwrites the value from UndoObjectEventPre. SaveObjectPos... rather,
 				// UndoObjectEventPos receives the event that was actually undone.
-				this.componBrabevexFrm.UndoObjectEvent(out  eventT);
+				this.componBrabevexFrm.UndoObjectEvent(ref  eventT);
 				this.componBrabevexFrm.UndoObjectEventPos(eventT);
                 // Undo restores the stored code, so the combo label must be reloaded from it.
                 this.ControlarClassificacaoFiscal();

@@ -200,7 +200,7 @@
 			// setting and is left wider.
 			componDgBrabevexObjsCodigo.DataLength = 3 ;
 			componDgBrabevexObjsCodigo.PfLength = 6 ;
-			componDgBrabevexObjsCodigo.PfType = Brabevex.Client.Component.Atomics.BrabevexColumn.PF_TYPE.none;
+			componDgBrabevexObjsCodigo.PfType = (int)Brabevex.Client.Component.Atomics.BrabevexColumn.PF_TYPE.none;
 			componDgBrabevexObjsCodigo.Required = false ;
 			componDgBrabevexObjsCodigo.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("","Brabevex","Brabevex.Primitive","BrabevexAlpha","v,3","") ;
 
@@ -214,7 +214,7 @@
 			componDgBrabevexObjsDescricao.DataAlign = Brabevex.Client.Component.Atomics.BrabevexEditableComponent.DATA_ALIGN.Center;
 			componDgBrabevexObjsDescricao.DataLength = 25 ;
 			componDgBrabevexObjsDescricao.PfLength = 25 ;
-			componDgBrabevexObjsDescricao.PfType = Brabevex.Client.Component.Atomics.BrabevexColumn.PF_TYPE.none;
+			componDgBrabevexObjsDescricao.PfType = (int)Brabevex.Client.Component.Atomics.BrabevexColumn.PF_TYPE.none;
 			componDgBrabevexObjsDescricao.Required = false ;
 			componDgBrabevexObjsDescricao.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("","Brabevex","Brabevex.Primitive","BrabevexString","v,25","") ;
 
@@ -230,7 +230,7 @@
 			// needs PfLength 5.
 			componDgBrabevexObjsMutuo.DataLength = 1 ;
 			componDgBrabevexObjsMutuo.PfLength = 5 ;
-			componDgBrabevexObjsMutuo.PfType = Brabevex.Client.Component.Atomics.BrabevexColumn.PF_TYPE.none;
+			componDgBrabevexObjsMutuo.PfType = (int)Brabevex.Client.Component.Atomics.BrabevexColumn.PF_TYPE.none;
 			componDgBrabevexObjsMutuo.Required = false ;
 
 			//
@@ -244,7 +244,7 @@
 			componDgBrabevexObjsMutuoComFilhas.DataLength = 1 ;
 			// Width follows the long header text, not the one-character value.
 			componDgBrabevexObjsMutuoComFilhas.PfLength = 25 ;
-			componDgBrabevexObjsMutuoComFilhas.PfType = Brabevex.Client.Component.Atomics.BrabevexColumn.PF_TYPE.none;
+			componDgBrabevexObjsMutuoComFilhas.PfType = (int)Brabevex.Client.Component.Atomics.BrabevexColumn.PF_TYPE.none;
 			componDgBrabevexObjsMutuoComFilhas.Required = false ;
 
 			//
@@ -257,7 +257,7 @@
 			componDgBrabevexObjsAutoId.DataAlign = Brabevex.Client.Component.Atomics.BrabevexEditableComponent.DATA_ALIGN.Left;
 			componDgBrabevexObjsAutoId.DataLength = 9 ;
 			componDgBrabevexObjsAutoId.PfLength = 9 ;
-			componDgBrabevexObjsAutoId.PfType = Brabevex.Client.Component.Atomics.BrabevexColumn.PF_TYPE.none;
+			componDgBrabevexObjsAutoId.PfType = (int)Brabevex.Client.Component.Atomics.BrabevexColumn.PF_TYPE.none;
 			componDgBrabevexObjsAutoId.Required = false ;
 			// Kept hidden but still loaded, since expanding a row looks the record up by this key.
 			componDgBrabevexObjsAutoId.Visible = false ;
@@ -515,7 +515,7 @@
 			try
 				{
 				// ClosePre can set the dialog result and ask to cancel; Close then receives both.
-				componBrabevexFrm.ClosePre(ref dlgResult, ref cancel);
+				componBrabevexFrm.ClosePre(out dlgResult, out cancel);
 				componBrabevexFrm.Close(dlgResult, cancel);
 				componBrabevexFrm.ClosePos();
 				}
@@ -636,7 +636,7 @@
 			try
 				{
 				// FillPre supplies the alternate row color that Fill then uses.
-				componDgBrabevexObjs.FillPre(refreshing, ref alternateColor);
+				componDgBrabevexObjs.FillPre(refreshing, out alternateColor);
 				componDgBrabevexObjs.Fill(refreshing, alternateColor, ref hasModifiedRows);
 				componDgBrabevexObjs.FillPos(refreshing);
 				}
@@ -685,7 +685,7 @@
 			Brabevex.Collections.BrabevexHashTable attrsModif = null;
 			try
 				{
-				componDgBrabevexObjs.MountRowPre(objRow , ref opStatus , ref attrsModif , ref modified);
+				componDgBrabevexObjs.MountRowPre(objRow , out opStatus , out attrsModif , ref modified);
 				// opStatus and attrsModif come from MountRowPre, so it must run first.
 				newRow = componDgBrabevexObjs.MountRow(objRow, opStatus , attrsModif , rowIndex );
 				componDgBrabevexObjs.MountRowPos(newRow);
@@ -890,27 +890,19 @@
 				}
 			}
 
-		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabel
+		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabelCtrl
 			{
 			get
 				{
-				return base.BrabevexFormLabel;
-				}
-			set
-				{
-				base.BrabevexFormLabel = value;
+				return base.BrabevexFormLabelCtrl;
 				}
 			}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsPanelFrame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsCtrl
 			{
 			get
 				{
-				return base.BrabevexActionsPanelFrame;
-				}
-			set
-				{
-				base.BrabevexActionsPanelFrame = value;
+				return base.BrabevexActionsCtrl;
 				}
 			}
 
@@ -920,10 +912,6 @@
 				{
 				return base.BrabevexDescLineCtrl;
 				}
-			set
-				{
-				base.BrabevexDescLineCtrl = value;
-				}
 			}
 
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexStateCtrl
@@ -931,10 +919,6 @@
 			get
 				{
 				return base.BrabevexStateCtrl;
-				}
-			set
-				{
-				base.BrabevexStateCtrl = value;
 				}
 			}
 
@@ -1052,51 +1036,35 @@
 				}
 			}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Frame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Ctrl
 			{
 			get
 				{
-				return base.BrabevexTools1Frame;
-				}
-			set
-				{
-				base.BrabevexTools1Frame = value;
+				return base.BrabevexTools1Ctrl;
 				}
 			}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Frame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Ctrl
 			{
 			get
 				{
-				return base.BrabevexTools2Frame;
-				}
-			set
-				{
-				base.BrabevexTools2Frame = value;
+				return base.BrabevexTools2Ctrl;
 				}
 			}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Frame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Ctrl
 			{
 			get
 				{
-				return base.BrabevexTools3Frame;
-				}
-			set
-				{
-				base.BrabevexTools3Frame = value;
+				return base.BrabevexTools3Ctrl;
 				}
 			}
 
-		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterFrame
+		System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterCtrl
 			{
 			get
 				{
-				return base.BrabevexFooterFrame;
-				}
-			set
-				{
-				base.BrabevexFooterFrame = value;
+				return base.BrabevexFooterCtrl;
 				}
 			}
 
@@ -1106,10 +1074,6 @@
 				{
 				return base.BrabevexCloseCtrl;
 				}
-			set
-				{
-				base.BrabevexCloseCtrl = value;
-				}
 			}
 
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexHelpCtrl
@@ -1117,10 +1081,6 @@
 			get
 				{
 				return base.BrabevexHelpCtrl;
-				}
-			set
-				{
-				base.BrabevexHelpCtrl = value;
 				}
 			}
 
@@ -1130,10 +1090,6 @@
 				{
 				return base.BrabevexTipCtrl;
 				}
-			set
-				{
-				base.BrabevexTipCtrl = value;
-				}
 			}
 
 		System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterMsgCtrl
@@ -1142,10 +1098,6 @@
 				{
 				return base.BrabevexFooterMsgCtrl;
 				}
-			set
-				{
-				base.BrabevexFooterMsgCtrl = value;
-				}
 			}
 
 		System.Windows.Forms.PictureBox Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterSignCtrl
@@ -1153,10 +1105,6 @@
 			get
 				{
 				return base.BrabevexFooterSignCtrl;
-				}
-			set
-				{
-				base.BrabevexFooterSignCtrl = value;
 				}
 			}
 

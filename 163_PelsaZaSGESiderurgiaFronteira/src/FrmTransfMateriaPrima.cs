@@ -16,8 +16,6 @@ using Brabevex.Reflection;
 using Brabevex.Collections;
 using Font = System.Drawing.Font;
 using Brabevex.Client.Presentation;
-using Brabevex.Constants;
-using Brabevex.BrabevexRegExp;
 using PelsaZa.OfficeManager.ControleCl;
 
 namespace PelsaZa.SGE.Siderurgia.Fronteira

@@ -5,22 +5,12 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
     using System.Resources;
     using System.Windows.Forms;
     using Brabevex.Client.Component.Atomics;
-    using Brabevex.Client.Component.Enhanced;
     using Brabevex.Client.Component.Compounds.Forms;
     using Brabevex.Client.Context;
     using Brabevex.Client.Presentation;
     using Brabevex.Client.Presentation.Forms;
-    using Brabevex.Client.VisualTreatment;
-    using Brabevex.Client.Visualization;
-    using Brabevex.Definition;
     using Brabevex.Event;
-    using Brabevex.Exception;
-    using Brabevex.Search.Path;
-    using Brabevex.ValueObjects;
-    using PelsaZa.SGE.CarteiraClientes.Sintatica;
     using Brabevex.Client.Component.Compounds;
-    using PelsaZa.SGE.CadastrosSistema.Sintatica;
-    using PelsaZa.SGE.GerenciarCorretores;
     using PelsaZa.OfficeManager.ControleCl;
 
     public partial class FrmVinculacaoVendaUnidade : FrmBrabevexDataEntry, IFrmBrabevexDataEntry, IFrmBrabevexData, IFrmBrabevex, IDisposable, IFrmBrabevexNet

@@ -5,11 +5,7 @@ using System.Resources ;
 using System.Windows.Forms ;
 
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.DataFields;
-using Brabevex.Client.Presentation.Enumerations;
 
-using PelsaZa.SGE.CarteiraClientes.Estrutura;
-using PelsaZa.SGE.CarteiraClientes.Regras;
 
 namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 	/// <summary>

@@ -4,19 +4,14 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Resources;
 using Brabevex;
-using Brabevex.Parameter;
-using Brabevex.System.Resources;
 using Brabevex.Client;
 using Brabevex.Client.Context;
-using Brabevex.Client.Security;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
-using Brabevex.Generator.Data;
-using Brabevex.Generator.Data.SqlClient;
 using cClientes = Brabevex.Collections.BrabevexGenericCollection<ManagerGN.GN.Pessoa.Negocio.Cliente>;
 using cComoFicouSabendoExposicao = Brabevex.Collections.BrabevexGenericCollection<PelsaZa.SGE.Core.Negocio.ComoFicouSabendoExposicao>;
 using cComposicaoTerreno = Brabevex.Collections.BrabevexGenericCollection<PelsaZa.SGE.Core.Negocio.ComposicaoTerreno>;
@@ -49,7 +44,6 @@ using cUsuariosTelefone = Brabevex.Collections.BrabevexGenericCollection<PelsaZa
 using cVendaModeloRecebimento = Brabevex.Collections.BrabevexGenericCollection<PelsaZa.SGE.CarteiraClientes.Negocio.VendaModeloRecebimento>;
 using cVendaRecebimento = Brabevex.Collections.BrabevexGenericCollection<PelsaZa.SGE.Core.Negocio.VendaRecebimento>;
 using Brabevex.Client.Presentation;
-using Brabevex.Client.Component.DataChange.Forms;
 
 namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
   /// <summary>

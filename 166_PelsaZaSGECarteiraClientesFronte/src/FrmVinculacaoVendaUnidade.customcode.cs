@@ -1,8 +1,6 @@
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Customization;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Interface.APTP.Elements;
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -12,23 +10,11 @@ using BrabevexLog = Brabevex.ExceptionHandling.BrabevexLog;
 using System.Collections.Generic;
 using System.Data;
 using System.Threading;
-using Brabevex.Framework;
-using Brabevex.Enumerators;
-using Brabevex.Reports;
 using Brabevex.Collections;
-using Brabevex.Resources;
-using Brabevex.Message;
 using Brabevex.Client.Component;
-using Brabevex.Client.RemoteManager;
 using Brabevex.Client;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Component.Compounds;
-using Brabevex.Client.Component.Atomics.Operators.Tree;
-using Brabevex.Client.Component.Atomics.Operators.Date;
-using Brabevex.Client.Component.Atomics.Operators.MultiselectTree;
-using Brabevex.Client.Component.Atomics.Operators.Lookup;
-using Brabevex.Client.Component.Atomics.Operators.Number;
-using Brabevex.Client.Component.Atomics.Operators.External;
 using Brabevex.Event;
 using BrabevexEventArgs = Brabevex.Client.BrabevexEventArgs;
 using Control = System.Windows.Forms.Control;
@@ -37,7 +23,6 @@ using TreeView = System.Windows.Forms.TreeView;
 using System.Linq;
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
-using PelsaZa.SGE.PlantaoVendasCl.Fronteira;
 
 namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 {

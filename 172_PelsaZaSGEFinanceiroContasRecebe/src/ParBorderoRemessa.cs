@@ -1296,7 +1296,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 			}
 		}
 
-		Control.ControlCollection Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.FormControls
+		System.Windows.Forms.Control.ControlCollection Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.FormControls
 		{
 			get
 			{

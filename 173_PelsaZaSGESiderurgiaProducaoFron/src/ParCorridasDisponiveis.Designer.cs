@@ -1,12 +1,10 @@
 using Brabevex.Client;
-using Brabevex.BrabevexSystem;
 using Brabevex.Client.Context;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Dialog;
 using System.Resources;
 using System.Drawing;
 using System;
@@ -484,19 +482,19 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 				throw new Exception(this.Thread.Exception.FullDescription);
 			}
 		}
-		Button IFrmBrabevexData.BrabevexNewCtrl { get { return base.BrabevexNewCtrl; } set { base.BrabevexNewCtrl = value; } }
-		Button IFrmBrabevexData.BrabevexUndoCtrl { get { return base.BrabevexUndoCtrl; } set { base.BrabevexUndoCtrl = value; } }
-		Button IFrmBrabevexData.BrabevexLastCtrl { get { return base.BrabevexLastCtrl; } set { base.BrabevexLastCtrl = value; } }
-		Button IFrmBrabevexData.BrabevexPreviousCtrl { get { return base.BrabevexPreviousCtrl; } set { base.BrabevexPreviousCtrl = value; } }
-		Button IFrmBrabevexData.BrabevexNextCtrl { get { return base.BrabevexNextCtrl; } set { base.BrabevexNextCtrl = value; } }
-		Button IFrmBrabevexData.BrabevexFirstCtrl { get { return base.BrabevexFirstCtrl; } set { base.BrabevexFirstCtrl = value; } }
-		Label IFrmBrabevexData.BrabevexNavCtrl { get { return base.BrabevexNavCtrl; } set { base.BrabevexNavCtrl = value; } }
-		Panel IFrmBrabevexData.BrabevexNavPanelFrame { get { return base.BrabevexNavPanelFrame; } set { base.BrabevexNavPanelFrame = value; } }
+		Button IFrmBrabevexData.BrabevexNewCtrl { get { return base.BrabevexNewCtrl; } }
+		Button IFrmBrabevexData.BrabevexUndoCtrl { get { return base.BrabevexUndoCtrl; } }
+		Button IFrmBrabevexData.BrabevexLastCtrl { get { return base.BrabevexLastCtrl; } }
+		Button IFrmBrabevexData.BrabevexPreviousCtrl { get { return base.BrabevexPreviousCtrl; } }
+		Button IFrmBrabevexData.BrabevexNextCtrl { get { return base.BrabevexNextCtrl; } }
+		Button IFrmBrabevexData.BrabevexFirstCtrl { get { return base.BrabevexFirstCtrl; } }
+		Label IFrmBrabevexData.BrabevexNavLabelCtrl { get { return base.BrabevexNavLabelCtrl; } }
+		Panel IFrmBrabevexData.BrabevexNavCtrl { get { return base.BrabevexNavCtrl; } }
 		string IFrmBrabevex.BrabevexFormName { get { return base.BrabevexFormName; } }
-		Label IFrmBrabevex.BrabevexFormLabel { get { return base.BrabevexFormLabel; } set { base.BrabevexFormLabel = value; } }
-		Panel IFrmBrabevex.BrabevexActionsPanelFrame { get { return base.BrabevexActionsPanelFrame; } set { base.BrabevexActionsPanelFrame = value; } }
-		Label IFrmBrabevex.BrabevexDescLineCtrl { get { return base.BrabevexDescLineCtrl; } set { base.BrabevexDescLineCtrl = value; } }
-		Button IFrmBrabevex.BrabevexStateCtrl { get { return base.BrabevexStateCtrl; } set { base.BrabevexStateCtrl = value; } }
+		Label IFrmBrabevex.BrabevexFormLabelCtrl { get { return base.BrabevexFormLabelCtrl; } }
+		Panel IFrmBrabevex.BrabevexActionsCtrl { get { return base.BrabevexActionsCtrl; } }
+		Label IFrmBrabevex.BrabevexDescLineCtrl { get { return base.BrabevexDescLineCtrl; } }
+		Button IFrmBrabevex.BrabevexStateCtrl { get { return base.BrabevexStateCtrl; } }
 		IButtonControl IFrmBrabevex.BrabevexAcceptCtrl { get { return base.BrabevexAcceptCtrl; } set { base.BrabevexAcceptCtrl = value; } }
 		IButtonControl IFrmBrabevex.BrabevexCancelCtrl { get { return base.BrabevexCancelCtrl; } set { base.BrabevexCancelCtrl = value; } }
 		void IFrmBrabevexNet.Hide() { base.Hide(); }
@@ -510,15 +508,15 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 		Point IFrmBrabevexNet.Location { get { return base.Location; } set { base.Location = value; } }
 		Form IFrmBrabevexNet.MdiParent { get { return base.MdiParent; } set { base.MdiParent = value; } }
 		DialogResult IFrmBrabevexNet.DialogResult { get { return base.DialogResult; } set { base.DialogResult = value; } }
-		Panel IFrmBrabevexNet.BrabevexTools1Frame { get { return base.BrabevexTools1Frame; } set { base.BrabevexTools1Frame = value; } }
-		Panel IFrmBrabevexNet.BrabevexTools2Frame { get { return base.BrabevexTools2Frame; } set { base.BrabevexTools2Frame = value; } }
-		Panel IFrmBrabevexNet.BrabevexTools3Frame { get { return base.BrabevexTools3Frame; } set { base.BrabevexTools3Frame = value; } }
-		Panel IFrmBrabevexNet.BrabevexFooterFrame { get { return base.BrabevexFooterFrame; } set { base.BrabevexFooterFrame = value; } }
-		Button IFrmBrabevexNet.BrabevexCloseCtrl { get { return base.BrabevexCloseCtrl; } set { base.BrabevexCloseCtrl = value; } }
-		Button IFrmBrabevexNet.BrabevexHelpCtrl { get { return base.BrabevexHelpCtrl; } set { base.BrabevexHelpCtrl = value; } }
-		ToolTip IFrmBrabevexNet.BrabevexTipCtrl { get { return base.BrabevexTipCtrl; } set { base.BrabevexTipCtrl = value; } }
-		Label IFrmBrabevexNet.BrabevexFooterMsgCtrl { get { return base.BrabevexFooterMsgCtrl; } set { base.BrabevexFooterMsgCtrl = value; } }
-		PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl { get { return base.BrabevexFooterSignCtrl; } set { base.BrabevexFooterSignCtrl = value; } }
+		Panel IFrmBrabevexNet.BrabevexTools1Ctrl { get { return base.BrabevexTools1Ctrl; } }
+		Panel IFrmBrabevexNet.BrabevexTools2Ctrl { get { return base.BrabevexTools2Ctrl; } }
+		Panel IFrmBrabevexNet.BrabevexTools3Ctrl { get { return base.BrabevexTools3Ctrl; } }
+		Panel IFrmBrabevexNet.BrabevexFooterCtrl { get { return base.BrabevexFooterCtrl; } }
+		Button IFrmBrabevexNet.BrabevexCloseCtrl { get { return base.BrabevexCloseCtrl; } }
+		Button IFrmBrabevexNet.BrabevexHelpCtrl { get { return base.BrabevexHelpCtrl; } }
+		ToolTip IFrmBrabevexNet.BrabevexTipCtrl { get { return base.BrabevexTipCtrl; } }
+		Label IFrmBrabevexNet.BrabevexFooterMsgCtrl { get { return base.BrabevexFooterMsgCtrl; } }
+		PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl { get { return base.BrabevexFooterSignCtrl; } }
 		Control.ControlCollection IFrmBrabevexNet.FormControls { get { return base.FormControls; } }
 		Size IFrmBrabevexNet.Size { get { return base.Size; } set { base.Size = value; } }
 	}

@@ -11,28 +11,15 @@ using Brabevex.Context;
 using Brabevex.Event;
 using Brabevex.Reflection;
 using Brabevex.Collections;
-using Brabevex.Call;
-using Brabevex.Report;
-using Brabevex.Exception;
 using Brabevex.Security;
-using Brabevex.Enterprise;
-using Brabevex.Instantiation;
 using Brabevex.Client;
-using Brabevex.Client.Comm;
 using Brabevex.Client.Context;
-using Brabevex.Client.Instantiation;
-using Brabevex.Client.Call;
-using Brabevex.Client.Security;
-using Brabevex.Client.Report;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Report;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Collections;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Report;
 
 using PelsaZa.OfficeManager.ControleCl;
 
@@ -907,7 +894,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 				// The event type from the Pre step is overwritten by the main step, and that
 				// second value is the one passed to Pos.
 				componBrabevexFrm.UndoObjectEventPre(out eventType);
-				componBrabevexFrm.UndoObjectEvent(out eventType);
+				componBrabevexFrm.UndoObjectEvent(ref eventType);
 				componBrabevexFrm.UndoObjectEventPos(eventType);
 			}
 			catch (System.Exception exception)

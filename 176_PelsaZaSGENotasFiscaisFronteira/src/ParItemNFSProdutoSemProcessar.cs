@@ -6,11 +6,9 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Brabevex.Event;
-using Brabevex.Classes;
 using Brabevex.Context;
 using Brabevex.Client.Context;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Compounds.Composition;
 using Brabevex.Client.Component.Compounds.Forms;
 
 using Brabevex.Client.Presentation.Forms;
@@ -1093,7 +1091,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
       DialogResult dialogResult = DialogResult.None;
       bool confirmClose = false;
       try {
-        this.componBrabevexFrm.ClosePre(ref dialogResult, ref confirmClose);
+        this.componBrabevexFrm.ClosePre(out dialogResult, out confirmClose);
         this.componBrabevexFrm.Close(dialogResult, confirmClose);
         this.componBrabevexFrm.ClosePos();
       }
@@ -1159,7 +1157,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
     public void btnBrabevexUndo_Click(System.Object sender, EventArgs e) {
       TELOSOBJECT_EVENT_TYPE eventType = default(TELOSOBJECT_EVENT_TYPE);
       try {
-        componBrabevexFrm.UndoObjectEventPre(ref eventType);
+        componBrabevexFrm.UndoObjectEventPre(out eventType);
         componBrabevexFrm.UndoObjectEvent(ref eventType);
         componBrabevexFrm.UndoObjectEventPos(eventType);
       }
@@ -1359,66 +1357,40 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
       get {
         return base.BrabevexNewCtrl;
       }
-      set {
-        base.BrabevexNewCtrl = value;
-      }
     }
     System.Windows.Forms.Button IFrmBrabevexData.BrabevexUndoCtrl {
       get {
         return base.BrabevexUndoCtrl;
-      }
-      set {
-        base.BrabevexUndoCtrl = value;
       }
     }
     System.Windows.Forms.Button IFrmBrabevexData.BrabevexLastCtrl {
       get {
         return base.BrabevexLastCtrl;
       }
-      set {
-        base.BrabevexLastCtrl = value;
-      }
     }
     System.Windows.Forms.Button IFrmBrabevexData.BrabevexPreviousCtrl {
       get {
         return base.BrabevexPreviousCtrl;
-      }
-      set {
-        base.BrabevexPreviousCtrl = value;
       }
     }
     System.Windows.Forms.Button IFrmBrabevexData.BrabevexNextCtrl {
       get {
         return base.BrabevexNextCtrl;
       }
-      set {
-        // The setter writes straight through to the base, so assigning through the interface
-        // changes the control that the base class uses.
-        base.BrabevexNextCtrl = value;
-      }
     }
     System.Windows.Forms.Button IFrmBrabevexData.BrabevexFirstCtrl {
       get {
         return base.BrabevexFirstCtrl;
       }
-      set {
-        base.BrabevexFirstCtrl = value;
+    }
+    System.Windows.Forms.Label IFrmBrabevexData.BrabevexNavLabelCtrl {
+      get {
+        return base.BrabevexNavLabelCtrl;
       }
     }
-    System.Windows.Forms.Label IFrmBrabevexData.BrabevexNavCtrl {
+    System.Windows.Forms.Panel IFrmBrabevexData.BrabevexNavCtrl {
       get {
         return base.BrabevexNavCtrl;
-      }
-      set {
-        base.BrabevexNavCtrl = value;
-      }
-    }
-    System.Windows.Forms.Panel IFrmBrabevexData.BrabevexNavPanelFrame {
-      get {
-        return base.BrabevexNavPanelFrame;
-      }
-      set {
-        base.BrabevexNavPanelFrame = value;
       }
     }
     string IFrmBrabevex.BrabevexFormName {
@@ -1426,36 +1398,24 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
         return base.BrabevexFormName;
       }
     }
-    System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabel {
+    System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabelCtrl {
       get {
-        return base.BrabevexFormLabel;
-      }
-      set {
-        base.BrabevexFormLabel = value;
+        return base.BrabevexFormLabelCtrl;
       }
     }
-    System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsPanelFrame {
+    System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsCtrl {
       get {
-        return base.BrabevexActionsPanelFrame;
-      }
-      set {
-        base.BrabevexActionsPanelFrame = value;
+        return base.BrabevexActionsCtrl;
       }
     }
     System.Windows.Forms.Label IFrmBrabevex.BrabevexDescLineCtrl {
       get {
         return base.BrabevexDescLineCtrl;
       }
-      set {
-        base.BrabevexDescLineCtrl = value;
-      }
     }
     System.Windows.Forms.Button IFrmBrabevex.BrabevexStateCtrl {
       get {
         return base.BrabevexStateCtrl;
-      }
-      set {
-        base.BrabevexStateCtrl = value;
       }
     }
     System.Windows.Forms.IButtonControl IFrmBrabevex.BrabevexAcceptCtrl {
@@ -1541,76 +1501,49 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
         base.DialogResult = value;
       }
     }
-    System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Frame {
+    System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Ctrl {
       get {
-        return base.BrabevexTools1Frame;
-      }
-      set {
-        base.BrabevexTools1Frame = value;
+        return base.BrabevexTools1Ctrl;
       }
     }
-    System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Frame {
+    System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Ctrl {
       get {
-        return base.BrabevexTools2Frame;
-      }
-      set {
-        base.BrabevexTools2Frame = value;
+        return base.BrabevexTools2Ctrl;
       }
     }
-    System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Frame {
+    System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Ctrl {
       get {
-        return base.BrabevexTools3Frame;
-      }
-      set {
-        base.BrabevexTools3Frame = value;
+        return base.BrabevexTools3Ctrl;
       }
     }
-    System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterFrame {
+    System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterCtrl {
       get {
-        return base.BrabevexFooterFrame;
-      }
-      set {
-        base.BrabevexFooterFrame = value;
+        return base.BrabevexFooterCtrl;
       }
     }
     System.Windows.Forms.Button IFrmBrabevexNet.BrabevexCloseCtrl {
       get {
         return base.BrabevexCloseCtrl;
       }
-      set {
-        base.BrabevexCloseCtrl = value;
-      }
     }
     System.Windows.Forms.Button IFrmBrabevexNet.BrabevexHelpCtrl {
       get {
         return base.BrabevexHelpCtrl;
-      }
-      set {
-        base.BrabevexHelpCtrl = value;
       }
     }
     System.Windows.Forms.ToolTip IFrmBrabevexNet.BrabevexTipCtrl {
       get {
         return base.BrabevexTipCtrl;
       }
-      set {
-        base.BrabevexTipCtrl = value;
-      }
     }
     System.Windows.Forms.Label IFrmBrabevexNet.BrabevexFooterMsgCtrl {
       get {
         return base.BrabevexFooterMsgCtrl;
       }
-      set {
-        base.BrabevexFooterMsgCtrl = value;
-      }
     }
     System.Windows.Forms.PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl {
       get {
         return base.BrabevexFooterSignCtrl;
-      }
-      set {
-        base.BrabevexFooterSignCtrl = value;
       }
     }
     /// <summary>

@@ -11,10 +11,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios {
     using Brabevex.Client.Component.Compounds.Forms;
     using Brabevex.Client.Presentation.Forms;
     using Brabevex.Context;
-    using Brabevex.Primitive;
     using Brabevex.Reflection;
-    using Brabevex.SysData;
-    using PelsaZa.Properties;
     
     public class RptAcertoSociosEmpreendimento : FrmBrabevexReport, IFrmBrabevexReport, IFrmBrabevex, IDisposable, IFrmBrabevexNet {
         private BrabevexNum componBrabevexPKey;

@@ -7,16 +7,11 @@ using System.Drawing;
 using System.Data;
 
 using Brabevex;
-using Brabevex.DataAccess;
 using Brabevex.Reflection;
-using Brabevex.Utils;
-using Brabevex.BusinessRules;
-using Brabevex.Rules;
 using Brabevex.Event;
 using Brabevex.Client;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation;
-using Brabevex.Client.DataAccess;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Resources;
 using Brabevex;
-using Brabevex.Primitive;
 using Brabevex.Client;
 using Brabevex.Client.Context;
 using Brabevex.Client.Component.Atomics;

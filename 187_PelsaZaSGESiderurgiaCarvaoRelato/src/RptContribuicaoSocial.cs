@@ -8,7 +8,6 @@ using Brabevex.Client;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
-using Brabevex.Client.Data.RequestProcess;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Reflection;
@@ -1151,7 +1150,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
             get { return base.BrabevexFooterSignCtrl; }
         }
 
-        ControlCollection IFrmBrabevexNet.FormControls
+        Control.ControlCollection IFrmBrabevexNet.FormControls
         {
             get { return base.FormControls; }
         }

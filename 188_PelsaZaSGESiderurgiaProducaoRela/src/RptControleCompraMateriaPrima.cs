@@ -5,11 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using Brabevex;
-using Brabevex.Attributes;
 using Brabevex.Context;
 using Brabevex.Exceptions;
 using Brabevex.Security;
-using Brabevex.Services;
 using Brabevex.Reflection;
 using Brabevex.Client;
 using Brabevex.Client.Component;
@@ -17,8 +15,6 @@ using Brabevex.Client.Context;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Service.Interfaces;
-using Brabevex.Client.Service.Presentation.Interfaces;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 /// <summary>
@@ -703,29 +699,21 @@ public class RptControleCompraMateriaPrima : Brabevex.Client.Presentation.Forms.
   /// <summary>
   /// Explicit interface member implementation
   /// </summary>
-  System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabel
+  System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabelCtrl
   {
     get
     {
-      return base.BrabevexFormLabel;
-    }
-    set
-    {
-      base.BrabevexFormLabel = value;
+      return base.BrabevexFormLabelCtrl;
     }
   }
   /// <summary>
   /// Explicit interface member implementation
   /// </summary>
-  System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsPanelFrame
+  System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsCtrl
   {
     get
     {
-      return base.BrabevexActionsPanelFrame;
-    }
-    set
-    {
-      base.BrabevexActionsPanelFrame = value;
+      return base.BrabevexActionsCtrl;
     }
   }
   /// <summary>
@@ -737,10 +725,6 @@ public class RptControleCompraMateriaPrima : Brabevex.Client.Presentation.Forms.
     {
       return base.BrabevexDescLineCtrl;
     }
-    set
-    {
-      base.BrabevexDescLineCtrl = value;
-    }
   }
   /// <summary>
   /// Explicit interface member implementation
@@ -750,10 +734,6 @@ public class RptControleCompraMateriaPrima : Brabevex.Client.Presentation.Forms.
     get
     {
       return base.BrabevexStateCtrl;
-    }
-    set
-    {
-      base.BrabevexStateCtrl = value;
     }
   }
   /// <summary>
@@ -905,57 +885,41 @@ public class RptControleCompraMateriaPrima : Brabevex.Client.Presentation.Forms.
   /// <summary>
   /// Explicit interface member implementation
   /// </summary>
-  System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Frame
+  System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Ctrl
   {
     get
     {
-      return base.BrabevexTools1Frame;
-    }
-    set
-    {
-      base.BrabevexTools1Frame = value;
+      return base.BrabevexTools1Ctrl;
     }
   }
   /// <summary>
   /// Explicit interface member implementation
   /// </summary>
-  System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Frame
+  System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Ctrl
   {
     get
     {
-      return base.BrabevexTools2Frame;
-    }
-    set
-    {
-      base.BrabevexTools2Frame = value;
+      return base.BrabevexTools2Ctrl;
     }
   }
   /// <summary>
   /// Explicit interface member implementation
   /// </summary>
-  System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Frame
+  System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Ctrl
   {
     get
     {
-      return base.BrabevexTools3Frame;
-    }
-    set
-    {
-      base.BrabevexTools3Frame = value;
+      return base.BrabevexTools3Ctrl;
     }
   }
   /// <summary>
   /// Explicit interface member implementation
   /// </summary>
-  System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterFrame
+  System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterCtrl
   {
     get
     {
-      return base.BrabevexFooterFrame;
-    }
-    set
-    {
-      base.BrabevexFooterFrame = value;
+      return base.BrabevexFooterCtrl;
     }
   }
   /// <summary>
@@ -967,10 +931,6 @@ public class RptControleCompraMateriaPrima : Brabevex.Client.Presentation.Forms.
     {
       return base.BrabevexCloseCtrl;
     }
-    set
-    {
-      base.BrabevexCloseCtrl = value;
-    }
   }
   /// <summary>
   /// Explicit interface member implementation
@@ -980,10 +940,6 @@ public class RptControleCompraMateriaPrima : Brabevex.Client.Presentation.Forms.
     get
     {
       return base.BrabevexHelpCtrl;
-    }
-    set
-    {
-      base.BrabevexHelpCtrl = value;
     }
   }
   /// <summary>
@@ -995,10 +951,6 @@ public class RptControleCompraMateriaPrima : Brabevex.Client.Presentation.Forms.
     {
       return base.BrabevexTipCtrl;
     }
-    set
-    {
-      base.BrabevexTipCtrl = value;
-    }
   }
   /// <summary>
   /// Explicit interface member implementation
@@ -1009,10 +961,6 @@ public class RptControleCompraMateriaPrima : Brabevex.Client.Presentation.Forms.
     {
       return base.BrabevexFooterMsgCtrl;
     }
-    set
-    {
-      base.BrabevexFooterMsgCtrl = value;
-    }
   }
   /// <summary>
   /// Explicit interface member implementation
@@ -1022,10 +970,6 @@ public class RptControleCompraMateriaPrima : Brabevex.Client.Presentation.Forms.
     get
     {
       return base.BrabevexFooterSignCtrl;
-    }
-    set
-    {
-      base.BrabevexFooterSignCtrl = value;
     }
   }
   /// <summary>

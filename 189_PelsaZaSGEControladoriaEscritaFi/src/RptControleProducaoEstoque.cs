@@ -15,7 +15,6 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
-using Brabevex.Client.Component.Watchman;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 {

@@ -3,11 +3,7 @@ using System.Windows.Forms;
 using Brabevex;
 using Brabevex.Reflection;
 using Brabevex.Collections;
-using Brabevex.Auxiliary;
 using Brabevex.Context;
-using Brabevex.Exceptions;
-using Brabevex.Primitive;
-using Brabevex.Enumerators;
 using Brabevex.Event;
 using Brabevex.Client.Context;
 using Brabevex.Client.Component;
@@ -57,7 +53,7 @@ public class RptCriticaDigitacao : FrmBrabevexReport, IFrmBrabevexReport, IFrmBr
   #region Designer
   private System.ComponentModel.Container components = null;
 
-  public RptCriticaDigitacao(BrabevexThreadContext thread) : base(thread)
+  public RptCriticaDigitacao(Brabevex.Client.Context.BrabevexThreadContext thread) : base(thread)
   {
     // Created before InitializeComponent and ConfigureComponentHandler, because both the component
     // setup and every atomic component's Container refer to this form component.
@@ -676,7 +672,7 @@ public class RptCriticaDigitacao : FrmBrabevexReport, IFrmBrabevexReport, IFrmBr
     try
     {
        this.componDgNatureza.MountColumnsPre ();
-       this.componDgNatureza.MountColumns(out hasAppCols);
+       this.componDgNatureza.MountColumns(ref hasAppCols);
        this.componDgNatureza.MountColumnsPos ();
     } //try
     catch(Exception exception)
@@ -698,7 +694,7 @@ public class RptCriticaDigitacao : FrmBrabevexReport, IFrmBrabevexReport, IFrmBr
     try
     {
       this.componDgNatureza.FillPre (refreshing, out clrback);
-      this.componDgNatureza.Fill (refreshing, clrback, out hasModifiedRows);
+      this.componDgNatureza.Fill (refreshing, clrback, ref hasModifiedRows);
       this.componDgNatureza.FillPos (refreshing);
     } //try
     catch(Exception exception)
@@ -721,7 +717,7 @@ public class RptCriticaDigitacao : FrmBrabevexReport, IFrmBrabevexReport, IFrmBr
     try
     {
       // MountRowPre supplies the event type and value table that MountRow needs for this row.
-      this.componDgNatureza.MountRowPre (objRow, out objEvType, out hashValues, out modified);
+      this.componDgNatureza.MountRowPre (objRow, out objEvType, out hashValues, ref modified);
       lisvItem= this.componDgNatureza.MountRow(objRow, objEvType, hashValues, rowIndex);
       this.componDgNatureza.MountRowPos (lisvItem);
     } //try
@@ -886,27 +882,19 @@ public class RptCriticaDigitacao : FrmBrabevexReport, IFrmBrabevexReport, IFrmBr
     }
   }
 
-  Label IFrmBrabevex.BrabevexFormLabel
+  Label IFrmBrabevex.BrabevexFormLabelCtrl
   {
     get
     {
-      return base.BrabevexFormLabel;
-    }
-    set
-    {
-      base.BrabevexFormLabel = value;
+      return base.BrabevexFormLabelCtrl;
     }
   }
 
-  Panel IFrmBrabevex.BrabevexActionsPanelFrame
+  Panel IFrmBrabevex.BrabevexActionsCtrl
   {
     get
     {
-      return base.BrabevexActionsPanelFrame;
-    }
-    set
-    {
-      base.BrabevexActionsPanelFrame = value;
+      return base.BrabevexActionsCtrl;
     }
   }
 
@@ -916,10 +904,6 @@ public class RptCriticaDigitacao : FrmBrabevexReport, IFrmBrabevexReport, IFrmBr
     {
       return base.BrabevexDescLineCtrl;
     }
-    set
-    {
-      base.BrabevexDescLineCtrl = value;
-    }
   }
 
   Button IFrmBrabevex.BrabevexStateCtrl
@@ -927,10 +911,6 @@ public class RptCriticaDigitacao : FrmBrabevexReport, IFrmBrabevexReport, IFrmBr
     get
     {
       return base.BrabevexStateCtrl;
-    }
-    set
-    {
-      base.BrabevexStateCtrl = value;
     }
   }
 
@@ -1048,51 +1028,35 @@ public class RptCriticaDigitacao : FrmBrabevexReport, IFrmBrabevexReport, IFrmBr
     }
   }
 
-  Panel IFrmBrabevexNet.BrabevexTools1Frame
+  Panel IFrmBrabevexNet.BrabevexTools1Ctrl
   {
     get
     {
-      return base.BrabevexTools1Frame;
-    }
-    set
-    {
-      base.BrabevexTools1Frame = value;
+      return base.BrabevexTools1Ctrl;
     }
   }
 
-  Panel IFrmBrabevexNet.BrabevexTools2Frame
+  Panel IFrmBrabevexNet.BrabevexTools2Ctrl
   {
     get
     {
-      return base.BrabevexTools2Frame;
-    }
-    set
-    {
-      base.BrabevexTools2Frame = value;
+      return base.BrabevexTools2Ctrl;
     }
   }
 
-  Panel IFrmBrabevexNet.BrabevexTools3Frame
+  Panel IFrmBrabevexNet.BrabevexTools3Ctrl
   {
     get
     {
-      return base.BrabevexTools3Frame;
-    }
-    set
-    {
-      base.BrabevexTools3Frame = value;
+      return base.BrabevexTools3Ctrl;
     }
   }
 
-  Panel IFrmBrabevexNet.BrabevexFooterFrame
+  Panel IFrmBrabevexNet.BrabevexFooterCtrl
   {
     get
     {
-      return base.BrabevexFooterFrame;
-    }
-    set
-    {
-      base.BrabevexFooterFrame = value;
+      return base.BrabevexFooterCtrl;
     }
   }
 
@@ -1102,10 +1066,6 @@ public class RptCriticaDigitacao : FrmBrabevexReport, IFrmBrabevexReport, IFrmBr
     {
       return base.BrabevexCloseCtrl;
     }
-    set
-    {
-      base.BrabevexCloseCtrl = value;
-    }
   }
 
   Button IFrmBrabevexNet.BrabevexHelpCtrl
@@ -1113,10 +1073,6 @@ public class RptCriticaDigitacao : FrmBrabevexReport, IFrmBrabevexReport, IFrmBr
     get
     {
       return base.BrabevexHelpCtrl;
-    }
-    set
-    {
-      base.BrabevexHelpCtrl = value;
     }
   }
 
@@ -1126,10 +1082,6 @@ public class RptCriticaDigitacao : FrmBrabevexReport, IFrmBrabevexReport, IFrmBr
     {
       return base.BrabevexTipCtrl;
     }
-    set
-    {
-      base.BrabevexTipCtrl = value;
-    }
   }
 
   Label IFrmBrabevexNet.BrabevexFooterMsgCtrl
@@ -1138,10 +1090,6 @@ public class RptCriticaDigitacao : FrmBrabevexReport, IFrmBrabevexReport, IFrmBr
     {
       return base.BrabevexFooterMsgCtrl;
     }
-    set
-    {
-      base.BrabevexFooterMsgCtrl = value;
-    }
   }
 
   PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl
@@ -1149,10 +1097,6 @@ public class RptCriticaDigitacao : FrmBrabevexReport, IFrmBrabevexReport, IFrmBr
     get
     {
       return base.BrabevexFooterSignCtrl;
-    }
-    set
-    {
-      base.BrabevexFooterSignCtrl = value;
     }
   }
 

@@ -9,15 +9,12 @@ using System.Resources;
 using Brabevex;
 using Brabevex.Primitive;
 using Brabevex.Reflection;
-using Brabevex.Presentation.Forms;
 using Brabevex.Client;
 using Brabevex.Client.Context;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Browse;
-using Brabevex.Client.Presentation.Themes.Default.Resources;
 using PelsaZa.OfficeManager.ControleGn;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio {
@@ -318,10 +315,10 @@ public class RptDapi : Brabevex.Client.Presentation.Forms.FrmBrabevexReport, Bra
     // IFrmBrabevex implementation
     //
     string Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormName { get { return BrabevexFormName; } }
-	Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabel { get { return BrabevexFormLabel; } set { BrabevexFormLabel = value; } }
-	Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsPanelFrame { get { return BrabevexActionsPanelFrame; } set { BrabevexActionsPanelFrame = value; } }
-	Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexDescLineCtrl { get { return BrabevexDescLineCtrl; } set { BrabevexDescLineCtrl = value; } }
-	Button Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexStateCtrl { get { return BrabevexStateCtrl; } set { BrabevexStateCtrl = value; } }
+	Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabelCtrl { get { return BrabevexFormLabelCtrl; } }
+	Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsCtrl { get { return BrabevexActionsCtrl; } }
+	Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexDescLineCtrl { get { return BrabevexDescLineCtrl; } }
+	Button Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexStateCtrl { get { return BrabevexStateCtrl; } }
 	IButtonControl Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexAcceptCtrl { get { return BrabevexAcceptCtrl; } set { BrabevexAcceptCtrl = value; } }
 	IButtonControl Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexCancelCtrl { get { return BrabevexCancelCtrl; } set { BrabevexCancelCtrl = value; } }
 
@@ -341,15 +338,15 @@ public class RptDapi : Brabevex.Client.Presentation.Forms.FrmBrabevexReport, Bra
 	Form Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.MdiParent { get { return MdiParent; } set { MdiParent = value; } }
 	DialogResult Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.DialogResult { get { return DialogResult; } set { DialogResult = value; } }
 
-	Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Frame { get { return BrabevexTools1Frame; } set { BrabevexTools1Frame = value; } }
-	Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Frame { get { return BrabevexTools2Frame; } set { BrabevexTools2Frame = value; } }
-	Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Frame { get { return BrabevexTools3Frame; } set { BrabevexTools3Frame = value; } }
-	Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterFrame { get { return BrabevexFooterFrame; } set { BrabevexFooterFrame = value; } }
-	Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexCloseCtrl { get { return BrabevexCloseCtrl; } set { BrabevexCloseCtrl = value; } }
-	Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexHelpCtrl { get { return BrabevexHelpCtrl; } set { BrabevexHelpCtrl = value; } }
-	ToolTip Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTipCtrl { get { return BrabevexTipCtrl; } set { BrabevexTipCtrl = value; } }
-	Label Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterMsgCtrl { get { return BrabevexFooterMsgCtrl; } set { BrabevexFooterMsgCtrl = value; } }
-	PictureBox Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterSignCtrl { get { return BrabevexFooterSignCtrl; } set { BrabevexFooterSignCtrl = value; } }
+	Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Ctrl { get { return BrabevexTools1Ctrl; } }
+	Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Ctrl { get { return BrabevexTools2Ctrl; } }
+	Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Ctrl { get { return BrabevexTools3Ctrl; } }
+	Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterCtrl { get { return BrabevexFooterCtrl; } }
+	Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexCloseCtrl { get { return BrabevexCloseCtrl; } }
+	Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexHelpCtrl { get { return BrabevexHelpCtrl; } }
+	ToolTip Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTipCtrl { get { return BrabevexTipCtrl; } }
+	Label Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterMsgCtrl { get { return BrabevexFooterMsgCtrl; } }
+	PictureBox Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterSignCtrl { get { return BrabevexFooterSignCtrl; } }
 
 	Control.ControlCollection Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.FormControls { get { return FormControls; } }
 	Size Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.Size { get { return this.Size; } set { this.Size = value; } }
@@ -841,7 +838,7 @@ public class RptDapi : Brabevex.Client.Presentation.Forms.FrmBrabevexReport, Bra
 		// The three close steps run in order. If one throws, the rest are skipped and the error is
 		// shown instead.
 		try {
-			componBrabevexFrm.ClosePre(ref closedResult, ref waitingForClosing);
+			componBrabevexFrm.ClosePre(out closedResult, out waitingForClosing);
 		    componBrabevexFrm.Close(closedResult, waitingForClosing);
 			componBrabevexFrm.ClosePos(); }
 		catch(Exception ex) {

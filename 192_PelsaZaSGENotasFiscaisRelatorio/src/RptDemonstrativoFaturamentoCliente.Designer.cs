@@ -7,11 +7,9 @@ namespace PelsaZa.SGE.NotasFiscais.Relatorio {
     
     using PelsaZa.OfficeManager.ControleCl;
     using Brabevex.Client.Component.Atomics;
-    using Brabevex.Client.Component.Compounds.Lists;
     using Brabevex.Client.Component.Compounds.Forms;
     using Brabevex.Client.Presentation.Forms;
     using Brabevex.Client.Context;
-    using Brabevex.Primitive;
     using Brabevex.Presentation;
     using Brabevex.Reflection;
 

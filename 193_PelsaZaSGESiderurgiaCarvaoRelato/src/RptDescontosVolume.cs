@@ -2,20 +2,14 @@ using System;
 using System.Windows.Forms;
 using Brabevex;
 using Brabevex.Client;
-using Brabevex.Client.BrabevexPrimitives;
 using Brabevex.Client.Component;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
-using Brabevex.Client.Component.Compounds.Lines;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Interface;
 using Brabevex.Context;
-using Brabevex.Entity;
-using Brabevex.Cluster.Annotation;
 using PelsaZa.OfficeManager.ControleCl;
 using Brabevex.Client.Presentation;
-using Brabevex.Kernel;
 using System.Resources;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
@@ -132,7 +126,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
 			//libera o objeto gerado no Presentation
 			if (componBrabevexFrm != null)
 			{
-				((BrabevexObject) componBrabevexFrm).Dispose();
+				componBrabevexFrm.Dispose();
 				// Set to null so a second Dispose skips this block instead of disposing the object
 				// twice.
 				componBrabevexFrm = null;
@@ -1495,7 +1489,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
 			{
 				// ClosePre decides the dialog result and whether to close. Close and ClosePos must
 				// run in this order after it.
-				componBrabevexFrm.ClosePre(ref closeDialogResult, ref close);
+				componBrabevexFrm.ClosePre(out closeDialogResult, out close);
 				componBrabevexFrm.Close(closeDialogResult, close);
 				componBrabevexFrm.ClosePos();
 			}
@@ -2173,27 +2167,19 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
 			}
 		}
 
-		Label IFrmBrabevex.BrabevexFormLabel
+		Label IFrmBrabevex.BrabevexFormLabelCtrl
 		{
 			get
 			{
-				return base.BrabevexFormLabel;
-			}
-			set
-			{
-				base.BrabevexFormLabel = value;
+				return base.BrabevexFormLabelCtrl;
 			}
 		}
 
-		Panel IFrmBrabevex.BrabevexActionsPanelFrame
+		Panel IFrmBrabevex.BrabevexActionsCtrl
 		{
 			get
 			{
-				return base.BrabevexActionsPanelFrame;
-			}
-			set
-			{
-				base.BrabevexActionsPanelFrame = value;
+				return base.BrabevexActionsCtrl;
 			}
 		}
 
@@ -2203,10 +2189,6 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
 			{
 				return base.BrabevexDescLineCtrl;
 			}
-			set
-			{
-				base.BrabevexDescLineCtrl = value;
-			}
 		}
 
 		Button IFrmBrabevex.BrabevexStateCtrl
@@ -2214,10 +2196,6 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
 			get
 			{
 				return base.BrabevexStateCtrl;
-			}
-			set
-			{
-				base.BrabevexStateCtrl = value;
 			}
 		}
 
@@ -2339,51 +2317,35 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
 			}
 		}
 
-		Panel IFrmBrabevexNet.BrabevexTools1Frame
+		Panel IFrmBrabevexNet.BrabevexTools1Ctrl
 		{
 			get
 			{
-				return base.BrabevexTools1Frame;
-			}
-			set
-			{
-				base.BrabevexTools1Frame = value;
+				return base.BrabevexTools1Ctrl;
 			}
 		}
 
-		Panel IFrmBrabevexNet.BrabevexTools2Frame
+		Panel IFrmBrabevexNet.BrabevexTools2Ctrl
 		{
 			get
 			{
-				return base.BrabevexTools2Frame;
-			}
-			set
-			{
-				base.BrabevexTools2Frame = value;
+				return base.BrabevexTools2Ctrl;
 			}
 		}
 
-		Panel IFrmBrabevexNet.BrabevexTools3Frame
+		Panel IFrmBrabevexNet.BrabevexTools3Ctrl
 		{
 			get
 			{
-				return base.BrabevexTools3Frame;
-			}
-			set
-			{
-				base.BrabevexTools3Frame = value;
+				return base.BrabevexTools3Ctrl;
 			}
 		}
 
-		Panel IFrmBrabevexNet.BrabevexFooterFrame
+		Panel IFrmBrabevexNet.BrabevexFooterCtrl
 		{
 			get
 			{
-				return base.BrabevexFooterFrame;
-			}
-			set
-			{
-				base.BrabevexFooterFrame = value;
+				return base.BrabevexFooterCtrl;
 			}
 		}
 
@@ -2393,10 +2355,6 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
 			{
 				return base.BrabevexCloseCtrl;
 			}
-			set
-			{
-				base.BrabevexCloseCtrl = value;
-			}
 		}
 
 		Button IFrmBrabevexNet.BrabevexHelpCtrl
@@ -2404,10 +2362,6 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
 			get
 			{
 				return base.BrabevexHelpCtrl;
-			}
-			set
-			{
-				base.BrabevexHelpCtrl = value;
 			}
 		}
 
@@ -2417,10 +2371,6 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
 			{
 				return base.BrabevexTipCtrl;
 			}
-			set
-			{
-				base.BrabevexTipCtrl = value;
-			}
 		}
 
 		Label IFrmBrabevexNet.BrabevexFooterMsgCtrl
@@ -2429,10 +2379,6 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
 			{
 				return base.BrabevexFooterMsgCtrl;
 			}
-			set
-			{
-				base.BrabevexFooterMsgCtrl = value;
-			}
 		}
 
 		PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl
@@ -2440,10 +2386,6 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
 			get
 			{
 				return base.BrabevexFooterSignCtrl;
-			}
-			set
-			{
-				base.BrabevexFooterSignCtrl = value;
 			}
 		}
 

@@ -8,15 +8,12 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Relatorio
 	using Brabevex.Collections;
 	using Brabevex.Reflection;
 	using Brabevex.Client.Context;
-	using Brabevex.Client.Directory;
-	using Brabevex.Client.TClient.Operation;
-	using Brabevex.Client.Compounds.Forms;
 	using Brabevex.Client.Component.Atomics;
 	using Brabevex.Client.Component.Compounds.Forms;
 	using Brabevex.Client.Presentation;
 	using Brabevex.Client.Presentation.Forms;
 
-	public partial class RptEmissaoRecibo : FrmBrabevexReport
+	public partial class RptEmissaoRecibo : FrmBrabevexReport, IFrmBrabevexReport
 	{
 		#region Controles
 
@@ -895,7 +892,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Relatorio
 
 			try
 			{
-				componBrabevexFrm.ClosePre(ref dialogResult, ref checkCancel);
+				componBrabevexFrm.ClosePre(out dialogResult, out checkCancel);
 				componBrabevexFrm.Close(dialogResult, checkCancel);
 				componBrabevexFrm.ClosePos();
 			}

@@ -6,12 +6,8 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Relatorio
 	using System.Collections;
 	using System.Resources;
 	using Brabevex;
-	using Brabevex.Data;
 	using Brabevex.Collections;
 	using Brabevex.Client; 
-	using Brabevex.Client.TClient;
-	using Brabevex.Client.TClient.Operation;
-	using Brabevex.Client.Compounds.Forms;
 	using Brabevex.Client.Component.Atomics;
 	using Brabevex.Client.Component.Compounds.Forms;
 

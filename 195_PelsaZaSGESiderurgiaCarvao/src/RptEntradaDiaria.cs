@@ -8,37 +8,13 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.CSharp;
 
-using Brabevex.Generic;
-using Brabevex.PrimitiveTypes;
 using Brabevex.Reflection;
-using Brabevex.AppUtil;
-using Brabevex.FrmUtil;
-using Brabevex.Business;
-using Brabevex.Component;
-using Brabevex.Grid;
-using Brabevex.Document;
-using Brabevex.Web;
-using Brabevex.Action;
-using Brabevex.Base64;
 using Brabevex.Client;
-using Brabevex.Client.Connect;
 using Brabevex.Client.Component;
-using Brabevex.Client.Component.PrimitiveTypes;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Actions.Menu;
 using Brabevex.Client.Component.Compounds;
-using Brabevex.Client.Component.Compounds.ForeignPK;
-using Brabevex.Client.Component.Compounds.PP;
-using Brabevex.Client.Component.Compounds.UserPK;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.URP;
-using Brabevex.Client.Component.Compounds.ABL;
-using Brabevex.Client.Component.Replication;
-using Brabevex.Client.Component.Pedriod;
-using Brabevex.Client.Component.Interface;
-using Brabevex.Client.ToolSpy;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Utility;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao
 {

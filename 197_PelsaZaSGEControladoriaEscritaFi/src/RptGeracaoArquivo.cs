@@ -7,23 +7,15 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Resources;
 using Brabevex;
-using Brabevex.PluginGen;
 using Brabevex.Collections;
-using Brabevex.Attributes;
-using Brabevex.CodeGeneration;
 using Brabevex.Event;
-using Brabevex.ExceptionHandler;
 using Brabevex.Client;
 using Brabevex.Client.Context;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Module;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Server.Component;
-using Brabevex.Server.Expression.Query.SQL;
-using Brabevex.Server.Expression.Query.Generic;
 using Brabevex.Primitive;
 using Brabevex.Reflection;
 using PelsaZa.OfficeManager.ControleGn;
@@ -1415,7 +1407,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 
 			try
 			{
-                componBrabevexFrm.ClosePre(ref result, ref fGlobalEvent);
+                componBrabevexFrm.ClosePre(out result, out fGlobalEvent);
                 componBrabevexFrm.Close(result, fGlobalEvent);
                 componBrabevexFrm.ClosePos();
 			}
@@ -1783,7 +1775,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			Color gridColor = default(Color);
 			try
 			{
-				componDgAlmoxarifados.FillPre(refreshing, ref gridColor);
+				componDgAlmoxarifados.FillPre(refreshing, out gridColor);
 				componDgAlmoxarifados.Fill(refreshing, gridColor, ref hasModifiedRows);
 				componDgAlmoxarifados.FillPos(refreshing);
 			}
@@ -1839,7 +1831,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			{
 				// MountRowPre sets the event type, the filter and modified. MountRow returns null
 				// if an exception occurs, and the null is returned to the caller.
-				componDgAlmoxarifados.MountRowPre(objRow, ref eventType, ref operTypeFiltered, ref modified);
+				componDgAlmoxarifados.MountRowPre(objRow, out eventType, out operTypeFiltered, ref modified);
 				rowListItem = componDgAlmoxarifados.MountRow(objRow, eventType, operTypeFiltered, rowIndex);
 				componDgAlmoxarifados.MountRowPos(rowListItem);
 			}
@@ -1897,7 +1889,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			Color gridColor = default(Color);
 			try
 			{
-				componDgExcluirTipoOperacao.FillPre(refreshing, ref gridColor);
+				componDgExcluirTipoOperacao.FillPre(refreshing, out gridColor);
 				componDgExcluirTipoOperacao.Fill(refreshing, gridColor, ref hasModifiedRows);
 				componDgExcluirTipoOperacao.FillPos(refreshing);
 			}
@@ -1951,7 +1943,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			BrabevexHashTable operTypeFiltered = null;
 			try
 			{
-				componDgExcluirTipoOperacao.MountRowPre(objRow, ref eventType, ref operTypeFiltered, ref modified);
+				componDgExcluirTipoOperacao.MountRowPre(objRow, out eventType, out operTypeFiltered, ref modified);
 				rowListItem = componDgExcluirTipoOperacao.MountRow(objRow, eventType, operTypeFiltered, rowIndex);
 				componDgExcluirTipoOperacao.MountRowPos(rowListItem);
 			}
@@ -2045,7 +2037,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			Color gridColor = default(Color);
 			try
 			{
-				componDgProdutosInventario.FillPre(refreshing, ref gridColor);
+				componDgProdutosInventario.FillPre(refreshing, out gridColor);
 				componDgProdutosInventario.Fill(refreshing, gridColor, ref hasModifiedRows);
 				componDgProdutosInventario.FillPos(refreshing);
 			}
@@ -2099,7 +2091,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			BrabevexHashTable operTypeFiltered = null;
 			try
 			{
-				componDgProdutosInventario.MountRowPre(objRow, ref eventType, ref operTypeFiltered, ref modified);
+				componDgProdutosInventario.MountRowPre(objRow, out eventType, out operTypeFiltered, ref modified);
 				rowListItem = componDgProdutosInventario.MountRow(objRow, eventType, operTypeFiltered, rowIndex);
 				componDgProdutosInventario.MountRowPos(rowListItem);
 			}

@@ -11,7 +11,6 @@ using Brabevex.Client.Context;
 using Brabevex.Collections;
 using Brabevex.Reflection;
 using Brabevex.Client;
-using Brabevex.Client.Exceptions;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
@@ -2179,7 +2178,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			try
 			{
 				this.componDgSelCentrosResultados.FillPre(refreshing, out di);
-				this.componDgSelCentrosResultados.Fill(refreshing, di, out hasModifiedRows);
+				this.componDgSelCentrosResultados.Fill(refreshing, di, ref hasModifiedRows);
 				this.componDgSelCentrosResultados.FillPos(refreshing);
 			}
 			catch (Exception exception)
@@ -2198,7 +2197,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			try
 			{
 				this.componDgSelCentrosResultados.MountColumnsPre();
-				this.componDgSelCentrosResultados.MountColumns(out hasAppCols);
+				this.componDgSelCentrosResultados.MountColumns(ref hasAppCols);
 				this.componDgSelCentrosResultados.MountColumnsPos();
 			}
 			catch (Exception exception)
@@ -2224,7 +2223,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 
 			try
 			{
-				this.componDgSelCentrosResultados.MountRowPre(objRow, out objEvent, out objDetail, out modified);
+				this.componDgSelCentrosResultados.MountRowPre(objRow, out objEvent, out objDetail, ref modified);
 				lviRow = this.componDgSelCentrosResultados.MountRow(objRow, objEvent, objDetail, rowIndex);
 				this.componDgSelCentrosResultados.MountRowPos(lviRow);
 			}
@@ -2315,7 +2314,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			try
 			{
 				this.componDgSelContasCaixas.FillPre(refreshing, out di);
-				this.componDgSelContasCaixas.Fill(refreshing, di, out hasModifiedRows);
+				this.componDgSelContasCaixas.Fill(refreshing, di, ref hasModifiedRows);
 				this.componDgSelContasCaixas.FillPos(refreshing);
 			}
 			catch (Exception exception)
@@ -2334,7 +2333,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			try
 			{
 				this.componDgSelContasCaixas.MountColumnsPre();
-				this.componDgSelContasCaixas.MountColumns(out hasAppCols);
+				this.componDgSelContasCaixas.MountColumns(ref hasAppCols);
 				this.componDgSelContasCaixas.MountColumnsPos();
 			}
 			catch (Exception exception)
@@ -2356,7 +2355,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 
 			try
 			{
-				this.componDgSelContasCaixas.MountRowPre(objRow, out objEvent, out objDetail, out modified);
+				this.componDgSelContasCaixas.MountRowPre(objRow, out objEvent, out objDetail, ref modified);
 				lviRow = this.componDgSelContasCaixas.MountRow(objRow, objEvent, objDetail, rowIndex);
 				this.componDgSelContasCaixas.MountRowPos(lviRow);
 			}
@@ -2441,7 +2440,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			try
 			{
 				this.componDgSelNaturezas.FillPre(refreshing, out di);
-				this.componDgSelNaturezas.Fill(refreshing, di, out hasModifiedRows);
+				this.componDgSelNaturezas.Fill(refreshing, di, ref hasModifiedRows);
 				this.componDgSelNaturezas.FillPos(refreshing);
 			}
 			catch (Exception exception)
@@ -2460,7 +2459,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			try
 			{
 				this.componDgSelNaturezas.MountColumnsPre();
-				this.componDgSelNaturezas.MountColumns(out hasAppCols);
+				this.componDgSelNaturezas.MountColumns(ref hasAppCols);
 				this.componDgSelNaturezas.MountColumnsPos();
 			}
 			catch (Exception exception)
@@ -2482,7 +2481,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 
 			try
 			{
-				this.componDgSelNaturezas.MountRowPre(objRow, out objEvent, out objDetail, out modified);
+				this.componDgSelNaturezas.MountRowPre(objRow, out objEvent, out objDetail, ref modified);
 				lviRow = this.componDgSelNaturezas.MountRow(objRow, objEvent, objDetail, rowIndex);
 				this.componDgSelNaturezas.MountRowPos(lviRow);
 			}
@@ -2567,7 +2566,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			try
 			{
 				this.componDgTiposDocumentos.FillPre(refreshing, out di);
-				this.componDgTiposDocumentos.Fill(refreshing, di, out hasModifiedRows);
+				this.componDgTiposDocumentos.Fill(refreshing, di, ref hasModifiedRows);
 				this.componDgTiposDocumentos.FillPos(refreshing);
 			}
 			catch (Exception exception)
@@ -2586,7 +2585,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			try
 			{
 				this.componDgTiposDocumentos.MountColumnsPre();
-				this.componDgTiposDocumentos.MountColumns(out hasAppCols);
+				this.componDgTiposDocumentos.MountColumns(ref hasAppCols);
 				this.componDgTiposDocumentos.MountColumnsPos();
 			}
 			catch (Exception exception)
@@ -2608,7 +2607,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 
 			try
 			{
-				this.componDgTiposDocumentos.MountRowPre(objRow, out objEvent, out objDetail, out modified);
+				this.componDgTiposDocumentos.MountRowPre(objRow, out objEvent, out objDetail, ref modified);
 				lviRow = this.componDgTiposDocumentos.MountRow(objRow, objEvent, objDetail, rowIndex);
 				this.componDgTiposDocumentos.MountRowPos(lviRow);
 			}
@@ -2852,31 +2851,27 @@ return returnValue;
 			get { return base.BrabevexFormName; }
 		}
 
-		Label IFrmBrabevex.BrabevexFormLabel
+		Label IFrmBrabevex.BrabevexFormLabelCtrl
 		{
-			get { return base.BrabevexFormLabel; }
-			set { base.BrabevexFormLabel = value; }
+			get { return base.BrabevexFormLabelCtrl; }
 		}
 
-		Panel IFrmBrabevex.BrabevexActionsPanelFrame
+		Panel IFrmBrabevex.BrabevexActionsCtrl
 		{
-			get { return base.BrabevexActionsPanelFrame; }
+			get { return base.BrabevexActionsCtrl; }
 
-			set { base.BrabevexActionsPanelFrame = value; }
 		}
 
 		Label IFrmBrabevex.BrabevexDescLineCtrl
 		{
 			get { return base.BrabevexDescLineCtrl; }
 
-			set { base.BrabevexDescLineCtrl = value; }
 		}
 
 		Button IFrmBrabevex.BrabevexStateCtrl
 		{
 			get { return base.BrabevexStateCtrl; }
 
-			set { base.BrabevexStateCtrl = value; }
 		}
 
 		IButtonControl IFrmBrabevex.BrabevexAcceptCtrl
@@ -2988,51 +2983,35 @@ return returnValue;
 			}
 		}
 
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Frame
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Ctrl
 		{
 			get
 			{
-				return base.BrabevexTools1Frame;
-			}
-			set
-			{
-				base.BrabevexTools1Frame = value;
+				return base.BrabevexTools1Ctrl;
 			}
 		}
 
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Frame
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Ctrl
 		{
 			get
 			{
-				return base.BrabevexTools2Frame;
-			}
-			set
-			{
-				base.BrabevexTools2Frame = value;
+				return base.BrabevexTools2Ctrl;
 			}
 		}
 
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Frame
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Ctrl
 		{
 			get
 			{
-				return base.BrabevexTools3Frame;
-			}
-			set
-			{
-				base.BrabevexTools3Frame = value;
+				return base.BrabevexTools3Ctrl;
 			}
 		}
 
-		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterFrame
+		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterCtrl
 		{
 			get
 			{
-				return base.BrabevexFooterFrame;
-			}
-			set
-			{
-				base.BrabevexFooterFrame = value;
+				return base.BrabevexFooterCtrl;
 			}
 		}
 
@@ -3042,10 +3021,6 @@ return returnValue;
 			{
 				return base.BrabevexCloseCtrl;
 			}
-			set
-			{
-				base.BrabevexCloseCtrl = value;
-			}
 		}
 
 		System.Windows.Forms.Button IFrmBrabevexNet.BrabevexHelpCtrl
@@ -3053,10 +3028,6 @@ return returnValue;
 			get
 			{
 				return base.BrabevexHelpCtrl;
-			}
-			set
-			{
-				base.BrabevexHelpCtrl = value;
 			}
 		}
 
@@ -3066,10 +3037,6 @@ return returnValue;
 			{
 				return base.BrabevexTipCtrl;
 			}
-			set
-			{
-				base.BrabevexTipCtrl = value;
-			}
 		}
 
 		System.Windows.Forms.Label IFrmBrabevexNet.BrabevexFooterMsgCtrl
@@ -3078,10 +3045,6 @@ return returnValue;
 			{
 				return base.BrabevexFooterMsgCtrl;
 			}
-			set
-			{
-				base.BrabevexFooterMsgCtrl = value;
-			}
 		}
 
 		System.Windows.Forms.PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl
@@ -3089,10 +3052,6 @@ return returnValue;
 			get
 			{
 				return base.BrabevexFooterSignCtrl;
-			}
-			set
-			{
-				base.BrabevexFooterSignCtrl = value;
 			}
 		}
 

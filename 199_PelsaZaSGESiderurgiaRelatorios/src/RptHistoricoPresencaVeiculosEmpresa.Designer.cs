@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Brabevex;
 using Brabevex.Exceptions;
 using Brabevex.Collections;
-using Brabevex.Components;
 using Brabevex.Reflection;
 using Brabevex.Client;
 using Brabevex.Client.Context;

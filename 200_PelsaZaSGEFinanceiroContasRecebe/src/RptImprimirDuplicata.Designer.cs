@@ -7,38 +7,21 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
 
     using Brabevex;
     using Brabevex.Exceptions;
-    using Brabevex.Attributes;
-    using Brabevex.Messages;
     using Brabevex.Context;
     using Brabevex.Reflection;
     using Brabevex.Security;
-    using Brabevex.Assemblers;
-    using Brabevex.Formatters;
-    using Brabevex.Data;
     using Brabevex.Collections;
-    using Brabevex.Validation;
-    using Brabevex.Numerators;
-    using Brabevex.Criterias;
-    using Brabevex.Operators;
-    using Brabevex.Rules;
     using Brabevex.Event;
 
     using Brabevex.Client;
     using Brabevex.Client.Context;
     using Brabevex.Client.Data;
-    using Brabevex.Client.Security;
-    using Brabevex.Client.DataAccess;
     using Brabevex.Client.Component;
-    using Brabevex.Client.Component.Actions;
     using Brabevex.Client.Component.Atomics;
     using Brabevex.Client.Component.Compounds;
     using Brabevex.Client.Component.Compounds.Forms;
     using Brabevex.Client.Presentation;
-    using Brabevex.Client.Presentation.Grid;
     using Brabevex.Client.Presentation.Forms;
-    using Brabevex.Client.Presentation.Reports;
-    using Brabevex.Client.Presentation.Tree;
-    using Brabevex.Client.QueryAnalyzer;   
     using BrabevexCl = Brabevex.Client;
 
     /// <summary>
@@ -485,7 +468,7 @@ this.ResumeLayout( false );
             System.Drawing.Color objGridColor;
             try{
                 componDgDocumentosReceber.FillPre(refreshing, out objGridColor);
-                componDgDocumentosReceber.Fill(refreshing, objGridColor, out hasModifiedRows);
+                componDgDocumentosReceber.Fill(refreshing, objGridColor, ref hasModifiedRows);
                 componDgDocumentosReceber.FillPos(refreshing);
             }catch(System.Exception excp){
                 if(Thread.Exception.Number == 0)
@@ -502,7 +485,7 @@ this.ResumeLayout( false );
         {
             try{
                 componDgDocumentosReceber.MountColumnsPre();
-                componDgDocumentosReceber.MountColumns(out hasAppCols);
+                componDgDocumentosReceber.MountColumns(ref hasAppCols);
                 componDgDocumentosReceber.MountColumnsPos();
             }catch(System.Exception excp){
                 if(Thread.Exception.Number == 0)
@@ -521,7 +504,7 @@ this.ResumeLayout( false );
             TELOSOBJECT_EVENT_TYPE objEvent;
             BrabevexHashTable objEventProperties;
             try{
-                componDgDocumentosReceber.MountRowPre(objRow, out objEvent, out objEventProperties, out modified);
+                componDgDocumentosReceber.MountRowPre(objRow, out objEvent, out objEventProperties, ref modified);
                 objGridViewRow = componDgDocumentosReceber.MountRow(objRow, objEvent, objEventProperties, rowIndex);
                 componDgDocumentosReceber.MountRowPos(objGridViewRow);
             }catch(System.Exception excp){

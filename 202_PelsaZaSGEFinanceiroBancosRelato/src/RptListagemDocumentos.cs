@@ -140,7 +140,7 @@ public class RptListagemDocumentos : Brabevex.Client.Presentation.Forms.FrmBrabe
 	{
 		if (componBrabevexFrm != null)
 		{
-			((Brabevex.BrabevexObject)componBrabevexFrm).Dispose();
+			((System.IDisposable)componBrabevexFrm).Dispose();
 			componBrabevexFrm = null;
 		}
 

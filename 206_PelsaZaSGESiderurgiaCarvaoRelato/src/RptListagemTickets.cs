@@ -903,7 +903,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
                                 bool bConfirm = false;
                                 try
                                 {
-                                    componBrabevexFrm.ClosePre(ref idResultado, ref bConfirm);
+                                    componBrabevexFrm.ClosePre(out idResultado, out bConfirm);
                                     componBrabevexFrm.Close(idResultado, bConfirm);
                                     componBrabevexFrm.ClosePos();
                                 }
@@ -1179,27 +1179,19 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
                         return base.BrabevexFormName;
                     }
                 }
-                System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabel
+                System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabelCtrl
                 {
                     get
                     {
-                        return base.BrabevexFormLabel;
-                    }
-                    set
-                    {
-                        base.BrabevexFormLabel = value;
+                        return base.BrabevexFormLabelCtrl;
                     }
                 }
             
-                System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsPanelFrame
+                System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsCtrl
                 {
                     get
                     {
-                        return base.BrabevexActionsPanelFrame;
-                    }
-                    set
-                    {
-                        base.BrabevexActionsPanelFrame = value;
+                        return base.BrabevexActionsCtrl;
                     }
                 }
 
@@ -1209,10 +1201,6 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
                     {
                         return base.BrabevexDescLineCtrl;
                     }
-                    set
-                    {
-                        base.BrabevexDescLineCtrl = value;
-                    }
                 }
 
                 System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexStateCtrl
@@ -1220,10 +1208,6 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
                     get
                     {
                         return base.BrabevexStateCtrl;
-                    }
-                    set
-                    {
-                        base.BrabevexStateCtrl = value;
                     }
                 }
 
@@ -1340,51 +1324,35 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
                         base.DialogResult = value;
                     }
                 }
-                System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Frame
+                System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Ctrl
                 {
                     get
                     {
-                        return base.BrabevexTools1Frame;
-                    }
-                    set
-                    {
-                        base.BrabevexTools1Frame = value;
+                        return base.BrabevexTools1Ctrl;
                     }
                 }
 
-                System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Frame
+                System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Ctrl
                 {
                     get
                     {
-                        return base.BrabevexTools2Frame;
-                    }
-                    set
-                    {
-                        base.BrabevexTools2Frame = value;
+                        return base.BrabevexTools2Ctrl;
                     }
                 }
 
-                System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Frame
+                System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Ctrl
                 {
                     get
                     {
-                        return base.BrabevexTools3Frame;
-                    }
-                    set
-                    {
-                        base.BrabevexTools3Frame = value;
+                        return base.BrabevexTools3Ctrl;
                     }
                 }
 
-                System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterFrame
+                System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterCtrl
                 {
                     get
                     {
-                        return base.BrabevexFooterFrame;
-                    }
-                    set
-                    {
-                        base.BrabevexFooterFrame = value;
+                        return base.BrabevexFooterCtrl;
                     }
                 }
 
@@ -1394,10 +1362,6 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
                     {
                         return base.BrabevexCloseCtrl;
                     }
-                    set
-                    {
-                        base.BrabevexCloseCtrl = value;
-                    }
                 }
 
                 System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexHelpCtrl
@@ -1405,10 +1369,6 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
                     get
                     {
                         return base.BrabevexHelpCtrl;
-                    }
-                    set
-                    {
-                        base.BrabevexHelpCtrl = value;
                     }
                 }
 
@@ -1418,10 +1378,6 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
                     {
                         return base.BrabevexTipCtrl;
                     }
-                    set
-                    {
-                        base.BrabevexTipCtrl = value;
-                    }
                 }
 
                 System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterMsgCtrl
@@ -1430,10 +1386,6 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
                     {
                         return base.BrabevexFooterMsgCtrl;
                     }
-                    set
-                    {
-                        base.BrabevexFooterMsgCtrl = value;
-                    }
                 }
 
                 System.Windows.Forms.PictureBox Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterSignCtrl
@@ -1441,10 +1393,6 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
                     get
                     {
                         return base.BrabevexFooterSignCtrl;
-                    }
-                    set
-                    {
-                        base.BrabevexFooterSignCtrl = value;
                     }
                 }
 

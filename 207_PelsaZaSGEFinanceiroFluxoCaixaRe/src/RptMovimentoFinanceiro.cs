@@ -10,23 +10,16 @@ using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
-using Brabevex.Client.Event;
-using Brabevex.Client.Printer;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.ListView.BrabevexColumnBuilder;
-using Brabevex.Crypto;
-using Brabevex.Data;
 using Brabevex.Event;
-using Brabevex.Framework;
-using Brabevex.Parser;
-using Brabevex.Primitive;
 using Brabevex.Reflection;
 using PelsaZa.OfficeManager;
 
 #endregion
 
 namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio {
+	using ControleCl = PelsaZa.OfficeManager.ControleCl;
 	/// <summary>
 	/// Filter screen for the cash-flow movement report. The last used filters are loaded when the
 	/// form is prepared and saved after each view, print or save. The Visao and Contrapartida

@@ -11,7 +11,6 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Context;
-using Brabevex.Framework;
 using Brabevex.Security;
 
 using PelsaZa.OfficeManager.ControleCl;

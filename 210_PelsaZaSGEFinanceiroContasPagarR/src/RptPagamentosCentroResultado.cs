@@ -17,7 +17,7 @@ using PelsaZa.OfficeManager.ControleCl;
 
 namespace PelsaZa.SGE.Financeiro.ContasPagar.Relatorio
 {
-	public partial class RptPagamentosCentroResultado : FrmBrabevexReport
+	public partial class RptPagamentosCentroResultado : FrmBrabevexReport, IFrmBrabevexReport
 	{		
 		private System.Windows.Forms.Panel cpoBrabevexRoot;
 		private System.Windows.Forms.Label lblDataInicial;

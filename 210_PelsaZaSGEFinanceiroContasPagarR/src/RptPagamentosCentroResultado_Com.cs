@@ -214,7 +214,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Relatorio
 			componDgTipoDocumentoBrabevexPKey.DataAlign = BrabevexEditableComponent.DATA_ALIGN.CENTER;
 			componDgTipoDocumentoBrabevexPKey.DataLength = 9;
 			componDgTipoDocumentoBrabevexPKey.PfLength   = 0;
-			componDgTipoDocumentoBrabevexPKey.PfType     = BrabevexColumn.PF_TYPE.NONE;
+			componDgTipoDocumentoBrabevexPKey.PfType     = (int)BrabevexColumn.PF_TYPE.NONE;
 			
 			componDgTipoDocumentoBrabevexPKey.Required        = false;
 			componDgTipoDocumentoBrabevexPKey.Visible         = false;
@@ -228,7 +228,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Relatorio
 			componDgTipoDocumentoTipoDocumento.PfLength   = 30;
 			// PfType ALWAYS with PfLength 30 makes the column always show 30 characters of
 			// description next to the code.
-			componDgTipoDocumentoTipoDocumento.PfType     = BrabevexColumn.PF_TYPE.ALWAYS;
+			componDgTipoDocumentoTipoDocumento.PfType     = (int)BrabevexColumn.PF_TYPE.ALWAYS;
 			
 			// Each grid row must carry a document type; AdicionarTipoDocumento fills this field
 			// through the parameter form.

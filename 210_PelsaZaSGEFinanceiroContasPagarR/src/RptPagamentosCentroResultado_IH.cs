@@ -378,7 +378,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Relatorio
 				try
 				{
 					componDgTipoDocumento.FillPre(refreshing, out oldBackColor);
-					componDgTipoDocumento.Fill(refreshing , oldBackColor , out hasModifiedRows);
+					componDgTipoDocumento.Fill(refreshing , oldBackColor , ref hasModifiedRows);
 					componDgTipoDocumento.FillPos(refreshing);
 				}
 				catch (Exception ex) 
@@ -398,7 +398,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Relatorio
 				try
 				{
 					componDgTipoDocumento.MountColumnsPre();
-					componDgTipoDocumento.MountColumns(out hasAppCols);
+					componDgTipoDocumento.MountColumns(ref hasAppCols);
 					componDgTipoDocumento.MountColumnsPos();
 				}
 				catch (Exception ex) 
@@ -422,7 +422,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Relatorio
 				
 				try
 				{
-					componDgTipoDocumento.MountRowPre(objRow, out eventType, out actionsBag, out modified);
+					componDgTipoDocumento.MountRowPre(objRow, out eventType, out actionsBag, ref modified);
 					rowListViewItem = componDgTipoDocumento.MountRow(objRow, eventType, actionsBag, rowIndex);
 					componDgTipoDocumento.MountRowPos(rowListViewItem);
 				}

@@ -14,7 +14,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Relatorio
 	using Brabevex;
 	using Brabevex.Collections;
 	using Brabevex.Client;
-	using Brabevex.Data.Request;
 	using System.IO;
 	using PelsaZa.OfficeManager.ControleCl;
 	using PelsaZa.OfficeManager.ControleGn;
@@ -585,27 +584,19 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Relatorio
 	        }
 	     }
 	
-	   System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabel
+	   System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabelCtrl
 	      {
 	        get
 	        {
-	           return (base.BrabevexFormLabel);
-	        }
-	        set
-	        {
-	           base.BrabevexFormLabel = value;
+	           return (base.BrabevexFormLabelCtrl);
 	        }
 	     }
 	
-	   System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsPanelFrame
+	   System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsCtrl
 	      {
 	        get
 	        {
-	           return (base.BrabevexActionsPanelFrame);
-	        }
-	        set
-	        {
-	           base.BrabevexActionsPanelFrame = value;
+	           return (base.BrabevexActionsCtrl);
 	        }
 	     }
 	
@@ -615,10 +606,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Relatorio
 	        {
 	           return (base.BrabevexDescLineCtrl);
 	        }
-	        set
-	        {
-	           base.BrabevexDescLineCtrl = value;
-	        }
 	     }
 	
 	   System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexStateCtrl
@@ -626,10 +613,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Relatorio
 	        get
 	        {
 	           return (base.BrabevexStateCtrl);
-	        }
-	        set
-	        {
-	           base.BrabevexStateCtrl = value;
 	        }
 	     }
 	
@@ -747,51 +730,35 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Relatorio
 	        }
 	     }
 	
-	   System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Frame
+	   System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Ctrl
 	      {
 	        get
 	        {
-	           return (base.BrabevexTools1Frame);
-	        }
-	        set
-	        {
-	           base.BrabevexTools1Frame = value;
+	           return (base.BrabevexTools1Ctrl);
 	        }
 	     }
 	
-	   System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Frame
+	   System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Ctrl
 	      {
 	        get
 	        {
-	           return (base.BrabevexTools2Frame);
-	        }
-	        set
-	        {
-	           base.BrabevexTools2Frame = value;
+	           return (base.BrabevexTools2Ctrl);
 	        }
 	     }
 	
-	   System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Frame
+	   System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Ctrl
 	      {
 	        get
 	        {
-	           return (base.BrabevexTools3Frame);
-	        }
-	        set
-	        {
-	           base.BrabevexTools3Frame = value;
+	           return (base.BrabevexTools3Ctrl);
 	        }
 	     }
 	
-	   System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterFrame
+	   System.Windows.Forms.Panel Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterCtrl
 	      {
 	        get
 	        {
-	           return (base.BrabevexFooterFrame);
-	        }
-	        set
-	        {
-	           base.BrabevexFooterFrame = value;
+	           return (base.BrabevexFooterCtrl);
 	        }
 	     }
 	
@@ -801,10 +768,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Relatorio
 	        {
 	           return (base.BrabevexCloseCtrl);
 	        }
-	        set
-	        {
-	           base.BrabevexCloseCtrl = value;
-	        }
 	     }
 	
 	   System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexHelpCtrl
@@ -812,10 +775,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Relatorio
 	        get
 	        {
 	           return (base.BrabevexHelpCtrl);
-	        }
-	        set
-	        {
-	           base.BrabevexHelpCtrl = value;
 	        }
 	     }
 	
@@ -825,10 +784,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Relatorio
 	        {
 	           return (base.BrabevexTipCtrl);
 	        }
-	        set
-	        {
-	           base.BrabevexTipCtrl = value;
-	        }
 	     }
 	
 	   System.Windows.Forms.Label Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterMsgCtrl
@@ -837,10 +792,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Relatorio
 	        {
 	           return (base.BrabevexFooterMsgCtrl);
 	        }
-	        set
-	        {
-	           base.BrabevexFooterMsgCtrl = value;
-	        }
 	     }
 	
 	   System.Windows.Forms.PictureBox Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterSignCtrl
@@ -848,10 +799,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Relatorio
 	        get
 	        {
 	           return (base.BrabevexFooterSignCtrl);
-	        }
-	        set
-	        {
-	           base.BrabevexFooterSignCtrl = value;
 	        }
 	     }
 	

@@ -9,17 +9,11 @@ using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Exceptions;
 using Brabevex.Event;
 using Brabevex.Persistence;
-using Brabevex.Structure;
 using Brabevex.Collections;
 using Brabevex.Reflection;
-using e_SGE;
 using PelsaZa.SGE.Vendas;
-using PelsaZa.SGE.Vendas.Facade;
-using Brabevex.Client.Component.UserControls;
-using Brabevex.UserControls;
 using System.Drawing;
 using PelsaZa.SGE;
 using Brabevex.Client.Presentation.Forms;
@@ -1000,7 +994,7 @@ namespace PelsaZa.SGE.Vendas.Relatorio {
       bool closeFlag = false;
 
       try {
-        componBrabevexFrm.ClosePre(ref dialogResult, ref closeFlag);
+        componBrabevexFrm.ClosePre(out dialogResult, out closeFlag);
         componBrabevexFrm.Close(dialogResult, closeFlag);
         componBrabevexFrm.ClosePos();
       } catch (Exception ex) {
@@ -1128,7 +1122,7 @@ namespace PelsaZa.SGE.Vendas.Relatorio {
       Color defineBackColor = Color.Empty;
 
       try {
-        componDgGruposMateriais.FillPre(refreshing, ref defineBackColor);
+        componDgGruposMateriais.FillPre(refreshing, out defineBackColor);
         componDgGruposMateriais.Fill(refreshing, defineBackColor, ref hasModifiedRows);
         componDgGruposMateriais.FillPos(refreshing);
       }
@@ -1166,7 +1160,7 @@ namespace PelsaZa.SGE.Vendas.Relatorio {
       BrabevexHashTable beforeImage = null;
 
       try {
-        componDgGruposMateriais.MountRowPre(objRow, ref eventType, ref beforeImage, ref modified);
+        componDgGruposMateriais.MountRowPre(objRow, out eventType, out beforeImage, ref modified);
         objRowView = componDgGruposMateriais.MountRow(objRow, eventType, beforeImage, rowIndex);
         componDgGruposMateriais.MountRowPos(objRowView);
       }
@@ -1238,7 +1232,7 @@ namespace PelsaZa.SGE.Vendas.Relatorio {
       Color defineBackColor = Color.Empty;
 
       try {
-        componDgSituacoes.FillPre(refreshing, ref defineBackColor);
+        componDgSituacoes.FillPre(refreshing, out defineBackColor);
         componDgSituacoes.Fill(refreshing, defineBackColor, ref hasModifiedRows);
         componDgSituacoes.FillPos(refreshing);
       }
@@ -1271,7 +1265,7 @@ namespace PelsaZa.SGE.Vendas.Relatorio {
       BrabevexHashTable beforeImage = null;
 
       try {
-        componDgSituacoes.MountRowPre(objRow, ref eventType, ref beforeImage, ref modified);
+        componDgSituacoes.MountRowPre(objRow, out eventType, out beforeImage, ref modified);
         objRowView = componDgSituacoes.MountRow(objRow, eventType, beforeImage, rowIndex);
         componDgSituacoes.MountRowPos(objRowView);
       }

@@ -384,7 +384,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
 			this.componDgAgentesComerciasBrabevexPKey.DataAlign = BrabevexColumn.DATA_ALIGN.RIGHT;
 			this.componDgAgentesComerciasBrabevexPKey.DataLength = 9;
 			this.componDgAgentesComerciasBrabevexPKey.PfLength = 0;
-			this.componDgAgentesComerciasBrabevexPKey.PfType = BrabevexColumn.PF_TYPE.INTEGER;
+			this.componDgAgentesComerciasBrabevexPKey.PfType = (int)BrabevexColumn.PF_TYPE.INTEGER;
 			this.componDgAgentesComerciasBrabevexPKey.Required = false;
 			this.componDgAgentesComerciasBrabevexPKey.Visible = false;
 			this.componDgAgentesComerciasAgentecomercial.Name = "Agentecomercial";
@@ -394,7 +394,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
 			this.componDgAgentesComerciasAgentecomercial.DataAlign = BrabevexColumn.DATA_ALIGN.RIGHT;
 			this.componDgAgentesComerciasAgentecomercial.DataLength = 9;
 			this.componDgAgentesComerciasAgentecomercial.PfLength = 50;
-			this.componDgAgentesComerciasAgentecomercial.PfType = BrabevexColumn.PF_TYPE.DESCRIPTION;
+			this.componDgAgentesComerciasAgentecomercial.PfType = (int)BrabevexColumn.PF_TYPE.DESCRIPTION;
 			this.componDgAgentesComerciasAgentecomercial.Required = true;
 			this.componDgAgentesComerciasAgentecomercial.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", @"Brabevex", @"Brabevex.Primitive", @"BrabevexWord", "v,10", "");
 			this.componDgAgentesComerciasAgentecomercial.ClientProviders[1] = new Brabevex.Reflection.BrabevexProviderInfo("", @"Brabevex", @"Brabevex.Primitive", @"BrabevexWord", "v,15", "");
@@ -1446,7 +1446,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
 				// ref parameters before Close uses them.
 				System.Windows.Forms.DialogResult dialogResult = new System.Windows.Forms.DialogResult();
 				bool cancel = false;
-				componBrabevexFrm.ClosePre(ref dialogResult, ref cancel);
+				componBrabevexFrm.ClosePre(out dialogResult, out cancel);
 				componBrabevexFrm.Close(dialogResult, cancel);
 				componBrabevexFrm.ClosePos();
 			} catch(Exception exc){
@@ -1665,7 +1665,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
 			// FillPre may change rowColor through ref, and Fill then uses it for the rows.
 			System.Drawing.Color rowColor = new System.Drawing.Color();
 			try{
-				componDgAgentesComercias.FillPre(refreshing, ref rowColor);
+				componDgAgentesComercias.FillPre(refreshing, out rowColor);
 				componDgAgentesComercias.Fill(refreshing, rowColor, ref hasModifiedRows);
 				componDgAgentesComercias.FillPos(refreshing);
 			} catch (Exception exc){
@@ -1694,7 +1694,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
 			Brabevex.Event.TELOSOBJECT_EVENT_TYPE eventType = new Brabevex.Event.TELOSOBJECT_EVENT_TYPE();
 			Brabevex.Collections.BrabevexHashTable objColl = null;
 			try{
-				componDgAgentesComercias.MountRowPre(objRow, ref eventType, ref objColl, ref modified);
+				componDgAgentesComercias.MountRowPre(objRow, out eventType, out objColl, ref modified);
 				viewItem = componDgAgentesComercias.MountRow(objRow, eventType, objColl, rowIndex);
 				componDgAgentesComercias.MountRowPos(viewItem);
 			} catch (Exception exc){
@@ -1898,25 +1898,19 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
 			}
 		}
 		/// <summary>
-		/// Implementation of IFrm BrabevexFormLabel property
+		/// Implementation of IFrm BrabevexFormLabelCtrl property
 		/// </summary>
- 		System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabel {
+ 		System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabelCtrl {
 			get {
-				return base.BrabevexFormLabel;
-			}
-			set {
-				base.BrabevexFormLabel = value;
+				return base.BrabevexFormLabelCtrl;
 			}
 		}
 		/// <summary>
-		/// Implementation of IFrm BrabevexActionsPanelFrame property
+		/// Implementation of IFrm BrabevexActionsCtrl property
 		/// </summary>
- 		System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsPanelFrame {
+ 		System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsCtrl {
 			get {
-				return base.BrabevexActionsPanelFrame;
-			}
-			set {
-				base.BrabevexActionsPanelFrame = value;
+				return base.BrabevexActionsCtrl;
 			}
 		}
 		/// <summary>
@@ -1926,9 +1920,6 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
 			get {
 				return base.BrabevexDescLineCtrl;
 			}
-			set {
-				base.BrabevexDescLineCtrl = value;
-			}
 		}
 		/// <summary>
 		/// Implementation of IFrm BrabevexStateCtrl property
@@ -1936,9 +1927,6 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
  		System.Windows.Forms.Button IFrmBrabevex.BrabevexStateCtrl {
 			get {
 				return base.BrabevexStateCtrl;
-			}
-			set {
-				base.BrabevexStateCtrl = value;
 			}
 		}
 		/// <summary>
@@ -2058,47 +2046,35 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
 			}
 		}
 		/// <summary>
-		/// Implementation of IFrm BrabevexTools1Frame property
+		/// Implementation of IFrm BrabevexTools1Ctrl property
 		/// </summary>
- 		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Frame {
+ 		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Ctrl {
 			get {
-				return base.BrabevexTools1Frame;
-			}
-			set {
-				base.BrabevexTools1Frame = value;
+				return base.BrabevexTools1Ctrl;
 			}
 		}
 		/// <summary>
-		/// Implementation of IFrm BrabevexTools2Frame property
+		/// Implementation of IFrm BrabevexTools2Ctrl property
 		/// </summary>
- 		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Frame {
+ 		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Ctrl {
 			get {
-				return base.BrabevexTools2Frame;
-			}
-			set {
-				base.BrabevexTools2Frame = value;
+				return base.BrabevexTools2Ctrl;
 			}
 		}
 		/// <summary>
-		/// Implementation of IFrm BrabevexTools3Frame property
+		/// Implementation of IFrm BrabevexTools3Ctrl property
 		/// </summary>
- 		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Frame {
+ 		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Ctrl {
 			get {
-				return base.BrabevexTools3Frame;
-			}
-			set {
-				base.BrabevexTools3Frame = value;
+				return base.BrabevexTools3Ctrl;
 			}
 		}
 		/// <summary>
-		/// Implementation of IFrm BrabevexFooterFrame property
+		/// Implementation of IFrm BrabevexFooterCtrl property
 		/// </summary>
- 		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterFrame {
+ 		System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterCtrl {
 			get {
-				return base.BrabevexFooterFrame;
-			}
-			set {
-				base.BrabevexFooterFrame = value;
+				return base.BrabevexFooterCtrl;
 			}
 		}
 		/// <summary>
@@ -2108,9 +2084,6 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
 			get {
 				return base.BrabevexCloseCtrl;
 			}
-			set {
-				base.BrabevexCloseCtrl = value;
-			}
 		}
 		/// <summary>
 		/// Implementation of IFrm BrabevexHelpCtrl property
@@ -2118,9 +2091,6 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
  		System.Windows.Forms.Button IFrmBrabevexNet.BrabevexHelpCtrl {
 			get {
 				return base.BrabevexHelpCtrl;
-			}
-			set {
-				base.BrabevexHelpCtrl = value;
 			}
 		}
 		/// <summary>
@@ -2130,9 +2100,6 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
 			get {
 				return base.BrabevexTipCtrl;
 			}
-			set {
-				base.BrabevexTipCtrl = value;
-			}
 		}
 		/// <summary>
 		/// Implementation of IFrm BrabevexFooterMsgCtrl property
@@ -2140,9 +2107,6 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
  		System.Windows.Forms.Label IFrmBrabevexNet.BrabevexFooterMsgCtrl {
 			get {
 				return base.BrabevexFooterMsgCtrl;
-			}
-			set {
-				base.BrabevexFooterMsgCtrl = value;
 			}
 		}
 		/// <summary>
@@ -2152,14 +2116,11 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
 			get {
 				return base.BrabevexFooterSignCtrl;
 			}
-			set {
-				base.BrabevexFooterSignCtrl = value;
-			}
 		}
 		/// <summary>
 		/// Implementation of IFrm FormControls property
 		/// </summary>
- 		Control.ControlCollection IFrmBrabevexNet.FormControls {
+ 		System.Windows.Forms.Control.ControlCollection IFrmBrabevexNet.FormControls {
 			get {
 				return base.FormControls;
 			}

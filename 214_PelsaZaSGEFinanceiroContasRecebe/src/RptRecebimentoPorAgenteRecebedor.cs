@@ -8,16 +8,13 @@ using System.Threading;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Messaging;
 using Brabevex.Client.Context;
-using Brabevex.Reflection.Support;
 using Brabevex.Event;
 using Brabevex.Collections;
 using Brabevex.Presentation;
 using Brabevex.Primitive;
-using Brabevex.SQLManager;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Component.Base;
 using Brabevex.Client.Component.Compounds.Forms;
 
 namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
@@ -199,8 +196,8 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
       // Hidden key component. It is never shown and it is not required.
       componBrabevexPKey.Required = false;
       componBrabevexPKey.SourceName = "BrabevexPKey";
-      componBrabevexPKey.Visible = false;
       componBrabevexPKey.Container = componBrabevexFrm;
+      componBrabevexPKey.Visible = false;
       // 
       // componTipoDocumento (BrabevexUserObject)
       // 
@@ -259,8 +256,8 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
       // writes it, with T, A or R.
       componValorTipoRec.Required = false;
       componValorTipoRec.SourceName = "ValorTipoRec";
-      componValorTipoRec.Visible = false;
       componValorTipoRec.Container = componBrabevexFrm;
+      componValorTipoRec.Visible = false;
       // 
       // componCidade (BrabevexUserObject)
       // 
@@ -321,8 +318,8 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
       // it, with A or S.
       componValorTipRelatorio.Required = false;
       componValorTipRelatorio.SourceName = "ValorTipRelatorio";
-      componValorTipRelatorio.Visible = false;
       componValorTipRelatorio.Container = componBrabevexFrm;
+      componValorTipRelatorio.Visible = false;
       // 
       // componValorDataBase (BrabevexText)
       // 
@@ -331,8 +328,8 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
       // with E, V, R, C, O or P.
       componValorDataBase.Required = false;
       componValorDataBase.SourceName = "ValorDataBase";
-      componValorDataBase.Visible = false;
       componValorDataBase.Container = componBrabevexFrm;
+      componValorDataBase.Visible = false;
       // 
       // componDataInicial (BrabevexDate)
       // 
@@ -410,8 +407,8 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
       componDgAgentesRecebedoresBrabevexPKey.Label = "BrabevexPKey";
       componDgAgentesRecebedoresBrabevexPKey.Required = false;
       componDgAgentesRecebedoresBrabevexPKey.SourceName = "BrabevexPKey";
-      componDgAgentesRecebedoresBrabevexPKey.Visible = false;
       componDgAgentesRecebedoresBrabevexPKey.Container = componDgAgentesRecebedores;
+      componDgAgentesRecebedoresBrabevexPKey.Visible = false;
       // 
       // componDgAgentesRecebedoresAgente (BrabevexUserObjectColumn)
       // 
@@ -1336,25 +1333,21 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
     /// </summary>
     string IFrmBrabevex.BrabevexFormName
     { get { return this.BrabevexFormName; } }
-    Label IFrmBrabevex.BrabevexFormLabel
+    Label IFrmBrabevex.BrabevexFormLabelCtrl
     {
-      get { return this.BrabevexFormLabel; }
-      set { this.BrabevexFormLabel = value; }
+      get { return this.BrabevexFormLabelCtrl; }
     }
-    Panel IFrmBrabevex.BrabevexActionsPanelFrame
+    Panel IFrmBrabevex.BrabevexActionsCtrl
     {
-      get { return this.BrabevexActionsPanelFrame; }
-      set { this.BrabevexActionsPanelFrame = value; }
+      get { return this.BrabevexActionsCtrl; }
     }
     Label IFrmBrabevex.BrabevexDescLineCtrl
     {
       get { return this.BrabevexDescLineCtrl; }
-      set { this.BrabevexDescLineCtrl = value; }
     }
     Button IFrmBrabevex.BrabevexStateCtrl
     {
       get { return this.BrabevexStateCtrl; }
-      set { this.BrabevexStateCtrl = value; }
     }
     IButtonControl IFrmBrabevex.BrabevexAcceptCtrl
     {
@@ -1397,52 +1390,43 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
       get { return this.DialogResult; }
       set { this.DialogResult = value; }
     }
-    Panel IFrmBrabevexNet.BrabevexTools1Frame
+    Panel IFrmBrabevexNet.BrabevexTools1Ctrl
     {
-      get { return this.BrabevexTools1Frame; }
-      set { this.BrabevexTools1Frame = value; }
+      get { return this.BrabevexTools1Ctrl; }
     }
-    Panel IFrmBrabevexNet.BrabevexTools2Frame
+    Panel IFrmBrabevexNet.BrabevexTools2Ctrl
     {
-      get { return this.BrabevexTools2Frame; }
-      set { this.BrabevexTools2Frame = value; }
+      get { return this.BrabevexTools2Ctrl; }
     }
-    Panel IFrmBrabevexNet.BrabevexTools3Frame
+    Panel IFrmBrabevexNet.BrabevexTools3Ctrl
     {
-      get { return this.BrabevexTools3Frame; }
-      set { this.BrabevexTools3Frame = value; }
+      get { return this.BrabevexTools3Ctrl; }
     }
-    Panel IFrmBrabevexNet.BrabevexFooterFrame
+    Panel IFrmBrabevexNet.BrabevexFooterCtrl
     {
-      get { return this.BrabevexFooterFrame; }
-      set { this.BrabevexFooterFrame = value; }
+      get { return this.BrabevexFooterCtrl; }
     }
     Button IFrmBrabevexNet.BrabevexCloseCtrl
     {
       get { return this.BrabevexCloseCtrl; }
-      set { this.BrabevexCloseCtrl = value; }
     }
     Button IFrmBrabevexNet.BrabevexHelpCtrl
     {
       get { return this.BrabevexHelpCtrl; }
-      set { this.BrabevexHelpCtrl = value; }
     }
     ToolTip IFrmBrabevexNet.BrabevexTipCtrl
     {
       get { return this.BrabevexTipCtrl; }
-      set { this.BrabevexTipCtrl = value; }
     }
     Label IFrmBrabevexNet.BrabevexFooterMsgCtrl
     {
       get { return this.BrabevexFooterMsgCtrl; }
-      set { this.BrabevexFooterMsgCtrl = value; }
     }
     PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl
     {
       get { return this.BrabevexFooterSignCtrl; }
-      set { this.BrabevexFooterSignCtrl = value; }
     }
-    Control.ControlCollection IFrmBrabevexNet.FormControls
+    System.Windows.Forms.Control.ControlCollection IFrmBrabevexNet.FormControls
     { get { return this.FormControls; } }
     Size IFrmBrabevexNet.Size
     {
@@ -1843,7 +1827,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
 
       try
       {
-        componDgAgentesRecebedores.MountRowPre(objRow, out eventType, out attrArgsList, out modified);
+        componDgAgentesRecebedores.MountRowPre(objRow, out eventType, out attrArgsList, ref modified);
         row = componDgAgentesRecebedores.MountRow(objRow, eventType, attrArgsList, rowIndex);
         componDgAgentesRecebedores.MountRowPos(row);
       }

@@ -7,7 +7,6 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
     using Brabevex.Client.Presentation.Forms;
     using Brabevex.Collections;
     using Brabevex.Event;
-    using Brabevex.Exception;
     using Brabevex.Reflection;
     using System;
     using System.ComponentModel;
@@ -1220,7 +1219,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
             {
                 // Close runs in three steps. ClosePre decides the dialog result and whether
                 // closing goes ahead, and both are passed on to Close.
-                this.componBrabevexFrm.ClosePre(ref dialogResult, ref closeFlag);
+                this.componBrabevexFrm.ClosePre(out dialogResult, out closeFlag);
                 this.componBrabevexFrm.Close(dialogResult, closeFlag);
                 this.componBrabevexFrm.ClosePos();
             }
@@ -1433,7 +1432,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
             System.Drawing.Color rowColor = System.Drawing.Color.Empty;
             try
             {
-                this.componDgCentrosdeResultado.FillPre(refreshing, ref rowColor);
+                this.componDgCentrosdeResultado.FillPre(refreshing, out rowColor);
                 this.componDgCentrosdeResultado.Fill(refreshing, rowColor, ref hasModifiedRows);
                 this.componDgCentrosdeResultado.FillPos(refreshing);
             }
@@ -1474,7 +1473,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
             BrabevexHashTable rowValues = null;
             try
             {
-                this.componDgCentrosdeResultado.MountRowPre(objRow, ref eventType, ref rowValues, ref modified);
+                this.componDgCentrosdeResultado.MountRowPre(objRow, out eventType, out rowValues, ref modified);
                 item = this.componDgCentrosdeResultado.MountRow(objRow, eventType, rowValues, rowIndex);
                 this.componDgCentrosdeResultado.MountRowPos(item);
             }

@@ -13,13 +13,9 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
-using Brabevex.Data;
 using Brabevex.Event;
 using Brabevex.Exceptions;
-using Brabevex.IO;
 using Brabevex.Reflection;
-using Brabevex.Service;
-using Brabevex.Security.User;
 
 using PelsaZa.OfficeManager.ControleCl;
 

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Resources;
 using Brabevex;
-using Brabevex.Component;
 using Brabevex.Collections;
 using Brabevex.Client;
 using Brabevex.Client.Context;
@@ -1368,7 +1367,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios {
             DialogResult dialogResult = DialogResult.None;
             bool closeFlag = false;
             try {
-                componBrabevexFrm.ClosePre(ref dialogResult, ref closeFlag);
+                componBrabevexFrm.ClosePre(out dialogResult, out closeFlag);
                 componBrabevexFrm.Close(dialogResult, closeFlag);
                 componBrabevexFrm.ClosePos();
             } catch (Exception ex) {
@@ -1724,10 +1723,10 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios {
         #region IFrmBrabevex Members
 
         string IFrmBrabevex.BrabevexFormName { get { return this.BrabevexFormName; } }
-        Label IFrmBrabevex.BrabevexFormLabel { get { return this.BrabevexFormLabel; } set { this.BrabevexFormLabel = value; } }
-        Panel IFrmBrabevex.BrabevexActionsPanelFrame { get { return this.BrabevexActionsPanelFrame; } set { this.BrabevexActionsPanelFrame = value; } }
-        Label IFrmBrabevex.BrabevexDescLineCtrl { get { return this.BrabevexDescLineCtrl; } set { this.BrabevexDescLineCtrl = value; } }
-        Button IFrmBrabevex.BrabevexStateCtrl { get { return this.BrabevexStateCtrl; } set { this.BrabevexStateCtrl = value; } }
+        Label IFrmBrabevex.BrabevexFormLabelCtrl { get { return this.BrabevexFormLabelCtrl; }  }
+        Panel IFrmBrabevex.BrabevexActionsCtrl { get { return this.BrabevexActionsCtrl; }  }
+        Label IFrmBrabevex.BrabevexDescLineCtrl { get { return this.BrabevexDescLineCtrl; }  }
+        Button IFrmBrabevex.BrabevexStateCtrl { get { return this.BrabevexStateCtrl; }  }
         IButtonControl IFrmBrabevex.BrabevexAcceptCtrl { get { return this.BrabevexAcceptCtrl; } set { this.BrabevexAcceptCtrl = value; } }
         IButtonControl IFrmBrabevex.BrabevexCancelCtrl { get { return this.BrabevexCancelCtrl; } set { this.BrabevexCancelCtrl = value; } }
         #endregion
@@ -1751,15 +1750,15 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios {
         Point IFrmBrabevexNet.Location { get { return this.Location; } set { this.Location = value; } }
         Form IFrmBrabevexNet.MdiParent { get { return this.MdiParent; } set { this.MdiParent = value; } }
         DialogResult IFrmBrabevexNet.DialogResult { get { return this.DialogResult; } set { this.DialogResult = value; } }
-        Panel IFrmBrabevexNet.BrabevexTools1Frame { get { return this.BrabevexTools1Frame; } set { this.BrabevexTools1Frame = value; } }
-        Panel IFrmBrabevexNet.BrabevexTools2Frame { get { return this.BrabevexTools2Frame; } set { this.BrabevexTools2Frame = value; } }
-        Panel IFrmBrabevexNet.BrabevexTools3Frame { get { return this.BrabevexTools3Frame; } set { this.BrabevexTools3Frame = value; } }
-        Panel IFrmBrabevexNet.BrabevexFooterFrame { get { return this.BrabevexFooterFrame; } set { this.BrabevexFooterFrame = value; } }
-        Button IFrmBrabevexNet.BrabevexCloseCtrl { get { return this.BrabevexCloseCtrl; } set { this.BrabevexCloseCtrl = value; } }
-        Button IFrmBrabevexNet.BrabevexHelpCtrl { get { return this.BrabevexHelpCtrl; } set { this.BrabevexHelpCtrl = value; } }
-        ToolTip IFrmBrabevexNet.BrabevexTipCtrl { get { return this.BrabevexTipCtrl; } set { this.BrabevexTipCtrl = value; } }
-        Label IFrmBrabevexNet.BrabevexFooterMsgCtrl { get { return this.BrabevexFooterMsgCtrl; } set { this.BrabevexFooterMsgCtrl = value; } }
-        PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl { get { return this.BrabevexFooterSignCtrl; } set { this.BrabevexFooterSignCtrl = value; } }
+        Panel IFrmBrabevexNet.BrabevexTools1Ctrl { get { return this.BrabevexTools1Ctrl; }  }
+        Panel IFrmBrabevexNet.BrabevexTools2Ctrl { get { return this.BrabevexTools2Ctrl; }  }
+        Panel IFrmBrabevexNet.BrabevexTools3Ctrl { get { return this.BrabevexTools3Ctrl; }  }
+        Panel IFrmBrabevexNet.BrabevexFooterCtrl { get { return this.BrabevexFooterCtrl; }  }
+        Button IFrmBrabevexNet.BrabevexCloseCtrl { get { return this.BrabevexCloseCtrl; }  }
+        Button IFrmBrabevexNet.BrabevexHelpCtrl { get { return this.BrabevexHelpCtrl; }  }
+        ToolTip IFrmBrabevexNet.BrabevexTipCtrl { get { return this.BrabevexTipCtrl; }  }
+        Label IFrmBrabevexNet.BrabevexFooterMsgCtrl { get { return this.BrabevexFooterMsgCtrl; }  }
+        PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl { get { return this.BrabevexFooterSignCtrl; }  }
         Control.ControlCollection IFrmBrabevexNet.FormControls { get { return this.FormControls; } }
         Size IFrmBrabevexNet.Size { get { return this.Size; } set { this.Size = value; } }
         #endregion

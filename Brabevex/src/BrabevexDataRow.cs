@@ -89,7 +89,10 @@ namespace Brabevex
 			if (GetTypeRef(row) == null && row.Table.Columns.Contains(RF) && typeSet != null && typeSet.Tables.Contains(typeName))
 			{
 				DataTable typeTable = typeSet.Tables[typeName];
-				object pk = System.Threading.Interlocked.Decrement(ref provisionalKey);
+				// a tree row's own provisional key (negative) is its type key too: child rows refer to it
+				string pkName = Convert.ToString(row.Table.ExtendedProperties["PKey"]);
+				object pk = pkName.Length > 0 && row.Table.Columns.Contains(pkName) && row[pkName] is int && (int)row[pkName] < 0
+					? row[pkName] : System.Threading.Interlocked.Decrement(ref provisionalKey);
 				if (typeTable.Columns.Contains("PK") && typeTable.Columns["PK"].DataType != typeof(object))
 					pk = Convert.ChangeType(pk, typeTable.Columns["PK"].DataType);
 				string ek = Convert.ToString(pk);
@@ -168,6 +171,10 @@ namespace Brabevex
 				if (!formFilters && log.Contains(name))
 					continue;
 				log[name] = field["PK"];
+				// the row carries it too: the grid's view and the master's relation select the row by it
+				DataColumn column = row.Table.Columns[name];
+				if (!column.ReadOnly && !column.AutoIncrement)
+					row[column] = column.DataType == typeof(object) || column.DataType.IsInstanceOfType(field["PK"]) ? field["PK"] : Convert.ChangeType(field["PK"], column.DataType);
 				if (logDef != null)
 					BrabevexRowLogDef.SetItem(name, Convert.ToString(field["Field"]), Convert.ToString(field["Label"]), logDef);
 			}
@@ -205,7 +212,9 @@ namespace Brabevex
 		{
 			if (typeRow == null)
 				return null;
-			return typeRow[valueTp.ToString()];
+			// By value: the enum's other-version aliases (CurrentValue, EKEYS) share values, so ToString() may name an alias.
+			string[] columns = { "PK", "EK", "EK_PF", "PF" };
+			return typeRow[columns[(int)valueTp - 1]];
 		}
 
 		/// <summary>
@@ -264,7 +273,7 @@ namespace Brabevex
 		{
 			if (row == null || row.RowState == DataRowState.Detached || row.RowState == DataRowState.Deleted)
 				return;
-			foreach (DataRelation relation in table.ChildRelations)
+			foreach (DataRelation relation in row.Table.ChildRelations) // the caller's table may be a copy's
 				foreach (DataRow child in row.GetChildRows(relation))
 					RemoveTypeRefTree(child, relation.ChildTable, objSet, level + 1, deleting);
 			if (deleting)

@@ -124,6 +124,12 @@ namespace Brabevex
 			get { return brabevexDescCompl.Length > 0 ? brabevexDescription + " " + brabevexDescCompl : brabevexDescription; }
 		}
 
+		/// <summary>Another version's name of FullDescription.</summary>
+		public string MessageCompl
+		{
+			get { return FullDescription; }
+		}
+
 		/// <summary>The System.Exception behind the raised one; null when none was given.</summary>
 		public System.Exception SException
 		{

@@ -67,5 +67,21 @@ namespace PelsaZa.OfficeManager.ControleCl
 		{
 			grdMensagens.DataSource = mensagens;
 		}
+
+		/// <summary>Acrescenta uma mensagem com seu detalhe; destacar a mostra em vermelho.</summary>
+		public void AdicionarMensagem(string mensagem, string detalhe, bool destacar)
+		{
+			DataTable tabela = grdMensagens.DataSource as DataTable;
+			if (tabela == null)
+			{
+				tabela = new DataTable("Mensagens");
+				tabela.Columns.Add("Mensagem", typeof(string));
+				tabela.Columns.Add("Detalhe", typeof(string));
+				grdMensagens.DataSource = tabela;
+			}
+			tabela.Rows.Add(mensagem, detalhe);
+			if (destacar && grdMensagens.Rows.Count == tabela.Rows.Count)
+				grdMensagens.Rows[grdMensagens.Rows.Count - 1].DefaultCellStyle.ForeColor = Color.Red;
+		}
 	}
 }

@@ -23,6 +23,29 @@ namespace PelsaZa.OfficeManager.ControleGn
 			return ds;
 		}
 
+		/// <summary>O DataSet tipado (tipo com construtor sem argumentos) preenchido com o texto XML; vazio para texto vazio.</summary>
+		public static DataSet XMLParaDataSet(Type tipo, string xml)
+		{
+			return XMLParaDataSet(tipo, xml, false);
+		}
+
+		/// <summary>Como acima; ignorarEsquema lê só os dados nas tabelas e colunas que o tipo já tem.</summary>
+		public static DataSet XMLParaDataSet(Type tipo, string xml, bool ignorarEsquema)
+		{
+			DataSet ds = (DataSet)Activator.CreateInstance(tipo);
+			if (!String.IsNullOrEmpty(xml))
+				ds.ReadXml(new System.IO.StringReader(xml), ignorarEsquema ? XmlReadMode.IgnoreSchema : XmlReadMode.Auto);
+			return ds;
+		}
+
+		/// <summary>O DataSet como texto XML com esquema (XMLParaDataSet o lê de volta).</summary>
+		public static string DataSetParaXML(DataSet ds)
+		{
+			System.IO.StringWriter xml = new System.IO.StringWriter();
+			ds.WriteXml(xml, XmlWriteMode.WriteSchema);
+			return xml.ToString();
+		}
+
 		/// <summary>O texto da coluna ("" quando a coluna falta ou é nula).</summary>
 		public static string LerString(DataRow linha, string coluna)
 		{

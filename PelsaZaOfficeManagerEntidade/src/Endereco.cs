@@ -16,7 +16,7 @@ namespace PelsaZa.OfficeManager.Entidade
 		public const string EstadoEndereco_Name = "EstadoEndereco";
 		public const string PaisEndereco_Name = "PaisEndereco";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Enderecos");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Enderecos").Key(AutoId_Name);
 
 		public Endereco(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

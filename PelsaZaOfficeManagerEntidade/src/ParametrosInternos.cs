@@ -9,5 +9,6 @@ namespace PelsaZa.OfficeManager.Entidade
 
 		public void FilterByNomeParametro(params object[] args) { FilterBy(ParametroInterno.NomeParametro_Name, args); }
 		public void FilterByFiltroEmpresa(params object[] args) { FilterBy(ParametroInterno.FiltroEmpresa_Name, args); }
+		public void FilterByValor(params object[] args) { FilterBy(ParametroInterno.Valor_Name, args); }
 	}
 }

@@ -11,6 +11,7 @@ namespace PelsaZa.SGE.Controladoria.Patrimonio.Entidade
 		public const string FiltroEmpresaNormal_Name = "FiltroEmpresaNormal";
 		public const string ContaPatrimonio_Name = "ContaPatrimonio";
 		public const string ContaContabilImobilizado_Name = "ContaContabilImobilizado";
+		public const string ContaApuracaoDepreciacao_Name = "ContaApuracaoDepreciacao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ContasContabeisContaPatrimonio");
 
@@ -21,5 +22,6 @@ namespace PelsaZa.SGE.Controladoria.Patrimonio.Entidade
 		public string FiltroEmpresaNormal { get { return GetString(FiltroEmpresaNormal_Name); } set { SetSProperty(FiltroEmpresaNormal_Name, value); } }
 		public ContaPatrimonio ContaPatrimonio { get { return GetObject<ContaPatrimonio>(ContaPatrimonio_Name); } set { SetObject(ContaPatrimonio_Name, value); } }
 		public Conta ContaContabilImobilizado { get { return GetObject<Conta>(ContaContabilImobilizado_Name); } set { SetObject(ContaContabilImobilizado_Name, value); } }
+		public ContaDeApuracao ContaApuracaoDepreciacao { get { return GetObject<ContaDeApuracao>(ContaApuracaoDepreciacao_Name); } set { SetObject(ContaApuracaoDepreciacao_Name, value); } }
 	}
 }

@@ -9,6 +9,7 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public const string Descricao_Name = "Descricao";
 		public const string FabricanteAplicacao_Name = "FabricanteAplicacao";
+		public const string CentroResultado_Name = "CentroResultado";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("AplicacoesPatrimoniais");
 
@@ -18,5 +19,6 @@ namespace PelsaZa.SGE.Entidade
 
 		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
 		public Fabricante FabricanteAplicacao { get { return GetObject<Fabricante>(FabricanteAplicacao_Name); } set { SetObject(FabricanteAplicacao_Name, value); } }
+		public CentroResultado CentroResultado { get { return GetObject<CentroResultado>(CentroResultado_Name); } set { SetObject(CentroResultado_Name, value); } }
 	}
 }

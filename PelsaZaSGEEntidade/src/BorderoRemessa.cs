@@ -12,6 +12,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string CarteiraBordero_Name = "CarteiraBordero";
 		public const string AgenteRecebedor_Name = "AgenteRecebedor";
 		public const string JurosDiarios_Name = "JurosDiarios";
+		public const string DataBordero_Name = "DataBordero";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("BorderosRemessas");
 
@@ -24,5 +25,6 @@ namespace PelsaZa.SGE.Entidade
 		public Carteira CarteiraBordero { get { return GetObject<Carteira>(CarteiraBordero_Name); } set { SetObject(CarteiraBordero_Name, value); } }
 		public AgenteRecebedor AgenteRecebedor { get { return GetObject<AgenteRecebedor>(AgenteRecebedor_Name); } set { SetObject(AgenteRecebedor_Name, value); } }
 		public decimal JurosDiarios { get { return GetDecimal(JurosDiarios_Name); } set { SetSProperty(JurosDiarios_Name, value); } }
+		public DateTime DataBordero { get { return GetDate(DataBordero_Name); } set { SetSProperty(DataBordero_Name, value); } }
 	}
 }

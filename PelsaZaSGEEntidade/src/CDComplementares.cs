@@ -12,5 +12,6 @@ namespace PelsaZa.SGE.Entidade
 		public void SelectPagamentoLancamento(params object[] args) { Select(CDComplementar.PagamentoLancamento_Name, args); }
 		public void SelectValor(params object[] args) { Select(CDComplementar.Valor_Name, args); }
 		public void SelectAutoID(params object[] args) { SelectAutoId(args); }
+		public void SelectTipo(params object[] args) { Select(CDComplementar.Tipo_Name, args); }
 	}
 }

@@ -12,6 +12,8 @@ namespace PelsaZa.SGE.Entidade
 		public const string CodigoReduzido_Name = "CodigoReduzido";
 		public const string CentroPai_Name = "CentroPai";
 		public const string Apelido_Name = "Apelido";
+		public const string Desativado_Name = "Desativado";
+		public const string Terceiros_Name = "Terceiros";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("CentrosResultados");
 
@@ -24,5 +26,26 @@ namespace PelsaZa.SGE.Entidade
 		public int CodigoReduzido { get { return GetInt(CodigoReduzido_Name); } set { SetSProperty(CodigoReduzido_Name, value); } }
 		public CentroResultado CentroPai { get { return GetObject<CentroResultado>(CentroPai_Name); } set { SetObject(CentroPai_Name, value); } }
 		public string Apelido { get { return GetString(Apelido_Name); } set { SetSProperty(Apelido_Name, value); } }
+		public bool Desativado { get { return GetBool(Desativado_Name); } set { SetSProperty(Desativado_Name, value); } }
+		public bool Terceiros { get { return GetBool(Terceiros_Name); } set { SetSProperty(Terceiros_Name, value); } }
+
+		/// <summary>Refuses (raises and throws) a centre that does not exist (exigirExistente), that has no sub-centres
+		/// (exigirTotalizador) or that has sub-centres (exigirDetalhe: entries go only to leaf centres).</summary>
+		public void CrivoCentroResultados(bool exigirExistente, bool exigirTotalizador, bool exigirDetalhe)
+		{
+			string motivo = null;
+			if (exigirExistente && (AutoId == 0 || !Exists())) motivo = "O centro de resultado não existe.";
+			else if (exigirTotalizador || exigirDetalhe)
+			{
+				CentrosResultados filhos = new CentrosResultados(brabevexPb);
+				filhos.FilterByCentroPai(this);
+				filhos.LoadSet(false, 1);
+				if (exigirTotalizador && !filhos.HasObjects) motivo = "O centro de resultado não é totalizador.";
+				if (exigirDetalhe && filhos.HasObjects) motivo = "O centro de resultado é totalizador.";
+			}
+			if (motivo == null) return;
+			Thread.Exception.Raise("OfficeManager", 2, motivo + Environment.NewLine + "Centro: " + Estrutura + " " + Descricao);
+			throw new Exception(Thread.Exception.FullDescription);
+		}
 	}
 }

@@ -17,6 +17,13 @@ namespace PelsaZa.SGE.Entidade
 		public const string Descricao_Name = "Descricao";
 		public const string Numero_Name = "Numero";
 		public const string Tipo_Name = "Tipo";
+		public const string Modalidade_Name = "Modalidade";
+		public const string Moeda_Name = "Moeda";
+		public const string LimiteCredito_Name = "LimiteCredito";
+		public const string Juros_Name = "Juros";
+		public const string Rendimento_Name = "Rendimento";
+		public const string JurosContratual_Name = "JurosContratual";
+		public const string DataContaGarantida_Name = "DataContaGarantida";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ContasCaixas").Reference(EmpresaContaCaixa_Name, Empresa.Codigo_Name);
 
@@ -34,5 +41,12 @@ namespace PelsaZa.SGE.Entidade
 		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
 		public string Numero { get { return GetString(Numero_Name); } set { SetSProperty(Numero_Name, value); } }
 		public string Tipo { get { return GetString(Tipo_Name); } set { SetSProperty(Tipo_Name, value); } }
+		public string Modalidade { get { return GetString(Modalidade_Name); } set { SetSProperty(Modalidade_Name, value); } }
+		public PelsaZa.OfficeManager.Entidade.Moeda Moeda { get { return GetObject<PelsaZa.OfficeManager.Entidade.Moeda>(Moeda_Name); } set { SetObject(Moeda_Name, value); } }
+		public decimal LimiteCredito { get { return GetDecimal(LimiteCredito_Name); } set { SetSProperty(LimiteCredito_Name, value); } }
+		public decimal Juros { get { return GetDecimal(Juros_Name); } set { SetSProperty(Juros_Name, value); } }
+		public decimal Rendimento { get { return GetDecimal(Rendimento_Name); } set { SetSProperty(Rendimento_Name, value); } }
+		public decimal JurosContratual { get { return GetDecimal(JurosContratual_Name); } set { SetSProperty(JurosContratual_Name, value); } }
+		public DateTime DataContaGarantida { get { return GetDate(DataContaGarantida_Name); } set { SetSProperty(DataContaGarantida_Name, value); } }
 	}
 }

@@ -22,6 +22,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string ObsComplementar_Name = "ObsComplementar";
 		public const string CondicaoPgtoDocumento_Name = "CondicaoPgtoDocumento";
 		public const string Autorizantecompromisso_Name = "Autorizantecompromisso";
+		public const string TotalLancadoApuracao_Name = "TotalLancadoApuracao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Documentos").Reference(FiltroEmpresa_Name, Empresa.Codigo_Name);
 
@@ -55,5 +56,6 @@ namespace PelsaZa.SGE.Entidade
 				return compromissos;
 			}
 		}
+		public decimal TotalLancadoApuracao { get { return GetDecimal(TotalLancadoApuracao_Name); } set { SetSProperty(TotalLancadoApuracao_Name, value); } }
 	}
 }

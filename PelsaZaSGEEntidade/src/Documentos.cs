@@ -31,5 +31,6 @@ namespace PelsaZa.SGE.Entidade
 		public void SelectBrabevexRgDt(params object[] args) { Select(Documento.BrabevexRgDt_Name, args); }
 		public void SelectTotal(params object[] args) { Select(Documento.Total_Name, args); }
 		public void SortByCredorDocumento(params object[] args) { SortBy(Documento.CredorDocumento_Name, args); }
+		public void SelectTotalLancadoApuracao(params object[] args) { Select(Documento.TotalLancadoApuracao_Name, args); }
 	}
 }

@@ -12,5 +12,6 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByEmpresaBaixa(params object[] args) { FilterBy(DocumentoBaixa.EmpresaBaixa_Name, args); }
 		public void SortByDataRecebimento(params object[] args) { SortBy(DocumentoBaixa.DataRecebimento_Name, args); }
 		public void SelectDataRecebimento(params object[] args) { Select(DocumentoBaixa.DataRecebimento_Name, args); }
+		public void FilterByTipoRecebimentoBaixa(params object[] args) { FilterBy(DocumentoBaixa.TipoRecebimentoBaixa_Name, args); }
 	}
 }

@@ -22,5 +22,11 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByAdiantamentoReapresentado(params object[] args) { FilterBy(DocumentoBancos.AdiantamentoReapresentado_Name, args); }
 		public void FilterByDocRecebimento(params object[] args) { FilterBy(DocumentoBancos.DocRecebimento_Name, args); }
 		public void FilterByFiltroEmpresa(params object[] args) { FilterBy(DocumentoBancos.FiltroEmpresa_Name, args); }
+		public void SelectDataLancamento(params object[] args) { Select(DocumentoBancos.DataLancamento_Name, args); }
+		public void FilterByDocBaixa(params object[] args) { FilterBy(DocumentoBancos.DocBaixa_Name, args); }
+		public void FilterByDataConciliacao(params object[] args) { FilterBy(DocumentoBancos.DataConciliacao_Name, args); }
+		public void SelectDataConciliacao(params object[] args) { Select(DocumentoBancos.DataConciliacao_Name, args); }
+		public void SelectValor(params object[] args) { Select(DocumentoBancos.Valor_Name, args); }
+		public void SortByDataConciliacao(params object[] args) { SortBy(DocumentoBancos.DataConciliacao_Name, args); }
 	}
 }

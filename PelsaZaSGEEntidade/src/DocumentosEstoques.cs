@@ -10,5 +10,6 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByTipo(params object[] args) { FilterBy(DocumentoEstoque.Tipo_Name, args); }
 		public void FilterByAlmoxarifadoDoc(params object[] args) { FilterBy(DocumentoEstoque.AlmoxarifadoDoc_Name, args); }
 		public void FilterByDataDocumento(params object[] args) { FilterBy(DocumentoEstoque.DataDocumento_Name, args); }
+		public void SelectDataDocumento(params object[] args) { Select(DocumentoEstoque.DataDocumento_Name, args); }
 	}
 }

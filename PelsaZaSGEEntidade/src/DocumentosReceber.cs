@@ -35,6 +35,9 @@ namespace PelsaZa.SGE.Entidade
 		public const string FiltroTipoRecebimento_Name = "FiltroTipoRecebimento";
 		public const string NaturezaDocumentosReceber_Name = "NaturezaDocumentosReceber";
 		public const string DataMedicao_Name = "DataMedicao";
+		public const string AliquotaPresuncao_Name = "AliquotaPresuncao";
+		public const string DataPrevista_Name = "DataPrevista";
+		public const string ServicoOrigemCarteira_Name = "ServicoOrigemCarteira";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("DocumentosReceber");
 
@@ -87,5 +90,8 @@ namespace PelsaZa.SGE.Entidade
 			StatusDocumento = status;
 		}
 		public DateTime DataMedicao { get { return GetDate(DataMedicao_Name); } set { SetSProperty(DataMedicao_Name, value); } }
+		public decimal AliquotaPresuncao { get { return GetDecimal(AliquotaPresuncao_Name); } set { SetSProperty(AliquotaPresuncao_Name, value); } }
+		public DateTime DataPrevista { get { return GetDate(DataPrevista_Name); } set { SetSProperty(DataPrevista_Name, value); } }
+		public ContratacaoServicoCarteira ServicoOrigemCarteira { get { return GetObject<ContratacaoServicoCarteira>(ServicoOrigemCarteira_Name); } set { SetObject(ServicoOrigemCarteira_Name, value); } }
 	}
 }

@@ -7,6 +7,8 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public DocumentosRecebidos(BrabevexPersistenceBroker pb) : base(pb) { }
 
+		public void SelectDataQuitacao(params object[] args) { Select(DocumentosReceber.DataQuitacao_Name, args); }
+		public void SelectNumeroDocumento(params object[] args) { Select(DocumentosReceber.NumeroDocumento_Name, args); }
 		public void FilterByEmpresaDocumento(params object[] args) { FilterBy(DocumentosReceber.EmpresaDocumento_Name, args); }
 		public void FilterByAgenteComercialDocumento(params object[] args) { FilterBy(DocumentosReceber.AgenteComercialDocumento_Name, args); }
 		public void FilterByStatusDocumento(params object[] args) { FilterBy(DocumentosReceber.StatusDocumento_Name, args); }
@@ -34,5 +36,7 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByTotalRecebido(params object[] args) { FilterBy(DocumentosReceber.TotalRecebido_Name, args); }
 		public void SortByDataVencimentoDocumento(params object[] args) { SortBy(DocumentosReceber.DataVencimentoDocumento_Name, args); }
 		public void SelectDataVencimentoDocumento(params object[] args) { Select(DocumentosReceber.DataVencimentoDocumento_Name, args); }
+		public void FilterByServicoOrigemCarteira(params object[] args) { FilterBy(DocumentosReceber.ServicoOrigemCarteira_Name, args); }
+		public void SelectDataEmissao(params object[] args) { Select(DocumentosReceber.DataEmissao_Name, args); }
 	}
 }

@@ -24,6 +24,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string NFeCaminhoBackupEntrada_Name = "NFeCaminhoBackupEntrada";
 		public const string NFeCaminhoBackupSaida_Name = "NFeCaminhoBackupSaida";
 		public const string NFeURLBackup_Name = "NFeURLBackup";
+		public const string PlanoApuracaoResultados_Name = "PlanoApuracaoResultados";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Empresas");
 
@@ -48,5 +49,6 @@ namespace PelsaZa.SGE.Entidade
 		public string NFeCaminhoBackupEntrada { get { return GetString(NFeCaminhoBackupEntrada_Name); } set { SetSProperty(NFeCaminhoBackupEntrada_Name, value); } }
 		public string NFeCaminhoBackupSaida { get { return GetString(NFeCaminhoBackupSaida_Name); } set { SetSProperty(NFeCaminhoBackupSaida_Name, value); } }
 		public string NFeURLBackup { get { return GetString(NFeURLBackup_Name); } set { SetSProperty(NFeURLBackup_Name, value); } }
+		public PlanoContasApuracao PlanoApuracaoResultados { get { return GetObject<PlanoContasApuracao>(PlanoApuracaoResultados_Name); } set { SetObject(PlanoApuracaoResultados_Name, value); } }
 	}
 }

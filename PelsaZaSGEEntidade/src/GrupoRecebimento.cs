@@ -36,6 +36,8 @@ namespace PelsaZa.SGE.Entidade
 		public const string DiasCarenciaJuros_Name = "DiasCarenciaJuros";
 		public const string PercentualMultaAtraso_Name = "PercentualMultaAtraso";
 		public const string PercentualJurosDiaAtraso_Name = "PercentualJurosDiaAtraso";
+		public const string Substituido_Name = "Substituido";
+		public const string Sinal_Name = "Sinal";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("GruposRecebimentos");
 
@@ -71,5 +73,7 @@ namespace PelsaZa.SGE.Entidade
 		public short DiasCarenciaJuros { get { return GetShort(DiasCarenciaJuros_Name); } set { SetSProperty(DiasCarenciaJuros_Name, value); } }
 		public decimal PercentualMultaAtraso { get { return GetDecimal(PercentualMultaAtraso_Name); } set { SetSProperty(PercentualMultaAtraso_Name, value); } }
 		public decimal PercentualJurosDiaAtraso { get { return GetDecimal(PercentualJurosDiaAtraso_Name); } set { SetSProperty(PercentualJurosDiaAtraso_Name, value); } }
+		public bool Substituido { get { return GetBool(Substituido_Name); } set { SetSProperty(Substituido_Name, value); } }
+		public SinalUnidadeEmpreendimento Sinal { get { return GetObject<SinalUnidadeEmpreendimento>(Sinal_Name); } set { SetObject(Sinal_Name, value); } }
 	}
 }

@@ -7,6 +7,7 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public GruposUnidadesEmpreendimento(BrabevexPersistenceBroker pb) : base(pb) { }
 
+		public void FilterByEtapaLancamento(params object[] args) { FilterBy(GrupoUnidadesEmpreendimento.EtapaLancamento_Name, args); }
 		public void FilterByEmpreendimento(params object[] args) { FilterBy(GrupoUnidadesEmpreendimento.Empreendimento_Name, args); }
 		public void SelectCodigo(params object[] args) { Select(GrupoUnidadesEmpreendimento.Codigo_Name, args); }
 	}

@@ -8,5 +8,6 @@ namespace PelsaZa.SGE.Entidade
 		public LancamentosComplementares(BrabevexPersistenceBroker pb) : base(pb) { }
 
 		public void FilterByRecebimentoLancamento(params object[] args) { FilterBy(LancamentoComplementar.RecebimentoLancamento_Name, args); }
+		public void FilterByTipoCDLancamento(params object[] args) { FilterBy(LancamentoComplementar.TipoCDLancamento_Name, args); }
 	}
 }

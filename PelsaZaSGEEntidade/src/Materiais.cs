@@ -8,6 +8,7 @@ namespace PelsaZa.SGE.Entidade
 		public Materiais(BrabevexPersistenceBroker pb) : base(pb) { }
 
 		public void FilterByGrupo(params object[] args) { FilterBy(Material.Grupo_Name, args); }
+		public void SortByCodigo(params object[] args) { SortBy(Material.Codigo_Name, args); }
 		public void FilterByForaUso(params object[] args) { FilterBy(Material.ForaUso_Name, args); }
 		public void FilterByDescontinuado(params object[] args) { FilterBy(Material.Descontinuado_Name, args); }
 		public void SelectAbreviatura(params object[] args) { Select(Material.Abreviatura_Name, args); }

@@ -25,6 +25,41 @@ namespace PelsaZa.SGE.Entidade
 		public const string ValorAproximadoTributos_Name = "ValorAproximadoTributos";
 		public const string CodigoBarra_Name = "CodigoBarra";
 		public const string Modelo_Name = "Modelo";
+		public const string Tipo_Name = "Tipo";
+		public const string MoedaPrecoMedio_Name = "MoedaPrecoMedio";
+		public const string TempoProcessamento_Name = "TempoProcessamento";
+		public const string TipoFabricacaoMaterial_Name = "TipoFabricacaoMaterial";
+		public const string ExibirPOCompras_Name = "ExibirPOCompras";
+		public const string ExibirPOEstoque_Name = "ExibirPOEstoque";
+		public const string ExibirPOPlanejamento_Name = "ExibirPOPlanejamento";
+		public const string ExibirPOProducao_Name = "ExibirPOProducao";
+		public const string ExibirPOVendas_Name = "ExibirPOVendas";
+		public const string TempoProcessamentoCompra_Name = "TempoProcessamentoCompra";
+		public const string LocalArmazenamento_Name = "LocalArmazenamento";
+		public const string TipoRessuprimentoMaterial_Name = "TipoRessuprimentoMaterial";
+		public const string LoteMinimo_Name = "LoteMinimo";
+		public const string LoteMultiplo_Name = "LoteMultiplo";
+		public const string TempoProcessamentoProducao_Name = "TempoProcessamentoProducao";
+		public const string UnidadeConsumoProducao_Name = "UnidadeConsumoProducao";
+		public const string UnidadeRefugoProducao_Name = "UnidadeRefugoProducao";
+		public const string ObservacaoPadraoOP_Name = "ObservacaoPadraoOP";
+		public const string UnidadeVenda_Name = "UnidadeVenda";
+		public const string EstadoFisico_Name = "EstadoFisico";
+		public const string ClassificacaoNBR_Name = "ClassificacaoNBR";
+		public const string RiscoProdutoPerigoso_Name = "RiscoProdutoPerigoso";
+		public const string CodigoONU_Name = "CodigoONU";
+		public const string GrupoEmbalagemProdutoPerigoso_Name = "GrupoEmbalagemProdutoPerigoso";
+		public const string TipoTratamentoProdutoPerigoso_Name = "TipoTratamentoProdutoPerigoso";
+		public const string TextoEmergenciaAspecto_Name = "TextoEmergenciaAspecto";
+		public const string TextoEmergenciaEPI_Name = "TextoEmergenciaEPI";
+		public const string TextoEmergenciaRiscoFogo_Name = "TextoEmergenciaRiscoFogo";
+		public const string TextoEmergenciaRiscoSaude_Name = "TextoEmergenciaRiscoSaude";
+		public const string TextoEmergenciaRiscoAmbiente_Name = "TextoEmergenciaRiscoAmbiente";
+		public const string TextoEmergenciaAcidenteVazar_Name = "TextoEmergenciaAcidenteVazar";
+		public const string TextoEmergenciaAcidenteFogo_Name = "TextoEmergenciaAcidenteFogo";
+		public const string TextoEmergenciaAcidentePoluica_Name = "TextoEmergenciaAcidentePoluica";
+		public const string TextoEmergenciaAcidentePessoas_Name = "TextoEmergenciaAcidentePessoas";
+		public const string TextoEmergenciaAcidenteMedico_Name = "TextoEmergenciaAcidenteMedico";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Materiais");
 
@@ -50,5 +85,40 @@ namespace PelsaZa.SGE.Entidade
 		public decimal ValorAproximadoTributos { get { return GetDecimal(ValorAproximadoTributos_Name); } set { SetSProperty(ValorAproximadoTributos_Name, value); } }
 		public string CodigoBarra { get { return GetString(CodigoBarra_Name); } set { SetSProperty(CodigoBarra_Name, value); } }
 		public string Modelo { get { return GetString(Modelo_Name); } set { SetSProperty(Modelo_Name, value); } }
+		public TipoMaterial Tipo { get { return GetObject<TipoMaterial>(Tipo_Name); } set { SetObject(Tipo_Name, value); } }
+		public PelsaZa.OfficeManager.Entidade.Moeda MoedaPrecoMedio { get { return GetObject<PelsaZa.OfficeManager.Entidade.Moeda>(MoedaPrecoMedio_Name); } set { SetObject(MoedaPrecoMedio_Name, value); } }
+		public int TempoProcessamento { get { return GetInt(TempoProcessamento_Name); } set { SetSProperty(TempoProcessamento_Name, value); } }
+		public string TipoFabricacaoMaterial { get { return GetString(TipoFabricacaoMaterial_Name); } set { SetSProperty(TipoFabricacaoMaterial_Name, value); } }
+		public bool ExibirPOCompras { get { return GetBool(ExibirPOCompras_Name); } set { SetSProperty(ExibirPOCompras_Name, value); } }
+		public bool ExibirPOEstoque { get { return GetBool(ExibirPOEstoque_Name); } set { SetSProperty(ExibirPOEstoque_Name, value); } }
+		public bool ExibirPOPlanejamento { get { return GetBool(ExibirPOPlanejamento_Name); } set { SetSProperty(ExibirPOPlanejamento_Name, value); } }
+		public bool ExibirPOProducao { get { return GetBool(ExibirPOProducao_Name); } set { SetSProperty(ExibirPOProducao_Name, value); } }
+		public bool ExibirPOVendas { get { return GetBool(ExibirPOVendas_Name); } set { SetSProperty(ExibirPOVendas_Name, value); } }
+		public int TempoProcessamentoCompra { get { return GetInt(TempoProcessamentoCompra_Name); } set { SetSProperty(TempoProcessamentoCompra_Name, value); } }
+		public Almoxarifado LocalArmazenamento { get { return GetObject<Almoxarifado>(LocalArmazenamento_Name); } set { SetObject(LocalArmazenamento_Name, value); } }
+		public string TipoRessuprimentoMaterial { get { return GetString(TipoRessuprimentoMaterial_Name); } set { SetSProperty(TipoRessuprimentoMaterial_Name, value); } }
+		public decimal LoteMinimo { get { return GetDecimal(LoteMinimo_Name); } set { SetSProperty(LoteMinimo_Name, value); } }
+		public decimal LoteMultiplo { get { return GetDecimal(LoteMultiplo_Name); } set { SetSProperty(LoteMultiplo_Name, value); } }
+		public int TempoProcessamentoProducao { get { return GetInt(TempoProcessamentoProducao_Name); } set { SetSProperty(TempoProcessamentoProducao_Name, value); } }
+		public Unidade UnidadeConsumoProducao { get { return GetObject<Unidade>(UnidadeConsumoProducao_Name); } set { SetObject(UnidadeConsumoProducao_Name, value); } }
+		public Unidade UnidadeRefugoProducao { get { return GetObject<Unidade>(UnidadeRefugoProducao_Name); } set { SetObject(UnidadeRefugoProducao_Name, value); } }
+		public string ObservacaoPadraoOP { get { return GetString(ObservacaoPadraoOP_Name); } set { SetSProperty(ObservacaoPadraoOP_Name, value); } }
+		public Unidade UnidadeVenda { get { return GetObject<Unidade>(UnidadeVenda_Name); } set { SetObject(UnidadeVenda_Name, value); } }
+		public string EstadoFisico { get { return GetString(EstadoFisico_Name); } set { SetSProperty(EstadoFisico_Name, value); } }
+		public string ClassificacaoNBR { get { return GetString(ClassificacaoNBR_Name); } set { SetSProperty(ClassificacaoNBR_Name, value); } }
+		public RiscoProdutoPerigoso RiscoProdutoPerigoso { get { return GetObject<RiscoProdutoPerigoso>(RiscoProdutoPerigoso_Name); } set { SetObject(RiscoProdutoPerigoso_Name, value); } }
+		public string CodigoONU { get { return GetString(CodigoONU_Name); } set { SetSProperty(CodigoONU_Name, value); } }
+		public string GrupoEmbalagemProdutoPerigoso { get { return GetString(GrupoEmbalagemProdutoPerigoso_Name); } set { SetSProperty(GrupoEmbalagemProdutoPerigoso_Name, value); } }
+		public string TipoTratamentoProdutoPerigoso { get { return GetString(TipoTratamentoProdutoPerigoso_Name); } set { SetSProperty(TipoTratamentoProdutoPerigoso_Name, value); } }
+		public string TextoEmergenciaAspecto { get { return GetString(TextoEmergenciaAspecto_Name); } set { SetSProperty(TextoEmergenciaAspecto_Name, value); } }
+		public string TextoEmergenciaEPI { get { return GetString(TextoEmergenciaEPI_Name); } set { SetSProperty(TextoEmergenciaEPI_Name, value); } }
+		public string TextoEmergenciaRiscoFogo { get { return GetString(TextoEmergenciaRiscoFogo_Name); } set { SetSProperty(TextoEmergenciaRiscoFogo_Name, value); } }
+		public string TextoEmergenciaRiscoSaude { get { return GetString(TextoEmergenciaRiscoSaude_Name); } set { SetSProperty(TextoEmergenciaRiscoSaude_Name, value); } }
+		public string TextoEmergenciaRiscoAmbiente { get { return GetString(TextoEmergenciaRiscoAmbiente_Name); } set { SetSProperty(TextoEmergenciaRiscoAmbiente_Name, value); } }
+		public string TextoEmergenciaAcidenteVazar { get { return GetString(TextoEmergenciaAcidenteVazar_Name); } set { SetSProperty(TextoEmergenciaAcidenteVazar_Name, value); } }
+		public string TextoEmergenciaAcidenteFogo { get { return GetString(TextoEmergenciaAcidenteFogo_Name); } set { SetSProperty(TextoEmergenciaAcidenteFogo_Name, value); } }
+		public string TextoEmergenciaAcidentePoluica { get { return GetString(TextoEmergenciaAcidentePoluica_Name); } set { SetSProperty(TextoEmergenciaAcidentePoluica_Name, value); } }
+		public string TextoEmergenciaAcidentePessoas { get { return GetString(TextoEmergenciaAcidentePessoas_Name); } set { SetSProperty(TextoEmergenciaAcidentePessoas_Name, value); } }
+		public string TextoEmergenciaAcidenteMedico { get { return GetString(TextoEmergenciaAcidenteMedico_Name); } set { SetSProperty(TextoEmergenciaAcidenteMedico_Name, value); } }
 	}
 }

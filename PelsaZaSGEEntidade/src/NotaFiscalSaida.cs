@@ -70,6 +70,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string MunicipioPrestacaoServico_Name = "MunicipioPrestacaoServico";
 		public const string ObservacaoNotasFilhas_Name = "ObservacaoNotasFilhas";
 		public const string OrdemCompraCliente_Name = "OrdemCompraCliente";
+		public const string MeioPagamentoNota_Name = "MeioPagamentoNota";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("NotasFiscaisSaida");
 
@@ -141,5 +142,6 @@ namespace PelsaZa.SGE.Entidade
 		public string ObservacaoNotasFilhas { get { return GetString(ObservacaoNotasFilhas_Name); } set { SetSProperty(ObservacaoNotasFilhas_Name, value); } }
 		public string OrdemCompraCliente { get { return GetString(OrdemCompraCliente_Name); } set { SetSProperty(OrdemCompraCliente_Name, value); } }
 		public ItensNFSServico NotaFiscalDoItemServico { get { ItensNFSServico c = new ItensNFSServico(brabevexPb); c.FilterByNFSItem(this); c.LoadSet(); return c; } }
+		public TipoOperacaoNF MeioPagamentoNota { get { return GetObject<TipoOperacaoNF>(MeioPagamentoNota_Name); } set { SetObject(MeioPagamentoNota_Name, value); } }
 	}
 }

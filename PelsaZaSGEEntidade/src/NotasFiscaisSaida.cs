@@ -20,5 +20,7 @@ namespace PelsaZa.SGE.Entidade
 		public void SortBySerie(params object[] args) { SortBy(NotaFiscalSaida.Serie_Name, args); }
 		public void FilterByCondicaoPagamentoNota(params object[] args) { FilterBy(NotaFiscalSaida.CondicaoPagamentoNota_Name, args); }
 		public void FilterByValorTotalNota(params object[] args) { FilterBy(NotaFiscalSaida.ValorTotalNota_Name, args); }
+		public void FilterByMeioPagamentoNota(params object[] args) { FilterBy(NotaFiscalSaida.MeioPagamentoNota_Name, args); }
+		public void SelectDataEmissao(params object[] args) { Select(NotaFiscalSaida.DataEmissao_Name, args); }
 	}
 }

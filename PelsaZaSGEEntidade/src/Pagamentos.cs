@@ -24,5 +24,6 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByPago(params object[] args) { FilterBy(Pagamento.Pago_Name, args); }
 		public void FilterByCancelado(params object[] args) { FilterBy(Pagamento.Cancelado_Name, args); }
 		public void SortByData(params object[] args) { SortBy(Pagamento.Data_Name, args); }
+		public void SelectValorOriginal(params object[] args) { Select(Pagamento.ValorOriginal_Name, args); }
 	}
 }

@@ -7,6 +7,7 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public ParcelasGruposRecebimentos(BrabevexPersistenceBroker pb) : base(pb) { }
 
+		public void SelectDocumentoReceberCorrespondente(params object[] args) { Select(ParcelaGrupoRecebimento.DocumentoReceberCorrespondente_Name, args); }
 		public void FilterByGrupoRecebimentoOrigem(params object[] args) { FilterBy(ParcelaGrupoRecebimento.GrupoRecebimentoOrigem_Name, args); }
 		public void SortByNumeroParcelaGrupo(params object[] args) { SortBy(ParcelaGrupoRecebimento.NumeroParcelaGrupo_Name, args); }
 		public void FilterByDocumentoReceberCorrespondente(params object[] args) { FilterBy(ParcelaGrupoRecebimento.DocumentoReceberCorrespondente_Name, args); }

@@ -9,6 +9,11 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public const string DocumentoApuracao_Name = "DocumentoApuracao";
 		public const string FiltroEmpresa_Name = "FiltroEmpresa";
+		public const string CentroApuracao_Name = "CentroApuracao";
+		public const string ContaApuracao_Name = "ContaApuracao";
+		public const string Historico_Name = "Historico";
+		public const string Projeto_Name = "Projeto";
+		public const string Valor_Name = "Valor";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("PreLancsBCApuracao");
 
@@ -18,5 +23,10 @@ namespace PelsaZa.SGE.Entidade
 
 		public DocumentoBancos DocumentoApuracao { get { return GetObject<DocumentoBancos>(DocumentoApuracao_Name); } set { SetObject(DocumentoApuracao_Name, value); } }
 		public string FiltroEmpresa { get { return GetString(FiltroEmpresa_Name); } set { SetSProperty(FiltroEmpresa_Name, value); } }
+		public CentroResultado CentroApuracao { get { return GetObject<CentroResultado>(CentroApuracao_Name); } set { SetObject(CentroApuracao_Name, value); } }
+		public ContaDeApuracao ContaApuracao { get { return GetObject<ContaDeApuracao>(ContaApuracao_Name); } set { SetObject(ContaApuracao_Name, value); } }
+		public string Historico { get { return GetString(Historico_Name); } set { SetSProperty(Historico_Name, value); } }
+		public ProjetoApuracao Projeto { get { return GetObject<ProjetoApuracao>(Projeto_Name); } set { SetObject(Projeto_Name, value); } }
+		public decimal Valor { get { return GetDecimal(Valor_Name); } set { SetSProperty(Valor_Name, value); } }
 	}
 }

@@ -1,7 +1,6 @@
 using System;
 using Brabevex.Server.Context;
 using Brabevex.Server.Persistence;
-using PelsaZa.SGE.Controladoria.ApuracaoResultados.Entidade;
 
 namespace PelsaZa.SGE.Entidade
 {

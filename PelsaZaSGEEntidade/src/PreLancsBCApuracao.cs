@@ -9,5 +9,6 @@ namespace PelsaZa.SGE.Entidade
 
 		public void FilterByDocumentoApuracao(params object[] args) { FilterBy(PreLancBCApuracao.DocumentoApuracao_Name, args); }
 		public void FilterByFiltroEmpresa(params object[] args) { FilterBy(PreLancBCApuracao.FiltroEmpresa_Name, args); }
+		public void SelectDocumentoApuracao(params object[] args) { Select(PreLancBCApuracao.DocumentoApuracao_Name, args); }
 	}
 }

@@ -9,5 +9,6 @@ namespace PelsaZa.SGE.Entidade
 
 		public void FilterByDocumentoEstoque(params object[] args) { FilterBy(PreLancMTApuracao.DocumentoEstoque_Name, args); }
 		public void FilterByFiltroEmpresa(params object[] args) { FilterBy(PreLancMTApuracao.FiltroEmpresa_Name, args); }
+		public void SortByDocumentoEstoque(params object[] args) { SortBy(PreLancMTApuracao.DocumentoEstoque_Name, args); }
 	}
 }

@@ -9,5 +9,6 @@ namespace PelsaZa.SGE.Entidade
 
 		public void FilterByDocumentoApuracao(params object[] args) { FilterBy(PreLancNFSApuracao.DocumentoApuracao_Name, args); }
 		public void FilterByFiltroEmpresa(params object[] args) { FilterBy(PreLancNFSApuracao.FiltroEmpresa_Name, args); }
+		public void FilterByApuracaoImpostoSobreReceita(params object[] args) { FilterBy(PreLancNFSApuracao.ApuracaoImpostoSobreReceita_Name, args); }
 	}
 }

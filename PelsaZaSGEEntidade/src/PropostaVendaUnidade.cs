@@ -20,6 +20,27 @@ namespace PelsaZa.SGE.Entidade
 		public const string PropostaContratada_Name = "PropostaContratada";
 		public const string ContratoDataDistrato_Name = "ContratoDataDistrato";
 		public const string DataDesativacaoSeguro_Name = "DataDesativacaoSeguro";
+		public const string Numero_Name = "Numero";
+		public const string ComissaoPaga_Name = "ComissaoPaga";
+		public const string PercentualRecebtoComissao_Name = "PercentualRecebtoComissao";
+		public const string DataPagamentoComissao_Name = "DataPagamentoComissao";
+		public const string CoordenadorComissionado_Name = "CoordenadorComissionado";
+		public const string CorretoraComissionada_Name = "CorretoraComissionada";
+		public const string CorretorComissionado_Name = "CorretorComissionado";
+		public const string OutroComissionado1_Name = "OutroComissionado1";
+		public const string OutroComissionado2_Name = "OutroComissionado2";
+		public const string ComissaoCoordenador_Name = "ComissaoCoordenador";
+		public const string ComissaoCorretora_Name = "ComissaoCorretora";
+		public const string ComissaoCorretor_Name = "ComissaoCorretor";
+		public const string ComissaoOutro1_Name = "ComissaoOutro1";
+		public const string ComissaoOutro2_Name = "ComissaoOutro2";
+		public const string Formulario_Name = "Formulario";
+		public const string ContratoDataEncerramento_Name = "ContratoDataEncerramento";
+		public const string DataHoraExportacao_Name = "DataHoraExportacao";
+		public const string MesAnoUltimoReajuste_Name = "MesAnoUltimoReajuste";
+		public const string MotivoDistrato_Name = "MotivoDistrato";
+		public const string ObservacaoDistrato_Name = "ObservacaoDistrato";
+		public const string FiltroPropostaContratada_Name = "FiltroPropostaContratada";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("PropostasVendasUnidades");
 
@@ -42,5 +63,10 @@ namespace PelsaZa.SGE.Entidade
 		public DateTime DataDesativacaoSeguro { get { return GetDate(DataDesativacaoSeguro_Name); } set { SetSProperty(DataDesativacaoSeguro_Name, value); } }
 		/// <summary>The contract was rescinded (has a rescission date).</summary>
 		public bool ContratoDistratado() { return ContratoDataDistrato > DateTime.MinValue; }
+		public int Numero { get { return GetInt(Numero_Name); } set { SetSProperty(Numero_Name, value); } }
+		public bool ComissaoPaga { get { return GetBool(ComissaoPaga_Name); } set { SetSProperty(ComissaoPaga_Name, value); } }
+		public DateTime DataPagamentoComissao { get { return GetDate(DataPagamentoComissao_Name); } set { SetSProperty(DataPagamentoComissao_Name, value); } }
+		public FormularioVendaUnidade Formulario { get { return GetObject<FormularioVendaUnidade>(Formulario_Name); } set { SetObject(Formulario_Name, value); } }
+		public MotivoDistrato MotivoDistrato { get { return GetObject<MotivoDistrato>(MotivoDistrato_Name); } set { SetObject(MotivoDistrato_Name, value); } }
 	}
 }

@@ -7,6 +7,7 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public PropostasVendasUnidades(BrabevexPersistenceBroker pb) : base(pb) { }
 
+		public void SelectContratoDataDistrato(params object[] args) { Select(PropostaVendaUnidade.ContratoDataDistrato_Name, args); }
 		public void FilterByEmpresaProponente(params object[] args) { FilterBy(PropostaVendaUnidade.EmpresaProponente_Name, args); }
 		public void FilterByClienteProposta(params object[] args) { FilterBy(PropostaVendaUnidade.ClienteProposta_Name, args); }
 		public void FilterByUnidadeVendida(params object[] args) { FilterBy(PropostaVendaUnidade.UnidadeVendida_Name, args); }
@@ -14,5 +15,11 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterBySituacao(params object[] args) { FilterBy(PropostaVendaUnidade.Situacao_Name, args); }
 		public void FilterByPropostaContratada(params object[] args) { FilterBy(PropostaVendaUnidade.PropostaContratada_Name, args); }
 		public void FilterByContratoDataDistrato(params object[] args) { FilterBy(PropostaVendaUnidade.ContratoDataDistrato_Name, args); }
+		public void SelectContratoData(params object[] args) { Select(PropostaVendaUnidade.ContratoData_Name, args); }
+		public void SelectValorVenda(params object[] args) { Select(PropostaVendaUnidade.ValorVenda_Name, args); }
+		public void FilterByComissaoPaga(params object[] args) { FilterBy(PropostaVendaUnidade.ComissaoPaga_Name, args); }
+		public void SelectContratoNumero(params object[] args) { Select(PropostaVendaUnidade.ContratoNumero_Name, args); }
+		public void SelectPercentualRecebtoComissao(params object[] args) { Select(PropostaVendaUnidade.PercentualRecebtoComissao_Name, args); }
+		public void SelectDataPagamentoComissao(params object[] args) { Select(PropostaVendaUnidade.DataPagamentoComissao_Name, args); }
 	}
 }

@@ -13,6 +13,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string ValorRecebidoRecebimento_Name = "ValorRecebidoRecebimento";
 		public const string FiltroEmpresa_Name = "FiltroEmpresa";
 		public const string FiltroRenegociacao_Name = "FiltroRenegociacao";
+		public const string DataRecebimento_Name = "DataRecebimento";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Recebimentos");
 

@@ -7,6 +7,7 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public Recebimentos(BrabevexPersistenceBroker pb) : base(pb) { }
 
+		public void SelectDataRecebimento(params object[] args) { Select(Recebimento.DataRecebimento_Name, args); }
 		public void FilterByDocumentoReceberRecebimento(params object[] args) { FilterBy(Recebimento.DocumentoReceberRecebimento_Name, args); }
 		public void FilterByDocumentoBaixaRecebimento(params object[] args) { FilterBy(Recebimento.DocumentoBaixaRecebimento_Name, args); }
 		public void SelectValorRecebidoRecebimento(params object[] args) { Select(Recebimento.ValorRecebidoRecebimento_Name, args); }

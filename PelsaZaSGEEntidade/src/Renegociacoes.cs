@@ -10,5 +10,6 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByDocumentoReceberRenegociacao(params object[] args) { FilterBy(Renegociacao.DocumentoReceberRenegociacao_Name, args); }
 		public void FilterByDatadeBase(params object[] args) { FilterBy(Renegociacao.DatadeBase_Name, args); }
 		public void SortByDatadeBase(params object[] args) { SortBy(Renegociacao.DatadeBase_Name, args); }
+		public void SortByNovoVencimento(params object[] args) { SortBy(Renegociacao.NovoVencimento_Name, args); }
 	}
 }

@@ -20,6 +20,6 @@ namespace PelsaZa.SGE.Entidade
 		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
 		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
 		public string CreditoDebito { get { return GetString(CreditoDebito_Name); } set { SetSProperty(CreditoDebito_Name, value); } }
-		public int AutoID { get { return AutoId; } }
+		public int AutoID { get { return AutoId; } set { AutoId = value; } }
 	}
 }

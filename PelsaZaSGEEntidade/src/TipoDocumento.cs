@@ -14,6 +14,8 @@ namespace PelsaZa.SGE.Entidade
 		public const string GerarFluxoCaixa_Name = "GerarFluxoCaixa";
 		public const string PermiteSubstituicao_Name = "PermiteSubstituicao";
 		public const string GerarApuracao_Name = "GerarApuracao";
+		public const string GerarSoPrevistoRealizadoAR_Name = "GerarSoPrevistoRealizadoAR";
+		public const string OrcamentoApuracao_Name = "OrcamentoApuracao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TiposDocumentos");
 
@@ -28,5 +30,7 @@ namespace PelsaZa.SGE.Entidade
 		public bool GerarFluxoCaixa { get { return GetBool(GerarFluxoCaixa_Name); } set { SetSProperty(GerarFluxoCaixa_Name, value); } }
 		public bool PermiteSubstituicao { get { return GetBool(PermiteSubstituicao_Name); } set { SetSProperty(PermiteSubstituicao_Name, value); } }
 		public bool GerarApuracao { get { return GetBool(GerarApuracao_Name); } set { SetSProperty(GerarApuracao_Name, value); } }
+		public bool GerarSoPrevistoRealizadoAR { get { return GetBool(GerarSoPrevistoRealizadoAR_Name); } set { SetSProperty(GerarSoPrevistoRealizadoAR_Name, value); } }
+		public bool OrcamentoApuracao { get { return GetBool(OrcamentoApuracao_Name); } set { SetSProperty(OrcamentoApuracao_Name, value); } }
 	}
 }

@@ -11,6 +11,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Descricao_Name = "Descricao";
 		public const string TipoMovimento_Name = "TipoMovimento";
 		public const string ClassificacaoProducao_Name = "ClassificacaoProducao";
+		public const string InterfaceApuracao_Name = "InterfaceApuracao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TiposDocumentosEstoques");
 
@@ -22,5 +23,6 @@ namespace PelsaZa.SGE.Entidade
 		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
 		public string TipoMovimento { get { return GetString(TipoMovimento_Name); } set { SetSProperty(TipoMovimento_Name, value); } }
 		public string ClassificacaoProducao { get { return GetString(ClassificacaoProducao_Name); } set { SetSProperty(ClassificacaoProducao_Name, value); } }
+		public bool InterfaceApuracao { get { return GetBool(InterfaceApuracao_Name); } set { SetSProperty(InterfaceApuracao_Name, value); } }
 	}
 }

@@ -21,6 +21,9 @@ namespace PelsaZa.SGE.Entidade
 		public const string TributacaoIPINaoTributado_Name = "TributacaoIPINaoTributado";
 		public const string Devolucao_Name = "Devolucao";
 		public const string FinalidadeEmissao_Name = "FinalidadeEmissao";
+		public const string SimplesFaturamento_Name = "SimplesFaturamento";
+		public const string ContasReceber_Name = "ContasReceber";
+		public const string GeraApuracao_Name = "GeraApuracao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TiposOperacoesNF");
 
@@ -41,5 +44,8 @@ namespace PelsaZa.SGE.Entidade
 		public Tributacao TributacaoIPINaoTributado { get { return GetObject<Tributacao>(TributacaoIPINaoTributado_Name); } set { SetObject(TributacaoIPINaoTributado_Name, value); } }
 		public string Devolucao { get { return GetString(Devolucao_Name); } set { SetSProperty(Devolucao_Name, value); } }
 		public short FinalidadeEmissao { get { return GetShort(FinalidadeEmissao_Name); } set { SetSProperty(FinalidadeEmissao_Name, value); } }
+		public string SimplesFaturamento { get { return GetString(SimplesFaturamento_Name); } set { SetSProperty(SimplesFaturamento_Name, value); } }
+		public string ContasReceber { get { return GetString(ContasReceber_Name); } set { SetSProperty(ContasReceber_Name, value); } }
+		public string GeraApuracao { get { return GetString(GeraApuracao_Name); } set { SetSProperty(GeraApuracao_Name, value); } }
 	}
 }

@@ -16,6 +16,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Desconto_Name = "Desconto";
 		public const string Juridico_Name = "Juridico";
 		public const string Cartorio_Name = "Cartorio";
+		public const string MovContaCaixa_Name = "MovContaCaixa";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TiposRecebimentos");
 
@@ -32,5 +33,6 @@ namespace PelsaZa.SGE.Entidade
 		public bool Desconto { get { return GetBool(Desconto_Name); } set { SetSProperty(Desconto_Name, value); } }
 		public bool Juridico { get { return GetBool(Juridico_Name); } set { SetSProperty(Juridico_Name, value); } }
 		public bool Cartorio { get { return GetBool(Cartorio_Name); } set { SetSProperty(Cartorio_Name, value); } }
+		public bool MovContaCaixa { get { return GetBool(MovContaCaixa_Name); } set { SetSProperty(MovContaCaixa_Name, value); } }
 	}
 }

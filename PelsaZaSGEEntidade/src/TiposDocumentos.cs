@@ -16,5 +16,7 @@ namespace PelsaZa.SGE.Entidade
 		public void SelectAdiantamentoTipoDocumento(params object[] args) { Select(TipoDocumento.AdiantamentoTipoDocumento_Name, args); }
 		public void SelectDescricao(params object[] args) { Select(TipoDocumento.Descricao_Name, args); }
 		public void FilterByGerarApuracao(params object[] args) { FilterBy(TipoDocumento.GerarApuracao_Name, args); }
+		public void FilterByGerarSoPrevistoRealizadoAR(params object[] args) { FilterBy(TipoDocumento.GerarSoPrevistoRealizadoAR_Name, args); }
+		public void FilterByOrcamentoApuracao(params object[] args) { FilterBy(TipoDocumento.OrcamentoApuracao_Name, args); }
 	}
 }

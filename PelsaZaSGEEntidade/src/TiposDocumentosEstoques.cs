@@ -8,5 +8,6 @@ namespace PelsaZa.SGE.Entidade
 		public TiposDocumentosEstoques(BrabevexPersistenceBroker pb) : base(pb) { }
 
 		public void FilterByClassificacaoProducao(params object[] args) { FilterBy(TipoDocumentoEstoque.ClassificacaoProducao_Name, args); }
+		public void FilterByInterfaceApuracao(params object[] args) { FilterBy(TipoDocumentoEstoque.InterfaceApuracao_Name, args); }
 	}
 }

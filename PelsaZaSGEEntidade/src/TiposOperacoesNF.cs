@@ -12,5 +12,7 @@ namespace PelsaZa.SGE.Entidade
 		public void SelectCodigo(params object[] args) { Select(TipoOperacaoNF.Codigo_Name, args); }
 		public void SelectDescricao(params object[] args) { Select(TipoOperacaoNF.Descricao_Name, args); }
 		public void SelectEntradaSaida(params object[] args) { Select(TipoOperacaoNF.EntradaSaida_Name, args); }
+		public void FilterByContasReceber(params object[] args) { FilterBy(TipoOperacaoNF.ContasReceber_Name, args); }
+		public void FilterByGeraApuracao(params object[] args) { FilterBy(TipoOperacaoNF.GeraApuracao_Name, args); }
 	}
 }

@@ -7,6 +7,8 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public TiposSeriesRecebimentos(BrabevexPersistenceBroker pb) : base(pb) { }
 
+		public void FilterByIntermediacao(params object[] args) { FilterBy(TipoSerieRecebimento.Intermediacao_Name, args); }
+		public void SelectIntermediacao(params object[] args) { Select(TipoSerieRecebimento.Intermediacao_Name, args); }
 		public void FilterByCodigo(params object[] args) { FilterBy(TipoSerieRecebimento.Codigo_Name, args); }
 	}
 }

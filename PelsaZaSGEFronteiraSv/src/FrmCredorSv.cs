@@ -19,6 +19,9 @@ namespace PelsaZa.SGE.FronteiraSv
 	{
 		public FrmCredorSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.Entidade.Credor")
 		{
+			AddChildCollection("GridImpostoNaFonteCredor", typeof(ImpostoNaFonteCredor), ImpostoNaFonteCredor.CredorImposto_Name);
+			AddChildCollection("InscricoesRurais", typeof(InscricaoRural), InscricaoRural.FornecedorCarvao_Name);
+			AddChildCollection("CasosPagamentoTaxaReposicao", typeof(CasoPagamentoTaxaReposicao), CasoPagamentoTaxaReposicao.FornecedorCarvao_Name);
 		}
 
 		/// <summary>Adds every charcoal production type (keyed by its code, as Credor.ProducaoCarvao holds it).</summary>

@@ -33,6 +33,7 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public const string DataEntradaDescarga_Name = "DataEntradaDescarga";
 		public const string HoraEntradaDescarga_Name = "HoraEntradaDescarga";
 		public const string DataSaidaDescarga_Name = "DataSaidaDescarga";
+		public const string DataFechamento_Name = "DataFechamento";
 		public const string HoraSaidaDescarga_Name = "HoraSaidaDescarga";
 		public const string PesoBruto_Name = "PesoBruto";
 		public const string Tara_Name = "Tara";
@@ -87,6 +88,7 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public DateTime DataEntradaDescarga { get { return GetDate(DataEntradaDescarga_Name); } set { SetSProperty(DataEntradaDescarga_Name, value); } }
 		public string HoraEntradaDescarga { get { return GetString(HoraEntradaDescarga_Name) ?? ""; } set { SetSProperty(HoraEntradaDescarga_Name, value); } }
 		public DateTime DataSaidaDescarga { get { return GetDate(DataSaidaDescarga_Name); } set { SetSProperty(DataSaidaDescarga_Name, value); } }
+		public DateTime DataFechamento { get { return GetDate(DataFechamento_Name); } set { SetSProperty(DataFechamento_Name, value); } }
 		public string HoraSaidaDescarga { get { return GetString(HoraSaidaDescarga_Name) ?? ""; } set { SetSProperty(HoraSaidaDescarga_Name, value); } }
 		public decimal PesoBruto { get { return GetDecimal(PesoBruto_Name); } set { SetSProperty(PesoBruto_Name, value); } }
 		public decimal Tara { get { return GetDecimal(Tara_Name); } set { SetSProperty(Tara_Name, value); } }

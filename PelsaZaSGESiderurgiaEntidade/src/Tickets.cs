@@ -6,5 +6,8 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 	public class Tickets : BrabevexPersistentCollection<Ticket>
 	{
 		public Tickets(BrabevexPersistenceBroker pb) : base(pb) { }
+
+		public void FilterByEmpresaTicket(params object[] args) { FilterBy(Ticket.EmpresaTicket_Name, args); }
+		public void FilterByNumero(params object[] args) { FilterBy(Ticket.Numero_Name, args); }
 	}
 }

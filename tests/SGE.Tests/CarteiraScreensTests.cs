@@ -1,8 +1,11 @@
 using System;
 using System.Data;
+using System.Linq;
 using Brabevex.Flow;
 using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
+using PelsaZa.SGE.CarteiraClientes.FronteiraSv;
+using PelsaZa.SGE.CarteiraClientes.RelatoriosSv;
 using PelsaZa.SGE.Entidade;
 using Xunit;
 
@@ -50,6 +53,11 @@ namespace SGE.Tests
 
 		private DataRow Save(DataSet tree, int ev)
 		{
+			return Save(tree, ev, TABELA, FRM);
+		}
+
+		private DataRow Save(DataSet tree, int ev, string TABELA, string[] FRM)
+		{
 			DataTable table = tree.Tables[TABELA];
 			if (!table.Columns.Contains("BrabevexObj_Ev"))
 				table.Columns.Add("BrabevexObj_Ev", typeof(short));
@@ -61,6 +69,11 @@ namespace SGE.Tests
 
 		private DataSet NewTree()
 		{
+			return NewTree(TABELA, ENTIDADE, FRM);
+		}
+
+		private DataSet NewTree(string TABELA, string ENTIDADE, string[] FRM)
+		{
 			DataSet tree = boundary.MountObjectTree(new string[] { TABELA, "0", ENTIDADE }, FRM, null);
 			NoException(tree);
 			tree.Tables.Remove("CustomValue");
@@ -68,6 +81,11 @@ namespace SGE.Tests
 		}
 
 		private DataTable Search(string field, object value)
+		{
+			return Search(field, value, TABELA, ENTIDADE, FRM);
+		}
+
+		private DataTable Search(string field, object value, string TABELA, string ENTIDADE, string[] FRM)
 		{
 			DataSet filters = BrabevexFilter.MountSet();
 			BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filters), field, value, filters);
@@ -109,6 +127,253 @@ namespace SGE.Tests
 			del.Tables[TABELA].Rows.Add(gone);
 			Assert.Null(Save(del, 3));
 			Assert.Equal(0, Search("AutoId", id).Rows.Count);
+		}
+
+		/// <summary>
+		/// Rows of company C184 (carteira2's, removed before and after): contract 184 of 100000 (commission reference 10%, broker
+		/// AC184 with 3000) whose instalment C184-1 of 15000 was received in liquidation C184-L1 and conciliated on 12/03/2024.
+		/// </summary>
+		private static BrabevexPersistenceBroker DadosComissao(string empresaCorrente)
+		{
+			BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null));
+			((System.Collections.Hashtable)pb.Thread.Session.CustomValue)["EmpresaCorrente"] = empresaCorrente;
+			LimparComissao(pb);
+			pb.ExecuteNonQuery("insert into empresas (codigo) values ('C184'); insert into pessoas (nome, tipo) values ('C184 Cliente', 'F');" +
+				"insert into clientes (codigocliente, pessoacliente, empresacliente) select 18401, autoid, 'C184' from pessoas where nome = 'C184 Cliente';" +
+				"insert into gruposunidadesempreendimento (codigo, descricao) values ('Q184', 'C184'); insert into unidadesempreendimento (codigo, quadra) " +
+				"select 'U184', autoid from gruposunidadesempreendimento where descricao = 'C184'; insert into agentescomerciais (codigo, descricao) " +
+				"values ('AC184', 'C184 Corretor'); insert into propostasvendasunidades (empresaproponente, clienteproposta, unidadevendida, contratonumero, " +
+				"contratodata, valorvenda, percentualrecebtocomissao, corretorcomissionado, comissaocorretor, comissaopaga) select e.autoid, c.autoid, u.autoid, " +
+				"184, '2024-01-15', 100000, 10, a.autoid, 3000, false from empresas e, clientes c, unidadesempreendimento u, agentescomerciais a where " +
+				"e.codigo = 'C184' and c.codigocliente = 18401 and u.codigo = 'U184' and a.codigo = 'AC184'; insert into gruposrecebimentos (proposta, descricao) " +
+				"select p.autoid, 'C184' from propostasvendasunidades p join empresas e on e.autoid = p.empresaproponente where e.codigo = 'C184';" +
+				"insert into documentosreceber (numerodocumento, clientedocumento, valordocumentoreceber, empresadocumento) select 'C184-1', autoid, 15000, " +
+				"'C184' from clientes where codigocliente = 18401; insert into parcelasgruposrecebimentos (gruporecebimentoorigem, documentorecebercorrespondente, " +
+				"numeroparcelagrupo) select g.autoid, d.autoid, 1 from gruposrecebimentos g, documentosreceber d where g.descricao = 'C184' and " +
+				"d.numerodocumento = 'C184-1'; insert into documentosbaixas (numerodocumento, empresabaixa, datarecebimento) values ('C184-L1', 'C184', " +
+				"'2024-03-10'); insert into recebimentos (documentoreceberrecebimento, documentobaixarecebimento, valorrecebidorecebimento, filtroempresa) " +
+				"select d.autoid, b.autoid, 15000, 'C184' from documentosreceber d, documentosbaixas b where d.numerodocumento = 'C184-1' and " +
+				"b.numerodocumento = 'C184-L1'; insert into documentosbancos (numero, docbaixa, dataconciliacao, valor, filtroempresa) select 'C184', autoid, " +
+				"'2024-03-12', 15000, 'C184' from documentosbaixas where numerodocumento = 'C184-L1'");
+			return pb;
+		}
+
+		private static void LimparComissao(BrabevexPersistenceBroker pb)
+		{
+			pb.ExecuteNonQuery("delete from documentosbancos where numero = 'C184'; delete from recebimentos where filtroempresa = 'C184';" +
+				"delete from documentosbaixas where empresabaixa = 'C184'; delete from parcelasgruposrecebimentos where gruporecebimentoorigem in " +
+				"(select autoid from gruposrecebimentos where descricao = 'C184'); delete from gruposrecebimentos where descricao = 'C184';" +
+				"delete from documentosreceber where empresadocumento = 'C184'; delete from propostasvendasunidades where empresaproponente in " +
+				"(select autoid from empresas where codigo = 'C184'); delete from agentescomerciais where codigo = 'AC184';" +
+				"delete from unidadesempreendimento where codigo = 'U184'; delete from gruposunidadesempreendimento where descricao = 'C184';" +
+				"delete from clientes where codigocliente = 18401; delete from pessoas where nome = 'C184 Cliente'; delete from empresas where codigo = 'C184'");
+		}
+
+		[Fact]
+		public void RptComissaoAposPercentualConciliadoPaysTheCommissionOnceTheReferenceIsConciliated()
+		{
+			using (BrabevexPersistenceBroker pb = DadosComissao("C184"))
+			{
+				try
+				{
+					RptComissaoAposPercentualConciliadoSv sv = new RptComissaoAposPercentualConciliadoSv(pb);
+					DataTable result = sv.Gerar("CorretorComissionado", 0, new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), "NP").Tables["Result"];
+					DataRow row = Assert.Single(result.Rows.Cast<DataRow>());
+					Assert.Equal("C184 Cliente", row["Cliente"]);
+					Assert.Equal("C184 Corretor", row["Comissionado"]);
+					Assert.Equal(3000m, Convert.ToDecimal(row["ValorPagarPeriodo"]));
+					Assert.Equal(0.15m, Convert.ToDecimal(row["PercentualRecebido"]));
+					Assert.Equal(new DateTime(2024, 3, 12), Convert.ToDateTime(row["DataComissionamento"]));
+					// commissioned in March: nothing to pay in April; already-paid filter finds none
+					Assert.Empty(sv.Gerar("CorretorComissionado", 0, new DateTime(2024, 4, 1), new DateTime(2024, 4, 30), "TD").Tables["Result"].Rows);
+					Assert.Empty(sv.Gerar("CorretorComissionado", 0, new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), "PG").Tables["Result"].Rows);
+					// another role has no agent on this contract, so nothing is due to it
+					Assert.Empty(sv.Gerar("CoordenadorComissionado", 0, new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), "TD").Tables["Result"].Rows);
+					Assert.Throws<ArgumentException>(() => sv.Gerar("CorretorComissionado", 0, new DateTime(2024, 3, 31), new DateTime(2024, 3, 1), "TD"));
+				}
+				finally
+				{
+					LimparComissao(pb);
+				}
+			}
+		}
+
+		[Fact]
+		public void RptComissaoAposPercentualConciliadoNeedsACurrentCompany()
+		{
+			using (BrabevexPersistenceBroker pb = DadosComissao(""))
+			{
+				try
+				{
+					Assert.Throws<InvalidOperationException>(() => new RptComissaoAposPercentualConciliadoSv(pb).Gerar("CorretorComissionado", 0,
+						new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), "TD"));
+				}
+				finally
+				{
+					LimparComissao(pb);
+				}
+			}
+		}
+
+		[Fact]
+		public void FrmGrupoRecebimentosVinculacaoCreatesEditsAndDeletesAGroupWithItsDownPayment()
+		{
+			const string tabela = "GrupoRecebimento";
+			const string entidade = "PelsaZa.SGE.Entidade.GrupoRecebimento";
+			string[] frm = { "", "FrmGrupoRecebimentosVinculacao", "PelsaZa.SGE.CarteiraClientes.Fronteira", "FrmGrupoRecebimentosVinculacao", "", "frm:5050", "" };
+			int sinal, proposta;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				PropostaVendaUnidade p = new PropostaVendaUnidade(pb);
+				p.CreateNew();
+				p.Numero = 119;
+				p.Update(true);
+				proposta = p.AutoId;
+				SinalUnidadeEmpreendimento s = new SinalUnidadeEmpreendimento(pb);
+				s.CreateNew();
+				s.PropostaContratada = p;
+				s.Update(true);
+				sinal = s.AutoId;
+			}
+			DataSet tree = NewTree(tabela, entidade, frm);
+			DataRow row = tree.Tables[tabela].NewRow();
+			row["Proposta"] = proposta;
+			row["Sequencial"] = 1;
+			row["Descricao"] = "Sinal";
+			row["TipoSerie"] = tipoSerie;
+			row["Sinal"] = sinal;
+			row["ValorPrincipal"] = 5000m;
+			row["QuantidadeParcelas"] = 1;
+			tree.Tables[tabela].Rows.Add(row);
+			DataRow saved = Save(tree, 1, tabela, frm);
+			int id = Convert.ToInt32(saved["AutoId"]);
+			Assert.Equal(sinal, Convert.ToInt32(saved["Sinal"]));
+			Assert.Equal(proposta, Convert.ToInt32(saved["Proposta"]));
+
+			DataSet edit = tree.Clone();
+			DataRow changed = edit.Tables[tabela].NewRow();
+			changed["AutoId"] = id;
+			changed["ValorPrincipal"] = 6000m;
+			edit.Tables[tabela].Rows.Add(changed);
+			Assert.Equal(6000m, Convert.ToDecimal(Save(edit, 2, tabela, frm)["ValorPrincipal"]));
+			Assert.Equal(6000m, Convert.ToDecimal(Assert.Single(Search("AutoId", id, tabela, entidade, frm).Rows.Cast<DataRow>())["ValorPrincipal"]));
+
+			DataSet del = tree.Clone();
+			DataRow gone = del.Tables[tabela].NewRow();
+			gone["AutoId"] = id;
+			del.Tables[tabela].Rows.Add(gone);
+			Assert.Null(Save(del, 3, tabela, frm));
+			Assert.Empty(Search("AutoId", id, tabela, entidade, frm).Rows);
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+				pb.ExecuteNonQuery("delete from sinaisunidadesempreendimentos where autoid = " + sinal + "; delete from propostasvendasunidades where autoid = " + proposta);
+		}
+
+		private static void Evento(DataTable table, DataRow row, int ev)
+		{
+			if (!table.Columns.Contains("BrabevexObj_Ev"))
+				table.Columns.Add("BrabevexObj_Ev", typeof(short));
+			foreach (DataRow r in table.Rows)
+				r["BrabevexObj_Ev"] = (short)0;
+			if (row != null)
+				row["BrabevexObj_Ev"] = (short)ev;
+		}
+
+		[Fact]
+		public void FrmParticipacoesClientesPropostaSavesTheProposalWithItsClientsAndSelPropostaVendaUnidadeFindsIt()
+		{
+			const string entidade = "PelsaZa.SGE.Entidade.PropostaVendaUnidade";
+			string[] frm = { "", "FrmParticipacoesClientesProposta", "PelsaZa.SGE.CarteiraClientes.Fronteira", "FrmParticipacoesClientesProposta", "", "frm:5151", "" };
+			string[] sel = { "", "FrmPropostaVendaUnidade", "PelsaZa.SGE.CarteiraClientes.Fronteira", "SelPropostaVendaUnidade", "", "frm:4430", "" };
+			int[] clientes = new int[2];
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				pb.ExecuteNonQuery("delete from clientes where codigocliente in (14401, 14402); delete from pessoas where nome like 'C144 %';" +
+					"insert into pessoas (nome, tipo) values ('C144 A', 'F'), ('C144 B', 'F'); insert into clientes (codigocliente, pessoacliente) " +
+					"select case nome when 'C144 A' then 14401 else 14402 end, autoid from pessoas where nome like 'C144 %'");
+				clientes[0] = Convert.ToInt32(pb.ExecuteQuery("select autoid from clientes where codigocliente = 14401").Rows[0][0]);
+				clientes[1] = Convert.ToInt32(pb.ExecuteQuery("select autoid from clientes where codigocliente = 14402").Rows[0][0]);
+			}
+			DataSet tree = boundary.MountObjectTree(new string[] { "PropostaVendaUnidade", "0", entidade }, frm, null);
+			NoException(tree);
+			tree.Tables.Remove("CustomValue");
+			DataTable propostas = tree.Tables["PropostaVendaUnidade"];
+			DataTable participacoes = tree.Relations["PropostaVendaUnidade.ParticipacoesClientes"].ChildTable;
+			DataRow proposta = propostas.NewRow();
+			proposta["Numero"] = 14401;
+			proposta["ClienteProposta"] = clientes[0];
+			propostas.Rows.Add(proposta);
+			Evento(propostas, proposta, 1);
+			DataRow participacao = participacoes.NewRow();
+			participacao["Proposta"] = proposta["AutoId"];
+			participacao["Participante"] = clientes[1];
+			participacoes.Rows.Add(participacao);
+			Evento(participacoes, participacao, 1);
+			foreach (DataTable t in tree.Tables)
+				if (!t.Columns.Contains("BrabevexObj_Ev"))
+					Evento(t, null, 0);
+			DataSet salvo = boundary.UpdateObjectTree(tree, new string[] { "PropostaVendaUnidade", "0", "PropostaVendaUnidade", "0" }, frm, "", null);
+			NoException(salvo);
+			int id = Convert.ToInt32(salvo.Tables["PropostaVendaUnidade"].Rows[0]["AutoId"]);
+			DataRow filho = Assert.Single(salvo.Tables["ParticipacaoClienteProposta"].Rows.Cast<DataRow>());
+			Assert.Equal(id, Convert.ToInt32(filho["Proposta"]));
+			Assert.Equal(clientes[1], Convert.ToInt32(filho["Participante"]));
+
+			DataTable achadas = Search("Numero", 14401, "PropostaVendaUnidade", entidade, sel);
+			Assert.Equal(id, Convert.ToInt32(Assert.Single(achadas.Rows.Cast<DataRow>())["AutoId"]));
+
+			DataSet del = salvo.Clone();
+			DataRow gone = del.Tables["PropostaVendaUnidade"].NewRow();
+			gone["AutoId"] = id;
+			del.Tables["PropostaVendaUnidade"].Rows.Add(gone);
+			foreach (DataTable t in del.Tables)
+				Evento(t, t.TableName == "PropostaVendaUnidade" ? gone : null, 3);
+			NoException(boundary.UpdateObjectTree(del, new string[] { "PropostaVendaUnidade", "0", "PropostaVendaUnidade", "0" }, frm, "", null));
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				Assert.Equal(0L, Convert.ToInt64(pb.ExecuteQuery("select count(*) from participacoesclientespropostas where proposta = " + id).Rows[0][0]));
+				Assert.Equal(0L, Convert.ToInt64(pb.ExecuteQuery("select count(*) from propostasvendasunidades where autoid = " + id).Rows[0][0]));
+				pb.ExecuteNonQuery("delete from clientes where codigocliente in (14401, 14402); delete from pessoas where nome like 'C144 %'");
+			}
+		}
+
+		[Fact]
+		public void ActGerenciarPagamentoComissaoListsTheDueCommissionsAndMarksThemPaidOrNot()
+		{
+			using (BrabevexPersistenceBroker pb = DadosComissao("C184"))
+			{
+				try
+				{
+					ActGerenciarPagamentoComissaoSv sv = new ActGerenciarPagamentoComissaoSv(pb);
+					Brabevex.Collections.BrabevexHashTable filtros = new Brabevex.Collections.BrabevexHashTable();
+					filtros["DataInicial"] = new DateTime(2024, 3, 1);
+					filtros["DataFinal"] = new DateTime(2024, 3, 31);
+					filtros["Participacao"] = "CorretorComissionado";
+					filtros["ComissionadoId"] = 0;
+					filtros["SituacaoComissao"] = "Incluir";
+					Brabevex.Collections.BrabevexHashTable parametros = new Brabevex.Collections.BrabevexHashTable();
+					parametros["filtrosSerializados"] = PelsaZa.OfficeManager.ControleGn.UtilidadesGn.Serializar(filtros);
+					DataSet pars = BrabevexRemoteMethod.MountParametersSet(parametros, pb.Thread);
+					DataSet ret = sv.ProcessOperation("PesquisarDocumentos3552", pars);
+					string xml = Convert.ToString(ret.Tables[0].Rows[0][0]);
+					DataRow devida = Assert.Single(PelsaZa.OfficeManager.ControleGn.UtilidadesGn.XMLParaDataSet(xml).Tables[0].Rows.Cast<DataRow>());
+					int contrato = Convert.ToInt32(devida["AutoIdContrato"]);
+					Assert.Equal(3000m, Convert.ToDecimal(devida["ValorComissao"]));
+
+					Assert.Throws<ArgumentException>(() => sv.Gerenciar(new int[] { contrato }, "I", DateTime.MinValue));
+					Assert.Equal(1, sv.Gerenciar(new int[] { contrato }, "I", new DateTime(2024, 4, 5)).Tables["Resultado"].Rows[0]["Contratos"]);
+					Assert.Empty(sv.Pesquisar(new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), "CorretorComissionado", 0, false).Tables[0].Rows);
+					DataRow paga = Assert.Single(sv.Pesquisar(new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), "CorretorComissionado", 0, true).Tables[0].Rows.Cast<DataRow>());
+					Assert.Equal(new DateTime(2024, 4, 5), Convert.ToDateTime(paga["DataPagamentoComissao"]));
+
+					sv.Gerenciar(new int[] { contrato }, "E", DateTime.MinValue);
+					Assert.Single(sv.Pesquisar(new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), "CorretorComissionado", 0, false).Tables[0].Rows);
+					Assert.Throws<InvalidOperationException>(() => sv.Gerenciar(new int[0], "E", DateTime.MinValue));
+				}
+				finally
+				{
+					LimparComissao(pb);
+				}
+			}
 		}
 	}
 }

@@ -1,9 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.IO;
+using Brabevex.Collections;
 using Brabevex.Flow;
 using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
+using PelsaZa.OfficeManager.ControleGn;
+using PelsaZa.OfficeManager.Entidade;
 using PelsaZa.SGE.Entidade;
+using PelsaZa.SGE.Siderurgia.Carvao.RelatoriosSv;
 using PelsaZa.SGE.Siderurgia.Entidade;
 using Xunit;
 
@@ -109,6 +115,288 @@ namespace SGE.Tests
 			del.Tables[OBJ].Rows.Add(gone);
 			Assert.Null(Save(del, 3));
 			Assert.Equal(0, Search("TicketAlterado", ticket).Rows.Count);
+		}
+			// ---- actions and reports (parts 025, 023, 029, 217, 187): their server twins as the boundary runs them ----
+
+		private static readonly string[] IMPRIMIR = { "", "ActImprimirTicketPagamentoCarvao", "PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "ActImprimirTicketPagamentoCarvao", "", "frm:3057" };
+		private static readonly string[] IMPORTAR = { "", "ActImportarTicket", "PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "ActImportarTicket", "", "frm:2840" };
+		private static readonly string[] ORDEM = { "", "ActOrdemPagamento", "PelsaZa.SGE.Siderurgia.Carvao.Relatorios", "ActOrdemPagamento", "", "frm:4086" };
+
+		private static string Unico()
+		{
+			return Guid.NewGuid().ToString("N").Substring(0, 8);
+		}
+
+		private static T Novo<T>(T obj, Action<T> set) where T : BrabevexPersistentObject
+		{
+			obj.CreateNew();
+			set(obj);
+			obj.Update(true);
+			return obj;
+		}
+
+		private static Credor NovoCredor(BrabevexPersistenceBroker pb, string nome)
+		{
+			Pessoa pessoa = Novo(new Pessoa(pb), p => { p.Nome = nome; p.Tipo = "F"; });
+			return Novo(new Credor(pb), c => { c.Codigo = (short)new Random().Next(1000, 30000); c.PessoaCredor = pessoa; });
+		}
+
+		private static DataSet Filtro(Dictionary<string, object> campos, params Dictionary<string, object>[] linhas)
+		{
+			DataSet set = BrabevexFilter.MountSet();
+			int principal = BrabevexFilter.CreateMainRow(set);
+			foreach (KeyValuePair<string, object> campo in campos)
+				BrabevexFilter.CreateSimpleField(principal, campo.Key, campo.Value, set);
+			DataRow grupo = set.Tables["BrabevexGroup"].Rows.Add(null, "Parcela");
+			foreach (Dictionary<string, object> item in linhas)
+			{
+				DataRow linha = set.Tables["BrabevexRow"].NewRow();
+				linha["Group"] = grupo["AutoId"];
+				linha["Seq"] = 0;
+				set.Tables["BrabevexRow"].Rows.Add(linha);
+				foreach (KeyValuePair<string, object> campo in item)
+					BrabevexFilter.CreateSimpleField(Convert.ToInt32(linha["AutoId"]), campo.Key, campo.Value, set);
+			}
+			return set;
+		}
+
+		private static BrabevexBoundaryBroker Sessao(string empresaCorrente)
+		{
+			DataSet session = new DataSet();
+			DataTable info = session.Tables.Add("SessionInfo");
+			foreach (string col in new string[] { "Id", "UserId", "UserPassword", "UserCulture", "Sufix" })
+				info.Columns.Add(col);
+			info.Rows.Add("t", "admin", "admin", "pt-BR", "");
+			DataTable customs = session.Tables.Add("CustomValue");
+			customs.Columns.Add("Key");
+			customs.Columns.Add("Vl");
+			if (empresaCorrente != null)
+				customs.Rows.Add("EmpresaCorrente", empresaCorrente);
+			return new BrabevexBoundaryBroker(session);
+		}
+
+		private static string Erro(DataSet ret)
+		{
+			return ret != null && ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0 ?
+				Convert.ToString(ret.Tables["Exception"].Rows[0]["Description"]) + Convert.ToString(ret.Tables["Exception"].Rows[0]["DescCompl"]) : null;
+		}
+
+		private static string Custom(DataSet ret, string key)
+		{
+			foreach (DataRow row in ret.Tables["CustomValue"].Rows)
+				if (Convert.ToString(row["Key"]) == key)
+					return Convert.ToString(row["Vl"]);
+			return null;
+		}
+
+		private static Dictionary<string, object> Parcela(int numero, decimal valor)
+		{
+			return new Dictionary<string, object> { { "NumeroParcela", numero }, { "ValorParcela", valor }, { "ObservacaoInformada", "parcela " + numero } };
+		}
+
+		[Fact]
+		public void ActImprimirTicketPagamentoCarvaoSuggestsTheInstalmentsAndPrintsThePaymentTicket()
+		{
+			int nota;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				CondicaoPagamento condicao = Novo(new CondicaoPagamento(pb), c => { c.Codigo = "T" + Unico(); c.Descricao = "30/60/90"; });
+				foreach (int dias in new int[] { 30, 60, 90 })
+					Novo(new ParcelaCondicaoPagamento(pb), p => { p.CondicaoParcela = condicao; p.NumeroDias = dias; p.Percentual = 33.33m; });
+				Credor fornecedor = NovoCredor(pb, "Carvoaria " + Unico());
+				nota = Novo(new NotaFiscalEntrada(pb), n => { n.Numero = 4711; n.Serie = "1"; n.ValorTotal = 100m; n.CondicaoPagamentoNota = condicao;
+					n.Fornecedor = fornecedor; n.DataEmissao = new DateTime(2031, 5, 2); }).AutoId;
+			}
+			using (BrabevexBoundaryBroker sessao = Sessao(null))
+			{
+				BrabevexHashTable pars = new BrabevexHashTable(1);
+				pars["idNota"] = nota;
+				DataSet ret = sessao.ProcessOperation(BrabevexRemoteMethod.MountParametersSet(pars, BrabevexBoundaryBroker.MountThread(null)),
+					new string[] { "BrabevexObject", "0", "ObterDadosNota1639" }, IMPRIMIR);
+				Assert.Null(Erro(ret));
+				BrabevexHashTable dados = new BrabevexHashTable();
+				dados.LoadString(Convert.ToString(ret.Tables["BrabevexPar"].Rows[0]["RetValue"]));
+				Assert.Equal(3, Convert.ToInt32(dados["NumeroParcelas"]));
+				Assert.Equal(100m, Convert.ToDecimal(dados["ValorTotal"]));
+
+				ret = sessao.Process(Filtro(new Dictionary<string, object> { { "NFE", nota } }, Parcela(1, 33.33m), Parcela(2, 33.33m), Parcela(3, 33.34m)),
+					new string[] { "", "3", "", "0" }, IMPRIMIR);
+				Assert.Null(Erro(ret));
+				ParametrosImpressao impressao = ParametrosImpressao.Desserializar(Custom(ret, "4a4a970b-20f9-4b29-9da8-c200b60a8722"));
+				Assert.Equal(ParametrosImpressao.ModoImpressao.Html, impressao.Modo);
+				Assert.Contains("33,34", impressao.Texto);
+				Assert.Contains("4711", impressao.Texto);
+
+				ret = sessao.Process(Filtro(new Dictionary<string, object> { { "NFE", nota } }, Parcela(1, 50m), Parcela(2, 40m)),
+					new string[] { "", "3", "", "0" }, IMPRIMIR);
+				Assert.Contains("difere do valor da nota", Erro(ret));
+				Assert.NotNull(Erro(sessao.Process(Filtro(new Dictionary<string, object> { { "NFE", nota } }), new string[] { "", "3", "", "0" }, IMPRIMIR)));
+			}
+		}
+
+		[Fact]
+		public void ActImportarTicketCopiesTheTicketOfAnotherCompanyIntoTheCurrentOne()
+		{
+			string codigoA = "A" + Unico(), codigoB = "B" + Unico();
+			int empresaB, lote, numero = new Random().Next(100000, 999999999);
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				Novo(new Empresa(pb), e => e.Codigo = codigoA);
+				Empresa b = Novo(new Empresa(pb), e => e.Codigo = codigoB);
+				empresaB = b.AutoId;
+				lote = Novo(new LoteProducao(pb), l => l.NumeroLote = "L" + Unico().Substring(0, 5)).AutoId;
+				Novo(new Ticket(pb), t => { t.Numero = numero; t.EmpresaTicket = b; t.PesoLiquido = 21000m; t.Metragem = 9.5m; });
+			}
+			using (BrabevexBoundaryBroker sessao = Sessao(codigoA))
+			{
+				Dictionary<string, object> campos = new Dictionary<string, object> { { "EmpresaImportacaoTicket", empresaB }, { "NumeroTicket", numero }, { "LoteDestino", lote } };
+				DataSet ret = sessao.Process(Filtro(campos), new string[] { "", "3", "", "0" }, IMPORTAR);
+				Assert.Null(Erro(ret));
+				Assert.Contains(codigoA, Convert.ToString(ret.Tables["Retorno"].Rows[0]["Retorno"]));
+				Assert.Contains("já existe", Erro(sessao.Process(Filtro(campos), new string[] { "", "3", "", "0" }, IMPORTAR)));
+				campos["NumeroTicket"] = numero + 1;
+				Assert.Contains("não encontrado", Erro(sessao.Process(Filtro(campos), new string[] { "", "3", "", "0" }, IMPORTAR)));
+			}
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				DataTable copia = pb.ExecuteQuery("select t.lotedestino, t.pesoliquido from tickets t join empresas e on e.autoid = t.empresaticket " +
+					"where e.codigo = @p0 and t.numero = @p1", codigoA, numero);
+				Assert.Single(copia.Rows);
+				Assert.Equal(lote, Convert.ToInt32(copia.Rows[0]["lotedestino"]));
+				Assert.Equal(21000m, Convert.ToDecimal(copia.Rows[0]["pesoliquido"]));
+			}
+		}
+
+		[Fact]
+		public void ActOrdemPagamentoPrintsTheOrderAndRefusesAValidityBeforeTheDocument()
+		{
+			int documento, beneficiario;
+			string nome = "Fornecedor " + Unico();
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				beneficiario = NovoCredor(pb, nome).AutoId;
+				documento = Novo(new DocumentoBancos(pb), d => { d.Numero = "OP" + Unico().Substring(0, 6); d.Data = new DateTime(2031, 5, 10); d.Valor = 1234.5m;
+					d.Historico = "Adiantamento de carvão"; }).AutoId;
+			}
+			using (BrabevexBoundaryBroker sessao = Sessao(null))
+			{
+				DataSet ret = sessao.Process(Filtro(new Dictionary<string, object> { { "DocumentoBancos", documento }, { "Beneficiario", beneficiario },
+					{ "validadeOrdemPagamento", new DateTime(2031, 5, 20) } }), new string[] { "", "3", "", "0" }, ORDEM);
+				Assert.Null(Erro(ret));
+				ParametrosImpressao impressao = ParametrosImpressao.Desserializar(Custom(ret, "708ed9f3-4d5f-4f53-8eca-d6af999d589a"));
+				Assert.Contains(nome, impressao.Texto);
+				Assert.Contains("1.234,50", impressao.Texto);
+				ret = sessao.Process(Filtro(new Dictionary<string, object> { { "DocumentoBancos", documento }, { "Beneficiario", beneficiario },
+					{ "validadeOrdemPagamento", new DateTime(2031, 5, 1) } }), new string[] { "", "3", "", "0" }, ORDEM);
+				Assert.Contains("anterior", Erro(ret));
+			}
+		}
+
+		[Fact]
+		public void RptReceitasFazendasValuesTheMonthsCharcoalPerFarmAtTheMarketPrices()
+		{
+			string nome = "Fazendeiro " + Unico();
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				Credor fornecedor = NovoCredor(pb, nome);
+				foreach (int dia in new int[] { 3, 28 })
+					Novo(new Ticket(pb), t => { t.Numero = new Random().Next(100000, 999999999); t.FornecedorCarvao = fornecedor; t.DataEntrada = new DateTime(2031, 7, dia);
+						t.Metragem = 10m; t.PesoLiquido = 12500m; });
+				Novo(new Ticket(pb), t => { t.Numero = new Random().Next(100000, 999999999); t.FornecedorCarvao = fornecedor; t.DataEntrada = new DateTime(2031, 8, 1);
+					t.Metragem = 99m; t.PesoLiquido = 99000m; });
+				RptReceitasFazendasSv sv = new RptReceitasFazendasSv(pb);
+				DataRow[] rows = sv.Gerar(new DateTime(2031, 7, 15), 150m, 40m).Tables["ReceitasFazendas"].Select("Fornecedor = '" + nome + "'");
+				Assert.Single(rows);
+				Assert.Equal(2, Convert.ToInt32(rows[0]["Tickets"]));
+				Assert.Equal(20m, Convert.ToDecimal(rows[0]["MDC"]));
+				Assert.Equal(25m, Convert.ToDecimal(rows[0]["Toneladas"]));
+				Assert.Equal(3750m, Convert.ToDecimal(rows[0]["ReceitaToneladas"]));
+				Assert.Equal(800m, Convert.ToDecimal(rows[0]["ReceitaMDC"]));
+				Assert.Throws<ArgumentException>(() => sv.Gerar(DateTime.MinValue, 150m, 40m));
+				Assert.Throws<ArgumentException>(() => sv.Gerar(new DateTime(2031, 7, 1), 0m, 40m));
+			}
+		}
+
+		[Fact]
+		public void RptContribuicaoSocialComputesByTheRatesOrShowsTheRetainedAmounts()
+		{
+			string nome = "Produtor " + Unico();
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				Credor fornecedor = NovoCredor(pb, nome);
+				Novo(new Ticket(pb), t => { t.Numero = new Random().Next(100000, 999999999); t.FornecedorCarvao = fornecedor; });
+				Novo(new NotaFiscalEntrada(pb), n => { n.Numero = 88; n.Fornecedor = fornecedor; n.ValorTotal = 1000m; n.TotalImpostosRetidos = 23m;
+					n.DataEmissao = new DateTime(2031, 6, 10); n.DataRecebimento = new DateTime(2031, 7, 2); });
+				RptContribuicaoSocialSv sv = new RptContribuicaoSocialSv(pb);
+				DataRow[] calc = sv.Gerar("E", new DateTime(2031, 6, 1), new DateTime(2031, 6, 30), 0, "CALC", false, 0, false, 2.1m, 0.2m)
+					.Tables["ContribuicaoSocial"].Select("Fornecedor = '" + nome + "'");
+				Assert.Single(calc);
+				Assert.Equal(21m, Convert.ToDecimal(calc[0]["INSS"]));
+				Assert.Equal(2m, Convert.ToDecimal(calc[0]["OutrasEntidades"]));
+				DataRow[] retido = sv.Gerar("E", new DateTime(2031, 6, 1), new DateTime(2031, 6, 30), 0, "IRNF", false, 0, true, 0m, 0m)
+					.Tables["ContribuicaoSocial"].Select("Fornecedor = '" + nome + "'");
+				Assert.Equal(23m, Convert.ToDecimal(retido[0]["INSS"]));
+				Assert.Empty(sv.Gerar("R", new DateTime(2031, 6, 1), new DateTime(2031, 6, 30), 0, "IRNF", false, 0, true, 0m, 0m)
+					.Tables["ContribuicaoSocial"].Select("Fornecedor = '" + nome + "'"));
+				Assert.Throws<ArgumentException>(() => sv.Gerar("E", new DateTime(2031, 6, 30), new DateTime(2031, 6, 1), 0, "CALC", false, 0, false, 2.1m, 0.2m));
+				Assert.Throws<ArgumentException>(() => sv.Gerar("E", new DateTime(2031, 6, 1), new DateTime(2031, 6, 30), 0, "CALC", false, 0, false, 0m, 0m));
+			}
+		}
+			[Fact]
+		public void RptDescontosVolumeListsTheTicketDiscountsByTheChosenDateAndResponsible()
+		{
+			string nome = "Carvoeiro " + Unico();
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				Credor fornecedor = NovoCredor(pb, nome);
+				Responsavel metreiro = Novo(new Responsavel(pb), r => { r.Codigo = "M" + Unico().Substring(0, 6); r.Nome = "Metreiro"; });
+				Novo(new Ticket(pb), t => { t.Numero = 7001; t.FornecedorCarvao = fornecedor; t.DataSaida = new DateTime(2031, 9, 5); t.DataEntrada = new DateTime(2031, 8, 30);
+					t.Metragem = 50m; t.DescontoTerra = 2m; t.DescontoTico = 0.5m; t.PesoLiquido = 12000m; t.Metreiro = metreiro; });
+				Novo(new Ticket(pb), t => { t.Numero = 7002; t.FornecedorCarvao = fornecedor; t.DataSaida = new DateTime(2031, 9, 6); t.Metragem = 40m; t.PesoLiquido = 9000m; });
+				RptDescontosVolumeSv sv = new RptDescontosVolumeSv(pb);
+				RptDescontosVolumeSv.Filtros f = new RptDescontosVolumeSv.Filtros { Inicio = new DateTime(2031, 9, 1), Fim = new DateTime(2031, 9, 30), Fornecedor = fornecedor.AutoId };
+				DataTable gaiola = sv.Gerar(f);
+				Assert.Equal(2, gaiola.Rows.Count);
+				Assert.Equal(47.5m, Convert.ToDecimal(gaiola.Rows[0]["VolumeLiquido"]));
+				f.SomenteImpuros = true;
+				Assert.Single(sv.Gerar(f).Rows);
+				f.SomenteImpuros = false;
+				f.DataBase = "E";
+				Assert.Empty(sv.Gerar(f).Rows);
+				f.DataBase = "S";
+				f.Visao = "P";
+				DataTable peso = sv.Gerar(f);
+				Assert.Single(peso.Rows);
+				Assert.Equal(nome, Convert.ToString(peso.Rows[0]["Grupo"]));
+				Assert.Equal(21000m, Convert.ToDecimal(peso.Rows[0]["PesoLiquido"]));
+				f.Visao = "G";
+				f.Responsavel = metreiro.AutoId;
+				Assert.Throws<ArgumentException>(() => sv.Gerar(f));
+				f.Metreiro = true;
+				Assert.Single(sv.Gerar(f).Rows);
+				Assert.True(File.Exists(Path.Combine(pb.Thread.Session.Application.FullOnlineRptExpPath, sv.GerarCSV(f))));
+			}
+		}
+			[Fact]
+		public void RptListagemTicketsListsTheSuppliersTicketsInTheRangeAndRefusesUnrecordedOptions()
+		{
+			string nome = "Listado " + Unico();
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				Credor fornecedor = NovoCredor(pb, nome);
+				foreach (int numero in new int[] { 81001, 81002, 81003 })
+					Novo(new Ticket(pb), t => { t.Numero = numero; t.FornecedorCarvao = fornecedor; t.DataEntrada = new DateTime(2031, 10, numero - 81000); t.PesoLiquido = 1000m * (numero - 81000); });
+				RptListagemTicketsSv sv = new RptListagemTicketsSv(pb);
+				DataTable todos = sv.Gerar("1", fornecedor.AutoId, 0, 0, DateTime.MinValue, DateTime.MinValue, false);
+				Assert.Equal(3, todos.Rows.Count);
+				Assert.Equal(nome, Convert.ToString(todos.Rows[0]["Fornecedor"]));
+				DataTable faixa = sv.Gerar("1", fornecedor.AutoId, 81002, 0, DateTime.MinValue, new DateTime(2031, 10, 2), true);
+				Assert.Single(faixa.Rows);
+				Assert.Equal(81002, Convert.ToInt32(faixa.Rows[0]["Numero"]));
+				Assert.Equal("", Convert.ToString(faixa.Rows[0]["Fornecedor"]));
+				Assert.Throws<ArgumentException>(() => sv.Gerar("2", fornecedor.AutoId, 0, 0, DateTime.MinValue, DateTime.MinValue, false));
+				Assert.Throws<ArgumentException>(() => sv.Gerar("1", 0, 9, 1, DateTime.MinValue, DateTime.MinValue, false));
+			}
 		}
 	}
 }

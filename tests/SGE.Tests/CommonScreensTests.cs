@@ -490,5 +490,149 @@ namespace SGE.Tests
 				Assert.False(sv.PessoaPermitida(-1));
 			}
 		}
+
+		// ---- master-detail: FrmCredor's child collections through FrmCredorSv (common7) ----
+
+		private static void Evento(DataTable table, DataRow row, int ev)
+		{
+			if (!table.Columns.Contains("BrabevexObj_Ev"))
+				table.Columns.Add("BrabevexObj_Ev", typeof(short));
+			foreach (DataRow r in table.Rows)
+				r["BrabevexObj_Ev"] = (short)0;
+			if (row != null)
+				row["BrabevexObj_Ev"] = (short)ev;
+		}
+
+		private DataSet SalvarArvore(DataSet tree)
+		{
+			foreach (DataTable t in tree.Tables)
+				if (!t.Columns.Contains("BrabevexObj_Ev"))
+					Evento(t, null, 0);
+			return boundary.UpdateObjectTree(tree, new string[] { "Credor", "0", "Credor", "0" }, FRMCREDOR, "", null);
+		}
+
+		[Fact]
+		public void FrmCredorSavesLoadsAndDeletesTheRowsOfItsGrids()
+		{
+			int pessoaCnp = PessoaComCnp("11222333000181");
+			int imposto;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				PelsaZa.SGE.Entidade.ImpostoNaFonte irrf = new PelsaZa.SGE.Entidade.ImpostoNaFonte(pb);
+				irrf.CreateNew();
+				irrf.Codigo = "T" + Guid.NewGuid().ToString("N").Substring(0, 6);
+				irrf.Update(true);
+				imposto = irrf.AutoId;
+			}
+			DataSet tree = boundary.MountObjectTree(new string[] { "Credor", "0", "PelsaZa.SGE.Entidade.Credor" }, FRMCREDOR, null);
+			NoException(tree);
+			tree.Tables.Remove("CustomValue");
+			Assert.Equal(3, tree.Tables["Credor"].ChildRelations.Count);
+			DataRow credor = tree.Tables["Credor"].NewRow();
+			credor["PessoaCredor"] = pessoaCnp;
+			tree.Tables["Credor"].Rows.Add(credor);
+			Evento(tree.Tables["Credor"], credor, 1);
+			DataTable impostos = tree.Relations["Credor.GridImpostoNaFonteCredor"].ChildTable;
+			DataTable inscricoes = tree.Relations["Credor.InscricoesRurais"].ChildTable;
+			DataTable casos = tree.Relations["Credor.CasosPagamentoTaxaReposicao"].ChildTable;
+			DataRow retido = impostos.NewRow();
+			retido["CredorImposto"] = credor["AutoId"];
+			retido["ImpostoCredor"] = imposto;
+			retido["PercentualPadrao"] = 1.5m;
+			impostos.Rows.Add(retido);
+			Evento(impostos, retido, 1);
+			DataRow inscricao = inscricoes.NewRow();
+			inscricao["FornecedorCarvao"] = credor["AutoId"];
+			inscricao["NumeroInscricao"] = "001.234";
+			inscricoes.Rows.Add(inscricao);
+			Evento(inscricoes, inscricao, 1);
+			DataRow caso = casos.NewRow();
+			caso["FornecedorCarvao"] = credor["AutoId"];
+			caso["TipoCarvaoPagamento"] = "N";
+			casos.Rows.Add(caso);
+			Evento(casos, caso, 1);
+
+			DataSet salvo = SalvarArvore(tree);
+			NoException(salvo);
+			int id = Convert.ToInt32(salvo.Tables["Credor"].Rows[0]["AutoId"]);
+			Assert.Equal(imposto, salvo.Tables["ImpostoNaFonteCredor"].Rows[0]["ImpostoCredor"]);
+			Assert.Equal(id, salvo.Tables["ImpostoNaFonteCredor"].Rows[0]["CredorImposto"]);
+			Assert.Equal("001.234", salvo.Tables["InscricaoRural"].Rows[0]["NumeroInscricao"]);
+			Assert.Single(salvo.Tables["Credor"].Rows[0].GetChildRows("Credor.CasosPagamentoTaxaReposicao"));
+
+			// the master unchanged: one child row edited, one deleted
+			salvo.Tables.Remove("CustomValue");
+			Evento(salvo.Tables["Credor"], null, 0);
+			Evento(salvo.Tables["ImpostoNaFonteCredor"], null, 0);
+			DataRow editada = salvo.Tables["InscricaoRural"].Rows[0];
+			editada["NumeroInscricao"] = "009.876";
+			Evento(salvo.Tables["InscricaoRural"], editada, 2);
+			Evento(salvo.Tables["CasoPagamentoTaxaReposicao"], salvo.Tables["CasoPagamentoTaxaReposicao"].Rows[0], 3);
+			DataSet relido = SalvarArvore(salvo);
+			NoException(relido);
+			Assert.Equal("009.876", relido.Tables["InscricaoRural"].Rows[0]["NumeroInscricao"]);
+			Assert.Equal(0, relido.Tables["CasoPagamentoTaxaReposicao"].Rows.Count);
+			Assert.Equal(1, relido.Tables["ImpostoNaFonteCredor"].Rows.Count);
+
+			Assert.Null(SaveCredor(CredorRow(id), 3));
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				PelsaZa.SGE.Entidade.ImpostosNaFonteCredor restantes = new PelsaZa.SGE.Entidade.ImpostosNaFonteCredor(pb);
+				restantes.FilterByCredorImposto(id);
+				restantes.LoadSet();
+				Assert.False(restantes.HasObjects);
+			}
+		}
+
+		[Fact]
+		public void FrmCredorRefusesTheGridRowOfAnotherCreditorAndSavesNothing()
+		{
+			int[] ids = new int[2];
+			int inscricaoAlheia = 0;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+				for (int i = 0; i < 2; i++)
+				{
+					PelsaZa.SGE.Entidade.Credor c = new PelsaZa.SGE.Entidade.Credor(pb);
+					c.CreateNew();
+					c.Observacoes = "antes";
+					c.Update(true);
+					ids[i] = c.AutoId;
+					PelsaZa.SGE.Entidade.InscricaoRural r = new PelsaZa.SGE.Entidade.InscricaoRural(pb);
+					r.CreateNew();
+					r.FornecedorCarvao = c;
+					r.NumeroInscricao = "de " + i;
+					r.Update(true);
+					inscricaoAlheia = r.AutoId;
+				}
+			DataSet tree = boundary.FillObjectTree(FiltroPorId(ids[0]), null, new string[] { "True", "1", "False", "0" },
+				new string[] { "Credor", "0", "PelsaZa.SGE.Entidade.Credor" }, FRMCREDOR, "", null);
+			NoException(tree);
+			tree.Tables.Remove("CustomValue");
+			DataRow credor = tree.Tables["Credor"].Rows[0];
+			credor["Observacoes"] = "depois";
+			Evento(tree.Tables["Credor"], credor, 2);
+			DataRow minha = tree.Tables["InscricaoRural"].Rows[0];
+			minha["AutoId"] = inscricaoAlheia;
+			minha["NumeroInscricao"] = "trocada";
+			Evento(tree.Tables["InscricaoRural"], minha, 2);
+			DataSet ret = SalvarArvore(tree);
+			Assert.True(ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0);
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				PelsaZa.SGE.Entidade.Credor c = new PelsaZa.SGE.Entidade.Credor(pb);
+				c.Load(ids[0]);
+				Assert.Equal("antes", c.Observacoes);
+				PelsaZa.SGE.Entidade.InscricaoRural r = new PelsaZa.SGE.Entidade.InscricaoRural(pb);
+				r.Load(inscricaoAlheia);
+				Assert.Equal("de 1", r.NumeroInscricao);
+			}
+		}
+
+		private static DataSet FiltroPorId(int id)
+		{
+			DataSet filters = BrabevexFilter.MountSet();
+			BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filters), "AutoId", id, filters);
+			return filters;
+		}
 	}
 }

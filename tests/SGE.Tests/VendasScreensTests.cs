@@ -147,6 +147,258 @@ namespace SGE.Tests
 			}
 		}
 
+		// ---- generic Frm screens of the group through the in-process boundary ----
+
+		private static BrabevexBoundaryBroker Boundary()
+		{
+			DataSet session = new DataSet();
+			DataTable info = session.Tables.Add("SessionInfo");
+			foreach (string col in new string[] { "Id", "UserId", "UserPassword", "UserCulture", "Sufix" })
+				info.Columns.Add(col);
+			info.Rows.Add("t", "admin", "admin", "pt-BR", "");
+			return new BrabevexBoundaryBroker(session);
+		}
+
+		/// <summary>Saves one row (event 1 insert, 2 update, 3 delete) of the screen's tree; the saved row comes back (null on delete).</summary>
+		private static DataRow Gravar(BrabevexBoundaryBroker boundary, string[] frm, string obj, string entidade, int ev, params object[] campos)
+		{
+			DataSet tree = boundary.MountObjectTree(new string[] { obj, "0", entidade }, frm, null);
+			NoException(tree);
+			if (tree.Tables.Contains("CustomValue"))
+				tree.Tables.Remove("CustomValue");
+			DataTable table = tree.Tables[obj];
+			if (!table.Columns.Contains("BrabevexObj_Ev"))
+				table.Columns.Add("BrabevexObj_Ev", typeof(short));
+			DataRow row = table.NewRow();
+			for (int i = 0; i < campos.Length; i += 2)
+				row[(string)campos[i]] = campos[i + 1];
+			row["BrabevexObj_Ev"] = (short)ev;
+			table.Rows.Add(row);
+			DataSet ret = boundary.UpdateObjectTree(tree, new string[] { obj, "0", obj, "0" }, frm, "", null);
+			NoException(ret);
+			return ret.Tables.Contains(obj) && ret.Tables[obj].Rows.Count > 0 ? ret.Tables[obj].Rows[0] : null;
+		}
+
+		private static DataTable Pesquisar(BrabevexBoundaryBroker boundary, string[] frm, string obj, string entidade, string field, object value)
+		{
+			DataSet filters = BrabevexFilter.MountSet();
+			BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filters), field, value, filters);
+			DataSet ret = boundary.FillObjectTree(filters, null, new string[] { "False", "100", "False", "0" }, new string[] { obj, "0", entidade }, frm, "", null);
+			NoException(ret);
+			return ret.Tables[obj];
+		}
+
+		[Fact]
+		public void FrmNFEReferenciadoraNFSReferenciadaLinksAnEntryInvoiceToAnOutputInvoice()
+		{
+			const string obj = "NFEReferenciadoraNFSReferenciada", entidade = "PelsaZa.SGE.Entidade." + obj;
+			string[] frm = { "", "FrmNFEReferenciadoraNFSReferenciada", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNFEReferenciadoraNFSReferenciada", "", "frm:4149", obj };
+			int nfe = Id("insert into notasfiscaisentrada default values returning autoid");
+			int nfs = Id("insert into notasfiscaissaida (numero) values (@p0) returning autoid", 800000 + new Random().Next(99999));
+			int nfs2 = Id("insert into notasfiscaissaida (numero) values (@p0) returning autoid", 700000 + new Random().Next(99999));
+			try
+			{
+				using (BrabevexBoundaryBroker boundary = Boundary())
+				{
+					int id = Convert.ToInt32(Gravar(boundary, frm, obj, entidade, 1, "NFEReferenciadora", nfe, "NFSReferenciada", nfs)["AutoId"]);
+					DataTable found = Pesquisar(boundary, frm, obj, entidade, "NFEReferenciadora", nfe);
+					Assert.Single(found.Rows);
+					Assert.Equal(nfs, Convert.ToInt32(found.Rows[0]["NFSReferenciada"]));
+					Assert.Equal(nfs2, Convert.ToInt32(Gravar(boundary, frm, obj, entidade, 2, "AutoId", id, "NFSReferenciada", nfs2)["NFSReferenciada"]));
+					Assert.Null(Gravar(boundary, frm, obj, entidade, 3, "AutoId", id));
+					Assert.Equal(0, Pesquisar(boundary, frm, obj, entidade, "NFEReferenciadora", nfe).Rows.Count);
+				}
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from nfereferenciadorasnfsreferenciadas where nfereferenciadora = @p0; delete from notasfiscaisentrada where autoid = @p0;" +
+					"delete from notasfiscaissaida where autoid in (@p1, @p2)", nfe, nfs, nfs2);
+			}
+		}
+
+		private static readonly string[] FRM_RATEIO = { "", "FrmRateioItemNFEProdutoCentroResultado", "PelsaZa.SGE.NotasFiscais.Fronteira",
+			"FrmRateioItemNFEProdutoCentroResultado", "", "frm:3760", "RateioItemNFEProdutoCentroResultado" };
+
+		private bool CentroAceito(BrabevexBoundaryBroker boundary, int idCentro)
+		{
+			Brabevex.Collections.BrabevexHashTable pars = new Brabevex.Collections.BrabevexHashTable(1);
+			pars["idCentro"] = idCentro;
+			DataSet ret = boundary.ProcessOperation(BrabevexRemoteMethod.MountParametersSet(pars, pb.Thread),
+				new string[] { "RateioItemNFEProdutoCentroResultado", "0", "VerificarCentroResultado2067" }, FRM_RATEIO);
+			NoException(ret);
+			return Convert.ToBoolean(BrabevexRemoteMethod.GetReturnedValue(ret, pb.Thread));
+		}
+
+		[Fact]
+		public void FrmRateioItemNFEProdutoCentroResultadoSplitsAnItemToADetailCenter()
+		{
+			const string obj = "RateioItemNFEProdutoCentroResultado", entidade = "PelsaZa.SGE.Entidade." + obj;
+			int pai = Id("insert into centrosresultados (estrutura, descricao) values ('9', @p0) returning autoid", "Pai " + sufixo);
+			int filho = Id("insert into centrosresultados (estrutura, descricao, centropai) values ('9.1', @p0, @p1) returning autoid", "Filho " + sufixo, pai);
+			int desativado = Id("insert into centrosresultados (estrutura, descricao, desativado) values ('8', @p0, true) returning autoid", "Off " + sufixo);
+			int item = Id("insert into itensnfeproduto default values returning autoid");
+			try
+			{
+				using (BrabevexBoundaryBroker boundary = Boundary())
+				{
+					Assert.True(CentroAceito(boundary, filho));
+					Assert.False(CentroAceito(boundary, pai));
+					Assert.False(CentroAceito(boundary, desativado));
+					Assert.False(CentroAceito(boundary, desativado + 100000));
+
+					int id = Convert.ToInt32(Gravar(boundary, FRM_RATEIO, obj, entidade, 1, "ItemNFE", item, "Quantidade", 2.5m, "CentroResultadoDestino", filho)["AutoId"]);
+					DataTable found = Pesquisar(boundary, FRM_RATEIO, obj, entidade, "ItemNFE", item);
+					Assert.Single(found.Rows);
+					Assert.Equal(2.5m, Convert.ToDecimal(found.Rows[0]["Quantidade"]));
+					Assert.Equal(4m, Convert.ToDecimal(Gravar(boundary, FRM_RATEIO, obj, entidade, 2, "AutoId", id, "Quantidade", 4m)["Quantidade"]));
+					Assert.Null(Gravar(boundary, FRM_RATEIO, obj, entidade, 3, "AutoId", id));
+					Assert.Equal(0, Pesquisar(boundary, FRM_RATEIO, obj, entidade, "ItemNFE", item).Rows.Count);
+				}
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from rateiositensnfeprodutocentroresultado where itemnfe = @p0; delete from itensnfeproduto where autoid = @p0;" +
+					"delete from centrosresultados where autoid in (@p1, @p2, @p3)", item, filho, pai, desativado);
+			}
+		}
+
+		private static readonly string[] FRM_REFERENCIA = { "", "FrmNotaFiscalEntradaReferencia", "PelsaZa.SGE.NotasFiscais.Fronteira",
+			"FrmNotaFiscalEntradaReferencia", "", "frm:3260", "NotaFiscalEntradaReferencia" };
+
+		[Fact]
+		public void FrmNotaFiscalEntradaReferenciaLinksAComplementaryInvoiceAndReadsTheReferencedOne()
+		{
+			const string obj = "NotaFiscalEntradaReferencia", entidade = "PelsaZa.SGE.Entidade." + obj;
+			int complementar = Id("insert into notasfiscaisentrada (numero) values (@p0) returning autoid", 610000 + new Random().Next(9999));
+			int referencia = Id("insert into notasfiscaisentrada (numero, statusnota, observacao, placatransportador, ufplacatransportador, transportadornome, valortotal) " +
+				"values (@p0, 'C', 'Obs ' || @p1, 'ABC1234', 'MG', 'Transp ' || @p1, 150.5) returning autoid", 620000 + new Random().Next(9999), sufixo);
+			try
+			{
+				using (BrabevexBoundaryBroker boundary = Boundary())
+				{
+					Brabevex.Collections.BrabevexHashTable pars = new Brabevex.Collections.BrabevexHashTable(1);
+					pars["idNotaFiscalReferencia"] = referencia;
+					DataSet ret = boundary.ProcessOperation(BrabevexRemoteMethod.MountParametersSet(pars, pb.Thread),
+						new string[] { obj, "0", "ObterParametrosNotaFiscalReferencia1805" }, FRM_REFERENCIA);
+					NoException(ret);
+					PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalEntradaDataset nota = (PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalEntradaDataset)
+						PelsaZa.OfficeManager.ControleGn.UtilidadesGn.XMLParaDataSet(typeof(PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalEntradaDataset),
+						Convert.ToString(BrabevexRemoteMethod.GetReturnedValue(ret, pb.Thread)));
+					Assert.Equal("C", nota.NotaFiscalEntrada[0].StatusNota);
+					Assert.Equal("Obs " + sufixo, nota.NotaFiscalEntrada[0].Observacao);
+					Assert.Equal("ABC1234", nota.NotaFiscalEntrada[0].VeiculoPlaca);
+					Assert.Equal("Transp " + sufixo, nota.NotaFiscalEntrada[0].TransportadorNome);
+					Assert.Equal(150.5m, nota.NotaFiscalEntrada[0].ValorTotal);
+
+					pars["idNotaFiscalReferencia"] = referencia + 1000000;
+					ret = boundary.ProcessOperation(BrabevexRemoteMethod.MountParametersSet(pars, pb.Thread),
+						new string[] { obj, "0", "ObterParametrosNotaFiscalReferencia1805" }, FRM_REFERENCIA);
+					Assert.True(ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0);
+
+					int id = Convert.ToInt32(Gravar(boundary, FRM_REFERENCIA, obj, entidade, 1, "NotaFiscalComplementar", complementar, "NotaFiscalReferencia", referencia)["AutoId"]);
+					Assert.Equal(referencia, Convert.ToInt32(Pesquisar(boundary, FRM_REFERENCIA, obj, entidade, "NotaFiscalComplementar", complementar).Rows[0]["NotaFiscalReferencia"]));
+					Assert.Null(Gravar(boundary, FRM_REFERENCIA, obj, entidade, 3, "AutoId", id));
+					Assert.Equal(0, Pesquisar(boundary, FRM_REFERENCIA, obj, entidade, "NotaFiscalComplementar", complementar).Rows.Count);
+				}
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from notasfiscaisentradareferencia where notafiscalcomplementar = @p0; delete from notasfiscaisentrada where autoid in (@p0, @p1)",
+					complementar, referencia);
+			}
+		}
+
+		// ---- ActAlterarNFSSemProcessar (003) on its server class ----
+
+		[Fact]
+		public void AlterarNFSSemProcessarReadsAndRewritesTheInvoicesFiscalData()
+		{
+			string cod = "9" + new Random().Next(100, 999);
+			int cfopA = Id("insert into cfops (codigo) values (@p0) returning autoid", cod), cfopB = Id("insert into cfops (codigo) values (@p0) returning autoid", cod + "1");
+			int pis = Id("insert into situacoestributariaspis (codigo) values ('T1') returning autoid");
+			int nota = Id("insert into notasfiscaissaida (numero, cfopnota) values (980000, @p0) returning autoid", cfopA);
+			int item = Id("insert into itensnfsproduto (nfsitem, cfopitem) values (@p0, @p1) returning autoid", nota, cfopA);
+			int outra = Id("insert into notasfiscaissaida (numero, cancelada) values (980001, true) returning autoid");
+			try
+			{
+				PelsaZa.SGE.NotasFiscais.FronteiraSv.ActAlterarNFSSemProcessarSv sv = new PelsaZa.SGE.NotasFiscais.FronteiraSv.ActAlterarNFSSemProcessarSv(pb);
+				DataTable dados = PelsaZa.OfficeManager.ControleGn.UtilidadesGn.XMLParaDataSet(sv.ObterDadosNota(nota)).Tables[0];
+				DataRow linha = Assert.Single(dados.Rows.Cast<DataRow>());
+				Assert.Equal(cod, linha["NotaCFOp"]);
+				Assert.Equal(cod, linha["ItemCFOp"]);
+				Assert.Equal(item.ToString(), linha["Item"]);
+				Assert.True((bool)linha["ItemEhProduto"]);
+				Assert.ThrowsAny<Exception>(() => sv.ObterDadosNota(outra));
+
+				DataSet filtro = BrabevexFilter.MountSet();
+				int main = BrabevexFilter.CreateMainRow(filtro);
+				BrabevexFilter.CreateSimpleField(main, "NFS", nota, filtro);
+				BrabevexFilter.CreateSimpleField(main, "CFOp", cfopB, filtro);
+				DataRow grupo = filtro.Tables["BrabevexGroup"].Rows.Add(null, "Produto", null);
+				DataRow linhaItem = filtro.Tables["BrabevexRow"].NewRow();
+				linhaItem["Group"] = grupo["AutoId"];
+				linhaItem["Seq"] = 0;
+				linhaItem["Owner"] = main;
+				filtro.Tables["BrabevexRow"].Rows.Add(linhaItem);
+				BrabevexFilter.CreateSimpleField(Convert.ToInt32(linhaItem["AutoId"]), "ItemNFS", item, filtro);
+				BrabevexFilter.CreateSimpleField(Convert.ToInt32(linhaItem["AutoId"]), "CFOp", cfopB, filtro);
+				BrabevexFilter.CreateSimpleField(Convert.ToInt32(linhaItem["AutoId"]), "SituacaoTributariaPIS", pis, filtro);
+				string layout = "";
+				Assert.Equal(1, sv.Process(filtro, null, ref layout).Tables["Result"].Rows[0]["ItensAlterados"]);
+				DataRow gravado = pb.ExecuteQuery("select n.cfopnota, i.cfopitem, i.situacaotributariapis from notasfiscaissaida n join itensnfsproduto i on i.nfsitem = n.autoid where n.autoid = @p0", nota).Rows[0];
+				Assert.Equal(cfopB, Convert.ToInt32(gravado["cfopnota"]));
+				Assert.Equal(cfopB, Convert.ToInt32(gravado["cfopitem"]));
+				Assert.Equal(pis, Convert.ToInt32(gravado["situacaotributariapis"]));
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from itensnfsproduto where autoid = @p0; delete from notasfiscaissaida where autoid in (@p1, @p2); delete from cfops where autoid in (@p3, @p4);" +
+					"delete from situacoestributariaspis where autoid = @p5", item, nota, outra, cfopA, cfopB, pis);
+			}
+		}
+
+		// ---- RptDemonstrativoFaturamentoCliente (192) on its server class ----
+
+		[Fact]
+		public void DemonstrativoFaturamentoClienteTotalsMonthAndYearPerClient()
+		{
+			int grupoA = Id("insert into gruposmateriais default values returning autoid"), grupoB = Id("insert into gruposmateriais default values returning autoid");
+			int matA = Id("insert into materiais (grupo) values (@p0) returning autoid", grupoA), matB = Id("insert into materiais (grupo) values (@p0) returning autoid", grupoB);
+			int interna = Id("insert into cfops (codigo) values ('5101') returning autoid"), exportacao = Id("insert into cfops (codigo) values ('7101') returning autoid");
+			int alfa = Id("select c.autoid from clientes c join pessoas p on p.autoid = c.pessoacliente where p.nome = @p0", "Alfa " + sufixo);
+			int beta = Id("select c.autoid from clientes c join pessoas p on p.autoid = c.pessoacliente where p.nome = @p0", "Beta " + sufixo);
+			// far-future year so no other test's invoices fall in it
+			Action<int, DateTime, bool, int, int, decimal, decimal> nota = (cliente, data, cancelada, cfop, material, qtd, valor) =>
+				pb.ExecuteNonQuery("with n as (insert into notasfiscaissaida (numero, clientenota, dataemissao, cancelada, cfopnota) values (@p0, @p1, @p2, @p3, @p4) returning autoid) " +
+					"insert into itensnfsproduto (nfsitem, materialitem, quantidade, valortotal) select autoid, @p5, @p6, @p7 from n",
+					990000, cliente, data, cancelada, cfop, material, qtd, valor);
+			nota(alfa, new DateTime(2091, 1, 10), false, interna, matA, 1m, 100m);
+			nota(alfa, new DateTime(2091, 3, 5), false, interna, matA, 2m, 300m);
+			nota(alfa, new DateTime(2091, 3, 6), true, interna, matA, 50m, 5000m);
+			nota(alfa, new DateTime(2091, 4, 1), false, interna, matA, 9m, 900m);
+			nota(beta, new DateTime(2091, 3, 20), false, exportacao, matB, 4m, 400m);
+			try
+			{
+				PelsaZa.SGE.NotasFiscais.RelatorioSv.RptDemonstrativoFaturamentoClienteSv sv = new PelsaZa.SGE.NotasFiscais.RelatorioSv.RptDemonstrativoFaturamentoClienteSv(pb);
+				DataTable v = sv.Gerar(new DateTime(2091, 3, 1), "V", "V", 0, false).Tables["Result"];
+				Assert.Equal(new object[] { "Beta " + sufixo, "Alfa " + sufixo }, v.Rows.Cast<DataRow>().Select(r => r["Cliente"]).ToArray());
+				Assert.Equal(300m, Convert.ToDecimal(v.Rows[1]["Mes"]));
+				Assert.Equal(400m, Convert.ToDecimal(v.Rows[1]["Ano"]));
+				DataTable q = sv.Gerar(new DateTime(2091, 3, 1), "Q", "A", 0, true).Tables["Result"];
+				Assert.Single(q.Rows);
+				Assert.Equal(2m, Convert.ToDecimal(q.Rows[0]["Mes"]));
+				Assert.Equal(3m, Convert.ToDecimal(q.Rows[0]["Ano"]));
+				DataTable g = sv.Gerar(new DateTime(2091, 3, 1), "V", "A", grupoB, false).Tables["Result"];
+				Assert.Equal("Beta " + sufixo, Assert.Single(g.Rows.Cast<DataRow>())["Cliente"]);
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from itensnfsproduto where nfsitem in (select autoid from notasfiscaissaida where numero = 990000 and clientenota in (@p0, @p1));" +
+					"delete from notasfiscaissaida where numero = 990000 and clientenota in (@p0, @p1); delete from materiais where autoid in (@p2, @p3);" +
+					"delete from gruposmateriais where autoid in (@p4, @p5); delete from cfops where autoid in (@p6, @p7)", alfa, beta, matA, matB, grupoA, grupoB, interna, exportacao);
+			}
+		}
+
 		// ---- RptContaCorrenteAgenteComercial through its screen ----
 
 		[Fact]

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using Brabevex.Server.Business;
 using PelsaZa.OfficeManager.DefinicoesGn;
 using Brabevex.Server.Control;
 using Brabevex.Server.Exception;

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using PelsaZa.OfficeManager.ControleSv;
 using PelsaZa.SGE.CustoOrcamento.Entidade;
+using PelsaZa.SGE.Controladoria.ApuracaoResultados.Entidade;
 using PelsaZa.SGE.Entidade;
 using Brabevex.Server.Persistence;
 

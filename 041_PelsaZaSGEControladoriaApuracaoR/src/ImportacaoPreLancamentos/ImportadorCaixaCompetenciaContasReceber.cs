@@ -71,7 +71,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoPreL
             tipoDocumentos.FilterByGerarApuracao(true);
             tipoDocumentos.FilterByOrcamentoApuracao(false);
             DocumentosRecebidos docsReceber = new DocumentosRecebidos(base.brabevexPb);
-            docsReceber.BrabevexFilterBy(0, "", 0, DocumentosReceber.EmpresaDocumento_Name, "=", Sql.BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_INNER, this.FiltroEmpresas, Empresa.Codigo_Name, (short) 0);
+            docsReceber.BrabevexFilterBy(0, "", 0, DocumentosReceber.EmpresaDocumento_Name, "=", BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_INNER, this.FiltroEmpresas, Empresa.Codigo_Name, (short) 0);
             docsReceber.FilterByStatusDocumento(statusDocumentosRecebidos);
             docsReceber.FilterByDataEmissao(">=", this.DataInicial);
             docsReceber.FilterByDataEmissao("<=", this.DataFinal);
@@ -171,7 +171,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoPreL
             tipoDocumentos.FilterByGerarApuracao(true);
             tipoDocumentos.FilterByOrcamentoApuracao(false);
             DocumentosRecebidos docsReceber = new DocumentosRecebidos(base.brabevexPb);
-            docsReceber.BrabevexFilterBy(0, "", 0, DocumentosReceber.EmpresaDocumento_Name, "=", Sql.BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_INNER, this.FiltroEmpresas, Empresa.Codigo_Name, (short) 0);
+            docsReceber.BrabevexFilterBy(0, "", 0, DocumentosReceber.EmpresaDocumento_Name, "=", BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_INNER, this.FiltroEmpresas, Empresa.Codigo_Name, (short) 0);
             docsReceber.FilterByStatusDocumento(statusDocumentosRecebidos);
             docsReceber.FilterByDataEmissao(">=", this.DataInicial);
             docsReceber.FilterByDataEmissao("<=", this.DataFinal);
@@ -179,7 +179,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoPreL
             CentrosResultados centrosResultados = new CentrosResultados(base.brabevexPb);
             ContasDeApuracao contasApuracao = new ContasDeApuracao(base.brabevexPb);
             PreLancsCRApuracao preLanctos = new PreLancsCRApuracao(base.brabevexPb);
-            docsReceber.BrabevexFilterBy(0, "", 0, DocumentosReceber.AutoId_Name, "=", Sql.BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_INNER, preLanctos, PreLancCRApuracao.DocumentoApuracao_Name, 0);
+            docsReceber.BrabevexFilterBy(0, "", 0, DocumentosReceber.AutoId_Name, "=", BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_INNER, preLanctos, PreLancCRApuracao.DocumentoApuracao_Name, 0);
             docsReceber.LoadSet();
             return docsReceber;
         }

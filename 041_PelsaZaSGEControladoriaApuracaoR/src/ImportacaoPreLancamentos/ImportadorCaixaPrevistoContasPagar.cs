@@ -94,17 +94,17 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoPreL
         {
             TiposCDComplementar tiposCDC = new TiposCDComplementar(base.brabevexPb);
             CDComplementares cds = new CDComplementares(base.brabevexPb);
-            cds.FilterByTipo(Sql.BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_LEFT, tiposCDC);
+            cds.FilterByTipo(BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_LEFT, tiposCDC);
             Pagamentos pagamentos = new Pagamentos(base.brabevexPb);
-            pagamentos.BrabevexFilterBy(0, "", 0, Pagamento.AutoID_Name, "=", Sql.BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_LEFT, cds, CDComplementar.PagamentoLancamento_Name, 0);
+            pagamentos.BrabevexFilterBy(0, "", 0, Pagamento.AutoID_Name, "=", BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_LEFT, cds, CDComplementar.PagamentoLancamento_Name, 0);
             Compromissos compromissos = new Compromissos(base.brabevexPb);
-            compromissos.BrabevexFilterBy(0, "", 0, Compromisso.AutoId_Name, "=", Sql.BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_LEFT, pagamentos, Pagamento.CompromissoPagamento_Name, 0);
+            compromissos.BrabevexFilterBy(0, "", 0, Compromisso.AutoId_Name, "=", BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_LEFT, pagamentos, Pagamento.CompromissoPagamento_Name, 0);
             // Commitments in situation "CS" are left out.
             compromissos.FilterBySituacaoCompromissoCompromisso("<>", "CS");
             TiposDocumentos tipos = new TiposDocumentos(base.brabevexPb);
             Documentos docCompromisso = new Documentos(base.brabevexPb);
             docCompromisso.FilterByTipoDocDocumento(tipos);
-            docCompromisso.BrabevexFilterBy(0, "", 0, Documento.AutoId_Name, "=", Sql.BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_LEFT, compromissos, Compromisso.DocumentoCompromisso_Name, 0);
+            docCompromisso.BrabevexFilterBy(0, "", 0, Documento.AutoId_Name, "=", BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_LEFT, compromissos, Compromisso.DocumentoCompromisso_Name, 0);
             PreLancsCPApuracao preLanctos = new PreLancsCPApuracao(base.brabevexPb);
             preLanctos.FilterByDocumentoApuracao(docCompromisso);
             cds.SelectTipo(ALIAS_IDTIPOCD);
@@ -123,7 +123,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoPreL
             compromissos.FilterByDataPrevisao(">=", this.DataInicial);
             compromissos.FilterByDataPrevisao("<=", this.DataFinal);
             docCompromisso.FilterByCancelado(false);
-            preLanctos.BrabevexFilterBy(0, "", 0, PreLancCPApuracao.FiltroEmpresa_Name, "=", Sql.BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_INNER, this.FiltroEmpresas, Empresa.Codigo_Name, 0);
+            preLanctos.BrabevexFilterBy(0, "", 0, PreLancCPApuracao.FiltroEmpresa_Name, "=", BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_INNER, this.FiltroEmpresas, Empresa.Codigo_Name, 0);
             tipos.FilterByAdiantamentoTipoDocumento(false);
             tipos.FilterByGerarApuracao(true);
             tipos.FilterByOrcamentoApuracao(false);
@@ -135,21 +135,21 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoPreL
         {
             TiposCDComplementar tiposCDC = new TiposCDComplementar(base.brabevexPb);
             CDComplementares cds = new CDComplementares(base.brabevexPb);
-            cds.FilterByTipo(Sql.BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_LEFT, tiposCDC);
+            cds.FilterByTipo(BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_LEFT, tiposCDC);
             Pagamentos pagamentos = new Pagamentos(base.brabevexPb);
-            pagamentos.BrabevexFilterBy(0, "", 0, Pagamento.AutoID_Name, "=", Sql.BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_LEFT, cds, CDComplementar.PagamentoLancamento_Name, 0);
+            pagamentos.BrabevexFilterBy(0, "", 0, Pagamento.AutoID_Name, "=", BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_LEFT, cds, CDComplementar.PagamentoLancamento_Name, 0);
             Compromissos compromissos = new Compromissos(base.brabevexPb);
-            compromissos.BrabevexFilterBy(0, "", 0, Compromisso.AutoId_Name, "=", Sql.BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_LEFT, pagamentos, Pagamento.CompromissoPagamento_Name, 0);
+            compromissos.BrabevexFilterBy(0, "", 0, Compromisso.AutoId_Name, "=", BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_LEFT, pagamentos, Pagamento.CompromissoPagamento_Name, 0);
             TiposDocumentos tipos = new TiposDocumentos(base.brabevexPb);
             Documentos docs = new Documentos(base.brabevexPb);
-            docs.BrabevexFilterBy(0, "", 0, Documento.AutoId_Name, "=", Sql.BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_LEFT, compromissos, Compromisso.DocumentoCompromisso_Name, 0);
+            docs.BrabevexFilterBy(0, "", 0, Documento.AutoId_Name, "=", BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_LEFT, compromissos, Compromisso.DocumentoCompromisso_Name, 0);
             DocumentosFaturaCP fatsFCP = new DocumentosFaturaCP(base.brabevexPb);
             fatsFCP.FilterByDocumentoFatura(docs);
             // Substitution rows reach the pre-postings of the invoiced documents through the
             // invoice that replaced them, and the commitment forecast date decides inclusion.
             Documentos docCP = new Documentos(this.brabevexPb);
             docCP.FilterByTipoDocDocumento(tipos);
-            docCP.BrabevexFilterBy(0, "", 0, Documento.AutoId_Name, "=", Sql.BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_INNER, fatsFCP, DocumentoFaturaCP.DocumentoFaturado_Name, 0);
+            docCP.BrabevexFilterBy(0, "", 0, Documento.AutoId_Name, "=", BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_INNER, fatsFCP, DocumentoFaturaCP.DocumentoFaturado_Name, 0);
             PreLancsCPApuracao preLanctos = new PreLancsCPApuracao(base.brabevexPb);
             preLanctos.FilterByDocumentoApuracao(docCP);
             cds.SelectTipo(ALIAS_IDTIPOCD);
@@ -167,7 +167,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoPreL
             compromissos.FilterByDataPrevisao(">=", this.DataInicial);
             compromissos.FilterByDataPrevisao("<=", this.DataFinal);
             docs.FilterByCancelado(false);
-            preLanctos.BrabevexFilterBy(0, "", 0, PreLancCPApuracao.FiltroEmpresa_Name, "=", Sql.BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_INNER, this.FiltroEmpresas, Empresa.Codigo_Name, 0);
+            preLanctos.BrabevexFilterBy(0, "", 0, PreLancCPApuracao.FiltroEmpresa_Name, "=", BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_INNER, this.FiltroEmpresas, Empresa.Codigo_Name, 0);
             tipos.FilterByAdiantamentoTipoDocumento(false);
             tipos.FilterByGerarApuracao(true);
             tipos.FilterByOrcamentoApuracao(false);

@@ -3,7 +3,6 @@ using Brabevex.Server.Persistence;
 using Brabevex.Server.Persistence.Sql;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.OfficeManager.ControleSv;
-using PelsaZa.SGE.Controladoria.ApuracaoResultados.UILib;
 
 namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoPreLancamentos
 {

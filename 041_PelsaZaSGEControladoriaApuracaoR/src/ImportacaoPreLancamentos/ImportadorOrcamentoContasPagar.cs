@@ -2,7 +2,6 @@ using System;
 using Brabevex.Server.Persistence;
 using Brabevex.Server.Persistence.Sql;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.UILib;
 using PelsaZa.OfficeManager.ControleSv;
 
 namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoPreLancamentos

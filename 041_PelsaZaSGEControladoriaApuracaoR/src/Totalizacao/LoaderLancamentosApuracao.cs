@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Controladoria.ApuracaoResultados.Entidade;
-using Brabevex.Server.Application.EventHandlers;
-using PelsaZa.SGE.Controladoria.ApuracaoResultados.Entidade.Totalizacao;
 using PelsaZa.SGE.ControleSv;
 
 namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.Totalizacao

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using PelsaZa.OfficeManager.Tipos;
-using PelsaZa.Interface.Tipos;
-using PelsaZa.Interface.Tipos.Sv;
 using PelsaZa.SGE.Controladoria.ApuracaoResultados.Entidade;
 using PelsaZa.SGE.Entidade;
 

@@ -10,10 +10,7 @@ using Brabevex.Client;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Context;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Dialogs;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Reporting;
-using Brabevex.Client.Event;
 
 using PelsaZa.OfficeManager.ControleCl;
 

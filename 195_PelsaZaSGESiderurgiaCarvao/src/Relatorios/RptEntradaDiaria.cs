@@ -6,10 +6,7 @@ using Brabevex.Client;
 using Brabevex.Client.Context;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
-using Brabevex.Client.Component.Logicals;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Service.Invocation;
-using Brabevex.Client.Service.Security;
 using Brabevex.Client.Presentation.Forms;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios

@@ -8,12 +8,16 @@ namespace Brabevex.Client.Component
 	{
 		/// <summary>ENTITY and NUMERIC take the current object's key, as PH_KEY.</summary>
 		public enum VALUE_TYPE {CONTROL = 1, CONSTANT = 2, PH_KEY = 3, ENTITY = PH_KEY, NUMERIC = PH_KEY, OBJECT = PH_KEY, VALUES = PH_KEY,
-			COMPONENT_CONTENT = PH_KEY, EXPR = PH_KEY, LOCAL_FIELD = PH_KEY, IMPORT_COMPON = PH_KEY, VALUE = PH_KEY, FIELD = PH_KEY}
+			COMPONENT_CONTENT = PH_KEY, EXPR = PH_KEY, LOCAL_FIELD = PH_KEY, IMPORT_COMPON = PH_KEY, VALUE = PH_KEY, FIELD = PH_KEY, VALUE_TYPE_FIELD = PH_KEY,
+			ESTIMATED = PH_KEY, LOCAL_FIELD_DIRECT = PH_KEY, DataType = PH_KEY,
+			INTEGER = PH_KEY, Numeric = PH_KEY, Num = PH_KEY, VALUE_OBJECT = PH_KEY, VT_ANY = PH_KEY, BD = PH_KEY}
 		string			brabevexCtrl;
 		string			brabevexLgOp;
 		string			brabevexCpOp;
 		VALUE_TYPE		brabevexCpVlTp;
 		string			brabevexCpVl;
+
+		public BrabevexFilterDef(string ctrl, string logicOp, string compareOp, VALUE_TYPE vlType) : this(ctrl, logicOp, compareOp, vlType, null) {}
 
 		public BrabevexFilterDef(string ctrl, string logicOp, string compareOp, VALUE_TYPE vlType, string vl)
 		{

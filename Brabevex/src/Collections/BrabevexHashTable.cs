@@ -15,6 +15,7 @@ namespace Brabevex.Collections
 		public BrabevexHashTable() {}
 
 		public BrabevexHashTable(int capacity) : base(capacity) {}
+		public BrabevexHashTable(uint capacity) : base((int)capacity) {}
 
 		protected BrabevexHashTable(SerializationInfo info, StreamingContext context) : base(info, context) {}
 

@@ -13,12 +13,18 @@ namespace Brabevex.Event
 		Unknown = -1,
 
 		TELOSNONE = 0,
+		NONE_TELOSOBJECT_EVENT_TYPE = 0,
 		NONE = 0,
 		None = 0,
 		NoEvent = 0,
 		DEFAULT = 0,
+		/// <summary>A record shown, not being edited (another version's name).</summary>
+		LOADED = 0,
+		NULL = 0,
 
 		TELOSINSERT = 1,
+		EVENT_NEW = 1,
+		TE_CONSTRUCT = 1,
 		NEW = 1,
 		Insert = 1,
 		INSERTED = 1,
@@ -30,8 +36,15 @@ namespace Brabevex.Event
 		/// <summary>A row inserted by the form a search screen opened (another version's name).</summary>
 		REMOTE_INSERT = 1,
 		INSERT = 1,
+		FORM_NEW = 1,
+		New = 1,
+		ADD_EVENT = 1,
+		NEW_OBJECT_TO_BE_RETURNED = 1,
+		INSERTION = 1,
 
 		TELOSUPDATE = 2,
+		EVENT_EDIT = 2,
+		TE_UPDATE = 2,
 		EDIT = 2,
 		Update = 2,
 		EDITED = 2,
@@ -41,6 +54,12 @@ namespace Brabevex.Event
 		/// <summary>A row edited in the form a search screen opened (another version's name).</summary>
 		REMOTE_UPDATE = 2,
 		MODIFY = 2,
+		ALTER = 2,
+		ONUPDATE = 2,
+		FORM_EDIT = 2,
+		Edit = 2,
+		CHANGE_EVENT = 2,
+		EDIT_OBJECT_TO_BE_RETURNED = 2,
 
 		TELOSDELETE = 3,
 		DELETE = 3,
@@ -55,7 +74,10 @@ namespace Brabevex.Event
 		/// <summary>A new object added to the tree as a whole.</summary>
 		Object = 6,
 
-		SELECT = 7,
+		/// <summary>An unchanged object of the form or a grid (the grids compare with it): the no-event state.</summary>
+		SELECT = 0,
+		/// <summary>An object opened (selected) in the form (another version's name).</summary>
+		Open = 7,
 		SHOW = 8,
 		FIND = 9,
 		ADSEARCH = 10,
@@ -66,14 +88,24 @@ namespace Brabevex.Event
 		EVENT_UPDATE = 10,
 		/// <summary>Same search state as another version names it (FrmPagamento's AdSearch toggles on it).</summary>
 		SEARCH = 10,
+		RETURN_SELECTING_ACTION_EVENT_TYPE = 10,
 		/// <summary>Other versions' names of the same search state (screens' AdSearch toggles on it).</summary>
 		RECOVER = 10,
 		NAVIGATING = 10,
 		TELOSOBJ_REC = 10,
 		EVENT_FILL = 10,
+		OBJECT_FIND = 10,
 		Fill = 10,
 		RETRIEVE = 10,
 		ADD = 10,
+		TELOSOBJECT_EVENT_FORM_STATE_ACCEPTED = 10,
+		ONCONDITION = 10,
+		MODE_FILTER = 10,
+		TELOSOBJECT_UNDOEDIT = 10,
+		TELOSOBJECT_EVENT_SELECT = 10,
+		FILTERING = 10,
+		SEARCHED = 10,
+		INITIALIZE = 10,
 		BBROWSE = 11,
 
 		MOVE_NEXT = 12,

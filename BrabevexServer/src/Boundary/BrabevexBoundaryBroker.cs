@@ -396,6 +396,7 @@ namespace Brabevex.Server.Boundary
 					using (BrabevexDataEntrySv form = FormServer(pvdInfo, Info(objInfo, 2)))
 						form.FillInitInfoSet(objSet, Types(typeList), new BrabevexHashTable(20), hRefs, vRefs, ref customPar);
 				AddAppObjectTypes(objSet, Types(typeList));
+				AddEntityTypes(objSet, Types(typeList));
 				DataTable vInfo = new DataTable("BrabevexVInfo");
 				foreach (string col in new string[] { "Version", "ClCVersion", "HRefs", "VRefs" })
 					vInfo.Columns.Add(col, typeof(string));
@@ -414,6 +415,32 @@ namespace Brabevex.Server.Boundary
 				Type type = typeof(BrabevexBoundaryBroker).Assembly.GetType(Convert.ToString(key), false);
 				if (type != null && typeof(BrabevexAppObjectSv).IsAssignableFrom(type) && !type.IsAbstract && !objSet.Tables.Contains(tableId))
 					objSet.Tables.Add(((BrabevexAppObjectSv)Activator.CreateInstance(type)).MountTypeTable(tableId));
+			}
+		}
+
+		/// <summary>
+		/// List fields whose ServerProvider is a persistent entity with a declared key: its rows as "Type_" tables (PK = AutoId,
+		/// EK = its key column, PF = its Descricao when it has one), in key order.
+		/// </summary>
+		private void AddEntityTypes(DataSet objSet, BrabevexHashTable types)
+		{
+			foreach (object key in types.Keys)
+			{
+				string tableId = BrabevexDataEntrySv.TYPE_PREFIX + key;
+				Type type = typeof(BrabevexBoundaryBroker).Assembly.GetType(Convert.ToString(key), false);
+				if (type == null || !typeof(BrabevexPersistentObject).IsAssignableFrom(type) || type.IsAbstract || objSet.Tables.Contains(tableId))
+					continue;
+				BrabevexPersistentDef def = ((BrabevexPersistentObject)Activator.CreateInstance(type, Pb)).Def;
+				if (def.KeyColumns == null || def.KeyColumns.Length == 0)
+					continue;
+				string ek = def.KeyColumns[0].ToLower();
+				DataTable rows = Pb.ExecuteQuery("select * from " + def.TableName.ToLower() + " order by " + ek);
+				string pf = rows.Columns.Contains("descricao") ? "descricao" : ek;
+				DataTable table = BrabevexType.Mount(tableId, "", true, "System.Int32", 10, true, false);
+				table.ExtendedProperties["PopulationType"] = BrabevexDataEntrySv.POPULATION_TYPE;
+				foreach (DataRow row in rows.Rows)
+					BrabevexType.AddObject(table, row["autoid"], Convert.ToString(row[ek]), Convert.ToString(row[ek]), Convert.ToString(row[pf]), false, null);
+				objSet.Tables.Add(table);
 			}
 		}
 

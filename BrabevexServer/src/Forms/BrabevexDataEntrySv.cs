@@ -37,6 +37,15 @@ namespace Brabevex.Server.Forms
 		protected bool brabevexAddObjCols = true;
 		private BrabevexHashTable brabevexPermissions = new BrabevexHashTable();
 		private BrabevexHashTable brabevexAuditTrail = new BrabevexHashTable();
+		private readonly List<ChildCollection> brabevexChildren = new List<ChildCollection>();
+
+		/// <summary>A child collection of the form's entity: its name (the screen grid's SourceName), entity and column referring to the master.</summary>
+		private class ChildCollection
+		{
+			public string Name;
+			public BrabevexTypeDef Entity;
+			public string ParentColumn;
+		}
 
 		public BrabevexDataEntrySv(BrabevexPersistenceBroker pb) : this(new BrabevexContainerCInfo(), pb)
 		{
@@ -148,6 +157,19 @@ namespace Brabevex.Server.Forms
 				brabevexTableName = typeDef.Name;
 		}
 
+		/// <summary>
+		/// Declares a child collection of the form's object: childEntity objects whose parentColumn refers to it, shown in the screen's
+		/// grid whose SourceName is name. The tree gets the table childEntity's class name, related to the form's table as
+		/// "table.name" (AutoId -> parentColumn); they are read with the form's objects and saved in the same transaction.
+		/// </summary>
+		protected void AddChildCollection(string name, Type childEntity, string parentColumn)
+		{
+			BrabevexTypeDef entity = BrabevexTypeDef.Of(childEntity);
+			if (entity.FindColumn(parentColumn) == null)
+				throw new ArgumentException(entity.Id + " has no column " + parentColumn);
+			brabevexChildren.Add(new ChildCollection { Name = name, Entity = entity, ParentColumn = entity.FindColumn(parentColumn).Name });
+		}
+
 		#region Overridables
 
 		/// <summary>The entity column a screen control is bound to (the control's name unless a screen maps it).</summary>
@@ -198,6 +220,40 @@ namespace Brabevex.Server.Forms
 			else
 				table = objTree.Tables[brabevexTableName];
 			AddTableColumns(table, types, links);
+			MountChildTables(objTree, table, types);
+		}
+
+		/// <summary>Adds each child collection's tree table, type tables and relation to the form's table (listed in its "Relations").</summary>
+		private void MountChildTables(DataSet objTree, DataTable table, BrabevexHashTable types)
+		{
+			if (brabevexChildren.Count == 0)
+				return;
+			BrabevexHashTable relations = new BrabevexHashTable();
+			foreach (ChildCollection child in brabevexChildren)
+			{
+				AddTypeTable(objTree, types, TYPE_PREFIX + child.Entity.Name);
+				foreach (BrabevexTypeDef.Column col in child.Entity.Columns)
+					if (col.Reference != null)
+						AddTypeTable(objTree, types, TYPE_PREFIX + col.Reference.FullName);
+				DataTable childTable = objTree.Tables[child.Entity.Name];
+				if (childTable == null)
+				{
+					childTable = BrabevexType.Mount(child.Entity.Name, "BrabevexObj", false, false, false);
+					ConfigureTableProperties(childTable, child.Entity, POPULATION_TREE);
+					objTree.Tables.Add(childTable);
+					AddEntityColumns(childTable, child.Entity);
+				}
+				string relName = table.TableName + BrabevexObject.BRABEVEX_MEMBER_DELIMITER + child.Name;
+				if (!objTree.Relations.Contains(relName))
+				{
+					DataRelation rel = new DataRelation(relName, table.Columns[BrabevexPersistentObject.AutoId_Name], childTable.Columns[child.ParentColumn], false);
+					rel.ExtendedProperties["Label"] = child.Name;
+					objTree.Relations.Add(rel);
+				}
+				relations[Convert.ToString(relations.Count)] = child.Name;
+			}
+			table.ExtendedProperties["RelationsCount"] = relations.Count;
+			table.ExtendedProperties["Relations"] = relations.ToString();
 		}
 
 		/// <summary>
@@ -235,7 +291,12 @@ namespace Brabevex.Server.Forms
 		/// <summary>Adds the form entity's columns missing from table (a reference holds the referenced AutoId).</summary>
 		protected void AddTableColumns(DataTable table, BrabevexHashTable types, BrabevexHashTable links)
 		{
-			foreach (BrabevexTypeDef.Column col in brabevexTypeDef.EntityDef.Columns)
+			AddEntityColumns(table, brabevexTypeDef.EntityDef);
+		}
+
+		private static void AddEntityColumns(DataTable table, BrabevexTypeDef entity)
+		{
+			foreach (BrabevexTypeDef.Column col in entity.Columns)
 			{
 				if (table.Columns.Contains(col.Name))
 					continue;
@@ -300,25 +361,15 @@ namespace Brabevex.Server.Forms
 				FilterObjects(filters, sorts, editMode, topLimit, useLike, bookmark, objs, ref customPar);
 				DataTable table = objTree.Tables[brabevexTableName];
 				DataTable typeTable = objTree.Tables[TYPE_PREFIX + brabevexTableName];
+				List<int> keys = new List<int>();
 				while (!objs.IsAfterLast)
 				{
 					BrabevexPersistentObject obj = objs.CurrentObject;
-					object pk = BrabevexGetObjectPK(obj);
-					if (table.Rows.Find(pk) == null)
-					{
-						if (brabevexAddObjCols)
-							InstallTypeObject(typeTable, obj, pk, false, true, customPar);
-						DataRow row = table.NewRow();
-						foreach (BrabevexTypeDef.Column col in entity.Columns)
-							if (col.Reference == null)
-								SetRowField(row, col.Name, obj, obj.GetSProperty(col.Name), 0);
-							else
-								SetRowField(row, col.Name, obj, Referenced(obj, col, refs), 0, objTree.Tables[TYPE_PREFIX + col.Reference.FullName]);
-						FillBrabevexColumns(row, obj);
-						table.Rows.Add(row);
-					}
+					if (AddObjectRow(objTree, table, typeTable, entity, obj, refs, customPar))
+						keys.Add(obj.AutoId);
 					objs.MoveNext();
 				}
+				FillChildTables(objTree, keys, refs, customPar);
 				// The type rows of the objects read go to a client that holds the type tables already: it merges
 				// them only from reference tables (AREF), and drops a type cache (TYPE) it has.
 				foreach (DataTable filled in objTree.Tables)
@@ -334,6 +385,47 @@ namespace Brabevex.Server.Forms
 			finally
 			{
 				objs.Dispose();
+			}
+		}
+
+		/// <summary>Adds obj's row (and type rows) to table unless there; false when it was there.</summary>
+		private bool AddObjectRow(DataSet objTree, DataTable table, DataTable typeTable, BrabevexTypeDef entity, BrabevexPersistentObject obj,
+			Dictionary<string, BrabevexPersistentObject> refs, object customPar)
+		{
+			object pk = BrabevexGetObjectPK(obj);
+			if (table.Rows.Find(pk) != null)
+				return false;
+			if (brabevexAddObjCols)
+				InstallTypeObject(typeTable, obj, pk, false, true, customPar);
+			DataRow row = table.NewRow();
+			foreach (BrabevexTypeDef.Column col in entity.Columns)
+				if (col.Reference == null)
+					SetRowField(row, col.Name, obj, obj.GetSProperty(col.Name), 0);
+				else
+					SetRowField(row, col.Name, obj, Referenced(obj, col, refs), 0, objTree.Tables[TYPE_PREFIX + col.Reference.FullName]);
+			FillBrabevexColumns(row, obj);
+			table.Rows.Add(row);
+			return true;
+		}
+
+		/// <summary>Reads the child collections of the masters keyed by keys into their tree tables (one query a collection).</summary>
+		private void FillChildTables(DataSet objTree, List<int> keys, Dictionary<string, BrabevexPersistentObject> refs, object customPar)
+		{
+			if (keys.Count == 0)
+				return;
+			foreach (ChildCollection child in brabevexChildren)
+			{
+				DataTable childTable = objTree.Tables[child.Entity.Name];
+				if (childTable == null)
+					continue;
+				using (BrabevexPersistentCollection objs = child.Entity.NewCollection(brabevexPb))
+				{
+					objs.BrabevexFilterBy(0, "", 0, BrabevexSqlBuilder.Quote(child.ParentColumn) + " in (" + string.Join(",", keys.ConvertAll(k => k.ToString(CultureInfo.InvariantCulture)).ToArray()) + ")", 0);
+					objs.BrabevexSortBy(BrabevexPersistentObject.AutoId_Name);
+					objs.LoadSet(false, 0);
+					for (; !objs.IsAfterLast; objs.MoveNext())
+						AddObjectRow(objTree, childTable, objTree.Tables[TYPE_PREFIX + child.Entity.Name], child.Entity, objs.CurrentObject, refs, customPar);
+				}
 			}
 		}
 
@@ -542,31 +634,39 @@ namespace Brabevex.Server.Forms
 			}
 			BrabevexTypeDef entity = brabevexTypeDef.EntityDef;
 			BrabevexPersistentObject obj = entity.NewObject(brabevexPb);
+			int saved = 1;
 			try
 			{
 				switch (rootEventType)
 				{
 					case TELOSOBJECT_EVENT_TYPE.TELOSINSERT:
 						obj.CreateNew();
-						SetObjectValues(rootNode, obj);
+						SetObjectValues(rootNode, obj, entity);
 						obj.Update(true);
 						break;
 					case TELOSOBJECT_EVENT_TYPE.TELOSUPDATE:
 					case TELOSOBJECT_EVENT_TYPE.TELOSONLYUPDATE:
 						obj.Load(rootNode[rootPKProp]);
 						obj.Edit();
-						SetObjectValues(rootNode, obj);
+						SetObjectValues(rootNode, obj, entity);
 						obj.Update(true);
 						break;
 					case TELOSOBJECT_EVENT_TYPE.TELOSDELETE:
 						obj.Load(rootNode[rootPKProp]);
+						DeleteChildren(obj.AutoId);
 						obj.Delete();
-						break;
+						rootPK = obj.AutoId;
+						return 1;
 					default:
-						return 0;
+						// unchanged master: its child rows may still have changed
+						if (brabevexChildren.Count == 0 || Convert.ToInt32(rootNode[rootPKProp]) <= 0)
+							return 0;
+						obj.Load(rootNode[rootPKProp]);
+						saved = 0;
+						break;
 				}
 				rootPK = obj.AutoId;
-				return 1;
+				return saved + UpdateChildren(rootNode, obj.AutoId, processedNodes);
 			}
 			catch (System.Exception ex)
 			{
@@ -580,12 +680,92 @@ namespace Brabevex.Server.Forms
 			}
 		}
 
-		/// <summary>Sets obj's columns (AutoId and the framework dates aside) from the row's columns of the same name.</summary>
-		private void SetObjectValues(DataRow row, BrabevexPersistentObject obj)
+		/// <summary>
+		/// Saves the rows of each child collection under rootNode (through its relation) as their BrabevexObj_Ev says, referring
+		/// to the master masterId; a row of another master is refused. Returns how many were saved.
+		/// </summary>
+		private int UpdateChildren(DataRow rootNode, int masterId, BrabevexHashTable processedNodes)
 		{
-			foreach (BrabevexTypeDef.Column col in brabevexTypeDef.EntityDef.Columns)
+			int saved = 0;
+			foreach (ChildCollection child in brabevexChildren)
+			{
+				string relName = rootNode.Table.TableName + BrabevexObject.BRABEVEX_MEMBER_DELIMITER + child.Name;
+				if (!rootNode.Table.ChildRelations.Contains(relName))
+					continue;
+				foreach (DataRow row in rootNode.GetChildRows(relName))
+				{
+					if (processedNodes != null)
+					{
+						if (processedNodes.Contains(row))
+							continue;
+						processedNodes[row] = "";
+					}
+					TELOSOBJECT_EVENT_TYPE ev = (TELOSOBJECT_EVENT_TYPE)Convert.ToInt32(row["BrabevexObj_Ev"]);
+					int id = Convert.ToInt32(row[BrabevexPersistentObject.AutoId_Name]);
+					if (ev != TELOSOBJECT_EVENT_TYPE.TELOSINSERT && ev != TELOSOBJECT_EVENT_TYPE.TELOSUPDATE
+						&& ev != TELOSOBJECT_EVENT_TYPE.TELOSONLYUPDATE && (ev != TELOSOBJECT_EVENT_TYPE.TELOSDELETE || id <= 0))
+						continue;
+					using (BrabevexPersistentObject obj = child.Entity.NewObject(brabevexPb))
+					{
+						if (ev == TELOSOBJECT_EVENT_TYPE.TELOSINSERT)
+							obj.CreateNew();
+						else
+						{
+							obj.Load(id);
+							if (Convert.ToInt32(obj.GetSProperty(child.ParentColumn) ?? 0) != masterId)
+							{
+								brabevexThread.Exception.Raise(PACKAGE, 47, child.Entity.Id + " " + id + " / " + brabevexTableName + " " + masterId);
+								throw new InvalidOperationException(child.Entity.Id + " " + id + " is not of " + brabevexTableName + " " + masterId);
+							}
+						}
+						if (ev == TELOSOBJECT_EVENT_TYPE.TELOSDELETE)
+							obj.Delete();
+						else
+						{
+							if (ev != TELOSOBJECT_EVENT_TYPE.TELOSINSERT)
+								obj.Edit();
+							SetObjectValues(row, obj, child.Entity);
+							obj.SetSProperty(child.ParentColumn, masterId);
+							obj.Update(false);
+						}
+					}
+					saved++;
+				}
+			}
+			return saved;
+		}
+
+		/// <summary>Deletes the child collections' objects of the master masterId.</summary>
+		private void DeleteChildren(int masterId)
+		{
+			foreach (ChildCollection child in brabevexChildren)
+				using (BrabevexPersistentCollection objs = child.Entity.NewCollection(brabevexPb))
+				{
+					objs.BrabevexFilterBy(0, "", 0, child.ParentColumn, "=", masterId, 0);
+					objs.LoadSet(true, 0);
+					for (; !objs.IsAfterLast; objs.MoveNext())
+						objs.CurrentObject.Delete();
+				}
+		}
+
+		/// <summary>Sets obj's columns (AutoId and the framework dates aside) from the row's columns of the same name.</summary>
+		private void SetObjectValues(DataRow row, BrabevexPersistentObject obj, BrabevexTypeDef entity)
+		{
+			foreach (BrabevexTypeDef.Column col in entity.Columns)
 				if (row.Table.Columns.Contains(col.Name) && !string.Equals(col.Name, BrabevexPersistentObject.AutoId_Name, StringComparison.OrdinalIgnoreCase))
-					obj.SetSProperty(col.Name, ToColumnType(col, row[col.Name]));
+				{
+					object value = ToColumnType(col, row[col.Name]);
+					// the tree holds a reference's AutoId: one joined on another column gets the referenced object
+					if (value != null && col.Reference != null && col.Property.CanWrite
+						&& !string.Equals(obj.Def.ReferenceTarget(col.Name), BrabevexPersistentObject.AutoId_Name, StringComparison.OrdinalIgnoreCase))
+					{
+						BrabevexPersistentObject target = BrabevexTypeDef.Of(col.Reference).NewObject(brabevexPb);
+						target.Load(value);
+						col.Property.SetValue(obj, target, null);
+					}
+					else
+						obj.SetSProperty(col.Name, value);
+				}
 		}
 
 		#endregion

@@ -219,7 +219,7 @@ namespace Brabevex.Server.Persistence
 			else if (n == 8 && !(a[5] is BRABEVEX_JOIN_TYPE))
 				AddCondition((string)a[1], Convert.ToInt32(a[2]), (string)a[3], (string)a[5], a[6], Convert.ToInt32(a[7]));
 			else if ((n == 8 || n == 9) && a[5] is BRABEVEX_JOIN_TYPE)
-				AddJoin((string)a[3], (string)a[4], (BRABEVEX_JOIN_TYPE)a[5], (BrabevexPersistentCollection)a[6], (string)a[7]);
+				AddJoin((string)a[3], (string)a[4], (BRABEVEX_JOIN_TYPE)a[5], (BrabevexPersistentCollection)a[6], a[7] as string ?? Def.ReferenceTarget((string)a[3]));
 			else
 				throw Unsupported("BrabevexFilterBy", a);
 		}

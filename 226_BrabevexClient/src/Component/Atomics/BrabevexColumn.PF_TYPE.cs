@@ -7,6 +7,11 @@ namespace Brabevex.Client.Component.Atomics
 		{
 			PF_EXPLICIT = 0,
 			A = PF_EXPLICIT,
+			NONE = PF_EXPLICIT,
+			none = PF_EXPLICIT,
+			ALWAYS = PF_EXPLICIT,
+			INTEGER = PF_EXPLICIT,
+			DESCRIPTION = PF_EXPLICIT,
 			NAME = 1,
 			NAME_BLANK_VALUE = 2,
 			VALUE_BLANK_NAME = 3

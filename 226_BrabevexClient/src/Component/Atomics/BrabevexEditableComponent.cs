@@ -36,7 +36,8 @@ namespace Brabevex.Client.Component.Atomics {
 			RIGHT,
 			MIDDLE = CENTER,
 			RIGHT_ALIGN = RIGHT,
-			Left = LEFT, Center = CENTER, Right = RIGHT, DATA_LEFT = LEFT, DATA_RIGHT = RIGHT, AUTO = LEFT
+			Left = LEFT, Center = CENTER, Right = RIGHT, DATA_LEFT = LEFT, DATA_RIGHT = RIGHT, AUTO = LEFT, DATA_ALIGN_LEFT = LEFT, NONE = LEFT, DATA_ALIGN_CENTER = CENTER, DATA_ALIGN_RIGHT = RIGHT,
+			ALIGN_RIGHT = RIGHT, ALIGN_CENTER = CENTER, OnEdge = RIGHT, _RIGHT = RIGHT, DA_LEFT = LEFT, DA_CENTER = CENTER, DA_RIGHT = RIGHT, RightNumber = RIGHT
 		}
 		public delegate object GetDValueHandler();
 		protected internal bool							brabevexMustPaint = false;

@@ -17,7 +17,7 @@ namespace Brabevex.Client.Component.Atomics
 	/// <summary>
 	/// Summary description for BrabevexUserObjectColumn.
 	/// </summary>
-	public class BrabevexUserObjectColumn : BrabevexColumn, IBrabevexEditableUserObject
+	public partial class BrabevexUserObjectColumn : BrabevexColumn, IBrabevexEditableUserObject
 	{
 		#region Variables
 

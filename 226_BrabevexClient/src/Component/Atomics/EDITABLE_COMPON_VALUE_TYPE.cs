@@ -8,6 +8,12 @@ namespace Brabevex.Client.Component.Atomics
 		EK_PF,
 		PF,
 		/// <summary>Another version's name of the value itself (= PK).</summary>
-		CurrentValue = PK
+		CurrentValue = PK,
+		/// <summary>Another version's name of the external key (= EK).</summary>
+		EKEYS = EK,
+		/// <summary>Another version's name of the key value (= PK).</summary>
+		External = PK,
+		/// <summary>Another version's name of the client value (= PK).</summary>
+		CL_VALUE = PK
 	}
 }

@@ -2,25 +2,13 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Brabevex.Action;
-using Brabevex.Action.Component;
-using Brabevex.Action.NController;
-using Brabevex.Action.NEntity;
-using Brabevex.Action.NRepository;
-using Brabevex.Action.NService;
-using Brabevex.Action.SchemaDescription;
-using Brabevex.Action.SchemaDescription.Attributes;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client;
 using Brabevex.Collections;
 using Brabevex.Context;
-using Brabevex.Criteria;
 using Brabevex.Event;
-using Brabevex.Functions;
-using Brabevex.Global;
-using Brabevex.Prototype;
 
 namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
   /// <summary>

@@ -4,13 +4,11 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Brabevex.Business;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
 using Brabevex.Context;
-using Brabevex.DataManager;
 using Brabevex.Event;
 
 namespace PelsaZa.SGE.CarteiraClientes.Fronteira

@@ -5,18 +5,11 @@ using System.Windows.Forms;
 
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
-using Brabevex.Client.Component.Compounds.Data;
-using Brabevex.Client.Component.Compounds.Direct;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
-using Brabevex.Client.Governance;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Forms.Report;
-using Brabevex.Client.Service;
-using Brabevex.Client.Template;
 using Brabevex.Collections;
 using PelsaZa.OfficeManager.ControleCl;
-using Brabevex.Client.Component.Atomics.Forms;
 using PelsaZa.OfficeManager.ControleGn;
 using ControleCl = PelsaZa.OfficeManager.ControleCl;
 

@@ -7,24 +7,19 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 	using System.Globalization;
 	using System.Windows.Forms;
 
-	using Brabevex.Serialization;
 	using Brabevex.Reflection;
 	using Brabevex.Security;
 	using Brabevex.Client;
-	using Brabevex.Client.Primitive;
 	using Brabevex.Client.Component;
 	using Brabevex.Client.Component.Atomics;
 	using Brabevex.Client.Component.Compounds;
 	using Brabevex.Client.Component.Compounds.Forms;
 	using Brabevex.Client.Presentation;
 	using Brabevex.Client.Presentation.Forms;
-	using Brabevex.Client.Presentation.BrabevexDataGrid;
 
-	using c_OfficeManagerGn.OfficeManager.Entidade;
 
 	using PelsaZa.SGE.CarteiraClientes.Entidade;
 
-	using c_OfficeManagerGn.OfficeManager.Fronteira;
 
 public   partial class FrmPropostaVendaUnidade : FrmBrabevexDataEntry
 		{

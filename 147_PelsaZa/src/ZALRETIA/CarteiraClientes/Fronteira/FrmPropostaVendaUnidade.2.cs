@@ -9,10 +9,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client;
-using PelsaZa.ZALRETIA.CarteiraClientes.Negocio;
-using Brabevex.DynamicQuery;
-using Brabevex.Shared;
-using Resources;
 
 
 namespace PelsaZa.ZALRETIA.CarteiraClientes.Fronteira

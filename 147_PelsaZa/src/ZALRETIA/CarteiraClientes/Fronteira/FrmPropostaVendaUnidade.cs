@@ -3,23 +3,12 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 using Brabevex;
-using Brabevex.Client.Application;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Core.Domain;
-using Brabevex.Core.Exception;
-using Brabevex.Core.Ledger;
-using Brabevex.Data.Source;
-using Brabevex.Data.Tool;
-using PelsaZa.ZALRETIA.CarteiraClientes.ControleCl;
 using PelsaZa.ZALRETIA.CarteiraClientes.Fronteira;
-using PelsaZa.ZALRETIA.CarteiraClientesCl;
-using PelsaZa.ZALRETIA.OfficeManagerCl;
-using PelsaZa.ZALRETIA.UtilidadeCl;
-using PelsaZa.ZALRETIA.OfficeManagerGn;
 
 namespace PelsaZa.ZALRETIA.CarteiraClientes.Fronteira
 {

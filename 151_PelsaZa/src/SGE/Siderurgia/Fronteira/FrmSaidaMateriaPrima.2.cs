@@ -6,24 +6,16 @@ using System.Windows.Forms;
 using System.Threading;
 
 using Brabevex.Security;
-using Brabevex.Framework;
 using Brabevex.Persistence;
 using Brabevex.Context;
 using Brabevex.Event;
-using Brabevex.Controls;
 using Brabevex.Client;
-using Brabevex.Client.Application;
-using Brabevex.Client.Infra;
-using Brabevex.Client.Channel;
-using Brabevex.Client.Persistence;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 
 using PelsaZa.OfficeManager.ControleCl;
-using PelsaZa.SGE.Siderurgia.Balanca;
-using PelsaZa.SGE.Siderurgia.Componentes;
 
 namespace PelsaZa.SGE.Siderurgia.Fronteira
 {

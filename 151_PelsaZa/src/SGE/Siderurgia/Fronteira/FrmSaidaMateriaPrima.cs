@@ -1,22 +1,18 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Brabevex.Classes;
 using Brabevex.Reflection;
-using Brabevex.Interface.Forms;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 using PelsaZa.SGE.Siderurgia.Entidade;
-using PelsaZa.SGE.Siderurgia.Producao.Entidade;
 using PelsaZa.SGE.Siderurgia.Producao.Fronteira;
 using PelsaZa.SGE.Entidade;
 using Brabevex.Primitive;
 using System.ComponentModel;
 using PelsaZa.SGE.Fronteira;
-using c_OfficeManagerCl.Nota;
 
 namespace PelsaZa.SGE.Siderurgia.Fronteira
 {

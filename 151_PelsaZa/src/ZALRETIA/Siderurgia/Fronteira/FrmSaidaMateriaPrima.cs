@@ -11,33 +11,11 @@ using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
-using Brabevex.Client.Component.Compounds.Dialogue;
-using Brabevex.Client.Component.Compounds.Dialogue.Component;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Search;
-using Brabevex.Client.Presentation.Resources;
 using Brabevex.Collections;
-using Brabevex.Dialogue;
-using Brabevex.DataAccess;
-using Brabevex.Domain;
-using Brabevex.Domain.Operator;
-using Brabevex.DomainMetadata;
-using Brabevex.DomainMetadata.Rule;
-using Brabevex.PresentationManager;
 
-using c_SiderurgiaCl;
-using c_OfficeManagerCl;
-using c_OfficeManagerGn;
 
-using Brabevex.Mathics;
 
-using Brabevex.Dialogue.InputForm;
-using Brabevex.Domain.Sheet;
-using Brabevex.Reports.Document;
-using Brabevex.Reports.Document.Attribute;
-using Brabevex.Reports.Document.Component;
-using Brabevex.Dialogue.InputForm.Component.Basic;
-using Brabevex.Dialogue.InputForm.Component.Basic.FormAction;
 
 namespace PelsaZa.ZALRETIA.Siderurgia.Fronteira
 {

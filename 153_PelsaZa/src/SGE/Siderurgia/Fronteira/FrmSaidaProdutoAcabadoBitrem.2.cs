@@ -10,7 +10,6 @@ using Brabevex;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Utilities;
 using Brabevex.Context;
 using Brabevex.Collections;
 using Brabevex.Client;

@@ -5,25 +5,12 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
   using System.Windows.Forms;
   using System.Runtime.Remoting;
 
-  using Brabevex.Framework;
-  using Brabevex.Geral;
   using Brabevex.Presentation;
-  using Brabevex.Web.Security;
-  using Brabevex.Security.PlugIns.SqlServer;
-  using Brabevex.Client.Security;
-  using Brabevex.Web.Core;
-  using Brabevex.Client.Web;
-  using Brabevex.Services.Business;
 
-  using Brabevex.Client.Presentation.Controllers;
-  using Brabevex.Client.Presentation.Core;
   using Brabevex.Client.Presentation.Forms;
 
   using PelsaZa.SGE;
-  using PelsaZa.SGE.Commons;
   using PelsaZa.SGE.Siderurgia;
-  using PelsaZa.SGE.Siderurgia.Business;
-  using PelsaZa.SGE.Siderurgia.Commons;
   #endregion
 
   public partial class FrmSaidaProdutoAcabadoBitrem : FrmBrabevexDataEntry, IFrmBrabevexDataEntry

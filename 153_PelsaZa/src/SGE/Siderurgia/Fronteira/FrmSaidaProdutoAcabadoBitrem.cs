@@ -3,33 +3,18 @@
 using System;
 using Brabevex;
 using Brabevex.Client;
-using Brabevex.Client.Cache;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Misc;
-using Brabevex.Client.Component.Nodes;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Grid;
 using Brabevex.Client.Context;
-using Brabevex.Client.Database;
 using Brabevex.Client.Data;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Tecnology.Entities;
-using Brabevex.Client.Tecnology.Lex;
 using Brabevex.Collections;
-using PelsaZa.SGE.OfficeManager;
-using PelsaZa.SGE.OfficeManager.Negocio;
-using PelsaZa.SGE.OfficeManager.UI.Fronteira;
-using PelsaZa.SGE.OfficeManager.Negocio.Tabelas;
 using PelsaZa.SGE.Siderurgia;
-using PelsaZa.SGE.Siderurgia.Negocio;
 using PelsaZa.SGE.Siderurgia.Fronteira;
-using PelsaZa.SGE.Siderurgia.Controle;
-using PelsaZa.SGE.Siderurgia.Widget;
 using PelsaZa.SGE.Siderurgia.ControleCl;
-using PelsaZa.SGE.Siderurgia.NegocioCl;
 using System.Windows.Forms;
 
 #endregion

@@ -6,40 +6,16 @@ using System.Resources;
 using System.Windows.Forms;
 
 using Brabevex.Client.Context;
-using Brabevex.Client.Packaging;
-using Brabevex.Client.Question;
-using Brabevex.Client.BrabevexPage;
-using Brabevex.Client.Xml;
-using Brabevex.Client.Execute;
+using BrabevexThreadContext = Brabevex.Client.Context.BrabevexThreadContext;
 using Brabevex.Context;
 using Brabevex.Event;
 using Brabevex.Collections;
 using Brabevex.Client;
-using Brabevex.Client.RemotingHelper;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Grids;
-using Brabevex.Client.Component.Atomics.Datetimes;
-using Brabevex.Client.Component.Atomics.Numerics;
-using Brabevex.Client.Component.Atomics.Texts;
-using Brabevex.Client.Component.Compounds.Grids.BrabevexDataGrid;
-using Brabevex.Client.Component.Atomics.Lists.DataCombo;
-using Brabevex.Client.Component.Compounds.Panels;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
-using PelsaZa.OfficeManager.ControleCl.Comercial;
-using PelsaZa.OfficeManager.ControleCl.Financeiro;
-using PelsaZa.OfficeManager.ControleCl.RecursosHumanos.CadastroFuncionario;
-using PelsaZa.OfficeManager.ControleCl.RecursosHumanos.ControleDocumentacao;
-using PelsaZa.OfficeManager.ControleCl.RecursosHumanos.EventoFP;
 using PelsaZa.OfficeManager.ControleCl;
-using PelsaZa.OfficeManager.ControleCl.EngenhariaProduto;
-using PelsaZa.OfficeManager.ControleCl.Utils;
-using PelsaZa.Siderurgia.Client;
-using PelsaZa.OfficeManager.Resources;
-using PelsaZa.Siderurgia.Controle;
-using PelsaZa.Siderurgia.Controle.OrdemCompra;
-using PelsaZa.Siderurgia.Controle.OrdemFornecimentoCarvao;
 
 namespace PelsaZa.ZALRETIA.Siderurgia.Fronteira
 {

@@ -4,22 +4,19 @@ using System.Drawing;
 using System.Collections;
 using System.Windows.Forms;
 using Brabevex.Client;
-using Brabevex.Client.Atomics;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
+using BrabevexThreadContext = Brabevex.Client.Context.BrabevexThreadContext;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
 using Brabevex.Context;
 using Brabevex.Event;
-using Brabevex.Generic;
 using PelsaZa.SGE.Siderurgia.Fronteira;
-using PelsaZa.SGE.Siderurgia.Controle;
 using PelsaZa.OfficeManager.ControleCl;
-using Brabevex.Client.Meta;
 
 namespace PelsaZa.SGE.Siderurgia.Fronteira {
 	

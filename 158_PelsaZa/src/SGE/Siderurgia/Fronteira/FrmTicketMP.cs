@@ -4,29 +4,14 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 
-using Brabevex.PrimitiveTypes;
-using Brabevex.BaseTypes;
-using Brabevex.Ice;
-using CSTI = Brabevex.Ice.Client.Types;
-using CSPA = Brabevex.Ice.Client.Publicadores.Atomos;
 
 using Brabevex;
-using Brabevex.BrabevexPersistence;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation;
-using Brabevex.Client.Presentation.Messages;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Moment;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Helpers;
-using Brabevex.Client.Component.Methods;
-using Brabevex.Client.Component.Methods.External;
-using Brabevex.Client.Messages;
-using Brabevex.Client.Types;
-using Brabevex.Client.Types.ClientTypes;
-using Brabevex.Client.Exceptions;
 
 using PelsaZa.SGE.Siderurgia.ControleCl;
 

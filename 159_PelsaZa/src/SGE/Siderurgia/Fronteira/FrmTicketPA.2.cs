@@ -6,26 +6,13 @@ using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Grid;
-using Brabevex.Client.Component.Compounds.List;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.BrabevexServiceReference;
 using Brabevex.Context;
-using Brabevex.Data;
 using Brabevex.Event;
-using Brabevex.Error;
 using Brabevex.Metadata;
-using Brabevex.Metadata.DataDictionary;
-using Brabevex.Type;
-using C_System;
-using C_System.Type;
-using C_OfficeManagerCl;
-using C_OfficeManagerGn;
 using PelsaZa.OfficeManager.ControleCl;
-using BrabevexDS;
 using System.Threading;
-using C_GeralCl;
 
 namespace PelsaZa.SGE.Siderurgia.Fronteira
 {

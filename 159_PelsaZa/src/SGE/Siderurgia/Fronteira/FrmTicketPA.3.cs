@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Collections;
-using Translation = Brabevex.Context.Translation;
 using User_objectAtomics = Brabevex.Client.Component.Atomics.BrabevexUserObject;
 using Brabevex.Client;
 using PelsaZa.OfficeManager.ControleCl;

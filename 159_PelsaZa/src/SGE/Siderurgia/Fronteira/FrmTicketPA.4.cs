@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.ClientContainer;
 using System.Drawing;
 
 namespace PelsaZa.SGE.Siderurgia.Fronteira

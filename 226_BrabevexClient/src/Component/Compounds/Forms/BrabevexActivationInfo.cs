@@ -48,6 +48,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 		private int brabevexParentObjectsLastRowIndex = -1;
 		private int brabevexParentObjectsRowsCount = 0;
 		private int brabevexStackSeq = -1;
+		private BrabevexHashTable brabevexCustomValue = new BrabevexHashTable();
 
 		/// <summary>Controller of the framework's own environment forms (trails).</summary>
 		public const int ENVIROMENT_CONTROLER = 1;
@@ -306,6 +307,13 @@ namespace Brabevex.Client.Component.Compounds.Forms
 		{
 			get { return brabevexStackSeq; }
 			set { brabevexStackSeq = value; }
+		}
+
+		/// <summary>Values the screens and the dialogs they open hand each other (never null).</summary>
+		public BrabevexHashTable CustomValue
+		{
+			get { return brabevexCustomValue; }
+			set { brabevexCustomValue = value ?? new BrabevexHashTable(); }
 		}
 
 		public void Dispose()

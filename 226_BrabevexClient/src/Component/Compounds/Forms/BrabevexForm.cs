@@ -18,7 +18,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 	/// Base of the form components: the screen, its fields and its objects collection, the child
 	/// forms it opened, and the requests that load its objects and init info from the server.
 	/// </summary>
-	public class BrabevexForm : BrabevexFormComponent, IBrabevexFormComponent
+	public partial class BrabevexForm : BrabevexFormComponent, IBrabevexFormComponent
 	{
 		protected internal BRABEVEX_FORM_TYPE brabevexTp = BRABEVEX_FORM_TYPE.DATA_ENTRY;
 		protected internal BRABEVEX_FORM_STATUS brabevexStatus = BRABEVEX_FORM_STATUS.CONFIGURING;
@@ -291,6 +291,31 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				brabevexObjs.BrabevexObjectsSet = brabevexActivationInfo.ObjectSet;
 				if (brabevexActivationInfo.ObjectItems != null)
 					brabevexObjs.Fill(brabevexActivationInfo.ObjectItems, brabevexActivationInfo.ObjectItemsIndex, brabevexActivationInfo.ObjectSet);
+			}
+			if (brabevexActivationInfo.LevelIndex > 0)
+			{
+				// a new object of a detail form takes the grid's conditions (PrepareNew)
+				brabevexObjs.Filter = brabevexActivationInfo.Filters;
+				FilterCompons(brabevexActivationInfo.Filters);
+			}
+		}
+
+		/// <summary>
+		/// A detail form takes the fixed conditions its grid hands over (the master's key in the child's reference field)
+		/// into the fields they name: filled and locked, so a new object refers to its master.
+		/// </summary>
+		private void FilterCompons(DataSet filters)
+		{
+			if (filters == null || !filters.Tables.Contains("BrabevexField"))
+				return;
+			foreach (DataRow row in filters.Tables["BrabevexField"].Rows)
+			{
+				BrabevexEditableComponent field = brabevexCompons[Convert.ToString(row["Field"])] as BrabevexEditableComponent;
+				if (field != null && row.Table.Columns.Contains("Fixed") && row["Fixed"] is bool && (bool)row["Fixed"])
+				{
+					field.brabevexFiltered = false;
+					field.SetFilter(row["PK"], Convert.ToString(row["EK"]), Convert.ToString(row["EK_PF"]), Convert.ToString(row["PF"]));
+				}
 			}
 		}
 

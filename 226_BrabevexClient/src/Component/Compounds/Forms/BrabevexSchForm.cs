@@ -26,11 +26,15 @@ namespace Brabevex.Client.Component.Compounds.Forms
 		/// above 1.
 		/// </summary>
 		protected internal int brabevexSchType = 1;
+		/// <summary>SchType values by name (another version's): FIXED = 1, no scheduling choice.</summary>
+		public static class SEARCH_TYPE { public const int FIXED = 1; }
 		protected internal MenuItem brabevexTitleMenuTrail = null;
 		/// <summary>SchType values of the older interface: Where = run now on the typed filters (no schedule controls).</summary>
 		public static class BrabevexModeKind { public const int Where = 1; }
 		/// <summary>SchType values of the older interface: QBF = run now on the typed filters (no schedule controls).</summary>
-		public static class SchTypes { public const int QBF = 1; }
+		public static class SchTypes { public const int QBF = 1; public const int OR = 1; }
+		/// <summary>SchType values by another version's name: StandAlone = run now, no schedule controls.</summary>
+		public static class enumSchType { public const int StandAlone = 1; }
 
 		internal BrabevexSchForm(Context.BrabevexThreadContext thread):base(thread)
 		{

@@ -4,5 +4,8 @@ namespace Brabevex.Client.Component.Compounds.Forms
 	public static class SchType
 	{
 		public const int Parameter = 1;
+		/// <summary>Another version's name of the same run-now action (017).</summary>
+		public const int ActSchDt = Parameter;
+		public const int Static = Parameter;
 	}
 }

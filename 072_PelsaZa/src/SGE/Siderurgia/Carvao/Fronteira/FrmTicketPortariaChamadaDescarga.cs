@@ -7,26 +7,14 @@ using System.Resources;
 using System.Threading;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Atomics.TFO;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Widgets;
-using Brabevex.Client.Component.Factory;
 using Brabevex.Client.Context;
-using Brabevex.Client.Exception;
-using Brabevex.Client.ExceptionCl;
-using Brabevex.Client.Intercommunication;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
-using Brabevex.Criteria;
-using Brabevex.Data;
-using Brabevex.Entity.Primitive;
 using Brabevex.Event;
-using Brabevex.Event.Primitive;
 using Brabevex.Reflection;
-using Brabevex.Security.Primitive;
-using Brabevex.Shared;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 {

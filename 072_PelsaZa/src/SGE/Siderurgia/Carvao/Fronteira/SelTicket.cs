@@ -3,18 +3,9 @@ using System.Windows.Forms;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
-using Brabevex.Client.Component.Forms;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Components;
-using Brabevex.Components.Forms;
-using Brabevex.Components.IDE;
-using Brabevex.Components.Procedures;
-using Brabevex.Dictionary;
-using Brabevex.Dictionary.Forms;
-using Brabevex.Locale;
 using Brabevex.Primitive;
 using Brabevex.Reflection;
-using Brabevex.Schema;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 	public partial class SelTicket : FrmBrabevexSearch {

@@ -4,20 +4,11 @@ using System.Resources;
 using Brabevex;
 using Brabevex.Client;
 using Brabevex.Client.Context;
-using Brabevex.Client.Exceptions;
-using Brabevex.Client.Reflection.Forms;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Atomics.Events;
-using Brabevex.Client.Component.Atomics.Utils;
-using Brabevex.Client.Component.Events;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Application;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Reflection;
-using Brabevex.DataAccess.Parameters;
-using Brabevex.Client.Common.Extensions;
 namespace PelsaZa.ZALRETIA.Siderurgia.Carvao.Fronteira {
 	public partial class SelTicket : FrmBrabevexSearch, IFrmBrabevexSearch {
 		#region Construtor VIP (deve ser preservado no fonte e vir sempre em primeiro lugar no códigoo)

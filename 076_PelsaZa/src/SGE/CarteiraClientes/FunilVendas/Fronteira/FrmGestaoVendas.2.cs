@@ -8,18 +8,13 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
     using Brabevex.Reflection;
 
     using Brabevex.Client;
-    using Brabevex.Data.Access;
     using Brabevex.Client.Presentation.Forms;
-    using Brabevex.Primitive.Exceptions;
-    using Brabevex.Primitive.Entity;
     using Brabevex.Client.Component;
     using Brabevex.Client.Component.Atomics;
     using Brabevex.Client.Component.Compounds;
-    using Brabevex.Model;
 
     using PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade;
     using PelsaZa.SGE.CarteiraClientes.Fronteira;
-    using Brabevex.Exception;
 
     /// <summary>
     /// FUNIL DE VENDAS DE EMPREENDIMENTO

@@ -6,12 +6,9 @@ using Brabevex.Client.Context;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Workstation;
 using Brabevex.Context;
 using Brabevex.Event;
-using Brabevex.Getway.Component.Compounds.Forms;
 using Brabevex.Reflection;
-using Brabevex.Trace;
 
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira

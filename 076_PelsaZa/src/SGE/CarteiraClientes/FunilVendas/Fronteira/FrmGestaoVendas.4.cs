@@ -6,7 +6,6 @@ using System.Data;
 
 using Brabevex.Client.Presentation.Forms;
 
-using PelsaZa.SGE.CarteiraClientes.FunilVendas.Specific;
 using Brabevex.Context;
 using Brabevex.Event;
 using Brabevex.Collections;

@@ -5,24 +5,16 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Brabevex.Shared;
 using Brabevex.Context;
 using Brabevex.Security;
 using Brabevex.Exceptions;
 using Brabevex.Collections;
-using Brabevex.Geometry;
 using Brabevex.Event;
-using Brabevex.Client.Customization;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Application.Context;
-using Brabevex.Client.Application.Security;
-using Brabevex.Client.Application.Compounds.Customizable;
-using Brabevex.Client.Application.Presentation.Forms;
-using Base;
 
 
 

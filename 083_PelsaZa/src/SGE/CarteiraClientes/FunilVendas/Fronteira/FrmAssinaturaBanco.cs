@@ -9,23 +9,16 @@ using System.Windows.Forms;
 using Brabevex;
 using Brabevex.Context;
 using Brabevex.Event;
-using Brabevex.Resources;
 
-using Brabevex.Data.Access.Support;
 
 using Brabevex.Client;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Presentation;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Data;
-using Brabevex.Client.Enumerated;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Controls;
 
-using Brabevex.Client.Exception;
-using Brabevex.Client.Component.Presentation.Forms;
 
 using Brabevex.Client.Context;
 

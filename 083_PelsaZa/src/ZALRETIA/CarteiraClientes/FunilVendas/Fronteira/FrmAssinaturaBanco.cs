@@ -2,23 +2,13 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Brabevex;
-using Brabevex.Common;
-using Brabevex.Server.Component;
 using Brabevex.Client.Context;
-using Brabevex.Component;
-using Brabevex.Client.UI;
-using Brabevex.Client.Dataset;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Wizards;
-using Brabevex.Client.Component.Compounds.Join;
-using Brabevex.Client.Component.Layout;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Windows;
-using Brabevex.Client.Exception;
 namespace PelsaZa.ZALRETIA.CarteiraClientes.FunilVendas.Fronteira
 {
 	/// <summary>

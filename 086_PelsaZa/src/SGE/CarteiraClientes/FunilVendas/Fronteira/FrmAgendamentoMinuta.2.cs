@@ -21,7 +21,6 @@ using BRABEVEX_CLIENT_FORM_CONTROL = Brabevex.Client.Presentation.Forms.Brabevex
 
 using Brabevex.Client.Component;
 using PelsaZa.SGE.Fronteira;
-using GlobaisOM;
 using Brabevex.Client.Presentation.Forms;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira

@@ -2,16 +2,11 @@
 
 using Brabevex.Client.Presentation.Forms;
 using Brabevex;
-using Brabevex.Client.Attributes;
 using Brabevex.Client.Context;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Collections;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Atomics.OAuxiliar;
-using Brabevex.CharLib;
-using Brabevex.Client.Extensions;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;

@@ -8,9 +8,7 @@ using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Context;
-using Brabevex.Data;
 using Brabevex.Event;
-using Brabevex.Library;
 using Brabevex.Client.Presentation.Forms;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
-using Brabevex.Client.Infrastructure;
 using Brabevex.Client.Presentation;
 using Thread=Brabevex.Client.Infrastructure.xThread;
 using Brabevex.Client.Presentation.Forms;

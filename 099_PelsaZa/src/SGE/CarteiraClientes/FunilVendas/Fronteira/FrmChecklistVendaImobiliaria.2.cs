@@ -3,17 +3,12 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using Brabevex.Client;
-using Brabevex.Client.CustomException;
-using Brabevex.Client.Remote;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Telemarketing;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Output;
 using Brabevex.Reflection;
-using PelsaZa.SGE.Consts;
 using Brabevex.Client.Presentation;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {

@@ -11,12 +11,8 @@ using Brabevex.Client.Context;
 using Brabevex.Event;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Presentation.Utilities;
-using Brabevex.Utilities;
 
 using PelsaZa.OfficeManager.ControleCl;
-using PelsaZa.OfficeManager.ControleCl.ControleControls;
-using PelsaZa.SGE.CarteiraClientes.FunilVendas.Dominio;
 
 #endregion
 

@@ -5,30 +5,13 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
   using System.Windows.Forms;
   using Brabevex;
   using Brabevex.Client;
-  using Brabevex.Client.Attributes;
-  using Brabevex.Client.Component.Adapters;
   using Brabevex.Client.Component.Atomics;
-  using Brabevex.Client.Component.Atomics.Styles;
   using Brabevex.Client.Component.Compounds;
-  using Brabevex.Client.Component.Implements;
-  using Brabevex.Client.Component.Structures;
   using Brabevex.Client.Component.Compounds.Forms;
   using Brabevex.Client.Context;
   using Brabevex.Client.Data;
-  using Brabevex.Client.Exception;
-  using Brabevex.Client.Manager;
-  using Brabevex.Client.Messenger.Events;
-  using Brabevex.Client.Messenger.Messages;
   using Brabevex.Client.Presentation;
-  using Brabevex.Client.Presentation.Abstracts;
   using Brabevex.Client.Presentation.Forms;
-  using Brabevex.Client.Presentation.Util;
-  using Brabevex.Client.Presentation.Widgets;
-  using Brabevex.Client.Query;
-  using Brabevex.Client.Rules;
-  using Brabevex.Client.Rules.Validation;
-  using Brabevex.Client.Utils.Serializers;
-  using Brabevex.Client.Utils;
 
   public partial class FrmChecklistVendaImobiliaria : FrmBrabevexDataEntry, IFrmBrabevexDataEntry, IFrmBrabevexNet {
 

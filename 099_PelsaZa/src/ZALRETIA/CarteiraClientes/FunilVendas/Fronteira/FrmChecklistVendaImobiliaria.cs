@@ -1,25 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlTypes;
-using Brabevex.Client.Presentation.Library;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Security.Schema;
-using Brabevex.Entities.Client;
-using Brabevex.Entities.Schema;
-using Brabevex.Framework.Exceptions;
-using Brabevex.Framework.Data;
-using Brabevex.Framework.Index;
-using Brabevex.Framework.Reporting;
-using Brabevex.Framework.Entity;
-using Brabevex.Client.Presentation.Manager;
-using Brabevex.Framework.Collections;
-using Brabevex.Framework.Presentation;
-using Brabevex.Client.BusinessRules;
-using Brabevex.Client.BusinessRules.Schema;
-using Brabevex.Client.Components;
-using Brabevex.LanguageManager;
-using PelsaZa.ZALRETIA.CarteiraClientes.FunilVendas.DTO;
-using Brabevex.Client.Presentation.Library.Delegates ;
 using System.Timers;
 
 

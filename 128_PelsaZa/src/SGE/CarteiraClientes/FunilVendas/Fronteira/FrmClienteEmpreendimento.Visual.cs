@@ -6,8 +6,6 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
     using System.Resources;
     using System.Windows.Forms;
     using Brabevex.Event;
-    using Brabevex.Kernel;
-    using Brabevex.Kernel.Compounds;
     using Brabevex.Client;
     using Brabevex.Client.Context;
     using Brabevex.Client.Component.Compounds;

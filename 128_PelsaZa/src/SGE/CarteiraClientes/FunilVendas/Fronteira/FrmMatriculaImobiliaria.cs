@@ -5,23 +5,13 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 using Brabevex;
-using Brabevex.Shared.Base.ExceptionHandling;
-using Brabevex.Shared.Base.Interfaces.General;
-using Brabevex.Shared.Base.Interfaces.ModelObjects;
-using Brabevex.Shared.Base.Yuni;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Library;
 using Brabevex.Client.Component;
-using Brabevex.Client.Component.CollectionBases;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Frames;
-using Brabevex.Client.Component.Compounds.Lists;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Compounds.Buttons;
-using PelsaZa.SGE.CarteiraClientes.FunilVendas.ILogica;
 #endregion
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {

@@ -3,23 +3,15 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using Brabevex;
-using Brabevex.Shared;
-using Brabevex.Configuration;
-using Brabevex.MetaInfo;
-using Brabevex.Geral;
 using Brabevex.Reflection;
-using Brabevex.ExceptionHandling;
 
 using Brabevex.Client;
-using Brabevex.Client.Utils;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Forms.Actions;
-using Brabevex.Client.Presentation.Controls;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {

@@ -4,13 +4,10 @@ using System.Windows.Forms;
 
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
-using Brabevex.Framework;
-using Brabevex.Client.Controller;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Component.Atomics;
 using PelsaZa.OfficeManager.ControleCl;
 
-using Brabevex.Presentation.ClientServer;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {

@@ -3,8 +3,6 @@ using System.Resources;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Persistence;
-using Brabevex.Client.Fault;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {

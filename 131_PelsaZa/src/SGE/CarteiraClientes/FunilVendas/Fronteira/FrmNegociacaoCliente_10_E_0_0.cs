@@ -4,12 +4,10 @@ using System.Resources;
 using System.Windows.Forms;
 using System.ComponentModel;
 using Brabevex.Client.Context;
-using Brabevex.Component;
 using System.Collections;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Event;
 using System.Drawing.Printing;
-using PelsaZa.SGE.Administrativo.Persona.Fronteira;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {

@@ -3,8 +3,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Brabevex.Client.DataService;
-using Brabevex.Client.Presentation.Base;
 using Brabevex.Client.Presentation.Forms;
 
 #endregion

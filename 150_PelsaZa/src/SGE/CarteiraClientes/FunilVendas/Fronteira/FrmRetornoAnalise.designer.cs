@@ -4,22 +4,13 @@ using System.Windows.Forms;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 
-using Brabevex.Client.Primitive.Locales;
 
 using Brabevex.Client.Component;
-using Brabevex.Client.Component.Compounds.OQLWizard;
-using Brabevex.Client.Presentation.Forms.OQLWizard;
 using Brabevex.Client.Presentation.Forms;
 using manager = Brabevex.Client.Presentation.Manager;
-using Brabevex.Client.Locales;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Presentation.Forms.Extern;
-using Brabevex.Client.Presentation.Forms.Docking;
 using Brabevex.Primitive;
-using Brabevex.Primitive.Exception;
-using Brabevex.Primitive.Meta;
 using Brabevex.Client;
-using Brabevex.Client.Exception;
 using Brabevex.Reflection;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira

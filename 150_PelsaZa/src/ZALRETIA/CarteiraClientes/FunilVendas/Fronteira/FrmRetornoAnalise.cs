@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Threading;
 using Brabevex.Context;
 using Brabevex.Collections;
-using Brabevex.Component;
 using Brabevex.Client;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
@@ -13,10 +12,8 @@ using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Event;
-using Brabevex.Business.Entity;
 using Brabevex.Client.Presentation;
 using PelsaZa.OfficeManager.ControleCl;
-using PelsaZa.ZALRETIA.CarteiraClientes.FunilVendas.ControleCl;
 
 namespace PelsaZa.ZALRETIA.CarteiraClientes.FunilVendas.Fronteira
 {

@@ -1,13 +1,7 @@
-using PelsaZa.CustosMP;
 using System;
 using System.ComponentModel;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Criteria;
-using Brabevex.DataSource;
-using Brabevex.Framework;
-using Brabevex.Remoting;
-using PelsaZa.SGE.Siderurgia.Carvao.Apontamento;
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 {
     public partial class FrmTicket : Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry

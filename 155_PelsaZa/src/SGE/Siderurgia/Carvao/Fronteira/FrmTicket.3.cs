@@ -6,22 +6,16 @@ using System.Collections;
 using System.Windows.Forms;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Internals;
 using Brabevex.Client.Presentation;
 using Brabevex.Context;
 using Brabevex.Event;
-using Brabevex.Client.Schema.Siderurgia.Carvao;
-using Brabevex.Client.Component.Builders;
 using System.Web;
 using Brabevex.Collections;
 using Brabevex.Client.Presentation.Forms;
 using System.Threading;
-using Microsoft.Reporting.WinForms;
 using Excel = Microsoft.Office.Interop.Excel;
 using e_Pagamento = Brabevex.Client.Schema.Siderurgia.Carvao.e_Pagamento;
 using PelsaZa.OfficeManager.ControleCl;
-using PelsaZa.OfficeManager.ControleCl.CRUD;
-using PelsaZa.SGE.Siderurgia.Carvao.Fronteira.Entidades;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 {

@@ -6,17 +6,11 @@ using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
-using Brabevex.ComponentModel;
 using Brabevex.Context;
-using Brabevex.Transaction;
-using Brabevex.Data;
 using System.Drawing;
 using Brabevex.Reflection;
-using Brabevex.Directory;
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
-using PelsaZa.OfficeManager.Utilidades;
-using Brabevex.Client.Component.Compounds.Lists;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 {

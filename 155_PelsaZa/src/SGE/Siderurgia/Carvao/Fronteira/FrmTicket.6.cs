@@ -6,21 +6,9 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
     using System.Windows.Forms;
 
     using Brabevex.Client.Presentation.Forms;
-    using Brabevex.Client.Extensions.Mapi;
-    using Brabevex.Client.Extensions.Sms;
-    using Brabevex.Client.Hosts;
     using Brabevex.Client;
 
-    using Brabevex.BusinessFacade;
-    using Brabevex.Framework;
-    using Brabevex.Framework.Reports;
-    using Brabevex.Framework.Reports.Charts;
-    using Brabevex.Framework.Reports.OfficeManager;
-    using Brabevex.Framework.Reports.CrystalReports;
-    using Brabevex.Framework.Reports.OfficeManager.Outlook2007;
-    using Brabevex.Attributes;
 
-    using PelsaZa.Admin.Core.Shared;
 
     using d_SGEGn = PelsaZa.SGE;
     using c_SGECl = PelsaZa.SGE.Client;

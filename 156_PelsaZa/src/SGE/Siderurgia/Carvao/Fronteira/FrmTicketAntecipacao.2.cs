@@ -2,30 +2,15 @@ using System;
 using System.Data.SqlClient;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Brabevex.Utility;
 using Brabevex.Primitive;
-using Brabevex.Data;
 using Brabevex.Reflection;
 using Brabevex.Security;
-using Brabevex.Eventos;
-using Brabevex.Client.Configuration;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Message;
-using Brabevex.Client.Control;
-using Brabevex.Client.Control.DragDrop;
-using Brabevex.Client.Control.SearchForm;
-using Brabevex.Client.Control.Tavolozza;
-using Brabevex.Client.Control.Tree;
-using Brabevex.Client.Control.CustomTable;
-using Brabevex.Client.Control.ProgressForm;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Design;
 using Brabevex.Client.Process;
-using Brabevex.Client.Utility;
-using Brabevex.Process;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 {

@@ -11,12 +11,10 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 	using Brabevex.Client.Component.Atomics;
 	using Brabevex.Client.Component.Compounds;
 	using Brabevex.Client.Component.Compounds.Forms;
-	using Brabevex.Client.Context.Events;
 	using Brabevex.Client.Presentation.Forms;
 	using Brabevex.Exceptions;
 	using Brabevex.Collections;
 	using PelsaZa.SGE.Siderurgia.Carvao;
-	using PelsaZa.SGE.Siderurgia.Carvao.DefinicoesGn;
 	using PelsaZa.SGE.Siderurgia.Carvao.ControleCl;
 	using PelsaZa.OfficeManager.ControleCl;
 	using PelsaZa.OfficeManager.ControleGn;

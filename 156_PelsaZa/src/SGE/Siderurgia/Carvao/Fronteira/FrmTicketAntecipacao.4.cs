@@ -1,16 +1,6 @@
 using System.Windows.Forms;
-using Brabevex.Behaviors.ListView;
-using Brabevex.Client.Infrastructure;
-using Brabevex.Presentation.Common;
-using Brabevex.Client.ApplicationBlocks;
-using Brabevex.Services.Common.Client;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Common;
 
-using PelsaZa.SGE.Client.SgeSiderurgia.Carvao;
-using PelsaZa.SGE.Client.SgeSiderurgia.OfficeManager;
-using PelsaZa.SGE.Commons;
-using Brabevex.Client.Presentation.Controls;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 {

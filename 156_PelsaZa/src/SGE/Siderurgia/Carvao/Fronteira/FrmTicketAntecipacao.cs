@@ -10,8 +10,6 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Link;
-using PelsaZa.BrabevexCommons;
 using PelsaZa.SGE.Siderurgia.Carvao.ControleCl;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {

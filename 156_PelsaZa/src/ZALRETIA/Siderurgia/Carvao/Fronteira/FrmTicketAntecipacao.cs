@@ -6,14 +6,9 @@ using System.Windows.Forms;
 
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
-using Brabevex.Client.Metadata;
-using Brabevex.Client.Plataform;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.ControlsCl;
 
-using PelsaZa.ZALRETIA.Siderurgia.Carvao.Object;
 
-using PelsaZa.ZALRETIA.Siderurgia.Carvao.ControleCl;
 
 namespace PelsaZa.ZALRETIA.Siderurgia.Carvao.Fronteira
 {

@@ -4,7 +4,6 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
  using System.ComponentModel;
  using System.Windows.Forms;
 
- using PelsaZa.SGE.Siderurgia.Carvao.DefinicoesGn;
  using Brabevex;
  using Brabevex.Client.Component.Atomics;
  using Brabevex.Client.Component.Compounds.Forms;

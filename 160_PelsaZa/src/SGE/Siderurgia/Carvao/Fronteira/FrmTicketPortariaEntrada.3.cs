@@ -2,17 +2,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Brabevex.ClientServer;
-using Brabevex.Messenger.V4.Base;
-using Brabevex.Presenter.V4.Brabevex.Business.Dictionary;
-using Brabevex.Presenter.V4.Brabevex.Business.Rendering;
-using Brabevex.Control.V4;
-using Brabevex.Galaxy.Thread;
-using Brabevex.Galaxy.Brabevex.Thread.Db;
-using Brabevex.Galaxy.Brabevex.Thread.Live;
-using Brabevex.Galaxy.Brabevex.Thread.Rtti;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Core;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
   public partial class FrmTicketPortariaEntrada : FrmBrabevexDataEntry {

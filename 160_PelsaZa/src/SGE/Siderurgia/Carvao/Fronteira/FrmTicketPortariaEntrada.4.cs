@@ -1,12 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-using Brabevex.Domain;
-using Brabevex.Services;
-using Brabevex.Shared;
 using Brabevex.Client;
-using Brabevex.Configuration;
-using Brabevex.Security.Principal;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Presentation;
 using PelsaZa.SGE.Siderurgia.Carvao;

@@ -3,7 +3,6 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Reflection;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.AppStr;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using System;

@@ -4,19 +4,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;
 using Brabevex;
-using Brabevex.Broker;
 using Brabevex.Client;
 using Brabevex.Client.Context;
 using Brabevex.Collections;
-using Brabevex.Definition.Common;
-using Brabevex.RemotingCommon;
-using Brabevex.Forms.Framework;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Presentation.Forms.Builder;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Forms.Builder;
-using Brabevex.Client.Presentation.Forms.Base.Customization;
 
 namespace PelsaZa.ZALRETIA.Siderurgia.Carvao.Fronteira
 {

@@ -1,11 +1,9 @@
 using System.Windows.Forms;
 using System.Drawing;
 using Brabevex.Client.Context;
-using Brabevex.Client.Utility;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Collections;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 

@@ -1,12 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Brabevex.Framework;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.ApplicationLayer;
-using c_CarvaoCl;
-using c_OfficeManagerCl;
-using c_OfficeManagerGn;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 {

@@ -9,28 +9,15 @@ using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Grids;
-using Brabevex.Client.Component.Composits;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
 using Brabevex.Context;
 using Brabevex.Event;
-using Brabevex.Log;
-using PelsaZa.OfficeManager.Administracao.Cadastro.View;
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
-using PelsaZa.OfficeManager.AlmoxarifeCl;
-using PelsaZa.OfficeManager.CentralComprasCl;
-using PelsaZa.OfficeManager.ObjetosCompartilhadosClGn;
-using PelsaZa.OfficeManager.ControleBasicoEquipamentoCl;
 using System.IO.Ports;
 using System.Threading;
 using PelsaZa.OfficeManager.Fronteira;
-using PelsaZa.OfficeManager.Administracao.Cadastro.Collection;
-using c_CarvaoCl;
-using Brabevex.Client.Component.Composits.Dates;
-using Brabevex.Client.Component.Composits.Datas;
-using Brabevex.Client.Component.Compounds.NodeContainers;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 	/// <summary>

@@ -5,14 +5,12 @@ using System.ComponentModel;
 using System.Resources;
 using System.Windows.Forms;
 using PelsaZa.SGE.Siderurgia.Entidade;
-using PelsaZa.SGE.Siderurgia.Carvao.Cliente;
 
 using Brabevex.Client;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Presentation.Forms.Security;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Primitive;
 using Brabevex.Reflection;

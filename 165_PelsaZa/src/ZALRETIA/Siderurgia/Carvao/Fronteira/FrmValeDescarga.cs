@@ -9,7 +9,6 @@ using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 
-using PelsaZa.ZALRETIA.Siderurgia.Carvao.ControleCl;
 
 namespace PelsaZa.ZALRETIA.Siderurgia.Carvao.Fronteira
 {

@@ -14,7 +14,6 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 
 using PelsaZa.OfficeManager.ControleCl;
-using PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleCl;
 
 #endregion
 

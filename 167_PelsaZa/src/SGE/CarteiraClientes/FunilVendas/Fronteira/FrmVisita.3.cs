@@ -7,14 +7,8 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 	using System.Windows.Forms;
 	using System.Resources;
 	using Brabevex.Client;
-    using Brabevex.Client.Consts;
-	using Brabevex.Client.DataClasses;
 	using Brabevex.Client.Presentation;
 	using Brabevex.Client.Presentation.Forms;
-    using Brabevex.Framework;
-	using PelsaZa.SGE.Comum.Negocio;
-    using PelsaZa.SGE.OfficeManager.ModeloGeral;
-    using PelsaZa.SGE.Comum.Fronteira;
 	#endregion using diretivas
 
     /// <summary>

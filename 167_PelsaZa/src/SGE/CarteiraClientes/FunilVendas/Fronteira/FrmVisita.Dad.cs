@@ -4,10 +4,6 @@ using System.Collections;
 using System.ComponentModel;
 using Brabevex.Reflection;
 using Brabevex.Primitive;
-using Brabevex.Server.Storage;
-using Brabevex.Server.Kernel.Log;
-using Brabevex.Client.Log;
-using Brabevex.Client.Util;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade;
 using Brabevex.Presentation;
 using Brabevex.Client.Component.Atomics;
@@ -18,7 +14,6 @@ using Brabevex.Client.Presentation.Forms;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.OfficeManager.Entidade;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira;
-using Brabevex.Server.Storage.DbValueConverter;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {

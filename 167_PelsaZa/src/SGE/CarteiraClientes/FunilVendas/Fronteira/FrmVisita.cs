@@ -1,15 +1,10 @@
 using System.Windows.Forms;
 using Brabevex;
 using Brabevex.Server;
-using Brabevex.Configurations;
 using Brabevex.Presentation;
 using Brabevex.Client;
 using Brabevex.Client.Context;
-using Brabevex.Client.Attributes;
-using Brabevex.Client.Virtuals;
-using Brabevex.Client.Tracking;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Validations;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;

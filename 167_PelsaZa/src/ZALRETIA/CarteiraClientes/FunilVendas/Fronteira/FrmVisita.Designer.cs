@@ -3,14 +3,8 @@ using System.Windows.Forms;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
-using Brabevex.Client.Component.Compounds.Decorators;
-using Brabevex.Client.Component.Compounds.Visitors;
-using Brabevex.Client.Component.Compounds.Table;
-using Brabevex.Client.Component.Compounds.Composites;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Presentation.ControlTranslate;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Framework.ESB.TransactionConnect;
 namespace PelsaZa.ZALRETIA.CarteiraClientes.FunilVendas.Fronteira
 {
 	public partial class FrmVisita : FrmBrabevexDataEntry

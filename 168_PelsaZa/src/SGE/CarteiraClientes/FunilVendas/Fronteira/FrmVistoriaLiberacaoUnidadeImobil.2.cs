@@ -1,36 +1,8 @@
 using System.Windows.Forms;
-using Brabevex.Logging.Service.Client;
-using Brabevex.Logging.Util;
-using Brabevex.Logging;
-using Brabevex.Client.Presentation.Client;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Presentation;
-using Brabevex.Client.Consumer;
-using Brabevex.Client.Presentation.Forms.DataEntry;
 
 
-using PelsaZa.SGE.CarteiraClientes.FunilVendas.Modelo;
-using PelsaZa.SGE.CarteiraClientes.FunilVendas.Controle;
-using DevExpress.XtraLayout;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.Data;
-using An.SGE.Biblioteca.Controle;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using MaskFilterLib.ws;
-using An.SGE.Biblioteca.Apoio;
-using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid;
-using PelsaZa.GestaoBilheteria.Fronteira;
-using An.SGE.Biblioteca.Dialog;
-using An.SGE.Biblioteca.Fronteira;
-using PelsaZa.SGE.BombonierePDV.Controle;
-using PelsaZa.SGE.BombonierePDV.Modelo;
-using DevExpress.Skins;
-using DevExpress.UserSkins;
-using An.SGE.Biblioteca.Datasul.TCA.Controle;
 using System.IO.Ports;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira

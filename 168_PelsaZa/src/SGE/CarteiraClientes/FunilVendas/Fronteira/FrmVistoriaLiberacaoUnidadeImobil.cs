@@ -8,26 +8,14 @@ using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Supports;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.Helpers;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade;
-using PelsaZa.SGE.CarteiraClientes.FunilVendas.Logica;
 using Brabevex;
 using Brabevex.Reflection;
 using Brabevex.Exceptions;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira.Commons;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira;
 
-using Brabevex.Client.Refinements;
-using PelsaZa.SGE.CarteiraClientes.FunilVendas.Logica.VendaUnidadeSFH;
-using PelsaZa.SGE.CarteiraClientes.FunilVendas.Commons;
-using Brabevex.Logic.Context;
-using PelsaZa.SGE.CarteiraClientes.FunilVendas.Commons.Validacao;
-using PelsaZa.SGE.Commons;
-using PelsaZa.SGE.CarteiraClientes.FunilVendas.Enumeracoes;
-using PelsaZa.SGE.Commons.Utilitarios;
 
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira

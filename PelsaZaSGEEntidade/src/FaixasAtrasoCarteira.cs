@@ -1,0 +1,12 @@
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Coleção de FaixaAtrasoCarteira.</summary>
+	public class FaixasAtrasoCarteira : BrabevexPersistentCollection<FaixaAtrasoCarteira>
+	{
+		public FaixasAtrasoCarteira(BrabevexPersistenceBroker pb) : base(pb) { }
+
+		public void SelectNumeroDiasInicial(params object[] args) { Select(FaixaAtrasoCarteira.NumeroDiasInicial_Name, args); }
+	}
+}

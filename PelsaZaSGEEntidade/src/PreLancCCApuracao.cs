@@ -1,0 +1,32 @@
+using System;
+using Brabevex.Server.Context;
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Pré-lançamento de apuração de uma proposta de venda (tabela prelancsccapuracao).</summary>
+	public class PreLancCCApuracao : BrabevexPersistentObject
+	{
+		public const string DocumentoApuracao_Name = "DocumentoApuracao";
+		public const string ContratacaoServicoOrigem_Name = "ContratacaoServicoOrigem";
+		public const string FiltroEmpresa_Name = "FiltroEmpresa";
+		public const string CentroApuracao_Name = "CentroApuracao";
+		public const string ContaApuracao_Name = "ContaApuracao";
+		public const string Valor_Name = "Valor";
+		public const string Historico_Name = "Historico";
+
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("PreLancsCCApuracao");
+
+		public PreLancCCApuracao(BrabevexPersistenceBroker pb) : base(pb) { }
+		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
+		public override BrabevexPersistentDef Def { get { return def; } }
+
+		public PropostaVendaUnidade DocumentoApuracao { get { return GetObject<PropostaVendaUnidade>(DocumentoApuracao_Name); } set { SetObject(DocumentoApuracao_Name, value); } }
+		public ContratacaoServicoCarteira ContratacaoServicoOrigem { get { return GetObject<ContratacaoServicoCarteira>(ContratacaoServicoOrigem_Name); } set { SetObject(ContratacaoServicoOrigem_Name, value); } }
+		public string FiltroEmpresa { get { return GetString(FiltroEmpresa_Name); } set { SetSProperty(FiltroEmpresa_Name, value); } }
+		public CentroResultado CentroApuracao { get { return GetObject<CentroResultado>(CentroApuracao_Name); } set { SetObject(CentroApuracao_Name, value); } }
+		public ContaDeApuracao ContaApuracao { get { return GetObject<ContaDeApuracao>(ContaApuracao_Name); } set { SetObject(ContaApuracao_Name, value); } }
+		public decimal Valor { get { return GetDecimal(Valor_Name); } set { SetSProperty(Valor_Name, value); } }
+		public string Historico { get { return GetString(Historico_Name); } set { SetSProperty(Historico_Name, value); } }
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+using Brabevex.Server.Context;
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Situação de ordem de serviço de manutenção, C = cancelada (tabela situacoesosmanutencao).</summary>
+	public class SituacaoOsManutencao : BrabevexPersistentObject
+	{
+		public const string Situacao_Name = "Situacao";
+
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("SituacoesOsManutencao");
+
+		public SituacaoOsManutencao(BrabevexPersistenceBroker pb) : base(pb) { }
+		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
+		public override BrabevexPersistentDef Def { get { return def; } }
+
+		public string Situacao { get { return GetString(Situacao_Name); } set { SetSProperty(Situacao_Name, value); } }
+	}
+}

@@ -1,0 +1,117 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using Brabevex.Collections;
+using Brabevex.Flow;
+using Brabevex.Server.Forms;
+using Brabevex.Server.Persistence;
+using PelsaZa.SGE.Entidade;
+
+namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
+{
+	/// <summary>
+	/// Server side of SelDocumento: its fields that are no column of the document (result centre of the apportionment, with the
+	/// centres beneath it; issue, receipt, forecast and due date ranges, the last two of any instalment) keep the documents that
+	/// match them; the other filters go to the base. Operation CancelarDocumentos301 cancels a document that has no payment.
+	/// </summary>
+	public class SelDocumentoSv : BrabevexDataEntrySv
+	{
+		private static readonly Dictionary<string, string> DATAS = new Dictionary<string, string> {
+			{ "DataEmissao", "d.dataemissao" }, { "DataRecebimento", "d.datarecebimentodocto" },
+			{ "DataPrevisao", "c.dataprevisao" }, { "DataVencimento", "c.datavencimento" } };
+
+		public SelDocumentoSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.Entidade.Documento")
+		{
+		}
+
+		public override void FillObjectTree(DataSet objTree, DataSet filters, string[] sorts, bool editMode, short topLimit,
+			bool useLike, short bookmark, BrabevexHashTable types, ref object customPar)
+		{
+			string where = "";
+			List<object> valores = new List<object>();
+			if (filters != null && filters.Tables.Contains("BrabevexField"))
+			{
+				filters = filters.Copy();
+				foreach (DataRow field in filters.Tables["BrabevexField"].Select())
+				{
+					if (field.RowState == DataRowState.Deleted)
+						continue;
+					string nome = Text(field, "Field").Length > 0 ? Text(field, "Field") : Text(field, "Source");
+					string valor = Text(field, "PK").Length > 0 ? Text(field, "PK") : Text(field, "EK");
+					if (nome == "CentroResultado")
+					{
+						field.Delete();
+						if (valor.Length == 0)
+							continue;
+						CentroResultado centro = new CentroResultado(brabevexPb);
+						centro.Load(Convert.ToInt32(valor));
+						valores.Add(centro.Estrutura + "%");
+						where += " and exists (select 1 from prelancscpapuracao pl join centrosresultados cr on cr.autoid = pl.centroapuracao"
+							+ " where pl.documentoapuracao = d.autoid and cr.estrutura like @p" + (valores.Count - 1) + ")";
+					}
+					else if (nome.EndsWith("Inicial") || nome.EndsWith("Final"))
+					{
+						bool inicial = nome.EndsWith("Inicial");
+						string coluna;
+						if (!DATAS.TryGetValue(nome.Substring(0, nome.Length - (inicial ? 7 : 5)), out coluna))
+							continue;
+						field.Delete();
+						if (valor.Length == 0)
+							continue;
+						valores.Add(inicial ? Convert.ToDateTime(valor).Date : Convert.ToDateTime(valor).Date.AddDays(1));
+						string condicao = coluna + (inicial ? " >= @p" : " < @p") + (valores.Count - 1);
+						where += coluna.StartsWith("c.") ? " and exists (select 1 from compromissos c where c.documentocompromisso = d.autoid and "
+							+ condicao + ")" : " and " + condicao;
+					}
+				}
+			}
+			if (where.Length == 0)
+			{
+				base.FillObjectTree(objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
+				return;
+			}
+			DataTable table = objTree.Tables[brabevexTableName];
+			List<DataRow> held = new List<DataRow>();
+			foreach (DataRow row in table.Rows)
+				held.Add(row);
+			base.FillObjectTree(objTree, filters, sorts, editMode, 0, useLike, 0, types, ref customPar);
+			List<int> ids = new List<int>();
+			foreach (DataRow row in brabevexPb.ExecuteQuery("select d.autoid from documentos d where true" + where, valores.ToArray()).Rows)
+				ids.Add(Convert.ToInt32(row[0]));
+			int found = 0;
+			foreach (DataRow row in table.Select())
+				if (!held.Contains(row) && (!ids.Contains(Convert.ToInt32(row[BrabevexPersistentObject.AutoId_Name]))
+					|| found++ < bookmark || (topLimit > 0 && found > bookmark + topLimit)))
+					table.Rows.Remove(row);
+		}
+
+		public override DataSet ProcessOperation(string methodName, DataSet parameters)
+		{
+			if (methodName == "CancelarDocumentos301")
+				return BrabevexRemoteMethod.MountReturnedSet(CancelarDocumento(
+					Convert.ToInt32(BrabevexRemoteMethod.GetParameters(parameters, brabevexThread)["id"])), brabevexThread);
+			return base.ProcessOperation(methodName, parameters);
+		}
+
+		/// <summary>Marks the document cancelled and logs it; refused (InvalidOperationException) when one of its instalments has a payment.</summary>
+		public bool CancelarDocumento(int id)
+		{
+			Documento documento = new Documento(brabevexPb);
+			documento.Load(id);
+			if (documento.Cancelado)
+				return true;
+			if (Convert.ToInt32(brabevexPb.ExecuteQuery("select count(*) from pagamentos p join compromissos c on c.autoid = p.compromissopagamento"
+				+ " where c.documentocompromisso = @p0 and coalesce(p.cancelado, false) = false", id).Rows[0][0]) > 0)
+				throw new InvalidOperationException("O documento " + documento.NumeroDocumento + " tem pagamentos e não pode ser cancelado.");
+			documento.Cancelado = true;
+			documento.Update();
+			HistoricoDocumento.RegistrarOcorrencia(documento, "Documento cancelado.", brabevexPb);
+			return true;
+		}
+
+		private static string Text(DataRow row, string column)
+		{
+			return row.Table.Columns.Contains(column) ? Convert.ToString(row[column]) : "";
+		}
+	}
+}

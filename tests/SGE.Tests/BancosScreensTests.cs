@@ -1,0 +1,367 @@
+using System.Linq;
+using System;
+using System.Data;
+using Brabevex.Collections;
+using Brabevex.Flow;
+using Brabevex.Server.Boundary;
+using Brabevex.Server.Persistence;
+using PelsaZa.OfficeManager.ControleGn;
+using PelsaZa.OfficeManager.Tipos;
+using PelsaZa.SGE.Entidade;
+using PelsaZa.SGE.Financeiro.FluxoCaixa.ControleSv.MovimentoFinanceiro;
+using PelsaZa.SGE.Financeiro.FluxoCaixa.RelatorioSv;
+using Brabevex.Server.Context;
+using ModeloNatureza = PelsaZa.SGE.Financeiro.FluxoCaixa.ControleSv.MovimentoFinanceiro.Modelo.Natureza;
+using PelsaZa.SGE.Financeiro.Bancos.FronteiraSv;
+using PelsaZa.SGE.Financeiro.Entidade;
+using Moeda = PelsaZa.OfficeManager.Entidade.Moeda;
+using Cotacao = PelsaZa.OfficeManager.Entidade.Cotacao;
+using PelsaZa.SGE.Financeiro.Bancos.RelatorioSv;
+using Xunit;
+
+namespace SGE.Tests
+{
+	/// <summary>
+	/// Banks screens of issue 7 through the in-process boundary as the client drives them: FrmTipoConta/SelTipoConta,
+	/// FrmModalidadeAplicacao/SelModalidadeAplicacao, FrmContaCaixa (FrmContaCaixaSv) and the rules they rest on.
+	/// Needs the database of db/setup.sh (user admin/admin).
+	/// </summary>
+	public class BancosScreensTests : IDisposable
+	{
+		private const string NS = "PelsaZa.SGE.Financeiro.Bancos.Fronteira";
+		private readonly BrabevexBoundaryBroker boundary;
+		private readonly BrabevexPersistenceBroker pb;
+		private readonly string codigo = "T" + new Random().Next(100000, 999999);
+
+		public BancosScreensTests()
+		{
+			DataSet session = new DataSet();
+			DataTable info = session.Tables.Add("SessionInfo");
+			foreach (string col in new string[] { "Id", "UserId", "UserPassword", "UserCulture", "Sufix" })
+				info.Columns.Add(col);
+			info.Rows.Add("t", "admin", "admin", "pt-BR", "");
+			boundary = new BrabevexBoundaryBroker(session);
+			pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null));
+		}
+
+		public void Dispose()
+		{
+			pb.ExecuteNonQuery("delete from contascaixas where codigo = @p0", codigo);
+			pb.ExecuteNonQuery("delete from tiposconta where codigo = @p0", codigo);
+			pb.ExecuteNonQuery("delete from empresas where codigo = @p0", codigo);
+			pb.ExecuteNonQuery("delete from modalidadesaplicacoes where codigo = @p0", codigo.Substring(4));
+			pb.Dispose();
+			boundary.Dispose();
+		}
+
+		private static string[] Provider(string screen)
+		{
+			return new string[] { "", "SGE", NS, screen, "", "", "" };
+		}
+
+		private static void NoException(DataSet ret)
+		{
+			bool failed = ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0;
+			Assert.False(failed, failed ? Convert.ToString(ret.Tables["Exception"].Rows[0]["Description"]) : "");
+		}
+
+		private DataSet NewTree(string table, string entity, string screen)
+		{
+			DataSet tree = boundary.MountObjectTree(new string[] { table, "0", entity }, Provider(screen), null);
+			NoException(tree);
+			tree.Tables.Remove("CustomValue");
+			return tree;
+		}
+
+		private DataRow Save(DataSet tree, string table, string screen, int ev)
+		{
+			DataTable t = tree.Tables[table];
+			if (!t.Columns.Contains("BrabevexObj_Ev"))
+				t.Columns.Add("BrabevexObj_Ev", typeof(short));
+			t.Rows[0]["BrabevexObj_Ev"] = (short)ev;
+			DataSet ret = boundary.UpdateObjectTree(tree, new string[] { table, "0", table, "0" }, Provider(screen), "", null);
+			NoException(ret);
+			return ret.Tables.Contains(table) && ret.Tables[table].Rows.Count > 0 ? ret.Tables[table].Rows[0] : null;
+		}
+
+		private DataTable Search(string table, string entity, string screen, string field, object value)
+		{
+			DataSet filters = BrabevexFilter.MountSet();
+			BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filters), field, value, filters);
+			DataSet ret = boundary.FillObjectTree(filters, null, new string[] { "False", "100", "False", "0" },
+				new string[] { table, "0", entity }, Provider(screen), "", null);
+			NoException(ret);
+			return ret.Tables[table];
+		}
+
+		private DataRow Row(DataSet tree, string table, int id)
+		{
+			DataRow row = tree.Tables[table].NewRow();
+			if (id > 0)
+				row["AutoId"] = id;
+			tree.Tables[table].Rows.Add(row);
+			return row;
+		}
+
+		private int NovoTipoConta(bool garantida)
+		{
+			DataSet tree = NewTree("TipoConta", "PelsaZa.SGE.Entidade.TipoConta", "FrmTipoConta");
+			DataRow row = Row(tree, "TipoConta", 0);
+			row["Codigo"] = codigo;
+			row["Descricao"] = "Tipo " + codigo;
+			row["Garantida"] = garantida;
+			row["ClassificacaoConta"] = "01";
+			return Convert.ToInt32(Save(tree, "TipoConta", "FrmTipoConta", 1)["AutoId"]);
+		}
+
+		[Fact]
+		public void FrmTipoContaCreatesEditsAndDeletesAnAccountTypeThatSelTipoContaLists()
+		{
+			int id = NovoTipoConta(false);
+			DataTable found = Search("TipoConta", "PelsaZa.SGE.Entidade.TipoConta", "SelTipoConta", "Codigo", codigo);
+			Assert.Single(found.Rows);
+			Assert.Equal("01", found.Rows[0]["ClassificacaoConta"]);
+
+			DataSet edit = NewTree("TipoConta", "PelsaZa.SGE.Entidade.TipoConta", "FrmTipoConta");
+			Row(edit, "TipoConta", id)["Mutuo"] = true;
+			Assert.True(Convert.ToBoolean(Save(edit, "TipoConta", "FrmTipoConta", 2)["Mutuo"]));
+
+			DataSet del = NewTree("TipoConta", "PelsaZa.SGE.Entidade.TipoConta", "FrmTipoConta");
+			Row(del, "TipoConta", id);
+			Assert.Null(Save(del, "TipoConta", "FrmTipoConta", 3));
+			Assert.Equal(0, Search("TipoConta", "PelsaZa.SGE.Entidade.TipoConta", "SelTipoConta", "Codigo", codigo).Rows.Count);
+		}
+
+		[Fact]
+		public void FrmModalidadeAplicacaoCreatesAModalityThatSelModalidadeAplicacaoLists()
+		{
+			const string ENT = "PelsaZa.SGE.Financeiro.Entidade.ModalidadeAplicacao";
+			DataSet tree = NewTree("ModalidadeAplicacao", ENT, "FrmModalidadeAplicacao");
+			DataRow row = Row(tree, "ModalidadeAplicacao", 0);
+			row["Codigo"] = codigo.Substring(4);
+			row["Descricao"] = "CDB " + codigo;
+			row["UtilizaFaixaDeducao"] = "S";
+			Save(tree, "ModalidadeAplicacao", "FrmModalidadeAplicacao", 1);
+
+			DataTable found = Search("ModalidadeAplicacao", ENT, "SelModalidadeAplicacao", "Codigo", codigo.Substring(4));
+			Assert.Single(found.Rows);
+			Assert.Equal("CDB " + codigo, found.Rows[0]["Descricao"]);
+			Assert.Equal("S", found.Rows[0]["UtilizaFaixaDeducao"]);
+		}
+
+		[Fact]
+		public void FrmContaCaixaSavesACashAccountOfItsType()
+		{
+			int tipo = NovoTipoConta(true);
+			Empresa empresa = Novo(new Empresa(pb), e => e.Codigo = codigo);
+			DataSet tree = NewTree("ContaCaixa", "PelsaZa.SGE.Entidade.ContaCaixa", "FrmContaCaixa");
+			DataRow row = Row(tree, "ContaCaixa", 0);
+			row["Codigo"] = codigo;
+			row["Descricao"] = "Conta " + codigo;
+			row["Tipo"] = "CT";
+			row["TipoCT"] = tipo;
+			row["LimiteCredito"] = 5000m;
+			row["JurosContratual"] = 1.5m;
+			row["DataContaGarantida"] = new DateTime(2026, 12, 1);
+			row["EmpresaContaCaixa"] = empresa.AutoId;
+			DataRow saved = Save(tree, "ContaCaixa", "FrmContaCaixa", 1);
+			Assert.Equal(tipo, Convert.ToInt32(saved["TipoCT"]));
+			Assert.Equal(5000m, Convert.ToDecimal(saved["LimiteCredito"]));
+			Assert.Equal(new DateTime(2026, 12, 1), Convert.ToDateTime(saved["DataContaGarantida"]));
+			Assert.Equal(empresa.AutoId, Convert.ToInt32(saved["EmpresaContaCaixa"]));
+			Assert.Equal(codigo, Convert.ToString(pb.ExecuteQuery("select empresacontacaixa from contascaixas where codigo = @p0", codigo).Rows[0][0]));
+			Assert.Single(Search("ContaCaixa", "PelsaZa.SGE.Entidade.ContaCaixa", "SelContaCaixa", "Codigo", codigo).Rows);
+		}
+
+		private object Operacao(string metodo, string parametro, object valor)
+		{
+			BrabevexHashTable pars = new BrabevexHashTable(1);
+			pars[parametro] = valor;
+			DataSet ret = boundary.ProcessOperation(BrabevexRemoteMethod.MountParametersSet(pars, pb.Thread),
+				new string[] { "ContaCaixa", "0", metodo }, Provider("FrmContaCaixa"));
+			NoException(ret);
+			return ret.Tables["BrabevexPar"].Rows[0]["RetValue"];
+		}
+
+		[Fact]
+		public void FrmContaCaixaAsksDateAndInterestOnlyForAGuaranteedAccountType()
+		{
+			Assert.True(Convert.ToBoolean(Operacao("VerificarContaGarantida2017", "AutoIdContaGarantida", NovoTipoConta(true))));
+			pb.ExecuteNonQuery("update tiposconta set garantida = false where codigo = @p0", codigo);
+			Assert.False(Convert.ToBoolean(Operacao("VerificarContaGarantida2017", "AutoIdContaGarantida", 0)));
+		}
+
+		[Fact]
+		public void StructureLevelsCountTheDottedParts()
+		{
+			Assert.Equal(3, BribeNexPadraoEstruturaHierarquica.ContarNumeroNiveis("1.02.003"));
+			Assert.Equal(1, BribeNexPadraoEstruturaHierarquica.ContarNumeroNiveis("4"));
+			Assert.Equal(0, BribeNexPadraoEstruturaHierarquica.ContarNumeroNiveis(""));
+			Assert.Equal(0, BribeNexPadraoEstruturaHierarquica.ContarNumeroNiveis(null));
+			ModeloNatureza natureza = new ModeloNatureza();
+			natureza.Estrutura = "2.01";
+			Assert.Equal(2, natureza.Nivel);
+		}
+
+		[Fact]
+		public void AnAccountIsAnalyticOnlyAtTheLastLevelOfThePattern()
+		{
+			Assert.True(Estrutura.EAnalitica("9.99.999", "1.01.001"));
+			Assert.False(Estrutura.EAnalitica("9.99.999", "1.01"));
+			Assert.False(Estrutura.EAnalitica("9.99.999", ""));
+		}
+			private static T Novo<T>(T obj, Action<T> set) where T : BrabevexPersistentObject
+		{
+			obj.CreateNew();
+			set(obj);
+			obj.Update();
+			return obj;
+		}
+
+		[Fact]
+		public void RptMovimentoFinanceiroTotalsTheCreditsOfTheDayByNature()
+		{
+			BrabevexSessionContext session = new BrabevexSessionContext(new BrabevexApplicationContext());
+			session.UserId = "admin";
+			session.CustomValue["EmpresaCorrente"] = "MF1";
+			using (BrabevexPersistenceBroker tpb = new BrabevexPersistenceBroker(new BrabevexThreadContext(session)))
+			{
+				tpb.OpenConnection();
+				tpb.BeginTransaction();
+				try
+				{
+					Empresa empresa = Novo(new Empresa(tpb), e => e.Codigo = "MF1");
+					TipoConta tipoConta = Novo(new TipoConta(tpb), t => { t.Codigo = "MFT"; t.GerarFluxo = true; });
+					ContaCaixa conta = Novo(new ContaCaixa(tpb), c => { c.Codigo = "MF-CC"; c.Tipo = "CT"; c.TipoCT = tipoConta; c.EmpresaContaCaixa = empresa; });
+					PelsaZa.SGE.Entidade.Natureza receitas = Novo(new PelsaZa.SGE.Entidade.Natureza(tpb), n => { n.Estrutura = "7"; n.Descricao = "Receitas MF"; });
+					TipoDocumentoBancario deposito = Novo(new TipoDocumentoBancario(tpb), t => { t.Codigo = "MFD"; t.Documento = "DP"; t.Movimento = "C"; t.NaturezaTipoDocumento = receitas; });
+					TipoDocumentoBancario rendimento = Novo(new TipoDocumentoBancario(tpb), t => { t.Codigo = "MFR"; t.Movimento = "C"; });
+					TipoDocumentoBancario ir = Novo(new TipoDocumentoBancario(tpb), t => { t.Codigo = "MFI"; t.Movimento = "D"; });
+					foreach (decimal valor in new decimal[] { 1000m, 250m })
+						Novo(new DocumentoBancos(tpb), d => { d.Numero = "MF"; d.DataLancamento = new DateTime(2024, 3, 5); d.Data = d.DataLancamento;
+							d.Valor = valor; d.ContaCaixaDocumento = conta; d.Tipo = deposito; d.FiltroEmpresa = "MF1"; d.Operacao = 4; });
+
+					ParametrizacaoRelatorioMovimentoFinanceiro p = new ParametrizacaoRelatorioMovimentoFinanceiro();
+					p.FiltroDataInicial = new DateTime(2024, 3, 5);
+					p.FiltroDataFinal = new DateTime(2024, 3, 5);
+					p.FiltroDataReferenciaMesAnterior = new DateTime(2024, 2, 29);
+					p.NivelTotalizacaoNatureza = 1;
+					p.TipoBancarioRendimento = rendimento;
+					p.TipoBancarioImpostoRenda = ir;
+					p.FiltroIdNaturezas = new System.Collections.Generic.List<int>();
+					p.FiltroIdContasCaixas = new System.Collections.Generic.List<int>();
+					p.FiltroCodigosEmpresas = new System.Collections.Generic.List<string>(new string[] { "MF1" });
+					DataSet rel = new RptMovimentoFinanceiroSv(tpb).Gerar(p, false);
+					DataRow linha = null;
+					foreach (DataRow r in rel.Tables["Result"].Rows)
+						if (Convert.ToString(r["Natureza"]).Contains("Receitas MF"))
+							linha = r;
+					Assert.True(linha != null, "entradas: " + rel.Tables["Result"].Rows.Count);
+					Assert.Equal(1250m, Convert.ToDecimal(linha["SaldoDia"]));
+
+					p.FiltroDataFinal = new DateTime(2024, 3, 4);
+					Assert.Throws<ExcecaoRelatorioMovimentoFinanceiro>(() => new RptMovimentoFinanceiroSv(tpb).Gerar(p, false));
+				}
+				finally
+				{
+					tpb.CloseTransaction();
+					tpb.CloseConnection();
+				}
+			}
+		}
+			[Fact]
+		public void ActImplantarAplicacaoExistenteRegistersTheInvestmentWithItsRedemptions()
+		{
+			BrabevexSessionContext session = new BrabevexSessionContext(new BrabevexApplicationContext());
+			session.UserId = "admin";
+			session.CustomValue["EmpresaCorrente"] = "IM1";
+			using (BrabevexPersistenceBroker tpb = new BrabevexPersistenceBroker(new BrabevexThreadContext(session)))
+			{
+				tpb.OpenConnection();
+				tpb.BeginTransaction();
+				try
+				{
+					Empresa empresa = Novo(new Empresa(tpb), e => e.Codigo = "IM1");
+					Func<string, string, TipoDocumentoBancario> tipo = (c, m) => Novo(new TipoDocumentoBancario(tpb), t => { t.Codigo = c; t.Documento = c; t.Movimento = m; });
+					Novo(new ConfiguracaoBancos(tpb), c => { c.EmpresaConfiguracao = empresa; c.TipoDocumentoBancarioAplicacao = tipo("IAP", "C");
+						c.TipoDocumentoBancarioResgate = tipo("IRG", "D"); c.TipoDocumentoRendimento = tipo("IRE", "C"); c.TipoDocumentoIOF = tipo("IIO", "D");
+						c.TipoDocumentoIRAplicacao = tipo("IIR", "D"); });
+					ContaCaixa origem = Novo(new ContaCaixa(tpb), c => { c.Codigo = "IM-CC"; c.Tipo = "CT"; c.EmpresaContaCaixa = empresa; });
+					ContaCaixa destino = Novo(new ContaCaixa(tpb), c => { c.Codigo = "IM-AF"; c.Tipo = "CT"; c.EmpresaContaCaixa = empresa; });
+					ModalidadeAplicacao modalidade = Novo(new ModalidadeAplicacao(tpb), m => { m.Codigo = "IMC"; m.Descricao = "CDB"; m.UtilizaFaixaDeducao = "N"; });
+					Moeda cdi = Novo(new Moeda(tpb), m => { m.Codigo = "CDIM"; m.Nome = "CDI"; m.TipoMoeda = "I"; m.DiarioMensal = "D"; });
+					for (DateTime d = new DateTime(2024, 3, 1); d <= new DateTime(2024, 3, 8); d = d.AddDays(1))
+					{
+						DateTime dia = d;
+						Novo(new Cotacao(tpb), c => { c.Codigo = cdi; c.DataCotacao = dia; c.ValorMedio = 0.05m; });
+					}
+					System.Collections.Hashtable pars = new System.Collections.Hashtable();
+					pars["Codigo"] = 77; pars["ContaBancaria"] = destino.AutoId; pars["ContaBancariaOrigem"] = origem.AutoId;
+					pars["Modalidade"] = modalidade.AutoId; pars["DataAplicacao"] = new DateTime(2024, 3, 1); pars["DataImplantacao"] = new DateTime(2024, 3, 8);
+					pars["ValorAplicado"] = 1000m; pars["IndiceRedimento"] = cdi.AutoId;
+					DataTable grade = new DataTable();
+					grade.Columns.Add("DataResgate"); grade.Columns.Add("ValorResgate");
+					grade.Rows.Add("05/03/2024", "150,00"); grade.Rows.Add("05/03/2024", "50,00");
+					DataSet set = new DataSet(); set.Tables.Add(grade);
+					System.Collections.Generic.Dictionary<DateTime, decimal> resgates = ActImplantarAplicacaoExistenteSv.Resgates(UtilidadesGn.DataSetParaXML(set));
+					Assert.Equal(200m, resgates[new DateTime(2024, 3, 5)]);
+
+					new ActImplantarAplicacaoExistenteSv(tpb).Implantar(pars, resgates);
+					DataTable aplicacao = tpb.ExecuteQuery("select autoid, valoraplicado, empresa from aplicacoesfinanceiras where codigo = 77 and contabancaria = @p0", destino.AutoId);
+					Assert.Single(aplicacao.Rows);
+					Assert.Equal("IM1", Convert.ToString(aplicacao.Rows[0]["empresa"]));
+					DataTable movimentos = tpb.ExecuteQuery("select tipomovimento, datamovimento from movimentosaplicacoes where aplicacao = @p0 order by datamovimento, autoid",
+						Convert.ToInt32(aplicacao.Rows[0]["autoid"]));
+					Assert.Equal("AP", Convert.ToString(movimentos.Rows[0]["tipomovimento"]));
+					Assert.Contains(movimentos.Select(), r => Convert.ToString(r["tipomovimento"]) == "RG" && Convert.ToDateTime(r["datamovimento"]) == new DateTime(2024, 3, 5));
+					DataTable docs = tpb.ExecuteQuery("select d.operacao, t.codigo, d.datalancamento, d.valor, d.documentoorigem from documentosbancos d left join tiposdocumentobancario t on t.autoid = d.tipo where d.contacaixadocumento in (@p0, @p1)", destino.AutoId, origem.AutoId);
+					string lista = ""; foreach (DataRow d in docs.Rows) lista += string.Join("|", d.ItemArray) + "; ";
+					Assert.False(lista.Contains("IAP") || lista.Contains("IRG"), lista);
+
+					pars["DataImplantacao"] = new DateTime(2024, 2, 1);
+					Assert.Throws<ArgumentException>(() => new ActImplantarAplicacaoExistenteSv(tpb).Implantar(pars, resgates));
+				}
+				finally
+				{
+					tpb.CloseTransaction();
+					tpb.CloseConnection();
+				}
+			}
+		}
+			[Fact]
+		public void RptListagemDocumentosListsTheDocumentsOfTheChosenAccountsSigned()
+		{
+			BrabevexSessionContext session = new BrabevexSessionContext(new BrabevexApplicationContext());
+			session.UserId = "admin";
+			using (BrabevexPersistenceBroker tpb = new BrabevexPersistenceBroker(new BrabevexThreadContext(session)))
+			{
+				tpb.OpenConnection();
+				tpb.BeginTransaction();
+				try
+				{
+					ContaCaixa a = Novo(new ContaCaixa(tpb), c => { c.Codigo = "LD-A"; c.Tipo = "CT"; });
+					ContaCaixa b = Novo(new ContaCaixa(tpb), c => { c.Codigo = "LD-B"; c.Tipo = "CT"; });
+					TipoDocumentoBancario saque = Novo(new TipoDocumentoBancario(tpb), t => { t.Codigo = "LDS"; t.Movimento = "D"; });
+					foreach (object[] d in new object[][] { new object[] { a, "1", 80m, "" }, new object[] { a, "2", 30m, "C" }, new object[] { b, "3", 50m, "" } })
+						Novo(new DocumentoBancos(tpb), x => { x.ContaCaixaDocumento = (ContaCaixa)d[0]; x.Numero = (string)d[1]; x.Valor = (decimal)d[2];
+							x.Situacao = (string)d[3]; x.Tipo = saque; x.Data = new DateTime(2024, 5, 2); x.DataLancamento = x.Data; x.Operacao = 4; });
+					System.Collections.Hashtable pars = new System.Collections.Hashtable();
+					pars["Situacao"] = "E"; pars["DataInicial"] = new DateTime(2024, 5, 1); pars["DataFinal"] = new DateTime(2024, 5, 2);
+					DataTable result = new RptListagemDocumentosSv(tpb).Gerar(pars, new System.Collections.Generic.List<int>(new int[] { a.AutoId }),
+						new System.Collections.Generic.List<int>(), "").Tables["Result"];
+					Assert.Single(result.Rows);
+					Assert.Equal("1", result.Rows[0]["numero"]);
+					Assert.Equal(-80m, Convert.ToDecimal(result.Rows[0]["valor"]));
+					pars["ValorAbsoluto"] = true; pars["Situacao"] = "";
+					result = new RptListagemDocumentosSv(tpb).Gerar(pars, new System.Collections.Generic.List<int>(), new System.Collections.Generic.List<int>(), "").Tables["Result"];
+					Assert.Equal(160m, result.Select("numero in ('1','2','3')").Sum(r => Convert.ToDecimal(r["valor"])));
+				}
+				finally
+				{
+					tpb.CloseTransaction();
+					tpb.CloseConnection();
+				}
+			}
+		}
+	}
+}

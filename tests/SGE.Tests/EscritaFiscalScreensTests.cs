@@ -1,0 +1,384 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Windows.Forms;
+using Brabevex.Client.Component;
+using Brabevex.Client.Component.Atomics;
+using Brabevex.Client.Component.Compounds.Forms;
+using Brabevex.Client.Presentation.Forms;
+using Brabevex.Reflection;
+using Brabevex.Server.Persistence;
+using PelsaZa.OfficeManager.ControleGn;
+using PelsaZa.OfficeManager.Entidade;
+using PelsaZa.SGE.Aplicacao;
+using PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade;
+using PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira;
+using PelsaZa.SGE.Controladoria.EscritaFiscal.FronteiraSv;
+using PelsaZa.SGE.Controladoria.EscritaFiscal.RelatorioSv;
+using PelsaZa.SGE.Entidade;
+using PelsaZa.SGE.NotasFiscais.Fronteira;
+using Xunit;
+using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
+using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
+using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+using ServerApp = Brabevex.Server.Context.BrabevexApplicationContext;
+using ServerSession = Brabevex.Server.Context.BrabevexSessionContext;
+using ServerThread = Brabevex.Server.Context.BrabevexThreadContext;
+
+namespace SGE.Tests
+{
+	/// <summary>
+	/// Issue 9/10 screens (fiscal books, PIS/COFINS, NF-e) opened from their menu entries and run through their own form component and
+	/// the in-process boundary, then their servers' rules. Company FS9 with its fiscal period 11/2031 and an export invoice of that month
+	/// are the test's own rows, written and deleted by it.
+	/// </summary>
+	public class EscritaFiscalScreensTests : IDisposable
+	{
+		private const string EMPRESA = "FS9";
+		private readonly BrabevexPersistenceBroker pb;
+		private readonly List<BrabevexPersistentObject> criados = new List<BrabevexPersistentObject>();
+		private readonly string pasta = Path.Combine(Path.GetTempPath(), "sge-fs9-" + Guid.NewGuid().ToString("N")) + "/";
+		private readonly CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+		private readonly Empresa empresa;
+		private readonly PeriodoFiscal periodo;
+		private readonly TipoOperacaoNF exportacao;
+		private readonly GrupoMateriais grupo;
+		private readonly Material produto;
+
+		public EscritaFiscalScreensTests()
+		{
+			System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
+			Directory.CreateDirectory(pasta);
+			ServerSession session = new ServerSession(new ServerApp());
+			session.UserId = "admin";
+			session.CustomValue["EmpresaCorrente"] = EMPRESA;
+			pb = new BrabevexPersistenceBroker(new ServerThread(session));
+			pb.OpenConnection();
+			Pais brasil = Novo(new Pais(pb), p => { p.Codigo = "BR"; p.Nome = "BRASIL"; p.CodigoBACEN = "1058"; });
+			Estado mg = Novo(new Estado(pb), e => { e.Sigla = "MG"; e.Nome = "Minas Gerais"; e.PaisEstado = brasil; });
+			Municipio cidade = Novo(new Municipio(pb), m => { m.Nome = "Sete Lagoas"; m.CodigoIBGE = "3167202"; m.EstadoMunicipio = mg; });
+			Endereco endereco = Novo(new Endereco(pb), e => { e.Logradouro = "Rua do Gusa"; e.Numero = 9; e.Bairro = "Centro"; e.Complemento = ""; e.CEP = "35700000";
+				e.Cidade = cidade; e.EstadoEndereco = mg; e.PaisEndereco = brasil; });
+			Pessoa pessoa = Novo(new Pessoa(pb), p => { p.Nome = "Exportadora FS9"; p.RazaoSocial = "Exportadora FS9 Ltda"; p.Tipo = "J"; p.CNP = "11222333000181";
+				p.InscrEstadual = "0012345670011"; p.EnderecoPessoa = endereco; });
+			Novo(new Telefone(pb), t => { t.PessoaTelefone = pessoa; t.DDD = 31; t.Numero = "3771-0009"; t.Contato = "Fiscal FS9"; });
+			empresa = Novo(new Empresa(pb), e => { e.Codigo = EMPRESA; e.Pessoa = pessoa; });
+			ImpostoEF icms = Novo(new ImpostoEF(pb), i => i.Descricao = "ICMS");
+			ImpostoEF ipi = Novo(new ImpostoEF(pb), i => i.Descricao = "IPI");
+			Novo(new ConfiguracaoEscritaFiscal(pb), c => { c.Empresa = empresa; c.ICMS = icms; c.IPI = ipi; c.Perfil = "A"; c.IndicadorTipoAtividade = "1";
+				c.CaminhoGeracaoArq = pasta; c.EspeciePadraoNFS = "NF"; });
+			periodo = Novo(new PeriodoFiscal(pb), p => { p.FiltroEmpresa = empresa; p.Codigo = "11/2031"; p.DataInicio = new DateTime(2031, 11, 1);
+				p.DataFim = new DateTime(2031, 11, 30); });
+			exportacao = Novo(new TipoOperacaoNF(pb), t => { t.Codigo = "FS9X"; t.Descricao = "Exportação FS9"; t.EntradaSaida = "S"; });
+			CFOp cfop = Novo(new CFOp(pb), c => { c.Codigo = "7101"; c.Tipo = "S"; });
+			ClassificacaoFiscal ncm = Novo(new ClassificacaoFiscal(pb), c => { c.CodigoFiscal = "72011000"; c.Descricao = "Ferro-gusa"; c.Genero = "72"; });
+			grupo = Novo(new GrupoMateriais(pb), g => { g.Descricao = "Gusa FS9"; });
+			produto = Novo(new Material(pb), m => { m.Codigo = "FS9GUSA"; m.Descricao = "Ferro-gusa FS9"; m.Grupo = grupo; m.ClassificacaoFiscalMaterial = ncm; });
+			NotaFiscalSaida nota = Novo(new NotaFiscalSaida(pb), n => { n.Numero = 90001; n.DataEmissao = new DateTime(2031, 11, 10); n.EmpresaNota = empresa;
+				n.TipoOperacaoNota = exportacao; n.CfopNota = cfop; n.ValorTotalNota = 1000m; });
+			Novo(new ItemNFSProduto(pb), i => { i.NFSItem = nota; i.MaterialItem = produto; i.ValorTotal = 1000m; });
+		}
+
+		public void Dispose()
+		{
+			for (int i = criados.Count - 1; i >= 0; i--)
+				criados[i].Delete();
+			pb.Dispose();
+			System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+			if (Directory.Exists(pasta))
+				Directory.Delete(pasta, true);
+		}
+
+		private T Novo<T>(T obj, Action<T> set) where T : BrabevexPersistentObject
+		{
+			obj.CreateNew();
+			set(obj);
+			obj.Update();
+			criados.Add(obj);
+			return obj;
+		}
+
+		// ---- the screens, opened as their menu entries open them ----
+
+		private static T AbrirTela<T>(string ns, int menu, out ClientThread thread) where T : class
+		{
+			ClientApp app = new ClientApp();
+			app.FullOnlineRptExpPath = new ServerApp().FullOnlineRptExpPath;
+			thread = new ClientThread(new ClientSession(app));
+			thread.Presentation.LoadStaticSkin(new FrmPrincipal());
+			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
+			thread.OpenSession("admin", "admin", "");
+			thread.Session.CustomValue["EmpresaCorrente"] = EMPRESA;
+			IFrmBrabevex frm = null;
+			ClientThread t = thread;
+			List<string> mensagens = Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", ns, typeof(T).Name), ref frm, "", menu, t); });
+			Assert.True(frm is T, "[" + thread.Exception.Package + "," + thread.Exception.Number + "] " + thread.Exception.FullDescription);
+			Assert.Empty(mensagens);
+			return frm as T;
+		}
+
+		private static void Digitar(BrabevexForm form, string campo, object valor)
+		{
+			((BrabevexField)form.Compons[campo]).Validate(valor);
+		}
+
+		/// <summary>Runs the action's Execute as its Finish link does (before any file dialog); false with the thread's error when refused.</summary>
+		private static bool Executar(BrabevexActionForm form, out DataSet resultado)
+		{
+			bool agendado, sucesso = false;
+			DataSet set = null;
+			Responder(delegate { form.ExecutePre(); form.Execute(out agendado, out sucesso, out set); });
+			resultado = set;
+			return sucesso;
+		}
+
+		/// <summary>Closes the modal boxes the action opens and returns their texts.</summary>
+		private static List<string> Responder(Action action)
+		{
+			List<string> mensagens = new List<string>();
+			using (Timer timer = new Timer { Interval = 200 })
+			{
+				timer.Tick += delegate
+				{
+					foreach (Form form in new List<Form>(Formularios()))
+						if (form.Modal && !form.InvokeRequired)
+						{
+							if (form.GetType().Name.StartsWith("Sel"))
+							{
+								form.GetType().GetMethod("btnBrabevexClose_Click").Invoke(form, new object[] { null, EventArgs.Empty });
+								continue;
+							}
+							mensagens.Add(Textos(form));
+							form.DialogResult = DialogResult.Cancel;
+						}
+				};
+				timer.Start();
+				action();
+			}
+			return mensagens;
+		}
+
+		private static IEnumerable<Form> Formularios()
+		{
+			foreach (Form form in Application.OpenForms)
+				yield return form;
+		}
+
+		private static string Textos(Control parent)
+		{
+			string text = parent.Text;
+			foreach (Control child in parent.Controls)
+				text += " " + Textos(child);
+			return text;
+		}
+
+		/// <summary>The error the refused run left, as the screen shows it.</summary>
+		private static string Erro(ClientThread thread, DataSet resultado)
+		{
+			if (resultado != null && resultado.Tables.Contains("Exception") && resultado.Tables["Exception"].Rows.Count > 0)
+				return (resultado.Tables["Exception"].Rows[0]["Description"] + " " + resultado.Tables["Exception"].Rows[0]["DescCompl"]).Trim();
+			return thread.Exception.FullDescription;
+		}
+
+		[Fact]
+		public void ActReintegraComputesTheCreditOfTheExportInvoices()
+		{
+			ClientThread thread;
+			ActReintegra tela = AbrirTela<ActReintegra>("PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira", 494, out thread);
+			Digitar(tela.FormCompon, "FonteDados", "Notas Fiscais");
+			Digitar(tela.FormCompon, "DataInicial", "01/11/2031");
+			Digitar(tela.FormCompon, "DataFinal", "30/11/2031");
+			Digitar(tela.FormCompon, "PercentualReducaoBaseCalculo", "10");
+			Digitar(tela.FormCompon, "PercentualReintegra", "2");
+			DataSet resultado;
+			Assert.True(Executar(tela.FormCompon, out resultado), Erro(thread, resultado));
+			DataRow arquivo = resultado.Tables["Reintegra"].Rows[0];
+			Assert.Equal("Reintegra_FS9_01112031_30112031.txt", arquivo["SugestaoNomeArquivo"]);
+			Assert.Equal("10112031;90001;;FS9GUSA;72011000;1000,00;900,00;18,00\r\nTOTAL;;;;;1000,00;900,00;18,00\r\n", arquivo["ConteudoArquivo"]);
+		}
+
+		[Fact]
+		public void ActReintegraRefusesAnEmptyPeriodAndAMonthWithoutExports()
+		{
+			ClientThread thread;
+			ActReintegra tela = AbrirTela<ActReintegra>("PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira", 494, out thread);
+			DataSet resultado;
+			Assert.False(Executar(tela.FormCompon, out resultado));
+			Assert.StartsWith("Campo obrigatório não preenchido", Erro(thread, resultado));
+			ActReintegraSv sv = new ActReintegraSv(pb);
+			Assert.ThrowsAny<Exception>(() => sv.Gerar("N", new DateTime(2031, 12, 1), new DateTime(2031, 12, 31), 0m, 2m, 0));
+			Assert.Contains("Nenhum item de exportação", pb.Thread.Exception.FullDescription);
+			Assert.ThrowsAny<Exception>(() => sv.Gerar("N", new DateTime(2031, 12, 1), new DateTime(2031, 11, 1), 0m, 2m, 0));
+			Assert.Equal(1, pb.Thread.Exception.Number);
+		}
+
+		[Fact]
+		public void ActSelecionarProdutosListsTheGroupsMaterials()
+		{
+			DataSet produtos = UtilidadesGn.XMLParaDataSet(new ActSelecionarProdutosSv(pb).RecuperarProdutos(grupo.AutoId, 0));
+			DataRow linha = Assert.Single(produtos.Tables[0].Select());
+			Assert.Equal("FS9GUSA", linha["MaterialCodigo"]);
+			Assert.Equal(produto.AutoId.ToString(), Convert.ToString(linha["MaterialAutoId"]));
+		}
+
+		[Fact]
+		public void ActProcessarPeriodoProcessesTheTypedPeriod()
+		{
+			ClientThread thread;
+			ActProcessarPeriodo tela = AbrirTela<ActProcessarPeriodo>("PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira", 492, out thread);
+			Digitar(tela.FormCompon, "PeriodoAProcessar", "11/2031");
+			DataSet resultado;
+			Assert.True(Executar(tela.FormCompon, out resultado), Erro(thread, resultado));
+			PeriodoFiscal lido = new PeriodoFiscal(pb);
+			lido.Load(periodo.AutoId);
+			Assert.True(lido.Processado);
+		}
+
+		[Fact]
+		public void ActGeracaoArquivoIN86RefusesAnUnprocessedPeriod()
+		{
+			ClientThread thread;
+			ActGeracaoArquivoIN86 tela = AbrirTela<ActGeracaoArquivoIN86>("PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira", 489, out thread);
+			DataSet resultado;
+			Assert.False(Executar(tela.FormCompon, out resultado));
+			Assert.StartsWith("Campo obrigatório não preenchido", Erro(thread, resultado));
+			Digitar(tela.FormCompon, "PeriodoFiscal", "11/2031");
+			Digitar(tela.FormCompon, "AtoDeclaratorioExecutivo", "ADE 15");
+			Assert.False(Executar(tela.FormCompon, out resultado));
+			Assert.Contains("Não é possível ger", Erro(thread, resultado));
+		}
+
+		[Fact]
+		public void ActProcessarPeriodoPisCofinsRefusesAnEmptyPeriod()
+		{
+			ClientThread thread;
+			ActProcessarPeriodoPisCofins tela = AbrirTela<ActProcessarPeriodoPisCofins>("PelsaZa.SGE.NotasFiscais.Fronteira", 557, out thread);
+			DataSet resultado;
+			Assert.False(Executar(tela.FormCompon, out resultado));
+			Assert.StartsWith("Campo obrigatório não preenchido: Período", Erro(thread, resultado));
+		}
+
+		[Fact]
+		public void ActGerarArquivoEletronicoNFERefusesAnEmptyInvoice()
+		{
+			ClientThread thread;
+			ActGerarArquivoEletronicoNFE tela = AbrirTela<ActGerarArquivoEletronicoNFE>("PelsaZa.SGE.NotasFiscais.Fronteira", 555, out thread);
+			DataSet resultado;
+			Assert.False(Executar(tela.FormCompon, out resultado));
+			Assert.StartsWith("Campo obrigatório não preenchido: Nota Fiscal", Erro(thread, resultado));
+		}
+
+		[Fact]
+		public void RptGeracaoArquivoGeneratesTheSintegraFileOfThePeriod()
+		{
+			ClientThread thread;
+			AbrirTela<PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio.RptGeracaoArquivo>("PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio", 505, out thread);
+			RptGeracaoArquivoSv sv = new RptGeracaoArquivoSv(pb);
+			DataTable registros = sv.Gerar(periodo.AutoId, "", 0, 0, 0, 3m, 1m, 3m).Tables["Registros"];
+			Assert.Equal("10", registros.Rows[0]["Tipo"]);
+			Assert.Equal("90", registros.Rows[registros.Rows.Count - 1]["Tipo"]);
+			DataRow arquivo = UtilidadesGn.XMLParaDataSet(Convert.ToString(pb.Thread.Session.CustomValue[RptGeracaoArquivoSv.RETORNO_ARQUIVO])).Tables[0].Rows[0];
+			Assert.Equal("SINTEGRA_112031.txt", arquivo["Path"]);
+			Assert.True(File.Exists(pasta + arquivo["Path"]));
+		}
+
+		[Fact]
+		public void RptDapiRefusesAnUnprocessedPeriodAndWritesTheFileOfAProcessedOne()
+		{
+			ClientThread thread;
+			AbrirTela<PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio.RptDapi>("PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio", 502, out thread);
+			RptDapiSv sv = new RptDapiSv(pb);
+			Assert.ThrowsAny<Exception>(() => sv.Gerar(periodo.AutoId, "N", "N", "S", 10, 5000m, 0m, 100));
+			Assert.Equal(2, pb.Thread.Exception.Number);
+			periodo.Processado = true;
+			periodo.Update();
+			DataSet dapi = sv.Gerar(periodo.AutoId, "N", "N", "S", 10, 5000m, 0m, 100);
+			DataRow arquivo = dapi.Tables["InfoArquivoRemessa"].Rows[0];
+			Assert.StartsWith("00", Convert.ToString(arquivo["Arquivo"]));
+			Assert.True(File.Exists(pasta + arquivo["Path"]));
+		}
+
+		private static void Invoke(object form, string handler, object sender, EventArgs e)
+		{
+			form.GetType().GetMethod(handler).Invoke(form, new object[] { sender, e });
+		}
+
+		private static void DigitarCampo(Form frm, string control, string text)
+		{
+			Control field = frm.Controls.Find(control, true)[0];
+			Invoke(frm, control + "_GotFocus", field, EventArgs.Empty);
+			field.Text = text;
+			System.ComponentModel.CancelEventArgs e = new System.ComponentModel.CancelEventArgs();
+			Invoke(frm, control + "_Validating", field, e);
+			Assert.False(e.Cancel, control + " = " + text);
+		}
+
+		[Fact]
+		public void FrmAproveitamentoCreditoPISCOFINSRefusesAnEmptyFieldAndSavesTheCreditUse()
+		{
+			PeriodoApuracaoPISCOFINS anterior = Novo(new PeriodoApuracaoPISCOFINS(pb), p => { p.EmpresaApuradora = empresa; p.DataInicial = new DateTime(2031, 10, 1); });
+			TipoCreditoPISCOFINS tipo = Novo(new TipoCreditoPISCOFINS(pb), t => { t.Codigo = "F9"; t.Descricao = "Crédito FS9"; });
+			PeriodoApuracaoPISCOFINS atual = Novo(new PeriodoApuracaoPISCOFINS(pb), p => { p.EmpresaApuradora = empresa; p.DataInicial = new DateTime(2031, 11, 1); });
+			ClientThread thread;
+			FrmAproveitamentoCreditoPISCOFINS frm = AbrirTela<FrmAproveitamentoCreditoPISCOFINS>("PelsaZa.SGE.NotasFiscais.Fronteira", 3965, out thread);
+			try
+			{
+				frm.Show();
+				frm.btnBrabevexNew_Click(null, EventArgs.Empty);
+				List<string> mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				Assert.Contains(mensagens, m => m.Contains("[BrabevexCl,29]"));
+				Assert.StartsWith("Campo obrigatório não preenchido", thread.Exception.FullDescription);
+				DigitarCampo(frm, "cpoPeriodoAproveitador", atual.AutoId.ToString());
+				DigitarCampo(frm, "cpoPeriodoAnterior", anterior.AutoId.ToString());
+				DigitarCampo(frm, "cpoValorTotalCreditoAproveitado", "150,00");
+				DigitarCampo(frm, "cpoImposto", "PIS");
+				thread.Exception.Clear();
+				mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				Assert.Contains(mensagens, m => m.Contains("Tipo de Crédito"));
+				DigitarCampo(frm, "cpoTipoCreditoAproveitado", "Crédito FS9");
+				thread.Exception.Clear();
+				mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				Assert.True(mensagens.Count == 0, String.Join(" | ", mensagens.ToArray()));
+				AproveitamentosCreditoPISCOFINS gravados = new AproveitamentosCreditoPISCOFINS(pb);
+				gravados.BrabevexFilterBy(AproveitamentoCreditoPISCOFINS.PeriodoAproveitador_Name, atual.AutoId);
+				gravados.LoadSet();
+				AproveitamentoCreditoPISCOFINS gravado = Assert.Single(gravados);
+				criados.Insert(0, gravado);
+				Assert.Equal(150m, gravado.ValorTotalCreditoAproveitado);
+				Assert.Equal("PIS", gravado.Imposto);
+				Assert.Equal(tipo.AutoId, gravado.TipoCreditoAproveitado.AutoId);
+			}
+			finally
+			{
+				frm.Close();
+			}
+		}
+
+		[Fact]
+		public void RptControleProducaoEstoqueListsTheMovesOfThePeriodWithTheBalance()
+		{
+			TipoDocumentoEstoque producao = Novo(new TipoDocumentoEstoque(pb), t => { t.Codigo = "FS9P"; t.Descricao = "Produção FS9"; t.TipoMovimento = "E"; t.ClassificacaoProducao = "P"; });
+			TipoDocumentoEstoque venda = Novo(new TipoDocumentoEstoque(pb), t => { t.Codigo = "FS9V"; t.Descricao = "Venda FS9"; t.TipoMovimento = "S"; t.ClassificacaoProducao = ""; });
+			foreach (object[] mov in new object[][] { new object[] { producao, new DateTime(2031, 10, 10), 100m }, new object[] { producao, new DateTime(2031, 11, 3), 50m },
+				new object[] { venda, new DateTime(2031, 11, 12), 30m } })
+			{
+				DocumentoEstoque doc = Novo(new DocumentoEstoque(pb), d => { d.FiltroEmpresa = EMPRESA; d.Tipo = (TipoDocumentoEstoque)mov[0];
+					d.DataDocumento = (DateTime)mov[1]; });
+				Novo(new ItemDocumentoEstoque(pb), i => { i.Documento = doc; i.MaterialDoc = produto; i.Quantidade = (decimal)mov[2]; });
+			}
+			RptControleProducaoEstoqueSv sv = new RptControleProducaoEstoqueSv(pb);
+			Assert.Contains("FS9P", sv.TiposDoGrupo(0));
+			Assert.DoesNotContain("FS9V", sv.TiposDoGrupo(0));
+			Assert.Contains("FS9V", sv.TiposDoGrupo(3));
+			DataTable linhas = sv.Gerar(new DateTime(2031, 11, 1), new DateTime(2031, 11, 30), 0, produto.AutoId, 0, new List<int>[4]).Tables["Result"];
+			Assert.Equal(2, linhas.Rows.Count);
+			Assert.Equal(50m, linhas.Rows[0]["EntradaPropria"]);
+			Assert.Equal(150m, linhas.Rows[0]["Saldo"]);
+			Assert.Equal(30m, linhas.Rows[1]["SaidaOutros"]);
+			Assert.Equal(120m, linhas.Rows[1]["Saldo"]);
+		}
+	}
+}

@@ -1,0 +1,383 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Windows.Forms;
+using Brabevex.Client.Component;
+using Brabevex.Client.Component.Atomics;
+using Brabevex.Client.Component.Compounds.Forms;
+using Brabevex.Client.Presentation.Forms;
+using Brabevex.Reflection;
+using Brabevex.Flow;
+using Brabevex.Server.Boundary;
+using Brabevex.Server.Persistence;
+using PelsaZa.SGE.Aplicacao;
+using PelsaZa.SGE.Financeiro.ContasPagar.Fronteira;
+using PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv;
+using PelsaZa.SGE.Financeiro.ContasPagar.Relatorio;
+using PelsaZa.SGE.Financeiro.ContasPagar.RelatorioSv;
+using Xunit;
+using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
+using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
+using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+using ServerApp = Brabevex.Server.Context.BrabevexApplicationContext;
+using ServerSession = Brabevex.Server.Context.BrabevexSessionContext;
+using ServerThread = Brabevex.Server.Context.BrabevexThreadContext;
+
+namespace SGE.Tests
+{
+	/// <summary>
+	/// Payables screens of issue 6 (parts 174, 175, 210...). Company P10, creditor 1090 and document P10-1 are the test's own rows:
+	/// P10-1 (1000, issued 05/01/2024) in two instalments of 500 (forecast 10/02 and 10/03), apportioned 60% to centre P10.1 and
+	/// 40% to P10.2; instalment 1 paid on 10/02/2024.
+	/// </summary>
+	public class FinanceiroPagarTests : IDisposable
+	{
+		private readonly BrabevexPersistenceBroker pb;
+		private readonly string tools = Path.Combine(Path.GetTempPath(), "sge-pagar-tests-" + Guid.NewGuid().ToString("N"));
+
+		public FinanceiroPagarTests()
+		{
+			ServerSession session = new ServerSession(new ServerApp());
+			session.UserId = "admin";
+			pb = new BrabevexPersistenceBroker(new ServerThread(session));
+			Limpar();
+			pb.ExecuteNonQuery("insert into empresas (codigo) values ('P10'); insert into pessoas (nome, tipo) values ('P10 Fornecedor', 'J');" +
+				"insert into credores (codigo, pessoacredor, empresacredor) select 1090, autoid, 'P10' from pessoas where nome = 'P10 Fornecedor';" +
+				"insert into tiposdocumentos (codigo, descricao) values ('P1N', 'P10 nota'), ('P1O', 'P10 outro');" +
+				"insert into centrosresultados (estrutura, descricao) values ('P10.1', 'P10 centro 1'), ('P10.2', 'P10 centro 2');" +
+				"insert into documentos (credordocumento, tipodocdocumento, numerodocumento, dataemissao, datarecebimentodocto, valordocumento, total, " +
+				"filtroempresa, cancelado, obscomplementar) select c.autoid, t.autoid, 'P10-1', '2024-01-05', '2024-01-06', 1000, 1000, 'P10', false, 'P10 obs' " +
+				"from credores c, tiposdocumentos t where c.codigo = 1090 and t.codigo = 'P1N';" +
+				"insert into compromissos (documentocompromisso, parcela, valor, totalpagar, dataprevisao, datavencimento, filtroempresa) " +
+				"select d.autoid, v.p, 500, 500, v.d, v.d, 'P10' from documentos d, (values (1, '2024-02-10'::timestamp), (2, '2024-03-10'::timestamp)) v(p, d) " +
+				"where d.numerodocumento = 'P10-1';" +
+				"insert into prelancscpapuracao (documentoapuracao, centroapuracao, valor, filtroempresa) select d.autoid, c.autoid, v.v, 'P10' " +
+				"from documentos d, centrosresultados c, (values ('P10.1', 600), ('P10.2', 400)) v(e, v) where d.numerodocumento = 'P10-1' and c.estrutura = v.e;" +
+				"insert into pagamentos (compromissopagamento, data, valorapagar, valororiginal, filtroempresa, numero) select c.autoid, '2024-02-10', 500, 500, " +
+				"'P10', 1 from compromissos c join documentos d on d.autoid = c.documentocompromisso where d.numerodocumento = 'P10-1' and c.parcela = 1;" +
+				"insert into documentos (credordocumento, tipodocdocumento, numerodocumento, dataemissao, datarecebimentodocto, valordocumento, total, " +
+				"filtroempresa, cancelado) select c.autoid, t.autoid, 'P10-2', '2024-04-01', '2024-04-01', 50, 50, 'P10', false from credores c, " +
+				"tiposdocumentos t where c.codigo = 1090 and t.codigo = 'P1O'");
+		}
+
+		private void Limpar()
+		{
+			pb.ExecuteNonQuery("delete from brabevex_userrole where userrole in (select autoid from brabevex_user where userid = 'p10user');" +
+				"delete from responsaveis where codigo = 'P10R'; delete from brabevex_user where userid = 'p10user';" +
+				"delete from brabevex_role where name = 'P10 autorizante'; delete from parametrosinternos where nomeparametro = 'PerfilAutorizanteCodigoBarras';" +
+				"delete from historicosdocumentos where documentohistorico in (select autoid from documentos where numerodocumento like 'P10-%')");
+			pb.ExecuteNonQuery("delete from pagamentos where filtroempresa = 'P10'; delete from prelancscpapuracao where filtroempresa = 'P10';" +
+				"delete from compromissos where documentocompromisso in (select autoid from documentos where numerodocumento like 'P10-%');" +
+				"delete from documentos where numerodocumento like 'P10-%'; delete from credores where codigo = 1090;" +
+				"delete from pessoas where nome = 'P10 Fornecedor'; delete from tiposdocumentos where codigo in ('P1N', 'P1O');" +
+				"delete from centrosresultados where estrutura like 'P10.%'; delete from empresas where codigo = 'P10'");
+		}
+
+		public void Dispose()
+		{
+			Limpar();
+			pb.Dispose();
+			if (Directory.Exists(tools))
+				Directory.Delete(tools, true);
+		}
+
+		private int Id(string sql)
+		{
+			return Convert.ToInt32(pb.ExecuteQuery(sql).Rows[0][0]);
+		}
+
+		// ---- screens as the program opens them ----
+
+		/// <summary>Logs in as the program does (current company P10) and opens the screen as its menu entry does.</summary>
+		private T Abrir<T>(string ns, int menu, out ClientThread thread) where T : class
+		{
+			ClientApp app = new ClientApp();
+			app.FullOnlineRptExpPath = new ServerApp().FullOnlineRptExpPath;
+			thread = new ClientThread(new ClientSession(app));
+			thread.Presentation.LoadStaticSkin(new FrmPrincipal());
+			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
+			thread.OpenSession("admin", "admin", "");
+			thread.Session.CustomValue["EmpresaCorrente"] = "P10";
+			IFrmBrabevex frm = null;
+			BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", ns, typeof(T).Name), ref frm, "", menu, thread);
+			Assert.True(frm is T, "[" + thread.Exception.Package + "," + thread.Exception.Number + "] " + thread.Exception.FullDescription);
+			return frm as T;
+		}
+
+		/// <summary>Runs the action, answering every message box with Cancel; returns their texts.</summary>
+		private static List<string> Mensagens(Action acao)
+		{
+			List<string> mensagens = new List<string>();
+			using (Timer timer = new Timer { Interval = 200 })
+			{
+				timer.Tick += delegate
+				{
+					foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
+						if (form.Modal)
+						{
+							mensagens.Add(form.Text + ": " + string.Join(" ", ControlTexts(form).ToArray()));
+							form.DialogResult = DialogResult.Cancel;
+						}
+				};
+				timer.Start();
+				acao();
+			}
+			return mensagens;
+		}
+
+		private static List<string> ControlTexts(Control control)
+		{
+			List<string> texts = new List<string>();
+			foreach (Control child in control.Controls)
+			{
+				texts.Add(child.Text);
+				texts.AddRange(ControlTexts(child));
+			}
+			return texts;
+		}
+
+		/// <summary>Clicks Visualize and returns the document the viewer was given.</summary>
+		private string Visualizar(BrabevexReportForm relatorio, ClientThread thread, string nome)
+		{
+			Directory.CreateDirectory(tools);
+			string viewed = Path.Combine(tools, "viewed.txt"), viewer = Path.Combine(tools, "viewer");
+			File.WriteAllText(viewer, "#!/bin/sh\necho \"$1\" > \"" + viewed + "\"\n");
+			System.Diagnostics.Process.Start("chmod", "+x \"" + viewer + "\"").WaitForExit();
+			Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
+			Assert.Empty(Mensagens(() => relatorio.Visualize_Click(null, null)));
+			for (int i = 0; i < 50 && !File.Exists(viewed); i++)
+				System.Threading.Thread.Sleep(100);
+			string document = File.ReadAllText(viewed).Trim().Trim('"');
+			Assert.StartsWith(thread.Session.Application.FullOnlineRptExpPath + nome + "_", document);
+			return File.ReadAllText(document);
+		}
+
+		private static void Digitar(BrabevexReportForm form, string campo, string valor)
+		{
+			((BrabevexField)form.Compons[campo]).Validate(valor);
+		}
+
+		[Fact]
+		public void PagamentosCentroResultadoVisualizeShowsThePaidInstalmentSplitOverTheCentres()
+		{
+			ClientThread thread;
+			// as the menu entry 289 (Contas a Pagar > Relatórios > Pagamentos Centro Resultado) opens it
+			RptPagamentosCentroResultado tela = Abrir<RptPagamentosCentroResultado>("PelsaZa.SGE.Financeiro.ContasPagar.Relatorio", 289, out thread);
+			Digitar(tela.FormCompon, "DataInicial", new DateTime(2024, 2, 1).ToString("d"));
+			Digitar(tela.FormCompon, "DataFinal", new DateTime(2024, 2, 29).ToString("d"));
+			Digitar(tela.FormCompon, "Compromissos", "Pago");
+			Digitar(tela.FormCompon, "Visao", "Analítico");
+			string html = Visualizar(tela.FormCompon, thread, "RptPagamentosCentroResultado");
+			Assert.Matches("<td>P10.1</td><td>P10 centro 1</td><td>1090</td><td>P10 Fornecedor</td><td>P1N</td><td>P10-1</td><td>1</td>", html);
+			Assert.Matches("<td>P10.2</td><td>P10 centro 2</td>", html);
+			Assert.DoesNotContain("<td>2</td>", html);
+		}
+
+		[Fact]
+		public void PagamentosCentroResultadoRefusesAnEmptyRequiredField()
+		{
+			ClientThread thread;
+			RptPagamentosCentroResultado tela = Abrir<RptPagamentosCentroResultado>("PelsaZa.SGE.Financeiro.ContasPagar.Relatorio", 289, out thread);
+			Digitar(tela.FormCompon, "DataFinal", new DateTime(2024, 2, 29).ToString("d"));
+			List<string> mensagens = Mensagens(() => tela.FormCompon.Visualize_Click(null, null));
+			Assert.Single(mensagens);
+			// the framework's required-field message (BrabevexCl 29) names the empty field
+			Assert.Contains("[BrabevexCl,29] Data Inicial", mensagens[0]);
+		}
+
+		// ---- the report's rules (RptPagamentosCentroResultadoSv) ----
+
+		private RptPagamentosCentroResultadoSv Sv(string empresa)
+		{
+			((System.Collections.Hashtable)pb.Thread.Session.CustomValue)["EmpresaCorrente"] = empresa;
+			return new RptPagamentosCentroResultadoSv(pb);
+		}
+
+		private DataTable Gerar(string compromissos, string dataBase, string visao, string inclusao = "", List<int> tipos = null, int centro = 0, bool quebra = false)
+		{
+			return Sv("P10").Gerar(new DateTime(2024, 1, 1), new DateTime(2024, 3, 31), centro, 0, compromissos, dataBase, "C", visao, inclusao,
+				tipos ?? new List<int>(), true, false, quebra).Tables["Result"];
+		}
+
+		[Fact]
+		public void InstalmentsAreSplitByTheApportionmentAndFilteredBySituationAndBaseDate()
+		{
+			DataTable todos = Gerar("TD", "PR", "A");
+			Assert.Equal(4, todos.Rows.Count);
+			DataTable pagos = Gerar("PG", "PR", "A");
+			Assert.Equal(new[] { 300m, 200m }, new[] { Convert.ToDecimal(pagos.Rows[0]["valorpago"]), Convert.ToDecimal(pagos.Rows[1]["valorpago"]) });
+			Assert.Equal("P10 obs", pagos.Rows[0]["observacao"]);
+			DataTable pendentes = Gerar("PD", "PR", "A");
+			Assert.Equal(2, pendentes.Rows.Count);
+			Assert.Equal(2, Convert.ToInt32(pendentes.Rows[0]["parcela"]));
+			// by payment date only the paid instalment has a date
+			Assert.Equal(2, Gerar("TD", "P", "A").Rows.Count);
+			// issued on 05/01: both instalments by issue date, none when the period starts later
+			Assert.Equal(4, Gerar("TD", "E", "A").Rows.Count);
+			Assert.Empty(Sv("P10").Gerar(new DateTime(2024, 1, 6), new DateTime(2024, 3, 31), 0, 0, "TD", "E", "C", "A", "", new List<int>(), false, false, false).Tables["Result"].Rows);
+		}
+
+		[Fact]
+		public void SyntheticViewSumsByCentreAndTheDocumentTypeGridIncludesOrExcludes()
+		{
+			DataTable sintetico = Gerar("TD", "PR", "S");
+			Assert.Equal(2, sintetico.Rows.Count);
+			Assert.Equal("P10.1", sintetico.Rows[0]["centroresultado"]);
+			Assert.Equal(600m, sintetico.Rows[0]["valor"]);
+			Assert.Equal(300m, sintetico.Rows[0]["valorpago"]);
+			Assert.Equal(DBNull.Value, sintetico.Rows[0]["credor"]);
+			Assert.Equal(Convert.ToInt16(1090), Convert.ToInt16(Gerar("TD", "PR", "S", quebra: true).Rows[0]["credor"]));
+			List<int> nota = new List<int> { Id("select autoid from tiposdocumentos where codigo = 'P1N'") };
+			List<int> outro = new List<int> { Id("select autoid from tiposdocumentos where codigo = 'P1O'") };
+			Assert.Equal(4, Gerar("TD", "PR", "A", "I", nota).Rows.Count);
+			Assert.Empty(Gerar("TD", "PR", "A", "E", nota).Rows);
+			Assert.Empty(Gerar("TD", "PR", "A", "I", outro).Rows);
+			Assert.Equal(2, Gerar("TD", "PR", "A", centro: Id("select autoid from centrosresultados where estrutura = 'P10.2'")).Rows.Count);
+		}
+
+		[Fact]
+		public void PagamentosCentroResultadoWithoutPeriodOrCurrentCompanyIsRefused()
+		{
+			Assert.Throws<ArgumentException>(() => Sv("P10").Gerar(DateTime.MinValue, new DateTime(2024, 1, 1), 0, 0, "TD", "P", "C", "A", "", new List<int>(), false, false, false));
+			Assert.Throws<ArgumentException>(() => Sv("P10").Gerar(new DateTime(2024, 2, 1), new DateTime(2024, 1, 1), 0, 0, "TD", "P", "C", "A", "", new List<int>(), false, false, false));
+			Assert.Throws<InvalidOperationException>(() => Sv("").Gerar(new DateTime(2024, 1, 1), new DateTime(2024, 1, 2), 0, 0, "TD", "P", "C", "A", "", new List<int>(), false, false, false));
+		}
+
+		// ---- RptCriticaDigitacao (190) ----
+
+		[Fact]
+		public void CriticaDigitacaoVisualizeListsTheInstalmentsOfTheDocumentsTyped()
+		{
+			ClientThread thread;
+			// as the menu entry 281 (Contas a Pagar > Relatórios > Critica Digitacao) opens it; its combos come with defaults
+			RptCriticaDigitacao tela = Abrir<RptCriticaDigitacao>("PelsaZa.SGE.Financeiro.ContasPagar.Relatorio", 281, out thread);
+			string html = Visualizar(tela.FormCompon, thread, "RptCriticaDigitacao");
+			Assert.Matches("<td>P10</td><td>P10-1</td><td>P1N</td><td>1090</td><td>P10 Fornecedor</td>", html);
+			Assert.Contains("<td>P10-2</td>", html);
+		}
+
+		[Fact]
+		public void CriticaDigitacaoFiltersByDateKindStatusAndNature()
+		{
+			((System.Collections.Hashtable)pb.Thread.Session.CustomValue)["EmpresaCorrente"] = "P10";
+			RptCriticaDigitacaoSv sv = new RptCriticaDigitacaoSv(pb);
+			Func<DataSet, int> linhas = set => set.Tables["Result"].Rows.Count;
+			// v1: P10-1's two instalments and P10-2 (none); v2: one row a document
+			Assert.Equal(3, linhas(sv.Gerar("C", "RC", DateTime.MinValue, DateTime.MinValue, "", new List<int>(), "NC", "v1")));
+			Assert.Equal(2, linhas(sv.Gerar("C", "RC", DateTime.MinValue, DateTime.MinValue, "", new List<int>(), "NC", "v2")));
+			// due in March: instalment 2 of P10-1 only
+			DataSet marco = sv.Gerar("C", "DC", new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), "", new List<int>(), "T", "v1");
+			Assert.Equal(1, linhas(marco));
+			Assert.Equal(2, Convert.ToInt32(marco.Tables["Result"].Rows[0]["parcela"]));
+			Assert.Equal(0, linhas(sv.Gerar("C", "RC", DateTime.MinValue, DateTime.MinValue, "", new List<int>(), "C", "v2")));
+			pb.ExecuteNonQuery("update documentos set cancelado = true where numerodocumento = 'P10-2'");
+			Assert.Equal(1, linhas(sv.Gerar("C", "RC", DateTime.MinValue, DateTime.MinValue, "", new List<int>(), "C", "v2")));
+			// natures: P10-1 has one, P10-2 none
+			pb.ExecuteNonQuery("insert into naturezas (estrutura, descricao) values ('P10.9', 'P10 natureza'); update documentos set naturezadocumento = " +
+				"(select autoid from naturezas where estrutura = 'P10.9') where numerodocumento = 'P10-1'");
+			try
+			{
+				List<int> natureza = new List<int> { Id("select autoid from naturezas where estrutura = 'P10.9'") };
+				Assert.Equal(1, linhas(sv.Gerar("C", "RC", DateTime.MinValue, DateTime.MinValue, "I", natureza, "T", "v2")));
+				DataSet fora = sv.Gerar("C", "RC", DateTime.MinValue, DateTime.MinValue, "E", natureza, "T", "v2");
+				Assert.Equal("P10-2", fora.Tables["Result"].Rows[0]["numerodocumento"]);
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("update documentos set naturezadocumento = null where numerodocumento = 'P10-1'; delete from naturezas where estrutura = 'P10.9'");
+			}
+			Assert.Throws<ArgumentException>(() => sv.Gerar("C", "RC", new DateTime(2024, 2, 1), new DateTime(2024, 1, 1), "", new List<int>(), "T", "v1"));
+		}
+
+		// ---- SelDocumento (109) through the in-process boundary, as the menu entry 294 (Contas a Pagar > Consultas > Documento) runs it ----
+
+		private DataTable Pesquisar(Dictionary<string, object> campos)
+		{
+			DataSet session = new DataSet();
+			DataTable info = session.Tables.Add("SessionInfo");
+			foreach (string col in new string[] { "Id", "UserId", "UserPassword", "UserCulture", "Sufix" })
+				info.Columns.Add(col);
+			info.Rows.Add("t", "admin", "admin", "pt-BR", "");
+			using (BrabevexBoundaryBroker boundary = new BrabevexBoundaryBroker(session))
+			{
+				DataSet filters = BrabevexFilter.MountSet();
+				int main = BrabevexFilter.CreateMainRow(filters);
+				BrabevexFilter.CreateSimpleField(main, "FiltroEmpresa", "P10", filters);
+				foreach (KeyValuePair<string, object> campo in campos)
+					BrabevexFilter.CreateSimpleField(main, campo.Key, campo.Value, filters);
+				DataSet ret = boundary.FillObjectTree(filters, null, new string[] { "False", "100", "False", "0" },
+					new string[] { "Documento", "0", "PelsaZa.SGE.Entidade.Documento" },
+					new string[] { "", "", "PelsaZa.SGE.Financeiro.ContasPagar.Fronteira", "SelDocumento", "", "frm:294", "Documento" }, "", null);
+				Assert.False(ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0);
+				return ret.Tables["Documento"];
+			}
+		}
+
+		private static List<string> Numeros(DataTable documentos)
+		{
+			List<string> numeros = new List<string>();
+			foreach (DataRow linha in documentos.Rows)
+				numeros.Add(Convert.ToString(linha["NumeroDocumento"]));
+			numeros.Sort();
+			return numeros;
+		}
+
+		[Fact]
+		public void SelDocumentoListsTheCompanysDocumentsThatMatchTheDatesAndCentreTyped()
+		{
+			Assert.Equal(new[] { "P10-1", "P10-2" }, Numeros(Pesquisar(new Dictionary<string, object>())));
+			// an instalment forecast from March on: P10-1's second
+			Assert.Equal(new[] { "P10-1" }, Numeros(Pesquisar(new Dictionary<string, object> { { "DataPrevisaoInicial", new DateTime(2024, 3, 1) } })));
+			Assert.Equal(new[] { "P10-2" }, Numeros(Pesquisar(new Dictionary<string, object> { { "DataEmissaoInicial", new DateTime(2024, 2, 1) },
+				{ "DataEmissaoFinal", new DateTime(2024, 4, 1) } })));
+			Assert.Equal(new[] { "P10-1" }, Numeros(Pesquisar(new Dictionary<string, object> {
+				{ "CentroResultado", Id("select autoid from centrosresultados where estrutura = 'P10.2'") } })));
+			Assert.Empty(Numeros(Pesquisar(new Dictionary<string, object> { { "DataVencimentoFinal", new DateTime(2024, 1, 31) } })));
+		}
+
+		[Fact]
+		public void SelDocumentoCancelsADocumentWithoutPaymentsOnly()
+		{
+			((System.Collections.Hashtable)pb.Thread.Session.CustomValue)["EmpresaCorrente"] = "P10";
+			SelDocumentoSv sv = new SelDocumentoSv(pb);
+			Assert.Throws<InvalidOperationException>(() => sv.CancelarDocumento(Id("select autoid from documentos where numerodocumento = 'P10-1'")));
+			Assert.True(sv.CancelarDocumento(Id("select autoid from documentos where numerodocumento = 'P10-2'")));
+			Assert.Equal(true, pb.ExecuteQuery("select cancelado from documentos where numerodocumento = 'P10-1' or numerodocumento = 'P10-2' order by numerodocumento")
+				.Rows[1][0]);
+			Assert.Equal(1, Id("select count(*) from historicosdocumentos h join documentos d on d.autoid = h.documentohistorico where d.numerodocumento = 'P10-2'"));
+			Assert.Equal(false, pb.ExecuteQuery("select cancelado from documentos where numerodocumento = 'P10-1'").Rows[0][0]);
+		}
+
+		// ---- ParDadosAutorizacaoPg (174) ----
+
+		[Fact]
+		public void ParDadosAutorizacaoPgOpensFromItsMenuEntry()
+		{
+			ClientThread thread = null;
+			object tela = null;
+			List<string> mensagens = Mensagens(() => tela = Abrir<ParDadosAutorizacaoPg>("PelsaZa.SGE.Financeiro.ContasPagar.Fronteira", 263, out thread));
+			Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens.ToArray()));
+			Assert.NotNull(tela);
+		}
+
+		[Fact]
+		public void OnlyAUserWithTheConfiguredRoleMayAcceptADivergentBarcode()
+		{
+			ParDadosAutorizacaoPgSv sv = new ParDadosAutorizacaoPgSv(pb);
+			pb.ExecuteNonQuery("insert into brabevex_role (name) values ('P10 autorizante'); insert into brabevex_user (userid, username, active, pwdhash) " +
+				"values ('p10user', 'P10 usuário', true, ''); insert into responsaveis (codigo, nome, usuario) select 'P10R', 'P10 responsável', autoid " +
+				"from brabevex_user where userid = 'p10user'");
+			// no parameter yet
+			Assert.False(sv.VerificarPermissaoAutorizanteCodigoBarras("p10user"));
+			pb.ExecuteNonQuery("insert into parametrosinternos (nomeparametro, valor) select 'PerfilAutorizanteCodigoBarras', autoid::text " +
+				"from brabevex_role where name = 'P10 autorizante'");
+			Assert.False(sv.VerificarPermissaoAutorizanteCodigoBarras("p10user"));
+			pb.ExecuteNonQuery("insert into brabevex_userrole (userrole, role) select u.autoid, r.autoid from brabevex_user u, brabevex_role r " +
+				"where u.userid = 'p10user' and r.name = 'P10 autorizante'");
+			Assert.True(sv.VerificarPermissaoAutorizanteCodigoBarras("P10USER"));
+			Assert.False(sv.VerificarPermissaoAutorizanteCodigoBarras("admin"));
+			Assert.False(sv.VerificarPermissaoAutorizanteCodigoBarras(""));
+		}
+	}
+}
