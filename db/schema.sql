@@ -1790,3 +1790,127 @@ alter table propostasvendasunidades add column if not exists mesanoultimoreajust
 alter table propostasvendasunidades add column if not exists motivodistrato integer;
 alter table propostasvendasunidades add column if not exists observacaodistrato varchar(255);
 alter table propostasvendasunidades add column if not exists filtropropostacontratada varchar(1);
+-- carteira2 (session 2): 201 RptInadimplenciaFaixaAtraso (late-day bands; a receipt's own date)
+create table if not exists faixasatrasocarteira (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), descricao varchar(60), numerodiasinicial integer, numerodiasfinal integer);
+alter table recebimentos add column if not exists datarecebimento timestamp;
+-- suprim3 (session 2): 127 FrmMaterial/SelMaterial — material fields, material types, dangerous-product risks
+alter table materiais add column if not exists tipo integer;
+alter table materiais add column if not exists moedaprecomedio integer;
+alter table materiais add column if not exists tempoprocessamento integer;
+alter table materiais add column if not exists tipofabricacaomaterial varchar(1);
+alter table materiais add column if not exists exibirpocompras boolean;
+alter table materiais add column if not exists exibirpoestoque boolean;
+alter table materiais add column if not exists exibirpoplanejamento boolean;
+alter table materiais add column if not exists exibirpoproducao boolean;
+alter table materiais add column if not exists exibirpovendas boolean;
+alter table materiais add column if not exists tempoprocessamentocompra integer;
+alter table materiais add column if not exists localarmazenamento integer;
+alter table materiais add column if not exists tiporessuprimentomaterial varchar(1);
+alter table materiais add column if not exists loteminimo numeric(18,6);
+alter table materiais add column if not exists lotemultiplo numeric(18,6);
+alter table materiais add column if not exists tempoprocessamentoproducao integer;
+alter table materiais add column if not exists unidadeconsumoproducao integer;
+alter table materiais add column if not exists unidaderefugoproducao integer;
+alter table materiais add column if not exists observacaopadraoop varchar(250);
+alter table materiais add column if not exists unidadevenda integer;
+alter table materiais add column if not exists estadofisico varchar(30);
+alter table materiais add column if not exists classificacaonbr varchar(30);
+alter table materiais add column if not exists riscoprodutoperigoso integer;
+alter table materiais add column if not exists codigoonu varchar(10);
+alter table materiais add column if not exists grupoembalagemprodutoperigoso varchar(10);
+alter table materiais add column if not exists tipotratamentoprodutoperigoso varchar(60);
+alter table materiais add column if not exists textoemergenciaaspecto varchar(500);
+alter table materiais add column if not exists textoemergenciaepi varchar(500);
+alter table materiais add column if not exists textoemergenciariscofogo varchar(500);
+alter table materiais add column if not exists textoemergenciariscosaude varchar(500);
+alter table materiais add column if not exists textoemergenciariscoambiente varchar(500);
+alter table materiais add column if not exists textoemergenciaacidentevazar varchar(500);
+alter table materiais add column if not exists textoemergenciaacidentefogo varchar(500);
+alter table materiais add column if not exists textoemergenciaacidentepoluica varchar(500);
+alter table materiais add column if not exists textoemergenciaacidentepessoas varchar(500);
+alter table materiais add column if not exists textoemergenciaacidentemedico varchar(500);
+create table if not exists tiposmateriais (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(3), descricao varchar(60), exibirpocompras boolean, exibirpoestoque boolean, exibirpoplanejamento boolean, exibirpoproducao boolean, exibirpovendas boolean);
+create table if not exists riscosprodutosperigosos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(120));
+-- carvao2 (session 2): lot's company (its code; the lot's key is company.number)
+alter table lotesproducao add column if not exists empresalote varchar(10);
+-- ==== funil2 (session 2, issue 13 funnel screens: ActGerenciarPendencias and others) ====
+alter table funisvendasempreendimentos add column if not exists pendente boolean, add column if not exists faseanteriorpendencia integer,
+  add column if not exists datapendencia timestamp, add column if not exists relatopendencia text;
+
+-- producao2 (session 2): issue 15 tickets PA/MP, lots, corrida weighings, analysed elements
+create table if not exists elementosanalisadosticketpa (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), ticket integer, elementoquimicoanalisado integer, valorencontrado numeric(18,6), medialote numeric(18,6), minimolote numeric(18,6), maximolote numeric(18,6), minimopedido numeric(18,6), maximopedido numeric(18,6));
+create table if not exists pesagenscorrida (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresapesagemcorrida varchar(20), numeropesagem integer, corridapesagem integer, lotedestino integer, recipientepesagem integer, veiculopesagem integer, motoristapesagem integer, balanceiropesagem integer, balanceirosaida integer, datapesagem timestamp, horapesagem varchar(8), horaentrada varchar(8), datachegadamotorista timestamp, horachegadamotorista varchar(8), datasaidamotorista timestamp, horasaidamotorista varchar(8), pesobruto integer, tarapesagem integer, pesoliquido integer, pesagemsaidaauto boolean, fecharcorrida boolean, cancelado boolean, motivocancelamento varchar(200), observacao text);
+create table if not exists recipientes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(20), descricao varchar(60));
+create table if not exists tiposconjuntoveiculo (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(20), descricao varchar(60), pesagemduasetapas boolean);
+alter table ticketspas add column if not exists balanceiroentrada integer;
+alter table ticketspas add column if not exists cliente integer;
+alter table ticketspas add column if not exists gusalingotado boolean;
+alter table ticketspas add column if not exists horaentrada varchar(8);
+alter table ticketspas add column if not exists lote integer;
+alter table ticketspas add column if not exists motorista integer;
+alter table ticketspas add column if not exists numero integer;
+alter table ticketspas add column if not exists numeroticketgusa integer;
+alter table ticketspas add column if not exists observacaoentrada text;
+alter table ticketspas add column if not exists pesoentradaautomatico boolean;
+alter table ticketspas add column if not exists placacavalo varchar(10);
+alter table ticketspas add column if not exists tara integer;
+alter table ticketspas add column if not exists tara1 integer;
+alter table ticketspas add column if not exists tara2 integer;
+alter table ticketspas add column if not exists tipoconjuntoveiculo integer;
+alter table ticketspas add column if not exists valorfrete numeric(18,6);
+alter table ticketspas add column if not exists veiculo integer;
+alter table ticketspas add column if not exists dataanalisequimica timestamp;
+alter table ticketspas add column if not exists especificacaoprodutoboletim varchar(60);
+alter table ticketspas add column if not exists observacaoanalisequimica text;
+alter table ticketspas add column if not exists responsavelanalisequimica integer;
+alter table ticketsmps add column if not exists balanceiroentrada integer;
+alter table ticketsmps add column if not exists entramovimento boolean;
+alter table ticketsmps add column if not exists horaentrada varchar(8);
+alter table ticketsmps add column if not exists lotedestino integer;
+alter table ticketsmps add column if not exists loteorigem integer;
+alter table ticketsmps add column if not exists motorista integer;
+alter table ticketsmps add column if not exists notafiscalfornecedor varchar(20);
+alter table ticketsmps add column if not exists numero integer;
+alter table ticketsmps add column if not exists observacaoentrada text;
+alter table ticketsmps add column if not exists pesobruto integer;
+alter table ticketsmps add column if not exists pesoliquidofornecedor integer;
+alter table ticketsmps add column if not exists pesosaidaautomatico boolean;
+alter table ticketsmps add column if not exists veiculo integer;
+alter table lotesproducao add column if not exists almoxarifadolote integer;
+alter table lotesproducao add column if not exists dataabertura timestamp;
+alter table lotesproducao add column if not exists datafechamento timestamp;
+alter table lotesproducao add column if not exists lotepa boolean;
+alter table lotesproducao add column if not exists materiallote integer;
+alter table lotesproducao add column if not exists statuslote boolean;
+-- pagar2 (session 2): 109 FrmDocumento (document fields, instalment bank, substitution total, CP accounting pre-entries)
+alter table documentos add column if not exists dataprimeiropagamento timestamp, add column if not exists datafixa integer, add column if not exists pedidovenda integer, add column if not exists serie varchar(10), add column if not exists nfeorigemid integer;
+alter table compromissos add column if not exists bancocredor varchar(60);
+alter table documentosfaturacp add column if not exists total numeric(18,6), add column if not exists filtroempresa varchar(20);
+alter table prelancamentoscontabeis add column if not exists documentoorigem integer, add column if not exists contadebito integer, add column if not exists contacredito integer, add column if not exists historico varchar(250);
+-- carteira2 (session 2): 034 ActRenegociacaoVencimento (the company's renegotiation charges)
+alter table configuracoescarteirasclientes add column if not exists percentualjurosdia numeric(18,6);
+alter table configuracoescarteirasclientes add column if not exists percentualmultaatraso numeric(18,6);
+alter table configuracoescarteirasclientes add column if not exists diascarenciajuros smallint;
+alter table configuracoescarteirasclientes add column if not exists diascarenciamulta smallint;
+alter table configuracoescarteirasclientes add column if not exists diasrenegociacaosemencargos smallint;
+alter table configuracoescarteirasclientes add column if not exists usuariosdispensaencargos varchar(255);
+-- suprim3 (session 2): 105 FrmContrato — contract fields
+alter table contratos add column if not exists previsaoatendimento integer;
+alter table contratos add column if not exists dataincorporacao timestamp;
+alter table contratos add column if not exists datainstalacao timestamp;
+alter table contratos add column if not exists senha varchar(8);
+alter table contratos add column if not exists contrasenha varchar(8);
+alter table veiculos add column if not exists tara integer;
+-- carvao2 (session 2): a charcoal ticket's billing (volumes, unit prices and totals of its note and of its complement; the entry notes made from it)
+alter table tickets add column if not exists volumenota numeric(18,6);
+alter table tickets add column if not exists precounitarionota numeric(18,6);
+alter table tickets add column if not exists valortotalnota numeric(18,6);
+alter table tickets add column if not exists volumecomplementar numeric(18,6);
+alter table tickets add column if not exists precounitariocomplem numeric(18,6);
+alter table tickets add column if not exists valortotalcomplement numeric(18,6);
+alter table tickets add column if not exists nfegerada integer;
+alter table tickets add column if not exists nfecomplementarpreco integer;
+-- vendas2 (issue 11): delivery terms of order items (212), export payment orders (209)
+create table if not exists prazosentrega (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(5), descricao varchar(60));
+alter table itenspedidoproduto add column if not exists prazoentregaitem integer;
+create table if not exists ordenspagamentoexportacao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), data timestamp, clienteordem integer, bancoordem integer, valor numeric(18,6), valorvinculado numeric(18,6));

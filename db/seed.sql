@@ -714,3 +714,55 @@ insert into brabevex_message (module, number, text) values
   ('BorderoRemessaCl', 2, 'Selecione ao menos um documento para o borderô.'),
   ('DocumentosAdiantamento', 1, 'O tipo de documento informado não é de adiantamento.')
 on conflict do nothing;
+-- ==== suprim3 (session 2, issue 16: 127 FrmMaterial) — menu row and the messages the material screen raises ====
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (619, 682, 'Material', 5, 'SGE', 'PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira', 'FrmMaterial', '') on conflict do nothing;
+insert into brabevex_message (module, number, text) values
+  ('MaterialCl', 1, 'Fator de conversão inválido.'),
+  ('MaterialCl', 2, 'Grupo de materiais inválido.'),
+  ('MaterialCl', 3, 'Fabricante inválido.'),
+  ('MaterialCl', 4, 'Classificação fiscal inválida.'),
+  ('MaterialCl', 5, 'Unidade inválida.'),
+  ('MaterialCl', 6, 'Tempo de processamento inválido.'),
+  ('MaterialCl', 7, 'O grupo do material deve ser um grupo de detalhe (sem subgrupos).'),
+  ('MaterialCl', 8, 'Descrição inválida.'),
+  ('MaterialCl', 9, 'Para alterar a unidade de estoque, você deve zerar o estoque.'),
+  ('MaterialCl', 10, 'Com unidades de compra e de estoque iguais, o fator de conversão deve ser 1.'),
+  ('MaterialCl', 11, 'Tipo de material inválido.'),
+  ('MaterialCl', 12, 'Erro ao tratar o tipo de material.')
+on conflict do nothing;
+-- ==== end suprim3 (127) ====
+-- ==== carvao2 (session 2): menu row 438 dropped: ParParcelaTicketPagamento is the parameter screen that ActImprimirTicketPagamentoCarvao's grid opens ====
+DELETE FROM brabevex_level WHERE code = 438;
+-- carteira2 (session 2): message of 182 RptAnteciparParcelasCarteira (BrabevexAssistCl.ActionsNotFulfilled)
+insert into brabevex_message (module, number, text) values ('BrabevexCl', 67, 'Os dados exigidos pela ação não foram todos informados') on conflict do nothing;
+-- ==== funil2 (session 2, issue 13 funnel screens) ====
+insert into brabevex_message (module, number, text) values
+  ('c-FunilVendasSv', 5, 'É obrigatório preencher o relato da pendência'),
+  ('c-FunilVendasSv', 6, 'O funil não está pendente'),
+  ('c-FunilVendasSv', 7, 'O funil já está pendente')
+on conflict do nothing;
+insert into brabevex_message (module, number, text) values ('OfficeManager', 8, 'Valor inválido no campo:') on conflict do nothing;
+-- ==== bancos2 (session 2, issue 7: 143 FrmPagamentoBC, 194 RptEmissaoRecibo, 198 RptGerarFluxoCaixa server twins) ====
+insert into brabevex_message (module, number, text) values
+  ('f-Bancos', 40, 'A data do pagamento não pode ser anterior à emissão do documento:'),
+  ('f-Bancos', 41, 'Informe a pessoa e o texto do recibo.')
+on conflict do nothing;
+insert into brabevex_message (module, number, text) values ('c-FluxoCaixaSv', 1, 'Fluxo de caixa:') on conflict do nothing;
+-- ==== pagar2 (session 2, issue 6: 109 FrmDocumento / SelDocumento menu rows, FrmDocumento messages) ====
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2293, 127, 'Documento', 2, 'SGE', 'PelsaZa.SGE.Financeiro.ContasPagar.Fronteira', 'FrmDocumento', '') on conflict do nothing;
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2294, 169, 'Documento', 2, 'SGE', 'PelsaZa.SGE.Financeiro.ContasPagar.Fronteira', 'SelDocumento', '') on conflict do nothing;
+insert into brabevex_message (module, number, text) values
+  ('f-ContasPagar', 14, 'Documento cancelado não pode ser alterado.'),
+  ('f-ContasPagar', 27, 'Documento com lançamentos contábeis processados:'),
+  ('f-ContasPagar', 29, 'Cancelamento não permitido:'),
+  ('f-ContasPagar', 37, 'Lançamentos contábeis não permitidos:'),
+  ('f-ContasPagar', 48, 'Um documento de adiantamento não pode mudar de tipo.'),
+  ('f-ContasPagar', 49, 'Um documento existente não pode passar a um tipo de adiantamento.'),
+  ('F-SGE', 4, 'Dados duplicados:')
+on conflict do nothing;
+-- ==== suprim3 (session 2, issue 16: 105 FrmContrato) — menu row under Controle de Serviços > Cadastros and the message the contract screen raises ====
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (620, 423, 'Contrato', 1, 'SGE', 'PelsaZa.SGE.Servicos.CtrlServicos.Fronteira', 'FrmContrato', '') on conflict do nothing;
+insert into brabevex_message (module, number, text) values
+  ('Contrato', 9, 'Informe as datas de início e de término do contrato.')
+on conflict do nothing;
+-- ==== end suprim3 (105) ====

@@ -139,7 +139,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 
                 // Execute runs only after both confirmations. resClasset is released in the
                 // finally block whether or not it throws.
-                this.componBrabevexFrm.Execute(out DialogResult resOper, out bool cancelAction, out resClasset);
+                this.componBrabevexFrm.Execute(out bool resOper, out bool cancelAction, out resClasset);
                 // flag is always true here, so the execution result is always shown.
                 if (flag)
                 {
@@ -425,7 +425,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
             {
                 Color gridColor;
                 this.componDgTickets.FillPre(refreshing, out gridColor);
-                this.componDgTickets.Fill(refreshing, gridColor, out hasModifiedRows);
+                this.componDgTickets.Fill(refreshing, gridColor, ref hasModifiedRows);
                 this.componDgTickets.FillPos(refreshing);
             }
             catch (Exception exception)
@@ -443,7 +443,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
             try
             {
                 this.componDgTickets.MountColumnsPre();
-                this.componDgTickets.MountColumns(out hasAppCols);
+                this.componDgTickets.MountColumns(ref hasAppCols);
                 this.componDgTickets.MountColumnsPos();
             }
             catch (Exception exception)
@@ -463,7 +463,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
             {
                 TELOSOBJECT_EVENT_TYPE eventMask;
                 BrabevexHashTable modifiedFields;
-                this.componDgTickets.MountRowPre(objRow, out eventMask, out modifiedFields, out modified);
+                this.componDgTickets.MountRowPre(objRow, out eventMask, out modifiedFields, ref modified);
                 item = this.componDgTickets.MountRow(objRow, eventMask, modifiedFields, rowIndex);
                 this.componDgTickets.MountRowPos(item);
             }

@@ -576,7 +576,7 @@
 
 					try 
 					{
-						componBrabevexFrm.ClosePre(ref dialogResult, ref tThread);
+						componBrabevexFrm.ClosePre(out dialogResult, out tThread);
 						componBrabevexFrm.Close(dialogResult, tThread);
 						componBrabevexFrm.ClosePos();
 					}
@@ -616,7 +616,7 @@
 						// Calls Brabevex maintance processing and validations functions before DBObject execution.
 						componBrabevexFrm.ExecutePre();
 						// Execute DBObject
-						componBrabevexFrm.Execute(ref tThread, ref showMessage, ref dataSetWS);
+						componBrabevexFrm.Execute(out tThread, out showMessage, out dataSetWS);
 
 						// Show Execute result to user
 						if (showExecutionResult) 

@@ -396,7 +396,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{
 				System.Windows.Forms.DialogResult dialogResult = System.Windows.Forms.DialogResult.None;
 				bool close = false;
-				componBrabevexFrm.ClosePre(ref dialogResult, ref close);
+				componBrabevexFrm.ClosePre(out dialogResult, out close);
 				componBrabevexFrm.Close(dialogResult, close);
 				componBrabevexFrm.ClosePos();
 			}
@@ -429,7 +429,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 				bool commit = false;
 				bool exit = false;
 				componBrabevexFrm.ExecutePre();
-				componBrabevexFrm.Execute(ref exit, ref commit, ref events);
+				componBrabevexFrm.Execute(out exit, out commit, out events);
 
 				if (showExecutionResult)
 					componBrabevexFrm.ShowExecutionResult(exit, commit, events);

@@ -5,7 +5,6 @@ using Brabevex.Event;
 using Brabevex.Reflection;
 using Brabevex.Context;
 using Brabevex.Collections;
-using Brabevex.Primitive;
 
 using Brabevex.Client;
 using Brabevex.Client.Context;

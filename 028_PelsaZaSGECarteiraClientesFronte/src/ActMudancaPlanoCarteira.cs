@@ -1298,7 +1298,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 			this.componDgParametrizacaoBrabevexPKey.DataAlign = BrabevexEditableComponent.DATA_ALIGN.Left;
 			this.componDgParametrizacaoBrabevexPKey.DataLength = 9;
 			this.componDgParametrizacaoBrabevexPKey.PfLength = 0;
-			this.componDgParametrizacaoBrabevexPKey.PfType = BrabevexColumn.PF_TYPE.Normal;
+			this.componDgParametrizacaoBrabevexPKey.PfType = (int)BrabevexColumn.PF_TYPE.Normal;
 			this.componDgParametrizacaoBrabevexPKey.Required = false;
 			this.componDgParametrizacaoBrabevexPKey.Visible = false;
 
@@ -1312,7 +1312,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 			this.componDgParametrizacaoGrupoPadrao.DataAlign = BrabevexEditableComponent.DATA_ALIGN.Left;
 			this.componDgParametrizacaoGrupoPadrao.DataLength = 9;
 			this.componDgParametrizacaoGrupoPadrao.PfLength = 25;
-			this.componDgParametrizacaoGrupoPadrao.PfType = BrabevexColumn.PF_TYPE.Normal;
+			this.componDgParametrizacaoGrupoPadrao.PfType = (int)BrabevexColumn.PF_TYPE.Normal;
 			this.componDgParametrizacaoGrupoPadrao.Required = true;
 			// The group of each series comes from the simulation and cannot be changed. Only the
 			// non-disabled columns (updated value, installment count and dates) are editable.
@@ -1332,7 +1332,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 			this.componDgParametrizacaoValorAtualizadoSerie.DataAlign = BrabevexEditableComponent.DATA_ALIGN.Right;
 			this.componDgParametrizacaoValorAtualizadoSerie.DataLength = 12;
 			this.componDgParametrizacaoValorAtualizadoSerie.PfLength = 16;
-			this.componDgParametrizacaoValorAtualizadoSerie.PfType = BrabevexColumn.PF_TYPE.Normal;
+			this.componDgParametrizacaoValorAtualizadoSerie.PfType = (int)BrabevexColumn.PF_TYPE.Normal;
 			// This is the column whose sum must equal the outstanding balance before processing.
 			this.componDgParametrizacaoValorAtualizadoSerie.Required = true;
 			this.componDgParametrizacaoValorAtualizadoSerie.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexCurrency", "", "");
@@ -1347,7 +1347,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 			this.componDgParametrizacaoValorPrincipalSerie.DataAlign = BrabevexEditableComponent.DATA_ALIGN.Right;
 			this.componDgParametrizacaoValorPrincipalSerie.DataLength = 12;
 			this.componDgParametrizacaoValorPrincipalSerie.PfLength = 15;
-			this.componDgParametrizacaoValorPrincipalSerie.PfType = BrabevexColumn.PF_TYPE.Normal;
+			this.componDgParametrizacaoValorPrincipalSerie.PfType = (int)BrabevexColumn.PF_TYPE.Normal;
 			this.componDgParametrizacaoValorPrincipalSerie.Required = true;
 			this.componDgParametrizacaoValorPrincipalSerie.Enabled = false;
 			this.componDgParametrizacaoValorPrincipalSerie.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexCurrency", "", "");
@@ -1362,7 +1362,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 			this.componDgParametrizacaoQuantidadeParcelas.DataAlign = BrabevexEditableComponent.DATA_ALIGN.Right;
 			this.componDgParametrizacaoQuantidadeParcelas.DataLength = 4;
 			this.componDgParametrizacaoQuantidadeParcelas.PfLength = 22;
-			this.componDgParametrizacaoQuantidadeParcelas.PfType = BrabevexColumn.PF_TYPE.Normal;
+			this.componDgParametrizacaoQuantidadeParcelas.PfType = (int)BrabevexColumn.PF_TYPE.Normal;
 			this.componDgParametrizacaoQuantidadeParcelas.Required = true;
 			this.componDgParametrizacaoQuantidadeParcelas.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexNatural", "v,4", "");
 
@@ -1376,7 +1376,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 			this.componDgParametrizacaoDataPrimeiroVencimento.DataAlign = BrabevexEditableComponent.DATA_ALIGN.Left;
 			this.componDgParametrizacaoDataPrimeiroVencimento.DataLength = 10;
 			this.componDgParametrizacaoDataPrimeiroVencimento.PfLength = 27;
-			this.componDgParametrizacaoDataPrimeiroVencimento.PfType = BrabevexColumn.PF_TYPE.Normal;
+			this.componDgParametrizacaoDataPrimeiroVencimento.PfType = (int)BrabevexColumn.PF_TYPE.Normal;
 			this.componDgParametrizacaoDataPrimeiroVencimento.Required = true;
 			this.componDgParametrizacaoDataPrimeiroVencimento.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexDate", "", "");
 
@@ -1390,7 +1390,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 			this.componDgParametrizacaoDataInicioReajuste.DataAlign = BrabevexEditableComponent.DATA_ALIGN.Left;
 			this.componDgParametrizacaoDataInicioReajuste.DataLength = 10;
 			this.componDgParametrizacaoDataInicioReajuste.PfLength = 26;
-			this.componDgParametrizacaoDataInicioReajuste.PfType = BrabevexColumn.PF_TYPE.Normal;
+			this.componDgParametrizacaoDataInicioReajuste.PfType = (int)BrabevexColumn.PF_TYPE.Normal;
 			this.componDgParametrizacaoDataInicioReajuste.Required = true;
 			this.componDgParametrizacaoDataInicioReajuste.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexDate", "", "");
 
@@ -1404,7 +1404,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 			this.componDgParametrizacaoValorAtualizadoParcelas.DataAlign = BrabevexEditableComponent.DATA_ALIGN.Right;
 			this.componDgParametrizacaoValorAtualizadoParcelas.DataLength = 12;
 			this.componDgParametrizacaoValorAtualizadoParcelas.PfLength = 29;
-			this.componDgParametrizacaoValorAtualizadoParcelas.PfType = BrabevexColumn.PF_TYPE.Normal;
+			this.componDgParametrizacaoValorAtualizadoParcelas.PfType = (int)BrabevexColumn.PF_TYPE.Normal;
 			this.componDgParametrizacaoValorAtualizadoParcelas.Required = true;
 			this.componDgParametrizacaoValorAtualizadoParcelas.Enabled = false;
 			this.componDgParametrizacaoValorAtualizadoParcelas.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexCurrency", "", "");
@@ -1419,7 +1419,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 			this.componDgParametrizacaoValorPrincipalParcelas.DataAlign = BrabevexEditableComponent.DATA_ALIGN.Right;
 			this.componDgParametrizacaoValorPrincipalParcelas.DataLength = 12;
 			this.componDgParametrizacaoValorPrincipalParcelas.PfLength = 28;
-			this.componDgParametrizacaoValorPrincipalParcelas.PfType = BrabevexColumn.PF_TYPE.Normal;
+			this.componDgParametrizacaoValorPrincipalParcelas.PfType = (int)BrabevexColumn.PF_TYPE.Normal;
 			this.componDgParametrizacaoValorPrincipalParcelas.Required = true;
 			this.componDgParametrizacaoValorPrincipalParcelas.Enabled = false;
 			this.componDgParametrizacaoValorPrincipalParcelas.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexCurrency", "", "");

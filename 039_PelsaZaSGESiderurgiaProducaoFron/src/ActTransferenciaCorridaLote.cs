@@ -794,7 +794,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			System.Data.DataSet data = null;
 			bool showResult = true;
 			bool hasCommited;
-			System.Windows.Forms.DialogResult formResult;
+			bool formResult;
 
 			try
 			{ 
@@ -931,7 +931,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			try
 			{
 				this.componDgListaCorridas.FillPre(refreshing, out hasSelectedRows);
-				this.componDgListaCorridas.Fill(refreshing, hasSelectedRows, out hasModifiedRows);
+				this.componDgListaCorridas.Fill(refreshing, hasSelectedRows, ref hasModifiedRows);
 				this.componDgListaCorridas.FillPos(refreshing);
 			}
 			catch (System.Exception exception)
@@ -953,7 +953,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			try
 			{
 				this.componDgListaCorridas.MountColumnsPre();
-				this.componDgListaCorridas.MountColumns(out hasAppCols);
+				this.componDgListaCorridas.MountColumns(ref hasAppCols);
 				this.componDgListaCorridas.MountColumnsPos();
 			}
 			catch (System.Exception exception)
@@ -978,7 +978,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 
 			try
 			{
-				this.componDgListaCorridas.MountRowPre(objRow, out recordEventType, out recordEventArgs, out modified);
+				this.componDgListaCorridas.MountRowPre(objRow, out recordEventType, out recordEventArgs, ref modified);
 				item = this.componDgListaCorridas.MountRow(objRow, recordEventType, recordEventArgs, rowIndex);
 				this.componDgListaCorridas.MountRowPos(item);
 			}

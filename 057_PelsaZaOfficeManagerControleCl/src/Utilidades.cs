@@ -206,6 +206,39 @@ namespace PelsaZa.OfficeManager.ControleCl
 			campo.Paint();
 		}
 
+		/// <summary>Desfaz e retira as linhas da grade (as novas saem da sua tabela de objetos).</summary>
+		public static void CancelarItensGrid(Brabevex.Client.Component.Compounds.BrabevexGrid grade)
+		{
+			if (grade.GridControl != null && grade.GridControl.Items.Count > 0 && grade.UndoHandler != null)
+				grade.Clear(true);
+			else
+				LimparGrid(grade);
+		}
+
+		/// <summary>Linhas da grade que não estão marcadas para exclusão.</summary>
+		public static int ContarItensGridNaoCancelados(Brabevex.Client.Component.Compounds.BrabevexGrid grade)
+		{
+			if (grade.Objects == null || grade.Objects.BrabevexObjectsSet == null || grade.Objects.BrabevexObjectsTable == null)
+				return grade.GridControl == null ? 0 : grade.GridControl.Items.Count;
+			int linhas = 0;
+			foreach (DataRow linha in grade.Objects.BrabevexObjectsTable.Rows)
+				if (linha.RowState != DataRowState.Deleted && Brabevex.BrabevexDataRow.GetEventType(linha) != TELOSOBJECT_EVENT_TYPE.DELETE)
+					linhas++;
+			return linhas;
+		}
+
+		/// <summary>O campo acaba de mudar para um valor não vazio (as regras do campo devem ser conferidas).</summary>
+		public static bool PrecisaValidarCampo(BrabevexEditableComponent campo)
+		{
+			return campo.ValueChanged && !CampoNulo(campo);
+		}
+
+		/// <summary>Como PreencherCampoFormulario; forcarValidacao valida também campo desabilitado.</summary>
+		public static void PreencherCampoFormulario(BrabevexForm form, string nomeCampo, object valor, bool forcarValidacao)
+		{
+			((BrabevexField)ObterCampo(form, nomeCampo)).Validate(valor, forcarValidacao);
+		}
+
 		/// <summary>Esvazia a grade: as linhas mostradas e as da sua tabela de objetos.</summary>
 		public static void LimparGrid(Brabevex.Client.Component.Compounds.BrabevexGrid grade)
 		{
@@ -300,6 +333,75 @@ namespace PelsaZa.OfficeManager.ControleCl
 		}
 
 		#endregion
+
+		public static bool ObterValorCampoBoolean(BrabevexForm form, string nomeCampo)
+		{
+			return ObterValorCampoBoolean(ObterCampo(form, nomeCampo));
+		}
+
+		public static DateTime ObterValorCampoData(BrabevexForm form, string nomeCampo)
+		{
+			return ObterValorCampoData(ObterCampo(form, nomeCampo));
+		}
+
+		public static int ObterValorCampoInteiro(BrabevexForm form, string nomeCampo)
+		{
+			return ObterValorCampoInteiro(ObterCampo(form, nomeCampo));
+		}
+
+		/// <summary>Torna opcionais os campos obrigatórios do formulário; devolve os nomes deles (para RedefinirObrigatoriedadeCampos).</summary>
+		public static Hashtable RemoverObrigatoriedadeCampos(BrabevexForm form)
+		{
+			Hashtable obrigatorios = new Hashtable();
+			foreach (DictionaryEntry item in form.Compons)
+			{
+				BrabevexEditableComponent campo = item.Value as BrabevexEditableComponent;
+				if (campo != null && campo.Required)
+				{
+					obrigatorios[item.Key] = true;
+					campo.Required = false;
+				}
+			}
+			return obrigatorios;
+		}
+
+		/// <summary>Torna de novo obrigatórios os campos que RemoverObrigatoriedadeCampos devolveu.</summary>
+		public static void RedefinirObrigatoriedadeCampos(BrabevexForm form, Hashtable obrigatorios)
+		{
+			foreach (DictionaryEntry item in obrigatorios)
+			{
+				BrabevexEditableComponent campo = form.Compons[item.Key] as BrabevexEditableComponent;
+				if (campo != null)
+					campo.Required = true;
+			}
+		}
+
+		/// <summary>
+		/// Um botão a mais na barra da grade (acima dela, na posição dada, em botões de 24 pixels), com o ícone dos
+		/// recursos da tela (o nome do ícone quando os recursos não o têm) e a dica dada.
+		/// </summary>
+		public static Button AcrescentarBotaoGrid(System.Resources.ResourceManager recursos, string icone, int posicao, Control grade, string dica)
+		{
+			Button botao = new Button();
+			botao.Size = new System.Drawing.Size(24, 24);
+			botao.Location = new System.Drawing.Point(grade.Left + posicao * botao.Width, grade.Top - botao.Height);
+			object imagem = null;
+			try { imagem = recursos == null ? null : recursos.GetObject(icone); }
+			catch (System.Resources.MissingManifestResourceException) { }
+			if (imagem is System.Drawing.Icon)
+				botao.Image = ((System.Drawing.Icon)imagem).ToBitmap();
+			else if (imagem is System.Drawing.Image)
+				botao.Image = (System.Drawing.Image)imagem;
+			else
+				botao.Text = System.IO.Path.GetFileNameWithoutExtension(icone).Substring(0, 1);
+			new ToolTip().SetToolTip(botao, dica);
+			if (grade.Parent != null)
+			{
+				grade.Parent.Controls.Add(botao);
+				botao.BringToFront();
+			}
+			return botao;
+		}
 
 		private static BrabevexEditableComponent ObterCampo(BrabevexForm form, string nomeCampo)
 		{

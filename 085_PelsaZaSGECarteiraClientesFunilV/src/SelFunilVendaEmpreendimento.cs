@@ -20,7 +20,6 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
   // Bind imported Types
   using BrabevexObject             = Brabevex.BrabevexObject;
   using TELOSOBJECT_EVENT_TYPE  = Brabevex.Event.TELOSOBJECT_EVENT_TYPE;
-  using TELOSDATA               = Brabevex.Reflection.TELOSDATA;
   using BrabevexNum                = Brabevex.Client.Component.Atomics.BrabevexNum;
   using BrabevexNumColumn          = Brabevex.Client.Component.Atomics.BrabevexNumColumn;
   using BrabevexText               = Brabevex.Client.Component.Atomics.BrabevexText;
@@ -37,16 +36,12 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
   using BrabevexGrid = Brabevex.Client.Component.Compounds.BrabevexGrid;
 
   // Bind forms that will be/are activated
-  using FrmEmpresa = PelsaZa.SGE.Fronteira.FrmEmpresa;
-  using FrmAgenteComercial = PelsaZa.SGE.Fronteira.FrmAgenteComercial;
-  using FrmResponsavel = PelsaZa.SGE.Fronteira.FrmResponsavel;
-  using FrmFunilVendaEmpreendimento = PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira.FrmFunilVendaEmpreendimento;
 
 
   ///<summary>
   ///Busca do Funil de venda do empreendimento
   ///</summary>
-  public class SelFunilVendaEmpreendimento : FrmBrabevexSearch {
+  public class SelFunilVendaEmpreendimento : FrmBrabevexSearch, IFrmBrabevexSearch, IFrmBrabevex, IFrmBrabevexNet {
     //
     // Constructor
     //

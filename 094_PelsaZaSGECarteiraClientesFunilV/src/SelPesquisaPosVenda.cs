@@ -7,7 +7,6 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 	using System.ComponentModel;
 	using System.Resources;
 
-	using Brabevex.Primitive;
 	using Brabevex.Collections;
 	using Brabevex.Client.Context;
 	using Brabevex.Client.Component;
@@ -1615,7 +1614,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			get { return base.BrabevexFooterSignCtrl; }
 		}
 
-		ControlCollection IFrmBrabevexNet.FormControls
+		Control.ControlCollection IFrmBrabevexNet.FormControls
 		{
 			get { return base.FormControls; }
 		}

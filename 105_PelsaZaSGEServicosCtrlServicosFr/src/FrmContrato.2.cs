@@ -3,17 +3,9 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
     using System;
     using System.Resources;
     using System.Windows.Forms;
-    using Brabevex.Framework;
-    using Brabevex.Framework.Data;
-    using Brabevex.Reflection.Emit;
-    using Brabevex.Service.CRUD;
-    using Brabevex.Service.Layer.Request;
     using Brabevex.Client.Context;
-    using Brabevex.Components.Forms.Types;
     using Brabevex.Client.Component.Compounds.Forms;
-    using Brabevex.Client.Framework.Loader;
     using Brabevex.Client.Presentation.Forms;
-    using Brabevex.Framework.Data.Filters;
     
     
     public partial class FrmContrato : FrmBrabevexDataEntry , IFrmBrabevexDataEntry, IFrmBrabevexData, IFrmBrabevex, IDisposable, IFrmBrabevexNet

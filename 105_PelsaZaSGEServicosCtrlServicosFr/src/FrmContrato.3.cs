@@ -3,27 +3,16 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
 using Brabevex.Client;
-using Brabevex.Conditions;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Presentation.WinForms;
 using Brabevex.Context;
 using Brabevex.Collections;
 using Brabevex.Event;
 using Brabevex.Exceptions;
-using Brabevex.ThreadProfile;
-using Brabevex.ThreadProfile.DAActions;
-using Brabevex.ThreadProfile.Security;
-using Facade;
 using PelsaZa.OfficeManager.ControleCl;
-using PelsaZa.SGE.Contratos.Negocio;
-using PelsaZa.OfficeManager.Interfaces;
 using PelsaZa.OfficeManager.ControleGn;
-using PelsaZa.SGE.ConfiguracoesBasicas.Negocio;
-using PelsaZa.SGE.ConfiguracoesBasicas.Fronteira;
-using PelsaZa.SGE.Servicos.CtrlServicos.Negocio;
 
 namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 {
@@ -81,7 +70,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			{
 				// ClosePre decides the dialog result and flag that Close needs, so the three calls
 				// must run in this order.
-				this.componBrabevexFrm.ClosePre(ref dialogResult, ref flag);
+				this.componBrabevexFrm.ClosePre(out dialogResult, out flag);
 				this.componBrabevexFrm.Close(dialogResult,flag);
 				this.componBrabevexFrm.ClosePos();
 			}
@@ -178,7 +167,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			{
                 // SaveObjectPre fills the event type that SaveObjectPos needs after the server
                 // save.
-                this.componBrabevexFrm.SaveObjectPre(ref eventBrabevexObject);
+                this.componBrabevexFrm.SaveObjectPre(out eventBrabevexObject);
                 this.componBrabevexFrm.SaveObjectOnServer();
                 this.componBrabevexFrm.SaveObjectPos(eventBrabevexObject);
 
@@ -227,7 +216,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			{
                 // The event type is filled by the pre step, may be changed by the undo itself, and
                 // is then handed to the post step.
-                this.componBrabevexFrm.UndoObjectEventPre(ref eventBrabevexObject);
+                this.componBrabevexFrm.UndoObjectEventPre(out eventBrabevexObject);
                 this.componBrabevexFrm.UndoObjectEvent(ref eventBrabevexObject);
                 this.componBrabevexFrm.UndoObjectEventPos(eventBrabevexObject);
 
@@ -717,7 +706,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			try
 			{
 				// FillPre can set the default row color that Fill applies to each row.
-				this.componDgAjustes.FillPre(refreshing, ref defaultRowColor);
+				this.componDgAjustes.FillPre(refreshing, out defaultRowColor);
 				this.componDgAjustes.Fill(refreshing, defaultRowColor, ref hasModifiedRows);
 				this.componDgAjustes.FillPos(refreshing);
 			}
@@ -760,7 +749,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			{
 				// MountRowPre yields the event type and row data used to build the item; on error
 				// null is returned for this row.
-				this.componDgAjustes.MountRowPre(objRow, ref eventBrabevexObject, ref objHashData, ref modified);
+				this.componDgAjustes.MountRowPre(objRow, out eventBrabevexObject, out objHashData, ref modified);
 				listViewItem = this.componDgAjustes.MountRow(objRow, eventBrabevexObject, objHashData, rowIndex);
 				this.componDgAjustes.MountRowPos(listViewItem);
 			}
@@ -922,7 +911,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			
 			try
 			{
-				this.componDgImpostos.FillPre(refreshing, ref defaultRowColor);
+				this.componDgImpostos.FillPre(refreshing, out defaultRowColor);
 				this.componDgImpostos.Fill(refreshing, defaultRowColor, ref hasModifiedRows);
 				this.componDgImpostos.FillPos(refreshing);
 			}
@@ -963,7 +952,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 
 			try
 			{
-				this.componDgImpostos.MountRowPre(objRow, ref eventBrabevexObject, ref objHashData, ref modified);
+				this.componDgImpostos.MountRowPre(objRow, out eventBrabevexObject, out objHashData, ref modified);
 				listViewItem = this.componDgImpostos.MountRow(objRow, eventBrabevexObject, objHashData, rowIndex);
 				this.componDgImpostos.MountRowPos(listViewItem);
 			}

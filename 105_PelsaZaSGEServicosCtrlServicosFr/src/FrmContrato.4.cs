@@ -11,10 +11,6 @@ using Brabevex.Security;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Search;
-using Brabevex.Service;
-using BrabevexClientOMGn;
-using Brabevex.LogFile;
 
 namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 {
@@ -79,7 +75,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
             Color rowColor = new Color();
             try
             {
-                this.componDgListaEquipamentos.FillPre(refreshing, ref rowColor);
+                this.componDgListaEquipamentos.FillPre(refreshing, out rowColor);
                 // hasModifiedRows is passed by reference so the caller learns whether any row was
                 // changed during the fill.
                 this.componDgListaEquipamentos.Fill(refreshing, rowColor, ref hasModifiedRows);
@@ -127,7 +123,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
             {
                 // The pre step decides the row's event type and attributes, which the main step
                 // then uses to build the item.
-                this.componDgListaEquipamentos.MountRowPre(objRow, ref eventType, ref attribList, ref modified);
+                this.componDgListaEquipamentos.MountRowPre(objRow, out eventType, out attribList, ref modified);
                 listViewRow = this.componDgListaEquipamentos.MountRow(objRow, eventType, attribList, rowIndex);
                 this.componDgListaEquipamentos.MountRowPos(listViewRow);
             }
@@ -249,7 +245,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
             Color rowColor = new Color();
             try
             {
-                this.componDgListaResponsavel.FillPre(refreshing, ref rowColor);
+                this.componDgListaResponsavel.FillPre(refreshing, out rowColor);
                 this.componDgListaResponsavel.Fill(refreshing, rowColor, ref hasModifiedRows);
                 this.componDgListaResponsavel.FillPos(refreshing);
             }
@@ -289,7 +285,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 
             try
             {
-                this.componDgListaResponsavel.MountRowPre(objRow, ref eventType, ref attribList, ref modified);
+                this.componDgListaResponsavel.MountRowPre(objRow, out eventType, out attribList, ref modified);
                 listViewRow = this.componDgListaResponsavel.MountRow(objRow, eventType, attribList, rowIndex);
                 this.componDgListaResponsavel.MountRowPos(listViewRow);
             }
@@ -408,7 +404,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
             Color rowColor = new Color();
             try
             {
-                this.componDgRecisao.FillPre(refreshing, ref rowColor);
+                this.componDgRecisao.FillPre(refreshing, out rowColor);
                 this.componDgRecisao.Fill(refreshing, rowColor, ref hasModifiedRows);
                 this.componDgRecisao.FillPos(refreshing);
             }
@@ -448,7 +444,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 
             try
             {
-                this.componDgRecisao.MountRowPre(objRow, ref eventType, ref attribList, ref modified);
+                this.componDgRecisao.MountRowPre(objRow, out eventType, out attribList, ref modified);
                 listViewRow = this.componDgRecisao.MountRow(objRow, eventType, attribList, rowIndex);
                 this.componDgRecisao.MountRowPos(listViewRow);
             }
@@ -566,7 +562,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
             Color rowColor = new Color();
             try
             {
-                this.componDgTaxasContrato.FillPre(refreshing, ref rowColor);
+                this.componDgTaxasContrato.FillPre(refreshing, out rowColor);
                 this.componDgTaxasContrato.Fill(refreshing, rowColor, ref hasModifiedRows);
                 this.componDgTaxasContrato.FillPos(refreshing);
             }
@@ -606,7 +602,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 
             try
             {
-                this.componDgTaxasContrato.MountRowPre(objRow, ref eventType, ref attribList, ref modified);
+                this.componDgTaxasContrato.MountRowPre(objRow, out eventType, out attribList, ref modified);
                 listViewRow = this.componDgTaxasContrato.MountRow(objRow, eventType, attribList, rowIndex);
                 this.componDgTaxasContrato.MountRowPos(listViewRow);
             }
@@ -940,67 +936,56 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
         System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry.BrabevexSearchCtrl 
         {
             get { return ((Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry)this).BrabevexSearchCtrl; }
-            set { ((Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry)this).BrabevexSearchCtrl = value; }
         }
  
         System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry.BrabevexAdSearchCtrl 
         {
             get { return ((Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry)this).BrabevexAdSearchCtrl; }
-            set { ((Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry)this).BrabevexAdSearchCtrl = value; }
         }
  
         System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry.BrabevexDeleteCtrl 
         {
             get { return ((Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry)this).BrabevexDeleteCtrl; }
-            set { ((Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry)this).BrabevexDeleteCtrl = value; }
         }
  
         System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry.BrabevexSaveCtrl 
         {
             get { return ((Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry)this).BrabevexSaveCtrl; }
-            set { ((Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry)this).BrabevexSaveCtrl = value; }
         }
 
         System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry.BrabevexEditCtrl 
         {
             get { return ((Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry)this).BrabevexEditCtrl; }
-            set { ((Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry)this).BrabevexEditCtrl = value; }
         }
 //---implementation from Brabevex.Client.Presentation.Forms.IFrmBrabevexData
 		System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNewCtrl 
         {
             get { return ((Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry)this).BrabevexNewCtrl; }
-            set { ((Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry)this).BrabevexNewCtrl = value; }
         }
  
         System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexUndoCtrl 
         {
             get { return ((Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry)this).BrabevexUndoCtrl; }
-            set { ((Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry)this).BrabevexUndoCtrl = value; }
         }
  
         System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexLastCtrl 
         {
             get { return ((Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry)this).BrabevexLastCtrl; }
-            set { ((Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry)this).BrabevexLastCtrl = value; }
         }
  
         System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexPreviousCtrl 
         {
             get { return ((Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry)this).BrabevexPreviousCtrl; }
-            set { ((Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry)this).BrabevexPreviousCtrl = value; }
         }
  
         System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexNextCtrl 
         {
             get { return ((Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry)this).BrabevexNextCtrl; }
-            set { ((Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry)this).BrabevexNextCtrl = value; }
         }
  
         System.Windows.Forms.Button Brabevex.Client.Presentation.Forms.IFrmBrabevexData.BrabevexFirstCtrl 
         {
             get { return ((Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry)this).BrabevexFirstCtrl; }
-            set { ((Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry)this).BrabevexFirstCtrl = value; }
         }
 //--- End implementation
 

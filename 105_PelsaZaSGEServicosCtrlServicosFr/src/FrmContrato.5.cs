@@ -11,20 +11,14 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira {
 		/// Members here are explicit interface implementations, reachable only through an interface
 		/// reference.
 		/// </summary>
-		Label IFrmBrabevexData.BrabevexNavCtrl {
+		Label IFrmBrabevexData.BrabevexNavLabelCtrl {
 			get {
-				return BrabevexNavCtrl;
-			}
-			set {
-				BrabevexNavCtrl = value;
+				return BrabevexNavLabelCtrl;
 			}
 		}
-		Panel IFrmBrabevexData.BrabevexNavPanelFrame {
+		Panel IFrmBrabevexData.BrabevexNavCtrl {
 			get {
-				return BrabevexNavPanelFrame;
-			}
-			set {
-				BrabevexNavPanelFrame = value;
+				return BrabevexNavCtrl;
 			}
 		}
 		/// <summary>
@@ -35,36 +29,24 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira {
 				return BrabevexFormName;
 			}
 		}
-		Label IFrmBrabevex.BrabevexFormLabel {
+		Label IFrmBrabevex.BrabevexFormLabelCtrl {
 			get {
-				return BrabevexFormLabel;
-			}
-			set {
-				BrabevexFormLabel = value;
+				return BrabevexFormLabelCtrl;
 			}
 		}
-		Panel IFrmBrabevex.BrabevexActionsPanelFrame {
+		Panel IFrmBrabevex.BrabevexActionsCtrl {
 			get {
-				return BrabevexActionsPanelFrame;
-			}
-			set {
-				BrabevexActionsPanelFrame = value;
+				return BrabevexActionsCtrl;
 			}
 		}
 		Label IFrmBrabevex.BrabevexDescLineCtrl {
 			get {
 				return BrabevexDescLineCtrl;
 			}
-			set {
-				BrabevexDescLineCtrl = value;
-			}
 		}
 		Button IFrmBrabevex.BrabevexStateCtrl {
 			get {
 				return BrabevexStateCtrl;
-			}
-			set {
-				BrabevexStateCtrl = value;
 			}
 		}
 		IButtonControl IFrmBrabevex.BrabevexAcceptCtrl {
@@ -158,76 +140,49 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira {
 				DialogResult = value;
 			}
 		}
-		Panel IFrmBrabevexNet.BrabevexTools1Frame {
+		Panel IFrmBrabevexNet.BrabevexTools1Ctrl {
 			get {
-				return BrabevexTools1Frame;
-			}
-			set {
-				BrabevexTools1Frame = value;
+				return BrabevexTools1Ctrl;
 			}
 		}
-		Panel IFrmBrabevexNet.BrabevexTools2Frame {
+		Panel IFrmBrabevexNet.BrabevexTools2Ctrl {
 			get {
-				return BrabevexTools2Frame;
-			}
-			set {
-				BrabevexTools2Frame = value;
+				return BrabevexTools2Ctrl;
 			}
 		}
-		Panel IFrmBrabevexNet.BrabevexTools3Frame {
+		Panel IFrmBrabevexNet.BrabevexTools3Ctrl {
 			get {
-				return BrabevexTools3Frame;
-			}
-			set {
-				BrabevexTools3Frame = value;
+				return BrabevexTools3Ctrl;
 			}
 		}
-		Panel IFrmBrabevexNet.BrabevexFooterFrame {
+		Panel IFrmBrabevexNet.BrabevexFooterCtrl {
 			get {
-				return BrabevexFooterFrame;
-			}
-			set {
-				BrabevexFooterFrame = value;
+				return BrabevexFooterCtrl;
 			}
 		}
 		Button IFrmBrabevexNet.BrabevexCloseCtrl {
 			get {
 				return BrabevexCloseCtrl;
 			}
-			set {
-				BrabevexCloseCtrl = value;
-			}
 		}
 		Button IFrmBrabevexNet.BrabevexHelpCtrl {
 			get {
 				return BrabevexHelpCtrl;
-			}
-			set {
-				BrabevexHelpCtrl = value;
 			}
 		}
 		ToolTip IFrmBrabevexNet.BrabevexTipCtrl {
 			get {
 				return BrabevexTipCtrl;
 			}
-			set {
-				BrabevexTipCtrl = value;
-			}
 		}
 		Label IFrmBrabevexNet.BrabevexFooterMsgCtrl {
 			get {
 				return BrabevexFooterMsgCtrl;
 			}
-			set {
-				BrabevexFooterMsgCtrl = value;
-			}
 		}
 		PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl {
 			get {
 				return BrabevexFooterSignCtrl;
-			}
-			set {
-				BrabevexFooterSignCtrl = value;
 			}
 		}
 		/// <summary>

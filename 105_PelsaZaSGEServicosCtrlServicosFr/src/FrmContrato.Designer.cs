@@ -2,10 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Brabevex.Client.Presentation.Controls;
-using Brabevex.Data.Access.Classes;
-using Brabevex.Data.Access.Interfaces;
-using Brabevex.Client.RegraDeNegocio.Classes;
 
 namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 {

@@ -1,24 +1,10 @@
 using System.Windows.Forms;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Composites;
-using Brabevex.Client.Component.Composites.Forms;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Report;
-using Brabevex.Client.Component.General.Forms;
-using Brabevex.Client.Component.General.Forms.Entry;
-using Brabevex.Client.Component.General.Forms.Representation;
 using Brabevex.Client.Context;
-using Brabevex.Client.Contract.Business;
 using Brabevex.Client.Data;
-using Brabevex.Client.Data.DataDefinition;
-using Brabevex.Client.Data.DataPersistence;
-using Brabevex.Client.Data.DataSets;
-using Brabevex.Client.Publication;
-using Brabevex.Client.Publication.Atomics;
-using Brabevex.Client.Presentation.MainMenu.Managers;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.BrabevexDataAccess;
 
 
 namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira {

@@ -9,17 +9,11 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira {
     using Brabevex.Client.Component.Atomics;
     using Brabevex.Client.Component.Compounds;
     using Brabevex.Client.Component.Compounds.Forms;
-    using Brabevex.Client.Response;
     using Brabevex.Client.Context;
     using Brabevex.Client.Presentation.Forms;
     using Brabevex.Collections;
-    using Brabevex.Data;
-    using Brabevex.Print;
-    using Brabevex.Expression;
-    using Brabevex.Message;
     using Brabevex.Event;
     using Brabevex.Reflection;
-    using Brabevex.Services;
 
     using System.Windows.Forms;
     using System.Resources;
@@ -91,7 +85,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira {
     /// </summary>
     public override void Dispose() {
       if (this.componBrabevexFrm != null) {
-        ((Brabevex.BrabevexObject)(componBrabevexFrm)).Dispose();
+        componBrabevexFrm.Dispose();
         this.componBrabevexFrm = null;
       }
       if (this.components != null) {
@@ -975,7 +969,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira {
     
       try {
         this.componDgBrabevexObjs.FillPre(refreshing, out rowColor);
-        this.componDgBrabevexObjs.Fill(refreshing, rowColor, out hasModifiedRows);
+        this.componDgBrabevexObjs.Fill(refreshing, rowColor, ref hasModifiedRows);
         this.componDgBrabevexObjs.FillPos(refreshing);
       } catch (Exception exception) {
         if (Thread.Exception.Number == 0)
@@ -986,7 +980,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira {
     public void dgBrabevexObjs_MountColumns(ref bool hasAppCols) {
       try {
         this.componDgBrabevexObjs.MountColumnsPre();
-        this.componDgBrabevexObjs.MountColumns(out hasAppCols);
+        this.componDgBrabevexObjs.MountColumns(ref hasAppCols);
         this.componDgBrabevexObjs.MountColumnsPos();
       } catch (Exception exception) {
         if (Thread.Exception.Number == 0)
@@ -1005,7 +999,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira {
       BrabevexHashTable properties;
 
       try {
-        this.componDgBrabevexObjs.MountRowPre(objRow, out evtType, out properties, out modified);
+        this.componDgBrabevexObjs.MountRowPre(objRow, out evtType, out properties, ref modified);
         listItem = this.componDgBrabevexObjs.MountRow(objRow, evtType, properties, rowIndex);
         this.componDgBrabevexObjs.MountRowPos(listItem);
       } catch (Exception exception) {
@@ -1122,24 +1116,20 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira {
         string IFrmBrabevex.BrabevexFormName {
             get { return base.BrabevexFormName; }
         }
-        Label IFrmBrabevex.BrabevexFormLabel {
-            get { return base.BrabevexFormLabel; }
-            set { base.BrabevexFormLabel = value; }
+        Label IFrmBrabevex.BrabevexFormLabelCtrl {
+            get { return base.BrabevexFormLabelCtrl; }
         }
         
-        Panel IFrmBrabevex.BrabevexActionsPanelFrame {
-            get { return base.BrabevexActionsPanelFrame; }
-            set { base.BrabevexActionsPanelFrame = value; }
+        Panel IFrmBrabevex.BrabevexActionsCtrl {
+            get { return base.BrabevexActionsCtrl; }
         }
         
         Label IFrmBrabevex.BrabevexDescLineCtrl {
             get { return base.BrabevexDescLineCtrl; }
-            set { base.BrabevexDescLineCtrl = value; }
         }
         
         Button IFrmBrabevex.BrabevexStateCtrl {
             get { return base.BrabevexStateCtrl; }
-            set { base.BrabevexStateCtrl = value; }
         }
 
         IButtonControl IFrmBrabevex.BrabevexAcceptCtrl { 
@@ -1200,49 +1190,40 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira {
             set { base.DialogResult = value; }
         }
 
-        Panel IFrmBrabevexNet.BrabevexTools1Frame { 
-            get { return base.BrabevexTools1Frame; }
-            set { base.BrabevexTools1Frame = value; }
+        Panel IFrmBrabevexNet.BrabevexTools1Ctrl { 
+            get { return base.BrabevexTools1Ctrl; }
         }
         
-        Panel IFrmBrabevexNet.BrabevexTools2Frame { 
-            get { return base.BrabevexTools2Frame; }
-            set { base.BrabevexTools2Frame = value; }
+        Panel IFrmBrabevexNet.BrabevexTools2Ctrl { 
+            get { return base.BrabevexTools2Ctrl; }
         }
         
-        Panel IFrmBrabevexNet.BrabevexTools3Frame { 
-            get { return base.BrabevexTools3Frame; }
-            set { base.BrabevexTools3Frame = value; }
+        Panel IFrmBrabevexNet.BrabevexTools3Ctrl { 
+            get { return base.BrabevexTools3Ctrl; }
         }
 
-        Panel IFrmBrabevexNet.BrabevexFooterFrame { 
-            get { return base.BrabevexFooterFrame; }
-            set { base.BrabevexFooterFrame = value; }
+        Panel IFrmBrabevexNet.BrabevexFooterCtrl { 
+            get { return base.BrabevexFooterCtrl; }
         }
 
         Button IFrmBrabevexNet.BrabevexCloseCtrl { 
             get { return base.BrabevexCloseCtrl; }
-            set { base.BrabevexCloseCtrl = value; }
         }
         
         Button IFrmBrabevexNet.BrabevexHelpCtrl { 
             get { return base.BrabevexHelpCtrl; }
-            set { base.BrabevexHelpCtrl = value; }
         }
         
         ToolTip IFrmBrabevexNet.BrabevexTipCtrl { 
             get { return base.BrabevexTipCtrl; }
-            set { base.BrabevexTipCtrl = value; }
         }
         
         Label IFrmBrabevexNet.BrabevexFooterMsgCtrl { 
             get { return base.BrabevexFooterMsgCtrl; }
-            set { base.BrabevexFooterMsgCtrl = value; }
         }
         
         PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl { 
             get { return base.BrabevexFooterSignCtrl; }
-            set { base.BrabevexFooterSignCtrl = value; }
         }
 
         Control.ControlCollection IFrmBrabevexNet.FormControls { 

@@ -145,7 +145,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
             bool bWillClose = false;
             try
             {
-                componBrabevexFrm.ClosePre(ref dlgRes, ref bWillClose);
+                componBrabevexFrm.ClosePre(out dlgRes, out bWillClose);
                 componBrabevexFrm.Close(dlgRes, bWillClose);            
                 componBrabevexFrm.ClosePos();
                 if (Thread.Session.CustomValue.Contains("ValorDoc"))
@@ -487,7 +487,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 //				---------------
                 //				|Save Preactions|
                 //				---------------
-                componBrabevexFrm.SaveObjectPre(ref evt);
+                componBrabevexFrm.SaveObjectPre(out evt);
                 
                 if(PrecisaRegerarCompromissos())
                     MessageBox.Show("Ao modificar os campos de data de emissão, valor do documento, \n desconto ou condição de pagamento, os compromissos do documento \n são regerados e a DATA DE VENCIMENTO de cada um deles pode estar \n sendo modificada.");
@@ -638,7 +638,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 //				---------------
                 //				|Undo Preactions|
                 //				---------------
-                componBrabevexFrm.UndoObjectEventPre(ref evt);
+                componBrabevexFrm.UndoObjectEventPre(out evt);
 
                 //						|
                 //				------------

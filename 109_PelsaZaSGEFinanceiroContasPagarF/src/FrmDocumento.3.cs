@@ -705,7 +705,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 				componDgApuracao.FillPre(refreshing, out linhaColorAlternada);
 
 				// Normal execution of FILL function
-				componDgApuracao.Fill(refreshing, linhaColorAlternada, out hasModifiedRows);
+				componDgApuracao.Fill(refreshing, linhaColorAlternada, ref hasModifiedRows);
 
 				// Chama a rotina pós-executada no final do evento
 				componDgApuracao.FillPos(refreshing);
@@ -732,7 +732,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 				componDgApuracao.MountColumnsPre();
 
 				// Normal execution of MOUNTCOLUMNS function
-				componDgApuracao.MountColumns(out hasAppCols);
+				componDgApuracao.MountColumns(ref hasAppCols);
 
 				// Chama a rotina pós-executada no final do evento
 				componDgApuracao.MountColumnsPos();
@@ -747,7 +747,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 		}
 		
 		// Evento disparado antes da montagem de cada linha do grid
-		public ListViewItem dgApuracao_MountRow(DataRow objRow, int rowIndex, out bool modified)
+		public ListViewItem dgApuracao_MountRow(DataRow objRow, int rowIndex, ref bool modified)
 		{
 			//<<<USERCODE
 			//USERCODE>>>
@@ -762,7 +762,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			try
 			{
 				// Chama a rotina pré-executada no início do evento
-				componDgApuracao.MountRowPre(objRow, out fKEvent, out fKArguments, out modified);
+				componDgApuracao.MountRowPre(objRow, out fKEvent, out fKArguments, ref modified);
 
 				// Normal execution of MOUNTROW function
 				newListItem = componDgApuracao.MountRow(objRow, fKEvent, fKArguments, rowIndex);
@@ -936,7 +936,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 				componDgDocumentosSubstituicao.FillPre(refreshing, out linhaColorAlternada);
 
 				// Normal execution of FILL function
-				componDgDocumentosSubstituicao.Fill(refreshing, linhaColorAlternada, out hasModifiedRows);
+				componDgDocumentosSubstituicao.Fill(refreshing, linhaColorAlternada, ref hasModifiedRows);
 
 				// Chama a rotina pós-executada no final do evento
 				componDgDocumentosSubstituicao.FillPos(refreshing);
@@ -961,7 +961,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 				componDgDocumentosSubstituicao.MountColumnsPre();
 
 				// Normal execution of MOUNTCOLUMNS function
-				componDgDocumentosSubstituicao.MountColumns(out hasAppCols);
+				componDgDocumentosSubstituicao.MountColumns(ref hasAppCols);
 
 				// Chama a rotina pós-executada no final do evento
 				componDgDocumentosSubstituicao.MountColumnsPos();
@@ -976,7 +976,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 		}
 		
 		// Evento disparado antes da montagem de cada linha do grid
-		public ListViewItem dgDocumentosSubstituicao_MountRow(DataRow objRow, int rowIndex, out bool modified)
+		public ListViewItem dgDocumentosSubstituicao_MountRow(DataRow objRow, int rowIndex, ref bool modified)
 		{
 			//<<<USERCODE
 			//USERCODE>>>
@@ -990,7 +990,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			try
 			{
 				// Chama a rotina pré-executada no início do evento
-				componDgDocumentosSubstituicao.MountRowPre(objRow, out fKEvent, out fKArguments, out modified);
+				componDgDocumentosSubstituicao.MountRowPre(objRow, out fKEvent, out fKArguments, ref modified);
 
 				// Normal execution of MOUNTROW function
 				newListItem = componDgDocumentosSubstituicao.MountRow(objRow, fKEvent, fKArguments, rowIndex);

@@ -15,7 +15,6 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
     using Brabevex.Client.Presentation;
     using Brabevex.Client.Presentation.Forms;
     using Brabevex.Collections;
-    using Brabevex.Context;
     using Brabevex.Event;
     using Brabevex.Reflection;
 
@@ -39,12 +38,12 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
             this.PopularGridFatura(outVal);
         }
 
-        public void dgGridCompromissos_Fill(bool refreshing, out bool hasModifiedRows) {
+        public void dgGridCompromissos_Fill(bool refreshing, ref bool hasModifiedRows) {
             Color focusColor;
             hasModifiedRows = false;
             try {
                 this.componDgGridCompromissos.FillPre(refreshing, out focusColor);
-                this.componDgGridCompromissos.Fill(refreshing, focusColor, out hasModifiedRows);
+                this.componDgGridCompromissos.Fill(refreshing, focusColor, ref hasModifiedRows);
                 this.componDgGridCompromissos.FillPos(refreshing);
             } catch (Exception ex) {
                 // An exception already raised by the framework keeps its own number. Only
@@ -57,11 +56,11 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
             }
         }
 
-        public void dgGridCompromissos_MountColumns(out bool hasAppCols) {
+        public void dgGridCompromissos_MountColumns(ref bool hasAppCols) {
             hasAppCols = false;
             try {
                 this.componDgGridCompromissos.MountColumnsPre();
-                this.componDgGridCompromissos.MountColumns(out hasAppCols);
+                this.componDgGridCompromissos.MountColumns(ref hasAppCols);
                 this.componDgGridCompromissos.MountColumnsPos();
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
@@ -71,13 +70,13 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
             }
         }
 
-        public ListViewItem dgGridCompromissos_MountRow(DataRow objRow, int rowIndex, out bool modified) {
+        public ListViewItem dgGridCompromissos_MountRow(DataRow objRow, int rowIndex, ref bool modified) {
             TELOSOBJECT_EVENT_TYPE eventIn;
             BrabevexHashTable outectXPath;
             ListViewItem lviItem = null;
             modified = false;
             try {
-                this.componDgGridCompromissos.MountRowPre(objRow, out eventIn, out outectXPath, out modified);
+                this.componDgGridCompromissos.MountRowPre(objRow, out eventIn, out outectXPath, ref modified);
                 lviItem = this.componDgGridCompromissos.MountRow(objRow, eventIn, outectXPath, rowIndex);
                 this.componDgGridCompromissos.MountRowPos(lviItem);
             } catch (Exception ex) {
@@ -150,12 +149,12 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
             }
         }
 
-        public void dgHistorico_Fill(bool refreshing, out bool hasModifiedRows) {
+        public void dgHistorico_Fill(bool refreshing, ref bool hasModifiedRows) {
             Color focusColor;
             hasModifiedRows = false;
             try {
                 this.componDgHistorico.FillPre(refreshing, out focusColor);
-                this.componDgHistorico.Fill(refreshing, focusColor, out hasModifiedRows);
+                this.componDgHistorico.Fill(refreshing, focusColor, ref hasModifiedRows);
                 this.componDgHistorico.FillPos(refreshing);
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
@@ -165,11 +164,11 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
             }
         }
 
-        public void dgHistorico_MountColumns(out bool hasAppCols) {
+        public void dgHistorico_MountColumns(ref bool hasAppCols) {
             hasAppCols = false;
             try {
                 this.componDgHistorico.MountColumnsPre();
-                this.componDgHistorico.MountColumns(out hasAppCols);
+                this.componDgHistorico.MountColumns(ref hasAppCols);
                 this.componDgHistorico.MountColumnsPos();
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
@@ -179,13 +178,13 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
             }
         }
 
-        public ListViewItem dgHistorico_MountRow(DataRow objRow, int rowIndex, out bool modified) {
+        public ListViewItem dgHistorico_MountRow(DataRow objRow, int rowIndex, ref bool modified) {
             TELOSOBJECT_EVENT_TYPE eventIn;
             BrabevexHashTable outectXPath;
             ListViewItem lviItem = null;
             modified = false;
             try {
-                this.componDgHistorico.MountRowPre(objRow, out eventIn, out outectXPath, out modified);
+                this.componDgHistorico.MountRowPre(objRow, out eventIn, out outectXPath, ref modified);
                 lviItem = this.componDgHistorico.MountRow(objRow, eventIn, outectXPath, rowIndex);
                 this.componDgHistorico.MountRowPos(lviItem);
             } catch (Exception ex) {
@@ -197,12 +196,12 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
             return lviItem;
         }
 
-        public void dgImpostos_Fill(bool refreshing, out bool hasModifiedRows) {
+        public void dgImpostos_Fill(bool refreshing, ref bool hasModifiedRows) {
             Color focusColor;
             hasModifiedRows = false;
             try {
                 this.componDgImpostos.FillPre(refreshing, out focusColor);
-                this.componDgImpostos.Fill(refreshing, focusColor, out hasModifiedRows);
+                this.componDgImpostos.Fill(refreshing, focusColor, ref hasModifiedRows);
                 this.componDgImpostos.FillPos(refreshing);
 
                 // The total is recomputed only when the withheld taxes changed. Otherwise the
@@ -226,11 +225,11 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
             }
         }
 
-        public void dgImpostos_MountColumns(out bool hasAppCols) {
+        public void dgImpostos_MountColumns(ref bool hasAppCols) {
             hasAppCols = false;
             try {
                 this.componDgImpostos.MountColumnsPre();
-                this.componDgImpostos.MountColumns(out hasAppCols);
+                this.componDgImpostos.MountColumns(ref hasAppCols);
                 this.componDgImpostos.MountColumnsPos();
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
@@ -240,13 +239,13 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
             }
         }
 
-        public ListViewItem dgImpostos_MountRow(DataRow objRow, int rowIndex, out bool modified) {
+        public ListViewItem dgImpostos_MountRow(DataRow objRow, int rowIndex, ref bool modified) {
             TELOSOBJECT_EVENT_TYPE eventIn;
             BrabevexHashTable outectXPath;
             ListViewItem lviItem = null;
             modified = false;
             try {
-                this.componDgImpostos.MountRowPre(objRow, out eventIn, out outectXPath, out modified);
+                this.componDgImpostos.MountRowPre(objRow, out eventIn, out outectXPath, ref modified);
                 lviItem = this.componDgImpostos.MountRow(objRow, eventIn, outectXPath, rowIndex);
                 this.componDgImpostos.MountRowPos(lviItem);
             } catch (Exception ex) {
@@ -402,12 +401,12 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
             }
         }
 
-        public void dgPreLancamentosContabeis_Fill(bool refreshing, out bool hasModifiedRows) {
+        public void dgPreLancamentosContabeis_Fill(bool refreshing, ref bool hasModifiedRows) {
             Color focusColor;
             hasModifiedRows = false;
             try {
                 this.componDgPreLancamentosContabeis.FillPre(refreshing, out focusColor);
-                this.componDgPreLancamentosContabeis.Fill(refreshing, focusColor, out hasModifiedRows);
+                this.componDgPreLancamentosContabeis.Fill(refreshing, focusColor, ref hasModifiedRows);
                 this.componDgPreLancamentosContabeis.FillPos(refreshing);
                 // Accounting totals depend on the rows just filled, so they are refreshed after
                 // FillPos. This step is skipped when no accounting control exists.
@@ -422,11 +421,11 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
             }
         }
 
-        public void dgPreLancamentosContabeis_MountColumns(out bool hasAppCols) {
+        public void dgPreLancamentosContabeis_MountColumns(ref bool hasAppCols) {
             hasAppCols = false;
             try {
                 this.componDgPreLancamentosContabeis.MountColumnsPre();
-                this.componDgPreLancamentosContabeis.MountColumns(out hasAppCols);
+                this.componDgPreLancamentosContabeis.MountColumns(ref hasAppCols);
                 this.componDgPreLancamentosContabeis.MountColumnsPos();
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
@@ -436,13 +435,13 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
             }
         }
 
-        public ListViewItem dgPreLancamentosContabeis_MountRow(DataRow objRow, int rowIndex, out bool modified) {
+        public ListViewItem dgPreLancamentosContabeis_MountRow(DataRow objRow, int rowIndex, ref bool modified) {
             TELOSOBJECT_EVENT_TYPE eventIn;
             BrabevexHashTable outectXPath;
             ListViewItem lviItem = null;
             modified = false;
             try {
-                this.componDgPreLancamentosContabeis.MountRowPre(objRow, out eventIn, out outectXPath, out modified);
+                this.componDgPreLancamentosContabeis.MountRowPre(objRow, out eventIn, out outectXPath, ref modified);
                 lviItem = this.componDgPreLancamentosContabeis.MountRow(objRow, eventIn, outectXPath, rowIndex);
                 this.componDgPreLancamentosContabeis.MountRowPos(lviItem);
             } catch (Exception ex) {

@@ -142,7 +142,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			bool changed = false;
 			try
 			{
-				form.ClosePre(ref dialogResult, ref changed);
+				form.ClosePre(out dialogResult, out changed);
 
 				form.Close(dialogResult, changed);
 

@@ -154,7 +154,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 // The history text is assembled from the current field values, so it must be
                 // recorded before those fields change.
                 controlei.adicionarHistorico(
-                    ((Hashtable)Thread.Session.CustomValue),
+                    (Thread.Session.CustomValue),
                     "Contas a Pagar do credor " +
                     componCredorDocumento.PFValue + ", " +
                     "do documento " + cpoNumeroDocumento.Text +

@@ -16,6 +16,7 @@ using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.OfficeManager.DefinicoesGn;
 using Brabevex.Client.Context;
+using BrabevexThreadContext = Brabevex.Client.Context.BrabevexThreadContext;
 
 namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 	/// <summary>
@@ -25,7 +26,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 		
 		public virtual void Prepare( BrabevexActivationInfo activationInfo, IBrabevexFormComponent container, BrabevexReturnedInfo returnedInfo ) {
 			
-			base.componBrabevexFrm.Prepare( activationInfo, container, returnedInfo);
+			this.componBrabevexFrm.Prepare( activationInfo, container, returnedInfo);
 
 			this.AjustarDicaConciliacao();
 			
@@ -88,7 +89,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 		}
 		
 		public virtual void RefreshObjects() {
-			base.componBrabevexFrm.RefreshObjects();
+			this.componBrabevexFrm.RefreshObjects();
 		}
 
 		public BrabevexEntryForm FormCompon {
@@ -186,7 +187,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				// aborts before any reconciliation is saved.
 				this.CrivoConciliacao();
 
-				base.componBrabevexFrm.GenericAction_Click(sender,e);
+				this.componBrabevexFrm.GenericAction_Click(sender,e);
 			} catch (System.Exception ex) {
 				// Resetting WasShowed lets ShowException display an error that was already shown
 				// once; a Brabevex number set by CrivoConciliacao is kept, and only a plain .NET
@@ -217,7 +218,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 					// record so the form shows the cleared reconciliation fields.
 					this.ValidarDesconciliacao();
 					this.Desconciliar(Utilidades.ObterValorCampoInteiro(this.componAutoId));
-					base.componBrabevexFrm.RefreshObject();
+					this.componBrabevexFrm.RefreshObject();
 				} catch {
 					this.Thread.Presentation.ShowException();
 				}
@@ -267,7 +268,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 					if (!((BrabevexHashTable)this.Thread.Session.CustomValue).ContainsKey("PelsaZa.SGE.Fronteira.DadosPerfis")) {
 						((BrabevexHashTable)this.Thread.Session.CustomValue).Add("PelsaZa.SGE.Fronteira.DadosPerfis","DocTipoBordero");
 					}
-					base.componBrabevexFrm.GenericAction_Click(sender,e);
+					this.componBrabevexFrm.GenericAction_Click(sender,e);
 					return;
 				} 
 				else if ((short)this.componOperacao.PKValue == 3 ||
@@ -280,7 +281,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 						 ((BrabevexHashTable)this.Thread.Session.CustomValue).Add("ContaContabilLanc", cpoListaContas.Text);
 					}
 			
-					base.componBrabevexFrm.GenericAction_Click(sender,e);
+					this.componBrabevexFrm.GenericAction_Click(sender,e);
 				} else {
 					// Any operation code other than 2, 3, 4 or 5 is rejected here, for example a
 					// receipt-type operation opened in this form.
@@ -289,7 +290,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 					throw new System.Exception(this.Thread.Exception.FullDescription);
 				}
 				
-				base.componBrabevexFrm.RefreshObject();
+				this.componBrabevexFrm.RefreshObject();
 			} catch (System.Exception ex) {
 				this.Thread.Exception.WasShowed = false;
 				
@@ -399,9 +400,9 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 		public void btnBrabevexAdSearch_Click(object sender, EventArgs e) {
 			try {
 				if(this.componBrabevexFrm.Objects.CurrentEvent != TELOSOBJECT_EVENT_TYPE.FILTER) {
-					base.componBrabevexFrm.AdPrepareFiltering();
+					this.componBrabevexFrm.AdPrepareFiltering();
 				} else {
-					base.componBrabevexFrm.AdRecoverObjects();
+					this.componBrabevexFrm.AdRecoverObjects();
 				}
 			} catch (System.Exception ex) {
 				if(this.Thread.Exception.Number == 0) {
@@ -419,9 +420,9 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				// ClosePre decides dialogResult and cancel, which Close and ClosePos then use; the
 				// apuração and HistoricoPadronizado session values are cleared after the form
 				// closes so the next form starts empty.
-				base.componBrabevexFrm.ClosePre(out dialogResult,out cancel);
-				base.componBrabevexFrm.Close(dialogResult,cancel);
-				base.componBrabevexFrm.ClosePos();
+				this.componBrabevexFrm.ClosePre(out dialogResult,out cancel);
+				this.componBrabevexFrm.Close(dialogResult,cancel);
+				this.componBrabevexFrm.ClosePos();
 
 				BrabevexHashTable sessionCustomValue = this.Thread.Session.CustomValue;
 
@@ -588,7 +589,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 		}
 
 		public void btnBrabevexFirst_Click(object sender, EventArgs e) {
-			((BrabevexDataForm)base.componBrabevexFrm).MoveFirst_Click(sender,e);
+			((BrabevexDataForm)this.componBrabevexFrm).MoveFirst_Click(sender,e);
 			// The type validation runs again after navigation so the type-dependent tabs and
 			// fields match the record now shown.
 			this.cpoTipo_Validating(sender,new CancelEventArgs());
@@ -597,7 +598,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 		public void btnBrabevexHelp_Click(object sender, EventArgs e) {}
 
 		public void btnBrabevexLast_Click(object sender, EventArgs e) {
-			((BrabevexDataForm)base.componBrabevexFrm).MoveLast_Click(sender,e);
+			((BrabevexDataForm)this.componBrabevexFrm).MoveLast_Click(sender,e);
 			this.cpoTipo_Validating(sender,new CancelEventArgs());
 		}
 	}

@@ -20,48 +20,10 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 	using PelsaZa.OfficeManager.ControleCl;
 	using System.Collections.Generic;
 	using System.Linq;
+	using BrabevexThreadContext = Brabevex.Client.Context.BrabevexThreadContext;
 	
 	public partial class FrmDocumentoBancos : FrmBrabevexDataEntry, IFrmBrabevexDataEntry
 	{
-		private const string PREFIXO_TOTAL = "Total: ";
-		#region Members
-
-		private BrabevexUserObject componContaCaixaDocumento;
-		private BrabevexAppObject componSituacao;
-		private TextBox cpoValor;
-		private BrabevexAppObject componOperacao;
-		private ComboBox cpoSituacao;
-		private BrabevexGrid componDgPagamentos;
-		private BrabevexGrid componDgPagamentosEstornados;
-		private BrabevexGrid componDgHistoricoPagamento;
-		private BrabevexEntryForm componBrabevexFrm;
-		private TabControl cpoTabsDocumento;
-		private Label btnTotalPagamentos;
-		private TabPage cpoTabConciliacao;
-		private TextBox cpoDataConciliacao;
-		private CheckBox cpoCPMF;
-		#endregion
-
-		#region Properties
-
-		public BrabevexEntryForm FormCompon
-		{
-			get
-			{
-				return (this.componBrabevexFrm);
-			}
-		}
-
-		public BrabevexThreadContext Thread
-		{
-			get
-			{
-				return ((BrabevexThreadContext)((BrabevexForm)this.componBrabevexFrm).Thread);
-			}
-		}
-
-		#endregion
-
 		#region Methods
 
 		public ListViewItem dgHistoricoPagamento_MountRow(DataRow objRow, int rowIndex, ref bool modified)

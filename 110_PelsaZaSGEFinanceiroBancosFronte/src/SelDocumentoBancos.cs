@@ -283,11 +283,11 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
       this.componContaCaixaDocumento.SourceName = "ContaCaixaDocumento";
       this.componContaCaixaDocumento.Container = (IBrabevexFormComponent) this.componBrabevexFrm;
       this.componContaCaixaDocumento.LabelControl = this.lblContaCaixaDocumento;
-      this.componContaCaixaDocumento.EKControl = (Control) this.cpoContaCaixaDocumento;
+      this.componContaCaixaDocumento.EKControl = this.cpoContaCaixaDocumento;
       this.componContaCaixaDocumento.ValidatingHandler = new CancelEventHandler(this.cpoContaCaixaDocumento_Validating);
       this.componContaCaixaDocumento.GotFocusHandler = new EventHandler(this.cpoContaCaixaDocumento_GotFocus);
-      this.componContaCaixaDocumento.SearchControl = (Control) this.btnContaCaixaDocumento;
-      this.componContaCaixaDocumento.PFControl = (Control) this.lblContaCaixaDocumentoPF;
+      this.componContaCaixaDocumento.SearchControl = this.btnContaCaixaDocumento;
+      this.componContaCaixaDocumento.PFControl = this.lblContaCaixaDocumentoPF;
       this.componContaCaixaDocumento.Required = false;
       this.componContaCaixaDocumento.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,10", "");
       this.componContaCaixaDocumento.ClientProviders[1] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexAlphaNum", "v,5", "");
@@ -297,11 +297,11 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
       this.componTipo.SourceName = "Tipo";
       this.componTipo.Container = (IBrabevexFormComponent) this.componBrabevexFrm;
       this.componTipo.LabelControl = this.lblTipo;
-      this.componTipo.EKControl = (Control) this.cpoTipo;
+      this.componTipo.EKControl = this.cpoTipo;
       this.componTipo.ValidatingHandler = new CancelEventHandler(this.cpoTipo_Validating);
       this.componTipo.GotFocusHandler = new EventHandler(this.cpoTipo_GotFocus);
-      this.componTipo.SearchControl = (Control) this.btnTipo;
-      this.componTipo.PFControl = (Control) this.lblTipoPF;
+      this.componTipo.SearchControl = this.btnTipo;
+      this.componTipo.PFControl = this.lblTipoPF;
       this.componTipo.Required = false;
       this.componTipo.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexAlphaNum", "v,6", "");
       this.componTipo.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "TipoDocumentoBancario", "", "");
@@ -310,7 +310,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
       this.componNumero.SourceName = "Numero";
       this.componNumero.Container = (IBrabevexFormComponent) this.componBrabevexFrm;
       this.componNumero.LabelControl = this.lblNumero;
-      this.componNumero.EKControl = (Control) this.cpoNumero;
+      this.componNumero.EKControl = this.cpoNumero;
       this.componNumero.ValidatingHandler = new CancelEventHandler(this.cpoNumero_Validating);
       this.componNumero.GotFocusHandler = new EventHandler(this.cpoNumero_GotFocus);
       this.componNumero.Required = false;
@@ -319,7 +319,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
       this.componValor.SourceName = "Valor";
       this.componValor.Container = (IBrabevexFormComponent) this.componBrabevexFrm;
       this.componValor.LabelControl = this.lblValor;
-      this.componValor.EKControl = (Control) this.cpoValor;
+      this.componValor.EKControl = this.cpoValor;
       this.componValor.ValidatingHandler = new CancelEventHandler(this.cpoValor_Validating);
       this.componValor.GotFocusHandler = new EventHandler(this.cpoValor_GotFocus);
       this.componValor.Required = false;
@@ -328,7 +328,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
       this.componData.SourceName = "Data";
       this.componData.Container = (IBrabevexFormComponent) this.componBrabevexFrm;
       this.componData.LabelControl = this.lblData;
-      this.componData.EKControl = (Control) this.cpoData;
+      this.componData.EKControl = this.cpoData;
       this.componData.ValidatingHandler = new CancelEventHandler(this.cpoData_Validating);
       this.componData.GotFocusHandler = new EventHandler(this.cpoData_GotFocus);
       this.componData.Required = false;
@@ -337,7 +337,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
       this.componDataLancamento.SourceName = "DataLancamento";
       this.componDataLancamento.Container = (IBrabevexFormComponent) this.componBrabevexFrm;
       this.componDataLancamento.LabelControl = this.lblDataLancamento;
-      this.componDataLancamento.EKControl = (Control) this.cpoDataLancamento;
+      this.componDataLancamento.EKControl = this.cpoDataLancamento;
       this.componDataLancamento.ValidatingHandler = new CancelEventHandler(this.cpoDataLancamento_Validating);
       this.componDataLancamento.GotFocusHandler = new EventHandler(this.cpoDataLancamento_GotFocus);
       this.componDataLancamento.Required = false;
@@ -353,7 +353,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
       this.componSituacao.SourceName = "Situacao";
       this.componSituacao.Container = (IBrabevexFormComponent) this.componBrabevexFrm;
       this.componSituacao.LabelControl = this.lblSituacao;
-      this.componSituacao.EKControl = (Control) this.cpoSituacao;
+      this.componSituacao.EKControl = this.cpoSituacao;
       this.componSituacao.ValidatingHandler = new CancelEventHandler(this.cpoSituacao_Validating);
       this.componSituacao.GotFocusHandler = new EventHandler(this.cpoSituacao_GotFocus);
       this.componSituacao.Required = false;
@@ -364,7 +364,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
       this.componDocumentos.SourceName = "Documentos";
       this.componDocumentos.Container = (IBrabevexFormComponent) this.componBrabevexFrm;
       this.componDocumentos.LabelControl = this.lblDocumentos;
-      this.componDocumentos.EKControl = (Control) this.cpoDocumentos;
+      this.componDocumentos.EKControl = this.cpoDocumentos;
       this.componDocumentos.ValidatingHandler = new CancelEventHandler(this.cpoDocumentos_Validating);
       this.componDocumentos.GotFocusHandler = new EventHandler(this.cpoDocumentos_GotFocus);
       this.componDocumentos.Required = false;
@@ -374,7 +374,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
       this.componOperacao.SourceName = "Operacao";
       this.componOperacao.Container = (IBrabevexFormComponent) this.componBrabevexFrm;
       this.componOperacao.LabelControl = this.lblOperacao;
-      this.componOperacao.EKControl = (Control) this.cpoOperacao;
+      this.componOperacao.EKControl = this.cpoOperacao;
       this.componOperacao.ValidatingHandler = new CancelEventHandler(this.cpoOperacao_Validating);
       this.componOperacao.GotFocusHandler = new EventHandler(this.cpoOperacao_GotFocus);
       this.componOperacao.Required = false;
@@ -384,7 +384,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
       this.componHistorico.SourceName = "Historico";
       this.componHistorico.Container = (IBrabevexFormComponent) this.componBrabevexFrm;
       this.componHistorico.LabelControl = this.lblHistorico;
-      this.componHistorico.EKControl = (Control) this.cpoHistorico;
+      this.componHistorico.EKControl = this.cpoHistorico;
       this.componHistorico.ValidatingHandler = new CancelEventHandler(this.cpoHistorico_Validating);
       this.componHistorico.GotFocusHandler = new EventHandler(this.cpoHistorico_GotFocus);
       this.componHistorico.Required = false;
@@ -392,7 +392,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
       this.componVerDocumentosMatrizFilial.Name = "VerDocumentosMatrizFilial";
       this.componVerDocumentosMatrizFilial.SourceName = "VerDocumentosMatrizFilial";
       this.componVerDocumentosMatrizFilial.Container = (IBrabevexFormComponent) this.componBrabevexFrm;
-      this.componVerDocumentosMatrizFilial.EKControl = (Control) this.cpoVerDocumentosMatrizFilial;
+      this.componVerDocumentosMatrizFilial.EKControl = this.cpoVerDocumentosMatrizFilial;
       this.componVerDocumentosMatrizFilial.ValidatingHandler = new CancelEventHandler(this.cpoVerDocumentosMatrizFilial_Validating);
       this.componVerDocumentosMatrizFilial.GotFocusHandler = new EventHandler(this.cpoVerDocumentosMatrizFilial_GotFocus);
       this.componVerDocumentosMatrizFilial.Required = false;
@@ -408,7 +408,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
       this.componNumeroCheque.SourceName = "NumeroChequeCartao";
       this.componNumeroCheque.Container = (IBrabevexFormComponent) this.componBrabevexFrm;
       this.componNumeroCheque.LabelControl = this.lblNumeroCheque;
-      this.componNumeroCheque.EKControl = (Control) this.cpoNumeroCheque;
+      this.componNumeroCheque.EKControl = this.cpoNumeroCheque;
       this.componNumeroCheque.ValidatingHandler = new CancelEventHandler(this.cpoNumeroCheque_Validating);
       this.componNumeroCheque.GotFocusHandler = new EventHandler(this.cpoNumeroCheque_GotFocus);
       this.componNumeroCheque.Required = false;
@@ -417,7 +417,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
       this.componNomeTitularCheque.SourceName = "NomeTitularChequeCartao";
       this.componNomeTitularCheque.Container = (IBrabevexFormComponent) this.componBrabevexFrm;
       this.componNomeTitularCheque.LabelControl = this.lblNomeTitularCheque;
-      this.componNomeTitularCheque.EKControl = (Control) this.cpoNomeTitularCheque;
+      this.componNomeTitularCheque.EKControl = this.cpoNomeTitularCheque;
       this.componNomeTitularCheque.ValidatingHandler = new CancelEventHandler(this.cpoNomeTitularCheque_Validating);
       this.componNomeTitularCheque.GotFocusHandler = new EventHandler(this.cpoNomeTitularCheque_GotFocus);
       this.componNomeTitularCheque.Required = false;
@@ -426,7 +426,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
       this.componCPFCNPJTitularCheque.SourceName = "CPFCNPJTitularCheque";
       this.componCPFCNPJTitularCheque.Container = (IBrabevexFormComponent) this.componBrabevexFrm;
       this.componCPFCNPJTitularCheque.LabelControl = this.lblCPFCNPJTitularCheque;
-      this.componCPFCNPJTitularCheque.EKControl = (Control) this.cpoCPFCNPJTitularCheque;
+      this.componCPFCNPJTitularCheque.EKControl = this.cpoCPFCNPJTitularCheque;
       this.componCPFCNPJTitularCheque.ValidatingHandler = new CancelEventHandler(this.cpoCPFCNPJTitularCheque_Validating);
       this.componCPFCNPJTitularCheque.GotFocusHandler = new EventHandler(this.cpoCPFCNPJTitularCheque_GotFocus);
       this.componCPFCNPJTitularCheque.Required = false;
@@ -435,7 +435,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
       this.componDataVencimentoCheque.SourceName = "DataVencimentoCheque";
       this.componDataVencimentoCheque.Container = (IBrabevexFormComponent) this.componBrabevexFrm;
       this.componDataVencimentoCheque.LabelControl = this.lblDataVencimentoCheque;
-      this.componDataVencimentoCheque.EKControl = (Control) this.cpoDataVencimentoCheque;
+      this.componDataVencimentoCheque.EKControl = this.cpoDataVencimentoCheque;
       this.componDataVencimentoCheque.ValidatingHandler = new CancelEventHandler(this.cpoDataVencimentoCheque_Validating);
       this.componDataVencimentoCheque.GotFocusHandler = new EventHandler(this.cpoDataVencimentoCheque_GotFocus);
       this.componDataVencimentoCheque.Required = false;
@@ -445,7 +445,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
       this.componNumeroCartao.SourceName = "NumeroChequeCartao";
       this.componNumeroCartao.Container = (IBrabevexFormComponent) this.componBrabevexFrm;
       this.componNumeroCartao.LabelControl = this.lblNumeroCartao;
-      this.componNumeroCartao.EKControl = (Control) this.cpoNumeroCartao;
+      this.componNumeroCartao.EKControl = this.cpoNumeroCartao;
       this.componNumeroCartao.ValidatingHandler = new CancelEventHandler(this.cpoNumeroCartao_Validating);
       this.componNumeroCartao.GotFocusHandler = new EventHandler(this.cpoNumeroCartao_GotFocus);
       this.componNumeroCartao.Required = false;
@@ -455,7 +455,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
       this.componNomeTitularCartao.SourceName = "NomeTitularChequeCartao";
       this.componNomeTitularCartao.Container = (IBrabevexFormComponent) this.componBrabevexFrm;
       this.componNomeTitularCartao.LabelControl = this.lblNomeTitularCartao;
-      this.componNomeTitularCartao.EKControl = (Control) this.cpoNomeTitularCartao;
+      this.componNomeTitularCartao.EKControl = this.cpoNomeTitularCartao;
       this.componNomeTitularCartao.ValidatingHandler = new CancelEventHandler(this.cpoNomeTitularCartao_Validating);
       this.componNomeTitularCartao.GotFocusHandler = new EventHandler(this.cpoNomeTitularCartao_GotFocus);
       this.componNomeTitularCartao.Required = false;

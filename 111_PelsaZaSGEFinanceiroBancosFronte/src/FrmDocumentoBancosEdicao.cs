@@ -275,26 +275,6 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 
 		#region Attributes
 
-		/// <summary>
-		/// Narrows the base class's BrabevexThread to the concrete context type. The cast throws
-		/// InvalidCastException if the base holds another type, and a null passes through as null.
-		/// </summary>
-		public Brabevex.Client.Context.BrabevexThreadContext Thread {
-			get {
-				return (Brabevex.Client.Context.BrabevexThreadContext) this.BrabevexThread;
-			}
-		}
-
-		/// <summary>
-		/// The manager is created by a field initializer, so it exists before the constructor body
-		/// and InitializeComponent run. It looks up resources by this form's type.
-		/// </summary>
-		public System.Resources.ResourceManager Resources {
-			get {
-				return this.resources;
-			}
-		}
-
 		private string FORM_VERSION = "71303e17-f8c5-4dde-9dc0-780dbdf111f4";
 
 		/// <summary>

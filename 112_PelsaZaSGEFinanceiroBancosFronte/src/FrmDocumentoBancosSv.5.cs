@@ -5,7 +5,7 @@ using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence.Sql;
 
 namespace PelsaZa.SGE.Financeiro.Bancos.FronteiraSv {
-    public partial class FrmDocumentoBancosSv : BrabevexDataEntrySv, IBrabevexSideSv, IBrabevexDataFlowSv, IBrabevexFormSv {
+    public partial class FrmDocumentoBancosSv : BrabevexDataEntrySv, Brabevex.Server.IBrabevexSideSv, IBrabevexDataFlowSv, IBrabevexFormSv {
         /// <summary>
         /// Raises and throws when a payment on this bank document goes to a creditor whose default
         /// account is at a different bank. It only applies to "BD" documents with launch type "01"

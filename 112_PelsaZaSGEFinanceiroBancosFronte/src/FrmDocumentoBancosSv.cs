@@ -13,7 +13,6 @@ using Brabevex.Server.Forms;
 using Brabevex.Server.EventHandlers;
 namespace PelsaZa.SGE.Financeiro.Bancos.FronteiraSv 
 {
-    [BrabevexServerForm(PelsaZa.Constantes.LISTENER, PelsaZa.Constantes.DOMAIN, PelsaZa.Constantes.PARTITION, PelsaZa.Constantes.FORM_NAME,PelsaZa.Constantes.TYPE_NAME, Moniker="frm:1200",JumpDef="PelsaZa.SGE.Financeiro.Bancos.Fronteira.FrmDocumentoBancos",Version="21524bd1-2b94-46dd-8b1a-6144fbb33c45", Titulo="Brabevex e-SGE", Icon="app:2|PelsaZa.SGE.Financeiro.Bancos.Icons.documento_bancos.gif",DataclassType="PelsaZa.SGE.Financeiro.Bancos.Entidade.DocumentoBancos", IsEnabled="true", IsSystem="false")]
     public partial class FrmDocumentoBancosSv : BrabevexDataEntrySv, Brabevex.Server.IBrabevexSideSv {
 
     	/// <summary>

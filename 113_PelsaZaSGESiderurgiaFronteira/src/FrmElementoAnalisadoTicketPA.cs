@@ -649,7 +649,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
             {
                 // ClosePre decides the dialog result and whether a manager form is showing, and
                 // Close and ClosePos act on those values.
-                componBrabevexFrm.ClosePre(ref retDialog, ref isManagerShowing);
+                componBrabevexFrm.ClosePre(out retDialog, out isManagerShowing);
                 componBrabevexFrm.Close(retDialog, isManagerShowing);
                 componBrabevexFrm.ClosePos();
             }
@@ -737,7 +737,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
             TELOSOBJECT_EVENT_TYPE eventType = default(TELOSOBJECT_EVENT_TYPE);
             try
             {
-                componBrabevexFrm.SaveObjectPre(ref eventType);
+                componBrabevexFrm.SaveObjectPre(out eventType);
                 // The object is saved on the server between the Pre and Pos steps.
                 componBrabevexFrm.SaveObjectOnServer();
                 componBrabevexFrm.SaveObjectPos(eventType);
@@ -774,7 +774,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
             TELOSOBJECT_EVENT_TYPE eventType = default(TELOSOBJECT_EVENT_TYPE);
             try
             {
-                componBrabevexFrm.UndoObjectEventPre(ref eventType);
+                componBrabevexFrm.UndoObjectEventPre(out eventType);
                 componBrabevexFrm.UndoObjectEvent(ref eventType);
                 componBrabevexFrm.UndoObjectEventPos(eventType);
             }

@@ -528,7 +528,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
             bool rollback = false;
 
             try {
-                componBrabevexFrm.ClosePre(ref returnResult, ref rollback);
+                componBrabevexFrm.ClosePre(out returnResult, out rollback);
                 componBrabevexFrm.Close(returnResult, rollback);
                 componBrabevexFrm.ClosePos();
             } catch (System.Exception e2) {
@@ -592,7 +592,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
 
                 // FillPre chooses the row colour that Fill uses. Both methods report through
                 // hasModifiedRows back to the caller.
-                componDgBrabevexObjs.FillPre(refreshing, ref gridColorAttrib);
+                componDgBrabevexObjs.FillPre(refreshing, out gridColorAttrib);
                 componDgBrabevexObjs.Fill(refreshing, gridColorAttrib, ref hasModifiedRows);
                 componDgBrabevexObjs.FillPos(refreshing);
 
@@ -634,7 +634,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
 
                 // MountRowPre sets the event type and the attribute list that MountRow uses for
                 // this row.
-                componDgBrabevexObjs.MountRowPre(objRow, ref eventType, ref attrList, ref modified);
+                componDgBrabevexObjs.MountRowPre(objRow, out eventType, out attrList, ref modified);
                 listViewItem = componDgBrabevexObjs.MountRow(objRow, eventType, attrList, rowIndex);
                 componDgBrabevexObjs.MountRowPos(listViewItem);
 

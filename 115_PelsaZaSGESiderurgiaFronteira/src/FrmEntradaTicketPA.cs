@@ -18,6 +18,7 @@ using Brabevex.Reflection;
 using Brabevex.Client;
 using Brabevex.Client.Context;
 using BrabevexThreadContext = Brabevex.Client.Context.BrabevexThreadContext;
+using BrabevexSessionContext = Brabevex.Client.Context.BrabevexSessionContext;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component;

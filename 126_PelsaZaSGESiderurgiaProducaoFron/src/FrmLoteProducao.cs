@@ -3888,7 +3888,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
                 // The pre-step sets the event type, and the undo step sets it again; the post-step
                 // uses the final value.
                 componBrabevexFrm.UndoObjectEventPre( out eventType );
-                componBrabevexFrm.UndoObjectEvent( out eventType );
+                componBrabevexFrm.UndoObjectEvent( ref eventType );
                 componBrabevexFrm.UndoObjectEventPos( eventType );
             }
             catch (System.Exception except)

@@ -342,7 +342,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			// Every tab is removed first so that the tabs added next follow a fixed order
 			// (purchasing, stock, planning, production, sales) whatever was shown before. Only the
 			// tabs whose display flag is true are added back.
-			foreach(TabPage tabPage in this.cpoTabContainerParamOperacionais.TabPages)
+			foreach(TabPage tabPage in new System.Collections.ArrayList(this.cpoTabContainerParamOperacionais.TabPages))
 			{
 				this.cpoTabContainerParamOperacionais.TabPages.Remove(tabPage);
 			} // foreach

@@ -1070,6 +1070,9 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			this.componGrupo.Required = false;
 			this.componGrupo.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,40", "");
 			this.componGrupo.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "GrupoMateriais", "", "");
+			this.componGrupo.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmGrupoMateriais", "PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira", "SelGrupoMateriais", "", "frm:1046", "Grupo de Materiais");
+			this.componGrupo.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmGrupoMateriais", "PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira", "FrmGrupoMateriais", "", "frm:1046", "Grupo de Materiais");
+			this.componGrupo.SearchControl = this.btnGrupo;
 			this.componGrupo.PFControl = this.lblGrupoPF;
 			this.componGrupo.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoGrupo_Validating);
 			this.componGrupo.GotFocusHandler = new System.EventHandler(this.cpoGrupo_GotFocus);
@@ -1095,6 +1098,9 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			this.componFabricanteMaterial.Required = false;
 			this.componFabricanteMaterial.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,10", "");
 			this.componFabricanteMaterial.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "Fabricante", "", "");
+			this.componFabricanteMaterial.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmFabricante", "PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira", "SelFabricante", "", "frm:609", "Fabricante");
+			this.componFabricanteMaterial.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmFabricante", "PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira", "FrmFabricante", "", "frm:609", "Fabricante");
+			this.componFabricanteMaterial.SearchControl = this.btnFabricanteMaterial;
 			this.componFabricanteMaterial.PFControl = this.lblFabricanteMaterialPF;
 			this.componFabricanteMaterial.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoFabricanteMaterial_Validating);
 			this.componFabricanteMaterial.GotFocusHandler = new System.EventHandler(this.cpoFabricanteMaterial_GotFocus);
@@ -1120,6 +1126,9 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			this.componClassificacaoFiscalMaterial.Required = false;
 			this.componClassificacaoFiscalMaterial.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "V,8", "");
 			this.componClassificacaoFiscalMaterial.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "ClassificacaoFiscal", "", "");
+			this.componClassificacaoFiscalMaterial.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmClassificacaoFiscal", "PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira", "SelClassificacaoFiscal", "", "Classificação Fiscal");
+			this.componClassificacaoFiscalMaterial.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmClassificacaoFiscal", "PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira", "FrmClassificacaoFiscal", "", "Classificação Fiscal");
+			this.componClassificacaoFiscalMaterial.SearchControl = this.btnClassificacaoFiscalMaterial;
 			this.componClassificacaoFiscalMaterial.PFControl = this.lblClassificacaoFiscalMaterialPF;
 			this.componClassificacaoFiscalMaterial.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoClassificacaoFiscalMaterial_Validating);
 			this.componClassificacaoFiscalMaterial.GotFocusHandler = new System.EventHandler(this.cpoClassificacaoFiscalMaterial_GotFocus);
@@ -1175,6 +1184,9 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			this.componUnidadeEstoque.Required = true;
 			this.componUnidadeEstoque.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "V,5", "");
 			this.componUnidadeEstoque.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "Unidade", "", "");
+			this.componUnidadeEstoque.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmUnidade", "PelsaZa.SGE.Fronteira", "SelUnidade", "", "frm:415", "Unidade");
+			this.componUnidadeEstoque.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmUnidade", "PelsaZa.SGE.Fronteira", "FrmUnidade", "", "frm:415", "Unidade");
+			this.componUnidadeEstoque.SearchControl = this.btnUnidadeEstoque;
 			this.componUnidadeEstoque.PFControl = this.lblUnidadeEstoquePF;
 			this.componUnidadeEstoque.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoUnidadeEstoque_Validating);
 			this.componUnidadeEstoque.GotFocusHandler = new System.EventHandler(this.cpoUnidadeEstoque_GotFocus);
@@ -1199,6 +1211,9 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			this.componUnidadeCompra.Required = false;
 			this.componUnidadeCompra.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "V,5", "");
 			this.componUnidadeCompra.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "Unidade", "", "");
+			this.componUnidadeCompra.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmUnidade", "PelsaZa.SGE.Fronteira", "SelUnidade", "", "frm:415", "Unidade");
+			this.componUnidadeCompra.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmUnidade", "PelsaZa.SGE.Fronteira", "FrmUnidade", "", "frm:415", "Unidade");
+			this.componUnidadeCompra.SearchControl = this.btnUnidadeCompra;
 			this.componUnidadeCompra.PFControl = this.lblUnidadeCompraPF;
 			this.componUnidadeCompra.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoUnidadeCompra_Validating);
 			this.componUnidadeCompra.GotFocusHandler = new System.EventHandler(this.cpoUnidadeCompra_GotFocus);
@@ -1212,6 +1227,9 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			this.componMoedaPrecoMedio.Required = false;
 			this.componMoedaPrecoMedio.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "V,7", "");
 			this.componMoedaPrecoMedio.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-OfficeManager", "PelsaZa.OfficeManager.Entidade", "Moeda", "", "");
+			this.componMoedaPrecoMedio.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmMoeda", "PelsaZa.OfficeManager.Fronteira", "SelMoeda", "", "frm:595", "Moeda do Preço Médio");
+			this.componMoedaPrecoMedio.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmMoeda", "PelsaZa.OfficeManager.Fronteira", "FrmMoeda", "", "frm:595", "Moeda do Preço Médio");
+			this.componMoedaPrecoMedio.SearchControl = this.btnMoedaPrecoMedio;
 			this.componMoedaPrecoMedio.PFControl = this.lblMoedaPrecoMedioPF;
 			this.componMoedaPrecoMedio.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoMoedaPrecoMedio_Validating);
 			this.componMoedaPrecoMedio.GotFocusHandler = new System.EventHandler(this.cpoMoedaPrecoMedio_GotFocus);
@@ -1350,6 +1368,9 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			this.componUnidadeConsumoProducao.Required = false;
 			this.componUnidadeConsumoProducao.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "V,5", "");
 			this.componUnidadeConsumoProducao.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "Unidade", "", "");
+			this.componUnidadeConsumoProducao.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmUnidade", "PelsaZa.SGE.Fronteira", "SelUnidade", "", "frm:415", "Unidade");
+			this.componUnidadeConsumoProducao.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmUnidade", "PelsaZa.SGE.Fronteira", "FrmUnidade", "", "frm:415", "Unidade");
+			this.componUnidadeConsumoProducao.SearchControl = this.btnUnidadeConsumoProducao;
 			this.componUnidadeConsumoProducao.PFControl = this.lblUnidadeConsumoProducaoPF;
 			this.componUnidadeConsumoProducao.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoUnidadeConsumoProducao_Validating);
 			this.componUnidadeConsumoProducao.GotFocusHandler = new System.EventHandler(this.cpoUnidadeConsumoProducao_GotFocus);
@@ -1363,6 +1384,9 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			this.componUnidadeRefugoProducao.Required = false;
 			this.componUnidadeRefugoProducao.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "V,5", "");
 			this.componUnidadeRefugoProducao.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "Unidade", "", "");
+			this.componUnidadeRefugoProducao.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmUnidade", "PelsaZa.SGE.Fronteira", "SelUnidade", "", "frm:415", "Unidade");
+			this.componUnidadeRefugoProducao.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmUnidade", "PelsaZa.SGE.Fronteira", "FrmUnidade", "", "frm:415", "Unidade");
+			this.componUnidadeRefugoProducao.SearchControl = this.btnUnidadeRefugoProducao;
 			this.componUnidadeRefugoProducao.PFControl = this.lblUnidadeRefugoProducaoPF;
 			this.componUnidadeRefugoProducao.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoUnidadeRefugoProducao_Validating);
 			this.componUnidadeRefugoProducao.GotFocusHandler = new System.EventHandler(this.cpoUnidadeRefugoProducao_GotFocus);
@@ -1397,6 +1421,9 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			this.componUnidadeVenda.Required = false;
 			this.componUnidadeVenda.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "V,5", "");
 			this.componUnidadeVenda.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "Unidade", "", "");
+			this.componUnidadeVenda.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmUnidade", "PelsaZa.SGE.Fronteira", "SelUnidade", "", "frm:415", "Unidade");
+			this.componUnidadeVenda.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmUnidade", "PelsaZa.SGE.Fronteira", "FrmUnidade", "", "frm:415", "Unidade");
+			this.componUnidadeVenda.SearchControl = this.btnUnidadeVenda;
 			this.componUnidadeVenda.PFControl = this.lblUnidadeVendaPF;
 			this.componUnidadeVenda.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoUnidadeVenda_Validating);
 			this.componUnidadeVenda.GotFocusHandler = new System.EventHandler(this.cpoUnidadeVenda_GotFocus);
@@ -1443,6 +1470,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			this.componRiscoProdutoPerigoso.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,10", "");
 			this.componRiscoProdutoPerigoso.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "RiscoProdutoPerigoso", "", "");
 			this.componRiscoProdutoPerigoso.PFControl = this.lblRiscoProdutoPerigosoPF;
+			this.componRiscoProdutoPerigoso.Visible = false;
 			this.componRiscoProdutoPerigoso.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoRiscoProdutoPerigoso_Validating);
 			this.componRiscoProdutoPerigoso.GotFocusHandler = new System.EventHandler(this.cpoRiscoProdutoPerigoso_GotFocus);
 

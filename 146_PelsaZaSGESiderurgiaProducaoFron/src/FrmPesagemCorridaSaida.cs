@@ -756,7 +756,7 @@ public void btnCancelarPesagem_Click(object sender, EventArgs e)
 
                             // No parameters are passed to the action form. The ticket key travels
                             // only in the session entry set above.
-                            object paramAction = BrabevexActionForm.CallActionForm(
+                            BrabevexActionForm.CallActionForm(
                                                                         new BrabevexProviderInfo("", "ActCancelarPesagemCorrida", "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "ActCancelarPesagemCorrida", "", "Cancelar Pesagem de Corrida"), 
                                                                         null, 
                                                                         this.componBrabevexFrm, 
@@ -927,7 +927,7 @@ public void btnBrabevexClose_Click(object sender, EventArgs e)
                             }
 
                             ((Hashtable)this.Thread.Session.CustomValue).Add("PesagemExclusao", this.componAutoId.PKValue);
-                            object paramAction = BrabevexActionForm.CallActionForm(
+                            BrabevexActionForm.CallActionForm(
                                                                         new BrabevexProviderInfo("", "ActCancelarPesagemCorrida", "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "ActCancelarPesagemCorrida", "", "Cancelar Pesagem de Corrida"),
                                                                         null,
                                                                         this.componBrabevexFrm,

@@ -315,7 +315,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			bool exitCheck = default(bool);
 			try
 			{
-				componBrabevexFrm.ClosePre(ref dialogResult, ref exitCheck);
+				componBrabevexFrm.ClosePre(out dialogResult, out exitCheck);
 				componBrabevexFrm.Close(dialogResult, exitCheck);
 				componBrabevexFrm.ClosePos();
 			}
@@ -368,7 +368,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			Brabevex.Event.TELOSOBJECT_EVENT_TYPE evtType = new Brabevex.Event.TELOSOBJECT_EVENT_TYPE();
 			try
 			{
-				componBrabevexFrm.UndoObjectEventPre(ref evtType);
+				componBrabevexFrm.UndoObjectEventPre(out evtType);
 				componBrabevexFrm.UndoObjectEvent(ref evtType);
 				componBrabevexFrm.UndoObjectEventPos(evtType);
 			}

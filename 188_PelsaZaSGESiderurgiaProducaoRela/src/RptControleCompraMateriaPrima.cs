@@ -593,7 +593,7 @@ public class RptControleCompraMateriaPrima : Brabevex.Client.Presentation.Forms.
     try{ 
       // ClosePre fills _action and _conf by reference, and Close then receives those values. The
       // three calls must stay in this order, because Close depends on what ClosePre decided.
-      componBrabevexFrm.ClosePre(ref _action, ref _conf);
+      componBrabevexFrm.ClosePre(out _action, out _conf);
       componBrabevexFrm.Close(_action, _conf);
       componBrabevexFrm.ClosePos();
     }

@@ -1165,7 +1165,7 @@ namespace PelsaZa.SGE.Siderurgia.Relatorios {
 				DialogResult dlgResult = DialogResult.None;
 				bool canceled = false;
 				
-				componBrabevexFrm.ClosePre(ref dlgResult, ref canceled);
+				componBrabevexFrm.ClosePre(out dlgResult, out canceled);
 				componBrabevexFrm.Close(dlgResult, canceled);
 				componBrabevexFrm.ClosePos();
 			}

@@ -416,7 +416,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Relatorio
 			
 			try
 			{
-				componBrabevexFrm.ClosePre(ref resultClose, ref cancelClose);
+				componBrabevexFrm.ClosePre(out resultClose, out cancelClose);
 				componBrabevexFrm.Close(resultClose, cancelClose);
 				componBrabevexFrm.ClosePos();
 			}
@@ -566,9 +566,9 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Relatorio
 			}
 			catch (Exception exc)
 			{
-				if (base.Thread.Exception.Number == 0)
+				if (Thread.Exception.Number == 0)
 				{
-					base.Thread.Exception.Raise("BrabevexCl", 36, exc.Message);
+					Thread.Exception.Raise("BrabevexCl", 36, exc.Message);
 				}
 				Thread.Presentation.ShowException();
 			}

@@ -6,11 +6,11 @@ using Brabevex.Primitive;
 namespace PelsaZa.OfficeManager.Tipos
 {
 	/// <summary>
-	/// Mês/ano (competência): typed and shown as MM/yyyy; the value is the first day of that month.
+	/// Mês/ano (competência): typed and shown as MM/yyyy (a whole date is taken too); the value is the first day of that month.
 	/// </summary>
 	public class BribeNexMesAno : BrabevexDate
 	{
-		private static readonly string[] FORMATOS = { "MM/yyyy", "M/yyyy", "MMyyyy", "MM/yy", "M/yy" };
+		private static readonly string[] FORMATOS = { "MM/yyyy", "M/yyyy", "MMyyyy", "MM/yy", "M/yy", "dd/MM/yyyy", "d/M/yyyy" };
 
 		public BribeNexMesAno(string classCompl, bool prepareUse, BrabevexThreadContext thread)
 			: base(classCompl, prepareUse, thread)
@@ -22,7 +22,8 @@ namespace PelsaZa.OfficeManager.Tipos
 			DateTime mes;
 			if (vl is DateTime)
 				mes = (DateTime)vl;
-			else if (!(vl is string) || !DateTime.TryParseExact(((string)vl).Trim(), FORMATOS, CultureInfo.InvariantCulture, DateTimeStyles.None, out mes))
+			else if (!(vl is string) || !DateTime.TryParseExact(((string)vl).Trim(), FORMATOS, CultureInfo.InvariantCulture, DateTimeStyles.None, out mes)
+				&& !DateTime.TryParse((string)vl, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out mes))
 				return false;
 			brabevexObj = new DateTime(mes.Year, mes.Month, 1);
 			return true;

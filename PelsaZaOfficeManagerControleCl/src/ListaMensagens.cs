@@ -38,6 +38,7 @@ namespace PelsaZa.OfficeManager.ControleCl
 			pnlBotoes = new Panel();
 			pnlBotoes.Dock = DockStyle.Bottom;
 			pnlBotoes.Height = 36;
+			pnlBotoes.Width = ClientSize.Width;
 			AdicionarBotao("OK", DialogResult.OK, botoes == MessageBoxButtons.OK || botoes == MessageBoxButtons.OKCancel);
 			AdicionarBotao("Sim", DialogResult.Yes, botoes == MessageBoxButtons.YesNo || botoes == MessageBoxButtons.YesNoCancel);
 			AdicionarBotao("Não", DialogResult.No, botoes == MessageBoxButtons.YesNo || botoes == MessageBoxButtons.YesNoCancel);

@@ -53,11 +53,39 @@ namespace PelsaZa.OfficeManager.ControleGn
 			return valor == null ? String.Empty : Convert.ToString(valor, System.Globalization.CultureInfo.InvariantCulture);
 		}
 
+		/// <summary>O texto da chave da tabela ("" quando a chave falta ou é nula).</summary>
+		public static string LerString(System.Collections.IDictionary tabela, string chave)
+		{
+			object valor = tabela != null && chave != null && tabela.Contains(chave) ? tabela[chave] : null;
+			return valor == null || valor == DBNull.Value ? String.Empty : Convert.ToString(valor, System.Globalization.CultureInfo.InvariantCulture);
+		}
+
+		/// <summary>O inteiro da chave da tabela (0 quando a chave falta ou é vazia).</summary>
+		public static int LerInt(System.Collections.IDictionary tabela, string chave)
+		{
+			string valor = LerString(tabela, chave);
+			return valor.Length == 0 ? 0 : Convert.ToInt32(valor, System.Globalization.CultureInfo.InvariantCulture);
+		}
+
+		/// <summary>O booleano da chave da tabela (false quando a chave falta ou é vazia; aceita True/False e 1/0).</summary>
+		public static bool LerBoolean(System.Collections.IDictionary tabela, string chave)
+		{
+			string valor = LerString(tabela, chave);
+			return valor.Length > 0 && (valor == "1" || (valor != "0" && Convert.ToBoolean(valor)));
+		}
+
 		/// <summary>O inteiro da coluna (0 quando a coluna falta ou é nula).</summary>
 		public static int LerInt(DataRow linha, string coluna)
 		{
 			object valor = Ler(linha, coluna);
 			return valor == null ? 0 : Convert.ToInt32(valor, System.Globalization.CultureInfo.InvariantCulture);
+		}
+
+		/// <summary>O decimal da coluna (0 quando a coluna falta ou é nula).</summary>
+		public static decimal LerDecimal(DataRow linha, string coluna)
+		{
+			object valor = Ler(linha, coluna);
+			return valor == null ? 0m : Convert.ToDecimal(valor, System.Globalization.CultureInfo.InvariantCulture);
 		}
 
 		/// <summary>Reparte o total em partes iguais arredondadas a centavos; a diferença do arredondamento fica na última.</summary>

@@ -81,6 +81,10 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade
 		public const string CheckListLiberacaoUnidade_Name = "CheckListLiberacaoUnidade";
 		public const string CheckListEntregaCliente_Name = "CheckListEntregaCliente";
 		public const string CheckListPesquisaSatisfacao_Name = "CheckListPesquisaSatisfacao";
+		public const string Pendente_Name = "Pendente";
+		public const string FaseAnteriorPendencia_Name = "FaseAnteriorPendencia";
+		public const string DataPendencia_Name = "DataPendencia";
+		public const string RelatoPendencia_Name = "RelatoPendencia";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("FunisVendasEmpreendimentos");
 
@@ -161,5 +165,9 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade
 		public AvaliacaoChecklistVenda CheckListLiberacaoUnidade { get { return GetObject<AvaliacaoChecklistVenda>(CheckListLiberacaoUnidade_Name); } set { SetObject(CheckListLiberacaoUnidade_Name, value); } }
 		public AvaliacaoChecklistVenda CheckListEntregaCliente { get { return GetObject<AvaliacaoChecklistVenda>(CheckListEntregaCliente_Name); } set { SetObject(CheckListEntregaCliente_Name, value); } }
 		public AvaliacaoChecklistVenda CheckListPesquisaSatisfacao { get { return GetObject<AvaliacaoChecklistVenda>(CheckListPesquisaSatisfacao_Name); } set { SetObject(CheckListPesquisaSatisfacao_Name, value); } }
+		public bool Pendente { get { return GetBool(Pendente_Name); } set { SetSProperty(Pendente_Name, value); } }
+		public FaseFunilVenda FaseAnteriorPendencia { get { return GetObject<FaseFunilVenda>(FaseAnteriorPendencia_Name); } set { SetObject(FaseAnteriorPendencia_Name, value); } }
+		public DateTime DataPendencia { get { return GetDate(DataPendencia_Name); } set { SetSProperty(DataPendencia_Name, value); } }
+		public string RelatoPendencia { get { return GetString(RelatoPendencia_Name); } set { SetSProperty(RelatoPendencia_Name, value); } }
 	}
 }

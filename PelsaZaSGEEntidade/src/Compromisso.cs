@@ -29,6 +29,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string FiltroEmpresa_Name = "FiltroEmpresa";
 		public const string Renegociado_Name = "Renegociado";
 
+		public const string BancoCredor_Name = "BancoCredor";
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Compromissos");
 
 		public Compromisso(BrabevexPersistenceBroker pb) : base(pb) { }
@@ -56,5 +57,6 @@ namespace PelsaZa.SGE.Entidade
 		public Pagamentos ListaPagamentos { get { Pagamentos lista = new Pagamentos(brabevexPb); lista.FilterByCompromissoPagamento(this); lista.LoadSet(); return lista; } }
 		public string FiltroEmpresa { get { return GetString(FiltroEmpresa_Name); } set { SetSProperty(FiltroEmpresa_Name, value); } }
 		public bool Renegociado { get { return GetBool(Renegociado_Name); } set { SetSProperty(Renegociado_Name, value); } }
+		public string BancoCredor { get { return GetString(BancoCredor_Name); } set { SetSProperty(BancoCredor_Name, value); } }
 	}
 }

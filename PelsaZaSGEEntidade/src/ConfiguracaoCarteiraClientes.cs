@@ -11,6 +11,12 @@ namespace PelsaZa.SGE.Entidade
 		public const string EmpreendimentoCorrente_Name = "EmpreendimentoCorrente";
 		public const string TipoAdiantamentoSinal_Name = "TipoAdiantamentoSinal";
 		public const string TipoRecebtoAdiantamentoSinal_Name = "TipoRecebtoAdiantamentoSinal";
+		public const string PercentualJurosDia_Name = "PercentualJurosDia";
+		public const string PercentualMultaAtraso_Name = "PercentualMultaAtraso";
+		public const string DiasCarenciaJuros_Name = "DiasCarenciaJuros";
+		public const string DiasCarenciaMulta_Name = "DiasCarenciaMulta";
+		public const string DiasRenegociacaoSemEncargos_Name = "DiasRenegociacaoSemEncargos";
+		public const string UsuariosDispensaEncargos_Name = "UsuariosDispensaEncargos";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ConfiguracoesCarteirasClientes").Reference(EmpresaConfigurada_Name, Empresa.Codigo_Name);
 
@@ -22,5 +28,14 @@ namespace PelsaZa.SGE.Entidade
 		public Empreendimento EmpreendimentoCorrente { get { return GetObject<Empreendimento>(EmpreendimentoCorrente_Name); } set { SetObject(EmpreendimentoCorrente_Name, value); } }
 		public TipoDocumento TipoAdiantamentoSinal { get { return GetObject<TipoDocumento>(TipoAdiantamentoSinal_Name); } set { SetObject(TipoAdiantamentoSinal_Name, value); } }
 		public TipoRecebimento TipoRecebtoAdiantamentoSinal { get { return GetObject<TipoRecebimento>(TipoRecebtoAdiantamentoSinal_Name); } set { SetObject(TipoRecebtoAdiantamentoSinal_Name, value); } }
+		/// <summary>Juros de atraso por dia, fração do valor (0,001 = 0,1% ao dia), na renegociação de vencimento.</summary>
+		public decimal PercentualJurosDia { get { return GetDecimal(PercentualJurosDia_Name); } set { SetSProperty(PercentualJurosDia_Name, value); } }
+		/// <summary>Multa de atraso, fração do valor (0,02 = 2%).</summary>
+		public decimal PercentualMultaAtraso { get { return GetDecimal(PercentualMultaAtraso_Name); } set { SetSProperty(PercentualMultaAtraso_Name, value); } }
+		public short DiasCarenciaJuros { get { return GetShort(DiasCarenciaJuros_Name); } set { SetSProperty(DiasCarenciaJuros_Name, value); } }
+		public short DiasCarenciaMulta { get { return GetShort(DiasCarenciaMulta_Name); } set { SetSProperty(DiasCarenciaMulta_Name, value); } }
+		public short DiasRenegociacaoSemEncargos { get { return GetShort(DiasRenegociacaoSemEncargos_Name); } set { SetSProperty(DiasRenegociacaoSemEncargos_Name, value); } }
+		/// <summary>Usuários (separados por vírgula) que podem dispensar juros e multa.</summary>
+		public string UsuariosDispensaEncargos { get { return GetString(UsuariosDispensaEncargos_Name); } set { SetSProperty(UsuariosDispensaEncargos_Name, value); } }
 	}
 }

@@ -66,7 +66,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Entrevista_Name = "Entrevista";
 		public const string OutrasVerificacoes_Name = "OutrasVerificacoes";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Credores").Reference(EmpresaCredor_Name, Empresa.Codigo_Name);
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Credores").Reference(EmpresaCredor_Name, Empresa.Codigo_Name).Key(EmpresaCredor_Name, Codigo_Name);
 
 		public Credor(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

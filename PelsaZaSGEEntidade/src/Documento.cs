@@ -24,6 +24,11 @@ namespace PelsaZa.SGE.Entidade
 		public const string Autorizantecompromisso_Name = "Autorizantecompromisso";
 		public const string TotalLancadoApuracao_Name = "TotalLancadoApuracao";
 
+		public const string DataPrimeiroPagamento_Name = "DataPrimeiroPagamento";
+		public const string DataFixa_Name = "DataFixa";
+		public const string PedidoVenda_Name = "PedidoVenda";
+		public const string Serie_Name = "Serie";
+		public const string NFEOrigemId_Name = "NFEOrigemId";
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Documentos").Reference(FiltroEmpresa_Name, Empresa.Codigo_Name);
 
 		public Documento(BrabevexPersistenceBroker pb) : base(pb) { }
@@ -57,5 +62,10 @@ namespace PelsaZa.SGE.Entidade
 			}
 		}
 		public decimal TotalLancadoApuracao { get { return GetDecimal(TotalLancadoApuracao_Name); } set { SetSProperty(TotalLancadoApuracao_Name, value); } }
+		public DateTime DataPrimeiroPagamento { get { return GetDate(DataPrimeiroPagamento_Name); } set { SetSProperty(DataPrimeiroPagamento_Name, value); } }
+		public int DataFixa { get { return GetInt(DataFixa_Name); } set { SetSProperty(DataFixa_Name, value); } }
+		public PedidoVenda PedidoVenda { get { return GetObject<PedidoVenda>(PedidoVenda_Name); } set { SetObject(PedidoVenda_Name, value); } }
+		public string Serie { get { return GetString(Serie_Name); } set { SetSProperty(Serie_Name, value); } }
+		public int NFEOrigemId { get { return GetInt(NFEOrigemId_Name); } set { SetSProperty(NFEOrigemId_Name, value); } }
 	}
 }

@@ -7,6 +7,6 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public FaixasAtrasoCarteira(BrabevexPersistenceBroker pb) : base(pb) { }
 
-		public void SelectNumeroDiasInicial(params object[] args) { Select(FaixaAtrasoCarteira.NumeroDiasInicial_Name, args); }
+		public void SortByNumeroDiasInicial(params object[] args) { SortBy(FaixaAtrasoCarteira.NumeroDiasInicial_Name, args); }
 	}
 }

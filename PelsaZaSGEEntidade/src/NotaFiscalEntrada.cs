@@ -70,7 +70,8 @@ namespace PelsaZa.SGE.Entidade
 		public const string PlacaTransportador_Name = "PlacaTransportador";
 		public const string UFPlacaTransportador_Name = "UFPlacaTransportador";
 		public const string TransportadorNome_Name = "TransportadorNome";
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("NotasFiscaisEntrada");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("NotasFiscaisEntrada")
+			.Key(EmpresaNota_Name, Fornecedor_Name, Numero_Name, Serie_Name, TipoNFE_Name, DataEmissao_Name);
 
 		public NotaFiscalEntrada(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

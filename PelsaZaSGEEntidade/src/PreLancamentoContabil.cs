@@ -16,6 +16,10 @@ namespace PelsaZa.SGE.Entidade
 		public const string DocumentoBCOrigem_Name = "DocumentoBCOrigem";
 		public const string DocumentoBaixaOrigem_Name = "DocumentoBaixaOrigem";
 
+		public const string DocumentoOrigem_Name = "DocumentoOrigem";
+		public const string ContaDebito_Name = "ContaDebito";
+		public const string ContaCredito_Name = "ContaCredito";
+		public const string Historico_Name = "Historico";
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("PreLancamentosContabeis").Reference(FiltroEmpresa_Name, Empresa.Codigo_Name);
 
 		public PreLancamentoContabil(BrabevexPersistenceBroker pb) : base(pb) { }
@@ -30,5 +34,9 @@ namespace PelsaZa.SGE.Entidade
 		public bool Importado { get { return GetBool(Importado_Name); } set { SetSProperty(Importado_Name, value); } }
 		public DocumentoBancos DocumentoBCOrigem { get { return GetObject<DocumentoBancos>(DocumentoBCOrigem_Name); } set { SetObject(DocumentoBCOrigem_Name, value); } }
 		public DocumentoBaixa DocumentoBaixaOrigem { get { return GetObject<DocumentoBaixa>(DocumentoBaixaOrigem_Name); } set { SetObject(DocumentoBaixaOrigem_Name, value); } }
+		public Documento DocumentoOrigem { get { return GetObject<Documento>(DocumentoOrigem_Name); } set { SetObject(DocumentoOrigem_Name, value); } }
+		public Conta ContaDebito { get { return GetObject<Conta>(ContaDebito_Name); } set { SetObject(ContaDebito_Name, value); } }
+		public Conta ContaCredito { get { return GetObject<Conta>(ContaCredito_Name); } set { SetObject(ContaCredito_Name, value); } }
+		public string Historico { get { return GetString(Historico_Name); } set { SetSProperty(Historico_Name, value); } }
 	}
 }

@@ -15,7 +15,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string ExibirPOProducao_Name = "ExibirPOProducao";
 		public const string ExibirPOVendas_Name = "ExibirPOVendas";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TiposMateriais");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TiposMateriais").Key(Codigo_Name);
 
 		public TipoMaterial(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

@@ -15,6 +15,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Comprimento_Name = "Comprimento";
 		public const string Placa_Name = "Placa";
 		public const string Cidade_Name = "Cidade";
+		public const string Tara_Name = "Tara";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Veiculos");
 
@@ -30,5 +31,6 @@ namespace PelsaZa.SGE.Entidade
 		public decimal Comprimento { get { return GetDecimal(Comprimento_Name); } set { SetSProperty(Comprimento_Name, value); } }
 		public string Placa { get { return GetString(Placa_Name); } set { SetSProperty(Placa_Name, value); } }
 		public PelsaZa.OfficeManager.Entidade.Municipio Cidade { get { return GetObject<PelsaZa.OfficeManager.Entidade.Municipio>(Cidade_Name); } set { SetObject(Cidade_Name, value); } }
+		public int Tara { get { return GetInt(Tara_Name); } set { SetSProperty(Tara_Name, value); } }
 	}
 }

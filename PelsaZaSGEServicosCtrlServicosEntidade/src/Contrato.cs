@@ -11,6 +11,11 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Entidade
 	{
 		public const string CentroResultadoContrato_Name = "CentroResultadoContrato";
 		public const string FiltroEmpresa_Name = "FiltroEmpresa";
+		public const string PrevisaoAtendimento_Name = "PrevisaoAtendimento";
+		public const string DataIncorporacao_Name = "DataIncorporacao";
+		public const string DataInstalacao_Name = "DataInstalacao";
+		public const string Senha_Name = "Senha";
+		public const string ContraSenha_Name = "ContraSenha";
 		public const string Cliente_Name = "Cliente";
 		public const string TipoContrato_Name = "TipoContrato";
 		public const string TipoEstabelecimento_Name = "TipoEstabelecimento";
@@ -35,6 +40,11 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Entidade
 
 		public CentroResultado CentroResultadoContrato { get { return GetObject<CentroResultado>(CentroResultadoContrato_Name); } set { SetObject(CentroResultadoContrato_Name, value); } }
 		public Empresa FiltroEmpresa { get { return GetObject<Empresa>(FiltroEmpresa_Name); } set { SetObject(FiltroEmpresa_Name, value); } }
+		public int PrevisaoAtendimento { get { return GetInt(PrevisaoAtendimento_Name); } set { SetSProperty(PrevisaoAtendimento_Name, value); } }
+		public DateTime DataIncorporacao { get { return GetDate(DataIncorporacao_Name); } set { SetSProperty(DataIncorporacao_Name, value); } }
+		public DateTime DataInstalacao { get { return GetDate(DataInstalacao_Name); } set { SetSProperty(DataInstalacao_Name, value); } }
+		public string Senha { get { return GetString(Senha_Name); } set { SetSProperty(Senha_Name, value); } }
+		public string ContraSenha { get { return GetString(ContraSenha_Name); } set { SetSProperty(ContraSenha_Name, value); } }
 		public Cliente Cliente { get { return GetObject<Cliente>(Cliente_Name); } set { SetObject(Cliente_Name, value); } }
 		public TipoContrato TipoContrato { get { return GetObject<TipoContrato>(TipoContrato_Name); } set { SetObject(TipoContrato_Name, value); } }
 		public TipoEstabelecimento TipoEstabelecimento { get { return GetObject<TipoEstabelecimento>(TipoEstabelecimento_Name); } set { SetObject(TipoEstabelecimento_Name, value); } }

@@ -62,6 +62,8 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 					copia.SetSProperty((string)campo.GetValue(null), fonte.GetSProperty((string)campo.GetValue(null)));
 			copia.SetSProperty(Ticket.EmpresaTicket_Name, corrente.AutoId);
 			copia.SetSProperty(Ticket.LoteDestino_Name, idLote);
+			copia.SetSProperty(Ticket.NFEGerada_Name, null);
+			copia.SetSProperty(Ticket.NFEComplementarPreco_Name, null);
 			copia.Update(true);
 			return string.Format("Ticket {0} importado para a empresa {1}.", numero, corrente.Codigo);
 		}

@@ -57,6 +57,14 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public const string ObservacaoEntrada_Name = "ObservacaoEntrada";
 		public const string ObservacaoSaida_Name = "ObservacaoSaida";
 		public const string ObervacaoDescarga_Name = "ObervacaoDescarga";
+		public const string VolumeNota_Name = "VolumeNota";
+		public const string PrecoUnitarioNota_Name = "PrecoUnitarioNota";
+		public const string ValorTotalNota_Name = "ValorTotalNota";
+		public const string VolumeComplementar_Name = "VolumeComplementar";
+		public const string PrecoUnitarioComplem_Name = "PrecoUnitarioComplem";
+		public const string ValorTotalComplement_Name = "ValorTotalComplement";
+		public const string NFEGerada_Name = "NFEGerada";
+		public const string NFEComplementarPreco_Name = "NFEComplementarPreco";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Tickets");
 
@@ -112,5 +120,13 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public string ObservacaoEntrada { get { return GetString(ObservacaoEntrada_Name) ?? ""; } set { SetSProperty(ObservacaoEntrada_Name, value); } }
 		public string ObservacaoSaida { get { return GetString(ObservacaoSaida_Name) ?? ""; } set { SetSProperty(ObservacaoSaida_Name, value); } }
 		public string ObervacaoDescarga { get { return GetString(ObervacaoDescarga_Name) ?? ""; } set { SetSProperty(ObervacaoDescarga_Name, value); } }
+		public decimal VolumeNota { get { return GetDecimal(VolumeNota_Name); } set { SetSProperty(VolumeNota_Name, value); } }
+		public decimal PrecoUnitarioNota { get { return GetDecimal(PrecoUnitarioNota_Name); } set { SetSProperty(PrecoUnitarioNota_Name, value); } }
+		public decimal ValorTotalNota { get { return GetDecimal(ValorTotalNota_Name); } set { SetSProperty(ValorTotalNota_Name, value); } }
+		public decimal VolumeComplementar { get { return GetDecimal(VolumeComplementar_Name); } set { SetSProperty(VolumeComplementar_Name, value); } }
+		public decimal PrecoUnitarioComplem { get { return GetDecimal(PrecoUnitarioComplem_Name); } set { SetSProperty(PrecoUnitarioComplem_Name, value); } }
+		public decimal ValorTotalComplement { get { return GetDecimal(ValorTotalComplement_Name); } set { SetSProperty(ValorTotalComplement_Name, value); } }
+		public NotaFiscalEntrada NFEGerada { get { return GetObject<NotaFiscalEntrada>(NFEGerada_Name); } set { SetObject(NFEGerada_Name, value); } }
+		public NotaFiscalEntrada NFEComplementarPreco { get { return GetObject<NotaFiscalEntrada>(NFEComplementarPreco_Name); } set { SetObject(NFEComplementarPreco_Name, value); } }
 	}
 }

@@ -18,6 +18,19 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public const string Fornecedor_Name = "Fornecedor";
 		public const string Produto_Name = "Produto";
 		public const string PesoLiquido_Name = "PesoLiquido";
+		public const string BalanceiroEntrada_Name = "BalanceiroEntrada";
+		public const string EntraMovimento_Name = "EntraMovimento";
+		public const string HoraEntrada_Name = "HoraEntrada";
+		public const string LoteDestino_Name = "LoteDestino";
+		public const string LoteOrigem_Name = "LoteOrigem";
+		public const string Motorista_Name = "Motorista";
+		public const string NotaFiscalFornecedor_Name = "NotaFiscalFornecedor";
+		public const string Numero_Name = "Numero";
+		public const string ObservacaoEntrada_Name = "ObservacaoEntrada";
+		public const string PesoBruto_Name = "PesoBruto";
+		public const string PesoLiquidoFornecedor_Name = "PesoLiquidoFornecedor";
+		public const string PesoSaidaAutomatico_Name = "PesoSaidaAutomatico";
+		public const string Veiculo_Name = "Veiculo";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TicketsMPS");
 
@@ -35,5 +48,18 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public Credor Fornecedor { get { return GetObject<Credor>(Fornecedor_Name); } set { SetObject(Fornecedor_Name, value); } }
 		public Material Produto { get { return GetObject<Material>(Produto_Name); } set { SetObject(Produto_Name, value); } }
 		public int PesoLiquido { get { return GetInt(PesoLiquido_Name); } set { SetSProperty(PesoLiquido_Name, value); } }
+		public Responsavel BalanceiroEntrada { get { return GetObject<Responsavel>(BalanceiroEntrada_Name); } set { SetObject(BalanceiroEntrada_Name, value); } }
+		public bool EntraMovimento { get { return GetBool(EntraMovimento_Name); } set { SetSProperty(EntraMovimento_Name, value); } }
+		public string HoraEntrada { get { return GetString(HoraEntrada_Name); } set { SetSProperty(HoraEntrada_Name, value); } }
+		public LoteProducao LoteDestino { get { return GetObject<LoteProducao>(LoteDestino_Name); } set { SetObject(LoteDestino_Name, value); } }
+		public LoteProducao LoteOrigem { get { return GetObject<LoteProducao>(LoteOrigem_Name); } set { SetObject(LoteOrigem_Name, value); } }
+		public Motorista Motorista { get { return GetObject<Motorista>(Motorista_Name); } set { SetObject(Motorista_Name, value); } }
+		public string NotaFiscalFornecedor { get { return GetString(NotaFiscalFornecedor_Name); } set { SetSProperty(NotaFiscalFornecedor_Name, value); } }
+		public int Numero { get { return GetInt(Numero_Name); } set { SetSProperty(Numero_Name, value); } }
+		public string ObservacaoEntrada { get { return GetString(ObservacaoEntrada_Name); } set { SetSProperty(ObservacaoEntrada_Name, value); } }
+		public int PesoBruto { get { return GetInt(PesoBruto_Name); } set { SetSProperty(PesoBruto_Name, value); } }
+		public int PesoLiquidoFornecedor { get { return GetInt(PesoLiquidoFornecedor_Name); } set { SetSProperty(PesoLiquidoFornecedor_Name, value); } }
+		public bool PesoSaidaAutomatico { get { return GetBool(PesoSaidaAutomatico_Name); } set { SetSProperty(PesoSaidaAutomatico_Name, value); } }
+		public Veiculo Veiculo { get { return GetObject<Veiculo>(Veiculo_Name); } set { SetObject(Veiculo_Name, value); } }
 	}
 }

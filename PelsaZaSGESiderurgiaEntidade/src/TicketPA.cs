@@ -18,6 +18,27 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public const string Produto_Name = "Produto";
 		public const string PesoLiquido_Name = "PesoLiquido";
 		public const string NFSaida_Name = "NFSaida";
+		public const string BalanceiroEntrada_Name = "BalanceiroEntrada";
+		public const string Cliente_Name = "Cliente";
+		public const string GusaLingotado_Name = "GusaLingotado";
+		public const string HoraEntrada_Name = "HoraEntrada";
+		public const string Lote_Name = "Lote";
+		public const string Motorista_Name = "Motorista";
+		public const string Numero_Name = "Numero";
+		public const string NumeroTicketGusa_Name = "NumeroTicketGusa";
+		public const string ObservacaoEntrada_Name = "ObservacaoEntrada";
+		public const string PesoEntradaAutomatico_Name = "PesoEntradaAutomatico";
+		public const string PlacaCavalo_Name = "PlacaCavalo";
+		public const string Tara_Name = "Tara";
+		public const string Tara1_Name = "Tara1";
+		public const string Tara2_Name = "Tara2";
+		public const string TipoConjuntoVeiculo_Name = "TipoConjuntoVeiculo";
+		public const string ValorFrete_Name = "ValorFrete";
+		public const string Veiculo_Name = "Veiculo";
+		public const string DataAnaliseQuimica_Name = "DataAnaliseQuimica";
+		public const string EspecificacaoProdutoBoletim_Name = "EspecificacaoProdutoBoletim";
+		public const string ObservacaoAnaliseQuimica_Name = "ObservacaoAnaliseQuimica";
+		public const string ResponsavelAnaliseQuimica_Name = "ResponsavelAnaliseQuimica";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TicketsPAs");
 
@@ -35,5 +56,26 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public Material Produto { get { return GetObject<Material>(Produto_Name); } set { SetObject(Produto_Name, value); } }
 		public int PesoLiquido { get { return GetInt(PesoLiquido_Name); } set { SetSProperty(PesoLiquido_Name, value); } }
 		public NotaFiscalSaida NFSaida { get { return GetObject<NotaFiscalSaida>(NFSaida_Name); } set { SetObject(NFSaida_Name, value); } }
+		public Responsavel BalanceiroEntrada { get { return GetObject<Responsavel>(BalanceiroEntrada_Name); } set { SetObject(BalanceiroEntrada_Name, value); } }
+		public Cliente Cliente { get { return GetObject<Cliente>(Cliente_Name); } set { SetObject(Cliente_Name, value); } }
+		public bool GusaLingotado { get { return GetBool(GusaLingotado_Name); } set { SetSProperty(GusaLingotado_Name, value); } }
+		public string HoraEntrada { get { return GetString(HoraEntrada_Name); } set { SetSProperty(HoraEntrada_Name, value); } }
+		public LoteProducao Lote { get { return GetObject<LoteProducao>(Lote_Name); } set { SetObject(Lote_Name, value); } }
+		public Motorista Motorista { get { return GetObject<Motorista>(Motorista_Name); } set { SetObject(Motorista_Name, value); } }
+		public int Numero { get { return GetInt(Numero_Name); } set { SetSProperty(Numero_Name, value); } }
+		public int NumeroTicketGusa { get { return GetInt(NumeroTicketGusa_Name); } set { SetSProperty(NumeroTicketGusa_Name, value); } }
+		public string ObservacaoEntrada { get { return GetString(ObservacaoEntrada_Name); } set { SetSProperty(ObservacaoEntrada_Name, value); } }
+		public bool PesoEntradaAutomatico { get { return GetBool(PesoEntradaAutomatico_Name); } set { SetSProperty(PesoEntradaAutomatico_Name, value); } }
+		public string PlacaCavalo { get { return GetString(PlacaCavalo_Name); } set { SetSProperty(PlacaCavalo_Name, value); } }
+		public int Tara { get { return GetInt(Tara_Name); } set { SetSProperty(Tara_Name, value); } }
+		public int Tara1 { get { return GetInt(Tara1_Name); } set { SetSProperty(Tara1_Name, value); } }
+		public int Tara2 { get { return GetInt(Tara2_Name); } set { SetSProperty(Tara2_Name, value); } }
+		public TipoConjuntoVeiculo TipoConjuntoVeiculo { get { return GetObject<TipoConjuntoVeiculo>(TipoConjuntoVeiculo_Name); } set { SetObject(TipoConjuntoVeiculo_Name, value); } }
+		public decimal ValorFrete { get { return GetDecimal(ValorFrete_Name); } set { SetSProperty(ValorFrete_Name, value); } }
+		public Veiculo Veiculo { get { return GetObject<Veiculo>(Veiculo_Name); } set { SetObject(Veiculo_Name, value); } }
+		public DateTime DataAnaliseQuimica { get { return GetDate(DataAnaliseQuimica_Name); } set { SetSProperty(DataAnaliseQuimica_Name, value); } }
+		public string EspecificacaoProdutoBoletim { get { return GetString(EspecificacaoProdutoBoletim_Name); } set { SetSProperty(EspecificacaoProdutoBoletim_Name, value); } }
+		public string ObservacaoAnaliseQuimica { get { return GetString(ObservacaoAnaliseQuimica_Name); } set { SetSProperty(ObservacaoAnaliseQuimica_Name, value); } }
+		public Responsavel ResponsavelAnaliseQuimica { get { return GetObject<Responsavel>(ResponsavelAnaliseQuimica_Name); } set { SetObject(ResponsavelAnaliseQuimica_Name, value); } }
 	}
 }

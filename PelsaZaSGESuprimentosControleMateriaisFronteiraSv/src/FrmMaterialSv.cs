@@ -11,38 +11,13 @@ using PelsaZa.SGE.Entidade;
 namespace PelsaZa.SGE.Suprimentos.ControleMateriais.FronteiraSv
 {
 	/// <summary>
-	/// Server side of FrmMaterial: the material entity's form, every material type in the "Tipo" list, the next code of a
+	/// Server side of FrmMaterial: the material entity's form, the next code of a
 	/// new material typed without one, and the screen's five operations.
 	/// </summary>
 	public class FrmMaterialSv : BrabevexDataEntrySv
 	{
 		public FrmMaterialSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.Entidade.Material")
 		{
-		}
-
-		public override void FillInitInfoSet(DataSet objSet, BrabevexHashTable types, BrabevexHashTable forms,
-			BrabevexHashTable hRefs, BrabevexHashTable vRefs, ref object customPar)
-		{
-			base.FillInitInfoSet(objSet, types, forms, hRefs, vRefs, ref customPar);
-			InstalarTiposMateriais(objSet, customPar);
-		}
-
-		/// <summary>Adds every material type (keyed by its AutoId) to the form's type table of TipoMaterial.</summary>
-		protected void InstalarTiposMateriais(DataSet objSet, object customPar)
-		{
-			string tableId = TYPE_PREFIX + typeof(TipoMaterial).FullName;
-			DataTable table = objSet.Tables[tableId];
-			if (table == null)
-			{
-				table = BrabevexType.Mount(tableId, "", true, "System.Object", 0, true, false);
-				table.ExtendedProperties["PopulationType"] = POPULATION_TYPE;
-				objSet.Tables.Add(table);
-			}
-			TiposMateriais tipos = new TiposMateriais(brabevexPb);
-			tipos.SortByCodigo();
-			tipos.LoadSet();
-			foreach (TipoMaterial tipo in tipos)
-				InstallTypeObject(table, tipo, tipo.AutoId, false, false, customPar);
 		}
 
 		/// <summary>A new material typed without a code gets the next one (SugerirCodigoMaterial).</summary>

@@ -363,5 +363,178 @@ namespace SGE.Tests
 				}
 			}
 		}
+	
+		private object Operacao(string[] provider, string metodo, BrabevexHashTable pars)
+		{
+			DataSet ret = boundary.ProcessOperation(BrabevexRemoteMethod.MountParametersSet(pars, pb.Thread), new string[] { "", "0", metodo }, provider);
+			NoException(ret);
+			return ret.Tables["BrabevexPar"].Rows[0]["RetValue"];
+		}
+
+		[Fact]
+		public void FrmPagamentoBCPaysACommitmentAndShowsWhatIsLeftToPay()
+		{
+			Compromisso compromisso = Novo(new Compromisso(pb), c => { c.Valor = 1000m; c.ValorAutorizado = 900m; });
+			try
+			{
+				Novo(new Pagamento(pb), p => { p.CompromissoPagamento = compromisso; p.ValorOriginal = 300m; p.Pago = true; });
+				DataSet tree = NewTree("Pagamento", "PelsaZa.SGE.Entidade.Pagamento", "FrmPagamentoBC");
+				DataRow row = Row(tree, "Pagamento", 0);
+				row["CompromissoPagamento"] = compromisso.AutoId;
+				row["ValorOriginal"] = 200m;
+				row["ValorAPagar"] = 200m;
+				row["Data"] = new DateTime(2026, 3, 2);
+				int id = Convert.ToInt32(Save(tree, "Pagamento", "FrmPagamentoBC", 1)["AutoId"]);
+				DataRow lido = Search("Pagamento", "PelsaZa.SGE.Entidade.Pagamento", "FrmPagamentoBC", "AutoId", id).Rows[0];
+				Assert.Equal(1000m, Convert.ToDecimal(lido["ValorCompromisso"]));
+				Assert.Equal(300m, Convert.ToDecimal(lido["ValorPago"]));
+				Assert.Equal(700m, Convert.ToDecimal(lido["ValorLimite"]));
+				Assert.Equal(500m, Convert.ToDecimal(lido["SaldoOriginalPagarAtualizado"]));
+				Assert.False(Convert.ToBoolean(lido["PreencheuCDComplementar"]));
+				BrabevexHashTable pars = new BrabevexHashTable();
+				pars["idCompromisso"] = compromisso.AutoId;
+				pars["dataPagasmento"] = new DateTime(2026, 3, 2);
+				Assert.True(Convert.ToBoolean(Operacao(Provider("FrmPagamentoBC"), "ValidarData748", pars)));
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from pagamentos where compromissopagamento = @p0", compromisso.AutoId);
+				pb.ExecuteNonQuery("delete from compromissos where autoid = @p0", compromisso.AutoId);
+			}
+		}
+
+		[Fact]
+		public void FrmPagamentoBCSuggestsTheOpenPaymentsCreditsAndRefusesADateBeforeTheDocument()
+		{
+			using (BrabevexPersistenceBroker tpb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				tpb.OpenConnection();
+				tpb.BeginTransaction();
+				try
+				{
+					Documento documento = Novo(new Documento(tpb), d => { d.NumeroDocumento = "PBC1"; d.DataEmissao = new DateTime(2026, 3, 10); });
+					Compromisso compromisso = Novo(new Compromisso(tpb), c => { c.Valor = 500m; c.DocumentoCompromisso = documento; });
+					TipoCDComplementar juros = Novo(new TipoCDComplementar(tpb), t => { t.Codigo = "PBCJ"; t.CreditoDebito = "C"; });
+					TipoCDComplementar desconto = Novo(new TipoCDComplementar(tpb), t => { t.Codigo = "PBCD"; t.CreditoDebito = "D"; });
+					Pagamento aberto = Novo(new Pagamento(tpb), p => { p.CompromissoPagamento = compromisso; p.ValorOriginal = 500m; });
+					Pagamento pago = Novo(new Pagamento(tpb), p => { p.CompromissoPagamento = compromisso; p.ValorOriginal = 10m; p.Pago = true; });
+					Novo(new CDComplementar(tpb), c => { c.PagamentoLancamento = aberto; c.Tipo = juros; c.Valor = 12.5m; });
+					Novo(new CDComplementar(tpb), c => { c.PagamentoLancamento = pago; c.Tipo = desconto; c.Valor = 3m; });
+
+					FrmPagamentoBCSv sv = new FrmPagamentoBCSv(tpb);
+					DataTable sugeridos = sv.RecuperarCDComplementares(compromisso.AutoId).Tables[0];
+					Assert.Single(sugeridos.Rows);
+					Assert.Equal("PBCJ", sugeridos.Rows[0]["Tipo"]);
+					Assert.Equal(12.5m, Convert.ToDecimal(sugeridos.Rows[0]["Valor"]));
+					Assert.True(sv.VerificaCredito(juros.AutoId));
+					Assert.False(sv.VerificaCredito(desconto.AutoId));
+					Assert.True(sv.ValidarData(compromisso.AutoId, new DateTime(2026, 3, 10)));
+					Exception erro = Assert.Throws<Exception>(() => sv.ValidarData(compromisso.AutoId, new DateTime(2026, 3, 9)));
+					Assert.Contains("10/03/2026", erro.Message);
+				}
+				finally
+				{
+					tpb.CloseTransaction();
+					tpb.CloseConnection();
+				}
+			}
+		}
+
+		[Fact]
+		public void RptEmissaoReciboWritesTheReceiptOfTheBankDocumentAndRefusesItWithoutAPerson()
+		{
+			string[] provider = { "", "SGE", "PelsaZa.SGE.Financeiro.Bancos.Relatorio", "RptEmissaoRecibo", "", "", "" };
+			PelsaZa.OfficeManager.Entidade.Pessoa pessoa = Novo(new PelsaZa.OfficeManager.Entidade.Pessoa(pb), p => { p.Nome = "Recebedor " + codigo; p.CNP = "12345678909"; });
+			DocumentoBancos documento = Novo(new DocumentoBancos(pb), d => { d.Numero = codigo; d.Valor = 1000m; d.Historico = "Pagamento " + codigo; });
+			try
+			{
+				BrabevexHashTable pars = new BrabevexHashTable();
+				pars["idDocumento"] = documento.AutoId;
+				Assert.Equal("Pagamento " + codigo, Operacao(provider, "RecuperarHistoricoDocumento783", pars));
+				Assert.Equal(1000m, Convert.ToDecimal(Operacao(provider, "RecuperarValorDocumento782", pars)));
+				pars = new BrabevexHashTable();
+				pars["idPessoa"] = pessoa.AutoId; pars["valor"] = 1000m; pars["TipoRecibo"] = "R";
+				string texto = Convert.ToString(Operacao(provider, "RecuperarTextoRecibo784", pars));
+				Assert.Contains("Recebedor " + codigo, texto);
+				Assert.Contains("mil reais", texto);
+
+				pars = new BrabevexHashTable();
+				pars["texto"] = "Recebi de X"; pars["referente"] = "Serviços"; pars["idDocumento"] = documento.AutoId; pars["DataRecibo"] = new DateTime(2026, 3, 2);
+				pars["tipoRecibo"] = "P"; pars["idPessoa"] = pessoa.AutoId; pars["ListarDocumentos"] = 1m;
+				Assert.True(Convert.ToBoolean(Operacao(provider, "GerarHTMLRecibo1042", pars)));
+				string html = System.IO.File.ReadAllText(System.IO.Path.Combine(pb.Thread.Session.Application.FullOnlineRptExpPath, "Reciboadmin.html"));
+				Assert.Contains("Recebedor " + codigo + " - 12345678909", html);
+				Assert.Contains("Referente a: Servi", html);
+				Assert.Contains("1.000,00", html);
+
+				pars["idPessoa"] = 0;
+				DataSet ret = boundary.ProcessOperation(BrabevexRemoteMethod.MountParametersSet(pars, pb.Thread), new string[] { "", "0", "GerarHTMLRecibo1042" }, provider);
+				Assert.Contains("Informe a pessoa", Convert.ToString(ret.Tables["Exception"].Rows[0]["Description"]));
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from documentosbancos where autoid = @p0", documento.AutoId);
+				pb.ExecuteNonQuery("delete from pessoas where autoid = @p0", pessoa.AutoId);
+			}
+		}
+	
+		[Fact]
+		public void RptGerarFluxoCaixaForecastsTheOpenPayablesAndReceivablesByNatureWithTheRunningBalance()
+		{
+			using (BrabevexPersistenceBroker tpb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				tpb.OpenConnection();
+				tpb.BeginTransaction();
+				try
+				{
+					Natureza vendas = Novo(new Natureza(tpb), n => { n.Estrutura = "9.71"; n.Descricao = "Vendas FX"; });
+					Natureza compras = Novo(new Natureza(tpb), n => { n.Estrutura = "9.72"; n.Descricao = "Compras FX"; });
+					Documento pagar = Novo(new Documento(tpb), d => { d.NumeroDocumento = "FX-P"; d.FiltroEmpresa = "FX1"; d.ValorDocumento = 300m; d.NaturezaDocumento = compras; });
+					Novo(new Compromisso(tpb), c => { c.DocumentoCompromisso = pagar; c.Valor = 300m; c.TotalPagar = 300m; c.TotalPago = 100m; c.DataPrevisao = new DateTime(2026, 4, 2); });
+					Novo(new DocumentosReceber(tpb), d => { d.NumeroDocumento = "FX-R"; d.EmpresaDocumento = "FX1"; d.ValorDocumentoReceber = 500m;
+						d.DataPrevista = new DateTime(2026, 4, 1); d.NaturezaDocumentosReceber = vendas; });
+					System.Collections.Hashtable pars = new System.Collections.Hashtable();
+					pars["DataInicial"] = new DateTime(2026, 4, 1); pars["DataFinal"] = new DateTime(2026, 4, 30);
+					pars["TipoVisao"] = "P"; pars["Agrupamento"] = "NT"; pars["SaldoInicial"] = 1000m;
+					System.Collections.Generic.List<string> empresas = new System.Collections.Generic.List<string> { "FX1" };
+					System.Collections.Generic.List<int> nada = new System.Collections.Generic.List<int>();
+					DataTable fluxo = new RptGerarFluxoCaixaSv(tpb).Gerar(pars, empresas, nada, nada, nada, nada).Tables["Result"];
+					Assert.Equal(2, fluxo.Rows.Count);
+					Assert.Equal("9.71 Vendas FX", fluxo.Rows[0]["Grupo"]);
+					Assert.Equal(500m, Convert.ToDecimal(fluxo.Rows[0]["Entradas"]));
+					Assert.Equal(1500m, Convert.ToDecimal(fluxo.Rows[0]["Saldo"]));
+					Assert.Equal(new DateTime(2026, 4, 2), Convert.ToDateTime(fluxo.Rows[1]["Data"]));
+					Assert.Equal(200m, Convert.ToDecimal(fluxo.Rows[1]["Saidas"]));
+					Assert.Equal(1300m, Convert.ToDecimal(fluxo.Rows[1]["Saldo"]));
+
+					pars["INOUT_Natureza"] = "E";
+					fluxo = new RptGerarFluxoCaixaSv(tpb).Gerar(pars, empresas, nada, nada, new System.Collections.Generic.List<int> { vendas.AutoId }, nada).Tables["Result"];
+					Assert.Single(fluxo.Rows);
+					Assert.Equal("9.72 Compras FX", fluxo.Rows[0]["Grupo"]);
+
+					pars["Analitico"] = true; pars["PevisaoCP"] = true;
+					fluxo = new RptGerarFluxoCaixaSv(tpb).Gerar(pars, empresas, nada, nada, nada, nada).Tables["Result"];
+					Assert.Single(fluxo.Rows);
+					Assert.StartsWith("FX-P", Convert.ToString(fluxo.Rows[0]["Documento"]));
+
+					pars["DataFinal"] = new DateTime(2026, 3, 1);
+					Assert.Throws<ArgumentException>(() => new RptGerarFluxoCaixaSv(tpb).Gerar(pars, empresas, nada, nada, nada, nada));
+				}
+				finally
+				{
+					tpb.CloseTransaction();
+					tpb.CloseConnection();
+				}
+			}
+		}
+
+		[Fact]
+		public void RptGerarFluxoCaixaOpensWithTheCashBalanceOfTheDay()
+		{
+			string[] provider = { "", "SGE", "PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio", "RptGerarFluxoCaixa", "", "", "" };
+			BrabevexHashTable pars = new BrabevexHashTable();
+			pars["pData"] = DateTime.Today;
+			Assert.Equal(new RptGerarFluxoCaixaSv(pb).BuscarSaldoAtual(DateTime.Today), Convert.ToDecimal(Operacao(provider, "BuscarSaldoAtual2053", pars)));
+		}
 	}
 }

@@ -375,5 +375,139 @@ namespace SGE.Tests
 				}
 			}
 		}
+
+		private static void LimparInadimplencia(BrabevexPersistenceBroker pb)
+		{
+			pb.ExecuteNonQuery("delete from parcelasgruposrecebimentos where gruporecebimentoorigem in (select autoid from gruposrecebimentos where descricao = 'C201');" +
+				"delete from gruposrecebimentos where descricao = 'C201'; delete from documentosreceber where empresadocumento = 'C201';" +
+				"delete from propostasvendasunidades where empresaproponente in (select autoid from empresas where codigo = 'C201');" +
+				"delete from unidadesempreendimento where codigo = 'U201'; delete from gruposunidadesempreendimento where codigo = 'Q201';" +
+				"delete from etapaslancamentoempreendimento where codigo = 'E201'; delete from empreendimentos where nome = 'C201 Residencial';" +
+				"delete from tiposseriesrecebimentos where codigo = 'T201'; delete from faixasatrasocarteira where descricao like 'C201 %';" +
+				"delete from clientes where codigocliente = 20101; delete from pessoas where nome = 'C201 Cliente'; delete from empresas where codigo = 'C201'");
+		}
+
+		[Fact]
+		public void RptInadimplenciaFaixaAtrasoPutsTheLateInstalmentInItsBand()
+		{
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				((System.Collections.Hashtable)pb.Thread.Session.CustomValue)["EmpresaCorrente"] = "C201";
+				LimparInadimplencia(pb);
+				try
+				{
+					pb.ExecuteNonQuery("insert into empresas (codigo) values ('C201'); insert into pessoas (nome, tipo) values ('C201 Cliente', 'F');" +
+						"insert into clientes (codigocliente, pessoacliente, empresacliente) select 20101, autoid, 'C201' from pessoas where nome = 'C201 Cliente';" +
+						"insert into empreendimentos (nome) values ('C201 Residencial'); insert into etapaslancamentoempreendimento (empreendimento, codigo, descricao) " +
+						"select autoid, 'E201', 'Etapa 1' from empreendimentos where nome = 'C201 Residencial'; insert into gruposunidadesempreendimento " +
+						"(empreendimento, etapalancamento, codigo) select e.empreendimento, e.autoid, 'Q201' from etapaslancamentoempreendimento e where e.codigo = 'E201';" +
+						"insert into unidadesempreendimento (codigo, quadra) select 'U201', autoid from gruposunidadesempreendimento where codigo = 'Q201';" +
+						"insert into propostasvendasunidades (empresaproponente, clienteproposta, unidadevendida, contratonumero, contratodata) select e.autoid, " +
+						"c.autoid, u.autoid, 201, '2023-12-01' from empresas e, clientes c, unidadesempreendimento u where e.codigo = 'C201' and " +
+						"c.codigocliente = 20101 and u.codigo = 'U201'; insert into tiposseriesrecebimentos (codigo, descricao, intermediacao) values " +
+						"('T201', 'Mensal', false); insert into gruposrecebimentos (proposta, tiposerie, descricao, substituido) select p.autoid, t.autoid, " +
+						"'C201', false from propostasvendasunidades p, tiposseriesrecebimentos t where p.contratonumero = 201 and t.codigo = 'T201';" +
+						"insert into documentosreceber (numerodocumento, clientedocumento, empresadocumento, datavencimentodocumento, totalareceber, " +
+						"valordocumentoreceber) select 'C201-1', autoid, 'C201', '2024-01-10', 1000, 1000 from clientes where codigocliente = 20101;" +
+						"insert into parcelasgruposrecebimentos (gruporecebimentoorigem, documentorecebercorrespondente, numeroparcelagrupo) select g.autoid, " +
+						"d.autoid, 1 from gruposrecebimentos g, documentosreceber d where g.descricao = 'C201' and d.numerodocumento = 'C201-1';" +
+						"insert into faixasatrasocarteira (descricao, numerodiasinicial, numerodiasfinal) values ('C201 até 30', 1, 30), ('C201 31 a 60', 31, 60), " +
+						"('C201 mais de 60', 61, 99999)");
+					int empreendimento = Convert.ToInt32(pb.ExecuteQuery("select autoid from empreendimentos where nome = 'C201 Residencial'").Rows[0][0]);
+					RptInadimplenciaFaixaAtrasoSv sv = new RptInadimplenciaFaixaAtrasoSv(pb);
+					DataTable parcelas = sv.Gerar(empreendimento, 0, "V", new DateTime(2024, 2, 20), "T", "D", false).Tables["Propostas"];
+					DataRow parcela = Assert.Single(parcelas.Rows.Cast<DataRow>());
+					Assert.Equal(41, Convert.ToInt32(parcela["DiasAtraso"]));
+					Assert.Equal("C201 31 a 60", parcela["FaixaDescricao"]);
+					Assert.Equal("C201 Cliente", parcela["ClienteNome"]);
+					Assert.Equal(1000m, Convert.ToDecimal(parcela["ValorDocumentoParcela"]));
+					// intermediation series only: this contract's series is not one
+					Assert.Empty(sv.Gerar(empreendimento, 0, "V", new DateTime(2024, 2, 20), "I", "D", false).Tables["Propostas"].Rows);
+					Assert.NotEmpty(sv.Gerar(empreendimento, 0, "V", new DateTime(2024, 2, 20), "T", "S", false).Tables[0].Rows);
+					Assert.Throws<ArgumentException>(() => sv.Gerar(0, 0, "V", new DateTime(2024, 2, 20), "T", "S", false));
+				}
+				finally
+				{
+					LimparInadimplencia(pb);
+				}
+			}
+		}
+
+		[Fact]
+		public void ActRenegociacaoVencimentoMovesTheForecastAndAddsTheCharges()
+		{
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				((System.Collections.Hashtable)pb.Thread.Session.CustomValue)["EmpresaCorrente"] = "C034";
+				const string limpar = "delete from documentosreceber where empresadocumento = 'C034'; delete from configuracoescarteirasclientes where " +
+					"empresaconfigurada = 'C034'; delete from empresas where codigo = 'C034'";
+				pb.ExecuteNonQuery(limpar);
+				try
+				{
+					pb.ExecuteNonQuery("insert into empresas (codigo) values ('C034'); insert into configuracoescarteirasclientes (empresaconfigurada, " +
+						"percentualjurosdia, percentualmultaatraso, diascarenciajuros, diascarenciamulta, diasrenegociacaosemencargos, usuariosdispensaencargos) " +
+						"values ('C034', 0.001, 0.02, 3, 5, 2, 'gerente, admin'); insert into documentosreceber (numerodocumento, empresadocumento, " +
+						"datavencimentodocumento, totalareceber, totalareceberrenegociado, totalprincipalrecebido) values ('C034-1', 'C034', '2024-05-10', 800, 0, 300)");
+					int id = Convert.ToInt32(pb.ExecuteQuery("select autoid from documentosreceber where numerodocumento = 'C034-1'").Rows[0][0]);
+					ActRenegociacaoVencimentoSv sv = new ActRenegociacaoVencimentoSv(pb);
+					Brabevex.Collections.BrabevexHashTable valores = new Brabevex.Collections.BrabevexHashTable();
+					valores.LoadString(sv.ValidacaoStatusDocumento(id));
+					Assert.Equal(500m, Convert.ToDecimal(valores["VALORATUAL"]));
+					Assert.Equal(new DateTime(2024, 5, 10), Convert.ToDateTime(valores["DATAPREVISTA"]));
+					Assert.Equal((short)3, sv.NumeroDiasRenegociacao("J"));
+					Assert.Equal((short)2, sv.NumeroDiasRenegociacao("R"));
+					Assert.True(sv.UsuarioLiberado("ADMIN"));
+					Assert.False(sv.UsuarioLiberado("outro"));
+					Brabevex.Collections.BrabevexHashTable p = new Brabevex.Collections.BrabevexHashTable();
+					DataSet ret = sv.ProcessOperation("RecuperarPercMultaAtraso2551", BrabevexRemoteMethod.MountParametersSet(p, pb.Thread));
+					Assert.Equal(0.02m, Convert.ToDecimal(BrabevexRemoteMethod.GetReturnedValue(ret, pb.Thread)));
+					p["iddoc"] = id;
+					Assert.False(Convert.ToBoolean(BrabevexRemoteMethod.GetReturnedValue(sv.ProcessOperation("LigadoBordero2589",
+						BrabevexRemoteMethod.MountParametersSet(p, pb.Thread)), pb.Thread)));
+
+					DataRow feito = sv.Renegociar(id, new DateTime(2024, 6, 20), 20.5m, 10m).Tables["Resultado"].Rows[0];
+					Assert.Equal(530.5m, Convert.ToDecimal(feito["ValorAtual"]));
+					DataRow doc = pb.ExecuteQuery("select dataprevista, totalareceberrenegociado from documentosreceber where autoid = " + id).Rows[0];
+					Assert.Equal(new DateTime(2024, 6, 20), Convert.ToDateTime(doc[0]));
+					Assert.Throws<ArgumentException>(() => sv.Renegociar(id, DateTime.MinValue, 0m, 0m));
+					pb.ExecuteNonQuery("update documentosreceber set totalprincipalrecebido = 830.5 where autoid = " + id);
+					Assert.Throws<InvalidOperationException>(() => sv.ValidacaoStatusDocumento(id));
+				}
+				finally
+				{
+					pb.ExecuteNonQuery(limpar);
+				}
+			}
+		}
+
+		[Fact]
+		public void RptRecebimentosCarteiraClientesListsTheContractReceiptsOfThePeriod()
+		{
+			using (BrabevexPersistenceBroker pb = DadosComissao("C184"))
+			{
+				try
+				{
+					RptRecebimentosCarteiraClientesSv sv = new RptRecebimentosCarteiraClientesSv(pb);
+					System.Collections.Generic.List<int> nenhum = new System.Collections.Generic.List<int>();
+					DataRow recebimento = Assert.Single(sv.Gerar("DR", "DATA_RECEBIMENTO", new DateTime(2024, 3, 1), new DateTime(2024, 3, 10), 0, true,
+						nenhum, "I", nenhum).Tables["Result"].Rows.Cast<DataRow>());
+					Assert.Equal("C184-1", recebimento["documento"]);
+					Assert.Equal("C184 Cliente", recebimento["cliente"]);
+					Assert.Equal(15000m, Convert.ToDecimal(recebimento["valorrecebido"]));
+					// conciliated on 12/03: outside a period ending on 11/03 by conciliation date
+					Assert.Empty(sv.Gerar("DR", "DATA_CONCILIACAO", new DateTime(2024, 3, 1), new DateTime(2024, 3, 11), 0, false, nenhum, "I", nenhum).Tables["Result"].Rows);
+					DataRow total = Assert.Single(sv.Gerar("CC", "DATA_CONCILIACAO", new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), 0, false,
+						nenhum, "I", nenhum).Tables["Result"].Rows.Cast<DataRow>());
+					Assert.Equal(1, total["recebimentos"]);
+					Assert.Empty(sv.Gerar("DR", "DATA_RECEBIMENTO", new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), int.MaxValue, false,
+						nenhum, "I", nenhum).Tables["Result"].Rows);
+					Assert.Throws<ArgumentException>(() => sv.Gerar("DR", "DATA_RECEBIMENTO", DateTime.MinValue, new DateTime(2024, 3, 31), 0, false, nenhum, "I", nenhum));
+				}
+				finally
+				{
+					LimparComissao(pb);
+				}
+			}
+		}
 	}
 }

@@ -268,6 +268,148 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void LookupFieldsFindTheLotTheSupplierAndTheInvoiceByTheirKeysOfSeveralParts()
+		{
+			string codigo = "K" + Unico().Substring(0, 7), lote = "L" + Unico().Substring(0, 5);
+			int idLote, idNota;
+			Credor fornecedor;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				Empresa empresa = Novo(new Empresa(pb), e => e.Codigo = codigo);
+				idLote = Novo(new LoteProducao(pb), l => { l.NumeroLote = lote; l.EmpresaLote = empresa; }).AutoId;
+				fornecedor = NovoCredor(pb, "Carvoaria " + Unico());
+				fornecedor.Edit();
+				fornecedor.EmpresaCredor = empresa;
+				fornecedor.Update(true);
+				Credor f = fornecedor;
+				idNota = Novo(new NotaFiscalEntrada(pb), n => { n.EmpresaNota = empresa; n.Fornecedor = f; n.Numero = 4712; n.Serie = "1"; n.TipoNFE = "E";
+					n.DataEmissao = new DateTime(2031, 5, 2); }).AutoId;
+			}
+			Func<string, string, object> pk = (ek, classe) =>
+			{
+				DataSet ret = boundary.LoadTypeObject(ek, new string[] { "", "e-SGE", "PelsaZa.SGE.Entidade", classe });
+				NoException(ret);
+				return ret.Tables["Object"].Rows.Count == 0 ? null : ret.Tables["Object"].Rows[0]["PK"];
+			};
+			Assert.Equal(idLote, Convert.ToInt32(pk(codigo + "." + lote, "LoteProducao")));
+			Assert.Null(pk("OUTRA." + lote, "LoteProducao"));
+			Assert.Equal(fornecedor.AutoId, Convert.ToInt32(pk(codigo + "." + fornecedor.Codigo, "Credor")));
+			string nota = string.Join(".", codigo, codigo, fornecedor.Codigo, 4712, "1", "E", new DateTime(2031, 5, 2).ToString("d", System.Globalization.CultureInfo.CurrentCulture));
+			Assert.Equal(idNota, Convert.ToInt32(pk(nota, "NotaFiscalEntrada")));
+			Assert.Null(pk(nota.Replace(".4712.", ".4713."), "NotaFiscalEntrada"));
+			Assert.Null(pk("x.y", "Empresa"));
+		}
+
+		[Fact]
+		public void RptResumoGeralNotasFiscaisCarvaoListsTheSuppliersInvoicesAndTheirPendencies()
+		{
+			string nome = "Carvoaria " + Unico();
+			int ticket;
+			Credor fornecedor;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				fornecedor = NovoCredor(pb, nome);
+				Credor f = fornecedor;
+				ticket = Novo(new Ticket(pb), t => { t.Numero = new Random().Next(100000, 999999999); t.FornecedorCarvao = f; t.DataEntrada = new DateTime(2032, 3, 3); }).AutoId;
+				Novo(new NotaFiscalEntrada(pb), n => { n.Numero = 501; n.Fornecedor = f; n.ValorTotal = 700m; n.DataEmissao = new DateTime(2032, 3, 4); n.DataRecebimento = new DateTime(2032, 3, 6); });
+				Novo(new NotaFiscalEntrada(pb), n => { n.Numero = 502; n.Fornecedor = f; n.ValorTotal = 300m; n.DataEmissao = new DateTime(2032, 3, 5); });
+			}
+			string[] rpt = { "", "RptResumoGeralNotasFiscaisCarvao", "PelsaZa.SGE.Siderurgia.Carvao.Relatorios", "RptResumoGeralNotasFiscaisCarvao", "", "frm:3615" };
+			RptResumoGeralNotasFiscaisCarvaoSv sv;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				sv = new RptResumoGeralNotasFiscaisCarvaoSv(pb);
+				DataTable notas = sv.Gerar(new DateTime(2032, 3, 1), new DateTime(2032, 3, 31), new DateTime(2032, 3, 31), fornecedor.AutoId, 0, 0, 0, 0, 0, 0, false, false);
+				Assert.Equal(2, notas.Rows.Count);
+				Assert.Equal("Não", notas.Rows[0]["Pendente"]);
+				DataTable pendentes = sv.Gerar(new DateTime(2032, 3, 1), new DateTime(2032, 3, 31), new DateTime(2032, 3, 5), fornecedor.AutoId, 0, 0, 0, 0, 0, ticket, true, true);
+				Assert.Single(pendentes.Rows);
+				Assert.Equal(1000m, Convert.ToDecimal(pendentes.Rows[0]["Valor"]));
+				Assert.Equal(1000m, Convert.ToDecimal(pendentes.Rows[0]["ValorPendente"]));
+				Assert.Throws<ArgumentException>(() => sv.Gerar(new DateTime(2032, 3, 31), new DateTime(2032, 3, 1), new DateTime(2032, 3, 31), 0, 0, 0, 0, 0, 0, 0, false, false));
+			}
+			using (BrabevexBoundaryBroker sessao = Sessao(null))
+			{
+				DataSet ret = sessao.Process(Filtro(new Dictionary<string, object> { { "DataInicial", new DateTime(2032, 3, 1) }, { "DataFinal", new DateTime(2032, 3, 31) },
+					{ "DataReferencia", new DateTime(2032, 3, 31) }, { "Fornecedor", fornecedor.AutoId } }), new string[] { "", "3", "", "0" }, rpt);
+				Assert.Null(Erro(ret));
+				Assert.Contains("Informe as datas", Erro(sessao.Process(Filtro(new Dictionary<string, object> { { "DataInicial", new DateTime(2032, 3, 1) } }),
+					new string[] { "", "3", "", "0" }, rpt)));
+				Assert.Contains("e-mail", Erro(sessao.Process(Filtro(new Dictionary<string, object> { { "EnviarPorEmail", true } }), new string[] { "", "3", "", "0" }, rpt)));
+				BrabevexHashTable pars = new BrabevexHashTable(1);
+				pars["idTicket"] = ticket;
+				ret = sessao.ProcessOperation(BrabevexRemoteMethod.MountParametersSet(pars, BrabevexBoundaryBroker.MountThread(null)),
+					new string[] { "BrabevexObject", "0", "ObterDadosTicket2192" }, rpt);
+				Assert.Null(Erro(ret));
+				BrabevexHashTable dados = new BrabevexHashTable();
+				dados.LoadString(Convert.ToString(ret.Tables["BrabevexPar"].Rows[0]["RetValue"]));
+				Assert.Equal(new DateTime(2032, 3, 3), Convert.ToDateTime(dados["DataRecebimento"]));
+			}
+		}
+
+		[Fact]
+		public void ActSelecionarTicketsParaEmissaoListsTheTicketsOfEachDocumentAndGivesTheNotesData()
+		{
+			string empresa = "S" + Unico().Substring(0, 7);
+			Credor fornecedor, outro;
+			int semNota, comComplemento;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				Empresa e = Novo(new Empresa(pb), x => x.Codigo = empresa);
+				fornecedor = NovoCredor(pb, "Carvoaria " + Unico());
+				fornecedor.Edit();
+				fornecedor.EmpresaCredor = e;
+				fornecedor.Update(true);
+				outro = NovoCredor(pb, "Outra " + Unico());
+				Credor f = fornecedor, o = outro;
+				NotaFiscalEntrada nota = Novo(new NotaFiscalEntrada(pb), n => { n.Numero = 610; n.Fornecedor = f; n.DataEmissao = new DateTime(2032, 4, 2); });
+				semNota = Novo(new Ticket(pb), t => { t.Numero = 6101; t.FornecedorCarvao = f; t.DataFechamento = new DateTime(2032, 4, 1); t.VolumeNota = 40m;
+					t.ValorTotalNota = 2000m; }).AutoId;
+				comComplemento = Novo(new Ticket(pb), t => { t.Numero = 6102; t.FornecedorCarvao = f; t.DataFechamento = new DateTime(2032, 4, 1); t.NFEGerada = nota;
+					t.VolumeComplementar = 2m; t.ValorTotalComplement = 100m; }).AutoId;
+				Novo(new Ticket(pb), t => { t.Numero = 6103; t.FornecedorCarvao = f; t.VolumeNota = 10m; });
+				Novo(new Ticket(pb), t => { t.Numero = 6104; t.FornecedorCarvao = o; t.DataFechamento = new DateTime(2032, 4, 1); });
+			}
+			string[] act = { "", "ActSelecionarTicketsParaEmissao", "PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "ActSelecionarTicketsParaEmissao", "", "frm:1812" };
+			Func<BrabevexBoundaryBroker, string, BrabevexHashTable, DataSet> op = (sessao, metodo, pars) =>
+				sessao.ProcessOperation(BrabevexRemoteMethod.MountParametersSet(pars, BrabevexBoundaryBroker.MountThread(null)), new string[] { "BrabevexObject", "0", metodo }, act);
+			using (BrabevexBoundaryBroker sessao = Sessao(null))
+			{
+				BrabevexHashTable filtros = new BrabevexHashTable();
+				filtros["PelsaZa.SGE.Siderurgia.Carvao.HashFiltroCredor"] = empresa + "." + fornecedor.Codigo;
+				filtros["PelsaZa.SGE.Siderurgia.Carvao.HashFiltroDataInicial"] = new DateTime(2032, 4, 1).ToString();
+				filtros["PelsaZa.SGE.Siderurgia.Carvao.HashFiltroDataFinal"] = new DateTime(2032, 4, 30).ToString();
+				filtros["PelsaZa.SGE.Siderurgia.Carvao.HashFiltroSelecionarTicketsPara"] = "NFE";
+				BrabevexHashTable pars = new BrabevexHashTable();
+				pars["filtros"] = filtros.ToString();
+				DataSet ret = op(sessao, "Recuperar740", pars);
+				Assert.Null(Erro(ret));
+				Assert.Single(ret.Tables[0].Rows);
+				Assert.Equal(semNota, Convert.ToInt32(ret.Tables[0].Rows[0]["AutoId Faturamento"]));
+				filtros["PelsaZa.SGE.Siderurgia.Carvao.HashFiltroSelecionarTicketsPara"] = "NFC";
+				pars["filtros"] = filtros.ToString();
+				ret = op(sessao, "Recuperar740", pars);
+				Assert.Equal(100m, Convert.ToDecimal(Assert.Single(ret.Tables[0].Rows)["Total Compl."]));
+				filtros["PelsaZa.SGE.Siderurgia.Carvao.HashFiltroDataFinal"] = new DateTime(2032, 3, 1).ToString();
+				pars["filtros"] = filtros.ToString();
+				Assert.Contains("anterior", Erro(op(sessao, "Recuperar740", pars)));
+
+				BrabevexHashTable lista = new BrabevexHashTable();
+				lista.Add(semNota);
+				pars = new BrabevexHashTable();
+				pars["listaTickets"] = lista.ToString();
+				pars["tipoNota"] = "Nota Fiscal";
+				ret = op(sessao, "ObterDadosParaNota975", pars);
+				Assert.Null(Erro(ret));
+				DataSet dados = UtilidadesGn.XMLParaDataSet(Convert.ToString(ret.Tables["BrabevexPar"].Rows[0]["RetValue"]));
+				Assert.Equal(50m, Convert.ToDecimal(dados.Tables["Nota"].Rows[0]["PrecoUnitario"]));
+				lista.Add(comComplemento);
+				pars["listaTickets"] = lista.ToString();
+				Assert.Contains("já tem a nota", Erro(op(sessao, "ObterDadosParaNota975", pars)));
+			}
+		}
+
+		[Fact]
 		public void ActOrdemPagamentoPrintsTheOrderAndRefusesAValidityBeforeTheDocument()
 		{
 			int documento, beneficiario;

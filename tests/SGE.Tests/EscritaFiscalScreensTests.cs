@@ -380,5 +380,38 @@ namespace SGE.Tests
 			Assert.Equal(30m, linhas.Rows[1]["SaidaOutros"]);
 			Assert.Equal(120m, linhas.Rows[1]["Saldo"]);
 		}
+
+		[Fact]
+		public void ActProcessarPeriodoPisCofinsUnprocessesTheTypedPeriod()
+		{
+			PeriodoApuracaoPISCOFINS pis = Novo(new PeriodoApuracaoPISCOFINS(pb), p => { p.EmpresaApuradora = empresa; p.DataInicial = new DateTime(2031, 11, 1);
+				p.DataFinal = new DateTime(2031, 11, 30); p.Processado = true; });
+			ClientThread thread;
+			ActProcessarPeriodoPisCofins tela = AbrirTela<ActProcessarPeriodoPisCofins>("PelsaZa.SGE.NotasFiscais.Fronteira", 557, out thread);
+			Digitar(tela.FormCompon, "Periodo", pis.AutoId.ToString());
+			Digitar(tela.FormCompon, "ProcessarOuDesprocessar", "Desprocessar");
+			Digitar(tela.FormCompon, "TipoEscrituracao", "Original");
+			DataSet resultado;
+			Assert.True(Executar(tela.FormCompon, out resultado), Erro(thread, resultado));
+			PeriodoApuracaoPISCOFINS lido = new PeriodoApuracaoPISCOFINS(pb);
+			lido.Load(pis.AutoId);
+			Assert.False(lido.Processado);
+		}
+
+		[Fact]
+		public void ActGeracaoArquivoIN86GeneratesTheFilesOfAProcessedPeriod()
+		{
+			periodo.Processado = true;
+			periodo.Update();
+			ClientThread thread;
+			ActGeracaoArquivoIN86 tela = AbrirTela<ActGeracaoArquivoIN86>("PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira", 489, out thread);
+			Digitar(tela.FormCompon, "PeriodoFiscal", "11/2031");
+			Digitar(tela.FormCompon, "AtoDeclaratorioExecutivo", "15");
+			DataSet resultado;
+			Assert.True(Executar(tela.FormCompon, out resultado), Erro(thread, resultado));
+			DataTable arquivos = UtilidadesGn.XMLParaDataSet(Convert.ToString(thread.Session.CustomValue[ActGeracaoArquivoIN86Sv.RETORNO_ARQUIVOS])).Tables[0];
+			Assert.True(arquivos.Rows.Count > 0);
+			Assert.StartsWith("FS9_112031_", Convert.ToString(arquivos.Rows[0]["Path"]));
+		}
 	}
 }

@@ -13,6 +13,11 @@ using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Aplicacao;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.Relatorios;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.RelatoriosSv;
+using PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira;
+using PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv;
+using PelsaZa.OfficeManager.ControleGn;
+using Brabevex.Collections;
+using Brabevex.Flow;
 using Xunit;
 using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
 using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
@@ -102,7 +107,7 @@ namespace SGE.Tests
 			pb.ExecuteNonQuery("delete from registrosfasesfunisvendas where funilvendaregistro in (select autoid from funisvendasempreendimentos where observacao = 'FVT');" +
 				"delete from funisvendasempreendimentos where observacao = 'FVT'; delete from agentescomerciais where codigo like 'FVT-%';" +
 				"delete from regioesdeatuacao where codigo = 'FVTR'; delete from lojasvendasempreendimentos where codigo = 'FVT1';" +
-				"delete from canaisatendimentos where descricao like 'FVT %'");
+				"delete from canaisatendimentos where descricao like 'FVT %'; delete from prospeccoes where nome like 'FVT %'");
 		}
 
 		public void Dispose()
@@ -255,6 +260,80 @@ namespace SGE.Tests
 			RptFunilVendasSv sv = new RptFunilVendasSv(pb);
 			Assert.Throws<ArgumentException>(() => sv.Gerar(Fim, Inicio, 0, "T", 0, 0, 0, 0, "CN", "S", ""));
 			Assert.Equal(3, pb.Thread.Exception.Number);
+		}
+
+		// ---- funil2 (session 2): funnel screens opened from their menu entries, and their server twins ----
+
+		/// <summary>A screen operation as the screen sends it: through the in-process boundary, which finds the screen's server twin.</summary>
+		private DataTable OperacaoTela(string ns, string classe, string metodo, string parametro, BrabevexHashTable valores)
+		{
+			DataSet session = new DataSet();
+			DataTable info = session.Tables.Add("SessionInfo");
+			foreach (string col in new string[] { "Id", "UserId", "UserPassword", "UserCulture", "Sufix" })
+				info.Columns.Add(col);
+			info.Rows.Add("t", "admin", "admin", "pt-BR", "");
+			BrabevexHashTable parametros = new BrabevexHashTable();
+			parametros[parametro] = UtilidadesGn.Serializar(valores);
+			Brabevex.Server.Boundary.BrabevexBoundaryBroker boundary = new Brabevex.Server.Boundary.BrabevexBoundaryBroker(session);
+			try
+			{
+				DataSet ret = boundary.ProcessOperation(BrabevexRemoteMethod.MountParametersSet(parametros, pb.Thread), new string[] { classe, "0", metodo },
+					new string[] { "", classe, ns, classe, "", "" });
+				bool exc = ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0;
+				Assert.False(exc, exc ? Convert.ToString(ret.Tables["Exception"].Rows[0]["Description"]) : "");
+				string xml = Convert.ToString(BrabevexRemoteMethod.GetReturnedValue(ret, pb.Thread));
+				return xml.Length == 0 ? new DataTable() : UtilidadesGn.XMLParaDataSet(xml).Tables[0];
+			}
+			finally
+			{
+				boundary.Dispose();
+			}
+		}
+
+		private DataTable Operacao(Brabevex.Server.Forms.BrabevexDataEntrySv sv, string metodo, string parametro, BrabevexHashTable valores)
+		{
+			BrabevexHashTable parametros = new BrabevexHashTable();
+			parametros[parametro] = UtilidadesGn.Serializar(valores);
+			string xml = Convert.ToString(BrabevexRemoteMethod.GetReturnedValue(sv.ProcessOperation(metodo, BrabevexRemoteMethod.MountParametersSet(parametros, pb.Thread)), pb.Thread));
+			return xml.Length == 0 ? new DataTable() : UtilidadesGn.XMLParaDataSet(xml).Tables[0];
+		}
+
+		[Fact]
+		public void GerenciarPendenciasPutsAFunnelOnHoldAndTakesItOff()
+		{
+			int funil = Funil(canalLoja, corretorAtivo, 0);
+			pb.ExecuteNonQuery("with p as (insert into prospeccoes (nome) values ('FVT Pendente Silva') returning autoid) update funisvendasempreendimentos " +
+				"set prospeccaofunil = (select autoid from p), faseatualfunil = (select autoid from fasesfunisvendas where codigo = 'AT') where autoid = @p0", funil);
+			ActGerenciarPendenciasSv sv = new ActGerenciarPendenciasSv(pb);
+			BrabevexHashTable filtros = new BrabevexHashTable();
+			filtros["Nome"] = "pendente silva";
+			filtros["Pendencia"] = false;
+			DataRow livre = Assert.Single(OperacaoTela("PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira", "ActGerenciarPendencias", "Pesquisar3556", "filtrosSerializados", filtros).Rows.Cast<DataRow>());
+			Assert.Equal(funil, Convert.ToInt32(livre["AutoId"]));
+
+			BrabevexHashTable dados = new BrabevexHashTable();
+			dados["AutoId"] = funil;
+			dados["JaPendentes"] = false;
+			dados["RelatoPendencia"] = "";
+			Assert.Throws<InvalidOperationException>(() => Operacao(sv, "Processar3557", "dadosSerializados", dados));
+			Assert.Equal(5, pb.Thread.Exception.Number);
+			dados["RelatoPendencia"] = "FVT aguarda documentos";
+			Operacao(sv, "Processar3557", "dadosSerializados", dados);
+			Assert.Throws<InvalidOperationException>(() => sv.Processar(funil, false, "outra"));
+			Assert.Equal(7, pb.Thread.Exception.Number);
+
+			filtros["Pendencia"] = true;
+			filtros["Relato"] = "documentos";
+			filtros["DataInicialPendencia"] = DateTime.Today;
+			DataRow pendente = Assert.Single(Operacao(sv, "Pesquisar3556", "filtrosSerializados", filtros).Rows.Cast<DataRow>());
+			Assert.Equal(Convert.ToString(pb.ExecuteQuery("select descricao from fasesfunisvendas where codigo = 'AT'").Rows[0][0]), Convert.ToString(pendente["Fase Anterior Pendência"]));
+			filtros["DataInicialPendencia"] = DateTime.Today.AddDays(1);
+			Assert.Empty(Operacao(sv, "Pesquisar3556", "filtrosSerializados", filtros).Rows);
+
+			sv.Processar(funil, true, "");
+			Assert.Empty(sv.Pesquisar(new BrabevexHashTable { { "Pendencia", true }, { "Nome", "pendente silva" } }).Tables[0].Rows);
+			Assert.Throws<InvalidOperationException>(() => sv.Processar(funil, true, ""));
+			Assert.Equal(6, pb.Thread.Exception.Number);
 		}
 	}
 }

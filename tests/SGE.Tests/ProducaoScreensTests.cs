@@ -172,6 +172,126 @@ namespace SGE.Tests
 			Assert.Equal("Torre de resfriamento", origens.Rows.Find("R")["PF"]);
 		}
 
+		// ---- producao2 (session 2): tickets, analysed elements, scale items, corrida weighings, lots ----
+
+		private const string TICKET_PA = "PelsaZa.SGE.Siderurgia.Entidade.TicketPA", TICKET_MP = "PelsaZa.SGE.Siderurgia.Entidade.TicketMP",
+			ELEMENTO = "PelsaZa.SGE.Siderurgia.Entidade.ElementoAnalisadoTicketPA", ITEM_BALANCA = "PelsaZa.SGE.Siderurgia.Entidade.ItemBalancaPLC",
+			PESAGEM = "PelsaZa.SGE.Entidade.PesagemCorrida", LOTE = "PelsaZa.SGE.Entidade.LoteProducao";
+		private static readonly string[] FRM_ENTRADA_PA = { "", "FrmEntradaTicketPA", SIDERURGIA, "FrmEntradaTicketPA", "", "2119", "TicketPA" };
+		private static readonly string[] SEL_TICKET_PA = { "", "", SIDERURGIA, "SelTicketPA", "", "", "TicketPA" };
+		private static readonly string[] FRM_ELEMENTO = { "", "FrmElementoAnalisadoTicketPA", SIDERURGIA, "FrmElementoAnalisadoTicketPA", "", "3536", "ElementoAnalisadoTicketPA" };
+		private static readonly string[] SEL_ELEMENTO = { "", "", SIDERURGIA, "SelElementoAnalisadoTicketPA", "", "", "ElementoAnalisadoTicketPA" };
+		private static readonly string[] FRM_ITEM_BALANCA = { "", "FrmItemBalancaPLC", SIDERURGIA, "FrmItemBalancaPLC", "", "3121", "ItemBalancaPLC" };
+		private static readonly string[] SEL_ITEM_BALANCA = { "", "", SIDERURGIA, "SelItemBalancaPLC", "", "", "ItemBalancaPLC" };
+		private static readonly string[] FRM_PESAGEM = { "", "FrmPesagemCorrida", PRODUCAO, "FrmPesagemCorrida", "", "1928", "PesagemCorrida" };
+		private static readonly string[] SEL_PESAGEM = { "", "", PRODUCAO, "SelPesagemCorrida", "", "", "PesagemCorrida" };
+		private static readonly string[] FRM_TRANSF = { "", "FrmTransfMateriaPrima", SIDERURGIA, "FrmTransfMateriaPrima", "", "2112", "TicketMP" };
+		private static readonly string[] SEL_LOTE = { "", "", PRODUCAO, "SelLoteProducao", "", "", "LoteProducao" };
+
+		private static int Numero()
+		{
+			return new Random().Next(100000, 999999999);
+		}
+
+		[Fact]
+		public void FrmEntradaTicketPASavesATicketAndSelTicketPAFindsItByNumber()
+		{
+			int numero = Numero();
+			DataSet tree = NewTree("TicketPA", TICKET_PA, FRM_ENTRADA_PA);
+			DataRow saved = Save(tree, "TicketPA", FRM_ENTRADA_PA, V("Numero", numero, "Lote", lote, "PlacaCavalo", "ABC1234", "Tara1", 15000, "DataEntrada", DateTime.Today, "HoraEntrada", "08:30"), 1);
+			int id = Convert.ToInt32(saved["AutoId"]);
+			Assert.Equal(15000, Convert.ToInt32(saved["Tara1"]));
+			DataTable found = Search("TicketPA", TICKET_PA, SEL_TICKET_PA, "Numero", numero);
+			Assert.Single(found.Rows);
+			Assert.Equal("ABC1234", found.Rows[0]["PlacaCavalo"]);
+			Assert.Null(Save(tree, "TicketPA", FRM_ENTRADA_PA, V("AutoId", id), 3));
+			Assert.Equal(0, Search("TicketPA", TICKET_PA, SEL_TICKET_PA, "Numero", numero).Rows.Count);
+		}
+
+		[Fact]
+		public void FrmElementoAnalisadoTicketPARecordsAnElementOfATicketAndSelListsItByTicket()
+		{
+			int ticket;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				PelsaZa.SGE.Siderurgia.Entidade.TicketPA t = new PelsaZa.SGE.Siderurgia.Entidade.TicketPA(pb);
+				t.CreateNew();
+				t.Numero = Numero();
+				t.Update(true);
+				ticket = t.AutoId;
+			}
+			DataSet tree = NewTree("ElementoAnalisadoTicketPA", ELEMENTO, FRM_ELEMENTO);
+			int id = Convert.ToInt32(Save(tree, "ElementoAnalisadoTicketPA", FRM_ELEMENTO, V("Ticket", ticket, "ValorEncontrado", 4.25m, "MinimoLote", 4m, "MaximoLote", 4.5m), 1)["AutoId"]);
+			DataRow edited = Save(tree, "ElementoAnalisadoTicketPA", FRM_ELEMENTO, V("AutoId", id, "Ticket", ticket, "ValorEncontrado", 4.3m, "MinimoLote", 4m, "MaximoLote", 4.5m), 2);
+			Assert.Equal(4.3m, Convert.ToDecimal(edited["ValorEncontrado"]));
+			DataTable found = Search("ElementoAnalisadoTicketPA", ELEMENTO, SEL_ELEMENTO, "Ticket", ticket);
+			Assert.Single(found.Rows);
+			Assert.Null(Save(tree, "ElementoAnalisadoTicketPA", FRM_ELEMENTO, V("AutoId", id), 3));
+			Assert.Equal(0, Search("ElementoAnalisadoTicketPA", ELEMENTO, SEL_ELEMENTO, "Ticket", ticket).Rows.Count);
+		}
+
+		[Fact]
+		public void FrmItemBalancaPLCRecordsWhatAScaleWeighsAndSelItemBalancaPLCListsItByScale()
+		{
+			DataSet balancas = NewTree("BalancaPLC", BALANCA, FRM_BALANCA);
+			int balanca = Convert.ToInt32(Save(balancas, "BalancaPLC", FRM_BALANCA, V("EmpresaPLC", empresa), 1)["AutoId"]);
+			DataSet tree = NewTree("ItemBalancaPLC", ITEM_BALANCA, FRM_ITEM_BALANCA);
+			int id = Convert.ToInt32(Save(tree, "ItemBalancaPLC", FRM_ITEM_BALANCA, V("BalancaItem", balanca, "Carvao", true, "Minerio", false, "Fundente", false), 1)["AutoId"]);
+			DataTable found = Search("ItemBalancaPLC", ITEM_BALANCA, SEL_ITEM_BALANCA, "BalancaItem", balanca);
+			Assert.Single(found.Rows);
+			Assert.True(Convert.ToBoolean(found.Rows[0]["Carvao"]));
+			Assert.Null(Save(tree, "ItemBalancaPLC", FRM_ITEM_BALANCA, V("AutoId", id), 3));
+			Save(balancas, "BalancaPLC", FRM_BALANCA, V("AutoId", balanca), 3);
+		}
+
+		[Fact]
+		public void FrmPesagemCorridaWeighsACorridaIntoALotAndSelPesagemCorridaFindsIt()
+		{
+			int numero = Numero();
+			DataSet tree = NewTree("PesagemCorrida", PESAGEM, FRM_PESAGEM);
+			DataRow saved = Save(tree, "PesagemCorrida", FRM_PESAGEM, V("NumeroPesagem", numero, "CorridaPesagem", corrida, "LoteDestino", lote,
+				"DataPesagem", DateTime.Today, "HoraPesagem", "10:15", "PesoBruto", 42000, "TaraPesagem", 12000, "PesoLiquido", 30000), 1);
+			int id = Convert.ToInt32(saved["AutoId"]);
+			DataTable found = Search("PesagemCorrida", PESAGEM, SEL_PESAGEM, "NumeroPesagem", numero);
+			Assert.Single(found.Rows);
+			Assert.Equal(30000, Convert.ToInt32(found.Rows[0]["PesoLiquido"]));
+			Assert.Equal(lote, Convert.ToInt32(found.Rows[0]["LoteDestino"]));
+			Assert.Null(Save(tree, "PesagemCorrida", FRM_PESAGEM, V("AutoId", id), 3));
+		}
+
+		[Fact]
+		public void FrmTransfMateriaPrimaRecordsATransferBetweenLots()
+		{
+			int numero = Numero(), destino;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				LoteProducao l = new LoteProducao(pb);
+				l.CreateNew();
+				l.NumeroLote = "D" + Guid.NewGuid().ToString("N").Substring(0, 8);
+				l.Update(true);
+				destino = l.AutoId;
+			}
+			DataSet tree = NewTree("TicketMP", TICKET_MP, FRM_TRANSF);
+			DataRow saved = Save(tree, "TicketMP", FRM_TRANSF, V("Numero", numero, "LoteOrigem", lote, "LoteDestino", destino, "PesoBruto", 25000, "DataEntrada", DateTime.Today), 1);
+			Assert.Equal(destino, Convert.ToInt32(saved["LoteDestino"]));
+			Assert.Null(Save(tree, "TicketMP", FRM_TRANSF, V("AutoId", saved["AutoId"]), 3));
+		}
+
+		[Fact]
+		public void SelLoteProducaoFindsALotByItsNumber()
+		{
+			string numero;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				LoteProducao l = new LoteProducao(pb);
+				l.Load(lote);
+				numero = l.NumeroLote;
+			}
+			DataTable found = Search("LoteProducao", LOTE, SEL_LOTE, "NumeroLote", numero);
+			Assert.Single(found.Rows);
+			Assert.Equal(lote, Convert.ToInt32(found.Rows[0]["AutoId"]));
+		}
+
 		// ---- each screen from its menu row: New, Save with nothing typed -> BrabevexCl 29 naming the field ----
 
 		private static List<string> Responder(Action action)

@@ -357,6 +357,113 @@ namespace SGE.Tests
 			}
 		}
 
+		// ---- screens as a user runs them (menu, typed fields, message boxes answered) ----
+
+		private static void Invoke(object form, string handler, object sender, EventArgs e)
+		{
+			form.GetType().GetMethod(handler).Invoke(form, new object[] { sender, e });
+		}
+
+		/// <summary>Runs action while a timer answers (and notes) the message boxes it opens.</summary>
+		private static List<string> Responder(Action action)
+		{
+			List<string> mensagens = new List<string>();
+			using (Timer timer = new Timer { Interval = 200 })
+			{
+				timer.Tick += delegate
+				{
+					foreach (Form form in new List<Form>(Application.OpenForms.Cast<Form>()))
+						if (form.Modal && !form.InvokeRequired)
+						{
+							mensagens.Add(Texts(form));
+							form.DialogResult = DialogResult.Cancel;
+						}
+				};
+				timer.Start();
+				action();
+			}
+			return mensagens;
+		}
+
+		private static string Texts(Control parent)
+		{
+			string text = parent.Text;
+			foreach (Control child in parent.Controls)
+				text += " " + Texts(child);
+			return text;
+		}
+
+		private static bool Digitar(Form frm, string control, string text)
+		{
+			Control field = frm.Controls.Find(control, true)[0];
+			Invoke(frm, control + "_GotFocus", field, EventArgs.Empty);
+			field.Text = text;
+			System.ComponentModel.CancelEventArgs e = new System.ComponentModel.CancelEventArgs();
+			Invoke(frm, control + "_Validating", field, e);
+			return !e.Cancel;
+		}
+
+		private static ClientThread Sessao()
+		{
+			ClientApp app = new ClientApp();
+			app.FullOnlineRptExpPath = new ServerApp().FullOnlineRptExpPath;
+			ClientThread thread = new ClientThread(new ClientSession(app));
+			thread.Presentation.LoadStaticSkin(new FrmPrincipal());
+			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
+			thread.OpenSession("admin", "admin", "");
+			return thread;
+		}
+
+		private static Form Abrir(ClientThread thread, string ns, string classe, int menu)
+		{
+			IFrmBrabevex frm = null;
+			List<string> msgs = Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", ns, classe), ref frm, "", menu, thread); });
+			Assert.True(frm != null, classe + ": " + string.Join(" | ", msgs) + " [" + thread.Exception.Package + "," + thread.Exception.Number + "] " + thread.Exception.FullDescription);
+			((Form)frm).Show();
+			return (Form)frm;
+		}
+
+		[Fact]
+		public void ActAlterarNFSSemProcessarFromItsMenuLoadsTheInvoiceLinesAndRewritesThem()
+		{
+			string cod = "8" + new Random().Next(100, 999);
+			int cfopA = Id("insert into cfops (codigo) values (@p0) returning autoid", cod), cfopB = Id("insert into cfops (codigo) values (@p0) returning autoid", cod + "1");
+			int numero = 930000 + new Random().Next(9999);
+			int nota = Id("insert into notasfiscaissaida (numero, cfopnota) values (@p0, @p1) returning autoid", numero, cfopA);
+			int ipi = Id("insert into situacoestributariasipi (codigo) values (@p0) returning autoid", "5" + new Random().Next(10));
+			int a = Id("insert into situacoestributariasa (codigo) values ('Z') returning autoid"), b = Id("insert into situacoestributariasb (codigo) values ('Z9') returning autoid");
+			int item = Id("insert into itensnfsproduto (nfsitem, cfopitem, situacaotributariaipi, situacaotributariaitema, situacaotributariaitemb, situacaotributariapis, " +
+				"situacaotributariacofins) values (@p0, @p1, @p2, @p3, @p4, (select min(autoid) from situacoestributariaspis where codigo = '01'), " +
+				"(select min(autoid) from situacoestributariascofins where codigo = '01')) returning autoid", nota, cfopA, ipi, a, b);
+			try
+			{
+				ClientThread thread = Sessao();
+				Form frm = Abrir(thread, "PelsaZa.SGE.NotasFiscais.Fronteira", "ActAlterarNFSSemProcessar", 546);
+				try
+				{
+					List<string> msgs = Responder(delegate { Assert.True(Digitar(frm, "cpoNFS", numero.ToString())); });
+					Assert.True(msgs.Count == 0, string.Join(" | ", msgs));
+					Assert.Equal(cod, frm.Controls.Find("cpoCFOp", true)[0].Text);
+					Assert.Single(((ListView)frm.Controls.Find("dgProdutos", true)[0]).Items);
+					Assert.True(Digitar(frm, "cpoCFOp", cod + "1"));
+					msgs = Responder(delegate { Invoke(frm, "btnBrabevexFinish_LinkClicked", null, null); });
+					DataRow gravado = pb.ExecuteQuery("select n.cfopnota, i.cfopitem, i.situacaotributariaipi from notasfiscaissaida n join itensnfsproduto i on i.nfsitem = n.autoid where n.autoid = @p0", nota).Rows[0];
+					Assert.True(cfopB == Convert.ToInt32(gravado["cfopnota"]), string.Join(" | ", msgs));
+					Assert.Equal(ipi, Convert.ToInt32(gravado["situacaotributariaipi"]));
+				}
+				finally
+				{
+					frm.Close();
+				}
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from itensnfsproduto where autoid = @p0; delete from notasfiscaissaida where autoid = @p1; delete from cfops where autoid in (@p2, @p3);" +
+					"delete from situacoestributariasipi where autoid = @p4; delete from situacoestributariasa where autoid = @p5; delete from situacoestributariasb where autoid = @p6",
+					item, nota, cfopA, cfopB, ipi, a, b);
+			}
+		}
+
 		// ---- RptDemonstrativoFaturamentoCliente (192) on its server class ----
 
 		[Fact]
@@ -396,6 +503,270 @@ namespace SGE.Tests
 				pb.ExecuteNonQuery("delete from itensnfsproduto where nfsitem in (select autoid from notasfiscaissaida where numero = 990000 and clientenota in (@p0, @p1));" +
 					"delete from notasfiscaissaida where numero = 990000 and clientenota in (@p0, @p1); delete from materiais where autoid in (@p2, @p3);" +
 					"delete from gruposmateriais where autoid in (@p4, @p5); delete from cfops where autoid in (@p6, @p7)", alfa, beta, matA, matB, grupoA, grupoB, interna, exportacao);
+			}
+		}
+
+		/// <summary>Runs click with a stand-in viewer (MONO_HELP_VIEWER) and returns the page the report path showed.</summary>
+		private string Visualizar(Action click)
+		{
+			string tools = Path.Combine(Path.GetTempPath(), "sge-vendas2-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(tools);
+			string viewed = Path.Combine(tools, "viewed.txt"), viewer = Path.Combine(tools, "viewer");
+			File.WriteAllText(viewer, "#!/bin/sh\necho \"$1\" > \"" + viewed + "\"\n");
+			System.Diagnostics.Process.Start("chmod", "+x \"" + viewer + "\"").WaitForExit();
+			Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
+			try
+			{
+				List<string> msgs = Responder(click);
+				for (int i = 0; i < 50 && !File.Exists(viewed); i++)
+					System.Threading.Thread.Sleep(100);
+				Assert.True(File.Exists(viewed), string.Join(" | ", msgs));
+				return File.ReadAllText(File.ReadAllText(viewed).Trim().Trim('"'));
+			}
+			finally
+			{
+				Directory.Delete(tools, true);
+			}
+		}
+
+		private static Brabevex.Client.Component.Compounds.Forms.BrabevexReportForm Relatorio(Form frm)
+		{
+			return (Brabevex.Client.Component.Compounds.Forms.BrabevexReportForm)frm.GetType().GetProperty("FormCompon").GetValue(frm, null);
+		}
+
+		[Fact]
+		public void RptDemonstrativoFaturamentoClienteFromItsMenuOpensOnLastMonthAndShowsTheMonthsInvoicing()
+		{
+			int material = Id("insert into materiais default values returning autoid"), cfop = Id("insert into cfops (codigo) values ('5102') returning autoid");
+			int alfa = Id("select c.autoid from clientes c join pessoas p on p.autoid = c.pessoacliente where p.nome = @p0", "Alfa " + sufixo);
+			pb.ExecuteNonQuery("with n as (insert into notasfiscaissaida (numero, clientenota, dataemissao, cfopnota) values (990001, @p0, @p1, @p2) returning autoid) " +
+				"insert into itensnfsproduto (nfsitem, materialitem, quantidade, valortotal) select autoid, @p3, 3, 777.5 from n", alfa, new DateTime(2092, 5, 10), cfop, material);
+			try
+			{
+				ClientThread thread = Sessao();
+				Form frm = Abrir(thread, "PelsaZa.SGE.NotasFiscais.Relatorio", "RptDemonstrativoFaturamentoCliente", 571);
+				try
+				{
+					DateTime fim = DateTime.Today.AddDays(1).Day == 1 ? DateTime.Today : DateTime.Today.AddDays(-DateTime.Today.Day);
+					Assert.Equal(fim.ToString("MM/yyyy"), frm.Controls.Find("cpoMesAno", true)[0].Text);
+					Assert.False(Digitar(frm, "cpoMesAno", "13/2092"));
+					Assert.True(Digitar(frm, "cpoMesAno", "05/2092"));
+					string html = Visualizar(delegate { Relatorio(frm).Visualize_Click(null, null); });
+					Assert.Contains("Alfa " + sufixo, html);
+					Assert.Contains("777", html);
+				}
+				finally
+				{
+					frm.Close();
+				}
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from itensnfsproduto where nfsitem in (select autoid from notasfiscaissaida where numero = 990001 and clientenota = @p0);" +
+					"delete from notasfiscaissaida where numero = 990001 and clientenota = @p0; delete from materiais where autoid = @p1; delete from cfops where autoid = @p2",
+					alfa, material, cfop);
+			}
+		}
+
+		/// <summary>Opens the report from its menu, types the fields (control, text pairs), visualizes it and returns the page shown.</summary>
+		private string Relatar(string ns, string classe, int menu, params string[] campos)
+		{
+			Form frm = Abrir(Sessao(), ns, classe, menu);
+			try
+			{
+				for (int i = 0; i < campos.Length; i += 2)
+					Assert.True(Digitar(frm, campos[i], campos[i + 1]), campos[i] + " = " + campos[i + 1]);
+				return Visualizar(delegate { Relatorio(frm).Visualize_Click(null, null); });
+			}
+			finally
+			{
+				frm.Close();
+			}
+		}
+
+		private static DataTable Resultado(DataSet ds)
+		{
+			return ds.Tables["Result"];
+		}
+
+		[Fact]
+		public void RptNotasFiscaisFromItsMenuListsTheTicketInvoicesAndRefusesAnEmptyPeriod()
+		{
+			int pessoa = Id("insert into pessoas (nome) values (@p0) returning autoid", "Carvoeiro " + sufixo), outra = Id("insert into pessoas (nome) values (@p0) returning autoid", "Outro " + sufixo);
+			int fornecedor = Id("insert into credores (pessoacredor) values (@p0) returning autoid", pessoa), outro = Id("insert into credores (pessoacredor) values (@p0) returning autoid", outra);
+			int numero = 710000 + new Random().Next(9999);
+			int nota = Id("insert into notasfiscaisentrada (numero, fornecedor, dataemissao, valortotal) values (@p0, @p1, @p2, 1234.5) returning autoid", numero, fornecedor, new DateTime(2093, 6, 10));
+			int semTicket = Id("insert into notasfiscaisentrada (numero, fornecedor, dataemissao, valortotal) values (@p0, @p1, @p2, 99) returning autoid", numero + 1, fornecedor, new DateTime(2093, 6, 11));
+			pb.ExecuteNonQuery("insert into tickets (numero, fornecedorcarvao, nfegerada, volumenota) values (1, @p0, @p1, 30), (2, @p0, @p1, 12.5)", fornecedor, nota);
+			try
+			{
+				string html = Relatar("PelsaZa.SGE.NotasFiscais.Relatorio", "RptNotasFiscais", 589, "cpoDataInicial", new DateTime(2093, 6, 1).ToString("d"), "cpoDataFinal", new DateTime(2093, 6, 30).ToString("d"));
+				Assert.Contains("Carvoeiro " + sufixo, html);
+				Assert.Contains(numero.ToString(), html);
+				Assert.DoesNotContain((numero + 1).ToString(), html);
+
+				PelsaZa.SGE.NotasFiscais.RelatorioSv.RptNotasFiscaisSv sv = new PelsaZa.SGE.NotasFiscais.RelatorioSv.RptNotasFiscaisSv(pb);
+				DataRow linha = Assert.Single(Resultado(sv.Gerar(new DateTime(2093, 6, 1), new DateTime(2093, 6, 30), 0, fornecedor, 0, 0, 0, "D", "N")).Rows.Cast<DataRow>());
+				Assert.Equal(2L, Convert.ToInt64(linha["Tickets"]));
+				Assert.Equal(42.5m, Convert.ToDecimal(linha["Volume"]));
+				Assert.Empty(Resultado(sv.Gerar(new DateTime(2093, 6, 1), new DateTime(2093, 6, 30), 0, outro, 0, 0, 0, "D", "N")).Rows);
+				DataRow grupo = Assert.Single(Resultado(sv.Gerar(new DateTime(2093, 6, 1), new DateTime(2093, 6, 30), 0, 0, fornecedor, 0, 0, "D", "F")).Rows.Cast<DataRow>());
+				Assert.Equal(1234.5m, Convert.ToDecimal(grupo["Valor"]));
+				Assert.Throws<ArgumentException>(() => sv.Gerar(new DateTime(2093, 6, 30), new DateTime(2093, 6, 1), 0, 0, 0, 0, 0, "D", "N"));
+
+				Form frm = Abrir(Sessao(), "PelsaZa.SGE.NotasFiscais.Relatorio", "RptNotasFiscais", 589);
+				try
+				{
+					List<string> msgs = Responder(delegate { Relatorio(frm).Visualize_Click(null, null); });
+					Assert.Contains(msgs, m => m.Contains("Data"));
+				}
+				finally
+				{
+					frm.Close();
+				}
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from tickets where nfegerada = @p0; delete from notasfiscaisentrada where autoid in (@p0, @p1); delete from credores where autoid in (@p2, @p3);" +
+					"delete from pessoas where autoid in (@p4, @p5)", nota, semTicket, fornecedor, outro, pessoa, outra);
+			}
+		}
+
+		[Fact]
+		public void RptMapaVendasFaturamentoFromItsMenuTotalsTheClientsMaterials()
+		{
+			int grupo = Id("insert into gruposmateriais (descricao) values (@p0) returning autoid", "Grupo " + sufixo);
+			int material = Id("insert into materiais (codigo, descricao, grupo) values (@p0, 'Chapa', @p1) returning autoid", "M" + sufixo, grupo);
+			int alfa = Id("select c.autoid from clientes c join pessoas p on p.autoid = c.pessoacliente where p.nome = @p0", "Alfa " + sufixo);
+			Func<DateTime, bool, decimal, decimal, int> nota = (data, cancelada, qtd, valor) => Id("with n as (insert into notasfiscaissaida (numero, clientenota, dataemissao, " +
+				"cancelada, pesoliquido) values (990002, @p0, @p1, @p2, 500) returning autoid) insert into itensnfsproduto (nfsitem, materialitem, quantidade, valortotal) " +
+				"select autoid, @p3, @p4, @p5 from n returning nfsitem", alfa, data, cancelada, material, qtd, valor);
+			int a = nota(new DateTime(2094, 2, 3), false, 2m, 200m), b = nota(new DateTime(2094, 2, 4), false, 3m, 450m);
+			nota(new DateTime(2094, 2, 5), true, 7m, 7000m);
+			int nfe = Id("insert into notasfiscaisentrada default values returning autoid");
+			pb.ExecuteNonQuery("insert into nfereferenciadorasnfsreferenciadas (nfereferenciadora, nfsreferenciada) values (@p0, @p1)", nfe, b);
+			try
+			{
+				string html = Relatar("PelsaZa.SGE.NotasFiscais.Relatorio", "RptMapaVendasFaturamento", 580, "cpoDataInicial", new DateTime(2094, 2, 1).ToString("d"),
+					"cpoDataFinal", new DateTime(2094, 2, 28).ToString("d"));
+				Assert.Contains("Alfa " + sufixo, html);
+				Assert.Contains("650", html);
+				Assert.DoesNotContain("7000", html);
+
+				PelsaZa.SGE.NotasFiscais.RelatorioSv.RptMapaVendasFaturamentoSv sv = new PelsaZa.SGE.NotasFiscais.RelatorioSv.RptMapaVendasFaturamentoSv(pb);
+				DateTime ini = new DateTime(2094, 2, 1), fim = new DateTime(2094, 2, 28);
+				DataRow devolvida = Assert.Single(Resultado(sv.Gerar(ini, fim, alfa, 0, 0, 0, "C", "A", "Q", "S", false)).Rows.Cast<DataRow>());
+				Assert.Equal(450m, Convert.ToDecimal(devolvida["Valor"]));
+				DataTable marcadas = Resultado(sv.Gerar(ini, fim, alfa, 0, 0, 0, "C", "A", "P", "N", false));
+				Assert.Equal(new object[] { "Não", "Sim" }, marcadas.Rows.Cast<DataRow>().Select(r => r["Devolucao"]).ToArray());
+				Assert.Equal(500m, Convert.ToDecimal(marcadas.Rows[0]["Quantidade"]));
+				DataSet resumo = sv.Gerar(ini, fim, alfa, grupo, 0, 0, "C", "R", "Q", "I", false);
+				Assert.Equal(5m, Convert.ToDecimal(resumo.Tables["Resumo"].Rows[0]["Quantidade"]));
+				Assert.Equal("Grupo " + sufixo, Assert.Single(Resultado(sv.Gerar(ini, fim, alfa, 0, 0, 0, "G", "S", "Q", "I", false)).Rows.Cast<DataRow>())["Grupo"]);
+				Assert.Throws<ArgumentException>(() => sv.Gerar(ini, fim, 0, 0, 0, 0, "A", "S", "Q", "I", false));
+				Assert.Throws<ArgumentException>(() => sv.Gerar(ini, fim, 0, 0, 0, 0, "F", "R", "Q", "I", false));
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from nfereferenciadorasnfsreferenciadas where nfereferenciadora = @p0; delete from notasfiscaisentrada where autoid = @p0;" +
+					"delete from itensnfsproduto where materialitem = @p1; delete from notasfiscaissaida where numero = 990002 and clientenota = @p2;" +
+					"delete from materiais where autoid = @p1; delete from gruposmateriais where autoid = @p3", nfe, material, alfa, grupo);
+			}
+		}
+
+		[Fact]
+		public void RptAvaliacaoPrecoPraticadoFromItsMenuShowsEachLinesUnitPrice()
+		{
+			int material = Id("insert into materiais (codigo, descricao) values (@p0, 'Perfil') returning autoid", "P" + sufixo);
+			int alfa = Id("select c.autoid from clientes c join pessoas p on p.autoid = c.pessoacliente where p.nome = @p0", "Alfa " + sufixo);
+			int beta = Id("select c.autoid from clientes c join pessoas p on p.autoid = c.pessoacliente where p.nome = @p0", "Beta " + sufixo);
+			Action<int, DateTime, decimal, decimal> nota = (cliente, data, qtd, valor) => pb.ExecuteNonQuery("with n as (insert into notasfiscaissaida (numero, clientenota, " +
+				"dataemissao) values (990003, @p0, @p1) returning autoid) insert into itensnfsproduto (nfsitem, materialitem, quantidade, valortotal) select autoid, @p2, @p3, @p4 from n",
+				cliente, data, material, qtd, valor);
+			nota(alfa, new DateTime(2095, 3, 1), 4m, 100m);
+			nota(beta, new DateTime(2095, 3, 1), 2m, 70m);
+			nota(beta, new DateTime(2095, 3, 2), 1m, 40m);
+			try
+			{
+				string html = Relatar("PelsaZa.SGE.NotasFiscais.Relatorio", "RptAvaliacaoPrecoPraticado", 570, "cpoMaterial", "P" + sufixo);
+				Assert.Contains("Alfa " + sufixo, html);
+				Assert.Contains("<td>25", html);
+				Assert.Contains("<td>35", html);
+
+				PelsaZa.SGE.NotasFiscais.RelatorioSv.RptAvaliacaoPrecoPraticadoSv sv = new PelsaZa.SGE.NotasFiscais.RelatorioSv.RptAvaliacaoPrecoPraticadoSv(pb);
+				DataTable dia = Resultado(sv.Gerar(material, 0, DateTime.MinValue, DateTime.MinValue, "SQD", "E", new List<int>(), "E", new List<int>()));
+				Assert.Equal(2, dia.Rows.Count);
+				Assert.Equal(Math.Round(170m / 6, 4), Math.Round(Convert.ToDecimal(dia.Rows[0]["PrecoMedio"]), 4));
+				Assert.Equal(25m, Convert.ToDecimal(dia.Rows[0]["PrecoMinimo"]));
+				Assert.Equal(35m, Convert.ToDecimal(dia.Rows[0]["PrecoMaximo"]));
+				Assert.Single(Resultado(sv.Gerar(material, 0, DateTime.MinValue, DateTime.MinValue, "A", "I", new List<int> { alfa }, "E", new List<int>())).Rows);
+				Assert.Equal(2, Resultado(sv.Gerar(material, 0, DateTime.MinValue, DateTime.MinValue, "A", "E", new List<int> { alfa }, "E", new List<int>())).Rows.Count);
+				Assert.Throws<ArgumentException>(() => sv.Gerar(material, 0, DateTime.MinValue, DateTime.MinValue, "A", "I", new List<int>(), "E", new List<int>()));
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from itensnfsproduto where materialitem = @p0; delete from notasfiscaissaida where numero = 990003 and clientenota in (@p1, @p2);" +
+					"delete from materiais where autoid = @p0", material, alfa, beta);
+			}
+		}
+
+		[Fact]
+		public void RptPlanejamentoProducaoPedidosFromItsMenuShowsWhatIsLeftToProduce()
+		{
+			int material = Id("insert into materiais (codigo, descricao) values (@p0, 'Bobina') returning autoid", "B" + sufixo);
+			int prazo = Id("insert into prazosentrega (codigo, descricao) values (@p0, '30 dias') returning autoid", sufixo.Substring(0, 5));
+			pb.ExecuteNonQuery("update pedidos set data = @p1, numerostring = @p2, situacaovendapedido = @p3, mesanocompetencia = @p4 where autoid = @p0",
+				pedido, new DateTime(2096, 4, 10), "P" + sufixo, aprovado, new DateTime(2096, 5, 1));
+			pb.ExecuteNonQuery("insert into itenspedidoproduto (pedidoitem, produtoitem, qtdfaturada, quantidadefaturadanf, prazoentregaitem) values (@p0, @p1, 10, 4, @p2), (@p0, @p1, 5, 5, null)",
+				pedido, material, prazo);
+			try
+			{
+				string html = Relatar("PelsaZa.SGE.Vendas.Relatorio", "RptPlanejamentoProducaoPedidos", 754, "cpoDataInicial", new DateTime(2096, 4, 1).ToString("d"),
+					"cpoDataFinal", new DateTime(2096, 4, 30).ToString("d"));
+				Assert.Contains("B" + sufixo, html);
+				Assert.Contains("<td>6", html);
+
+				PelsaZa.SGE.Vendas.RelatorioSv.RptPlanejamentoProducaoPedidosSv sv = new PelsaZa.SGE.Vendas.RelatorioSv.RptPlanejamentoProducaoPedidosSv(pb);
+				DateTime ini = new DateTime(2096, 4, 1), fim = new DateTime(2096, 4, 30);
+				DataRow item = Assert.Single(Resultado(sv.Gerar(ini, fim, 0, 0, new DateTime(2096, 5, 20), prazo, "A", new List<int> { aprovado }, new List<int>())).Rows.Cast<DataRow>());
+				Assert.Equal("P" + sufixo, item["Pedido"]);
+				Assert.Equal("30 dias", item["Prazo"]);
+				Assert.Equal(6m, Convert.ToDecimal(item["AProduzir"]));
+				Assert.Empty(Resultado(sv.Gerar(ini, fim, 0, 0, DateTime.MinValue, 0, "S", new List<int> { cancelado }, new List<int>())).Rows);
+				Assert.Empty(Resultado(sv.Gerar(ini, fim, 0, 0, new DateTime(2096, 6, 1), 0, "S", new List<int>(), new List<int>())).Rows);
+				Assert.Throws<ArgumentException>(() => sv.Gerar(DateTime.MinValue, fim, 0, 0, DateTime.MinValue, 0, "S", new List<int>(), new List<int>()));
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from itenspedidoproduto where pedidoitem = @p0; delete from materiais where autoid = @p1; delete from prazosentrega where autoid = @p2",
+					pedido, material, prazo);
+			}
+		}
+
+		[Fact]
+		public void RptOrdensPagamentosFromItsMenuTotalsTheClientsOrdersAndTheirLinkToContracts()
+		{
+			int alfa = Id("select c.autoid from clientes c join pessoas p on p.autoid = c.pessoacliente where p.nome = @p0", "Alfa " + sufixo);
+			pb.ExecuteNonQuery("insert into ordenspagamentoexportacao (codigo, data, clienteordem, valor, valorvinculado) values (@p0, @p2, @p3, 1000, 1000), (@p1, @p2, @p3, 800, 300)",
+				"A" + sufixo, "B" + sufixo, new DateTime(2097, 7, 7), alfa);
+			try
+			{
+				string html = Relatar("PelsaZa.SGE.Exportacao.Relatorio", "RptOrdensPagamentos", 508, "cpoDataInicial", new DateTime(2097, 7, 1).ToString("d"),
+					"cpoDataFinal", new DateTime(2097, 7, 31).ToString("d"));
+				Assert.Contains("Alfa " + sufixo, html);
+				Assert.Contains("<td>1800", html);
+				Assert.Contains("<td>500", html);
+
+				PelsaZa.SGE.Exportacao.RelatorioSv.RptOrdensPagamentosSv sv = new PelsaZa.SGE.Exportacao.RelatorioSv.RptOrdensPagamentosSv(pb);
+				DateTime ini = new DateTime(2097, 7, 1), fim = new DateTime(2097, 7, 31);
+				Assert.Equal("A" + sufixo, Assert.Single(Resultado(sv.Gerar(ini, fim, 0, 0, alfa, "S", "A")).Rows.Cast<DataRow>())["Ordem"]);
+				Assert.Equal(500m, Convert.ToDecimal(Assert.Single(Resultado(sv.Gerar(ini, fim, 0, 0, alfa, "N", "A")).Rows.Cast<DataRow>())["AVincular"]));
+				Assert.Equal(2, Resultado(sv.Gerar(ini, fim, 0, 0, alfa, "T", "A")).Rows.Count);
+				Assert.Throws<ArgumentException>(() => sv.Gerar(fim, ini, 0, 0, 0, "T", "S"));
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from ordenspagamentoexportacao where clienteordem = @p0", alfa);
 			}
 		}
 

@@ -36,6 +36,7 @@ namespace Brabevex.Event
 		/// <summary>A row inserted by the form a search screen opened (another version's name).</summary>
 		REMOTE_INSERT = 1,
 		INSERT = 1,
+		TELOSOBJECT_EVENT_APPEND = 1,
 		FORM_NEW = 1,
 		New = 1,
 		ADD_EVENT = 1,
@@ -50,6 +51,7 @@ namespace Brabevex.Event
 		EDITED = 2,
 		EDITING = 2,
 		UPDATE = 2,
+		TELOSOBJECT_EVENT_EDIT = 2,
 		EDIT_OBJECT = 2,
 		/// <summary>A row edited in the form a search screen opened (another version's name).</summary>
 		REMOTE_UPDATE = 2,
@@ -63,6 +65,7 @@ namespace Brabevex.Event
 
 		TELOSDELETE = 3,
 		DELETE = 3,
+		TELOSOBJECT_EVENT_DELETE = 3,
 		Delete = 3,
 		DELETED = 3,
 		DELETING = 3,
@@ -95,6 +98,7 @@ namespace Brabevex.Event
 		TELOSOBJ_REC = 10,
 		EVENT_FILL = 10,
 		OBJECT_FIND = 10,
+		AD_OBJECT_REQUEST = 10,
 		Fill = 10,
 		RETRIEVE = 10,
 		ADD = 10,
@@ -106,6 +110,7 @@ namespace Brabevex.Event
 		FILTERING = 10,
 		SEARCHED = 10,
 		INITIALIZE = 10,
+		INFO_OBTAINMENT = 10,
 		BBROWSE = 11,
 
 		MOVE_NEXT = 12,
@@ -117,6 +122,14 @@ namespace Brabevex.Event
 		OBJECT_LOADED_BY_EK = 17,
 
 		AT_INSERT = 18,
-		AT_ALL = 19
+		AT_ALL = 19,
+		NewObject = 1,
+		NAVIGATE = 10, OBJECT_FILTER = 10, Adsearching = 10, TELOSOBJECT_FILTER = 10, DBRecover = 10, RECOVERED = 10, Filter = 10, TELOSOBJECT_EVENT_RETRIEVE = 10,
+		EXPAND = OBJECT_EXPANDED,
+		INCLUDE = 1, BRABEVEX_STATE_CREATED = 1, MODIFICATION = 2, BRABEVEX_STATE_EDITED = 2, OPEN = Open, FILTER = 10, FILTER_OBJECT = 10,
+		EV_NULL = 0, FORM_OPEN = 0, EV_INSERT = 1, INSERT_EVENT = 1, AFTER_APPEND = 1, EV_UPDATE = 2, UPDATE_EVENT = 2, AFTER_EDIT = 2, ObjectUpdate = 2, EV_QUERY = 10,
+		POST_EXPAND = OBJECT_EXPANDED, CREATECFG = 1, UPDATECFG = 2,
+		/// <summary>Advanced search typed in (another version's name; FrmAgendamentoAssinatura's AdSearch toggles on it).</summary>
+		SAVE = 10
 	}
 }

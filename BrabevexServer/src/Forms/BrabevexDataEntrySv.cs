@@ -91,9 +91,20 @@ namespace Brabevex.Server.Forms
 			BrabevexDataEntrySv form = new BrabevexDataEntrySv(pb, entityFullName);
 			BrabevexTypeDef entity = form.brabevexTypeDef;
 			DataTable table = BrabevexType.Mount();
-			using (BrabevexPersistentCollection objs = entity.NewCollection(pb))
+			BrabevexPersistentObject byKey = entity.NewObject(pb);
+			if (ek != null && ek.IndexOf('.') >= 0)
+				byKey.LoadByEKey(ek);
+			if (byKey.IsPersistent)
 			{
-				objs.BrabevexFilterBy(0, "", 0, entity.EKColumn, "=", ToColumnType(entity.FindColumn(entity.EKColumn), ek), 0);
+				form.InstallTypeObject(table, byKey, byKey.AutoId, false, true, null);
+				table.Rows[0]["EK"] = table.Rows[0]["EK_PF"] = ek;
+			}
+			object value = null;
+			if (!byKey.IsPersistent)
+				try { value = ToColumnType(entity.FindColumn(entity.EKColumn), ek); } catch (FormatException) { }
+			if (value != null) using (BrabevexPersistentCollection objs = entity.NewCollection(pb))
+			{
+				objs.BrabevexFilterBy(0, "", 0, entity.EKColumn, "=", value, 0);
 				objs.LoadSet(false, 1);
 				if (objs.HasObjects)
 					form.InstallTypeObject(table, objs.CurrentObject, objs.CurrentObject.AutoId, false, true, null);

@@ -298,36 +298,72 @@ namespace Brabevex.Server.Persistence
 			return key != null && Find(WhereKey(key), editMode);
 		}
 
-		/// <summary>Loads the object whose access key is ek; when there is none the object stays new and empty.</summary>
+		/// <summary>
+		/// Loads the object whose access key is ek; when there is none the object stays new and empty. A key column that
+		/// references an entity by autoid takes as many '.'-parts as that entity's own key has (e.g. a supplier's company.code).
+		/// </summary>
 		public void LoadByEKey(string ek)
 		{
 			Clear();
 			string[] cols = KeyColumns;
-			string[] parts = (ek ?? "").Split(new char[] { '.' }, cols.Length);
-			if (parts.Length != cols.Length)
-				return;
+			string[] parts = (ek ?? "").Split('.');
 			BrabevexTypeDef def = BrabevexTypeDef.Of(GetType());
 			List<object> values = new List<object>();
 			StringBuilder where = new StringBuilder();
+			int next = 0;
 			for (int i = 0; i < cols.Length; i++)
 			{
 				BrabevexTypeDef.Column col = def.FindColumn(cols[i]);
-				Type type = col == null || (col.Reference != null && Def.ReferenceTarget(cols[i]) != AutoId_Name) ? typeof(string) : col.DataType;
-				try
-				{
-					values.Add(Convert.ChangeType(parts[i], Nullable.GetUnderlyingType(type) ?? type, CultureInfo.InvariantCulture));
-				}
-				catch (FormatException)
-				{
+				bool byAutoId = col != null && col.Reference != null && Def.ReferenceTarget(cols[i]) == AutoId_Name;
+				BrabevexPersistentObject target = byAutoId ? BrabevexTypeDef.Of(col.Reference).NewObject(brabevexPb) : null;
+				int count = i == cols.Length - 1 ? parts.Length - next : (byAutoId ? target.KeyPartCount() : 1);
+				if (count < 1 || next + count > parts.Length)
 					return;
-				}
-				catch (OverflowException)
+				string part = string.Join(".", parts, next, count);
+				next += count;
+				object value;
+				if (byAutoId)
 				{
-					return;
+					target.LoadByEKey(part);
+					if (!target.IsPersistent)
+						return;
+					value = target.AutoId;
 				}
+				else
+				{
+					Type type = col == null || col.Reference != null ? typeof(string) : Nullable.GetUnderlyingType(col.DataType) ?? col.DataType;
+					try
+					{
+						value = type == typeof(DateTime) ? DateTime.Parse(part, CultureInfo.CurrentCulture)
+							: Convert.ChangeType(part, type, CultureInfo.InvariantCulture);
+					}
+					catch (FormatException)
+					{
+						return;
+					}
+					catch (OverflowException)
+					{
+						return;
+					}
+				}
+				values.Add(value);
 				where.Append(i == 0 ? "" : " and ").Append(BrabevexSqlBuilder.Quote(cols[i])).Append(" = @p" + i);
 			}
 			Find(new KeyValuePair<string, List<object>>(where.ToString(), values), false);
+		}
+
+		/// <summary>How many '.'-parts the access key has (a key column referencing by autoid counts its entity's parts).</summary>
+		private int KeyPartCount()
+		{
+			int count = 0;
+			BrabevexTypeDef def = BrabevexTypeDef.Of(GetType());
+			foreach (string name in KeyColumns)
+			{
+				BrabevexTypeDef.Column col = def.FindColumn(name);
+				count += col != null && col.Reference != null && Def.ReferenceTarget(name) == AutoId_Name
+					? BrabevexTypeDef.Of(col.Reference).NewObject(brabevexPb).KeyPartCount() : 1;
+			}
+			return count;
 		}
 
 		/// <summary>The access key columns: the ones the entity's def declares, else the code column forms show (Codigo, Numero, Sigla, Nome), else AutoId.</summary>

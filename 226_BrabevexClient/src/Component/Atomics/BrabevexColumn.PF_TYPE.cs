@@ -12,6 +12,7 @@ namespace Brabevex.Client.Component.Atomics
 			ALWAYS = PF_EXPLICIT,
 			INTEGER = PF_EXPLICIT,
 			DESCRIPTION = PF_EXPLICIT,
+			Normal = PF_EXPLICIT,
 			NAME = 1,
 			NAME_BLANK_VALUE = 2,
 			VALUE_BLANK_NAME = 3

@@ -14,6 +14,8 @@ namespace Brabevex.Client.Component.Atomics
 		/// <summary>Another version's name of the key value (= PK).</summary>
 		External = PK,
 		/// <summary>Another version's name of the client value (= PK).</summary>
-		CL_VALUE = PK
+		CL_VALUE = PK,
+		/// <summary>Another version's name of the typed value (= PK).</summary>
+		TypedProvider = PK
 	}
 }

@@ -205,13 +205,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 
         #region Altera o Layout da Classe Interna
 
-        /// <summary>
-        /// Read-only. Returns the _Thread field held by the base form.
-        /// </summary>
-        public Brabevex.Client.Context.BrabevexThreadContext Thread
-        {
-            get { return this._Thread; }
-        }
 
         #endregion
 

@@ -17,7 +17,7 @@ using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
 using PelsaZa.OfficeManager.ControleCl;
 
-namespace PelsaZa.ZALRETIA.Siderurgia.Fronteira
+namespace PelsaZa.SGE.Siderurgia.Fronteira
 {
 	/// <summary>
 	/// Brabevex DataEntry Form.
@@ -46,9 +46,6 @@ namespace PelsaZa.ZALRETIA.Siderurgia.Fronteira
 		}
 		//<mastersonly>
 
-		public System.Resources.ResourceManager  Resources {
-			get { return resources; } 
-		}
 
 		///<tag type="COMMAND_EVENT">
 		///<name>btnActEmitirTicket_Click</name>

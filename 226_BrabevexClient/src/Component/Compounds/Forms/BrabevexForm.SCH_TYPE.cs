@@ -12,6 +12,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			public const int SCH = 1;
 			public const int COMPLEX = 1;
 			public const int SCH_TYPE_DEFAULT = 1;
+			public const int ADD = 1;
 			public const int WZSTEP = 3;
 		}
 	}

@@ -289,6 +289,9 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			if (brabevexActivationInfo.ObjectSet != null)
 			{
 				brabevexObjs.BrabevexObjectsSet = brabevexActivationInfo.ObjectSet;
+				// a detail form on a grid's table (built from the grid's columns) holds its other fields there too
+				if (brabevexActivationInfo.ObjectSet.Tables.Contains(type.TableName))
+					AddComponColumns(brabevexActivationInfo.ObjectSet.Tables[type.TableName]);
 				if (brabevexActivationInfo.ObjectItems != null)
 					brabevexObjs.Fill(brabevexActivationInfo.ObjectItems, brabevexActivationInfo.ObjectItemsIndex, brabevexActivationInfo.ObjectSet);
 			}
@@ -421,6 +424,12 @@ namespace Brabevex.Client.Component.Compounds.Forms
 					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
+		}
+
+		/// <summary>Runs the action of the clicked action button (a screen's own action handler calls it to go on with the default).</summary>
+		public void GenericAction_Click(object sender, EventArgs e)
+		{
+			Action_Click(sender, e);
 		}
 
 		private void DefaultFill(bool refreshing)

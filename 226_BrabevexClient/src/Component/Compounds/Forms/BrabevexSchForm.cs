@@ -27,12 +27,12 @@ namespace Brabevex.Client.Component.Compounds.Forms
 		/// </summary>
 		protected internal int brabevexSchType = 1;
 		/// <summary>SchType values by name (another version's): FIXED = 1, no scheduling choice.</summary>
-		public static class SEARCH_TYPE { public const int FIXED = 1; }
+		public static class SEARCH_TYPE { public const int FIXED = 1; public const int Action = 1; }
 		protected internal MenuItem brabevexTitleMenuTrail = null;
 		/// <summary>SchType values of the older interface: Where = run now on the typed filters (no schedule controls).</summary>
 		public static class BrabevexModeKind { public const int Where = 1; }
 		/// <summary>SchType values of the older interface: QBF = run now on the typed filters (no schedule controls).</summary>
-		public static class SchTypes { public const int QBF = 1; public const int OR = 1; }
+		public static class SchTypes { public const int QBF = 1; public const int OR = 1; public const int Sch = 1; }
 		/// <summary>SchType values by another version's name: StandAlone = run now, no schedule controls.</summary>
 		public static class enumSchType { public const int StandAlone = 1; }
 

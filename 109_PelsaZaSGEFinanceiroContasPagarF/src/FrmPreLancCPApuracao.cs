@@ -1,0 +1,446 @@
+using System;
+using System.Resources;
+using Brabevex.Event;
+
+namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
+{
+	/// <summary>Detalhe de uma linha da grade "Apuração do Documento" de FrmDocumento (PreLancCPApuracao); aberto pela grade sobre as linhas do documento em edição, salvo com ele.</summary>
+	public class FrmPreLancCPApuracao : Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry, Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry,
+		Brabevex.Client.Presentation.Forms.IFrmBrabevexData, Brabevex.Client.Presentation.Forms.IFrmBrabevex, System.IDisposable, Brabevex.Client.Presentation.Forms.IFrmBrabevexNet
+	{
+		private const string FORM_VERSION = "1";
+		private Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm componBrabevexFrm;
+		private Brabevex.Client.Component.Atomics.BrabevexAutoNum componAutoId;
+		private System.Windows.Forms.Label lblContaApuracao;
+		private System.Windows.Forms.TextBox cpoContaApuracao;
+		private System.Windows.Forms.Button btnContaApuracao;
+		private System.Windows.Forms.Label lblContaApuracaoPF;
+		private Brabevex.Client.Component.Atomics.BrabevexUserObject componContaApuracao;
+		private System.Windows.Forms.Label lblCentroApuracao;
+		private System.Windows.Forms.TextBox cpoCentroApuracao;
+		private System.Windows.Forms.Button btnCentroApuracao;
+		private System.Windows.Forms.Label lblCentroApuracaoPF;
+		private Brabevex.Client.Component.Atomics.BrabevexUserObject componCentroApuracao;
+		private System.Windows.Forms.Label lblValor;
+		private System.Windows.Forms.TextBox cpoValor;
+		private Brabevex.Client.Component.Atomics.BrabevexNum componValor;
+		private System.Windows.Forms.Label lblHistorico;
+		private System.Windows.Forms.TextBox cpoHistorico;
+		private Brabevex.Client.Component.Atomics.BrabevexText componHistorico;
+		private Brabevex.Client.Component.Atomics.BrabevexUserObject componDocumentoApuracao;
+		private System.Windows.Forms.Panel cpoBrabevexRoot;
+		private ResourceManager resources = new ResourceManager(typeof(FrmPreLancCPApuracao));
+
+		public FrmPreLancCPApuracao(Brabevex.Client.Context.BrabevexThreadContext thread) : base(thread)
+		{
+			componBrabevexFrm = new Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm(Thread);
+			InitializeComponent();
+			this.Size = new System.Drawing.Size(thread.Presentation.FormWidth, thread.Presentation.FormHeight);
+			Thread.Presentation.SetSkin(this);
+			ConfigureComponentHandler();
+		}
+
+		public override void Dispose()
+		{
+			if (componBrabevexFrm != null)
+			{
+				componBrabevexFrm.Dispose();
+				componBrabevexFrm = null;
+			}
+			base.Dispose(true);
+		}
+
+		private void InitializeComponent()
+		{
+			this.cpoBrabevexRoot = new System.Windows.Forms.Panel();
+			this.lblContaApuracao = new System.Windows.Forms.Label();
+			this.cpoContaApuracao = new System.Windows.Forms.TextBox();
+			this.btnContaApuracao = new System.Windows.Forms.Button();
+			this.lblContaApuracaoPF = new System.Windows.Forms.Label();
+			this.lblCentroApuracao = new System.Windows.Forms.Label();
+			this.cpoCentroApuracao = new System.Windows.Forms.TextBox();
+			this.btnCentroApuracao = new System.Windows.Forms.Button();
+			this.lblCentroApuracaoPF = new System.Windows.Forms.Label();
+			this.lblValor = new System.Windows.Forms.Label();
+			this.cpoValor = new System.Windows.Forms.TextBox();
+			this.lblHistorico = new System.Windows.Forms.Label();
+			this.cpoHistorico = new System.Windows.Forms.TextBox();
+			this.SuspendLayout();
+			this.cpoBrabevexRoot.Name = "cpoBrabevexRoot";
+			this.cpoBrabevexRoot.Location = new System.Drawing.Point(10, 112);
+			this.cpoBrabevexRoot.Size = new System.Drawing.Size(700, 460);
+			this.lblContaApuracao.Name = "lblContaApuracao";
+			this.lblContaApuracao.Text = "Conta";
+			this.lblContaApuracao.Location = new System.Drawing.Point(10, 10);
+			this.lblContaApuracao.Size = new System.Drawing.Size(200, 17);
+			this.cpoContaApuracao.Name = "cpoContaApuracao";
+			this.cpoContaApuracao.Location = new System.Drawing.Point(10, 27);
+			this.cpoContaApuracao.Size = new System.Drawing.Size(90, 21);
+			this.cpoContaApuracao.TabIndex = 2;
+			this.btnContaApuracao.Name = "btnContaApuracao";
+			this.btnContaApuracao.Text = "...";
+			this.btnContaApuracao.Location = new System.Drawing.Point(102, 27);
+			this.btnContaApuracao.Size = new System.Drawing.Size(21, 21);
+			this.lblContaApuracaoPF.Name = "lblContaApuracaoPF";
+			this.lblContaApuracaoPF.Location = new System.Drawing.Point(128, 29);
+			this.lblContaApuracaoPF.Size = new System.Drawing.Size(300, 17);
+			this.cpoBrabevexRoot.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblContaApuracao, this.cpoContaApuracao, this.btnContaApuracao, this.lblContaApuracaoPF });
+			this.lblCentroApuracao.Name = "lblCentroApuracao";
+			this.lblCentroApuracao.Text = "Centro de Resultado";
+			this.lblCentroApuracao.Location = new System.Drawing.Point(10, 56);
+			this.lblCentroApuracao.Size = new System.Drawing.Size(200, 17);
+			this.cpoCentroApuracao.Name = "cpoCentroApuracao";
+			this.cpoCentroApuracao.Location = new System.Drawing.Point(10, 73);
+			this.cpoCentroApuracao.Size = new System.Drawing.Size(90, 21);
+			this.cpoCentroApuracao.TabIndex = 3;
+			this.btnCentroApuracao.Name = "btnCentroApuracao";
+			this.btnCentroApuracao.Text = "...";
+			this.btnCentroApuracao.Location = new System.Drawing.Point(102, 73);
+			this.btnCentroApuracao.Size = new System.Drawing.Size(21, 21);
+			this.lblCentroApuracaoPF.Name = "lblCentroApuracaoPF";
+			this.lblCentroApuracaoPF.Location = new System.Drawing.Point(128, 75);
+			this.lblCentroApuracaoPF.Size = new System.Drawing.Size(300, 17);
+			this.cpoBrabevexRoot.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblCentroApuracao, this.cpoCentroApuracao, this.btnCentroApuracao, this.lblCentroApuracaoPF });
+			this.lblValor.Name = "lblValor";
+			this.lblValor.Text = "Valor";
+			this.lblValor.Location = new System.Drawing.Point(10, 102);
+			this.lblValor.Size = new System.Drawing.Size(200, 17);
+			this.cpoValor.Name = "cpoValor";
+			this.cpoValor.Location = new System.Drawing.Point(10, 119);
+			this.cpoValor.Size = new System.Drawing.Size(200, 21);
+			this.cpoValor.TabIndex = 4;
+			this.cpoBrabevexRoot.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblValor, this.cpoValor });
+			this.lblHistorico.Name = "lblHistorico";
+			this.lblHistorico.Text = "Histórico";
+			this.lblHistorico.Location = new System.Drawing.Point(10, 148);
+			this.lblHistorico.Size = new System.Drawing.Size(200, 17);
+			this.cpoHistorico.Name = "cpoHistorico";
+			this.cpoHistorico.Location = new System.Drawing.Point(10, 165);
+			this.cpoHistorico.Size = new System.Drawing.Size(200, 21);
+			this.cpoHistorico.TabIndex = 5;
+			this.cpoBrabevexRoot.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblHistorico, this.cpoHistorico });
+			this.Controls.Add(this.cpoBrabevexRoot);
+			this.Name = "FrmPreLancCPApuracao";
+			this.Text = "Apuração do Documento";
+			this.ResumeLayout(false);
+		}
+
+		private void ConfigureComponentHandler()
+		{
+			this.componAutoId = new Brabevex.Client.Component.Atomics.BrabevexAutoNum();
+			this.componAutoId.Name = "AutoId";
+			this.componAutoId.SourceName = "AutoId";
+			this.componAutoId.Container = this.componBrabevexFrm;
+			this.componAutoId.Required = true;
+			this.componAutoId.Visible = false;
+
+			this.componDocumentoApuracao = new Brabevex.Client.Component.Atomics.BrabevexUserObject();
+			this.componDocumentoApuracao.Name = "DocumentoApuracao";
+			this.componDocumentoApuracao.SourceName = "DocumentoApuracao";
+			this.componDocumentoApuracao.Container = this.componBrabevexFrm;
+			this.componDocumentoApuracao.Required = true;
+			this.componDocumentoApuracao.Visible = false;
+			this.componDocumentoApuracao.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexAutoNum", "", "");
+			this.componDocumentoApuracao.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "Documento", "", "");
+
+			this.componContaApuracao = new Brabevex.Client.Component.Atomics.BrabevexUserObject();
+			this.componContaApuracao.Name = "ContaApuracao";
+			this.componContaApuracao.SourceName = "ContaApuracao";
+			this.componContaApuracao.Container = this.componBrabevexFrm;
+			this.componContaApuracao.LabelControl = this.lblContaApuracao;
+			this.componContaApuracao.EKControl = this.cpoContaApuracao;
+			this.componContaApuracao.Required = true;
+			this.componContaApuracao.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexNatural", "v,9", "");
+			this.componContaApuracao.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "Conta", "", "");
+			this.componContaApuracao.PFControl = this.lblContaApuracaoPF;
+			this.componContaApuracao.SearchControl = this.btnContaApuracao;
+			this.componContaApuracao.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmConta", "PelsaZa.SGE.Fronteira", "SelConta", "", "frm:605", "Conta");
+			this.componContaApuracao.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmConta", "PelsaZa.SGE.Fronteira", "FrmConta", "", "frm:605", "Conta");
+			this.componContaApuracao.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoContaApuracao_Validating);
+			this.componContaApuracao.GotFocusHandler = new System.EventHandler(this.cpoContaApuracao_GotFocus);
+
+			this.componCentroApuracao = new Brabevex.Client.Component.Atomics.BrabevexUserObject();
+			this.componCentroApuracao.Name = "CentroApuracao";
+			this.componCentroApuracao.SourceName = "CentroApuracao";
+			this.componCentroApuracao.Container = this.componBrabevexFrm;
+			this.componCentroApuracao.LabelControl = this.lblCentroApuracao;
+			this.componCentroApuracao.EKControl = this.cpoCentroApuracao;
+			this.componCentroApuracao.Required = true;
+			this.componCentroApuracao.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexAutoNum", "", "");
+			this.componCentroApuracao.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "CentroResultado", "", "");
+			this.componCentroApuracao.PFControl = this.lblCentroApuracaoPF;
+			this.componCentroApuracao.SearchControl = this.btnCentroApuracao;
+			this.componCentroApuracao.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmCentroResultado", "PelsaZa.SGE.Fronteira", "SelCentroResultado", "", "frm:1008", "Centro de Resultado");
+			this.componCentroApuracao.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmCentroResultado", "PelsaZa.SGE.Fronteira", "FrmCentroResultado", "", "frm:1008", "Centro de Resultado");
+			this.componCentroApuracao.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoCentroApuracao_Validating);
+			this.componCentroApuracao.GotFocusHandler = new System.EventHandler(this.cpoCentroApuracao_GotFocus);
+
+			this.componValor = new Brabevex.Client.Component.Atomics.BrabevexNum();
+			this.componValor.Name = "Valor";
+			this.componValor.SourceName = "Valor";
+			this.componValor.Container = this.componBrabevexFrm;
+			this.componValor.LabelControl = this.lblValor;
+			this.componValor.EKControl = this.cpoValor;
+			this.componValor.Required = true;
+			this.componValor.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexCurrency", "v,13,2", "");
+			this.componValor.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoValor_Validating);
+			this.componValor.GotFocusHandler = new System.EventHandler(this.cpoValor_GotFocus);
+
+			this.componHistorico = new Brabevex.Client.Component.Atomics.BrabevexText();
+			this.componHistorico.Name = "Historico";
+			this.componHistorico.SourceName = "Historico";
+			this.componHistorico.Container = this.componBrabevexFrm;
+			this.componHistorico.LabelControl = this.lblHistorico;
+			this.componHistorico.EKControl = this.cpoHistorico;
+			this.componHistorico.Required = false;
+			this.componHistorico.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,255", "");
+			this.componHistorico.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoHistorico_Validating);
+			this.componHistorico.GotFocusHandler = new System.EventHandler(this.cpoHistorico_GotFocus);
+
+			this.componBrabevexFrm.Form = this;
+			this.componBrabevexFrm.DescLineCompons[0] = this.componContaApuracao;
+			this.componBrabevexFrm.PKCompons[0] = this.componAutoId;
+			this.componBrabevexFrm.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "", "PelsaZa.SGE.Financeiro.ContasPagar.Fronteira", "SelDocumento", "", "frm:294", "");
+			this.componBrabevexFrm.SetComplInfo("294", FORM_VERSION, "Apuração do Documento", "PelsaZa.SGE.Entidade.PreLancCPApuracao", false);
+			this.componBrabevexFrm.NewHandler = new System.EventHandler(this.btnBrabevexNew_Click);
+			this.componBrabevexFrm.UndoHandler = new System.EventHandler(this.btnBrabevexUndo_Click);
+			this.componBrabevexFrm.EditHandler = new System.EventHandler(this.btnBrabevexEdit_Click);
+			this.componBrabevexFrm.DeleteHandler = new System.EventHandler(this.btnBrabevexDelete_Click);
+			this.componBrabevexFrm.SaveHandler = new System.EventHandler(this.btnBrabevexSave_Click);
+			this.componBrabevexFrm.SearchHandler = new System.EventHandler(this.btnBrabevexSearch_Click);
+			this.componBrabevexFrm.AdSearchHandler = new System.EventHandler(this.btnBrabevexSearch_Click);
+			this.componBrabevexFrm.RefreshDescLineHandler = new Brabevex.Client.Component.Compounds.Forms.BrabevexRefreshDescLineHandler(this.brabevexDescLine_Refresh);
+			this.componBrabevexFrm.FillHandler = new Brabevex.Client.Component.Compounds.Forms.BrabevexFillHandler(this.brabevexObject_Fill);
+			this.componBrabevexFrm.CloseHandler = new System.EventHandler(this.btnBrabevexClose_Click);
+		}
+
+		public virtual void Prepare(Brabevex.Client.Component.Compounds.Forms.BrabevexActivationInfo activationInfo,
+			Brabevex.Client.Component.Compounds.Forms.IBrabevexFormComponent container, Brabevex.Client.Component.Compounds.Forms.BrabevexReturnedInfo returnedInfo)
+		{
+			componBrabevexFrm.Prepare(activationInfo, container, returnedInfo);
+		}
+
+		public virtual void RefreshObjects()
+		{
+			componBrabevexFrm.RefreshObjects();
+		}
+
+		public Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm FormCompon
+		{
+			get { return componBrabevexFrm; }
+		}
+
+		public new Brabevex.Client.Context.BrabevexThreadContext Thread
+		{
+			get { return base.Thread as Brabevex.Client.Context.BrabevexThreadContext; }
+		}
+
+		public ResourceManager Resources
+		{
+			get { return resources; }
+		}
+
+		public void btnBrabevexNew_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				componBrabevexFrm.CreateNewObjectPre();
+				componBrabevexFrm.CreateNewObject();
+				componBrabevexFrm.CreateNewObjectPos();
+			}
+			catch (Exception ex)
+			{
+				if (Thread.Exception.Number == 0)
+					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				Thread.Presentation.ShowException();
+			}
+		}
+
+		public void btnBrabevexEdit_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				componBrabevexFrm.EditObjectPre();
+				componBrabevexFrm.EditObject();
+				componBrabevexFrm.EditObjectPos();
+			}
+			catch (Exception ex)
+			{
+				if (Thread.Exception.Number == 0)
+					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				Thread.Presentation.ShowException();
+			}
+		}
+
+		public void btnBrabevexDelete_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				componBrabevexFrm.DeleteObjectPre();
+				componBrabevexFrm.DeleteObject();
+				componBrabevexFrm.DeleteObjectPos();
+			}
+			catch (Exception ex)
+			{
+				if (Thread.Exception.Number == 0)
+					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				Thread.Presentation.ShowException();
+			}
+		}
+
+		public void btnBrabevexSearch_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				componBrabevexFrm.SearchObject();
+			}
+			catch (Exception ex)
+			{
+				if (Thread.Exception.Number == 0)
+					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				Thread.Presentation.ShowException();
+			}
+		}
+
+		public void btnBrabevexSave_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				TELOSOBJECT_EVENT_TYPE objEvent;
+				componBrabevexFrm.SaveObjectPre(out objEvent);
+				componBrabevexFrm.SaveObjectOnServer();
+				componBrabevexFrm.SaveObjectPos(objEvent);
+			}
+			catch (Exception ex)
+			{
+				if (Thread.Exception.Number == 0)
+					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				Thread.Presentation.ShowException();
+			}
+		}
+
+		public void btnBrabevexUndo_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				TELOSOBJECT_EVENT_TYPE undoEvent;
+				componBrabevexFrm.UndoObjectEventPre(out undoEvent);
+				componBrabevexFrm.UndoObjectEvent(ref undoEvent);
+				componBrabevexFrm.UndoObjectEventPos(undoEvent);
+			}
+			catch (Exception ex)
+			{
+				if (Thread.Exception.Number == 0)
+					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				Thread.Presentation.ShowException();
+			}
+		}
+
+		public void btnBrabevexClose_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				System.Windows.Forms.DialogResult result;
+				bool objEvent;
+				componBrabevexFrm.ClosePre(out result, out objEvent);
+				componBrabevexFrm.Close(result, objEvent);
+				componBrabevexFrm.ClosePos();
+			}
+			catch (Exception ex)
+			{
+				if (Thread.Exception.Number == 0)
+					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				Thread.Presentation.ShowException();
+			}
+		}
+
+		public void brabevexDescLine_Refresh()
+		{
+			componBrabevexFrm.SetDescLine(componBrabevexFrm.GetDescLine());
+		}
+
+		public void brabevexObject_Fill(bool refreshing)
+		{
+			try
+			{
+				componBrabevexFrm.FillObjectPre(refreshing);
+				componBrabevexFrm.FillObject(refreshing);
+				componBrabevexFrm.FillObjectPos(refreshing);
+			}
+			catch (Exception ex)
+			{
+				if (Thread.Exception.Number == 0)
+					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				Thread.Presentation.ShowException();
+			}
+		}
+
+		public void cpoContaApuracao_GotFocus(object sender, System.EventArgs e)
+		{
+			componContaApuracao.GotFocus(sender, e);
+		}
+
+		public void cpoContaApuracao_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+		{
+			try
+			{
+				componContaApuracao.Validate(cpoContaApuracao.Text);
+			}
+			catch
+			{
+				e.Cancel = true;
+			}
+		}
+
+		public void cpoCentroApuracao_GotFocus(object sender, System.EventArgs e)
+		{
+			componCentroApuracao.GotFocus(sender, e);
+		}
+
+		public void cpoCentroApuracao_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+		{
+			try
+			{
+				componCentroApuracao.Validate(cpoCentroApuracao.Text);
+			}
+			catch
+			{
+				e.Cancel = true;
+			}
+		}
+
+		public void cpoValor_GotFocus(object sender, System.EventArgs e)
+		{
+			componValor.GotFocus(sender, e);
+		}
+
+		public void cpoValor_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+		{
+			try
+			{
+				componValor.Validate(cpoValor.Text);
+			}
+			catch
+			{
+				e.Cancel = true;
+			}
+		}
+
+		public void cpoHistorico_GotFocus(object sender, System.EventArgs e)
+		{
+			componHistorico.GotFocus(sender, e);
+		}
+
+		public void cpoHistorico_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+		{
+			try
+			{
+				componHistorico.Validate(cpoHistorico.Text);
+			}
+			catch
+			{
+				e.Cancel = true;
+			}
+		}
+	}
+}
