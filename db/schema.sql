@@ -1914,3 +1914,20 @@ alter table tickets add column if not exists nfecomplementarpreco integer;
 create table if not exists prazosentrega (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(5), descricao varchar(60));
 alter table itenspedidoproduto add column if not exists prazoentregaitem integer;
 create table if not exists ordenspagamentoexportacao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), data timestamp, clienteordem integer, bancoordem integer, valor numeric(18,6), valorvinculado numeric(18,6));
+-- ==== bancos2 (session 2, issue 7): documentosbancos columns of the bank-document screens (cheque, card, investment, nature) ====
+alter table documentosbancos add column if not exists natureza integer, add column if not exists moedaaplicacao integer, add column if not exists valoraplicado numeric(18,6),
+  add column if not exists situacaoaplicacao varchar(2), add column if not exists datavecimento timestamp, add column if not exists bancocliente integer,
+  add column if not exists agenciacliente varchar(20), add column if not exists contacliente varchar(30), add column if not exists numerochequecartao varchar(30),
+  add column if not exists nometitularchequecartao varchar(100), add column if not exists cpfcnpjtitularcheque varchar(20), add column if not exists dataemissaocheque timestamp,
+  add column if not exists datavencimentocheque timestamp, add column if not exists alineaprimeirareapresentacaoch varchar(4), add column if not exists dataprimeirareapresentacaoch timestamp,
+  add column if not exists alineasegundareapresentacaoch varchar(4), add column if not exists datasegundareapresentacaoch timestamp, add column if not exists mesanovalidadecartao timestamp,
+  add column if not exists tipocartao varchar(2);
+-- suprim3 (session 2): 105 FrmContrato — the contract's responsible people and termination terms, job functions
+create table if not exists responsaveiscontrato (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), contrato integer, responsavel integer, cargo integer);
+create table if not exists termosrecisao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), contrato integer, data timestamp, termo text);
+create table if not exists funcoes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(5), descricao varchar(60));
+create table if not exists estornospagamentos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), documentoestorno integer, pagamentoestornado integer, valorpagamento numeric(18,6));
+alter table prelancsbcapuracao add column if not exists validadorcontrapartida varchar(1);
+alter table tiposdocumentobancario add column if not exists geraapuracao boolean;
+-- carteira3 (session 2): a receivable group interrupted by a renegotiation (149)
+alter table gruposrecebimentos add column if not exists interrompido boolean default false;

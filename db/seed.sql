@@ -715,7 +715,7 @@ insert into brabevex_message (module, number, text) values
   ('DocumentosAdiantamento', 1, 'O tipo de documento informado não é de adiantamento.')
 on conflict do nothing;
 -- ==== suprim3 (session 2, issue 16: 127 FrmMaterial) — menu row and the messages the material screen raises ====
-INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (619, 682, 'Material', 5, 'SGE', 'PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira', 'FrmMaterial', '') on conflict do nothing;
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1237, 682, 'Material', 5, 'SGE', 'PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira', 'FrmMaterial', '') on conflict do nothing;
 insert into brabevex_message (module, number, text) values
   ('MaterialCl', 1, 'Fator de conversão inválido.'),
   ('MaterialCl', 2, 'Grupo de materiais inválido.'),
@@ -739,7 +739,8 @@ insert into brabevex_message (module, number, text) values ('BrabevexCl', 67, 'O
 insert into brabevex_message (module, number, text) values
   ('c-FunilVendasSv', 5, 'É obrigatório preencher o relato da pendência'),
   ('c-FunilVendasSv', 6, 'O funil não está pendente'),
-  ('c-FunilVendasSv', 7, 'O funil já está pendente')
+  ('c-FunilVendasSv', 7, 'O funil já está pendente'),
+  ('c-FunilVendasSv', 8, 'Este filtro da pesquisa de funis não está disponível:')
 on conflict do nothing;
 insert into brabevex_message (module, number, text) values ('OfficeManager', 8, 'Valor inválido no campo:') on conflict do nothing;
 -- ==== bancos2 (session 2, issue 7: 143 FrmPagamentoBC, 194 RptEmissaoRecibo, 198 RptGerarFluxoCaixa server twins) ====
@@ -761,8 +762,29 @@ insert into brabevex_message (module, number, text) values
   ('F-SGE', 4, 'Dados duplicados:')
 on conflict do nothing;
 -- ==== suprim3 (session 2, issue 16: 105 FrmContrato) — menu row under Controle de Serviços > Cadastros and the message the contract screen raises ====
-INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (620, 423, 'Contrato', 1, 'SGE', 'PelsaZa.SGE.Servicos.CtrlServicos.Fronteira', 'FrmContrato', '') on conflict do nothing;
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1239, 423, 'Contrato', 1, 'SGE', 'PelsaZa.SGE.Servicos.CtrlServicos.Fronteira', 'FrmContrato', '') on conflict do nothing;
 insert into brabevex_message (module, number, text) values
   ('Contrato', 9, 'Informe as datas de início e de término do contrato.')
 on conflict do nothing;
 -- ==== end suprim3 (105) ====
+insert into brabevex_message (module, number, text) values
+  ('f-Bancos', 15, 'Conciliação:'),
+  ('f-Bancos', 42, 'O documento pagou compromissos: estorne os pagamentos antes de excluí-lo ou cancelá-lo.')
+on conflict do nothing;
+
+-- ==== producao2 (session 2): messages the weighbridge screens raise by number (FrmTransfMateriaPrima's TicketMPCl, the tickets' TicketPACl) ====
+insert into brabevex_message (module, number, text) select v.module, v.number, v.text from (values
+  ('BrabevexCl', 1163, 'Erro na operação do formulário'),
+  ('TicketMPCl', 1123, 'O lote informado não está aberto'),
+  ('TicketMPCl', 1506, 'Peso bruto inválido'),
+  ('TicketMPCl', 1519, 'Lote inválido'),
+  ('TicketMPCl', 1524, 'Data ou hora de entrada inválida'),
+  ('TicketMPCl', 1526, 'Balanceiro inválido'),
+  ('TicketMPCl', 1527, 'O material do lote destino difere do material do lote origem'),
+  ('TicketMPCl', 1528, 'Veículo inválido'),
+  ('TicketMPCl', 1529, 'Motorista inválido'),
+  ('TicketMPCl', 1533, 'Produto inválido'),
+  ('TicketPACl', 1, 'A pesagem do ticket está concluída: ele não pode ser editado'),
+  ('TicketPACl', 2, 'Limite de expedição diária excedido'),
+  ('f-Siderurgia', 3, 'Impossível determinar o lote')
+) as v(module, number, text) where not exists (select 1 from brabevex_message m where m.module = v.module and m.number = v.number);

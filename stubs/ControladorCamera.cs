@@ -20,7 +20,7 @@ namespace PelsaZa.SGE.Siderurgia.ControleCl
 		private BrabevexText componFoto;
 		private Timer timer = new Timer();
 
-		public ControladorCamera(Form form, BrabevexHashTable dadosCamera, Button capturarFoto, PictureBox imagemFoto, PictureBox imagemCaptada, BrabevexText componFoto)
+		public ControladorCamera(object form, BrabevexHashTable dadosCamera, Button capturarFoto, PictureBox imagemFoto, PictureBox imagemCaptada, BrabevexText componFoto)
 		{
 			camera = new ControleCamera(imagemFoto);
 			camera.SourceURL = Ler(dadosCamera, "URL");

@@ -5,16 +5,12 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 	using System.Data.SqlTypes;
 	using System.ComponentModel;
 	using Brabevex;
-	using Brabevex.Data;
 	using Brabevex.Context;
-	using Brabevex.Exception;
 	using Brabevex.Client;
 	using Brabevex.Client.Context;
 	using Brabevex.Client.Component.Compounds.Forms;
 	using Brabevex.Client.Component.Atomics;
-	using Brabevex.Client.Component.Molecules.Tables;
 	using Brabevex.Client.Presentation.Forms;
-	using Brabevex.Client.Application;
 	using System.Resources;
 	using System.Diagnostics;
 	using System.Windows.Forms;
@@ -22,6 +18,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 	using Brabevex.Collections;
 	using PelsaZa.OfficeManager.ControleGn;
 	using PelsaZa.OfficeManager.ControleCl;
+	using BrabevexThreadContext = Brabevex.Client.Context.BrabevexThreadContext;
 	
 	public class ActContratosEmpreiteiros : FrmBrabevexAction, IFrmBrabevexAction, IFrmBrabevex, IDisposable, IFrmBrabevexNet
 	{
@@ -631,7 +628,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 
 			try
 			{
-				componBrabevexFrm.ClosePre(ref dlgResult, ref evaluateClose);
+				componBrabevexFrm.ClosePre(out dlgResult, out evaluateClose);
 				componBrabevexFrm.Close(dlgResult, evaluateClose);
 				componBrabevexFrm.ClosePos();
 			}
@@ -664,7 +661,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 				// the component values.
 				componBrabevexFrm.ExecutePre();
 				AdicionarCamposSerializadosThread();
-				componBrabevexFrm.Execute(ref evaluateFinish, ref evaluateShowMessage, ref dataSetResult);
+				componBrabevexFrm.Execute(out evaluateFinish, out evaluateShowMessage, out dataSetResult);
 				if (executeResult)
 				{
 					componBrabevexFrm.ShowExecutionResult(evaluateFinish, evaluateShowMessage, dataSetResult);

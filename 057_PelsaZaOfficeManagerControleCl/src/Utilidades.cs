@@ -162,6 +162,16 @@ namespace PelsaZa.OfficeManager.ControleCl
 			}
 		}
 
+		/// <summary>Como acima; ignorarCamposInexistentes falso faz de uma chave sem campo um erro.</summary>
+		public static void PreencherCamposFormulario(BrabevexForm form, System.Collections.IDictionary campos, bool forcarValidacao, bool bloquearCampos, bool ignorarCamposInexistentes)
+		{
+			if (!ignorarCamposInexistentes)
+				foreach (object chave in campos.Keys)
+					if (!(form.Compons[Convert.ToString(chave)] is BrabevexField))
+						throw new ArgumentException("O formulário não tem o campo '" + chave + "'.");
+			PreencherCamposFormulario(form, campos, forcarValidacao, bloquearCampos);
+		}
+
 		/// <summary>Habilita ou desabilita os controles, descendo pelos contêineres (abas, painéis, grupos).</summary>
 		public static void BloquearComponentes(Control.ControlCollection controles, bool bloquear)
 		{
@@ -342,6 +352,17 @@ namespace PelsaZa.OfficeManager.ControleCl
 		public static DateTime ObterValorCampoData(BrabevexForm form, string nomeCampo)
 		{
 			return ObterValorCampoData(ObterCampo(form, nomeCampo));
+		}
+
+		/// <summary>Valor (data) do campo do formulário contêiner (o que abriu a tela) de nome dado.</summary>
+		public static DateTime ObterValorCampoData(IBrabevexFormComponent form, string nomeCampo)
+		{
+			return ObterValorCampoData((BrabevexForm)form, nomeCampo);
+		}
+
+		public static decimal ObterValorCampoDecimal(IBrabevexFormComponent form, string nomeCampo)
+		{
+			return ObterValorCampoDecimal((BrabevexForm)form, nomeCampo);
 		}
 
 		public static int ObterValorCampoInteiro(BrabevexForm form, string nomeCampo)

@@ -12,7 +12,6 @@ using Brabevex.Collections;
 using Brabevex.Event;
 using Brabevex.Reflection;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.Oficina.CtrlManutencao.ControleCl;
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
 using System.Globalization;

@@ -1,23 +1,17 @@
 namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
 {
 	using Brabevex.Client;
-	using Brabevex.Client.Application;
 	using Brabevex.Client.Component;
 	using Brabevex.Client.Component.Atomics;
 	using Brabevex.Client.Component.Compounds;
 	using Brabevex.Client.Component.Compounds.Forms;
-	using Brabevex.Client.Component.Compounds.Reports;
 	using Brabevex;
 	using Brabevex.Context;
-	using Brabevex.Data;
 	using Brabevex.Collections;
 	using Brabevex.Event;
-	using Brabevex.Exception;
 	using Brabevex.Reflection;
-	using Brabevex.Logging;
 	using Brabevex.Client.Presentation;
 	using Brabevex.Client.Presentation.Forms;
-	using Brabevex.Client.Presentation.Resources;
 	using System;
 	using System.Data;
 	using System.Drawing;

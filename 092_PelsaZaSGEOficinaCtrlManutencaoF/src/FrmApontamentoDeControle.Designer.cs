@@ -3,7 +3,6 @@ using System.Resources;
 using Brabevex.Client;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Classes;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
@@ -11,7 +10,6 @@ using Brabevex.Client.Data;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
 using Brabevex.Context;
-using Brabevex.Data;
 using Brabevex.Event;
 using Brabevex.Reflection;
 

@@ -3,7 +3,6 @@ using System.Resources;
 using Brabevex.Client;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Classes;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
@@ -11,7 +10,6 @@ using Brabevex.Client.Data;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
 using Brabevex.Context;
-using Brabevex.Data;
 using Brabevex.Event;
 using Brabevex.Reflection;
 
@@ -24,6 +22,8 @@ using System.Text;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
+using BrabevexException = Brabevex.BrabevexException;
+using BrabevexThreadContext = Brabevex.Client.Context.BrabevexThreadContext;
 
 namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
 {
@@ -504,7 +504,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
 				((BrabevexDataForm)this.componBrabevexFrm).PKCompons[0] = componAutoId;
 
 				// Componente search
-				((BrabevexForm)this.componBrabevexFrm).SearchProvider   = new BrabevexProviderInfo("", "", "PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira", "SelApontamentoDeControle", "", "frm:3353", "");
+				((BrabevexEntryForm)this.componBrabevexFrm).SearchProvider   = new BrabevexProviderInfo("", "", "PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira", "SelApontamentoDeControle", "", "frm:3353", "");
 				// Complementa identificação do componente
 				((BrabevexForm)this.componBrabevexFrm).SetComplInfo("3353", FORM_VERSION, "ApontamentoDeControle", "PelsaZa.SGE.Entidade.ApontamentoDeControle", false);
 				// Vetores de navegação
@@ -512,11 +512,11 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
 				
 				((BrabevexForm)this.componBrabevexFrm).NewHandler = new System.EventHandler(this.btnBrabevexNew_Click);
 				((BrabevexDataForm)this.componBrabevexFrm).UndoHandler = new System.EventHandler(this.btnBrabevexUndo_Click);
-				((BrabevexForm)this.componBrabevexFrm).EditHandler = new System.EventHandler(this.btnBrabevexEdit_Click);
-				((BrabevexForm)this.componBrabevexFrm).DeleteHandler = new System.EventHandler(this.btnBrabevexDelete_Click);
-				((BrabevexForm)this.componBrabevexFrm).SaveHandler = new System.EventHandler(this.btnBrabevexSave_Click);
-				((BrabevexForm)this.componBrabevexFrm).SearchHandler = new System.EventHandler(this.btnBrabevexSearch_Click);
-				((BrabevexForm)this.componBrabevexFrm).AdSearchHandler = new System.EventHandler(this.btnBrabevexAdSearch_Click);
+				((BrabevexEntryForm)this.componBrabevexFrm).EditHandler = new System.EventHandler(this.btnBrabevexEdit_Click);
+				((BrabevexEntryForm)this.componBrabevexFrm).DeleteHandler = new System.EventHandler(this.btnBrabevexDelete_Click);
+				((BrabevexEntryForm)this.componBrabevexFrm).SaveHandler = new System.EventHandler(this.btnBrabevexSave_Click);
+				((BrabevexEntryForm)this.componBrabevexFrm).SearchHandler = new System.EventHandler(this.btnBrabevexSearch_Click);
+				((BrabevexEntryForm)this.componBrabevexFrm).AdSearchHandler = new System.EventHandler(this.btnBrabevexAdSearch_Click);
 				((BrabevexForm)this.componBrabevexFrm).UpdateTreeHandler = new Brabevex.Client.Component.Compounds.Forms.BrabevexUpdateTreeHandler(this.brabevexObject_UpdateTree);
 				((BrabevexForm)this.componBrabevexFrm).LeaveExpansionHandler = new Brabevex.Client.Component.Compounds.Forms.BrabevexLeaveExpansionHandler(this.brabevexObject_LeaveExpansion);
 				((BrabevexDataForm)this.componBrabevexFrm).RefreshDescLineHandler = new Brabevex.Client.Component.Compounds.Forms.BrabevexRefreshDescLineHandler(this.brabevexDescLine_Refresh);

@@ -11,16 +11,12 @@ using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Config;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client;
 using Brabevex.Collections;
-using Brabevex.Component;
 using Brabevex.Event;
-using Brabevex.Exception;
-using Brabevex.Queue;
 using Brabevex.Reflection;
 
 using PelsaZa.OfficeManager.ControleCl;

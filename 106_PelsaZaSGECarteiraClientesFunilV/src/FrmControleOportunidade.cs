@@ -361,24 +361,6 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
 		private Label lblValorParcelaSimulado;
 		private TextBox cpoValorParcelaSimulado;
 
-		/// <summary>
-		/// This casts the base context on every read. If the base ever holds a context of another
-		/// type, the cast throws InvalidCastException. The constructor reads this property before
-		/// InitializeComponent, so it must work as soon as the base constructor returns.
-		/// </summary>
-		public BrabevexThreadContext Thread {
-			get { return ((BrabevexThreadContext)(base.thread)); }
-		}
-
-
-		/// <summary>
-		/// This exposes the per-form ResourceManager so callers resolve strings and images from
-		/// this form's own resource set.
-		/// </summary>
-		public ResourceManager Resources {
-			get { return (resources); }
-		}
-
 		private string FORM_VERSION = "a223efad-8ac4-4ddf-8afd-e7de094c6d95";
 
 		/// <summary>

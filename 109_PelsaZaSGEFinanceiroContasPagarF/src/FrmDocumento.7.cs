@@ -403,7 +403,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
         private void VerificarDuplicidadeDocumentoNF()
         {
             // The duplicate check applies only to document type 2; every other type skips it.
-            if ((int)componTipoDocDocumento.PKValue == 2)
+            if (Utilidades.ObterValorCampoInteiro(componTipoDocDocumento) == 2)
             {
                 string ConsultaDuplicidade = TestarExistenciaDocumento(cpoNumeroDocumento.Text, (int)componCredorDocumento.PKValue, (int)componTipoDocDocumento.PKValue);
 

@@ -362,7 +362,8 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			this.ResumeLayout(false);
 		}
 
-		/// <summary>Binds the fields to Documento's properties and each grid to its child collection (FrmDocumentoSv declares them); a grid row is typed in its detail form.</summary>
+		/// <summary>Binds the fields to Documento's properties and each grid to its child collection (FrmDocumentoSv declares them); a grid row is typed in its detail form.
+		/// A grid's undo runs only when the grid holds rows (the form clears its empty grids with an undo while no document is loaded).</summary>
 		private void ConfigureComponentHandler()
 		{
 			this.componAutoId = new Brabevex.Client.Component.Atomics.BrabevexAutoNum();
@@ -558,7 +559,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			this.componAutorizantecompromisso.LabelControl = this.lblAutorizantecompromisso;
 			this.componAutorizantecompromisso.EKControl = this.cpoAutorizantecompromisso;
 			this.componAutorizantecompromisso.Required = false;
-			this.componAutorizantecompromisso.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexAutoNum", "", "");
+			this.componAutorizantecompromisso.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,20", "");
 			this.componAutorizantecompromisso.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "Responsavel", "", "");
 			this.componAutorizantecompromisso.PFControl = this.lblAutorizantecompromissoPF;
 			this.componAutorizantecompromisso.SearchControl = this.btnAutorizantecompromisso;
@@ -677,7 +678,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			this.componDgImpostos.EditHandler = new System.EventHandler(this.dgImpostos_Edit_Click);
 			this.componDgImpostos.DeleteHandler = new System.EventHandler(this.dgImpostos_Delete_Click);
 			this.componDgImpostos.ExpandHandler = new System.EventHandler(this.dgImpostos_Expand_Click);
-			this.componDgImpostos.UndoHandler = new System.EventHandler(this.dgImpostos_Undo_Click);
+			this.componDgImpostos.UndoHandler = delegate(object sender, System.EventArgs e) { if (this.dgImpostos.Items.Count > 0) this.dgImpostos_Undo_Click(sender, e); };
 			this.componDgImpostos.MountColumnsHandler = new Brabevex.Client.Component.Compounds.BrabevexGridMountColumnsHandler(this.dgImpostos_MountColumns);
 			this.componDgImpostos.FillHandler = new Brabevex.Client.Component.Compounds.BrabevexGridFillHandler(this.dgImpostos_Fill);
 			this.componDgImpostos.MountRowHandler = new Brabevex.Client.Component.Compounds.BrabevexGridMountRowHandler(this.dgImpostos_MountRow);
@@ -778,7 +779,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			this.componDgGridCompromissos.ExpandFiltersDef[0] = new Brabevex.Client.Component.BrabevexFilterDef("DocumentoCompromisso", "", "=", Brabevex.Client.Component.BrabevexFilterDef.VALUE_TYPE.PH_KEY, null);
 			this.componDgGridCompromissos.EditHandler = new System.EventHandler(this.dgGridCompromissos_Edit_Click);
 			this.componDgGridCompromissos.ExpandHandler = new System.EventHandler(this.dgGridCompromissos_Expand_Click);
-			this.componDgGridCompromissos.UndoHandler = new System.EventHandler(this.dgGridCompromissos_Undo_Click);
+			this.componDgGridCompromissos.UndoHandler = delegate(object sender, System.EventArgs e) { if (this.dgGridCompromissos.Items.Count > 0) this.dgGridCompromissos_Undo_Click(sender, e); };
 			this.componDgGridCompromissos.MountColumnsHandler = new Brabevex.Client.Component.Compounds.BrabevexGridMountColumnsHandler(this.dgGridCompromissos_MountColumns);
 			this.componDgGridCompromissos.FillHandler = new Brabevex.Client.Component.Compounds.BrabevexGridFillHandler(this.dgGridCompromissos_Fill);
 			this.componDgGridCompromissos.MountRowHandler = new Brabevex.Client.Component.Compounds.BrabevexGridMountRowHandler(this.dgGridCompromissos_MountRow);
@@ -838,7 +839,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			this.componDgHistorico.DisableNew = true;
 			this.componDgHistorico.DisableEdit = true;
 			this.componDgHistorico.DisableDelete = true;
-			this.componDgHistorico.UndoHandler = new System.EventHandler(this.dgHistorico_Undo_Click);
+			this.componDgHistorico.UndoHandler = delegate(object sender, System.EventArgs e) { if (this.dgHistorico.Items.Count > 0) this.dgHistorico_Undo_Click(sender, e); };
 			this.componDgHistorico.MountColumnsHandler = new Brabevex.Client.Component.Compounds.BrabevexGridMountColumnsHandler(this.dgHistorico_MountColumns);
 			this.componDgHistorico.FillHandler = new Brabevex.Client.Component.Compounds.BrabevexGridFillHandler(this.dgHistorico_Fill);
 			this.componDgHistorico.MountRowHandler = new Brabevex.Client.Component.Compounds.BrabevexGridMountRowHandler(this.dgHistorico_MountRow);
@@ -909,7 +910,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			this.componDgApuracao.EditHandler = new System.EventHandler(this.dgApuracao_Edit_Click);
 			this.componDgApuracao.DeleteHandler = new System.EventHandler(this.dgApuracao_Delete_Click);
 			this.componDgApuracao.ExpandHandler = new System.EventHandler(this.dgApuracao_Expand_Click);
-			this.componDgApuracao.UndoHandler = new System.EventHandler(this.dgApuracao_Undo_Click);
+			this.componDgApuracao.UndoHandler = delegate(object sender, System.EventArgs e) { if (this.dgApuracao.Items.Count > 0) this.dgApuracao_Undo_Click(sender, e); };
 			this.componDgApuracao.MountColumnsHandler = new Brabevex.Client.Component.Compounds.BrabevexGridMountColumnsHandler(this.dgApuracao_MountColumns);
 			this.componDgApuracao.FillHandler = new Brabevex.Client.Component.Compounds.BrabevexGridFillHandler(this.dgApuracao_Fill);
 			this.componDgApuracao.MountRowHandler = new Brabevex.Client.Component.Compounds.BrabevexGridMountRowHandler(this.dgApuracao_MountRow);
@@ -970,7 +971,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			this.componDgDocumentosSubstituicao.ExpandFiltersDef[0] = new Brabevex.Client.Component.BrabevexFilterDef("DocumentoFatura", "", "=", Brabevex.Client.Component.BrabevexFilterDef.VALUE_TYPE.PH_KEY, null);
 			this.componDgDocumentosSubstituicao.NewHandler = new System.EventHandler(this.dgDocumentosSubstituicao_New_Click);
 			this.componDgDocumentosSubstituicao.DeleteHandler = new System.EventHandler(this.dgDocumentosSubstituicao_Delete_Click);
-			this.componDgDocumentosSubstituicao.UndoHandler = new System.EventHandler(this.dgDocumentosSubstituicao_Undo_Click);
+			this.componDgDocumentosSubstituicao.UndoHandler = delegate(object sender, System.EventArgs e) { if (this.dgDocumentosSubstituicao.Items.Count > 0) this.dgDocumentosSubstituicao_Undo_Click(sender, e); };
 			this.componDgDocumentosSubstituicao.MountColumnsHandler = new Brabevex.Client.Component.Compounds.BrabevexGridMountColumnsHandler(this.dgDocumentosSubstituicao_MountColumns);
 			this.componDgDocumentosSubstituicao.FillHandler = new Brabevex.Client.Component.Compounds.BrabevexGridFillHandler(this.dgDocumentosSubstituicao_Fill);
 			this.componDgDocumentosSubstituicao.MountRowHandler = new Brabevex.Client.Component.Compounds.BrabevexGridMountRowHandler(this.dgDocumentosSubstituicao_MountRow);
@@ -1033,7 +1034,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			this.componDgPreLancamentosContabeis.EditHandler = new System.EventHandler(this.dgPreLancamentosContabeis_Edit_Click);
 			this.componDgPreLancamentosContabeis.DeleteHandler = new System.EventHandler(this.dgPreLancamentosContabeis_Delete_Click);
 			this.componDgPreLancamentosContabeis.ExpandHandler = new System.EventHandler(this.dgPreLancamentosContabeis_Expand_Click);
-			this.componDgPreLancamentosContabeis.UndoHandler = new System.EventHandler(this.dgPreLancamentosContabeis_Undo_Click);
+			this.componDgPreLancamentosContabeis.UndoHandler = delegate(object sender, System.EventArgs e) { if (this.dgPreLancamentosContabeis.Items.Count > 0) this.dgPreLancamentosContabeis_Undo_Click(sender, e); };
 			this.componDgPreLancamentosContabeis.MountColumnsHandler = new Brabevex.Client.Component.Compounds.BrabevexGridMountColumnsHandler(this.dgPreLancamentosContabeis_MountColumns);
 			this.componDgPreLancamentosContabeis.FillHandler = new Brabevex.Client.Component.Compounds.BrabevexGridFillHandler(this.dgPreLancamentosContabeis_Fill);
 			this.componDgPreLancamentosContabeis.MountRowHandler = new Brabevex.Client.Component.Compounds.BrabevexGridMountRowHandler(this.dgPreLancamentosContabeis_MountRow);

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Brabevex.Client.Presentation.Forms;
+using MessageBoxBrabevex = Brabevex.Client.Presentation.Forms.MessageBox;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
+using PelsaZa.SGE.CarteiraClientes.Histórico.Negocio;
 using Brabevex.Client.Component;
 using System.Diagnostics.CodeAnalysis;
 

@@ -2,21 +2,13 @@ using System;
 using System.Messaging;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.OfficeManager.Entidade;
-using Brabevex.InstanceExpanderCommon;
-using Brabevex.Controller;
 using Brabevex.Client;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
-using Brabevex.Client.Component.Compounds.Report;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Action;
-using Brabevex.Action.Client;
-using Brabevex.Framework;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Brabevex.Data;
-using System.ServiceModel;
 
 namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 {

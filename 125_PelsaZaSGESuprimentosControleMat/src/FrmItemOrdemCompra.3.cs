@@ -3,27 +3,19 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Brabevex.Caching.ServerSupportedServices;
 using System.Resources;
-using PelsaZa.SGE.Suprimentos.ControleMateriais.Dominio;
 using PelsaZa.OfficeManager.ControleCl;
 using Brabevex.Collections;
 using Brabevex.Context;
-using Brabevex.DataAccess;
 using Brabevex.Event;
 using Brabevex.Client;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Widgets;
-using Brabevex.Client.Component.Compounds.Associations;
-using Brabevex.Client.Component.Compounds.Widgets.Navigation;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.ClientPacking;
 using Brabevex.Exceptions;
-using Brabevex.Security.BrabevexPermitions;
-using Brabevex.Widgets;
+using BrabevexThreadContext = Brabevex.Client.Context.BrabevexThreadContext;
 
 
 namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira

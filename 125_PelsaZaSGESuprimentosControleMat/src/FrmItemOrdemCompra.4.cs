@@ -8,7 +8,6 @@ using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Context;
-using Brabevex.Exception;
 using Brabevex.Collections;
 
 namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira

@@ -1,14 +1,9 @@
 using System;
-using Brabevex.Framework;
 using System.Collections;
 using System.Windows.Forms;
 using PelsaZa.OfficeManager.ControleCl;
 using Brabevex.Client;
-using Brabevex.Client.Component.Atomics.Labels;
-using Brabevex.Client.Util;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Component.Messages;
-using Brabevex.Expression;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 

@@ -4,15 +4,10 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 	using System.Windows.Forms;
 	using System.ComponentModel;
 	using System.Drawing;
-	using Brabevex.Utils;
 	using Brabevex.Client;
 	using Brabevex.Exceptions;
 	using Brabevex.Client.Context;
-	using Brabevex.Client.Xml.Types;
-	using Brabevex.Client.Xml.Adapter;
 	using Brabevex.Client.Presentation;
-	using Brabevex.Client.Expressions;
-	using Brabevex.Client.Model.Metadata.Atomics;
 	using Brabevex.Client.Component.Atomics;
 	using Brabevex.Client.Component.Compounds;
 	using Brabevex.Client.Component.Compounds.Forms;

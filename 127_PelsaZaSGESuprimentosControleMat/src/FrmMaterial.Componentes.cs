@@ -164,7 +164,8 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			this.cpoTextoEmergenciaAcidenteMedico = new System.Windows.Forms.TextBox();
 			this.SuspendLayout();
 			this.cpoBrabevexRoot.Name = "cpoBrabevexRoot";
-			this.cpoBrabevexRoot.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.cpoBrabevexRoot.Location = new System.Drawing.Point(10, 112);
+			this.cpoBrabevexRoot.Size = new System.Drawing.Size(793, 528);
 			this.cpoPrincipal.Name = "cpoPrincipal";
 			this.cpoPrincipal.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.cpoPrincipal.Controls.Add(this.cpoMaterial);

@@ -7,7 +7,6 @@ using System.Resources;
 using System.Windows.Forms;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Framework;
 using Brabevex.Client.Context;
 using Brabevex;
 using Brabevex.Client.Component;
@@ -17,7 +16,6 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Event;
 using Brabevex.Collections;
 using Brabevex.Security;
-using PelsaZa.SGE.Oficina.CtrlManutencao.Entidade;
 
 namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
 {

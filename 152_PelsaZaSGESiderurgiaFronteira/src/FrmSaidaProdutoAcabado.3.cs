@@ -156,7 +156,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				// Every handler below follows this rule.
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, (object)ex.Message, ex);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -174,7 +174,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, (object)ex.Message, ex);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -192,7 +192,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, (object)ex.Message, ex);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -250,7 +250,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, (object)ex.Message, ex);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -287,7 +287,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, (object)ex.Message, ex);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -309,7 +309,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				// Gross weight is validated first with fromSearchButton false. A cancel here
 				// returns silently; ValidarPesoBruto is expected to have reported the problem
 				// itself.
-				ValidarPesoBruto(cancelEventArgs, fromSearchButton: false);
+				ValidarPesoBruto(cancelEventArgs, automatico: false);
 				if (cancelEventArgs.Cancel)
 				{
 					return;
@@ -323,14 +323,14 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 					// VerificarPossibilidadeExpedicao entirely.
 					if (!NotaFiscalxTicket() && !VerificarPossibilidadeExpedicao(Utilidades.ObterValorCampoData((BrabevexField)componDataSaida), Utilidades.ObterValorCampoDecimal((BrabevexField)componPesoLiquido), Convert.ToInt32(((BrabevexEditableComponent)componLote).PKValue)))
 					{
-						((BrabevexThreadContext)Thread).Exception.Raise(PACOTE_MENSAGENS_ERRO, 27, (object)"O peso líquido extrapola o limite de expedição diária.");
+						((BrabevexThreadContext)Thread).Exception.Raise(PACOTE_MENSAGENS_ERRO, 27, "O peso líquido extrapola o limite de expedição diária.");
 						throw new Exception(((BrabevexThreadContext)Thread).Exception.FullDescription);
 					}
 					ValidarRetornarCodigoFrete();
 				}
 				else
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("f-Siderurgia", 11, (object)"Impossível determinar Lote.Informe o Lote");
+					((BrabevexThreadContext)Thread).Exception.Raise("f-Siderurgia", 11, "Impossível determinar Lote.Informe o Lote");
 					throw new Exception(((BrabevexThreadContext)Thread).Exception.FullDescription);
 				}
 				// The save runs its pre, server and post steps in that order. SaveObjectPre yields
@@ -357,7 +357,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, (object)ex.Message, ex);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -373,7 +373,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, (object)ex.Message, ex);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -403,7 +403,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, (object)ex.Message, ex);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -451,7 +451,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			}
 			catch
 			{
-				((BrabevexThreadContext)Thread).Exception.Raise(PACOTE_MENSAGENS_ERRO, 9, (object)"");
+				((BrabevexThreadContext)Thread).Exception.Raise(PACOTE_MENSAGENS_ERRO, 9, "");
 				Thread.Presentation.ShowException();
 				e.Cancel = true;
 			}
@@ -477,7 +477,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				}
 				catch
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise(PACOTE_MENSAGENS_ERRO, 4, (object)"");
+					((BrabevexThreadContext)Thread).Exception.Raise(PACOTE_MENSAGENS_ERRO, 4, "");
 					// The inner catch raises a field-specific message and rethrows. Because Number
 					// is then non-zero, the outer catch shows that message instead of the generic
 					// one.
@@ -494,7 +494,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, (object)ex.Message);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message);
 				}
 				Thread.Presentation.ShowException();
 				// On failure the field is cleared and the focus change is cancelled, so a rejected
@@ -520,7 +520,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				}
 				catch
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise(PACOTE_MENSAGENS_ERRO, 30, (object)"");
+					((BrabevexThreadContext)Thread).Exception.Raise(PACOTE_MENSAGENS_ERRO, 30, "");
 					throw;
 				}
 				if (((BrabevexEditableComponent)componCodigoFrete).ValueChanged)
@@ -532,7 +532,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, (object)ex.Message);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message);
 				}
 				Thread.Presentation.ShowException();
 				Utilidades.LimparComponente((BrabevexField)componCodigoFrete);
@@ -553,7 +553,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			}
 			catch
 			{
-				((BrabevexThreadContext)Thread).Exception.Raise(PACOTE_MENSAGENS_ERRO, 7, (object)"");
+				((BrabevexThreadContext)Thread).Exception.Raise(PACOTE_MENSAGENS_ERRO, 7, "");
 				Thread.Presentation.ShowException();
 				e.Cancel = true;
 			}
@@ -606,7 +606,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			}
 			catch
 			{
-				((BrabevexThreadContext)Thread).Exception.Raise(PACOTE_MENSAGENS_ERRO, 22, (object)"");
+				((BrabevexThreadContext)Thread).Exception.Raise(PACOTE_MENSAGENS_ERRO, 22, "");
 				Thread.Presentation.ShowException();
 				e.Cancel = true;
 			}
@@ -637,7 +637,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				}
 				catch
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise(PACOTE_MENSAGENS_ERRO, 25, (object)"");
+					((BrabevexThreadContext)Thread).Exception.Raise(PACOTE_MENSAGENS_ERRO, 25, "");
 					throw;
 				}
 				if (((BrabevexEditableComponent)componLote).ValueChanged)
@@ -661,13 +661,13 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 							switch (((BrabevexThreadContext)Thread).Exception.Number)
 							{
 							case 8:
-								((BrabevexThreadContext)Thread).Exception.Raise(PACOTE_MENSAGENS_ERRO, 8, (object)"");
+								((BrabevexThreadContext)Thread).Exception.Raise(PACOTE_MENSAGENS_ERRO, 8, "");
 								break;
 							case 12:
-								((BrabevexThreadContext)Thread).Exception.Raise(PACOTE_MENSAGENS_ERRO, 12, (object)"");
+								((BrabevexThreadContext)Thread).Exception.Raise(PACOTE_MENSAGENS_ERRO, 12, "");
 								break;
 							case 25:
-								((BrabevexThreadContext)Thread).Exception.Raise(PACOTE_MENSAGENS_ERRO, 25, (object)"");
+								((BrabevexThreadContext)Thread).Exception.Raise(PACOTE_MENSAGENS_ERRO, 25, "");
 								break;
 							}
 							throw new Exception(((BrabevexThreadContext)Thread).Exception.FullDescription);
@@ -686,7 +686,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, (object)ex.Message);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message);
 				}
 				Thread.Presentation.ShowException();
 				Utilidades.LimparComponente((BrabevexField)componLote);
@@ -707,7 +707,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			}
 			catch
 			{
-				((BrabevexThreadContext)Thread).Exception.Raise(PACOTE_MENSAGENS_ERRO, 3, (object)"");
+				((BrabevexThreadContext)Thread).Exception.Raise(PACOTE_MENSAGENS_ERRO, 3, "");
 				Thread.Presentation.ShowException();
 				e.Cancel = true;
 			}
@@ -845,7 +845,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				}
 				catch
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("OfficeManager", 1, (object)cpoPesoLiquido.Text);
+					((BrabevexThreadContext)Thread).Exception.Raise("OfficeManager", 1, cpoPesoLiquido.Text);
 					throw;
 				}
 				// EnviarInformacaoPainel is called on every successful validation, whether or not
@@ -858,7 +858,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				((BrabevexThreadContext)Thread).Exception.WasShowed = false;
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, (object)ex.Message);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message);
 				}
 				Thread.Presentation.ShowException();
 				Utilidades.LimparComponente((BrabevexField)componPesoLiquido);
@@ -943,7 +943,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				}
 				catch
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise(PACOTE_MENSAGENS_ERRO, 33, (object)"");
+					((BrabevexThreadContext)Thread).Exception.Raise(PACOTE_MENSAGENS_ERRO, 33, "");
 					throw;
 				}
 				if (((BrabevexEditableComponent)componProduto).ValueChanged)
@@ -955,7 +955,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, (object)ex.Message);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message);
 				}
 				Thread.Presentation.ShowException();
 				Utilidades.LimparComponente((BrabevexField)componProduto);

@@ -440,7 +440,7 @@ namespace PelsaZa.ZALRETIA.Oficina.CtrlManutencao.Relatorio
             try
             {
                 // Pre Close
-                componBrabevexFrm.ClosePre(ref result, ref cancel);
+                componBrabevexFrm.ClosePre(out result, out cancel);
                 // Close
                 componBrabevexFrm.Close(result, cancel);
                 // ClosePos
@@ -563,25 +563,21 @@ namespace PelsaZa.ZALRETIA.Oficina.CtrlManutencao.Relatorio
         { 
            get{return BrabevexFormName;} 
         }
-        Label IFrmBrabevex.BrabevexFormLabel
+        Label IFrmBrabevex.BrabevexFormLabelCtrl
         { 
-           get{return BrabevexFormLabel;} 
-           set{BrabevexFormLabel = value;} 
+           get{return BrabevexFormLabelCtrl;}  
         }
-        Panel IFrmBrabevex.BrabevexActionsPanelFrame
+        Panel IFrmBrabevex.BrabevexActionsCtrl
         { 
-           get{return BrabevexActionsPanelFrame;} 
-           set{BrabevexActionsPanelFrame = value;} 
+           get{return BrabevexActionsCtrl;}  
         }
         Label IFrmBrabevex.BrabevexDescLineCtrl
         { 
-           get{return BrabevexDescLineCtrl;} 
-           set{BrabevexDescLineCtrl = value;} 
+           get{return BrabevexDescLineCtrl;}  
         }
         Button IFrmBrabevex.BrabevexStateCtrl
         { 
-           get{return BrabevexStateCtrl;} 
-           set{BrabevexStateCtrl = value;} 
+           get{return BrabevexStateCtrl;}  
         }
         IButtonControl IFrmBrabevex.BrabevexAcceptCtrl
         { 
@@ -643,50 +639,41 @@ namespace PelsaZa.ZALRETIA.Oficina.CtrlManutencao.Relatorio
            get{return DialogResult;}
            set{DialogResult = value;}
         }
-        Panel IFrmBrabevexNet.BrabevexTools1Frame
+        Panel IFrmBrabevexNet.BrabevexTools1Ctrl
         { 
-           get{return BrabevexTools1Frame;} 
-           set{BrabevexTools1Frame = value;} 
+           get{return BrabevexTools1Ctrl;}  
         }
-        Panel IFrmBrabevexNet.BrabevexTools2Frame
+        Panel IFrmBrabevexNet.BrabevexTools2Ctrl
         { 
-           get{return BrabevexTools2Frame;} 
-           set{BrabevexTools2Frame = value;} 
+           get{return BrabevexTools2Ctrl;}  
         }
-        Panel IFrmBrabevexNet.BrabevexTools3Frame
+        Panel IFrmBrabevexNet.BrabevexTools3Ctrl
         { 
-           get{return BrabevexTools3Frame;} 
-           set{BrabevexTools3Frame = value;} 
+           get{return BrabevexTools3Ctrl;}  
         }
-        Panel IFrmBrabevexNet.BrabevexFooterFrame
+        Panel IFrmBrabevexNet.BrabevexFooterCtrl
         { 
-           get{return BrabevexFooterFrame;} 
-           set{BrabevexFooterFrame = value;} 
+           get{return BrabevexFooterCtrl;}  
         }
         Button IFrmBrabevexNet.BrabevexCloseCtrl
         { 
-           get{return BrabevexCloseCtrl;} 
-           set{BrabevexCloseCtrl = value;} 
+           get{return BrabevexCloseCtrl;}  
         }
         Button IFrmBrabevexNet.BrabevexHelpCtrl
         { 
-           get{return BrabevexHelpCtrl;} 
-           set{BrabevexHelpCtrl = value;} 
+           get{return BrabevexHelpCtrl;}  
         }
         ToolTip IFrmBrabevexNet.BrabevexTipCtrl
         { 
-           get{return BrabevexTipCtrl;} 
-           set{BrabevexTipCtrl = value;} 
+           get{return BrabevexTipCtrl;}  
         }
         Label IFrmBrabevexNet.BrabevexFooterMsgCtrl
         { 
-           get{return BrabevexFooterMsgCtrl;} 
-           set{BrabevexFooterMsgCtrl = value;} 
+           get{return BrabevexFooterMsgCtrl;}  
         }
         PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl
         { 
-           get{return BrabevexFooterSignCtrl;} 
-           set{BrabevexFooterSignCtrl = value;} 
+           get{return BrabevexFooterSignCtrl;}  
         }
         Control.ControlCollection IFrmBrabevexNet.FormControls
         { 

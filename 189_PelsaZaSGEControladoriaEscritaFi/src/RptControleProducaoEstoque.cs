@@ -313,7 +313,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			this.componDgDoctoEntradaPropria.GridControl = this.dgDoctoEntradaPropria;
 			// Expand grids edit their rows through a separate parameter form. Prepare and
 			// MontarResultadoPesquisa reach that form through GetExpandParameterForm to add rows.
-			this.componDgDoctoEntradaPropria.GridType = Brabevex.Client.Component.Compounds.BrabevexGrid.GRID_TYPE.Expand;
+			this.componDgDoctoEntradaPropria.GridType = Brabevex.Client.Component.Compounds.BrabevexGrid.GRID_TYPE.EXPAND;
 			this.componDgDoctoEntradaPropria.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "ParDoctoEntradaPropria", "PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio", "ParDoctoEntradaPropria", "", "frm:2557", "Documento Entrada Própria");
 			// New opens the document type browser instead of a blank row, so rows only ever come
 			// from a selection.
@@ -358,7 +358,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			this.componDgDoctoEntradaOutros.Container = this.componBrabevexFrm;
 			this.componDgDoctoEntradaOutros.LabelControl = this.lblDoctoEntradaOutros;
 			this.componDgDoctoEntradaOutros.GridControl = this.dgDoctoEntradaOutros;
-			this.componDgDoctoEntradaOutros.GridType = Brabevex.Client.Component.Compounds.BrabevexGrid.GRID_TYPE.Expand;
+			this.componDgDoctoEntradaOutros.GridType = Brabevex.Client.Component.Compounds.BrabevexGrid.GRID_TYPE.EXPAND;
 			this.componDgDoctoEntradaOutros.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "ParDoctoEntradaOutros", "PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio", "ParDoctoEntradaOutros", "", "frm:2558", "Documento Entrada Outros Estabelecimentos");
 			this.componDgDoctoEntradaOutros.NewHandler = new System.EventHandler(this.dgDoctoEntradaOutros_New_Click);
 			this.componDgDoctoEntradaOutros.ExpandHandler = new System.EventHandler(this.dgDoctoEntradaOutros_Expand_Click);
@@ -425,7 +425,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			this.componDgDoctoSaidaPropria.Container = this.componBrabevexFrm;
 			this.componDgDoctoSaidaPropria.LabelControl = this.lblDoctoSaidaPropria;
 			this.componDgDoctoSaidaPropria.GridControl = this.dgDoctoSaidaPropria;
-			this.componDgDoctoSaidaPropria.GridType = Brabevex.Client.Component.Compounds.BrabevexGrid.GRID_TYPE.Expand;
+			this.componDgDoctoSaidaPropria.GridType = Brabevex.Client.Component.Compounds.BrabevexGrid.GRID_TYPE.EXPAND;
 			this.componDgDoctoSaidaPropria.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "ParDoctoSaidaPropria", "PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio", "ParDoctoSaidaPropria", "", "frm:2559", "Documento Saída Proprio Estabelecimento");
 			this.componDgDoctoSaidaPropria.NewHandler = new System.EventHandler(this.dgDoctoSaidaPropria_New_Click);
 			this.componDgDoctoSaidaPropria.ExpandHandler = new System.EventHandler(this.dgDoctoSaidaPropria_Expand_Click);
@@ -468,7 +468,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			this.componDgDoctoSaidaOutros.Container = this.componBrabevexFrm;
 			this.componDgDoctoSaidaOutros.LabelControl = this.lblDoctoSaidaOutros;
 			this.componDgDoctoSaidaOutros.GridControl = this.dgDoctoSaidaOutros;
-			this.componDgDoctoSaidaOutros.GridType = Brabevex.Client.Component.Compounds.BrabevexGrid.GRID_TYPE.Expand;
+			this.componDgDoctoSaidaOutros.GridType = Brabevex.Client.Component.Compounds.BrabevexGrid.GRID_TYPE.EXPAND;
 			this.componDgDoctoSaidaOutros.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "ParDoctoSaidaOutros", "PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio", "ParDoctoSaidaOutros", "", "frm:2560", "Documento Saída Outros Estabelecimentos");
 			this.componDgDoctoSaidaOutros.NewHandler = new System.EventHandler(this.dgDoctoSaidaOutros_New_Click);
 			this.componDgDoctoSaidaOutros.ExpandHandler = new System.EventHandler(this.dgDoctoSaidaOutros_Expand_Click);

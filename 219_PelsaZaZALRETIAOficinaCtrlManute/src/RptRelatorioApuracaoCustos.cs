@@ -1227,7 +1227,7 @@ public class RptRelatorioApuracaoCustos : FrmBrabevexReport, IFrmBrabevexReport
 		{
 			// ClosePre fills dialogResult and bCloseConfirm through ref, and Close uses those
 			// values, so the three calls must stay in this order.
-			componBrabevexFrm.ClosePre(ref dialogResult, ref bCloseConfirm);
+			componBrabevexFrm.ClosePre(out dialogResult, out bCloseConfirm);
 			componBrabevexFrm.Close(dialogResult, bCloseConfirm);
 			componBrabevexFrm.ClosePos();
 		}
@@ -1504,25 +1504,21 @@ public class RptRelatorioApuracaoCustos : FrmBrabevexReport, IFrmBrabevexReport
 	  	get{ return this.BrabevexFormName; }
 	}
 	
-	System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabel  
+	System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabelCtrl  
 	{ 
-	  	get{ return this.BrabevexFormLabel; }
-	  	set{ this.BrabevexFormLabel = value; }
+	  	get{ return this.BrabevexFormLabelCtrl; }
 	}
-	System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsPanelFrame 
+	System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsCtrl 
 	{ 
-	  	get{ return this.BrabevexActionsPanelFrame; }
-	  	set{ this.BrabevexActionsPanelFrame = value; }
+	  	get{ return this.BrabevexActionsCtrl; }
 	}
 	System.Windows.Forms.Label IFrmBrabevex.BrabevexDescLineCtrl 
 	{ 
 	  	get{ return this.BrabevexDescLineCtrl; }
-	  	set{ this.BrabevexDescLineCtrl = value; }
 	}
 	System.Windows.Forms.Button IFrmBrabevex.BrabevexStateCtrl 
 	{ 
 	  	get{ return this.BrabevexStateCtrl; }
-	  	set{ this.BrabevexStateCtrl = value; }
 	}
 	System.Windows.Forms.IButtonControl IFrmBrabevex.BrabevexAcceptCtrl 
 	{ 
@@ -1584,50 +1580,41 @@ public class RptRelatorioApuracaoCustos : FrmBrabevexReport, IFrmBrabevexReport
 	  	get { return base.DialogResult ; }
 	  	set { base.DialogResult = value ; } 
 	}
-	System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Frame
+	System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Ctrl
 	{
-	  	get { return base.BrabevexTools1Frame ; }
-	  	set { base.BrabevexTools1Frame = value ; } 
+	  	get { return base.BrabevexTools1Ctrl ; } 
 	}
-	System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Frame
+	System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Ctrl
 	{
-	  	get { return base.BrabevexTools2Frame ; }
-	  	set { base.BrabevexTools2Frame = value ; } 
+	  	get { return base.BrabevexTools2Ctrl ; } 
 	}
-	System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Frame
+	System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Ctrl
 	{
-	  	get { return base.BrabevexTools3Frame ; }
-	  	set { base.BrabevexTools3Frame = value ; } 
+	  	get { return base.BrabevexTools3Ctrl ; } 
 	}
-	System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterFrame
+	System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterCtrl
 	{
-	  	get { return base.BrabevexFooterFrame ; }
-	  	set { base.BrabevexFooterFrame = value ; } 
+	  	get { return base.BrabevexFooterCtrl ; } 
 	}
 	System.Windows.Forms.Button IFrmBrabevexNet.BrabevexCloseCtrl
 	{
-	  	get { return base.BrabevexCloseCtrl ; }
-	  	set { base.BrabevexCloseCtrl = value ; } 
+	  	get { return base.BrabevexCloseCtrl ; } 
 	}
 	System.Windows.Forms.Button IFrmBrabevexNet.BrabevexHelpCtrl
 	{
-	  	get { return base.BrabevexHelpCtrl ; }
-	  	set { base.BrabevexHelpCtrl = value ; } 
+	  	get { return base.BrabevexHelpCtrl ; } 
 	}
 	System.Windows.Forms.ToolTip IFrmBrabevexNet.BrabevexTipCtrl
 	{
-	  	get { return base.BrabevexTipCtrl ; }
-	  	set { base.BrabevexTipCtrl = value ; } 
+	  	get { return base.BrabevexTipCtrl ; } 
 	}
 	System.Windows.Forms.Label IFrmBrabevexNet.BrabevexFooterMsgCtrl
 	{
-	  	get { return base.BrabevexFooterMsgCtrl ; }
-	  	set { base.BrabevexFooterMsgCtrl = value ; } 
+	  	get { return base.BrabevexFooterMsgCtrl ; } 
 	}
 	System.Windows.Forms.PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl
 	{
-	  	get { return base.BrabevexFooterSignCtrl ; }
-	  	set { base.BrabevexFooterSignCtrl = value ; } 
+	  	get { return base.BrabevexFooterSignCtrl ; } 
 	}
 	System.Windows.Forms.Control.ControlCollection IFrmBrabevexNet.FormControls
 	{

@@ -10,6 +10,9 @@ namespace Brabevex
 	/// </summary>
 	public class BrabevexException : System.Exception
 	{
+		/// <summary>Numbers of the client's own messages (origin "BrabevexCl") as another version names them: E_UNEXPECTED = 36.</summary>
+		public enum THREADEX { E_UNEXPECTED = 36 }
+
 		public BrabevexException() {}
 
 		public BrabevexException(string message) : base(message) {}

@@ -55,6 +55,7 @@ namespace PelsaZa.OfficeManager.ControleCl
 			Button botao = new Button();
 			botao.Text = texto;
 			botao.DialogResult = resultado;
+			botao.Click += delegate { if (!Modal) Close(); };
 			botao.Size = new Size(80, 26);
 			botao.Location = new Point(ClientSize.Width - 90 * (pnlBotoes.Controls.Count + 1), 5);
 			botao.Anchor = AnchorStyles.Top | AnchorStyles.Right;

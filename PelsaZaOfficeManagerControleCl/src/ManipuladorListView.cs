@@ -11,6 +11,7 @@ namespace PelsaZa.OfficeManager.ControleCl
 		private readonly ListView lista;
 		private readonly DataRowCollection linhas;
 		private readonly System.Collections.Generic.Dictionary<int, string> formatos = new System.Collections.Generic.Dictionary<int, string>();
+		private readonly System.Collections.Generic.Dictionary<int, Tuple<IFormatProvider, string>> compostos = new System.Collections.Generic.Dictionary<int, Tuple<IFormatProvider, string>>();
 
 		public ManipuladorListView(ListView lista, DataRowCollection linhas)
 		{
@@ -55,8 +56,17 @@ namespace PelsaZa.OfficeManager.ControleCl
 			formatos[coluna] = "N2";
 		}
 
+		/// <summary>The list column shows its values by the composite format (e.g. "{0:d}") in the provider's culture (AssociarDados).</summary>
+		public void RegistrarFormatador(int coluna, IFormatProvider provedor, string formato)
+		{
+			compostos[coluna] = new Tuple<IFormatProvider, string>(provedor, formato);
+		}
+
 		private string Formatar(int coluna, object valor)
 		{
+			Tuple<IFormatProvider, string> composto;
+			if (valor != null && valor != DBNull.Value && compostos.TryGetValue(coluna, out composto))
+				return string.Format(composto.Item1, composto.Item2, valor);
 			string formato;
 			IFormattable formatavel = valor as IFormattable;
 			return formatavel != null && formatos.TryGetValue(coluna, out formato) ? formatavel.ToString(formato, null) : Convert.ToString(valor);

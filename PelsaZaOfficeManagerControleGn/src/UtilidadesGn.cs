@@ -67,6 +67,16 @@ namespace PelsaZa.OfficeManager.ControleGn
 			return valor.Length == 0 ? 0 : Convert.ToInt32(valor, System.Globalization.CultureInfo.InvariantCulture);
 		}
 
+		/// <summary>A data da chave da tabela (DateTime.MinValue quando a chave falta ou é vazia).</summary>
+		public static DateTime LerDateTime(System.Collections.IDictionary tabela, string chave)
+		{
+			object valor = tabela != null && chave != null && tabela.Contains(chave) ? tabela[chave] : null;
+			if (valor is DateTime)
+				return (DateTime)valor;
+			string texto = LerString(tabela, chave);
+			return texto.Length == 0 ? DateTime.MinValue : Convert.ToDateTime(texto, System.Globalization.CultureInfo.InvariantCulture);
+		}
+
 		/// <summary>O booleano da chave da tabela (false quando a chave falta ou é vazia; aceita True/False e 1/0).</summary>
 		public static bool LerBoolean(System.Collections.IDictionary tabela, string chave)
 		{

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using Brabevex.Collections;
 using Brabevex.Flow;
+using Brabevex.Server.Boundary;
 using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence;
 using PelsaZa.OfficeManager.ControleGn;
@@ -14,7 +15,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 	/// Server side of ActGerenciarPendencias: lists funnels on hold (or not) by the filters typed, puts a funnel on hold
 	/// (keeping its phase, date and note) or takes it off hold.
 	/// </summary>
-	public class ActGerenciarPendenciasSv : BrabevexDataEntrySv
+	public class ActGerenciarPendenciasSv : BrabevexDataEntrySv, IBrabevexProcessSv
 	{
 		public ActGerenciarPendenciasSv(BrabevexPersistenceBroker pb) : base(pb) { }
 
@@ -39,6 +40,12 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 					return BrabevexRemoteMethod.MountReturnedSet("", brabevexThread);
 			}
 			return base.ProcessOperation(methodName, parameters);
+		}
+
+		/// <summary>The action run on the filters typed: the funnels they select (as Pesquisar).</summary>
+		public DataSet Process(DataSet filterSet, string[] activationArs, ref string layoutName)
+		{
+			return Pesquisar(BrabevexFilter.GetFieldsValues(filterSet));
 		}
 
 		/// <summary>Funnels on hold (Pendencia) or not, by phase (before the hold, else the current one), name, CPF, hold period and note.</summary>

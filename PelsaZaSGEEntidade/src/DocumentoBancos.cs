@@ -34,6 +34,25 @@ namespace PelsaZa.SGE.Entidade
 		public const string ValorReapresentado_Name = "ValorReapresentado";
 		public const string NumeroDocumentoContrapartida_Name = "NumeroDocumentoContrapartida";
 		public const string DocBaixa_Name = "DocBaixa";
+		public const string Natureza_Name = "Natureza";
+		public const string MoedaAplicacao_Name = "MoedaAplicacao";
+		public const string ValorAplicado_Name = "ValorAplicado";
+		public const string SituacaoAplicacao_Name = "SituacaoAplicacao";
+		public const string DataVecimento_Name = "DataVecimento";
+		public const string BancoCliente_Name = "BancoCliente";
+		public const string AgenciaCliente_Name = "AgenciaCliente";
+		public const string ContaCliente_Name = "ContaCliente";
+		public const string NumeroChequeCartao_Name = "NumeroChequeCartao";
+		public const string NomeTitularChequeCartao_Name = "NomeTitularChequeCartao";
+		public const string CPFCNPJTitularCheque_Name = "CPFCNPJTitularCheque";
+		public const string DataEmissaoCheque_Name = "DataEmissaoCheque";
+		public const string DataVencimentoCheque_Name = "DataVencimentoCheque";
+		public const string AlineaPrimeiraReapresentacaoCh_Name = "AlineaPrimeiraReapresentacaoCh";
+		public const string DataPrimeiraReapresentacaoCh_Name = "DataPrimeiraReapresentacaoCh";
+		public const string AlineaSegundaReapresentacaoCh_Name = "AlineaSegundaReapresentacaoCh";
+		public const string DataSegundaReapresentacaoCh_Name = "DataSegundaReapresentacaoCh";
+		public const string MesAnoValidadeCartao_Name = "MesAnoValidadeCartao";
+		public const string TipoCartao_Name = "TipoCartao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("DocumentosBancos");
 
@@ -70,5 +89,24 @@ namespace PelsaZa.SGE.Entidade
 		public decimal ValorReapresentado { get { return GetDecimal(ValorReapresentado_Name); } set { SetSProperty(ValorReapresentado_Name, value); } }
 		public string NumeroDocumentoContrapartida { get { return GetString(NumeroDocumentoContrapartida_Name); } set { SetSProperty(NumeroDocumentoContrapartida_Name, value); } }
 		public DocumentoBaixa DocBaixa { get { return GetObject<DocumentoBaixa>(DocBaixa_Name); } set { SetObject(DocBaixa_Name, value); } }
+		public Natureza Natureza { get { return GetObject<Natureza>(Natureza_Name); } set { SetObject(Natureza_Name, value); } }
+		public PelsaZa.OfficeManager.Entidade.Moeda MoedaAplicacao { get { return GetObject<PelsaZa.OfficeManager.Entidade.Moeda>(MoedaAplicacao_Name); } set { SetObject(MoedaAplicacao_Name, value); } }
+		public decimal ValorAplicado { get { return GetDecimal(ValorAplicado_Name); } set { SetSProperty(ValorAplicado_Name, value); } }
+		public string SituacaoAplicacao { get { return GetString(SituacaoAplicacao_Name); } set { SetSProperty(SituacaoAplicacao_Name, value); } }
+		public DateTime DataVecimento { get { return GetDate(DataVecimento_Name); } set { SetSProperty(DataVecimento_Name, value); } }
+		public Banco BancoCliente { get { return GetObject<Banco>(BancoCliente_Name); } set { SetObject(BancoCliente_Name, value); } }
+		public string AgenciaCliente { get { return GetString(AgenciaCliente_Name); } set { SetSProperty(AgenciaCliente_Name, value); } }
+		public string ContaCliente { get { return GetString(ContaCliente_Name); } set { SetSProperty(ContaCliente_Name, value); } }
+		public string NumeroChequeCartao { get { return GetString(NumeroChequeCartao_Name); } set { SetSProperty(NumeroChequeCartao_Name, value); } }
+		public string NomeTitularChequeCartao { get { return GetString(NomeTitularChequeCartao_Name); } set { SetSProperty(NomeTitularChequeCartao_Name, value); } }
+		public string CPFCNPJTitularCheque { get { return GetString(CPFCNPJTitularCheque_Name); } set { SetSProperty(CPFCNPJTitularCheque_Name, value); } }
+		public DateTime DataEmissaoCheque { get { return GetDate(DataEmissaoCheque_Name); } set { SetSProperty(DataEmissaoCheque_Name, value); } }
+		public DateTime DataVencimentoCheque { get { return GetDate(DataVencimentoCheque_Name); } set { SetSProperty(DataVencimentoCheque_Name, value); } }
+		public string AlineaPrimeiraReapresentacaoCh { get { return GetString(AlineaPrimeiraReapresentacaoCh_Name); } set { SetSProperty(AlineaPrimeiraReapresentacaoCh_Name, value); } }
+		public DateTime DataPrimeiraReapresentacaoCh { get { return GetDate(DataPrimeiraReapresentacaoCh_Name); } set { SetSProperty(DataPrimeiraReapresentacaoCh_Name, value); } }
+		public string AlineaSegundaReapresentacaoCh { get { return GetString(AlineaSegundaReapresentacaoCh_Name); } set { SetSProperty(AlineaSegundaReapresentacaoCh_Name, value); } }
+		public DateTime DataSegundaReapresentacaoCh { get { return GetDate(DataSegundaReapresentacaoCh_Name); } set { SetSProperty(DataSegundaReapresentacaoCh_Name, value); } }
+		public DateTime MesAnoValidadeCartao { get { return GetDate(MesAnoValidadeCartao_Name); } set { SetSProperty(MesAnoValidadeCartao_Name, value); } }
+		public string TipoCartao { get { return GetString(TipoCartao_Name); } set { SetSProperty(TipoCartao_Name, value); } }
 	}
 }

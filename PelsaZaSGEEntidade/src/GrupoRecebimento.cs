@@ -38,6 +38,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string PercentualJurosDiaAtraso_Name = "PercentualJurosDiaAtraso";
 		public const string Substituido_Name = "Substituido";
 		public const string Sinal_Name = "Sinal";
+		public const string Interrompido_Name = "Interrompido";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("GruposRecebimentos");
 
@@ -75,5 +76,6 @@ namespace PelsaZa.SGE.Entidade
 		public decimal PercentualJurosDiaAtraso { get { return GetDecimal(PercentualJurosDiaAtraso_Name); } set { SetSProperty(PercentualJurosDiaAtraso_Name, value); } }
 		public bool Substituido { get { return GetBool(Substituido_Name); } set { SetSProperty(Substituido_Name, value); } }
 		public SinalUnidadeEmpreendimento Sinal { get { return GetObject<SinalUnidadeEmpreendimento>(Sinal_Name); } set { SetObject(Sinal_Name, value); } }
+		public bool Interrompido { get { return GetBool(Interrompido_Name); } set { SetSProperty(Interrompido_Name, value); } }
 	}
 }

@@ -14,6 +14,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Historico_Name = "Historico";
 		public const string Projeto_Name = "Projeto";
 		public const string Valor_Name = "Valor";
+		public const string ValidadorContrapartida_Name = "ValidadorContrapartida";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("PreLancsBCApuracao");
 
@@ -28,5 +29,6 @@ namespace PelsaZa.SGE.Entidade
 		public string Historico { get { return GetString(Historico_Name); } set { SetSProperty(Historico_Name, value); } }
 		public ProjetoApuracao Projeto { get { return GetObject<ProjetoApuracao>(Projeto_Name); } set { SetObject(Projeto_Name, value); } }
 		public decimal Valor { get { return GetDecimal(Valor_Name); } set { SetSProperty(Valor_Name, value); } }
+		public string ValidadorContrapartida { get { return GetString(ValidadorContrapartida_Name); } set { SetSProperty(ValidadorContrapartida_Name, value); } }
 	}
 }

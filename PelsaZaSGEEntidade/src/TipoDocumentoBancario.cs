@@ -14,6 +14,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Movimento_Name = "Movimento";
 		public const string TipoDocumentoEstorno_Name = "TipoDocumentoEstorno";
 		public const string NaturezaTipoDocumento_Name = "NaturezaTipoDocumento";
+		public const string GeraApuracao_Name = "GeraApuracao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TiposDocumentoBancario");
 
@@ -28,5 +29,6 @@ namespace PelsaZa.SGE.Entidade
 		public string Movimento { get { return GetString(Movimento_Name); } set { SetSProperty(Movimento_Name, value); } }
 		public TipoDocumentoBancario TipoDocumentoEstorno { get { return GetObject<TipoDocumentoBancario>(TipoDocumentoEstorno_Name); } set { SetObject(TipoDocumentoEstorno_Name, value); } }
 		public Natureza NaturezaTipoDocumento { get { return GetObject<Natureza>(NaturezaTipoDocumento_Name); } set { SetObject(NaturezaTipoDocumento_Name, value); } }
+		public bool GeraApuracao { get { return GetBool(GeraApuracao_Name); } set { SetSProperty(GeraApuracao_Name, value); } }
 	}
 }

@@ -31,12 +31,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.FronteiraSv
 		public override void MountObjectTree(DataSet objTree, BrabevexHashTable types, BrabevexHashTable forms, BrabevexHashTable links, ref object customPar)
 		{
 			base.MountObjectTree(objTree, types, forms, links, ref customPar);
-			DataTable table = objTree.Tables[brabevexTableName];
-			foreach (string coluna in Calculados)
-				if (!table.Columns.Contains(coluna))
-					table.Columns.Add(coluna, typeof(decimal));
-			if (!table.Columns.Contains("PreencheuCDComplementar"))
-				table.Columns.Add("PreencheuCDComplementar", typeof(bool));
+			AcrescentarColunas(objTree.Tables[brabevexTableName]);
 		}
 
 		/// <summary>Each payment read gets its commitment's amounts; a paid payment or one with its credits/debits is already filled.</summary>
@@ -44,12 +39,31 @@ namespace PelsaZa.SGE.Financeiro.Bancos.FronteiraSv
 			short bookmark, BrabevexHashTable types, ref object customPar)
 		{
 			base.FillObjectTree(objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
-			DataTable table = objTree.Tables[brabevexTableName];
+			PreencherValores(brabevexPb, objTree.Tables[brabevexTableName]);
+		}
+
+		/// <summary>The computed columns the screen shows, added to a table of payments (this form's, or a bank document's grid).</summary>
+		public static void AcrescentarColunas(DataTable table)
+		{
+			if (table == null)
+				return;
+			foreach (string coluna in Calculados)
+				if (!table.Columns.Contains(coluna))
+					table.Columns.Add(coluna, typeof(decimal));
+			if (!table.Columns.Contains("PreencheuCDComplementar"))
+				table.Columns.Add("PreencheuCDComplementar", typeof(bool));
+		}
+
+		/// <summary>Fills the computed columns of the payments of the table.</summary>
+		public static void PreencherValores(BrabevexPersistenceBroker pb, DataTable table)
+		{
 			if (table == null || !table.Columns.Contains("ValorLimite"))
 				return;
 			foreach (DataRow row in table.Rows)
 			{
-				Pagamento pagamento = new Pagamento(brabevexPb);
+				if (row.RowState == DataRowState.Deleted || row.IsNull(Pagamento.AutoId_Name))
+					continue;
+				Pagamento pagamento = new Pagamento(pb);
 				pagamento.Load(Convert.ToInt32(row[Pagamento.AutoId_Name]));
 				if (pagamento.CompromissoPagamento != null)
 				{
@@ -67,7 +81,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.FronteiraSv
 		}
 
 		/// <summary>The commitment's value, what its other paid and not cancelled payments settled, and its authorized value.</summary>
-		public decimal[] ValoresCompromisso(Compromisso compromisso, int idPagamentoExcluido)
+		public static decimal[] ValoresCompromisso(Compromisso compromisso, int idPagamentoExcluido)
 		{
 			decimal pago = 0;
 			foreach (Pagamento outro in compromisso.ListaPagamentos)

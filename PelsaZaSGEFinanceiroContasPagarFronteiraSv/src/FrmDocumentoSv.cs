@@ -31,6 +31,16 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
 			AddChildCollection("PreLancamentosContabeis", typeof(PreLancamentoContabil), PreLancamentoContabil.DocumentoOrigem_Name);
 		}
 
+		/// <summary>Adds the instalment situations (the "Situação" column of the instalments grid).</summary>
+		public override void FillInitInfoSet(DataSet objSet, BrabevexHashTable types, BrabevexHashTable forms,
+			BrabevexHashTable hRefs, BrabevexHashTable vRefs, ref object customPar)
+		{
+			base.FillInitInfoSet(objSet, types, forms, hRefs, vRefs, ref customPar);
+			string tableId = TYPE_PREFIX + typeof(SituacaoCompromisso).FullName;
+			if (!objSet.Tables.Contains(tableId))
+				objSet.Tables.Add(new SituacaoCompromisso().MountTypeTable(tableId));
+		}
+
 		/// <summary>Company on a new document; after the save, the instalments are generated for a new document and
 		/// regenerated when issue date, value, discount or payment condition changed (refused once one is paid).</summary>
 		public override int UpdateObjectTree(DataSet objTree, DataRow rootNode, DataRow parentNode, BrabevexPersistentObject parentObj,
@@ -121,7 +131,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
 				case "VerificarInterfaceContabil815": r = "InterfaceAtiva=" + InterfaceAtiva("CP", "CT") + ";PrimeiraFormula=False"; break;
 				case "InterfaceApuracaoAtiva965": r = InterfaceAtiva("CP", "PA"); break;
 				case "VerificarTipoDocumentoFiname2083": r = Tipo(id("idTipoDocumento")) != null && Tipo(id("idTipoDocumento")).Descricao.ToUpper().Contains("FINAME"); break;
-				case "ObterNotaFiscalEntradaGeratriz2156": r = 0; break;
+				case "ObterNotaFiscalEntradaGeratriz2156": r = Contar("select coalesce(nfeorigemid, 0) from documentos where autoid = @p0", id("idDocumento")); break;
 				case "VerificaStatusCompromisso1664": r = Contar("select count(*) from compromissos where documentocompromisso = @p0 and situacaocompromissocompromisso = @p1", id("idDocumento"), Convert.ToString(p["statusCompromisso"])) > 0; break;
 				case "RecuperarValorDocumento1740": r = Convert.ToDecimal(Escalar("select coalesce(total, 0) from documentos where autoid = @p0", id("IdDocumento")) ?? 0m); break;
 				case "ValidarStatusCompromissoDocFaturado1661": r = ValidarStatusCompromissoDocFaturado(Convert.ToString(p["documentosFaturados"])); break;
@@ -130,13 +140,13 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
 				case "PrelancamentosContatabeisProcessados767": r = Contar("select count(*) from prelancamentoscontabeis where documentoorigem = @p0 and coalesce(importado, false)", id("idDocumento")) > 0; break;
 				case "TipoDocumentoContabilizavel1130": r = InterfaceAtiva("CP", "CT") && Tipo(id("idtipo")) != null; break;
 				case "CredorcontabilizaApropriacao960": r = InterfaceAtiva("CP", "CT"); break;
-				case "ObterDadosNotaFiscal1922": r = UtilidadesGn.DataSetParaXML(new DocumentoDataSet()); break;
+				case "ObterDadosNotaFiscal1922": r = UtilidadesGn.DataSetParaXML(NotasFiscais(id("idCredor"), Convert.ToString(p["numero"]), Convert.ToString(p["serie"]))); break;
 				case "verificaDocumentoSubstituido1808": r = Contar("select count(*) from documentosfaturacp where documentofaturado = @p0", id("idDocumento")) > 0; break;
 				case "VerificarTipoDocumentoAtivo2227": r = Tipo(id("tipoDocumento")) != null; break;
-				case "RecuperarImpostosCredor330": r = ImpostosCredor(id("idCredor")); break;
+				case "RecuperarImpostosCredor330": return ImpostosCredor(id("idCredor"));
 				case "possuiPagamentoNaoCancelado1328": r = PossuiPagamento(id("idDocumento")); break;
 				case "PossuiPagamento327": r = PossuiPagamento(id("idDocumeto")); break;
-				case "ObterTotalApuracaoNFAssociada2125": r = 0m; break;
+				case "ObterTotalApuracaoNFAssociada2125": r = Convert.ToDecimal(Escalar("select coalesce(sum(a.valor), 0) from prelancsnfeapuracao a join documentos d on d.nfeorigemid = a.documentoapuracao where d.autoid = @p0", id("idDocumento")) ?? 0m); break;
 				case "VerificarExistenciaGuia2052": r = ""; break;
 				case "PossuiApuracao1603": r = Contar("select count(*) from prelancscpapuracao where documentoapuracao = @p0", id("idDocumento")) > 0; break;
 				case "PossuiCompromissoAutorizado775": r = Contar("select count(*) from compromissos where documentocompromisso = @p0 and coalesce(autorizacao, false)", id("idDocumento")) > 0; break;
@@ -229,6 +239,37 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
 			t.TableName = "Impostos";
 			DataSet ds = new DataSet();
 			ds.Tables.Add(t.Copy());
+			return ds;
+		}
+
+		/// <summary>The supplier's received invoices of this number (and series, when given) that no live document imported yet,
+		/// with their result-centre split (centre id, account reduced code); empty when the number is not numeric.</summary>
+		public DocumentoDataSet NotasFiscais(int idCredor, string numero, string serie)
+		{
+			DocumentoDataSet ds = new DocumentoDataSet();
+			int numeroNota;
+			if (!int.TryParse(numero.Trim(), out numeroNota))
+				return ds;
+			foreach (DataRow nota in brabevexPb.ExecuteQuery("select n.autoid, coalesce(n.serie, ''), n.dataemissao, n.datarecebimento, coalesce(n.valortotal, 0),"
+				+ " coalesce(cp.codigo, ''), coalesce(n.observacao, '') from notasfiscaisentrada n left join condicoespagamento cp on cp.autoid = n.condicaopagamentonota"
+				+ " where n.fornecedor = @p0 and n.numero = @p1 and (@p2 = '' or n.serie = @p2) and not exists (select 1 from documentos d"
+				+ " where d.nfeorigemid = n.autoid and coalesce(d.cancelado, false) = false)", idCredor, numeroNota, serie ?? "").Rows)
+			{
+				DocumentoDataSet.DocumentoRow linha = ds.Documento.NewDocumentoRow();
+				linha.AutoId = Convert.ToInt32(nota[0]);
+				linha.NFEOrigemId = linha.AutoId;
+				linha["Numero"] = numero;
+				linha.Serie = Convert.ToString(nota[1]);
+				linha.DataEmissao = nota[2] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(nota[2]);
+				linha.DataRecebimento = nota[3] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(nota[3]);
+				linha.ValorTotal = Convert.ToDecimal(nota[4]);
+				linha.CondicaoPagamento = Convert.ToString(nota[5]);
+				linha.Observacao = Convert.ToString(nota[6]);
+				ds.Documento.Rows.Add(linha);
+				foreach (DataRow apuracao in brabevexPb.ExecuteQuery("select coalesce(a.centroapuracao, 0), coalesce(c.codigoreduzido, 0), coalesce(a.historico, ''),"
+					+ " coalesce(a.valor, 0) from prelancsnfeapuracao a left join contas c on c.autoid = a.contaapuracao where a.documentoapuracao = @p0", linha.AutoId).Rows)
+					ds.PreLancCPApuracao.Rows.Add(linha.AutoId, Convert.ToString(apuracao[0]), Convert.ToString(apuracao[1]), Convert.ToString(apuracao[2]), Convert.ToDecimal(apuracao[3]));
+			}
 			return ds;
 		}
 	}

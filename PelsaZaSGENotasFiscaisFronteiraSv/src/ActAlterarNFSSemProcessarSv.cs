@@ -68,7 +68,7 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 				Hashtable f = BrabevexFilter.GetFieldsValues(filterSet, row);
 				if (f["ItemNFS"] == null || Convert.ToString(f["ItemNFS"]).Length == 0)
 					continue;
-				AlterarItem(nota, Convert.ToInt32(f["ItemNFS"]), f);
+				AlterarItem(nota, Convert.ToInt32(f["ItemNFS"]), f, BrabevexFilter.GetRowGroupName(filterSet, row).StartsWith("Servico"));
 				alterados++;
 			}
 			DataTable result = new DataTable("Result");
@@ -80,12 +80,12 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 			return ret;
 		}
 
-		/// <summary>Writes a line's CFOP and tax situations (those given); the line must belong to the invoice.</summary>
-		public void AlterarItem(NotaFiscalSaida nota, int idItem, Hashtable f)
+		/// <summary>Writes a (service: of the services grid's group) line's CFOP and tax situations (those given); the line must belong to the invoice.</summary>
+		public void AlterarItem(NotaFiscalSaida nota, int idItem, Hashtable f, bool ehServico)
 		{
 			ItemNFSProduto produto = new ItemNFSProduto(brabevexPb);
 			produto.AutoId = idItem;
-			if (produto.Exists() && produto.NFSItem != null && produto.NFSItem.AutoId == nota.AutoId)
+			if (!ehServico && produto.Exists() && produto.NFSItem != null && produto.NFSItem.AutoId == nota.AutoId)
 			{
 				produto.Edit();
 				produto.CFOPItem = Ref<CFOp>(f["CFOp"]) ?? produto.CFOPItem;

@@ -8,8 +8,8 @@ using PelsaZa.SGE.Servicos.CtrlServicos.Entidade;
 namespace PelsaZa.SGE.Servicos.CtrlServicos.FronteiraSv
 {
 	/// <summary>
-	/// Server side of FrmContrato: the contract entity's form, its adjustments, taxes, fees and equipment as child
-	/// collections, and the screen's checks of the contract's result center.
+	/// Server side of FrmContrato: the contract entity's form, its adjustments, taxes, fees, equipment, responsible people and
+	/// termination terms as child collections, and the screen's checks of the contract's result center.
 	/// </summary>
 	public class FrmContratoSv : BrabevexDataEntrySv
 	{
@@ -19,6 +19,8 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.FronteiraSv
 			AddChildCollection("ImpostoNoContrato", typeof(AliquotaContrato), AliquotaContrato.Contrato_Name);
 			AddChildCollection("TaxaContrato", typeof(TaxaContrato), TaxaContrato.Contrato_Name);
 			AddChildCollection("ContratoEquipamento", typeof(LocalizacaoEquipamento), LocalizacaoEquipamento.Contrato_Name);
+			AddChildCollection("ContratoResponsavel", typeof(ResponsavelContrato), ResponsavelContrato.Contrato_Name);
+			AddChildCollection("ContratoNaRecisao", typeof(TermoRecisao), TermoRecisao.Contrato_Name);
 		}
 
 		public override DataSet ProcessOperation(string methodName, DataSet parameters)

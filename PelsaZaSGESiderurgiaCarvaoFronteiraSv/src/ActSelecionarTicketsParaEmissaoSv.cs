@@ -5,6 +5,7 @@ using System.Globalization;
 using System.Text;
 using Brabevex.Collections;
 using Brabevex.Flow;
+using Brabevex.Server.Boundary;
 using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Siderurgia.Entidade;
@@ -16,7 +17,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 	/// note yet; NFC: a complement and no complementary note yet; PGF: invoiced, to pay the supplier; PGT: with a carrier, to pay
 	/// it), the complementary notes (PCP) and the data of the note to issue for the chosen tickets.
 	/// </summary>
-	public class ActSelecionarTicketsParaEmissaoSv : BrabevexDataEntrySv
+	public class ActSelecionarTicketsParaEmissaoSv : BrabevexDataEntrySv, IBrabevexProcessSv
 	{
 		private const string FILTRO = "PelsaZa.SGE.Siderurgia.Carvao.HashFiltro";
 
@@ -37,6 +38,26 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 					return BrabevexRemoteMethod.MountReturnedSet(ObterDadosParaNota(tickets.Values, Convert.ToString(pars["tipoNota"])), brabevexThread);
 			}
 			return base.ProcessOperation(methodName, parameters);
+		}
+
+		/// <summary>The screen's fields as typed (supplier id, dates, ticket, mode, production type): the tickets of Recuperar.</summary>
+		public DataSet Process(DataSet filterSet, string[] activationArs, ref string layoutName)
+		{
+			Hashtable p = BrabevexFilter.GetFieldsValues(filterSet);
+			BrabevexHashTable filtros = new BrabevexHashTable();
+			if (Id(p["Fornecedor"]) > 0)
+			{
+				PelsaZa.SGE.Entidade.Credor credor = new PelsaZa.SGE.Entidade.Credor(brabevexPb);
+				credor.Load(Id(p["Fornecedor"]));
+				filtros[FILTRO + "Credor"] = credor.EKey;
+			}
+			foreach (string campo in new string[] { "DataInicial", "DataFinal" })
+				if (p[campo] != null && Convert.ToString(p[campo]).Length > 0)
+					filtros[FILTRO + campo] = Convert.ToDateTime(p[campo]).ToString(CultureInfo.CurrentCulture);
+			filtros[FILTRO + "TicketEspecifico"] = p["TicketEspecifico"];
+			filtros[FILTRO + "SelecionarTicketsPara"] = p["SelecionarTicketsPara"];
+			filtros[FILTRO + "SelecionarTipoProducao"] = p["TipoProducao"];
+			return Recuperar(filtros);
 		}
 
 		private static BrabevexHashTable Filtros(object texto)

@@ -14,4 +14,13 @@ class M { static void Main() { string line; while ((line = Console.ReadLine()) !
 CS
 mcs -r:System.Drawing /tmp/make-resources.cs -out:/tmp/make-resources.exe && mono /tmp/make-resources.exe <<'LIST'
 PelsaZa.SGE.Fronteira.FrmMotorista btnImprimirCartilhaMotorista.Image
+PelsaZa.SGE.Siderurgia.Fronteira.FrmEntradaTicketPA btnEmitirTicketPA.Image
+PelsaZa.SGE.Siderurgia.Fronteira.FrmSaidaMateriaPrima btnActEmitirTicket.Image
+PelsaZa.SGE.Siderurgia.Fronteira.FrmSaidaProdutoAcabado btnActEmitirTicket.Image btnAferirPesagem.Image
+PelsaZa.SGE.Siderurgia.Fronteira.FrmSaidaProdutoAcabadoBitrem btnActEmitirTicket.Image
+PelsaZa.SGE.Siderurgia.Fronteira.FrmTicketMP btnActEmitirTicket.Image btnActVisualizarFoto.Image
+PelsaZa.SGE.Siderurgia.Fronteira.FrmTicketPA btnAtcEmitirTicket.Image btnAferirPesagem.Image btnActVisualizarImagem.Image
+PelsaZa.SGE.Siderurgia.Fronteira.FrmTransfMateriaPrima btnEmitirTicketMP.Image
+PelsaZa.SGE.Siderurgia.Producao.Fronteira.FrmPesagemCorrida btnGerarTicketEntrada.Image btnCancelarPesagem.Image
+PelsaZa.SGE.Siderurgia.Producao.Fronteira.FrmPesagemCorridaSaida btnGerarTicketSaida.Image btnCancelarPesagem.Image
 LIST

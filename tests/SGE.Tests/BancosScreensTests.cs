@@ -536,5 +536,138 @@ namespace SGE.Tests
 			pars["pData"] = DateTime.Today;
 			Assert.Equal(new RptGerarFluxoCaixaSv(pb).BuscarSaldoAtual(DateTime.Today), Convert.ToDecimal(Operacao(provider, "BuscarSaldoAtual2053", pars)));
 		}
+	
+		[Fact]
+		public void SelDocumentoBancosListsTheTypedDocumentAndCancelsAChequeWithItsTransferButNotAReconciledOne()
+		{
+			TipoDocumentoBancario cheque = Novo(new TipoDocumentoBancario(pb), t => { t.Codigo = codigo; t.Documento = "CH"; t.Movimento = "D"; });
+			DocumentoBancos documento = Novo(new DocumentoBancos(pb), d => { d.Numero = codigo; d.Valor = 50m; d.Tipo = cheque; d.NumeroChequeCartao = "000123"; });
+			DocumentoBancos outroLado = Novo(new DocumentoBancos(pb), d => { d.Numero = codigo + "T"; d.Valor = 50m; d.DocumentoOrigem = documento; });
+			try
+			{
+				DataTable achados = Search("DocumentoBancos", "PelsaZa.SGE.Entidade.DocumentoBancos", "SelDocumentoBancos", "Numero", codigo);
+				Assert.Single(achados.Rows);
+				Assert.Equal("000123", achados.Rows[0]["NumeroChequeCartao"]);
+				string[] provider = Provider("SelDocumentoBancos");
+				BrabevexHashTable pars = new BrabevexHashTable();
+				pars["idTipo"] = cheque.AutoId;
+				Assert.False(Convert.ToBoolean(Operacao(provider, "PermiteExclusao704", pars)));
+				pars = new BrabevexHashTable();
+				pars["idDocumento"] = documento.AutoId;
+				Assert.Equal(codigo, Operacao(provider, "CancelarDocumento703", pars));
+				Assert.Equal(2, pb.ExecuteQuery("select 1 from documentosbancos where situacao = 'C' and autoid in (@p0, @p1)", documento.AutoId, outroLado.AutoId).Rows.Count);
+
+				pb.ExecuteNonQuery("update documentosbancos set dataconciliacao = now() where autoid = @p0", documento.AutoId);
+				DataSet ret = boundary.ProcessOperation(BrabevexRemoteMethod.MountParametersSet(pars, pb.Thread), new string[] { "", "0", "ValidarExclusao794" }, provider);
+				Assert.Contains("conciliado", Convert.ToString(ret.Tables["Exception"].Rows[0]["DescCompl"]));
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from documentosbancos where autoid in (@p0, @p1)", documento.AutoId, outroLado.AutoId);
+				pb.ExecuteNonQuery("delete from tiposdocumentobancario where autoid = @p0", cheque.AutoId);
+			}
+		}
+	
+		[Fact]
+		public void FrmDocumentoBancosEdicaoLoadsTheDocumentWithItsPaymentsAndSavesAResultPreEntry()
+		{
+			DocumentoBancos documento = Novo(new DocumentoBancos(pb), d => { d.Numero = codigo; d.Valor = 80m; d.Situacao = "E"; d.Historico = "Edição"; });
+			Pagamento pagamento = Novo(new Pagamento(pb), p => { p.DocumentoBC = documento; p.ValorOriginal = 80m; });
+			string[] provider = Provider("FrmDocumentoBancosEdicao");
+			try
+			{
+				DataSet filters = BrabevexFilter.MountSet();
+				BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filters), "AutoId", documento.AutoId, filters);
+				DataSet tree = boundary.FillObjectTree(filters, null, new string[] { "True", "1", "False", "0" },
+					new string[] { "DocumentoBancos", "0", "PelsaZa.SGE.Entidade.DocumentoBancos" }, provider, "", null);
+				NoException(tree);
+				Assert.Equal("Edição", tree.Tables["DocumentoBancos"].Rows[0]["Historico"]);
+				Assert.Single(tree.Tables["DocumentoBancos"].Rows[0].GetChildRows("DocumentoBancos.ListaPagamentos"));
+				Assert.Equal(pagamento.AutoId, Convert.ToInt32(tree.Tables["Pagamento"].Rows[0]["AutoId"]));
+
+				tree.Tables.Remove("CustomValue");
+				foreach (DataTable t in tree.Tables)
+				{
+					if (!t.Columns.Contains("BrabevexObj_Ev"))
+						t.Columns.Add("BrabevexObj_Ev", typeof(short));
+					foreach (DataRow r in t.Rows)
+						r["BrabevexObj_Ev"] = (short)0;
+				}
+				DataTable apuracao = tree.Relations["DocumentoBancos.ListaLancamentosBCApuracao"].ChildTable;
+				DataRow pre = apuracao.NewRow();
+				pre["DocumentoApuracao"] = documento.AutoId;
+				pre["Valor"] = 80m;
+				pre["ValidadorContrapartida"] = "D";
+				pre["BrabevexObj_Ev"] = (short)1;
+				apuracao.Rows.Add(pre);
+				NoException(boundary.UpdateObjectTree(tree, new string[] { "DocumentoBancos", "0", "DocumentoBancos", "0" }, provider, "", null));
+				DataTable gravado = pb.ExecuteQuery("select valor, validadorcontrapartida from prelancsbcapuracao where documentoapuracao = @p0", documento.AutoId);
+				Assert.Single(gravado.Rows);
+				Assert.Equal("D", gravado.Rows[0]["validadorcontrapartida"]);
+
+				TipoDocumentoBancario tipo = Novo(new TipoDocumentoBancario(pb), t => { t.Codigo = codigo; t.Documento = "DP"; t.GeraApuracao = true; });
+				pb.ExecuteNonQuery("update documentosbancos set tipo = @p0 where autoid = @p1", tipo.AutoId, documento.AutoId);
+				BrabevexHashTable pars = new BrabevexHashTable();
+				pars["idTipo"] = tipo.AutoId;
+				BrabevexHashTable info = new BrabevexHashTable();
+				info.LoadString(Convert.ToString(Operacao(provider, "ObterInformacaoTipoDocumento2905", pars)));
+				Assert.True(Convert.ToBoolean(info["GeraApuracao"]));
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from prelancsbcapuracao where documentoapuracao = @p0", documento.AutoId);
+				pb.ExecuteNonQuery("delete from pagamentos where documentobc = @p0", documento.AutoId);
+				pb.ExecuteNonQuery("delete from documentosbancos where autoid = @p0", documento.AutoId);
+				pb.ExecuteNonQuery("delete from tiposdocumentobancario where codigo = @p0", codigo);
+			}
+		}
+
+		[Fact]
+		public void FrmDocumentoBancosEdicaoReadsAndSavesThePaymentsCreditsAndDebits()
+		{
+			DocumentoBancos documento = Novo(new DocumentoBancos(pb), d => { d.Numero = codigo; d.Valor = 50m; d.Situacao = "E"; });
+			Pagamento pagamento = Novo(new Pagamento(pb), p => { p.DocumentoBC = documento; p.ValorOriginal = 50m; });
+			CDComplementar juros = Novo(new CDComplementar(pb), c => { c.PagamentoLancamento = pagamento; c.Valor = 2m; });
+			string[] provider = Provider("FrmDocumentoBancosEdicao");
+			try
+			{
+				DataSet filters = BrabevexFilter.MountSet();
+				BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filters), "AutoId", documento.AutoId, filters);
+				DataSet tree = boundary.FillObjectTree(filters, null, new string[] { "True", "1", "False", "0" },
+					new string[] { "DocumentoBancos", "0", "PelsaZa.SGE.Entidade.DocumentoBancos" }, provider, "", null);
+				NoException(tree);
+				DataRow pag = tree.Tables["Pagamento"].Rows[0];
+				Assert.Contains("ListaCDComplementares", Convert.ToString(tree.Tables["Pagamento"].ExtendedProperties["Relations"]));
+				DataRow lido = Assert.Single(pag.GetChildRows("Pagamento.ListaCDComplementares"));
+				Assert.Equal(juros.AutoId, Convert.ToInt32(lido["AutoId"]));
+
+				tree.Tables.Remove("CustomValue");
+				foreach (DataTable t in tree.Tables)
+				{
+					if (!t.Columns.Contains("BrabevexObj_Ev"))
+						t.Columns.Add("BrabevexObj_Ev", typeof(short));
+					foreach (DataRow r in t.Rows)
+						r["BrabevexObj_Ev"] = (short)0;
+				}
+				lido["Valor"] = 3m;
+				lido["BrabevexObj_Ev"] = (short)2;
+				DataRow novo = lido.Table.NewRow();
+				novo["PagamentoLancamento"] = pagamento.AutoId;
+				novo["Valor"] = 1.5m;
+				novo["BrabevexObj_Ev"] = (short)1;
+				lido.Table.Rows.Add(novo);
+				NoException(boundary.UpdateObjectTree(tree, new string[] { "DocumentoBancos", "0", "DocumentoBancos", "0" }, provider, "", null));
+				DataTable gravado = pb.ExecuteQuery("select valor from cdcomplementares where pagamentolancamento = @p0 order by autoid", pagamento.AutoId);
+				Assert.Equal(2, gravado.Rows.Count);
+				Assert.Equal(3m, Convert.ToDecimal(gravado.Rows[0][0]));
+				Assert.Equal(1.5m, Convert.ToDecimal(gravado.Rows[1][0]));
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from cdcomplementares where pagamentolancamento = @p0", pagamento.AutoId);
+				pb.ExecuteNonQuery("delete from pagamentos where documentobc = @p0", documento.AutoId);
+				pb.ExecuteNonQuery("delete from documentosbancos where autoid = @p0", documento.AutoId);
+			}
+		}
 	}
 }

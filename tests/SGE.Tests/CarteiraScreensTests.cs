@@ -509,5 +509,235 @@ namespace SGE.Tests
 				}
 			}
 		}
+
+		[Fact]
+		public void RptRelatorioVendasUnidadesListsTheSalesOfTheDevelopment()
+		{
+			using (BrabevexPersistenceBroker pb = DadosComissao("C184"))
+			{
+				try
+				{
+					pb.ExecuteNonQuery("insert into empreendimentos (nome) values ('C184 Residencial'); update gruposunidadesempreendimento set empreendimento = " +
+						"(select autoid from empreendimentos where nome = 'C184 Residencial') where descricao = 'C184'");
+					int empreendimento = Convert.ToInt32(pb.ExecuteQuery("select autoid from empreendimentos where nome = 'C184 Residencial'").Rows[0][0]);
+					RptRelatorioVendasUnidadesSv sv = new RptRelatorioVendasUnidadesSv(pb);
+					DataRow venda = Assert.Single(sv.Gerar(new DateTime(2024, 1, 1), new DateTime(2024, 1, 31), empreendimento, 0, 0, 0, "A", true)
+						.Tables["Result"].Rows.Cast<DataRow>());
+					Assert.Equal("U184", venda["unidade"]);
+					Assert.Equal("C184 Corretor", venda["corretor"]);
+					DataRow total = Assert.Single(sv.Gerar(new DateTime(2024, 1, 1), new DateTime(2024, 1, 31), empreendimento, 0, 0, 0, "S", false)
+						.Tables["Result"].Rows.Cast<DataRow>());
+					Assert.Equal(100000m, Convert.ToDecimal(total["valorvenda"]));
+					Assert.Empty(sv.Gerar(new DateTime(2024, 2, 1), new DateTime(2024, 2, 29), empreendimento, 0, 0, 0, "A", false).Tables["Result"].Rows);
+					Assert.Throws<ArgumentException>(() => sv.Gerar(new DateTime(2024, 1, 1), new DateTime(2024, 1, 31), 0, 0, 0, 0, "A", false));
+				}
+				finally
+				{
+					LimparComissao(pb);
+					pb.ExecuteNonQuery("delete from empreendimentos where nome = 'C184 Residencial'");
+				}
+			}
+		}
+
+		[Fact]
+		public void FrmGrupoRecebimentoSavesAGroupAndAnswersItsOperations()
+		{
+			string[] frm = { "", "FrmGrupoRecebimento", "PelsaZa.SGE.CarteiraClientes.Fronteira", "FrmGrupoRecebimento", "", "frm:4442", "" };
+			DataSet tree = NewTree("GrupoRecebimento", "PelsaZa.SGE.Entidade.GrupoRecebimento", frm);
+			DataRow row = tree.Tables["GrupoRecebimento"].NewRow();
+			row["Sequencial"] = 1;
+			row["Descricao"] = "Mensais 117";
+			row["TipoSerie"] = tipoSerie;
+			row["ValorPrincipal"] = 1200m;
+			row["QuantidadeParcelas"] = 2;
+			tree.Tables["GrupoRecebimento"].Rows.Add(row);
+			int id = Convert.ToInt32(Save(tree, 1, "GrupoRecebimento", frm)["AutoId"]);
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				try
+				{
+					pb.ExecuteNonQuery("update tiposseriesrecebimentos set periodicidade = 1 where autoid = " + tipoSerie + ";" +
+						"insert into documentosreceber (numerodocumento, totalareceber, totalprincipalrecebido) values ('G117-1', 600, 600), ('G117-2', 600, 0);" +
+						"insert into parcelasgruposrecebimentos (gruporecebimentoorigem, documentorecebercorrespondente, numeroparcelagrupo) select " + id +
+						", autoid, 1 from documentosreceber where numerodocumento like 'G117-%'");
+					FrmGrupoRecebimentoSv sv = new FrmGrupoRecebimentoSv(pb);
+					Assert.Equal(1, sv.Periodicidade(tipoSerie));
+					Brabevex.Collections.BrabevexHashTable p = new Brabevex.Collections.BrabevexHashTable();
+					p["idTipoSerie"] = tipoSerie;
+					Assert.False(Convert.ToBoolean(BrabevexRemoteMethod.GetReturnedValue(sv.ProcessOperation("TipoSerieUnica2617",
+						BrabevexRemoteMethod.MountParametersSet(p, pb.Thread)), pb.Thread)));
+					Brabevex.Collections.BrabevexHashTable info = new Brabevex.Collections.BrabevexHashTable();
+					info.LoadString(sv.InformacaoRecebimentos(id));
+					Assert.Equal(1, Convert.ToInt32(info["QuantidadeParcelasRecebidas"]));
+				}
+				finally
+				{
+					pb.ExecuteNonQuery("delete from parcelasgruposrecebimentos where gruporecebimentoorigem = " + id + "; delete from documentosreceber " +
+						"where numerodocumento like 'G117-%'; delete from gruposrecebimentos where autoid = " + id);
+				}
+			}
+		}
+
+		private static void LimparRenegociacao(BrabevexPersistenceBroker pb)
+		{
+			pb.ExecuteNonQuery("delete from parcelasgruposrecebimentos where gruporecebimentoorigem in (select autoid from gruposrecebimentos where descricao = 'C149');" +
+				"delete from gruposrecebimentos where descricao = 'C149'; delete from documentosreceber where numerodocumento like 'C149-%';" +
+				"delete from propostasvendasunidades where contratonumero = 149; delete from tiposseriesrecebimentos where codigo = 'T149'");
+		}
+
+		[Fact]
+		public void FrmRenegociacaoPropostaVendaInterruptsAGroupAndCancelsItsRemainingInstalments()
+		{
+			string[] frm = { "", "FrmRenegociacaoPropostaVenda", "PelsaZa.SGE.CarteiraClientes.Fronteira", "FrmRenegociacaoPropostaVenda", "", "frm:4448", "" };
+			string[] raiz = { "PropostaVendaUnidade", "0", "PropostaVendaUnidade", "0" };
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				LimparRenegociacao(pb);
+				try
+				{
+					pb.ExecuteNonQuery("insert into propostasvendasunidades (numero, contratonumero, contratodata) values (149, 149, '2024-01-01');" +
+						"insert into tiposseriesrecebimentos (codigo, descricao) values ('T149', 'Mensal'); insert into gruposrecebimentos (proposta, tiposerie, " +
+						"descricao, quantidadeparcelas, valorprincipal, substituido) select p.autoid, t.autoid, 'C149', 3, 300, false from propostasvendasunidades p, " +
+						"tiposseriesrecebimentos t where p.contratonumero = 149 and t.codigo = 'T149'; insert into documentosreceber (numerodocumento, totalareceber, " +
+						"dataquitacao, statusdocumento) select 'C149-' || n, 100, case when n = 1 then date '2024-02-10' end, (select autoid from statusdocumentosreceber " +
+						"where codigo = 'PD') from generate_series(1, 3) n; insert into parcelasgruposrecebimentos (gruporecebimentoorigem, documentorecebercorrespondente, " +
+						"numeroparcelagrupo) select g.autoid, d.autoid, cast(substr(d.numerodocumento, 6) as integer) from gruposrecebimentos g, documentosreceber d " +
+						"where g.descricao = 'C149' and d.numerodocumento like 'C149-%'");
+					int id = Convert.ToInt32(pb.ExecuteQuery("select autoid from propostasvendasunidades where contratonumero = 149").Rows[0][0]);
+					DataSet tree = boundary.FillObjectTree(Filtro("AutoId", id), null, new string[] { "True", "100", "False", "0" },
+						new string[] { "PropostaVendaUnidade", "0", "PelsaZa.SGE.Entidade.PropostaVendaUnidade" }, frm, "", null);
+					NoException(tree);
+					tree.Tables.Remove("CustomValue");
+					DataTable grupos = tree.Tables["GrupoRecebimento"];
+					DataRow grupo = Assert.Single(grupos.Rows.Cast<DataRow>());
+					Assert.Equal(FrmRenegociacaoPropostaVendaSv.STATUS_PARCIAL, grupo["StatusRecebimento"]);
+					Assert.False(tree.Tables["PropostaVendaUnidade"].Rows[0].IsNull("DataReferencia"));
+					foreach (DataTable t in tree.Tables)
+						Evento(t, null, 0);
+					tree.Tables["PropostaVendaUnidade"].Rows[0]["BrabevexObj_Ev"] = (short)2;
+					grupo["BrabevexObj_Ev"] = (short)2;
+					grupo["ValorPrincipal"] = 250m;
+					// a group with receipts may not be edited, only interrupted
+					DataSet recusado = boundary.UpdateObjectTree(tree, raiz, frm, "", null);
+					Assert.True(recusado.Tables.Contains("Exception") && recusado.Tables["Exception"].Rows.Count > 0);
+					grupo["Interrompido"] = true;
+					grupo["QuantidadeParcelas"] = (short)1;
+					grupo["ValorPrincipal"] = 100m;
+					NoException(boundary.UpdateObjectTree(tree, raiz, frm, "", null));
+					DataTable situacao = pb.ExecuteQuery("select d.numerodocumento, s.codigo from documentosreceber d join statusdocumentosreceber s on " +
+						"s.autoid = d.statusdocumento where d.numerodocumento like 'C149-%' order by 1");
+					Assert.Equal(new[] { "PD", "C", "C" }, situacao.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[1])).ToArray());
+					Assert.True(Convert.ToBoolean(pb.ExecuteQuery("select interrompido from gruposrecebimentos where descricao = 'C149'").Rows[0][0]));
+				}
+				finally
+				{
+					LimparRenegociacao(pb);
+				}
+			}
+		}
+
+		private static void LimparDistribuicao(BrabevexPersistenceBroker pb)
+		{
+			pb.ExecuteNonQuery("delete from recebimentos where documentoreceberrecebimento in (select autoid from documentosreceber where numerodocumento like 'C078-%');" +
+				"delete from parcelasgruposrecebimentos where gruporecebimentoorigem in (select autoid from gruposrecebimentos where descricao = 'C078');" +
+				"delete from gruposrecebimentos where descricao = 'C078'; delete from documentosreceber where numerodocumento like 'C078-%';" +
+				"delete from propostasvendasunidades where empresaproponente in (select autoid from empresas where codigo = 'C078'); delete from empresas where codigo = 'C078'");
+		}
+
+		[Fact]
+		public void RptDetalhamentoDistribuicaoSociosListsTheReceiptsOfTheContractsThatReachedThePercentage()
+		{
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				((System.Collections.Hashtable)pb.Thread.Session.CustomValue)["EmpresaCorrente"] = "C078";
+				LimparDistribuicao(pb);
+				try
+				{
+					// contract 781 received 500 of 1000 (50 %), contract 782 100 of 1000 (10 %), both on 2024-03-05
+					pb.ExecuteNonQuery("insert into empresas (codigo) values ('C078'); insert into propostasvendasunidades (empresaproponente, contratonumero, " +
+						"contratodata, valorvenda) select autoid, n, '2024-01-01', 1000 from empresas, (values (781), (782)) v(n) where codigo = 'C078';" +
+						"insert into gruposrecebimentos (proposta, descricao, substituido) select autoid, 'C078', false from propostasvendasunidades where contratonumero in (781, 782);" +
+						"insert into documentosreceber (numerodocumento, totalareceber) values ('C078-781', 500), ('C078-782', 100);" +
+						"insert into parcelasgruposrecebimentos (gruporecebimentoorigem, documentorecebercorrespondente, numeroparcelagrupo) select g.autoid, d.autoid, 1 " +
+						"from gruposrecebimentos g join propostasvendasunidades p on p.autoid = g.proposta join documentosreceber d on d.numerodocumento = 'C078-' || " +
+						"cast(p.contratonumero as integer) where g.descricao = 'C078'; insert into recebimentos (documentoreceberrecebimento, valorrecebidorecebimento, " +
+						"valorprincrecebidorecebimento, datarecebimento) select autoid, totalareceber, totalareceber, '2024-03-05' from documentosreceber where numerodocumento like 'C078-%'");
+					RptDetalhamentoDistribuicaoSociosSv sv = new RptDetalhamentoDistribuicaoSociosSv(pb);
+					DataTable atingiram = sv.Gerar(new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), 30m, false).Tables["Result"];
+					DataRow linha = Assert.Single(atingiram.Rows.Cast<DataRow>());
+					Assert.Equal(781m, Convert.ToDecimal(linha["contrato"]));
+					Assert.Equal(50m, Convert.ToDecimal(linha["percentualrecebido"]));
+					Assert.True(Convert.ToBoolean(linha["atingiu"]));
+					DataTable todos = sv.Gerar(new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), 30m, true).Tables["Result"];
+					Assert.Equal(2, todos.Rows.Count);
+					Assert.False(Convert.ToBoolean(todos.Rows[1]["atingiu"]));
+					Assert.Empty(sv.Gerar(new DateTime(2024, 4, 1), new DateTime(2024, 4, 30), 0m, true).Tables["Result"].Rows);
+					Assert.Throws<ArgumentException>(() => sv.Gerar(new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), 130m, false));
+				}
+				finally
+				{
+					LimparDistribuicao(pb);
+				}
+			}
+		}
+
+		private static void LimparMudancaPlano(BrabevexPersistenceBroker pb)
+		{
+			pb.ExecuteNonQuery("delete from parcelasgruposrecebimentos where gruporecebimentoorigem in (select autoid from gruposrecebimentos where descricao = 'C028');" +
+				"delete from gruposrecebimentos where descricao = 'C028'; delete from documentosreceber where numerodocumento like 'C028-%';" +
+				"delete from propostasvendasunidades where contratonumero = 28; delete from gruposrecebimentospadroes where descricao = 'C028 Novo';" +
+				"delete from modelosrecebimentos where descricao = 'C028'; delete from tiposseriesrecebimentos where codigo = 'T028';" +
+				"delete from unidadesempreendimento where codigo = 'U028'");
+		}
+
+		[Fact]
+		public void ActMudancaPlanoCarteiraListsTheGroupsAndSimulatesTheNewPlan()
+		{
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				LimparMudancaPlano(pb);
+				try
+				{
+					// a group of 3 instalments of 100, the first received; the model's one group pays the balance in 2
+					pb.ExecuteNonQuery("insert into unidadesempreendimento (codigo) values ('U028'); insert into propostasvendasunidades (numero, contratonumero, contratodata, valorvenda, " +
+						"unidadevendida) select 28, 28, '2024-01-01', 300, autoid from unidadesempreendimento where codigo = 'U028';" +
+						"insert into tiposseriesrecebimentos (codigo, descricao, periodicidade) values ('T028', 'Mensal', 1); insert into gruposrecebimentos " +
+						"(proposta, tiposerie, descricao, sequencial, quantidadeparcelas, valorprincipal, valorparcelas, substituido) select p.autoid, t.autoid, 'C028', 1, 3, " +
+						"300, 100, false from propostasvendasunidades p, tiposseriesrecebimentos t where p.contratonumero = 28 and t.codigo = 'T028';" +
+						"insert into documentosreceber (numerodocumento, totalareceber, datavencimentodocumento, dataquitacao) select 'C028-' || n, 100, " +
+						"date '2024-01-10' + (n - 1) * interval '1 month', case when n = 1 then date '2024-01-10' end from generate_series(1, 3) n;" +
+						"insert into parcelasgruposrecebimentos (gruporecebimentoorigem, documentorecebercorrespondente, numeroparcelagrupo, valorprincipal) " +
+						"select g.autoid, d.autoid, cast(substr(d.numerodocumento, 6) as integer), 100 from gruposrecebimentos g, documentosreceber d " +
+						"where g.descricao = 'C028' and d.numerodocumento like 'C028-%'; insert into modelosrecebimentos (descricao, ativo, sistemaamortizacao) " +
+						"values ('C028', true, '0'); insert into gruposrecebimentospadroes (modelo, sequencial, descricao, tiposerie, quantidadeparcelas, " +
+						"dataprimeirovencimento) select m.autoid, 1, 'C028 Novo', t.autoid, 2, '2024-03-10' from modelosrecebimentos m, tiposseriesrecebimentos t " +
+						"where m.descricao = 'C028' and t.codigo = 'T028'");
+					int proposta = Convert.ToInt32(pb.ExecuteQuery("select autoid from propostasvendasunidades where contratonumero = 28").Rows[0][0]);
+					int modelo = Convert.ToInt32(pb.ExecuteQuery("select autoid from modelosrecebimentos where descricao = 'C028'").Rows[0][0]);
+					ActMudancaPlanoCarteiraSv sv = new ActMudancaPlanoCarteiraSv(pb);
+					DataRow grupo = Assert.Single(sv.InfoProposta(proposta).Rows.Cast<DataRow>());
+					int idGrupo = Convert.ToInt32(grupo["idgrupo"]);
+					DataTable situacao = sv.SituacaoAtual(new[] { idGrupo });
+					Assert.Equal(new[] { "Recebida", "Pendente", "Pendente" }, situacao.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["situacao"])).ToArray());
+					DataSet plano = sv.Simular(new[] { idGrupo }, new DateTime(2024, 2, 20), modelo, null);
+					DataRow novo = Assert.Single(plano.Tables["Grupos"].Rows.Cast<DataRow>());
+					Assert.Equal(200m, Convert.ToDecimal(novo["ValorPrincipalSerie"]));
+					Assert.Equal(2, plano.Tables["Parcelas"].Rows.Count);
+					Assert.Equal(200m, plano.Tables["Parcelas"].Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["ValorPrincipal"])));
+					Assert.Throws<ArgumentException>(() => sv.Simular(new int[0], new DateTime(2024, 2, 20), modelo, null));
+				}
+				finally
+				{
+					LimparMudancaPlano(pb);
+				}
+			}
+		}
+
+		private static DataSet Filtro(string field, object value)
+		{
+			DataSet filters = BrabevexFilter.MountSet();
+			BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filters), field, value, filters);
+			return filters;
+		}
 	}
 }

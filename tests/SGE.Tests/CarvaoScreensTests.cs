@@ -12,6 +12,7 @@ using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Siderurgia.Carvao.RelatoriosSv;
 using PelsaZa.SGE.Siderurgia.Entidade;
 using Xunit;
+using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 
 namespace SGE.Tests
 {
@@ -389,7 +390,7 @@ namespace SGE.Tests
 				filtros["PelsaZa.SGE.Siderurgia.Carvao.HashFiltroSelecionarTicketsPara"] = "NFC";
 				pars["filtros"] = filtros.ToString();
 				ret = op(sessao, "Recuperar740", pars);
-				Assert.Equal(100m, Convert.ToDecimal(Assert.Single(ret.Tables[0].Rows)["Total Compl."]));
+				Assert.Equal(100m, Convert.ToDecimal(((DataRow)Assert.Single(ret.Tables[0].Rows))["Total Compl."]));
 				filtros["PelsaZa.SGE.Siderurgia.Carvao.HashFiltroDataFinal"] = new DateTime(2032, 3, 1).ToString();
 				pars["filtros"] = filtros.ToString();
 				Assert.Contains("anterior", Erro(op(sessao, "Recuperar740", pars)));
@@ -406,6 +407,140 @@ namespace SGE.Tests
 				lista.Add(comComplemento);
 				pars["listaTickets"] = lista.ToString();
 				Assert.Contains("já tem a nota", Erro(op(sessao, "ObterDadosParaNota975", pars)));
+			}
+		}
+
+		/// <summary>Opens the screen as its menu entry does; modal boxes it shows are closed and their texts returned.</summary>
+		private static object AbrirTela(string ns, string classe, int menu, List<string> mensagens)
+		{
+			Brabevex.Client.Context.BrabevexApplicationContext app = new Brabevex.Client.Context.BrabevexApplicationContext();
+			app.FullOnlineRptExpPath = new Brabevex.Server.Context.BrabevexApplicationContext().FullOnlineRptExpPath;
+			ClientThread thread = new ClientThread(new Brabevex.Client.Context.BrabevexSessionContext(app));
+			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
+			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
+			thread.OpenSession("admin", "admin", "");
+			Brabevex.Client.Presentation.Forms.IFrmBrabevex frm = null;
+			using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 })
+			{
+				timer.Tick += delegate
+				{
+					foreach (System.Windows.Forms.Form form in new List<System.Windows.Forms.Form>(System.Linq.Enumerable.Cast<System.Windows.Forms.Form>(System.Windows.Forms.Application.OpenForms)))
+						if (form.Modal)
+						{
+							mensagens.Add(Textos(form));
+							form.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+						}
+				};
+				timer.Start();
+				Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", ns, classe), ref frm, "", menu, thread);
+			}
+			Assert.True(frm != null, "[" + thread.Exception.Package + "," + thread.Exception.Number + "] " + thread.Exception.FullDescription + " " +
+				(thread.Exception.SException == null ? "" : thread.Exception.SException.ToString()));
+			return frm;
+		}
+
+		private static string Textos(System.Windows.Forms.Control pai)
+		{
+			string texto = pai.Text;
+			foreach (System.Windows.Forms.Control filho in pai.Controls)
+				texto += " " + Textos(filho);
+			return texto;
+		}
+
+		[Fact]
+		public void ActSelecionarTicketsParaEmissaoOpensFromItsMenuAndListsTheTicketsTyped()
+		{
+			string empresa = "T" + Unico().Substring(0, 7);
+			Credor fornecedor;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				Empresa e = Novo(new Empresa(pb), x => x.Codigo = empresa);
+				fornecedor = NovoCredor(pb, "Carvoaria " + Unico());
+				fornecedor.Edit();
+				fornecedor.EmpresaCredor = e;
+				fornecedor.Update(true);
+				Credor f = fornecedor;
+				NotaFiscalEntrada nota = Novo(new NotaFiscalEntrada(pb), n => { n.Numero = 620; n.Fornecedor = f; n.DataEmissao = DateTime.Today; });
+				Novo(new Ticket(pb), t => { t.Numero = 6201; t.FornecedorCarvao = f; t.DataFechamento = DateTime.Today; t.NFEGerada = nota; t.ValorTotalComplement = 80m; });
+			}
+			List<string> mensagens = new List<string>();
+			System.Windows.Forms.Form tela = (System.Windows.Forms.Form)AbrirTela("PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "ActSelecionarTicketsParaEmissao", 404, mensagens);
+			Brabevex.Client.Component.Compounds.Forms.BrabevexForm form = (Brabevex.Client.Component.Compounds.Forms.BrabevexForm)tela.GetType().GetProperty("FormCompon").GetValue(tela, null);
+			((Brabevex.Client.Component.Atomics.BrabevexField)form.Compons["Fornecedor"]).Validate(empresa + "." + fornecedor.Codigo);
+			((Brabevex.Client.Component.Atomics.BrabevexField)form.Compons["DataInicial"]).Validate(DateTime.Today.AddDays(-1));
+			((Brabevex.Client.Component.Atomics.BrabevexField)form.Compons["DataFinal"]).Validate(DateTime.Today);
+			tela.GetType().GetMethod("btnRecuperar_Click").Invoke(tela, new object[] { null, EventArgs.Empty });
+			System.Windows.Forms.ListView grade = (System.Windows.Forms.ListView)tela.GetType().GetField("dgTicketsEncontrados",
+				System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tela);
+			Assert.Empty(mensagens);
+			Assert.Single(grade.Items);
+			Assert.Equal("6201", grade.Items[0].SubItems[1].Text);
+			tela.Dispose();
+		}
+
+		[Fact]
+		public void ActImprimirTicketPagamentoCarvaoTakesAnInstalmentTypedInItsParameterScreen()
+		{
+			List<string> mensagens = new List<string>();
+			System.Windows.Forms.Form tela = (System.Windows.Forms.Form)AbrirTela("PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "ActImprimirTicketPagamentoCarvao", 399, mensagens);
+			Brabevex.Client.Component.Compounds.BrabevexGrid grade = (Brabevex.Client.Component.Compounds.BrabevexGrid)tela.GetType().GetField("componDgParcelas",
+				System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tela);
+			object[] args = { null, Brabevex.Event.TELOSOBJECT_EVENT_TYPE.SELECT, Brabevex.Event.TELOSOBJECT_EVENT_TYPE.NEW };
+			Brabevex.Client.Presentation.Forms.IFrmBrabevexParameter expandida = (Brabevex.Client.Presentation.Forms.IFrmBrabevexParameter)grade.GetType().GetMethod("GetExpandForm",
+				System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(BrabevexHashTable),
+				typeof(Brabevex.Event.TELOSOBJECT_EVENT_TYPE).MakeByRefType(), typeof(Brabevex.Event.TELOSOBJECT_EVENT_TYPE) }, null).Invoke(grade, args);
+			Brabevex.Client.Component.Compounds.Forms.BrabevexParameterForm par = expandida.FormCompon;
+			System.Windows.Forms.Form parForm = (System.Windows.Forms.Form)par.Form;
+			System.Windows.Forms.TextBox numero = (System.Windows.Forms.TextBox)parForm.GetType().GetField("cpoNumeroParcela",
+				System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(parForm);
+			numero.Text = "1";
+			System.ComponentModel.CancelEventArgs e = new System.ComponentModel.CancelEventArgs();
+			parForm.GetType().GetMethod("cpoNumeroParcela_Validating").Invoke(parForm, new object[] { numero, e });
+			Brabevex.Client.Component.Atomics.BrabevexEditableComponent campo = (Brabevex.Client.Component.Atomics.BrabevexEditableComponent)par.Compons["NumeroParcela"];
+			ClientThread hilo = par.Thread;
+			Assert.False(e.Cancel, "[" + campo.PKValue + "] " + hilo.Exception.Package + " " + hilo.Exception.Number + " " + hilo.Exception.FullDescription);
+			Assert.Equal(1, Convert.ToInt32(campo.PKValue));
+			Assert.Empty(mensagens);
+			tela.Dispose();
+		}
+
+		[Fact]
+		public void FrmValeBalanceiroEntradaOpensFromItsMenuAndAnswersItsDriverAndSupplierChecks()
+		{
+			List<string> mensagens = new List<string>();
+			System.Windows.Forms.Form tela = (System.Windows.Forms.Form)AbrirTela("PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "FrmValeBalanceiroEntrada", 433, mensagens);
+			// Its search screen SelTicket (part 072) is not in the build yet: opening shows that one message only.
+			Assert.All(mensagens, m => Assert.Contains("SelTicket", m));
+			tela.Dispose();
+			string empresa = "V" + Unico().Substring(0, 7);
+			int idMotorista, idBanido;
+			Credor transportador;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				Empresa e = Novo(new Empresa(pb), x => x.Codigo = empresa);
+				transportador = NovoCredor(pb, "Transportes " + Unico());
+				transportador.Edit();
+				transportador.EmpresaCredor = e;
+				transportador.Update(true);
+				Credor t = transportador;
+				idMotorista = Novo(new Motorista(pb), m => m.Transportador = t).AutoId;
+				idBanido = Novo(new Credor(pb), c => { c.Codigo = (short)new Random().Next(1000, 30000); c.Banido = true; }).AutoId;
+			}
+			string[] frm = { "", "FrmValeBalanceiroEntrada", "PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "FrmValeBalanceiroEntrada", "", "frm:1799" };
+			using (BrabevexBoundaryBroker sessao = Sessao(null))
+			{
+				Func<string, string, object, object> op = (metodo, nome, valor) =>
+				{
+					BrabevexHashTable pars = new BrabevexHashTable(1);
+					pars[nome] = valor;
+					DataSet ret = sessao.ProcessOperation(BrabevexRemoteMethod.MountParametersSet(pars, BrabevexBoundaryBroker.MountThread(null)),
+						new string[] { "BrabevexObject", "0", metodo }, frm);
+					Assert.Null(Erro(ret));
+					return ret.Tables["BrabevexPar"].Rows[0]["RetValue"];
+				};
+				Assert.Equal(empresa + "." + transportador.Codigo, Convert.ToString(op("ObterTransportadorMotorista724", "idMotorista", idMotorista)));
+				Assert.True(Convert.ToBoolean(op("VerificarFornecedorBanido1431", "idFornecedor", idBanido)));
+				Assert.False(Convert.ToBoolean(op("VerificarFornecedorBanido1431", "idFornecedor", transportador.AutoId)));
 			}
 		}
 

@@ -387,6 +387,57 @@ namespace SGE.Tests
 			Assert.True(Convert.ToBoolean(found.Rows[0]["DescontoAdiantamentoEmpreiteir"]));
 		}
 
+		[Fact]
+		public void SelCredorWithThePersonTypedListsItsCreditor()
+		{
+			int pessoaCnp = PessoaComCnp("33444555000172");
+			string nome;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				PelsaZa.SGE.Entidade.Credor credor = new PelsaZa.SGE.Entidade.Credor(pb);
+				credor.CreateNew();
+				credor.PessoaCredor = new Pessoa(pb);
+				credor.PessoaCredor.Load(pessoaCnp);
+				nome = credor.PessoaCredor.Nome;
+				credor.Update(true);
+			}
+			ClientThread thread = LoggedThread();
+			IFrmBrabevex opened = null;
+			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "FrmCredor", "PelsaZa.SGE.Fronteira", "SelCredor", "", "frm:275", "Credor"), ref opened, "", 0, thread); });
+			SelCredor sel = Assert.IsType<SelCredor>(opened);
+			try
+			{
+				sel.Show();
+				Digitar(sel, "cpoPessoaCredor", Convert.ToString(pessoaCnp));
+				string aberto = null;
+				using (Timer timer = new Timer { Interval = 200 })
+				{
+					// one creditor found: the search opens it in FrmCredor at once
+					timer.Tick += delegate
+					{
+						foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+							if (form.Modal && aberto == null)
+							{
+								aberto = form.GetType().Name + ":" + Texts(form);
+								if (form is FrmCredor)
+									Invoke(form, "btnBrabevexClose_Click", null, EventArgs.Empty);
+								else
+									form.DialogResult = DialogResult.Cancel;
+							}
+					};
+					timer.Start();
+					((Button)sel.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick();
+				}
+				Assert.StartsWith("FrmCredor:", aberto);
+				Assert.Contains(nome, aberto);
+				Assert.Single(((ListView)sel.Controls.Find("dgBrabevexObjs", true)[0]).Items);
+			}
+			finally
+			{
+				sel.Close();
+			}
+		}
+
 		// ---- FrmCredor (part 108) and its server side PelsaZa.SGE.FronteiraSv.FrmCredorSv ----
 
 		private static readonly string[] FRMCREDOR = { "", "FrmCredor", "PelsaZa.SGE.Fronteira", "FrmCredor", "", "frm:275", "Credor" };

@@ -116,7 +116,7 @@ namespace SGE.Tests
 			ClientThread t = thread;
 			List<string> mensagens = Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", ns, typeof(T).Name), ref frm, "", menu, t); });
 			Assert.True(frm is T, "[" + thread.Exception.Package + "," + thread.Exception.Number + "] " + thread.Exception.FullDescription);
-			Assert.Empty(mensagens);
+			Assert.True(mensagens.Count == 0, String.Join(" | ", mensagens.ToArray()));
 			return frm as T;
 		}
 
@@ -355,6 +355,106 @@ namespace SGE.Tests
 			{
 				frm.Close();
 			}
+		}
+
+		private static void DigitarItem(FrmItemNFEProdutoEF frm, string control, string text)
+		{
+			Control field = frm.Controls.Find(control, true)[0];
+			frm.cpo_GotFocus(field, EventArgs.Empty);
+			field.Text = text;
+			System.ComponentModel.CancelEventArgs e = new System.ComponentModel.CancelEventArgs();
+			frm.cpo_Validating(field, e);
+			Assert.False(e.Cancel, control + " = " + text + ": " + frm.Thread.Exception.FullDescription);
+		}
+
+		[Fact]
+		public void FrmItemNFEProdutoEFRefusesAnEmptyFieldThenSavesAndEditsTheItem()
+		{
+			NfeEF nota = Novo(new NfeEF(pb), n => { n.FiltroEmpresa = empresa; n.Serie = "1"; n.Numero = 90077; });
+			ClientThread thread;
+			FrmItemNFEProdutoEF frm = AbrirTela<FrmItemNFEProdutoEF>("PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira", 499, out thread);
+			try
+			{
+				frm.Show();
+				frm.btnBrabevexNew_Click(null, EventArgs.Empty);
+				List<string> mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				Assert.Contains(mensagens, m => m.Contains("[BrabevexCl,29]"));
+				DigitarItem(frm, "cpoNFEItem", "90077");
+				DigitarItem(frm, "cpoItemEF", "1");
+				DigitarItem(frm, "cpoCodigo", "FS9GUSA");
+				DigitarItem(frm, "cpoDescricao", "Ferro-gusa FS9");
+				DigitarItem(frm, "cpoCFOPItem", "7101");
+				DigitarItem(frm, "cpoMaterialItem", "FS9GUSA");
+				DigitarItem(frm, "cpoQuantidade", "10");
+				DigitarItem(frm, "cpoValorTotal", "1.000,00");
+				DigitarItem(frm, "cpoAliquotaIPI", "5");
+				thread.Exception.Clear();
+				mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				Assert.True(mensagens.Count == 0, String.Join(" | ", mensagens.ToArray()));
+				ItensNFEProdutoEF itens = new ItensNFEProdutoEF(pb);
+				itens.FilterByNFEItem(nota.AutoId);
+				itens.LoadSet();
+				ItemNFEProdutoEF item = Assert.Single(itens);
+				criados.Insert(0, item);
+				Assert.Equal(1000m, item.ValorTotal);
+				Assert.Equal("7101", item.CFOPItem.Codigo);
+				Assert.Equal(produto.AutoId, item.MaterialItem.AutoId);
+				frm.btnBrabevexEdit_Click(null, EventArgs.Empty);
+				DigitarItem(frm, "cpoValorTotal", "1.200,00");
+				mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				Assert.True(mensagens.Count == 0, String.Join(" | ", mensagens.ToArray()));
+				item.Load(item.AutoId);
+				Assert.Equal(1200m, item.ValorTotal);
+			}
+			finally
+			{
+				frm.Close();
+			}
+		}
+
+		[Fact]
+		public void RptControleProducaoEstoqueOpensWithTheTypesOfEachGridAndTakesTheSelectedOnes()
+		{
+			Novo(new TipoDocumentoEstoque(pb), t => { t.Codigo = "FS9P"; t.Descricao = "Produção FS9"; t.TipoMovimento = "E"; t.ClassificacaoProducao = "P"; });
+			Novo(new TipoDocumentoEstoque(pb), t => { t.Codigo = "FS9V"; t.Descricao = "Venda FS9"; t.TipoMovimento = "S"; t.ClassificacaoProducao = ""; });
+			Assert.Contains("FS9V", new PelsaZa.SGE.Controladoria.EscritaFiscal.FronteiraSv.ActSelecaoTipoDocEstoqueSv(pb).ObterTiposDocumentoEstoque());
+			ClientThread thread;
+			PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio.RptControleProducaoEstoque rpt =
+				AbrirTela<PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio.RptControleProducaoEstoque>("PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio", 500, out thread);
+			try
+			{
+				ListView entradas = (ListView)rpt.Controls.Find("dgDoctoEntradaPropria", true)[0];
+				Assert.Contains(Linhas(entradas), l => l.Contains("Produção FS9"));
+				Assert.DoesNotContain(Linhas(entradas), l => l.Contains("Venda FS9"));
+				DataSet escolhidos = new DataSet();
+				escolhidos.Tables.Add("Tipos").Columns.Add("Codigo");
+				escolhidos.Tables[0].Rows.Add("FS9V");
+				rpt.FormCompon.ActivationInfo.AdPars = escolhidos;
+				Brabevex.Client.Component.Compounds.BrabevexGrid grade = (Brabevex.Client.Component.Compounds.BrabevexGrid)rpt.GetType()
+					.GetField("componDgDoctoEntradaPropria", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(rpt);
+				rpt.GetType().GetMethod("MontarResultadoPesquisa", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+					.Invoke(rpt, new object[] { grade, "TipoDocumento" });
+				Assert.Contains(Linhas(entradas), l => l.Contains("Venda FS9"));
+				List<string> abertas = Responder(delegate { rpt.dgDoctoEntradaOutros_New_Click(null, EventArgs.Empty); });
+				Assert.True(abertas.Count == 1 && abertas[0].StartsWith("Pesquisar Tipo Documento Estoque"), String.Join(" | ", abertas.ToArray()) + thread.Exception.FullDescription);
+			}
+			finally
+			{
+				rpt.Close();
+			}
+		}
+
+		private static List<string> Linhas(ListView grade)
+		{
+			List<string> linhas = new List<string>();
+			foreach (ListViewItem item in grade.Items)
+			{
+				string texto = "";
+				foreach (ListViewItem.ListViewSubItem sub in item.SubItems)
+					texto += sub.Text + "|";
+				linhas.Add(texto);
+			}
+			return linhas;
 		}
 
 		[Fact]

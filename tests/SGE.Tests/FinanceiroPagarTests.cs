@@ -379,5 +379,213 @@ namespace SGE.Tests
 			Assert.False(sv.VerificarPermissaoAutorizanteCodigoBarras("admin"));
 			Assert.False(sv.VerificarPermissaoAutorizanteCodigoBarras(""));
 		}
+
+		// ---- FrmDocumento (109): the payables document, Contas a Pagar > Cadastros > Documento (2293) ----
+
+		private void CondicaoENatureza()
+		{
+			pb.ExecuteNonQuery("insert into condicoespagamento (codigo, fora, descricao) values ('P1C', '', 'P10 30/60');" +
+				"insert into parcelascondicaopagamento (condicaoparcela, numerodias, percentual) select autoid, v.d, 0.5 from condicoespagamento, " +
+				"(values (30), (60)) v(d) where codigo = 'P1C'; insert into naturezas (codigoreduzido, estrutura, descricao) values (91090, 'P10.9', 'P10 natureza');" +
+				"insert into responsaveis (codigo, nome) select 'admin', 'P10 admin' where not exists (select 1 from responsaveis where codigo = 'admin')");
+		}
+
+		private void LimparDocumento()
+		{
+			pb.ExecuteNonQuery("delete from historicosdocumentos where documentohistorico in (select autoid from documentos where numerodocumento like 'P10-%');" +
+				"delete from compromissos where documentocompromisso in (select autoid from documentos where numerodocumento like 'P10-%');" +
+				"delete from documentos where numerodocumento like 'P10-%'; delete from parcelascondicaopagamento where condicaoparcela in " +
+				"(select autoid from condicoespagamento where codigo = 'P1C'); delete from condicoespagamento where codigo = 'P1C'; delete from naturezas where estrutura = 'P10.9';" +
+				"delete from responsaveis where nome = 'P10 admin'");
+		}
+
+		/// <summary>Runs the action, closing the screen's own search (as its Voltar does) and answering other boxes with Cancel; returns their texts.</summary>
+		private static List<string> Responder(Action acao, DialogResult resposta = DialogResult.Cancel)
+		{
+			List<string> mensagens = new List<string>();
+			using (Timer timer = new Timer { Interval = 200 })
+			{
+				timer.Tick += delegate
+				{
+					foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+						if (form.Modal && !form.InvokeRequired)
+						{
+							if (form.GetType().Name.StartsWith("Sel"))
+								form.GetType().GetMethod("btnBrabevexClose_Click").Invoke(form, new object[] { null, EventArgs.Empty });
+							else
+							{
+								mensagens.Add(form.Text + ": " + string.Join(" ", ControlTexts(form).ToArray()));
+								form.DialogResult = resposta;
+							}
+						}
+				};
+				timer.Start();
+				acao();
+			}
+			return mensagens;
+		}
+
+		private static void Digitar(Form frm, string campo, string texto)
+		{
+			Control controle = frm.Controls.Find(campo, true)[0];
+			frm.GetType().GetMethod(campo + "_GotFocus").Invoke(frm, new object[] { controle, EventArgs.Empty });
+			controle.Text = texto;
+			System.ComponentModel.CancelEventArgs e = new System.ComponentModel.CancelEventArgs();
+			frm.GetType().GetMethod(campo + "_Validating").Invoke(frm, new object[] { controle, e });
+			Assert.False(e.Cancel, campo + " = " + texto);
+		}
+
+		private FrmDocumento AbrirDocumento(out ClientThread thread)
+		{
+			ClientThread t = null;
+			FrmDocumento frm = null;
+			List<string> mensagens = Responder(() => frm = Abrir<FrmDocumento>("PelsaZa.SGE.Financeiro.ContasPagar.Fronteira", 2293, out t));
+			thread = t;
+			Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens.ToArray()));
+			frm.Show();
+			return frm;
+		}
+
+		[Fact]
+		public void FrmDocumentoCreatesEditsAndCancelsADocumentWithTheInstalmentsOfItsPaymentCondition()
+		{
+			LimparDocumento();
+			CondicaoENatureza();
+			try
+			{
+				ClientThread thread;
+				FrmDocumento frm = AbrirDocumento(out thread);
+				try
+				{
+					string natureza = Convert.ToString(Id("select autoid from naturezas where estrutura = 'P10.9'"));
+					List<string> mensagens = Responder(delegate
+					{
+						frm.btnBrabevexNew_Click(null, EventArgs.Empty);
+						Digitar(frm, "cpoCredorDocumento", "P10.1090");
+						Digitar(frm, "cpoTipoDocDocumento", "P1O");
+						Digitar(frm, "cpoNumeroDocumento", "P10-3");
+						Digitar(frm, "cpoNaturezaDocumento", natureza);
+						Digitar(frm, "cpoDataEmissao", "01/01/2024");
+						Digitar(frm, "cpoValorDocumento", "300");
+						Digitar(frm, "cpoCondicaoPgtoDocumento", "P1C");
+					});
+					Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens.ToArray()));
+					thread.Exception.Clear();
+					mensagens = Responder(() => frm.btnBrabevexSave_Click(null, EventArgs.Empty));
+					Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens.ToArray()));
+					// edited: a new value regenerates the instalments on the server
+					mensagens = Responder(delegate
+					{
+						frm.btnBrabevexEdit_Click(frm.Controls.Find("btnBrabevexEdit", true)[0], EventArgs.Empty);
+						Digitar(frm, "cpoValorDocumento", "400");
+						frm.btnBrabevexSave_Click(null, EventArgs.Empty);
+					});
+					// only the screen's notice that the instalments are regenerated, no error
+					Assert.True(mensagens.Count == 1 && !mensagens[0].Contains("["), string.Join(" | ", mensagens.ToArray()));
+					Assert.Equal(400m, Convert.ToDecimal(pb.ExecuteQuery("select sum(c.valor) from compromissos c join documentos d on d.autoid = c.documentocompromisso " +
+						"where d.numerodocumento = 'P10-3'").Rows[0][0]));
+					// deleted: the document is cancelled (kept, with its history), and a cancelled document refuses to be edited
+					mensagens = Responder(() => frm.btnBrabevexDelete_Click(null, EventArgs.Empty), DialogResult.Yes);
+					Assert.Contains("Documento: Yes No", mensagens);
+					Assert.Equal(true, pb.ExecuteQuery("select cancelado from documentos where numerodocumento = 'P10-3'").Rows[0][0]);
+					mensagens = Responder(() => frm.btnBrabevexEdit_Click(frm.Controls.Find("btnBrabevexEdit", true)[0], EventArgs.Empty));
+					Assert.Contains(mensagens, m => m.Contains("[f-ContasPagar,14]"));
+				}
+				finally
+				{
+					frm.Close();
+				}
+				DataTable doc = pb.ExecuteQuery("select d.filtroempresa, d.valordocumento, count(c.autoid), sum(c.valor), min(c.datavencimento) from documentos d " +
+					"join compromissos c on c.documentocompromisso = d.autoid where d.numerodocumento = 'P10-3' group by d.filtroempresa, d.valordocumento");
+				Assert.Equal(1, doc.Rows.Count);
+				Assert.Equal("P10", doc.Rows[0][0]);
+				Assert.Equal(400m, Convert.ToDecimal(doc.Rows[0][1]));
+				Assert.Equal(2L, Convert.ToInt64(doc.Rows[0][2]));
+				Assert.Equal(400m, Convert.ToDecimal(doc.Rows[0][3]));
+				Assert.Equal(new DateTime(2024, 1, 31), Convert.ToDateTime(doc.Rows[0][4]));
+			}
+			finally
+			{
+				LimparDocumento();
+			}
+		}
+
+		[Fact]
+		public void FrmDocumentoRefusesAnEmptyRequiredField()
+		{
+			CondicaoENatureza();
+			try
+			{
+				ClientThread thread;
+				FrmDocumento frm = AbrirDocumento(out thread);
+				try
+				{
+					List<string> mensagens = Responder(delegate
+					{
+						frm.btnBrabevexNew_Click(null, EventArgs.Empty);
+						frm.btnBrabevexSave_Click(null, EventArgs.Empty);
+					});
+					Assert.Contains(mensagens, m => m.Contains("[BrabevexCl,29] Credor"));
+				}
+				finally
+				{
+					frm.Close();
+				}
+				Assert.Equal(2, Id("select count(*) from documentos where numerodocumento like 'P10-%'"));
+			}
+			finally
+			{
+				LimparDocumento();
+			}
+		}
+
+		[Fact]
+		public void FrmDocumentoSvRegeneratesInstalmentsOnlyOfADocumentWithoutPayments()
+		{
+			CondicaoENatureza();
+			try
+			{
+				pb.ExecuteNonQuery("update documentos set condicaopgtodocumento = (select autoid from condicoespagamento where codigo = 'P1C') where numerodocumento like 'P10-%'");
+				FrmDocumentoSv sv = new FrmDocumentoSv(pb);
+				int pago = Id("select autoid from documentos where numerodocumento = 'P10-1'"), livre = Id("select autoid from documentos where numerodocumento = 'P10-2'");
+				Assert.True(sv.PossuiPagamento(pago));
+				Assert.Throws<InvalidOperationException>(() => sv.GerarCompromissos(pago));
+				Assert.Equal(2, Id("select count(*) from compromissos where documentocompromisso = " + pago));
+				sv.GerarCompromissos(livre);
+				Assert.Equal(2, Id("select count(*) from compromissos where documentocompromisso = " + livre + " and valor = 25 and situacaocompromissocompromisso = 'PD'"));
+				Assert.Contains("P10-2", sv.TestarExistenciaDocumento("P10-2", Id("select autoid from credores where codigo = 1090"), Id("select autoid from tiposdocumentos where codigo = 'P1O'")));
+				Assert.DoesNotContain("P10-2", sv.TestarExistenciaDocumento("P10-2", Id("select autoid from credores where codigo = 1090"), Id("select autoid from tiposdocumentos where codigo = 'P1N'")));
+			}
+			finally
+			{
+				LimparDocumento();
+			}
+		}
+
+		[Fact]
+		public void FrmDocumentoSvOffersToImportOnlyTheSuppliersInvoicesNotImportedYet()
+		{
+			int credor = Id("select autoid from credores where codigo = 1090");
+			try
+			{
+				pb.ExecuteNonQuery("insert into notasfiscaisentrada (fornecedor, numero, serie, dataemissao, valortotal, observacao) values (@p0, 7707, '1', '2024-05-02', 250, 'P10 nota');" +
+					"insert into prelancsnfeapuracao (documentoapuracao, valor, historico) select autoid, 250, 'P10 rateio' from notasfiscaisentrada where numero = 7707 and fornecedor = @p0", credor);
+				FrmDocumentoSv sv = new FrmDocumentoSv(pb);
+				PelsaZa.OfficeManager.ControleGn.DocumentoDataSet notas = sv.NotasFiscais(credor, "7707", "");
+				Assert.Equal(1, notas.Documento.Rows.Count);
+				PelsaZa.OfficeManager.ControleGn.DocumentoDataSet.DocumentoRow nota = (PelsaZa.OfficeManager.ControleGn.DocumentoDataSet.DocumentoRow)notas.Documento.Rows[0];
+				Assert.Equal(250m, nota.ValorTotal);
+				Assert.Equal("P10 rateio", Assert.Single(nota.GetPreLancCPApuracaoRows()).Historico);
+				Assert.Empty(sv.NotasFiscais(credor, "7707", "2").Documento.Rows);
+				Assert.Empty(sv.NotasFiscais(credor, "P10", "").Documento.Rows);
+				pb.ExecuteNonQuery("update documentos set nfeorigemid = @p0 where numerodocumento = 'P10-2'", nota.AutoId);
+				Assert.Empty(sv.NotasFiscais(credor, "7707", "").Documento.Rows);
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from prelancsnfeapuracao where documentoapuracao in (select autoid from notasfiscaisentrada where numero = 7707 and fornecedor = @p0);" +
+					"delete from notasfiscaisentrada where numero = 7707 and fornecedor = @p0", credor);
+			}
+		}
 	}
 }

@@ -330,10 +330,256 @@ namespace SGE.Tests
 			filtros["DataInicialPendencia"] = DateTime.Today.AddDays(1);
 			Assert.Empty(Operacao(sv, "Pesquisar3556", "filtrosSerializados", filtros).Rows);
 
+			// the screen opens as an action: its tree is the parameter row the boundary mounts for an IBrabevexProcessSv twin
+			Brabevex.Server.Boundary.BrabevexBoundaryBroker boundary = Boundary();
+			try
+			{
+				DataSet arvore = SemExcecao(boundary.MountObjectTree(new string[] { "BrabevexObject", "0", "PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira.ActGerenciarPendencias" },
+					new string[] { "", "ActGerenciarPendencias", "PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira", "ActGerenciarPendencias", "", "frm:5620" }, null));
+				Assert.True(arvore.Tables.Contains("BrabevexObject"));
+			}
+			finally
+			{
+				boundary.Dispose();
+			}
 			sv.Processar(funil, true, "");
 			Assert.Empty(sv.Pesquisar(new BrabevexHashTable { { "Pendencia", true }, { "Nome", "pendente silva" } }).Tables[0].Rows);
 			Assert.Throws<InvalidOperationException>(() => sv.Processar(funil, true, ""));
 			Assert.Equal(6, pb.Thread.Exception.Number);
+		}
+
+		private const string FUNIL = "FunilVendaEmpreendimento", FUNIL_ENTIDADE = "PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.FunilVendaEmpreendimento";
+
+		private static Brabevex.Server.Boundary.BrabevexBoundaryBroker Boundary()
+		{
+			DataSet session = new DataSet();
+			DataTable info = session.Tables.Add("SessionInfo");
+			foreach (string col in new string[] { "Id", "UserId", "UserPassword", "UserCulture", "Sufix" })
+				info.Columns.Add(col);
+			info.Rows.Add("t", "admin", "admin", "pt-BR", "");
+			return new Brabevex.Server.Boundary.BrabevexBoundaryBroker(session);
+		}
+
+		private static string[] Tela(string classe, string frm)
+		{
+			return new string[] { "", classe, "PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira", classe, "", frm, FUNIL };
+		}
+
+		private static DataSet SemExcecao(DataSet ret)
+		{
+			bool exc = ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0;
+			Assert.False(exc, exc ? Convert.ToString(ret.Tables["Exception"].Rows[0]["Description"]) : "");
+			return ret;
+		}
+
+		private static DataRow Gravar(Brabevex.Server.Boundary.BrabevexBoundaryBroker boundary, string[] tela, DataSet tree, int ev)
+		{
+			DataTable table = tree.Tables[FUNIL];
+			if (!table.Columns.Contains("BrabevexObj_Ev"))
+				table.Columns.Add("BrabevexObj_Ev", typeof(short));
+			table.Rows[0]["BrabevexObj_Ev"] = (short)ev;
+			DataSet ret = SemExcecao(boundary.UpdateObjectTree(tree, new string[] { FUNIL, "0", FUNIL, "0" }, tela, "", null));
+			return ret.Tables.Contains(FUNIL) && ret.Tables[FUNIL].Rows.Count > 0 ? ret.Tables[FUNIL].Rows[0] : null;
+		}
+
+		private static DataTable Procurar(Brabevex.Server.Boundary.BrabevexBoundaryBroker boundary, string[] tela, string campo, object valor, params object[] outros)
+		{
+			DataSet filtros = BrabevexFilter.MountSet();
+			int principal = BrabevexFilter.CreateMainRow(filtros);
+			BrabevexFilter.CreateSimpleField(principal, campo, valor, filtros);
+			for (int i = 0; i + 1 < outros.Length; i += 2)
+				BrabevexFilter.CreateSimpleField(principal, (string)outros[i], outros[i + 1], filtros);
+			return SemExcecao(boundary.FillObjectTree(filtros, null, new string[] { "False", "100", "False", "0" }, new string[] { FUNIL, "0", FUNIL_ENTIDADE }, tela, "", null)).Tables[FUNIL];
+		}
+
+		[Fact]
+		public void FunnelEntryScreensCreateEditAndDeleteAFunnelAndTheSearchScreensFindIt()
+		{
+			Brabevex.Server.Boundary.BrabevexBoundaryBroker boundary = Boundary();
+			try
+			{
+				string[] gestao = Tela("FrmGestaoVendas", "frm:5160"), oportunidade = Tela("FrmControleOportunidade", "frm:5161");
+				DataSet tree = SemExcecao(boundary.MountObjectTree(new string[] { FUNIL, "0", FUNIL_ENTIDADE }, gestao, null));
+				tree.Tables.Remove("CustomValue");
+				DataRow row = tree.Tables[FUNIL].NewRow();
+				row["Numero"] = 987651;
+				row["Observacao"] = "FVT";
+				row["Canal"] = canalLoja;
+				row["Corretor"] = corretorAtivo;
+				tree.Tables[FUNIL].Rows.Add(row);
+				int id = Convert.ToInt32(Gravar(boundary, gestao, tree, 1)["AutoId"]);
+
+				foreach (string sel in new string[] { "SelFunilVendaEmpreendimento", "SelPesquisaPosVenda" })
+				{
+					DataRow achado = Assert.Single(Procurar(boundary, Tela(sel, "frm:5153"), "Numero", 987651).Rows.Cast<DataRow>());
+					Assert.Equal(id, Convert.ToInt32(achado["AutoId"]));
+				}
+
+				DataSet edit = tree.Clone();
+				DataRow changed = edit.Tables[FUNIL].NewRow();
+				changed.ItemArray = row.ItemArray;
+				changed["AutoId"] = id;
+				changed["NivelNegociacao"] = "Q";
+				edit.Tables[FUNIL].Rows.Add(changed);
+				Assert.Equal("Q", Convert.ToString(Gravar(boundary, oportunidade, edit, 2)["NivelNegociacao"]));
+				Assert.Equal(canalLoja, Convert.ToInt32(pb.ExecuteQuery("select canal from funisvendasempreendimentos where autoid = @p0", id).Rows[0][0]));
+
+				DataSet del = tree.Clone();
+				DataRow gone = del.Tables[FUNIL].NewRow();
+				gone["AutoId"] = id;
+				del.Tables[FUNIL].Rows.Add(gone);
+				Assert.Null(Gravar(boundary, gestao, del, 3));
+				Assert.Empty(Procurar(boundary, Tela("SelFunilVendaEmpreendimento", "frm:5153"), "Numero", 987651).Rows);
+			}
+			finally
+			{
+				boundary.Dispose();
+			}
+		}
+
+		[Fact]
+		public void AgendamentoAssinaturaGetsTheResponsibleOfTheSessionUser()
+		{
+			DataTable atual = pb.ExecuteQuery("select r.codigo from responsaveis r join brabevex_user u on u.autoid = r.usuario where lower(u.userid) = 'admin' order by r.autoid limit 1");
+			if (atual.Rows.Count > 0)
+			{
+				Assert.Equal(Convert.ToString(atual.Rows[0][0]), Convert.ToString(OperacaoValor("FrmAgendamentoAssinatura", "ObterResponsavel3270")));
+				return;
+			}
+			Assert.Equal("", Convert.ToString(OperacaoValor("FrmAgendamentoAssinatura", "ObterResponsavel3270")));
+			try
+			{
+				pb.ExecuteNonQuery("insert into responsaveis (codigo, nome, usuario) select 'FVT-R', 'FVT Responsável', autoid from brabevex_user where userid = 'admin'");
+				Assert.Equal("FVT-R", Convert.ToString(OperacaoValor("FrmAgendamentoAssinatura", "ObterResponsavel3270")));
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from responsaveis where codigo = 'FVT-R'");
+			}
+		}
+
+		private object OperacaoValor(string classe, string metodo)
+		{
+			Brabevex.Server.Boundary.BrabevexBoundaryBroker boundary = Boundary();
+			try
+			{
+				DataSet ret = SemExcecao(boundary.ProcessOperation(BrabevexRemoteMethod.MountParametersSet(new BrabevexHashTable(), pb.Thread),
+					new string[] { classe, "0", metodo }, Tela(classe, "")));
+				return BrabevexRemoteMethod.GetReturnedValue(ret, pb.Thread);
+			}
+			finally
+			{
+				boundary.Dispose();
+			}
+		}
+
+		[Fact]
+		public void SelFunilVendaEmpreendimentoFindsFunnelsByTheInterestedPersonsData()
+		{
+			int funil = Funil(canalLoja, corretorAtivo, 0);
+			int semCorretor = Convert.ToInt32(pb.ExecuteQuery("insert into funisvendasempreendimentos (observacao, canal) values ('FVT', @p0) returning autoid", canalLoja).Rows[0][0]);
+			pb.ExecuteNonQuery("with p as (insert into prospeccoes (nome, telefonecelular, email) values ('FVT Joana Sel', '(31) 98888-7777', 'joana@fvt.test') returning autoid) " +
+				"update funisvendasempreendimentos set prospeccaofunil = (select autoid from p) where autoid = @p0", funil);
+			// the search lists funnels by their number (the type's code): the test's funnels get one
+			pb.ExecuteNonQuery("update funisvendasempreendimentos set numero = 900000 + autoid where observacao = 'FVT' and numero is null");
+			Brabevex.Server.Boundary.BrabevexBoundaryBroker boundary = Boundary();
+			try
+			{
+				string[] sel = Tela("SelFunilVendaEmpreendimento", "frm:5154");
+				DataRow achado = Assert.Single(Procurar(boundary, sel, "Nome", "joana sel", "Canal", canalLoja).Rows.Cast<DataRow>());
+				Assert.Equal(funil, Convert.ToInt32(achado["AutoId"]));
+				Assert.Equal("(31) 98888-7777", achado["Telefone"]);
+				Assert.Equal("joana@fvt.test", achado["Email"]);
+				Assert.Single(Procurar(boundary, sel, "Telefone", "98888-7777", "Canal", canalLoja).Rows);
+				Assert.Empty(Procurar(boundary, sel, "Nome", "FVT ninguém com este nome", "Canal", canalLoja).Rows);
+				List<int> semCorretores = Procurar(boundary, sel, "FunilSemCorretor", "S", "Canal", canalLoja).Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["AutoId"])).ToList();
+				Assert.Contains(semCorretor, semCorretores);
+				Assert.DoesNotContain(funil, semCorretores);
+				// the screen's unticked boxes come along and select nothing; a filter whose rule no part gives is refused, not ignored
+				Assert.Single(Procurar(boundary, sel, "Nome", "joana sel", "Repique", "False", "EstiloFiltroFase", "Anterior", "Canal", canalLoja).Rows);
+				DataSet filtros = BrabevexFilter.MountSet();
+				BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filtros), "Repique", "True", filtros);
+				DataSet recusa = boundary.FillObjectTree(filtros, null, new string[] { "False", "100", "False", "0" }, new string[] { FUNIL, "0", FUNIL_ENTIDADE }, sel, "", null);
+				Assert.Equal(8, Convert.ToInt32(recusa.Tables["Exception"].Rows[0]["Number"]));
+			}
+			finally
+			{
+				boundary.Dispose();
+			}
+		}
+
+		[Fact]
+		public void SelPesquisaPosVendaFindsFunnelsByTheSaleAndThePhase()
+		{
+			int funil = Funil(canalLoja, corretorAtivo, 0);
+			pb.ExecuteNonQuery("update funisvendasempreendimentos set numero = 900000 + autoid where observacao = 'FVT' and numero is null");
+			int pessoa = Id("insert into pessoas (nome) values ('FVT Cliente Pos Venda') returning autoid");
+			int cliente = Id("insert into clientes (pessoacliente) values (" + pessoa + ") returning autoid");
+			int unidade = Id("insert into unidadesempreendimento (identificacao) values ('FVT-101') returning autoid");
+			int proposta = Convert.ToInt32(pb.ExecuteQuery("insert into propostasvendasunidades (clienteproposta, unidadevendida, contratodata) values (@p0, @p1, @p2) returning autoid",
+				cliente, unidade, new DateTime(2031, 3, 15)).Rows[0][0]);
+			pb.ExecuteNonQuery("update funisvendasempreendimentos set proposta = @p0, faseatualfunil = (select autoid from fasesfunisvendas where codigo = 'AF') where autoid = @p1", proposta, funil);
+			Brabevex.Server.Boundary.BrabevexBoundaryBroker boundary = Boundary();
+			try
+			{
+				string[] sel = Tela("SelPesquisaPosVenda", "frm:5200");
+				DataRow achado = Assert.Single(Procurar(boundary, sel, "Cliente", cliente, "Canal", canalLoja).Rows.Cast<DataRow>());
+				Assert.Equal(funil, Convert.ToInt32(achado["AutoId"]));
+				Assert.Equal("FVT Cliente Pos Venda", achado["NomeCliente"]);
+				Assert.Equal("FVT-101", achado["Unidade"]);
+				Assert.Single(Procurar(boundary, sel, "Unidade", unidade, "ContratoData", new DateTime(2031, 3, 15)).Rows);
+				Assert.Single(Procurar(boundary, sel, "FaseFormulario", "AF", "Canal", canalLoja).Rows);
+				Assert.Empty(Procurar(boundary, sel, "FaseFormulario", "CT", "Canal", canalLoja).Rows);
+				// the contract phase or a later one: the form signature comes after the contract
+				Assert.Single(Procurar(boundary, sel, "FaseFormulario", "CT", "PesquisarFaseAtualPosteriores", "S", "Canal", canalLoja).Rows);
+				Assert.Single(Procurar(boundary, sel, "SomenteFaseCredito", "S", "Canal", canalLoja).Rows);
+			}
+			finally
+			{
+				boundary.Dispose();
+				pb.ExecuteNonQuery("update funisvendasempreendimentos set proposta = null where autoid = @p0; delete from propostasvendasunidades where autoid = @p1;" +
+					"delete from unidadesempreendimento where autoid = @p2; delete from clientes where autoid = @p3; delete from pessoas where autoid = @p4",
+					funil, proposta, unidade, cliente, pessoa);
+			}
+		}
+
+		[Fact]
+		public void AssinaturaFormularioShowsTheSaleAndRegistersTheNoteTyped()
+		{
+			Brabevex.Server.Boundary.BrabevexBoundaryBroker boundary = Boundary();
+			try
+			{
+				string[] tela = Tela("FrmAssinaturaFormulario", "frm:5237");
+				int prospeccao = Id("insert into prospeccoes (nome) values ('FVT Ana Formulario') returning autoid");
+				DataSet tree = SemExcecao(boundary.MountObjectTree(new string[] { FUNIL, "0", FUNIL_ENTIDADE }, tela, null));
+				tree.Tables.Remove("CustomValue");
+				tree.Tables[FUNIL].Columns.Add("InsercaoRelato", typeof(string));
+				DataRow row = tree.Tables[FUNIL].NewRow();
+				row["Numero"] = 987652;
+				row["Observacao"] = "FVT";
+				row["ProspeccaoFunil"] = prospeccao;
+				row["InsercaoRelato"] = "FVT formulário assinado na loja";
+				tree.Tables[FUNIL].Rows.Add(row);
+				DataRow salvo = Gravar(boundary, tela, tree, 1);
+				Assert.Equal("FVT Ana Formulario", salvo["Nome"]);
+				Assert.Contains("FVT formulário assinado na loja", Convert.ToString(salvo["SumarioRelato"]));
+				int id = Convert.ToInt32(salvo["AutoId"]);
+				Assert.Equal(1, Id("select count(*) from relatosfunisvendas where funilrelato = " + id));
+				// a save with no note registers none
+				DataSet edit = tree.Clone();
+				DataRow changed = edit.Tables[FUNIL].NewRow();
+				changed.ItemArray = row.ItemArray;
+				changed["AutoId"] = id;
+				changed["InsercaoRelato"] = DBNull.Value;
+				edit.Tables[FUNIL].Rows.Add(changed);
+				Gravar(boundary, tela, edit, 2);
+				Assert.Equal(1, Id("select count(*) from relatosfunisvendas where funilrelato = " + id));
+				pb.ExecuteNonQuery("delete from relatosfunisvendas where funilrelato = @p0", id);
+			}
+			finally
+			{
+				boundary.Dispose();
+			}
 		}
 	}
 }

@@ -292,6 +292,189 @@ namespace SGE.Tests
 			Assert.Equal(lote, Convert.ToInt32(found.Rows[0]["AutoId"]));
 		}
 
+		private static readonly string[] ACT_CANCELAR = { "", "ActCancelarPesagemCorrida", PRODUCAO, "ActCancelarPesagemCorrida", "", "3251", "" };
+
+		private static BrabevexBoundaryBroker BoundaryCom(string chave, object valor)
+		{
+			DataSet session = new DataSet();
+			DataTable info = session.Tables.Add("SessionInfo");
+			foreach (string col in new string[] { "Id", "UserId", "UserPassword", "UserCulture", "Sufix" })
+				info.Columns.Add(col);
+			info.Rows.Add("t", "admin", "admin", "pt-BR", "");
+			DataTable custom = session.Tables.Add("CustomValue");
+			custom.Columns.Add("Key");
+			custom.Columns.Add("Vl");
+			custom.Rows.Add(chave, Convert.ToString(valor));
+			return new BrabevexBoundaryBroker(session);
+		}
+
+		private object Operacao(BrabevexBoundaryBroker b, string[] provider, string metodo, params object[] kv)
+		{
+			Brabevex.Collections.BrabevexHashTable pars = new Brabevex.Collections.BrabevexHashTable();
+			for (int i = 0; i < kv.Length; i += 2)
+				pars[kv[i]] = kv[i + 1];
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				DataSet ret = b.ProcessOperation(Brabevex.Flow.BrabevexRemoteMethod.MountParametersSet(pars, pb.Thread), new string[] { "", "0", metodo }, provider);
+				NoException(ret);
+				return ret.Tables["BrabevexPar"].Rows[0]["RetValue"];
+			}
+		}
+
+		private static DataSet Executar(BrabevexBoundaryBroker b, string[] provider, params object[] kv)
+		{
+			DataSet set = BrabevexFilter.MountSet();
+			int linha = BrabevexFilter.CreateMainRow(set);
+			for (int i = 0; i < kv.Length; i += 2)
+				BrabevexFilter.CreateSimpleField(linha, (string)kv[i], kv[i + 1], set);
+			return b.Process(set, new string[] { "", "", "", "0" }, provider);
+		}
+
+		private static string Erro(DataSet ret)
+		{
+			return ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0 ? Convert.ToString(ret.Tables["Exception"].Rows[0]["Description"]) + " " + Convert.ToString(ret.Tables["Exception"].Rows[0]["DescCompl"]) : null;
+		}
+
+		[Fact]
+		public void ActCancelarPesagemCorridaCancelsTheWeighingTheExitScreenPutInTheSession()
+		{
+			int id, numero = Numero();
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				PesagemCorrida p = new PesagemCorrida(pb);
+				p.CreateNew();
+				p.NumeroPesagem = numero;
+				p.PesoLiquido = 30000;
+				p.Update(true);
+				id = p.AutoId;
+			}
+			using (BrabevexBoundaryBroker b = BoundaryCom("PesagemExclusao", id))
+			{
+				Assert.Equal(id.ToString(), Convert.ToString(Operacao(b, ACT_CANCELAR, "RecuperarPesagem1835")));
+				Assert.Contains("informe o motivo", (Erro(Executar(b, ACT_CANCELAR, "Pesagem", id, "Motivo", "")) ?? "").ToLower());
+				DataSet ret = Executar(b, ACT_CANCELAR, "Pesagem", id, "Motivo", "Balança descalibrada");
+				Assert.Null(Erro(ret));
+				Assert.Equal("Pesagem " + numero + " cancelada.", ret.Tables["Retorno"].Rows[0]["Retorno"]);
+				Assert.Contains("já está cancelada", Erro(Executar(b, ACT_CANCELAR, "Pesagem", id, "Motivo", "de novo")) ?? "");
+			}
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				PesagemCorrida p = new PesagemCorrida(pb);
+				p.Load(id);
+				Assert.True(p.Cancelado);
+				Assert.Equal("Balança descalibrada", p.MotivoCancelamento);
+			}
+		}
+
+		[Fact]
+		public void FrmPesagemCorridaBringsTheDriverAndTareOfTheVehicleTyped()
+		{
+			int veiculo, motorista;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				Motorista m = new Motorista(pb);
+				m.CreateNew();
+				m.Update(true);
+				motorista = m.AutoId;
+				Veiculo v = new Veiculo(pb);
+				v.CreateNew();
+				v.Tara = 14350;
+				v.MotoristaPadrao = m;
+				v.Update(true);
+				veiculo = v.AutoId;
+			}
+			Assert.Equal(motorista, Convert.ToInt32(Operacao(boundary, FRM_PESAGEM, "RecuperarMotorista880", "pVeiculo", veiculo)));
+			Assert.Equal(14350, Convert.ToInt32(Operacao(boundary, FRM_PESAGEM, "RecuperarTaraVeiculo881", "idVeiculo", veiculo)));
+			Assert.Equal(0, Convert.ToInt32(Operacao(boundary, FRM_PESAGEM, "RecuperarTaraVeiculo881", "idVeiculo", -5)));
+		}
+
+		[Fact]
+		public void FrmTransfMateriaPrimaChecksTheLotIsOpenAndGivesItsMaterial()
+		{
+			int fechado;
+			string material = "M" + Guid.NewGuid().ToString("N").Substring(0, 8);
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				Material m = new Material(pb);
+				m.CreateNew();
+				m.Codigo = material;
+				m.Update(true);
+				LoteProducao aberto = new LoteProducao(pb);
+				aberto.Load(lote);
+				aberto.Edit();
+				aberto.MaterialLote = m;
+				aberto.Update();
+				LoteProducao l = new LoteProducao(pb);
+				l.CreateNew();
+				l.NumeroLote = "F" + Guid.NewGuid().ToString("N").Substring(0, 8);
+				l.DataFechamento = DateTime.Today;
+				l.Update(true);
+				fechado = l.AutoId;
+			}
+			Assert.True(Convert.ToBoolean(Operacao(boundary, FRM_TRANSF, "VerificarLoteAberto1388", "idLote", lote)));
+			Assert.False(Convert.ToBoolean(Operacao(boundary, FRM_TRANSF, "VerificarLoteAberto1388", "idLote", fechado)));
+			Assert.Equal(material, Operacao(boundary, FRM_TRANSF, "ConsistirLotexMaterial930", "idLote", lote));
+			Assert.Equal("", Operacao(boundary, FRM_TRANSF, "ConsistirLotexMaterial930", "idLote", fechado));
+		}
+
+		[Fact]
+		public void RptPesagemCorridaSaidaWritesTheExitTicketOfAWeighing()
+		{
+			string[] rpt = { "", "RptPesagemCorridaSaida", "PelsaZa.SGE.Siderurgia.Producao.Relatorio", "RptPesagemCorridaSaida", "", "2447", "" };
+			int id, numero = Numero();
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				PesagemCorrida p = new PesagemCorrida(pb);
+				p.CreateNew();
+				p.NumeroPesagem = numero;
+				p.PesoBruto = 42000;
+				p.TaraPesagem = 12000;
+				p.PesoLiquido = 30000;
+				p.Update(true);
+				id = p.AutoId;
+			}
+			PelsaZa.OfficeManager.ControleGn.ParametrosImpressao ticket = PelsaZa.OfficeManager.ControleGn.ParametrosImpressao.Desserializar(
+				Convert.ToString(Operacao(boundary, rpt, "GerarTicketParaMatricial1075", "idPesagem", id, "boolean", true)));
+			Assert.Equal(PelsaZa.OfficeManager.ControleGn.ParametrosImpressao.ModoImpressao.Html, ticket.Modo);
+			Assert.Contains("Pesagem: " + numero, ticket.Texto);
+			Assert.Contains("30.000 kg", ticket.Texto);
+			Assert.Equal(2, ticket.Texto.Split(new string[] { "TICKET DE PESAGEM" }, StringSplitOptions.None).Length - 1);
+		}
+
+		[Fact]
+		public void FrmEntradaTicketPABringsWhatTheVehicleTypedCarriesAndRefusesABannedCarrier()
+		{
+			int veiculo, motorista, banido;
+			short transportador = (short)new Random().Next(1000, 32000);
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				Credor c = new Credor(pb);
+				c.CreateNew();
+				c.Codigo = transportador;
+				c.Banido = true;
+				c.Update(true);
+				banido = c.AutoId;
+				Motorista m = new Motorista(pb);
+				m.CreateNew();
+				m.Transportador = c;
+				m.Update(true);
+				motorista = m.AutoId;
+				Veiculo v = new Veiculo(pb);
+				v.CreateNew();
+				v.Placa = "GUS0001";
+				v.MotoristaPadrao = m;
+				v.Update(true);
+				veiculo = v.AutoId;
+			}
+			Brabevex.Collections.BrabevexHashTable info = new Brabevex.Collections.BrabevexHashTable();
+			info.LoadString(Convert.ToString(Operacao(boundary, FRM_ENTRADA_PA, "ObterInfoVeiculo883", "idVeiculo", veiculo)));
+			Assert.Equal("GUS0001", Convert.ToString(info["PlacaCavalo"]));
+			Assert.Equal(motorista.ToString(), Convert.ToString(info["PelsaZa.SGE.Siderurgia.Carvao.HashMotoristaVeiculo"]));
+			Assert.Equal(transportador.ToString(), Convert.ToString(info["PelsaZa.SGE.Siderurgia.Carvao.HashTransportadorMotorista"]));
+			Assert.True(Convert.ToBoolean(Operacao(boundary, FRM_ENTRADA_PA, "VerificarCredorBanido2294", "idcredor", banido)));
+			Assert.False(Convert.ToBoolean(Operacao(boundary, FRM_ENTRADA_PA, "VerificarCredorBanido2294", "idcredor", -1)));
+		}
+
 		// ---- each screen from its menu row: New, Save with nothing typed -> BrabevexCl 29 naming the field ----
 
 		private static List<string> Responder(Action action)
@@ -359,6 +542,32 @@ namespace SGE.Tests
 			{
 				frm.Close();
 			}
+		}
+
+		/// <summary>The weighbridge screens read the scale parameters of the session's company (the first one at login): it needs a charcoal configuration.</summary>
+		private static void ConfiguracaoCarvaoDaEmpresaDoLogin()
+		{
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				DataTable primeira = pb.ExecuteQuery("select autoid from empresas where codigo is not null order by autoid limit 1");
+				Empresa empresa = new Empresa(pb);
+				empresa.Load(Convert.ToInt32(primeira.Rows[0][0]));
+				ConfiguracaoCarvao config = new ConfiguracaoCarvao(pb);
+				config.EmpresaConfigurada = empresa;
+				if (!config.Exists())
+				{
+					config.CreateNew();
+					config.EmpresaConfigurada = empresa;
+					config.Update(true);
+				}
+			}
+		}
+
+		[Fact]
+		public void FrmPesagemCorridaSaidaFromItsMenuRefusesAnEmptyRequiredField()
+		{
+			ConfiguracaoCarvaoDaEmpresaDoLogin();
+			RefusesEmpty(PRODUCAO, "FrmPesagemCorridaSaida", 639, "pesagenscorrida", "");
 		}
 
 		[Fact]

@@ -45,7 +45,14 @@ namespace SGE.Tests
 			pb.ExecuteNonQuery("delete from almoxarifados where codigo like 'SUP-%'; delete from servicospadronizados where codigo like 'SUP-%'; " +
 				"delete from interessesempresasgruposservicos where grupointeresse in (select autoid from gruposservicos where estrutura like 'SUP%'); " +
 				"delete from gruposservicos where estrutura like 'SUP%'; delete from unidades where codigo = 'SUPU'; " +
-				"delete from classificacoesservicos where estrutura like 'SUP%'; delete from empresas where codigo = 'SUPEMP'");
+				"delete from classificacoesservicos where estrutura like 'SUP%'; delete from empresas where codigo = 'SUPEMP'; " +
+				"delete from composicoeslistastecnicas where listatecnica in (select l.autoid from listastecnicasprodutos l join materiais m on m.autoid = l.produto where m.descricao like 'SUP %'); " +
+				"delete from listastecnicasprodutos where produto in (select autoid from materiais where descricao like 'SUP %'); " +
+				"delete from estoques where materialestoque in (select autoid from materiais where descricao like 'SUP %'); delete from materiais where descricao like 'SUP %'; " +
+				"delete from tiposmateriais where codigo like 'S%'; delete from interessesempresagrupomateriais where grupointeresse in (select autoid from gruposmateriais where estrutura like 'SUP%'); " +
+				"delete from gruposmateriais where estrutura like 'SUP%'; delete from classificacoesfiscais where codigofiscal = 'SUP.01'; " +
+				"delete from ajustescontratuais where contrato in (select autoid from contratos where observacao = 'SUP'); delete from contratos where observacao = 'SUP'; " +
+				"delete from prelancscpapuracao where centroapuracao in (select autoid from centrosresultados where estrutura like 'SUP%'); delete from centrosresultados where estrutura like 'SUP%'");
 		}
 
 		public void Dispose()
@@ -271,6 +278,289 @@ namespace SGE.Tests
 		private static readonly string[] FRM_ALMOXARIFADO = { "", "FrmAlmoxarifado", FRONTEIRA, "FrmAlmoxarifado", "", "frm:1056", "Almoxarifado" };
 		private static readonly string[] SEL_ALMOXARIFADO = { "", "", FRONTEIRA, "SelAlmoxarifado", "", "frm:1057", "Almoxarifado" };
 		private const string ALMOXARIFADO = "PelsaZa.SGE.Entidade.Almoxarifado";
+
+
+		// ---- 127: materials ----
+
+		private static readonly string[] FRM_MATERIAL = { "", "FrmMaterial", FRONTEIRA, "FrmMaterial", "", "frm:1236", "Material" };
+		private static readonly string[] SEL_MATERIAL = { "", "", FRONTEIRA, "SelMaterial", "", "frm:1248", "Material" };
+		private const string MATERIAL = "PelsaZa.SGE.Entidade.Material";
+
+		/// <summary>Groups SUP (SUP.1 below it), type S1 (purchasing and production views), unit SUPU; returns {SUP, SUP.1, S1, SUPU}.</summary>
+		private int[] Materiais()
+		{
+			pb.ExecuteNonQuery("insert into gruposmateriais (estrutura, descricao) values ('SUP', 'Materiais SUP');" +
+				"insert into gruposmateriais (estrutura, descricao, grupopai) select 'SUP.1', 'Parafusos SUP', autoid from gruposmateriais where estrutura = 'SUP';" +
+				"insert into tiposmateriais (codigo, descricao, exibirpocompras, exibirpoestoque, exibirpoplanejamento, exibirpoproducao, exibirpovendas) " +
+				"values ('S1', 'Fabricado', true, false, false, true, false); insert into unidades (codigo) values ('SUPU')");
+			return new int[] {
+				Convert.ToInt32(pb.ExecuteQuery("select autoid from gruposmateriais where estrutura = 'SUP'").Rows[0][0]),
+				Convert.ToInt32(pb.ExecuteQuery("select autoid from gruposmateriais where estrutura = 'SUP.1'").Rows[0][0]),
+				Convert.ToInt32(pb.ExecuteQuery("select autoid from tiposmateriais where codigo = 'S1'").Rows[0][0]),
+				Convert.ToInt32(pb.ExecuteQuery("select autoid from unidades where codigo = 'SUPU'").Rows[0][0]) };
+		}
+
+		[Fact]
+		public void FrmMaterialCreatesWithTheNextCodeEditsDeletesAndSelMaterialFindsItByText()
+		{
+			int[] ids = Materiais();
+			pb.ExecuteNonQuery("insert into classificacoesfiscais (codigofiscal, descricao) values ('SUP.01', 'Parafusos')");
+			int classificacao = Convert.ToInt32(pb.ExecuteQuery("select autoid from classificacoesfiscais where codigofiscal = 'SUP.01'").Rows[0][0]);
+			long proximo = new PelsaZa.SGE.Suprimentos.ControleMateriais.FronteiraSv.FrmMaterialSv(pb).SugerirCodigoMaterial();
+			using (BrabevexBoundaryBroker boundary = Boundary())
+			{
+				DataSet tree = boundary.MountObjectTree(new string[] { "Material", "0", MATERIAL }, FRM_MATERIAL, null);
+				SemExcecao(tree);
+				tree.Tables.Remove("CustomValue");
+				DataRow linha = tree.Tables["Material"].NewRow();
+				linha["Descricao"] = "SUP Parafuso sextavado";
+				linha["Modelo"] = "M8x40";
+				linha["Grupo"] = ids[1];
+				linha["Tipo"] = ids[2];
+				linha["UnidadeEstoque"] = ids[3];
+				linha["ClassificacaoFiscalMaterial"] = classificacao;
+				linha["TipoItem"] = "07";
+				tree.Tables["Material"].Rows.Add(linha);
+				DataRow gravado = Gravar(boundary, FRM_MATERIAL, "Material", linha, 1);
+				int id = Convert.ToInt32(gravado["AutoId"]);
+				Assert.Equal(proximo.ToString(), gravado["Codigo"]);
+				Assert.Equal(ids[2], Convert.ToInt32(gravado["Tipo"]));
+
+				DataSet edicao = tree.Clone();
+				DataRow alterada = edicao.Tables["Material"].NewRow();
+				foreach (DataColumn coluna in gravado.Table.Columns)
+					if (edicao.Tables["Material"].Columns.Contains(coluna.ColumnName))
+						alterada[coluna.ColumnName] = gravado[coluna];
+				alterada["Abreviatura"] = "SUP Paraf.";
+				edicao.Tables["Material"].Rows.Add(alterada);
+				Assert.Equal("SUP Paraf.", Gravar(boundary, FRM_MATERIAL, "Material", alterada, 2)["Abreviatura"]);
+
+				DataTable achados = Pesquisar(boundary, SEL_MATERIAL, "Material", MATERIAL, "Texto", "m8x4");
+				DataRow achado = Assert.Single(achados.Select("AutoId = " + id));
+				Assert.Equal("SUP.01", achado["CodigoFiscal"]);
+				Assert.Empty(Pesquisar(boundary, SEL_MATERIAL, "Material", MATERIAL, "Texto", "sextavado inox").Rows);
+
+				DataSet exclusao = tree.Clone();
+				DataRow excluida = exclusao.Tables["Material"].NewRow();
+				excluida["AutoId"] = id;
+				exclusao.Tables["Material"].Rows.Add(excluida);
+				Assert.Null(Gravar(boundary, FRM_MATERIAL, "Material", excluida, 3));
+				Assert.Empty(pb.ExecuteQuery("select 1 from materiais where autoid = " + id).Rows);
+			}
+		}
+
+		[Fact]
+		public void SelMaterialListsOnlyTheMaterialsOfTheGroupsOfInterestWhenAsked()
+		{
+			int[] ids = Materiais();
+			pb.ExecuteNonQuery("insert into empresas (codigo) values ('SUPEMP'); insert into interessesempresagrupomateriais (empresainteressada, grupointeresse) " +
+				"select autoid, " + ids[0] + " from empresas where codigo = 'SUPEMP'; insert into gruposmateriais (estrutura, descricao) values ('SUP2', 'Outros SUP');" +
+				"insert into materiais (codigo, descricao, grupo) values ('SUP-M1', 'SUP interessante', " + ids[1] + ");" +
+				"insert into materiais (codigo, descricao, grupo) select 'SUP-M2', 'SUP outro', autoid from gruposmateriais where estrutura = 'SUP2'");
+			using (BrabevexBoundaryBroker boundary = Boundary())
+			{
+				DataSet filters = BrabevexFilter.MountSet();
+				var main = BrabevexFilter.CreateMainRow(filters);
+				BrabevexFilter.CreateSimpleField(main, "Texto", "SUP ", filters);
+				BrabevexFilter.CreateSimpleField(main, "apenasMateriaisInteressantes", "True", filters);
+				((System.Collections.Hashtable)pb.Thread.Session.CustomValue)["EmpresaCorrente"] = "SUPEMP";
+				var sv = new PelsaZa.SGE.Suprimentos.ControleMateriais.FronteiraSv.SelMaterialSv(pb);
+				DataSet tree = boundary.MountObjectTree(new string[] { "Material", "0", MATERIAL }, SEL_MATERIAL, null);
+				tree.Tables.Remove("CustomValue");
+				object custom = null;
+				sv.FillObjectTree(tree, filters, null, false, 100, false, 0, new Brabevex.Collections.BrabevexHashTable(), ref custom);
+				List<string> codigos = new List<string>();
+				foreach (DataRow row in tree.Tables["Material"].Rows)
+					codigos.Add(Convert.ToString(row["Codigo"]));
+				Assert.Equal(new[] { "SUP-M1" }, codigos);
+			}
+		}
+
+		[Fact]
+		public void FrmMaterialSvAnswersTheScreensChecks()
+		{
+			int[] ids = Materiais();
+			var sv = new PelsaZa.SGE.Suprimentos.ControleMateriais.FronteiraSv.FrmMaterialSv(pb);
+			Assert.False(sv.VerificarSeGrupoDetalhe(ids[0]));
+			Assert.True(sv.VerificarSeGrupoDetalhe(ids[1]));
+			Assert.False(sv.VerificarSeGrupoDetalhe(-1));
+			var visoes = new Brabevex.Collections.BrabevexHashTable();
+			visoes.LoadString(sv.ObterVisoesTipoMaterial(ids[2]));
+			Assert.Equal(true, visoes["ExibirPOCompras"]);
+			Assert.Equal(false, visoes["ExibirPOEstoque"]);
+			Assert.Equal(true, visoes["ExibirPOProducao"]);
+			Assert.Equal("", sv.ObterVisoesTipoMaterial(0));
+
+			pb.ExecuteNonQuery("insert into materiais (codigo, descricao) values ('SUP-P', 'SUP Produto'), ('SUP-A', 'SUP Subconjunto'), ('SUP-B', 'SUP Chapa');" +
+				"insert into listastecnicasprodutos (produto, datavigenciainicial) select autoid, '2000-01-01' from materiais where codigo in ('SUP-P', 'SUP-A');" +
+				"insert into composicoeslistastecnicas (listatecnica, materialfilho, quantidade) select l.autoid, f.autoid, 2 from listastecnicasprodutos l " +
+				"join materiais p on p.autoid = l.produto and p.codigo = 'SUP-P', materiais f where f.codigo = 'SUP-A';" +
+				"insert into composicoeslistastecnicas (listatecnica, materialfilho, quantidade) select l.autoid, f.autoid, 1.5 from listastecnicasprodutos l " +
+				"join materiais p on p.autoid = l.produto and p.codigo = 'SUP-A', materiais f where f.codigo = 'SUP-B'");
+			int produto = Convert.ToInt32(pb.ExecuteQuery("select autoid from materiais where codigo = 'SUP-P'").Rows[0][0]);
+			DataTable arvore = sv.ObterArvoreProduto(produto).Tables[0];
+			Assert.Equal(3, arvore.Rows.Count);
+			Assert.Equal("SUP-P - SUP Produto", arvore.Rows[0]["Descricao"]);
+			Assert.Equal("SUP-A - SUP Subconjunto (2)", arvore.Rows[1]["Descricao"]);
+			Assert.Equal(arvore.Rows[1]["Id"], arvore.Rows[2]["IdPai"]);
+			TreeView tv = new TreeView();
+			new PelsaZa.OfficeManager.ControleCl.ManipuladorTreeView(sv.ObterArvoreProduto(produto), tv).CarregarTreeView();
+			Assert.Equal("SUP-B - SUP Chapa (1.5)", tv.Nodes[0].Nodes[0].Nodes[0].Text);
+
+			Assert.False(sv.ExisteEstoque(produto));
+			pb.ExecuteNonQuery("insert into estoques (materialestoque, saldodisponivel) values (" + produto + ", 3)");
+			Assert.True(sv.ExisteEstoque(produto));
+		}
+
+		[Fact]
+		public void FrmMaterialRefusesToSaveWithoutTheRequiredDescriptionAndShowsTheTabsOfTheType()
+		{
+			int[] ids = Materiais();
+			ClientThread thread;
+			var tela = AbrirTela<FrmMaterial>(FRONTEIRA, "FrmMaterial", 1237, out thread, form => form is SelMaterial);
+			object antes = pb.ExecuteQuery("select count(*) from materiais").Rows[0][0];
+			Assert.Empty(Responder(delegate { tela.btnBrabevexNew_Click(null, null); }));
+			TabControl parametros = Controle<TabControl>(tela, "cpoTabContainerParamOperacionais");
+			Assert.Empty(parametros.TabPages);
+			ComboBox tipo = Controle<ComboBox>(tela, "cpoTipo");
+			int indice = -1;
+			for (int i = 0; i < tipo.Items.Count; i++)
+				if (tipo.GetItemText(tipo.Items[i]).Contains("S1") || tipo.GetItemText(tipo.Items[i]).Contains("Fabricado"))
+					indice = i;
+			Assert.True(indice >= 0, tipo.Items.Count + " types: " + (tipo.Items.Count > 0 ? tipo.GetItemText(tipo.Items[0]) : ""));
+			tipo.SelectedIndex = indice;
+			Assert.Empty(Responder(delegate { tela.cpoTipo_Validating(null, new System.ComponentModel.CancelEventArgs()); }));
+			List<string> abas = new List<string>();
+			foreach (TabPage aba in parametros.TabPages)
+				abas.Add(aba.Name);
+			Assert.Equal(new[] { "cpoTabParamOperacionaisCompras", "cpoTabParamOperacionaisProducao", "cpoTabListaTecnica" }, abas);
+			Assert.True(((BrabevexField)tela.FormCompon.Compons["TempoProcessamentoCompra"]).Required);
+
+			List<string> mensagens = Responder(delegate { tela.btnBrabevexSave_Click(null, null); });
+			Assert.Single(mensagens);
+			Assert.Contains("Campo obrigatório não preenchido", mensagens[0]);
+			Assert.Equal(antes, pb.ExecuteQuery("select count(*) from materiais").Rows[0][0]);
+		}
+
+
+		// ---- 105: service contracts ----
+
+		private static readonly string[] FRM_CONTRATO = { "", "FrmContrato", "PelsaZa.SGE.Servicos.CtrlServicos.Fronteira", "FrmContrato", "", "frm:1016", "Contrato" };
+		private static readonly string[] SEL_CONTRATO = { "", "", "PelsaZa.SGE.Servicos.CtrlServicos.Fronteira", "SelContrato", "", "frm:1017", "Contrato" };
+		private const string CONTRATO = "PelsaZa.SGE.Servicos.CtrlServicos.Entidade.Contrato";
+
+		[Fact]
+		public void FrmContratoCreatesEditsWithItsAdjustmentsDeletesAndSelContratoListsIt()
+		{
+			using (BrabevexBoundaryBroker boundary = Boundary())
+			{
+				DataSet tree = boundary.MountObjectTree(new string[] { "Contrato", "0", CONTRATO }, FRM_CONTRATO, null);
+				SemExcecao(tree);
+				tree.Tables.Remove("CustomValue");
+				Assert.True(tree.Tables.Contains("AjusteContratual"));
+				DataRow linha = tree.Tables["Contrato"].NewRow();
+				linha["DataInicio"] = new DateTime(2024, 1, 1);
+				linha["DataTermino"] = new DateTime(2024, 12, 31);
+				linha["DiaPagamentoMensal"] = 10;
+				linha["Ativo"] = true;
+				linha["Observacao"] = "SUP";
+				linha["Senha"] = "abc";
+				tree.Tables["Contrato"].Rows.Add(linha);
+				DataRow gravado = Gravar(boundary, FRM_CONTRATO, "Contrato", linha, 1);
+				int id = Convert.ToInt32(gravado["AutoId"]);
+				Assert.Equal("abc", gravado["Senha"]);
+
+				// an adjustment of the contract saved with it (the grid's child collection)
+				DataSet edicao = tree.Clone();
+				DataRow alterada = edicao.Tables["Contrato"].NewRow();
+				foreach (DataColumn coluna in gravado.Table.Columns)
+					if (edicao.Tables["Contrato"].Columns.Contains(coluna.ColumnName))
+						alterada[coluna.ColumnName] = gravado[coluna];
+				alterada["DiaPagamentoMensal"] = 15;
+				edicao.Tables["Contrato"].Rows.Add(alterada);
+				DataTable ajustes = edicao.Tables["AjusteContratual"];
+				if (!ajustes.Columns.Contains("BrabevexObj_Ev"))
+					ajustes.Columns.Add("BrabevexObj_Ev", typeof(short));
+				DataRow ajuste = ajustes.NewRow();
+				ajuste["Contrato"] = id;
+				ajuste["Data"] = new DateTime(2024, 6, 1);
+				ajuste["PercentualReajusteAplicado"] = 4.5m;
+				ajuste["BrabevexObj_Ev"] = (short)1;
+				ajustes.Rows.Add(ajuste);
+				Assert.Equal(15, Convert.ToInt32(Gravar(boundary, FRM_CONTRATO, "Contrato", alterada, 2)["DiaPagamentoMensal"]));
+				Assert.Equal(4.5m, Convert.ToDecimal(pb.ExecuteQuery("select percentualreajusteaplicado from ajustescontratuais where contrato = " + id).Rows[0][0]));
+
+				DataTable achados = Pesquisar(boundary, SEL_CONTRATO, "Contrato", CONTRATO, "DiaPagamentoMensal", 15);
+				Assert.Contains(achados.Select(), r => Convert.ToInt32(r["AutoId"]) == id);
+
+				DataSet exclusao = tree.Clone();
+				DataRow excluida = exclusao.Tables["Contrato"].NewRow();
+				excluida["AutoId"] = id;
+				exclusao.Tables["Contrato"].Rows.Add(excluida);
+				Assert.Null(Gravar(boundary, FRM_CONTRATO, "Contrato", excluida, 3));
+				Assert.Empty(pb.ExecuteQuery("select 1 from contratos where autoid = " + id).Rows);
+				Assert.Empty(pb.ExecuteQuery("select 1 from ajustescontratuais where contrato = " + id).Rows);
+			}
+		}
+
+		[Fact]
+		public void FrmContratoSvTakesOnlyDetailCentersAndKeepsTheCenterOncePayablesUsedIt()
+		{
+			pb.ExecuteNonQuery("insert into centrosresultados (estrutura, descricao) values ('SUP', 'Obras SUP'), ('SUP2', 'Outro SUP');" +
+				"insert into centrosresultados (estrutura, descricao, centropai) select 'SUP.1', 'Obra 1 SUP', autoid from centrosresultados where estrutura = 'SUP'");
+			int pai = Convert.ToInt32(pb.ExecuteQuery("select autoid from centrosresultados where estrutura = 'SUP'").Rows[0][0]);
+			int filho = Convert.ToInt32(pb.ExecuteQuery("select autoid from centrosresultados where estrutura = 'SUP.1'").Rows[0][0]);
+			int outro = Convert.ToInt32(pb.ExecuteQuery("select autoid from centrosresultados where estrutura = 'SUP2'").Rows[0][0]);
+			var sv = new PelsaZa.SGE.Servicos.CtrlServicos.FronteiraSv.FrmContratoSv(pb);
+			Assert.False(sv.VerificarCentroDetalhe(pai));
+			Assert.True(sv.VerificarCentroDetalhe(filho));
+			pb.ExecuteNonQuery("insert into contratos (observacao, centroresultadocontrato) values ('SUP', " + filho + ")");
+			int contrato = Convert.ToInt32(pb.ExecuteQuery("select autoid from contratos where observacao = 'SUP'").Rows[0][0]);
+			Assert.True(sv.VerificarContratoVersusCompromissos(contrato, outro));
+			pb.ExecuteNonQuery("insert into prelancscpapuracao (centroapuracao, valor) values (" + filho + ", 10)");
+			Assert.False(sv.VerificarContratoVersusCompromissos(contrato, outro));
+			Assert.True(sv.VerificarContratoVersusCompromissos(contrato, filho));
+		}
+
+		[Fact]
+		public void FrmContratoOpensFromItsMenuAndRefusesToSaveWithoutTheRequiredFields()
+		{
+			ClientThread thread;
+			var tela = AbrirTela<PelsaZa.SGE.Servicos.CtrlServicos.Fronteira.FrmContrato>("PelsaZa.SGE.Servicos.CtrlServicos.Fronteira", "FrmContrato", 1239, out thread,
+				form => form is PelsaZa.SGE.Servicos.CtrlServicos.Fronteira.SelContrato);
+			object antes = pb.ExecuteQuery("select count(*) from contratos").Rows[0][0];
+			Assert.Empty(Responder(delegate { tela.btnBrabevexNew_Click(null, null); }));
+			List<string> mensagens = Responder(delegate { tela.btnBrabevexSave_Click(null, null); });
+			Assert.Single(mensagens);
+			Assert.Contains("Campo obrigatório não preenchido", mensagens[0]);
+			Assert.Equal(antes, pb.ExecuteQuery("select count(*) from contratos").Rows[0][0]);
+		}
+
+
+		// ---- 009: contractors' contracts ----
+
+		[Fact]
+		public void ActContratosEmpreiteirosWritesTheContractOfTheTypedClausesAndRefusesAnEmptyOne()
+		{
+			ClientThread thread;
+			var tela = AbrirTela<PelsaZa.SGE.Servicos.CtrlServicos.Fronteira.ActContratosEmpreiteiros>("PelsaZa.SGE.Servicos.CtrlServicos.Fronteira",
+				"ActContratosEmpreiteiros", 486, out thread);
+			Assert.NotNull(tela);
+			var sv = new PelsaZa.SGE.Servicos.CtrlServicos.FronteiraSv.ActContratosEmpreiteirosSv(pb);
+			var campos = new Brabevex.Collections.BrabevexHashTable();
+			campos["ParteContratada"] = "SUP Empreiteira Ltda";
+			campos["ObjetoContrato"] = "Reforma <do> galpão";
+			((System.Collections.Hashtable)pb.Thread.Session.CustomValue)[PelsaZa.SGE.Servicos.CtrlServicos.FronteiraSv.ActContratosEmpreiteirosSv.CAMPOS] =
+				PelsaZa.OfficeManager.ControleGn.UtilidadesGn.Serializar(campos);
+			string layout = null;
+			DataSet result = sv.Process(null, new string[0], ref layout);
+			var parametros = PelsaZa.OfficeManager.ControleGn.ParametrosImpressao.Desserializar(Convert.ToString(result.Tables["dtTextoXML"].Rows[0][0]));
+			Assert.Equal(PelsaZa.OfficeManager.ControleGn.ParametrosImpressao.ModoImpressao.Navegador, parametros.Modo);
+			string html = System.IO.File.ReadAllText(System.IO.Path.Combine(pb.Thread.Session.Application.FullOnlineRptExpPath, parametros.UrlHTML));
+			Assert.Contains("SUP Empreiteira Ltda", html);
+			Assert.Contains("Reforma &lt;do&gt; galp", html);
+			Assert.Throws<ArgumentException>(() => sv.GerarContrato(new Brabevex.Collections.BrabevexHashTable()));
+		}
 
 		[Fact]
 		public void FrmAlmoxarifadoCreatesEditsAndDeletesAStockAndSelAlmoxarifadoListsIt()

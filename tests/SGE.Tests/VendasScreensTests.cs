@@ -464,6 +464,232 @@ namespace SGE.Tests
 			}
 		}
 
+		[Fact]
+		public void ActEmitirNFSPedidoTicketRefusesAnInvoicedTicketAndPassesAPendingOrdersTicket()
+		{
+			int alfa = Id("select c.autoid from clientes c join pessoas p on p.autoid = c.pessoacliente where p.nome = @p0", "Alfa " + sufixo);
+			int beta = Id("select c.autoid from clientes c join pessoas p on p.autoid = c.pessoacliente where p.nome = @p0", "Beta " + sufixo);
+			pb.ExecuteNonQuery("update pedidos set clientepedido = @p1, numerostring = @p2 where autoid = @p0", pedido, alfa, "T" + sufixo);
+			int numeroPedido = Id("select numero from pedidos where autoid = @p0", pedido);
+			pb.ExecuteNonQuery("insert into itenspedidoproduto (pedidoitem, qtdfaturada, quantidadefaturadanf) values (@p0, 10, 2)", pedido);
+			int nfs = Id("insert into notasfiscaissaida (numero) values (991234) returning autoid");
+			int n = 880000 + new Random().Next(9999);
+			int livre = Id("insert into ticketspas (numero, cliente, pesoliquido) values (@p0, @p1, 25000) returning autoid", n, alfa);
+			int faturado = Id("insert into ticketspas (numero, cliente, nfsaida) values (@p0, @p1, @p2) returning autoid", n + 1, alfa, nfs);
+			int deOutro = Id("insert into ticketspas (numero, cliente) values (@p0, @p1) returning autoid", n + 2, beta);
+			try
+			{
+				PelsaZa.SGE.NotasFiscais.FronteiraSv.ActEmitirNFSPedidoTicketSv sv = new PelsaZa.SGE.NotasFiscais.FronteiraSv.ActEmitirNFSPedidoTicketSv(pb);
+				DataRow ok = sv.Verificar(pedido, livre).Tables["Result"].Rows[0];
+				Assert.Equal("T" + sufixo, ok["Pedido"]);
+				Assert.Equal(25000, ok["PesoLiquido"]);
+				Assert.Contains("991234", Assert.ThrowsAny<Exception>(() => sv.Verificar(pedido, faturado)).Message);
+				Assert.Contains("outro cliente", Assert.ThrowsAny<Exception>(() => sv.Verificar(pedido, deOutro)).Message);
+				pb.ExecuteNonQuery("update itenspedidoproduto set quantidadefaturadanf = 10 where pedidoitem = @p0", pedido);
+				Assert.Contains("não tem itens a faturar", Assert.ThrowsAny<Exception>(() => sv.Verificar(pedido, livre)).Message);
+				pb.ExecuteNonQuery("update itenspedidoproduto set quantidadefaturadanf = 2 where pedidoitem = @p0", pedido);
+
+				Form frm = Abrir(Sessao(), "PelsaZa.SGE.NotasFiscais.Fronteira", "ActEmitirNFSPedidoTicket", 554);
+				try
+				{
+					Assert.True(Digitar(frm, "cpoPedido", numeroPedido.ToString()));
+					Assert.True(Digitar(frm, "cpoTicket", (n + 1).ToString()));
+					List<string> msgs = Responder(delegate { Invoke(frm, "btnBrabevexFinish_LinkClicked", null, null); });
+					Assert.Contains(msgs, m => m.Contains("991234"));
+				}
+				finally
+				{
+					frm.Close();
+				}
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from ticketspas where autoid in (@p0, @p1, @p2); delete from notasfiscaissaida where autoid = @p3; delete from itenspedidoproduto where pedidoitem = @p4",
+					livre, faturado, deOutro, nfs, pedido);
+			}
+		}
+
+		[Fact]
+		public void AlterarNFESemProcessarReadsAndRewritesTheEntryInvoicesFiscalData()
+		{
+			string cod = "7" + new Random().Next(100, 999);
+			int cfopA = Id("insert into cfops (codigo) values (@p0) returning autoid", cod), cfopB = Id("insert into cfops (codigo) values (@p0) returning autoid", cod + "2");
+			int nota = Id("insert into notasfiscaisentrada (numero, cfopnota, chaveacessonfe) values (970000, @p0, 'CHAVE') returning autoid", cfopA);
+			int produto = Id("insert into itensnfeproduto (nfeitem, cfopitem, aliquotapis) values (@p0, @p1, 1.65) returning autoid", nota, cfopA);
+			int servico = Id("insert into itensnfeservico (nfsitem, cfop) values (@p0, @p1) returning autoid", nota, cfopA);
+			int cancelada = Id("insert into notasfiscaisentrada (numero, statusnota) values (970001, 'C') returning autoid");
+			try
+			{
+				PelsaZa.SGE.NotasFiscais.FronteiraSv.ActAlterarNFESemProcessarSv sv = new PelsaZa.SGE.NotasFiscais.FronteiraSv.ActAlterarNFESemProcessarSv(pb);
+				DataSet dados = PelsaZa.OfficeManager.ControleGn.UtilidadesGn.XMLParaDataSet(sv.ObterDadosNota(nota));
+				DataTable linhas = dados.Tables["DadosNota"];
+				Assert.Equal(2, linhas.Rows.Count);
+				Assert.Equal(new object[] { true, false }, linhas.Rows.Cast<DataRow>().Select(r => r["ItemEhProduto"]).ToArray());
+				Assert.Equal("CHAVE", linhas.Rows[0]["ChaveAcessoNFe"]);
+				Assert.Equal("1.65", linhas.Rows[0]["AliquotaPis"].ToString().TrimEnd('0'));
+				Assert.Empty(dados.Tables["SimplesRemessa"].Select("ItemNFEProduto = '" + produto + "'"));
+				Assert.ThrowsAny<Exception>(() => sv.ObterDadosNota(cancelada));
+
+				DataSet filtro = BrabevexFilter.MountSet();
+				int main = BrabevexFilter.CreateMainRow(filtro);
+				BrabevexFilter.CreateSimpleField(main, "NFE", nota, filtro);
+				BrabevexFilter.CreateSimpleField(main, "CFOp", cfopB, filtro);
+				foreach (object[] item in new[] { new object[] { produto, "0.65", "Produtos" }, new object[] { servico, "3", "Servicos" } })
+				{
+					DataRow grupo = filtro.Tables["BrabevexGroup"].Rows.Add(null, item[2], null);
+					DataRow linha = filtro.Tables["BrabevexRow"].NewRow();
+					linha["Group"] = grupo["AutoId"];
+					linha["Seq"] = 0;
+					linha["Owner"] = main;
+					filtro.Tables["BrabevexRow"].Rows.Add(linha);
+					BrabevexFilter.CreateSimpleField(Convert.ToInt32(linha["AutoId"]), "ItemNFE", item[0], filtro);
+					BrabevexFilter.CreateSimpleField(Convert.ToInt32(linha["AutoId"]), "CFOp", cfopB, filtro);
+					BrabevexFilter.CreateSimpleField(Convert.ToInt32(linha["AutoId"]), "AliquotaPis", item[1], filtro);
+				}
+				string layout = "";
+				Assert.Equal(2, sv.Process(filtro, null, ref layout).Tables["Result"].Rows[0]["ItensAlterados"]);
+				Assert.Equal(cfopB, Id("select cfopnota from notasfiscaisentrada where autoid = @p0", nota));
+				DataRow p = pb.ExecuteQuery("select cfopitem, aliquotapis from itensnfeproduto where autoid = @p0", produto).Rows[0];
+				Assert.Equal(cfopB, Convert.ToInt32(p["cfopitem"]));
+				Assert.Equal(0.65m, Convert.ToDecimal(p["aliquotapis"]));
+				Assert.Equal(3m, Convert.ToDecimal(pb.ExecuteQuery("select aliquotapis from itensnfeservico where autoid = @p0", servico).Rows[0][0]));
+				Assert.ThrowsAny<Exception>(() => sv.AlterarItem(new PelsaZa.SGE.Entidade.NotaFiscalEntrada(pb) { AutoId = cancelada }, produto, new System.Collections.Hashtable(), false));
+
+				Form frm = Abrir(Sessao(), "PelsaZa.SGE.NotasFiscais.Fronteira", "ActAlterarNFESemProcessar", 519);
+				try
+				{
+					List<string> msgs = Responder(delegate { Assert.False(Digitar(frm, "cpoNFE", "99999999")); });
+					Assert.Contains(msgs, m => m.Contains("Valor: 99999999"));
+				}
+				finally
+				{
+					frm.Close();
+				}
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from itensnfeproduto where autoid = @p0; delete from itensnfeservico where autoid = @p1; delete from notasfiscaisentrada where autoid in (@p2, @p3);" +
+					"delete from cfops where autoid in (@p4, @p5)", produto, servico, nota, cancelada, cfopA, cfopB);
+			}
+		}
+
+		[Fact]
+		public void SelecionarNotasFiscaisEntradaListsTheKeyedNotesThatMatchTheFilters()
+		{
+			int pessoa = Id("insert into pessoas (nome) values (@p0) returning autoid", "Fornec " + sufixo);
+			int credor = Id("insert into credores (pessoacredor) values (@p0) returning autoid", pessoa);
+			int numero = 760000 + new Random().Next(9999);
+			int a = Id("insert into notasfiscaisentrada (numero, serie, fornecedor, datarecebimento, valortotal, chaveacessonfe) values (@p0, '1', @p1, @p2, 10, @p3) returning autoid",
+				numero, credor, new DateTime(2098, 1, 5), "K" + sufixo);
+			int semChave = Id("insert into notasfiscaisentrada (numero, fornecedor, datarecebimento) values (@p0, @p1, @p2) returning autoid", numero, credor, new DateTime(2098, 1, 6));
+			int cancelada = Id("insert into notasfiscaisentrada (numero, fornecedor, datarecebimento, chaveacessonfe, statusnota) values (@p0, @p1, @p2, 'X', 'C') returning autoid",
+				numero, credor, new DateTime(2098, 1, 7));
+			try
+			{
+				PelsaZa.SGE.NotasFiscais.FronteiraSv.ActSelecionarNotasFiscaisEntradaSv sv = new PelsaZa.SGE.NotasFiscais.FronteiraSv.ActSelecionarNotasFiscaisEntradaSv(pb);
+				Brabevex.Collections.BrabevexHashTable filtros = new Brabevex.Collections.BrabevexHashTable();
+				filtros.Add("Fornecedor", credor);
+				filtros.Add("Numero", 0);
+				filtros.Add("TipoOperacaoNF", 0);
+				filtros.Add("DataRecebimentoInicial", new DateTime(2098, 1, 1));
+				filtros.Add("DataRecebimentoFinal", new DateTime(2098, 1, 31));
+				Brabevex.Collections.BrabevexHashTable lidos = new Brabevex.Collections.BrabevexHashTable();
+				lidos.LoadString(filtros.ToString());
+				DataTable notas = PelsaZa.OfficeManager.ControleGn.UtilidadesGn.XMLParaDataSet(sv.RecuperarNotasFiscaisEntrada(lidos)).Tables[0];
+				DataRow nota = Assert.Single(notas.Rows.Cast<DataRow>());
+				Assert.Equal("K" + sufixo, nota["ChaveAcesso"]);
+				Assert.Equal("Fornec " + sufixo, nota[3]);
+				lidos["DataRecebimentoFinal"] = new DateTime(2098, 1, 4);
+				Assert.Equal(0, PelsaZa.OfficeManager.ControleGn.UtilidadesGn.XMLParaDataSet(sv.RecuperarNotasFiscaisEntrada(lidos)).Tables[0].Rows.Count);
+
+				Form frm = Abrir(Sessao(), "PelsaZa.SGE.NotasFiscais.Fronteira", "ActSelecionarNotasFiscaisEntrada", 511);
+				try
+				{
+					Assert.True(Digitar(frm, "cpoFiltroNumero", numero.ToString()));
+					List<string> msgs = Responder(delegate { Invoke(frm, "btnRecuperar_Click", null, EventArgs.Empty); });
+					ListView lista = (ListView)frm.Controls.Find("dgNotasFiscaisEntrada", true)[0];
+					Assert.True(lista.Items.Count == 1, string.Join(" | ", msgs));
+					Assert.Equal("Fornec " + sufixo, lista.Items[0].SubItems[4].Text);
+					Assert.Equal(new DateTime(2098, 1, 5).ToString("d"), lista.Items[0].SubItems[3].Text);
+					Assert.True(Digitar(frm, "cpoFiltroNumero", (numero + 1).ToString()));
+					Assert.NotEmpty(Responder(delegate { Invoke(frm, "btnRecuperar_Click", null, EventArgs.Empty); }));
+					Assert.Empty(lista.Items);
+				}
+				finally
+				{
+					frm.Close();
+				}
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from notasfiscaisentrada where autoid in (@p0, @p1, @p2); delete from credores where autoid = @p3; delete from pessoas where autoid = @p4",
+					a, semChave, cancelada, credor, pessoa);
+			}
+		}
+
+		[Fact]
+		public void ImpressaoGPSFindsTheNotesWithTheTaxWithheldAndWritesOneGuideASupplier()
+		{
+			int pessoa = Id("insert into pessoas (nome, cnp) values (@p0, '12345678000199') returning autoid", "Prestador " + sufixo);
+			int credor = Id("insert into credores (pessoacredor) values (@p0) returning autoid", pessoa);
+			string codigo = "G" + sufixo.Substring(0, 3);
+			int inss = Id("insert into impostosnafonte (codigo) values (@p0) returning autoid", codigo), outro = Id("insert into impostosnafonte (codigo) values ('Z' || @p0) returning autoid", codigo);
+			int numero = 750000 + new Random().Next(9999);
+			int a = Id("insert into notasfiscaisentrada (numero, fornecedor, dataemissao, valortotal) values (@p0, @p1, @p2, 1000) returning autoid", numero, credor, new DateTime(2099, 2, 3));
+			int b = Id("insert into notasfiscaisentrada (numero, fornecedor, dataemissao, valortotal) values (@p0, @p1, @p2, 500) returning autoid", numero + 1, credor, new DateTime(2099, 2, 4));
+			int c = Id("insert into notasfiscaisentrada (numero, fornecedor, dataemissao, valortotal) values (@p0, @p1, @p2, 300) returning autoid", numero + 2, credor, new DateTime(2099, 2, 5));
+			pb.ExecuteNonQuery("insert into impostosnfe (nfeorigem, impostonota, valor) values (@p0, @p3, 110), (@p1, @p3, 55), (@p2, @p4, 33)", a, b, c, inss, outro);
+			try
+			{
+				PelsaZa.SGE.NotasFiscais.FronteiraSv.ActImpressaoGPSSv sv = new PelsaZa.SGE.NotasFiscais.FronteiraSv.ActImpressaoGPSSv(pb);
+				PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalEntradaDataset notas = (PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalEntradaDataset)
+					PelsaZa.OfficeManager.ControleGn.UtilidadesGn.XMLParaDataSet(typeof(PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalEntradaDataset),
+					sv.RecuperaNotasFiscais(codigo, new DateTime(2099, 2, 1), new DateTime(2099, 2, 28), 0), true);
+				Assert.Equal(new[] { numero, numero + 1 }, notas.NotaFiscalEntrada.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["Numero"])).ToArray());
+				Assert.Equal("Prestador " + sufixo, notas.NotaFiscalEntrada[0].FornecedorNome);
+
+				PelsaZa.OfficeManager.ControleGn.ParametrosImpressao pars = PelsaZa.OfficeManager.ControleGn.ParametrosImpressao.Desserializar(
+					sv.ProcessarDados(new DateTime(2099, 3, 15), new DateTime(2099, 2, 1), new List<int> { a, b }, inss, true));
+				Assert.Equal(PelsaZa.OfficeManager.ControleGn.ParametrosImpressao.ModoImpressao.NATIVO, pars.Modo);
+				string html = File.ReadAllText(Path.Combine(new ServerApp().FullOnlineRptExpPath, pars.UrlHTML));
+				Assert.Equal(1, html.Split(new[] { "GUIA DA PREVIDÊNCIA SOCIAL" }, StringSplitOptions.None).Length - 1);
+				Assert.Contains("165,00", html);
+				Assert.Contains("02/2099", html);
+				html = File.ReadAllText(Path.Combine(new ServerApp().FullOnlineRptExpPath,
+					PelsaZa.OfficeManager.ControleGn.ParametrosImpressao.Desserializar(sv.ProcessarDados(DateTime.MinValue, new DateTime(2099, 2, 1), new List<int> { a, b }, inss, false)).UrlHTML));
+				Assert.Equal(2, html.Split(new[] { "GUIA DA PREVIDÊNCIA SOCIAL" }, StringSplitOptions.None).Length - 1);
+				Assert.Throws<ArgumentException>(() => sv.ProcessarDados(DateTime.MinValue, new DateTime(2099, 2, 1), new List<int> { c }, inss, true));
+				Assert.Throws<ArgumentException>(() => sv.ProcessarDados(DateTime.MinValue, new DateTime(2099, 2, 1), new List<int>(), inss, true));
+
+				Form frm = Abrir(Sessao(), "PelsaZa.SGE.NotasFiscais.Fronteira", "ActImpressaoGPS", 556);
+				try
+				{
+					Assert.True(Digitar(frm, "cpoCodigoImposto", codigo));
+					Assert.True(Digitar(frm, "cpoDataInicial", new DateTime(2099, 2, 1).ToString("d")));
+					Assert.True(Digitar(frm, "cpoDataFinal", new DateTime(2099, 2, 28).ToString("d")));
+					List<string> msgs = Responder(delegate { Invoke(frm, "btnRecuperaNotas_Click", null, EventArgs.Empty); });
+					ListView lista = (ListView)frm.Controls.Find("dgNotasFiscais", true)[0];
+					Assert.True(lista.Items.Count == 2, string.Join(" | ", msgs));
+					Assert.NotEmpty(Responder(delegate { Invoke(frm, "btnBrabevexFinish_LinkClicked", null, null); }));
+					foreach (ListViewItem item in lista.Items)
+						item.Checked = true;
+					Assert.True(Digitar(frm, "cpoCompetencia", "02/2099"));
+					string guia = Visualizar(delegate { Invoke(frm, "btnBrabevexFinish_LinkClicked", null, null); });
+					Assert.Contains("165,00", guia);
+					Assert.Contains("Prestador " + sufixo, guia);
+				}
+				finally
+				{
+					frm.Close();
+				}
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from impostosnfe where nfeorigem in (@p0, @p1, @p2); delete from notasfiscaisentrada where autoid in (@p0, @p1, @p2);" +
+					"delete from impostosnafonte where autoid in (@p3, @p4); delete from credores where autoid = @p5; delete from pessoas where autoid = @p6", a, b, c, inss, outro, credor, pessoa);
+			}
+		}
+
 		// ---- RptDemonstrativoFaturamentoCliente (192) on its server class ----
 
 		[Fact]

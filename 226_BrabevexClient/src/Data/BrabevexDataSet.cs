@@ -174,7 +174,7 @@ namespace Brabevex.Client.Data
 					{
 						case (short)TableElementType.LOC:
 							if(locSet == null) locSet = new DataSet("LocSet");
-							locTables[sourceTable.TableName] = true;
+							locTables[sourceTable.TableName] = !locSet.Tables.Contains(GetAjustedTableName(sourceTable));
 						break;
 						default:
 						break;

@@ -20,6 +20,7 @@ namespace Brabevex.Event
 		DEFAULT = 0,
 		/// <summary>A record shown, not being edited (another version's name).</summary>
 		LOADED = 0,
+		TOET_LOAD = 0,
 		NULL = 0,
 
 		TELOSINSERT = 1,
@@ -124,12 +125,11 @@ namespace Brabevex.Event
 		AT_INSERT = 18,
 		AT_ALL = 19,
 		NewObject = 1,
-		NAVIGATE = 10, OBJECT_FILTER = 10, Adsearching = 10, TELOSOBJECT_FILTER = 10, DBRecover = 10, RECOVERED = 10, Filter = 10, TELOSOBJECT_EVENT_RETRIEVE = 10,
+		NAVIGATE = 10, OBJECT_FILTER = 10, Adsearching = 10, TELOSOBJECT_FILTER = 10, DBRecover = 10, RECOVERED = 10, Filter = 10, TELOSOBJECT_EVENT_RETRIEVE = 10, LIST = 10, ADVANCED_SEARCH = 10,
 		EXPAND = OBJECT_EXPANDED,
 		INCLUDE = 1, BRABEVEX_STATE_CREATED = 1, MODIFICATION = 2, BRABEVEX_STATE_EDITED = 2, OPEN = Open, FILTER = 10, FILTER_OBJECT = 10,
 		EV_NULL = 0, FORM_OPEN = 0, EV_INSERT = 1, INSERT_EVENT = 1, AFTER_APPEND = 1, EV_UPDATE = 2, UPDATE_EVENT = 2, AFTER_EDIT = 2, ObjectUpdate = 2, EV_QUERY = 10,
 		POST_EXPAND = OBJECT_EXPANDED, CREATECFG = 1, UPDATECFG = 2,
 		/// <summary>Advanced search typed in (another version's name; FrmAgendamentoAssinatura's AdSearch toggles on it).</summary>
-		SAVE = 10
-	}
+		SAVE = 10, TELOSOBJECT_EVENTTYPE_UNDO = 10, TOET_SEARCHING = 10, SELECTED = 10}
 }

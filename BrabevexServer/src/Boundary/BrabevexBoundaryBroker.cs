@@ -431,7 +431,7 @@ namespace Brabevex.Server.Boundary
 				if (type == null || !typeof(BrabevexPersistentObject).IsAssignableFrom(type) || type.IsAbstract || objSet.Tables.Contains(tableId))
 					continue;
 				BrabevexPersistentDef def = ((BrabevexPersistentObject)Activator.CreateInstance(type, Pb)).Def;
-				if (def.KeyColumns == null || def.KeyColumns.Length == 0)
+				if (def.KeyColumns == null || def.KeyColumns.Length != 1)
 					continue;
 				string ek = def.KeyColumns[0].ToLower();
 				DataTable rows = Pb.ExecuteQuery("select * from " + def.TableName.ToLower() + " order by " + ek);
@@ -439,7 +439,10 @@ namespace Brabevex.Server.Boundary
 				DataTable table = BrabevexType.Mount(tableId, "", true, "System.Int32", 10, true, false);
 				table.ExtendedProperties["PopulationType"] = BrabevexDataEntrySv.POPULATION_TYPE;
 				foreach (DataRow row in rows.Rows)
-					BrabevexType.AddObject(table, row["autoid"], Convert.ToString(row[ek]), Convert.ToString(row[ek]), Convert.ToString(row[pf]), false, null);
+				{
+					string code = Convert.ToString(row[ek]).Length > 0 ? Convert.ToString(row[ek]) : Convert.ToString(row["autoid"]);
+					BrabevexType.AddObject(table, row["autoid"], code, code, Convert.ToString(row[pf]), false, null);
+				}
 				objSet.Tables.Add(table);
 			}
 		}

@@ -45,6 +45,7 @@ namespace Brabevex.Server.Forms
 			public string Name;
 			public BrabevexTypeDef Entity;
 			public string ParentColumn;
+			public ChildCollection Parent;
 		}
 
 		public BrabevexDataEntrySv(BrabevexPersistenceBroker pb) : this(new BrabevexContainerCInfo(), pb)
@@ -181,6 +182,13 @@ namespace Brabevex.Server.Forms
 			brabevexChildren.Add(new ChildCollection { Name = name, Entity = entity, ParentColumn = entity.FindColumn(parentColumn).Name });
 		}
 
+		/// <summary>Declares a child collection of the objects of the child collection parentName (a detail form's own grid).</summary>
+		protected void AddChildCollection(string parentName, string name, Type childEntity, string parentColumn)
+		{
+			AddChildCollection(name, childEntity, parentColumn);
+			brabevexChildren[brabevexChildren.Count - 1].Parent = brabevexChildren.Find(c => c.Name == parentName);
+		}
+
 		#region Overridables
 
 		/// <summary>The entity column a screen control is bound to (the control's name unless a screen maps it).</summary>
@@ -239,9 +247,11 @@ namespace Brabevex.Server.Forms
 		{
 			if (brabevexChildren.Count == 0)
 				return;
-			BrabevexHashTable relations = new BrabevexHashTable();
+			Dictionary<DataTable, BrabevexHashTable> relations = new Dictionary<DataTable, BrabevexHashTable>();
+			DataTable master = table;
 			foreach (ChildCollection child in brabevexChildren)
 			{
+				table = child.Parent == null ? master : objTree.Tables[child.Parent.Entity.Name];
 				AddTypeTable(objTree, types, TYPE_PREFIX + child.Entity.Name);
 				foreach (BrabevexTypeDef.Column col in child.Entity.Columns)
 					if (col.Reference != null)
@@ -261,10 +271,15 @@ namespace Brabevex.Server.Forms
 					rel.ExtendedProperties["Label"] = child.Name;
 					objTree.Relations.Add(rel);
 				}
-				relations[Convert.ToString(relations.Count)] = child.Name;
+				if (!relations.ContainsKey(table))
+					relations[table] = new BrabevexHashTable();
+				relations[table][Convert.ToString(relations[table].Count)] = child.Name;
 			}
-			table.ExtendedProperties["RelationsCount"] = relations.Count;
-			table.ExtendedProperties["Relations"] = relations.ToString();
+			foreach (KeyValuePair<DataTable, BrabevexHashTable> rels in relations)
+			{
+				rels.Key.ExtendedProperties["RelationsCount"] = rels.Value.Count;
+				rels.Key.ExtendedProperties["Relations"] = rels.Value.ToString();
+			}
 		}
 
 		/// <summary>
@@ -380,7 +395,7 @@ namespace Brabevex.Server.Forms
 						keys.Add(obj.AutoId);
 					objs.MoveNext();
 				}
-				FillChildTables(objTree, keys, refs, customPar);
+				FillChildTables(objTree, keys, null, refs, customPar);
 				// The type rows of the objects read go to a client that holds the type tables already: it merges
 				// them only from reference tables (AREF), and drops a type cache (TYPE) it has.
 				foreach (DataTable filled in objTree.Tables)
@@ -420,23 +435,26 @@ namespace Brabevex.Server.Forms
 		}
 
 		/// <summary>Reads the child collections of the masters keyed by keys into their tree tables (one query a collection).</summary>
-		private void FillChildTables(DataSet objTree, List<int> keys, Dictionary<string, BrabevexPersistentObject> refs, object customPar)
+		private void FillChildTables(DataSet objTree, List<int> keys, ChildCollection parent, Dictionary<string, BrabevexPersistentObject> refs, object customPar)
 		{
 			if (keys.Count == 0)
 				return;
 			foreach (ChildCollection child in brabevexChildren)
 			{
 				DataTable childTable = objTree.Tables[child.Entity.Name];
-				if (childTable == null)
+				if (childTable == null || child.Parent != parent)
 					continue;
+				List<int> childKeys = new List<int>();
 				using (BrabevexPersistentCollection objs = child.Entity.NewCollection(brabevexPb))
 				{
 					objs.BrabevexFilterBy(0, "", 0, BrabevexSqlBuilder.Quote(child.ParentColumn) + " in (" + string.Join(",", keys.ConvertAll(k => k.ToString(CultureInfo.InvariantCulture)).ToArray()) + ")", 0);
 					objs.BrabevexSortBy(BrabevexPersistentObject.AutoId_Name);
 					objs.LoadSet(false, 0);
 					for (; !objs.IsAfterLast; objs.MoveNext())
-						AddObjectRow(objTree, childTable, objTree.Tables[TYPE_PREFIX + child.Entity.Name], child.Entity, objs.CurrentObject, refs, customPar);
+						if (AddObjectRow(objTree, childTable, objTree.Tables[TYPE_PREFIX + child.Entity.Name], child.Entity, objs.CurrentObject, refs, customPar))
+							childKeys.Add(objs.CurrentObject.AutoId);
 				}
+				FillChildTables(objTree, childKeys, child, refs, customPar);
 			}
 		}
 
@@ -501,6 +519,8 @@ namespace Brabevex.Server.Forms
 				return;
 			BrabevexTypeDef def = BrabevexTypeDef.Of(obj.GetType());
 			string ek = Convert.ToString(obj.GetSProperty(def.EKColumn), CultureInfo.InvariantCulture);
+			if (ek.Length == 0)
+				ek = Convert.ToString(pk, CultureInfo.InvariantCulture);
 			string pf = def.PFColumn == null ? "" : Convert.ToString(obj.GetSProperty(def.PFColumn));
 			string permissions = null;
 			if (withPermissions)
@@ -664,7 +684,7 @@ namespace Brabevex.Server.Forms
 						break;
 					case TELOSOBJECT_EVENT_TYPE.TELOSDELETE:
 						obj.Load(rootNode[rootPKProp]);
-						DeleteChildren(obj.AutoId);
+						DeleteChildren(obj.AutoId, null);
 						obj.Delete();
 						rootPK = obj.AutoId;
 						return 1;
@@ -677,7 +697,7 @@ namespace Brabevex.Server.Forms
 						break;
 				}
 				rootPK = obj.AutoId;
-				return saved + UpdateChildren(rootNode, obj.AutoId, processedNodes);
+				return saved + UpdateChildren(rootNode, obj.AutoId, null, processedNodes);
 			}
 			catch (System.Exception ex)
 			{
@@ -695,11 +715,13 @@ namespace Brabevex.Server.Forms
 		/// Saves the rows of each child collection under rootNode (through its relation) as their BrabevexObj_Ev says, referring
 		/// to the master masterId; a row of another master is refused. Returns how many were saved.
 		/// </summary>
-		private int UpdateChildren(DataRow rootNode, int masterId, BrabevexHashTable processedNodes)
+		private int UpdateChildren(DataRow rootNode, int masterId, ChildCollection parent, BrabevexHashTable processedNodes)
 		{
 			int saved = 0;
 			foreach (ChildCollection child in brabevexChildren)
 			{
+				if (child.Parent != parent)
+					continue;
 				string relName = rootNode.Table.TableName + BrabevexObject.BRABEVEX_MEMBER_DELIMITER + child.Name;
 				if (!rootNode.Table.ChildRelations.Contains(relName))
 					continue;
@@ -715,7 +737,11 @@ namespace Brabevex.Server.Forms
 					int id = Convert.ToInt32(row[BrabevexPersistentObject.AutoId_Name]);
 					if (ev != TELOSOBJECT_EVENT_TYPE.TELOSINSERT && ev != TELOSOBJECT_EVENT_TYPE.TELOSUPDATE
 						&& ev != TELOSOBJECT_EVENT_TYPE.TELOSONLYUPDATE && (ev != TELOSOBJECT_EVENT_TYPE.TELOSDELETE || id <= 0))
+					{
+						if (id > 0 && ev != TELOSOBJECT_EVENT_TYPE.TELOSDELETE)
+							saved += UpdateChildren(row, id, child, processedNodes);
 						continue;
+					}
 					using (BrabevexPersistentObject obj = child.Entity.NewObject(brabevexPb))
 					{
 						if (ev == TELOSOBJECT_EVENT_TYPE.TELOSINSERT)
@@ -730,7 +756,10 @@ namespace Brabevex.Server.Forms
 							}
 						}
 						if (ev == TELOSOBJECT_EVENT_TYPE.TELOSDELETE)
+						{
+							DeleteChildren(id, child);
 							obj.Delete();
+						}
 						else
 						{
 							if (ev != TELOSOBJECT_EVENT_TYPE.TELOSINSERT)
@@ -738,6 +767,7 @@ namespace Brabevex.Server.Forms
 							SetObjectValues(row, obj, child.Entity);
 							obj.SetSProperty(child.ParentColumn, masterId);
 							obj.Update(false);
+							saved += UpdateChildren(row, obj.AutoId, child, processedNodes);
 						}
 					}
 					saved++;
@@ -747,15 +777,18 @@ namespace Brabevex.Server.Forms
 		}
 
 		/// <summary>Deletes the child collections' objects of the master masterId.</summary>
-		private void DeleteChildren(int masterId)
+		private void DeleteChildren(int masterId, ChildCollection parent)
 		{
-			foreach (ChildCollection child in brabevexChildren)
+			foreach (ChildCollection child in brabevexChildren.FindAll(c => c.Parent == parent))
 				using (BrabevexPersistentCollection objs = child.Entity.NewCollection(brabevexPb))
 				{
 					objs.BrabevexFilterBy(0, "", 0, child.ParentColumn, "=", masterId, 0);
 					objs.LoadSet(true, 0);
 					for (; !objs.IsAfterLast; objs.MoveNext())
+					{
+						DeleteChildren(objs.CurrentObject.AutoId, child);
 						objs.CurrentObject.Delete();
+					}
 				}
 		}
 

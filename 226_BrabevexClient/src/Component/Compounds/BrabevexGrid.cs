@@ -177,8 +177,8 @@ namespace Brabevex.Client.Component.Compounds
 			CONSULT = SELECTION, ASSOCIATE_GRID = SELECTION, GRID_OPERATIONATTRIB = SELECTION, WITHOUT_DEL_DIALOG = OBJ_CHILD, BrabevexGridEdit = OBJ_CHILD,
 			NEW_REMOVE = SELECTION, MULTIPLE_SELECTION_GRID = SELECTION, EXPANDABLE_SIMPLE_GRID = SELECTION,
 			ROW = OBJ_CHILD, EXPAND = OBJ_CHILD, PERSISTENT = OBJ_CHILD, MANUAL = SELECTION, External = SELECTION, FIX = SELECTION, START_END = SELECTION, FORMATED = OBJ_CHILD, REFLEXIVE = OBJ_CHILD, NO_TREE = SELECTION, AUTO = SELECTION, COMPOSITION = OBJ_CHILD,
-			SIMPLE = SELECTION, SELECT = SELECTION, APP = SELECTION, Details = SELECTION, LIST_MULTISELECT = SELECTION, Editable = OBJ_CHILD, Expansion = OBJ_CHILD, Associative = OBJ_CHILD, PK_FOREIGNKEY = OBJ_CHILD, _DETAIL = OBJ_CHILD,
-			LINE = OBJ_CHILD, GRID_UPDATEABLE_TRANSACTIONED = OBJ_CHILD, BRABEVEX = SELECTION, List = SELECTION, GRID = OBJ_CHILD, BRABEVEX_GRID_LISTVIEW = SELECTION, BRABEVEX_LISTVIEW = SELECTION, UNCATEGORIZED = OBJ_CHILD };
+			SIMPLE = SELECTION, SELECT = SELECTION, APP = SELECTION, Details = SELECTION, LIST_MULTISELECT = SELECTION, Editable = OBJ_CHILD, Expansion = OBJ_CHILD, Associative = OBJ_CHILD, PK_FOREIGNKEY = OBJ_CHILD, _DETAIL = OBJ_CHILD, VIEW = OBJ_CHILD,
+			LINE = OBJ_CHILD, GRID_UPDATEABLE_TRANSACTIONED = OBJ_CHILD, BRABEVEX = SELECTION, List = SELECTION, GRID = OBJ_CHILD, BRABEVEX_GRID_LISTVIEW = SELECTION, BRABEVEX_LISTVIEW = SELECTION, UNCATEGORIZED = OBJ_CHILD, GRID_TYPE_FRAGMENT = OBJ_CHILD, ListGrid = OBJ_CHILD, NFIXED = OBJ_CHILD};
 		/// <summary>Another version's names of a column's PfType values: the column shows its value as it is.</summary>
 		public static class PF_TYPE { public const int NONE = 0; public const int COLUMN = 0; }
 		private GRID_TYPE				brabevexGdTp								= GRID_TYPE.SELECTION;
@@ -191,6 +191,19 @@ namespace Brabevex.Client.Component.Compounds
 		private string					brabevexSort								= "";
 
 		private BrabevexFiltersDef			brabevexExpandFt							= new BrabevexFiltersDef(20);
+		/// <summary>Puts the column in this grid (as setting its Container does); another version's way of adding columns.</summary>
+		public void Add(BrabevexColumn column)
+		{
+			if (column.Container != this)
+				column.Container = this;
+		}
+
+		/// <summary>The grid's AutoId column (another version's name): setting it adds the column.</summary>
+		public BrabevexColumn AutoId
+		{
+			set { Add(value); }
+		}
+
 		public BrabevexFiltersDef ExpandFiltersDef
 		{
 			get { return this.brabevexExpandFt; }
@@ -1585,7 +1598,7 @@ namespace Brabevex.Client.Component.Compounds
 						// so the row can be selected again.
 						if (this.brabevexContainerObjs.CurrentEvent == TELOSOBJECT_EVENT_TYPE.NEW)
 						{
-							if (this.MountAssocFilter(this.brabevexContainerObjs.BrabevexObjectsSet.Relations[this.brabevexContainerObjs.ObjectType.TableName + BrabevexObject.BRABEVEX_MEMBER_DELIMITER + this.brabevexObjName],
+							if (this.brabevexObjs.BrabevexObjectsView == null || this.MountAssocFilter(this.brabevexContainerObjs.BrabevexObjectsSet.Relations[this.brabevexContainerObjs.ObjectType.TableName + BrabevexObject.BRABEVEX_MEMBER_DELIMITER + this.brabevexObjName],
 								this.brabevexContainerObjs.CurrentObject.BrabevexRow, true, false, this.brabevexContainerObjs.ObjectType.BrabevexTypeSet, null)
 								!= this.brabevexObjs.BrabevexObjectsView.RowFilter)
 							{

@@ -10,7 +10,6 @@ using Brabevex.Client.Presentation.Forms;
 using PelsaZa.SGE.Siderurgia.Entidade;
 using PelsaZa.SGE.Siderurgia.Producao.Fronteira;
 using PelsaZa.SGE.Entidade;
-using Brabevex.Primitive;
 using System.ComponentModel;
 using PelsaZa.SGE.Fronteira;
 

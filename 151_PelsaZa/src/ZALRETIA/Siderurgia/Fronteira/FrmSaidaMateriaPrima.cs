@@ -17,7 +17,7 @@ using Brabevex.Collections;
 
 
 
-namespace PelsaZa.ZALRETIA.Siderurgia.Fronteira
+namespace PelsaZa.SGE.Siderurgia.Fronteira
 {
 	#region FrmSaidaMateriaPrima
 	/// <summary>
@@ -101,7 +101,7 @@ namespace PelsaZa.ZALRETIA.Siderurgia.Fronteira
         /// Controller of the weighbridge scale; it supplies the tare and gross readings, and
         /// btnPararLeitura stops a reading in progress.
         /// </summary>
-        private PelsaZa.ZALRETIA.Siderurgia.ControleCl.ControladorBalanca _ctrlBalanca;
+        private PelsaZa.SGE.Siderurgia.ControleCl.ControladorBalanca _ctrlBalanca;
         private System.Windows.Forms.Panel cpoBrabevexRoot;
         private System.Windows.Forms.Label lblNumero;
         private System.Windows.Forms.TextBox cpoNumero;
@@ -187,18 +187,12 @@ namespace PelsaZa.ZALRETIA.Siderurgia.Fronteira
 		/// Required designer variable.
 		/// </summary>
 		private System.ComponentModel.Container components = null;
-		/// <summary>
-		/// The framework holds the context as IThread; this property casts it back to
-		/// BrabevexThreadContext, so it is only valid while the form was built with one.
-		/// </summary>
-		public BrabevexThreadContext Thread { get { return (BrabevexThreadContext)this.IThread; } }
 
         /// <summary>
         /// Resources are looked up by the type of this form, so moving or renaming the class
         /// changes where its texts are found.
         /// </summary>
         System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(Fronteira.FrmSaidaMateriaPrima));
-        public System.Resources.ResourceManager Resources { get { return resources; } }
 
 		#endregion
 
@@ -244,7 +238,7 @@ namespace PelsaZa.ZALRETIA.Siderurgia.Fronteira
 		{
 			if (componBrabevexFrm != null)
 			{
-				((BrabevexObject)componBrabevexFrm).Dispose();
+				((System.IDisposable)componBrabevexFrm).Dispose();
 				componBrabevexFrm = null;
 			}
 			// Always calls the base with true, so managed components are released as well.

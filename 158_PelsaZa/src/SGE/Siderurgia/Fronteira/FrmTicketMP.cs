@@ -260,8 +260,8 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
         public override void Dispose()
         {
             // The null check plus the reset below let Dispose be called more than once without
-            // disposing the entry form twice. The cast routes the call to BrabevexObject's Dispose.
-            if (this.componBrabevexFrm != null) { ((BrabevexObject)this.componBrabevexFrm).Dispose(); }
+            // disposing the entry form twice. The cast routes the call to the entry form's IDisposable.Dispose.
+            if (this.componBrabevexFrm != null) { ((System.IDisposable)this.componBrabevexFrm).Dispose(); }
             // Cleared so a later call skips the block above and the form no longer holds a
             // reference to the disposed component.
             componBrabevexFrm = null;

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Brabevex.Client;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
+using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
  
  

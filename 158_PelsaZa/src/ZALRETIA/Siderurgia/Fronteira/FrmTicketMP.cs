@@ -1,7 +1,7 @@
 using Brabevex.Client.Presentation.Forms;
 using System.Windows.Forms;
 
-namespace PelsaZa.ZALRETIA.Siderurgia.Fronteira
+namespace PelsaZa.SGE.Siderurgia.Fronteira
 {
     public partial class FrmTicketMP : FrmBrabevexDataEntry, IFrmBrabevexDataEntry
     {

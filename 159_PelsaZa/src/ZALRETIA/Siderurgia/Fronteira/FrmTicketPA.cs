@@ -9,7 +9,7 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
 using Brabevex.Client.Context;
 
-namespace PelsaZa.ZALRETIA.Siderurgia.Fronteira
+namespace PelsaZa.SGE.Siderurgia.Fronteira
 {
 	/// <summary>
 	/// Summary description for FrmTicketPA.

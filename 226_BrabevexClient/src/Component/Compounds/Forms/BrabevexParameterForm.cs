@@ -12,6 +12,14 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			brabevexTp = BRABEVEX_FORM_TYPE.PARAMETER;
 		}
 
+		/// <summary>Prepares the form; the "New" activation event (a grid's New opening it) starts a new parameter object.</summary>
+		public override void Prepare(BrabevexActivationInfo activationInfo, IBrabevexFormComponent container, BrabevexReturnedInfo returnedInfo)
+		{
+			base.Prepare(activationInfo, container, returnedInfo);
+			if (activationInfo.Events != null && activationInfo.Events.ContainsValue("New"))
+				NewHandler(null, null);
+		}
+
 		/// <summary>The parameter screen this component drives (its generic and data form).</summary>
 		public Brabevex.Client.Presentation.Forms.IFrmBrabevexParameter Form
 		{

@@ -6,7 +6,6 @@ using Brabevex.Client.Context;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Context;
 using Brabevex.Event;
 using Brabevex.Reflection;
 

@@ -157,27 +157,6 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
         #region Declaração - Construtor, Dispose, FORM_VERSION e Resources
 
         /// <summary>
-        /// Hides the base Thread member with a typed view of _Thread. The cast throws
-        /// InvalidCastException if _Thread holds any other type, and gives null if _Thread is null.
-        /// The constructor reads this property before InitializeComponent, so _Thread must already
-        /// hold the context when base(thread) returns.
-        /// </summary>
-        public new BrabevexThreadContext Thread {
-            get {
-                return (BrabevexThreadContext)_Thread;
-            }
-        }
-
-        /// <summary>
-        /// Exposes the same ResourceManager instance held in resources, so callers get lookups
-        /// keyed to this form's type rather than to a subclass.
-        /// </summary>
-        public ResourceManager Resources {
-            get {
-                return resources;
-            }
-        }
-        /// <summary>
         /// Versão do arquivo usado para construir este form.
         /// </summary>
         private String FORM_VERSION  = "bc831a76-db46-44f1-83ef-9ae7a221d212";

@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Text;
+using Brabevex.Collections;
+using Brabevex.Event;
+using Brabevex.Server.Forms;
+using Brabevex.Server.Persistence;
+using PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade;
+using PelsaZa.SGE.ControleSv;
+
+namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
+{
+	/// <summary>
+	/// Server side of FrmAssinaturaFormulario: the funnel (generic form) shown with the interested person's name (Nome), the
+	/// development's NumeroAPF, the sale's ContratoNumero/ContratoData and the funnel's notes (SumarioRelato, newest first);
+	/// a note typed in InsercaoRelato is registered (RelatoFunilVenda, today, by the session's responsible) when the funnel is saved.
+	/// </summary>
+	public class FrmAssinaturaFormularioSv : BrabevexDataEntrySv
+	{
+		public FrmAssinaturaFormularioSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.FunilVendaEmpreendimento") { }
+
+		public override void FillObjectTree(DataSet objTree, DataSet filters, string[] sorts, bool editMode, short topLimit,
+			bool useLike, short bookmark, BrabevexHashTable types, ref object customPar)
+		{
+			base.FillObjectTree(objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
+			DataTable tabela = objTree.Tables[brabevexTableName];
+			foreach (string coluna in new string[] { "Nome", "NumeroAPF", "SumarioRelato", "InsercaoRelato" })
+				if (!tabela.Columns.Contains(coluna))
+					tabela.Columns.Add(coluna, typeof(string));
+			if (!tabela.Columns.Contains("ContratoNumero"))
+				tabela.Columns.Add("ContratoNumero", typeof(decimal));
+			if (!tabela.Columns.Contains("ContratoData"))
+				tabela.Columns.Add("ContratoData", typeof(DateTime));
+			foreach (DataRow linha in tabela.Rows)
+			{
+				object id = linha[BrabevexPersistentObject.AutoId_Name];
+				DataTable dados = brabevexPb.ExecuteQuery("select coalesce(nullif(p.nome, ''), (select min(x.nome) from proponentesfunisvendas pf join pessoas x " +
+					"on x.autoid = pf.pessoaproponente where pf.funilvendaproponente = f.autoid)) as nome, e.numeroapf, pv.contratonumero, pv.contratodata " +
+					"from funisvendasempreendimentos f left join prospeccoes p on p.autoid = f.prospeccaofunil left join empreendimentos e on e.autoid = f.empreendimento " +
+					"left join propostasvendasunidades pv on pv.autoid = f.proposta where f.autoid = @p0", id);
+				if (dados.Rows.Count == 0)
+					continue;
+				linha["Nome"] = dados.Rows[0]["nome"];
+				linha["NumeroAPF"] = dados.Rows[0]["numeroapf"];
+				linha["ContratoNumero"] = dados.Rows[0]["contratonumero"];
+				linha["ContratoData"] = dados.Rows[0]["contratodata"];
+				StringBuilder sumario = new StringBuilder();
+				foreach (DataRow relato in brabevexPb.ExecuteQuery("select datarelato, horarelato, conteudorelato from relatosfunisvendas where funilrelato = @p0 " +
+					"order by datarelato desc, horarelato desc, autoid desc", id).Rows)
+					sumario.Append(Convert.ToDateTime(relato["datarelato"]).ToString("dd/MM/yyyy")).Append(' ').Append(relato["horarelato"]).Append(" - ")
+						.Append(relato["conteudorelato"]).Append(Environment.NewLine);
+				linha["SumarioRelato"] = sumario.ToString();
+			}
+			tabela.AcceptChanges();
+		}
+
+		public override int UpdateObjectTree(DataSet objTree, DataRow rootNode, DataRow parentNode, BrabevexPersistentObject parentObj,
+			TELOSOBJECT_EVENT_TYPE parentEventType, object parentPK, BrabevexHashTable processedNodes,
+			out TELOSOBJECT_EVENT_TYPE rootEventType, out object rootPK, out string rootPKProp, ref object customPar)
+		{
+			int gravados = base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
+				out rootEventType, out rootPK, out rootPKProp, ref customPar);
+			string texto = rootNode.Table.Columns.Contains("InsercaoRelato") ? Convert.ToString(rootNode["InsercaoRelato"]).Trim() : "";
+			if (texto.Length > 0 && rootPK != null && rootEventType != TELOSOBJECT_EVENT_TYPE.DELETE)
+			{
+				FunilVendaEmpreendimento funil = new FunilVendaEmpreendimento(brabevexPb);
+				funil.Load(Convert.ToInt32(rootPK));
+				RelatoFunilVenda relato = new RelatoFunilVenda(brabevexPb);
+				relato.CreateNew();
+				relato.FunilRelato = funil;
+				relato.RelatorResponsavel = new ControleResponsavel(brabevexPb).ResponsavelCorrente;
+				relato.DataRelato = DateTime.Today;
+				relato.HoraRelato = DateTime.Now.ToString("HH:mm");
+				relato.ConteudoRelato = texto;
+				relato.Update();
+			}
+			return gravados;
+		}
+	}
+}

@@ -1,0 +1,183 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using Brabevex.Collections;
+using Brabevex.Flow;
+using Brabevex.Server.Forms;
+using Brabevex.Server.Persistence;
+using PelsaZa.SGE.ControleSv;
+using PelsaZa.SGE.Entidade;
+using PelsaZa.SGE.Financeiro.Bancos.ControleSv;
+
+namespace PelsaZa.SGE.Financeiro.Bancos.FronteiraSv
+{
+	/// <summary>
+	/// Server side of SelDocumentoBancos, the search of bank documents, and of the rules its grid's delete runs: a cheque ("CH")
+	/// keeps its number and is cancelled instead of deleted; a reconciled document or one that paid commitments is neither deleted
+	/// nor cancelled; cancelling also cancels the transfer's other side. Completes a typed cash-account code to the current company's
+	/// account that ends with it, and tells whether an account belongs to another company than the current one. The search shows the
+	/// current company's documents (with its head office's when VerDocumentosMatrizFilial), in transit ("T") or reconciled ("C") as
+	/// its "Documentos" field asks.
+	/// </summary>
+	public class SelDocumentoBancosSv : BrabevexDataEntrySv
+	{
+		public SelDocumentoBancosSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.Entidade.DocumentoBancos") { }
+
+		public override DataSet ProcessOperation(string methodName, DataSet parameters)
+		{
+			DataRow p = BrabevexRemoteMethod.GetParameters(parameters, brabevexThread);
+			switch (methodName)
+			{
+				case "CancelarDocumento703":
+					return Retorno(CancelarDocumento(Convert.ToInt32(p["idDocumento"])));
+				case "CompletarPrefixoEmpresaContaCaixa1532":
+					return Retorno(CompletarPrefixoEmpresaContaCaixa(Convert.ToString(p["ek"])));
+				case "PermiteExclusao704":
+					return Retorno(PermiteExclusao(Convert.ToInt32(p["idTipo"])));
+				case "ValidarExclusao794":
+					return Retorno(ValidarExclusao(Convert.ToInt32(p["idDocumento"])));
+				case "VerificarPossibilidade1386":
+					return Retorno(VerificarPossibilidade(Convert.ToInt32(p["idConta"])));
+				default:
+					return base.ProcessOperation(methodName, parameters);
+			}
+		}
+
+		public override void FillObjectTree(DataSet objTree, DataSet filters, string[] sorts, bool editMode, short topLimit,
+			bool useLike, short bookmark, BrabevexHashTable types, ref object customPar)
+		{
+			string conciliacao = "";
+			bool matrizFilial = false;
+			if (filters != null && filters.Tables.Contains("BrabevexField"))
+			{
+				filters = filters.Copy();
+				foreach (DataRow field in filters.Tables["BrabevexField"].Select())
+				{
+					string nome = Convert.ToString(field["Field"]), valor = field.Table.Columns.Contains("PK") ? Convert.ToString(field["PK"]) : "";
+					if (nome == "Documentos")
+						conciliacao = valor;
+					else if (nome == "VerDocumentosMatrizFilial")
+						matrizFilial = valor.Length > 0 && "STV1".Contains(valor.Substring(0, 1).ToUpperInvariant());
+					else
+						continue;
+					field.Delete();
+				}
+			}
+			ControleEmpresa controle = new ControleEmpresa(brabevexPb);
+			Empresa corrente = controle.EmpresaCorrente;
+			if (conciliacao.Length == 0 && corrente == null)
+			{
+				base.FillObjectTree(objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
+				MarcarApuracao(objTree.Tables[brabevexTableName]);
+				return;
+			}
+			List<string> empresas = new List<string>();
+			if (corrente != null)
+			{
+				empresas.Add(corrente.Codigo);
+				if (matrizFilial && corrente.EmpresaPai != null)
+					empresas.Add(corrente.EmpresaPai.Codigo);
+			}
+			DataTable permitidos = brabevexPb.ExecuteQuery("select autoid from documentosbancos where (@p0 = '' or (dataconciliacao is null) = (@p0 = 'T'))"
+				+ " and (cardinality(@p1) = 0 or filtroempresa = any(@p1))", conciliacao, empresas.ToArray());
+			HashSet<int> ids = new HashSet<int>();
+			foreach (DataRow row in permitidos.Rows)
+				ids.Add(Convert.ToInt32(row[0]));
+			DataTable table = objTree.Tables[brabevexTableName];
+			List<DataRow> antes = new List<DataRow>();
+			foreach (DataRow row in table.Rows)
+				antes.Add(row);
+			base.FillObjectTree(objTree, filters, sorts, editMode, 0, useLike, 0, types, ref customPar);
+			int achados = 0;
+			foreach (DataRow row in table.Select())
+				if (!antes.Contains(row) && (!ids.Contains(Convert.ToInt32(row[BrabevexPersistentObject.AutoId_Name]))
+					|| achados++ < bookmark || (topLimit > 0 && achados > bookmark + topLimit)))
+					table.Rows.Remove(row);
+			MarcarApuracao(table);
+		}
+
+		public override void MountObjectTree(DataSet objTree, BrabevexHashTable types, BrabevexHashTable forms, BrabevexHashTable links, ref object customPar)
+		{
+			base.MountObjectTree(objTree, types, forms, links, ref customPar);
+			if (!objTree.Tables[brabevexTableName].Columns.Contains("ARLancada"))
+				objTree.Tables[brabevexTableName].Columns.Add("ARLancada", typeof(bool));
+		}
+
+		/// <summary>Grid column ARLancada: the document has its result pre-entries (apuração).</summary>
+		private void MarcarApuracao(DataTable table)
+		{
+			if (table == null || !table.Columns.Contains("ARLancada"))
+				return;
+			foreach (DataRow row in table.Rows)
+				if (row.RowState != DataRowState.Deleted)
+				{
+					row["ARLancada"] = brabevexPb.ExecuteQuery("select 1 from prelancsbcapuracao where documentoapuracao = @p0 limit 1",
+						Convert.ToInt32(row[BrabevexPersistentObject.AutoId_Name])).Rows.Count > 0;
+					row.AcceptChanges();
+				}
+		}
+
+		private DataSet Retorno(object valor)
+		{
+			return BrabevexRemoteMethod.MountReturnedSet(valor, brabevexThread);
+		}
+
+		/// <summary>Marks the document (and the other side of its transfer) cancelled; returns its number.</summary>
+		public string CancelarDocumento(int idDocumento)
+		{
+			ValidarExclusao(idDocumento);
+			DocumentoBancos documento = new DocumentoBancos(brabevexPb);
+			documento.Load(idDocumento);
+			brabevexPb.ExecuteNonQuery("update documentosbancos set situacao = 'C' where autoid = @p0 or documentoorigem = @p0", idDocumento);
+			return documento.Numero;
+		}
+
+		/// <summary>True unless the document's type is a cheque, which is cancelled to keep its number.</summary>
+		public bool PermiteExclusao(int idTipo)
+		{
+			TipoDocumentoBancario tipo = new TipoDocumentoBancario(brabevexPb);
+			tipo.Load(idTipo);
+			return tipo.Documento != "CH";
+		}
+
+		/// <summary>Refuses (f-Bancos 15 / 42) a reconciled document or one that paid commitments.</summary>
+		public bool ValidarExclusao(int idDocumento)
+		{
+			DocumentoBancos documento = new DocumentoBancos(brabevexPb);
+			documento.Load(idDocumento);
+			if (documento.DataConciliacao != DateTime.MinValue)
+			{
+				brabevexThread.Exception.Raise("f-Bancos", 15, "O documento não pode ser excluído ou cancelado porque está conciliado.");
+				throw new Exception(brabevexThread.Exception.FullDescription);
+			}
+			foreach (Pagamento pagamento in documento.ListaPagamentos)
+				if (!pagamento.Cancelado)
+				{
+					brabevexThread.Exception.Raise("f-Bancos", 42);
+					throw new Exception(brabevexThread.Exception.FullDescription);
+				}
+			return true;
+		}
+
+		/// <summary>The code itself when an account has it; else the one current-company account whose code ends with it; else unchanged.</summary>
+		public string CompletarPrefixoEmpresaContaCaixa(string ek)
+		{
+			if (ek.Length == 0 || brabevexPb.ExecuteQuery("select 1 from contascaixas where codigo = @p0", ek).Rows.Count > 0)
+				return ek;
+			List<string> achadas = new List<string>();
+			foreach (ContaCaixa conta in new ControleContaCaixa(brabevexPb).ObterContasCaixasVisiveis(null))
+				if (conta.Codigo.EndsWith(ek))
+					achadas.Add(conta.Codigo);
+			return achadas.Count == 1 ? achadas[0] : ek;
+		}
+
+		/// <summary>True when the account belongs to another company than the current one (a head office's or a branch's).</summary>
+		public bool VerificarPossibilidade(int idConta)
+		{
+			ContaCaixa conta = new ContaCaixa(brabevexPb);
+			conta.Load(idConta);
+			Empresa corrente = new ControleEmpresa(brabevexPb).EmpresaCorrente;
+			return corrente != null && conta.EmpresaContaCaixa != null && conta.EmpresaContaCaixa.Codigo != corrente.Codigo;
+		}
+	}
+}

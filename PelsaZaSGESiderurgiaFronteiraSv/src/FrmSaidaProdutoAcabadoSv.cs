@@ -1,0 +1,10 @@
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Siderurgia.FronteiraSv
+{
+	/// <summary>Server side of FrmSaidaProdutoAcabado: the weighbridge operations of TicketBalancaSv over its TicketPA tickets.</summary>
+	public class FrmSaidaProdutoAcabadoSv : TicketBalancaSv
+	{
+		public FrmSaidaProdutoAcabadoSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.Siderurgia.Entidade.TicketPA") { }
+	}
+}

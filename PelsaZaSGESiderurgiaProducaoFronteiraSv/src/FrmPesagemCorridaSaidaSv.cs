@@ -1,0 +1,74 @@
+using System;
+using System.Data;
+using Brabevex.Flow;
+using Brabevex.Server.Persistence;
+using PelsaZa.SGE.ControleSv;
+using PelsaZa.SGE.Entidade;
+using PelsaZa.SGE.Siderurgia.FronteiraSv;
+
+namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
+{
+	/// <summary>
+	/// Server side of FrmPesagemCorridaSaida: the weighbridge operations of TicketBalancaSv over corrida weighings, the open lot
+	/// without classification the weighing goes to, closing the corrida on the weighing and removing (cancelling) a weighing.
+	/// </summary>
+	public class FrmPesagemCorridaSaidaSv : TicketBalancaSv
+	{
+		public FrmPesagemCorridaSaidaSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.Entidade.PesagemCorrida") { }
+
+		public override DataSet ProcessOperation(string methodName, DataSet parameters)
+		{
+			DataRow pars = parameters != null && parameters.Tables.Count > 0 && parameters.Tables[0].Rows.Count > 0
+				? BrabevexRemoteMethod.GetParameters(parameters, brabevexThread) : null;
+			object valor;
+			switch (methodName)
+			{
+				case "ObterLoteSemClassificacao1148": valor = ObterLoteSemClassificacao(); break;
+				case "FecharCorrida1010": valor = FecharCorrida(Id(pars, "idpesagem")); break;
+				case "RemoverPesagem1019": valor = RemoverPesagem(Id(pars, "idPesagem"), Convert.ToString(pars["Motivo"])); break;
+				default: return base.ProcessOperation(methodName, parameters);
+			}
+			return BrabevexRemoteMethod.MountReturnedSet(valor, brabevexThread);
+		}
+
+		/// <summary>The number of the current company's latest open lot with no material yet (the corridas' unclassified lot); "" when none.</summary>
+		public string ObterLoteSemClassificacao()
+		{
+			Empresa empresa = new ControleEmpresa(brabevexPb).EmpresaCorrente;
+			LotesProducao lotes = new LotesProducao(brabevexPb);
+			if (empresa != null)
+				lotes.FilterByEmpresaLote(empresa.Codigo);
+			lotes.FilterByDataFechamento((object)null);
+			lotes.FilterByMaterialLote((object)null);
+			lotes.SortByAutoId(true);
+			lotes.LoadSet();
+			return lotes.HasObjects ? lotes.CurrentObject.NumeroLote : "";
+		}
+
+		/// <summary>Marks the weighing as the one that closes its corrida.</summary>
+		public bool FecharCorrida(int idPesagem)
+		{
+			PesagemCorrida pesagem = Pesagem(idPesagem);
+			pesagem.Edit();
+			pesagem.FecharCorrida = true;
+			pesagem.Update();
+			return true;
+		}
+
+		/// <summary>Cancels the weighing with the reason given (ActCancelarPesagemCorrida's rules).</summary>
+		public bool RemoverPesagem(int idPesagem, string motivo)
+		{
+			new ActCancelarPesagemCorridaSv(brabevexPb).Cancelar(idPesagem, motivo);
+			return true;
+		}
+
+		private PesagemCorrida Pesagem(int id)
+		{
+			PesagemCorrida pesagem = new PesagemCorrida(brabevexPb);
+			pesagem.AutoId = id;
+			if (id <= 0 || !pesagem.Exists())
+				throw new ArgumentException(string.Format("Pesagem {0} não encontrada.", id));
+			return pesagem;
+		}
+	}
+}
