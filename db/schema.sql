@@ -1931,3 +1931,21 @@ alter table prelancsbcapuracao add column if not exists validadorcontrapartida v
 alter table tiposdocumentobancario add column if not exists geraapuracao boolean;
 -- carteira3 (session 2): a receivable group interrupted by a renegotiation (149)
 alter table gruposrecebimentos add column if not exists interrompido boolean default false;
+-- prodact (session 2): volumes of a raw-material ticket (ActIndicaVolume, 026)
+alter table ticketsmps add column if not exists volumeinicial integer;
+alter table ticketsmps add column if not exists volumefinal integer;
+
+-- supr4: PelsaZa.SGE.Entidade ColetaPreco, ProcessoCompra, ColetaPrecoFornecedor (part 100 FrmColetaPrecoFornecedor)
+create table coletasprecos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
+create table processoscompras (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
+create table coletasprecosfornecedores (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
+  fornecedor integer, emailfornecedor varchar(255), telefonefornecedor varchar(255), formapagamento integer, moeda integer, prazoentrega integer,
+  diferencaicms numeric(18,6), frete numeric(18,6), acrescimos numeric(18,6), descontos numeric(18,6), telefone varchar(255), pessoacontato varchar(64),
+  coleta integer, processo integer, melhoracrescimo boolean, melhordesconto boolean, melhorformapagamento boolean, melhorfrete boolean,
+  melhorprazoentrega boolean, melhordiferencaicms boolean);
+-- prodact (session 2): freight bill of a finished-product ticket (ActAssociacaoTicketPAConhecimento, 005)
+alter table ticketspas add column if not exists conhecimento varchar(10);
+alter table ticketspas add column if not exists datapagamento timestamp;
+alter table ticketspas add column if not exists pesocliente integer;
+-- prodact (session 2): freight bill of a raw-material ticket (ActAssociacaoTicketMPNFConhecimento, 004)
+alter table ticketsmps add column if not exists conhecimento varchar(20);

@@ -31,6 +31,9 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public const string PesoLiquidoFornecedor_Name = "PesoLiquidoFornecedor";
 		public const string PesoSaidaAutomatico_Name = "PesoSaidaAutomatico";
 		public const string Veiculo_Name = "Veiculo";
+		public const string VolumeInicial_Name = "VolumeInicial";
+		public const string VolumeFinal_Name = "VolumeFinal";
+		public const string Conhecimento_Name = "Conhecimento";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TicketsMPS");
 
@@ -61,5 +64,8 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public int PesoLiquidoFornecedor { get { return GetInt(PesoLiquidoFornecedor_Name); } set { SetSProperty(PesoLiquidoFornecedor_Name, value); } }
 		public bool PesoSaidaAutomatico { get { return GetBool(PesoSaidaAutomatico_Name); } set { SetSProperty(PesoSaidaAutomatico_Name, value); } }
 		public Veiculo Veiculo { get { return GetObject<Veiculo>(Veiculo_Name); } set { SetObject(Veiculo_Name, value); } }
+		public int VolumeInicial { get { return GetInt(VolumeInicial_Name); } set { SetSProperty(VolumeInicial_Name, value); } }
+		public int VolumeFinal { get { return GetInt(VolumeFinal_Name); } set { SetSProperty(VolumeFinal_Name, value); } }
+		public string Conhecimento { get { return GetString(Conhecimento_Name); } set { SetSProperty(Conhecimento_Name, value); } }
 	}
 }

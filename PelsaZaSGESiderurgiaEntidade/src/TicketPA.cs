@@ -39,6 +39,9 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public const string EspecificacaoProdutoBoletim_Name = "EspecificacaoProdutoBoletim";
 		public const string ObservacaoAnaliseQuimica_Name = "ObservacaoAnaliseQuimica";
 		public const string ResponsavelAnaliseQuimica_Name = "ResponsavelAnaliseQuimica";
+		public const string Conhecimento_Name = "Conhecimento";
+		public const string DataPagamento_Name = "DataPagamento";
+		public const string PesoCliente_Name = "PesoCliente";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TicketsPAs");
 
@@ -77,5 +80,8 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public string EspecificacaoProdutoBoletim { get { return GetString(EspecificacaoProdutoBoletim_Name); } set { SetSProperty(EspecificacaoProdutoBoletim_Name, value); } }
 		public string ObservacaoAnaliseQuimica { get { return GetString(ObservacaoAnaliseQuimica_Name); } set { SetSProperty(ObservacaoAnaliseQuimica_Name, value); } }
 		public Responsavel ResponsavelAnaliseQuimica { get { return GetObject<Responsavel>(ResponsavelAnaliseQuimica_Name); } set { SetObject(ResponsavelAnaliseQuimica_Name, value); } }
+		public string Conhecimento { get { return GetString(Conhecimento_Name); } set { SetSProperty(Conhecimento_Name, value); } }
+		public DateTime DataPagamento { get { return GetDate(DataPagamento_Name); } set { SetSProperty(DataPagamento_Name, value); } }
+		public int PesoCliente { get { return GetInt(PesoCliente_Name); } set { SetSProperty(PesoCliente_Name, value); } }
 	}
 }

@@ -581,5 +581,197 @@ namespace SGE.Tests
 		{
 			RefusesEmpty(TERMO, "FrmItemAvaliacaoTermoeletrica", 627, "itensavaliacoestermoeletrica", "Origem de Avaliação");
 		}
+
+		[Fact]
+		public void RptHistoricoPresencaVeiculosEmpresaSvListsTheStaysOfAVehicle()
+		{
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				string placa = "P" + Guid.NewGuid().ToString("N").Substring(0, 7);
+				int veiculo = Convert.ToInt32(pb.ExecuteQuery("insert into veiculos (placa) values (@p0) returning autoid", placa).Rows[0][0]);
+				pb.ExecuteNonQuery("insert into tickets (numero, placaveiculo, dataentrada, horaentrada, pesoliquido) values (1, @p0, @p1, '08:00', 900), (2, @p0, @p2, '09:00', 800)",
+					veiculo, new DateTime(2032, 3, 10), new DateTime(2032, 4, 10));
+				PelsaZa.SGE.Siderurgia.RelatoriosSv.RptHistoricoPresencaVeiculosEmpresaSv sv = new PelsaZa.SGE.Siderurgia.RelatoriosSv.RptHistoricoPresencaVeiculosEmpresaSv(pb);
+				DataTable t = sv.Gerar(new DateTime(2032, 3, 1), new DateTime(2032, 3, 31), veiculo, 0, 0, 0, 0, "", "", "1", false);
+				Assert.Single(t.Rows);
+				Assert.Equal(placa, Convert.ToString(t.Rows[0]["Placa"]));
+				Assert.Equal(900m, Convert.ToDecimal(t.Rows[0]["PesoLiquido"]));
+				Assert.Throws<ArgumentException>(() => sv.Gerar(DateTime.MinValue, new DateTime(2032, 3, 31), 0, 0, 0, 0, 0, "", "", "1", false));
+				Assert.Throws<ArgumentException>(() => sv.Gerar(new DateTime(2032, 4, 1), new DateTime(2032, 3, 1), 0, 0, 0, 0, 0, "", "", "1", false));
+			}
+		}
+
+		// ---- prodact (session 2): server twins of the production actions 026, 005, 004, 039 ----
+
+		private static readonly string[] ACT_VOLUME = { "", "ActIndicaVolume", "PelsaZa.ZALRETIA.Siderurgia.Fronteira", "ActIndicaVolume", "", "3439", "" };
+
+		[Fact]
+		public void ActIndicaVolumeRecordsTheVolumesOfATicketAndRefusesAnEmptyOne()
+		{
+			int id, numero = Numero();
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				PelsaZa.SGE.Siderurgia.Entidade.TicketMP t = new PelsaZa.SGE.Siderurgia.Entidade.TicketMP(pb);
+				t.CreateNew();
+				t.Numero = numero;
+				t.Update(true);
+				id = t.AutoId;
+			}
+			Assert.True(Convert.ToBoolean(Operacao(boundary, ACT_VOLUME, "VerificaVolumeJaInformado1974", "idTicket", id)));
+			Assert.Contains("Informe o volume final", Erro(Executar(boundary, ACT_VOLUME, "Ticket", id, "VolumeInicial", 120, "VolumeFinal", "")) ?? "");
+			DataSet ret = Executar(boundary, ACT_VOLUME, "Ticket", id, "VolumeInicial", 120, "VolumeFinal", 480);
+			Assert.Null(Erro(ret));
+			Assert.Equal("Volumes do ticket " + numero + " registrados.", ret.Tables["Retorno"].Rows[0]["Retorno"]);
+			Assert.False(Convert.ToBoolean(Operacao(boundary, ACT_VOLUME, "VerificaVolumeJaInformado1974", "idTicket", id)));
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				PelsaZa.SGE.Siderurgia.Entidade.TicketMP t = new PelsaZa.SGE.Siderurgia.Entidade.TicketMP(pb);
+				t.Load(id);
+				Assert.Equal(480, t.VolumeFinal);
+			}
+		}
+		private static readonly string[] ACT_CONHECIMENTO_PA = { "", "ActAssociacaoTicketPAConhecimento", SIDERURGIA, "ActAssociacaoTicketPAConhecimento", "", "3616", "" };
+
+		[Fact]
+		public void ActAssociacaoTicketPAConhecimentoBindsAFreightBillToATicket()
+		{
+			int id, numero = Numero();
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				PelsaZa.SGE.Siderurgia.Entidade.TicketPA t = new PelsaZa.SGE.Siderurgia.Entidade.TicketPA(pb);
+				t.CreateNew();
+				t.Numero = numero;
+				t.Update(true);
+				id = t.AutoId;
+			}
+			Assert.Contains("Informe o conhecimento", Erro(Executar(boundary, ACT_CONHECIMENTO_PA, "TicketPA", id, "Conhecimento", "", "DataPagamento", DateTime.Today, "PesoCliente", 29800)) ?? "");
+			DataSet ret = Executar(boundary, ACT_CONHECIMENTO_PA, "TicketPA", id, "Conhecimento", "CT-778", "DataPagamento", DateTime.Today, "PesoCliente", 29800);
+			Assert.Null(Erro(ret));
+			Assert.Equal("Ticket " + numero + " associado ao conhecimento CT-778.", ret.Tables["Retorno"].Rows[0]["Retorno"]);
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				PelsaZa.SGE.Siderurgia.Entidade.TicketPA t = new PelsaZa.SGE.Siderurgia.Entidade.TicketPA(pb);
+				t.Load(id);
+				Assert.Equal("CT-778", t.Conhecimento);
+				Assert.Equal(29800, t.PesoCliente);
+			}
+		}
+		private static readonly string[] ACT_NF_MP = { "", "ActAssociacaoTicketMPNFConhecimento", SIDERURGIA, "ActAssociacaoTicketMPNFConhecimento", "", "3596", "" };
+
+		[Fact]
+		public void ActAssociacaoTicketMPNFConhecimentoListsThePeriodsTicketsAndWritesTheInvoiceOnTheChecked()
+		{
+			int id;
+			DateTime dia = new DateTime(1990, 1, 1).AddDays(new Random().Next(0, 3000));
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				PelsaZa.SGE.Siderurgia.Entidade.TicketMP t = new PelsaZa.SGE.Siderurgia.Entidade.TicketMP(pb);
+				t.CreateNew();
+				t.Numero = Numero();
+				t.DataEntrada = dia;
+				t.Update(true);
+				id = t.AutoId;
+			}
+			Brabevex.Collections.BrabevexHashTable lista = new Brabevex.Collections.BrabevexHashTable();
+			lista.LoadString(Convert.ToString(Operacao(boundary, ACT_NF_MP, "RecuperarTicketsMP1981", "datainicial", dia, "datafim", dia)));
+			Assert.True(lista.ContainsValue(id.ToString()));
+			Assert.Contains("Marque os tickets", Erro(Executar(boundary, ACT_NF_MP, "DataInicial", dia, "DataFim", dia, "Hash", "", "NotaFiscal", "4521", "Conhecimento", "")) ?? "");
+			Brabevex.Collections.BrabevexHashTable marcados = new Brabevex.Collections.BrabevexHashTable();
+			marcados.Add(id.ToString());
+			DataSet ret = Executar(boundary, ACT_NF_MP, "DataInicial", dia, "DataFim", dia, "Hash", marcados.ToString(), "NotaFiscal", "4521", "Conhecimento", "CT-9");
+			Assert.Null(Erro(ret));
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				PelsaZa.SGE.Siderurgia.Entidade.TicketMP t = new PelsaZa.SGE.Siderurgia.Entidade.TicketMP(pb);
+				t.Load(id);
+				Assert.Equal("4521", t.NotaFiscalFornecedor);
+				Assert.Equal("CT-9", t.Conhecimento);
+			}
+		}
+		private static readonly string[] ACT_TRANSF_CORRIDA = { "", "ActTransferenciaCorridaLote", PRODUCAO, "ActTransferenciaCorridaLote", "", "2159", "" };
+
+		[Fact]
+		public void ActTransferenciaCorridaLoteGivesTheLotTheQuantityOfACorridaWithBalance()
+		{
+			int nova;
+			DateTime dia = new DateTime(1980, 1, 1).AddDays(new Random().Next(0, 3000));
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				Corrida c = new Corrida(pb);
+				c.CreateNew();
+				c.Update(true);
+				nova = c.AutoId;
+				PesagemCorrida p = new PesagemCorrida(pb);
+				p.CreateNew();
+				p.SetSProperty(PesagemCorrida.CorridaPesagem_Name, nova);
+				p.SetSProperty(PesagemCorrida.LoteDestino_Name, lote);
+				p.DataPesagem = dia;
+				p.PesoLiquido = 30000;
+				p.Update(true);
+			}
+			Assert.Equal(30000m, Convert.ToDecimal(Operacao(boundary, ACT_TRANSF_CORRIDA, "LeSaldoDoLote1237", "idLote", lote)));
+			DataSet lista = new DataSet();
+			lista.ReadXml(new System.IO.StringReader(Convert.ToString(Operacao(boundary, ACT_TRANSF_CORRIDA, "RecuperarCorridas885", "idLote", lote, "dataInicial", dia, "dataFinal", dia))), XmlReadMode.ReadSchema);
+			Assert.Single(lista.Tables[0].Rows);
+			Assert.Equal(30000m, Convert.ToDecimal(lista.Tables[0].Rows[0]["Saldo"]));
+			DataTable marcadas = new DataTable("CorridasPossiveis");
+			marcadas.Columns.Add("Corrida", typeof(string));
+			marcadas.Columns.Add("QtdRetirar", typeof(decimal));
+			marcadas.Rows.Add(nova.ToString(), 12000m);
+			DataSet xml = new DataSet();
+			xml.Tables.Add(marcadas);
+			System.IO.StringWriter texto = new System.IO.StringWriter();
+			xml.WriteXml(texto, XmlWriteMode.WriteSchema);
+			using (BrabevexBoundaryBroker b = BoundaryCom("Corridas que irão para o Lote", texto.ToString()))
+			{
+				Assert.Contains("Informe o lote", Erro(Executar(b, ACT_TRANSF_CORRIDA, "LoteCorridaLote", "")) ?? "");
+				DataSet ret = Executar(b, ACT_TRANSF_CORRIDA, "LoteCorridaLote", lote);
+				Assert.Null(Erro(ret));
+			}
+			Assert.Equal(18000m, Convert.ToDecimal(Operacao(boundary, ACT_TRANSF_CORRIDA, "LeSaldoDoLote1237", "idLote", lote)));
+		}
+		// ---- end prodact ----
+
+		[Fact]
+		public void RptControleCompraMateriaPrimaSvSumsTheDayMonthAndYear()
+		{
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				string codigo = "M" + Guid.NewGuid().ToString("N").Substring(0, 7);
+				int material = Convert.ToInt32(pb.ExecuteQuery("insert into materiais (codigo) values (@p0) returning autoid", codigo).Rows[0][0]);
+				pb.ExecuteNonQuery("insert into ticketsmps (produto, dataentrada, pesoliquido, cancelado) values (@p0, @p1, 100, ''), (@p0, @p2, 20, ''), " +
+					"(@p0, @p3, 3, ''), (@p0, @p1, 5000, 'S'), (@p0, @p4, 7000, '')", material, new DateTime(2033, 5, 20), new DateTime(2033, 5, 2),
+					new DateTime(2033, 1, 9), new DateTime(2033, 5, 21));
+				PelsaZa.SGE.Siderurgia.Producao.RelatorioSv.RptControleCompraMateriaPrimaSv sv = new PelsaZa.SGE.Siderurgia.Producao.RelatorioSv.RptControleCompraMateriaPrimaSv(pb);
+				DataTable t = sv.Gerar(new DateTime(2033, 5, 20), 0, material, 0);
+				Assert.Single(t.Rows);
+				Assert.Equal(codigo, Convert.ToString(t.Rows[0]["Material"]));
+				Assert.Equal(100m, Convert.ToDecimal(t.Rows[0]["PesoDia"]));
+				Assert.Equal(120m, Convert.ToDecimal(t.Rows[0]["PesoMes"]));
+				Assert.Equal(123m, Convert.ToDecimal(t.Rows[0]["PesoAno"]));
+				Assert.Throws<ArgumentException>(() => sv.Gerar(DateTime.MinValue, 0, material, 0));
+			}
+		}
+
+		[Fact]
+		public void RptRelatorioGerencialProducaoSvSumsThePigIronWeighings()
+		{
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				DateTime dia = new DateTime(2100 + new Random().Next(800), 6, 15);
+				pb.ExecuteNonQuery("insert into pesagenscorrida (corridapesagem, datapesagem, pesoliquido, cancelado) values (1, @p0, 30, false), (2, @p1, 12, false), " +
+					"(3, @p0, 999, true), (4, @p2, 5, false)", dia, dia.AddDays(-1), new DateTime(dia.Year, 2, 1));
+				PelsaZa.SGE.Siderurgia.Producao.RelatorioSv.RptRelatorioGerencialProducaoSv sv = new PelsaZa.SGE.Siderurgia.Producao.RelatorioSv.RptRelatorioGerencialProducaoSv(pb);
+				DataSet r = sv.Gerar(dia, false, true, dia.AddDays(-1), dia);
+				DataRow total = r.Tables["Producao"].Rows[0];
+				Assert.Equal(30m, Convert.ToDecimal(total["PesoDia"]));
+				Assert.Equal(42m, Convert.ToDecimal(total["PesoMes"]));
+				Assert.Equal(47m, Convert.ToDecimal(total["PesoAno"]));
+				Assert.Equal(2, r.Tables["ProducaoDiaDia"].Rows.Count);
+				Assert.Equal(12m, Convert.ToDecimal(r.Tables["ProducaoDiaDia"].Rows[0]["Peso"]));
+				Assert.Throws<ArgumentException>(() => sv.Gerar(DateTime.MinValue, false, false, DateTime.MinValue, DateTime.MinValue));
+				Assert.Throws<ArgumentException>(() => sv.Gerar(dia, false, true, dia, dia.AddDays(-1)));
+			}
+		}
 	}
 }

@@ -679,5 +679,64 @@ namespace SGE.Tests
 			Assert.Equal(3, tipo.EKControl.Items.Count);
 			Assert.Equal("Estoque próprio em posse de terceiros", tipo.EKControl.GetItemText(tipo.EKControl.Items[1]));
 		}
+
+		// ---- 100: supplier's price collection (supr4) ----
+
+		[Fact]
+		public void FrmColetaPrecoFornecedorCreatesEditsDeletesRefusesAnEmptySupplierAndReadsTheSuppliersData()
+		{
+			pb.ExecuteNonQuery("insert into empresas (codigo) values ('S4E'); insert into pessoas (nome, tipo, email) values ('S4 Fornecedor', 'J', 'cotacao@s4.com ');" +
+				"insert into credores (codigo, pessoacredor, empresacredor, banido) select 4401, autoid, 'S4E', false from pessoas where nome = 'S4 Fornecedor';" +
+				"insert into condicoespagamento (codigo, fora, descricao) values ('S4C', '', 'S4 30 dias'); insert into coletasprecos default values");
+			int credor = Convert.ToInt32(pb.ExecuteQuery("select autoid from credores where codigo = 4401").Rows[0][0]);
+			int condicao = Convert.ToInt32(pb.ExecuteQuery("select autoid from condicoespagamento where codigo = 'S4C'").Rows[0][0]);
+			int coleta = Convert.ToInt32(pb.ExecuteQuery("select max(autoid) from coletasprecos").Rows[0][0]);
+			string[] frm = { "", "FrmColetaPrecoFornecedor", FRONTEIRA, "FrmColetaPrecoFornecedor", "", "frm:2889", "Coleta" };
+			Brabevex.Collections.BrabevexHashTable dados = new Brabevex.Collections.BrabevexHashTable();
+			dados.LoadString(new PelsaZa.SGE.Suprimentos.ControleMateriais.FronteiraSv.FrmColetaPrecoFornecedorSv(pb).ObterDadosFornecedor(credor));
+			Assert.Equal("cotacao@s4.com", dados["Email"]);
+			Assert.False(Convert.ToBoolean(dados["Banido"]));
+			using (BrabevexBoundaryBroker boundary = Boundary())
+			{
+				DataSet tree = boundary.MountObjectTree(new string[] { "ColetaPrecoFornecedor", "0", "PelsaZa.SGE.Entidade.ColetaPrecoFornecedor" }, frm, null);
+				SemExcecao(tree);
+				tree.Tables.Remove("CustomValue");
+				DataTable tabela = tree.Tables["ColetaPrecoFornecedor"];
+				DataRow linha = tabela.NewRow();
+				linha["FormaPagamento"] = condicao;
+				linha["PrazoEntrega"] = 15;
+				linha["Coleta"] = coleta;
+				linha["Frete"] = 120.5m;
+				tabela.Rows.Add(linha);
+				if (!tabela.Columns.Contains("BrabevexObj_Ev"))
+					tabela.Columns.Add("BrabevexObj_Ev", typeof(short));
+				linha["BrabevexObj_Ev"] = (short)1;
+				DataSet recusa = boundary.UpdateObjectTree(tree, new string[] { "ColetaPrecoFornecedor", "0", "ColetaPrecoFornecedor", "0" }, frm, "", null);
+				Assert.True(recusa.Tables.Contains("Exception") && recusa.Tables["Exception"].Rows.Count > 0);
+				Assert.Empty(pb.ExecuteQuery("select 1 from coletasprecosfornecedores").Rows);
+
+				linha["Fornecedor"] = credor;
+				DataRow gravado = Gravar(boundary, frm, "ColetaPrecoFornecedor", linha, 1);
+				int id = Convert.ToInt32(gravado["AutoId"]);
+				Assert.Equal(credor, Convert.ToInt32(gravado["Fornecedor"]));
+
+				DataSet edicao = tree.Clone();
+				DataRow alterada = edicao.Tables["ColetaPrecoFornecedor"].NewRow();
+				foreach (DataColumn coluna in gravado.Table.Columns)
+					if (edicao.Tables["ColetaPrecoFornecedor"].Columns.Contains(coluna.ColumnName))
+						alterada[coluna.ColumnName] = gravado[coluna];
+				alterada["PessoaContato"] = "S4 Joana";
+				edicao.Tables["ColetaPrecoFornecedor"].Rows.Add(alterada);
+				Assert.Equal("S4 Joana", Gravar(boundary, frm, "ColetaPrecoFornecedor", alterada, 2)["PessoaContato"]);
+				Assert.Equal(120.5m, Convert.ToDecimal(pb.ExecuteQuery("select frete from coletasprecosfornecedores where autoid = " + id).Rows[0][0]));
+
+				DataSet exclusao = tree.Clone();
+				DataRow excluida = exclusao.Tables["ColetaPrecoFornecedor"].NewRow();
+				excluida["AutoId"] = id;
+				exclusao.Tables["ColetaPrecoFornecedor"].Rows.Add(excluida);
+				Assert.Null(Gravar(boundary, frm, "ColetaPrecoFornecedor", excluida, 3));
+				Assert.Empty(pb.ExecuteQuery("select 1 from coletasprecosfornecedores where autoid = " + id).Rows);
+			}
+		}
 	}
 }

@@ -1,0 +1,77 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Text;
+using Brabevex.Flow;
+using Brabevex.Server.Boundary;
+using Brabevex.Server.Control;
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Siderurgia.RelatoriosSv
+{
+	/// <summary>
+	/// Server side of RptHistoricoPresencaVeiculosEmpresa: the vehicles' stays at the plant (tickets entered in the period), one row a
+	/// ticket (table "Presencas"). Visão 2 may order by supplier. The own/third-party filter and the UF are not recorded on tickets and are refused.
+	/// </summary>
+	public class RptHistoricoPresencaVeiculosEmpresaSv : BrabevexControlSv, IBrabevexProcessSv
+	{
+		public const string LAYOUT = "RptHistoricoPresencaVeiculosEmpresa.rpt";
+
+		public RptHistoricoPresencaVeiculosEmpresaSv(BrabevexPersistenceBroker brabevexPb) : base(brabevexPb) { }
+
+		public DataSet Process(DataSet filterSet, string[] activationArs, ref string layoutName)
+		{
+			Hashtable p = BrabevexFilter.GetFieldsValues(filterSet);
+			if (Convert.ToString(p["ProprioTerceiros"]).Length > 0 || Convert.ToString(p["UF"]).Length > 0)
+				throw new ArgumentException("Próprio/terceiros e UF não são registrados nos tickets; deixe esses filtros vazios.");
+			layoutName = LAYOUT;
+			DataSet resultado = new DataSet("RptHistoricoPresencaVeiculosEmpresa");
+			resultado.Tables.Add(Gerar(Data(p["DataInicial"]), Data(p["DataFinal"]), Id(p["Placa"]), Id(p["TipoVeiculo"]), Id(p["Classe"]), Id(p["Fornecedor"]),
+				Id(p["Municipio"]), Convert.ToString(p["SituacaoDescarga"]), Convert.ToString(p["Observacao"]), Convert.ToString(p["Visao"]),
+				Convert.ToString(p["OrdenarPorFornecedor"]).ToLower() == "true" || Convert.ToString(p["OrdenarPorFornecedor"]) == "1"));
+			return resultado;
+		}
+
+		public DataTable Gerar(DateTime dataInicial, DateTime dataFinal, int placa, int tipoVeiculo, int classe, int fornecedor, int municipio,
+			string situacaoDescarga, string observacao, string visao, bool ordenarPorFornecedor)
+		{
+			if (dataInicial == DateTime.MinValue || dataFinal == DateTime.MinValue)
+				throw new ArgumentException("Informe a data inicial e a data final.");
+			if (dataInicial > dataFinal)
+				throw new ArgumentException("Data final anterior à inicial.");
+			if (visao != "1" && visao != "2")
+				throw new ArgumentException("Informe a visão (1 ou 2).");
+			StringBuilder onde = new StringBuilder(" where t.dataentrada >= @p0 and t.dataentrada < @p1");
+			if (placa > 0) onde.Append(" and t.placaveiculo = @p2");
+			if (tipoVeiculo > 0) onde.Append(" and t.tipoveiculopresente = @p3");
+			if (classe > 0) onde.Append(" and t.classecarvaorecebido = @p4");
+			if (fornecedor > 0) onde.Append(" and t.fornecedorcarvao = @p5");
+			if (municipio > 0) onde.Append(" and t.municipiodesmate = @p6");
+			if (situacaoDescarga == "S") onde.Append(" and t.datasaidadescarga is not null");
+			if (situacaoDescarga == "N") onde.Append(" and t.datasaidadescarga is null");
+			if (observacao.Length > 0) onde.Append(" and coalesce(t.observacaoentrada, '') || ' ' || coalesce(t.observacaosaida, '') ilike @p7");
+			string ordem = visao == "2" && ordenarPorFornecedor ? " order by 5, t.dataentrada, t.horaentrada" : " order by t.dataentrada, t.horaentrada, t.numero";
+			DataTable tabela = brabevexPb.ExecuteQuery("select t.numero as \"Numero\", coalesce(v.placa, '') as \"Placa\", coalesce(tv.descricao, '') as \"TipoVeiculo\", " +
+				"coalesce(cc.codigo, '') as \"Classe\", coalesce(pf.nome, '') as \"Fornecedor\", t.dataentrada as \"DataEntrada\", coalesce(t.horaentrada, '') as \"HoraEntrada\", " +
+				"t.datasaida as \"DataSaida\", coalesce(t.horasaida, '') as \"HoraSaida\", coalesce(t.pesoliquido, 0) as \"PesoLiquido\", " +
+				"coalesce(t.observacaoentrada, '') as \"Observacao\" from tickets t left join veiculos v on v.autoid = t.placaveiculo " +
+				"left join tiposveiculos tv on tv.autoid = t.tipoveiculopresente left join classescarvao cc on cc.autoid = t.classecarvaorecebido " +
+				"left join credores f on f.autoid = t.fornecedorcarvao left join pessoas pf on pf.autoid = f.pessoacredor" + onde + ordem,
+				dataInicial.Date, dataFinal.Date.AddDays(1), placa, tipoVeiculo, classe, fornecedor, municipio, "%" + observacao + "%");
+			tabela.TableName = "Presencas";
+			return tabela;
+		}
+
+		private static int Id(object valor)
+		{
+			int id;
+			return int.TryParse(Convert.ToString(valor), out id) ? id : 0;
+		}
+
+		private static DateTime Data(object valor)
+		{
+			DateTime data;
+			return valor is DateTime ? (DateTime) valor : DateTime.TryParse(Convert.ToString(valor), out data) ? data : DateTime.MinValue;
+		}
+	}
+}
