@@ -1949,3 +1949,182 @@ alter table ticketspas add column if not exists datapagamento timestamp;
 alter table ticketspas add column if not exists pesocliente integer;
 -- prodact (session 2): freight bill of a raw-material ticket (ActAssociacaoTicketMPNFConhecimento, 004)
 alter table ticketsmps add column if not exists conhecimento varchar(20);
+
+-- nfe11 (session 3): FrmEmbarqueLoteExportacao (part 114) header fields
+alter table embarqueslotesexportacao add column if not exists empresaexportadora integer, add column if not exists quantidadeentregue numeric(18,6),
+  add column if not exists processada boolean default false, add column if not exists portoembarque integer, add column if not exists navio varchar(30),
+  add column if not exists valorunitariomoedaestrangeira numeric(18,6), add column if not exists valortotalmoedaestrangeira numeric(18,6),
+  add column if not exists cotacao numeric(18,6), add column if not exists valortotalmoedanacional numeric(18,6),
+  add column if not exists tipodocumentoexportacao varchar(1), add column if not exists datadeclaracaoexportacao timestamp,
+  add column if not exists naturezaexportacao varchar(1), add column if not exists dataregistroexportacao timestamp,
+  add column if not exists conhecimentoembarque varchar(16), add column if not exists dataconhecimentoembarque timestamp,
+  add column if not exists dataaverbacaodeclaracaoembarqu timestamp, add column if not exists tipoconhecimentotransporte varchar(2),
+  add column if not exists paisdestinoexportacao integer;
+-- carvao14 (session 3): ticket situation (SituacaoTicket code, a new ticket is open: B), bulletin, alarm flag, its further entry/exit notes,
+-- the two tare readings, the soil discount in weight and the charcoal analysis (PelsaZa.SGE.Siderurgia.Entidade.Ticket)
+alter table tickets add column if not exists situacao varchar(1) default 'B';
+alter table tickets add column if not exists romaneio integer;
+alter table tickets add column if not exists alarmado boolean;
+alter table tickets add column if not exists nfecomplementarvolume integer;
+alter table tickets add column if not exists nfegerada2 integer;
+alter table tickets add column if not exists nfecomplementaravulsa integer;
+alter table tickets add column if not exists nfsdevolucaopreco integer;
+alter table tickets add column if not exists nfsdevolucaovolume integer;
+alter table tickets add column if not exists tara1 numeric(18,6);
+alter table tickets add column if not exists tara2 numeric(18,6);
+alter table tickets add column if not exists descontoterrapeso numeric(18,6);
+alter table tickets add column if not exists cinza numeric(18,6);
+alter table tickets add column if not exists volateis numeric(18,6);
+alter table tickets add column if not exists carbonofixo numeric(18,6);
+-- ==== banks7 (session 3, issue 7: FrmDocumentoBancos (110) and its server side (112)) ====
+alter table tiposdocumentobancario add column if not exists numeracaoautomatica boolean default false;
+alter table tiposdocumentobancario add column if not exists geracontabilidade boolean default false;
+alter table tiposdocumentobancario add column if not exists contaapuracao integer;
+alter table tiposdocumentobancario add column if not exists centroapuracao integer;
+alter table configuracoesbancos add column if not exists historicoporcompromisso boolean default false;
+alter table bancos add column if not exists padraopagtoeletronico varchar(2);
+alter table contasbancariascredores add column if not exists contapadrao boolean default false;
+alter table contasbancariascredores add column if not exists banco integer;
+create table if not exists situacoesaplicacao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(2), descricao varchar(60));
+-- ==== sup16a (session 3, issue 16: workshop 090/091 — assets, control readings, fuel pumps) ====
+create table if not exists tiposaplicacao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(5), descricao varchar(60));
+create table if not exists categoriasctrlmanutencao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(5), descricao varchar(60));
+create table if not exists modelos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(5), descricao varchar(60));
+create table if not exists pontoscontrole (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(5), descricao varchar(60));
+create table if not exists pontoscontroleaplicacao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), aplicacao integer, pontocontrole integer, valorreferencia numeric(18,6), tolerancia numeric(18,6));
+create table if not exists propriedadesmodelo (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(5), descricao varchar(60));
+create table if not exists localizacoesqualidade (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60));
+create table if not exists propriedadesaplicacao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), aplicacao integer, propriedade integer, valorreferencia varchar(30), unidade integer, observacao text);
+create table if not exists acervostecnicos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), aplicacaopatrimonial integer, descricao varchar(50), localizacao integer);
+create table if not exists distribuidoresaplicacaopatrimonial (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), aplicacao integer, pessoadistribuidor integer, contato varchar(50), ddd varchar(8), telefone varchar(80));
+create table if not exists bombascombustivel (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresabomba integer, codigo varchar(10), descricao varchar(60), enderecocontrolador varchar(60), portacontrolador smallint, parametroscontrolador varchar(200));
+create table if not exists bicos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), bomba integer, codigo varchar(5), descricao varchar(60));
+create table if not exists funcionarios (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresafuncionario integer, codigo varchar(9), nome varchar(60), usuario varchar(30));
+create table if not exists apontamentosdecontrole (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), aplicacao integer, pontocontroleapontamento integer, data timestamp, hora varchar(8), valor numeric(18,6), valorreferenciahistorico numeric(18,6), valorrealizado numeric(18,6), valorultimaleitura numeric(18,6), abastecimento boolean, trocapontocontrole boolean, proximamanututilizarvaloracumu boolean, frentista integer, motoristaresponsavel integer, bicoapontamento integer, acumuladobombalancado numeric(18,6), ticketabastecimento integer, leituraautomatica boolean, ticketlubrificacao integer, observacao text);
+alter table aplicacoespatrimoniais add column if not exists codigo varchar(10), add column if not exists empresaaplicacao integer, add column if not exists aplicacaopai integer,
+  add column if not exists numeroserie varchar(32), add column if not exists tipoaplicacao integer, add column if not exists categoria integer, add column if not exists naturezaaplicacaopatrimonial integer,
+  add column if not exists modeloaplicacao integer, add column if not exists placa varchar(8), add column if not exists anomodelo varchar(8), add column if not exists garantia varchar(30),
+  add column if not exists dataaquisicao timestamp, add column if not exists dataimplantacao timestamp, add column if not exists tempovidautil varchar(8), add column if not exists tempooperacionaldia varchar(8),
+  add column if not exists obervarcao text, add column if not exists numeropatrimonio integer, add column if not exists localizacao integer;
+alter table configuracoesctrlmanutencao add column if not exists usuariosleituraautomatica varchar(200);
+
+-- funil13b (issue 13 screens 097/116/128/131/154/168): the funnel fields these screens bind
+alter table funisvendasempreendimentos add column if not exists acompanhanteinteressado text, add column if not exists atividadeprofissional integer, add column if not exists bairro text, add column if not exists cep text, add column if not exists cnp text, add column if not exists cpf text, add column if not exists carteiraidentidade text, add column if not exists cartorio integer, add column if not exists cidade integer, add column if not exists complemento text, add column if not exists concorrentevisitado text, add column if not exists contratodata timestamp, add column if not exists contratonumero integer, add column if not exists coordenador integer, add column if not exists corretoranterior integer, add column if not exists dataautorizacaoentrega timestamp, add column if not exists dataautorizacaoenvio timestamp, add column if not exists dataconsultafinentrega timestamp, add column if not exists datacontatoagendamento timestamp, add column if not exists datacontrato timestamp, add column if not exists dataemissao timestamp, add column if not exists dataemissaodocumento timestamp, add column if not exists dataentradacartorio timestamp, add column if not exists dataenviocontratobanco timestamp, add column if not exists dataenviocontratocliente timestamp, add column if not exists datanascimento timestamp, add column if not exists datanovocontato timestamp, add column if not exists datapagamentotaxascartorio timestamp, add column if not exists dataprevisaoentregaempreendiment timestamp, add column if not exists dataprevistaentregacartorio timestamp, add column if not exists dataregistro timestamp, add column if not exists datarenegociacao timestamp, add column if not exists dataretornoprefeitura timestamp, add column if not exists datasolicitacaomatricula timestamp, add column if not exists datavisitaassinatura timestamp, add column if not exists demandaminima boolean default false, add column if not exists email text, add column if not exists emailalternativo text, add column if not exists empresafunil integer, add column if not exists encaminhamento boolean default false, add column if not exists encaminharnovaanalise boolean default false, add column if not exists enderecobairro text, add column if not exists enderecocep text, add column if not exists enderecocomplemento text, add column if not exists enderecoestado integer, add column if not exists enderecologradouro text, add column if not exists enderecomunicipio integer, add column if not exists endereconumero integer, add column if not exists estado integer, add column if not exists estadocivil integer, add column if not exists funilvendaanterior integer, add column if not exists horacontatoagendamento varchar(10), add column if not exists horadisponibilidadeligacao varchar(10), add column if not exists horaregistro varchar(10), add column if not exists horavisitaapresentacao varchar(10), add column if not exists horavisitaassinatura varchar(10), add column if not exists logradouro text, add column if not exists moradiaatual integer, add column if not exists motivacaoaquisicao integer, add column if not exists motivodesistenciadeclarado integer, add column if not exists motivotrocacorretor text, add column if not exists naturalidade integer, add column if not exists nome text, add column if not exists numeroarcliente text, add column if not exists numerocontrato integer, add column if not exists numeroendereco integer, add column if not exists numeroprotocolobanco text, add column if not exists numeroprotocolocartorio text, add column if not exists observacaocancelamento text, add column if not exists orgaoemissor text, add column if not exists paisorigem integer, add column if not exists possuicontabancaria boolean default false, add column if not exists possuioutroimovel boolean default false, add column if not exists possuioutrosfinanciamentos boolean default false, add column if not exists prazosimuladomeses integer, add column if not exists profissao integer, add column if not exists quantidadeproponentes integer, add column if not exists refazerproposta boolean default false, add column if not exists regiaointeresse integer, add column if not exists relatoexperiencia text, add column if not exists relatopendenciacartorio text, add column if not exists relatoresultadoanalisecredito text, add column if not exists rendacliente numeric(18,6) default 0, add column if not exists rendacomplementarcliente numeric(18,6) default 0, add column if not exists rendacomprovada boolean default false, add column if not exists rendacomprovadacliente numeric(18,6) default 0, add column if not exists repique boolean default false, add column if not exists repiqueencerrado boolean default false, add column if not exists responsavelautorizacaoentr integer, add column if not exists responsavelcancelamento integer, add column if not exists responsavelconsultafinentga integer, add column if not exists responsavelentregaunidade integer, add column if not exists responsavelliberacaoalcada integer, add column if not exists responsavelregistro integer, add column if not exists responsavelregistrocontrato integer, add column if not exists responsavelrenegociacao integer, add column if not exists resultadoconsultafinentrega varchar(10), add column if not exists segundamidia integer, add column if not exists sexo integer, add column if not exists sexoprospeccao integer, add column if not exists situacao integer, add column if not exists situacaoproposta integer, add column if not exists telefonecelular text, add column if not exists telefonecelularalternativo text, add column if not exists telefonecomercial text, add column if not exists telefoneresidencial text, add column if not exists uforgaoemissor integer, add column if not exists valorcefsimulado numeric(18,6) default 0, add column if not exists valorguiaitbi numeric(18,6) default 0, add column if not exists valorimovelsimulado numeric(18,6) default 0, add column if not exists valorliberadoconfissao numeric(18,6) default 0, add column if not exists valorparcelasimulado numeric(18,6) default 0, add column if not exists valorsinalentrada numeric(18,6) default 0, add column if not exists valortaxascartorio numeric(18,6) default 0, add column if not exists vinculoacompanhante integer;
+create table if not exists moradiasatuaisvendas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), descricao varchar(60));
+create table if not exists motivosaquisicaoimovel (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), descricao varchar(60));
+create table if not exists estadoscivis (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), descricao varchar(60));
+-- funil13a (issue 13 screens 074/083/086): the financial check of the funnel these screens bind
+alter table funisvendasempreendimentos add column if not exists dataconsultafinanceira timestamp, add column if not exists responsavelconsultafinanceira integer;
+-- ==== coordinator (session 3): a lot's daily shipping limit (FrmLoteProducao's LimiteExpedicao; the exit tickets check it) ====
+alter table lotesproducao add column if not exists limiteexpedicao numeric(15,3);
+-- ==== banks7 (session 3): FrmDocumentoBancos's payment-history grid ====
+create table if not exists historicosdocbanco (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), documentopagcancelado integer, descricao text);
+-- ==== coordinator (session 3): the ECF's period of apuração (017 ActGerarEscrituracaoContabilFiscal) ====
+create table if not exists periodoscontabeisfiscais (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo integer, descricao varchar(16), datainicial timestamp, datafinal timestamp);
+
+-- nfe11 (session 3): NotaFiscalSaida members of the output-invoice server twins (parts 137, 138, 140), Observacao
+alter table notasfiscaissaida add column if not exists almoxarifadodestino integer,
+  add column if not exists areanegocionota integer,
+  add column if not exists atoconcessioriodrawback varchar(255),
+  add column if not exists basecalculoicmsfrete numeric(18,6),
+  add column if not exists ctrb varchar(255),
+  add column if not exists caracteristicaadicionalservico varchar(255),
+  add column if not exists caracteristicaadicionaltranspo varchar(255),
+  add column if not exists chaveacessonfeexportindireta varchar(255),
+  add column if not exists codigoorigemtransporte varchar(255),
+  add column if not exists coleta integer,
+  add column if not exists comissaoagentecomercial numeric(18,6),
+  add column if not exists comissaocoordenador numeric(18,6),
+  add column if not exists cosignatariofretepago varchar(1),
+  add column if not exists datafaturamento timestamp,
+  add column if not exists datafinalprogramadaentrega timestamp,
+  add column if not exists dataprevistaentregatransporte timestamp,
+  add column if not exists dataprogramadaentrega timestamp,
+  add column if not exists declaracaoexportacao varchar(255),
+  add column if not exists destinatario integer,
+  add column if not exists detalhesretirada varchar(255),
+  add column if not exists empreiteiro integer,
+  add column if not exists empreiteirocentroresultado integer,
+  add column if not exists empreiteirocontaapuracao integer,
+  add column if not exists empreiteirodata timestamp,
+  add column if not exists empreiteiropesodescarregado numeric(18,6),
+  add column if not exists empreiteirovalorctrc numeric(18,6),
+  add column if not exists empreiteirovalortotal numeric(18,6),
+  add column if not exists empreiteirovalorunitariopeso numeric(18,6),
+  add column if not exists empreiteirovalorunitariovolume numeric(18,6),
+  add column if not exists empreiteirovolumedescarregado numeric(18,6),
+  add column if not exists entrega integer,
+  add column if not exists expedidorcarga integer,
+  add column if not exists formapagamento varchar(255),
+  add column if not exists fretealiquotaicmsst numeric(18,6),
+  add column if not exists fretebasecalculoicmsst numeric(18,6),
+  add column if not exists fretevaloricmsst numeric(18,6),
+  add column if not exists fretevalorst numeric(18,6),
+  add column if not exists horafinalprogramadaentrega varchar(255),
+  add column if not exists horaprogramadaentrega varchar(255),
+  add column if not exists localentrega integer,
+  add column if not exists lotacao varchar(1),
+  add column if not exists loteexportacaonota integer,
+  add column if not exists motivocancelamento varchar(255),
+  add column if not exists motoristatransporte integer,
+  add column if not exists municipiodestinocalculofrete integer,
+  add column if not exists municipioorigemcalculofrete integer,
+  add column if not exists municipioplaca integer,
+  add column if not exists natureza integer,
+  add column if not exists naturezacarga varchar(255),
+  add column if not exists naturezaexportacao varchar(255),
+  add column if not exists notamae integer,
+  add column if not exists observacaocte text,
+  add column if not exists observacaogeralnota integer,
+  add column if not exists outrascaracteristicascarga varchar(255),
+  add column if not exists produtopredominantetransporte integer,
+  add column if not exists rntrc varchar(255),
+  add column if not exists recebedorcarga integer,
+  add column if not exists redespacho integer,
+  add column if not exists redespachofretepago varchar(1),
+  add column if not exists registroexportacao varchar(255),
+  add column if not exists remetente integer,
+  add column if not exists responsavelcancelamento integer,
+  add column if not exists retirada varchar(1),
+  add column if not exists seriectrb varchar(255),
+  add column if not exists tipodataprogramadaentrega varchar(255),
+  add column if not exists tipoequipamentotransporte integer,
+  add column if not exists tipohoraprogramadaentrega varchar(255),
+  add column if not exists tiposervicotransportenota varchar(255),
+  add column if not exists valordespacho numeric(18,6),
+  add column if not exists valorembalagem numeric(18,6),
+  add column if not exists valoricmsfrete numeric(18,6),
+  add column if not exists valoroutros numeric(18,6),
+  add column if not exists valorpedagio numeric(18,6),
+  add column if not exists valorseccat numeric(18,6),
+  add column if not exists valortotalfcpdestino numeric(18,6),
+  add column if not exists valortotalicmsdestino numeric(18,6),
+  add column if not exists valortotalicmsremetente numeric(18,6);
+create table if not exists observacoes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), texto text);
+-- nfe11 (session 3): items shipped
+alter table itensnotasembarcados add column if not exists quantidade numeric(18,6);
+-- ==== sup16a (session 3, issue 16: 098 — PelsaZa.SGE.AutoEstoque.Entidade, dealer vehicles' check-in) ====
+create table if not exists veiculosconcessionaria (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), chassi varchar(17), descricao varchar(60), concessionaria integer, diascarencia smallint);
+create table if not exists vagasestacionamento (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresavaga integer, codigo varchar(10), descricao varchar(60));
+create table if not exists partesveiculoconcessionaria (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(8), descricao varchar(60), verificacaopadrao boolean);
+create table if not exists tiposavariaveiculoconcessionaria (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(8), descricao varchar(60), parteveiculo integer);
+create table if not exists configuracoesautoestoque (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresaconfiguracao integer, perfilvistoriador integer, perfilcontrolador integer);
+create table if not exists checkinsveiculoconcessionaria (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), numeroordemservico integer, veiculoentrante integer, dataentrada timestamp, horaentrada varchar(8), vaga integer, aberto boolean, carenciadefinida smallint, ocorrenciaservicocoleta boolean, valorservicocoleta numeric(18,6), checkinok boolean, conferente integer, observacao text);
+create table if not exists verificacoescheckinveiculo (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), checkin integer, parteverificada integer, tipoavariapossivel integer, aprovado varchar(1));
+create table if not exists servicosexecutadosveiculo (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), checkin integer, servicoexecutado integer, executante integer, valorunitario numeric(18,6), quantidade numeric(18,6), valortotal numeric(18,6));
+alter table liquidacoescontratocambioembarque add column if not exists embarqueliquidante integer;
+-- carvao14 (session 3): the gate's call to unload a charcoal ticket (FrmTicketPortariaChamadaDescarga) and the badges handed out with it
+alter table tickets add column if not exists celularmotorista varchar(20);
+alter table tickets add column if not exists dddcelularmotorista varchar(4);
+alter table tickets add column if not exists datachamadadescarga timestamp;
+alter table tickets add column if not exists horachamadadescarga varchar(8);
+alter table tickets add column if not exists responsavelchamadodescarga integer;
+alter table tickets add column if not exists nomefornecedor varchar(100);
+alter table tickets add column if not exists observacaoportaria text;
+alter table tickets add column if not exists proprioterceiros varchar(1);
+create table if not exists crachastickets (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
+  ticketcarvao integer, numerocracha varchar(20));
+alter table utilitarioscontasreceber add column if not exists sugerirnaturezacontasreceber boolean;
+alter table clientes add column if not exists retemiss boolean, add column if not exists observacaofaturamento text;
+alter table agentescomerciais add column if not exists perccomissaoprodutocoordenador numeric(18,6), add column if not exists perccomissaoservicocoordenador numeric(18,6);
+alter table configuracoesnotasfiscais add column if not exists observacaopadraonfs text, add column if not exists alteracaoquantidadeitensnf varchar(1);

@@ -788,3 +788,53 @@ insert into brabevex_message (module, number, text) select v.module, v.number, v
   ('TicketPACl', 2, 'Limite de expedição diária excedido'),
   ('f-Siderurgia', 3, 'Impossível determinar o lote')
 ) as v(module, number, text) where not exists (select 1 from brabevex_message m where m.module = v.module and m.number = v.number);
+-- ==== fin6a (session 3, issue 6: 181/185 commitments grid and its selection ActAcaoSelecaoDocumento) ====
+insert into brabevex_message (module, number, text) values
+  ('f-ContasPagar', 50, 'Erro na lista de compromissos:'),
+  ('f-ContasPagar', 51, 'Marque ao menos um compromisso da lista.')
+on conflict do nothing;
+-- fin6b (session 3): the message 035 ActSelecaoGeralDocumentosReceber raises when "Selecionar" is clicked with no document ticked
+insert into brabevex_message (module, number, text) values ('ActSelecaoGeraldocumentosGn', 1, 'Marque ao menos um documento a receber') on conflict do nothing;
+-- ==== banks7 (session 3, issue 7): FrmDocumentoBancos in the banks menu, and the messages it raises ====
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1200, 572, 'Documento Bancos', 1, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'FrmDocumentoBancos', '') on conflict do nothing;
+insert into brabevex_message (module, number, text) values
+  ('f-Bancos', 1, 'Data anterior ao bloqueio da apuração.'),
+  ('f-Bancos', 2, 'Data anterior ao bloqueio da contabilidade.'),
+  ('f-Bancos', 3, 'Operação não permitida:'),
+  ('f-Bancos', 4, 'Operação inválida para este documento:'),
+  ('f-Bancos', 5, 'Valor inválido:'),
+  ('f-Bancos', 27, 'Documento conciliado:'),
+  ('DocumentoCl', 1, 'A operação de um documento gravado não pode ser alterada.'),
+  ('DocumentoBancosCl', 2, 'Não há número de cheque disponível para a conta.'),
+  ('DocumentoBancosCl', 7, 'O documento está cancelado.'),
+  ('DocumentoBancosCl', 9, 'Um documento cancelado não pode ser emitido.'),
+  ('DocumentoBancosCl', 10, 'Não foi possível montar o cheque:'),
+  ('DocumentoBancosCl', 11, 'O total da apuração difere do valor do documento.'),
+  ('DocumentoBancosCl', 14, 'O documento veio do Contas a Receber: seus pré-lançamentos contábeis são feitos lá.')
+on conflict do nothing;
+-- ==== sup16a (session 3, issue 16: 090 FrmAplicacaoPatrimonial) — menu row under Ordem de Serviço Interna ====
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1339, 218, 'Aplicacao Patrimonial', 3, 'SGE', 'PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira', 'FrmAplicacaoPatrimonial', '') on conflict do nothing;
+insert into brabevex_message (module, number, text) values
+  ('c-CtrlManutencaoSv', 1, 'O ponto de controle informado não é da aplicação patrimonial do apontamento'),
+  ('c-CtrlManutencaoSv', 2, 'A aplicação patrimonial tem sub-aplicações: exclua-as ou mude-as de aplicação superior antes'),
+  ('c-CtrlManutencaoSv', 3, 'A aplicação superior não pode ser a própria aplicação nem uma das suas sub-aplicações') on conflict do nothing;
+-- ==== carvao14 (session 3, issue 14): messages of FrmTicketDescargaTara (157) and of its client controller ControleTicket ====
+insert into brabevex_message (module, number, text) values
+  ('TicketCl', 6, 'Tara inválida'),
+  ('TicketCl', 7, 'Data de saída inválida'),
+  ('TicketCl', 8, 'Valor inválido'),
+  ('TicketCl', 11, 'Não foi possível calcular o peso líquido e a densidade'),
+  ('TicketCl', 22, 'Hora de saída inválida'),
+  ('TicketCl', 26, 'Não foi possível sugerir a metragem'),
+  ('TicketCl', 48, 'Somente um ticket aberto pode ser alterado'),
+  ('TicketCl', 58, 'Cinza inválida'),
+  ('TicketCl', 80, 'A saída da descarga não pode ser anterior à entrada'),
+  ('TicketCl', 81, 'A umidade deve estar entre 0 e 100%')
+on conflict do nothing;
+-- ==== sup16a (session 3, issue 16: 098 FrmCheckInVeiculoConcessionaria) — the message its server side raises ====
+insert into brabevex_message (module, number, text) values
+  ('c-AutoEstoqueSv', 1, 'Só é permitido alterar ou excluir um check-in aberto') on conflict do nothing;
+-- ==== sup16a (session 3, issue 16: 016 ActGerarDocumentosReceberContratos) — the messages its server side raises ====
+insert into brabevex_message (module, number, text) values
+  ('c-ServicosSv', 1, 'Selecione os contratos dos quais gerar os documentos a receber'),
+  ('c-ServicosSv', 2, 'A geração de documentos a receber de contratos não está disponível: o faturamento de contratos não faz parte do programa') on conflict do nothing;

@@ -27,7 +27,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 	/// <Brabevex>BrabevexAction</Brabevex>
 	/// <ApplicationId>3557</ApplicationId>
 	/// <FormVersion>89f672a0-9119-4dd9-9f0e-202db63aa687</FormVersion>
-	public class ActGerarDocumentosReceberContratos : FrmBrabevexAction
+	public class ActGerarDocumentosReceberContratos : FrmBrabevexAction, IFrmBrabevexAction, IFrmBrabevex, IDisposable, IFrmBrabevexNet
 	{
 		#region Construtores
 		/// <summary>
@@ -1287,29 +1287,21 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 		/// <summary>
 		/// Property BrabevexFormLabel of Interface IFrmBrabevex
 		/// </summary>
-		Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabel
+		Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexFormLabelCtrl
 		{
-			set
-			{
-				this.BrabevexFormLabel = value;
-			}
 			get
 			{
-				return this.BrabevexFormLabel;
+				return this.BrabevexFormLabelCtrl;
 			}
 		}
 		/// <summary>
 		/// Property BrabevexActionsPanelFrame of Interface IFrmBrabevex
 		/// </summary>
-		Panel  Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsPanelFrame
+		Panel  Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexActionsCtrl
 		{
-			set
-			{
-				this.BrabevexActionsPanelFrame = value;
-			}
 			get
 			{
-				return this.BrabevexActionsPanelFrame;
+				return this.BrabevexActionsCtrl;
 			}
 		}
 		/// <summary>
@@ -1317,10 +1309,6 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 		/// </summary>
 		Label Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexDescLineCtrl
 		{
-			set
-			{
-				this.BrabevexDescLineCtrl = value;
-			}
 			get
 			{
 				return this.BrabevexDescLineCtrl;
@@ -1331,10 +1319,6 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 		/// </summary>
 		Button Brabevex.Client.Presentation.Forms.IFrmBrabevex.BrabevexStateCtrl
 		{
-			set
-			{
-				this.BrabevexStateCtrl = value;
-			}
 			get
 			{
 				return this.BrabevexStateCtrl;
@@ -1496,57 +1480,41 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 		/// <summary>
 		/// Property BrabevexTools1Frame of Interface IFrmBrabevexNet
 		/// </summary>
-		Panel  Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Frame
+		Panel  Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools1Ctrl
 		{
-			set
-			{
-				base.BrabevexTools1Frame = value;
-			}
 			get
 			{
-				return base.BrabevexTools1Frame;
+				return base.BrabevexTools1Ctrl;
 			}
 		}
 		/// <summary>
 		/// Property BrabevexTools2Frame of Interface IFrmBrabevexNet
 		/// </summary>
-		Panel  Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Frame
+		Panel  Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools2Ctrl
 		{
-			set
-			{
-				base.BrabevexTools2Frame = value;
-			}
 			get
 			{
-				return base.BrabevexTools2Frame;
+				return base.BrabevexTools2Ctrl;
 			}
 		}
 		/// <summary>
 		/// Property BrabevexTools3Frame of Interface IFrmBrabevexNet
 		/// </summary>
-		Panel  Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Frame
+		Panel  Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTools3Ctrl
 		{
-			set
-			{
-				base.BrabevexTools3Frame = value;
-			}
 			get
 			{
-				return base.BrabevexTools3Frame;
+				return base.BrabevexTools3Ctrl;
 			}
 		}
 		/// <summary>
 		/// Property BrabevexFooterFrame of Interface IFrmBrabevexNet
 		/// </summary>
-		Panel  Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterFrame
+		Panel  Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterCtrl
 		{
-			set
-			{
-				base.BrabevexFooterFrame = value;
-			}
 			get
 			{
-				return base.BrabevexFooterFrame;
+				return base.BrabevexFooterCtrl;
 			}
 		}
 		/// <summary>
@@ -1554,10 +1522,6 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 		/// </summary>
 		Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexCloseCtrl
 		{
-			set
-			{
-				base.BrabevexCloseCtrl = value;
-			}
 			get
 			{
 				return base.BrabevexCloseCtrl;
@@ -1568,10 +1532,6 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 		/// </summary>
 		Button Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexHelpCtrl
 		{
-			set
-			{
-				base.BrabevexHelpCtrl = value;
-			}
 			get
 			{
 				return base.BrabevexHelpCtrl;
@@ -1582,10 +1542,6 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 		/// </summary>
 		ToolTip Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexTipCtrl
 		{
-			set
-			{
-				base.BrabevexTipCtrl = value;
-			}
 			get
 			{
 				return base.BrabevexTipCtrl;
@@ -1596,10 +1552,6 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 		/// </summary>
 		Label Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterMsgCtrl
 		{
-			set
-			{
-				base.BrabevexFooterMsgCtrl = value;
-			}
 			get
 			{
 				return base.BrabevexFooterMsgCtrl;
@@ -1610,10 +1562,6 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 		/// </summary>
 		PictureBox Brabevex.Client.Presentation.Forms.IFrmBrabevexNet.BrabevexFooterSignCtrl
 		{
-			set
-			{
-				base.BrabevexFooterSignCtrl = value;
-			}
 			get
 			{
 				return base.BrabevexFooterSignCtrl;
@@ -2024,7 +1972,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
                 // The session entry must be in place before ExecutePre and Execute run, so the
                 // processing side can read the serialized contract list.
                 this.componBrabevexFrm.ExecutePre();
-                DialogResult dialogResult; bool stateChange;
+                bool dialogResult; bool stateChange;
                 componBrabevexFrm.Execute(out dialogResult, out stateChange, out exceptionsDataSet);
 				// When Execute reports a state change, the execution result is not shown here.
 				// ExecutePos still runs in both cases.

@@ -1,19 +1,7 @@
 using System.Resources;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
-using Brabevex.Client.DataVisualization;
-using Brabevex.Client.DataVisualization.Cube.Forms;
-using Brabevex.Client.Service.Reference;
-using Brabevex.Client.ServiceQuery;
-using Brabevex.Classes.Util;
-using Brabevex.ExceptionHandler;
-using Brabevex.Web.Common.Controls.Action;
-using Brabevex.Web.Common.Controls.Combo;
-using Brabevex.Web.Common.Controls.DataVisualization.Toolbar;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Business.Entity;
-using c_OfficeManagerCl.ClassesUteis;
-using PelsaZa.SGE.Service.Orcamento;
 
 namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
    public partial class ActSelecaoGeralDocumentosReceber : FrmBrabevexAction {
@@ -22,7 +10,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
       /// Prepares the wrapped form with the activation data before the actions and combos are set
       /// up, so those steps run against an already prepared form.
       /// </summary>
-      public override void Prepare(BrabevexActivationInfo activationInfo, IBrabevexFormComponent container, BrabevexReturnedInfo returnedInfo) {
+      public virtual void Prepare(BrabevexActivationInfo activationInfo, IBrabevexFormComponent container, BrabevexReturnedInfo returnedInfo) {
          
          ((BrabevexForm)componBrabevexFrm).Prepare(activationInfo, container, returnedInfo);
          
@@ -35,7 +23,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
       /// Refresh is passed straight to the wrapped form; this class keeps no displayed state of its
       /// own.
       /// </summary>
-      public override void RefreshObjects(){
+      public virtual void RefreshObjects(){
          ((BrabevexForm)componBrabevexFrm).RefreshObjects();
       }
 
@@ -60,18 +48,11 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
          }
       }
 
-      public System.Resources.ResourceManager Resources {
-         get {
-            return resources;
-         }
-      }
-
       #endregion Propriedades
 
 
       #region Atributos
 
-      private BrabevexActionForm componBrabevexFrm;
 
       #endregion Atributos
    }

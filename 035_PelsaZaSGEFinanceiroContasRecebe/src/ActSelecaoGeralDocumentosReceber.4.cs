@@ -5,12 +5,7 @@ using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Context;
-using Brabevex.DataAccess;
-using Brabevex.Structure.Domain;
-using Brabevex.Translation;
-using Brabevex.Types;
 using PelsaZa.OfficeManager.ControleCl;
-using c_OfficeManagerCl;
 
 namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
 {
@@ -140,7 +135,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
 		/// </summary>
 		public void btnBrabevexClearCtrls_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			((BrabevexForm)FormCompon).ClearCompons(false,false);
+			((BrabevexForm)FormCompon).ClearCompons(false);
             btnBrabevexFinish.Visible = false; 
             cpoMarcarTodosAdiantamento.Checked = false;
             cpoMarcarTodosCDCompReceb.Checked = false;
@@ -157,7 +152,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
 			{
 				// ClosePre fills in the dialog result and finish flag that Close and ClosePos then
 				// consume, so the three calls must stay in this order.
-				componBrabevexFrm.ClosePre(ref ldrlResultForm,ref lboolFinishByUser);
+				componBrabevexFrm.ClosePre(out ldrlResultForm,out lboolFinishByUser);
 				componBrabevexFrm.Close(ldrlResultForm,lboolFinishByUser);
 				componBrabevexFrm.ClosePos();
 			}
@@ -177,7 +172,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
 			DataSet ldtsDataSet = null;
 			bool lboolMessage = true;
 			bool lboolFinishByUser;
-			DialogResult ldrlResultForm = new DialogResult();
+			bool ldrlResultForm;
 			try
 			{
                 if (dgFiltroDocumento.CheckedItems.Count == 0)
@@ -191,7 +186,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
 				// called on this path.
 				lboolMessage = false;
 				componBrabevexFrm.ExecutePre();
-				componBrabevexFrm.Execute(ref ldrlResultForm, out lboolFinishByUser, out ldtsDataSet);
+				componBrabevexFrm.Execute(out ldrlResultForm, out lboolFinishByUser, out ldtsDataSet);
 				if(lboolMessage)
 					componBrabevexFrm.ShowExecutionResult(ldrlResultForm,lboolFinishByUser, ldtsDataSet);
 				componBrabevexFrm.ExecutePos();
@@ -919,7 +914,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
 			System.Drawing.Color lcorRowColor = new System.Drawing.Color();
 			try
 			{
-				componDgFiltroAdiantamento.FillPre(refreshing, ref lcorRowColor);
+				componDgFiltroAdiantamento.FillPre(refreshing, out lcorRowColor);
 				componDgFiltroAdiantamento.Fill(refreshing,lcorRowColor, ref hasModifiedRows);
 				componDgFiltroAdiantamento.FillPos(refreshing);
 			}

@@ -12,9 +12,6 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
     using Brabevex.Collections;
     using Brabevex.Context;
     using Brabevex.Event;
-    using Brabevex.Stub;
-    using Brabevex.TypeMapping;
-    using Brabevex.Validation;
     
     
     public partial class ActSelecaoGeralDocumentosReceber : FrmBrabevexAction
@@ -76,7 +73,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
             try
             {
                 // modified is passed by reference, so the caller sees the value the Pre step sets.
-                this.componDgFiltroAdiantamento.MountRowPre(objRow, ref brabevexEventType, ref parameters, ref modified);
+                this.componDgFiltroAdiantamento.MountRowPre(objRow, out brabevexEventType, out parameters, ref modified);
                 
                 // Here starts the mount of the DimensionalGrid row.
                 returnValue = this.componDgFiltroAdiantamento.MountRow(objRow, brabevexEventType, parameters, rowIndex);
@@ -113,7 +110,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
             {
                 // colorToSet starts as Color.Empty. FillPre may set it through its ref argument,
                 // and Fill receives whatever it left.
-                this.componDgFiltroCDComplementarReceb.FillPre(refreshing, ref colorToSet);
+                this.componDgFiltroCDComplementarReceb.FillPre(refreshing, out colorToSet);
                 
                 // hasModifiedRows is passed by reference, so the value Fill sets reaches the
                 // caller.
@@ -176,7 +173,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
             Brabevex.Collections.BrabevexHashTable parameters = null;
             try
             {
-                this.componDgFiltroCDComplementarReceb.MountRowPre(objRow, ref brabevexEventType, ref parameters, ref modified);
+                this.componDgFiltroCDComplementarReceb.MountRowPre(objRow, out brabevexEventType, out parameters, ref modified);
                 
                 // Here starts the mount of the DimensionalGrid row.
                 returnValue = this.componDgFiltroCDComplementarReceb.MountRow(objRow, brabevexEventType, parameters, rowIndex);
@@ -213,7 +210,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
             {
                 // FillPre may set the row color through its ref argument. Otherwise Fill receives
                 // Color.Empty.
-                this.componDgFiltroDocBaixa.FillPre(refreshing, ref colorToSet);
+                this.componDgFiltroDocBaixa.FillPre(refreshing, out colorToSet);
                 
                 this.componDgFiltroDocBaixa.Fill(refreshing, colorToSet, ref hasModifiedRows);
                 
@@ -275,7 +272,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
             Brabevex.Collections.BrabevexHashTable parameters = null;
             try
             {
-                this.componDgFiltroDocBaixa.MountRowPre(objRow, ref brabevexEventType, ref parameters, ref modified);
+                this.componDgFiltroDocBaixa.MountRowPre(objRow, out brabevexEventType, out parameters, ref modified);
                 
                 // Here starts the mount of the DimensionalGrid row.
                 returnValue = this.componDgFiltroDocBaixa.MountRow(objRow, brabevexEventType, parameters, rowIndex);
@@ -309,7 +306,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
             {
                 // FillPre may set the row color through its ref argument. Otherwise Fill receives
                 // Color.Empty.
-                this.componDgFiltroDocumento.FillPre(refreshing, ref colorToSet);
+                this.componDgFiltroDocumento.FillPre(refreshing, out colorToSet);
                 
                 this.componDgFiltroDocumento.Fill(refreshing, colorToSet, ref hasModifiedRows);
                 
@@ -369,7 +366,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
             Brabevex.Collections.BrabevexHashTable parameters = null;
             try
             {
-                this.componDgFiltroDocumento.MountRowPre(objRow, ref brabevexEventType, ref parameters, ref modified);
+                this.componDgFiltroDocumento.MountRowPre(objRow, out brabevexEventType, out parameters, ref modified);
                 
                 // Here starts the mount of the DimensionalGrid row.
                 returnValue = this.componDgFiltroDocumento.MountRow(objRow, brabevexEventType, parameters, rowIndex);
@@ -403,7 +400,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
             {
                 // FillPre may set the row color through its ref argument. Otherwise Fill receives
                 // Color.Empty.
-                this.componDgFiltroRecebimentoReceber.FillPre(refreshing, ref colorToSet);
+                this.componDgFiltroRecebimentoReceber.FillPre(refreshing, out colorToSet);
                 
                 this.componDgFiltroRecebimentoReceber.Fill(refreshing, colorToSet, ref hasModifiedRows);
                 
@@ -462,7 +459,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
             Brabevex.Collections.BrabevexHashTable parameters = null;
             try
             {
-                this.componDgFiltroRecebimentoReceber.MountRowPre(objRow, ref brabevexEventType, ref parameters, ref modified);
+                this.componDgFiltroRecebimentoReceber.MountRowPre(objRow, out brabevexEventType, out parameters, ref modified);
                 
                 // Here starts the mount of the DimensionalGrid row.
                 returnValue = this.componDgFiltroRecebimentoReceber.MountRow(objRow, brabevexEventType, parameters, rowIndex);
@@ -496,7 +493,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
             {
                 // FillPre may set the row color through its ref argument. Otherwise Fill receives
                 // Color.Empty.
-                this.componDgFiltroTipoRecebimentoDoc.FillPre(refreshing, ref colorToSet);
+                this.componDgFiltroTipoRecebimentoDoc.FillPre(refreshing, out colorToSet);
 
                 this.componDgFiltroTipoRecebimentoDoc.Fill(refreshing, colorToSet, ref hasModifiedRows);
                 
@@ -556,7 +553,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
             Brabevex.Collections.BrabevexHashTable parameters = null;
             try
             {
-                this.componDgFiltroTipoRecebimentoDoc.MountRowPre(objRow, ref brabevexEventType, ref parameters, ref modified);
+                this.componDgFiltroTipoRecebimentoDoc.MountRowPre(objRow, out brabevexEventType, out parameters, ref modified);
                 
                 // Here starts the mount of the DimensionalGrid row.
                 returnValue = this.componDgFiltroTipoRecebimentoDoc.MountRow(objRow, brabevexEventType, parameters, rowIndex);
@@ -590,7 +587,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
             {
                 // FillPre may set the row color through its ref argument. Otherwise Fill receives
                 // Color.Empty.
-                this.componDgFiltroTipoRecebimentoRecebimento.FillPre(refreshing, ref colorToSet);
+                this.componDgFiltroTipoRecebimentoRecebimento.FillPre(refreshing, out colorToSet);
 
                 this.componDgFiltroTipoRecebimentoRecebimento.Fill(refreshing, colorToSet, ref hasModifiedRows);
                 
@@ -650,7 +647,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
             Brabevex.Collections.BrabevexHashTable parameters = null;
             try
             {
-                this.componDgFiltroTipoRecebimentoRecebimento.MountRowPre(objRow, ref brabevexEventType, ref parameters, ref modified);
+                this.componDgFiltroTipoRecebimentoRecebimento.MountRowPre(objRow, out brabevexEventType, out parameters, ref modified);
                 
                 // Here starts the mount of the DimensionalGrid row.
                 returnValue = this.componDgFiltroTipoRecebimentoRecebimento.MountRow(objRow, brabevexEventType, parameters, rowIndex);

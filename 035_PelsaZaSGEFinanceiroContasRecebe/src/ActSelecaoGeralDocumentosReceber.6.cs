@@ -1,15 +1,11 @@
 using System;
-using Brabevex.Client.Module;
 using Brabevex.Client.Presentation.Forms;
 using System.Drawing;
 using Brabevex.Client.Component.Atomics;
 using PelsaZa.OfficeManager.ControleCl;
-using PelsaZa.OfficeManager.ControleHl;
-using Thread = Brabevex.Client.Infrastructure.Threading.ThStartable;
 using System.Data;
 using System.Windows.Forms;
 using System.Threading;
-using Brabevex.Client.Infrastructure.Threading;
 
 namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
 {
@@ -545,14 +541,13 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
         }
 
         /// <summary>
-        /// Reads the same cpoDataBasedoc combo as the receivable version. Any text other than the
-        /// two labels below maps to Data_Documento.
+        /// Any text other than the two labels below maps to Data_Documento.
         /// </summary>
         private string ObterDataBaseDocumentoBaixa()
         {
             string tratamento = "";
 
-            switch (cpoDataBasedoc.Text)
+            switch (cpoDataBaseDocumentoBaixa.Text)
             {
                 case "Data de Recebimento": tratamento = Data_Recebimento;
                     break;

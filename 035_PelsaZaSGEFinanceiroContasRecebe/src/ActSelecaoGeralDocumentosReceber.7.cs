@@ -10,11 +10,8 @@ using PelsaZa.OfficeManager;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Context;
-using Brabevex.Client.Session.Auth;
-using Brabevex.Client.Session;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Reflection;
-using PelsaZa.OfficeManager.Component;
 
 
 
@@ -384,7 +381,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
 
 			StringBuilder strBuilder = new StringBuilder();
 			TextWriter writer9       = new StringWriter(strBuilder);
-			ds.WriteXml(writer9);
+			ds.WriteXml(writer9, XmlWriteMode.WriteSchema);
 
 			// The caller reads the chosen documents from the session under this key once the
 			// screen has closed.

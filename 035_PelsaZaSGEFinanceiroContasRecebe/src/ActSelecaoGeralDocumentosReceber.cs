@@ -1,17 +1,8 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Brabevex.Component;
-using Brabevex.Component.BPMObjects;
-using Brabevex.Component.Atomics;
-using Brabevex.Component.Compounds;
-using Brabevex.Component.Internal;
-using Brabevex.Component.Compounds.Forms;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Client.Services;
-using Brabevex.Client.Communication;
-using Brabevex.Client.BrabevexBPM;
 using Brabevex.Client.Context;
 using System.Threading;
 using Brabevex.Client;
@@ -299,17 +290,6 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
 		/// </summary>
 		private   System.Resources.ResourceManager resources = new ResourceManager(typeof(ActSelecaoGeralDocumentosReceber)) ;
 
-		/// <summary>
-		/// Thread returns the base class's BrabevexThread, the same context that was passed to the
-		/// constructor. The constructor reads it through this property after base(thread) has run.
-		/// </summary>
-		public Brabevex.Client.Context.BrabevexThreadContext Thread 
-		{
-			get {
-				return this.BrabevexThread;
-			}
-		}
-	
 		/// <summary>
 		/// Resources gives outside callers read access to the form's resource manager. It hands out
 		/// the same instance the form holds, not a copy.

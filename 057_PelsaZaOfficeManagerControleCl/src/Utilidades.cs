@@ -401,6 +401,12 @@ namespace PelsaZa.OfficeManager.ControleCl
 		/// Um botão a mais na barra da grade (acima dela, na posição dada, em botões de 24 pixels), com o ícone dos
 		/// recursos da tela (o nome do ícone quando os recursos não o têm) e a dica dada.
 		/// </summary>
+		/// <summary>As below, without a tip.</summary>
+		public static Button AcrescentarBotaoGrid(System.Resources.ResourceManager recursos, string icone, int posicao, Control grade)
+		{
+			return AcrescentarBotaoGrid(recursos, icone, posicao, grade, "");
+		}
+
 		public static Button AcrescentarBotaoGrid(System.Resources.ResourceManager recursos, string icone, int posicao, Control grade, string dica)
 		{
 			Button botao = new Button();
@@ -414,7 +420,7 @@ namespace PelsaZa.OfficeManager.ControleCl
 			else if (imagem is System.Drawing.Image)
 				botao.Image = (System.Drawing.Image)imagem;
 			else
-				botao.Text = System.IO.Path.GetFileNameWithoutExtension(icone).Substring(0, 1);
+				botao.Text = (System.IO.Path.GetFileNameWithoutExtension(icone) + " ").Substring(0, 1).Trim();
 			new ToolTip().SetToolTip(botao, dica);
 			if (grade.Parent != null)
 			{

@@ -1298,7 +1298,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
       this.componBrabevexFrm.Form = this;
       ((Brabevex.Client.Component.Compounds.Forms.BrabevexDataForm)this.componBrabevexFrm).DescLineCompons[0] = this.componProposta;
       ((Brabevex.Client.Component.Compounds.Forms.BrabevexDataForm)this.componBrabevexFrm).PKCompons[0] = this.componAutoId;
-      ((Brabevex.Client.Component.Compounds.Forms.BrabevexForm)this.componBrabevexFrm).SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "", "PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira", "SelPesquisaPosVenda", "", "frm:5254", "");
+      ((Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm)this.componBrabevexFrm).SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "", "PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira", "SelPesquisaPosVenda", "", "frm:5254", "");
       ((Brabevex.Client.Component.Compounds.Forms.BrabevexForm)this.componBrabevexFrm).SetComplInfo("5254", FORM_VERSION, "FunilVendaEmpreendimento", "PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.FunilVendaEmpreendimento", false);
       ((Brabevex.Client.Component.Compounds.Forms.BrabevexForm)this.componBrabevexFrm).WithNextList.Add(this.cpoTabsDados);
       ((Brabevex.Client.Component.Compounds.Forms.BrabevexForm)this.componBrabevexFrm).NewHandler = new System.EventHandler(this.btnBrabevexNew_Click);

@@ -149,7 +149,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             ((BrabevexColumn)componDgAgendamentosVisitasAutoId).DataAlign = BrabevexEditableComponent.DATA_ALIGN.DIREITA;
             ((BrabevexColumn)componDgAgendamentosVisitasAutoId).DataLength = 9;
             ((BrabevexColumn)componDgAgendamentosVisitasAutoId).PfLength = 0;
-            ((BrabevexColumn)componDgAgendamentosVisitasAutoId).PfType = BrabevexColumn.PF_TYPE.ORIGINAL;
+            ((BrabevexColumn)componDgAgendamentosVisitasAutoId).PfType = (int)BrabevexColumn.PF_TYPE.ORIGINAL;
             ((BrabevexEditableComponent)componDgAgendamentosVisitasAutoId).Required = true;
             ((BrabevexEditableComponent)componDgAgendamentosVisitasAutoId).Visible = false;
 
@@ -160,7 +160,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             ((BrabevexColumn)componDgAgendamentosVisitasDataAgendamento).DataAlign = BrabevexEditableComponent.DATA_ALIGN.ESQUERDA;
             ((BrabevexColumn)componDgAgendamentosVisitasDataAgendamento).DataLength = 10;
             ((BrabevexColumn)componDgAgendamentosVisitasDataAgendamento).PfLength = 19;
-            ((BrabevexColumn)componDgAgendamentosVisitasDataAgendamento).PfType = BrabevexColumn.PF_TYPE.ORIGINAL;
+            ((BrabevexColumn)componDgAgendamentosVisitasDataAgendamento).PfType = (int)BrabevexColumn.PF_TYPE.ORIGINAL;
             ((BrabevexEditableComponent)componDgAgendamentosVisitasDataAgendamento).Required = true;
             ((BrabevexEditableComponent)componDgAgendamentosVisitasDataAgendamento).ClientProviders[0] = new global::Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexDate", "", "");
 
@@ -171,7 +171,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             ((BrabevexColumn)componDgAgendamentosVisitasHoraAgendamento).DataAlign = BrabevexEditableComponent.DATA_ALIGN.ESQUERDA;
             ((BrabevexColumn)componDgAgendamentosVisitasHoraAgendamento).DataLength = 8;
             ((BrabevexColumn)componDgAgendamentosVisitasHoraAgendamento).PfLength = 19;
-            ((BrabevexColumn)componDgAgendamentosVisitasHoraAgendamento).PfType = BrabevexColumn.PF_TYPE.ORIGINAL;
+            ((BrabevexColumn)componDgAgendamentosVisitasHoraAgendamento).PfType = (int)BrabevexColumn.PF_TYPE.ORIGINAL;
             ((BrabevexEditableComponent)componDgAgendamentosVisitasHoraAgendamento).Required = true;
             ((BrabevexEditableComponent)componDgAgendamentosVisitasHoraAgendamento).ClientProviders[0] = new global::Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexTime", "", "");
 
@@ -182,7 +182,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             ((BrabevexColumn)componDgAgendamentosVisitasAgendamentoConfirmado).DataAlign = BrabevexEditableComponent.DATA_ALIGN.CENTRO;
             ((BrabevexColumn)componDgAgendamentosVisitasAgendamentoConfirmado).DataLength = 1;
             ((BrabevexColumn)componDgAgendamentosVisitasAgendamentoConfirmado).PfLength = 22;
-            ((BrabevexColumn)componDgAgendamentosVisitasAgendamentoConfirmado).PfType = BrabevexColumn.PF_TYPE.ORIGINAL;
+            ((BrabevexColumn)componDgAgendamentosVisitasAgendamentoConfirmado).PfType = (int)BrabevexColumn.PF_TYPE.ORIGINAL;
             ((BrabevexEditableComponent)componDgAgendamentosVisitasAgendamentoConfirmado).Required = true;
 
             ((BrabevexColumn)componDgAgendamentosVisitasVisitaConfirmada).Name = "VisitaConfirmada";
@@ -192,7 +192,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             ((BrabevexColumn)componDgAgendamentosVisitasVisitaConfirmada).DataAlign = BrabevexEditableComponent.DATA_ALIGN.CENTRO;
             ((BrabevexColumn)componDgAgendamentosVisitasVisitaConfirmada).DataLength = 1;
             ((BrabevexColumn)componDgAgendamentosVisitasVisitaConfirmada).PfLength = 17;
-            ((BrabevexColumn)componDgAgendamentosVisitasVisitaConfirmada).PfType = BrabevexColumn.PF_TYPE.ORIGINAL;
+            ((BrabevexColumn)componDgAgendamentosVisitasVisitaConfirmada).PfType = (int)BrabevexColumn.PF_TYPE.ORIGINAL;
             ((BrabevexEditableComponent)componDgAgendamentosVisitasVisitaConfirmada).Required = true;
 
             ((BrabevexColumn)componDgAgendamentosVisitasCorretor).Name = "Corretor";
@@ -202,7 +202,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             ((BrabevexColumn)componDgAgendamentosVisitasCorretor).DataAlign = BrabevexEditableComponent.DATA_ALIGN.ESQUERDA;
             ((BrabevexColumn)componDgAgendamentosVisitasCorretor).DataLength = 9;
             ((BrabevexColumn)componDgAgendamentosVisitasCorretor).PfLength = 50;
-            ((BrabevexColumn)componDgAgendamentosVisitasCorretor).PfType = BrabevexColumn.PF_TYPE.CALCULADO;
+            ((BrabevexColumn)componDgAgendamentosVisitasCorretor).PfType = (int)BrabevexColumn.PF_TYPE.CALCULADO;
             ((BrabevexEditableComponent)componDgAgendamentosVisitasCorretor).Required = false;
             ((BrabevexEditableComponent)componDgAgendamentosVisitasCorretor).ClientProviders[0] = new global::Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,10", "");
             ((BrabevexEditableComponent)componDgAgendamentosVisitasCorretor).ClientProviders[1] = new global::Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,15", "");
@@ -215,7 +215,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             ((BrabevexColumn)componDgAgendamentosVisitasFunilVenda).DataAlign = BrabevexEditableComponent.DATA_ALIGN.ESQUERDA;
             ((BrabevexColumn)componDgAgendamentosVisitasFunilVenda).DataLength = 9;
             ((BrabevexColumn)componDgAgendamentosVisitasFunilVenda).PfLength = 19;
-            ((BrabevexColumn)componDgAgendamentosVisitasFunilVenda).PfType = BrabevexColumn.PF_TYPE.ORIGINAL;
+            ((BrabevexColumn)componDgAgendamentosVisitasFunilVenda).PfType = (int)BrabevexColumn.PF_TYPE.ORIGINAL;
             ((BrabevexEditableComponent)componDgAgendamentosVisitasFunilVenda).Required = true;
             ((BrabevexEditableComponent)componDgAgendamentosVisitasFunilVenda).Visible = false;
             componDgAgendamentosVisitasFunilVenda.ServerProvider = new global::Brabevex.Reflection.BrabevexProviderInfo("", "e-FunilVendas", "PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade", "FunilVendaEmpreendimento", "", "");
@@ -227,7 +227,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             ((BrabevexColumn)componDgAgendamentosVisitasTipoAgendamento).DataAlign = BrabevexEditableComponent.DATA_ALIGN.ESQUERDA;
             ((BrabevexColumn)componDgAgendamentosVisitasTipoAgendamento).DataLength = 2;
             ((BrabevexColumn)componDgAgendamentosVisitasTipoAgendamento).PfLength = 23;
-            ((BrabevexColumn)componDgAgendamentosVisitasTipoAgendamento).PfType = BrabevexColumn.PF_TYPE.ORIGINAL;
+            ((BrabevexColumn)componDgAgendamentosVisitasTipoAgendamento).PfType = (int)BrabevexColumn.PF_TYPE.ORIGINAL;
             ((BrabevexEditableComponent)componDgAgendamentosVisitasTipoAgendamento).Required = true;
             ((BrabevexEditableComponent)componDgAgendamentosVisitasTipoAgendamento).Visible = false;
             componDgAgendamentosVisitasTipoAgendamento.ServerProvider = new global::Brabevex.Reflection.BrabevexProviderInfo("", "e-Enumeracoes", "PelsaZa.SGE.Enumeracoes", "TipoAgendamentoVendaAtendimento", "", "");

@@ -1,15 +1,12 @@
 using System;
-using System.Resources;
-using Brabevex.Event;
 
 namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 {
 	/// <summary>Detalhe de uma linha da grade "Documento Substituído" de FrmDocumento (DocumentoFaturaCP); aberto pela grade sobre as linhas do documento em edição, salvo com ele.</summary>
-	public class FrmDocumentoFaturaCP : Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry, Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry,
+	public class FrmDocumentoFaturaCP : Brabevex.Client.Presentation.Forms.FrmBrabevexDetailEntry, Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry,
 		Brabevex.Client.Presentation.Forms.IFrmBrabevexData, Brabevex.Client.Presentation.Forms.IFrmBrabevex, System.IDisposable, Brabevex.Client.Presentation.Forms.IFrmBrabevexNet
 	{
 		private const string FORM_VERSION = "1";
-		private Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm componBrabevexFrm;
 		private Brabevex.Client.Component.Atomics.BrabevexAutoNum componAutoId;
 		private System.Windows.Forms.Label lblDocumentoFaturado;
 		private System.Windows.Forms.TextBox cpoDocumentoFaturado;
@@ -21,25 +18,13 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 		private Brabevex.Client.Component.Atomics.BrabevexNum componTotal;
 		private Brabevex.Client.Component.Atomics.BrabevexUserObject componDocumentoFatura;
 		private System.Windows.Forms.Panel cpoBrabevexRoot;
-		private ResourceManager resources = new ResourceManager(typeof(FrmDocumentoFaturaCP));
 
 		public FrmDocumentoFaturaCP(Brabevex.Client.Context.BrabevexThreadContext thread) : base(thread)
 		{
-			componBrabevexFrm = new Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm(Thread);
 			InitializeComponent();
 			this.Size = new System.Drawing.Size(thread.Presentation.FormWidth, thread.Presentation.FormHeight);
 			Thread.Presentation.SetSkin(this);
 			ConfigureComponentHandler();
-		}
-
-		public override void Dispose()
-		{
-			if (componBrabevexFrm != null)
-			{
-				componBrabevexFrm.Dispose();
-				componBrabevexFrm = null;
-			}
-			base.Dispose(true);
 		}
 
 		private void InitializeComponent()
@@ -136,177 +121,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			this.componBrabevexFrm.PKCompons[0] = this.componAutoId;
 			this.componBrabevexFrm.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "", "PelsaZa.SGE.Financeiro.ContasPagar.Fronteira", "SelDocumento", "", "frm:294", "");
 			this.componBrabevexFrm.SetComplInfo("294", FORM_VERSION, "Documento Substituído", "PelsaZa.SGE.Entidade.DocumentoFaturaCP", false);
-			this.componBrabevexFrm.NewHandler = new System.EventHandler(this.btnBrabevexNew_Click);
-			this.componBrabevexFrm.UndoHandler = new System.EventHandler(this.btnBrabevexUndo_Click);
-			this.componBrabevexFrm.EditHandler = new System.EventHandler(this.btnBrabevexEdit_Click);
-			this.componBrabevexFrm.DeleteHandler = new System.EventHandler(this.btnBrabevexDelete_Click);
-			this.componBrabevexFrm.SaveHandler = new System.EventHandler(this.btnBrabevexSave_Click);
-			this.componBrabevexFrm.SearchHandler = new System.EventHandler(this.btnBrabevexSearch_Click);
-			this.componBrabevexFrm.AdSearchHandler = new System.EventHandler(this.btnBrabevexSearch_Click);
-			this.componBrabevexFrm.RefreshDescLineHandler = new Brabevex.Client.Component.Compounds.Forms.BrabevexRefreshDescLineHandler(this.brabevexDescLine_Refresh);
-			this.componBrabevexFrm.FillHandler = new Brabevex.Client.Component.Compounds.Forms.BrabevexFillHandler(this.brabevexObject_Fill);
-			this.componBrabevexFrm.CloseHandler = new System.EventHandler(this.btnBrabevexClose_Click);
-		}
-
-		public virtual void Prepare(Brabevex.Client.Component.Compounds.Forms.BrabevexActivationInfo activationInfo,
-			Brabevex.Client.Component.Compounds.Forms.IBrabevexFormComponent container, Brabevex.Client.Component.Compounds.Forms.BrabevexReturnedInfo returnedInfo)
-		{
-			componBrabevexFrm.Prepare(activationInfo, container, returnedInfo);
-		}
-
-		public virtual void RefreshObjects()
-		{
-			componBrabevexFrm.RefreshObjects();
-		}
-
-		public Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm FormCompon
-		{
-			get { return componBrabevexFrm; }
-		}
-
-		public new Brabevex.Client.Context.BrabevexThreadContext Thread
-		{
-			get { return base.Thread as Brabevex.Client.Context.BrabevexThreadContext; }
-		}
-
-		public ResourceManager Resources
-		{
-			get { return resources; }
-		}
-
-		public void btnBrabevexNew_Click(object sender, System.EventArgs e)
-		{
-			try
-			{
-				componBrabevexFrm.CreateNewObjectPre();
-				componBrabevexFrm.CreateNewObject();
-				componBrabevexFrm.CreateNewObjectPos();
-			}
-			catch (Exception ex)
-			{
-				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
-				Thread.Presentation.ShowException();
-			}
-		}
-
-		public void btnBrabevexEdit_Click(object sender, System.EventArgs e)
-		{
-			try
-			{
-				componBrabevexFrm.EditObjectPre();
-				componBrabevexFrm.EditObject();
-				componBrabevexFrm.EditObjectPos();
-			}
-			catch (Exception ex)
-			{
-				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
-				Thread.Presentation.ShowException();
-			}
-		}
-
-		public void btnBrabevexDelete_Click(object sender, System.EventArgs e)
-		{
-			try
-			{
-				componBrabevexFrm.DeleteObjectPre();
-				componBrabevexFrm.DeleteObject();
-				componBrabevexFrm.DeleteObjectPos();
-			}
-			catch (Exception ex)
-			{
-				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
-				Thread.Presentation.ShowException();
-			}
-		}
-
-		public void btnBrabevexSearch_Click(object sender, System.EventArgs e)
-		{
-			try
-			{
-				componBrabevexFrm.SearchObject();
-			}
-			catch (Exception ex)
-			{
-				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
-				Thread.Presentation.ShowException();
-			}
-		}
-
-		public void btnBrabevexSave_Click(object sender, System.EventArgs e)
-		{
-			try
-			{
-				TELOSOBJECT_EVENT_TYPE objEvent;
-				componBrabevexFrm.SaveObjectPre(out objEvent);
-				componBrabevexFrm.SaveObjectOnServer();
-				componBrabevexFrm.SaveObjectPos(objEvent);
-			}
-			catch (Exception ex)
-			{
-				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
-				Thread.Presentation.ShowException();
-			}
-		}
-
-		public void btnBrabevexUndo_Click(object sender, System.EventArgs e)
-		{
-			try
-			{
-				TELOSOBJECT_EVENT_TYPE undoEvent;
-				componBrabevexFrm.UndoObjectEventPre(out undoEvent);
-				componBrabevexFrm.UndoObjectEvent(ref undoEvent);
-				componBrabevexFrm.UndoObjectEventPos(undoEvent);
-			}
-			catch (Exception ex)
-			{
-				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
-				Thread.Presentation.ShowException();
-			}
-		}
-
-		public void btnBrabevexClose_Click(object sender, System.EventArgs e)
-		{
-			try
-			{
-				System.Windows.Forms.DialogResult result;
-				bool objEvent;
-				componBrabevexFrm.ClosePre(out result, out objEvent);
-				componBrabevexFrm.Close(result, objEvent);
-				componBrabevexFrm.ClosePos();
-			}
-			catch (Exception ex)
-			{
-				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
-				Thread.Presentation.ShowException();
-			}
-		}
-
-		public void brabevexDescLine_Refresh()
-		{
-			componBrabevexFrm.SetDescLine(componBrabevexFrm.GetDescLine());
-		}
-
-		public void brabevexObject_Fill(bool refreshing)
-		{
-			try
-			{
-				componBrabevexFrm.FillObjectPre(refreshing);
-				componBrabevexFrm.FillObject(refreshing);
-				componBrabevexFrm.FillObjectPos(refreshing);
-			}
-			catch (Exception ex)
-			{
-				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
-				Thread.Presentation.ShowException();
-			}
+			SetFormHandlers();
 		}
 
 		public void cpoDocumentoFaturado_GotFocus(object sender, System.EventArgs e)

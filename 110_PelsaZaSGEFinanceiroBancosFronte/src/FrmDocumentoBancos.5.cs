@@ -957,7 +957,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
             // The current value is rounded to 2 places before the change, so that differences
             // below one cent are not counted as a change.
             decimal valorAtual = System.Math.Round(PelsaZa.OfficeManager.ControleCl.Utilidades.ObterValorCampoDecimal(componValor), 2);
-            decimal ek = componValor.EKValue;
+            string ek = componValor.EKValue;
             try
             {
                 // The new value is rounded to 2 places before it is validated. Math.Round with no

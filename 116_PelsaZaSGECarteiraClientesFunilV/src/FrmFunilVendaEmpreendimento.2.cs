@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Brabevex.Client.Presentation.Forms;
-using MessageBoxBrabevex = Brabevex.Client.Presentation.Forms.MessageBox;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {

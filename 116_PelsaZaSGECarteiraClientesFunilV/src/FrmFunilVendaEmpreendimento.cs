@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-using PelsaZa.SGE.CarteiraClientes.Histórico.Negocio;
 using Brabevex.Client.Component;
 using System.Diagnostics.CodeAnalysis;
 
@@ -393,10 +392,10 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 		/// </summary>
 		public Brabevex.Client.Context.BrabevexThreadContext Thread 
 		{
-			// The cast is explicit. If base.thread holds a context that is not a
+			// The cast is explicit. If base.Thread holds a context that is not a
 			// BrabevexThreadContext, every read throws InvalidCastException instead of returning
 			// null. The constructor hands a BrabevexThreadContext to the base class.
-			get { return (Brabevex.Client.Context.BrabevexThreadContext)base.thread; }
+			get { return (Brabevex.Client.Context.BrabevexThreadContext)base.Thread; }
 		}
 		
 		/// <summary>

@@ -11,9 +11,7 @@ using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 
-using Hashtable = Brabevex.Collection.TContainer;
 using String = System.String;
-using Convert = Brabevex.Primitive.BrabevexConvert;
 
 using PelsaZa.OfficeManager;
 using PelsaZa.OfficeManager.Entidade;

@@ -6,6 +6,7 @@ using Brabevex.Collections;
 using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence;
 using Brabevex.Server.EventHandlers;
+using Brabevex.Server;
 
 
 namespace PelsaZa.SGE.NotasFiscais.FronteiraSv {				

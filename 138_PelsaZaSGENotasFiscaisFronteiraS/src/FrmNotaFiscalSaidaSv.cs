@@ -37,7 +37,7 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv {
     /// this.Thread is only read once the base is initialised. Whichever constructor builds the
     /// instance, it ends up with the same definition, so keep the two bodies in step.
     /// </summary>
-    public FrmNotaFiscalSaidaSv(EventHandlers.BrabevexContainerCInfo info, BrabevexPersistenceBroker pb) : base(info, pb) {
+    public FrmNotaFiscalSaidaSv(BrabevexContainerCInfo info, BrabevexPersistenceBroker pb) : base(info, pb) {
       BrabevexSetTypeDef(MetaDef(this.Thread));
     }
 

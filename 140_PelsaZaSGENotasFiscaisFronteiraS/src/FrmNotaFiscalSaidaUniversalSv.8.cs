@@ -6,7 +6,6 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
     using PelsaZa.OfficeManager.Entidade;
     using PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv;
     using PelsaZa.SGE.ControleSv;
-    using PelsaZa.SGE.Entidade.IcmsPorEstado.Interfaco;
     using PelsaZa.SGE.Enumeracoes;
     using PelsaZa.SGE.NotasFiscais.ControleSv;
     using PelsaZa.SGE.NotasFiscais.DefinicoesGn;

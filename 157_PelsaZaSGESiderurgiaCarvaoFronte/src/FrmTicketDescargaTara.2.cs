@@ -564,7 +564,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			// The form identifier 2437 matches the one in the search provider just above, and it
 			// is tied to the Ticket entity type. The version comes from the FORM_VERSION constant
 			// of this class.
-			this.componBrabevexFrm.SetComplInfo("2437", FrmTicketDescargaTara.FORM_VERSION, "Ticket", "PelsaZa.SGE.Siderurgia.Entidade.Ticket", false);
+			this.componBrabevexFrm.SetComplInfo("2437", FORM_VERSION, "Ticket", "PelsaZa.SGE.Siderurgia.Entidade.Ticket", false);
 			// All toolbar handlers are attached to the form component instead of to buttons
 			// directly, so that the framework decides when they run.
 			this.componBrabevexFrm.NewHandler = new System.EventHandler(this.btnBrabevexNew_Click);

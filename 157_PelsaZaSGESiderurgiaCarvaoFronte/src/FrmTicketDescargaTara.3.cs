@@ -625,16 +625,5 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             }
         }
 
-		protected override void Dispose( bool disposing )
-		{
-			if( disposing )
-			{
-				if(components != null)
-				{
-					components.Dispose();
-				}
-			}
-			base.Dispose( disposing );
-		}
 	}
 }

@@ -21,7 +21,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
     /// componBrabevexFrm is created in the constructor outside InitializeComponent, so the designer
     /// container does not own it and it has to be disposed here by hand.
     /// </summary>
-    protected override void DisposeBrabevex(bool disposing)
+    protected override void Dispose(bool disposing)
     {
       if (disposing && componBrabevexFrm != null)
       {
@@ -37,7 +37,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
       {
         components.Dispose();
       }
-      base.DisposeBrabevex(disposing);
+      base.Dispose(disposing);
     }
 
     /// <summary>
@@ -110,7 +110,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
     /// This is the scale controller used for the exit weighing. btnPararLeitura stops a reading
     /// that is in progress.
     /// </summary>
-    private ControladorBalanca _ctrlBalanca;
+    private PelsaZa.SGE.Siderurgia.ControleCl.ControladorBalanca _ctrlBalanca;
 
     /// <summary>
     /// The order matters. componBrabevexFrm has to exist before InitializeComponent and
@@ -133,31 +133,6 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
       // The ticket controller gets both the entry-form component and this form. It is the last
       // thing the constructor creates.
       this.ctrlTicket = new ControleTicket(this.FormCompon, this);
-    }
-
-    /// <summary>
-    /// This always returns the instance created in the constructor until DisposeBrabevex sets it to
-    /// null.
-    /// </summary>
-    public override BrabevexEntryForm FormCompon { get { return componBrabevexFrm; } }
-
-    #region " Controles de Fluxo "
-
-    public override BrabevexThreadContext Thread
-    {
-      get
-      {
-        return base.Thread;
-      }
-    }
-    #endregion
-
-    public override System.Resources.ResourceManager Resources
-    {
-      get
-      {
-        return resources;
-      }
     }
 
     #region " Implementaçĩo "

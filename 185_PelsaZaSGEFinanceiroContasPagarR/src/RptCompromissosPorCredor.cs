@@ -19,20 +19,9 @@ using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Collections;
-using Brabevex.Domain;
-using Brabevex.Data;
-using Brabevex.Security.Data;
-using Brabevex.Security.Domain;
 using Brabevex.Event;
 using Brabevex.Exceptions;
-using Brabevex.Expression;
-using Brabevex.Expression.SQLExpression;
-using Brabevex.Query;
-using Brabevex.Query.Parameter;
 using Brabevex.Security;
-using Brabevex.Security.Profile;
-using Brabevex.Values;
-using Brabevex.Values.Ext;
 
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
@@ -97,7 +86,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Relatorio
 		public override void Dispose()
 		{
 			// The field is set to null after disposing, so a second Dispose call skips it.
-			if (componBrabevexFrm != null) { ((BrabevexObject)componBrabevexFrm).Dispose(); componBrabevexFrm = null; }
+			if (componBrabevexFrm != null) { componBrabevexFrm.Dispose(); componBrabevexFrm = null; }
 			if(components != null) { components.Dispose(); }
 			base.Dispose();
 		}
@@ -641,7 +630,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Relatorio
 			try
 			{
 				componDgFiltroDocumentos.FillPre(refreshing, out DEFAULT_ROW_COLOR);
-				componDgFiltroDocumentos.Fill(refreshing, DEFAULT_ROW_COLOR, out hasModifiedRows);
+				componDgFiltroDocumentos.Fill(refreshing, DEFAULT_ROW_COLOR, ref hasModifiedRows);
 				componDgFiltroDocumentos.FillPos(refreshing);
 			}
 			catch(Exception e)
@@ -661,7 +650,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Relatorio
 			try
 			{				
 				componDgFiltroDocumentos.MountColumnsPre();
-				componDgFiltroDocumentos.MountColumns(out hasAppCols);
+				componDgFiltroDocumentos.MountColumns(ref hasAppCols);
 				componDgFiltroDocumentos.MountColumnsPos();
 			}
 			catch(Exception e)
@@ -683,7 +672,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Relatorio
 			
 			try
 			{
-				componDgFiltroDocumentos.MountRowPre(objRow, out objEvt, out rowHash, out modified);
+				componDgFiltroDocumentos.MountRowPre(objRow, out objEvt, out rowHash, ref modified);
 				row = componDgFiltroDocumentos.MountRow(objRow, objEvt, rowHash, rowIndex);
 				componDgFiltroDocumentos.MountRowPos(row);
 			}

@@ -33,6 +33,12 @@ namespace Brabevex
 			Raise(package, number, null, descCompl, "", null, null, null, "", -1, null, true);
 		}
 
+		/// <summary>Raises the unexpected error (BrabevexCl 36) with the exception's message.</summary>
+		public void Raise(System.Exception exc)
+		{
+			Raise("BrabevexCl", 36, exc.Message, exc);
+		}
+
 		public void Raise(string package, long number, string descCompl, System.Exception exc)
 		{
 			Raise(package, number, null, descCompl, "", null, null, null, "", -1, exc, true);

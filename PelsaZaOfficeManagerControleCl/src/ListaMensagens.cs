@@ -70,6 +70,12 @@ namespace PelsaZa.OfficeManager.ControleCl
 			grdMensagens.DataSource = mensagens;
 		}
 
+		/// <summary>Quantas mensagens a janela lista.</summary>
+		public int QuantidadeMensagens
+		{
+			get { DataTable tabela = grdMensagens.DataSource as DataTable; return tabela == null ? 0 : tabela.Rows.Count; }
+		}
+
 		/// <summary>Acrescenta uma mensagem com seu detalhe; destacar a mostra em vermelho.</summary>
 		public void AdicionarMensagem(string mensagem, string detalhe, bool destacar)
 		{

@@ -86,6 +86,122 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade
 		public const string DataPendencia_Name = "DataPendencia";
 		public const string RelatoPendencia_Name = "RelatoPendencia";
 
+		public const string AcompanhanteInteressado_Name = "AcompanhanteInteressado";
+		public const string AtividadeProfissional_Name = "AtividadeProfissional";
+		public const string Bairro_Name = "Bairro";
+		public const string CEP_Name = "CEP";
+		public const string CNP_Name = "CNP";
+		public const string CPF_Name = "CPF";
+		public const string CarteiraIdentidade_Name = "CarteiraIdentidade";
+		public const string Cartorio_Name = "Cartorio";
+		public const string Cidade_Name = "Cidade";
+		public const string Complemento_Name = "Complemento";
+		public const string ConcorrenteVisitado_Name = "ConcorrenteVisitado";
+		public const string ContratoData_Name = "ContratoData";
+		public const string ContratoNumero_Name = "ContratoNumero";
+		public const string Coordenador_Name = "Coordenador";
+		public const string CorretorAnterior_Name = "CorretorAnterior";
+		public const string DataAutorizacaoEntrega_Name = "DataAutorizacaoEntrega";
+		public const string DataAutorizacaoEnvio_Name = "DataAutorizacaoEnvio";
+		public const string DataConsultaFinEntrega_Name = "DataConsultaFinEntrega";
+		public const string DataContatoAgendamento_Name = "DataContatoAgendamento";
+		public const string DataContrato_Name = "DataContrato";
+		public const string DataEmissao_Name = "DataEmissao";
+		public const string DataEmissaoDocumento_Name = "DataEmissaoDocumento";
+		public const string DataEntradaCartorio_Name = "DataEntradaCartorio";
+		public const string DataEnvioContratoBanco_Name = "DataEnvioContratoBanco";
+		public const string DataEnvioContratoCliente_Name = "DataEnvioContratoCliente";
+		public const string DataNascimento_Name = "DataNascimento";
+		public const string DataNovoContato_Name = "DataNovoContato";
+		public const string DataPagamentoTaxasCartorio_Name = "DataPagamentoTaxasCartorio";
+		public const string DataPrevisaoEntregaEmpreendiment_Name = "DataPrevisaoEntregaEmpreendiment";
+		public const string DataPrevistaEntregaCartorio_Name = "DataPrevistaEntregaCartorio";
+		public const string DataRegistro_Name = "DataRegistro";
+		public const string DataRenegociacao_Name = "DataRenegociacao";
+		public const string DataRetornoPrefeitura_Name = "DataRetornoPrefeitura";
+		public const string DataSolicitacaoMatricula_Name = "DataSolicitacaoMatricula";
+		public const string DataVisitaAssinatura_Name = "DataVisitaAssinatura";
+		public const string DemandaMinima_Name = "DemandaMinima";
+		public const string Email_Name = "Email";
+		public const string EmailAlternativo_Name = "EmailAlternativo";
+		public const string EmpresaFunil_Name = "EmpresaFunil";
+		public const string Encaminhamento_Name = "Encaminhamento";
+		public const string EncaminharNovaAnalise_Name = "EncaminharNovaAnalise";
+		public const string EnderecoBairro_Name = "EnderecoBairro";
+		public const string EnderecoCEP_Name = "EnderecoCEP";
+		public const string EnderecoComplemento_Name = "EnderecoComplemento";
+		public const string EnderecoEstado_Name = "EnderecoEstado";
+		public const string EnderecoLogradouro_Name = "EnderecoLogradouro";
+		public const string EnderecoMunicipio_Name = "EnderecoMunicipio";
+		public const string EnderecoNumero_Name = "EnderecoNumero";
+		public const string Estado_Name = "Estado";
+		public const string EstadoCivil_Name = "EstadoCivil";
+		public const string FunilVendaAnterior_Name = "FunilVendaAnterior";
+		public const string HoraContatoAgendamento_Name = "HoraContatoAgendamento";
+		public const string HoraDisponibilidadeLigacao_Name = "HoraDisponibilidadeLigacao";
+		public const string HoraRegistro_Name = "HoraRegistro";
+		public const string HoraVisitaApresentacao_Name = "HoraVisitaApresentacao";
+		public const string HoraVisitaAssinatura_Name = "HoraVisitaAssinatura";
+		public const string Logradouro_Name = "Logradouro";
+		public const string MoradiaAtual_Name = "MoradiaAtual";
+		public const string MotivacaoAquisicao_Name = "MotivacaoAquisicao";
+		public const string MotivoDesistenciaDeclarado_Name = "MotivoDesistenciaDeclarado";
+		public const string MotivoTrocaCorretor_Name = "MotivoTrocaCorretor";
+		public const string Naturalidade_Name = "Naturalidade";
+		public const string Nome_Name = "Nome";
+		public const string NumeroARCliente_Name = "NumeroARCliente";
+		public const string NumeroContrato_Name = "NumeroContrato";
+		public const string NumeroEndereco_Name = "NumeroEndereco";
+		public const string NumeroProtocoloBanco_Name = "NumeroProtocoloBanco";
+		public const string NumeroProtocoloCartorio_Name = "NumeroProtocoloCartorio";
+		public const string ObservacaoCancelamento_Name = "ObservacaoCancelamento";
+		public const string OrgaoEmissor_Name = "OrgaoEmissor";
+		public const string PaisOrigem_Name = "PaisOrigem";
+		public const string PossuiContaBancaria_Name = "PossuiContaBancaria";
+		public const string PossuiOutroImovel_Name = "PossuiOutroImovel";
+		public const string PossuiOutrosFinanciamentos_Name = "PossuiOutrosFinanciamentos";
+		public const string PrazoSimuladoMeses_Name = "PrazoSimuladoMeses";
+		public const string Profissao_Name = "Profissao";
+		public const string QuantidadeProponentes_Name = "QuantidadeProponentes";
+		public const string RefazerProposta_Name = "RefazerProposta";
+		public const string RegiaoInteresse_Name = "RegiaoInteresse";
+		public const string RelatoExperiencia_Name = "RelatoExperiencia";
+		public const string RelatoPendenciaCartorio_Name = "RelatoPendenciaCartorio";
+		public const string RelatoResultadoAnaliseCredito_Name = "RelatoResultadoAnaliseCredito";
+		public const string RendaCliente_Name = "RendaCliente";
+		public const string RendaComplementarCliente_Name = "RendaComplementarCliente";
+		public const string RendaComprovada_Name = "RendaComprovada";
+		public const string RendaComprovadaCliente_Name = "RendaComprovadaCliente";
+		public const string Repique_Name = "Repique";
+		public const string RepiqueEncerrado_Name = "RepiqueEncerrado";
+		public const string ResponsavelAutorizacaoEntr_Name = "ResponsavelAutorizacaoEntr";
+		public const string ResponsavelCancelamento_Name = "ResponsavelCancelamento";
+		public const string ResponsavelConsultaFinEntga_Name = "ResponsavelConsultaFinEntga";
+		public const string ResponsavelEntregaUnidade_Name = "ResponsavelEntregaUnidade";
+		public const string ResponsavelLiberacaoAlcada_Name = "ResponsavelLiberacaoAlcada";
+		public const string ResponsavelRegistro_Name = "ResponsavelRegistro";
+		public const string ResponsavelRegistroContrato_Name = "ResponsavelRegistroContrato";
+		public const string ResponsavelRenegociacao_Name = "ResponsavelRenegociacao";
+		public const string ResultadoConsultaFinEntrega_Name = "ResultadoConsultaFinEntrega";
+		public const string SegundaMidia_Name = "SegundaMidia";
+		public const string Sexo_Name = "Sexo";
+		public const string SexoProspeccao_Name = "SexoProspeccao";
+		public const string Situacao_Name = "Situacao";
+		public const string SituacaoProposta_Name = "SituacaoProposta";
+		public const string TelefoneCelular_Name = "TelefoneCelular";
+		public const string TelefoneCelularAlternativo_Name = "TelefoneCelularAlternativo";
+		public const string TelefoneComercial_Name = "TelefoneComercial";
+		public const string TelefoneResidencial_Name = "TelefoneResidencial";
+		public const string UFOrgaoEmissor_Name = "UFOrgaoEmissor";
+		public const string ValorCEFSimulado_Name = "ValorCEFSimulado";
+		public const string ValorGuiaITBI_Name = "ValorGuiaITBI";
+		public const string ValorImovelSimulado_Name = "ValorImovelSimulado";
+		public const string ValorLiberadoConfissao_Name = "ValorLiberadoConfissao";
+		public const string ValorParcelaSimulado_Name = "ValorParcelaSimulado";
+		public const string ValorSinalEntrada_Name = "ValorSinalEntrada";
+		public const string ValorTaxasCartorio_Name = "ValorTaxasCartorio";
+		public const string VinculoAcompanhante_Name = "VinculoAcompanhante";
+
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("FunisVendasEmpreendimentos");
 
 		public FunilVendaEmpreendimento(BrabevexPersistenceBroker pb) : base(pb) { }
@@ -169,5 +285,124 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade
 		public FaseFunilVenda FaseAnteriorPendencia { get { return GetObject<FaseFunilVenda>(FaseAnteriorPendencia_Name); } set { SetObject(FaseAnteriorPendencia_Name, value); } }
 		public DateTime DataPendencia { get { return GetDate(DataPendencia_Name); } set { SetSProperty(DataPendencia_Name, value); } }
 		public string RelatoPendencia { get { return GetString(RelatoPendencia_Name); } set { SetSProperty(RelatoPendencia_Name, value); } }
+		public string AcompanhanteInteressado { get { return GetString(AcompanhanteInteressado_Name); } set { SetSProperty(AcompanhanteInteressado_Name, value); } }
+		public global::PelsaZa.OfficeManager.Entidade.Profissao AtividadeProfissional { get { return GetObject<global::PelsaZa.OfficeManager.Entidade.Profissao>(AtividadeProfissional_Name); } set { SetObject(AtividadeProfissional_Name, value); } }
+		public string Bairro { get { return GetString(Bairro_Name); } set { SetSProperty(Bairro_Name, value); } }
+		public string CEP { get { return GetString(CEP_Name); } set { SetSProperty(CEP_Name, value); } }
+		public string CNP { get { return GetString(CNP_Name); } set { SetSProperty(CNP_Name, value); } }
+		public string CPF { get { return GetString(CPF_Name); } set { SetSProperty(CPF_Name, value); } }
+		public string CarteiraIdentidade { get { return GetString(CarteiraIdentidade_Name); } set { SetSProperty(CarteiraIdentidade_Name, value); } }
+		public global::PelsaZa.SGE.Entidade.Credor Cartorio { get { return GetObject<global::PelsaZa.SGE.Entidade.Credor>(Cartorio_Name); } set { SetObject(Cartorio_Name, value); } }
+		public global::PelsaZa.OfficeManager.Entidade.Municipio Cidade { get { return GetObject<global::PelsaZa.OfficeManager.Entidade.Municipio>(Cidade_Name); } set { SetObject(Cidade_Name, value); } }
+		public string Complemento { get { return GetString(Complemento_Name); } set { SetSProperty(Complemento_Name, value); } }
+		public string ConcorrenteVisitado { get { return GetString(ConcorrenteVisitado_Name); } set { SetSProperty(ConcorrenteVisitado_Name, value); } }
+		public DateTime ContratoData { get { return GetDate(ContratoData_Name); } set { SetSProperty(ContratoData_Name, value); } }
+		public int ContratoNumero { get { return GetInt(ContratoNumero_Name); } set { SetSProperty(ContratoNumero_Name, value); } }
+		public global::PelsaZa.SGE.Entidade.AgenteComercial Coordenador { get { return GetObject<global::PelsaZa.SGE.Entidade.AgenteComercial>(Coordenador_Name); } set { SetObject(Coordenador_Name, value); } }
+		public global::PelsaZa.SGE.Entidade.AgenteComercial CorretorAnterior { get { return GetObject<global::PelsaZa.SGE.Entidade.AgenteComercial>(CorretorAnterior_Name); } set { SetObject(CorretorAnterior_Name, value); } }
+		public DateTime DataAutorizacaoEntrega { get { return GetDate(DataAutorizacaoEntrega_Name); } set { SetSProperty(DataAutorizacaoEntrega_Name, value); } }
+		public DateTime DataAutorizacaoEnvio { get { return GetDate(DataAutorizacaoEnvio_Name); } set { SetSProperty(DataAutorizacaoEnvio_Name, value); } }
+		public DateTime DataConsultaFinEntrega { get { return GetDate(DataConsultaFinEntrega_Name); } set { SetSProperty(DataConsultaFinEntrega_Name, value); } }
+		public DateTime DataContatoAgendamento { get { return GetDate(DataContatoAgendamento_Name); } set { SetSProperty(DataContatoAgendamento_Name, value); } }
+		public DateTime DataContrato { get { return GetDate(DataContrato_Name); } set { SetSProperty(DataContrato_Name, value); } }
+		public DateTime DataEmissao { get { return GetDate(DataEmissao_Name); } set { SetSProperty(DataEmissao_Name, value); } }
+		public DateTime DataEmissaoDocumento { get { return GetDate(DataEmissaoDocumento_Name); } set { SetSProperty(DataEmissaoDocumento_Name, value); } }
+		public DateTime DataEntradaCartorio { get { return GetDate(DataEntradaCartorio_Name); } set { SetSProperty(DataEntradaCartorio_Name, value); } }
+		public DateTime DataEnvioContratoBanco { get { return GetDate(DataEnvioContratoBanco_Name); } set { SetSProperty(DataEnvioContratoBanco_Name, value); } }
+		public DateTime DataEnvioContratoCliente { get { return GetDate(DataEnvioContratoCliente_Name); } set { SetSProperty(DataEnvioContratoCliente_Name, value); } }
+		public DateTime DataNascimento { get { return GetDate(DataNascimento_Name); } set { SetSProperty(DataNascimento_Name, value); } }
+		public DateTime DataNovoContato { get { return GetDate(DataNovoContato_Name); } set { SetSProperty(DataNovoContato_Name, value); } }
+		public DateTime DataPagamentoTaxasCartorio { get { return GetDate(DataPagamentoTaxasCartorio_Name); } set { SetSProperty(DataPagamentoTaxasCartorio_Name, value); } }
+		public DateTime DataPrevisaoEntregaEmpreendiment { get { return GetDate(DataPrevisaoEntregaEmpreendiment_Name); } set { SetSProperty(DataPrevisaoEntregaEmpreendiment_Name, value); } }
+		public DateTime DataPrevistaEntregaCartorio { get { return GetDate(DataPrevistaEntregaCartorio_Name); } set { SetSProperty(DataPrevistaEntregaCartorio_Name, value); } }
+		public DateTime DataRegistro { get { return GetDate(DataRegistro_Name); } set { SetSProperty(DataRegistro_Name, value); } }
+		public DateTime DataRenegociacao { get { return GetDate(DataRenegociacao_Name); } set { SetSProperty(DataRenegociacao_Name, value); } }
+		public DateTime DataRetornoPrefeitura { get { return GetDate(DataRetornoPrefeitura_Name); } set { SetSProperty(DataRetornoPrefeitura_Name, value); } }
+		public DateTime DataSolicitacaoMatricula { get { return GetDate(DataSolicitacaoMatricula_Name); } set { SetSProperty(DataSolicitacaoMatricula_Name, value); } }
+		public DateTime DataVisitaAssinatura { get { return GetDate(DataVisitaAssinatura_Name); } set { SetSProperty(DataVisitaAssinatura_Name, value); } }
+		public bool DemandaMinima { get { return GetBool(DemandaMinima_Name); } set { SetSProperty(DemandaMinima_Name, value); } }
+		public string Email { get { return GetString(Email_Name); } set { SetSProperty(Email_Name, value); } }
+		public string EmailAlternativo { get { return GetString(EmailAlternativo_Name); } set { SetSProperty(EmailAlternativo_Name, value); } }
+		public global::PelsaZa.SGE.Entidade.Empresa EmpresaFunil { get { return GetObject<global::PelsaZa.SGE.Entidade.Empresa>(EmpresaFunil_Name); } set { SetObject(EmpresaFunil_Name, value); } }
+		public bool Encaminhamento { get { return GetBool(Encaminhamento_Name); } set { SetSProperty(Encaminhamento_Name, value); } }
+		public bool EncaminharNovaAnalise { get { return GetBool(EncaminharNovaAnalise_Name); } set { SetSProperty(EncaminharNovaAnalise_Name, value); } }
+		public string EnderecoBairro { get { return GetString(EnderecoBairro_Name); } set { SetSProperty(EnderecoBairro_Name, value); } }
+		public string EnderecoCEP { get { return GetString(EnderecoCEP_Name); } set { SetSProperty(EnderecoCEP_Name, value); } }
+		public string EnderecoComplemento { get { return GetString(EnderecoComplemento_Name); } set { SetSProperty(EnderecoComplemento_Name, value); } }
+		public global::PelsaZa.OfficeManager.Entidade.Estado EnderecoEstado { get { return GetObject<global::PelsaZa.OfficeManager.Entidade.Estado>(EnderecoEstado_Name); } set { SetObject(EnderecoEstado_Name, value); } }
+		public string EnderecoLogradouro { get { return GetString(EnderecoLogradouro_Name); } set { SetSProperty(EnderecoLogradouro_Name, value); } }
+		public global::PelsaZa.OfficeManager.Entidade.Municipio EnderecoMunicipio { get { return GetObject<global::PelsaZa.OfficeManager.Entidade.Municipio>(EnderecoMunicipio_Name); } set { SetObject(EnderecoMunicipio_Name, value); } }
+		public int EnderecoNumero { get { return GetInt(EnderecoNumero_Name); } set { SetSProperty(EnderecoNumero_Name, value); } }
+		public global::PelsaZa.OfficeManager.Entidade.Estado Estado { get { return GetObject<global::PelsaZa.OfficeManager.Entidade.Estado>(Estado_Name); } set { SetObject(Estado_Name, value); } }
+		public global::PelsaZa.OfficeManager.Entidade.EstadoCivil EstadoCivil { get { return GetObject<global::PelsaZa.OfficeManager.Entidade.EstadoCivil>(EstadoCivil_Name); } set { SetObject(EstadoCivil_Name, value); } }
+		public global::PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.FunilVendaEmpreendimento FunilVendaAnterior { get { return GetObject<global::PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.FunilVendaEmpreendimento>(FunilVendaAnterior_Name); } set { SetObject(FunilVendaAnterior_Name, value); } }
+		public string HoraContatoAgendamento { get { return GetString(HoraContatoAgendamento_Name); } set { SetSProperty(HoraContatoAgendamento_Name, value); } }
+		public string HoraDisponibilidadeLigacao { get { return GetString(HoraDisponibilidadeLigacao_Name); } set { SetSProperty(HoraDisponibilidadeLigacao_Name, value); } }
+		public string HoraRegistro { get { return GetString(HoraRegistro_Name); } set { SetSProperty(HoraRegistro_Name, value); } }
+		public string HoraVisitaApresentacao { get { return GetString(HoraVisitaApresentacao_Name); } set { SetSProperty(HoraVisitaApresentacao_Name, value); } }
+		public string HoraVisitaAssinatura { get { return GetString(HoraVisitaAssinatura_Name); } set { SetSProperty(HoraVisitaAssinatura_Name, value); } }
+		public string Logradouro { get { return GetString(Logradouro_Name); } set { SetSProperty(Logradouro_Name, value); } }
+		public global::PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.MoradiaAtualVenda MoradiaAtual { get { return GetObject<global::PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.MoradiaAtualVenda>(MoradiaAtual_Name); } set { SetObject(MoradiaAtual_Name, value); } }
+		public global::PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.MotivoAquisicaoImovel MotivacaoAquisicao { get { return GetObject<global::PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.MotivoAquisicaoImovel>(MotivacaoAquisicao_Name); } set { SetObject(MotivacaoAquisicao_Name, value); } }
+		public global::PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.MotivoDesistenciaVenda MotivoDesistenciaDeclarado { get { return GetObject<global::PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.MotivoDesistenciaVenda>(MotivoDesistenciaDeclarado_Name); } set { SetObject(MotivoDesistenciaDeclarado_Name, value); } }
+		public string MotivoTrocaCorretor { get { return GetString(MotivoTrocaCorretor_Name); } set { SetSProperty(MotivoTrocaCorretor_Name, value); } }
+		public global::PelsaZa.OfficeManager.Entidade.Municipio Naturalidade { get { return GetObject<global::PelsaZa.OfficeManager.Entidade.Municipio>(Naturalidade_Name); } set { SetObject(Naturalidade_Name, value); } }
+		public string Nome { get { return GetString(Nome_Name); } set { SetSProperty(Nome_Name, value); } }
+		public string NumeroARCliente { get { return GetString(NumeroARCliente_Name); } set { SetSProperty(NumeroARCliente_Name, value); } }
+		public int NumeroContrato { get { return GetInt(NumeroContrato_Name); } set { SetSProperty(NumeroContrato_Name, value); } }
+		public int NumeroEndereco { get { return GetInt(NumeroEndereco_Name); } set { SetSProperty(NumeroEndereco_Name, value); } }
+		public string NumeroProtocoloBanco { get { return GetString(NumeroProtocoloBanco_Name); } set { SetSProperty(NumeroProtocoloBanco_Name, value); } }
+		public string NumeroProtocoloCartorio { get { return GetString(NumeroProtocoloCartorio_Name); } set { SetSProperty(NumeroProtocoloCartorio_Name, value); } }
+		public string ObservacaoCancelamento { get { return GetString(ObservacaoCancelamento_Name); } set { SetSProperty(ObservacaoCancelamento_Name, value); } }
+		public string OrgaoEmissor { get { return GetString(OrgaoEmissor_Name); } set { SetSProperty(OrgaoEmissor_Name, value); } }
+		public global::PelsaZa.OfficeManager.Entidade.Pais PaisOrigem { get { return GetObject<global::PelsaZa.OfficeManager.Entidade.Pais>(PaisOrigem_Name); } set { SetObject(PaisOrigem_Name, value); } }
+		public bool PossuiContaBancaria { get { return GetBool(PossuiContaBancaria_Name); } set { SetSProperty(PossuiContaBancaria_Name, value); } }
+		public bool PossuiOutroImovel { get { return GetBool(PossuiOutroImovel_Name); } set { SetSProperty(PossuiOutroImovel_Name, value); } }
+		public bool PossuiOutrosFinanciamentos { get { return GetBool(PossuiOutrosFinanciamentos_Name); } set { SetSProperty(PossuiOutrosFinanciamentos_Name, value); } }
+		public int PrazoSimuladoMeses { get { return GetInt(PrazoSimuladoMeses_Name); } set { SetSProperty(PrazoSimuladoMeses_Name, value); } }
+		public global::PelsaZa.OfficeManager.Entidade.Profissao Profissao { get { return GetObject<global::PelsaZa.OfficeManager.Entidade.Profissao>(Profissao_Name); } set { SetObject(Profissao_Name, value); } }
+		public int QuantidadeProponentes { get { return GetInt(QuantidadeProponentes_Name); } set { SetSProperty(QuantidadeProponentes_Name, value); } }
+		public bool RefazerProposta { get { return GetBool(RefazerProposta_Name); } set { SetSProperty(RefazerProposta_Name, value); } }
+		public global::PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.RegiaoInteresseCompra RegiaoInteresse { get { return GetObject<global::PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.RegiaoInteresseCompra>(RegiaoInteresse_Name); } set { SetObject(RegiaoInteresse_Name, value); } }
+		public string RelatoExperiencia { get { return GetString(RelatoExperiencia_Name); } set { SetSProperty(RelatoExperiencia_Name, value); } }
+		public string RelatoPendenciaCartorio { get { return GetString(RelatoPendenciaCartorio_Name); } set { SetSProperty(RelatoPendenciaCartorio_Name, value); } }
+		public string RelatoResultadoAnaliseCredito { get { return GetString(RelatoResultadoAnaliseCredito_Name); } set { SetSProperty(RelatoResultadoAnaliseCredito_Name, value); } }
+		public decimal RendaCliente { get { return GetDecimal(RendaCliente_Name); } set { SetSProperty(RendaCliente_Name, value); } }
+		public decimal RendaComplementarCliente { get { return GetDecimal(RendaComplementarCliente_Name); } set { SetSProperty(RendaComplementarCliente_Name, value); } }
+		public bool RendaComprovada { get { return GetBool(RendaComprovada_Name); } set { SetSProperty(RendaComprovada_Name, value); } }
+		public decimal RendaComprovadaCliente { get { return GetDecimal(RendaComprovadaCliente_Name); } set { SetSProperty(RendaComprovadaCliente_Name, value); } }
+		public bool Repique { get { return GetBool(Repique_Name); } set { SetSProperty(Repique_Name, value); } }
+		public bool RepiqueEncerrado { get { return GetBool(RepiqueEncerrado_Name); } set { SetSProperty(RepiqueEncerrado_Name, value); } }
+		public global::PelsaZa.SGE.Entidade.Responsavel ResponsavelAutorizacaoEntr { get { return GetObject<global::PelsaZa.SGE.Entidade.Responsavel>(ResponsavelAutorizacaoEntr_Name); } set { SetObject(ResponsavelAutorizacaoEntr_Name, value); } }
+		public global::PelsaZa.SGE.Entidade.Responsavel ResponsavelCancelamento { get { return GetObject<global::PelsaZa.SGE.Entidade.Responsavel>(ResponsavelCancelamento_Name); } set { SetObject(ResponsavelCancelamento_Name, value); } }
+		public global::PelsaZa.SGE.Entidade.Responsavel ResponsavelConsultaFinEntga { get { return GetObject<global::PelsaZa.SGE.Entidade.Responsavel>(ResponsavelConsultaFinEntga_Name); } set { SetObject(ResponsavelConsultaFinEntga_Name, value); } }
+		public global::PelsaZa.SGE.Entidade.Responsavel ResponsavelEntregaUnidade { get { return GetObject<global::PelsaZa.SGE.Entidade.Responsavel>(ResponsavelEntregaUnidade_Name); } set { SetObject(ResponsavelEntregaUnidade_Name, value); } }
+		public global::PelsaZa.SGE.Entidade.Responsavel ResponsavelLiberacaoAlcada { get { return GetObject<global::PelsaZa.SGE.Entidade.Responsavel>(ResponsavelLiberacaoAlcada_Name); } set { SetObject(ResponsavelLiberacaoAlcada_Name, value); } }
+		public global::PelsaZa.SGE.Entidade.Responsavel ResponsavelRegistro { get { return GetObject<global::PelsaZa.SGE.Entidade.Responsavel>(ResponsavelRegistro_Name); } set { SetObject(ResponsavelRegistro_Name, value); } }
+		public global::PelsaZa.SGE.Entidade.Responsavel ResponsavelRegistroContrato { get { return GetObject<global::PelsaZa.SGE.Entidade.Responsavel>(ResponsavelRegistroContrato_Name); } set { SetObject(ResponsavelRegistroContrato_Name, value); } }
+		public global::PelsaZa.SGE.Entidade.Responsavel ResponsavelRenegociacao { get { return GetObject<global::PelsaZa.SGE.Entidade.Responsavel>(ResponsavelRenegociacao_Name); } set { SetObject(ResponsavelRenegociacao_Name, value); } }
+		public string ResultadoConsultaFinEntrega { get { return GetString(ResultadoConsultaFinEntrega_Name); } set { SetSProperty(ResultadoConsultaFinEntrega_Name, value); } }
+		public global::PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.MidiaVenda SegundaMidia { get { return GetObject<global::PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.MidiaVenda>(SegundaMidia_Name); } set { SetObject(SegundaMidia_Name, value); } }
+		public global::PelsaZa.OfficeManager.Entidade.Sexo Sexo { get { return GetObject<global::PelsaZa.OfficeManager.Entidade.Sexo>(Sexo_Name); } set { SetObject(Sexo_Name, value); } }
+		public global::PelsaZa.OfficeManager.Entidade.Sexo SexoProspeccao { get { return GetObject<global::PelsaZa.OfficeManager.Entidade.Sexo>(SexoProspeccao_Name); } set { SetObject(SexoProspeccao_Name, value); } }
+		public global::PelsaZa.SGE.Entidade.SituacaoPropostaVenda Situacao { get { return GetObject<global::PelsaZa.SGE.Entidade.SituacaoPropostaVenda>(Situacao_Name); } set { SetObject(Situacao_Name, value); } }
+		public global::PelsaZa.SGE.Entidade.SituacaoPropostaVenda SituacaoProposta { get { return GetObject<global::PelsaZa.SGE.Entidade.SituacaoPropostaVenda>(SituacaoProposta_Name); } set { SetObject(SituacaoProposta_Name, value); } }
+		public string TelefoneCelular { get { return GetString(TelefoneCelular_Name); } set { SetSProperty(TelefoneCelular_Name, value); } }
+		public string TelefoneCelularAlternativo { get { return GetString(TelefoneCelularAlternativo_Name); } set { SetSProperty(TelefoneCelularAlternativo_Name, value); } }
+		public string TelefoneComercial { get { return GetString(TelefoneComercial_Name); } set { SetSProperty(TelefoneComercial_Name, value); } }
+		public string TelefoneResidencial { get { return GetString(TelefoneResidencial_Name); } set { SetSProperty(TelefoneResidencial_Name, value); } }
+		public global::PelsaZa.OfficeManager.Entidade.Estado UFOrgaoEmissor { get { return GetObject<global::PelsaZa.OfficeManager.Entidade.Estado>(UFOrgaoEmissor_Name); } set { SetObject(UFOrgaoEmissor_Name, value); } }
+		public decimal ValorCEFSimulado { get { return GetDecimal(ValorCEFSimulado_Name); } set { SetSProperty(ValorCEFSimulado_Name, value); } }
+		public decimal ValorGuiaITBI { get { return GetDecimal(ValorGuiaITBI_Name); } set { SetSProperty(ValorGuiaITBI_Name, value); } }
+		public decimal ValorImovelSimulado { get { return GetDecimal(ValorImovelSimulado_Name); } set { SetSProperty(ValorImovelSimulado_Name, value); } }
+		public decimal ValorLiberadoConfissao { get { return GetDecimal(ValorLiberadoConfissao_Name); } set { SetSProperty(ValorLiberadoConfissao_Name, value); } }
+		public decimal ValorParcelaSimulado { get { return GetDecimal(ValorParcelaSimulado_Name); } set { SetSProperty(ValorParcelaSimulado_Name, value); } }
+		public decimal ValorSinalEntrada { get { return GetDecimal(ValorSinalEntrada_Name); } set { SetSProperty(ValorSinalEntrada_Name, value); } }
+		public decimal ValorTaxasCartorio { get { return GetDecimal(ValorTaxasCartorio_Name); } set { SetSProperty(ValorTaxasCartorio_Name, value); } }
+		public global::PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.VinculoAcompanhanteVenda VinculoAcompanhante { get { return GetObject<global::PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.VinculoAcompanhanteVenda>(VinculoAcompanhante_Name); } set { SetObject(VinculoAcompanhante_Name, value); } }
+		public const string DataConsultaFinanceira_Name = "DataConsultaFinanceira";
+		public const string ResponsavelConsultaFinanceira_Name = "ResponsavelConsultaFinanceira";
+		public DateTime DataConsultaFinanceira { get { return GetDate(DataConsultaFinanceira_Name); } set { SetSProperty(DataConsultaFinanceira_Name, value); } }
+		public global::PelsaZa.SGE.Entidade.Responsavel ResponsavelConsultaFinanceira { get { return GetObject<global::PelsaZa.SGE.Entidade.Responsavel>(ResponsavelConsultaFinanceira_Name); } set { SetObject(ResponsavelConsultaFinanceira_Name, value); } }
 	}
 }

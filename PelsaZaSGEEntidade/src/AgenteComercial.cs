@@ -23,6 +23,8 @@ namespace PelsaZa.SGE.Entidade
 		public const string EmpresaAgenteComercial_Name = "EmpresaAgenteComercial";
 		public const string RegiaoAtuacaoAgenteComercial_Name = "RegiaoAtuacaoAgenteComercial";
 		public const string Ativo_Name = "Ativo";
+		public const string PercComissaoProdutoCoordenador_Name = "PercComissaoProdutoCoordenador";
+		public const string PercComissaoServicoCoordenador_Name = "PercComissaoServicoCoordenador";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("AgentesComerciais");
 
@@ -46,5 +48,7 @@ namespace PelsaZa.SGE.Entidade
 		public Empresa EmpresaAgenteComercial { get { return GetObject<Empresa>(EmpresaAgenteComercial_Name); } set { SetObject(EmpresaAgenteComercial_Name, value); } }
 		public RegiaoDeAtuacao RegiaoAtuacaoAgenteComercial { get { return GetObject<RegiaoDeAtuacao>(RegiaoAtuacaoAgenteComercial_Name); } set { SetObject(RegiaoAtuacaoAgenteComercial_Name, value); } }
 		public bool Ativo { get { return GetBool(Ativo_Name); } set { SetSProperty(Ativo_Name, value); } }
+		public decimal PercComissaoProdutoCoordenador { get { return GetDecimal(PercComissaoProdutoCoordenador_Name); } set { SetSProperty(PercComissaoProdutoCoordenador_Name, value); } }
+		public decimal PercComissaoServicoCoordenador { get { return GetDecimal(PercComissaoServicoCoordenador_Name); } set { SetSProperty(PercComissaoServicoCoordenador_Name, value); } }
 	}
 }

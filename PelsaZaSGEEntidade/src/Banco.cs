@@ -11,6 +11,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Descricao_Name = "Descricao";
 		public const string CaminhoRetornoPagamento_Name = "CaminhoRetornoPagamento";
 		public const string CaminhoGeracaoPagamento_Name = "CaminhoGeracaoPagamento";
+		public const string PadraoPagtoEletronico_Name = "PadraoPagtoEletronico";
 		public const string EspacosEntreCheques_Name = "EspacosEntreCheques";
 		public const string CaminhoRemessa_Name = "CaminhoRemessa";
 		public const string DataLiquidacao_Name = "DataLiquidacao";
@@ -48,6 +49,7 @@ namespace PelsaZa.SGE.Entidade
 		public string Numero { get { return GetString(Numero_Name); } set { SetSProperty(Numero_Name, value); } }
 		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
 		public string CaminhoRetornoPagamento { get { return GetString(CaminhoRetornoPagamento_Name); } set { SetSProperty(CaminhoRetornoPagamento_Name, value); } }
+		public string PadraoPagtoEletronico { get { return GetString(PadraoPagtoEletronico_Name); } set { SetSProperty(PadraoPagtoEletronico_Name, value); } }
 		public string CaminhoGeracaoPagamento { get { return GetString(CaminhoGeracaoPagamento_Name); } set { SetSProperty(CaminhoGeracaoPagamento_Name, value); } }
 		public int EspacosEntreCheques { get { return GetInt(EspacosEntreCheques_Name); } set { SetSProperty(EspacosEntreCheques_Name, value); } }
 		public string CaminhoRemessa { get { return GetString(CaminhoRemessa_Name); } set { SetSProperty(CaminhoRemessa_Name, value); } }

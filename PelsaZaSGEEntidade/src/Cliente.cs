@@ -28,6 +28,8 @@ namespace PelsaZa.SGE.Entidade
 		public const string CobrarJuros_Name = "CobrarJuros";
 		public const string CobrancaDuvidosa_Name = "CobrancaDuvidosa";
 		public const string EnderecoCobranca_Name = "EnderecoCobranca";
+		public const string RetemIss_Name = "RetemIss";
+		public const string ObservacaoFaturamento_Name = "ObservacaoFaturamento";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Clientes").Reference(EmpresaCliente_Name, Empresa.Codigo_Name);
 
@@ -65,5 +67,7 @@ namespace PelsaZa.SGE.Entidade
 				return enderecos;
 			}
 		}
+		public bool RetemIss { get { return GetBool(RetemIss_Name); } set { SetSProperty(RetemIss_Name, value); } }
+		public string ObservacaoFaturamento { get { return GetString(ObservacaoFaturamento_Name); } set { SetSProperty(ObservacaoFaturamento_Name, value); } }
 	}
 }

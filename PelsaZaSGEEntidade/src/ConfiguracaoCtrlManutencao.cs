@@ -11,6 +11,8 @@ namespace PelsaZa.SGE.Entidade
 		public const string ContaCreditoApuraMaoObraDireta_Name = "ContaCreditoApuraMaoObraDireta";
 		public const string ContaDebitoApuraMaoObraDireta_Name = "ContaDebitoApuraMaoObraDireta";
 		public const string CentroResultadoOficina_Name = "CentroResultadoOficina";
+		/// <summary>Logins (separated by ";") that may turn on the automatic reading of the fuel pump.</summary>
+		public const string UsuariosLeituraAutomatica_Name = "UsuariosLeituraAutomatica";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ConfiguracoesCtrlManutencao");
 
@@ -22,5 +24,6 @@ namespace PelsaZa.SGE.Entidade
 		public ContaDeApuracao ContaCreditoApuraMaoObraDireta { get { return GetObject<ContaDeApuracao>(ContaCreditoApuraMaoObraDireta_Name); } set { SetObject(ContaCreditoApuraMaoObraDireta_Name, value); } }
 		public ContaDeApuracao ContaDebitoApuraMaoObraDireta { get { return GetObject<ContaDeApuracao>(ContaDebitoApuraMaoObraDireta_Name); } set { SetObject(ContaDebitoApuraMaoObraDireta_Name, value); } }
 		public CentroResultado CentroResultadoOficina { get { return GetObject<CentroResultado>(CentroResultadoOficina_Name); } set { SetObject(CentroResultadoOficina_Name, value); } }
+		public string UsuariosLeituraAutomatica { get { return GetString(UsuariosLeituraAutomatica_Name); } set { SetSProperty(UsuariosLeituraAutomatica_Name, value); } }
 	}
 }

@@ -12,6 +12,8 @@ namespace PelsaZa.SGE.Entidade
 		public const string COFINS_Name = "COFINS";
 		public const string FormatoImpressaoDANFE_Name = "FormatoImpressaoDANFE";
 		public const string VerificarCreditoFaturamento_Name = "VerificarCreditoFaturamento";
+		public const string ObservacaoPadraoNFS_Name = "ObservacaoPadraoNFS";
+		public const string AlteracaoQuantidadeItensNF_Name = "AlteracaoQuantidadeItensNF";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ConfiguracoesNotasFiscais");
 
@@ -24,5 +26,7 @@ namespace PelsaZa.SGE.Entidade
 		public ImpostoNaFonte COFINS { get { return GetObject<ImpostoNaFonte>(COFINS_Name); } set { SetObject(COFINS_Name, value); } }
 		public short FormatoImpressaoDANFE { get { return GetShort(FormatoImpressaoDANFE_Name); } set { SetSProperty(FormatoImpressaoDANFE_Name, value); } }
 		public string VerificarCreditoFaturamento { get { return GetString(VerificarCreditoFaturamento_Name); } set { SetSProperty(VerificarCreditoFaturamento_Name, value); } }
+		public string ObservacaoPadraoNFS { get { return GetString(ObservacaoPadraoNFS_Name); } set { SetSProperty(ObservacaoPadraoNFS_Name, value); } }
+		public string AlteracaoQuantidadeItensNF { get { return GetString(AlteracaoQuantidadeItensNF_Name); } set { SetSProperty(AlteracaoQuantidadeItensNF_Name, value); } }
 	}
 }

@@ -6,5 +6,6 @@ namespace PelsaZa.SGE.Entidade
 	public class EmbarquesLotesExportacao : BrabevexPersistentCollection<EmbarqueLoteExportacao>
 	{
 		public EmbarquesLotesExportacao(BrabevexPersistenceBroker pb) : base(pb) { }
+		public void SortByCodigo(params object[] args) { SortBy(EmbarqueLoteExportacao.Codigo_Name, args); }
 	}
 }

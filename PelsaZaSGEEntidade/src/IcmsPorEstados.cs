@@ -6,5 +6,7 @@ namespace PelsaZa.SGE.Entidade
 	public class IcmsPorEstados : BrabevexPersistentCollection<IcmsPorEstado>
 	{
 		public IcmsPorEstados(BrabevexPersistenceBroker pb) : base(pb) { }
+		public void FilterByEstadoOrigem(params object[] args) { FilterBy(IcmsPorEstado.EstadoOrigem_Name, args); }
+		public void FilterByEstadoDestino(params object[] args) { FilterBy(IcmsPorEstado.EstadoDestino_Name, args); }
 	}
 }

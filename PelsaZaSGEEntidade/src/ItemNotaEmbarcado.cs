@@ -9,6 +9,7 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public const string Embarque_Name = "Embarque";
 		public const string ItemNFS_Name = "ItemNFS";
+		public const string Quantidade_Name = "Quantidade";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ItensNotasEmbarcados");
 
@@ -18,5 +19,6 @@ namespace PelsaZa.SGE.Entidade
 
 		public EmbarqueLoteExportacao Embarque { get { return GetObject<EmbarqueLoteExportacao>(Embarque_Name); } set { SetObject(Embarque_Name, value); } }
 		public ItemNFSProduto ItemNFS { get { return GetObject<ItemNFSProduto>(ItemNFS_Name); } set { SetObject(ItemNFS_Name, value); } }
+		public decimal Quantidade { get { return GetDecimal(Quantidade_Name); } set { SetSProperty(Quantidade_Name, value); } }
 	}
 }

@@ -8,5 +8,6 @@ namespace PelsaZa.SGE.Entidade
 		public ItensNotasEmbarcados(BrabevexPersistenceBroker pb) : base(pb) { }
 
 		public void FilterByEmbarque(params object[] args) { FilterBy(ItemNotaEmbarcado.Embarque_Name, args); }
+		public void SelectEmbarque(params object[] args) { Select(ItemNotaEmbarcado.Embarque_Name, args); }
 	}
 }

@@ -9,6 +9,7 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public const string ContratoCambioLiquidado_Name = "ContratoCambioLiquidado";
 		public const string ValorLiquidado_Name = "ValorLiquidado";
+		public const string EmbarqueLiquidante_Name = "EmbarqueLiquidante";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("LiquidacoesContratoCambioEmbarque");
 
@@ -18,5 +19,6 @@ namespace PelsaZa.SGE.Entidade
 
 		public ContratoCambio ContratoCambioLiquidado { get { return GetObject<ContratoCambio>(ContratoCambioLiquidado_Name); } set { SetObject(ContratoCambioLiquidado_Name, value); } }
 		public decimal ValorLiquidado { get { return GetDecimal(ValorLiquidado_Name); } set { SetSProperty(ValorLiquidado_Name, value); } }
+		public EmbarqueLoteExportacao EmbarqueLiquidante { get { return GetObject<EmbarqueLoteExportacao>(EmbarqueLiquidante_Name); } set { SetObject(EmbarqueLiquidante_Name, value); } }
 	}
 }

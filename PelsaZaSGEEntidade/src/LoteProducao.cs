@@ -15,6 +15,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string LotePA_Name = "LotePA";
 		public const string MaterialLote_Name = "MaterialLote";
 		public const string StatusLote_Name = "StatusLote";
+		public const string LimiteExpedicao_Name = "LimiteExpedicao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("LotesProducao").Reference(EmpresaLote_Name, Empresa.Codigo_Name).Key(EmpresaLote_Name, NumeroLote_Name);
 
@@ -30,5 +31,6 @@ namespace PelsaZa.SGE.Entidade
 		public bool LotePA { get { return GetBool(LotePA_Name); } set { SetSProperty(LotePA_Name, value); } }
 		public Material MaterialLote { get { return GetObject<Material>(MaterialLote_Name); } set { SetObject(MaterialLote_Name, value); } }
 		public bool StatusLote { get { return GetBool(StatusLote_Name); } set { SetSProperty(StatusLote_Name, value); } }
+		public decimal LimiteExpedicao { get { return GetDecimal(LimiteExpedicao_Name); } set { SetSProperty(LimiteExpedicao_Name, value); } }
 	}
 }

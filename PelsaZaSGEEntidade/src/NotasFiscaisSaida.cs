@@ -22,5 +22,6 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByValorTotalNota(params object[] args) { FilterBy(NotaFiscalSaida.ValorTotalNota_Name, args); }
 		public void FilterByMeioPagamentoNota(params object[] args) { FilterBy(NotaFiscalSaida.MeioPagamentoNota_Name, args); }
 		public void SelectDataEmissao(params object[] args) { Select(NotaFiscalSaida.DataEmissao_Name, args); }
+		public void FilterByNotaMae(params object[] args) { FilterBy(NotaFiscalSaida.NotaMae_Name, args); }
 	}
 }

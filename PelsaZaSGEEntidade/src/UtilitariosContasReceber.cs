@@ -8,6 +8,7 @@ namespace PelsaZa.SGE.Entidade
 	public class UtilitariosContasReceber : BrabevexPersistentObject
 	{
 		public const string FiltroEmpresa_Name = "FiltroEmpresa";
+		public const string SugerirNaturezaContasReceber_Name = "SugerirNaturezaContasReceber";
 		public const string TipodeRecebimentoPadrao_Name = "TipodeRecebimentoPadrao";
 		public const string CobrancaEscrituralPadrao_Name = "CobrancaEscrituralPadrao";
 		public const string CobrancaDataLiqComoCredito_Name = "CobrancaDataLiqComoCredito";
@@ -29,6 +30,7 @@ namespace PelsaZa.SGE.Entidade
 		public override BrabevexPersistentDef Def { get { return def; } }
 
 		public string FiltroEmpresa { get { return GetString(FiltroEmpresa_Name); } set { SetSProperty(FiltroEmpresa_Name, value); } }
+		public bool SugerirNaturezaContasReceber { get { return GetBool(SugerirNaturezaContasReceber_Name); } set { SetSProperty(SugerirNaturezaContasReceber_Name, value); } }
 		public TipoRecebimento TipodeRecebimentoPadrao { get { return GetObject<TipoRecebimento>(TipodeRecebimentoPadrao_Name); } set { SetObject(TipodeRecebimentoPadrao_Name, value); } }
 		public TipoRecebimento CobrancaEscrituralPadrao { get { return GetObject<TipoRecebimento>(CobrancaEscrituralPadrao_Name); } set { SetObject(CobrancaEscrituralPadrao_Name, value); } }
 		public bool CobrancaDataLiqComoCredito { get { return GetBool(CobrancaDataLiqComoCredito_Name); } set { SetSProperty(CobrancaDataLiqComoCredito_Name, value); } }

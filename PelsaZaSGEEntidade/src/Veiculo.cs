@@ -17,7 +17,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Cidade_Name = "Cidade";
 		public const string Tara_Name = "Tara";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Veiculos");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Veiculos").Key(Placa_Name);
 
 		public Veiculo(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

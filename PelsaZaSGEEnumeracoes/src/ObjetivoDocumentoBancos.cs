@@ -21,5 +21,11 @@ namespace PelsaZa.SGE.Enumeracoes
 			"9", "Estorno de Pagamento",
 			"10", "Tarifa Bancária",
 			"11", "Estorno de Rendimento") { }
+
+		/// <summary>The keys are those of a smallint column (DocumentoBancos.Operacao).</summary>
+		protected override System.Type KeyType
+		{
+			get { return typeof(short); }
+		}
 	}
 }

@@ -23,6 +23,12 @@ namespace PelsaZa.SGE.Financeiro.Bancos.FronteiraSv
 	{
 		public SelDocumentoBancosSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.Entidade.DocumentoBancos") { }
 
+		/// <summary>The search as part of another screen (FrmDocumentoBancosSv's list).</summary>
+		public SelDocumentoBancosSv(Brabevex.Server.EventHandlers.BrabevexContainerCInfo info, BrabevexPersistenceBroker pb) : base(info, pb)
+		{
+			BrabevexSetTypeDef(BrabevexTypeDef.Of(typeof(DocumentoBancos)));
+		}
+
 		public override DataSet ProcessOperation(string methodName, DataSet parameters)
 		{
 			DataRow p = BrabevexRemoteMethod.GetParameters(parameters, brabevexThread);

@@ -11,7 +11,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.RelatoriosSv
 {
 	/// <summary>
 	/// Server side of RptListagemTickets: the charcoal tickets by supplier, number range and entry date, one row a ticket
-	/// (table "Tickets"); SuprimirCredores leaves the supplier and carrier out. Only the listing of all tickets (option 1) is
+	/// (table "Tickets"), of the situation chosen; SuprimirCredores leaves the supplier and carrier out. Only the listing of all tickets (option 1) is
 	/// served: the other options select by the tickets' invoices, supplier/carrier bulletins and cancellation, which the
 	/// ticket model here does not record, and are refused.
 	/// </summary>
@@ -24,17 +24,15 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.RelatoriosSv
 		public DataSet Process(DataSet filterSet, string[] activationArs, ref string layoutName)
 		{
 			Hashtable p = BrabevexFilter.GetFieldsValues(filterSet);
-			if (Convert.ToString(p["Situacao"]).Length > 0)
-				throw new ArgumentException("A situação dos tickets não é registrada nesta versão; deixe o filtro de situação vazio.");
 			layoutName = LAYOUT;
 			DataSet resultado = new DataSet("RptListagemTickets");
 			resultado.Tables.Add(Gerar(Convert.ToString(p["ListarTickets"]), RptContribuicaoSocialSv.Id(p["Fornecedor"]), RptContribuicaoSocialSv.Id(p["NumeroInicial"]),
 				RptContribuicaoSocialSv.Id(p["NumeroFinal"]), RptContribuicaoSocialSv.Data(p["DataInicial"]), RptContribuicaoSocialSv.Data(p["DataFinal"]),
-				RptContribuicaoSocialSv.Marcado(p["SuprimirCredores"])));
+				RptContribuicaoSocialSv.Marcado(p["SuprimirCredores"]), Convert.ToString(p["Situacao"])));
 			return resultado;
 		}
 
-		public DataTable Gerar(string listar, int idFornecedor, int numeroInicial, int numeroFinal, DateTime dataInicial, DateTime dataFinal, bool suprimirCredores)
+		public DataTable Gerar(string listar, int idFornecedor, int numeroInicial, int numeroFinal, DateTime dataInicial, DateTime dataFinal, bool suprimirCredores, string situacao = "")
 		{
 			if (listar.Length == 0)
 				throw new ArgumentException("Informe os tickets a listar.");
@@ -48,6 +46,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.RelatoriosSv
 			if (numeroFinal > 0) onde.Append(" and t.numero <= @p2");
 			if (dataInicial > DateTime.MinValue) onde.Append(" and t.dataentrada >= @p3");
 			if (dataFinal > DateTime.MinValue) onde.Append(" and t.dataentrada < @p4");
+			if (situacao.Length > 0) onde.Append(" and t.situacao = @p5");
 			string credores = suprimirCredores ? "'' as \"Fornecedor\", '' as \"Transportador\", " :
 				"coalesce(pf.nome, '') as \"Fornecedor\", coalesce(pt.nome, '') as \"Transportador\", ";
 			DataTable tabela = brabevexPb.ExecuteQuery("select t.numero as \"Numero\", t.dataentrada as \"DataEntrada\", t.datasaida as \"DataSaida\", " + credores +
@@ -56,7 +55,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.RelatoriosSv
 				"left join credores f on f.autoid = t.fornecedorcarvao left join pessoas pf on pf.autoid = f.pessoacredor " +
 				"left join credores tr on tr.autoid = t.transportadorcarvao left join pessoas pt on pt.autoid = tr.pessoacredor " +
 				"left join veiculos v on v.autoid = t.placaveiculo left join classescarvao cc on cc.autoid = t.classecarvaorecebido" + onde + " order by t.numero",
-				idFornecedor, numeroInicial, numeroFinal, dataInicial, dataFinal.AddDays(1));
+				idFornecedor, numeroInicial, numeroFinal, dataInicial, dataFinal.AddDays(1), situacao);
 			tabela.TableName = "Tickets";
 			return tabela;
 		}

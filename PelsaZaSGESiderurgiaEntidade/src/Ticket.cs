@@ -65,6 +65,28 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public const string ValorTotalComplement_Name = "ValorTotalComplement";
 		public const string NFEGerada_Name = "NFEGerada";
 		public const string NFEComplementarPreco_Name = "NFEComplementarPreco";
+		public const string Situacao_Name = "Situacao";
+		public const string Romaneio_Name = "Romaneio";
+		public const string Alarmado_Name = "Alarmado";
+		public const string NFEComplementarVolume_Name = "NFEComplementarVolume";
+		public const string NFEGerada2_Name = "NFEGerada2";
+		public const string NFEComplementarAvulsa_Name = "NFEComplementarAvulsa";
+		public const string NFSDevolucaoPreco_Name = "NFSDevolucaoPreco";
+		public const string NFSDevolucaoVolume_Name = "NFSDevolucaoVolume";
+		public const string Tara1_Name = "Tara1";
+		public const string Tara2_Name = "Tara2";
+		public const string DescontoTerraPeso_Name = "DescontoTerraPeso";
+		public const string Cinza_Name = "Cinza";
+		public const string Volateis_Name = "Volateis";
+		public const string CarbonoFixo_Name = "CarbonoFixo";
+		public const string CelularMotorista_Name = "CelularMotorista";
+		public const string DDDCelularMotorista_Name = "DDDCelularMotorista";
+		public const string DataChamadaDescarga_Name = "DataChamadaDescarga";
+		public const string HoraChamadaDescarga_Name = "HoraChamadaDescarga";
+		public const string ResponsavelChamadoDescarga_Name = "ResponsavelChamadoDescarga";
+		public const string NomeFornecedor_Name = "NomeFornecedor";
+		public const string ObservacaoPortaria_Name = "ObservacaoPortaria";
+		public const string ProprioTerceiros_Name = "ProprioTerceiros";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Tickets");
 
@@ -128,5 +150,29 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public decimal ValorTotalComplement { get { return GetDecimal(ValorTotalComplement_Name); } set { SetSProperty(ValorTotalComplement_Name, value); } }
 		public NotaFiscalEntrada NFEGerada { get { return GetObject<NotaFiscalEntrada>(NFEGerada_Name); } set { SetObject(NFEGerada_Name, value); } }
 		public NotaFiscalEntrada NFEComplementarPreco { get { return GetObject<NotaFiscalEntrada>(NFEComplementarPreco_Name); } set { SetObject(NFEComplementarPreco_Name, value); } }
+		/// <summary>Código de SituacaoTicket: B aberto (o ticket novo), F pronto para faturar, Z faturado.</summary>
+		public string Situacao { get { return GetString(Situacao_Name) ?? ""; } set { SetSProperty(Situacao_Name, value); } }
+		public int Romaneio { get { return GetInt(Romaneio_Name); } set { SetSProperty(Romaneio_Name, value); } }
+		public bool Alarmado { get { return GetBool(Alarmado_Name); } set { SetSProperty(Alarmado_Name, value); } }
+		public NotaFiscalEntrada NFEComplementarVolume { get { return GetObject<NotaFiscalEntrada>(NFEComplementarVolume_Name); } set { SetObject(NFEComplementarVolume_Name, value); } }
+		public NotaFiscalEntrada NFEGerada2 { get { return GetObject<NotaFiscalEntrada>(NFEGerada2_Name); } set { SetObject(NFEGerada2_Name, value); } }
+		public NotaFiscalEntrada NFEComplementarAvulsa { get { return GetObject<NotaFiscalEntrada>(NFEComplementarAvulsa_Name); } set { SetObject(NFEComplementarAvulsa_Name, value); } }
+		public NotaFiscalSaida NFSDevolucaoPreco { get { return GetObject<NotaFiscalSaida>(NFSDevolucaoPreco_Name); } set { SetObject(NFSDevolucaoPreco_Name, value); } }
+		public NotaFiscalSaida NFSDevolucaoVolume { get { return GetObject<NotaFiscalSaida>(NFSDevolucaoVolume_Name); } set { SetObject(NFSDevolucaoVolume_Name, value); } }
+		public decimal Tara1 { get { return GetDecimal(Tara1_Name); } set { SetSProperty(Tara1_Name, value); } }
+		public decimal Tara2 { get { return GetDecimal(Tara2_Name); } set { SetSProperty(Tara2_Name, value); } }
+		public decimal DescontoTerraPeso { get { return GetDecimal(DescontoTerraPeso_Name); } set { SetSProperty(DescontoTerraPeso_Name, value); } }
+		public decimal Cinza { get { return GetDecimal(Cinza_Name); } set { SetSProperty(Cinza_Name, value); } }
+		public decimal Volateis { get { return GetDecimal(Volateis_Name); } set { SetSProperty(Volateis_Name, value); } }
+		public decimal CarbonoFixo { get { return GetDecimal(CarbonoFixo_Name); } set { SetSProperty(CarbonoFixo_Name, value); } }
+		public string CelularMotorista { get { return GetString(CelularMotorista_Name) ?? ""; } set { SetSProperty(CelularMotorista_Name, value); } }
+		public string DDDCelularMotorista { get { return GetString(DDDCelularMotorista_Name) ?? ""; } set { SetSProperty(DDDCelularMotorista_Name, value); } }
+		/// <summary>When the truck was called to unload (FrmTicketPortariaChamadaDescarga stamps it once), and by whom.</summary>
+		public DateTime DataChamadaDescarga { get { return GetDate(DataChamadaDescarga_Name); } set { SetSProperty(DataChamadaDescarga_Name, value); } }
+		public string HoraChamadaDescarga { get { return GetString(HoraChamadaDescarga_Name) ?? ""; } set { SetSProperty(HoraChamadaDescarga_Name, value); } }
+		public Responsavel ResponsavelChamadoDescarga { get { return GetObject<Responsavel>(ResponsavelChamadoDescarga_Name); } set { SetObject(ResponsavelChamadoDescarga_Name, value); } }
+		public string NomeFornecedor { get { return GetString(NomeFornecedor_Name) ?? ""; } set { SetSProperty(NomeFornecedor_Name, value); } }
+		public string ObservacaoPortaria { get { return GetString(ObservacaoPortaria_Name) ?? ""; } set { SetSProperty(ObservacaoPortaria_Name, value); } }
+		public string ProprioTerceiros { get { return GetString(ProprioTerceiros_Name) ?? ""; } set { SetSProperty(ProprioTerceiros_Name, value); } }
 	}
 }

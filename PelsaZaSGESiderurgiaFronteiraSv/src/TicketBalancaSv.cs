@@ -35,6 +35,12 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 				case "CredorBanido":
 				case "VerificarCredorBanido": valor = CredorBanido(Id(pars, "idcredor")); break;
 				case "ObterInfoVeiculo": valor = InfoVeiculo(Id(pars, "idVeiculo")); break;
+				case "RetornaCodigoFrete": valor = CodigoFrete(0, Id(pars, "idProduto"), Id(pars, "idCliente"), Id(pars, "idFornecedor")); break;
+				case "VerificaCodigoFreteValido":
+					valor = CodigoFrete(Id(pars, "idFrete"), Id(pars, "idProduto") + Id(pars, "idProd"), Id(pars, "idCliente"), Id(pars, "idFornecedor")) != ""; break;
+				case "VerificarPossibilidadeExpedicao":
+					valor = ExpedicaoPossivel(Convert.ToDateTime(pars["data"]), Convert.ToDecimal(pars["pesoLiquido"]), Id(pars, "idLote")); break;
+				case "RecuperarLoteGusaLiquido": valor = ParametroInterno("LoteGusaLiquido"); break;
 				default: return base.ProcessOperation(methodName, parameters);
 			}
 			return BrabevexRemoteMethod.MountReturnedSet(valor, brabevexThread);
@@ -62,6 +68,34 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 				return false;
 			string valor = Convert.ToString(param.Valor).Trim().ToUpperInvariant();
 			return valor == "S" || valor == "1" || valor == "TRUE" || valor == "SIM";
+		}
+
+		/// <summary>The code of the freight table of the product and the client (exit tickets) or the supplier (raw material); with
+		/// idFrete, that table's code only when it is one of them. "" when none.</summary>
+		public string CodigoFrete(int idFrete, int idProduto, int idCliente, int idFornecedor)
+		{
+			DataTable t = brabevexPb.ExecuteQuery("select codigo from tabelasfretes where produto = @p0 and (@p1 = 0 or cliente = @p1)" +
+				" and (@p2 = 0 or fornecedor = @p2) and (@p3 = 0 or autoid = @p3) order by autoid limit 1", idProduto, idCliente, idFornecedor, idFrete);
+			return t.Rows.Count == 0 ? "" : Convert.ToString(t.Rows[0][0]);
+		}
+
+		/// <summary>The lot's daily shipping limit (0: none) holds the tickets already out that day plus this weight.</summary>
+		public bool ExpedicaoPossivel(DateTime data, decimal pesoLiquido, int idLote)
+		{
+			LoteProducao lote = Lote(idLote);
+			if (lote == null || lote.LimiteExpedicao <= 0)
+				return true;
+			object expedido = brabevexPb.ExecuteQuery("select coalesce(sum(pesoliquido), 0) from ticketspas where lote = @p0 and datasaida::date = @p1" +
+				" and lower(coalesce(cancelado, '')) not in ('s', '1', 't', 'true')", idLote, data.Date).Rows[0][0];
+			return Convert.ToDecimal(expedido) + pesoLiquido <= lote.LimiteExpedicao;
+		}
+
+		/// <summary>The value of an internal parameter ("" when not set).</summary>
+		public string ParametroInterno(string nome)
+		{
+			ParametroInterno param = new ParametroInterno(brabevexPb);
+			param.NomeParametro = nome;
+			return param.Exists() ? Convert.ToString(param.Valor) : "";
 		}
 
 		/// <summary>The creditor (carrier, supplier) is banned.</summary>

@@ -21,6 +21,11 @@ PelsaZa.SGE.Siderurgia.Fronteira.FrmSaidaProdutoAcabadoBitrem btnActEmitirTicket
 PelsaZa.SGE.Siderurgia.Fronteira.FrmTicketMP btnActEmitirTicket.Image btnActVisualizarFoto.Image
 PelsaZa.SGE.Siderurgia.Fronteira.FrmTicketPA btnAtcEmitirTicket.Image btnAferirPesagem.Image btnActVisualizarImagem.Image
 PelsaZa.SGE.Siderurgia.Fronteira.FrmTransfMateriaPrima btnEmitirTicketMP.Image
+PelsaZa.SGE.Siderurgia.Carvao.Fronteira.FrmTicketDescargaTara btnImprimir.Image
+PelsaZa.SGE.Siderurgia.Carvao.Fronteira.FrmTicketPortariaChamadaDescarga btnImprimir.Image
 PelsaZa.SGE.Siderurgia.Producao.Fronteira.FrmPesagemCorrida btnGerarTicketEntrada.Image btnCancelarPesagem.Image
 PelsaZa.SGE.Siderurgia.Producao.Fronteira.FrmPesagemCorridaSaida btnGerarTicketSaida.Image btnCancelarPesagem.Image
+PelsaZa.SGE.Financeiro.Bancos.Fronteira.FrmDocumentoBancos btnConciliar.Image btnVisualizarContraPartida.Image btnDesfazerConciliacao.Image btnEmitir.Image btnGerarArquivoRemessa.Image btnPreLancamentosContabeis.Image btnImprimirRecibo.Image btnComprovanteOperacao.Image btnListagemProcuracoes.Image btnOrdemPagamento.Image btnComprovanteSangria.Image
+PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira.FrmApontamentoControleAutomatizado btnEmite.Image
+PelsaZa.SGE.AutoEstoque.Fronteira.FrmCheckInVeiculoConcessionaria btnImprimirOS.Image
 LIST

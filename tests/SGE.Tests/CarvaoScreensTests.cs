@@ -509,8 +509,8 @@ namespace SGE.Tests
 		{
 			List<string> mensagens = new List<string>();
 			System.Windows.Forms.Form tela = (System.Windows.Forms.Form)AbrirTela("PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "FrmValeBalanceiroEntrada", 433, mensagens);
-			// Its search screen SelTicket (part 072) is not in the build yet: opening shows that one message only.
-			Assert.All(mensagens, m => Assert.Contains("SelTicket", m));
+			// Its search screen SelTicket (part 072) opens first, modal (the timer closes it): no other box is shown.
+			Assert.All(mensagens, m => Assert.Contains("Critérios", m));
 			tela.Dispose();
 			string empresa = "V" + Unico().Substring(0, 7);
 			int idMotorista, idBanido;

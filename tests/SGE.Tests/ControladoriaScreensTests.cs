@@ -263,6 +263,36 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void ActGerarEscrituracaoContabilFiscalListsTheSignersAndGeneratesTheEcfOfThePeriodOnlyWithOneTicked()
+		{
+			Novo(new PelsaZa.ZALRETIA.Controladoria.Contabilidade.Entidade.PeriodoContabilFiscal(pb), p => { p.Codigo = 8024; p.Descricao = "2024";
+				p.DataInicial = new DateTime(2024, 1, 1); p.DataFinal = new DateTime(2024, 12, 31); });
+			ClientThread thread;
+			PelsaZa.ZALRETIA.Controladoria.Contabilidade.Fronteira.ActGerarEscrituracaoContabilFiscal tela =
+				AbrirTela<PelsaZa.ZALRETIA.Controladoria.Contabilidade.Fronteira.ActGerarEscrituracaoContabilFiscal>("PelsaZa.ZALRETIA.Controladoria.Contabilidade.Fronteira", 234, out thread);
+			ListView responsaveis = (ListView)tela.Controls.Find("dgResponsaveisLegais", true)[0];
+			Assert.Equal(2, responsaveis.Items.Count);
+			Digitar(tela.FormCompon, "Periodo", "8024");
+			Digitar(tela.FormCompon, "DeclaracaoRecursosExportacoes", "Não");
+			DataSet resultado;
+			Assert.True(Executar(tela.FormCompon, out resultado), thread.Exception.FullDescription);
+			Assert.Contains("Selecione ao menos um responsável legal.", Convert.ToString(resultado.Tables[0].Rows[0]["Mensagem"]));
+			foreach (ListViewItem item in responsaveis.Items)
+				item.Checked = item.SubItems[1].Text == "Clara Contadora";
+			typeof(PelsaZa.ZALRETIA.Controladoria.Contabilidade.Fronteira.ActGerarEscrituracaoContabilFiscal).GetMethod("DisponibilizarResponsaveisSelecionados",
+				System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(tela, null);
+			Assert.True(Executar(tela.FormCompon, out resultado), thread.Exception.FullDescription);
+			string arquivo = Convert.ToString(resultado.Tables[0].Rows[0]["Arquivo"]);
+			Assert.Equal("122024", Convert.ToString(resultado.Tables[0].Rows[0]["MesAno"]));
+			Assert.StartsWith("|0000|LECF|11222333000181|Siderurgica CS8|01012024|31122024|", arquivo);
+			Assert.Contains("|0930|Clara Contadora|12345678909|", arquivo);
+			Assert.DoesNotContain("|0930|Siderurgica CS8|", arquivo);
+			Assert.Contains("|K155|1.1.01||0,00|D|1000,00|0,00|1000,00|D|", arquivo);
+			Assert.Contains("|J050|01012024|S|1|1||Ativo|", arquivo);
+			Assert.EndsWith("|9999|" + (arquivo.Split('\n').Length - 1) + "|\r\n", arquivo);
+		}
+
+		[Fact]
 		public void ActFcontAnswersTheFileInTableFcont()
 		{
 			ClientThread thread;

@@ -475,6 +475,26 @@ namespace SGE.Tests
 			Assert.False(Convert.ToBoolean(Operacao(boundary, FRM_ENTRADA_PA, "VerificarCredorBanido2294", "idcredor", -1)));
 		}
 
+		[Fact]
+		public void TheWeighbridgeSaveSuggestsTheFreightOfProductAndClientAndKeepsTheLotsDailyShippingLimit()
+		{
+			int produto = new Random().Next(100000, 900000), cliente = produto + 1, frete, limitado;
+			string codigo = "FR" + produto;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				frete = Convert.ToInt32(pb.ExecuteQuery("insert into tabelasfretes (codigo, produto, cliente) values (@p0, @p1, @p2) returning autoid", codigo, produto, cliente).Rows[0][0]);
+				limitado = Convert.ToInt32(pb.ExecuteQuery("insert into lotesproducao (numerolote, limiteexpedicao) values (@p0, 1000) returning autoid", codigo).Rows[0][0]);
+				pb.ExecuteNonQuery("insert into ticketspas (lote, datasaida, pesoliquido, cancelado) values (@p0, @p1, 600, null), (@p0, @p1, 900, 'S')", limitado, new DateTime(2033, 5, 2));
+			}
+			Assert.Equal(codigo, Operacao(boundary, FRM_ENTRADA_PA, "RetornaCodigoFrete2426", "idProduto", produto, "idCliente", cliente, "idTransportador", 7));
+			Assert.Equal("", Operacao(boundary, FRM_ENTRADA_PA, "RetornaCodigoFrete2426", "idProduto", produto, "idCliente", cliente + 5, "idTransportador", 7));
+			Assert.True(Convert.ToBoolean(Operacao(boundary, FRM_ENTRADA_PA, "VerificaCodigoFreteValido1867", "idFrete", frete, "idProduto", produto, "idCliente", cliente, "idTransportador", 7)));
+			Assert.False(Convert.ToBoolean(Operacao(boundary, FRM_ENTRADA_PA, "VerificaCodigoFreteValido1867", "idFrete", frete, "idProduto", produto + 9, "idCliente", cliente, "idTransportador", 7)));
+			Assert.True(Convert.ToBoolean(Operacao(boundary, FRM_ENTRADA_PA, "VerificarPossibilidadeExpedicao1588", "data", new DateTime(2033, 5, 2), "pesoLiquido", 400m, "idLote", limitado)));
+			Assert.False(Convert.ToBoolean(Operacao(boundary, FRM_ENTRADA_PA, "VerificarPossibilidadeExpedicao1588", "data", new DateTime(2033, 5, 2), "pesoLiquido", 401m, "idLote", limitado)));
+			Assert.True(Convert.ToBoolean(Operacao(boundary, FRM_ENTRADA_PA, "VerificarPossibilidadeExpedicao1588", "data", new DateTime(2033, 5, 3), "pesoLiquido", 1000m, "idLote", limitado)));
+		}
+
 		// ---- each screen from its menu row: New, Save with nothing typed -> BrabevexCl 29 naming the field ----
 
 		private static List<string> Responder(Action action)
@@ -568,6 +588,25 @@ namespace SGE.Tests
 		{
 			ConfiguracaoCarvaoDaEmpresaDoLogin();
 			RefusesEmpty(PRODUCAO, "FrmPesagemCorridaSaida", 639, "pesagenscorrida", "");
+		}
+
+		[Fact]
+		public void FrmEntradaTicketPAFromItsMenuRefusesAnEmptyRequiredField()
+		{
+			ConfiguracaoCarvaoDaEmpresaDoLogin();
+			// the weigher field starts with the user of the login: a responsible person of that code
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+				pb.ExecuteNonQuery("insert into responsaveis (codigo, nome) select 'admin', 'Administrador' where not exists (select 1 from responsaveis where codigo = 'admin')");
+			RefusesEmpty(SIDERURGIA, "FrmEntradaTicketPA", 153, "ticketspas", "");
+		}
+
+		[Fact]
+		public void FrmTransfMateriaPrimaFromItsMenuRefusesAnEmptyRequiredField()
+		{
+			ConfiguracaoCarvaoDaEmpresaDoLogin();
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+				pb.ExecuteNonQuery("insert into responsaveis (codigo, nome) select 'admin', 'Administrador' where not exists (select 1 from responsaveis where codigo = 'admin')");
+			RefusesEmpty(SIDERURGIA, "FrmTransfMateriaPrima", 200, "ticketsmps", "");
 		}
 
 		[Fact]

@@ -85,6 +85,8 @@ namespace Brabevex.Event
 		SHOW = 8,
 		FIND = 9,
 		ADSEARCH = 10,
+		/// <summary>Another version's name of the advanced-search state (FrmTicketPortariaChamadaDescarga toggles on it).</summary>
+		FILLEDALTERNATIVE = 10,
 		SEARCHING = 10,
 		/// <summary>Advanced search typed in, its objects not yet retrieved.</summary>
 		_RESTRIBUTED = 10,
@@ -131,5 +133,15 @@ namespace Brabevex.Event
 		EV_NULL = 0, FORM_OPEN = 0, EV_INSERT = 1, INSERT_EVENT = 1, AFTER_APPEND = 1, EV_UPDATE = 2, UPDATE_EVENT = 2, AFTER_EDIT = 2, ObjectUpdate = 2, EV_QUERY = 10,
 		POST_EXPAND = OBJECT_EXPANDED, CREATECFG = 1, UPDATECFG = 2,
 		/// <summary>Advanced search typed in (another version's name; FrmAgendamentoAssinatura's AdSearch toggles on it).</summary>
-		SAVE = 10, TELOSOBJECT_EVENTTYPE_UNDO = 10, TOET_SEARCHING = 10, SELECTED = 10}
+		SAVE = 10, TELOSOBJECT_EVENTTYPE_UNDO = 10, TOET_SEARCHING = 10, SELECTED = 10,
+		/// <summary>Advanced search typed in (another version's name; FrmSolicitacaoAnalise's AdSearch toggles on it).</summary>
+		CREATE_OBJECT = 10,
+		DONE = 10, TELOSOBJECT_OBJECT_SEARCH = 10, READ_UPDATE = 10, RECOVERALL = 10,
+		/// <summary>Another version's names (FrmAplicacaoPatrimonial, SelAplicacaoPatrimonial): record being created, edited, deleted; AdSearch typed in.</summary>
+		EVENT_ADD = 1, OBJECT_CREATION_EVENT = 1, BRABEVEX_EVENT_NEW = 1, BRABEVEX_EVENT_EDIT = 2, EVENT_DELETE = 3, RECOVER_OBJECTS_EVENT = 10,
+		/// <summary>Another version's names (091): INC = new, UPD = edited, LAST = AdSearch typed in.</summary>
+		INC = 1, UPD = 2, LAST = 10, Filtering = 10,
+			AD_RECOVER = 10, TELOSOBJECT_EVENT_NEW = 1,
+		/// <summary>Another version's names (135): objects filled by a search; row added / edited in the form a search opened.</summary>
+		BrabevexObject_Filled = 10, ADD_OBJECT_EVENT = 1, EDIT_OBJECT_EVENT = 2}
 }

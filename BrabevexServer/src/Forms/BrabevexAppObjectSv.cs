@@ -28,16 +28,22 @@ namespace Brabevex.Server.Forms
 			return "";
 		}
 
-		/// <summary>The type table (PK = EK = key, PF = description) named tableId.</summary>
+		/// <summary>Type of the keys as the entity column that holds them (short for a smallint column); text unless a list says so.</summary>
+		protected virtual Type KeyType
+		{
+			get { return typeof(string); }
+		}
+
+		/// <summary>The type table (PK = EK = key, PF = description) named tableId; PK of KeyType.</summary>
 		public DataTable MountTypeTable(string tableId)
 		{
 			int length = 1;
 			for (int i = 0; i < brabevexValues.Length; i += 2)
 				length = Math.Max(length, brabevexValues[i].Length);
-			DataTable table = BrabevexType.Mount(tableId, "", true, "System.String", length, true, false);
+			DataTable table = BrabevexType.Mount(tableId, "", true, KeyType.FullName, length, true, false);
 			table.ExtendedProperties["PopulationType"] = BrabevexDataEntrySv.POPULATION_TYPE;
 			for (int i = 0; i + 1 < brabevexValues.Length; i += 2)
-				BrabevexType.AddObject(table, brabevexValues[i], brabevexValues[i], brabevexValues[i], brabevexValues[i + 1], false, null);
+				BrabevexType.AddObject(table, Convert.ChangeType(brabevexValues[i], KeyType), brabevexValues[i], brabevexValues[i], brabevexValues[i + 1], false, null);
 			return table;
 		}
 	}

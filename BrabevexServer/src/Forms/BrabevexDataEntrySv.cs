@@ -518,7 +518,16 @@ namespace Brabevex.Server.Forms
 			if (typeTable == null || (!canOverride && typeTable.Rows.Find(pk) != null))
 				return;
 			BrabevexTypeDef def = BrabevexTypeDef.Of(obj.GetType());
-			string ek = Convert.ToString(obj.GetSProperty(def.EKColumn), CultureInfo.InvariantCulture);
+			object ekValue = obj.GetSProperty(def.EKColumn);
+			BrabevexTypeDef.Column ekColumn = def.FindColumn(def.EKColumn);
+			// A key whose code is a reference (e.g. an asset's control point) shows the referenced object's code, as it is typed.
+			if (ekColumn != null && ekColumn.Reference != null && ekValue != null && ekValue != DBNull.Value)
+			{
+				BrabevexPersistentObject target = BrabevexTypeDef.Of(ekColumn.Reference).NewObject(brabevexPb);
+				if (target.Exists(ekValue, false))
+					ekValue = target.GetSProperty(BrabevexTypeDef.Of(ekColumn.Reference).EKColumn);
+			}
+			string ek = Convert.ToString(ekValue, CultureInfo.InvariantCulture);
 			if (ek.Length == 0)
 				ek = Convert.ToString(pk, CultureInfo.InvariantCulture);
 			string pf = def.PFColumn == null ? "" : Convert.ToString(obj.GetSProperty(def.PFColumn));
@@ -793,7 +802,7 @@ namespace Brabevex.Server.Forms
 		}
 
 		/// <summary>Sets obj's columns (AutoId and the framework dates aside) from the row's columns of the same name.</summary>
-		private void SetObjectValues(DataRow row, BrabevexPersistentObject obj, BrabevexTypeDef entity)
+		protected void SetObjectValues(DataRow row, BrabevexPersistentObject obj, BrabevexTypeDef entity)
 		{
 			foreach (BrabevexTypeDef.Column col in entity.Columns)
 				if (row.Table.Columns.Contains(col.Name) && !string.Equals(col.Name, BrabevexPersistentObject.AutoId_Name, StringComparison.OrdinalIgnoreCase))
@@ -835,6 +844,40 @@ namespace Brabevex.Server.Forms
 			if (form is BrabevexDataEntrySv)
 				((BrabevexDataEntrySv)form).Activate(partInfo);
 			return form;
+		}
+
+		/// <summary>
+		/// Describes the sub-screen pvd names (its texts and links) as part of this one, once per form; a sub-screen with no
+		/// server class has nothing to describe.
+		/// </summary>
+		protected void SubForm_FillInitInfoSet(string objName, BrabevexProviderInfo pvd, BrabevexContainerCInfo info, object[] pis, DataSet objSet,
+			BrabevexHashTable types, BrabevexHashTable forms, BrabevexHashTable hRefs, BrabevexHashTable vRefs, ref object customPar)
+		{
+			Type type = FindType(pvd.FullName);
+			if (type == null || !typeof(BrabevexDataEntrySv).IsAssignableFrom(type))
+				return;
+			BrabevexDataEntrySv form = (BrabevexDataEntrySv)GetIDataFlowSvProvider(pvd, objName, info);
+			if (!forms.Contains(form.TypeDef.Id))
+				form.FillInitInfoSet(objSet, types, forms, hRefs, vRefs, ref customPar);
+			form.Dispose();
+		}
+
+		/// <summary>
+		/// The type table of a column ("Type_" + columnName) from a list of fixed values (BrabevexAppObjectSv) or from the
+		/// objects of an entity collection.
+		/// </summary>
+		protected void MountRedTypeTable(object list, bool allowEmpty, DataSet objSet, BrabevexHashTable types, DataColumn column,
+			string columnName, BrabevexHashTable links)
+		{
+			BrabevexAppObjectSv values = list as BrabevexAppObjectSv;
+			if (values != null)
+			{
+				types[TYPE_PREFIX + columnName] = "";
+				if (!objSet.Tables.Contains(TYPE_PREFIX + columnName))
+					objSet.Tables.Add(values.MountTypeTable(TYPE_PREFIX + columnName));
+			}
+			else if (list is BrabevexPersistentCollection)
+				MountTypeTable(BrabevexTypeDef.Of(((BrabevexPersistentCollection)list).ObjectType), objSet, types, column, columnName, links);
 		}
 
 		/// <summary>Removes every field condition of a filter set.</summary>

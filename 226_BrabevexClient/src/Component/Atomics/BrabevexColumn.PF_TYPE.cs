@@ -15,7 +15,8 @@ namespace Brabevex.Client.Component.Atomics
 			Normal = PF_EXPLICIT,
 			NAME = 1,
 			NAME_BLANK_VALUE = 2,
-			VALUE_BLANK_NAME = 3
+			VALUE_BLANK_NAME = 3,
+			ORIGINAL = PF_EXPLICIT, CALCULADO = NAME
 		}
 	}
 }

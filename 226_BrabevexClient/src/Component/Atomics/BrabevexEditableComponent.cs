@@ -38,8 +38,10 @@ namespace Brabevex.Client.Component.Atomics {
 			RIGHT_ALIGN = RIGHT,
 			Left = LEFT, Center = CENTER, Right = RIGHT, DATA_LEFT = LEFT, DATA_RIGHT = RIGHT, AUTO = LEFT, DATA_ALIGN_LEFT = LEFT, NONE = LEFT, DATA_ALIGN_CENTER = CENTER, DATA_ALIGN_RIGHT = RIGHT,
 			ALIGN_RIGHT = RIGHT, ALIGN_CENTER = CENTER, OnEdge = RIGHT, _RIGHT = RIGHT, DA_LEFT = LEFT, DA_CENTER = CENTER, DA_RIGHT = RIGHT, RightNumber = RIGHT, TEXT = LEFT, ALIGN_LEFT = LEFT, ALIGN_JUSTIFIED = LEFT,
-			BRABEVEX_ALIGN_LEFT = LEFT, BRABEVEX_ALIGN_RIGHT = RIGHT, DATA_ALIGN_NONE = LEFT
-		}
+			BRABEVEX_ALIGN_LEFT = LEFT, BRABEVEX_ALIGN_RIGHT = RIGHT, DATA_ALIGN_NONE = LEFT,
+			LEFT_ALIGN = LEFT, ESQUERDA = LEFT, CENTER_ALIGN = CENTER, CENTRO = CENTER, DIREITA = RIGHT, G_CENTER = CENTER, TOPLEFT = LEFT,
+			LEFT_DATA_ALIGN = LEFT, CENTER_DATA_ALIGN = CENTER, RIGHT_DATA_ALIGN = RIGHT,
+			EsqKeDirEe = LEFT, EsqErdDirEe = RIGHT, DATA_CENTER = CENTER, esquerda = LEFT, direita = RIGHT, centro = CENTER}
 		/// <summary>Another version's names of a column's PfType values (PfType is int): the column shows its value as it is.</summary>
 		public static class PF_TYPE { public const int PF_NONE = 0; public const int PF_TEXT = 0; }
 		public delegate object GetDValueHandler();

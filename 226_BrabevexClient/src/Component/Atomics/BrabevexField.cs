@@ -795,15 +795,19 @@ namespace Brabevex.Client.Component.Atomics
             try
             {
                 // Get the control and Convert the sender value to a string format to validate.
-                ctrl   = sender as Control;
+                ctrl   = sender as Control ?? GenEKControl;
                 vlText = ctrl.Text;
                 
-                // Validate it
-                Validate(vlText);
+                // Validate it (a check box by its state, not its caption)
+                if (ctrl is CheckBox)
+                    Validate(((CheckBox)ctrl).Checked);
+                else
+                    Validate(vlText);
             }
             catch 
             {
-                e.Cancel = true;
+                if (e != null)
+                    e.Cancel = true;
             }
         }
 

@@ -257,7 +257,11 @@ namespace Brabevex.Server.Persistence.Sql
 						if (f.Value is string && ((string)f.Value).IndexOfAny(new[] { '%', '_' }) >= 0 && (op == "=" || op == "<>"))
 							op = op == "=" ? "like" : "not like";
 						values.Add(f.Value);
-						sql.Append(column).Append(" ").Append(op).Append(" @p").Append(values.Count - 1);
+						// A NULL flag reads back as false, so "= false" matches it too.
+						bool orNull = false.Equals(f.Value) && op == "=";
+						sql.Append(orNull ? "(" : "").Append(column).Append(" ").Append(op).Append(" @p").Append(values.Count - 1);
+						if (orNull)
+							sql.Append(" or ").Append(column).Append(" is null)");
 					}
 				}
 				sql.Append(')', Math.Max(0, f.Close));

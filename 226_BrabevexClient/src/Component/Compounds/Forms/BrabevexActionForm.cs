@@ -24,6 +24,8 @@ namespace Brabevex.Client.Component.Compounds.Forms
 	public class BrabevexActionForm: BrabevexSchForm,
 		IBrabevexFormComponent
 	{
+		/// <summary>Hierarchy levels of an activation by another version's name: User = 1, a screen the user opens.</summary>
+		public enum ACTIONS_TYPE { User = 1 }
 		private System.Windows.Forms.LinkLabel brabevexFnshCtrl = null;
 		private IFrmBrabevexAction brabevexForm = null;
 

@@ -35,6 +35,8 @@ namespace Brabevex.Client.Component.Compounds.Forms
 		public static class SchTypes { public const int QBF = 1; public const int OR = 1; public const int Sch = 1; }
 		/// <summary>SchType values by another version's name: StandAlone = run now, no schedule controls.</summary>
 		public static class enumSchType { public const int StandAlone = 1; }
+		/// <summary>SchType values by another version's name: ST_ACTIONFORM = 1, an action run now (no schedule controls).</summary>
+		public static class TYPE { public const int ST_ACTIONFORM = 1; }
 
 		internal BrabevexSchForm(Context.BrabevexThreadContext thread):base(thread)
 		{

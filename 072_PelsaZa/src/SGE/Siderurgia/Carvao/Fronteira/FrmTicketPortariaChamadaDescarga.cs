@@ -164,7 +164,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 		{
 			if (this.componBrabevexFrm != null)
 			{
-				(this.componBrabevexFrm as Brabevex.BrabevexObject).Dispose();
+				((System.IDisposable)this.componBrabevexFrm).Dispose();
 				this.componBrabevexFrm = null;
 			}
 			base.Dispose();
@@ -481,7 +481,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			this.componDgCrachas.Container = this.componBrabevexFrm;
 			this.componDgCrachas.LabelControl = this.lblCrachas;
 			this.componDgCrachas.GridControl = this.dgCrachas ;
-			this.componDgCrachas.GridType = Brabevex.Client.Component.Compounds.BrabevexGrid.GRID_TYPE.LIST;
+			this.componDgCrachas.GridType = Brabevex.Client.Component.Compounds.BrabevexGrid.GRID_TYPE.NORMAL;
 			this.componDgCrachas.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmCrachaTicket", "PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "FrmCrachaTicket", "", "frm:3847", "Crachás");
 			// Expanding the badge list opens the badge form filtered to TicketCarvao equal to the
 			// current ticket's row id.

@@ -4,7 +4,6 @@ using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Primitive;
 using Brabevex.Reflection;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {

@@ -9,7 +9,7 @@ using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
-namespace PelsaZa.ZALRETIA.Siderurgia.Carvao.Fronteira {
+namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 	public partial class SelTicket : FrmBrabevexSearch, IFrmBrabevexSearch {
 		#region Construtor VIP (deve ser preservado no fonte e vir sempre em primeiro lugar no códigoo)
 		/// <summary>

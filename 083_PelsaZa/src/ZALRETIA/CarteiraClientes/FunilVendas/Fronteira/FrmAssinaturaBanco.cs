@@ -9,7 +9,7 @@ using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Presentation.Forms;
-namespace PelsaZa.ZALRETIA.CarteiraClientes.FunilVendas.Fronteira
+namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {
 	/// <summary>
 	/// <para>FrmAssinaturaBanco</para>

@@ -7,17 +7,12 @@ using BrabevexClient = Brabevex.Client;
 using BrabevexClientPresentationForms = Brabevex.Client.Presentation.Forms;
 using BrabevexReflection = Brabevex.Reflection;
 using BrabevexClientPresentationComponent = Brabevex.Client.Component;
-using BrabevexClientPresentationElement = Brabevex.Client.Presentation.Forms.Element;
-using BrabevexClientPresentationDrawing = Brabevex.Client.Presentation.Drawing;
-using BrabevexClientComponentCompoundsGridStructure = Brabevex.Client.Component.Compounds.Grid.Structure;
 
 using BrabevexClientComponentAtomics = Brabevex.Client.Component.Atomics;
 using BrabevexClientComponentCompounds = Brabevex.Client.Component.Compounds;
-using BrabevexClientComponentBehavior = Brabevex.Client.Component.Behavior;
 
 using BrabevexClientComponentCompoundsForms = Brabevex.Client.Component.Compounds.Forms;
 
-using BRABEVEX_CLIENT_FORM_CONTROL = Brabevex.Client.Presentation.Forms.BrabevexFormControl;
 
 using Brabevex.Client.Component;
 using PelsaZa.SGE.Fronteira;

@@ -7,7 +7,6 @@ using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
-using Brabevex.Context;
 using Brabevex.Event;
 using Brabevex.Client.Presentation.Forms;
 

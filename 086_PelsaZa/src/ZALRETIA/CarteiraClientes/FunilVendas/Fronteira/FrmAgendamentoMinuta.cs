@@ -14,7 +14,7 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
 using Brabevex.Context;
 
-namespace PelsaZa.ZALRETIA.CarteiraClientes.FunilVendas.Fronteira
+namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {
     public partial class FrmAgendamentoMinuta : FrmBrabevexDataEntry, IFrmBrabevexDataEntry
     {

@@ -201,7 +201,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             this.btnAplicacaoPai.Size = new System.Drawing.Size(( 21  ) , ( 21  ))  ;
             this.btnAplicacaoPai.TabIndex = 8;
             this.btnAplicacaoPai.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
-            this.btnAplicacaoPai.ImageList = Brabevex.Client.Presentation.Thread.Presentation.ImageList;
+            this.btnAplicacaoPai.ImageList = Thread.Presentation.ImageList;
             this.btnAplicacaoPai.ImageIndex = 12 ;
             this.btnAplicacaoPai.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
             this.btnAplicacaoPai.BackColor = System.Drawing.Color.Transparent;
@@ -297,7 +297,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             this.btnNumeroPatrimonio.Size = new System.Drawing.Size(( 21  ) , ( 21  ))  ;
             this.btnNumeroPatrimonio.TabIndex = 14;
             this.btnNumeroPatrimonio.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
-            this.btnNumeroPatrimonio.ImageList = Brabevex.Client.Presentation.Thread.Presentation.ImageList;
+            this.btnNumeroPatrimonio.ImageList = Thread.Presentation.ImageList;
             this.btnNumeroPatrimonio.ImageIndex = 12 ;
             this.btnNumeroPatrimonio.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
             this.btnNumeroPatrimonio.BackColor = System.Drawing.Color.Transparent;
@@ -391,7 +391,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             this.btnTipoAplicacao.Size = new System.Drawing.Size(( 21  ) , ( 21  ))  ;
             this.btnTipoAplicacao.TabIndex = 20;
             this.btnTipoAplicacao.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
-            this.btnTipoAplicacao.ImageList = Brabevex.Client.Presentation.Thread.Presentation.ImageList;
+            this.btnTipoAplicacao.ImageList = Thread.Presentation.ImageList;
             this.btnTipoAplicacao.ImageIndex = 12 ;
             this.btnTipoAplicacao.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
             this.btnTipoAplicacao.BackColor = System.Drawing.Color.Transparent;
@@ -454,7 +454,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             this.btnCentroResultado.Size = new System.Drawing.Size(( 21  ) , ( 21  ))  ;
             this.btnCentroResultado.TabIndex = 24;
             this.btnCentroResultado.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
-            this.btnCentroResultado.ImageList = Brabevex.Client.Presentation.Thread.Presentation.ImageList;
+            this.btnCentroResultado.ImageList = Thread.Presentation.ImageList;
             this.btnCentroResultado.ImageIndex = 12 ;
             this.btnCentroResultado.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
             this.btnCentroResultado.BackColor = System.Drawing.Color.Transparent;
@@ -517,7 +517,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             this.btnCategoria.Size = new System.Drawing.Size(( 21  ) , ( 21  ))  ;
             this.btnCategoria.TabIndex = 28;
             this.btnCategoria.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
-            this.btnCategoria.ImageList = Brabevex.Client.Presentation.Thread.Presentation.ImageList;
+            this.btnCategoria.ImageList = Thread.Presentation.ImageList;
             this.btnCategoria.ImageIndex = 12 ;
             this.btnCategoria.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
             this.btnCategoria.BackColor = System.Drawing.Color.Transparent;
@@ -580,7 +580,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             this.btnNaturezaAplicacaoPatrimonial.Size = new System.Drawing.Size(( 21  ) , ( 21  ))  ;
             this.btnNaturezaAplicacaoPatrimonial.TabIndex = 32;
             this.btnNaturezaAplicacaoPatrimonial.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
-            this.btnNaturezaAplicacaoPatrimonial.ImageList = Brabevex.Client.Presentation.Thread.Presentation.ImageList;
+            this.btnNaturezaAplicacaoPatrimonial.ImageList = Thread.Presentation.ImageList;
             this.btnNaturezaAplicacaoPatrimonial.ImageIndex = 12 ;
             this.btnNaturezaAplicacaoPatrimonial.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
             this.btnNaturezaAplicacaoPatrimonial.BackColor = System.Drawing.Color.Transparent;
@@ -643,7 +643,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             this.btnFabricanteAplicacao.Size = new System.Drawing.Size(( 21  ) , ( 21  ))  ;
             this.btnFabricanteAplicacao.TabIndex = 36;
             this.btnFabricanteAplicacao.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
-            this.btnFabricanteAplicacao.ImageList = Brabevex.Client.Presentation.Thread.Presentation.ImageList;
+            this.btnFabricanteAplicacao.ImageList = Thread.Presentation.ImageList;
             this.btnFabricanteAplicacao.ImageIndex = 12 ;
             this.btnFabricanteAplicacao.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
             this.btnFabricanteAplicacao.BackColor = System.Drawing.Color.Transparent;
@@ -706,7 +706,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             this.btnModeloAplicacao.Size = new System.Drawing.Size(( 21  ) , ( 21  ))  ;
             this.btnModeloAplicacao.TabIndex = 40;
             this.btnModeloAplicacao.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
-            this.btnModeloAplicacao.ImageList = Brabevex.Client.Presentation.Thread.Presentation.ImageList;
+            this.btnModeloAplicacao.ImageList = Thread.Presentation.ImageList;
             this.btnModeloAplicacao.ImageIndex = 12 ;
             this.btnModeloAplicacao.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
             this.btnModeloAplicacao.BackColor = System.Drawing.Color.Transparent;
@@ -831,7 +831,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             this.btnLocalizacao.Size = new System.Drawing.Size(( 21  ) , ( 21  ))  ;
             this.btnLocalizacao.TabIndex = 48;
             this.btnLocalizacao.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
-            this.btnLocalizacao.ImageList = Brabevex.Client.Presentation.Thread.Presentation.ImageList;
+            this.btnLocalizacao.ImageList = Thread.Presentation.ImageList;
             this.btnLocalizacao.ImageIndex = 12 ;
             this.btnLocalizacao.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
             this.btnLocalizacao.BackColor = System.Drawing.Color.Transparent;

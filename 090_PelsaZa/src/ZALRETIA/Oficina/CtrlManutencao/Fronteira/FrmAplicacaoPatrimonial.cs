@@ -11,7 +11,7 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Event;
 
-namespace PelsaZa.ZALRETIA.Oficina.CtrlManutencao.Fronteira
+namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
 {
     public partial class FrmAplicacaoPatrimonial : FrmBrabevexDataEntry, IFrmBrabevexDataEntry
     {
@@ -41,25 +41,6 @@ namespace PelsaZa.ZALRETIA.Oficina.CtrlManutencao.Fronteira
                 // This exposes the same component the handlers in this form drive. Callers going
                 // through it share the form's object state rather than a separate one.
                 return componBrabevexFrm;
-            }
-        }
-
-        public BrabevexThreadContext Thread
-        {
-            get
-            {
-                // `as` yields null when the base context is some other type. Every catch block in
-                // this form dereferences Thread.Exception and Thread.Presentation, so error
-                // reporting depends on the context being a BrabevexThreadContext.
-                return base.Thread as BrabevexThreadContext;
-            }
-        }
-
-        public ResourceManager Resources
-        {
-            get
-            {
-                return resources;
             }
         }
 

@@ -22,22 +22,6 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
     
     #region Propriedades
     
-    /// <summary>
-    /// Reads the inherited Thread through the BrabevexObject cast. A plain Thread call here would
-    /// resolve to this property and recurse forever. The cast to BrabevexThreadContext throws if the
-    /// base holds another context type.
-    /// </summary>
-    public BrabevexThreadContext Thread {
-      get { return (BrabevexThreadContext)((BrabevexObject)this).Thread; }
-    }
-
-    /// <summary>
-    /// Exposes the form's resource manager so callers read the same localized strings and images
-    /// the form uses.
-    /// </summary>
-    public System.Resources.ResourceManager Resources {
-      get { return resources; }
-    }
 
     #endregion
 
@@ -418,7 +402,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
       // The null check together with the reset below means a second Dispose call skips the entry
       // form instead of disposing it twice.
       if (componBrabevexFrm != null) {
-        ((BrabevexObject)componBrabevexFrm).Dispose();
+        componBrabevexFrm.Dispose();
         componBrabevexFrm = null;
       }
       // The standard disposing path releases the component container and the child controls of the

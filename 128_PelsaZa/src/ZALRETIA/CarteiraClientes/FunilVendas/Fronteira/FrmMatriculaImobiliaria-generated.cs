@@ -8,7 +8,7 @@ using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Compounds.Forms;
 
-namespace PelsaZa.ZALRETIA.CarteiraClientes.FunilVendas.Fronteira
+namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {
 	public partial class FrmMatriculaImobiliaria : FrmBrabevexDataEntry, IFrmBrabevexDataEntry 
 	{

@@ -7,7 +7,7 @@ using Brabevex.Client.Presentation.Forms;
 
 #endregion
 
-namespace PelsaZa.ZALRETIA.CarteiraClientes.FunilVendas.Fronteira
+namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {
     /// <summary>
     /// Descrição resumida de FrmNegociacaoCliente.

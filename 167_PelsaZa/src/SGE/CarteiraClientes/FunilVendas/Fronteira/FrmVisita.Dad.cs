@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Collections;
 using System.ComponentModel;
 using Brabevex.Reflection;
-using Brabevex.Primitive;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade;
 using Brabevex.Presentation;
 using Brabevex.Client.Component.Atomics;

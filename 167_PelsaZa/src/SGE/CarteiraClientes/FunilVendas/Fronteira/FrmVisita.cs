@@ -8,17 +8,6 @@ using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
-using CmsValidations = Brabevex.Client.Component.Validations;
-using ExLibrary = OfficeManager.e_ExLibrary;
-using DBOpMsgs = Brabevex.DBOper.Messages;
-using APDBOp = PelsaZa.SGE.CarteiraClientes.FunilVendas.System.APDBOp;
-using APCodifGn = PelsaZa.SGE.CarteiraClientes.FunilVendas.System.Domain.CodificacoesGn;
-using APCmsBusObjs = OfficeManager;
-using APCmsCorrBusObjs = OfficeManager.SGE.CadastroUsuario.System.Domain.CmsCorretorBusObjs;
-using APCmsEmprBusObjs = OfficeManager.SGE.CadastroEmpreendimento.System.Domain.CmsEmpreendimentoBusObjs;
-using ProspeccaoBusObjs = OfficeManager.SGE.CarteiraClientes.FunilVendas.System.Domain.ProspeccaoBusObjs;
-using VisitaBusObjs = OfficeManager.SGE.CarteiraClientes.FunilVendas.System.Domain.VisitaBusObjs;
-using VisitaBusRules = OfficeManager.SGE.CarteiraClientes.FunilVendas.System.Rules.VisitaBusRules;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {
@@ -337,21 +326,6 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
         /// </summary>
         private string FORM_VERSION = "a7241fa2-ae27-444c-bf0d-a5495b39a624";
 
-        /// <summary>
-        /// Window client context
-        /// </summary>
-        public BrabevexThreadContext Thread
-        {
-            // The cast throws InvalidCastException if Context holds anything other than a
-            // BrabevexThreadContext, and yields null if Context is null. Code using Thread should run
-            // only after the base constructor has received the thread context.
-            get { return ((BrabevexThreadContext)(this.Context)); }
-        }
-
-        /// <summary>
-        /// Window resource manager
-        /// </summary>
-        public System.Resources.ResourceManager Resources { get { return resources; } }
 
         /// <summary>
         /// The ResourceManager is keyed by the FrmVisita type, so it looks up resources under that

@@ -5,30 +5,17 @@ using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
-namespace PelsaZa.ZALRETIA.CarteiraClientes.FunilVendas.Fronteira
+namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {
 	public partial class FrmVisita : FrmBrabevexDataEntry
 	{
         
         
-        private BrabevexAutoNum componAutoId = null;
-        private BrabevexAppObject componNivelNegociacao = null;
-        private BrabevexDate componDataDesistencia = null;
-        private BrabevexText componEmail = null;
-        private BrabevexText componEmailAlternativo = null;
-        private BrabevexText componTelefoneCelular = null;
-        private BrabevexText componTelefoneCelularAlternativo = null;
-        private BrabevexText componTelefoneComercial = null;
-        private BrabevexText componTelefoneResidencial = null;
         
 		
 		// Specific Properties 
 		#region SpecificProperties
 
-        public BrabevexEntryForm FormCompon
-        {
-          get { return this.LocalEntryForm; }
-        } 
         
         #endregion
 		
@@ -101,11 +88,6 @@ namespace PelsaZa.ZALRETIA.CarteiraClientes.FunilVendas.Fronteira
           }
   
         #region Component Designer generated code
-        private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.CheckBox cpoLancamentoFuturo;
-        private System.Windows.Forms.ComboBox cpoMotivoDesistencia;
-        private System.Windows.Forms.TextBox cpoTelefoneCelular;
-        private System.Windows.Forms.TextBox cpoCNP;
         #endregion
 	}
 }

@@ -10,7 +10,7 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Context;
 using System.Collections;
 using System.Resources;
-namespace PelsaZa.ZALRETIA.CarteiraClientes.FunilVendas.Fronteira
+namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {
 	public partial class FrmVisita : FrmBrabevexDataEntry
 	{

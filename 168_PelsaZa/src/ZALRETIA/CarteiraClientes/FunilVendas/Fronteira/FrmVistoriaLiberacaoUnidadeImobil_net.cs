@@ -12,10 +12,9 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
 using System.Data.OleDb;
-using PelsaZa.ZALRETIA.CarteiraClientes.FunilVendas;
 
 // Definition of the form FrmVistoriaLiberacaoUnidadeImobil - Vistoria e Liberação de Entrega da Unidade Imobiliária
-namespace PelsaZa.ZALRETIA.CarteiraClientes.FunilVendas.Fronteira
+namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {
   public partial class FrmVistoriaLiberacaoUnidadeImobil : FrmBrabevexDataEntry
   {
@@ -25,7 +24,7 @@ namespace PelsaZa.ZALRETIA.CarteiraClientes.FunilVendas.Fronteira
     /// A hard cast on the base field. If the base holds any other context type, reading this
     /// property throws InvalidCastException rather than returning null.
     /// </summary>
-    public BrabevexThreadContext Thread => (BrabevexThreadContext)thread;
+    public Brabevex.Client.Context.BrabevexThreadContext Thread => (Brabevex.Client.Context.BrabevexThreadContext)base.Thread;
     /// <summary>
     /// Backed by the field initializer at the end of the class. Field initializers run before the
     /// base constructor, so this is already non-null while InitializeComponent runs.
@@ -158,7 +157,7 @@ namespace PelsaZa.ZALRETIA.CarteiraClientes.FunilVendas.Fronteira
     /// skin are applied after the controls exist, and the component handlers are wired last, once
     /// everything they touch has been created.
     /// </summary>
-    public FrmVistoriaLiberacaoUnidadeImobil(BrabevexThreadContext thread) : base(thread)
+    public FrmVistoriaLiberacaoUnidadeImobil(Brabevex.Client.Context.BrabevexThreadContext thread) : base(thread)
     {
       // Created first, so it is already non-null when InitializeComponent and
       // ConfigureComponentHandler execute.

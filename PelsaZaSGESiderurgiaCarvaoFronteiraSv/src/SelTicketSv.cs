@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using Brabevex.Collections;
+using Brabevex.Flow;
+using Brabevex.Server.Forms;
+using Brabevex.Server.Persistence;
+using PelsaZa.SGE.Siderurgia.Entidade;
+
+namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
+{
+	/// <summary>
+	/// Server side of SelTicket: the generic search over Ticket, with its custom fields "Observacao" (text in the entry, exit or
+	/// unloading remark), "Responsavel" (the person who acted on the ticket as doorman, scale operator, measurer or boxer) and
+	/// "Cracha" (the number of a badge handed out with the ticket at the gate) and "FrmOrigem" (the name of the screen that
+	/// opened the search, which the client alone reads).
+	/// </summary>
+	public class SelTicketSv : BrabevexDataEntrySv
+	{
+		private const string OBSERVACAO = "Observacao", RESPONSAVEL = "Responsavel", CRACHA = "Cracha", FRM_ORIGEM = "FrmOrigem";
+		/// <summary>Grid columns of the farm, environmental guide and supplier invoice, which the ticket model records none of: shown empty.</summary>
+		private static readonly string[] SEM_MODELO = { "FazendaOrigem", "Guia", "NFFornecedor" };
+
+		public SelTicketSv(BrabevexPersistenceBroker pb) : base(pb, typeof(Ticket).FullName) { }
+
+		public override void FillObjectTree(DataSet objTree, DataSet filters, string[] sorts, bool editMode, short topLimit,
+			bool useLike, short bookmark, BrabevexHashTable types, ref object customPar)
+		{
+			string observacao = "", responsavel = "", cracha = "";
+			if (filters != null && filters.Tables.Contains("BrabevexField"))
+			{
+				filters = filters.Copy();
+				foreach (DataRow field in filters.Tables["BrabevexField"].Select())
+				{
+					string nome = Text(field, "Source").Length > 0 ? Text(field, "Source") : Text(field, "Field");
+					string valor = (Text(field, "PK").Length > 0 ? Text(field, "PK") : Text(field, "EK")).Trim();
+					if (nome == OBSERVACAO)
+						observacao = valor;
+					else if (nome == RESPONSAVEL)
+						responsavel = valor;
+					else if (nome == CRACHA)
+						cracha = valor;
+					else if (nome != FRM_ORIGEM)
+						continue;
+					field.Delete();
+				}
+			}
+			List<int> ids = null;
+			if (observacao.Length > 0 || responsavel.Length > 0 || cracha.Length > 0)
+			{
+				ids = new List<int>();
+				foreach (DataRow row in brabevexPb.ExecuteQuery("select autoid from tickets where (@p0 = '' or observacaoentrada ilike @p1 or " +
+					"observacaosaida ilike @p1 or obervacaodescarga ilike @p1) and (@p2 = 0 or @p2 in (porteiroentrada, porteirosaida, " +
+					"balanceiroentrada, balanceirosaida, caixoteiro, metreiro)) and (@p3 = '' or exists (select 1 from crachastickets c " +
+					"where c.ticketcarvao = tickets.autoid and c.numerocracha = @p3)) order by autoid", observacao, "%" + observacao + "%",
+					responsavel.Length > 0 ? Convert.ToInt32(responsavel) : 0, cracha).Rows)
+					ids.Add(Convert.ToInt32(row[0]));
+				// the base reads only the tickets between the first and the last found; the others are dropped below
+				int linha = LinhaPrincipal(filters);
+				Limite(filters, linha, ">=", ids.Count > 0 ? ids[0] : 0);
+				Limite(filters, linha, "<=", ids.Count > 0 ? ids[ids.Count - 1] : 0);
+			}
+			DataTable table = objTree.Tables[brabevexTableName];
+			List<DataRow> held = new List<DataRow>();
+			foreach (DataRow row in table.Rows)
+				held.Add(row);
+			base.FillObjectTree(objTree, filters, sorts, editMode, ids != null ? (short)0 : topLimit, useLike, ids != null ? (short)0 : bookmark, types, ref customPar);
+			foreach (string coluna in SEM_MODELO)
+				if (!table.Columns.Contains(coluna))
+					table.Columns.Add(coluna, typeof(int));
+			if (ids == null)
+				return;
+			int found = 0;
+			foreach (DataRow row in table.Select())
+				if (!held.Contains(row) && (!ids.Contains(Convert.ToInt32(row[BrabevexPersistentObject.AutoId_Name]))
+					|| found++ < bookmark || (topLimit > 0 && found > bookmark + topLimit)))
+					table.Rows.Remove(row);
+		}
+
+		private static void Limite(DataSet filters, int linha, string operador, int id)
+		{
+			BrabevexFilter.CreateSimpleField(linha, BrabevexPersistentObject.AutoId_Name, id, filters);
+			DataTable campos = filters.Tables["BrabevexField"];
+			campos.Rows[campos.Rows.Count - 1]["COp"] = operador;
+		}
+
+		/// <summary>The main row of the filter set (group BrabevexMain), made when the set has none.</summary>
+		private static int LinhaPrincipal(DataSet filters)
+		{
+			foreach (DataRow g in filters.Tables["BrabevexGroup"].Select("Name = 'BrabevexMain'"))
+				foreach (DataRow row in filters.Tables["BrabevexRow"].Select("Group = " + Convert.ToInt32(g["AutoId"])))
+					return Convert.ToInt32(row["AutoId"]);
+			return BrabevexFilter.CreateMainRow(filters);
+		}
+
+		private static string Text(DataRow row, string column)
+		{
+			return row.Table.Columns.Contains(column) ? Convert.ToString(row[column]) : "";
+		}
+	}
+}

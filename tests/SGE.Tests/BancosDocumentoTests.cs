@@ -1,0 +1,411 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using Brabevex.Client.Component;
+using Brabevex.Client.Presentation.Forms;
+using Brabevex.Reflection;
+using Brabevex.Collections;
+using Brabevex.Flow;
+using Brabevex.Server.Boundary;
+using Brabevex.Server.Persistence;
+using PelsaZa.OfficeManager.ControleGn;
+using PelsaZa.SGE.Entidade;
+using Xunit;
+using PelsaZa.SGE.Financeiro.Bancos.Fronteira;
+using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
+using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
+using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+
+namespace SGE.Tests
+{
+	/// <summary>
+	/// FrmDocumentoBancos (part 110) through its server side (112's FrmDocumentoBancosSv) on the in-process boundary, as the
+	/// screen drives it: the document saved, read and deleted, and the operations its fields call. Needs the database of db/setup.sh.
+	/// </summary>
+	public class BancosDocumentoTests : IDisposable
+	{
+		private static readonly string[] Provider = { "", "SGE", "PelsaZa.SGE.Financeiro.Bancos.Fronteira", "FrmDocumentoBancos", "", "", "" };
+		private readonly BrabevexBoundaryBroker boundary;
+		private readonly BrabevexPersistenceBroker pb;
+		private readonly string codigo = "B" + new Random().Next(100000, 999999);
+
+		public BancosDocumentoTests()
+		{
+			DataSet session = new DataSet();
+			DataTable info = session.Tables.Add("SessionInfo");
+			foreach (string col in new string[] { "Id", "UserId", "UserPassword", "UserCulture", "Sufix" })
+				info.Columns.Add(col);
+			info.Rows.Add("t", "admin", "admin", "pt-BR", "");
+			boundary = new BrabevexBoundaryBroker(session);
+			pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null));
+		}
+
+		public void Dispose()
+		{
+			pb.ExecuteNonQuery("delete from pagamentos where documentobc in (select autoid from documentosbancos where numero like @p0)", codigo + "%");
+			pb.ExecuteNonQuery("delete from documentosbancos where numero like @p0 or contacaixadocumento in (select autoid from contascaixas where codigo = @p1)", codigo + "%", codigo);
+			pb.ExecuteNonQuery("delete from contascaixas where codigo = @p0", codigo);
+			pb.ExecuteNonQuery("delete from tiposdocumentobancario where codigo = @p0", codigo);
+			pb.Dispose();
+			boundary.Dispose();
+		}
+
+		private static void NoException(DataSet ret)
+		{
+			bool failed = ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0;
+			Assert.False(failed, failed ? Convert.ToString(ret.Tables["Exception"].Rows[0]["Description"]) + " " + Convert.ToString(ret.Tables["Exception"].Rows[0]["DescCompl"]) : "");
+		}
+
+		private DataSet Operacao(string metodo, params object[] nomesValores)
+		{
+			BrabevexHashTable pars = new BrabevexHashTable();
+			for (int i = 0; i + 1 < nomesValores.Length; i += 2)
+				pars[nomesValores[i]] = nomesValores[i + 1];
+			return boundary.ProcessOperation(BrabevexRemoteMethod.MountParametersSet(pars, pb.Thread), new string[] { "", "0", metodo }, Provider);
+		}
+
+		private object Retorno(string metodo, params object[] nomesValores)
+		{
+			DataSet ret = Operacao(metodo, nomesValores);
+			NoException(ret);
+			return ret.Tables["BrabevexPar"].Rows[0]["RetValue"];
+		}
+
+		private static T Novo<T>(T obj, Action<T> set) where T : BrabevexPersistentObject
+		{
+			obj.CreateNew();
+			set(obj);
+			obj.Update();
+			return obj;
+		}
+
+		private DataTable Ler(int id)
+		{
+			DataSet filters = BrabevexFilter.MountSet();
+			BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filters), "AutoId", id, filters);
+			DataSet tree = boundary.FillObjectTree(filters, null, new string[] { "True", "1", "False", "0" },
+				new string[] { "DocumentoBancos", "0", "PelsaZa.SGE.Entidade.DocumentoBancos" }, Provider, "", null);
+			NoException(tree);
+			return tree.Tables["DocumentoBancos"];
+		}
+
+		private DataSet Gravar(DataSet tree)
+		{
+			DataSet ret = boundary.UpdateObjectTree(tree, new string[] { "DocumentoBancos", "0", "DocumentoBancos", "0" }, Provider, "", null);
+			NoException(ret);
+			return ret;
+		}
+
+		[Fact]
+		public void FrmDocumentoBancosCreatesReadsEditsAndDeletesADocument()
+		{
+			DataSet tree = boundary.MountObjectTree(new string[] { "DocumentoBancos", "0", "PelsaZa.SGE.Entidade.DocumentoBancos" }, Provider, null);
+			NoException(tree);
+			Assert.NotNull(tree.Relations["DocumentoBancos.ListaPagamentos"]);
+			tree.Tables.Remove("CustomValue");
+			DataTable t = tree.Tables["DocumentoBancos"];
+			if (!t.Columns.Contains("BrabevexObj_Ev"))
+				t.Columns.Add("BrabevexObj_Ev", typeof(short));
+			DataRow row = t.NewRow();
+			row["Numero"] = codigo;
+			row["Historico"] = "Depósito";
+			row["Valor"] = 150m;
+			row["Situacao"] = "E";
+			row["Operacao"] = (short)4;
+			row["BrabevexObj_Ev"] = (short)1;
+			t.Rows.Add(row);
+			Gravar(tree);
+			int id = Convert.ToInt32(pb.ExecuteQuery("select autoid from documentosbancos where numero = @p0", codigo).Rows[0][0]);
+
+			DataTable lido = Ler(id);
+			Assert.Equal("Depósito", lido.Rows[0]["Historico"]);
+			Assert.Equal(150m, Convert.ToDecimal(lido.Rows[0]["Valor"]));
+
+			DataSet edicao = lido.DataSet;
+			edicao.Tables.Remove("CustomValue");
+			foreach (DataTable tabela in edicao.Tables)
+			{
+				if (!tabela.Columns.Contains("BrabevexObj_Ev"))
+					tabela.Columns.Add("BrabevexObj_Ev", typeof(short));
+				foreach (DataRow r in tabela.Rows)
+					r["BrabevexObj_Ev"] = (short)0;
+			}
+			lido.Rows[0]["Valor"] = 175m;
+			lido.Rows[0]["BrabevexObj_Ev"] = (short)2;
+			Gravar(edicao);
+			Assert.Equal(175m, Convert.ToDecimal(pb.ExecuteQuery("select valor from documentosbancos where autoid = @p0", id).Rows[0][0]));
+
+			lido.Rows[0]["BrabevexObj_Ev"] = (short)3;
+			Gravar(edicao);
+			Assert.Empty(pb.ExecuteQuery("select autoid from documentosbancos where autoid = @p0", id).Rows);
+		}
+
+		[Fact]
+		public void ADocumentWhoseNatureMovesAgainstItsTypeIsNotSaved()
+		{
+			TipoDocumentoBancario credito = Novo(new TipoDocumentoBancario(pb), t => { t.Codigo = codigo; t.Documento = "DP"; t.Movimento = "C"; });
+			Natureza debito = Novo(new Natureza(pb), n => { n.Estrutura = codigo.Substring(1); n.Descricao = "Despesas"; n.Tipo = "D"; });
+			try
+			{
+				DataSet tree = boundary.MountObjectTree(new string[] { "DocumentoBancos", "0", "PelsaZa.SGE.Entidade.DocumentoBancos" }, Provider, null);
+				tree.Tables.Remove("CustomValue");
+				DataTable t = tree.Tables["DocumentoBancos"];
+				if (!t.Columns.Contains("BrabevexObj_Ev"))
+					t.Columns.Add("BrabevexObj_Ev", typeof(short));
+				DataRow row = t.NewRow();
+				row["Numero"] = codigo;
+				row["Valor"] = 10m;
+				row["Situacao"] = "E";
+				row["Tipo"] = credito.AutoId;
+				row["Natureza"] = debito.AutoId;
+				row["BrabevexObj_Ev"] = (short)1;
+				t.Rows.Add(row);
+				DataSet ret = boundary.UpdateObjectTree(tree, new string[] { "DocumentoBancos", "0", "DocumentoBancos", "0" }, Provider, "", null);
+				Assert.True(ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0);
+				Assert.Contains("natureza", Convert.ToString(ret.Tables["Exception"].Rows[0]["DescCompl"]));
+				Assert.Empty(pb.ExecuteQuery("select autoid from documentosbancos where numero = @p0", codigo).Rows);
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from naturezas where autoid = @p0", debito.AutoId);
+			}
+		}
+
+		[Fact]
+		public void TheNextChequeNumberFollowsTheAccountsChequesAndAUsedNumberIsRefused()
+		{
+			ContaCaixa conta = Novo(new ContaCaixa(pb), c => { c.Codigo = codigo; c.Descricao = "Conta de teste"; });
+			TipoDocumentoBancario cheque = Novo(new TipoDocumentoBancario(pb), c => { c.Codigo = codigo; c.Documento = "CH"; c.Movimento = "D"; });
+			Assert.Equal(1L, Convert.ToInt64(Retorno("RecuperarNumeroCheque681", "idConta", conta.AutoId)));
+			Novo(new DocumentoBancos(pb), d => { d.Numero = "41"; d.Tipo = cheque; d.ContaCaixaDocumento = conta; d.Situacao = "E"; });
+			Assert.Equal(42L, Convert.ToInt64(Retorno("RecuperarNumeroCheque681", "idConta", conta.AutoId)));
+
+			Retorno("ValidarCheque690", "idConta", conta.AutoId, "numero", 42L);
+			DataSet recusado = Operacao("ValidarCheque690", "idConta", conta.AutoId, "numero", 41L);
+			Assert.Contains("41", Convert.ToString(recusado.Tables["Exception"].Rows[0]["DescCompl"]));
+		}
+
+		[Fact]
+		public void TheAccountTellsItsBankAndADeactivatedOneCannotBeUsed()
+		{
+			Banco banco = Novo(new Banco(pb), b => { b.Numero = "999"; b.Descricao = "Banco " + codigo; });
+			Agencia agencia = Novo(new Agencia(pb), a => { a.Numero = "1"; a.BancoAgencia = banco; });
+			ContaCaixa conta = Novo(new ContaCaixa(pb), c => { c.Codigo = codigo; c.AgenciaConta = agencia; c.DataContaGarantida = DateTime.Today.AddDays(10); });
+			try
+			{
+				Assert.Equal("Banco " + codigo, Retorno("RecuperarNomeBanco784", "idConta", conta.AutoId));
+				Assert.Equal("999", Retorno("RecuperarNumeroBanco1927", "idConta", conta.AutoId));
+				Assert.Equal(10, Convert.ToInt32(Retorno("VerificarContaGarantia2018", "ContaGarantida", conta.AutoId)));
+				Assert.True(Convert.ToBoolean(Retorno("VerificarPossibilidade1385", "idConta", conta.AutoId)));
+				pb.ExecuteNonQuery("update contascaixas set desativada = true where autoid = @p0", conta.AutoId);
+				Assert.False(Convert.ToBoolean(Retorno("VerificarPossibilidade1385", "idConta", conta.AutoId)));
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from contascaixas where autoid = @p0", conta.AutoId);
+				pb.ExecuteNonQuery("delete from agencias where autoid = @p0", agencia.AutoId);
+				pb.ExecuteNonQuery("delete from bancos where autoid = @p0", banco.AutoId);
+			}
+		}
+
+		[Fact]
+		public void TheDocumentTypeTellsItsKindMovementNatureAndNumbering()
+		{
+			TipoDocumentoBancario contrapartida = Novo(new TipoDocumentoBancario(pb), c => { c.Codigo = codigo; c.Documento = "DP"; c.Movimento = "C"; });
+			TipoDocumentoBancario tipo = Novo(new TipoDocumentoBancario(pb), c => { c.Codigo = codigo; c.Documento = "BD"; c.Movimento = "D";
+				c.NumeracaoAutomatica = true; c.GeraApuracao = true; c.TipoDocumentoContrapartida = contrapartida; });
+			BrabevexHashTable info = new BrabevexHashTable();
+			info.LoadString(Convert.ToString(Retorno("ObterInformacaoTipoDocumento1995", "idTipo", tipo.AutoId)));
+			Assert.True(Convert.ToBoolean(info["NumeracaoAutomatica"]));
+			Assert.True(Convert.ToBoolean(info["GeraApuracao"]));
+			Assert.False(Convert.ToBoolean(info["GeraContabilidade"]));
+			Assert.Equal(codigo, info["EkTipoContrapartida"]);
+			Assert.Equal("BD", Retorno("RecuperarDocumento309", "autoID", tipo.AutoId));
+			Assert.False(Convert.ToBoolean(Retorno("VerificarTipoDocumentoCredito871", "idTipoDocumento", tipo.AutoId)));
+			Assert.True(Convert.ToBoolean(Retorno("VerificarTipoDocumentoCredito871", "idTipoDocumento", contrapartida.AutoId)));
+			Assert.True(Convert.ToBoolean(Retorno("VerificaNumeracaoAutomatica364", "idTipo", tipo.AutoId)));
+			Assert.Equal("", Retorno("RecuperarDocumento309", "autoID", 0));
+		}
+
+		[Fact]
+		public void APaymentDocumentReadsWhatIsLeftToPayOfItsCommitments()
+		{
+			Compromisso compromisso = Novo(new Compromisso(pb), c => { c.Valor = 500m; c.ValorAutorizado = 500m; c.DataVencimento = new DateTime(2026, 3, 10); });
+			DocumentoBancos outro = Novo(new DocumentoBancos(pb), d => { d.Numero = codigo + "P"; d.Situacao = "E"; });
+			try
+			{
+				Novo(new Pagamento(pb), p => { p.CompromissoPagamento = compromisso; p.DocumentoBC = outro; p.ValorOriginal = 200m; p.Pago = true; });
+				BrabevexHashTable ids = new BrabevexHashTable();
+				ids.Add(compromisso.AutoId);
+				DataSet dados = UtilidadesGn.XMLParaDataSet(Convert.ToString(Retorno("ObterDadosCompromissos1577", "idsCompromissos", ids.ToString())));
+				DataRow linha = (DataRow)Assert.Single(dados.Tables["Compromissos"].Rows);
+				Assert.Equal(compromisso.AutoId, Convert.ToInt32(linha["CompromissoPagamento"]));
+				Assert.Equal(300m, Convert.ToDecimal(linha["ValorAPagar"]));
+				Assert.Equal(200m, Convert.ToDecimal(linha["ValorPago"]));
+				Assert.Equal(new DateTime(2026, 3, 10), Convert.ToDateTime(linha["DataVencimento"]));
+				Assert.True(Convert.ToBoolean(Retorno("VerificarTodosCompromissosPagos2241", "idDocumentoBancos", outro.AutoId)));
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from pagamentos where compromissopagamento = @p0", compromisso.AutoId);
+				pb.ExecuteNonQuery("delete from compromissos where autoid = @p0", compromisso.AutoId);
+			}
+		}
+
+		[Fact]
+		public void ATransferShowsItsOtherSideAndAReconciliationIsUndone()
+		{
+			DocumentoBancos origem = Novo(new DocumentoBancos(pb), d => { d.Numero = codigo + "O"; d.Situacao = "E"; d.DataConciliacao = DateTime.Today; d.NumeroBanco = "77"; });
+			DocumentoBancos destino = Novo(new DocumentoBancos(pb), d => { d.Numero = codigo + "D"; d.Situacao = "E"; d.DocumentoOrigem = origem; });
+			Assert.Equal(destino.AutoId, Convert.ToInt32(Retorno("ObterContrapartida2410", "idDocumentoOrigem", origem.AutoId)));
+			Assert.Equal(origem.AutoId, Convert.ToInt32(Retorno("ObterContrapartida2410", "idDocumentoOrigem", destino.AutoId)));
+			Assert.True(Convert.ToBoolean(Retorno("VerificaContraPartida1782", "idDocumento", origem.AutoId)));
+
+			Retorno("Desconciliar2030", "autoIdDocumento", origem.AutoId);
+			DataRow gravado = pb.ExecuteQuery("select dataconciliacao, numerobanco from documentosbancos where autoid = @p0", origem.AutoId).Rows[0];
+			Assert.Equal(DBNull.Value, gravado["dataconciliacao"]);
+			Assert.Equal("", gravado["numerobanco"]);
+		}
+
+		[Fact]
+		public void AnUnknownOperationIsRefused()
+		{
+			DataSet ret = Operacao("NaoExiste1");
+			Assert.True(ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0);
+		}
+
+		[Fact]
+		public void TheBorderoServicesListHoldsTheCodesTheScreenAndTheRemittanceUse()
+		{
+			PelsaZa.SGE.Enumeracoes.TipoServico servicos = new PelsaZa.SGE.Enumeracoes.TipoServico();
+			foreach (PelsaZa.OfficeManager.BANCOS.TipoLancamentoBordero tipo in Enum.GetValues(typeof(PelsaZa.OfficeManager.BANCOS.TipoLancamentoBordero)))
+				Assert.NotEqual("", servicos.Description(((short)tipo).ToString()));
+			PelsaZa.SGE.Enumeracoes.ObjetivoDocumentoBancos operacoes = new PelsaZa.SGE.Enumeracoes.ObjetivoDocumentoBancos();
+			Assert.Equal("Pagamento", operacoes.Description(((short)PelsaZa.SGE.Financeiro.Bancos.Fronteira.OperationType.Pagamento).ToString()));
+			Assert.Equal("Contrapartida", operacoes.Description(((short)PelsaZa.SGE.Financeiro.Bancos.Fronteira.OperationType.Contrapartida).ToString()));
+			Assert.Equal("Estorno de Pagamento", operacoes.Description(((int)PelsaZa.OfficeManager.BANCOS.OperacaoBanco.Estorno).ToString()));
+			Assert.Equal("", operacoes.Description(((short)PelsaZa.SGE.Financeiro.Bancos.Fronteira.OperationType.Aplicacao).ToString()));
+		}
+
+		private static void Invoke(object form, string handler, object sender, EventArgs e)
+		{
+			form.GetType().GetMethod(handler).Invoke(form, new object[] { sender, e });
+		}
+
+		/// <summary>Runs action while a timer closes the screen's own search (as its Voltar button does) and notes the message boxes.</summary>
+		private static List<string> Responder(Action action)
+		{
+			List<string> mensagens = new List<string>();
+			using (Timer timer = new Timer { Interval = 200 })
+			{
+				timer.Tick += delegate
+				{
+					foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+						if (form.Modal && !form.InvokeRequired)
+						{
+							if (form.GetType().Name.StartsWith("Sel"))
+								Invoke(form, "btnBrabevexClose_Click", null, EventArgs.Empty);
+							else
+							{
+								mensagens.Add(Textos(form));
+								form.DialogResult = DialogResult.Cancel;
+							}
+						}
+				};
+				timer.Start();
+				action();
+			}
+			return mensagens;
+		}
+
+		private static string Textos(Control parent)
+		{
+			string texto = parent.Text;
+			foreach (Control c in parent.Controls)
+				texto += " " + Textos(c);
+			if (parent is ListView)
+				foreach (ListViewItem item in ((ListView)parent).Items)
+					foreach (ListViewItem.ListViewSubItem sub in item.SubItems)
+						texto += " " + sub.Text;
+			return texto;
+		}
+
+		private static void Digitar(Form frm, string control, string text)
+		{
+			Control field = frm.Controls.Find(control, true)[0];
+			Invoke(frm, control + "_GotFocus", field, EventArgs.Empty);
+			field.Text = text;
+			CancelEventArgs e = new CancelEventArgs();
+			Invoke(frm, control + "_Validating", field, e);
+			Assert.False(e.Cancel, control + " = " + text);
+		}
+
+		private static void Escolher(Form frm, string control, string item)
+		{
+			ComboBox box = (ComboBox)frm.Controls.Find(control, true)[0];
+			Invoke(frm, control + "_GotFocus", box, EventArgs.Empty);
+			box.SelectedIndex = box.FindString(item);
+			CancelEventArgs e = new CancelEventArgs();
+			Invoke(frm, control + "_Validating", box, e);
+			Assert.False(e.Cancel, control + " = " + item);
+		}
+
+		[Fact]
+		public void FrmDocumentoBancosFromItsMenuRefusesAnEmptySituationAndSavesTheDocumentTyped()
+		{
+			ContaCaixa conta = Novo(new ContaCaixa(pb), c => { c.Codigo = codigo; c.Descricao = "Caixa"; });
+			string curto = codigo.Substring(1);
+			Natureza natureza = Novo(new Natureza(pb), n => { n.Estrutura = curto; n.Descricao = "Receitas"; n.Tipo = "C"; });
+			TipoDocumentoBancario deposito = Novo(new TipoDocumentoBancario(pb), t => { t.Codigo = curto; t.Documento = "DP"; t.Movimento = "C"; t.Descricao = "Depósito"; });
+			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
+			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
+			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
+			thread.OpenSession("admin", "admin", "");
+			IFrmBrabevex opened = null;
+			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.Bancos.Fronteira", "FrmDocumentoBancos"), ref opened, "", 1200, thread); });
+			FrmDocumentoBancos frm = Assert.IsType<FrmDocumentoBancos>(opened);
+			try
+			{
+				frm.Show();
+				frm.btnBrabevexNew_Click(null, EventArgs.Empty);
+				List<string> mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				Assert.Contains(mensagens, m => m.Contains("Campo obrigatório não preenchido"));
+				Assert.Equal(29, thread.Exception.Number);
+
+				List<string> avisos = Responder(delegate
+				{
+					Digitar(frm, "cpoContaCaixaDocumento", codigo);
+					Digitar(frm, "cpoTipo", curto);
+					Digitar(frm, "cpoNatureza", natureza.AutoId.ToString());
+					Digitar(frm, "cpoNumero", codigo);
+					Digitar(frm, "cpoData", DateTime.Today.ToString("dd/MM/yyyy"));
+					Digitar(frm, "cpoDataLancamento", DateTime.Today.ToString("dd/MM/yyyy"));
+					Digitar(frm, "cpoValor", "150,00");
+					Digitar(frm, "cpoHistorico", "Depósito pela tela");
+					Escolher(frm, "cpoSituacao", "Lan");
+					Escolher(frm, "cpoOperacao", "Outra");
+				});
+				Assert.True(avisos.Count == 0, string.Join(" | ", avisos));
+				thread.Exception.Clear();
+				avisos = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				Assert.True(avisos.Count == 0, string.Join(" | ", avisos));
+				DataTable gravado = pb.ExecuteQuery("select valor, historico, operacao, contacaixadocumento, tipo from documentosbancos where numero = @p0", codigo);
+				DataRow linha = (DataRow)Assert.Single(gravado.Rows);
+				Assert.Equal(150m, Convert.ToDecimal(linha["valor"]));
+				Assert.Equal("Depósito pela tela", linha["historico"]);
+				Assert.Equal(4, Convert.ToInt32(linha["operacao"]));
+				Assert.Equal(conta.AutoId, Convert.ToInt32(linha["contacaixadocumento"]));
+				Assert.Equal(deposito.AutoId, Convert.ToInt32(linha["tipo"]));
+			}
+			finally
+			{
+				frm.Close();
+				pb.ExecuteNonQuery("delete from naturezas where autoid = @p0", natureza.AutoId);
+				pb.ExecuteNonQuery("delete from documentosbancos where tipo = @p0", deposito.AutoId);
+				pb.ExecuteNonQuery("delete from tiposdocumentobancario where autoid = @p0", deposito.AutoId);
+			}
+		}
+	}
+}

@@ -1,0 +1,392 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Reflection;
+using Brabevex.Collections;
+using Brabevex.Flow;
+using Brabevex.Server.Boundary;
+using Brabevex.Server.Persistence;
+using PelsaZa.OfficeManager.ControleGn;
+using PelsaZa.OfficeManager.Entidade;
+using PelsaZa.SGE.Entidade;
+using PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv;
+using PelsaZa.SGE.Siderurgia.Carvao.RelatoriosSv;
+using PelsaZa.SGE.Siderurgia.Entidade;
+using Xunit;
+using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+
+namespace SGE.Tests
+{
+	/// <summary>
+	/// Charcoal tickets (issue 14, session 3): SelTicket (part 072) and its SelTicketSv, FrmTicketDescargaTara (157) with its
+	/// client controller ControleTicket and FrmTicketDescargaTaraSv, RptEntradaDiaria (195) and RptEntradaDiariaSv.
+	/// Needs the database of db/setup.sh.
+	/// </summary>
+	public class CarvaoTicketTests
+	{
+		private const string OBJ = "Ticket", ENTIDADE = "PelsaZa.SGE.Siderurgia.Entidade.Ticket", NS = "PelsaZa.SGE.Siderurgia.Carvao.Fronteira";
+		private static readonly string[] SEL = { "", "SelTicket", NS, "SelTicket", "", "frm:1749", OBJ };
+		private static readonly string[] TARA = { "", "FrmTicketDescargaTara", NS, "FrmTicketDescargaTara", "", "frm:2437", OBJ };
+		private static readonly string[] CHAMADA = { "", "FrmTicketPortariaChamadaDescarga", NS, "FrmTicketPortariaChamadaDescarga", "", "frm:3844", OBJ };
+		private static readonly string[] ENTRADA = { "", "RptEntradaDiaria", "PelsaZa.SGE.Siderurgia.Carvao.Relatorios", "RptEntradaDiaria", "", "frm:1844" };
+
+		private static string Unico()
+		{
+			return Guid.NewGuid().ToString("N").Substring(0, 8);
+		}
+
+		private static T Novo<T>(T obj, Action<T> set) where T : BrabevexPersistentObject
+		{
+			obj.CreateNew();
+			set(obj);
+			obj.Update(true);
+			return obj;
+		}
+
+		private static Credor NovoCredor(BrabevexPersistenceBroker pb, string nome)
+		{
+			Pessoa pessoa = Novo(new Pessoa(pb), p => { p.Nome = nome; p.Tipo = "F"; });
+			return Novo(new Credor(pb), c => { c.Codigo = (short)new Random().Next(1000, 30000); c.PessoaCredor = pessoa; });
+		}
+
+		private static BrabevexPersistenceBroker Pb()
+		{
+			return new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null));
+		}
+
+		private static BrabevexBoundaryBroker Sessao(string empresaCorrente)
+		{
+			DataSet session = new DataSet();
+			DataTable info = session.Tables.Add("SessionInfo");
+			foreach (string col in new string[] { "Id", "UserId", "UserPassword", "UserCulture", "Sufix" })
+				info.Columns.Add(col);
+			info.Rows.Add("t", "admin", "admin", "pt-BR", "");
+			DataTable customs = session.Tables.Add("CustomValue");
+			customs.Columns.Add("Key");
+			customs.Columns.Add("Vl");
+			if (empresaCorrente != null)
+				customs.Rows.Add("EmpresaCorrente", empresaCorrente);
+			return new BrabevexBoundaryBroker(session);
+		}
+
+		private static string Erro(DataSet ret)
+		{
+			return ret != null && ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0 ?
+				Convert.ToString(ret.Tables["Exception"].Rows[0]["Description"]) + Convert.ToString(ret.Tables["Exception"].Rows[0]["DescCompl"]) : null;
+		}
+
+		private static DataSet Filtro(Dictionary<string, object> campos)
+		{
+			DataSet set = BrabevexFilter.MountSet();
+			int principal = BrabevexFilter.CreateMainRow(set);
+			foreach (KeyValuePair<string, object> campo in campos)
+				BrabevexFilter.CreateSimpleField(principal, campo.Key, campo.Value, set);
+			return set;
+		}
+
+		private static DataTable Pesquisar(BrabevexBoundaryBroker sessao, Dictionary<string, object> campos, out string erro)
+		{
+			DataSet ret = sessao.FillObjectTree(Filtro(campos), null, new string[] { "False", "100", "False", "0" }, new string[] { OBJ, "0", ENTIDADE }, SEL, "", null);
+			erro = Erro(ret);
+			return ret.Tables.Contains(OBJ) ? ret.Tables[OBJ] : null;
+		}
+
+		private static object Operacao(BrabevexBoundaryBroker sessao, string metodo, BrabevexHashTable pars)
+		{
+			DataSet ret = sessao.ProcessOperation(BrabevexRemoteMethod.MountParametersSet(pars, BrabevexBoundaryBroker.MountThread(null)),
+				new string[] { "BrabevexObject", "0", metodo }, TARA);
+			Assert.Null(Erro(ret));
+			return ret.Tables["BrabevexPar"].Rows[0]["RetValue"];
+		}
+
+		[Fact]
+		public void SelTicketListsTheTicketsThatMatchWhatIsTyped()
+		{
+			string marca = "OBS" + Unico();
+			int aberto, fechado, responsavel;
+			using (BrabevexPersistenceBroker pb = Pb())
+			{
+				Responsavel r = Novo(new Responsavel(pb), x => { x.Codigo = "R" + Unico(); x.Nome = "Metreiro"; });
+				responsavel = r.AutoId;
+				aberto = Novo(new Ticket(pb), t => { t.Numero = new Random().Next(100000, 999999999); t.ObservacaoEntrada = "carga " + marca; t.Metreiro = r; }).AutoId;
+				Ticket f = Novo(new Ticket(pb), t => { t.Numero = new Random().Next(100000, 999999999); t.ObservacaoSaida = marca; t.Situacao = "F"; });
+				fechado = f.AutoId;
+				Novo(new CrachaTicket(pb), c => { c.TicketCarvao = f; c.NumeroCracha = marca; });
+			}
+			using (BrabevexBoundaryBroker sessao = Sessao(null))
+			{
+				string erro;
+				DataTable achados = Pesquisar(sessao, new Dictionary<string, object> { { "Situacao", "B" }, { "FrmOrigem", "FrmValeBalanceiroEntrada" }, { "Observacao", marca } }, out erro);
+				Assert.Null(erro);
+				Assert.Single(achados.Rows);
+				Assert.Equal(aberto, Convert.ToInt32(achados.Rows[0]["AutoId"]));
+				Assert.True(achados.Columns.Contains("FazendaOrigem"));
+
+				achados = Pesquisar(sessao, new Dictionary<string, object> { { "Observacao", marca } }, out erro);
+				Assert.Equal(2, achados.Rows.Count);
+				achados = Pesquisar(sessao, new Dictionary<string, object> { { "Observacao", marca }, { "Responsavel", responsavel } }, out erro);
+				Assert.Single(achados.Rows);
+				achados = Pesquisar(sessao, new Dictionary<string, object> { { "Situacao", "F" }, { "Observacao", marca } }, out erro);
+				Assert.Equal(fechado, Convert.ToInt32(achados.Rows[0]["AutoId"]));
+
+				achados = Pesquisar(sessao, new Dictionary<string, object> { { "Cracha", marca } }, out erro);
+				Assert.Single(achados.Rows);
+				Assert.Equal(fechado, Convert.ToInt32(achados.Rows[0]["AutoId"]));
+				Pesquisar(sessao, new Dictionary<string, object> { { "Guia", 1 } }, out erro);
+				Assert.NotNull(erro);
+			}
+		}
+
+		[Fact]
+		public void FrmTicketDescargaTaraSavesTheUnloadingAndAnswersItsOperations()
+		{
+			string empresa = "D" + Unico().Substring(0, 7);
+			int ticket, veiculo, loteAberto, loteFechado;
+			using (BrabevexPersistenceBroker pb = Pb())
+			{
+				Empresa e = Novo(new Empresa(pb), x => x.Codigo = empresa);
+				Novo(new ConfiguracaoCarvao(pb), c => { c.EmpresaConfigurada = e; c.ToleranciaUmidade = 10m; c.DadosMedidasVeiculoObrigatorio = true; });
+				ticket = Novo(new Ticket(pb), t => { t.Numero = new Random().Next(100000, 999999999); t.EmpresaTicket = e; }).AutoId;
+				veiculo = Novo(new Veiculo(pb), v => v.Placa = "T" + Unico().Substring(0, 6)).AutoId;
+				loteAberto = Novo(new LoteProducao(pb), l => l.DataAbertura = DateTime.Today).AutoId;
+				loteFechado = Novo(new LoteProducao(pb), l => { l.DataAbertura = DateTime.Today.AddDays(-9); l.DataFechamento = DateTime.Today; }).AutoId;
+			}
+			using (BrabevexBoundaryBroker sessao = Sessao(empresa))
+			{
+				DataSet tree = sessao.MountObjectTree(new string[] { OBJ, "0", ENTIDADE }, TARA, null);
+				Assert.Null(Erro(tree));
+				tree.Tables.Remove("CustomValue");
+				DataRow row = tree.Tables[OBJ].NewRow();
+				row["AutoId"] = ticket;
+				row["Metragem"] = 45m;
+				row["Umidade"] = 12m;
+				row["Tara1"] = 8000m;
+				row["DensidadeUmida"] = 235.2m;
+				tree.Tables[OBJ].Rows.Add(row);
+				tree.Tables[OBJ].Columns.Add("BrabevexObj_Ev", typeof(short));
+				row["BrabevexObj_Ev"] = (short)2;
+				Assert.Null(Erro(sessao.UpdateObjectTree(tree, new string[] { OBJ, "0", OBJ, "0" }, TARA, "", null)));
+				using (BrabevexPersistenceBroker pb = Pb())
+				{
+					Ticket t = new Ticket(pb);
+					t.Load(ticket);
+					Assert.Equal(45m, t.Metragem);
+					Assert.Equal(8000m, t.Tara1);
+				}
+
+				BrabevexHashTable pars = new BrabevexHashTable();
+				pars["alturaGaiola"] = 2.5m; pars["larguraGaiola"] = 2.4m; pars["comprimentoGaiola"] = 10m; pars["diferencaAltura"] = 0.5m;
+				pars["maisMenos"] = "-"; pars["descontoTico"] = 1m; pars["descontoTerraAbsoluto"] = 2m; pars["descontoTerraPercentual"] = 0m;
+				Assert.Equal(45m, Convert.ToDecimal(Operacao(sessao, "CalcularMetragem1842", pars)));
+
+				Assert.True(Convert.ToBoolean(Operacao(sessao, "LoteAberto1916", new BrabevexHashTable { { "idLote", loteAberto } })));
+				Assert.False(Convert.ToBoolean(Operacao(sessao, "LoteAberto1916", new BrabevexHashTable { { "idLote", loteFechado } })));
+
+				Assert.Equal("", Convert.ToString(Operacao(sessao, "DefinirTaraVeiculoSeIndefinida852", new BrabevexHashTable { { "idVeiculo", veiculo }, { "tara", 8000 } })));
+				Assert.Equal("8000", Convert.ToString(Operacao(sessao, "DefinirTaraVeiculoSeIndefinida852", new BrabevexHashTable { { "idVeiculo", veiculo }, { "tara", 9100 } })));
+
+				string alarmes = Convert.ToString(Operacao(sessao, "EstimarAlarmesPotenciais3567", new BrabevexHashTable { { "idTicket", ticket } }));
+				Assert.Contains("Umidade", Convert.ToString(UtilidadesGn.XMLParaDataSet(alarmes).Tables["Alarmes"].Rows[0]["Alarme"]));
+
+				BrabevexHashTable config = new BrabevexHashTable();
+				config.LoadString(Convert.ToString(Operacao(sessao, "ObterDadosConfiguracaoCarvao853", new BrabevexHashTable())));
+				Assert.True(Convert.ToBoolean(config["PelsaZa.SGE.Siderurgia.ConfiguracaoCarvao.DadosMedidasVeiculoObrigatorio"]));
+			}
+		}
+
+		[Fact]
+		public void FrmTicketPortariaChamadaDescargaShowsTheBadgesAndRecordsTheCallToUnload()
+		{
+			int ticket, responsavel;
+			using (BrabevexPersistenceBroker pb = Pb())
+			{
+				Ticket t = Novo(new Ticket(pb), x => { x.Numero = new Random().Next(100000, 999999999); x.ObservacaoPortaria = "Aguardando"; });
+				ticket = t.AutoId;
+				Novo(new CrachaTicket(pb), c => { c.TicketCarvao = t; c.NumeroCracha = "C-1"; });
+				Novo(new CrachaTicket(pb), c => { c.TicketCarvao = t; c.NumeroCracha = "C-2"; });
+				responsavel = Novo(new Responsavel(pb), r => { r.Codigo = "P" + Unico(); r.Nome = "Porteiro"; }).AutoId;
+			}
+			using (BrabevexBoundaryBroker sessao = Sessao(null))
+			{
+				DataSet lido = sessao.FillObjectTree(Filtro(new Dictionary<string, object> { { "AutoId", ticket } }), null, new string[] { "False", "100", "False", "0" },
+					new string[] { OBJ, "0", ENTIDADE }, CHAMADA, "", null);
+				Assert.Null(Erro(lido));
+				Assert.Single(lido.Tables[OBJ].Rows);
+				Assert.Equal(2, lido.Tables["CrachaTicket"].Rows.Count);
+
+				DataSet tree = sessao.MountObjectTree(new string[] { OBJ, "0", ENTIDADE }, CHAMADA, null);
+				tree.Tables.Remove("CustomValue");
+				DataRow row = tree.Tables[OBJ].NewRow();
+				row["AutoId"] = ticket;
+				row["DataChamadaDescarga"] = new DateTime(2032, 4, 2);
+				row["HoraChamadaDescarga"] = "14:15";
+				row["ResponsavelChamadoDescarga"] = responsavel;
+				tree.Tables[OBJ].Rows.Add(row);
+				tree.Tables[OBJ].Columns.Add("BrabevexObj_Ev", typeof(short));
+				row["BrabevexObj_Ev"] = (short)2;
+				Assert.Null(Erro(sessao.UpdateObjectTree(tree, new string[] { OBJ, "0", OBJ, "0" }, CHAMADA, "", null)));
+			}
+			using (BrabevexPersistenceBroker pb = Pb())
+			{
+				Ticket t = new Ticket(pb);
+				t.Load(ticket);
+				Assert.Equal(new DateTime(2032, 4, 2), t.DataChamadaDescarga);
+				Assert.Equal("14:15", t.HoraChamadaDescarga);
+				Assert.Equal(responsavel, t.ResponsavelChamadoDescarga.AutoId);
+			}
+		}
+
+		[Fact]
+		public void CalcularMetragemRaisesOrLowersTheHeightAndTakesTheDiscounts()
+		{
+			Assert.Equal(55m, FrmTicketDescargaTaraSv.CalcularMetragem(2m, 2.5m, 10m, 0.2m, "+", 0m, 0m, 0m));
+			Assert.Equal(45m, FrmTicketDescargaTaraSv.CalcularMetragem(2m, 2.5m, 10m, 0.2m, "-", 0m, 0m, 0m));
+			Assert.Equal(40.5m, FrmTicketDescargaTaraSv.CalcularMetragem(2m, 2.5m, 10m, 0.2m, "-", 0m, 0m, 10m));
+			Assert.Equal(0m, FrmTicketDescargaTaraSv.CalcularMetragem(1m, 1m, 1m, 0m, "+", 5m, 0m, 0m));
+		}
+
+		[Fact]
+		public void RptEntradaDiariaListsTheTicketsOfThePeriodAndRefusesWhatTheModelDoesNotRecord()
+		{
+			string nome = "Entrada " + Unico();
+			int fornecedor;
+			DateTime dia = new DateTime(2032, 3, 10);
+			using (BrabevexPersistenceBroker pb = Pb())
+			{
+				Credor f = NovoCredor(pb, nome);
+				fornecedor = f.AutoId;
+				Novo(new Ticket(pb), t => { t.Numero = new Random().Next(100000, 999999999); t.FornecedorCarvao = f; t.DataSaida = dia; t.HoraSaida = "08:00"; t.Metragem = 40m; t.PesoLiquido = 9000m;
+					t.DensidadeSeca = 200m; t.DensidadeUmida = 225m; });
+				Novo(new Ticket(pb), t => { t.Numero = new Random().Next(100000, 999999999); t.FornecedorCarvao = f; t.DataSaida = dia; t.HoraSaida = "17:30"; t.Metragem = 60m; t.PesoLiquido = 15000m;
+					t.DensidadeSeca = 250m; t.DensidadeUmida = 250m; });
+				RptEntradaDiariaSv sv = new RptEntradaDiariaSv(pb);
+				List<int> lista = new List<int> { fornecedor };
+				DataTable todos = sv.Gerar("S", "1", dia, dia, "", "", 0, 0, 0, 0, 0, 0, lista, false, 0, 0, 0, 0, "", false);
+				Assert.Equal(2, todos.Rows.Count);
+				Assert.Equal(nome, Convert.ToString(todos.Rows[0]["Fornecedor"]));
+				Assert.Single(sv.Gerar("S", "1", dia, dia, "12:00", "", 0, 0, 0, 0, 0, 0, lista, false, 0, 0, 0, 0, "", false).Rows);
+				Assert.Single(sv.Gerar("S", "1", dia, dia, "", "", 0, 0, 0, 0, 0, 0, lista, false, 220m, 0, 0, 0, "", false).Rows);
+				Assert.Empty(sv.Gerar("E", "1", dia, dia, "", "", 0, 0, 0, 0, 0, 0, lista, false, 0, 0, 0, 0, "", false).Rows);
+
+				DataTable resumo = RptEntradaDiariaSv.Sintetizar(todos);
+				Assert.Single(resumo.Rows);
+				Assert.Equal(2, resumo.Rows[0]["Tickets"]);
+				Assert.Equal(230m, resumo.Rows[0]["DensidadeSeca"]);
+
+				Assert.Throws<ArgumentException>(() => sv.Gerar("N", "1", dia, dia, "", "", 0, 0, 0, 0, 0, 0, lista, false, 0, 0, 0, 0, "", false));
+				Assert.Throws<ArgumentException>(() => sv.Gerar("S", "6", dia, dia, "", "", 0, 0, 0, 0, 0, 0, lista, false, 0, 0, 0, 0, "", false));
+				Assert.Throws<ArgumentException>(() => sv.Gerar("S", "1", dia, dia.AddDays(-1), "", "", 0, 0, 0, 0, 0, 0, lista, false, 0, 0, 0, 0, "", false));
+			}
+			using (BrabevexBoundaryBroker sessao = Sessao(null))
+			{
+				Dictionary<string, object> campos = new Dictionary<string, object> { { "Visao", "1" }, { "DataBase", "S" }, { "ListarTickets", "1" },
+					{ "DataInicial", dia }, { "DataFinal", dia }, { "Sintetico", "true" } };
+				DataSet ret = sessao.Process(Filtro(campos), new string[] { "", "3", "", "0" }, ENTRADA);
+				Assert.Null(Erro(ret));
+				Assert.StartsWith("RptEntradaDiaria1", Convert.ToString(ret.Tables["BrabevexConfig"].Rows[0]["ReportName"]));
+				campos["Fazenda"] = 1;
+				Assert.Contains("Fazenda", Erro(sessao.Process(Filtro(campos), new string[] { "", "3", "", "0" }, ENTRADA)));
+			}
+		}
+
+		[Fact]
+		public void ControleTicketRefusesAnUnloadingThatEndsBeforeItStartsAndAMoistureOver100()
+		{
+			List<string> mensagens = new List<string>();
+			System.Windows.Forms.Form tela = (System.Windows.Forms.Form)AbrirTela("FrmTicketDescargaTara", 411, mensagens);
+			object controle = Campo(tela, "ctrlTicket");
+			CancelEventArgs e = new CancelEventArgs();
+			Comdialogos(mensagens, () =>
+			{
+				tela.GetType().GetMethod("btnBrabevexNew_Click").Invoke(tela, new object[] { null, EventArgs.Empty });
+				Digitar(tela, "DataEntradaDescarga", "10/03/2032");
+				Digitar(tela, "HoraEntradaDescarga", "10:00");
+				Digitar(tela, "DataSaidaDescarga", "09/03/2032");
+				((System.Windows.Forms.TextBox)Campo(tela, "cpoHoraSaidaDescarga")).Text = "11:00";
+				controle.GetType().GetMethod("ValidarDataSaidaDescarga").Invoke(controle, new object[] { e, Campo(tela, "componDataEntradaDescarga"),
+					Campo(tela, "componDataSaidaDescarga"), Campo(tela, "componHoraEntradaDescarga"), Campo(tela, "componHoraSaidaDescarga") });
+			});
+			Assert.True(e.Cancel);
+			Assert.NotEmpty(mensagens);
+
+			e = new CancelEventArgs();
+			Comdialogos(mensagens, () =>
+			{
+				Digitar(tela, "HoraSaidaDescarga", "11:00");
+				((System.Windows.Forms.TextBox)Campo(tela, "cpoDataSaidaDescarga")).Text = "10/03/2032";
+				controle.GetType().GetMethod("ValidarDataSaidaDescarga").Invoke(controle, new object[] { e, Campo(tela, "componDataEntradaDescarga"),
+					Campo(tela, "componDataSaidaDescarga"), Campo(tela, "componHoraEntradaDescarga"), Campo(tela, "componHoraSaidaDescarga") });
+			});
+			Assert.False(e.Cancel);
+
+			e = new CancelEventArgs();
+			mensagens.Clear();
+			Comdialogos(mensagens, () =>
+			{
+				((System.Windows.Forms.TextBox)Campo(tela, "cpoUmidade")).Text = "120";
+				controle.GetType().GetMethod("ValidarUmidade").Invoke(controle, new object[] { e, Campo(tela, "componUmidade") });
+			});
+			Assert.True(e.Cancel);
+			Assert.NotEmpty(mensagens);
+
+			object[] args = { 12000m, 50m, 10m, 0m };
+			controle.GetType().GetMethod("CalcularPesoLiquidoDensidade").Invoke(controle, args);
+			Assert.Equal(216m, (decimal)args[3]);
+			tela.Dispose();
+		}
+
+		private static object Campo(object tela, string nome)
+		{
+			return tela.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tela);
+		}
+
+		/// <summary>Types the text in the field's box and validates it, as leaving the box does.</summary>
+		private static void Digitar(object tela, string campo, string texto)
+		{
+			((System.Windows.Forms.TextBox)Campo(tela, "cpo" + campo)).Text = texto;
+			((Brabevex.Client.Component.Atomics.BrabevexField)Campo(tela, "compon" + campo)).Validate(texto);
+		}
+
+		/// <summary>Runs acao while a timer closes the modal boxes it shows, keeping their texts.</summary>
+		private static void Comdialogos(List<string> mensagens, Action acao)
+		{
+			using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 })
+			{
+				timer.Tick += delegate
+				{
+					foreach (System.Windows.Forms.Form form in new List<System.Windows.Forms.Form>(System.Linq.Enumerable.Cast<System.Windows.Forms.Form>(System.Windows.Forms.Application.OpenForms)))
+						if (form.Modal)
+						{
+							mensagens.Add(Textos(form));
+							form.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+						}
+				};
+				timer.Start();
+				acao();
+			}
+		}
+
+		private static object AbrirTela(string classe, int menu, List<string> mensagens)
+		{
+			Brabevex.Client.Context.BrabevexApplicationContext app = new Brabevex.Client.Context.BrabevexApplicationContext();
+			ClientThread thread = new ClientThread(new Brabevex.Client.Context.BrabevexSessionContext(app));
+			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
+			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
+			thread.OpenSession("admin", "admin", "");
+			Brabevex.Client.Presentation.Forms.IFrmBrabevex frm = null;
+			Comdialogos(mensagens, () => Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", NS, classe),
+				ref frm, "", menu, thread));
+			Assert.True(frm != null, "[" + thread.Exception.Package + "," + thread.Exception.Number + "] " + thread.Exception.FullDescription);
+			return frm;
+		}
+
+		private static string Textos(System.Windows.Forms.Control pai)
+		{
+			string texto = pai.Text;
+			foreach (System.Windows.Forms.Control filho in pai.Controls)
+				texto += " " + Textos(filho);
+			return texto;
+		}
+	}
+}
