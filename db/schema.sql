@@ -2128,3 +2128,71 @@ alter table utilitarioscontasreceber add column if not exists sugerirnaturezacon
 alter table clientes add column if not exists retemiss boolean, add column if not exists observacaofaturamento text;
 alter table agentescomerciais add column if not exists perccomissaoprodutocoordenador numeric(18,6), add column if not exists perccomissaoservicocoordenador numeric(18,6);
 alter table configuracoesnotasfiscais add column if not exists observacaopadraonfs text, add column if not exists alteracaoquantidadeitensnf varchar(1);
+-- sup16b (session 3): PelsaZa.SGE.Entidade purchase-order lines (125 FrmItemOrdemCompra)
+create table if not exists ordenscompra (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo integer, fornecedor integer, data timestamp);
+create table if not exists itenspedidoscompra (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo integer, material integer, unidade integer, quantidade numeric(18,6), quantidadependente numeric(18,6), dataobjetiva timestamp, observacao text, liberado boolean, almoxarifado integer, naturezaaplicacao integer);
+create table if not exists itensordenscompra (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo integer, ordemcompra integer, material integer, quantidadeordenada numeric(18,6), quantidadecancelada numeric(18,6), quantidaderecebida numeric(18,6), quantidadependente numeric(18,6), unidade integer, precounitario numeric(18,6), valortotal numeric(18,6), ipi numeric(18,6), icms numeric(18,6), substituicaotributaria numeric(18,6), desconto numeric(18,6), descontoabsoluto numeric(18,6), valorfinal numeric(18,6), acrescimo numeric(18,6), naturezaaplicacaoitem integer, almoxarifadoreferencia integer, previsaoentrega timestamp, valorfrete numeric(18,6), moedacompra integer, transportador integer, dataatendimento timestamp, observacao text, quantidadependenteitempedido numeric(18,6));
+create table if not exists relacoesitenspcoc (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), itemordem integer, itempedido integer, quantidade numeric(18,6), quantidadecancelada numeric(18,6));
+create table if not exists faixasitensordenscompra (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), itemespecificado integer, elemento integer, minimo numeric(18,6), maximo numeric(18,6));
+alter table fornecimentos add column if not exists tempotransporte smallint;
+-- cart12 (session 3): occurrences and complaints of sale proposals (PelsaZa.SGE.Entidade; report 204)
+create table if not exists ocorrenciaspropostasvenda (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), proposta integer, data timestamp, descricao text);
+create table if not exists reclamacoespropostasvenda (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), proposta integer, data timestamp, descricao text);
+-- funil13b: the funnel's yes/no fields start as "no" (the screens require them)
+alter table funisvendasempreendimentos alter column distratar set default false, alter column financiamentobancario set default false,
+  alter column processodiferenciado set default false, alter column demonstrouinteresse set default false, alter column contratoaditivado set default false,
+  alter column utilizafgts set default false, alter column documentacaodisponivelfgts set default false, alter column confissaodivida set default false,
+  alter column entregaautorizada set default false, alter column aprovadocliente set default false, alter column pendente set default false;
+-- sup16b (session 3): PelsaZa.SGE.Oficina.CtrlManutencao.Entidade (141 FrmOrdemServicoManutencao) and the service order's fields
+create table if not exists prioridadesmanutencao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(8), descricao varchar(60));
+create table if not exists planosmanutencao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60));
+create table if not exists itensplanomanutencao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60), planoitem integer);
+create table if not exists tiposmanutencao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60));
+create table if not exists programacoesmanutencao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60));
+create table if not exists motivosatraso (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60));
+create table if not exists motivoscancelamento (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60));
+create table if not exists naturezasavaria (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60));
+create table if not exists causasavaria (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60));
+create table if not exists partescomponentes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60));
+create table if not exists itensexecutadosplano (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), ordemservicoitem integer, itemplanoexecutado integer, parte integer, itemexecutado varchar(1), funcionarioexecutante integer);
+create table if not exists consumosordemservicomanutencao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), ordemservico integer, partecomponente integer, quantidade numeric(18,6), material integer);
+alter table ordensservicomanutencao add column if not exists prioridade integer;
+alter table ordensservicomanutencao add column if not exists dataprogramada timestamp;
+alter table ordensservicomanutencao add column if not exists dataprevista timestamp;
+alter table ordensservicomanutencao add column if not exists dataencerramento timestamp;
+alter table ordensservicomanutencao add column if not exists setorsolicitante integer;
+alter table ordensservicomanutencao add column if not exists solicitacao text;
+alter table ordensservicomanutencao add column if not exists plano integer;
+alter table ordensservicomanutencao add column if not exists tipomanutencaoos integer;
+alter table ordensservicomanutencao add column if not exists programacao integer;
+alter table ordensservicomanutencao add column if not exists apontamentocontroleos integer;
+alter table ordensservicomanutencao add column if not exists setorexecutante integer;
+alter table ordensservicomanutencao add column if not exists prazoentregadata timestamp;
+alter table ordensservicomanutencao add column if not exists prazoentregahora numeric(18,6);
+alter table ordensservicomanutencao add column if not exists pararaplicacaodata timestamp;
+alter table ordensservicomanutencao add column if not exists pararaplicacaohora numeric(18,6);
+alter table ordensservicomanutencao add column if not exists funcionaraplicacaodata timestamp;
+alter table ordensservicomanutencao add column if not exists funcionaraplicacaohora numeric(18,6);
+alter table ordensservicomanutencao add column if not exists tempoparadaprevisto numeric(18,6);
+alter table ordensservicomanutencao add column if not exists aplicacaoparoudata timestamp;
+alter table ordensservicomanutencao add column if not exists aplicacaoparouhora numeric(18,6);
+alter table ordensservicomanutencao add column if not exists motorista integer;
+alter table ordensservicomanutencao add column if not exists aplicacaofuncionoudata timestamp;
+alter table ordensservicomanutencao add column if not exists aplicacaofuncionouhora numeric(18,6);
+alter table ordensservicomanutencao add column if not exists tempoparadaefetivo numeric(18,6);
+alter table ordensservicomanutencao add column if not exists leiturapontocontroleparada numeric(18,6);
+alter table ordensservicomanutencao add column if not exists pontocontrolelidoparada integer;
+alter table ordensservicomanutencao add column if not exists motivoatrasoos integer;
+alter table ordensservicomanutencao add column if not exists observacao text;
+alter table ordensservicomanutencao add column if not exists motivocancelamentoos integer;
+alter table ordensservicomanutencao add column if not exists naturezaavariaos integer;
+alter table ordensservicomanutencao add column if not exists causaavariaos integer;
+alter table ordensservicomanutencao add column if not exists notafiscalosterceiros integer;
+alter table ordensservicomanutencao add column if not exists credoros integer;
+alter table ordensservicomanutencao add column if not exists valortotalservicoterceiro numeric(18,6);
+alter table ordensservicomanutencao add column if not exists valortotalmaterialterceiro numeric(18,6);
+alter table ordensservicomanutencao add column if not exists obsservicoterceiro text;
+alter table maosobrautilizadas add column if not exists funcionariomaoobra integer;
+alter table maosobrautilizadas add column if not exists horastrabalhadas numeric(18,6);
+alter table aplicacoespatrimoniais add column if not exists prioridademanutencao integer;
+alter table configuracoesctrlmanutencao add column if not exists tipomanutencaopadrao integer;

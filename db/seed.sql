@@ -838,3 +838,17 @@ insert into brabevex_message (module, number, text) values
 insert into brabevex_message (module, number, text) values
   ('c-ServicosSv', 1, 'Selecione os contratos dos quais gerar os documentos a receber'),
   ('c-ServicosSv', 2, 'A geração de documentos a receber de contratos não está disponível: o faturamento de contratos não faz parte do programa') on conflict do nothing;
+-- ==== funil13a (session 3, issue 13: 150 FrmRetornoAnalise) ====
+insert into brabevex_message (module, number, text) values
+  ('c-FunilVendasSv', 9, 'A análise de crédito do funil ainda não tem resultado')
+on conflict do nothing;
+-- ==== sup16b (session 3, issue 16: 125 FrmItemOrdemCompra) — its server refusals ====
+insert into brabevex_message (module, number, text) values
+  ('c-ControleMateriaisSv', 1, 'Informe a ordem de compra do item'),
+  ('c-ControleMateriaisSv', 2, 'Informe o material do item de ordem de compra') on conflict do nothing;
+-- fin6b (session 3): 200 RptImprimirDuplicata's server refuses an empty list of documents
+insert into brabevex_message (module, number, text) values ('RptImprimirDuplicataSv', 1, 'Inclua na lista os documentos a receber das duplicatas') on conflict do nothing;
+-- ==== cart12 (session 3, issue 12: 204 RptListagemOcorrenciasReclamacoes) — the report's refusals ====
+insert into brabevex_message (module, number, text) values
+  ('c-CarteiraClientesSv', 1, 'Marque ocorrências e/ou reclamações.'),
+  ('c-CarteiraClientesSv', 2, 'Data final anterior à data inicial.') on conflict do nothing;

@@ -1,7 +1,7 @@
 // STAND-IN: the truck scale (a serial-port indicator sending weights in its own protocol) is a device that can't be had here.
 // This plain stand-in reads the weight that a test or a user sets: the static Peso when set, else the first number in the
 // file "balanca.txt" beside SGE.exe (the user writes the weight there). While reading runs (ReiniciarLeituraBalanca after
-// PermitirPesoAutomatico), a timer puts each reading into the form's weight field and marks it automatic; the weight is
+// PermitirPesoAutomatico), a timer marks each reading automatic and types it into the form's weight field (its Validating handler runs); the weight is
 // stable when two readings in a row agree. "Parar leitura" (the form's button) stops reading so the weight is typed by hand.
 using System;
 using System.Globalization;
@@ -100,10 +100,19 @@ namespace PelsaZa.SGE.Siderurgia.ControleCl
 			ultimaLeitura = peso;
 			if (!peso.HasValue || !automatico)
 				return;
-			if (componPeso != null)
-				componPeso.Validate(peso.Value, true);
 			if (componAutomatico != null)
 				componAutomatico.Validate(true);
+			if (componPeso == null)
+				return;
+			// the weight goes through the field's own Validating handler, as if typed: the screen's handler works out what
+			// follows from it (the total tare of the tares, the net weight) and keeps the reading automatic
+			if (componPeso.ValidatingHandler != null && componPeso.EKControl != null)
+			{
+				componPeso.EKControl.Text = peso.Value.ToString(CultureInfo.CurrentCulture);
+				componPeso.ValidatingHandler(componPeso.EKControl, new System.ComponentModel.CancelEventArgs());
+			}
+			else
+				componPeso.Validate(peso.Value, true);
 		}
 
 		private static decimal? LerDispositivo()

@@ -128,27 +128,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
         /// </summary>
         private Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm componBrabevexFrm = null;
 
-        /// <summary>
-        /// Read-only view of the thread context held in componThread. The constructor uses it to
-        /// create the entry form, so it must be valid from the end of the base constructor on.
-        /// </summary>
-        public Brabevex.Client.Context.BrabevexThreadContext Thread
-        {
-            get
-            {
-            return componThread;}
-        }
 
-        /// <summary>
-        /// Read-only access to the resource manager created by the field initializer. Every caller
-        /// gets the same instance for the life of the form.
-        /// </summary>
-        public System.Resources.ResourceManager Resources
-        {
-            get
-            {
-            return resources;}
-        }
 
         private string FORM_VERSION="67576dd2-2572-4e33-bf8c-ab477930f46d";
         /// <summary>
@@ -158,203 +138,18 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
         /// </summary>
         private System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(FrmAnaliseCredito));
         private System.ComponentModel.IContainer components;
-        private Panel cpoBrabevexRoot;
-        private Label lblNumero;
-        private TextBox cpoNumero;
-        private Label lblDataRegistro;
-        private TextBox cpoDataRegistro;
-        private Label lblHoraRegistro;
-        private TextBox cpoHoraRegistro;
         /// <summary>
         /// A lookup field uses four controls: a label, a TextBox, a Button, and a second label
         /// whose name ends in PF. Changing one of these fields means keeping all four members in
         /// step.
         /// </summary>
-        private Label lblAtendente;
-        private TextBox cpoAtendente;
-        private Button btnAtendente;
-        private Label lblAtendentePF;
-        private Label lblCorretor;
-        private TextBox cpoCorretor;
-        private Button btnCorretor;
-        private Label lblCorretorPF;
-        private TabControl cpoTabsDados;
-        private TabPage cpoTabBasico;
-        private Label lblDataAnalise;
-        private TextBox cpoDataAnalise;
-        private Label lblResponsavelAnalise;
-        private TextBox cpoResponsavelAnalise;
-        private Button btnResponsavelAnalise;
-        private Label lblResponsavelAnalisePF;
-        private Label lblValorAvaliacao;
-        private TextBox cpoValorAvaliacao;
-        private Label lblRendaComprovadaCEFCliente;
-        private TextBox cpoRendaComprovadaCEFCliente;
-        private Label lblRendaClienteApurada;
-        private TextBox cpoRendaClienteApurada;
-        private Label lblSaldoFGTS;
-        private TextBox cpoSaldoFGTS;
-        private Label lblValorSubsidio;
-        private TextBox cpoValorSubsidio;
-        private Label lblValorFinanciamento;
-        private TextBox cpoValorFinanciamento;
-        private Label lblValorParcela;
-        private TextBox cpoValorParcela;
-        private Label lblResultadoAnalise;
-        private ComboBox cpoResultadoAnalise;
         /// <summary>
         /// The check boxes have no separate label field because a CheckBox shows its own caption.
         /// </summary>
-        private CheckBox cpoProcessoDiferenciado;
-        private Button btnInverterProponente;
-        private Button btnFinalizarNovaAnalise;
-        private TabPage cpoTabInteressado;
-        private Label lblNome;
-        private TextBox cpoNome;
-        private Label lblEmail;
-        private TextBox cpoEmail;
-        private Label lblEmailAlternativo;
-        private TextBox cpoEmailAlternativo;
-        private Label lblTelefoneCelular;
-        private TextBox cpoTelefoneCelular;
-        private Label lblTelefoneCelularAlternativo;
-        private TextBox cpoTelefoneCelularAlternativo;
-        private Label lblTelefoneComercial;
-        private TextBox cpoTelefoneComercial;
-        private Label lblTelefoneResidencial;
-        private TextBox cpoTelefoneResidencial;
-        private Label lblUnidade;
-        private TextBox cpoUnidade;
-        private Button btnUnidade;
-        private Label lblUnidadePF;
-        private Label lblEmpreendimento;
-        private TextBox cpoEmpreendimento;
-        private Button btnEmpreendimento;
-        private Label lblEmpreendimentoPF;
-        private Label lblMidia;
-        private ComboBox cpoMidia;
-        private Label lblSegundaMidia;
-        private ComboBox cpoSegundaMidia;
-        private Label lblCanal;
-        private ComboBox cpoCanal;
-        private Label lblMotivacaoAquisicao;
-        private ComboBox cpoMotivacaoAquisicao;
-        private LinkLabel lblGridProponentes;
         /// <summary>
         /// Both grids are plain ListView controls, each with a LinkLabel caption declared just
         /// above it. The Brabevex grid component is a separate field, not the control itself.
         /// </summary>
-        private ListView dgGridProponentes;
-        private TabPage cpoTabComplementar;
-        private Label lblDataNascimento;
-        private TextBox cpoDataNascimento;
-        private Label lblSexoProspeccao;
-        private ComboBox cpoSexoProspeccao;
-        private Label lblEnderecoCEP;
-        private TextBox cpoEnderecoCEP;
-        private Label lblEnderecoLogradouro;
-        private TextBox cpoEnderecoLogradouro;
-        private Label lblEnderecoNumero;
-        private TextBox cpoEnderecoNumero;
-        private Label lblEnderecoComplemento;
-        private TextBox cpoEnderecoComplemento;
-        private Label lblEnderecoBairro;
-        private TextBox cpoEnderecoBairro;
-        private Label lblEnderecoMunicipio;
-        private TextBox cpoEnderecoMunicipio;
-        private Button btnEnderecoMunicipio;
-        private Label lblEnderecoMunicipioPF;
-        private Label lblEnderecoEstado;
-        private TextBox cpoEnderecoEstado;
-        private Button btnEnderecoEstado;
-        private Label lblEnderecoEstadoPF;
-        private TabPage cpoTabDocumentacao;
-        private Label lblCNP;
-        private TextBox cpoCNP;
-        private Label lblEstadoCivil;
-        private ComboBox cpoEstadoCivil;
-        private Label lblNaturalidade;
-        private TextBox cpoNaturalidade;
-        private Button btnNaturalidade;
-        private Label lblNaturalidadePF;
-        private Label lblPaisOrigem;
-        private TextBox cpoPaisOrigem;
-        private Button btnPaisOrigem;
-        private Label lblPaisOrigemPF;
-        private Label lblCarteiraIdentidade;
-        private TextBox cpoCarteiraIdentidade;
-        private Label lblOrgaoEmissor;
-        private TextBox cpoOrgaoEmissor;
-        private Label lblUFOrgaoEmissor;
-        private TextBox cpoUFOrgaoEmissor;
-        private Button btnUFOrgaoEmissor;
-        private Label lblUFOrgaoEmissorPF;
-        private Label lblDataEmissaoDocumento;
-        private TextBox cpoDataEmissaoDocumento;
-        private TabPage cpoTabQualificacao;
-        private Label lblProfissao;
-        private TextBox cpoProfissao;
-        private Button btnProfissao;
-        private Label lblProfissaoPF;
-        private Label lblMoradiaAtual;
-        private ComboBox cpoMoradiaAtual;
-        private CheckBox cpoPossuiOutroImovel;
-        private Label lblRegiaoInteresse;
-        private ComboBox cpoRegiaoInteresse;
-        private CheckBox cpoPossuiOutrosFinanciamentos;
-        private CheckBox cpoPossuiContaBancaria;
-        private Label lblQuantidadeProponentes;
-        private TextBox cpoQuantidadeProponentes;
-        private Label lblValorSinalEntrada;
-        private TextBox cpoValorSinalEntrada;
-        private Label lblRendaCliente;
-        private TextBox cpoRendaCliente;
-        private Label lblRendaComplementarCliente;
-        private TextBox cpoRendaComplementarCliente;
-        private CheckBox cpoRendaComprovada;
-        private TabPage cpoTabOutros;
-        private Label lblDataContatoAgendamento;
-        private TextBox cpoDataContatoAgendamento;
-        private Label lblHoraContatoAgendamento;
-        private TextBox cpoHoraContatoAgendamento;
-        private Label lblConcorrenteVisitado;
-        private TextBox cpoConcorrenteVisitado;
-        private CheckBox cpoEncaminhamento;
-        private CheckBox cpoRepique;
-        private TabPage cpoTabRelato;
-        private Label lblSumarioRelato;
-        private TextBox cpoSumarioRelato;
-        private Label lblInsercaoRelato;
-        private TextBox cpoInsercaoRelato;
-        private TabPage cpoTabAgendamentos;
-        private LinkLabel lblAgendamentosVisitas;
-        private ListView dgAgendamentosVisitas;
-        private Label lblVinculoAcompanhante;
-        private ComboBox cpoVinculoAcompanhante;
-        private TabPage cpoTabSolicitacaoAnalise;
-        private Label lblCorrespondente;
-        private TextBox cpoCorrespondente;
-        private Button btnCorrespondente;
-        private Label lblCorrespondentePF;
-        private Label lblDocumentosAnalisados;
-        private TextBox cpoDocumentosAnalisados;
-        private TabPage cpoTabVisita;
-        private Label lblLoja;
-        private ComboBox cpoLoja;
-        private CheckBox cpoDemonstrouInteresse;
-        private Label lblNivelNegociacao;
-        private ComboBox cpoNivelNegociacao;
-        private Label lblAcompanhanteInteressado;
-        private TextBox cpoAcompanhanteInteressado;
-        private Label lblValorImovelSimulado;
-        private TextBox cpoValorImovelSimulado;
-        private Label lblValorCEFSimulado;
-        private TextBox cpoValorCEFSimulado;
-        private Label lblPrazoSimuladoMeses;
-        private TextBox cpoPrazoSimuladoMeses;
-        private Label lblValorParcelaSimulado;
-        private TextBox cpoValorParcelaSimulado;
-        private CheckBox cpoEncaminharNovaAnalise; 
 
         #region Construtor
         public FrmAnaliseCredito(BrabevexThreadContext thread):base(thread)

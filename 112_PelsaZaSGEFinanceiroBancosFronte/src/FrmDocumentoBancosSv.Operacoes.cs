@@ -303,18 +303,10 @@ namespace PelsaZa.SGE.Financeiro.Bancos.FronteiraSv
 			return empresa.Pessoa.EnderecoPessoa.Cidade.Nome;
 		}
 
-		/// <summary>The cheque models of the bank (files CHEQUE_&lt;bank&gt;*.xml of the print models), as a data set (file, name).</summary>
+		/// <summary>The cheque models of the bank (print models CHEQUE_&lt;bank&gt;*.xml) as a data set's XML (Modelo = file, Descricao).</summary>
 		private string RecuperarModelos(string codigoBanco)
 		{
-			DataSet ds = new DataSet("Modelos");
-			DataTable t = ds.Tables.Add("Modelo");
-			t.Columns.Add("Arquivo");
-			t.Columns.Add("Nome");
-			string pasta = System.IO.Path.Combine(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Bin"), "ModelosImpressao");
-			if (System.IO.Directory.Exists(pasta))
-				foreach (string arquivo in System.IO.Directory.GetFiles(pasta, "CHEQUE_" + codigoBanco + "*.xml"))
-					t.Rows.Add(System.IO.Path.GetFileName(arquivo), System.IO.Path.GetFileNameWithoutExtension(arquivo));
-			return UtilidadesGn.DataSetParaXML(ds);
+			return UtilidadesGn.DataSetParaXML(ControleImpressaoCheque.ObterArquivosXML(((BrabevexApplicationContext)Thread.Session.Application).FullAppPath, codigoBanco));
 		}
 
 		/// <summary>The server's printers, separated by ';'.</summary>
@@ -342,14 +334,32 @@ namespace PelsaZa.SGE.Financeiro.Bancos.FronteiraSv
 			}
 		}
 
-		/// <summary>Lays out each cheque of the list (a BrabevexHashTable text of ids) for printing; the last one's file name.</summary>
+		/// <summary>
+		/// Lays out each cheque of the list (a BrabevexHashTable text of ids) as the bank's cheque model says, and leaves the print
+		/// parameters in the session (printer, mode, font size, lines, spacing, and the text or the HTML file) for the screen to print.
+		/// </summary>
 		private string ImprimirCheque(string listaIdCheques, int numeroCopias, string modelo)
 		{
 			BrabevexHashTable ids = new BrabevexHashTable();
 			ids.LoadString(listaIdCheques);
+			ControleImpressaoCheque controle = null;
 			string ultimo = "";
 			foreach (object id in ids.Values)
-				ultimo = new ControleImpressaoCheque(brabevexPb).Gerar(Convert.ToInt32(id), true, "", numeroCopias > 0, modelo ?? "");
+			{
+				controle = new ControleImpressaoCheque(brabevexPb);
+				ultimo = controle.Gerar(Convert.ToInt32(id), true, "", numeroCopias > 0, modelo ?? "");
+			}
+			if (controle != null)
+			{
+				ParametrosImpressao parametros = controle.Parametros;
+				System.Collections.IDictionary sessao = (System.Collections.IDictionary)Thread.Session.CustomValue;
+				sessao["NOMEIMPRESSORA"] = parametros.CaminhoImpressora;
+				sessao["DOCUMENTOIMPRESSAO"] = parametros.Modo == ParametrosImpressao.ModoImpressao.Matricial ? parametros.Texto : parametros.UrlHTML;
+				sessao["MODOIMPRESSAO"] = parametros.Modo.ToString();
+				sessao["TAMANHOFONTE"] = parametros.TamanhoFonte;
+				sessao["LINHAS"] = controle.Linhas;
+				sessao["ESPACAMENTOLINHAS"] = parametros.EspacamentoEntreLinhas;
+			}
 			return ultimo;
 		}
 

@@ -1364,8 +1364,6 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 		}
 
 		private void Falha(System.Exception ex)
-		{ System.Console.Error.WriteLine("FALHA " + ex); Falha2(ex); }
-		private void Falha2(System.Exception ex)
 		{
 			if (Thread.Exception.Number == 0)
 				Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);

@@ -89,7 +89,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
                     cpoAdicionarItemPedido.Focus();
                 }
             }
-            catch (BrabevexUserException tue)
+            catch (Brabevex.BrabevexUserException tue)
             {
                 Thread.Exception.Raise("f-Suprimentos", 17, "Valor inválido: " + cpoAdicionarItemPedido.Text + tue.Message);
                 Thread.Presentation.ShowException();

@@ -164,7 +164,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
       bool cancelActionByUser = false;
       try
       {
-        componBrabevexFrm.ClosePre(ref result, ref cancelActionByUser);
+        componBrabevexFrm.ClosePre(out result, out cancelActionByUser);
         componBrabevexFrm.Close(result, cancelActionByUser);
         componBrabevexFrm.ClosePos();
       }
@@ -258,7 +258,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
       TELOSOBJECT_EVENT_TYPE eventType = new TELOSOBJECT_EVENT_TYPE();
       try
       {
-        componBrabevexFrm.SaveObjectPre(ref eventType);
+        componBrabevexFrm.SaveObjectPre(out eventType);
         componBrabevexFrm.SaveObjectOnServer();
         componBrabevexFrm.SaveObjectPos(eventType);
 
@@ -296,7 +296,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
       TELOSOBJECT_EVENT_TYPE eventType = new TELOSOBJECT_EVENT_TYPE();
       try
       {
-        componBrabevexFrm.UndoObjectEventPre(ref eventType);
+        componBrabevexFrm.UndoObjectEventPre(out eventType);
         componBrabevexFrm.UndoObjectEvent(ref eventType);
         componBrabevexFrm.UndoObjectEventPos(eventType);
 

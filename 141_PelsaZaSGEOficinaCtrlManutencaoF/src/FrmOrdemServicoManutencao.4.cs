@@ -87,7 +87,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             try
             {
                 this.componDgConsumo.FillPre(refreshing, out color);
-                this.componDgConsumo.Fill(refreshing, color, out hasModifiedRows);
+                this.componDgConsumo.Fill(refreshing, color, ref hasModifiedRows);
                 this.componDgConsumo.FillPos(refreshing);
             }
             catch (Exception exception)
@@ -112,7 +112,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             try
             {
                 this.componDgConsumo.MountColumnsPre();
-                this.componDgConsumo.MountColumns(out hasAppCols);
+                this.componDgConsumo.MountColumns(ref hasAppCols);
                 this.componDgConsumo.MountColumnsPos();
             }
             catch (Exception exception)
@@ -138,7 +138,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 // MountRowPre yields the row's event type and key, and MountRow needs both. This
                 // call must stay first.
-                this.componDgConsumo.MountRowPre(objRow, out telosobject_event_type, out key, out modified);
+                this.componDgConsumo.MountRowPre(objRow, out telosobject_event_type, out key, ref modified);
                 item = this.componDgConsumo.MountRow(objRow, telosobject_event_type, key, rowIndex);
                 this.componDgConsumo.MountRowPos(item);
                 return item;
@@ -273,7 +273,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             try
             {
                 this.componDgGridMaoObra.FillPre(refreshing, out color);
-                this.componDgGridMaoObra.Fill(refreshing, color, out hasModifiedRows);
+                this.componDgGridMaoObra.Fill(refreshing, color, ref hasModifiedRows);
                 this.componDgGridMaoObra.FillPos(refreshing);
             }
             catch (Exception exception)
@@ -294,7 +294,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             try
             {
                 this.componDgGridMaoObra.MountColumnsPre();
-                this.componDgGridMaoObra.MountColumns(out hasAppCols);
+                this.componDgGridMaoObra.MountColumns(ref hasAppCols);
                 this.componDgGridMaoObra.MountColumnsPos();
             }
             catch (Exception exception)
@@ -317,7 +317,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             BrabevexHashTable key;
             try
             {
-                this.componDgGridMaoObra.MountRowPre(objRow, out telosobject_event_type, out key, out modified);
+                this.componDgGridMaoObra.MountRowPre(objRow, out telosobject_event_type, out key, ref modified);
                 item = this.componDgGridMaoObra.MountRow(objRow, telosobject_event_type, key, rowIndex);
                 this.componDgGridMaoObra.MountRowPos(item);
                 return item;
@@ -450,7 +450,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             try
             {
                 this.componDgItens.FillPre(refreshing, out color);
-                this.componDgItens.Fill(refreshing, color, out hasModifiedRows);
+                this.componDgItens.Fill(refreshing, color, ref hasModifiedRows);
                 this.componDgItens.FillPos(refreshing);
             }
             catch (Exception exception)
@@ -468,7 +468,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             try
             {
                 this.componDgItens.MountColumnsPre();
-                this.componDgItens.MountColumns(out hasAppCols);
+                this.componDgItens.MountColumns(ref hasAppCols);
                 this.componDgItens.MountColumnsPos();
             }
             catch (Exception exception)
@@ -491,7 +491,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             BrabevexHashTable key;
             try
             {
-                this.componDgItens.MountRowPre(objRow, out telosobject_event_type, out key, out modified);
+                this.componDgItens.MountRowPre(objRow, out telosobject_event_type, out key, ref modified);
                 item = this.componDgItens.MountRow(objRow, telosobject_event_type, key, rowIndex);
                 this.componDgItens.MountRowPos(item);
                 return item;
@@ -776,10 +776,6 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 return base.BrabevexSearchCtrl;
             }
-            set
-            {
-                base.BrabevexSearchCtrl = value;
-            }
         }
 
         System.Windows.Forms.Button IFrmBrabevexDataEntry.BrabevexAdSearchCtrl
@@ -787,10 +783,6 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             get
             {
                 return base.BrabevexAdSearchCtrl;
-            }
-            set
-            {
-                base.BrabevexAdSearchCtrl = value;
             }
         }
 
@@ -800,10 +792,6 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 return base.BrabevexDeleteCtrl;
             }
-            set
-            {
-                base.BrabevexDeleteCtrl = value;
-            }
         }
 
         System.Windows.Forms.Button IFrmBrabevexDataEntry.BrabevexSaveCtrl
@@ -811,10 +799,6 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             get
             {
                 return base.BrabevexSaveCtrl;
-            }
-            set
-            {
-                base.BrabevexSaveCtrl = value;
             }
         }
 
@@ -824,10 +808,6 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 return base.BrabevexEditCtrl;
             }
-            set
-            {
-                base.BrabevexEditCtrl = value;
-            }
         }
 
         System.Windows.Forms.Button IFrmBrabevexData.BrabevexNewCtrl
@@ -835,10 +815,6 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             get
             {
                 return base.BrabevexNewCtrl;
-            }
-            set
-            {
-                base.BrabevexNewCtrl = value;
             }
         }
 
@@ -848,10 +824,6 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 return base.BrabevexUndoCtrl;
             }
-            set
-            {
-                base.BrabevexUndoCtrl = value;
-            }
         }
 
         System.Windows.Forms.Button IFrmBrabevexData.BrabevexLastCtrl
@@ -859,10 +831,6 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             get
             {
                 return base.BrabevexLastCtrl;
-            }
-            set
-            {
-                base.BrabevexLastCtrl = value;
             }
         }
 
@@ -872,10 +840,6 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 return base.BrabevexPreviousCtrl;
             }
-            set
-            {
-                base.BrabevexPreviousCtrl = value;
-            }
         }
 
         System.Windows.Forms.Button IFrmBrabevexData.BrabevexNextCtrl
@@ -883,10 +847,6 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             get
             {
                 return base.BrabevexNextCtrl;
-            }
-            set
-            {
-                base.BrabevexNextCtrl = value;
             }
         }
 
@@ -896,33 +856,21 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 return base.BrabevexFirstCtrl;
             }
-            set
+        }
+
+        System.Windows.Forms.Label IFrmBrabevexData.BrabevexNavLabelCtrl
+        {
+            get
             {
-                base.BrabevexFirstCtrl = value;
+                return base.BrabevexNavLabelCtrl;
             }
         }
 
-        System.Windows.Forms.Label IFrmBrabevexData.BrabevexNavCtrl
+        System.Windows.Forms.Panel IFrmBrabevexData.BrabevexNavCtrl
         {
             get
             {
                 return base.BrabevexNavCtrl;
-            }
-            set
-            {
-                base.BrabevexNavCtrl = value;
-            }
-        }
-
-        System.Windows.Forms.Panel IFrmBrabevexData.BrabevexNavPanelFrame
-        {
-            get
-            {
-                return base.BrabevexNavPanelFrame;
-            }
-            set
-            {
-                base.BrabevexNavPanelFrame = value;
             }
         }
 
@@ -937,27 +885,19 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             }
         }
 
-        System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabel
+        System.Windows.Forms.Label IFrmBrabevex.BrabevexFormLabelCtrl
         {
             get
             {
-                return base.BrabevexFormLabel;
-            }
-            set
-            {
-                base.BrabevexFormLabel = value;
+                return base.BrabevexFormLabelCtrl;
             }
         }
 
-        System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsPanelFrame
+        System.Windows.Forms.Panel IFrmBrabevex.BrabevexActionsCtrl
         {
             get
             {
-                return base.BrabevexActionsPanelFrame;
-            }
-            set
-            {
-                base.BrabevexActionsPanelFrame = value;
+                return base.BrabevexActionsCtrl;
             }
         }
 
@@ -967,10 +907,6 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 return base.BrabevexDescLineCtrl;
             }
-            set
-            {
-                base.BrabevexDescLineCtrl = value;
-            }
         }
 
         System.Windows.Forms.Button IFrmBrabevex.BrabevexStateCtrl
@@ -978,10 +914,6 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             get
             {
                 return base.BrabevexStateCtrl;
-            }
-            set
-            {
-                base.BrabevexStateCtrl = value;
             }
         }
 
@@ -1103,51 +1035,35 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             }
         }
 
-        System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Frame
+        System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools1Ctrl
         {
             get
             {
-                return base.BrabevexTools1Frame;
-            }
-            set
-            {
-                base.BrabevexTools1Frame = value;
+                return base.BrabevexTools1Ctrl;
             }
         }
 
-        System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Frame
+        System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools2Ctrl
         {
             get
             {
-                return base.BrabevexTools2Frame;
-            }
-            set
-            {
-                base.BrabevexTools2Frame = value;
+                return base.BrabevexTools2Ctrl;
             }
         }
 
-        System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Frame
+        System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexTools3Ctrl
         {
             get
             {
-                return base.BrabevexTools3Frame;
-            }
-            set
-            {
-                base.BrabevexTools3Frame = value;
+                return base.BrabevexTools3Ctrl;
             }
         }
 
-        System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterFrame
+        System.Windows.Forms.Panel IFrmBrabevexNet.BrabevexFooterCtrl
         {
             get
             {
-                return base.BrabevexFooterFrame;
-            }
-            set
-            {
-                base.BrabevexFooterFrame = value;
+                return base.BrabevexFooterCtrl;
             }
         }
 
@@ -1157,10 +1073,6 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 return base.BrabevexCloseCtrl;
             }
-            set
-            {
-                base.BrabevexCloseCtrl = value;
-            }
         }
 
         System.Windows.Forms.Button IFrmBrabevexNet.BrabevexHelpCtrl
@@ -1168,10 +1080,6 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             get
             {
                 return base.BrabevexHelpCtrl;
-            }
-            set
-            {
-                base.BrabevexHelpCtrl = value;
             }
         }
 
@@ -1181,10 +1089,6 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 return base.BrabevexTipCtrl;
             }
-            set
-            {
-                base.BrabevexTipCtrl = value;
-            }
         }
 
         System.Windows.Forms.Label IFrmBrabevexNet.BrabevexFooterMsgCtrl
@@ -1193,10 +1097,6 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 return base.BrabevexFooterMsgCtrl;
             }
-            set
-            {
-                base.BrabevexFooterMsgCtrl = value;
-            }
         }
 
         System.Windows.Forms.PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl
@@ -1204,10 +1104,6 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             get
             {
                 return base.BrabevexFooterSignCtrl;
-            }
-            set
-            {
-                base.BrabevexFooterSignCtrl = value;
             }
         }
 

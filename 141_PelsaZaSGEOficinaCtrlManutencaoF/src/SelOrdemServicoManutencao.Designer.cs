@@ -1240,7 +1240,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
     try
     {
       this.componDgBrabevexObjs.FillPre(refreshing, out rowsColor);
-      this.componDgBrabevexObjs.Fill(refreshing, rowsColor, out hasModifiedRows);
+      this.componDgBrabevexObjs.Fill(refreshing, rowsColor, ref hasModifiedRows);
       this.componDgBrabevexObjs.FillPos(refreshing);
     }
     catch (Exception E)
@@ -1261,7 +1261,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
     try
     {
       this.componDgBrabevexObjs.MountColumnsPre();
-      this.componDgBrabevexObjs.MountColumns(out hasAppCols);
+      this.componDgBrabevexObjs.MountColumns(ref hasAppCols);
       this.componDgBrabevexObjs.MountColumnsPos();
     }
     catch (Exception E)
@@ -1286,7 +1286,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
     
     try
     {
-      this.componDgBrabevexObjs.MountRowPre(objRow, out objProcMod, out propsColor, out modified);
+      this.componDgBrabevexObjs.MountRowPre(objRow, out objProcMod, out propsColor, ref modified);
       row = this.componDgBrabevexObjs.MountRow(objRow, objProcMod, propsColor, rowIndex);
       this.componDgBrabevexObjs.MountRowPos(row);
     }
@@ -1484,19 +1484,17 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
   /// <summary>
   ///	  Gets or sets the form label component.
   /// </summary>
-  Label IFrmBrabevex.BrabevexFormLabel
+  Label IFrmBrabevex.BrabevexFormLabelCtrl
   {
-    get { return this.BrabevexFormLabel; }
-    set { this.BrabevexFormLabel = value; }
+    get { return this.BrabevexFormLabelCtrl; }
   }
   
   /// <summary>
   ///	  Gets or sets the form actions panel component.
   /// </summary>
-  Panel IFrmBrabevex.BrabevexActionsPanelFrame
+  Panel IFrmBrabevex.BrabevexActionsCtrl
   {
-    get { return this.BrabevexActionsPanelFrame; }
-    set { this.BrabevexActionsPanelFrame = value; }
+    get { return this.BrabevexActionsCtrl; }
   }
   
   /// <summary>
@@ -1505,7 +1503,6 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
   Label IFrmBrabevex.BrabevexDescLineCtrl
   {
     get { return this.BrabevexDescLineCtrl; }
-    set { this.BrabevexDescLineCtrl = value; }
   }
   
   /// <summary>
@@ -1514,7 +1511,6 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
   Button IFrmBrabevex.BrabevexStateCtrl
   {
     get { return this.BrabevexStateCtrl; }
-    set { this.BrabevexStateCtrl = value; }
   }
   
   /// <summary>
@@ -1632,37 +1628,33 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
   /// <summary>
   ///	  Gets or sets the tools 1 frame.
   /// </summary>
-  Panel IFrmBrabevexNet.BrabevexTools1Frame
+  Panel IFrmBrabevexNet.BrabevexTools1Ctrl
   {
-    get { return this.BrabevexTools1Frame; }
-    set { this.BrabevexTools1Frame = value; }
+    get { return this.BrabevexTools1Ctrl; }
   }
   
   /// <summary>
   ///	  Gets or sets the tools 2 frame.
   /// </summary>
-  Panel IFrmBrabevexNet.BrabevexTools2Frame
+  Panel IFrmBrabevexNet.BrabevexTools2Ctrl
   {
-    get { return this.BrabevexTools2Frame; }
-    set { this.BrabevexTools2Frame = value; }
+    get { return this.BrabevexTools2Ctrl; }
   }
   
   /// <summary>
   ///	  Gets or sets the tools 3 frame.
   /// </summary>
-  Panel IFrmBrabevexNet.BrabevexTools3Frame
+  Panel IFrmBrabevexNet.BrabevexTools3Ctrl
   {
-    get { return this.BrabevexTools3Frame; }
-    set { this.BrabevexTools3Frame = value; }
+    get { return this.BrabevexTools3Ctrl; }
   }
   
   /// <summary>
   ///	  Gets or sets the footer frame.
   /// </summary>
-  Panel IFrmBrabevexNet.BrabevexFooterFrame
+  Panel IFrmBrabevexNet.BrabevexFooterCtrl
   {
-    get { return this.BrabevexFooterFrame; }
-    set { this.BrabevexFooterFrame = value; }
+    get { return this.BrabevexFooterCtrl; }
   }
 
   /// <summary>
@@ -1671,7 +1663,6 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
   Button IFrmBrabevexNet.BrabevexCloseCtrl
   {
     get { return this.BrabevexCloseCtrl; }
-    set { this.BrabevexCloseCtrl = value; }
   }
   
   /// <summary>
@@ -1680,7 +1671,6 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
   Button IFrmBrabevexNet.BrabevexHelpCtrl
   {
     get { return this.BrabevexHelpCtrl; }
-    set { this.BrabevexHelpCtrl = value; }
   }
   
   /// <summary>
@@ -1689,7 +1679,6 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
   ToolTip IFrmBrabevexNet.BrabevexTipCtrl
   {
     get { return this.BrabevexTipCtrl; }
-    set { this.BrabevexTipCtrl = value; }
   }
   
   /// <summary>
@@ -1698,7 +1687,6 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
   Label IFrmBrabevexNet.BrabevexFooterMsgCtrl
   {
     get { return this.BrabevexFooterMsgCtrl; }
-    set { this.BrabevexFooterMsgCtrl = value; }
   }
   
   /// <summary>
@@ -1707,7 +1695,6 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
   PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl
   {
     get { return this.BrabevexFooterSignCtrl; }
-    set { this.BrabevexFooterSignCtrl = value; }
   }
 
   /// <summary>

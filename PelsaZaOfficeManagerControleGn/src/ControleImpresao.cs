@@ -3,7 +3,7 @@ using System.Drawing.Printing;
 namespace PelsaZa.OfficeManager.ControleGn
 {
 	/// <summary>Impressoras da estação.</summary>
-	public class ControleImpresao
+	public partial class ControleImpresao
 	{
 		/// <summary>Nomes das impressoras instaladas na estação.</summary>
 		public static string[] recuperarImpressorasInstaladas()

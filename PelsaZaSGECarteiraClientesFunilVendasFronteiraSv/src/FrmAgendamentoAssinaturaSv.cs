@@ -7,10 +7,10 @@ using PelsaZa.SGE.Entidade;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 {
-	/// <summary>Server side of FrmAgendamentoAssinatura: the funnel (generic form), and ObterResponsavel3270 = the code of the session's responsible ("" when none).</summary>
-	public class FrmAgendamentoAssinaturaSv : BrabevexDataEntrySv
+	/// <summary>Server side of FrmAgendamentoAssinatura: the funnel with its schedules and co-applicants, and ObterResponsavel3270 = the code of the session's responsible ("" when none).</summary>
+	public class FrmAgendamentoAssinaturaSv : FunilVendaFormularioSv
 	{
-		public FrmAgendamentoAssinaturaSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.FunilVendaEmpreendimento") { }
+		public FrmAgendamentoAssinaturaSv(BrabevexPersistenceBroker pb) : base(pb) { }
 
 		public override DataSet ProcessOperation(string methodName, DataSet parameters)
 		{

@@ -15,6 +15,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string AplicacaoPai_Name = "AplicacaoPai";
 		public const string NumeroSerie_Name = "NumeroSerie";
 		public const string TipoAplicacao_Name = "TipoAplicacao";
+		public const string PrioridadeManutencao_Name = "PrioridadeManutencao";
 		public const string Categoria_Name = "Categoria";
 		public const string NaturezaAplicacaoPatrimonial_Name = "NaturezaAplicacaoPatrimonial";
 		public const string ModeloAplicacao_Name = "ModeloAplicacao";
@@ -44,6 +45,8 @@ namespace PelsaZa.SGE.Entidade
 		public AplicacaoPatrimonial AplicacaoPai { get { return GetObject<AplicacaoPatrimonial>(AplicacaoPai_Name); } set { SetObject(AplicacaoPai_Name, value); } }
 		public string NumeroSerie { get { return GetString(NumeroSerie_Name); } set { SetSProperty(NumeroSerie_Name, value); } }
 		public TipoAplicacao TipoAplicacao { get { return GetObject<TipoAplicacao>(TipoAplicacao_Name); } set { SetObject(TipoAplicacao_Name, value); } }
+		/// <summary>Prioridade que as ordens de serviço da aplicação recebem.</summary>
+		public PelsaZa.SGE.Oficina.CtrlManutencao.Entidade.PrioridadeManutencao PrioridadeManutencao { get { return GetObject<PelsaZa.SGE.Oficina.CtrlManutencao.Entidade.PrioridadeManutencao>(PrioridadeManutencao_Name); } set { SetObject(PrioridadeManutencao_Name, value); } }
 		public CategoriaCtrlManutencao Categoria { get { return GetObject<CategoriaCtrlManutencao>(Categoria_Name); } set { SetObject(Categoria_Name, value); } }
 		public NaturezaAplicacao NaturezaAplicacaoPatrimonial { get { return GetObject<NaturezaAplicacao>(NaturezaAplicacaoPatrimonial_Name); } set { SetObject(NaturezaAplicacaoPatrimonial_Name, value); } }
 		public Modelo ModeloAplicacao { get { return GetObject<Modelo>(ModeloAplicacao_Name); } set { SetObject(ModeloAplicacao_Name, value); } }

@@ -13,6 +13,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string CentroResultadoOficina_Name = "CentroResultadoOficina";
 		/// <summary>Logins (separated by ";") that may turn on the automatic reading of the fuel pump.</summary>
 		public const string UsuariosLeituraAutomatica_Name = "UsuariosLeituraAutomatica";
+		public const string TipoManutencaoPadrao_Name = "TipoManutencaoPadrao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ConfiguracoesCtrlManutencao");
 
@@ -25,5 +26,7 @@ namespace PelsaZa.SGE.Entidade
 		public ContaDeApuracao ContaDebitoApuraMaoObraDireta { get { return GetObject<ContaDeApuracao>(ContaDebitoApuraMaoObraDireta_Name); } set { SetObject(ContaDebitoApuraMaoObraDireta_Name, value); } }
 		public CentroResultado CentroResultadoOficina { get { return GetObject<CentroResultado>(CentroResultadoOficina_Name); } set { SetObject(CentroResultadoOficina_Name, value); } }
 		public string UsuariosLeituraAutomatica { get { return GetString(UsuariosLeituraAutomatica_Name); } set { SetSProperty(UsuariosLeituraAutomatica_Name, value); } }
+		/// <summary>Tipo de manutenção que uma nova ordem de serviço recebe.</summary>
+		public PelsaZa.SGE.Oficina.CtrlManutencao.Entidade.TipoManutencao TipoManutencaoPadrao { get { return GetObject<PelsaZa.SGE.Oficina.CtrlManutencao.Entidade.TipoManutencao>(TipoManutencaoPadrao_Name); } set { SetObject(TipoManutencaoPadrao_Name, value); } }
 	}
 }

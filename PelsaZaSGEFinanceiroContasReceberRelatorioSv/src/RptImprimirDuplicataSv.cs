@@ -23,6 +23,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.RelatorioSv
 	{
 		public const string LAYOUT = "RptImprimirDuplicata.rpt";
 		public const string RELATORIO_AGENDA = "RELATORIO_AGENDA";
+		public const string PACKAGE = "RptImprimirDuplicataSv";
 
 		public RptImprimirDuplicataSv(BrabevexPersistenceBroker pb) : base(pb) { }
 
@@ -40,13 +41,16 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.RelatorioSv
 			return base.ProcessOperation(methodName, parameters);
 		}
 
-		/// <summary>The AutoIds of the documents the screen listed; refused when it lists none.</summary>
+		/// <summary>The AutoIds of the documents the screen listed; refused (RptImprimirDuplicataSv 1) when it lists none.</summary>
 		public List<int> Documentos()
 		{
 			object xml = ((IDictionary)brabevexThread.Session.CustomValue)[RELATORIO_AGENDA];
 			List<int> ids = xml == null ? null : ActSelecaoGeralDocumentosReceberSv.Ids(Convert.ToString(xml));
 			if (ids == null || ids.Count == 0)
-				throw new InvalidOperationException("Nenhum documento selecionado.");
+			{
+				brabevexThread.Exception.Raise(PACKAGE, 1);
+				throw new InvalidOperationException(brabevexThread.Exception.FullDescription);
+			}
 			return ids;
 		}
 

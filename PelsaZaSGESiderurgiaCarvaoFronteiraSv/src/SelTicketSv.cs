@@ -11,7 +11,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 {
 	/// <summary>
 	/// Server side of SelTicket: the generic search over Ticket, with its custom fields "Observacao" (text in the entry, exit or
-	/// unloading remark), "Responsavel" (the person who acted on the ticket as doorman, scale operator, measurer or boxer) and
+	/// unloading remark), "Responsavel" (the person who acted on the ticket as doorman, scale operator, measurer or boxer),
 	/// "Cracha" (the number of a badge handed out with the ticket at the gate) and "FrmOrigem" (the name of the screen that
 	/// opened the search, which the client alone reads).
 	/// </summary>
@@ -45,36 +45,24 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 					field.Delete();
 				}
 			}
-			List<int> ids = null;
 			if (observacao.Length > 0 || responsavel.Length > 0 || cracha.Length > 0)
 			{
-				ids = new List<int>();
+				List<int> ids = new List<int>();
 				foreach (DataRow row in brabevexPb.ExecuteQuery("select autoid from tickets where (@p0 = '' or observacaoentrada ilike @p1 or " +
 					"observacaosaida ilike @p1 or obervacaodescarga ilike @p1) and (@p2 = 0 or @p2 in (porteiroentrada, porteirosaida, " +
 					"balanceiroentrada, balanceirosaida, caixoteiro, metreiro)) and (@p3 = '' or exists (select 1 from crachastickets c " +
 					"where c.ticketcarvao = tickets.autoid and c.numerocracha = @p3)) order by autoid", observacao, "%" + observacao + "%",
 					responsavel.Length > 0 ? Convert.ToInt32(responsavel) : 0, cracha).Rows)
 					ids.Add(Convert.ToInt32(row[0]));
-				// the base reads only the tickets between the first and the last found; the others are dropped below
-				int linha = LinhaPrincipal(filters);
-				Limite(filters, linha, ">=", ids.Count > 0 ? ids[0] : 0);
-				Limite(filters, linha, "<=", ids.Count > 0 ? ids[ids.Count - 1] : 0);
+				// the base reads only the tickets found: an id list ("IN ( a, b, " and the last), none when nothing was found
+				Limite(filters, LinhaPrincipal(filters), ids.Count > 1 ? "IN ( " + string.Join(", ", ids.GetRange(0, ids.Count - 1)) + ", " : "=",
+					ids.Count > 0 ? ids[ids.Count - 1] : 0);
 			}
+			base.FillObjectTree(objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
 			DataTable table = objTree.Tables[brabevexTableName];
-			List<DataRow> held = new List<DataRow>();
-			foreach (DataRow row in table.Rows)
-				held.Add(row);
-			base.FillObjectTree(objTree, filters, sorts, editMode, ids != null ? (short)0 : topLimit, useLike, ids != null ? (short)0 : bookmark, types, ref customPar);
 			foreach (string coluna in SEM_MODELO)
 				if (!table.Columns.Contains(coluna))
 					table.Columns.Add(coluna, typeof(int));
-			if (ids == null)
-				return;
-			int found = 0;
-			foreach (DataRow row in table.Select())
-				if (!held.Contains(row) && (!ids.Contains(Convert.ToInt32(row[BrabevexPersistentObject.AutoId_Name]))
-					|| found++ < bookmark || (topLimit > 0 && found > bookmark + topLimit)))
-					table.Rows.Remove(row);
 		}
 
 		private static void Limite(DataSet filters, int linha, string operador, int id)

@@ -210,6 +210,43 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>The shipped cheque-copy model, where the print controller looks for it.</summary>
+		private static void ModeloCheque([System.Runtime.CompilerServices.CallerFilePath] string file = "")
+		{
+			string modelos = new Brabevex.Server.Context.BrabevexApplicationContext().FullAppPath + "Bin/ModelosImpressao";
+			System.IO.Directory.CreateDirectory(modelos);
+			System.IO.File.Copy(System.IO.Path.Combine(System.IO.Path.GetFullPath(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(file), "..", "..")),
+				"ModelosImpressao", "CHEQUE_copia.xml"), System.IO.Path.Combine(modelos, "CHEQUE_copia.xml"), true);
+		}
+
+		[Fact]
+		public void AChequeCopyIsLaidOutByItsModelForTheDotMatrixPrinter()
+		{
+			ModeloCheque();
+			Banco banco = Novo(new Banco(pb), b => { b.Numero = "998"; b.Descricao = "Banco do Cheque"; });
+			Agencia agencia = Novo(new Agencia(pb), a => { a.Numero = "2"; a.BancoAgencia = banco; });
+			ContaCaixa conta = Novo(new ContaCaixa(pb), c => { c.Codigo = codigo; c.Numero = "4455-6"; c.AgenciaConta = agencia; });
+			TipoDocumentoBancario cheque = Novo(new TipoDocumentoBancario(pb), c => { c.Codigo = codigo; c.Documento = "CH"; c.Movimento = "D"; });
+			DocumentoBancos documento = Novo(new DocumentoBancos(pb), d => { d.Numero = codigo + "C"; d.Tipo = cheque; d.ContaCaixaDocumento = conta;
+				d.Valor = 1234.5m; d.Data = new DateTime(2026, 5, 4); d.PortadorCheque = "Fulano de Tal"; d.Historico = "Aluguel"; d.Situacao = "E"; });
+			BrabevexHashTable ids = new BrabevexHashTable();
+			ids.Add(documento.AutoId);
+			DataSet ret = Operacao("ImprimirCheque979", "listaIdCheques", ids.ToString(), "numeroCopias", 1, "modelo", "");
+			pb.ExecuteNonQuery("delete from agencias where autoid = @p0", agencia.AutoId);
+			pb.ExecuteNonQuery("delete from bancos where autoid = @p0", banco.AutoId);
+			NoException(ret);
+			DataTable sessao = ret.Tables["CustomValue"];
+			Func<string, string> valor = chave => Convert.ToString(sessao.Select("Key = '" + chave + "'")[0]["Vl"]);
+			Assert.Equal("Matricial", valor("MODOIMPRESSAO"));
+			string texto = valor("DOCUMENTOIMPRESSAO");
+			Assert.Contains("DE CHEQUE", texto);
+			Assert.Contains("Banco do Cheque", texto);
+			Assert.Contains(codigo + "C", texto);
+			Assert.True(texto.Contains("*1,234.50*") || texto.Contains("*1.234,50*"), texto);
+			Assert.Contains("Fulano de Tal", texto);
+			Assert.Equal("24", valor("LINHAS"));
+		}
+
 		[Fact]
 		public void TheDocumentTypeTellsItsKindMovementNatureAndNumbering()
 		{

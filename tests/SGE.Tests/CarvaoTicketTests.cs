@@ -291,6 +291,22 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void RptListagemTicketsListsOnlyTheTicketsOfTheSituationChosen()
+		{
+			using (BrabevexPersistenceBroker pb = Pb())
+			{
+				Credor f = NovoCredor(pb, "Listado " + Unico());
+				Novo(new Ticket(pb), t => { t.Numero = new Random().Next(100000, 999999999); t.FornecedorCarvao = f; t.Situacao = "B"; });
+				int fechado = Novo(new Ticket(pb), t => { t.Numero = new Random().Next(100000, 999999999); t.FornecedorCarvao = f; t.Situacao = "F"; }).Numero;
+				RptListagemTicketsSv sv = new RptListagemTicketsSv(pb);
+				Assert.Equal(2, sv.Gerar("1", f.AutoId, 0, 0, DateTime.MinValue, DateTime.MinValue, false).Rows.Count);
+				DataTable prontos = sv.Gerar("1", f.AutoId, 0, 0, DateTime.MinValue, DateTime.MinValue, false, "F");
+				Assert.Single(prontos.Rows);
+				Assert.Equal(fechado, Convert.ToInt32(prontos.Rows[0]["Numero"]));
+			}
+		}
+
+		[Fact]
 		public void ControleTicketRefusesAnUnloadingThatEndsBeforeItStartsAndAMoistureOver100()
 		{
 			List<string> mensagens = new List<string>();

@@ -568,5 +568,78 @@ namespace SGE.Tests
 				sel.Close();
 			}
 		}
+
+		/// <summary>Opens the search screen as a field's search button does, types the filter, clicks Pesquisar and returns its rows' texts.</summary>
+		private List<string> Pesquisar(string ns, string classe, string frm, string campo, string valor)
+		{
+			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
+			thread.Presentation.LoadStaticSkin(new FrmPrincipal());
+			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
+			thread.OpenSession("admin", "admin", "");
+			thread.Session.CustomValue["EmpresaCorrente"] = "F6A";
+			IFrmBrabevex aberta = null;
+			List<string> mensagens = new List<string>(), linhas = new List<string>();
+			Form sel = null;
+			using (Timer timer = new Timer { Interval = 200 })
+			{
+				timer.Tick += delegate
+				{
+					foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
+						if (form.Modal)
+						{
+							mensagens.Add(Textos(form));
+							form.DialogResult = DialogResult.Cancel;
+						}
+				};
+				timer.Start();
+				try
+				{
+					BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", ns, classe, "", frm, ""), ref aberta, "", 0, thread);
+					sel = Assert.IsAssignableFrom<Form>(aberta);
+					sel.Show();
+					TextBox caixa = (TextBox)sel.Controls.Find(campo, true)[0];
+					caixa.Text = valor;
+					sel.GetType().GetMethod("cpo_Validating").Invoke(sel, new object[] { caixa, new System.ComponentModel.CancelEventArgs() });
+					((Button)sel.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick();
+					foreach (ListViewItem item in ((ListView)sel.Controls.Find("dgBrabevexObjs", true)[0]).Items)
+						linhas.Add(string.Join(" ", new List<ListViewItem.ListViewSubItem>(SubItens(item)).ConvertAll(sub => sub.Text)).Trim());
+				}
+				finally
+				{
+					if (sel != null)
+						sel.Close();
+				}
+			}
+			Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+			linhas.Sort();
+			return linhas;
+		}
+
+		[Fact]
+		public void TipoDocumentoAndCentroResultadoSearchesListWhatMatches()
+		{
+			pb.ExecuteNonQuery("insert into tiposdocumentos (codigo, descricao) values ('F6O', 'F6A outro')");
+			try
+			{
+				List<string> tipos = Pesquisar("PelsaZa.SGE.Fronteira", "SelTipoDocumento", "frm:235", "cpoCodigo", "F6%");
+				Assert.Equal(new[] { "F6N F6A nota", "F6O F6A outro" }, tipos.ConvertAll(t => t.Substring(t.IndexOf("F6"))));
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from tiposdocumentos where codigo = 'F6O'");
+			}
+			List<string> centros = Pesquisar("PelsaZa.SGE.Fronteira", "SelCentroResultado", "frm:1008", "cpoCodigo", "F6A.%");
+			Assert.Equal(2, centros.Count);
+			Assert.EndsWith("F6A.1 F6A Centro 1", centros[0]);
+			Assert.EndsWith("F6A.2 F6A Centro 2", centros[1]);
+			pb.ExecuteNonQuery("insert into contasdeapuracao (estrutura, descricao) values ('F6A.8', 'F6A Conta 8')");
+			List<string> contas = Pesquisar("PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira", "SelContaDeApuracao", "frm:2207", "cpoCodigo", "F6A.%");
+			Assert.Equal(2, contas.Count);
+			Assert.Contains(contas, c => c.EndsWith("F6A.9 F6A Conta"));
+			Assert.Contains(contas, c => c.EndsWith("F6A.8 F6A Conta 8"));
+			// the commitments search (FrmPagamento's advance commitment): the pending ones
+			List<string> compromissos = Pesquisar("PelsaZa.SGE.Financeiro.ContasPagar.Fronteira", "SelCompromisso", "", "cpoDescricao", "PD");
+			Assert.True(compromissos.Count >= 3, string.Join(" | ", compromissos));
+		}
 	}
 }

@@ -180,6 +180,80 @@ namespace SGE.Tests
 			Assert.Equal(new[] { "F6B-1/F6B Cliente/1000.00", "F6B-3/F6B Cliente/400.00" }, escolhidos.ToArray());
 		}
 
+		// ---- 200 RptImprimirDuplicata, filled by the selection screen ----
+
+		private static string Visualizar(Brabevex.Client.Component.Compounds.Forms.BrabevexReportForm relatorio, ClientThread thread, string viewed, List<string> modais)
+		{
+			modais.AddRange(ComModais(() => relatorio.Visualize_Click(null, null), f => false));
+			for (int i = 0; i < 50 && !File.Exists(viewed); i++)
+				System.Threading.Thread.Sleep(100);
+			string document = File.ReadAllText(viewed).Trim().Trim('"');
+			File.Delete(viewed);
+			return document;
+		}
+
+		/// <summary>The shipped DUPLICATA print model, where the print controller looks for it.</summary>
+		private static void Modelo([System.Runtime.CompilerServices.CallerFilePath] string file = "")
+		{
+			// the print controller joins the application folder and "Bin\\ModelosImpressao\\" as they are (the test host's folder has no final separator)
+			string modelos = new ServerApp().FullAppPath + "Bin/ModelosImpressao";
+			Directory.CreateDirectory(modelos);
+			File.Copy(Path.Combine(Path.GetFullPath(Path.Combine(Path.GetDirectoryName(file), "..", "..")), "ModelosImpressao", "DUPLICATA.xml"),
+				Path.Combine(modelos, "DUPLICATA.xml"), true);
+		}
+
+		[Fact]
+		public void ImprimirDuplicataListsTheDocumentsChosenOnTheSelectionShowsAndPrintsTheirDuplicatas()
+		{
+			string tools = Path.Combine(Path.GetTempPath(), "sge-fin6b-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(tools);
+			string viewed = Path.Combine(tools, "viewed.txt"), viewer = Path.Combine(tools, "viewer");
+			File.WriteAllText(viewer, "#!/bin/sh\necho \"$1\" > \"" + viewed + "\"\n");
+			System.Diagnostics.Process.Start("chmod", "+x \"" + viewer + "\"").WaitForExit();
+			Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
+			Modelo();
+			try
+			{
+				ClientThread thread = Login();
+				// as the menu entry 365 (Contas a Receber > Relatórios > Imprimir Duplicata) opens it
+				RptImprimirDuplicata tela = Abrir<RptImprimirDuplicata>(thread, "PelsaZa.SGE.Financeiro.ContasReceber.Relatorio", 365);
+				bool selecaoAberta = false;
+				List<string> modais = ComModais(() => tela.dgDocumentosReceber_New_Click(null, null), f =>
+				{
+					ActSelecaoGeralDocumentosReceber sel = f as ActSelecaoGeralDocumentosReceber;
+					if (sel == null)
+						return false;
+					selecaoAberta = true;
+					Selecionar(sel, "F6B-1", "F6B-3");
+					return true;
+				});
+				Assert.True(selecaoAberta, string.Join(" | ", modais));
+				Assert.Equal(new[] { "F6B-1", "F6B-3" }, Itens(Campo<ListView>(tela, "dgDocumentosReceber"), 3).ToArray());
+
+				modais.Clear();
+				string html = File.ReadAllText(Visualizar(tela.FormCompon, thread, viewed, modais));
+				Assert.Empty(modais);
+				Assert.Contains("F6B Cliente", html);
+				Assert.Matches("F6B-1.*F6B-3", html.Replace("\n", " "));
+
+				MethodInfo imprimir = tela.GetType().GetMethod("btnImprimeMatricial_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic);
+				modais = ComModais(() => imprimir.Invoke(tela, new object[] { null, null }), f => false);
+				Assert.Contains(modais, m => m.Contains("A duplicata está disponível no navegador."));
+				for (int i = 0; i < 50 && !File.Exists(viewed); i++)
+					System.Threading.Thread.Sleep(100);
+				string formulario = File.ReadAllText(File.ReadAllText(viewed).Trim().Trim('"'));
+				Assert.Matches("DUPLICATA.*F6B-1.*1\\.000,00.*F6B Cliente.*DUPLICATA.*F6B-3.*400,00", formulario.Replace("\r", " ").Replace("\n", " "));
+				Assert.False(thread.Session.CustomValue.ContainsKey("DOCUMENTOIMPRESSAO"));
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", null);
+				Directory.Delete(tools, true);
+			}
+		}
+
+		// ---- the selection screen's rules ----
+
 		[Fact]
 		public void SelecionarWithNoDocumentTickedShowsItsMessageAndReturnsNothing()
 		{
@@ -338,7 +412,8 @@ namespace SGE.Tests
 			System.Collections.Hashtable customs = (System.Collections.Hashtable)pb.Thread.Session.CustomValue;
 			customs["EmpresaCorrente"] = "F6B";
 			RptImprimirDuplicataSv sv = new RptImprimirDuplicataSv(pb);
-			Assert.Throws<InvalidOperationException>(() => sv.Documentos());
+			// no list: refused with its own message
+			Assert.Contains("Inclua na lista os documentos a receber das duplicatas", Assert.Throws<InvalidOperationException>(() => sv.Documentos()).Message);
 			int id = Id("select autoid from documentosreceber where numerodocumento = 'F6B-1'");
 			customs[RptImprimirDuplicataSv.RELATORIO_AGENDA] = "<DataSetRetorno><TabelaRetorno><AutoId>" + id + "</AutoId></TabelaRetorno></DataSetRetorno>";
 			Assert.Equal(new List<int> { id }, sv.Documentos());
@@ -347,6 +422,43 @@ namespace SGE.Tests
 			Assert.Equal("primeira parcela", com["Observacao"]);
 			Assert.Equal("01/06/2024", com["DataVencimento"]);
 			Assert.Throws<ArgumentException>(() => sv.Duplicatas(new List<int> { id + 100000 }, false));
+		}
+	
+
+		[Fact]
+		public void AModelForTheDotMatrixPrinterGivesATextFileAndTheHtmlModelAPage()
+		{
+			Modelo();
+			string pasta = Path.Combine(Path.GetTempPath(), "sge-fin6b-app-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+			string modelos = Path.Combine(Path.Combine(pasta, "Bin"), "ModelosImpressao");
+			Directory.CreateDirectory(modelos);
+			try
+			{
+				pb.Thread.Session.Application.FullAppPath = pasta;
+				pb.Thread.Session.Application.FullOnlineRptExpPath = pasta + "rpt" + Path.DirectorySeparatorChar;
+				File.WriteAllText(Path.Combine(modelos, "DUPLICATA.xml"), "<DUPLICATA LINHAS=\"2\" COLUNAS=\"30\"><MODOIMPRESSAO MODO=\"Matricial\" IMPRESSORA=\"lp0\" />" +
+					"<CAMPO NOME=\"NUMERO\" LINHAINICIAL=\"1\" COLUNAINICIAL=\"1\" COLUNAFINAL=\"10\" /><CAMPO NOME=\"VALOR\" LINHAINICIAL=\"2\" COLUNAINICIAL=\"1\" COLUNAFINAL=\"12\" /></DUPLICATA>");
+				System.Collections.Hashtable customs = (System.Collections.Hashtable)pb.Thread.Session.CustomValue;
+				customs["EmpresaCorrente"] = "F6B";
+				RptImprimirDuplicataSv sv = new RptImprimirDuplicataSv(pb);
+				List<int> ids = new List<int> { Id("select autoid from documentosreceber where numerodocumento = 'F6B-1'"),
+					Id("select autoid from documentosreceber where numerodocumento = 'F6B-2'") };
+				string arquivo = sv.ImprimeDuplicata(ids);
+				Assert.Equal("TEXTO", customs["MODOIMPRESSAO"]);
+				Assert.Equal("lp0", customs["NOMEIMPRESSORA"]);
+				Assert.Equal(arquivo, customs["DOCUMENTOIMPRESSAO"]);
+				Assert.Matches("F6B-1.*1\\.000,00.*F6B-2.*250,00", File.ReadAllText(arquivo, System.Text.Encoding.Default).Replace("\r", " ").Replace("\n", " "));
+				// the HTML model writes a page in the report folder and names it
+				File.Copy(Path.Combine(new ServerApp().FullAppPath + "Bin/ModelosImpressao", "DUPLICATA.xml"), Path.Combine(modelos, "DUPLICATA.xml"), true);
+				string pagina = sv.ImprimeDuplicata(ids);
+				Assert.Equal("BROWSER", customs["MODOIMPRESSAO"]);
+				Assert.StartsWith("DUPLICATA", pagina);
+				Assert.Contains("F6B-2", File.ReadAllText(pb.Thread.Session.Application.FullOnlineRptExpPath + pagina, System.Text.Encoding.Default));
+			}
+			finally
+			{
+				Directory.Delete(pasta, true);
+			}
 		}
 	}
 }

@@ -286,6 +286,33 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>150: the analysis return is edited only once the credit analysis has a result; a refused credit requires the withdrawal reason.</summary>
+		[Fact]
+		public void RetornoAnaliseWaitsForTheCreditResultAndAsksTheReasonOfARefusal()
+		{
+			DataSet ret = boundary.ProcessOperation(BrabevexRemoteMethod.MountParametersSet(new BrabevexHashTable { { "idFunil", funil } }, pb.Thread),
+				new string[] { "FrmRetornoAnalise", "0", "ValidarResultadoAnaliseCredito3384" }, Tela("FrmRetornoAnalise", ""));
+			Assert.True(ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0);
+			Assert.Equal(9, Convert.ToInt32(ret.Tables["Exception"].Rows[0]["Number"]));
+			pb.ExecuteNonQuery("update funisvendasempreendimentos set resultadoanalise = 'AP' where autoid = @p0", funil);
+			Assert.True(Convert.ToBoolean(Operacao("FrmRetornoAnalise", "ValidarResultadoAnaliseCredito3384", new BrabevexHashTable { { "idFunil", funil } })));
+			Assert.True(Convert.ToBoolean(Operacao("FrmRetornoAnalise", "MotivoDesistenciaObrigatorio3261", new BrabevexHashTable { { "resultadoAnalise", "Reprovada" } })));
+			Assert.False(Convert.ToBoolean(Operacao("FrmRetornoAnalise", "MotivoDesistenciaObrigatorio3261", new BrabevexHashTable { { "resultadoAnalise", "Aprovada" } })));
+		}
+
+		/// <summary>089: the session user counts as a credit correspondent once its responsible is the correspondent of a funnel.</summary>
+		[Fact]
+		public void AnaliseCreditoKnowsWhenTheUserIsACorrespondent()
+		{
+			DataTable atual = pb.ExecuteQuery("select r.autoid from responsaveis r join brabevex_user u on u.autoid = r.usuario where lower(u.userid) = 'admin' order by r.autoid limit 1");
+			int responsavel = atual.Rows.Count > 0 ? Convert.ToInt32(atual.Rows[0][0])
+				: Id("insert into responsaveis (codigo, nome, usuario) select 'FCA-R4', 'FCA Responsável Sessão', autoid from brabevex_user where userid = 'admin' returning autoid");
+			bool antes = pb.ExecuteQuery("select 1 from funisvendasempreendimentos where correspondente = @p0", responsavel).Rows.Count > 0;
+			Assert.Equal(antes, Convert.ToBoolean(Operacao("FrmAnaliseCredito", "UsuarioEhCorrespondente3250", new BrabevexHashTable())));
+			pb.ExecuteNonQuery("update funisvendasempreendimentos set correspondente = @p0 where autoid = @p1", responsavel, funil);
+			Assert.True(Convert.ToBoolean(Operacao("FrmAnaliseCredito", "UsuarioEhCorrespondente3250", new BrabevexHashTable())));
+		}
+
 		/// <summary>A new funnel from the menu: the contract screens refuse its empty required fields; the scheduling screens refuse it without an appointment.</summary>
 		[Theory]
 		[InlineData("FrmEnvioContratoCreditoImobiliario", 692, "Campo obrigatório não preenchido")]

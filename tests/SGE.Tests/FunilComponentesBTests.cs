@@ -317,20 +317,25 @@ namespace SGE.Tests
 			}
 		}
 
-		/// <summary>097 as a user runs it: New, Save with the cancellation empty is refused with the required-field message.</summary>
-		[Fact]
-		public void CancelamentoContratoRefusesAnEmptyRequiredField()
+		/// <summary>
+		/// 097 and 116 as a user runs them: New (its check boxes get their default through the fields' own validation) and Save
+		/// with the required fields empty is refused with the required-field message.
+		/// </summary>
+		[Theory]
+		[InlineData("FrmCancelamentoContrato", 676)]
+		[InlineData("FrmFunilVendaEmpreendimento", 694)]
+		public void NewFunnelWithRequiredFieldsEmptyIsRefused(string classe, int menu)
 		{
 			ClientThread thread = LoggedThread();
 			IFrmBrabevex opened = null;
-			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", NS, "FrmCancelamentoContrato"), ref opened, "", 676, thread); });
-			FrmCancelamentoContrato frm = Assert.IsType<FrmCancelamentoContrato>(opened);
+			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", NS, classe), ref opened, "", menu, thread); });
+			Form frm = Assert.IsAssignableFrom<Form>(opened);
 			try
 			{
 				frm.Show();
-				Responder(delegate { frm.btnBrabevexNew_Click(null, EventArgs.Empty); });
+				Assert.Empty(Responder(delegate { frm.GetType().GetMethod("btnBrabevexNew_Click").Invoke(frm, new object[] { null, EventArgs.Empty }); }));
 				thread.Exception.Clear();
-				List<string> mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				List<string> mensagens = Responder(delegate { frm.GetType().GetMethod("btnBrabevexSave_Click").Invoke(frm, new object[] { null, EventArgs.Empty }); });
 				Assert.Contains(mensagens, m => m.Contains("Campo obrigatório não preenchido"));
 				Assert.Equal(29, thread.Exception.Number);
 			}
@@ -338,6 +343,23 @@ namespace SGE.Tests
 			{
 				frm.Close();
 			}
+		}
+
+		/// <summary>The funnel screens' CPF field (BribeNexCPFCNPJNIF): a CPF or CNPJ with its check digits, or a foreign NIF; shown with its mask.</summary>
+		[Fact]
+		public void CpfFieldTakesValidCpfCnpjOrNif()
+		{
+			PelsaZa.OfficeManager.Tipos.BribeNexCPFCNPJNIF cpf = new PelsaZa.OfficeManager.Tipos.BribeNexCPFCNPJNIF(new Brabevex.Context.BrabevexThreadContext(new Brabevex.Context.BrabevexSessionContext(new Brabevex.Context.BrabevexApplicationContext())));
+			Assert.True(cpf.Exists("529.982.247-25"));
+			Assert.Equal("529.982.247-25", cpf.PsFormat());
+			Assert.False(cpf.Exists("52998224724"));
+			Assert.False(cpf.Exists("11111111111"));
+			Assert.True(cpf.Exists("11.222.333/0001-81"));
+			Assert.Equal("11.222.333/0001-81", cpf.PsFormat());
+			Assert.False(cpf.Exists("11222333000182"));
+			Assert.True(cpf.Exists("pt 123abc"));
+			Assert.Equal("PT123ABC", cpf.PsFormat());
+			Assert.False(cpf.Exists("12#4"));
 		}
 	}
 }

@@ -402,6 +402,14 @@ namespace SGE.Tests
 			Assert.Equal(id, Convert.ToInt32(achado["AutoId"]));
 			Assert.Equal(1000m, Convert.ToDecimal(achado["EmpreiteiroValorTotal"]));
 			Assert.Equal(new DateTime(2031, 4, 5), Convert.ToDateTime(achado["EmpreiteiroData"]));
+			// the search's "AR Lançada" column: the invoice has its result pre-entries
+			Assert.False(Convert.ToBoolean(achado["ARLancada"]));
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+				pb.ExecuteNonQuery("insert into prelancsnfsapuracao (documentoapuracao, valor) values (@p0, 1000)", id);
+			achados = boundary.FillObjectTree(filters, null, new string[] { "False", "100", "False", "0" }, new string[] { NFS, "0", ENT }, SEL_NFS, "", null);
+			Assert.True(Convert.ToBoolean(Assert.Single(achados.Tables[NFS].Rows.Cast<DataRow>())["ARLancada"]));
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+				pb.ExecuteNonQuery("delete from prelancsnfsapuracao where documentoapuracao = @p0", id);
 
 			DataSet del = tree.Clone();
 			DataRow gone = del.Tables[NFS].NewRow();

@@ -73,7 +73,7 @@ namespace SGE.Tests
 		[Fact]
 		public void RefusedValueRaisesInvalidValueAndThrowsAUserError()
 		{
-			Assert.Throws<BrabevexUserException>(() => Pvd("BrabevexNatural", "v,9").LoadByEKey("abc"));
+			Assert.Throws<Brabevex.Primitive.BrabevexInvalidFormatException>(() => Pvd("BrabevexNatural", "v,9").LoadByEKey("abc"));
 			Assert.Equal("BrabevexGn", thread.Exception.Package);
 			Assert.Equal((long)BrabevexGError.TELOSGERROR_INVALIDVALUE, thread.Exception.Number);
 			Assert.Equal("abc", thread.Exception.DescCompl);
@@ -278,7 +278,7 @@ namespace SGE.Tests
 			Assert.Equal("1.234,57", numero.PsFormat());
 			Assert.False(numero.Exists(12345678901m));
 			Assert.False(numero.Exists(1.2345m));
-			Assert.Throws<BrabevexUserException>(() => numero.LoadByEKey("abc"));
+			Assert.Throws<Brabevex.Primitive.BrabevexInvalidFormatException>(() => numero.LoadByEKey("abc"));
 		}
 
 		[Fact]

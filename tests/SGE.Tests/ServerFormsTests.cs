@@ -116,6 +116,12 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void FillClosesTheIdListAFilterOpens()
+		{
+			Assert.Equal(2, Fill("Valor", "IN ( 1, ", "3").Tables["FormsItem"].Rows.Count);
+		}
+
+		[Fact]
 		public void InsertSavesNewRow()
 		{
 			DataTable table = Mount().Tables["FormsItem"];

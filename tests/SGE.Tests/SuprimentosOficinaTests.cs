@@ -324,6 +324,39 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void FrmApontamentoControleAutomatizadoReadsThePumpWhenTheNozzleIsTypedAndSavesTheFueling()
+		{
+			int[] ids = Bomba();
+			var tela = AbrirTela<PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira.FrmApontamentoControleAutomatizado>(OFICINA, "FrmApontamentoControleAutomatizado", 449,
+				form => form is PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira.SelApontamentoDeControle);
+			PelsaZa.OfficeManager.ControleCl.ControleLeituraBomba.Volume = 43210.25m;
+			try
+			{
+				// a new record turns automatic reading on before a nozzle is chosen: the screen says the reading needs the pump's driver
+				Assert.Single(Responder(delegate { tela.btnBrabevexNew_Click(null, null); }));
+				Assert.Empty(Responder(delegate
+				{
+					((BrabevexField)tela.FormCompon.Compons["Aplicacao"]).Validate("OFEMP.OFA");
+					((BrabevexField)tela.FormCompon.Compons["PontoControleApontamento"]).Validate("OFEMP.OFA.OFH");
+					((BrabevexField)tela.FormCompon.Compons["Valor"]).Validate(1750m);
+					TextBox bico = Controle<TextBox>(tela, "cpoBicoApontamento");
+					bico.Text = "OFEMP.OFB.OF1";
+					tela.cpoBicoApontamento_Validating(bico, new System.ComponentModel.CancelEventArgs());
+				}));
+				Assert.Empty(Responder(delegate { tela.btnBrabevexSave_Click(null, null); }));
+				DataRow gravado = pb.ExecuteQuery("select acumuladobombalancado, ticketabastecimento, data, bicoapontamento from apontamentosdecontrole where aplicacao = " + ids[0]).Rows[0];
+				Assert.Equal(43210.25m, Convert.ToDecimal(gravado["acumuladobombalancado"]));
+				Assert.Equal(DateTime.Today, Convert.ToDateTime(gravado["data"]).Date);
+				Assert.Equal(ids[2], Convert.ToInt32(gravado["bicoapontamento"]));
+				Assert.True(Convert.ToInt32(gravado["ticketabastecimento"]) > 0);
+			}
+			finally
+			{
+				PelsaZa.OfficeManager.ControleCl.ControleLeituraBomba.Volume = null;
+			}
+		}
+
+		[Fact]
 		public void AReadingOfAControlPointOfAnotherAssetIsRefused()
 		{
 			int[] ids = Bomba();

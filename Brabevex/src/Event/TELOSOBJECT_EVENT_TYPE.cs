@@ -136,12 +136,16 @@ namespace Brabevex.Event
 		SAVE = 10, TELOSOBJECT_EVENTTYPE_UNDO = 10, TOET_SEARCHING = 10, SELECTED = 10,
 		/// <summary>Advanced search typed in (another version's name; FrmSolicitacaoAnalise's AdSearch toggles on it).</summary>
 		CREATE_OBJECT = 10,
-		DONE = 10, TELOSOBJECT_OBJECT_SEARCH = 10, READ_UPDATE = 10, RECOVERALL = 10,
+		DONE = 10, TELOSOBJECT_OBJECT_SEARCH = 10, READ_UPDATE = 10, RECOVERALL = 10, EVENTTYPE_ENTRY_OBJECT = 10,
 		/// <summary>Another version's names (FrmAplicacaoPatrimonial, SelAplicacaoPatrimonial): record being created, edited, deleted; AdSearch typed in.</summary>
 		EVENT_ADD = 1, OBJECT_CREATION_EVENT = 1, BRABEVEX_EVENT_NEW = 1, BRABEVEX_EVENT_EDIT = 2, EVENT_DELETE = 3, RECOVER_OBJECTS_EVENT = 10,
 		/// <summary>Another version's names (091): INC = new, UPD = edited, LAST = AdSearch typed in.</summary>
 		INC = 1, UPD = 2, LAST = 10, Filtering = 10,
 			AD_RECOVER = 10, TELOSOBJECT_EVENT_NEW = 1,
 		/// <summary>Another version's names (135): objects filled by a search; row added / edited in the form a search opened.</summary>
-		BrabevexObject_Filled = 10, ADD_OBJECT_EVENT = 1, EDIT_OBJECT_EVENT = 2}
+		BrabevexObject_Filled = 10, ADD_OBJECT_EVENT = 1, EDIT_OBJECT_EVENT = 2,
+		/// <summary>Another version's names (125): AdSearch typed in; a saved record being edited.</summary>
+		INSTANCE_RECOVER = 10, EVENT_SAVE = 2,
+		/// <summary>Another version's name (141 SelOrdemServicoManutencao): a row returned as edited.</summary>
+		MODIFIED = 2}
 }

@@ -99,7 +99,7 @@ namespace Brabevex.Primitive
 			if (!found)
 			{
 				Thread.Exception.Raise("BrabevexGn", (int)BrabevexGError.TELOSGERROR_INVALIDVALUE, ek);
-				throw new BrabevexUserException(Thread);
+				throw new BrabevexInvalidFormatException(Thread);
 			}
 		}
 

@@ -567,7 +567,7 @@ namespace Brabevex.Server.Forms
 					if (useLike && op == "=" && value is string && !((string)value).Contains("%"))
 						value = value + "%";
 					string logic = first ? "" : (Text(field, "LOp").Trim().ToUpperInvariant() == "OR" ? "OR" : "");
-					objs.BrabevexFilterBy(0, logic, 0, col.Name, op, value, 0);
+					objs.BrabevexFilterBy(0, logic, 0, col.Name, op, value, op.Replace(" ", "").StartsWith("in(") ? 1 : 0);
 					first = false;
 				}
 			}

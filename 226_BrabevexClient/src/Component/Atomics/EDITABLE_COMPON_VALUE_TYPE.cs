@@ -16,6 +16,8 @@ namespace Brabevex.Client.Component.Atomics
 		/// <summary>Another version's name of the client value (= PK).</summary>
 		CL_VALUE = PK,
 		/// <summary>Another version's name of the typed value (= PK).</summary>
-		TypedProvider = PK
+		TypedProvider = PK,
+		/// <summary>Another version\'s names of the external key (Str, = EK) and of the key value (Int, = PK).</summary>
+		Str = EK, Int = PK
 	}
 }

@@ -1243,6 +1243,9 @@ namespace Brabevex.Client.Component.Compounds.Forms
 						UpdateParentRow(Convert.ToInt32(objEvent));
 						if (brabevexObjs.CurrentEvent == TELOSOBJECT_EVENT_TYPE.NONE)
 						{
+							// the saved row comes back with the entity's columns only: the fields the entity lacks get theirs again
+							if (brabevexObjs.BrabevexObjectsTable != null)
+								AddComponColumns(brabevexObjs.BrabevexObjectsTable);
 							FillHandler(false);					
 							if (objEvent == TELOSOBJECT_EVENT_TYPE.INSERTED)
 							{

@@ -693,7 +693,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 		}
 
 		/// <summary>Adds a column for each field whose source the objects table lacks.</summary>
-		private void AddComponColumns(DataTable table)
+		internal void AddComponColumns(DataTable table)
 		{
 			foreach (object compon in brabevexCompons.Values)
 			{

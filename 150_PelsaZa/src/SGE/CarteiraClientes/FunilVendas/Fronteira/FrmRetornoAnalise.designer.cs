@@ -7,9 +7,7 @@ using Brabevex.Client.Component.Compounds;
 
 using Brabevex.Client.Component;
 using Brabevex.Client.Presentation.Forms;
-using manager = Brabevex.Client.Presentation.Manager;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Primitive;
 using Brabevex.Client;
 using Brabevex.Reflection;
 

@@ -15,7 +15,7 @@ using Brabevex.Event;
 using Brabevex.Client.Presentation;
 using PelsaZa.OfficeManager.ControleCl;
 
-namespace PelsaZa.ZALRETIA.CarteiraClientes.FunilVendas.Fronteira
+namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {
   public partial class FrmRetornoAnalise : Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry, Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry, 
       Brabevex.Client.Presentation.Forms.IFrmBrabevexData, Brabevex.Client.Presentation.Forms.IFrmBrabevex, System.IDisposable, 

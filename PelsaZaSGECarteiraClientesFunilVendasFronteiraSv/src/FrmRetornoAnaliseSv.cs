@@ -1,0 +1,48 @@
+using System;
+using System.Data;
+using Brabevex.Flow;
+using Brabevex.Server.Persistence;
+using PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade;
+using PelsaZa.SGE.ControleSv;
+using PelsaZa.SGE.Entidade;
+using PelsaZa.SGE.Enumeracoes;
+
+namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
+{
+	/// <summary>
+	/// Server side of FrmRetornoAnalise (return of the credit analysis): the funnel with its schedules and co-applicants;
+	/// ObterResponsavel3262 = the code of the session's responsible, ObterEnderecoCep3306 = the address of a postal code,
+	/// MotivoDesistenciaObrigatorio3261 = a refused credit (result Reprovada, by code or name) requires the withdrawal reason,
+	/// ValidarResultadoAnaliseCredito3384 = a saved funnel is returned only after its credit analysis has a result (c-FunilVendasSv 9).
+	/// </summary>
+	public class FrmRetornoAnaliseSv : FunilVendaFormularioSv
+	{
+		public FrmRetornoAnaliseSv(BrabevexPersistenceBroker pb) : base(pb) { }
+
+		public override DataSet ProcessOperation(string methodName, DataSet parameters)
+		{
+			switch (methodName)
+			{
+				case "ObterResponsavel3262":
+					Responsavel responsavel = new ControleResponsavel(brabevexPb).ResponsavelCorrente;
+					return BrabevexRemoteMethod.MountReturnedSet(responsavel == null ? "" : responsavel.Codigo, brabevexThread);
+				case "ObterEnderecoCep3306":
+					using (FrmSolicitacaoAnaliseSv cep = new FrmSolicitacaoAnaliseSv(brabevexPb))
+						return BrabevexRemoteMethod.MountReturnedSet(cep.ObterEnderecoCep(Convert.ToString(BrabevexRemoteMethod.GetParameters(parameters, brabevexThread)["cep"])), brabevexThread);
+				case "MotivoDesistenciaObrigatorio3261":
+					string resultado = Convert.ToString(BrabevexRemoteMethod.GetParameters(parameters, brabevexThread)["resultadoAnalise"]).Trim();
+					return BrabevexRemoteMethod.MountReturnedSet(resultado == ResultadoAnaliseCredito.Reprovada || resultado == "Reprovada", brabevexThread);
+				case "ValidarResultadoAnaliseCredito3384":
+					int id = Convert.ToInt32(BrabevexRemoteMethod.GetParameters(parameters, brabevexThread)["idFunil"]);
+					FunilVendaEmpreendimento funil = new FunilVendaEmpreendimento(brabevexPb);
+					if (id > 0 && funil.Exists(id, false) && funil.ResultadoAnalise.Length == 0)
+					{
+						brabevexThread.Exception.Raise("c-FunilVendasSv", 9);
+						throw new InvalidOperationException(brabevexThread.Exception.FullDescription);
+					}
+					return BrabevexRemoteMethod.MountReturnedSet(true, brabevexThread);
+			}
+			return base.ProcessOperation(methodName, parameters);
+		}
+	}
+}
