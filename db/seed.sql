@@ -852,3 +852,5 @@ insert into brabevex_message (module, number, text) values ('RptImprimirDuplicat
 insert into brabevex_message (module, number, text) values
   ('c-CarteiraClientesSv', 1, 'Marque ocorrências e/ou reclamações.'),
   ('c-CarteiraClientesSv', 2, 'Data final anterior à data inicial.') on conflict do nothing;
+-- ==== per8 (session 3, issue 8: FrmPeriodoContabilFiscalSv's refusal; no menu row: part 224 has no click handler for a new code, 017's search opens the screens) ====
+insert into brabevex_message (module, number, text) values ('c-ContabilidadeFronteiraSv', 4, 'A data final não pode ser anterior à data inicial') on conflict do nothing;

@@ -1,7 +1,6 @@
 using System.Data;
 using Brabevex.Flow;
 using Brabevex.Server.Persistence;
-using PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Entidade;
 
@@ -13,10 +12,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 	/// </summary>
 	public class FrmAgendamentoMinutaSv : FrmAssinaturaFormularioSv
 	{
-		public FrmAgendamentoMinutaSv(BrabevexPersistenceBroker pb) : base(pb)
-		{
-			AddChildCollection("AgendamentosFunil", typeof(AgendamentoVendaAtendimento), AgendamentoVendaAtendimento.FunilVenda_Name);
-		}
+		public FrmAgendamentoMinutaSv(BrabevexPersistenceBroker pb) : base(pb) { }
 
 		public override DataSet ProcessOperation(string methodName, DataSet parameters)
 		{

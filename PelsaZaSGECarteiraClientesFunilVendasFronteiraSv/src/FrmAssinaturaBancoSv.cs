@@ -1,5 +1,4 @@
 using Brabevex.Server.Persistence;
-using PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 {
@@ -9,9 +8,6 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 	/// </summary>
 	public class FrmAssinaturaBancoSv : FrmAssinaturaFormularioSv
 	{
-		public FrmAssinaturaBancoSv(BrabevexPersistenceBroker pb) : base(pb)
-		{
-			AddChildCollection("AgendamentosFunil", typeof(AgendamentoVendaAtendimento), AgendamentoVendaAtendimento.FunilVenda_Name);
-		}
+		public FrmAssinaturaBancoSv(BrabevexPersistenceBroker pb) : base(pb) { }
 	}
 }

@@ -13,12 +13,16 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 {
 	/// <summary>
 	/// Server side of FrmAssinaturaFormulario: the funnel (generic form) shown with the interested person's name (Nome), the
-	/// development's NumeroAPF, the sale's ContratoNumero/ContratoData and the funnel's notes (SumarioRelato, newest first);
+	/// development's NumeroAPF, the sale's ContratoNumero/ContratoData and the funnel's notes (SumarioRelato, newest first)
+	/// and its appointments (AgendamentosFunil) for the appointment grids;
 	/// a note typed in InsercaoRelato is registered (RelatoFunilVenda, today, by the session's responsible) when the funnel is saved.
 	/// </summary>
 	public class FrmAssinaturaFormularioSv : BrabevexDataEntrySv
 	{
-		public FrmAssinaturaFormularioSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.FunilVendaEmpreendimento") { }
+		public FrmAssinaturaFormularioSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.FunilVendaEmpreendimento")
+		{
+			AddChildCollection("AgendamentosFunil", typeof(AgendamentoVendaAtendimento), AgendamentoVendaAtendimento.FunilVenda_Name);
+		}
 
 		public override void FillObjectTree(DataSet objTree, DataSet filters, string[] sorts, bool editMode, short topLimit,
 			bool useLike, short bookmark, BrabevexHashTable types, ref object customPar)

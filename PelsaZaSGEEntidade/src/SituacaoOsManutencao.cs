@@ -9,7 +9,7 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public const string Situacao_Name = "Situacao";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("SituacoesOsManutencao");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("SituacoesOsManutencao").Key(Situacao_Name);
 
 		public SituacaoOsManutencao(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

@@ -46,7 +46,10 @@ namespace PelsaZa.ZALRETIA.Controladoria.Contabilidade.FronteiraSv
 				return base.ProcessOperation(methodName, parameters);
 			DataSet dados = new DataSet("ResponsaveisLegais");
 			dados.Tables.Add(ObterResponsaveisLegais());
-			return BrabevexRemoteMethod.MountReturnedSet(dados.GetXml(), brabevexThread);
+			// with its schema, so that an empty list still reads back as a table
+			System.IO.StringWriter xml = new System.IO.StringWriter();
+			dados.WriteXml(xml, XmlWriteMode.WriteSchema);
+			return BrabevexRemoteMethod.MountReturnedSet(xml.ToString(), brabevexThread);
 		}
 
 		/// <summary>The signatories of the current company: its accounting company's legal responsible and its accountant.</summary>

@@ -403,6 +403,8 @@ namespace SGE.Tests
 		public void WithoutACurrentAccountingCompanyTheServersRefuse()
 		{
 			((IDictionary)pb.Thread.Session.CustomValue)["EmpresaCorrente"] = "SEM-CS8";
+			DataSet assinantes = new PelsaZa.ZALRETIA.Controladoria.Contabilidade.FronteiraSv.ActGerarEscrituracaoContabilFiscalSv(pb).ProcessOperation("ObterDadosResponsaveisLegais2927", null);
+			Assert.Empty(PelsaZa.OfficeManager.ControleGn.UtilidadesGn.XMLParaDataSet(Convert.ToString(assinantes.Tables["BrabevexPar"].Rows[0]["RetValue"])).Tables[0].Rows);
 			Assert.ThrowsAny<Exception>(() => ActEscrituracaoContabilDigitalSv.ObterProfundidadePlanoContas(pb));
 			Assert.Equal(ActEscrituracaoContabilDigitalSv.PACKAGE, pb.Thread.Exception.Package);
 			Assert.Equal(2L, pb.Thread.Exception.Number);
@@ -413,5 +415,84 @@ namespace SGE.Tests
 			((IDictionary)pb.Thread.Session.CustomValue)["EmpresaCorrente"] = EMPRESA;
 			Assert.Equal(3, ActEscrituracaoContabilDigitalSv.ObterProfundidadePlanoContas(pb));
 		}
-	}
+	
+
+		[Fact]
+		public void PeriodoContabilFiscalIsCreatedInItsFormFoundByItsSearchAndTypedInTheEcf()
+		{
+			const string ns = "PelsaZa.ZALRETIA.Controladoria.Contabilidade.Fronteira";
+			Novo(new PelsaZa.ZALRETIA.Controladoria.Contabilidade.Entidade.PeriodoContabilFiscal(pb), p => { p.Codigo = 8026; p.Descricao = "ECF 2026";
+				p.DataInicial = new DateTime(2026, 1, 1); p.DataFinal = new DateTime(2026, 12, 31); });
+			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
+			thread.Presentation.LoadStaticSkin(new FrmPrincipal());
+			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
+			thread.OpenSession("admin", "admin", "");
+			IFrmBrabevex aberta = null, busca = null;
+			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", ns, "FrmPeriodoContabilFiscal"), ref aberta, "", 4910, thread); });
+			PelsaZa.ZALRETIA.Controladoria.Contabilidade.Fronteira.FrmPeriodoContabilFiscal frm =
+				Assert.IsType<PelsaZa.ZALRETIA.Controladoria.Contabilidade.Fronteira.FrmPeriodoContabilFiscal>(aberta);
+			Form sel = null;
+			try
+			{
+				frm.Show();
+				frm.btnBrabevexNew_Click(null, EventArgs.Empty);
+				Digitar(frm.FormCompon, "Codigo", "8025");
+				Digitar(frm.FormCompon, "Descricao", "ECF 2025");
+				Digitar(frm.FormCompon, "DataInicial", "31/12/2025");
+				Digitar(frm.FormCompon, "DataFinal", "01/01/2025");
+				List<string> mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				Assert.Contains("[c-ContabilidadeFronteiraSv,4]", string.Join(" | ", mensagens));
+				Assert.Equal("A data final não pode ser anterior à data inicial", thread.Exception.Description);
+				Digitar(frm.FormCompon, "DataInicial", "01/01/2025");
+				Digitar(frm.FormCompon, "DataFinal", "31/12/2025");
+				thread.Exception.Clear();
+				mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+				DataRow gravado = (DataRow)Assert.Single(pb.ExecuteQuery("select descricao, datainicial, datafinal from periodoscontabeisfiscais where codigo = 8025").Rows);
+				Assert.Equal("ECF 2025", gravado["descricao"]);
+				Assert.Equal(new DateTime(2025, 12, 31), Convert.ToDateTime(gravado["datafinal"]));
+
+				List<string> linhas = new List<string>();
+				mensagens = Responder(delegate
+				{
+					BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", ns, "SelPeriodoContabilFiscal", "", "frm:4910", ""), ref busca, "", 0, thread);
+					sel = Assert.IsAssignableFrom<Form>(busca);
+					sel.Show();
+					TextBox caixa = (TextBox)sel.Controls.Find("cpoDescricao", true)[0];
+					caixa.Text = "ECF 202%";
+					sel.GetType().GetMethod("cpo_Validating").Invoke(sel, new object[] { caixa, new System.ComponentModel.CancelEventArgs() });
+					((Button)sel.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick();
+					foreach (ListViewItem item in ((ListView)sel.Controls.Find("dgBrabevexObjs", true)[0]).Items)
+					{
+						string linha = "";
+						foreach (ListViewItem.ListViewSubItem sub in item.SubItems)
+							linha += " " + sub.Text;
+						linhas.Add(linha.Trim());
+					}
+				});
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+				Assert.Contains(linhas, l => l.Contains("8025 ECF 2025 01/01/2025 31/12/2025"));
+				Assert.Contains(linhas, l => l.Contains("8026 ECF 2026"));
+			}
+			finally
+			{
+				if (sel != null)
+					sel.Close();
+				frm.Close();
+			}
+			ClientThread ecf;
+			PelsaZa.ZALRETIA.Controladoria.Contabilidade.Fronteira.ActGerarEscrituracaoContabilFiscal tela =
+				AbrirTela<PelsaZa.ZALRETIA.Controladoria.Contabilidade.Fronteira.ActGerarEscrituracaoContabilFiscal>(ns, 234, out ecf);
+			try
+			{
+				Digitar(tela.FormCompon, "Periodo", "8025");
+				Assert.True(ecf.Exception.Number == 0, ecf.Exception.FullDescription);
+				Assert.Contains("ECF 2025", ((Label)tela.Controls.Find("lblPeriodoPF", true)[0]).Text);
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from periodoscontabeisfiscais where codigo = 8025");
+			}
+		}
+}
 }

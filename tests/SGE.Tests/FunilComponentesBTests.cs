@@ -345,6 +345,29 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>094: the form-signature twin (base of 074/083/086's) reads a funnel with its appointments, which its grid shows.</summary>
+		[Fact]
+		public void AssinaturaFormularioReadsTheFunnelsAppointments()
+		{
+			int id = Funil();
+			pb.ExecuteNonQuery("insert into agendamentosvendasatendimentos (funilvenda, tipoagendamento, dataagendamento, horaagendamento) values (@p0, 'SF', '2031-05-03', '14:30')", id);
+			Brabevex.Server.Boundary.BrabevexBoundaryBroker boundary = Boundary();
+			try
+			{
+				DataSet filters = BrabevexFilter.MountSet();
+				BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filters), "AutoId", id, filters);
+				DataSet tree = SemExcecao(boundary.FillObjectTree(filters, null, new string[] { "False", "100", "False", "0" },
+					new string[] { FUNIL, "0", FUNIL_ENTIDADE }, Tela("FrmAssinaturaFormulario", "frm:5237"), "", null));
+				Assert.NotNull(tree.Relations[FUNIL + ".AgendamentosFunil"]);
+				Assert.Equal("SF", tree.Tables[FUNIL].Rows[0].GetChildRows(FUNIL + ".AgendamentosFunil").Single()["TipoAgendamento"]);
+			}
+			finally
+			{
+				boundary.Dispose();
+				pb.ExecuteNonQuery("delete from agendamentosvendasatendimentos where funilvenda = @p0", id);
+			}
+		}
+
 		/// <summary>The funnel screens' CPF field (BribeNexCPFCNPJNIF): a CPF or CNPJ with its check digits, or a foreign NIF; shown with its mask.</summary>
 		[Fact]
 		public void CpfFieldTakesValidCpfCnpjOrNif()

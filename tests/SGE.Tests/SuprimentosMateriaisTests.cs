@@ -374,6 +374,31 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>141's fields name the workshop's subclasses (same tables) of the entities its order's properties hold: the type
+		/// tables the client looks the typed asset up in come under those names too, and the order read fills them.</summary>
+		[Fact]
+		public void FrmOrdemServicoManutencaoHasTheTypeTablesItsFieldsNameAndFillsThem()
+		{
+			int[] ids = Oficina();
+			const string TIPO = "Type_PelsaZa.SGE.Oficina.CtrlManutencao.Entidade.";
+			using (BrabevexBoundaryBroker boundary = Boundary())
+			{
+				DataRow linha = NovaLinha(boundary, FRM_OS, "OrdemServicoManutencao", OS);
+				Assert.True(linha.Table.DataSet.Tables.Contains(TIPO + "AplicacaoPatrimonial"));
+				Assert.True(linha.Table.DataSet.Tables.Contains(TIPO + "SituacaoOsManutencao"));
+				linha["Numero"] = "991602";
+				linha["Aplicacao"] = ids[0];
+				linha["SituacaoOS"] = ids[1];
+				linha["Solicitacao"] = "Revisar";
+				Gravar(boundary, FRM_OS, linha, 1);
+				DataSet filtros = BrabevexFilter.MountSet();
+				BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filtros), "Numero", "991602", filtros);
+				DataSet lida = boundary.FillObjectTree(filtros, null, new string[] { "False", "100", "False", "0" }, new string[] { "OrdemServicoManutencao", "0", OS }, FRM_OS, "", null);
+				Assert.Null(Erro(lida));
+				Assert.Equal("SBA", Convert.ToString(lida.Tables[TIPO + "AplicacaoPatrimonial"].Rows.Find(ids[0])["EK"]));
+			}
+		}
+
 		[Fact]
 		public void TheOrderGetsTheAssetsPriorityAndCostCentreAndTheConfiguredMaintenanceType()
 		{

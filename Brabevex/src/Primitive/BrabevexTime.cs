@@ -5,11 +5,11 @@ using Brabevex.Context;
 namespace Brabevex.Primitive
 {
 	/// <summary>
-	/// Value provider of a time of day, kept as the text "HH:mm" ("HH:mm:ss" when it has seconds).
+	/// Value provider of a time of day, kept as the text "HH:mm" ("HH:mm:ss" when it has seconds); typed also as digits alone (a numeric box: "1530").
 	/// </summary>
 	public class BrabevexTime : BrabevexValueType
 	{
-		private static readonly string[] brabevexFormats = { "H:m", "H:m:s" };
+		private static readonly string[] brabevexFormats = { "H:m", "H:m:s", "HHmm", "HHmmss" };
 
 		public BrabevexTime(string classCompl, bool prepareUse, BrabevexThreadContext thread)
 			: base(classCompl, prepareUse, thread, COMPL_TYPE.NONE)

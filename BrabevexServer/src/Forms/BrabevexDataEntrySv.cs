@@ -38,6 +38,7 @@ namespace Brabevex.Server.Forms
 		private BrabevexHashTable brabevexPermissions = new BrabevexHashTable();
 		private BrabevexHashTable brabevexAuditTrail = new BrabevexHashTable();
 		private readonly List<ChildCollection> brabevexChildren = new List<ChildCollection>();
+		private static readonly Dictionary<Type, List<string>> typeTableIds = new Dictionary<Type, List<string>>();
 
 		/// <summary>A child collection of the form's entity: its name (the screen grid's SourceName), entity and column referring to the master.</summary>
 		private class ChildCollection
@@ -255,7 +256,8 @@ namespace Brabevex.Server.Forms
 				AddTypeTable(objTree, types, TYPE_PREFIX + child.Entity.Name);
 				foreach (BrabevexTypeDef.Column col in child.Entity.Columns)
 					if (col.Reference != null)
-						AddTypeTable(objTree, types, TYPE_PREFIX + col.Reference.FullName);
+						foreach (string id in TypeTableIds(col.Reference))
+							AddTypeTable(objTree, types, id);
 				DataTable childTable = objTree.Tables[child.Entity.Name];
 				if (childTable == null)
 				{
@@ -291,7 +293,31 @@ namespace Brabevex.Server.Forms
 			AddTypeTable(objTree, types, TYPE_PREFIX + (string.IsNullOrEmpty(columnName) ? brabevexTableName : columnName));
 			foreach (BrabevexTypeDef.Column col in typeDef.Columns)
 				if (col.Reference != null)
-					AddTypeTable(objTree, types, TYPE_PREFIX + col.Reference.FullName);
+					foreach (string id in TypeTableIds(col.Reference))
+						AddTypeTable(objTree, types, id);
+		}
+
+		/// <summary>"Type_" + reference's full name and + that of each subclass over the same table, as screens' fields may name it.</summary>
+		private static List<string> TypeTableIds(Type reference)
+		{
+			lock (typeTableIds)
+			{
+				List<string> ids;
+				if (!typeTableIds.TryGetValue(reference, out ids))
+				{
+					typeTableIds[reference] = ids = new List<string> { TYPE_PREFIX + reference.FullName };
+					foreach (Type sub in reference.IsAbstract ? Type.EmptyTypes : reference.Assembly.GetTypes())
+						if (sub.IsSubclassOf(reference) && !sub.IsAbstract && TableOf(sub) == TableOf(reference))
+							ids.Add(TYPE_PREFIX + sub.FullName);
+				}
+				return ids;
+			}
+		}
+
+		private static string TableOf(Type entity)
+		{
+			System.Reflection.ConstructorInfo ctor = entity.GetConstructor(new Type[] { typeof(BrabevexPersistenceBroker) });
+			return ctor == null ? entity.FullName : ((BrabevexPersistentObject)ctor.Invoke(new object[] { null })).Def.TableName;
 		}
 
 		private static void AddTypeTable(DataSet objTree, BrabevexHashTable types, string tableId)
@@ -428,7 +454,8 @@ namespace Brabevex.Server.Forms
 				if (col.Reference == null)
 					SetRowField(row, col.Name, obj, obj.GetSProperty(col.Name), 0);
 				else
-					SetRowField(row, col.Name, obj, Referenced(obj, col, refs), 0, objTree.Tables[TYPE_PREFIX + col.Reference.FullName]);
+					foreach (string id in TypeTableIds(col.Reference))
+						SetRowField(row, col.Name, obj, Referenced(obj, col, refs), 0, objTree.Tables[id]);
 			FillBrabevexColumns(row, obj);
 			table.Rows.Add(row);
 			return true;
