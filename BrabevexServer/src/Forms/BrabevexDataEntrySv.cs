@@ -454,8 +454,11 @@ namespace Brabevex.Server.Forms
 				if (col.Reference == null)
 					SetRowField(row, col.Name, obj, obj.GetSProperty(col.Name), 0);
 				else
+				{
+					BrabevexPersistentObject target = Referenced(obj, col, refs);
 					foreach (string id in TypeTableIds(col.Reference))
-						SetRowField(row, col.Name, obj, Referenced(obj, col, refs), 0, objTree.Tables[id]);
+						SetRowField(row, col.Name, obj, target, 0, objTree.Tables[id]);
+				}
 			FillBrabevexColumns(row, obj);
 			table.Rows.Add(row);
 			return true;
