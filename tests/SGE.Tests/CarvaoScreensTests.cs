@@ -139,7 +139,7 @@ namespace SGE.Tests
 		private static Credor NovoCredor(BrabevexPersistenceBroker pb, string nome)
 		{
 			Pessoa pessoa = Novo(new Pessoa(pb), p => { p.Nome = nome; p.Tipo = "F"; });
-			return Novo(new Credor(pb), c => { c.Codigo = (short)new Random().Next(1000, 9000); c.PessoaCredor = pessoa; });
+			return Novo(new Credor(pb), c => { c.Codigo = (short)new Random().Next(2000, 4000); c.PessoaCredor = pessoa; });
 		}
 
 		private static DataSet Filtro(Dictionary<string, object> campos, params Dictionary<string, object>[] linhas)
@@ -524,7 +524,7 @@ namespace SGE.Tests
 				transportador.Update(true);
 				Credor t = transportador;
 				idMotorista = Novo(new Motorista(pb), m => m.Transportador = t).AutoId;
-				idBanido = Novo(new Credor(pb), c => { c.Codigo = (short)new Random().Next(1000, 9000); c.Banido = true; }).AutoId;
+				idBanido = Novo(new Credor(pb), c => { c.Codigo = (short)new Random().Next(2000, 4000); c.Banido = true; }).AutoId;
 			}
 			string[] frm = { "", "FrmValeBalanceiroEntrada", "PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "FrmValeBalanceiroEntrada", "", "frm:1799" };
 			using (BrabevexBoundaryBroker sessao = Sessao(null))

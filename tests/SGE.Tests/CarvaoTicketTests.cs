@@ -47,7 +47,7 @@ namespace SGE.Tests
 		private static Credor NovoCredor(BrabevexPersistenceBroker pb, string nome)
 		{
 			Pessoa pessoa = Novo(new Pessoa(pb), p => { p.Nome = nome; p.Tipo = "F"; });
-			return Novo(new Credor(pb), c => { c.Codigo = (short)new Random().Next(1000, 9000); c.PessoaCredor = pessoa; });
+			return Novo(new Credor(pb), c => { c.Codigo = (short)new Random().Next(2000, 4000); c.PessoaCredor = pessoa; });
 		}
 
 		private static BrabevexPersistenceBroker Pb()

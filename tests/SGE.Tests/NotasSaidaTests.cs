@@ -368,7 +368,7 @@ namespace SGE.Tests
 			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
 			{
 				Pessoa pessoa = Novo(new Pessoa(pb), p => { p.Nome = "Empreiteiro " + Unico(); p.Tipo = "F"; });
-				credor = Novo(new Credor(pb), c => { c.Codigo = (short)new Random().Next(1000, 9000); c.PessoaCredor = pessoa; }).AutoId;
+				credor = Novo(new Credor(pb), c => { c.Codigo = (short)new Random().Next(2000, 4000); c.PessoaCredor = pessoa; }).AutoId;
 				serie = Novo(new SerieNotaFiscal(pb), x => x.Serie = "E").AutoId;
 				tipo = Novo(new TipoOperacaoNF(pb), x => { x.Codigo = "E" + Unico().Substring(0, 4); x.Descricao = "Empreitada"; }).AutoId;
 				empresa = Novo(new Empresa(pb), x => x.Codigo = "E" + Unico().Substring(0, 6)).AutoId;

@@ -445,7 +445,7 @@ namespace SGE.Tests
 		public void FrmEntradaTicketPABringsWhatTheVehicleTypedCarriesAndRefusesABannedCarrier()
 		{
 			int veiculo, motorista, banido;
-			short transportador = (short)new Random().Next(1000, 9000);
+			short transportador = (short)new Random().Next(2000, 4000);
 			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
 			{
 				Credor c = new Credor(pb);
