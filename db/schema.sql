@@ -2196,3 +2196,92 @@ alter table maosobrautilizadas add column if not exists funcionariomaoobra integ
 alter table maosobrautilizadas add column if not exists horastrabalhadas numeric(18,6);
 alter table aplicacoespatrimoniais add column if not exists prioridademanutencao integer;
 alter table configuracoesctrlmanutencao add column if not exists tipomanutencaopadrao integer;
+-- fin6 (session 4): documents to receive offset in a payment (FrmPagamento's EncontroContas grid, ParDocumentoReceberEncontroContas)
+create table if not exists encontroscontas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
+  pagamentoec integer, documentoreceber integer, valorpendente numeric(18,6), valorbaixar numeric(18,6), recebimentoec integer);
+-- cart12 (session 4): instalment anticipation (182; 043 AntecipadorParcelas): anticipated instalments, the document that replaced them, discount bands
+alter table parcelasgruposrecebimentos add column if not exists antecipadaourenegociadoatraso boolean;
+alter table documentosreceber add column if not exists documentoantecipacao integer;
+alter table configuracoescarteirasclientes add column if not exists valortaxaboleto numeric(18,6);
+create table if not exists faixasdescontosantecipacao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
+  configuracao integer, parcelainicial integer, parcelafinal integer, percentualdesconto numeric(18,6));
+-- carvao14 (session 4, issue 14): the ticket's origin as typed at the gate (160 FrmTicketPortariaEntrada)
+alter table tickets add column if not exists inscricaoprodutorrural varchar(20);
+alter table tickets add column if not exists distanciaconsumidoraestimada integer;
+alter table tickets add column if not exists roteirotransporte varchar(255);
+-- cart12 (session 4): 180's data (043 GeradorRelatorioAcertoConciliacao): down payments' means of payment, portfolio complementary-credit types
+create table if not exists meiospagamentos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
+  codigo varchar(10), nome varchar(60));
+alter table sinaisunidadesempreendimentos add column if not exists unidade integer;
+alter table sinaisunidadesempreendimentos add column if not exists meiopagamento varchar(10);
+alter table sinaisunidadesempreendimentos add column if not exists prospeccaocomprador integer;
+alter table sinaisunidadesempreendimentos add column if not exists datavencimento timestamp;
+alter table propostasvendasunidades add column if not exists prospeccaorelacionada integer;
+alter table parcelasgruposrecebimentos add column if not exists valorparcela numeric(18,6);
+alter table configuracoescarteirasclientes add column if not exists tipocreditocomplementarjuros integer;
+alter table configuracoescarteirasclientes add column if not exists tipocreditocomplementarreajust integer;
+alter table configuracoescarteirasclientes add column if not exists tipocredcompljurosaltplano integer;
+alter table configuracoescarteirasclientes add column if not exists tipocredcomplcorrecaoaltplano integer;
+alter table configuracoescarteirasclientes add column if not exists tipocredcomplmultaatraltplano integer;
+alter table configuracoescarteirasclientes add column if not exists tipocredcompljurosatraltplano integer;
+-- vendas11 (session 4): output invoice from orders (137): operation type flags and its admitted CFOps, series numbering, client ICMS-ST, client account, invoice pre-entries
+alter table tiposoperacoesnf add column if not exists alteraestoque varchar(1), add column if not exists trasnferencia varchar(1), add column if not exists destacaicms varchar(1), add column if not exists destacaipi varchar(1), add column if not exists contabil varchar(1), add column if not exists seriepadrao integer, add column if not exists situacaofiscalpadrao varchar(10), add column if not exists aliquotapis numeric(18,6), add column if not exists aliquotacofins numeric(18,6), add column if not exists observacaonf text;
+create table if not exists cfopossiveis (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), tipooperacaorelacao integer, cfoprelacao integer, padraodentroestado boolean, padraoforaestado boolean, padraoexterior boolean);
+alter table configuracoesnotasfiscais add column if not exists tipooperacaovenda integer, add column if not exists configuracaoabasnfs varchar(500), add column if not exists abaterdescontobasecalculo boolean, add column if not exists abatericmsbasecalculopiscofins boolean;
+alter table seriesnotasfiscais add column if not exists numeradorautomatico boolean;
+create table if not exists infssubsttributaria (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresasubstituicao integer, estadodestino integer, inscestsubsttrib varchar(30));
+alter table infssubsttributaria add column if not exists aliquotasubsttrib numeric(18,6), add column if not exists percredsubsttrib numeric(18,6), add column if not exists indicesubsttrib numeric(18,6);
+alter table contasclientes add column if not exists clienteconta integer, add column if not exists contacontabil integer;
+alter table prelancamentoscontabeis add column if not exists nfsorigem integer;
+alter table documentosbancos add column if not exists datavencimentocheque timestamp;
+-- carvao14 (session 4, issue 14): weighings of a ticket's unloading and the automatic-volume setting (165 FrmValeDescarga)
+create table if not exists pesagens (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), valepesagem integer, peso numeric(18,6));
+alter table configuracoescarvao add column if not exists metragemautomatica boolean;
+-- vendas11 (session 4, continued): 138's item variant/packing and vehicle RNTRC; 140's operation type, order, order line, settings columns
+alter table itensnfsproduto add column if not exists varianteitem integer, add column if not exists embalagemitem integer;
+alter table veiculos add column if not exists rntrc varchar(20);
+alter table tiposoperacoesnf add column if not exists tiporemessa varchar(3), add column if not exists situacaotributariapis integer, add column if not exists situacaotributariaipi integer, add column if not exists situacaotributariacofins integer, add column if not exists simplesremessaretorno varchar(1), add column if not exists percentualreducaovaloricms numeric(18,6), add column if not exists notafiscalremessafaturamento varchar(1), add column if not exists notafiscalcomplementar varchar(1), add column if not exists naturezareceitast integer, add column if not exists naturezafinanceira integer, add column if not exists lancamentoloteobrigatorio varchar(1), add column if not exists enquadramentolegalipi integer, add column if not exists diasretornoremessasimples integer;
+alter table situacoesvenda add column if not exists liberafaturamento varchar(1);
+alter table pedidos add column if not exists valorfrete numeric(18,6), add column if not exists marca varchar(60);
+create table if not exists situacoesproducaoitempedido (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60), encerrado varchar(1), produzidoparcial varchar(1));
+alter table itenspedidoproduto add column if not exists qtdproduzida numeric(18,6), add column if not exists itemordemcompracliente varchar(30), add column if not exists situacaoproducaoitem integer;
+alter table itensnfeproduto add column if not exists almoxarifadoitem integer;
+alter table configuracoesvendas add column if not exists utilizaestoquetextil varchar(1);
+alter table configuracoesnotasfiscais add column if not exists selecionarlotesemrestricoes varchar(1), add column if not exists abateripibasecalculopiscofins boolean, add column if not exists ipireduzreceita boolean;
+alter table configuracoesescritafiscal add column if not exists alterarnffaturamentoimportada boolean;
+alter table clientes add column if not exists substituicaotributaria boolean;
+alter table empresascontabeis add column if not exists moduloslancamentoprimeiraformula varchar(100);
+alter table configuracoesnotasfiscais add column if not exists meiopagamentopadrao integer;
+
+-- funil13 (session 4): the development's expected delivery date (099 FrmChecklistVendaImobiliaria shows it)
+alter table empreendimentos add column if not exists dataprevisaoentrega timestamp;
+-- carvao14 (session 4, issue 14): contracts, guides, farms, supplier invoices and planting types a charcoal ticket refers to; the ticket's columns 081 FrmAlteracaoTicket edits
+create table if not exists contratoscarvao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), numero varchar(10));
+create table if not exists guiasambientais (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), numero integer);
+create table if not exists fazendas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), nome varchar(60));
+create table if not exists notasfiscaisfornecedor (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), numeronf numeric(18,6));
+create table if not exists tiposplantioeucalipto (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(5), descricao varchar(60));
+alter table tickets add column if not exists contrato integer, add column if not exists contrato2 integer, add column if not exists cotista integer,
+  add column if not exists guia integer, add column if not exists segundaguia integer, add column if not exists fazendaorigem integer,
+  add column if not exists nffornecedor integer, add column if not exists tipoplantio integer, add column if not exists documentoreembolsoicms integer,
+  add column if not exists documentooutrosreembolsos integer, add column if not exists numeroapef varchar(20), add column if not exists seloief varchar(20),
+  add column if not exists processodesmate varchar(20), add column if not exists datavencimentoapef timestamp, add column if not exists datasaidaportaria timestamp,
+  add column if not exists horasaidaportaria varchar(8), add column if not exists permitiralteracoesavancadas boolean,
+  add column if not exists precisanfeterceiroscomplpreco boolean, add column if not exists precisanfeterceiroscomplvolume boolean,
+  add column if not exists precisanfsdevolucaopreco boolean, add column if not exists precisanfsdevolucaovolume boolean;
+-- carvao14 (session 4, issue 14): the supplier invoice that comes with a ticket and the ticket's fields of 156 FrmTicketAntecipacao
+alter table notasfiscaisfornecedor add column if not exists serie varchar(3), add column if not exists dataemissao timestamp, add column if not exists fornecedor integer,
+  add column if not exists volume numeric(18,6), add column if not exists precounitario numeric(18,6), add column if not exists frete numeric(18,6),
+  add column if not exists basecalculoicms numeric(18,6), add column if not exists aliquotaicms numeric(18,6), add column if not exists valoricms numeric(18,6),
+  add column if not exists valortotal numeric(18,6), add column if not exists pesobruto numeric(18,6), add column if not exists tara numeric(18,6),
+  add column if not exists pesoliquido numeric(18,6), add column if not exists chaveacessonfe varchar(44);
+alter table tickets add column if not exists comissaomotorista numeric(18,6), add column if not exists distanciaconsumidoraauferida integer,
+  add column if not exists observacaofaturamento varchar(255), add column if not exists observacaorota varchar(255);
+-- cart12 (session 4): 147 FrmPropostaVendaUnidade's grid of assignors (Cedentes)
+create table if not exists cedentespropostasvenda (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
+  propostacedida integer, clientecedente integer, datacessaodireito timestamp);
+
+-- sup16 (session 4): description of a work-order situation (shown beside its code, as other type tables show theirs)
+alter table situacoesosmanutencao add column if not exists descricao varchar(60);
+-- escrita9b (session 4): port of the mail server (EnviadorEmailNFe)
+alter table configuracoesemail add column if not exists porta integer;

@@ -56,7 +56,6 @@ INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classna
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (572, NULL, 'Menu 572', 13, NULL, NULL, NULL, NULL);
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (614, NULL, 'Processos', 14, NULL, NULL, NULL, NULL);
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (202, 614, 'Implantar Aplicacao Existente', 1, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'ActImplantarAplicacaoExistente', '');
-INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (211, 614, 'Resgates Efetuados', 2, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'ParResgatesEfetuados', '');
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (219, 614, 'Listagem Documentos', 3, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Relatorio', 'RptListagemDocumentos', '');
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1015, NULL, 'Consultas', 15, NULL, NULL, NULL, NULL);
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (230, 1015, 'Modalidade Aplicacao', 1, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'SelModalidadeAplicacao', '');
@@ -854,3 +853,40 @@ insert into brabevex_message (module, number, text) values
   ('c-CarteiraClientesSv', 2, 'Data final anterior à data inicial.') on conflict do nothing;
 -- ==== per8 (session 3, issue 8: FrmPeriodoContabilFiscalSv's refusal; no menu row: part 224 has no click handler for a new code, 017's search opens the screens) ====
 insert into brabevex_message (module, number, text) values ('c-ContabilidadeFronteiraSv', 4, 'A data final não pode ser anterior à data inicial') on conflict do nothing;
+-- ==== ctb8 (session 4, issue 8): FrmPeriodoContabilFiscal in the accounting menu (a free mnNNNN handler of 224), beside 017 which reads its periods ====
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1184, 307, 'Periodo Contabil Fiscal', 3, 'SGE', 'PelsaZa.ZALRETIA.Controladoria.Contabilidade.Fronteira', 'FrmPeriodoContabilFiscal', '') on conflict do nothing;
+-- ==== end ctb8 ====
+-- ==== fin6 (session 4, issue 6: FrmPagamento's encontro de contas) — FrmPagamentoSv's refusals ====
+insert into brabevex_message (module, number, text) values
+  ('FrmPagamentoSv', 1, 'Só um pagamento de tipo encontro de contas (EC) com o cliente informado baixa documentos a receber:'),
+  ('FrmPagamentoSv', 2, 'O documento já foi baixado neste encontro de contas; o valor baixado não pode ser alterado:'),
+  ('FrmPagamentoSv', 3, 'O valor a baixar deve estar entre zero e o valor pendente do documento:'),
+  ('FrmPagamentoSv', 4, 'Os valores baixados no encontro de contas excedem o valor a pagar:') on conflict do nothing;
+-- the offset payment type FrmPagamentoSv (TipoOperacao) and 048's customer account (TipoOperacaoRecebimento) read as "EC"; no cash moves
+insert into tiposrecebimentos (codigo, descricao, ingresso, tipooperacao, tipooperacaorecebimento)
+  select 'EC', 'Encontro de Contas', false, 'EC', 'EC' where not exists (select 1 from tiposrecebimentos where codigo = 'EC');
+-- ==== carvao14 (session 4, issue 14): messages of FrmTicketPortariaEntrada (160) ====
+insert into brabevex_message (module, number, text) values
+  ('TicketCl', 61, 'Veículo banido.'),
+  ('f-Carvao', 9, 'Fornecedor banido.') on conflict do nothing;
+-- ==== ctb8 (session 4, issue 8): FrmPeriodoApuracao (the periods 032 ActProcessarPreLancamentos processes) in the results menu, and its refusal ====
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1185, 1515, 'Periodo Apuracao', 3, 'SGE', 'PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira', 'FrmPeriodoApuracao', '') on conflict do nothing;
+insert into brabevex_message (module, number, text) values ('c-ApuracaoFronteiraSv', 3, 'A data final não pode ser anterior à data inicial') on conflict do nothing;
+-- ==== end ctb8 (032) ====
+-- ==== vendas11 (session 4): systems the output invoices' interface checks name (ControleSistema.InterfaceEstaAtiva "FS" with "CT"/"AR"/"CR") ====
+insert into sistemas (codigo, descricao, ativo)
+  select v.codigo, v.descricao, true from (values ('FS', 'Faturamento de saída'), ('CR', 'Contas a receber')) v(codigo, descricao)
+  where not exists (select 1 from sistemas s where s.codigo = v.codigo);
+-- ==== escrita9 (session 4, issues 9/10): 093's rows on free mnNNNN handlers of 224 (3965/3966 had none: they showed and opened nothing); 071's item screen beside 124's ====
+update brabevex_level set code = 2689 where code = 3965;
+update brabevex_level set code = 2690 where code = 3966;
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2691, 1447, 'Item NFS Produto EF', 2, 'SGE', 'PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira', 'FrmItemNFSProdutoEF', '');
+-- ==== end escrita9 ====
+-- cart12 (session 4): the description 117 FrmGrupoRecebimento compares (PFValue "Recebido Parcial") for a partly received group's status
+update statusdocumentosreceber set descricao = 'Recebido Parcial' where codigo = 'RP' and descricao = 'Recebido parcialmente';
+
+-- sup16 (session 4): work-order situations (141's required Situação; 219 starts on Encerrada; 041 leaves out C = cancelada)
+insert into situacoesosmanutencao (situacao, descricao) select v.s, v.d from (values ('A', 'Aberta'), ('E', 'Encerrada'), ('C', 'Cancelada')) v(s, d) where not exists (select 1 from situacoesosmanutencao where situacao = v.s);
+-- prod15 (session 4): message of 039 ActTransferenciaCorridaLote (checked corridas above the lot's unclassified balance)
+insert into brabevex_message (module, number, text) select 'ActTransferirLote', 1, 'O total das corridas selecionadas é maior que o saldo do lote sem classificação'
+  where not exists (select 1 from brabevex_message where module = 'ActTransferirLote' and number = 1);

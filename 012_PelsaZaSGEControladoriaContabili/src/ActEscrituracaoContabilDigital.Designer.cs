@@ -729,7 +729,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira
                             }
 
                             Thread.Session.CustomValue.Remove("ECD");
-                            Process.Start(pathRelatorioBloco9);
+                            Thread.Presentation.NavigateTo(pathRelatorioBloco9);
                         }
                     }
                     #endregion

@@ -84,7 +84,7 @@ namespace PelsaZa.ZALRETIA.Siderurgia.Fronteira
 			// ticket.
 			this.componTicket.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,10", "");
 			this.componTicket.ClientProviders[1] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexNatural", "v,9", "");
-			this.componTicket.ServerProvider = new BrabevexProviderInfo("", "e-Siderurgia", "PelsaZa.ZALRETIA.Siderurgia.Entidade", "TicketMP", "", "");
+			this.componTicket.ServerProvider = new BrabevexProviderInfo("", "e-Siderurgia", "PelsaZa.SGE.Siderurgia.Entidade", "TicketMP", "", "");
 			this.componTicket.SearchProvider = new BrabevexProviderInfo("", "FrmTicketMP", "PelsaZa.ZALRETIA.Siderurgia.Fronteira", "SelTicketMP", "", "frm:2090", "Ticket de Materia Prima");
 			this.componVolumeInicial.Name = "VolumeInicial";
 			this.componVolumeInicial.SourceName = "VolumeInicial";

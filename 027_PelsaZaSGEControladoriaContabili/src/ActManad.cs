@@ -329,9 +329,8 @@ public class ActManad : FrmBrabevexAction, IFrmBrabevexAction, IFrmBrabevex, IFr
             // the next run.
             MessageBox.Show(this, String.Format("O arquivo foi salvo com sucesso em: {0}{1}. O arquivo será exibido.", System.Environment.NewLine, pathECD), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
             ((Hashtable)Thread.Session.CustomValue).Remove("ECD_MANAD");
-            // Only the summary file is opened, using the program Windows associates with .txt
-            // files.
-            System.Diagnostics.Process.Start(strArqr9999);
+            // Only the summary file is opened, in the presentation's viewer.
+            Thread.Presentation.NavigateTo(strArqr9999);
           }
         }
 

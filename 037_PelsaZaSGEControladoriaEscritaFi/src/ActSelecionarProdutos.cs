@@ -697,7 +697,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
 
                 }
 
-                ((System.Collections.Hashtable)(Thread.CustomValue))["ProdutosSelecionados"] = UtilidadesGn.DataSetParaXML(produtos);
+                ((System.Collections.Hashtable)(Thread.Session.CustomValue))["ProdutosSelecionados"] = UtilidadesGn.DataSetParaXML(produtos);
 
                 // Closing goes through the form component's CloseHandler, the same close path the
                 // form component uses, so the selection is stored before the form closes.

@@ -13,7 +13,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv
     /// the abstract properties, and det() writes them as one "det" element. The item collection
     /// _itens is positioned by the subclass or caller; the generator always reads the current item.
     /// </summary>
-    public abstract class ControleItemNotaFiscalEletronica : BrabevexControlSv
+    public abstract partial class ControleItemNotaFiscalEletronica : BrabevexControlSv
     {
         #region Atributos
 

@@ -13,7 +13,7 @@ using ENT = PelsaZa.SGE.Entidade;
 
 namespace PelsaZa.SGE.NotasFiscais.ControleSv
 {
-    public abstract class ControleNotaFiscalEletronica : BrabevexControlSv
+    public abstract partial class ControleNotaFiscalEletronica : BrabevexControlSv
     {
         private const string VERSAO_XML = "1.0";
         private const string XNOME_HOMOLOGACAO = "NF-E EMITIDA EM AMBIENTE DE HOMOLOGACAO - SEM VALOR FISCAL";

@@ -264,6 +264,18 @@ namespace PelsaZa.OfficeManager.ControleCl
 			campo.Enabled = habilitar;
 		}
 
+		/// <summary>Desabilita o campo da tela ligado ao controle dado (o componente e o controle).</summary>
+		public static void DesabilitarCampo(Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry tela, Control controle)
+		{
+			foreach (object item in tela.FormCompon.Compons.Values)
+			{
+				BrabevexField campo = item as BrabevexField;
+				if (campo != null && campo.GenEKControl == controle)
+					campo.Enabled = false;
+			}
+			controle.Enabled = false;
+		}
+
 		/// <summary>Abre a tela (classe do namespace, na montagem do programa) como a abre o menu, ao lado da tela que a chama.</summary>
 		public static void ChamarFormularioAcao(string classe, string nameSpace, BrabevexForm chamador, BrabevexThreadContext thread)
 		{
@@ -273,6 +285,41 @@ namespace PelsaZa.OfficeManager.ControleCl
 			frm.MdiParent = thread.Presentation.GenMainForm;
 			frm.Location = thread.Presentation.FormLocation;
 			frm.Show();
+		}
+
+		/// <summary>Abre a tela de cadastro (classe do namespace) sobre o registro de AutoId codigo (sem registro quando codigo &lt;= 0),
+		/// como diálogo ao lado da tela que a chama; volta quando ela é fechada.</summary>
+		public static void ChamarFormularioDataEntry(string classe, string nameSpace, BrabevexForm chamador, BrabevexThreadContext thread, int codigo)
+		{
+			Brabevex.Reflection.BrabevexProviderInfo provedor = new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", nameSpace, classe);
+			BrabevexActivationInfo ativacao = new BrabevexActivationInfo(0, 0);
+			ativacao.AssemblyName = provedor.AssemblyName;
+			ativacao.NameSpace = nameSpace;
+			ativacao.ClassName = classe;
+			ativacao.TypeSet = thread.Session.AppTypeSet == null ? null : thread.Session.AppTypeSet.Copy();
+			if (codigo > 0)
+			{
+				DataSet filtro = Brabevex.Flow.BrabevexFilter.MountSet();
+				DataRow linha = filtro.Tables["BrabevexField"].NewRow();
+				linha["Row"] = Brabevex.Flow.BrabevexFilter.CreateMainRow(filtro);
+				linha["Field"] = "AutoId";
+				linha["Label"] = "AutoId";
+				linha["Source"] = "AutoId";
+				linha["PK"] = codigo;
+				linha["Fixed"] = false;
+				filtro.Tables["BrabevexField"].Rows.Add(linha);
+				Brabevex.Collections.BrabevexHashTable eventos = new Brabevex.Collections.BrabevexHashTable(1);
+				eventos[0] = "Load";
+				ativacao.Events = eventos;
+				ativacao.Filters = filtro;
+			}
+			BrabevexForm.GetInitInfo(ativacao, thread);
+			Brabevex.Client.Presentation.Forms.IFrmBrabevex frm = Brabevex.Client.Requesting.BrabevexRequestBroker.GetFormProvider(provedor, new object[] { thread }, thread)
+				as Brabevex.Client.Presentation.Forms.IFrmBrabevex;
+			frm.StartPosition = FormStartPosition.Manual;
+			frm.Location = thread.Presentation.FormLocation;
+			frm.Prepare(ativacao, chamador, new BrabevexReturnedInfo());
+			frm.ShowDialog();
 		}
 
 		/// <summary>Carrega a lista com os pares chave/descrição da tabela (em ordem de chave) e seleciona a chave padrão.</summary>

@@ -16,7 +16,7 @@ using Brabevex.Server.Persistence.Sql;
 
 namespace PelsaZa.SGE.ControleSv
 {
-	public class ControleCredor : BrabevexControlSv
+	public partial class ControleCredor : BrabevexControlSv
 	{
 		#region Constants
 

@@ -115,5 +115,23 @@ namespace PelsaZa.SGE.ControleSv
 			empresas.BrabevexFilterBy(0, "", 0, "empresas.autoid in (" + string.Join(",", lista.ToArray()) + ")", 0);
 			return empresas;
 		}
+
+		/// <summary>The client whose person is the company's (first by id); null when none.</summary>
+		public Cliente ObterClienteReferenteEmpresa(Empresa empresa)
+		{
+			return ClienteDaPessoa(brabevexPb, empresa == null ? null : empresa.Pessoa);
+		}
+
+		/// <summary>The client whose person is pessoa (first by id); null when none.</summary>
+		public static Cliente ClienteDaPessoa(BrabevexPersistenceBroker pb, PelsaZa.OfficeManager.Entidade.Pessoa pessoa)
+		{
+			if (pessoa == null)
+				return null;
+			Clientes clientes = new Clientes(pb);
+			clientes.FilterByPessoaCliente(pessoa);
+			clientes.SortByAutoId();
+			clientes.LoadSet();
+			return clientes.HasObjects ? clientes.CurrentObject : null;
+		}
 	}
 }

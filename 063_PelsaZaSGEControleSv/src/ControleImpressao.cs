@@ -709,7 +709,7 @@ namespace PelsaZa.SGE.ControleSv
 			const string nomeArquivoModelo = "Modelo";
 			const string nomeArquivoDescricao = "Descricao";
 
-			string diretorioModelos = pathAplicacao + @"Bin\ModelosImpressao\";
+			string diretorioModelos = Path.Combine(Path.Combine(pathAplicacao, "Bin"), "ModelosImpressao") + Path.DirectorySeparatorChar;
 
 			DataSet ds = new DataSet();
 			ds.Tables.Add();

@@ -2,21 +2,14 @@
 
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Component.Compounds.Admin;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Atomics.Grid;
 using System.Windows.Forms;
-using Brabevex.Client.Component.Compounds.Themes;
-using Brabevex.Client.Component.Atomics.IKnow;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Reflection;
-using Brabevex.Client.Component.Atomics.Buttons;
 using Brabevex.Client.Presentation;
-using Brabevex.Client.Component.Atomics.Graph;
 using System.ComponentModel;
 using PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira;
 using PelsaZa.SGE.NotasFiscais.Fronteira;
-using PelsaZa.SGE.Suprimentos.ControleEstoqueCL.Fronteira;
 using PelsaZa.SGE.Fronteira;
 
 #endregion

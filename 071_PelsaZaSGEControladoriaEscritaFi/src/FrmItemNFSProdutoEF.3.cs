@@ -7,25 +7,11 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
     using System.Windows.Forms;
     using System.Windows.Forms.VisualStyles;
 
-    using Brabevex.Business.SistemaRV.CD;
     using Brabevex.Client.Component.Compounds.Forms;
-    using Brabevex.Client.Component.Compounds.MasterDetail;
-    using Brabevex.Client.Component.Controls.Fields;
     using Brabevex.Client.Context;
     using Brabevex.Client.Data;
-    using Brabevex.Client.Data.Connection;
     using Brabevex.Client.Presentation.Forms;
-    using Brabevex.Client.Presentation.Grid;
-    using Brabevex.Client.Runtime;
-    using Brabevex.Common.Caching;
-    using Sistema.Client;
-    using Sistema.Client.Execution;
-    using Sistema.Client.Forms;
-    using Brabevex.Action;
-    using Brabevex.Action.Database;
     //Mapeamento da Classe
-    using PelsaZa.SGE.Controladoria.EscritaFiscal.Mapeamento;
-    using Brabevex.Client.Presentation.Grid;
     
 
     public partial class FrmItemNFSProdutoEF : FrmBrabevexDataEntry, IFrmBrabevexDataEntry, IFrmBrabevexData, IFrmBrabevex, IDisposable, IFrmBrabevexNet

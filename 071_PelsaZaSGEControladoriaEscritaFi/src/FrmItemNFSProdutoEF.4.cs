@@ -4,14 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Resources;
 
-using Thread.Data;
 using Brabevex.Client.Presentation.Forms;
-using Thread.System;
-using Thread.Presentation;
-using Thread.Presentation.WebServices;
-using PelsaZa.SGE.Controladoria.Essential;
-using PelsaZa.SGE.Controladoria.EscritaFiscal.RNEscrita;
-using PelsaZa.SGE.Controladoria.NotasFiscais.Essential.D;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
 {

@@ -8,14 +8,10 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
 			using System.ComponentModel;
 			using System.Windows.Forms;
 			using Brabevex.Client;
-			using Brabevex.Client.Field;
-			using Brabevex.Client.Grid;
 			using Brabevex.Client.Component.Atomics;
-			using Brabevex.Client.Component.Others;
 			using Brabevex.Client.Component.Compounds;
 			using Brabevex.Client.Component.Compounds.Forms;
 			using Brabevex.Collections;
-			using Brabevex.Exception;
 			using Brabevex.Event;
 			using Brabevex.Context;
 
@@ -156,12 +152,12 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
 				        // This lookup must run after CreateNewObjectPos, so the defaults are
 				        // written into the freshly created object rather than being cleared by its
 				        // creation steps.
-				        Brabevex.Client.Component.Atomics.BrabevexField codeTipoOperacao = (Brabevex.Client.Component.Atomics.BrabevexField)this.FormCompon.Container.Compons["TipoOperacao"];
+				        Brabevex.Client.Component.Atomics.BrabevexField codeTipoOperacao = this.FormCompon.Container == null ? null : (Brabevex.Client.Component.Atomics.BrabevexField)this.FormCompon.Container.Compons["TipoOperacao"];
 				        // Defaults are filled only when the TipoOperacao field has an external
 				        // key. If it is empty, the new item starts with no tax situation defaults.
 				        // The lookup itself uses the field's PKValue, which must convert to an
 				        // int.
-				        if(codeTipoOperacao.EKValue != string.Empty)
+				        if(codeTipoOperacao != null && codeTipoOperacao.EKValue != string.Empty)
 				        {
 				            PelsaZa.SGE.NotasFiscais.DefinicoesGn.TipoOperacaoDataset tipoOperacaoDataset;
 				            // The operation type's parameters come back from the server as XML
@@ -252,7 +248,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
 				        // Pre, the undo itself and Pos must run in this order. The event returned
 				        // by the undo step is the one handed to UndoObjectEventPos.
 				        this.componBrabevexFrm.UndoObjectEventPre(out prevEvent);
-				        this.componBrabevexFrm.UndoObjectEvent(out prevEvent);
+				        this.componBrabevexFrm.UndoObjectEvent(ref prevEvent);
 				        this.componBrabevexFrm.UndoObjectEventPos(prevEvent);
 				    }
 				    catch(System.Exception ex)
@@ -887,20 +883,12 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
 				    {
 				        return this.BrabevexSearchCtrl;
 				    }
-				    set
-				    {
-				        this.BrabevexSearchCtrl  = value;
-				    }
 				}
 				Button IFrmBrabevexDataEntry.BrabevexAdSearchCtrl
 				{
 				    get
 				    {
 				        return this.BrabevexAdSearchCtrl;
-				    }
-				    set
-				    {
-				        this.BrabevexAdSearchCtrl  = value;
 				    }
 				}
 				Button IFrmBrabevexDataEntry.BrabevexDeleteCtrl
@@ -909,10 +897,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
 				    {
 				        return this.BrabevexDeleteCtrl;
 				    }
-				    set
-				    {
-				        this.BrabevexDeleteCtrl  = value;
-				    }
 				}
 				Button IFrmBrabevexDataEntry.BrabevexSaveCtrl
 				{
@@ -920,20 +904,12 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
 				    {
 				        return this.BrabevexSaveCtrl;
 				    }
-				    set
-				    {
-				        this.BrabevexSaveCtrl  = value;
-				    }
 				}
 				Button IFrmBrabevexDataEntry.BrabevexEditCtrl
 				{
 				    get
 				    {
 				        return this.BrabevexEditCtrl;
-				    }
-				    set
-				    {
-				        this.BrabevexEditCtrl  = value;
 				    }
 				}
 				#endregion

@@ -21,10 +21,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             {
                 return base.BrabevexNewCtrl;
             }
-            set
-            {
-                base.BrabevexNewCtrl = value;
-            }
         }
 
         Button IFrmBrabevexData.BrabevexUndoCtrl
@@ -32,10 +28,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             get
             {
                 return base.BrabevexUndoCtrl;
-            }
-            set
-            {
-                base.BrabevexUndoCtrl = value;
             }
         }
 
@@ -45,10 +37,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             {
                 return base.BrabevexLastCtrl;
             }
-            set
-            {
-                base.BrabevexLastCtrl = value;
-            }
         }
 
         Button IFrmBrabevexData.BrabevexPreviousCtrl
@@ -56,10 +44,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             get
             {
                 return base.BrabevexPreviousCtrl;
-            }
-            set
-            {
-                base.BrabevexPreviousCtrl = value;
             }
         }
 
@@ -69,10 +53,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             {
                 return base.BrabevexNextCtrl;
             }
-            set
-            {
-                base.BrabevexNextCtrl = value;
-            }
         }
 
         Button IFrmBrabevexData.BrabevexFirstCtrl
@@ -81,33 +61,21 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             {
                 return base.BrabevexFirstCtrl;
             }
-            set
+        }
+
+        Label IFrmBrabevexData.BrabevexNavLabelCtrl
+        {
+            get
             {
-                base.BrabevexFirstCtrl = value;
+                return base.BrabevexNavLabelCtrl;
             }
         }
 
-        Label IFrmBrabevexData.BrabevexNavCtrl
+        Panel IFrmBrabevexData.BrabevexNavCtrl
         {
             get
             {
                 return base.BrabevexNavCtrl;
-            }
-            set
-            {
-                base.BrabevexNavCtrl = value;
-            }
-        }
-
-        Panel IFrmBrabevexData.BrabevexNavPanelFrame
-        {
-            get
-            {
-                return base.BrabevexNavPanelFrame;
-            }
-            set
-            {
-                base.BrabevexNavPanelFrame = value;
             }
         }
 
@@ -123,27 +91,19 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             }
         }
 
-        Label IFrmBrabevex.BrabevexFormLabel
+        Label IFrmBrabevex.BrabevexFormLabelCtrl
         {
             get
             {
-                return base.BrabevexFormLabel;
-            }
-            set
-            {
-                base.BrabevexFormLabel = value;
+                return base.BrabevexFormLabelCtrl;
             }
         }
 
-        Panel IFrmBrabevex.BrabevexActionsPanelFrame
+        Panel IFrmBrabevex.BrabevexActionsCtrl
         {
             get
             {
-                return base.BrabevexActionsPanelFrame;
-            }
-            set
-            {
-                base.BrabevexActionsPanelFrame = value;
+                return base.BrabevexActionsCtrl;
             }
         }
 
@@ -153,10 +113,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             {
                 return base.BrabevexDescLineCtrl;
             }
-            set
-            {
-                base.BrabevexDescLineCtrl = value;
-            }
         }
 
         Button IFrmBrabevex.BrabevexStateCtrl
@@ -164,10 +120,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             get
             {
                 return base.BrabevexStateCtrl;
-            }
-            set
-            {
-                base.BrabevexStateCtrl = value;
             }
         }
 
@@ -307,51 +259,35 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             }
         }
 
-        Panel IFrmBrabevexNet.BrabevexTools1Frame
+        Panel IFrmBrabevexNet.BrabevexTools1Ctrl
         {
             get
             {
-                return base.BrabevexTools1Frame;
-            }
-            set
-            {
-                base.BrabevexTools1Frame = value;
+                return base.BrabevexTools1Ctrl;
             }
         }
 
-        Panel IFrmBrabevexNet.BrabevexTools2Frame
+        Panel IFrmBrabevexNet.BrabevexTools2Ctrl
         {
             get
             {
-                return base.BrabevexTools2Frame;
-            }
-            set
-            {
-                base.BrabevexTools2Frame = value;
+                return base.BrabevexTools2Ctrl;
             }
         }
 
-        Panel IFrmBrabevexNet.BrabevexTools3Frame
+        Panel IFrmBrabevexNet.BrabevexTools3Ctrl
         {
             get
             {
-                return base.BrabevexTools3Frame;
-            }
-            set
-            {
-                base.BrabevexTools3Frame = value;
+                return base.BrabevexTools3Ctrl;
             }
         }
 
-        Panel IFrmBrabevexNet.BrabevexFooterFrame
+        Panel IFrmBrabevexNet.BrabevexFooterCtrl
         {
             get
             {
-                return base.BrabevexFooterFrame;
-            }
-            set
-            {
-                base.BrabevexFooterFrame = value;
+                return base.BrabevexFooterCtrl;
             }
         }
 
@@ -361,10 +297,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             {
                 return base.BrabevexCloseCtrl;
             }
-            set
-            {
-                base.BrabevexCloseCtrl = value;
-            }
         }
 
         Button IFrmBrabevexNet.BrabevexHelpCtrl
@@ -372,10 +304,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             get
             {
                 return base.BrabevexHelpCtrl;
-            }
-            set
-            {
-                base.BrabevexHelpCtrl = value;
             }
         }
 
@@ -385,10 +313,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             {
                 return base.BrabevexTipCtrl;
             }
-            set
-            {
-                base.BrabevexTipCtrl = value;
-            }
         }
 
         Label IFrmBrabevexNet.BrabevexFooterMsgCtrl
@@ -397,10 +321,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             {
                 return base.BrabevexFooterMsgCtrl;
             }
-            set
-            {
-                base.BrabevexFooterMsgCtrl = value;
-            }
         }
 
         PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl
@@ -408,10 +328,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             get
             {
                 return base.BrabevexFooterSignCtrl;
-            }
-            set
-            {
-                base.BrabevexFooterSignCtrl = value;
             }
         }
 

@@ -833,7 +833,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
 
             try
             {
-                componBrabevexFrm.ClosePre(ref dlgResult, ref dlgClosingIt);
+                componBrabevexFrm.ClosePre(out dlgResult, out dlgClosingIt);
                 componBrabevexFrm.Close(dlgResult, dlgClosingIt);
                 componBrabevexFrm.ClosePos();
             }
@@ -996,7 +996,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             try
             {
                 // This must run before Fill, because Fill uses the colour that FillPre sets.
-                componDgBrabevexObjs.FillPre(refreshing, ref expandBackColor);
+                componDgBrabevexObjs.FillPre(refreshing, out expandBackColor);
                 componDgBrabevexObjs.Fill(refreshing, expandBackColor, ref hasModifiedRows);
                 componDgBrabevexObjs.FillPos(refreshing);
             }
@@ -1047,7 +1047,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             
             try
             {
-                componDgBrabevexObjs.MountRowPre(objRow, ref notifType, ref nonEditableFlds, ref modified);
+                componDgBrabevexObjs.MountRowPre(objRow, out notifType, out nonEditableFlds, ref modified);
                 listItem = componDgBrabevexObjs.MountRow(objRow, notifType, nonEditableFlds, rowIndex);
                 componDgBrabevexObjs.MountRowPos(listItem);
             }
@@ -1259,27 +1259,23 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             get { return BrabevexFormName; }
         }
 
-        Label IFrmBrabevex.BrabevexFormLabel
+        Label IFrmBrabevex.BrabevexFormLabelCtrl
         {
-            set { BrabevexFormLabel = value; }
-            get { return BrabevexFormLabel; }
+            get { return BrabevexFormLabelCtrl; }
         }
 
-        Panel IFrmBrabevex.BrabevexActionsPanelFrame
+        Panel IFrmBrabevex.BrabevexActionsCtrl
         {
-            set { BrabevexActionsPanelFrame = value; }
-            get { return BrabevexActionsPanelFrame; }
+            get { return BrabevexActionsCtrl; }
         }
 
         Label IFrmBrabevex.BrabevexDescLineCtrl
         {
-            set {BrabevexDescLineCtrl = value; }
             get { return BrabevexDescLineCtrl; }
         }
 
         Button IFrmBrabevex.BrabevexStateCtrl
         {
-            set { BrabevexStateCtrl = value; }
             get { return BrabevexStateCtrl; }
         }
 
@@ -1361,58 +1357,49 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             get { return DialogResult; }
         }
 
-        Panel IFrmBrabevexNet.BrabevexTools1Frame
+        Panel IFrmBrabevexNet.BrabevexTools1Ctrl
         {
-            set { BrabevexTools1Frame = value; }
-            get { return BrabevexTools1Frame; }
+            get { return BrabevexTools1Ctrl; }
         }
 
-        Panel IFrmBrabevexNet.BrabevexTools2Frame
+        Panel IFrmBrabevexNet.BrabevexTools2Ctrl
         {
-            set { BrabevexTools2Frame = value; }
-            get { return BrabevexTools2Frame; }
+            get { return BrabevexTools2Ctrl; }
         }
         
-        Panel IFrmBrabevexNet.BrabevexTools3Frame 
+        Panel IFrmBrabevexNet.BrabevexTools3Ctrl 
         {
-            set { BrabevexTools3Frame = value; }
-            get { return BrabevexTools3Frame; }
+            get { return BrabevexTools3Ctrl; }
         }
         
-        Panel IFrmBrabevexNet.BrabevexFooterFrame 
+        Panel IFrmBrabevexNet.BrabevexFooterCtrl 
         {
-            set { BrabevexFooterFrame = value; }
-            get { return BrabevexFooterFrame; }
+            get { return BrabevexFooterCtrl; }
         }
 
 
         Button IFrmBrabevexNet.BrabevexCloseCtrl
         {
-            set { BrabevexCloseCtrl = value; }
             get { return BrabevexCloseCtrl; }
         }
 
         Button IFrmBrabevexNet.BrabevexHelpCtrl
         {
-            set { BrabevexHelpCtrl = value; }
             get { return BrabevexHelpCtrl; }
         }
 
         ToolTip IFrmBrabevexNet.BrabevexTipCtrl
         {
-            set { BrabevexTipCtrl = value; }
             get { return BrabevexTipCtrl; }
         }
         
         Label IFrmBrabevexNet.BrabevexFooterMsgCtrl
         {
-            set { BrabevexFooterMsgCtrl = value; }
             get { return BrabevexFooterMsgCtrl; }
         }
         
         PictureBox IFrmBrabevexNet.BrabevexFooterSignCtrl
         {
-            set { BrabevexFooterSignCtrl = value; }
             get { return BrabevexFooterSignCtrl; }
         }
  

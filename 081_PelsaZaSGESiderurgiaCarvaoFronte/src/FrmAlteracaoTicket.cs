@@ -272,7 +272,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 		/// context type, and yields null if it holds null.
 		/// </summary>
 		public new BrabevexThreadContext Thread {
-			get { return (BrabevexThreadContext) ThreadField; }
+			get { return (BrabevexThreadContext) base.Thread; }
 		}
 		/// <summary>
 		/// Gives the base form this form's own ResourceManager instead of a shared one.

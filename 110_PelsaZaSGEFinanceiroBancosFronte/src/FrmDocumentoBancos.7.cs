@@ -211,14 +211,14 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
                 MessageBox.Show(this, "Este documento já foi conciliado. Somente a Apuração de Resultados é editável");
                 return false;
             }
-            if (((object)componSituacao.PKValue).Equals("E"))
+            if (Equals(componSituacao.PKValue, "E"))
             {
                 bloquearCamposEdicao();
 
                 MessageBox.Show(this, "Este documento já foi emitido. Somente a Apuração de Resultados é editável");
                 return false;
             }
-            if (((object)componSituacao.PKValue).Equals("C"))
+            if (Equals(componSituacao.PKValue, "C"))
             {
                 Thread.Exception.Raise(PACOTE_ERRO, 7);
                 throw new Exception(Thread.Exception.FullDescription);

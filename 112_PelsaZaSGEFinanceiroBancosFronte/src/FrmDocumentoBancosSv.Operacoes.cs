@@ -172,11 +172,11 @@ namespace PelsaZa.SGE.Financeiro.Bancos.FronteiraSv
 			return tipo == null || tipo.TipoDocumentoContrapartida == null ? "" : tipo.TipoDocumentoContrapartida.Codigo;
 		}
 
-		/// <summary>The code (reduced code) of the type's nature, "" when it has none.</summary>
+		/// <summary>The key of the type's nature (what its field takes), "" when it has none.</summary>
 		private string SugerirNatureza(int idTipo)
 		{
 			TipoDocumentoBancario tipo = Tipo(idTipo);
-			return tipo == null || tipo.NaturezaTipoDocumento == null ? "" : Convert.ToString(tipo.NaturezaTipoDocumento.CodigoReduzido);
+			return tipo == null || tipo.NaturezaTipoDocumento == null ? "" : tipo.NaturezaTipoDocumento.EKey;
 		}
 
 		/// <summary>The result entry the type suggests (its result account and centre), as grid column = code; "" when it has none.</summary>

@@ -18,6 +18,7 @@ using PelsaZa.OfficeManager.ControleSv;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Controladoria.Contabilidade.ControleSv;
 using PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv;
+using PelsaZa.SGE.Exportacao.ControleSv;
 
 namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 {

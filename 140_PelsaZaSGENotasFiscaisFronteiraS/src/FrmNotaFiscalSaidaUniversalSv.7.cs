@@ -14,6 +14,8 @@ using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Financeiro.ContasReceber.ControleSv;
 using PelsaZa.SGE.NotasFiscais.ControleSv;
+using PelsaZa.SGE.NotasFiscais.DefinicoesGn;
+using PelsaZa.SGE.Exportacao.ControleSv;
 using PelsaZa.SGE.Vendas.ControleSv;
 
 namespace PelsaZa.SGE.NotasFiscais.FronteiraSv

@@ -5,8 +5,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
         /// <summary>
         /// Binds the designer-built controls to the Brabevex components (data names and type providers as
         /// PelsaZa.SGE.Entidade.Pagamento names them) and registers the key, search provider and form handlers
-        /// with the entry component. The two grid tabs stay unbound: the server side of the screen has no child
-        /// collections (complementary credits/debits, settlement links) to send them.
+        /// with the entry component; its two grids are configured in FrmPagamento.Grades.cs.
         /// </summary>
         private void ConfigureComponentHandler() {
             this.componAutoID = new Brabevex.Client.Component.Atomics.BrabevexAutoNum();
@@ -210,6 +209,9 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             this.componObservacoes.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexText", "", "");
             this.componObservacoes.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoObservacoes_Validating);
             this.componObservacoes.GotFocusHandler = new System.EventHandler(this.cpoObservacoes_GotFocus);
+            
+            this.ConfigurarGradeCDComplementares();
+            this.ConfigurarGradeEncontroContas();
             
             this.componBrabevexFrm.Form = this;
             this.componBrabevexFrm.DescLineCompons[0] = this.componNumero;

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using System.ComponentModel;
-using BrabevexLog = Brabevex.ExceptionHandling.BrabevexLog;
 using System.Collections.Generic;
 using System.Data;
 using System.Threading;
@@ -16,7 +15,6 @@ using Brabevex.Client;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Event;
-using BrabevexEventArgs = Brabevex.Client.BrabevexEventArgs;
 using Control = System.Windows.Forms.Control;
 using TreeView = System.Windows.Forms.TreeView;
 

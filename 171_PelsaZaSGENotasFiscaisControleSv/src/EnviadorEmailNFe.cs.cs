@@ -138,6 +138,8 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.NFe
             mensagem.Subject = MontarAssuntoEmail();
             // UTF-8 keeps the accented characters in the subject intact.
             mensagem.SubjectEncoding = Encoding.UTF8;
+            // Mono's SmtpClient refuses a null body when there are attachments.
+            mensagem.Body = String.Empty;
 
             // Insere anexo XML desta NFe
             mensagem.Attachments.Add(GerarAnexoXml());

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using Brabevex.ContratosInterfaces.NotasFiscais;
-using Brabevex.Geradores;
 using PelsaZa.OfficeManager.ControleGn;
 
 namespace PelsaZa.SGE.NotasFiscais.ControleSv.NFe

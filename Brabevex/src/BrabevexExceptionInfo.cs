@@ -44,6 +44,12 @@ namespace Brabevex
 			Raise(package, number, null, descCompl, "", null, null, null, "", -1, exc, true);
 		}
 
+		/// <summary>Another version's form: the exception with the class and method it happened in.</summary>
+		public void Raise(string package, long number, string descCompl, System.Exception exc, string className, string method)
+		{
+			Raise(package, number, null, descCompl, "", null, className, method, "", -1, exc, true);
+		}
+
 		public void Raise(string package, long number, string description, string descCompl)
 		{
 			Raise(package, number, description, descCompl, "", null, null, null, "", -1, null, false);

@@ -84,6 +84,16 @@ namespace PelsaZa.OfficeManager.ControleGn
 			return valor.Length > 0 && (valor == "1" || (valor != "0" && Convert.ToBoolean(valor)));
 		}
 
+		/// <summary>O decimal da chave da tabela (0 quando a chave falta ou é vazia).</summary>
+		public static decimal LerDecimal(System.Collections.IDictionary tabela, string chave)
+		{
+			object valor = tabela != null && chave != null && tabela.Contains(chave) ? tabela[chave] : null;
+			if (valor is decimal)
+				return (decimal)valor;
+			string texto = LerString(tabela, chave);
+			return texto.Length == 0 ? 0m : Convert.ToDecimal(texto, System.Globalization.CultureInfo.InvariantCulture);
+		}
+
 		/// <summary>O inteiro da coluna (0 quando a coluna falta ou é nula).</summary>
 		public static int LerInt(DataRow linha, string coluna)
 		{
@@ -136,6 +146,20 @@ namespace PelsaZa.OfficeManager.ControleGn
 		public static string Serializar(Brabevex.Collections.BrabevexHashTable tabela)
 		{
 			return tabela == null ? String.Empty : tabela.ToString();
+		}
+
+		/// <summary>An object of a public class with public properties (a screen's data object) as XML text.</summary>
+		public static string Serializar(object objeto)
+		{
+			if (objeto is Brabevex.Collections.BrabevexHashTable)
+				return Serializar((Brabevex.Collections.BrabevexHashTable)objeto);
+			if (objeto == null)
+				return String.Empty;
+			using (System.IO.StringWriter texto = new System.IO.StringWriter())
+			{
+				new System.Xml.Serialization.XmlSerializer(objeto.GetType()).Serialize(texto, objeto);
+				return texto.ToString();
+			}
 		}
 
 		/// <summary>A tabela escrita por Serializar (vazia para texto vazio).</summary>

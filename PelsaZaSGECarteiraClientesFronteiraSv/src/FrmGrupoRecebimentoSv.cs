@@ -13,10 +13,61 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 	/// Server side of FrmGrupoRecebimento (the receivable group of a sale proposal): the generic form over GrupoRecebimento plus its
 	/// operations: default charges of a new group (the company's ConfiguracaoCarteiraClientes), whether a series type is a single
 	/// payment (Periodicidade 0), the months between its instalments, and how many instalments of a group are already received.
+	/// Each group read carries its receipt status (StatusRecebimento: the StatusDocumentosReceber PD, RP or RC of its instalments).
 	/// </summary>
 	public class FrmGrupoRecebimentoSv : BrabevexDataEntrySv
 	{
 		public FrmGrupoRecebimentoSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.Entidade.GrupoRecebimento") { }
+
+		private const string STATUS = "StatusRecebimento", TYPE_STATUS = TYPE_PREFIX + "PelsaZa.SGE.Entidade.StatusDocumentosReceber";
+
+		public override void MountObjectTree(DataSet objTree, BrabevexHashTable types, BrabevexHashTable forms, BrabevexHashTable links, ref object customPar)
+		{
+			base.MountObjectTree(objTree, types, forms, links, ref customPar);
+			DataTable grupos = objTree.Tables[brabevexTableName];
+			if (grupos != null && !grupos.Columns.Contains(STATUS))
+				grupos.Columns.Add(STATUS, typeof(object));
+			types[TYPE_STATUS] = "";
+			if (!objTree.Tables.Contains(TYPE_STATUS))
+			{
+				DataTable tipo = BrabevexType.Mount(TYPE_STATUS, "", true, "System.Object", 0, true, false);
+				tipo.ExtendedProperties["PopulationType"] = POPULATION_TYPE;
+				objTree.Tables.Add(tipo);
+			}
+		}
+
+		public override void FillObjectTree(DataSet objTree, DataSet filters, string[] sorts, bool editMode, short topLimit, bool useLike,
+			short bookmark, BrabevexHashTable types, ref object customPar)
+		{
+			base.FillObjectTree(objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
+			DataTable grupos = objTree.Tables[brabevexTableName];
+			if (grupos == null || !grupos.Columns.Contains(STATUS))
+				return;
+			foreach (DataRow row in grupos.Rows)
+				if (row.RowState != DataRowState.Deleted && !row.IsNull(GrupoRecebimento.AutoId_Name))
+				{
+					StatusDocumentosReceber status = StatusRecebimento(Convert.ToInt32(row[GrupoRecebimento.AutoId_Name]));
+					if (status == null)
+						continue;
+					InstallTypeObject(objTree.Tables[TYPE_STATUS], status, status.AutoId, false, false, customPar);
+					bool inalterada = row.RowState == DataRowState.Unchanged;
+					row[STATUS] = status.AutoId;
+					if (inalterada)
+						row.AcceptChanges();
+				}
+		}
+
+		/// <summary>PD while no instalment of the group is received, RC when all are, RP in between (null when the code is not registered).</summary>
+		public StatusDocumentosReceber StatusRecebimento(int idGrupoRecebimento)
+		{
+			DataRow contagem = brabevexPb.ExecuteQuery("select count(*), count(*) filter (where d.dataquitacao is not null or coalesce(d.totalprincipalrecebido, 0)"
+				+ " >= coalesce(d.totalareceber, 0) + coalesce(d.totalareceberrenegociado, 0)) from parcelasgruposrecebimentos p join documentosreceber d"
+				+ " on d.autoid = p.documentorecebercorrespondente where p.gruporecebimentoorigem = @p0", idGrupoRecebimento).Rows[0];
+			long total = Convert.ToInt64(contagem[0]), recebidas = Convert.ToInt64(contagem[1]);
+			StatusDocumentosReceber status = new StatusDocumentosReceber(brabevexPb);
+			status.Codigo = recebidas == 0 ? "PD" : recebidas < total ? "RP" : "RC";
+			return status.Exists() ? status : null;
+		}
 
 		public override DataSet ProcessOperation(string methodName, DataSet parameters)
 		{

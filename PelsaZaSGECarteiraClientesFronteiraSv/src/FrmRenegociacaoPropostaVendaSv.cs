@@ -16,7 +16,9 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 	/// </summary>
 	public class FrmRenegociacaoPropostaVendaSv : BrabevexDataEntrySv
 	{
-		public const string STATUS_PENDENTE = "Pendente", STATUS_PARCIAL = "Recebido Parcial", STATUS_RECEBIDO = "Recebido";
+		/// <summary>A group's receipt status: the code of its StatusDocumentosReceber (the grid's column shows its description).</summary>
+		public const string STATUS_PENDENTE = "PD", STATUS_PARCIAL = "RP", STATUS_RECEBIDO = "RC";
+		private const string TYPE_STATUS = TYPE_PREFIX + "PelsaZa.SGE.Entidade.StatusDocumentosReceber";
 
 		private const string RECEBIDA = "(d.dataquitacao is not null or coalesce(d.totalprincipalrecebido, 0) >= coalesce(d.totalareceber, 0) + coalesce(d.totalareceberrenegociado, 0))";
 
@@ -33,6 +35,13 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 			AcrescentarColuna(proposta, "ModeloRecebimentoReferencia", typeof(int));
 			AcrescentarColuna(proposta, "GerarParcelasCoincidentes", typeof(bool));
 			AcrescentarColuna(objTree.Tables[typeof(GrupoRecebimento).Name], "StatusRecebimento", typeof(string));
+			types[TYPE_STATUS] = "";
+			if (!objTree.Tables.Contains(TYPE_STATUS))
+			{
+				DataTable tipo = Brabevex.Flow.BrabevexType.Mount(TYPE_STATUS, "", true, "System.Object", 0, true, false);
+				tipo.ExtendedProperties["PopulationType"] = POPULATION_TYPE;
+				objTree.Tables.Add(tipo);
+			}
 		}
 
 		/// <summary>Each group read gets its receipt status; the renegotiation's reference date starts at today.</summary>
@@ -54,7 +63,12 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 				foreach (DataRow row in grupos.Rows)
 					if (row.RowState != DataRowState.Deleted && !row.IsNull(GrupoRecebimento.AutoId_Name))
 					{
-						row["StatusRecebimento"] = StatusRecebimento(Convert.ToInt32(row[GrupoRecebimento.AutoId_Name]));
+						string codigo = StatusRecebimento(Convert.ToInt32(row[GrupoRecebimento.AutoId_Name]));
+						StatusDocumentosReceber status = new StatusDocumentosReceber(brabevexPb);
+						status.Codigo = codigo;
+						if (status.Exists())
+							InstallTypeObject(objTree.Tables[TYPE_STATUS], status, codigo, false, false, customPar);
+						row["StatusRecebimento"] = codigo;
 						row.AcceptChanges();
 					}
 		}
@@ -79,7 +93,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 			return salvos;
 		}
 
-		/// <summary>Pendente (no instalment received), Recebido Parcial, or Recebido (all of them).</summary>
+		/// <summary>PD (no instalment received), RP (some), or RC (all of them).</summary>
 		public string StatusRecebimento(int idGrupo)
 		{
 			DataRow contagem = brabevexPb.ExecuteQuery("select count(*), count(*) filter (where " + RECEBIDA + ") from parcelasgruposrecebimentos p "

@@ -12,7 +12,7 @@ using PelsaZa.SGE.ControleSv;
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 {
 	/// <summary>
-	/// Server side of FrmAssinaturaFormulario: the funnel (generic form) shown with the interested person's name (Nome), the
+	/// Server side of FrmAssinaturaFormulario: the funnel (generic form) shown with the interested person's name (Nome: the funnel's own, else the prospect's or a co-applicant's), the
 	/// development's NumeroAPF, the sale's ContratoNumero/ContratoData and the funnel's notes (SumarioRelato, newest first)
 	/// and its appointments (AgendamentosFunil) for the appointment grids;
 	/// a note typed in InsercaoRelato is registered (RelatoFunilVenda, today, by the session's responsible) when the funnel is saved.
@@ -39,7 +39,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 			foreach (DataRow linha in tabela.Rows)
 			{
 				object id = linha[BrabevexPersistentObject.AutoId_Name];
-				DataTable dados = brabevexPb.ExecuteQuery("select coalesce(nullif(p.nome, ''), (select min(x.nome) from proponentesfunisvendas pf join pessoas x " +
+				DataTable dados = brabevexPb.ExecuteQuery("select coalesce(nullif(f.nome, ''), nullif(p.nome, ''), (select min(x.nome) from proponentesfunisvendas pf join pessoas x " +
 					"on x.autoid = pf.pessoaproponente where pf.funilvendaproponente = f.autoid)) as nome, e.numeroapf, pv.contratonumero, pv.contratodata " +
 					"from funisvendasempreendimentos f left join prospeccoes p on p.autoid = f.prospeccaofunil left join empreendimentos e on e.autoid = f.empreendimento " +
 					"left join propostasvendasunidades pv on pv.autoid = f.proposta where f.autoid = @p0", id);

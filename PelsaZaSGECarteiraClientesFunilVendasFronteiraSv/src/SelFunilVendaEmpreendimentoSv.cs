@@ -10,7 +10,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 {
 	/// <summary>
 	/// Server side of SelFunilVendaEmpreendimento: the funnels (generic form) with the interested person's data the screen
-	/// searches and lists besides the funnel's own: Nome, Telefone, CNP, Email (the prospect's, or a proponent's), and
+	/// searches and lists besides the funnel's own: Nome, Telefone, CNP, Email (the funnel's own, else the prospect's, else a proponent's), and
 	/// FunilSemCorretor (funnels with no broker).
 	/// </summary>
 	public class SelFunilVendaEmpreendimentoSv : BrabevexDataEntrySv
@@ -58,9 +58,10 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 			List<int> ids = new List<int>();
 			foreach (DataRow linha in tabela.Rows)
 				ids.Add(Convert.ToInt32(linha[BrabevexPersistentObject.AutoId_Name]));
-			DataTable dados = brabevexPb.ExecuteQuery("select f.autoid, f.corretor, coalesce(nullif(p.nome, ''), pe.nome) as nome, " +
-				"coalesce(nullif(p.telefonecelular, ''), nullif(p.telefonecomercial, ''), nullif(p.telefoneresidencial, ''), pe.telefonemovel1) as telefone, " +
-				"pe.cnp, coalesce(nullif(p.email, ''), pe.email) as email from funisvendasempreendimentos f left join prospeccoes p on p.autoid = f.prospeccaofunil " +
+			DataTable dados = brabevexPb.ExecuteQuery("select f.autoid, f.corretor, coalesce(nullif(f.nome, ''), nullif(p.nome, ''), pe.nome) as nome, " +
+				"coalesce(nullif(f.telefonecelular, ''), nullif(f.telefonecelularalternativo, ''), nullif(f.telefonecomercial, ''), nullif(f.telefoneresidencial, ''), " +
+				"nullif(p.telefonecelular, ''), nullif(p.telefonecomercial, ''), nullif(p.telefoneresidencial, ''), pe.telefonemovel1) as telefone, " +
+				"coalesce(nullif(f.cnp, ''), pe.cnp) as cnp, coalesce(nullif(f.email, ''), nullif(p.email, ''), pe.email) as email from funisvendasempreendimentos f left join prospeccoes p on p.autoid = f.prospeccaofunil " +
 				"left join lateral (select x.nome, x.cnp, x.email, x.telefonemovel1 from proponentesfunisvendas pf join pessoas x on x.autoid = pf.pessoaproponente " +
 				"where pf.funilvendaproponente = f.autoid order by pf.autoid limit 1) pe on true where f.autoid = any(@p0)", ids.ToArray());
 			dados.PrimaryKey = new DataColumn[] { dados.Columns["autoid"] };

@@ -5,6 +5,7 @@ using System.Data;
 using Brabevex.Flow;
 using Brabevex.Server.Boundary;
 using Brabevex.Server.Control;
+using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Entidade;
@@ -14,13 +15,32 @@ namespace PelsaZa.SGE.CarteiraClientes.RelatoriosSv
 	/// <summary>
 	/// Server side of RptRelatorioVendasUnidades: the current company's unit sales whose contract date falls in the period, of the
 	/// development (phase, block, region) chosen. View A: one row per sale (with its broker when asked); S: count and total per phase
-	/// and block. Table "Result".
+	/// and block. Table "Result". Its Prepare asks the current development of the company's portfolio configuration (ObterEmpreendimentoCorrenteConfiguracao2544).
 	/// </summary>
-	public class RptRelatorioVendasUnidadesSv : BrabevexControlSv, IBrabevexProcessSv
+	public class RptRelatorioVendasUnidadesSv : BrabevexDataEntrySv, IBrabevexProcessSv
 	{
 		public const string LAYOUT = "RptRelatorioVendasUnidades.rpt";
 
 		public RptRelatorioVendasUnidadesSv(BrabevexPersistenceBroker brabevexPb) : base(brabevexPb) { }
+
+		public override DataSet ProcessOperation(string methodName, DataSet parameters)
+		{
+			if (methodName != "ObterEmpreendimentoCorrenteConfiguracao2544")
+				return base.ProcessOperation(methodName, parameters);
+			return BrabevexRemoteMethod.MountReturnedSet(EmpreendimentoCorrente(), brabevexThread);
+		}
+
+		/// <summary>The name (its key) of the development the current company's portfolio configuration names; "" when none.</summary>
+		public string EmpreendimentoCorrente()
+		{
+			Empresa empresa = new ControleEmpresa(brabevexPb).EmpresaCorrente;
+			if (empresa == null)
+				return "";
+			ConfiguracoesCarteirasClientes configuracoes = new ConfiguracoesCarteirasClientes(brabevexPb);
+			configuracoes.FilterByEmpresaConfigurada(empresa);
+			configuracoes.LoadSet();
+			return configuracoes.HasObjects && configuracoes.CurrentObject.EmpreendimentoCorrente != null ? configuracoes.CurrentObject.EmpreendimentoCorrente.Nome : "";
+		}
 
 		public DataSet Process(DataSet filterSet, string[] activationArs, ref string layoutName)
 		{

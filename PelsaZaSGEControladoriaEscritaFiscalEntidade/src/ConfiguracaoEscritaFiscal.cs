@@ -16,6 +16,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade
 		public const string CaminhoGeracaoArq_Name = "CaminhoGeracaoArq";
 		public const string EspeciePadraoNFS_Name = "EspeciePadraoNFS";
 		public const string TipoCodArqMagSintegra_Name = "TipoCodArqMagSintegra";
+		public const string AlterarNFFaturamentoImportada_Name = "AlterarNFFaturamentoImportada";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ConfiguracoesEscritaFiscal");
 
@@ -33,5 +34,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade
 		public string CaminhoGeracaoArq { get { return GetString(CaminhoGeracaoArq_Name); } set { SetSProperty(CaminhoGeracaoArq_Name, value); } }
 		public string EspeciePadraoNFS { get { return GetString(EspeciePadraoNFS_Name); } set { SetSProperty(EspeciePadraoNFS_Name, value); } }
 		public string TipoCodArqMagSintegra { get { return GetString(TipoCodArqMagSintegra_Name); } set { SetSProperty(TipoCodArqMagSintegra_Name, value); } }
+		public bool AlterarNFFaturamentoImportada { get { return GetBool(AlterarNFFaturamentoImportada_Name); } set { SetSProperty(AlterarNFFaturamentoImportada_Name, value); } }
 	}
 }

@@ -6,5 +6,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade
 	public class NfsEFs : NfssEF
 	{
 		public NfsEFs(BrabevexPersistenceBroker pb) : base(pb) { }
+		public void FilterByNFSImportacao(params object[] args) { FilterBy(NfsEF.NFSImportacao_Name, args); }
 	}
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 using Brabevex.Flow;
+using Brabevex.Server.Boundary;
 using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence;
 using PelsaZa.OfficeManager.ControleGn;
@@ -14,9 +15,16 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.FronteiraSv
 	/// Server side of ActSelecionarProdutos (opened by RptGeracaoArquivo): "RecuperarProdutos1734" lists the materials of the
 	/// group (and its subgroups) that have a balance in the warehouse (0 = any group / warehouse), in code order.
 	/// </summary>
-	public class ActSelecionarProdutosSv : BrabevexDataEntrySv
+	public class ActSelecionarProdutosSv : BrabevexDataEntrySv, IBrabevexProcessSv
 	{
 		public ActSelecionarProdutosSv(BrabevexPersistenceBroker pb) : base(pb, typeof(Material).FullName) { }
+
+		/// <summary>The screen keeps its selection on the client (session "ProdutosSelecionados"): nothing runs here; as an action's server
+		/// side it gets the parameter tree its Prepare needs.</summary>
+		public DataSet Process(DataSet filterSet, string[] activationArs, ref string layoutName)
+		{
+			return new DataSet("Resultado");
+		}
 
 		public override DataSet ProcessOperation(string methodName, DataSet parameters)
 		{

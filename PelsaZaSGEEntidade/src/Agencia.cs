@@ -13,7 +13,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string BancoAgencia_Name = "BancoAgencia";
 		public const string PessoaAgencia_Name = "PessoaAgencia";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Agencias");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Agencias").Key(BancoAgencia_Name, Numero_Name);
 
 		public Agencia(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

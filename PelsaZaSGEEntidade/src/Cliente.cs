@@ -30,6 +30,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string EnderecoCobranca_Name = "EnderecoCobranca";
 		public const string RetemIss_Name = "RetemIss";
 		public const string ObservacaoFaturamento_Name = "ObservacaoFaturamento";
+		public const string SubstituicaoTributaria_Name = "SubstituicaoTributaria";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Clientes").Reference(EmpresaCliente_Name, Empresa.Codigo_Name);
 
@@ -69,5 +70,6 @@ namespace PelsaZa.SGE.Entidade
 		}
 		public bool RetemIss { get { return GetBool(RetemIss_Name); } set { SetSProperty(RetemIss_Name, value); } }
 		public string ObservacaoFaturamento { get { return GetString(ObservacaoFaturamento_Name); } set { SetSProperty(ObservacaoFaturamento_Name, value); } }
+		public bool SubstituicaoTributaria { get { return GetBool(SubstituicaoTributaria_Name); } set { SetSProperty(SubstituicaoTributaria_Name, value); } }
 	}
 }

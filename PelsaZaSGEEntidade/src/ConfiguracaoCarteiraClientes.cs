@@ -17,6 +17,13 @@ namespace PelsaZa.SGE.Entidade
 		public const string DiasCarenciaMulta_Name = "DiasCarenciaMulta";
 		public const string DiasRenegociacaoSemEncargos_Name = "DiasRenegociacaoSemEncargos";
 		public const string UsuariosDispensaEncargos_Name = "UsuariosDispensaEncargos";
+		public const string ValorTaxaBoleto_Name = "ValorTaxaBoleto";
+		public const string TipoCreditoComplementarJuros_Name = "TipoCreditoComplementarJuros";
+		public const string TipoCreditoComplementarReajust_Name = "TipoCreditoComplementarReajust";
+		public const string TipoCredComplJurosAltPlano_Name = "TipoCredComplJurosAltPlano";
+		public const string TipoCredComplCorrecaoAltPlano_Name = "TipoCredComplCorrecaoAltPlano";
+		public const string TipoCredComplMultaAtrAltPlano_Name = "TipoCredComplMultaAtrAltPlano";
+		public const string TipoCredComplJurosAtrAltPlano_Name = "TipoCredComplJurosAtrAltPlano";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ConfiguracoesCarteirasClientes").Reference(EmpresaConfigurada_Name, Empresa.Codigo_Name);
 
@@ -37,5 +44,13 @@ namespace PelsaZa.SGE.Entidade
 		public short DiasRenegociacaoSemEncargos { get { return GetShort(DiasRenegociacaoSemEncargos_Name); } set { SetSProperty(DiasRenegociacaoSemEncargos_Name, value); } }
 		/// <summary>Usuários (separados por vírgula) que podem dispensar juros e multa.</summary>
 		public string UsuariosDispensaEncargos { get { return GetString(UsuariosDispensaEncargos_Name); } set { SetSProperty(UsuariosDispensaEncargos_Name, value); } }
+		/// <summary>Taxa do boleto (R$) cobrada por documento.</summary>
+		public decimal ValorTaxaBoleto { get { return GetDecimal(ValorTaxaBoleto_Name); } set { SetSProperty(ValorTaxaBoleto_Name, value); } }
+		public TipoCDComplementar TipoCreditoComplementarJuros { get { return GetObject<TipoCDComplementar>(TipoCreditoComplementarJuros_Name); } set { SetObject(TipoCreditoComplementarJuros_Name, value); } }
+		public TipoCDComplementar TipoCreditoComplementarReajust { get { return GetObject<TipoCDComplementar>(TipoCreditoComplementarReajust_Name); } set { SetObject(TipoCreditoComplementarReajust_Name, value); } }
+		public TipoCDComplementar TipoCredComplJurosAltPlano { get { return GetObject<TipoCDComplementar>(TipoCredComplJurosAltPlano_Name); } set { SetObject(TipoCredComplJurosAltPlano_Name, value); } }
+		public TipoCDComplementar TipoCredComplCorrecaoAltPlano { get { return GetObject<TipoCDComplementar>(TipoCredComplCorrecaoAltPlano_Name); } set { SetObject(TipoCredComplCorrecaoAltPlano_Name, value); } }
+		public TipoCDComplementar TipoCredComplMultaAtrAltPlano { get { return GetObject<TipoCDComplementar>(TipoCredComplMultaAtrAltPlano_Name); } set { SetObject(TipoCredComplMultaAtrAltPlano_Name, value); } }
+		public TipoCDComplementar TipoCredComplJurosAtrAltPlano { get { return GetObject<TipoCDComplementar>(TipoCredComplJurosAtrAltPlano_Name); } set { SetObject(TipoCredComplJurosAtrAltPlano_Name, value); } }
 	}
 }

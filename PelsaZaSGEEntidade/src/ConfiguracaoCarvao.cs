@@ -24,6 +24,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string MunicipioObrigatorioEntrada_Name = "MunicipioObrigatorioEntrada";
 		public const string AvisoCaminhaoSemMunicipio_Name = "AvisoCaminhaoSemMunicipio";
 		public const string ContribuicaoSocial_Name = "ContribuicaoSocial";
+		public const string MetragemAutomatica_Name = "MetragemAutomatica";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ConfiguracoesCarvao");
 
@@ -59,5 +60,7 @@ namespace PelsaZa.SGE.Entidade
 			}
 		}
 		public ImpostoNaFonte ContribuicaoSocial { get { return GetObject<ImpostoNaFonte>(ContribuicaoSocial_Name); } set { SetObject(ContribuicaoSocial_Name, value); } }
+		/// <summary>The unloading voucher takes the load's volume from the vehicle's registered measures (FrmValeDescarga).</summary>
+		public bool MetragemAutomatica { get { return GetBool(MetragemAutomatica_Name); } set { SetSProperty(MetragemAutomatica_Name, value); } }
 	}
 }

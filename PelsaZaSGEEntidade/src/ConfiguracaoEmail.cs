@@ -12,6 +12,9 @@ namespace PelsaZa.SGE.Entidade
 		public const string UsarAutenticacao_Name = "UsarAutenticacao";
 		public const string Login_Name = "Login";
 		public const string Senha_Name = "Senha";
+		public const string Porta_Name = "Porta";
+		/// <summary>Final de ServidorSMTP que pede conexão cifrada (SSL/TLS), ex. "smtp.empresa.com.br/ssl".</summary>
+		public const string SUFIXO_SSL = "/ssl";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ConfiguracoesEmail");
 
@@ -24,5 +27,8 @@ namespace PelsaZa.SGE.Entidade
 		public bool UsarAutenticacao { get { return GetBool(UsarAutenticacao_Name); } set { SetSProperty(UsarAutenticacao_Name, value); } }
 		public string Login { get { return GetString(Login_Name); } set { SetSProperty(Login_Name, value); } }
 		public string Senha { get { return GetString(Senha_Name); } set { SetSProperty(Senha_Name, value); } }
+		public int Porta { get { return GetInt(Porta_Name); } set { SetSProperty(Porta_Name, value); } }
+		public bool SSL { get { return ServidorSMTP.EndsWith(SUFIXO_SSL, StringComparison.OrdinalIgnoreCase); } }
+		public string ServidorSmtpSemSufixoSsl { get { return SSL ? ServidorSMTP.Substring(0, ServidorSMTP.Length - SUFIXO_SSL.Length) : ServidorSMTP; } }
 	}
 }

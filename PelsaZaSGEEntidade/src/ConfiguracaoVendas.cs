@@ -30,6 +30,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string VerificaAlmoxEmpresasIrmas_Name = "VerificaAlmoxEmpresasIrmas";
 		public const string VerificaCreditoPedido_Name = "VerificaCreditoPedido";
 		public const string VerificaEstoque_Name = "VerificaEstoque";
+		public const string UtilizaEstoqueTextil_Name = "UtilizaEstoqueTextil";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ConfiguracoesVendas");
 
@@ -60,5 +61,6 @@ namespace PelsaZa.SGE.Entidade
 		public string VerificaAlmoxEmpresasIrmas { get { return GetString(VerificaAlmoxEmpresasIrmas_Name); } set { SetSProperty(VerificaAlmoxEmpresasIrmas_Name, value); } }
 		public string VerificaCreditoPedido { get { return GetString(VerificaCreditoPedido_Name); } set { SetSProperty(VerificaCreditoPedido_Name, value); } }
 		public string VerificaEstoque { get { return GetString(VerificaEstoque_Name); } set { SetSProperty(VerificaEstoque_Name, value); } }
+		public string UtilizaEstoqueTextil { get { return GetString(UtilizaEstoqueTextil_Name); } set { SetSProperty(UtilizaEstoqueTextil_Name, value); } }
 	}
 }

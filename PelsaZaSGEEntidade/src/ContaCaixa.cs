@@ -25,7 +25,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string JurosContratual_Name = "JurosContratual";
 		public const string DataContaGarantida_Name = "DataContaGarantida";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ContasCaixas").Reference(EmpresaContaCaixa_Name, Empresa.Codigo_Name);
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ContasCaixas").Reference(EmpresaContaCaixa_Name, Empresa.Codigo_Name).Key(EmpresaContaCaixa_Name, Codigo_Name);
 
 		public ContaCaixa(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

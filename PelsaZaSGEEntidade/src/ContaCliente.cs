@@ -13,6 +13,8 @@ namespace PelsaZa.SGE.Entidade
 		public const string ComplementoApropriacao_Name = "ComplementoApropriacao";
 		public const string HistoricoBaixa_Name = "HistoricoBaixa";
 		public const string ComplementoBaixa_Name = "ComplementoBaixa";
+		public const string ClienteConta_Name = "ClienteConta";
+		public const string ContaContabil_Name = "ContaContabil";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ContasClientes");
 
@@ -26,5 +28,7 @@ namespace PelsaZa.SGE.Entidade
 		public string ComplementoApropriacao { get { return GetString(ComplementoApropriacao_Name); } set { SetSProperty(ComplementoApropriacao_Name, value); } }
 		public HistoricoPadronizado HistoricoBaixa { get { return GetObject<HistoricoPadronizado>(HistoricoBaixa_Name); } set { SetObject(HistoricoBaixa_Name, value); } }
 		public string ComplementoBaixa { get { return GetString(ComplementoBaixa_Name); } set { SetSProperty(ComplementoBaixa_Name, value); } }
+		public Cliente ClienteConta { get { return GetObject<Cliente>(ClienteConta_Name); } set { SetObject(ClienteConta_Name, value); } }
+		public Conta ContaContabil { get { return GetObject<Conta>(ContaContabil_Name); } set { SetObject(ContaContabil_Name, value); } }
 	}
 }

@@ -11,5 +11,6 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByEmpresaClassificante(params object[] args) { FilterBy(ContaCliente.EmpresaClassificante_Name, args); }
 		public void FilterByComplementoApropriacao(params object[] args) { FilterBy(ContaCliente.ComplementoApropriacao_Name, args); }
 		public void FilterByComplementoBaixa(params object[] args) { FilterBy(ContaCliente.ComplementoBaixa_Name, args); }
+		public void FilterByClienteConta(params object[] args) { FilterBy(ContaCliente.ClienteConta_Name, args); }
 	}
 }

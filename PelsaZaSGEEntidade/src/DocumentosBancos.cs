@@ -28,5 +28,6 @@ namespace PelsaZa.SGE.Entidade
 		public void SelectDataConciliacao(params object[] args) { Select(DocumentoBancos.DataConciliacao_Name, args); }
 		public void SelectValor(params object[] args) { Select(DocumentoBancos.Valor_Name, args); }
 		public void SortByDataConciliacao(params object[] args) { SortBy(DocumentoBancos.DataConciliacao_Name, args); }
+		public void SelectDataVencimentoCheque(params object[] args) { Select(DocumentoBancos.DataVencimentoCheque_Name, args); }
 	}
 }

@@ -38,6 +38,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string AliquotaPresuncao_Name = "AliquotaPresuncao";
 		public const string DataPrevista_Name = "DataPrevista";
 		public const string ServicoOrigemCarteira_Name = "ServicoOrigemCarteira";
+		public const string DocumentoAntecipacao_Name = "DocumentoAntecipacao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("DocumentosReceber");
 
@@ -93,5 +94,7 @@ namespace PelsaZa.SGE.Entidade
 		public decimal AliquotaPresuncao { get { return GetDecimal(AliquotaPresuncao_Name); } set { SetSProperty(AliquotaPresuncao_Name, value); } }
 		public DateTime DataPrevista { get { return GetDate(DataPrevista_Name); } set { SetSProperty(DataPrevista_Name, value); } }
 		public ContratacaoServicoCarteira ServicoOrigemCarteira { get { return GetObject<ContratacaoServicoCarteira>(ServicoOrigemCarteira_Name); } set { SetObject(ServicoOrigemCarteira_Name, value); } }
+		/// <summary>Documento da antecipação que substituiu este (cancelado).</summary>
+		public DocumentosReceber DocumentoAntecipacao { get { return GetObject<DocumentosReceber>(DocumentoAntecipacao_Name); } set { SetObject(DocumentoAntecipacao_Name, value); } }
 	}
 }

@@ -14,6 +14,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string NumeroAPF_Name = "NumeroAPF";
 		public const string DataContratoPJ_Name = "DataContratoPJ";
 		public const string DataEntregaCondominio_Name = "DataEntregaCondominio";
+		public const string DataPrevisaoEntrega_Name = "DataPrevisaoEntrega";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Empreendimentos").Key(Nome_Name);
 
@@ -28,5 +29,6 @@ namespace PelsaZa.SGE.Entidade
 		public string NumeroAPF { get { return GetString(NumeroAPF_Name); } set { SetSProperty(NumeroAPF_Name, value); } }
 		public DateTime DataContratoPJ { get { return GetDate(DataContratoPJ_Name); } set { SetSProperty(DataContratoPJ_Name, value); } }
 		public DateTime DataEntregaCondominio { get { return GetDate(DataEntregaCondominio_Name); } set { SetSProperty(DataEntregaCondominio_Name, value); } }
+		public DateTime DataPrevisaoEntrega { get { return GetDate(DataPrevisaoEntrega_Name); } set { SetSProperty(DataPrevisaoEntrega_Name, value); } }
 	}
 }

@@ -19,6 +19,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string QualificadorAssinanteResponsav_Name = "QualificadorAssinanteResponsav";
 		public const string RegistroJuntaComercial_Name = "RegistroJuntaComercial";
 		public const string ResponsavelContabil_Name = "ResponsavelContabil";
+		public const string ModulosLancamentoPrimeiraFormula_Name = "ModulosLancamentoPrimeiraFormula";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("EmpresasContabeis");
 
@@ -37,5 +38,12 @@ namespace PelsaZa.SGE.Entidade
 		public int QualificadorAssinanteResponsav { get { return GetInt(QualificadorAssinanteResponsav_Name); } set { SetSProperty(QualificadorAssinanteResponsav_Name, value); } }
 		public string RegistroJuntaComercial { get { return GetString(RegistroJuntaComercial_Name); } set { SetSProperty(RegistroJuntaComercial_Name, value); } }
 		public Pessoa ResponsavelContabil { get { return GetObject<Pessoa>(ResponsavelContabil_Name); } set { SetObject(ResponsavelContabil_Name, value); } }
+		public string ModulosLancamentoPrimeiraFormula { get { return GetString(ModulosLancamentoPrimeiraFormula_Name); } set { SetSProperty(ModulosLancamentoPrimeiraFormula_Name, value); } }
+
+		/// <summary>True when the module's code (e.g. "FS") is one of ModulosLancamentoPrimeiraFormula (codes separated by ';').</summary>
+		public bool ModuloUsaLancamentoPrimeiraFormula(string modulo)
+		{
+			return Array.IndexOf((ModulosLancamentoPrimeiraFormula ?? "").Split(';'), modulo) >= 0;
+		}
 	}
 }

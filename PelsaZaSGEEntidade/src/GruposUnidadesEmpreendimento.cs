@@ -10,5 +10,6 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByEtapaLancamento(params object[] args) { FilterBy(GrupoUnidadesEmpreendimento.EtapaLancamento_Name, args); }
 		public void FilterByEmpreendimento(params object[] args) { FilterBy(GrupoUnidadesEmpreendimento.Empreendimento_Name, args); }
 		public void SelectCodigo(params object[] args) { Select(GrupoUnidadesEmpreendimento.Codigo_Name, args); }
+		public void SelectDescricao(params object[] args) { Select(GrupoUnidadesEmpreendimento.Descricao_Name, args); }
 	}
 }

@@ -10,5 +10,6 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByEmpresaSubstituicao(params object[] args) { FilterBy(InfSubstTributaria.EmpresaSubstituicao_Name, args); }
 		public void SelectEstadoDestino(params object[] args) { Select(InfSubstTributaria.EstadoDestino_Name, args); }
 		public void SelectInscEstSubstTrib(params object[] args) { Select(InfSubstTributaria.InscEstSubstTrib_Name, args); }
+		public void FilterByEstadoDestino(params object[] args) { FilterBy(InfSubstTributaria.EstadoDestino_Name, args); }
 	}
 }

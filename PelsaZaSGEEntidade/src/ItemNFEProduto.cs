@@ -54,6 +54,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string DIDespesasAduaneiras_Name = "DIDespesasAduaneiras";
 		public const string DIValorImpostoImportacao_Name = "DIValorImpostoImportacao";
 		public const string DIValorIOF_Name = "DIValorIOF";
+		public const string AlmoxarifadoItem_Name = "AlmoxarifadoItem";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ItensNFEProduto");
 
@@ -107,5 +108,6 @@ namespace PelsaZa.SGE.Entidade
 		public decimal DIDespesasAduaneiras { get { return GetDecimal(DIDespesasAduaneiras_Name); } set { SetSProperty(DIDespesasAduaneiras_Name, value); } }
 		public decimal DIValorImpostoImportacao { get { return GetDecimal(DIValorImpostoImportacao_Name); } set { SetSProperty(DIValorImpostoImportacao_Name, value); } }
 		public decimal DIValorIOF { get { return GetDecimal(DIValorIOF_Name); } set { SetSProperty(DIValorIOF_Name, value); } }
+		public Almoxarifado AlmoxarifadoItem { get { return GetObject<Almoxarifado>(AlmoxarifadoItem_Name); } set { SetObject(AlmoxarifadoItem_Name, value); } }
 	}
 }

@@ -46,6 +46,8 @@ namespace PelsaZa.SGE.Entidade
 		public const string PercentualReducaoBCICMS_Name = "PercentualReducaoBCICMS";
 		public const string ValorUnitario_Name = "ValorUnitario";
 		public const string ItemOrdemCompraCliente_Name = "ItemOrdemCompraCliente";
+		public const string VarianteItem_Name = "VarianteItem";
+		public const string EmbalagemItem_Name = "EmbalagemItem";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ItensNFSProduto");
 
@@ -92,5 +94,7 @@ namespace PelsaZa.SGE.Entidade
 		public decimal PercentualReducaoBCICMS { get { return GetDecimal(PercentualReducaoBCICMS_Name); } set { SetSProperty(PercentualReducaoBCICMS_Name, value); } }
 		public decimal ValorUnitario { get { return GetDecimal(ValorUnitario_Name); } set { SetSProperty(ValorUnitario_Name, value); } }
 		public int ItemOrdemCompraCliente { get { return GetInt(ItemOrdemCompraCliente_Name); } set { SetSProperty(ItemOrdemCompraCliente_Name, value); } }
+		public Variante VarianteItem { get { return GetObject<Variante>(VarianteItem_Name); } set { SetObject(VarianteItem_Name, value); } }
+		public Embalagem EmbalagemItem { get { return GetObject<Embalagem>(EmbalagemItem_Name); } set { SetObject(EmbalagemItem_Name, value); } }
 	}
 }

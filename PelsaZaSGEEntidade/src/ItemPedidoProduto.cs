@@ -36,6 +36,9 @@ namespace PelsaZa.SGE.Entidade
 		public const string ValorCOFINS_Name = "ValorCOFINS";
 		public const string ValorSubsTributaria_Name = "ValorSubsTributaria";
 		public const string PesoBrutoUnitarioProduto_Name = "PesoBrutoUnitarioProduto";
+		public const string QtdProduzida_Name = "QtdProduzida";
+		public const string ItemOrdemCompraCliente_Name = "ItemOrdemCompraCliente";
+		public const string SituacaoProducaoItem_Name = "SituacaoProducaoItem";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ItensPedidoProduto");
 
@@ -72,5 +75,8 @@ namespace PelsaZa.SGE.Entidade
 		public decimal ValorCOFINS { get { return GetDecimal(ValorCOFINS_Name); } set { SetSProperty(ValorCOFINS_Name, value); } }
 		public decimal ValorSubsTributaria { get { return GetDecimal(ValorSubsTributaria_Name); } set { SetSProperty(ValorSubsTributaria_Name, value); } }
 		public decimal PesoBrutoUnitarioProduto { get { return GetDecimal(PesoBrutoUnitarioProduto_Name); } set { SetSProperty(PesoBrutoUnitarioProduto_Name, value); } }
+		public decimal QtdProduzida { get { return GetDecimal(QtdProduzida_Name); } set { SetSProperty(QtdProduzida_Name, value); } }
+		public string ItemOrdemCompraCliente { get { return GetString(ItemOrdemCompraCliente_Name); } set { SetSProperty(ItemOrdemCompraCliente_Name, value); } }
+		public SituacaoProducaoItemPedido SituacaoProducaoItem { get { return GetObject<SituacaoProducaoItemPedido>(SituacaoProducaoItem_Name); } set { SetObject(SituacaoProducaoItem_Name, value); } }
 	}
 }

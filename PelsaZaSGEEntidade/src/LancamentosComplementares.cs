@@ -9,5 +9,6 @@ namespace PelsaZa.SGE.Entidade
 
 		public void FilterByRecebimentoLancamento(params object[] args) { FilterBy(LancamentoComplementar.RecebimentoLancamento_Name, args); }
 		public void FilterByTipoCDLancamento(params object[] args) { FilterBy(LancamentoComplementar.TipoCDLancamento_Name, args); }
+		public void SelectValorLancamento(params object[] args) { Select(LancamentoComplementar.ValorLancamento_Name, args); }
 	}
 }

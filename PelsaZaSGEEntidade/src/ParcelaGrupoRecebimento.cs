@@ -14,6 +14,8 @@ namespace PelsaZa.SGE.Entidade
 		public const string ValorPrincipal_Name = "ValorPrincipal";
 		public const string ValorSeguro_Name = "ValorSeguro";
 		public const string ValorTaxaBoletoPraticada_Name = "ValorTaxaBoletoPraticada";
+		public const string AntecipadaOuRenegociadoAtraso_Name = "AntecipadaOuRenegociadoAtraso";
+		public const string ValorParcela_Name = "ValorParcela";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ParcelasGruposRecebimentos");
 
@@ -28,5 +30,8 @@ namespace PelsaZa.SGE.Entidade
 		public decimal ValorPrincipal { get { return GetDecimal(ValorPrincipal_Name); } set { SetSProperty(ValorPrincipal_Name, value); } }
 		public decimal ValorSeguro { get { return GetDecimal(ValorSeguro_Name); } set { SetSProperty(ValorSeguro_Name, value); } }
 		public decimal ValorTaxaBoletoPraticada { get { return GetDecimal(ValorTaxaBoletoPraticada_Name); } set { SetSProperty(ValorTaxaBoletoPraticada_Name, value); } }
+		public bool AntecipadaOuRenegociadoAtraso { get { return GetBool(AntecipadaOuRenegociadoAtraso_Name); } set { SetSProperty(AntecipadaOuRenegociadoAtraso_Name, value); } }
+		/// <summary>Valor da parcela (principal, juros e correção).</summary>
+		public decimal ValorParcela { get { return GetDecimal(ValorParcela_Name); } set { SetSProperty(ValorParcela_Name, value); } }
 	}
 }

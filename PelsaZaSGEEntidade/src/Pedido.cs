@@ -47,8 +47,10 @@ namespace PelsaZa.SGE.Entidade
 		public const string TotalServicos_Name = "TotalServicos";
 		public const string DescontoProdutos_Name = "DescontoProdutos";
 		public const string DescontoServicos_Name = "DescontoServicos";
+		public const string ValorFrete_Name = "ValorFrete";
+		public const string Marca_Name = "Marca";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Pedidos");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Pedidos").Key(Numero_Name);
 
 		public Pedido(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
@@ -95,5 +97,7 @@ namespace PelsaZa.SGE.Entidade
 		public decimal DescontoServicos { get { return GetDecimal(DescontoServicos_Name); } set { SetSProperty(DescontoServicos_Name, value); } }
 		public ItensPedidoProduto ItemProdutoDoPedido { get { ItensPedidoProduto c = new ItensPedidoProduto(brabevexPb); c.FilterByPedidoItem(this); c.LoadSet(); return c; } }
 		public ItensPedidoServico ItemDeServicoPedido { get { ItensPedidoServico c = new ItensPedidoServico(brabevexPb); c.FilterByPedidoItem(this); c.LoadSet(); return c; } }
+		public decimal ValorFrete { get { return GetDecimal(ValorFrete_Name); } set { SetSProperty(ValorFrete_Name, value); } }
+		public string Marca { get { return GetString(Marca_Name); } set { SetSProperty(Marca_Name, value); } }
 	}
 }

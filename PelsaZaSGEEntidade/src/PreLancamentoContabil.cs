@@ -20,6 +20,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string ContaDebito_Name = "ContaDebito";
 		public const string ContaCredito_Name = "ContaCredito";
 		public const string Historico_Name = "Historico";
+		public const string NFSOrigem_Name = "NFSOrigem";
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("PreLancamentosContabeis").Reference(FiltroEmpresa_Name, Empresa.Codigo_Name);
 
 		public PreLancamentoContabil(BrabevexPersistenceBroker pb) : base(pb) { }
@@ -38,5 +39,6 @@ namespace PelsaZa.SGE.Entidade
 		public Conta ContaDebito { get { return GetObject<Conta>(ContaDebito_Name); } set { SetObject(ContaDebito_Name, value); } }
 		public Conta ContaCredito { get { return GetObject<Conta>(ContaCredito_Name); } set { SetObject(ContaCredito_Name, value); } }
 		public string Historico { get { return GetString(Historico_Name); } set { SetSProperty(Historico_Name, value); } }
+		public NotaFiscalSaida NFSOrigem { get { return GetObject<NotaFiscalSaida>(NFSOrigem_Name); } set { SetObject(NFSOrigem_Name, value); } }
 	}
 }

@@ -41,6 +41,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string MotivoDistrato_Name = "MotivoDistrato";
 		public const string ObservacaoDistrato_Name = "ObservacaoDistrato";
 		public const string FiltroPropostaContratada_Name = "FiltroPropostaContratada";
+		public const string ProspeccaoRelacionada_Name = "ProspeccaoRelacionada";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("PropostasVendasUnidades");
 
@@ -60,6 +61,7 @@ namespace PelsaZa.SGE.Entidade
 		public SituacaoPropostaVenda Situacao { get { return GetObject<SituacaoPropostaVenda>(Situacao_Name); } set { SetObject(Situacao_Name, value); } }
 		public bool PropostaContratada { get { return GetBool(PropostaContratada_Name); } set { SetSProperty(PropostaContratada_Name, value); } }
 		public DateTime ContratoDataDistrato { get { return GetDate(ContratoDataDistrato_Name); } set { SetSProperty(ContratoDataDistrato_Name, value); } }
+		public DateTime ContratoDataEncerramento { get { return GetDate(ContratoDataEncerramento_Name); } set { SetSProperty(ContratoDataEncerramento_Name, value); } }
 		public DateTime DataDesativacaoSeguro { get { return GetDate(DataDesativacaoSeguro_Name); } set { SetSProperty(DataDesativacaoSeguro_Name, value); } }
 		/// <summary>The contract was rescinded (has a rescission date).</summary>
 		public bool ContratoDistratado() { return ContratoDataDistrato > DateTime.MinValue; }
@@ -68,5 +70,6 @@ namespace PelsaZa.SGE.Entidade
 		public DateTime DataPagamentoComissao { get { return GetDate(DataPagamentoComissao_Name); } set { SetSProperty(DataPagamentoComissao_Name, value); } }
 		public FormularioVendaUnidade Formulario { get { return GetObject<FormularioVendaUnidade>(Formulario_Name); } set { SetObject(Formulario_Name, value); } }
 		public MotivoDistrato MotivoDistrato { get { return GetObject<MotivoDistrato>(MotivoDistrato_Name); } set { SetObject(MotivoDistrato_Name, value); } }
+		public Prospeccao ProspeccaoRelacionada { get { return GetObject<Prospeccao>(ProspeccaoRelacionada_Name); } set { SetObject(ProspeccaoRelacionada_Name, value); } }
 	}
 }

@@ -13,5 +13,6 @@ namespace PelsaZa.SGE.Entidade
 		public void SelectValorRecebidoRecebimento(params object[] args) { Select(Recebimento.ValorRecebidoRecebimento_Name, args); }
 		public void FilterByFiltroEmpresa(params object[] args) { FilterBy(Recebimento.FiltroEmpresa_Name, args); }
 		public void SelectValorPrincRecebidoRecebimento(params object[] args) { Select(Recebimento.ValorPrincRecebidoRecebimento_Name, args); }
+		public void FilterByDataRecebimento(params object[] args) { FilterBy(Recebimento.DataRecebimento_Name, args); }
 	}
 }

@@ -10,6 +10,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Serie_Name = "Serie";
 		public const string ConfiguracaoNotaFiscal_Name = "ConfiguracaoNotaFiscal";
 		public const string EntradaSaida_Name = "EntradaSaida";
+		public const string NumeradorAutomatico_Name = "NumeradorAutomatico";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("SeriesNotasFiscais");
 
@@ -20,5 +21,6 @@ namespace PelsaZa.SGE.Entidade
 		public string Serie { get { return GetString(Serie_Name); } set { SetSProperty(Serie_Name, value); } }
 		public ConfiguracaoNotasFiscais ConfiguracaoNotaFiscal { get { return GetObject<ConfiguracaoNotasFiscais>(ConfiguracaoNotaFiscal_Name); } set { SetObject(ConfiguracaoNotaFiscal_Name, value); } }
 		public string EntradaSaida { get { return GetString(EntradaSaida_Name); } set { SetSProperty(EntradaSaida_Name, value); } }
+		public bool NumeradorAutomatico { get { return GetBool(NumeradorAutomatico_Name); } set { SetSProperty(NumeradorAutomatico_Name, value); } }
 	}
 }

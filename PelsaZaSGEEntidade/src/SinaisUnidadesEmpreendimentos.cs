@@ -9,5 +9,6 @@ namespace PelsaZa.SGE.Entidade
 
 		public void FilterByPropostaContratada(params object[] args) { FilterBy(SinalUnidadeEmpreendimento.PropostaContratada_Name, args); }
 		public void FilterByDocumento(params object[] args) { FilterBy(SinalUnidadeEmpreendimento.Documento_Name, args); }
+		public void SelectDataVencimento(params object[] args) { Select(SinalUnidadeEmpreendimento.DataVencimento_Name, args); }
 	}
 }

@@ -8,6 +8,7 @@ namespace PelsaZa.SGE.Entidade
 	public class SituacaoOsManutencao : BrabevexPersistentObject
 	{
 		public const string Situacao_Name = "Situacao";
+		public const string Descricao_Name = "Descricao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("SituacoesOsManutencao").Key(Situacao_Name);
 
@@ -16,5 +17,6 @@ namespace PelsaZa.SGE.Entidade
 		public override BrabevexPersistentDef Def { get { return def; } }
 
 		public string Situacao { get { return GetString(Situacao_Name); } set { SetSProperty(Situacao_Name, value); } }
+		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
 	}
 }

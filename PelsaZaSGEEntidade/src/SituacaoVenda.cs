@@ -10,6 +10,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Codigo_Name = "Codigo";
 		public const string Descricao_Name = "Descricao";
 		public const string SituacaoPadraoPedido_Name = "SituacaoPadraoPedido";
+		public const string LiberaFaturamento_Name = "LiberaFaturamento";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("SituacoesVenda");
 
@@ -20,5 +21,6 @@ namespace PelsaZa.SGE.Entidade
 		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
 		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
 		public bool SituacaoPadraoPedido { get { return GetBool(SituacaoPadraoPedido_Name); } set { SetSProperty(SituacaoPadraoPedido_Name, value); } }
+		public string LiberaFaturamento { get { return GetString(LiberaFaturamento_Name); } set { SetSProperty(LiberaFaturamento_Name, value); } }
 	}
 }

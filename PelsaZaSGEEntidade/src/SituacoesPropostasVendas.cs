@@ -11,5 +11,6 @@ namespace PelsaZa.SGE.Entidade
 		public void FilterByReprovada(params object[] args) { FilterBy(SituacaoPropostaVenda.Reprovada_Name, args); }
 		public void FilterByExpirada(params object[] args) { FilterBy(SituacaoPropostaVenda.Expirada_Name, args); }
 		public void FilterByAprovada(params object[] args) { FilterBy(SituacaoPropostaVenda.Aprovada_Name, args); }
+		public void SortByCodigo(params object[] args) { SortBy(SituacaoPropostaVenda.Codigo_Name, args); }
 	}
 }

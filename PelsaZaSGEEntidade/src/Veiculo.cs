@@ -16,6 +16,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Placa_Name = "Placa";
 		public const string Cidade_Name = "Cidade";
 		public const string Tara_Name = "Tara";
+		public const string RNTRC_Name = "RNTRC";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Veiculos").Key(Placa_Name);
 
@@ -32,5 +33,6 @@ namespace PelsaZa.SGE.Entidade
 		public string Placa { get { return GetString(Placa_Name); } set { SetSProperty(Placa_Name, value); } }
 		public PelsaZa.OfficeManager.Entidade.Municipio Cidade { get { return GetObject<PelsaZa.OfficeManager.Entidade.Municipio>(Cidade_Name); } set { SetObject(Cidade_Name, value); } }
 		public int Tara { get { return GetInt(Tara_Name); } set { SetSProperty(Tara_Name, value); } }
+		public string RNTRC { get { return GetString(RNTRC_Name); } set { SetSProperty(RNTRC_Name, value); } }
 	}
 }

@@ -165,15 +165,21 @@ namespace PelsaZa.SGE.Financeiro.Bancos.FronteiraSv
 			return true;
 		}
 
-		/// <summary>The code itself when an account has it; else the one current-company account whose code ends with it; else unchanged.</summary>
+		/// <summary>An account code typed without its company (the key is company.code): the key of the one current-company account with that
+		/// code, else of the one account of any company with it; else unchanged.</summary>
 		public string CompletarPrefixoEmpresaContaCaixa(string ek)
 		{
-			if (ek.Length == 0 || brabevexPb.ExecuteQuery("select 1 from contascaixas where codigo = @p0", ek).Rows.Count > 0)
+			if (ek.Length == 0 || ek.Contains("."))
 				return ek;
 			List<string> achadas = new List<string>();
-			foreach (ContaCaixa conta in new ControleContaCaixa(brabevexPb).ObterContasCaixasVisiveis(null))
-				if (conta.Codigo.EndsWith(ek))
-					achadas.Add(conta.Codigo);
+			Empresa corrente = new ControleEmpresa(brabevexPb).EmpresaCorrente;
+			if (corrente != null)
+				foreach (ContaCaixa conta in new ControleContaCaixa(brabevexPb).ObterContasCaixasVisiveis(corrente))
+					if (conta.Codigo == ek)
+						achadas.Add(conta.EKey);
+			if (achadas.Count == 0)
+				foreach (DataRow row in brabevexPb.ExecuteQuery("select coalesce(empresacontacaixa, '') || '.' || codigo from contascaixas where codigo = @p0", ek).Rows)
+					achadas.Add(Convert.ToString(row[0]));
 			return achadas.Count == 1 ? achadas[0] : ek;
 		}
 

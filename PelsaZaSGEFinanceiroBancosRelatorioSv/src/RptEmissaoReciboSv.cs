@@ -5,6 +5,7 @@ using System.IO;
 using System.Net;
 using System.Text;
 using Brabevex.Flow;
+using Brabevex.Server.Boundary;
 using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence;
 using PelsaZa.OfficeManager.ControleGn;
@@ -20,11 +21,27 @@ namespace PelsaZa.SGE.Financeiro.Bancos.RelatorioSv
 	/// screen then shows; with the bank document's payments listed when asked. Operations give the document's value and history
 	/// and the receipt's suggested text.
 	/// </summary>
-	public class RptEmissaoReciboSv : BrabevexDataEntrySv
+	public class RptEmissaoReciboSv : BrabevexDataEntrySv, IBrabevexProcessSv
 	{
 		private static readonly CultureInfo BR = new CultureInfo("pt-BR");
 
 		public RptEmissaoReciboSv(BrabevexPersistenceBroker pb) : base(pb) { }
+
+		/// <summary>The receipt of the fields typed (as Visualizar makes it): table "Result" with the page's name.</summary>
+		public DataSet Process(DataSet filterSet, string[] activationArs, ref string layoutName)
+		{
+			System.Collections.Hashtable pars = BrabevexFilter.GetFieldsValues(filterSet);
+			Func<string, int> id = campo => pars[campo] == null || pars[campo] == DBNull.Value || Convert.ToString(pars[campo]).Length == 0 ? 0 : Convert.ToInt32(pars[campo]);
+			DateTime data = pars["DataRecibo"] == null || pars["DataRecibo"] == DBNull.Value ? DateTime.Now : Convert.ToDateTime(pars["DataRecibo"]);
+			string tipo = Convert.ToString(pars["TipoReciebo"]);
+			GerarHTMLRecibo(id("Documento"), id("Pessoa"), data, tipo.Length == 0 ? "P" : tipo, Convert.ToString(pars["Texto"]), Convert.ToString(pars["Referente"]), false);
+			DataTable result = new DataTable("Result");
+			result.Columns.Add("Recibo", typeof(string));
+			result.Rows.Add("Recibo" + brabevexThread.Session.UserId + ".html");
+			DataSet set = new DataSet("RptEmissaoRecibo");
+			set.Tables.Add(result);
+			return set;
+		}
 
 		public override DataSet ProcessOperation(string methodName, DataSet parameters)
 		{

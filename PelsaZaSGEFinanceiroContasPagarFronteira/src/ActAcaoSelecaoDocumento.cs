@@ -391,7 +391,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 		}
 
 		/// <summary>The filters typed (Credor, TipoDocumento: ids; NumeroDocumento; DataInicial/DataFinal; SomentePendentes).</summary>
-		private BrabevexHashTable Filtros()
+		protected virtual BrabevexHashTable Filtros()
 		{
 			BrabevexHashTable filtros = new BrabevexHashTable();
 			filtros["Credor"] = Utilidades.ObterValorCampoInteiro(componCredor);

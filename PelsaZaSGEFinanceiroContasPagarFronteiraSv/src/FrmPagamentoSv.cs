@@ -16,10 +16,12 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
 	/// company on a new payment, and the screen's operations (confirmation text to delete a paid payment; whether the
 	/// payment's commitment was authorized).
 	/// </summary>
-	public class FrmPagamentoSv : BrabevexDataEntrySv
+	public partial class FrmPagamentoSv : BrabevexDataEntrySv
 	{
 		public FrmPagamentoSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.Entidade.Pagamento")
 		{
+			AddChildCollection("CDComplementares", typeof(CDComplementar), CDComplementar.PagamentoLancamento_Name);
+			AddChildCollection("EncontroContas", typeof(EncontroContas), EncontroContas.PagamentoEC_Name);
 		}
 
 		/// <summary>Adds every payment type to the type table of the "Tipo" list.</summary>
@@ -54,8 +56,14 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
 				if (empresa != null)
 					rootNode[Pagamento.FiltroEmpresa_Name] = empresa.Codigo;
 			}
-			return base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
+			bool excluindo = Convert.ToInt32(rootNode["BrabevexObj_Ev"]) == (int)TELOSOBJECT_EVENT_TYPE.TELOSDELETE;
+			if (excluindo)
+				DesfazerEncontroContas(Convert.ToInt32(rootNode[Pagamento.AutoId_Name]));
+			int salvos = base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
 				out rootEventType, out rootPK, out rootPKProp, ref customPar);
+			if (!excluindo && rootPK != null)
+				RealizarEncontroContas(Convert.ToInt32(rootPK));
+			return salvos;
 		}
 
 		public override DataSet ProcessOperation(string methodName, DataSet parameters)

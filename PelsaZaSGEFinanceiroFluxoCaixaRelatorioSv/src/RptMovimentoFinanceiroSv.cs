@@ -48,7 +48,16 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.RelatorioSv
 			if (empresa != null)
 				parametros.FiltroCodigosEmpresas.Add(empresa.Codigo);
 			layoutName = LAYOUT;
-			return Gerar(parametros, Convert.ToString(pars["Visao"]) == "AN");
+			try
+			{
+				return Gerar(parametros, Convert.ToString(pars["Visao"]) == "AN");
+			}
+			catch (ExcecaoRelatorioMovimentoFinanceiro e)
+			{
+				// the report's own refusals (period, types, a nature without an ancestor at the level asked) reach the screen as its message
+				brabevexThread.Exception.Raise("c-FluxoCaixaSv", 1, e.Message);
+				throw new ArgumentException(brabevexThread.Exception.FullDescription, e);
+			}
 		}
 
 		/// <summary>Builds the report; a missing period, reversed dates or a previous-month date not before the period are refused.</summary>

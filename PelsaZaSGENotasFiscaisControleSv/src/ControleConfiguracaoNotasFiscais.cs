@@ -28,5 +28,43 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv
 				return configuracao;
 			}
 		}
+
+		/// <summary>Table ParametroNotasFiscais (one row of the current company's configuration): invoice tab layout and the
+		/// two PIS/COFINS base flags.</summary>
+		public System.Data.DataSet ObterParametros()
+		{
+			ConfiguracaoNotasFiscais c = ConfiguracaoNotasFiscaisEmpresaCorrente;
+			System.Data.DataSet ds = new System.Data.DataSet("ParametroNotasFiscaisDataset");
+			System.Data.DataTable t = ds.Tables.Add("ParametroNotasFiscais");
+			t.Columns.Add("ConfiguracaoAbasNotaFiscalSaida", typeof(string));
+			t.Columns.Add("AbaterDescontoBCICMSPISCOFINS", typeof(bool));
+			t.Columns.Add("AbaterICMSBaseCalculoPISCOFINS", typeof(bool));
+			t.Rows.Add(c.ConfiguracaoAbasNFS, c.AbaterDescontoBaseCalculo, c.AbaterICMSBaseCalculoPISCOFINS);
+			return ds;
+		}
+
+		/// <summary>The current company's configuration; null when it has none, unless obrigatorio (then raised and thrown).</summary>
+		public ConfiguracaoNotasFiscais ObterConfiguracaoNotasFiscaisEmpresaCorrente(bool obrigatorio)
+		{
+			if (obrigatorio)
+				return ConfiguracaoNotasFiscaisEmpresaCorrente;
+			Empresa empresa = new ControleEmpresa(brabevexPb).EmpresaCorrente;
+			return empresa == null ? null : Configuracao(empresa);
+		}
+
+		/// <summary>Key of the default payment method of that company's configuration ("" when none).</summary>
+		public string ObterMeioPagamentoDefault(string codigoEmpresa)
+		{
+			Empresa empresa = new ControleEmpresa(brabevexPb).ObterEmpresa(codigoEmpresa);
+			ConfiguracaoNotasFiscais c = empresa == null ? null : Configuracao(empresa);
+			return c == null || c.MeioPagamentoPadrao == null ? "" : c.MeioPagamentoPadrao.EKey;
+		}
+
+		private ConfiguracaoNotasFiscais Configuracao(Empresa empresa)
+		{
+			ConfiguracaoNotasFiscais c = new ConfiguracaoNotasFiscais(brabevexPb);
+			c.EmpresaConfiguracao = empresa;
+			return c.Exists() ? c : null;
+		}
 	}
 }

@@ -8,13 +8,13 @@ using Brabevex.Server.Boundary;
 using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Entidade;
-using PelsaZa.SGE.NotasFiscais.ControleSv;
+using PelsaZa.SGE.NotasFiscais.ControleSv.NFe;
 
 namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 {
 	/// <summary>
 	/// Server side of ActGerarArquivoEletronicoNFE: the NF-e XML of an own-issue entry invoice (normal or contingency
-	/// emission). Answer: table "Arquivo" (NomeArquivo, Arquivo) and table "PossiveisErros" of the generator.
+	/// emission) in the layout chosen (part 171). Answer: table "Arquivo" (NomeArquivo, Arquivo) and table "PossiveisErros" of the generator.
 	/// </summary>
 	public class ActGerarArquivoEletronicoNFESv : BrabevexDataEntrySv, IBrabevexProcessSv
 	{
@@ -32,18 +32,21 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 				if (TimeSpan.TryParse(Convert.ToString(pars["Hora"]), out hora))
 					contingencia = contingencia.Add(hora);
 			}
-			return Gerar(Convert.ToInt32(pars["NotaFiscalEntrada"] ?? 0), forma, contingencia, Convert.ToString(pars["Justificativa"]));
+			return Gerar(Convert.ToInt32(pars["NotaFiscalEntrada"] ?? 0), forma, contingencia, Convert.ToString(pars["Justificativa"]), Convert.ToString(pars["FormatoArquivo"]));
 		}
 
-		public DataSet Gerar(int idNotaFiscalEntrada, int formaEmissao, DateTime contingencia, string justificativa)
+		/// <summary>The file in the layout the screen's FormatoArquivo names (VERSAO_200/310/400; 4.00 when blank).</summary>
+		public DataSet Gerar(int idNotaFiscalEntrada, int formaEmissao, DateTime contingencia, string justificativa, string formato)
 		{
 			CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
 			System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
 			try
 			{
-				ControleNotaFiscalEletronicaEntrada controle = contingencia == DateTime.MinValue
-					? new ControleNotaFiscalEletronicaEntrada(brabevexPb, idNotaFiscalEntrada, formaEmissao)
-					: new ControleNotaFiscalEletronicaEntrada(brabevexPb, idNotaFiscalEntrada, formaEmissao, contingencia, justificativa);
+				UnwrapperNFeBribeNexEntrada nota = contingencia == DateTime.MinValue
+					? new UnwrapperNFeBribeNexEntrada(brabevexPb, idNotaFiscalEntrada, formaEmissao)
+					: new UnwrapperNFeBribeNexEntrada(brabevexPb, idNotaFiscalEntrada, formaEmissao, contingencia, justificativa);
+				GeradorNFe controle = formato == "VERSAO_200" ? new GeradorNFeLayout200(nota)
+					: formato == "VERSAO_310" ? new GeradorNFeLayout310(nota) : new GeradorNFeLayout400(nota);
 				Hashtable arquivo = controle.Gerar();
 				DataTable tabela = new DataTable("Arquivo");
 				tabela.Columns.Add("NomeArquivo", typeof(string));
@@ -73,7 +76,7 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 			return BrabevexRemoteMethod.MountReturnedSet(ObterParametrosNotaFiscal(idNota), brabevexThread);
 		}
 
-		/// <summary>The note's contingency data as the screen reads them (BrabevexHashTable text).</summary>
+		/// <summary>The note's contingency data and series (900-999: SCAN) as the screen reads them (BrabevexHashTable text).</summary>
 		public string ObterParametrosNotaFiscal(int idNota)
 		{
 			NotaFiscalEntrada nota = new NotaFiscalEntrada(brabevexPb);
@@ -82,6 +85,7 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 			if (nota.ContingenciaData != DateTime.MinValue)
 				parametros["ContingenciaData"] = nota.ContingenciaData;
 			parametros["ContingenciaJustificativa"] = nota.ContingenciaJustificativa;
+			parametros["Serie"] = nota.Serie;
 			return parametros.ToString();
 		}
 	}

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using Brabevex.Collections;
+using Brabevex.Server.EventHandlers;
 using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Entidade;
@@ -17,6 +18,12 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 		private const string AR_LANCADA = "ARLancada";
 
 		public SelNotaFiscalSaidaSv(BrabevexPersistenceBroker pb) : base(pb, typeof(NotaFiscalSaida).FullName) { }
+
+		/// <summary>The search as a part of FrmNotaFiscalSaidaSv's tree (info: its level and view).</summary>
+		public SelNotaFiscalSaidaSv(BrabevexContainerCInfo info, BrabevexPersistenceBroker pb) : base(info, pb)
+		{
+			BrabevexSetTypeDef(BrabevexTypeDef.Of(typeof(NotaFiscalSaida)));
+		}
 
 		public override void MountObjectTree(DataSet objTree, BrabevexHashTable types, BrabevexHashTable forms, BrabevexHashTable links, ref object customPar)
 		{

@@ -12,7 +12,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.ControleCl
 	/// Client controller of the charcoal ticket screens: the checks of their unloading dates and hours, of the moisture and of
 	/// the people who measured or boxed the load, and the density of the load.
 	/// </summary>
-	public class ControleTicket
+	public partial class ControleTicket
 	{
 		private const string PACOTE = "TicketCl";
 		/// <summary>Messages of package TicketCl: the unloading ends before it starts; moisture out of 0 to 100%.</summary>
@@ -23,6 +23,29 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.ControleCl
 		public ControleTicket(BrabevexEntryForm form, IFrmBrabevexDataEntry tela)
 		{
 			this.form = form;
+		}
+
+		/// <summary>The screen's server look-ups the ticket checks ask for (each answers the text of its server operation).</summary>
+		public delegate string dlgObterInfoContrato(int idContratoCarvao);
+		public delegate string dlgObterInfoFornecedor(int idFornecedor);
+		public delegate string dlgObterInfoGuia(int idGuia);
+		public delegate string dlgSugerirEnderecoOrigem(int idCredor, int idContrato);
+		public delegate string dlgTentarAdivinharGuia(string numeroGuia);
+
+		private readonly dlgObterInfoContrato obterInfoContrato;
+		private readonly dlgObterInfoFornecedor obterInfoFornecedor;
+		private readonly dlgObterInfoGuia obterInfoGuia;
+		private readonly dlgSugerirEnderecoOrigem sugerirEnderecoOrigem;
+		private readonly dlgTentarAdivinharGuia tentarAdivinharGuia;
+
+		public ControleTicket(BrabevexEntryForm form, IFrmBrabevexDataEntry tela, dlgObterInfoContrato obterInfoContrato, dlgObterInfoFornecedor obterInfoFornecedor,
+			dlgObterInfoGuia obterInfoGuia, dlgSugerirEnderecoOrigem sugerirEnderecoOrigem, dlgTentarAdivinharGuia tentarAdivinharGuia) : this(form, tela)
+		{
+			this.obterInfoContrato = obterInfoContrato;
+			this.obterInfoFornecedor = obterInfoFornecedor;
+			this.obterInfoGuia = obterInfoGuia;
+			this.sugerirEnderecoOrigem = sugerirEnderecoOrigem;
+			this.tentarAdivinharGuia = tentarAdivinharGuia;
 		}
 
 		private BrabevexThreadContext Thread
@@ -78,10 +101,16 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.ControleCl
 				VerificarPeriodo(e, dataEntrada, dataSaida, horaEntrada, horaSaida);
 		}
 
-		/// <summary>The end of the unloading (date and hour, when both are typed) may not come before its start.</summary>
+		/// <summary>The end of the unloading may not come before its start (date and hour; the days alone while an hour is not typed).</summary>
 		private void VerificarPeriodo(CancelEventArgs e, BrabevexDate dataEntrada, BrabevexDate dataSaida, BrabevexNum horaEntrada, BrabevexNum horaSaida)
 		{
 			DateTime? entrada = Momento(dataEntrada, horaEntrada), saida = Momento(dataSaida, horaSaida);
+			if (entrada.HasValue && saida.HasValue && (entrada.Value.TimeOfDay == TimeSpan.Zero || saida.Value.TimeOfDay == TimeSpan.Zero))
+			{
+				// an hour not typed yet: only the days are compared
+				entrada = entrada.Value.Date;
+				saida = saida.Value.Date;
+			}
 			if (entrada.HasValue && saida.HasValue && saida.Value < entrada.Value)
 				Recusar(e, SAIDA_ANTES_ENTRADA, dataEntrada.EKControl.Text + " " + horaEntrada.EKControl.Text + " > " +
 					dataSaida.EKControl.Text + " " + horaSaida.EKControl.Text);

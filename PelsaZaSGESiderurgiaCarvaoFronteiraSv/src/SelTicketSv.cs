@@ -18,8 +18,6 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 	public class SelTicketSv : BrabevexDataEntrySv
 	{
 		private const string OBSERVACAO = "Observacao", RESPONSAVEL = "Responsavel", CRACHA = "Cracha", FRM_ORIGEM = "FrmOrigem";
-		/// <summary>Grid columns of the farm, environmental guide and supplier invoice, which the ticket model records none of: shown empty.</summary>
-		private static readonly string[] SEM_MODELO = { "FazendaOrigem", "Guia", "NFFornecedor" };
 
 		public SelTicketSv(BrabevexPersistenceBroker pb) : base(pb, typeof(Ticket).FullName) { }
 
@@ -59,10 +57,6 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 					ids.Count > 0 ? ids[ids.Count - 1] : 0);
 			}
 			base.FillObjectTree(objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
-			DataTable table = objTree.Tables[brabevexTableName];
-			foreach (string coluna in SEM_MODELO)
-				if (!table.Columns.Contains(coluna))
-					table.Columns.Add(coluna, typeof(int));
 		}
 
 		private static void Limite(DataSet filters, int linha, string operador, int id)

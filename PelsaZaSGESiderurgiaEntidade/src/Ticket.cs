@@ -87,6 +87,34 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public const string NomeFornecedor_Name = "NomeFornecedor";
 		public const string ObservacaoPortaria_Name = "ObservacaoPortaria";
 		public const string ProprioTerceiros_Name = "ProprioTerceiros";
+		public const string InscricaoProdutorRural_Name = "InscricaoProdutorRural";
+		public const string DistanciaConsumidoraEstimada_Name = "DistanciaConsumidoraEstimada";
+		public const string RoteiroTransporte_Name = "RoteiroTransporte";
+		public const string Contrato_Name = "Contrato";
+		public const string Contrato2_Name = "Contrato2";
+		public const string Cotista_Name = "Cotista";
+		public const string Guia_Name = "Guia";
+		public const string SegundaGuia_Name = "SegundaGuia";
+		public const string FazendaOrigem_Name = "FazendaOrigem";
+		public const string NFFornecedor_Name = "NFFornecedor";
+		public const string TipoPlantio_Name = "TipoPlantio";
+		public const string DocumentoReembolsoICMS_Name = "DocumentoReembolsoICMS";
+		public const string DocumentoOutrosReembolsos_Name = "DocumentoOutrosReembolsos";
+		public const string NumeroAPEF_Name = "NumeroAPEF";
+		public const string SeloIEF_Name = "SeloIEF";
+		public const string ProcessoDesmate_Name = "ProcessoDesmate";
+		public const string DataVencimentoAPEF_Name = "DataVencimentoAPEF";
+		public const string DataSaidaPortaria_Name = "DataSaidaPortaria";
+		public const string HoraSaidaPortaria_Name = "HoraSaidaPortaria";
+		public const string PermitirAlteracoesAvancadas_Name = "PermitirAlteracoesAvancadas";
+		public const string PrecisaNFETerceirosComplPreco_Name = "PrecisaNFETerceirosComplPreco";
+		public const string PrecisaNFETerceirosComplVolume_Name = "PrecisaNFETerceirosComplVolume";
+		public const string PrecisaNFSDevolucaoPreco_Name = "PrecisaNFSDevolucaoPreco";
+		public const string PrecisaNFSDevolucaoVolume_Name = "PrecisaNFSDevolucaoVolume";
+		public const string ComissaoMotorista_Name = "ComissaoMotorista";
+		public const string DistanciaConsumidoraAuferida_Name = "DistanciaConsumidoraAuferida";
+		public const string ObservacaoFaturamento_Name = "ObservacaoFaturamento";
+		public const string ObservacaoRota_Name = "ObservacaoRota";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Tickets");
 
@@ -174,5 +202,36 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public string NomeFornecedor { get { return GetString(NomeFornecedor_Name) ?? ""; } set { SetSProperty(NomeFornecedor_Name, value); } }
 		public string ObservacaoPortaria { get { return GetString(ObservacaoPortaria_Name) ?? ""; } set { SetSProperty(ObservacaoPortaria_Name, value); } }
 		public string ProprioTerceiros { get { return GetString(ProprioTerceiros_Name) ?? ""; } set { SetSProperty(ProprioTerceiros_Name, value); } }
+		/// <summary>The rural producer registration the charcoal comes from, the estimated distance (km) to the plant and the route (typed at the gate).</summary>
+		public string InscricaoProdutorRural { get { return GetString(InscricaoProdutorRural_Name) ?? ""; } set { SetSProperty(InscricaoProdutorRural_Name, value); } }
+		public int DistanciaConsumidoraEstimada { get { return GetInt(DistanciaConsumidoraEstimada_Name); } set { SetSProperty(DistanciaConsumidoraEstimada_Name, value); } }
+		public string RoteiroTransporte { get { return GetString(RoteiroTransporte_Name) ?? ""; } set { SetSProperty(RoteiroTransporte_Name, value); } }
+		/// <summary>Contracts, guides, origin farm, supplier invoice, planting, refund documents, permits and the exit at the gate; the NF flags FrmAlteracaoTicket sets.</summary>
+		public ContratoCarvao Contrato { get { return GetObject<ContratoCarvao>(Contrato_Name); } set { SetObject(Contrato_Name, value); } }
+		public ContratoCarvao Contrato2 { get { return GetObject<ContratoCarvao>(Contrato2_Name); } set { SetObject(Contrato2_Name, value); } }
+		public Credor Cotista { get { return GetObject<Credor>(Cotista_Name); } set { SetObject(Cotista_Name, value); } }
+		public GuiaAmbiental Guia { get { return GetObject<GuiaAmbiental>(Guia_Name); } set { SetObject(Guia_Name, value); } }
+		public GuiaAmbiental SegundaGuia { get { return GetObject<GuiaAmbiental>(SegundaGuia_Name); } set { SetObject(SegundaGuia_Name, value); } }
+		public Fazenda FazendaOrigem { get { return GetObject<Fazenda>(FazendaOrigem_Name); } set { SetObject(FazendaOrigem_Name, value); } }
+		public NotaFiscalFornecedor NFFornecedor { get { return GetObject<NotaFiscalFornecedor>(NFFornecedor_Name); } set { SetObject(NFFornecedor_Name, value); } }
+		public TipoPlantioEucalipto TipoPlantio { get { return GetObject<TipoPlantioEucalipto>(TipoPlantio_Name); } set { SetObject(TipoPlantio_Name, value); } }
+		public Documento DocumentoReembolsoICMS { get { return GetObject<Documento>(DocumentoReembolsoICMS_Name); } set { SetObject(DocumentoReembolsoICMS_Name, value); } }
+		public Documento DocumentoOutrosReembolsos { get { return GetObject<Documento>(DocumentoOutrosReembolsos_Name); } set { SetObject(DocumentoOutrosReembolsos_Name, value); } }
+		public string NumeroAPEF { get { return GetString(NumeroAPEF_Name) ?? ""; } set { SetSProperty(NumeroAPEF_Name, value); } }
+		public string SeloIEF { get { return GetString(SeloIEF_Name) ?? ""; } set { SetSProperty(SeloIEF_Name, value); } }
+		public string ProcessoDesmate { get { return GetString(ProcessoDesmate_Name) ?? ""; } set { SetSProperty(ProcessoDesmate_Name, value); } }
+		public DateTime DataVencimentoAPEF { get { return GetDate(DataVencimentoAPEF_Name); } set { SetSProperty(DataVencimentoAPEF_Name, value); } }
+		public DateTime DataSaidaPortaria { get { return GetDate(DataSaidaPortaria_Name); } set { SetSProperty(DataSaidaPortaria_Name, value); } }
+		public string HoraSaidaPortaria { get { return GetString(HoraSaidaPortaria_Name) ?? ""; } set { SetSProperty(HoraSaidaPortaria_Name, value); } }
+		public bool PermitirAlteracoesAvancadas { get { return GetBool(PermitirAlteracoesAvancadas_Name); } set { SetSProperty(PermitirAlteracoesAvancadas_Name, value); } }
+		public bool PrecisaNFETerceirosComplPreco { get { return GetBool(PrecisaNFETerceirosComplPreco_Name); } set { SetSProperty(PrecisaNFETerceirosComplPreco_Name, value); } }
+		public bool PrecisaNFETerceirosComplVolume { get { return GetBool(PrecisaNFETerceirosComplVolume_Name); } set { SetSProperty(PrecisaNFETerceirosComplVolume_Name, value); } }
+		public bool PrecisaNFSDevolucaoPreco { get { return GetBool(PrecisaNFSDevolucaoPreco_Name); } set { SetSProperty(PrecisaNFSDevolucaoPreco_Name, value); } }
+		public bool PrecisaNFSDevolucaoVolume { get { return GetBool(PrecisaNFSDevolucaoVolume_Name); } set { SetSProperty(PrecisaNFSDevolucaoVolume_Name, value); } }
+		/// <summary>The driver's commission, the distance measured, the billing and route remarks (FrmTicketAntecipacao).</summary>
+		public decimal ComissaoMotorista { get { return GetDecimal(ComissaoMotorista_Name); } set { SetSProperty(ComissaoMotorista_Name, value); } }
+		public int DistanciaConsumidoraAuferida { get { return GetInt(DistanciaConsumidoraAuferida_Name); } set { SetSProperty(DistanciaConsumidoraAuferida_Name, value); } }
+		public string ObservacaoFaturamento { get { return GetString(ObservacaoFaturamento_Name) ?? ""; } set { SetSProperty(ObservacaoFaturamento_Name, value); } }
+		public string ObservacaoRota { get { return GetString(ObservacaoRota_Name) ?? ""; } set { SetSProperty(ObservacaoRota_Name, value); } }
 	}
 }

@@ -14,7 +14,8 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 {
 	/// <summary>
 	/// Server side of ActAssociacaoTicketMPNFConhecimento: lists the active raw-material tickets entered in a period
-	/// (RecuperarTicketsMP1981) and writes the supplier invoice and freight bill numbers on the tickets checked (field Hash).
+	/// (RecuperarTicketsMP1981, by number: the tickets grid shows a TicketMP by its number) and writes the supplier invoice and
+	/// freight bill numbers on the tickets checked (field Hash).
 	/// </summary>
 	public class ActAssociacaoTicketMPNFConhecimentoSv : BrabevexDataEntrySv, IBrabevexProcessSv
 	{
@@ -26,7 +27,7 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 				return base.ProcessOperation(methodName, parameters);
 			DataRow pars = BrabevexRemoteMethod.GetParameters(parameters, brabevexThread);
 			Empresa empresa = new ControleEmpresa(brabevexPb).EmpresaCorrente;
-			DataTable tickets = brabevexPb.ExecuteQuery("select autoid from ticketsmps where dataentrada >= @p0 and dataentrada < @p1"
+			DataTable tickets = brabevexPb.ExecuteQuery("select numero from ticketsmps where dataentrada >= @p0 and dataentrada < @p1"
 				+ " and coalesce(cancelado, '') <> 'S' and (@p2 = 0 or empresaticket = @p2) order by numero",
 				Convert.ToDateTime(pars["datainicial"]).Date, Convert.ToDateTime(pars["datafim"]).Date.AddDays(1), empresa == null ? 0 : empresa.AutoId);
 			BrabevexHashTable hash = new BrabevexHashTable(tickets.Rows.Count);
@@ -49,11 +50,14 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 				throw new ArgumentException("Marque os tickets a associar.");
 			string nota = Convert.ToString(pars["NotaFiscal"]).Trim(), conhecimento = Convert.ToString(pars["Conhecimento"]).Trim();
 			int total = 0;
-			foreach (object id in hash.Values)
+			Empresa empresa = new ControleEmpresa(brabevexPb).EmpresaCorrente;
+			foreach (object numero in hash.Values)
 			{
+				DataTable achado = brabevexPb.ExecuteQuery("select autoid from ticketsmps where numero = @p0 and (@p1 = 0 or empresaticket = @p1)",
+					Convert.ToInt32(numero), empresa == null ? 0 : empresa.AutoId);
 				TicketMP ticket = new TicketMP(brabevexPb);
-				if (!ticket.Exists(Convert.ToInt32(id)))
-					throw new ArgumentException(string.Format("Ticket {0} não encontrado.", id));
+				if (achado.Rows.Count == 0 || !ticket.Exists(Convert.ToInt32(achado.Rows[0][0])))
+					throw new ArgumentException(string.Format("Ticket {0} não encontrado.", numero));
 				ticket.Edit();
 				if (nota.Length > 0)
 					ticket.NotaFiscalFornecedor = nota;

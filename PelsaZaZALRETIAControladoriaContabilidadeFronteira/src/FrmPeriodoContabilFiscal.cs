@@ -61,7 +61,7 @@ namespace PelsaZa.ZALRETIA.Controladoria.Contabilidade.Fronteira
 			componAutoId.Required = true;
 			componAutoId.Visible = false;
 			componCodigo = Campo(new BrabevexNum(), "Codigo", lblCodigo, cpoCodigo, true, "BrabevexInteger", "v,10");
-			componDescricao = Campo(new BrabevexText(), "Descricao", lblDescricao, cpoDescricao, false, "BrabevexString", "v,60");
+			componDescricao = Campo(new BrabevexText(), "Descricao", lblDescricao, cpoDescricao, false, "BrabevexString", "v,16");
 			componDataInicial = Campo(new BrabevexDate(), "DataInicial", lblDataInicial, cpoDataInicial, true, "BrabevexDate", "");
 			componDataFinal = Campo(new BrabevexDate(), "DataFinal", lblDataFinal, cpoDataFinal, true, "BrabevexDate", "");
 

@@ -392,7 +392,17 @@ namespace SGE.Tests
 		[Fact]
 		public void FrmDocumentoBancosFromItsMenuRefusesAnEmptySituationAndSavesTheDocumentTyped()
 		{
-			ContaCaixa conta = Novo(new ContaCaixa(pb), c => { c.Codigo = codigo; c.Descricao = "Caixa"; });
+			// the account is of the session's current company (the first one; made when there is none), as a user's own account is
+			DataTable primeira = pb.ExecuteQuery("select codigo from empresas where codigo is not null order by autoid limit 1");
+			Empresa empresa = new Empresa(pb);
+			if (primeira.Rows.Count > 0)
+			{
+				empresa.Codigo = Convert.ToString(primeira.Rows[0][0]);
+				empresa.Load();
+			}
+			else
+				Novo(empresa, e => { e.Codigo = codigo; });
+			ContaCaixa conta = Novo(new ContaCaixa(pb), c => { c.Codigo = codigo.Substring(2); c.Descricao = "Caixa"; c.EmpresaContaCaixa = empresa; });
 			string curto = codigo.Substring(1);
 			Natureza natureza = Novo(new Natureza(pb), n => { n.Estrutura = curto; n.Descricao = "Receitas"; n.Tipo = "C"; });
 			TipoDocumentoBancario deposito = Novo(new TipoDocumentoBancario(pb), t => { t.Codigo = curto; t.Documento = "DP"; t.Movimento = "C"; t.Descricao = "Depósito"; });
@@ -413,7 +423,7 @@ namespace SGE.Tests
 
 				List<string> avisos = Responder(delegate
 				{
-					Digitar(frm, "cpoContaCaixaDocumento", codigo);
+					Digitar(frm, "cpoContaCaixaDocumento", conta.Codigo);
 					Digitar(frm, "cpoTipo", curto);
 					Digitar(frm, "cpoNatureza", natureza.AutoId.ToString());
 					Digitar(frm, "cpoNumero", codigo);
@@ -442,6 +452,8 @@ namespace SGE.Tests
 				pb.ExecuteNonQuery("delete from naturezas where autoid = @p0", natureza.AutoId);
 				pb.ExecuteNonQuery("delete from documentosbancos where tipo = @p0", deposito.AutoId);
 				pb.ExecuteNonQuery("delete from tiposdocumentobancario where autoid = @p0", deposito.AutoId);
+				pb.ExecuteNonQuery("delete from contascaixas where autoid = @p0", conta.AutoId);
+				pb.ExecuteNonQuery("delete from empresas where autoid = @p0 and codigo = @p1", empresa.AutoId, codigo);
 			}
 		}
 	}

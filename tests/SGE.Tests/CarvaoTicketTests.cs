@@ -104,13 +104,15 @@ namespace SGE.Tests
 		public void SelTicketListsTheTicketsThatMatchWhatIsTyped()
 		{
 			string marca = "OBS" + Unico();
-			int aberto, fechado, responsavel;
+			int aberto, fechado, responsavel, guia;
 			using (BrabevexPersistenceBroker pb = Pb())
 			{
 				Responsavel r = Novo(new Responsavel(pb), x => { x.Codigo = "R" + Unico(); x.Nome = "Metreiro"; });
 				responsavel = r.AutoId;
 				aberto = Novo(new Ticket(pb), t => { t.Numero = new Random().Next(100000, 999999999); t.ObservacaoEntrada = "carga " + marca; t.Metreiro = r; }).AutoId;
-				Ticket f = Novo(new Ticket(pb), t => { t.Numero = new Random().Next(100000, 999999999); t.ObservacaoSaida = marca; t.Situacao = "F"; });
+				GuiaAmbiental g = Novo(new GuiaAmbiental(pb), x => x.Numero = new Random().Next(1000, 999999));
+				guia = g.AutoId;
+				Ticket f = Novo(new Ticket(pb), t => { t.Numero = new Random().Next(100000, 999999999); t.ObservacaoSaida = marca; t.Situacao = "F"; t.Guia = g; });
 				fechado = f.AutoId;
 				Novo(new CrachaTicket(pb), c => { c.TicketCarvao = f; c.NumeroCracha = marca; });
 			}
@@ -133,8 +135,10 @@ namespace SGE.Tests
 				achados = Pesquisar(sessao, new Dictionary<string, object> { { "Cracha", marca } }, out erro);
 				Assert.Single(achados.Rows);
 				Assert.Equal(fechado, Convert.ToInt32(achados.Rows[0]["AutoId"]));
-				Pesquisar(sessao, new Dictionary<string, object> { { "Guia", 1 } }, out erro);
-				Assert.NotNull(erro);
+				achados = Pesquisar(sessao, new Dictionary<string, object> { { "Guia", guia } }, out erro);
+				Assert.Null(erro);
+				Assert.Single(achados.Rows);
+				Assert.Equal(fechado, Convert.ToInt32(achados.Rows[0]["AutoId"]));
 			}
 		}
 

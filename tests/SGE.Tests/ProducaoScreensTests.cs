@@ -700,23 +700,23 @@ namespace SGE.Tests
 		[Fact]
 		public void ActAssociacaoTicketMPNFConhecimentoListsThePeriodsTicketsAndWritesTheInvoiceOnTheChecked()
 		{
-			int id;
+			int id, numero;
 			DateTime dia = new DateTime(1990, 1, 1).AddDays(new Random().Next(0, 3000));
 			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
 			{
 				PelsaZa.SGE.Siderurgia.Entidade.TicketMP t = new PelsaZa.SGE.Siderurgia.Entidade.TicketMP(pb);
 				t.CreateNew();
-				t.Numero = Numero();
+				t.Numero = numero = Numero();
 				t.DataEntrada = dia;
 				t.Update(true);
 				id = t.AutoId;
 			}
 			Brabevex.Collections.BrabevexHashTable lista = new Brabevex.Collections.BrabevexHashTable();
 			lista.LoadString(Convert.ToString(Operacao(boundary, ACT_NF_MP, "RecuperarTicketsMP1981", "datainicial", dia, "datafim", dia)));
-			Assert.True(lista.ContainsValue(id.ToString()));
+			Assert.True(lista.ContainsValue(numero.ToString()));
 			Assert.Contains("Marque os tickets", Erro(Executar(boundary, ACT_NF_MP, "DataInicial", dia, "DataFim", dia, "Hash", "", "NotaFiscal", "4521", "Conhecimento", "")) ?? "");
 			Brabevex.Collections.BrabevexHashTable marcados = new Brabevex.Collections.BrabevexHashTable();
-			marcados.Add(id.ToString());
+			marcados.Add(numero.ToString());
 			DataSet ret = Executar(boundary, ACT_NF_MP, "DataInicial", dia, "DataFim", dia, "Hash", marcados.ToString(), "NotaFiscal", "4521", "Conhecimento", "CT-9");
 			Assert.Null(Erro(ret));
 			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))

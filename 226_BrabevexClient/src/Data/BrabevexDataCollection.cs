@@ -160,6 +160,7 @@ namespace Brabevex.Client.Data
       if (objSet != null)
         brabevexObjSet = objSet;
       brabevexItems = items;
+      brabevexBorrowedItems = true;
       brabevexLastRow = null;
       brabevexLastEvent = TELOSOBJECT_EVENT_TYPE.NoEvent;
       // An empty view or an out-of-range index leaves the cursor with no object instead of raising
@@ -337,8 +338,11 @@ namespace Brabevex.Client.Data
       objItems.AllowEdit = true;
       objItems.AllowDelete = true;
       Fill(objItems);
+      brabevexBorrowedItems = false;
       objItems = null;
     }
+
+    private bool brabevexBorrowedItems;
 
     private DataView CreateItems()
     {
@@ -607,8 +611,10 @@ namespace Brabevex.Client.Data
       // and the last-row state.
       set
       {
+        // the same set again on a view handed over by Fill (a grid's, for its cached detail form): that view is its owner's, not disposed
+        bool borrowed = brabevexBorrowedItems && brabevexItems != null && value == brabevexObjSet;
         brabevexObjSet = value;
-        if (brabevexObjSet != null)
+        if (brabevexObjSet != null && !borrowed)
           MountItems();
         else
         {

@@ -115,6 +115,7 @@ namespace Brabevex.Event
 		INITIALIZE = 10,
 		INFO_OBTAINMENT = 10,
 		BBROWSE = 11,
+		TELOSEVENT_BROWSE = 11,
 
 		MOVE_NEXT = 12,
 		MOVE_PREVIOUS = 13,
@@ -147,5 +148,7 @@ namespace Brabevex.Event
 		/// <summary>Another version's names (125): AdSearch typed in; a saved record being edited.</summary>
 		INSTANCE_RECOVER = 10, EVENT_SAVE = 2,
 		/// <summary>Another version's name (141 SelOrdemServicoManutencao): a row returned as edited.</summary>
-		MODIFIED = 2}
+		MODIFIED = 2,
+		/// <summary>Another version's name (147 FrmPropostaVendaUnidade): AdSearch typed in.</summary>
+		RECALL = 10}
 }

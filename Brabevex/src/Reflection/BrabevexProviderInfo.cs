@@ -18,7 +18,18 @@ namespace Brabevex.Reflection
 		private string brabevexLabel;
 
 		public BrabevexProviderInfo(string url, string assemblyName, string nameSpace, string className)
-			: this(url, assemblyName, nameSpace, className, "", "", "") {}
+			: this(url, assemblyName, nameSpace, className, "", "", "")
+		{
+			// screens that call a form name it as (form, namespace, class, form type "1"/"3"...): no class is named by digits only
+			if (className != null && className.Length > 0 && className.Trim('0', '1', '2', '3', '4', '5', '6', '7', '8', '9').Length == 0)
+			{
+				brabevexUrl = "";
+				brabevexAsm = url ?? "";
+				brabevexNameSpace = assemblyName ?? "";
+				brabevexClass = nameSpace ?? "";
+				brabevexCompl = className;
+			}
+		}
 
 		public BrabevexProviderInfo(string url, string assemblyName, string nameSpace, string className, string classCompl)
 			: this(url, assemblyName, nameSpace, className, classCompl, "", "") {}

@@ -910,6 +910,12 @@ namespace Brabevex.Server.Forms
 				MountTypeTable(BrabevexTypeDef.Of(((BrabevexPersistentCollection)list).ObjectType), objSet, types, column, columnName, links);
 		}
 
+		/// <summary>A controller of the given type (a BrabevexControlSv subclass) on this form's persistence broker.</summary>
+		protected object ControleREF(Type controlType)
+		{
+			return Activator.CreateInstance(controlType, brabevexPb);
+		}
+
 		/// <summary>Removes every field condition of a filter set.</summary>
 		protected void ClearLinkFilters(DataSet filters)
 		{

@@ -109,6 +109,12 @@ namespace Brabevex.Server.Persistence
 			}
 		}
 
+		/// <summary>The entity's table name (the alias of the first use of the table in a query).</summary>
+		public string TableName
+		{
+			get { return Def.TableName; }
+		}
+
 		#region query
 
 		/// <summary>
@@ -258,6 +264,11 @@ namespace Brabevex.Server.Persistence
 		public void SelectBrabevexRgDt(params object[] args)
 		{
 			Select(BrabevexPersistentObject.BrabevexRgDt_Name, args);
+		}
+
+		public void SelectBrabevexUpDt(params object[] args)
+		{
+			Select(BrabevexPersistentObject.BrabevexUpDt_Name, args);
 		}
 
 		public void SortByBrabevexRgDt(params object[] args)

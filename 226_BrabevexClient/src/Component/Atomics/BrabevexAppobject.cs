@@ -397,6 +397,17 @@ namespace Brabevex.Client.Component.Atomics
 			}
 		}
 
+		/// <summary>A value given by its key alone (a grid's fixed filter gives the code as text) shows its description from the type table.</summary>
+		public override void Fill(object pk, string ek, string ekPF, string pf)
+		{
+			string text = "";
+			DataTable table = pk == null || pk is DBNull ? null : TypeTable;
+			if (table != null && table.PrimaryKey.Length == 1)
+				try { text = GetText(pk); }
+				catch (FormatException) { }
+			base.Fill(pk, ek, ekPF, text.Length > 0 ? text : pf);
+		}
+
 		public override void Fill()
 		{
 			BrabevexHashTable objLog;

@@ -599,6 +599,9 @@ namespace Brabevex.Client.Component.Atomics
             // The column value becomes the PK and its text the EK. DBNull or null gives an empty
             // EK, which GetEKPF leaves unconverted. The provider may rewrite the EK, and the
             // resulting EKPF is stored as both EKPF and PF.
+            // A field bound to no column (SourceName "") keeps what the screen put in it.
+            if (brabevexSourceName.Length == 0)
+                return;
             try
             {                
                 // Get the PK value from the row

@@ -1314,6 +1314,12 @@ namespace Brabevex.Client.Component.Atomics
                                 case TELOSOBJECT_EVENT_TYPE.OBJECT_LOADED_BY_EK:
                                     Search();
                                     break;
+
+								// an object being created or edited (an entry form's, a report's filters) picks its value
+								case TELOSOBJECT_EVENT_TYPE.NEW:
+								case TELOSOBJECT_EVENT_TYPE.EDIT:
+									Search();
+									break;
 							}
 						}
 						else

@@ -136,6 +136,9 @@ namespace Brabevex.Client.Component.Atomics
 				if(vlPk != null)
 				{
 					GetTypeInfo(brabevexSvPvd, vlPk, out typeName, out fullName, out descValue);
+					// an object with no description (e.g. a ticket, known by its number) shows its code
+					if (descValue.Length == 0)
+						descValue = typeName;
 				}
 
 				if(valueTp == EDITABLE_COMPON_VALUE_TYPE.PF)

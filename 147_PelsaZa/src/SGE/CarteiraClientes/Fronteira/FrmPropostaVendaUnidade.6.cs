@@ -11,10 +11,10 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
-using ControleCl = PelsaZa.OfficeManager.ControleCl;
 
 namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 {
+    using ControleCl = PelsaZa.OfficeManager.ControleCl;
     public partial class FrmPropostaVendaUnidade : FrmBrabevexDataEntry
     {
         #region Métodos
@@ -56,7 +56,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
             // no rows.
             if (this.componDgRecebimentos.Objects.Count > 0)
             {
-                BrabevexEntryForm cpForm = (BrabevexEntryForm)((FrmBrabevexRelation)this.componDgRecebimentos.GetExpandEntryForm()).FormCompon;
+                BrabevexEntryForm cpForm = (BrabevexEntryForm)this.componDgRecebimentos.GetExpandEntryForm().FormCompon;
 
                 // Starts from the first payment condition so each iteration reads the record at
                 // cpIndex.

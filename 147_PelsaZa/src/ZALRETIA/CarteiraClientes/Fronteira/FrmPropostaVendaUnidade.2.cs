@@ -11,7 +11,7 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client;
 
 
-namespace PelsaZa.ZALRETIA.CarteiraClientes.Fronteira
+namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 {
 	public partial class FrmPropostaVendaUnidade : FrmBrabevexDataEntry
 	{

@@ -8,9 +8,9 @@ using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
-using PelsaZa.ZALRETIA.CarteiraClientes.Fronteira;
+using PelsaZa.SGE.CarteiraClientes.ControleCl;
 
-namespace PelsaZa.ZALRETIA.CarteiraClientes.Fronteira
+namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 {
 	/// <summary>
 	/// Proposta de Venda de Unidade

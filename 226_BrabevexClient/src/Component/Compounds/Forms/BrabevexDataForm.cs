@@ -1624,13 +1624,13 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				}
 				else
 				{
-					if(brabevexActivationInfo.Permissions.Contains("New"))
+					if(brabevexActivationInfo.Permissions != null && brabevexActivationInfo.Permissions.Contains("New"))
 					{
-						brabevexEntryForm.BrabevexNewCtrl.Enabled = true;
+						brabevexDataForm.BrabevexNewCtrl.Enabled = true;
 					}
 				}
 
-				brabevexEntryForm.BrabevexUndoCtrl.Enabled = true;
+				brabevexDataForm.BrabevexUndoCtrl.Enabled = true;
 				AjustBtns();
 			}
 			catch (Exception e)

@@ -255,6 +255,8 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			}
 			if (activationInfo.GetInitInfo)
 				LoadInitInfo();
+			else
+				LoadMissingAppObjectTypes();
 			PrepareObjects();
 			ValidateConfig();
 			PrepareCompons();
@@ -277,7 +279,9 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			if (brabevexActivationInfo.ObjectName.Length > 0 && brabevexActivationInfo.LevelIndex > 0)
 				type.ObjectName = brabevexActivationInfo.ObjectName;
 			type.LevelIndex = brabevexActivationInfo.LevelIndex;
-			type.ObjectLevel = brabevexActivationInfo.LevelIndex;
+			// a form on a set handed over (a grid's detail) is a level below its container; one that reads its own objects (a
+			// menu entry, a search's expansion) works on root objects, whatever its window level
+			type.ObjectLevel = brabevexActivationInfo.ObjectSet == null ? 0 : brabevexActivationInfo.LevelIndex;
 			type.FrmPvdInfo = FormProvider(brabevexActivationInfo).ToStringArray(true);
 			type.AdActivationPars = brabevexActivationInfo.AdPars;
 			if (brabevexActivationInfo.TypeSet != null)
@@ -289,6 +293,9 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			if (brabevexActivationInfo.ObjectSet != null)
 			{
 				brabevexObjs.BrabevexObjectsSet = brabevexActivationInfo.ObjectSet;
+				// a parameter screen on an entry form's grid works on the grid's table
+				if (!brabevexActivationInfo.ObjectSet.Tables.Contains(type.TableName) && brabevexActivationInfo.ObjectItems != null)
+					type.TableName = brabevexActivationInfo.ObjectItems.Table.TableName;
 				// a detail form on a grid's table (built from the grid's columns) holds its other fields there too
 				if (brabevexActivationInfo.ObjectSet.Tables.Contains(type.TableName))
 					AddComponColumns(brabevexActivationInfo.ObjectSet.Tables[type.TableName]);
@@ -535,6 +542,28 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			brabevexActivationInfo.GetInitInfo = false;
 		}
 
+		/// <summary>A form opened on another's type set (a grid's detail form) reads the lists of fixed values of its own fields that the set lacks.</summary>
+		private void LoadMissingAppObjectTypes()
+		{
+			DataSet typeSet = brabevexActivationInfo.TypeSet;
+			BrabevexHashTable missing = typeSet == null ? null : AppObjectTypes(new BrabevexHashTable(4), typeSet);
+			if (missing == null || missing.Count == 0 || Thread.Session.Application.UseRemoteServerTiers)
+				return;
+			IBrabevexBoundaryBroker broker = BrabevexRequestBroker.GetFormEventBroker(Thread);
+			DataSet retSet = Thread.Session.Activate(broker.GetInitInfoSet(ObjInfo(), FormProvider(brabevexActivationInfo).ToStringArray(true),
+				AppObjectTypes(BrabevexDataSet.GetTypeList(typeSet), typeSet).ToString()));
+			broker.Dispose();
+			foreach (object name in missing.Keys)
+			{
+				DataTable table = retSet.Tables["Type_" + name];
+				if (table == null)
+					continue;
+				retSet.Tables.Remove(table);
+				table.TableName = Convert.ToString(name);
+				typeSet.Tables.Add(table);
+			}
+		}
+
 		/// <summary>Adds the lists of fixed values of the fields and grid columns (non-custom app objects) that typeSet lacks, for the server to send.</summary>
 		private BrabevexHashTable AppObjectTypes(BrabevexHashTable types, DataSet typeSet)
 		{
@@ -729,7 +758,8 @@ namespace Brabevex.Client.Component.Compounds.Forms
 		/// </summary>
 		public void CompleteObject(bool validate)
 		{
-			if (brabevexObjs == null || brabevexObjs.CurrentObject == null || brabevexObjs.CurrentObject.BrabevexRowView == null)
+			if (brabevexObjs == null || brabevexObjs.CurrentObject == null || brabevexObjs.CurrentObject.BrabevexRowView == null
+				|| brabevexObjs.CurrentObject.BrabevexRowView.Row.RowState == DataRowState.Detached && !brabevexObjs.CurrentObject.BrabevexRowView.IsNew)
 				return;
 			TELOSOBJECT_EVENT_TYPE rowEvent;
 			brabevexObjs.CurrentObject.Complete(out rowEvent);

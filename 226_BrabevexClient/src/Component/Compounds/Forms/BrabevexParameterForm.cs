@@ -12,12 +12,20 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			brabevexTp = BRABEVEX_FORM_TYPE.PARAMETER;
 		}
 
-		/// <summary>Prepares the form; the "New" activation event (a grid's New opening it) starts a new parameter object.</summary>
+		/// <summary>Prepares the form; the "New" activation event (a grid's New opening it) starts a new parameter object, "Load" (its Expand) shows the row, to edit while its master is edited.</summary>
 		public override void Prepare(BrabevexActivationInfo activationInfo, IBrabevexFormComponent container, BrabevexReturnedInfo returnedInfo)
 		{
 			base.Prepare(activationInfo, container, returnedInfo);
 			if (activationInfo.Events != null && activationInfo.Events.ContainsValue("New"))
 				NewHandler(null, null);
+			else if (activationInfo.Events != null && activationInfo.Events.ContainsValue("Load") && brabevexObjs.CurrentIndex >= 0)
+			{
+				// the row of a grid whose master is being created or edited is edited here too
+				if (container != null && container.Objects != null && (container.Objects.CurrentEvent == Brabevex.Event.TELOSOBJECT_EVENT_TYPE.NEW
+					|| container.Objects.CurrentEvent == Brabevex.Event.TELOSOBJECT_EVENT_TYPE.EDIT))
+					brabevexObjs.CurrentObject.Edit();
+				FillHandler(false);
+			}
 		}
 
 		/// <summary>The parameter screen this component drives (its generic and data form).</summary>

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 using Brabevex.Client.Presentation;
-using Thread=Brabevex.Client.Infrastructure.xThread;
 using Brabevex.Client.Presentation.Forms;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira

@@ -7,7 +7,7 @@ using System.Timers;
 
 
 
-namespace PelsaZa.ZALRETIA.CarteiraClientes.FunilVendas.Fronteira 
+namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira 
 {
 	public partial class FrmChecklistVendaImobiliaria : FrmBrabevexDataEntry, IFrmBrabevexDataEntry
 	{

@@ -18,6 +18,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 	using PelsaZa.SGE.Siderurgia.Carvao.ControleCl;
 	using PelsaZa.OfficeManager.ControleCl;
 	using PelsaZa.OfficeManager.ControleGn;
+	using PelsaZa.SGE.Siderurgia.DefinicoesGn;
 
 	public partial class FrmTicketAntecipacao : Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry
 	{

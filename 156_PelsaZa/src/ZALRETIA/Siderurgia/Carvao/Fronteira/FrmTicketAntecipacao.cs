@@ -7,10 +7,11 @@ using System.Windows.Forms;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
+using PelsaZa.SGE.Siderurgia.Carvao.ControleCl;
 
 
 
-namespace PelsaZa.ZALRETIA.Siderurgia.Carvao.Fronteira
+namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 {
  public partial class FrmTicketAntecipacao: FrmBrabevexDataEntry
  {
@@ -40,14 +41,6 @@ namespace PelsaZa.ZALRETIA.Siderurgia.Carvao.Fronteira
   }
   public BrabevexEntryForm FormCompon {
    get { return componBrabevexFrm; }
-  }
-  public new BrabevexThreadContext Thread {
-   // The "as" cast yields null when the base thread is not a BrabevexThreadContext. Every handler
-   // here would then fail on Thread.Exception.
-   get { return base.Thread as BrabevexThreadContext; }
-  }
-  public ResourceManager Resources {
-   get { return this.resources; }
   }
   #region btn
   #region btnClasseCarvaoRecebido_Click

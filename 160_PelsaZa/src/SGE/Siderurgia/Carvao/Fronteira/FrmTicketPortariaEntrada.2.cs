@@ -12,6 +12,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
  using Brabevex.Context;
  using PelsaZa.OfficeManager.ControleCl;
  using PelsaZa.OfficeManager.ControleGn;
+ using PelsaZa.SGE.Siderurgia.DefinicoesGn;
 
 /// <summary>
 /// Tela p/ inclusão dos dados de entrada de um ticket.

@@ -8,9 +8,6 @@ using Brabevex.Client.Component.Compounds.Forms;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using d_CarvaoGn = PelsaZa.SGE.Siderurgia.Detail.Geral;
-using d_CarvaoCl = PelsaZa.SGE.Siderurgia.Carvao.Detail.Client;
-using s_Carvao = PelsaZa.SGE.Siderurgia.Server;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 {

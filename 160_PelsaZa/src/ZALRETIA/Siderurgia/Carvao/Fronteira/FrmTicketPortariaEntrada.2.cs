@@ -11,7 +11,7 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 
-namespace PelsaZa.ZALRETIA.Siderurgia.Carvao.Fronteira
+namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 {
 	/// <summary>
 	/// Descrição resumida de FrmTicketPortariaEntrada.

@@ -7,7 +7,7 @@ using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 
-namespace PelsaZa.ZALRETIA.Siderurgia.Carvao.Fronteira
+namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 {
     public partial class FrmTicketPortariaEntrada : FrmBrabevexDataEntry
     {

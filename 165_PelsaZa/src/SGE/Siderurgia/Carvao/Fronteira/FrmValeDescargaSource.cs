@@ -12,7 +12,6 @@ using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
-using Brabevex.Primitive;
 using Brabevex.Reflection;
 
 #endregion

@@ -2,7 +2,7 @@ using Brabevex.Client.Presentation.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-namespace PelsaZa.ZALRETIA.Siderurgia.Carvao.Fronteira
+namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 {
     public partial class FrmValeDescarga : FrmBrabevexDataEntry
     {

@@ -10,7 +10,7 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 
 
-namespace PelsaZa.ZALRETIA.Siderurgia.Carvao.Fronteira
+namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 {
 	public partial class FrmValeDescarga :
 		FrmBrabevexDataEntry,
@@ -110,7 +110,7 @@ namespace PelsaZa.ZALRETIA.Siderurgia.Carvao.Fronteira
 		/// </summary>
 		public BrabevexThreadContext Thread
 		{
-			get { return (base.ThreadContext); }
+			get { return (base.Thread as BrabevexThreadContext); }
 		}
 
 
@@ -130,7 +130,7 @@ namespace PelsaZa.ZALRETIA.Siderurgia.Carvao.Fronteira
 		#endregion
 		
 		#region Atributos Dinamicos
-		private PelsaZa.ZALRETIA.Siderurgia.Carvao.ControleCl.ControleTicket
+		private PelsaZa.SGE.Siderurgia.Carvao.ControleCl.ControleTicket
 			ctrlTicket;
 		private bool
 			descontoTerraPercentual,
@@ -269,7 +269,7 @@ namespace PelsaZa.ZALRETIA.Siderurgia.Carvao.Fronteira
 			// The controller is built last so it receives the finished entry form and this form,
 			// with controls created and handlers configured. The five trailing arguments are
 			// always null from this constructor.
-			ctrlTicket = new PelsaZa.ZALRETIA.Siderurgia.Carvao.ControleCl.ControleTicket(
+			ctrlTicket = new PelsaZa.SGE.Siderurgia.Carvao.ControleCl.ControleTicket(
 				FormCompon, this, null, null, null, null, null);
 		}
 		#endregion

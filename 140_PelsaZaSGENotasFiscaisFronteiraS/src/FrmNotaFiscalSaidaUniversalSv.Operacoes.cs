@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using Brabevex.Server.Context;
+using Brabevex.Server.Persistence;
+using PelsaZa.OfficeManager.Entidade;
+using PelsaZa.SGE.Entidade;
+
+namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
+{
+	/// <summary>
+	/// The definition of FrmNotaFiscalSaidaUniversalSv (the output invoice with the screen's grids as child collections; the
+	/// generated sub-screen tree code of .2/.3/.4/.5 is not built, so a save is the generic one of the invoice and its grids)
+	/// and the helpers its operations call that no piece holds.
+	/// </summary>
+	public partial class FrmNotaFiscalSaidaUniversalSv
+	{
+		private BrabevexTypeDef MetaDef(BrabevexThreadContext thread)
+		{
+			AddChildCollection("PedidosNota", typeof(PedidoNotaFiscalSaida), PedidoNotaFiscalSaida.NFS_Name);
+			AddChildCollection("Produtos", typeof(ItemNFSProduto), ItemNFSProduto.NFSItem_Name);
+			AddChildCollection("Servicos", typeof(ItemNFSServico), ItemNFSServico.NFSItem_Name);
+			AddChildCollection("Impostos", typeof(ImpostoNFS), ImpostoNFS.NFSOrigem_Name);
+			AddChildCollection("PreLancamentosContabeis", typeof(PreLancamentoContabil), PreLancamentoContabil.NFSOrigem_Name);
+			AddChildCollection("Apuracao", typeof(PreLancNFSApuracao), PreLancNFSApuracao.DocumentoApuracao_Name);
+			AddChildCollection("NFSReferenciadas", typeof(NotaFiscalSaidaReferencia), NotaFiscalSaidaReferencia.NotaFiscalComplementar_Name);
+			AddChildCollection("NFEReferenciadas", typeof(NFSReferenciadoraNFEReferenciada), NFSReferenciadoraNFEReferenciada.NFSReferenciadora_Name);
+			return BrabevexTypeDef.Of(typeof(NotaFiscalSaida));
+		}
+
+		/// <summary>Quantity of each material (by key) on the product lines of the invoices.</summary>
+		private Dictionary<string, decimal> TotalizarQuantidadeProdutos(NotasFiscaisSaida notas)
+		{
+			Dictionary<string, decimal> total = new Dictionary<string, decimal>();
+			foreach (NotaFiscalSaida nota in notas)
+				foreach (ItemNFSProduto item in nota.NotaFiscalDoItem)
+					Somar(total, item.MaterialItem == null ? "" : item.MaterialItem.EKey, item.Quantidade);
+			return total;
+		}
+
+		/// <summary>Quantity of each service (by key) on the service lines of the invoices.</summary>
+		private Dictionary<string, decimal> TotalizarQuantidadeServicos(NotasFiscaisSaida notas)
+		{
+			Dictionary<string, decimal> total = new Dictionary<string, decimal>();
+			foreach (NotaFiscalSaida nota in notas)
+				foreach (ItemNFSServico item in nota.NotaFiscalDoItemServico)
+					Somar(total, item.ServicoItem == null ? "" : item.ServicoItem.EKey, item.Quantidade);
+			return total;
+		}
+
+		private static void Somar(Dictionary<string, decimal> total, string chave, decimal quantidade)
+		{
+			decimal anterior;
+			total.TryGetValue(chave, out anterior);
+			total[chave] = anterior + quantidade;
+		}
+
+		/// <summary>The company's ICMS substitution data for the destination state; null when it records none.</summary>
+		private InfSubstTributaria ObterInformacoesSubstituicaoTributaria(Estado estado, Empresa empresa)
+		{
+			if (estado == null || empresa == null)
+				return null;
+			InfsSubstTributaria infs = new InfsSubstTributaria(brabevexPb);
+			infs.FilterByEmpresaSubstituicao(empresa);
+			infs.FilterByEstadoDestino(estado);
+			infs.LoadSet();
+			return infs.HasObjects ? infs.CurrentObject : null;
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using System.Xml;
+using Brabevex.Server.Persistence;
+using PelsaZa.SGE.Entidade;
+
+namespace PelsaZa.SGE.NotasFiscais.ControleSv.NFe
+{
+	/// <summary>The service items of an entry invoice as the NF-e layouts read them.</summary>
+	public class UnwrapperItemServicoNFeBribeNexEntrada : ControleItemServicoNotaFiscalEletronicaEntrada
+	{
+		public UnwrapperItemServicoNFeBribeNexEntrada(BrabevexPersistenceBroker tpb, NotaFiscalEntrada nota, XmlDocument xmlNFe) : base(tpb, nota, xmlNFe) { }
+	}
+}
