@@ -85,7 +85,7 @@ namespace PelsaZa.ZALRETIA.Siderurgia.Fronteira
 			this.componTicket.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,10", "");
 			this.componTicket.ClientProviders[1] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexNatural", "v,9", "");
 			this.componTicket.ServerProvider = new BrabevexProviderInfo("", "e-Siderurgia", "PelsaZa.SGE.Siderurgia.Entidade", "TicketMP", "", "");
-			this.componTicket.SearchProvider = new BrabevexProviderInfo("", "FrmTicketMP", "PelsaZa.ZALRETIA.Siderurgia.Fronteira", "SelTicketMP", "", "frm:2090", "Ticket de Materia Prima");
+			this.componTicket.SearchProvider = new BrabevexProviderInfo("", "FrmTicketMP", "PelsaZa.SGE.Siderurgia.Fronteira", "SelTicketMP", "", "frm:2090", "Ticket de Materia Prima");
 			this.componVolumeInicial.Name = "VolumeInicial";
 			this.componVolumeInicial.SourceName = "VolumeInicial";
 			this.componVolumeInicial.Container = this.componBrabevexFrm;

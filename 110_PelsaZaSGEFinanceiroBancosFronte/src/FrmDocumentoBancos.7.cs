@@ -97,6 +97,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
                         // the fields below are filled into that line.
                         formCompon.NewHandler(null, null);
 
+                        Utilidades.PreencherCampoFormulario(formCompon, "FiltroEmpresa", componFiltroEmpresa.PKValue);
                         Utilidades.PreencherCampoFormulario(formCompon, "CompromissoPagamento", dtrCompromisso["CompromissoPagamento"]);
                         Utilidades.PreencherCampoFormulario(formCompon, "ValorLimite", dtrCompromisso["ValorLimite"]);
                         Utilidades.PreencherCampoFormulario(formCompon, "ValorCompromisso", dtrCompromisso["ValorCompromisso"]);

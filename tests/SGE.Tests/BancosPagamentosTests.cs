@@ -258,6 +258,9 @@ namespace SGE.Tests
 				Assert.Contains("B7B-1", listados[0]);
 				Assert.False(thread.CustomValue.ContainsKey(ActSelecaoCompromissos.SELECIONADOS));
 				Assert.DoesNotContain(janelas, j => j.Contains("Classe servidora") || j.Contains("ActSelecaoCompromissos"));
+				// the chosen commitment became a payment row of the document (before: refused for an empty FiltroEmpresa and an AutoId of -1)
+				Assert.True(!janelas.Exists(j => j.Contains("FiltroEmpresa") || j.Contains("Identificador")), string.Join(" | ", janelas));
+				Assert.Single(((ListView)frm.Controls.Find("dgPagamentos", true)[0]).Items);
 			}
 			finally
 			{

@@ -19,7 +19,7 @@ namespace SGE.Tests
 {
 	/// <summary>
 	/// Issue 15 screens as a user runs them from the menu (client form + in-process server): 004 ActAssociacaoTicketMPNFConhecimento
-	/// (menu 126) with its tickets grid (ParTicketMP), 005 ActAssociacaoTicketPAConhecimento (133), 026 ActIndicaVolume (144), 039 ActTransferenciaCorridaLote (628) and its
+	/// (menu 126) with its tickets grid (ParTicketMP), the raw-material ticket search SelTicketMP, 005 ActAssociacaoTicketPAConhecimento (133), 026 ActIndicaVolume (144), 039 ActTransferenciaCorridaLote (628) and its
 	/// over-balance refusal. Needs the database of db/setup.sh.
 	/// </summary>
 	public class LoteProducaoTests
@@ -247,6 +247,48 @@ namespace SGE.Tests
 				t.Load(id);
 				Assert.Equal("CT-51", t.Conhecimento);
 				Assert.Equal(29800, t.PesoCliente);
+			}
+		}
+
+		[Fact]
+		public void SelTicketMPOpenedByTheTicketFieldsListsTheTicketsOfTheDateTyped()
+		{
+			DateTime dia = new DateTime(2090, 1, 1).AddDays(new Random().Next(0, 3000));
+			int[] numeros = { new Random().Next(100000, 499999999), new Random().Next(500000000, 999999999) };
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+				foreach (int numero in numeros)
+				{
+					TicketMP t = new TicketMP(pb);
+					t.CreateNew();
+					t.Numero = numero;
+					t.DataEntrada = dia;
+					t.PesoLiquido = 31000;
+					t.Update(true);
+				}
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+			ClientThread thread = LoggedThread();
+			IFrmBrabevex opened = null;
+			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "FrmTicketMP", "PelsaZa.SGE.Siderurgia.Fronteira", "SelTicketMP", "", "frm:2090", "Ticket de Materia Prima"), ref opened, "", 0, thread); });
+			Form sel = Assert.IsType<PelsaZa.SGE.Siderurgia.Fronteira.SelTicketMP>(opened);
+			try
+			{
+				sel.Show();
+				Control data = sel.Controls.Find("cpoDataEntrada", true)[0];
+				Invoke(sel, "cpo_GotFocus", data, EventArgs.Empty);
+				data.Text = dia.ToString("dd/MM/yyyy");
+				CancelEventArgs validando = new CancelEventArgs();
+				Invoke(sel, "cpo_Validating", data, validando);
+				Assert.False(validando.Cancel);
+				List<string> caixas = Responder(delegate { ((Button)sel.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick(); }, DialogResult.Cancel);
+				Assert.True(thread.Exception.Number == 0, thread.Exception.FullDescription + " " + string.Join(" | ", caixas));
+				ListView grid = (ListView)sel.Controls.Find("dgBrabevexObjs", true)[0];
+				Assert.Equal(2, grid.Items.Count);
+				Assert.Contains(numeros[0].ToString(), Texts(grid));
+				Assert.Contains(numeros[1].ToString(), Texts(grid));
+			}
+			finally
+			{
+				sel.Close();
 			}
 		}
 	}
