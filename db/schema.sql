@@ -2285,3 +2285,87 @@ create table if not exists cedentespropostasvenda (autoid serial primary key, br
 alter table situacoesosmanutencao add column if not exists descricao varchar(60);
 -- escrita9b (session 4): port of the mail server (EnviadorEmailNFe)
 alter table configuracoesemail add column if not exists porta integer;
+-- prod15 (session 5): weighing alarms of the tickets' alarm grids (PelsaZa.SGE.Siderurgia.Entidade.AlarmePesagemBalanca)
+create table if not exists alarmespesagembalanca (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), ticketmp integer, ticketpa integer, datahora timestamp, motivo varchar(1), valormedido numeric(18,6), valoresperado numeric(18,6), variacao numeric(18,6), tolerancia numeric(18,6));
+-- cart12 (session 5): 147 FrmPropostaVendaUnidade's fields, the printed contract model, the development's sale defaults, the unit's table price
+alter table propostasvendasunidades add column if not exists datavalidade timestamp;
+alter table propostasvendasunidades add column if not exists dataproposta timestamp;
+alter table propostasvendasunidades add column if not exists datarepasse timestamp;
+alter table propostasvendasunidades add column if not exists dataentrega timestamp;
+alter table propostasvendasunidades add column if not exists valortotalunidades numeric(18,6);
+alter table propostasvendasunidades add column if not exists descontoabsadministrativo numeric(18,6);
+alter table propostasvendasunidades add column if not exists descontopercadministrativo numeric(18,6);
+alter table propostasvendasunidades add column if not exists descontoabscomercial numeric(18,6);
+alter table propostasvendasunidades add column if not exists descontoperccomercial numeric(18,6);
+alter table propostasvendasunidades add column if not exists descontocorretora numeric(18,6);
+alter table propostasvendasunidades add column if not exists descontocorretor numeric(18,6);
+alter table propostasvendasunidades add column if not exists descontocoordenador numeric(18,6);
+alter table propostasvendasunidades add column if not exists descontooutro1 numeric(18,6);
+alter table propostasvendasunidades add column if not exists descontooutro2 numeric(18,6);
+alter table propostasvendasunidades add column if not exists fiador1 integer;
+alter table propostasvendasunidades add column if not exists fiador2 integer;
+alter table propostasvendasunidades add column if not exists segurocontrato boolean;
+alter table propostasvendasunidades add column if not exists corretora integer;
+alter table propostasvendasunidades add column if not exists numeroapolice varchar(30);
+alter table propostasvendasunidades add column if not exists modelocontratoimpresso integer;
+alter table propostasvendasunidades add column if not exists numerovendarm varchar(25);
+alter table propostasvendasunidades add column if not exists pendencia boolean;
+alter table propostasvendasunidades add column if not exists descricaopendencia varchar(255);
+create table if not exists modeloscontratosvendasimobiliarias (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresamodelocontrato integer, codigo varchar(10), descricao varchar(60));
+alter table empreendimentos add column if not exists apenasmodelorecebimentopadrao boolean;
+alter table empreendimentos add column if not exists observacaopropostavenda varchar(255);
+alter table empreendimentos add column if not exists percentualcomissaocoordenador numeric(18,6);
+alter table empreendimentos add column if not exists percentualcomissaocorretor numeric(18,6);
+alter table empreendimentos add column if not exists percentualcomissaocorretora numeric(18,6);
+alter table empreendimentos add column if not exists percentualcomissaooutro1 numeric(18,6);
+alter table empreendimentos add column if not exists percentualcomissaooutro2 numeric(18,6);
+alter table unidadesempreendimento add column if not exists valortabela numeric(18,6);
+alter table modelosrecebimentos add column if not exists percentualdescontoadm numeric(18,6);
+-- prod15 (session 5): FrmLoteProducao (126): the lot's fields and its three grids (PelsaZa.SGE.Entidade FaixaLote, FaixaFixaLote, TransporteLote)
+alter table lotesproducao add column if not exists codigoplc varchar(20), add column if not exists localarmazenagemlote integer,
+  add column if not exists responsavelabertura integer, add column if not exists responsavelfechamento integer, add column if not exists lotegerencial boolean,
+  add column if not exists pesomaximo numeric(18,6), add column if not exists pesolote numeric(18,6), add column if not exists pesoexpedido numeric(18,6),
+  add column if not exists pesotransferidolotes numeric(18,6), add column if not exists pesosucata numeric(18,6), add column if not exists pesoemprestimo numeric(18,6),
+  add column if not exists saldodolote numeric(18,6), add column if not exists pesolotecliente numeric(18,6), add column if not exists dataprevisaoproducao timestamp,
+  add column if not exists dataprevisaoiniciotransporte timestamp, add column if not exists dataprevisaofimtransporte timestamp,
+  add column if not exists quantidadetransportada numeric(18,6), add column if not exists observacaolote text;
+create table if not exists faixaslote (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), lotefaixa integer, elementoquimicofaixalote integer, mediaelemento numeric(18,6), minimolote numeric(18,6), maximolote numeric(18,6));
+create table if not exists faixasfixaslote (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), lotefaixafixa integer, elementoquimico integer, minima numeric(18,6), maximo numeric(18,6));
+create table if not exists transporteslote (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), lotetransportado integer, datatransporte timestamp, portotransporte integer, quantidadetransportada numeric(18,6));
+
+-- v139 (session 5): columns the output invoice screen (139) and its grids bind
+alter table notasfiscaissaida add column if not exists observacao2 integer;
+alter table itensnfsproduto add column if not exists dataentrega timestamp;
+alter table impostosnfs add column if not exists percentual numeric(18,6), add column if not exists percentualbasecalculo numeric(18,6), add column if not exists valorbasecalculo numeric(18,6);
+alter table prelancamentoscontabeis add column if not exists classificacao varchar(1);
+
+-- carvao14 (session 5, issue 14): charcoal price references by supplier, class and dry-density range (155 FrmTicket's ReferenciaPreco)
+create table if not exists referenciasprecos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
+  empresareferencia varchar(10), codigo integer, fornecedor integer, classecarvao integer, densidadeinicial numeric(18,6), densidadefinal numeric(18,6),
+  precounitariocarvao numeric(18,6), ajustarprecoconftabfaixas boolean);
+
+-- carvao14 (session 5, issue 14): the ticket's columns 155 FrmTicket edits, its additional costs and alarms (161 FrmTicketSv's child collections)
+alter table tickets add column if not exists nffornecedor2 integer, add column if not exists pesobruto1 numeric(18,6), add column if not exists pesobruto2 numeric(18,6), add column if not exists descontoticopercentual numeric(18,6), add column if not exists loteorigem integer, add column if not exists indicequalidade numeric(18,6), add column if not exists baixagranulometria boolean, add column if not exists carvaocomprido boolean, add column if not exists referenciapreco integer, add column if not exists custocarvao numeric(18,6), add column if not exists toleranciaumidadepgto numeric(18,6), add column if not exists faturista integer, add column if not exists pesopagamento numeric(18,6), add column if not exists precounitariopeso numeric(18,6), add column if not exists modofaturamento varchar(255), add column if not exists totaltransportador numeric(18,6), add column if not exists totalfornecedor numeric(18,6), add column if not exists totalliquidonf numeric(18,6), add column if not exists liberadoralarme integer, add column if not exists observacaoalarme varchar(255), add column if not exists historicotabdensidadeumidade varchar(255), add column if not exists usuariocancelamento integer, add column if not exists motivocancelamento varchar(255);
+alter table configuracoescarvao add column if not exists tipooperacaocepf integer;
+create table if not exists composicoescustoscarvao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
+  ticketcusto integer, custo integer, incidencia varchar(2), quantidade numeric(18,6), valor numeric(18,6), total numeric(18,6), pagardescontar varchar(1),
+  credorpagamento varchar(1), compoenfentrada boolean, compoeboletim boolean, compoecustocarvao boolean, discriminanfe boolean);
+create table if not exists alarmes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
+  valealarmado integer, datahora timestamp, motivo varchar(2), valormedido numeric(18,6), valoresperado numeric(18,6), variacao numeric(18,6), tolerancia numeric(18,6));
+-- cart12 (session 5): 166 FrmVinculacaoVendaUnidade (the form's broker, the bonus table's keys, the development's commission, authorisers)
+alter table formulariosvendasunidades add column if not exists corretor integer;
+alter table formulariosvendasunidades add column if not exists dataentrega timestamp;
+alter table tabelasbonusintermediacoes add column if not exists empreendimentoparametrizado integer;
+alter table tabelasbonusintermediacoes add column if not exists valortabelaunidade numeric(18,6);
+alter table tabelasbonusintermediacoes add column if not exists modelo integer;
+alter table propostasvendasunidades add column if not exists comissaoempreendimento numeric(18,6);
+alter table configuracoescarteirasclientes add column if not exists usuariosautorizadorespropostas varchar(255);
+-- (v139) the invoice's four transport flags are check boxes on the screens: boolean columns
+alter table notasfiscaissaida alter column cosignatariofretepago type boolean using cosignatariofretepago in ('S', 's', 'T', '1'),
+  alter column lotacao type boolean using lotacao in ('S', 's', 'T', '1'), alter column redespachofretepago type boolean using redespachofretepago in ('S', 's', 'T', '1'),
+  alter column retirada type boolean using retirada in ('S', 's', 'T', '1');
+-- cart12 (session 5): the receipt model a proposal was built from (147/166 require it; 149 keeps its own)
+alter table propostasvendasunidades add column if not exists modelorecebimentoreferencia integer;
+-- banks7b (session 5): card brands (110 FrmDocumentoBancos Bandeira field, Frm/SelBandeiraCartao frm:4530)
+create table if not exists bandeirascartao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(6), descricao varchar(60));
+alter table documentosbancos add column if not exists bandeira integer;

@@ -53,7 +53,7 @@ INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classna
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (203, 562, 'Documento Bancos Edicao', 1, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'FrmDocumentoBancosEdicao', '');
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (204, 562, 'Modalidade Aplicacao', 2, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'FrmModalidadeAplicacao', '');
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (209, 562, 'Tipo Conta', 3, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'FrmTipoConta', '');
-INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (572, NULL, 'Menu 572', 13, NULL, NULL, NULL, NULL);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (572, NULL, 'Movimentos', 13, NULL, NULL, NULL, NULL);
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (614, NULL, 'Processos', 14, NULL, NULL, NULL, NULL);
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (202, 614, 'Implantar Aplicacao Existente', 1, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'ActImplantarAplicacaoExistente', '');
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (219, 614, 'Listagem Documentos', 3, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Relatorio', 'RptListagemDocumentos', '');
@@ -81,7 +81,6 @@ INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classna
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (292, 169, 'Pagamento', 1, 'SGE', 'PelsaZa.SGE.Financeiro.ContasPagar.Fronteira', 'SelPagamento', '');
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (171, NULL, 'Processos', 26, NULL, NULL, NULL, NULL);
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (263, 171, 'Dados Autorizacao Pg', 1, 'SGE', 'PelsaZa.SGE.Financeiro.ContasPagar.Fronteira', 'ParDadosAutorizacaoPg', '');
-INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (275, 171, 'Documento Receber Encontro Contas', 2, 'SGE', 'PelsaZa.SGE.Financeiro.ContasPagar.Fronteira', 'ParDocumentoReceberEncontroContas', '');
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (172, NULL, 'Relatórios', 27, NULL, NULL, NULL, NULL);
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (276, 172, 'Agenda Pagamentos', 1, 'SGE', 'PelsaZa.SGE.Financeiro.ContasPagar.Relatorio', 'RptAgendaPagamentos', '');
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (277, 172, 'Compromissos Por Credor', 2, 'SGE', 'PelsaZa.SGE.Financeiro.ContasPagar.Relatorio', 'RptCompromissosPorCredor', '');
@@ -861,7 +860,8 @@ insert into brabevex_message (module, number, text) values
   ('FrmPagamentoSv', 1, 'Só um pagamento de tipo encontro de contas (EC) com o cliente informado baixa documentos a receber:'),
   ('FrmPagamentoSv', 2, 'O documento já foi baixado neste encontro de contas; o valor baixado não pode ser alterado:'),
   ('FrmPagamentoSv', 3, 'O valor a baixar deve estar entre zero e o valor pendente do documento:'),
-  ('FrmPagamentoSv', 4, 'Os valores baixados no encontro de contas excedem o valor a pagar:') on conflict do nothing;
+  ('FrmPagamentoSv', 4, 'Os valores baixados no encontro de contas excedem o valor a pagar:'),
+  ('FrmPagamentoSv', 5, 'O cliente do encontro de contas não tem agente recebedor; a baixa precisa de um:') on conflict do nothing;
 -- the offset payment type FrmPagamentoSv (TipoOperacao) and 048's customer account (TipoOperacaoRecebimento) read as "EC"; no cash moves
 insert into tiposrecebimentos (codigo, descricao, ingresso, tipooperacao, tipooperacaorecebimento)
   select 'EC', 'Encontro de Contas', false, 'EC', 'EC' where not exists (select 1 from tiposrecebimentos where codigo = 'EC');
@@ -890,3 +890,44 @@ insert into situacoesosmanutencao (situacao, descricao) select v.s, v.d from (va
 -- prod15 (session 4): message of 039 ActTransferenciaCorridaLote (checked corridas above the lot's unclassified balance)
 insert into brabevex_message (module, number, text) select 'ActTransferirLote', 1, 'O total das corridas selecionadas é maior que o saldo do lote sem classificação'
   where not exists (select 1 from brabevex_message where module = 'ActTransferirLote' and number = 1);
+-- cart12 (session 5): 147 FrmPropostaVendaUnidade from the Carteira's Cadastros (code 758: a handler of 224 with no row before)
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (758, 239, 'Proposta Venda Unidade', 7, 'SGE', 'PelsaZa.SGE.CarteiraClientes.Fronteira', 'FrmPropostaVendaUnidade', '') on conflict do nothing;
+-- prod15 (session 5): 126 FrmLoteProducao / SelLoteProducao under Produção dos Fornos; its refusal of a lot number already used in the company
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) SELECT 1166, 1165, 'Lote de Produção', 7, 'SGE', 'PelsaZa.SGE.Siderurgia.Producao.Fronteira', 'FrmLoteProducao', ''
+  WHERE NOT EXISTS (SELECT 1 FROM brabevex_level WHERE code = 1166);
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) SELECT 1167, 1170, 'Lote de Produção', 2, 'SGE', 'PelsaZa.SGE.Siderurgia.Producao.Fronteira', 'SelLoteProducao', ''
+  WHERE NOT EXISTS (SELECT 1 FROM brabevex_level WHERE code = 1167);
+insert into brabevex_message (module, number, text) select 'c-ProducaoSv', 1, 'Já existe um lote com este número na empresa:'
+  where not exists (select 1 from brabevex_message where module = 'c-ProducaoSv' and number = 1);
+insert into brabevex_message (module, number, text) select 'f-Producao', v.n, v.t from (values (3, 'Lote fechado:'), (4, 'O lote não é de produto acabado:'),
+  (5, 'Faixas de elementos químicos não cadastradas:'), (6, 'Base de transferência do lote:')) v(n, t)
+  where not exists (select 1 from brabevex_message where module = 'f-Producao' and number = v.n);
+-- banks7 (session 5): the registers of banks, agencies, currencies/indices, credit/debit types, natures and bank document types under BC > Cadastros (handlers of 224 with no row before)
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1132, 562, 'Banco', 5, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'FrmBanco', '') on conflict do nothing;
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1133, 562, 'Agencia', 6, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'FrmAgencia', '') on conflict do nothing;
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1134, 562, 'Moeda / Indice', 7, 'SGE', 'PelsaZa.OfficeManager.Fronteira', 'FrmMoeda', '') on conflict do nothing;
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1135, 562, 'Tipo Credito/Debito Complementar', 8, 'SGE', 'PelsaZa.SGE.Fronteira', 'FrmTipoCDComplementar', '') on conflict do nothing;
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1136, 562, 'Natureza', 9, 'SGE', 'PelsaZa.SGE.Fronteira', 'FrmNatureza', '') on conflict do nothing;
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1140, 562, 'Tipo Documento Bancario', 10, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'FrmTipoDocumentoBancario', '') on conflict do nothing;
+insert into brabevex_message (module, number, text) select 'f-FluxoCaixa', 1, 'Fluxo de caixa não encontrado:'
+  where not exists (select 1 from brabevex_message where module = 'f-FluxoCaixa' and number = 1);
+
+-- ==== carvao14 (session 5, issue 14): menu row of the charcoal ticket 155 FrmTicket (224's mn1748) ====
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1748, 1385, 'Ticket', 10, 'SGE', 'PelsaZa.SGE.Siderurgia.Carvao.Fronteira', 'FrmTicket', '');
+-- carvao14 (session 5): the codes FrmTicket's additional-costs grid and its cost calculator read (pay/discount, supplier/carrier, incidence)
+INSERT INTO pagamentosdescontos (codigo, nome) SELECT v.c, v.n FROM (VALUES ('P', 'Pagar'), ('D', 'Descontar')) v(c, n) WHERE NOT EXISTS (SELECT 1 FROM pagamentosdescontos p WHERE p.codigo = v.c);
+INSERT INTO credorescustocarvao (codigo, nome) SELECT v.c, v.n FROM (VALUES ('F', 'Fornecedor'), ('T', 'Transportador')) v(c, n) WHERE NOT EXISTS (SELECT 1 FROM credorescustocarvao p WHERE p.codigo = v.c);
+INSERT INTO incidenciasvalor (codigo, nome) SELECT v.c, v.n FROM (VALUES ('A', 'Valor absoluto'), ('Q', 'Múltiplo da quantidade'), ('M', 'Metro cúbico'), ('T', 'Tonelada'), ('P', 'Percentual do valor da nota'), ('F', 'Faixa de medida')) v(c, n) WHERE NOT EXISTS (SELECT 1 FROM incidenciasvalor p WHERE p.codigo = v.c);
+-- v136 (session 5): messages of the output invoice from orders (FrmNotaFiscalSaidaPedido) the screen raises by number
+insert into brabevex_message (module, number, text) values
+  ('FrmNotaFiscalSaidaCl', 5, 'CFOP não permitido para o tipo de operação da nota fiscal:'),
+  ('FrmNotaFiscalSaidaCl', 6, 'Agente comercial inválido:'),
+  ('FrmNotaFiscalSaidaCl', 14, 'Geração da nota fiscal de saída não confirmada. Nota:'),
+  ('FrmNotaFiscalSaidaCl', 15, 'Número da nota fiscal inválido ou já utilizado na série.'),
+  ('f-NotasFiscais', 1, 'Valor total da nota fiscal divergente da soma dos itens.')
+on conflict do nothing;
+
+-- banks7b (session 5): registers of conventions, card brands and investment percentage bands under BC > Cadastros (224 handlers with no row before)
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1106, 562, 'Convenio', 11, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'FrmConvenio', '') on conflict do nothing;
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1108, 562, 'Bandeira de Cartao', 12, 'SGE', 'PelsaZa.SGE.CarteiraClientes.Fronteira', 'FrmBandeiraCartao', '') on conflict do nothing;
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1109, 562, 'Faixa de Porcentagem de Aplicacao', 13, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'FrmFaixaPorcentagemAplicacao', '') on conflict do nothing;

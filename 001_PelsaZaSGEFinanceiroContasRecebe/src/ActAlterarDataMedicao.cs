@@ -151,7 +151,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 			componDataMedicao.ClientProviders[1] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,20", "");
 			// The measurement date is looked up in CronogramaMedicao, and its search form comes
 			// from the services module, not from this one.
-			componDataMedicao.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "CronogramaMedicao", "", "");
+			componDataMedicao.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Servicos.CtrlServicos.Entidade", "CronogramaMedicao", "", "");
 			componDataMedicao.SearchProvider = new BrabevexProviderInfo("", "FrmCronogramaMedicao", "PelsaZa.SGE.Servicos.CtrlServicos.Fronteira", "SelCronogramaMedicao", "", "Data de Medição");
 			componaliquotanova.Name = "aliquotanova";
 			componaliquotanova.SourceName = "aliquotanova";

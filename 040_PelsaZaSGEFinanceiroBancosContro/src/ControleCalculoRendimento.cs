@@ -39,7 +39,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv.AplicacaoFinanceiraSv
 				percentualIndice = ControleFaixaPorcentagem.ObterPorcentagemFaixa(brabevexPb, aplicacao.FaixaRendimento,
 					new ControleAplicacao(brabevexPb, aplicacao).ObterIdadeDiasAplicacao(data));
 			else
-				percentualIndice = aplicacao.PercentualIndice > 0 ? aplicacao.PercentualIndice / 100 : 1;
+				percentualIndice = aplicacao.PercentualIndice > 0 ? aplicacao.PercentualIndice : 1;
 			return ObterSaldo(aplicacao, data) * ValorCotacao(cotacao) / 100 * percentualIndice;
 		}
 

@@ -79,6 +79,12 @@ namespace PelsaZa.OfficeManager.ControleCl
 			return ObterCampo(form, nomeCampo).EKValue;
 		}
 
+		/// <summary>Apresentação (texto formatado, PF) do campo do formulário de nome dado.</summary>
+		public static string ObterApresentacaoCampoFormulario(BrabevexForm form, string nomeCampo)
+		{
+			return ObterCampo(form, nomeCampo).PFValue;
+		}
+
 		public static decimal ObterValorCampoDecimal(BrabevexForm form, string nomeCampo)
 		{
 			return ObterValorCampoDecimal(ObterCampo(form, nomeCampo));
@@ -200,6 +206,12 @@ namespace PelsaZa.OfficeManager.ControleCl
 			return valores;
 		}
 
+		/// <summary>Valores (chaves internas) de uma coluna da grade, linha a linha.</summary>
+		public static ArrayList ObterDadosGrid(Brabevex.Client.Component.Compounds.BrabevexGrid grade, string coluna)
+		{
+			return ObterDadosGrid(grade, coluna, EDITABLE_COMPON_VALUE_TYPE.PK);
+		}
+
 		/// <summary>Valores de várias colunas da grade: coluna -> ArrayList dos valores, linha a linha.</summary>
 		public static Hashtable ObterDadosGrid(Brabevex.Client.Component.Compounds.BrabevexGrid grade, string[] colunas, EDITABLE_COMPON_VALUE_TYPE tipo)
 		{
@@ -276,15 +288,11 @@ namespace PelsaZa.OfficeManager.ControleCl
 			controle.Enabled = false;
 		}
 
-		/// <summary>Abre a tela (classe do namespace, na montagem do programa) como a abre o menu, ao lado da tela que a chama.</summary>
+		/// <summary>Abre a tela (classe do namespace, na montagem do programa) como diálogo da tela que a chama; volta quando ela é
+		/// fechada, com o que ela deixou nas informações de ativação da chamadora.</summary>
 		public static void ChamarFormularioAcao(string classe, string nameSpace, BrabevexForm chamador, BrabevexThreadContext thread)
 		{
-			Brabevex.Client.Presentation.Forms.IFrmBrabevex frm = null;
-			Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", nameSpace, classe), ref frm, "", 0, thread);
-			frm.StartPosition = FormStartPosition.Manual;
-			frm.MdiParent = thread.Presentation.GenMainForm;
-			frm.Location = thread.Presentation.FormLocation;
-			frm.Show();
+			Brabevex.Client.Component.Compounds.Forms.BrabevexActionForm.CallActionForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", nameSpace, classe), null, chamador, thread);
 		}
 
 		/// <summary>Abre a tela de cadastro (classe do namespace) sobre o registro de AutoId codigo (sem registro quando codigo &lt;= 0),
@@ -488,6 +496,47 @@ namespace PelsaZa.OfficeManager.ControleCl
 		private static bool Vazio(object valor)
 		{
 			return valor == null || valor == DBNull.Value || Convert.ToString(valor).Trim() == "";
+		}
+
+		/// <summary>O controle ou componente do formulário pelo nome do seu campo (também os tirados da tela, como abas ocultas); null se não há.</summary>
+		public static object EncontrarComponente(Control formulario, string nome)
+		{
+			for (Type tipo = formulario.GetType(); tipo != null; tipo = tipo.BaseType)
+			{
+				System.Reflection.FieldInfo campo = tipo.GetField(nome, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly);
+				if (campo != null)
+					return campo.GetValue(formulario);
+			}
+			Control[] achados = formulario.Controls.Find(nome, true);
+			return achados.Length > 0 ? achados[0] : null;
+		}
+
+		/// <summary>O rótulo (lblX) do campo cpoX.</summary>
+		public static Label ObterRotuloAssociadoAoCampo(Control formulario, Control campo)
+		{
+			return EncontrarComponente(formulario, "lbl" + NomeBase(campo)) as Label;
+		}
+
+		/// <summary>O botão de pesquisa (btnX) do campo cpoX.</summary>
+		public static Button ObterBotaoLupaAssociadoAoCampo(Control formulario, Control campo)
+		{
+			return EncontrarComponente(formulario, "btn" + NomeBase(campo)) as Button;
+		}
+
+		/// <summary>O rótulo da descrição (lblXPF) do campo cpoX.</summary>
+		public static Label ObterRotuloApresentacaoAssociadoAoCampo(Control formulario, Control campo)
+		{
+			return EncontrarComponente(formulario, "lbl" + NomeBase(campo) + "PF") as Label;
+		}
+
+		private static string NomeBase(Control campo)
+		{
+			return campo.Name.StartsWith("cpo") ? campo.Name.Substring(3) : campo.Name;
+		}
+		/// <summary>A money amount as the screens show it: thousands separated, two decimals (current culture).</summary>
+		public static string FormatarCampoMoeda(decimal valor)
+		{
+			return valor.ToString("N2");
 		}
 	}
 }

@@ -103,6 +103,27 @@ namespace PelsaZa.SGE.ControleSv
 
 			return ds;
 		}
+		/// <summary>The default costs of the charcoal settings of the ticket's company (as ObterCustosAdicionaisPadroes()).</summary>
+		public DataSet ObterCustosAdicionaisPadroes(PelsaZa.SGE.Siderurgia.Entidade.Ticket ticket)
+		{
+			ConfiguracaoCarvao config = new ControleConfiguracaoCarvao(this.brabevexPb).ObterConfiguracaoEmpresa(ticket.EmpresaTicket.Codigo);
+			DataTable tab = this.DefinirEsquemaTabelaCustosAdicionaisPadroes();
+			foreach (PadronizacaoCustoAdicional pad in config.CustosPadroes)
+				this.PopularTabelaCustosAdicionaisPadroes(tab, pad.CustoAdicional, pad.CustoAdicional.ValorPadrao);
+			DataSet ds = new DataSet();
+			ds.Tables.Add(tab);
+			return ds;
+		}
+
+		/// <summary>
+		/// The fraction of the load's price discounted for its measures: the ticket's stick and dirt discounts, each a fraction of
+		/// the gross volume (DescontoTicoPercentual + DescontoTerraPercentual), never above 1.
+		/// </summary>
+		public decimal ObterDescontoPercentualTotalConformeTabelasDescontosMedidas(PelsaZa.SGE.Siderurgia.Entidade.Ticket ticket)
+		{
+			return Math.Min(1m, Math.Max(0m, ticket.DescontoTicoPercentual) + Math.Max(0m, ticket.DescontoTerraPercentual));
+		}
+
 		/// <summary>
 		/// Column names here must match those written in PopularTabelaCustosAdicionaisPadroes.
 		/// Percentual and CompoeNFC are never filled there and stay DBNull.

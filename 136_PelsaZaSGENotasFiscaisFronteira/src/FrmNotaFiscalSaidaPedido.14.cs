@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;

@@ -18,6 +18,7 @@ using PelsaZa.OfficeManager.ControleGn;
 
 using PelsaZa.SGE.ControleCl;
 
+using PelsaZa.SGE.NotasFiscais.ControleCl;
 using PelsaZa.SGE.NotasFiscais.DefinicoesGn;
 using PelsaZa.SGE.Vendas.DefinicoesGn;
 

@@ -10,10 +10,6 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Context;
 using Brabevex.Event;
-using ReferenciaVendas = PelsaZa.OfficeManager.Referencia.VendasGn;
-using ReferenciaVendasClient = PelsaZa.OfficeManager.Referencia.VendasCl;
-using ReferenciaNotasFiscais = PelsaZa.OfficeManager.Referencia.NotasFiscaisGn;
-using ReferenciaNotasFiscaisClient = PelsaZa.OfficeManager.Referencia.NotasFiscaisCl;
 using Brabevex.Reflection;
 using PelsaZa.SGE.ControleCl;
 

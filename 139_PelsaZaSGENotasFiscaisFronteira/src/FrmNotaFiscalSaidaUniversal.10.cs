@@ -8,6 +8,7 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Data;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
+using PelsaZa.SGE.NotasFiscais.DefinicoesGn;
 using Brabevex.Context;
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;

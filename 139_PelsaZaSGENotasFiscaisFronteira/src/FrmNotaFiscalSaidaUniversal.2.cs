@@ -8,6 +8,7 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Compounds.Forms;
 
 using Brabevex.Collections;
+using PelsaZa.SGE.NotasFiscais.DefinicoesGn;
 using Brabevex.Client.Component;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira

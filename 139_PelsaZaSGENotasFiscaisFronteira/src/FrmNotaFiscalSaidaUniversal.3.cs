@@ -12,11 +12,11 @@ using Brabevex.Collections;
 using Brabevex.Security;
 
 
+using Brabevex.Client;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Presentation.Forms;
 
-using BrabevexApp = Brabevex.Properties.Application;
 
 using PelsaZa.OfficeManager.ControleCl;
 

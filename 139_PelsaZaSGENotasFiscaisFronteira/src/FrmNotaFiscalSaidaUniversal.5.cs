@@ -696,14 +696,14 @@ private bool VerificarDocumentoReceberModificado(int idNFS)
 /// stored under "InfoInicial" in the activation hashtable, so other code reading that entry sees
 /// the same object.
 /// </summary>
-private PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalSaida.ParametrosNfsDto InfoInicial
+private PelsaZa.SGE.NotasFiscais.DefinicoesGn.ParametrosNfsDto InfoInicial
 {
     get
     {
         if (_infoInicial == null)
         {
             string mensagem = this.ObterInformacoesIniciais();
-            _infoInicial = PelsaZa.OfficeManager.ControleGn.UtilidadesGn.Desserializar<PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalSaida.ParametrosNfsDto>(mensagem); ;
+            _infoInicial = PelsaZa.OfficeManager.ControleGn.UtilidadesGn.Desserializar<PelsaZa.SGE.NotasFiscais.DefinicoesGn.ParametrosNfsDto>(mensagem); ;
             ((System.Collections.Hashtable)this.FormCompon.ActivationInfo.CustomValue)["InfoInicial"] = _infoInicial;
         }
         return _infoInicial;
@@ -714,7 +714,7 @@ private PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalSaida.ParametrosNfsDto I
 /// cached one. With an empty or zero field it returns the previous customer unchanged. _infoCliente
 /// must already hold an object before the first read, since its IdCliente is read before any fetch.
 /// </summary>
-private PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalSaida.ClienteNfsDto InfoCliente
+private PelsaZa.SGE.NotasFiscais.DefinicoesGn.ClienteNfsDto InfoCliente
 {
     get
     {
@@ -726,7 +726,7 @@ private PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalSaida.ClienteNfsDto Info
         {
             //busca informacoes no server
             string mensagem = this.ObterInformacoesCliente(idCliente);
-            _infoCliente = PelsaZa.OfficeManager.ControleGn.UtilidadesGn.Desserializar<PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalSaida.ClienteNfsDto>(mensagem); ;
+            _infoCliente = PelsaZa.OfficeManager.ControleGn.UtilidadesGn.Desserializar<PelsaZa.SGE.NotasFiscais.DefinicoesGn.ClienteNfsDto>(mensagem); ;
             ((System.Collections.Hashtable)this.FormCompon.ActivationInfo.CustomValue)["InfoCliente"] = _infoCliente;
         }
         return _infoCliente;
@@ -737,7 +737,7 @@ private PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalSaida.ClienteNfsDto Info
 /// Same caching rule as InfoCliente, keyed on the operation-type field. _infoTipoOperacao must be
 /// non-null before the first read, and a zero field returns the last loaded type.
 /// </summary>
-private PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalSaida.TipoOperacaoNfsDto InfoTipoOperacao
+private PelsaZa.SGE.NotasFiscais.DefinicoesGn.TipoOperacaoNfsDto InfoTipoOperacao
 {
     get
     {
@@ -747,7 +747,7 @@ private PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalSaida.TipoOperacaoNfsDto
         {
             //busca informacoes no server
             string mensagem = this.ObterInformacoesTipoOperacao(idTipoOperacao);
-            _infoTipoOperacao = PelsaZa.OfficeManager.ControleGn.UtilidadesGn.Desserializar<PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalSaida.TipoOperacaoNfsDto>(mensagem); ;
+            _infoTipoOperacao = PelsaZa.OfficeManager.ControleGn.UtilidadesGn.Desserializar<PelsaZa.SGE.NotasFiscais.DefinicoesGn.TipoOperacaoNfsDto>(mensagem); ;
             ((System.Collections.Hashtable)this.FormCompon.ActivationInfo.CustomValue)["InfoTipoOperacao"] = _infoTipoOperacao;
         }
         return _infoTipoOperacao;
@@ -758,7 +758,7 @@ private PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalSaida.TipoOperacaoNfsDto
 /// Same caching rule as InfoCliente, keyed on the sales-agent field. _infoAgente must be non-null
 /// before the first read.
 /// </summary>
-private PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalSaida.AgenteComercialNfsDto InfoAgente
+private PelsaZa.SGE.NotasFiscais.DefinicoesGn.AgenteComercialNfsDto InfoAgente
 {
     get
     {
@@ -768,7 +768,7 @@ private PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalSaida.AgenteComercialNfs
         {
             //busca informacoes no server
             string mensagem = this.ObterInformacoesAgenteComerical(idAgente);
-            _infoAgente = PelsaZa.OfficeManager.ControleGn.UtilidadesGn.Desserializar<PelsaZa.SGE.NotasFiscais.DefinicoesGn.NotaFiscalSaida.AgenteComercialNfsDto>(mensagem); ;
+            _infoAgente = PelsaZa.OfficeManager.ControleGn.UtilidadesGn.Desserializar<PelsaZa.SGE.NotasFiscais.DefinicoesGn.AgenteComercialNfsDto>(mensagem); ;
             ((System.Collections.Hashtable)this.FormCompon.ActivationInfo.CustomValue)["InfoAgente"] = _infoAgente;
         }
         return _infoAgente;

@@ -19,7 +19,6 @@ using Brabevex.Client.Presentation.Forms;
 
 using System.Threading;
 
-using BrabevexAction = Brabevex.Action;
 using PelsaZa.OfficeManager;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira

@@ -10,6 +10,7 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Data;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
+using PelsaZa.SGE.NotasFiscais.DefinicoesGn;
 using Utl = PelsaZa.OfficeManager.ControleCl.Utilidades;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
@@ -490,7 +491,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                 {
                     // The message is raised on the thread's exception channel for the user and
                     // then thrown, which aborts the whole add operation.
-                    this.Thread.Exception.Raise("OfficeManager", Brabevex.Exception.BRABEVEX_EXCEPTION_TYPE.USER_EXCEPTION, string.Format("O pedido {0} já está associado a esta nota fiscal.", idPedido));
+                    this.Thread.Exception.Raise("OfficeManager", 6, string.Format("O pedido {0} já está associado a esta nota fiscal.", idPedido));
                     throw new Exception(this.Thread.Exception.FullDescription);
                 }
             }
@@ -503,7 +504,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             // order's client is accepted and then suggested into the field.
             if (idCliente > 0 && this.componClienteNota.EKValue != infoPedido.Cliente)
             {
-                this.Thread.Exception.Raise("OfficeManager", Brabevex.Exception.BRABEVEX_EXCEPTION_TYPE.USER_EXCEPTION,
+                this.Thread.Exception.Raise("OfficeManager", 6,
                     "O pedido é de um cliente diferente da nota fiscal." +
                     string.Format("{0}{0}Cliente da nota fiscal: {1}{0}Cliente do pedido: {2}{0}Número do pedido: {3}", Environment.NewLine, this.componClienteNota.EKValue, infoPedido.Cliente, infoPedido.IdPedido));
                 throw new Exception(this.Thread.Exception.FullDescription);

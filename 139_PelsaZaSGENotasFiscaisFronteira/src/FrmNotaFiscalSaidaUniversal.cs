@@ -836,16 +836,15 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
         /// </summary>
         private bool flagNovaNota = true;
         /// <summary>
-        /// Created in the field initializer, so it exists before any constructor body runs and is
-        /// never null on entry.
+        /// Created in IniciarMecanismosInterfaceComOutrosModulos (the controller needs the form's grid and tabs).
         /// </summary>
-        private ControleContabilNFS ctrlContabil = new ControleContabilNFS();        
+        private ControleContabilNFS ctrlContabil;        
 
         /// <summary>
         /// Holds the initial parameters of the note, typed as the nested ParametrosNfsDto of
         /// NotaFiscalSaida.
         /// </summary>
-        private NotaFiscalSaida.ParametrosNfsDto _infoInicial;
+        private ParametrosNfsDto _infoInicial;
         private bool modoEmissaoPedidoTicket;
         /// <summary>
         /// A DataTable declared for the order import log. It is not initialized here, so it is null

@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using Brabevex.Event;
 using Brabevex.Context;
 using Brabevex.Security;
-using Drs = ManagerGn.DOCUMENTOSORIGINARIOSRELDRSENTITY;
-using OSA = ManagerCl.ORDEMSERVICOAGENDAPLANEJADAENTITY;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {

@@ -100,6 +100,7 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
                 itemProdutoDto.ValorCOFINS = produto.ValorCOFINS;
                 itemProdutoDto.ValorUnitario = produto.PrecoUnitario;
                 itemProdutoDto.Variante = SafeEKey(produto.VarianteItem);
+                itemProdutoDto.Observacao = produto.Observacao;
 
                 dto.Produtos.Add(itemProdutoDto);
 

@@ -456,7 +456,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
             MountRedTypeTable(maisMenos, true, objSet, types, iPK, "AlturaMaisMenos", typeKeys);
             maisMenos.Dispose();
 
-            PelsaZa.SGE.Enumeracoes.TiposProducaoCarvao proPro = new PelsaZa.SGE.Enumeracoes.TiposProducaoCarvao(brabevexPb);
+            PelsaZa.SGE.Entidade.TiposProducaoCarvao proPro = new PelsaZa.SGE.Entidade.TiposProducaoCarvao(brabevexPb);
             MountRedTypeTable(proPro, false, objSet, types, iPK, "ProprioTerceiros", typeKeys);
             proPro.Dispose();
 

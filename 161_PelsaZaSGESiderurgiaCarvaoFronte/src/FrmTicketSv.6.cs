@@ -114,7 +114,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
                 ticket.RecalcularMedidas();
             }
 
-            ControleCustoAdicional ccadiconal = new ControleCustoAdicional(brabevexPb);
+            PelsaZa.SGE.ControleSv.ControleCustoAdicional ccadiconal = new PelsaZa.SGE.ControleSv.ControleCustoAdicional(brabevexPb);
             DataSet doc = ccadiconal.ObterCustosAdicionaisPadroes(ticket);
 
 
@@ -278,7 +278,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
         private string SugerirEnderecoOrigem(int idCredor, int idContrato)
         {
             ControleTicket cTicket = new ControleTicket(brabevexPb);
-            InscricaoProdutorRuralDataSet ips = cTicket.SugerirEnderecoOrigem(idCredor, idContrato);
+            Siderurgia.DefinicoesGn.InscricaoProdutorRuralDataSet ips = cTicket.SugerirEnderecoOrigem(idCredor, idContrato);
 
             return UtilidadesGn.DataSetParaXML(ips);
         }
@@ -414,7 +414,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
                 {
                     if (referencia.AjustarPrecoConfTabFaixas)
                     {
-                        ControleCustoAdicional cCustoAdicional = new ControleCustoAdicional(brabevexPb);
+                        PelsaZa.SGE.ControleSv.ControleCustoAdicional cCustoAdicional = new PelsaZa.SGE.ControleSv.ControleCustoAdicional(brabevexPb);
                         decimal descontoConformeTabelasDescontos = cCustoAdicional.ObterDescontoPercentualTotalConformeTabelasDescontosMedidas(ticket);
                         // Applies the summed percentage from the measurement discount tables as a
                         // fraction of the price. For example, 250.00 with a 0.08 discount gives

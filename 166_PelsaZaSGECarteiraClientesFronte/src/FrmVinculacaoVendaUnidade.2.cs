@@ -1,7 +1,6 @@
 using System;
 using Brabevex.Reflection;
 using Brabevex.Client.Component;
-using Brabevex.Primitive;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;

@@ -1,3 +1,5 @@
+using Brabevex;
+using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Component.Atomics;

@@ -1396,9 +1396,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 		public void RemoverErroCodigoBarrasThread()
 		{
 			BrabevexHashTable listaErrosCodigoBarras = new BrabevexHashTable();
-			// This method reads FormCompon.Container without the null check used when adding. It
-			// relies on the form having been opened from a container.
-			if (this.FormCompon.Container.ActivationInfo.CustomValue.ContainsKey("HistoricoCodigoBarras"))
+			if (this.FormCompon.Container != null && this.FormCompon.Container.ActivationInfo.CustomValue.ContainsKey("HistoricoCodigoBarras"))
 			{
 				listaErrosCodigoBarras = PelsaZa.OfficeManager.ControleGn.UtilidadesGn.Desserializar(this.FormCompon.Container.ActivationInfo.CustomValue["HistoricoCodigoBarras"].ToString());
 				if (listaErrosCodigoBarras.ContainsKey(Utilidades.ObterValorCampoInteiro(componAutoID)))

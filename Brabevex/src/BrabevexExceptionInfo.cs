@@ -55,6 +55,12 @@ namespace Brabevex
 			Raise(package, number, description, descCompl, "", null, null, null, "", -1, null, false);
 		}
 
+		/// <summary>Raises (package, number) with its description, complement and comment (e.g. the inner error's detail).</summary>
+		public void Raise(string package, long number, string description, string descCompl, string comment)
+		{
+			Raise(package, number, description, descCompl, comment, null, null, null, "", -1, null, false);
+		}
+
 		/// <summary>
 		/// Raises (package, number). With lookup set, or no description given, the description is
 		/// the message text of (package, number). source, className, method, data and line tell

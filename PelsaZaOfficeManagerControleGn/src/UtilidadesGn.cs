@@ -169,5 +169,14 @@ namespace PelsaZa.OfficeManager.ControleGn
 			tabela.LoadString(texto);
 			return tabela;
 		}
+
+		/// <summary>A data object written by Serializar(object) read back (a new empty one for empty text).</summary>
+		public static T Desserializar<T>(string texto) where T : new()
+		{
+			if (String.IsNullOrEmpty(texto))
+				return new T();
+			using (System.IO.StringReader leitor = new System.IO.StringReader(texto))
+				return (T)new System.Xml.Serialization.XmlSerializer(typeof(T)).Deserialize(leitor);
+		}
 	}
 }

@@ -41,7 +41,7 @@ namespace PelsaZa.SGE.CarteiraClientes.RelatoriosSv
 				throw new ArgumentException("Informe o período.");
 			if (dataFinal < dataInicial)
 				throw new ArgumentException("Data final anterior à data inicial.");
-			if (percentual <= 0 || percentual > 100)
+			if (percentual <= 0 || percentual > 1)
 				throw new ArgumentException("Informe um percentual de referência dos recebíveis entre 0 e 100.");
 			Empresa empresa = new ControleEmpresa(brabevexPb).EmpresaCorrente;
 			if (empresa == null)
@@ -54,7 +54,7 @@ namespace PelsaZa.SGE.CarteiraClientes.RelatoriosSv
 
 			decimal recebido = Somar(dados.Tables["Result"], "ValorRecebido"), sinais = Somar(dados.Tables["Sinais"], "ValorConciliado");
 			decimal liquido = recebido + sinais - tributosRecebiveis - tributosFederais;
-			decimal valorSocio = decimal.Round(liquido * percentual / 100, 2);
+			decimal valorSocio = decimal.Round(liquido * percentual, 2);
 			DataTable acerto = dados.Tables.Add("Acerto");
 			foreach (string coluna in new string[] { "Empresa", "Socio", "Assinante", "DescricaoTributos", "OutrosCreditos", "OutrosDebitos" })
 				acerto.Columns.Add(coluna, typeof(string));
@@ -64,7 +64,7 @@ namespace PelsaZa.SGE.CarteiraClientes.RelatoriosSv
 				"ValorReferencia", "TotalOutrosCreditos", "TotalOutrosDebitos", "SaldoSocio" })
 				acerto.Columns.Add(coluna, typeof(decimal));
 			acerto.Rows.Add(empresa.Codigo, Nome<Pessoa>(idSocio), Nome<Responsavel>(idAssinante), descricaoTributos, outrosCreditos, outrosDebitos, dataInicial, dataFinal,
-				recebido, sinais, tributosRecebiveis, tributosFederais, liquido, percentual, valorSocio, totalOutrosCreditos, totalOutrosDebitos,
+				recebido, sinais, tributosRecebiveis, tributosFederais, liquido, percentual * 100, valorSocio, totalOutrosCreditos, totalOutrosDebitos,
 				valorSocio + totalOutrosCreditos - totalOutrosDebitos);
 			return dados;
 		}

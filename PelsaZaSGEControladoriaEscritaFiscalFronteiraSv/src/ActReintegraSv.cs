@@ -60,8 +60,8 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.FronteiraSv
 			foreach (DataRow item in itens.Rows)
 			{
 				decimal valor = Convert.ToDecimal(item["valor"]);
-				decimal baseCalculo = Decimal.Round(valor * (100m - reducao) / 100m, 2);
-				decimal credito = Decimal.Round(baseCalculo * percentual / 100m, 2);
+				decimal baseCalculo = Decimal.Round(valor * (1m - reducao), 2);
+				decimal credito = Decimal.Round(baseCalculo * percentual, 2);
 				totalValor += valor;
 				totalBase += baseCalculo;
 				totalCredito += credito;

@@ -13,7 +13,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string DiasCredito_Name = "DiasCredito";
 		public const string Descricao_Name = "Descricao";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("AgentesRecebedores").Reference(EmpresaAgRecebedor_Name, Empresa.Codigo_Name);
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("AgentesRecebedores").Reference(EmpresaAgRecebedor_Name, Empresa.Codigo_Name).Key(EmpresaAgRecebedor_Name, Codigo_Name);
 
 		public AgenteRecebedor(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

@@ -24,6 +24,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string TipoCredComplCorrecaoAltPlano_Name = "TipoCredComplCorrecaoAltPlano";
 		public const string TipoCredComplMultaAtrAltPlano_Name = "TipoCredComplMultaAtrAltPlano";
 		public const string TipoCredComplJurosAtrAltPlano_Name = "TipoCredComplJurosAtrAltPlano";
+		public const string UsuariosAutorizadoresPropostas_Name = "UsuariosAutorizadoresPropostas";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ConfiguracoesCarteirasClientes").Reference(EmpresaConfigurada_Name, Empresa.Codigo_Name);
 
@@ -52,5 +53,6 @@ namespace PelsaZa.SGE.Entidade
 		public TipoCDComplementar TipoCredComplCorrecaoAltPlano { get { return GetObject<TipoCDComplementar>(TipoCredComplCorrecaoAltPlano_Name); } set { SetObject(TipoCredComplCorrecaoAltPlano_Name, value); } }
 		public TipoCDComplementar TipoCredComplMultaAtrAltPlano { get { return GetObject<TipoCDComplementar>(TipoCredComplMultaAtrAltPlano_Name); } set { SetObject(TipoCredComplMultaAtrAltPlano_Name, value); } }
 		public TipoCDComplementar TipoCredComplJurosAtrAltPlano { get { return GetObject<TipoCDComplementar>(TipoCredComplJurosAtrAltPlano_Name); } set { SetObject(TipoCredComplJurosAtrAltPlano_Name, value); } }
+		public string UsuariosAutorizadoresPropostas { get { return GetString(UsuariosAutorizadoresPropostas_Name); } set { SetSProperty(UsuariosAutorizadoresPropostas_Name, value); } }
 	}
 }

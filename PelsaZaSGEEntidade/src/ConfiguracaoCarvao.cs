@@ -25,6 +25,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string AvisoCaminhaoSemMunicipio_Name = "AvisoCaminhaoSemMunicipio";
 		public const string ContribuicaoSocial_Name = "ContribuicaoSocial";
 		public const string MetragemAutomatica_Name = "MetragemAutomatica";
+		public const string TipoOperacaoCEPF_Name = "TipoOperacaoCEPF";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ConfiguracoesCarvao");
 
@@ -62,5 +63,7 @@ namespace PelsaZa.SGE.Entidade
 		public ImpostoNaFonte ContribuicaoSocial { get { return GetObject<ImpostoNaFonte>(ContribuicaoSocial_Name); } set { SetObject(ContribuicaoSocial_Name, value); } }
 		/// <summary>The unloading voucher takes the load's volume from the vehicle's registered measures (FrmValeDescarga).</summary>
 		public bool MetragemAutomatica { get { return GetBool(MetragemAutomatica_Name); } set { SetSProperty(MetragemAutomatica_Name, value); } }
+		/// <summary>Operation type of the entry invoices made from the suppliers' invoices of charcoal tickets.</summary>
+		public TipoOperacaoNF TipoOperacaoCEPF { get { return GetObject<TipoOperacaoNF>(TipoOperacaoCEPF_Name); } set { SetObject(TipoOperacaoCEPF_Name, value); } }
 	}
 }

@@ -16,6 +16,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string ContaCaixaDocumento_Name = "ContaCaixaDocumento";
 		public const string ContaCaixaLancar_Name = "ContaCaixaLancar";
 		public const string Convenio_Name = "Convenio";
+		public const string Bandeira_Name = "Bandeira";
 		public const string FiltroEmpresa_Name = "FiltroEmpresa";
 		public const string Historico_Name = "Historico";
 		public const string LocalCheque_Name = "LocalCheque";
@@ -54,7 +55,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string MesAnoValidadeCartao_Name = "MesAnoValidadeCartao";
 		public const string TipoCartao_Name = "TipoCartao";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("DocumentosBancos");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("DocumentosBancos").Key(ContaCaixaDocumento_Name, Tipo_Name, Numero_Name);
 
 		public DocumentoBancos(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
@@ -69,6 +70,7 @@ namespace PelsaZa.SGE.Entidade
 		public ContaCaixa ContaCaixaDocumento { get { return GetObject<ContaCaixa>(ContaCaixaDocumento_Name); } set { SetObject(ContaCaixaDocumento_Name, value); } }
 		public ContaCaixa ContaCaixaLancar { get { return GetObject<ContaCaixa>(ContaCaixaLancar_Name); } set { SetObject(ContaCaixaLancar_Name, value); } }
 		public Convenio Convenio { get { return GetObject<Convenio>(Convenio_Name); } set { SetObject(Convenio_Name, value); } }
+		public BandeiraCartao Bandeira { get { return GetObject<BandeiraCartao>(Bandeira_Name); } set { SetObject(Bandeira_Name, value); } }
 		public string FiltroEmpresa { get { return GetString(FiltroEmpresa_Name); } set { SetSProperty(FiltroEmpresa_Name, value); } }
 		public string Historico { get { return GetString(Historico_Name); } set { SetSProperty(Historico_Name, value); } }
 		public string LocalCheque { get { return GetString(LocalCheque_Name); } set { SetSProperty(LocalCheque_Name, value); } }

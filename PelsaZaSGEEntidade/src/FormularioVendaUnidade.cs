@@ -9,6 +9,8 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public const string Empreendimento_Name = "Empreendimento";
 		public const string Numero_Name = "Numero";
+		public const string Corretor_Name = "Corretor";
+		public const string DataEntrega_Name = "DataEntrega";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("FormulariosVendasUnidades");
 
@@ -18,5 +20,7 @@ namespace PelsaZa.SGE.Entidade
 
 		public Empreendimento Empreendimento { get { return GetObject<Empreendimento>(Empreendimento_Name); } set { SetObject(Empreendimento_Name, value); } }
 		public int Numero { get { return GetInt(Numero_Name); } set { SetSProperty(Numero_Name, value); } }
+		public AgenteComercial Corretor { get { return GetObject<AgenteComercial>(Corretor_Name); } set { SetObject(Corretor_Name, value); } }
+		public DateTime DataEntrega { get { return GetDate(DataEntrega_Name); } set { SetSProperty(DataEntrega_Name, value); } }
 	}
 }

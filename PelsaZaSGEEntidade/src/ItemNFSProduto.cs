@@ -48,6 +48,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string ItemOrdemCompraCliente_Name = "ItemOrdemCompraCliente";
 		public const string VarianteItem_Name = "VarianteItem";
 		public const string EmbalagemItem_Name = "EmbalagemItem";
+		public const string DataEntrega_Name = "DataEntrega";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ItensNFSProduto");
 
@@ -96,5 +97,6 @@ namespace PelsaZa.SGE.Entidade
 		public int ItemOrdemCompraCliente { get { return GetInt(ItemOrdemCompraCliente_Name); } set { SetSProperty(ItemOrdemCompraCliente_Name, value); } }
 		public Variante VarianteItem { get { return GetObject<Variante>(VarianteItem_Name); } set { SetObject(VarianteItem_Name, value); } }
 		public Embalagem EmbalagemItem { get { return GetObject<Embalagem>(EmbalagemItem_Name); } set { SetObject(EmbalagemItem_Name, value); } }
+		public DateTime DataEntrega { get { return GetDate(DataEntrega_Name); } set { SetSProperty(DataEntrega_Name, value); } }
 	}
 }

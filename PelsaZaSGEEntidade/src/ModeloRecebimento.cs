@@ -11,6 +11,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Descricao_Name = "Descricao";
 		public const string SistemaAmortizacao_Name = "SistemaAmortizacao";
 		public const string Ativo_Name = "Ativo";
+		public const string PercentualDescontoAdm_Name = "PercentualDescontoAdm";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ModelosRecebimentos");
 
@@ -34,5 +35,6 @@ namespace PelsaZa.SGE.Entidade
 				return grupos;
 			}
 		}
+		public decimal PercentualDescontoAdm { get { return GetDecimal(PercentualDescontoAdm_Name); } set { SetSProperty(PercentualDescontoAdm_Name, value); } }
 	}
 }

@@ -149,6 +149,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string ValorTotalFcpDestino_Name = "ValorTotalFcpDestino";
 		public const string ValorTotalIcmsDestino_Name = "ValorTotalIcmsDestino";
 		public const string ValorTotalIcmsRemetente_Name = "ValorTotalIcmsRemetente";
+		public const string Observacao2_Name = "Observacao2";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("NotasFiscaisSaida");
 
@@ -233,7 +234,7 @@ namespace PelsaZa.SGE.Entidade
 		public Municipio Coleta { get { return GetObject<Municipio>(Coleta_Name); } set { SetObject(Coleta_Name, value); } }
 		public decimal ComissaoAgenteComercial { get { return GetDecimal(ComissaoAgenteComercial_Name); } set { SetSProperty(ComissaoAgenteComercial_Name, value); } }
 		public decimal ComissaoCoordenador { get { return GetDecimal(ComissaoCoordenador_Name); } set { SetSProperty(ComissaoCoordenador_Name, value); } }
-		public string CosignatarioFretePago { get { return GetString(CosignatarioFretePago_Name); } set { SetSProperty(CosignatarioFretePago_Name, value); } }
+		public bool CosignatarioFretePago { get { return GetBool(CosignatarioFretePago_Name); } set { SetSProperty(CosignatarioFretePago_Name, value); } }
 		public DateTime DataFaturamento { get { return GetDate(DataFaturamento_Name); } set { SetSProperty(DataFaturamento_Name, value); } }
 		public DateTime DataFinalProgramadaEntrega { get { return GetDate(DataFinalProgramadaEntrega_Name); } set { SetSProperty(DataFinalProgramadaEntrega_Name, value); } }
 		public DateTime DataPrevistaEntregaTransporte { get { return GetDate(DataPrevistaEntregaTransporte_Name); } set { SetSProperty(DataPrevistaEntregaTransporte_Name, value); } }
@@ -261,7 +262,7 @@ namespace PelsaZa.SGE.Entidade
 		public string HoraFinalProgramadaEntrega { get { return GetString(HoraFinalProgramadaEntrega_Name); } set { SetSProperty(HoraFinalProgramadaEntrega_Name, value); } }
 		public string HoraProgramadaEntrega { get { return GetString(HoraProgramadaEntrega_Name); } set { SetSProperty(HoraProgramadaEntrega_Name, value); } }
 		public Pessoa LocalEntrega { get { return GetObject<Pessoa>(LocalEntrega_Name); } set { SetObject(LocalEntrega_Name, value); } }
-		public string Lotacao { get { return GetString(Lotacao_Name); } set { SetSProperty(Lotacao_Name, value); } }
+		public bool Lotacao { get { return GetBool(Lotacao_Name); } set { SetSProperty(Lotacao_Name, value); } }
 		public LoteExportacao LoteExportacaoNota { get { return GetObject<LoteExportacao>(LoteExportacaoNota_Name); } set { SetObject(LoteExportacaoNota_Name, value); } }
 		public string MotivoCancelamento { get { return GetString(MotivoCancelamento_Name); } set { SetSProperty(MotivoCancelamento_Name, value); } }
 		public Motorista MotoristaTransporte { get { return GetObject<Motorista>(MotoristaTransporte_Name); } set { SetObject(MotoristaTransporte_Name, value); } }
@@ -279,11 +280,11 @@ namespace PelsaZa.SGE.Entidade
 		public string RNTRC { get { return GetString(RNTRC_Name); } set { SetSProperty(RNTRC_Name, value); } }
 		public Pessoa RecebedorCarga { get { return GetObject<Pessoa>(RecebedorCarga_Name); } set { SetObject(RecebedorCarga_Name, value); } }
 		public Pessoa Redespacho { get { return GetObject<Pessoa>(Redespacho_Name); } set { SetObject(Redespacho_Name, value); } }
-		public string RedespachoFretePago { get { return GetString(RedespachoFretePago_Name); } set { SetSProperty(RedespachoFretePago_Name, value); } }
+		public bool RedespachoFretePago { get { return GetBool(RedespachoFretePago_Name); } set { SetSProperty(RedespachoFretePago_Name, value); } }
 		public string RegistroExportacao { get { return GetString(RegistroExportacao_Name); } set { SetSProperty(RegistroExportacao_Name, value); } }
 		public Pessoa Remetente { get { return GetObject<Pessoa>(Remetente_Name); } set { SetObject(Remetente_Name, value); } }
 		public Responsavel ResponsavelCancelamento { get { return GetObject<Responsavel>(ResponsavelCancelamento_Name); } set { SetObject(ResponsavelCancelamento_Name, value); } }
-		public string Retirada { get { return GetString(Retirada_Name); } set { SetSProperty(Retirada_Name, value); } }
+		public bool Retirada { get { return GetBool(Retirada_Name); } set { SetSProperty(Retirada_Name, value); } }
 		public string SerieCTRB { get { return GetString(SerieCTRB_Name); } set { SetSProperty(SerieCTRB_Name, value); } }
 		public string TipoDataProgramadaEntrega { get { return GetString(TipoDataProgramadaEntrega_Name); } set { SetSProperty(TipoDataProgramadaEntrega_Name, value); } }
 		public TipoVeiculo TipoEquipamentoTransporte { get { return GetObject<TipoVeiculo>(TipoEquipamentoTransporte_Name); } set { SetObject(TipoEquipamentoTransporte_Name, value); } }
@@ -298,5 +299,6 @@ namespace PelsaZa.SGE.Entidade
 		public decimal ValorTotalFcpDestino { get { return GetDecimal(ValorTotalFcpDestino_Name); } set { SetSProperty(ValorTotalFcpDestino_Name, value); } }
 		public decimal ValorTotalIcmsDestino { get { return GetDecimal(ValorTotalIcmsDestino_Name); } set { SetSProperty(ValorTotalIcmsDestino_Name, value); } }
 		public decimal ValorTotalIcmsRemetente { get { return GetDecimal(ValorTotalIcmsRemetente_Name); } set { SetSProperty(ValorTotalIcmsRemetente_Name, value); } }
+		public Observacao Observacao2 { get { return GetObject<Observacao>(Observacao2_Name); } set { SetObject(Observacao2_Name, value); } }
 	}
 }

@@ -21,6 +21,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string ContaCredito_Name = "ContaCredito";
 		public const string Historico_Name = "Historico";
 		public const string NFSOrigem_Name = "NFSOrigem";
+		public const string Classificacao_Name = "Classificacao";
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("PreLancamentosContabeis").Reference(FiltroEmpresa_Name, Empresa.Codigo_Name);
 
 		public PreLancamentoContabil(BrabevexPersistenceBroker pb) : base(pb) { }
@@ -40,5 +41,7 @@ namespace PelsaZa.SGE.Entidade
 		public Conta ContaCredito { get { return GetObject<Conta>(ContaCredito_Name); } set { SetObject(ContaCredito_Name, value); } }
 		public string Historico { get { return GetString(Historico_Name); } set { SetSProperty(Historico_Name, value); } }
 		public NotaFiscalSaida NFSOrigem { get { return GetObject<NotaFiscalSaida>(NFSOrigem_Name); } set { SetObject(NFSOrigem_Name, value); } }
+		/// <summary>C crédito, D débito (TipoCreditoDebito).</summary>
+		public string Classificacao { get { return GetString(Classificacao_Name); } set { SetSProperty(Classificacao_Name, value); } }
 	}
 }

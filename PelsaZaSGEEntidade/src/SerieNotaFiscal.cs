@@ -12,7 +12,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string EntradaSaida_Name = "EntradaSaida";
 		public const string NumeradorAutomatico_Name = "NumeradorAutomatico";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("SeriesNotasFiscais");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("SeriesNotasFiscais").Key(AutoId_Name);
 
 		public SerieNotaFiscal(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

@@ -14,6 +14,9 @@ namespace PelsaZa.SGE.Entidade
 		public const string ComissaoEmpreendimento_Name = "ComissaoEmpreendimento";
 		public const string PercentualComissaoCoordenador_Name = "PercentualComissaoCoordenador";
 		public const string PercentualComissaoCorretor_Name = "PercentualComissaoCorretor";
+		public const string EmpreendimentoParametrizado_Name = "EmpreendimentoParametrizado";
+		public const string ValorTabelaUnidade_Name = "ValorTabelaUnidade";
+		public const string Modelo_Name = "Modelo";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TabelasBonusIntermediacoes");
 
@@ -28,5 +31,8 @@ namespace PelsaZa.SGE.Entidade
 		public decimal ComissaoEmpreendimento { get { return GetDecimal(ComissaoEmpreendimento_Name); } set { SetSProperty(ComissaoEmpreendimento_Name, value); } }
 		public decimal PercentualComissaoCoordenador { get { return GetDecimal(PercentualComissaoCoordenador_Name); } set { SetSProperty(PercentualComissaoCoordenador_Name, value); } }
 		public decimal PercentualComissaoCorretor { get { return GetDecimal(PercentualComissaoCorretor_Name); } set { SetSProperty(PercentualComissaoCorretor_Name, value); } }
+		public Empreendimento EmpreendimentoParametrizado { get { return GetObject<Empreendimento>(EmpreendimentoParametrizado_Name); } set { SetObject(EmpreendimentoParametrizado_Name, value); } }
+		public decimal ValorTabelaUnidade { get { return GetDecimal(ValorTabelaUnidade_Name); } set { SetSProperty(ValorTabelaUnidade_Name, value); } }
+		public ModeloRecebimento Modelo { get { return GetObject<ModeloRecebimento>(Modelo_Name); } set { SetObject(Modelo_Name, value); } }
 	}
 }

@@ -48,7 +48,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string EnquadramentoLegalIPI_Name = "EnquadramentoLegalIPI";
 		public const string DiasRetornoRemessaSimples_Name = "DiasRetornoRemessaSimples";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TiposOperacoesNF");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TiposOperacoesNF").Key(Codigo_Name, EntradaSaida_Name);
 
 		public TipoOperacaoNF(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

@@ -15,6 +15,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string AreaUtil_Name = "AreaUtil";
 		public const string Regiao_Name = "Regiao";
 		public const string Situacao_Name = "Situacao";
+		public const string ValorTabela_Name = "ValorTabela";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("UnidadesEmpreendimento");
 
@@ -30,5 +31,6 @@ namespace PelsaZa.SGE.Entidade
 		public decimal AreaUtil { get { return GetDecimal(AreaUtil_Name); } set { SetSProperty(AreaUtil_Name, value); } }
 		public Regiao Regiao { get { return GetObject<Regiao>(Regiao_Name); } set { SetObject(Regiao_Name, value); } }
 		public SituacaoUnidadeEmpreendimento Situacao { get { return GetObject<SituacaoUnidadeEmpreendimento>(Situacao_Name); } set { SetObject(Situacao_Name, value); } }
+		public decimal ValorTabela { get { return GetDecimal(ValorTabela_Name); } set { SetSProperty(ValorTabela_Name, value); } }
 	}
 }

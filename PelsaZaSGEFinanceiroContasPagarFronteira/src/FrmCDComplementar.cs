@@ -94,8 +94,8 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			this.componTipo.Required = true;
 			this.componTipo.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo( "", "Brabevex", "Brabevex.Primitive", "BrabevexWord", @"v,10" );
 			this.componTipo.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo( "", "e-SGE", @"PelsaZa.SGE.Entidade", @"TipoCDComplementar", "" );
-			this.componTipo.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmTipoCDComplementar", "PelsaZa.SGE.Financeiro.ContasPagar.Fronteira", "SelTipoCDComplementar", "", "", "Tipo");
-			this.componTipo.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmTipoCDComplementar", "PelsaZa.SGE.Financeiro.ContasPagar.Fronteira", "FrmTipoCDComplementar", "", "", "Tipo");
+			this.componTipo.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmTipoCDComplementar", "PelsaZa.SGE.Fronteira", "SelTipoCDComplementar", "", "", "Tipo");
+			this.componTipo.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmTipoCDComplementar", "PelsaZa.SGE.Fronteira", "FrmTipoCDComplementar", "", "", "Tipo");
 			this.componTipo.LabelControl = this.lblTipo;
 			this.componTipo.EKControl = this.cpoTipo;
 			this.componTipo.SearchControl = this.btnTipo;

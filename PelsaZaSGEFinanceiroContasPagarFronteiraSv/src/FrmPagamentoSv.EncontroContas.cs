@@ -98,6 +98,8 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
 
 		private void GerarRecebimentos(Pagamento pagamento, EncontrosContas linhas, decimal total)
 		{
+			if (pagamento.ClienteEncontroContas.AgenteRecebedorCliente == null)
+				Recusar(5, pagamento.ClienteEncontroContas.CodigoCliente.ToString());
 			DocumentoBaixa baixa = new DocumentoBaixa(brabevexPb);
 			baixa.CreateNew();
 			baixa.TipoRecebimentoBaixa = pagamento.Tipo;

@@ -16,6 +16,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
 	/// </summary>
 	public class SelDocumentoSv : BrabevexDataEntrySv
 	{
+		private const string AR_LANCADA = "ARLancada";
 		private static readonly Dictionary<string, string> DATAS = new Dictionary<string, string> {
 			{ "DataEmissao", "d.dataemissao" }, { "DataRecebimento", "d.datarecebimentodocto" },
 			{ "DataPrevisao", "c.dataprevisao" }, { "DataVencimento", "c.datavencimento" } };
@@ -24,7 +25,33 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
 		{
 		}
 
+		public override void MountObjectTree(DataSet objTree, BrabevexHashTable types, BrabevexHashTable forms, BrabevexHashTable links, ref object customPar)
+		{
+			base.MountObjectTree(objTree, types, forms, links, ref customPar);
+			if (!objTree.Tables[brabevexTableName].Columns.Contains(AR_LANCADA))
+				objTree.Tables[brabevexTableName].Columns.Add(AR_LANCADA, typeof(bool));
+		}
+
+		/// <summary>Filters, then marks in the grid column ARLancada the documents with a result apportionment (pre-entries).</summary>
 		public override void FillObjectTree(DataSet objTree, DataSet filters, string[] sorts, bool editMode, short topLimit,
+			bool useLike, short bookmark, BrabevexHashTable types, ref object customPar)
+		{
+			DataTable table = objTree.Tables[brabevexTableName];
+			List<DataRow> antes = new List<DataRow>();
+			foreach (DataRow row in table.Rows)
+				antes.Add(row);
+			Filtrar(objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
+			if (table.Columns.Contains(AR_LANCADA))
+				foreach (DataRow row in table.Rows)
+					if (!antes.Contains(row) && row.RowState != DataRowState.Deleted)
+					{
+						row[AR_LANCADA] = brabevexPb.ExecuteQuery("select 1 from prelancscpapuracao where documentoapuracao = @p0 limit 1",
+							Convert.ToInt32(row[BrabevexPersistentObject.AutoId_Name])).Rows.Count > 0;
+						row.AcceptChanges();
+					}
+		}
+
+		private void Filtrar(DataSet objTree, DataSet filters, string[] sorts, bool editMode, short topLimit,
 			bool useLike, short bookmark, BrabevexHashTable types, ref object customPar)
 		{
 			string where = "";

@@ -7,6 +7,7 @@ using Brabevex.Flow;
 using Brabevex.Server.Boundary;
 using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence;
+using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Financeiro.Bancos.ControleSv;
@@ -26,6 +27,8 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.RelatorioSv
 	public class RptGerarFluxoCaixaSv : BrabevexDataEntrySv, IBrabevexProcessSv
 	{
 		public const string LAYOUT = "RptGerarFluxoCaixa.rpt";
+		/// <summary>RptGerarFluxoCaixa's FORM_VERSION: the session key under which the flow's filters are left for its "Navegar" (ActNavegarFluxoCaixa).</summary>
+		public const string CHAVE_NAVEGACAO = "ddb1be3b-9ab2-489c-a794-37ca69cf133d";
 
 		public RptGerarFluxoCaixaSv(BrabevexPersistenceBroker pb) : base(pb) { }
 
@@ -45,8 +48,18 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.RelatorioSv
 
 		public DataSet Process(DataSet filterSet, string[] activationArs, ref string layoutName)
 		{
-			Hashtable pars = BrabevexFilter.GetFieldsValues(filterSet);
 			layoutName = LAYOUT;
+			DataSet fluxo = Fluxo(filterSet, null);
+			((IDictionary)brabevexThread.Session.CustomValue)[CHAVE_NAVEGACAO] = UtilidadesGn.DataSetParaXML(filterSet);
+			return fluxo;
+		}
+
+		/// <summary>The flow of the report's filters; analitico, when given, overrides its "Analitico" field (a line per document).</summary>
+		public DataSet Fluxo(DataSet filterSet, object analitico)
+		{
+			Hashtable pars = BrabevexFilter.GetFieldsValues(filterSet);
+			if (analitico != null)
+				pars["Analitico"] = analitico;
 			List<string> empresas = new List<string>();
 			if (new ControleEmpresa(brabevexPb).EmpresaCorrente != null)
 			{
@@ -290,7 +303,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.RelatorioSv
 
 		private static decimal Decimal(object v)
 		{
-			return Texto(v).Length == 0 ? 0 : Convert.ToDecimal(v);
+			return Texto(v).Length == 0 ? 0 : Convert.ToDecimal(v, System.Globalization.CultureInfo.InvariantCulture);
 		}
 
 		/// <summary>Keys of the field typed in the rows of the screen's grids (rows outside the main filter row).</summary>

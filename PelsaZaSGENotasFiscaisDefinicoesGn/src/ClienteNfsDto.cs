@@ -22,5 +22,7 @@ namespace PelsaZa.SGE.NotasFiscais.DefinicoesGn
 		public decimal AliquotaST { get; set; }
 		public decimal ReducaoST { get; set; }
 		public decimal IndiceST { get; set; }
+		/// <summary>The client has a SUFRAMA code (its sales to the free zone get the SUFRAMA discount).</summary>
+		public bool ClientePossuiSuframa { get { return !String.IsNullOrEmpty(CodigoSuframaCliente); } }
 	}
 }

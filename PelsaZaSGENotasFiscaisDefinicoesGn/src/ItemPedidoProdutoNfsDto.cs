@@ -28,5 +28,6 @@ namespace PelsaZa.SGE.NotasFiscais.DefinicoesGn
 		public decimal ValorUnitario { get; set; }
 		public string Variante { get; set; }
 		public decimal QuantidadePendente { get; set; }
+		public string Observacao { get; set; }
 	}
 }

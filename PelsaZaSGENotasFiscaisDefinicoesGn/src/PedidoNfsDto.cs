@@ -11,6 +11,8 @@ namespace PelsaZa.SGE.NotasFiscais.DefinicoesGn
 		public string Cliente { get; set; }
 		public string Coleta { get; set; }
 		public string CondicaoPagamento { get; set; }
+		/// <summary>The order's CFOP key (orders record none yet: empty, so the screen suggests the operation type's).</summary>
+		public string CFOP { get; set; }
 		public string CosignatarioFretePago { get; set; }
 		public string Destinatario { get; set; }
 		public string Entrega { get; set; }

@@ -41,7 +41,7 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 				"ItemCSTPIS", "ItemCSTCOFINS", "ItemCSTA", "ItemCSTB", "ItemCSTIPI", "ItemProduto", "NaturezaBCPisCofins", "SetorSimplesRemessa" })
 				t.Columns.Add(c, typeof(string));
 			foreach (string c in VALORES)
-				t.Columns.Add(c, typeof(string));
+				t.Columns.Add(c, typeof(decimal));
 			t.Columns.Add("DataExecucaoServico", typeof(DateTime));
 			t.Columns.Add("ItemEhProduto", typeof(bool));
 			object data = nota.DataExecucaoServico == DateTime.MinValue ? (object)DBNull.Value : nota.DataExecucaoServico;
@@ -51,15 +51,15 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 			foreach (ItemNFEProduto i in produtos)
 				t.Rows.Add(EK(nota.CFOPNota), EK(nota.ModeloDocumento), nota.ChaveAcessoNFe, EK(nota.MunicipioPrestacaoServico), "", i.AutoId.ToString(),
 					EK(i.CFOPItem), EK(i.SituacaoTributariaPIS), EK(i.SituacaoTributariaCOFINS), EK(i.SituacaoTributariaItemA), EK(i.SituacaoTributariaItemB),
-					EK(i.SituacaoTributariaIPI), EK(i.MaterialItem), EK(i.NaturezaBCPisCofins), "", N(i.AliquotaPIS), N(i.AliquotaCOFINS), N(i.BaseCalculoPIS),
-					N(i.BaseCalculoCOFINS), N(i.ValorPIS), N(i.ValorCOFINS), data, true);
+					EK(i.SituacaoTributariaIPI), EK(i.MaterialItem), EK(i.NaturezaBCPisCofins), "", i.AliquotaPIS * 100, i.AliquotaCOFINS * 100, i.BaseCalculoPIS,
+					i.BaseCalculoCOFINS, i.ValorPIS, i.ValorCOFINS, data, true);
 			ItensNFEServico servicos = new ItensNFEServico(brabevexPb);
 			servicos.FilterByNFSItem(nota);
 			servicos.LoadSet();
 			foreach (ItemNFEServico i in servicos)
 				t.Rows.Add(EK(nota.CFOPNota), EK(nota.ModeloDocumento), nota.ChaveAcessoNFe, EK(nota.MunicipioPrestacaoServico), "", i.AutoId.ToString(),
 					EK(i.CFOP), EK(i.SituacaoTributariaPIS), EK(i.SituacaoTributariaCOFINS), "", EK(i.SituacaoTributariaB), "", EK(i.ServicoItem),
-					EK(i.NaturezaBCPisCofins), "", N(i.AliquotaPIS), N(i.AliquotaCOFINS), N(i.BaseCalculoPIS), N(i.BaseCalculoCOFINS), N(i.ValorPIS), N(i.ValorCOFINS), data, false);
+					EK(i.NaturezaBCPisCofins), "", i.AliquotaPIS * 100, i.AliquotaCOFINS * 100, i.BaseCalculoPIS, i.BaseCalculoCOFINS, i.ValorPIS, i.ValorCOFINS, data, false);
 			DataSet ds = new DataSet("DadosNota");
 			ds.Tables.Add(t);
 			ds.Tables.Add("SimplesRemessa").Columns.Add("ItemNFEProduto", typeof(string));
@@ -167,11 +167,6 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 		private static decimal D(object valor, decimal atual)
 		{
 			return valor == null || valor == DBNull.Value || Convert.ToString(valor).Length == 0 ? atual : Convert.ToDecimal(valor, CultureInfo.InvariantCulture);
-		}
-
-		private static string N(decimal valor)
-		{
-			return valor.ToString(CultureInfo.InvariantCulture);
 		}
 
 		private static string EK(BrabevexPersistentObject obj)

@@ -32,11 +32,14 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 				if (TimeSpan.TryParse(Convert.ToString(pars["Hora"]), out hora))
 					contingencia = contingencia.Add(hora);
 			}
-			return Gerar(Convert.ToInt32(pars["NotaFiscalEntrada"] ?? 0), forma, contingencia, Convert.ToString(pars["Justificativa"]), Convert.ToString(pars["FormatoArquivo"]));
+			bool enviarDanfe;
+			return Gerar(Convert.ToInt32(pars["NotaFiscalEntrada"] ?? 0), forma, contingencia, Convert.ToString(pars["Justificativa"]), Convert.ToString(pars["FormatoArquivo"]),
+				bool.TryParse(Convert.ToString(pars["EnviarDANFE"]), out enviarDanfe) && enviarDanfe);
 		}
 
-		/// <summary>The file in the layout the screen's FormatoArquivo names (VERSAO_200/310/400; 4.00 when blank).</summary>
-		public DataSet Gerar(int idNotaFiscalEntrada, int formaEmissao, DateTime contingencia, string justificativa, string formato)
+		/// <summary>The file in the layout the screen's FormatoArquivo names (VERSAO_200/310/400; 4.00 when blank); enviarDanfe: the screen's box, the
+		/// file's enviarDANFE tag (the transmitter mails the DANFE with the XML).</summary>
+		public DataSet Gerar(int idNotaFiscalEntrada, int formaEmissao, DateTime contingencia, string justificativa, string formato, bool enviarDanfe = false)
 		{
 			CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
 			System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
@@ -45,6 +48,7 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 				UnwrapperNFeBribeNexEntrada nota = contingencia == DateTime.MinValue
 					? new UnwrapperNFeBribeNexEntrada(brabevexPb, idNotaFiscalEntrada, formaEmissao)
 					: new UnwrapperNFeBribeNexEntrada(brabevexPb, idNotaFiscalEntrada, formaEmissao, contingencia, justificativa);
+				nota.EnviarDANFE = enviarDanfe;
 				GeradorNFe controle = formato == "VERSAO_200" ? new GeradorNFeLayout200(nota)
 					: formato == "VERSAO_310" ? new GeradorNFeLayout310(nota) : new GeradorNFeLayout400(nota);
 				Hashtable arquivo = controle.Gerar();

@@ -122,59 +122,74 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.ControleCl
 			}
 		}
 
-		public void ValidarNFFNumero(bool forcar, bool segunda) { ValidarNaoNegativo(segunda ? "NFF2Numero" : "NFFNumero"); }
-
-		/// <summary>The invoice's issue date may not be after today.</summary>
-		public void ValidarNFFDataEmissao(bool forcar)
+		/// <summary>The invoice's number (NFF, or NFF2 when segunda); obrigatoria refuses an empty one (TicketCl 8).</summary>
+		public void ValidarNFFNumero(bool segunda, bool obrigatoria)
 		{
-			if (!Digitado("NFFDataEmissao"))
+			string nome = (segunda ? "NFF2" : "NFF") + "Numero";
+			ValidarNaoNegativo(nome);
+			if (obrigatoria && Campo(nome) != null && Valor(nome) <= 0)
+				Falhar(PACOTE, VALOR_INVALIDO, "Número da nota fiscal do fornecedor");
+		}
+
+		/// <summary>The invoice's issue date may not be after today (segunda: the second invoice, NFF2).</summary>
+		public void ValidarNFFDataEmissao(bool segunda)
+		{
+			string nome = (segunda ? "NFF2" : "NFF") + "DataEmissao";
+			if (!Digitado(nome))
 				return;
-			DateTime emissao = Utilidades.ObterValorCampoData((BrabevexEditableComponent)Campo("NFFDataEmissao"));
+			DateTime emissao = Utilidades.ObterValorCampoData((BrabevexEditableComponent)Campo(nome));
 			if (emissao > DateTime.Today)
-				Falhar(PACOTE, VALOR_INVALIDO, "Data de emissão posterior a hoje: " + Texto(Campo("NFFDataEmissao")));
+				Falhar(PACOTE, VALOR_INVALIDO, "Data de emissão posterior a hoje: " + Texto(Campo(nome)));
 		}
 
-		public void ValidarNFFPesoBruto(bool forcar) { ValidarNaoNegativo("NFFPesoBruto"); CalcularPesoLiquidoNFF(); }
+		public void ValidarNFFPesoBruto(bool segunda) { ValidarNaoNegativo(P(segunda) + "PesoBruto"); CalcularPesoLiquidoNFF(P(segunda)); }
 
-		public void ValidarNFFTara(bool forcar) { ValidarNaoNegativo("NFFTara"); CalcularPesoLiquidoNFF(); }
+		public void ValidarNFFTara(bool segunda) { ValidarNaoNegativo(P(segunda) + "Tara"); CalcularPesoLiquidoNFF(P(segunda)); }
 
-		public void ValidarNFFVolume(bool forcar) { ValidarNaoNegativo("NFFVolume"); CalcularValorTotalNFF(); }
+		public void ValidarNFFVolume(bool segunda) { ValidarNaoNegativo(P(segunda) + "Volume"); CalcularValorTotalNFF(P(segunda)); }
 
-		public void ValidarNFFPrecoUnitario(bool forcar) { ValidarNaoNegativo("NFFPrecoUnitario"); CalcularValorTotalNFF(); }
+		public void ValidarNFFPrecoUnitario(bool segunda) { ValidarNaoNegativo(P(segunda) + "PrecoUnitario"); CalcularValorTotalNFF(P(segunda)); }
 
-		public void ValidarNFFFrete(bool forcar) { ValidarNaoNegativo("NFFFrete"); CalcularValorTotalNFF(); }
+		public bool ValidarNFFFrete(bool segunda) { ValidarNaoNegativo(P(segunda) + "Frete"); CalcularValorTotalNFF(P(segunda)); return true; }
 
-		public void ValidarNFFValorTotal(bool forcar) { ValidarNaoNegativo("NFFValorTotal"); CalcularICMSNFF(); }
+		public void ValidarNFFValorTotal(bool segunda) { ValidarNaoNegativo(P(segunda) + "ValorTotal"); CalcularICMSNFF(P(segunda)); }
 
-		public void ValidarNFFAliquotaICMS(bool forcar) { ValidarNaoNegativo("NFFAliquotaICMS"); CalcularICMSNFF(); }
+		public void ValidarNFFBaseCalculoICMS(bool segunda) { ValidarNaoNegativo(P(segunda) + "BaseCalculoICMS"); CalcularICMSNFF(P(segunda)); }
 
-		public void ValidarNFFValorICMS(bool forcar) { ValidarNaoNegativo("NFFValorICMS"); }
+		public void ValidarNFFAliquotaICMS(bool segunda) { ValidarNaoNegativo(P(segunda) + "AliquotaICMS"); CalcularICMSNFF(P(segunda)); }
 
-		private void CalcularPesoLiquidoNFF()
+		public void ValidarNFFValorICMS(bool segunda) { ValidarNaoNegativo(P(segunda) + "ValorICMS"); }
+
+		private static string P(bool segunda)
 		{
-			if (Valor("NFFPesoBruto") > 0 && Valor("NFFTara") > 0)
-				Preencher("NFFPesoLiquido", Valor("NFFPesoBruto") - Valor("NFFTara"));
+			return segunda ? "NFF2" : "NFF";
 		}
 
-		private void CalcularValorTotalNFF()
+		private void CalcularPesoLiquidoNFF(string p)
 		{
-			if (Valor("NFFVolume") > 0 && Valor("NFFPrecoUnitario") > 0)
+			if (Valor(p + "PesoBruto") > 0 && Valor(p + "Tara") > 0)
+				Preencher(p + "PesoLiquido", Valor(p + "PesoBruto") - Valor(p + "Tara"));
+		}
+
+		private void CalcularValorTotalNFF(string p)
+		{
+			if (Valor(p + "Volume") > 0 && Valor(p + "PrecoUnitario") > 0)
 			{
-				decimal total = Math.Round(Valor("NFFVolume") * Valor("NFFPrecoUnitario") + Valor("NFFFrete"), 2);
-				Preencher("NFFValorTotal", total);
-				Preencher("NFFBaseCalculoICMS", total);
-				CalcularICMSNFF();
+				decimal total = Math.Round(Valor(p + "Volume") * Valor(p + "PrecoUnitario") + Valor(p + "Frete"), 2);
+				Preencher(p + "ValorTotal", total);
+				Preencher(p + "BaseCalculoICMS", total);
+				CalcularICMSNFF(p);
 			}
 		}
 
-		private void CalcularICMSNFF()
+		private void CalcularICMSNFF(string p)
 		{
-			if (Valor("NFFValorTotal") <= 0)
+			if (Valor(p + "ValorTotal") <= 0)
 				return;
-			if (Valor("NFFBaseCalculoICMS") <= 0)
-				Preencher("NFFBaseCalculoICMS", Valor("NFFValorTotal"));
-			if (Valor("NFFAliquotaICMS") > 0)
-				Preencher("NFFValorICMS", Math.Round(Valor("NFFBaseCalculoICMS") * Valor("NFFAliquotaICMS") / 100m, 2));
+			if (Valor(p + "BaseCalculoICMS") <= 0)
+				Preencher(p + "BaseCalculoICMS", Valor(p + "ValorTotal"));
+			if (Valor(p + "AliquotaICMS") > 0)
+				Preencher(p + "ValorICMS", Math.Round(Valor(p + "BaseCalculoICMS") * Valor(p + "AliquotaICMS"), 2));
 		}
 
 		/// <summary>

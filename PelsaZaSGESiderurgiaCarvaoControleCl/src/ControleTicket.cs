@@ -58,7 +58,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.ControleCl
 		{
 			if (metragem <= 0)
 				throw new ArgumentException("Metragem inválida: " + metragem.ToString(CultureInfo.CurrentCulture));
-			densidade = pesoLiquido * (1 - umidade / 100m) / metragem;
+			densidade = pesoLiquido * (1 - umidade) / metragem;
 		}
 
 		/// <summary>The measurer or boxer typed: a person in charge (Responsavel) found by its code.</summary>
@@ -73,7 +73,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.ControleCl
 			if (!Validar(e, compon, compon.EKControl) || compon.PKValue == null || Convert.ToString(compon.PKValue).Length == 0)
 				return;
 			decimal umidade = Convert.ToDecimal(compon.PKValue, CultureInfo.CurrentCulture);
-			if (umidade < 0 || umidade >= 100)
+			if (umidade < 0 || umidade >= 1)
 				Recusar(e, UMIDADE_INVALIDA, compon.EKControl.Text);
 		}
 

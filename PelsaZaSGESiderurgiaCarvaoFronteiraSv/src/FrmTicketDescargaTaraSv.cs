@@ -66,7 +66,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 		{
 			decimal alturaCarga = altura + (maisMenos == "-" ? -diferencaAltura : diferencaAltura);
 			decimal volume = alturaCarga * largura * comprimento - descontoTico - descontoTerra;
-			volume -= volume * descontoTerraPercentual / 100m;
+			volume -= volume * descontoTerraPercentual;
 			return Math.Max(0m, volume);
 		}
 

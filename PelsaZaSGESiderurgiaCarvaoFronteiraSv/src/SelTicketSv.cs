@@ -21,6 +21,12 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 
 		public SelTicketSv(BrabevexPersistenceBroker pb) : base(pb, typeof(Ticket).FullName) { }
 
+		/// <summary>The search as part of another screen (FrmTicketSv describes it when it is the top screen).</summary>
+		public SelTicketSv(Brabevex.Server.EventHandlers.BrabevexContainerCInfo info, BrabevexPersistenceBroker pb) : base(info, pb)
+		{
+			BrabevexSetTypeDef(BrabevexTypeDef.Of(typeof(Ticket)));
+		}
+
 		public override void FillObjectTree(DataSet objTree, DataSet filters, string[] sorts, bool editMode, short topLimit,
 			bool useLike, short bookmark, BrabevexHashTable types, ref object customPar)
 		{

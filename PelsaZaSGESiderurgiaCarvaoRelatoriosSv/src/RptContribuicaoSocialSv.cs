@@ -60,8 +60,8 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.RelatoriosSv
 			foreach (DataRow row in tabela.Rows)
 			{
 				decimal valor = Convert.ToDecimal(row["ValorNotas"]);
-				row["INSS"] = retido ? Convert.ToDecimal(row["Retido"]) : Math.Round(valor * aliquotaINSS / 100, 2);
-				row["OutrasEntidades"] = retido ? 0m : Math.Round(valor * aliquotaOutras / 100, 2);
+				row["INSS"] = retido ? Convert.ToDecimal(row["Retido"]) : Math.Round(valor * aliquotaINSS, 2);
+				row["OutrasEntidades"] = retido ? 0m : Math.Round(valor * aliquotaOutras, 2);
 			}
 			tabela.ExtendedProperties["Periodo"] = inicio.ToString("dd/MM/yyyy") + " a " + fim.ToString("dd/MM/yyyy");
 			DataSet resultado = new DataSet("RptContribuicaoSocial");

@@ -6,5 +6,7 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 	public class ItensBalancaPLC : BrabevexPersistentCollection<ItemBalancaPLC>
 	{
 		public ItensBalancaPLC(BrabevexPersistenceBroker pb) : base(pb) { }
+
+		public void FilterByCarvao(params object[] args) { FilterBy(ItemBalancaPLC.Carvao_Name, args); }
 	}
 }

@@ -45,5 +45,8 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public decimal Tara { get { return GetDecimal(Tara_Name); } set { SetSProperty(Tara_Name, value); } }
 		public decimal PesoLiquido { get { return GetDecimal(PesoLiquido_Name); } set { SetSProperty(PesoLiquido_Name, value); } }
 		public string ChaveAcessoNFe { get { return GetString(ChaveAcessoNFe_Name); } set { SetSProperty(ChaveAcessoNFe_Name, value); } }
+		/// <summary>The invoice's unit price (PrecoUnitario) and quantity in cubic metres (Volume), as the ticket screen names them.</summary>
+		public decimal Preco { get { return GetDecimal(PrecoUnitario_Name); } set { SetSProperty(PrecoUnitario_Name, value); } }
+		public decimal Metragem { get { return GetDecimal(Volume_Name); } set { SetSProperty(Volume_Name, value); } }
 	}
 }

@@ -7,7 +7,7 @@ using PelsaZa.OfficeManager.Entidade;
 namespace PelsaZa.SGE.Siderurgia.Entidade
 {
 	/// <summary>Ticket de carvão: entrada na portaria, pesagens, descarga e medidas da carga (tabela tickets). Textos não preenchidos são lidos como "" (o modelo de impressão os lê todos).</summary>
-	public class Ticket : BrabevexPersistentObject
+	public partial class Ticket : BrabevexPersistentObject
 	{
 		public const string Numero_Name = "Numero";
 		public const string EmpresaTicket_Name = "EmpresaTicket";
@@ -115,6 +115,30 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public const string DistanciaConsumidoraAuferida_Name = "DistanciaConsumidoraAuferida";
 		public const string ObservacaoFaturamento_Name = "ObservacaoFaturamento";
 		public const string ObservacaoRota_Name = "ObservacaoRota";
+
+		public const string NFFornecedor2_Name = "NFFornecedor2";
+		public const string PesoBruto1_Name = "PesoBruto1";
+		public const string PesoBruto2_Name = "PesoBruto2";
+		public const string DescontoTicoPercentual_Name = "DescontoTicoPercentual";
+		public const string LoteOrigem_Name = "LoteOrigem";
+		public const string IndiceQualidade_Name = "IndiceQualidade";
+		public const string BaixaGranulometria_Name = "BaixaGranulometria";
+		public const string CarvaoComprido_Name = "CarvaoComprido";
+		public const string ReferenciaPreco_Name = "ReferenciaPreco";
+		public const string CustoCarvao_Name = "CustoCarvao";
+		public const string ToleranciaUmidadePgto_Name = "ToleranciaUmidadePgto";
+		public const string Faturista_Name = "Faturista";
+		public const string PesoPagamento_Name = "PesoPagamento";
+		public const string PrecoUnitarioPeso_Name = "PrecoUnitarioPeso";
+		public const string ModoFaturamento_Name = "ModoFaturamento";
+		public const string TotalTransportador_Name = "TotalTransportador";
+		public const string TotalFornecedor_Name = "TotalFornecedor";
+		public const string TotalLiquidoNF_Name = "TotalLiquidoNF";
+		public const string LiberadorAlarme_Name = "LiberadorAlarme";
+		public const string ObservacaoAlarme_Name = "ObservacaoAlarme";
+		public const string HistoricoTabDensidadeUmidade_Name = "HistoricoTabDensidadeUmidade";
+		public const string UsuarioCancelamento_Name = "UsuarioCancelamento";
+		public const string MotivoCancelamento_Name = "MotivoCancelamento";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Tickets");
 
@@ -233,5 +257,28 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public int DistanciaConsumidoraAuferida { get { return GetInt(DistanciaConsumidoraAuferida_Name); } set { SetSProperty(DistanciaConsumidoraAuferida_Name, value); } }
 		public string ObservacaoFaturamento { get { return GetString(ObservacaoFaturamento_Name) ?? ""; } set { SetSProperty(ObservacaoFaturamento_Name, value); } }
 		public string ObservacaoRota { get { return GetString(ObservacaoRota_Name) ?? ""; } set { SetSProperty(ObservacaoRota_Name, value); } }
+		public NotaFiscalFornecedor NFFornecedor2 { get { return GetObject<NotaFiscalFornecedor>(NFFornecedor2_Name); } set { SetObject(NFFornecedor2_Name, value); } }
+		public decimal PesoBruto1 { get { return GetDecimal(PesoBruto1_Name); } set { SetSProperty(PesoBruto1_Name, value); } }
+		public decimal PesoBruto2 { get { return GetDecimal(PesoBruto2_Name); } set { SetSProperty(PesoBruto2_Name, value); } }
+		public decimal DescontoTicoPercentual { get { return GetDecimal(DescontoTicoPercentual_Name); } set { SetSProperty(DescontoTicoPercentual_Name, value); } }
+		public LoteProducao LoteOrigem { get { return GetObject<LoteProducao>(LoteOrigem_Name); } set { SetObject(LoteOrigem_Name, value); } }
+		public decimal IndiceQualidade { get { return GetDecimal(IndiceQualidade_Name); } set { SetSProperty(IndiceQualidade_Name, value); } }
+		public bool BaixaGranulometria { get { return GetBool(BaixaGranulometria_Name); } set { SetSProperty(BaixaGranulometria_Name, value); } }
+		public bool CarvaoComprido { get { return GetBool(CarvaoComprido_Name); } set { SetSProperty(CarvaoComprido_Name, value); } }
+		public ReferenciaPreco ReferenciaPreco { get { return GetObject<ReferenciaPreco>(ReferenciaPreco_Name); } set { SetObject(ReferenciaPreco_Name, value); } }
+		public decimal CustoCarvao { get { return GetDecimal(CustoCarvao_Name); } set { SetSProperty(CustoCarvao_Name, value); } }
+		public decimal ToleranciaUmidadePgto { get { return GetDecimal(ToleranciaUmidadePgto_Name); } set { SetSProperty(ToleranciaUmidadePgto_Name, value); } }
+		public Responsavel Faturista { get { return GetObject<Responsavel>(Faturista_Name); } set { SetObject(Faturista_Name, value); } }
+		public decimal PesoPagamento { get { return GetDecimal(PesoPagamento_Name); } set { SetSProperty(PesoPagamento_Name, value); } }
+		public decimal PrecoUnitarioPeso { get { return GetDecimal(PrecoUnitarioPeso_Name); } set { SetSProperty(PrecoUnitarioPeso_Name, value); } }
+		public string ModoFaturamento { get { return GetString(ModoFaturamento_Name); } set { SetSProperty(ModoFaturamento_Name, value); } }
+		public decimal TotalTransportador { get { return GetDecimal(TotalTransportador_Name); } set { SetSProperty(TotalTransportador_Name, value); } }
+		public decimal TotalFornecedor { get { return GetDecimal(TotalFornecedor_Name); } set { SetSProperty(TotalFornecedor_Name, value); } }
+		public decimal TotalLiquidoNF { get { return GetDecimal(TotalLiquidoNF_Name); } set { SetSProperty(TotalLiquidoNF_Name, value); } }
+		public Responsavel LiberadorAlarme { get { return GetObject<Responsavel>(LiberadorAlarme_Name); } set { SetObject(LiberadorAlarme_Name, value); } }
+		public string ObservacaoAlarme { get { return GetString(ObservacaoAlarme_Name); } set { SetSProperty(ObservacaoAlarme_Name, value); } }
+		public string HistoricoTabDensidadeUmidade { get { return GetString(HistoricoTabDensidadeUmidade_Name); } set { SetSProperty(HistoricoTabDensidadeUmidade_Name, value); } }
+		public Responsavel UsuarioCancelamento { get { return GetObject<Responsavel>(UsuarioCancelamento_Name); } set { SetObject(UsuarioCancelamento_Name, value); } }
+		public string MotivoCancelamento { get { return GetString(MotivoCancelamento_Name); } set { SetSProperty(MotivoCancelamento_Name, value); } }
 	}
 }

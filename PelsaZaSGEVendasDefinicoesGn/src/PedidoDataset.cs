@@ -82,6 +82,7 @@ namespace PelsaZa.SGE.Vendas.DefinicoesGn
 
 			public int Count { get { return Rows.Count; } }
 			public PedidoRow this[int index] { get { return (PedidoRow)Rows[index]; } }
+			public System.Collections.IEnumerator GetEnumerator() { return Rows.GetEnumerator(); }
 			public void RemovePedidoRow(PedidoRow row) { Rows.Remove(row); }
 			public PedidoRow NewPedidoRow() { return (PedidoRow)NewRow(); }
 			public void AddPedidoRow(PedidoRow row) { Rows.Add(row); }

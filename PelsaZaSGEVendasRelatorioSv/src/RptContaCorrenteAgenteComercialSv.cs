@@ -85,7 +85,7 @@ namespace PelsaZa.SGE.Vendas.RelatorioSv
 				tabela.Rows.Add(nome, dataFinal, "", "SALDO FINAL", "", 0m, 0m, saldo);
 				if (irrf > 0)
 				{
-					tabela.Rows.Add(nome, dataFinal, "", "IRRF " + percentualIRRF.ToString("0.##") + "%", "", 0m, irrf, saldo - irrf);
+					tabela.Rows.Add(nome, dataFinal, "", "IRRF " + (percentualIRRF * 100).ToString("0.##") + "%", "", 0m, irrf, saldo - irrf);
 					tabela.Rows.Add(nome, dataFinal, "", "SALDO LÍQUIDO", "", 0m, 0m, saldo - irrf);
 				}
 			}
@@ -173,7 +173,7 @@ namespace PelsaZa.SGE.Vendas.RelatorioSv
 
 		public static decimal IRRF(decimal saldo, decimal percentual)
 		{
-			return saldo > 0 && percentual > 0 ? Math.Round(saldo * percentual / 100m, 2) : 0m;
+			return saldo > 0 && percentual > 0 ? Math.Round(saldo * percentual, 2) : 0m;
 		}
 
 		private static string Nome(AgenteComercial agente)

@@ -97,7 +97,7 @@ namespace SGE.Tests
 		{
 			return Novo(new AplicacaoFinanceira(pb), a => { a.Codigo = 7; a.Empresa = empresa; a.ContaBancaria = contaAplicacao;
 				a.ContaBancariaOrigem = contaCorrente; a.Modalidade = modalidade; a.DataAplicacao = Inicio; a.ValorAplicado = valor;
-				a.IndiceRedimento = cdi; a.PercentualIndice = 100m; a.AntecipaProrroga = "P"; });
+				a.IndiceRedimento = cdi; a.PercentualIndice = 1m; a.AntecipaProrroga = "P"; });
 		}
 
 		private MovimentosAplicacoes Movimentos(AplicacaoFinanceira aplicacao, string tipo)

@@ -261,6 +261,9 @@ namespace SGE.Tests
 				// the chosen commitment became a payment row of the document (before: refused for an empty FiltroEmpresa and an AutoId of -1)
 				Assert.True(!janelas.Exists(j => j.Contains("FiltroEmpresa") || j.Contains("Identificador")), string.Join(" | ", janelas));
 				Assert.Single(((ListView)frm.Controls.Find("dgPagamentos", true)[0]).Items);
+				// and the document's total is the payment's (before: an unknown error while the hidden payment form was filled again, total 0)
+				Assert.True(!janelas.Exists(j => j.Contains("BrabevexCl,36") || j.Contains("desconhecido")), string.Join(" | ", janelas));
+				Assert.Equal("300,00", frm.Controls.Find("cpoValor", true)[0].Text);
 			}
 			finally
 			{

@@ -165,7 +165,7 @@ namespace SGE.Tests
 				proposta.AutoId, proposta.UnidadeVendida.AutoId, grupo.AutoId);
 			int socio = Convert.ToInt32(pb.ExecuteQuery("select autoid from pessoas where nome = 'Socio A182'").Rows[0][0]);
 
-			DataSet ds = new RptAcertoSociosEmpreendimentoSv(pb).Gerar(new DateTime(2030, 3, 1), new DateTime(2030, 3, 31), 40m, 60m, 50m, "PIS/COFINS", socio,
+			DataSet ds = new RptAcertoSociosEmpreendimentoSv(pb).Gerar(new DateTime(2030, 3, 1), new DateTime(2030, 3, 31), 0.4m, 60m, 50m, "PIS/COFINS", socio,
 				"Aporte", 100m, "Adiantamento", 30m, 0);
 			DataRow recebimento = ds.Tables["Result"].Rows[0];
 			Assert.Single(ds.Tables["Result"].Rows);

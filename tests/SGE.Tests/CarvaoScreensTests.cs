@@ -605,7 +605,7 @@ namespace SGE.Tests
 				Novo(new NotaFiscalEntrada(pb), n => { n.Numero = 88; n.Fornecedor = fornecedor; n.ValorTotal = 1000m; n.TotalImpostosRetidos = 23m;
 					n.DataEmissao = new DateTime(2031, 6, 10); n.DataRecebimento = new DateTime(2031, 7, 2); });
 				RptContribuicaoSocialSv sv = new RptContribuicaoSocialSv(pb);
-				DataRow[] calc = sv.Gerar("E", new DateTime(2031, 6, 1), new DateTime(2031, 6, 30), 0, "CALC", false, 0, false, 2.1m, 0.2m)
+				DataRow[] calc = sv.Gerar("E", new DateTime(2031, 6, 1), new DateTime(2031, 6, 30), 0, "CALC", false, 0, false, 0.021m, 0.002m)
 					.Tables["ContribuicaoSocial"].Select("Fornecedor = '" + nome + "'");
 				Assert.Single(calc);
 				Assert.Equal(21m, Convert.ToDecimal(calc[0]["INSS"]));

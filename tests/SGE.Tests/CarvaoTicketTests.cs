@@ -246,7 +246,7 @@ namespace SGE.Tests
 		{
 			Assert.Equal(55m, FrmTicketDescargaTaraSv.CalcularMetragem(2m, 2.5m, 10m, 0.2m, "+", 0m, 0m, 0m));
 			Assert.Equal(45m, FrmTicketDescargaTaraSv.CalcularMetragem(2m, 2.5m, 10m, 0.2m, "-", 0m, 0m, 0m));
-			Assert.Equal(40.5m, FrmTicketDescargaTaraSv.CalcularMetragem(2m, 2.5m, 10m, 0.2m, "-", 0m, 0m, 10m));
+			Assert.Equal(40.5m, FrmTicketDescargaTaraSv.CalcularMetragem(2m, 2.5m, 10m, 0.2m, "-", 0m, 0m, 0.1m));
 			Assert.Equal(0m, FrmTicketDescargaTaraSv.CalcularMetragem(1m, 1m, 1m, 0m, "+", 5m, 0m, 0m));
 		}
 
@@ -350,10 +350,149 @@ namespace SGE.Tests
 			Assert.True(e.Cancel);
 			Assert.NotEmpty(mensagens);
 
-			object[] args = { 12000m, 50m, 10m, 0m };
+			object[] args = { 12000m, 50m, 0.1m, 0m };
 			controle.GetType().GetMethod("CalcularPesoLiquidoDensidade").Invoke(controle, args);
 			Assert.Equal(216m, (decimal)args[3]);
 			tela.Dispose();
+		}
+
+		private const string PLC_CABECALHO = "PLC;DataEntrada;HoraEntrada;DataSaida;HoraSaida;Peso;Metragem\n";
+
+		/// <summary>ActImportarPLCDescarga's job: the PLC file's discharges of the current company's charcoal PLCs, in file order.</summary>
+		[Fact]
+		public void ActImportarPLCDescargaReadsTheDischargesOfTheCompanysCharcoalPLCs()
+		{
+			BrabevexPersistenceBroker pb = Pb();
+			string u = Unico();
+			Empresa empresa = Novo(new Empresa(pb), e => e.Codigo = "P" + u.Substring(0, 6));
+			((System.Collections.Hashtable)pb.Thread.Session.CustomValue)["EmpresaCorrente"] = empresa.Codigo;
+			PLC carvao = Novo(new PLC(pb), p => { p.Codigo = "C" + u; p.Descricao = "Carvão"; });
+			PLC minerio = Novo(new PLC(pb), p => { p.Codigo = "M" + u; p.Descricao = "Minério"; });
+			BalancaPLC balanca = Novo(new BalancaPLC(pb), b => b.EmpresaPLC = empresa);
+			Novo(new ItemBalancaPLC(pb), i => { i.BalancaItem = balanca; i.PLC = carvao; i.Carvao = true; });
+			Novo(new ItemBalancaPLC(pb), i => { i.BalancaItem = balanca; i.PLC = minerio; i.Minerio = true; });
+			string arquivo = PLC_CABECALHO + carvao.Codigo + ";10/12/2026;0810;10/12/2026;0825;12500,5;20,250\n"
+				+ minerio.Codigo + ";10/12/2026;0830;10/12/2026;0840;30000;0\n"
+				+ carvao.Codigo + ";10/12/2026;0826;10/12/2026;0850;11000;19,750\n";
+
+			DataTable descarga = new ActImportarPLCDescargaSv(pb).Importar(arquivo).Tables["Descarga"];
+
+			Assert.Equal(2, descarga.Rows.Count);
+			Assert.Equal(12500.5m, descarga.Rows[0]["Peso"]);
+			Assert.Equal("0810", descarga.Rows[0]["HoraEntrada"]);
+			Assert.Equal("0850", descarga.Rows[1]["HoraSaida"]);
+			Assert.Equal(40m, (decimal)descarga.Rows[0]["Metragem"] + (decimal)descarga.Rows[1]["Metragem"]);
+			Assert.Equal(new DateTime(2026, 12, 10), descarga.Rows[1]["DataSaida"]);
+		}
+
+		[Fact]
+		public void ActImportarPLCDescargaRefusesAFileWithoutItsColumnsOrWithoutDischarges()
+		{
+			BrabevexPersistenceBroker pb = Pb();
+			ActImportarPLCDescargaSv sv = new ActImportarPLCDescargaSv(pb);
+			Assert.Throws<InvalidOperationException>(() => sv.Importar("DataEntrada;Peso\n10/12/2026;100\n"));
+			Assert.Throws<InvalidOperationException>(() => sv.Importar(PLC_CABECALHO.Replace("PLC;", "")));
+			Assert.Equal(1, sv.Importar(PLC_CABECALHO.Replace("PLC;", "") + "10/12/2026;0800;10/12/2026;0810;900;2\n").Tables["Descarga"].Rows.Count);
+		}
+
+		/// <summary>FrmTicket (155) opens from its menu row with its tabs and fields, and refuses to save a new ticket without its plate.</summary>
+		[Fact]
+		public void FrmTicketOpensWithItsTabsAndRefusesANewTicketWithoutItsPlate()
+		{
+			List<string> mensagens = new List<string>();
+			object tela = AbrirTela("FrmTicket", 1748, mensagens);
+			string textos = Textos((System.Windows.Forms.Control)tela);
+			Assert.Contains("Pagamento", textos);
+			Assert.Contains("Notas Fiscais Fornecedor", textos);
+			Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm form = (Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm)Campo(tela, "componBrabevexFrm");
+			mensagens.Clear();
+			Comdialogos(mensagens, () => form.NewHandler(null, null));
+			Comdialogos(mensagens, () => form.SaveHandler(null, null));
+			Assert.True(mensagens.Count > 0, "no message on saving an empty ticket");
+			((System.Windows.Forms.Form)tela).Dispose();
+		}
+
+		/// <summary>ActGerarOrdensPagamentoCarvao's job: the supplier's and the carrier's payables of the ticket, instalments from the condition.</summary>
+		[Fact]
+		public void ActGerarOrdensPagamentoCarvaoMakesTheSuppliersAndTheCarriersPayablesOfTheTicket()
+		{
+			BrabevexPersistenceBroker pb = Pb();
+			string u = Unico();
+			Empresa empresa = Novo(new Empresa(pb), e => e.Codigo = "O" + u.Substring(0, 6));
+			Credor fornecedor = NovoCredor(pb, "Carvoaria " + u), transportador = NovoCredor(pb, "Transportes " + u);
+			TipoDocumento tipo = Novo(new TipoDocumento(pb), t => { t.Codigo = u.Substring(0, 3); t.Descricao = "Ordem carvão"; });
+			CondicaoPagamento condicao = Novo(new CondicaoPagamento(pb), c => { c.Codigo = "O" + u; c.Descricao = "30/60"; });
+			foreach (int dias in new int[] { 30, 60 })
+				Novo(new ParcelaCondicaoPagamento(pb), p => { p.CondicaoParcela = condicao; p.NumeroDias = dias; p.Percentual = 50m; });
+			Ticket ticket = Novo(new Ticket(pb), t => { t.EmpresaTicket = empresa; t.Numero = 77; t.FornecedorCarvao = fornecedor; t.TransportadorCarvao = transportador;
+				t.ValorTotalNota = 1000m; t.TotalTransportador = 250m; t.Situacao = "F"; });
+			ActGerarOrdensPagamentoCarvaoSv sv = new ActGerarOrdensPagamentoCarvaoSv(pb);
+
+			DataTable ordens = sv.Gerar(ticket.AutoId, tipo.AutoId, condicao.AutoId, new DateTime(2026, 12, 1)).Tables["Ordens"];
+
+			Assert.Equal(2, ordens.Rows.Count);
+			Assert.Equal(1000m, ordens.Rows[0]["Valor"]);
+			Assert.Equal(250m, ordens.Rows[1]["Valor"]);
+			Assert.Equal(2, ordens.Rows[0]["Parcelas"]);
+			DataTable docs = pb.ExecuteQuery("select credordocumento, valordocumento, (select sum(valor) from compromissos c where c.documentocompromisso = d.autoid) from documentos d where numerodocumento = 'TK77' and filtroempresa = @p0 order by valordocumento", empresa.Codigo);
+			Assert.Equal(2, docs.Rows.Count);
+			Assert.Equal(transportador.AutoId, Convert.ToInt32(docs.Rows[0][0]));
+			Assert.Equal(1000m, Convert.ToDecimal(docs.Rows[1][2]));
+			Assert.Throws<InvalidOperationException>(() => sv.Gerar(ticket.AutoId, tipo.AutoId, condicao.AutoId, DateTime.Today));
+		}
+
+		[Fact]
+		public void ActGerarOrdensPagamentoCarvaoRefusesATicketThatOwesNothingOrAnEmptyField()
+		{
+			BrabevexPersistenceBroker pb = Pb();
+			string u = Unico();
+			TipoDocumento tipo = Novo(new TipoDocumento(pb), t => { t.Codigo = u.Substring(0, 3); t.Descricao = "Ordem"; });
+			CondicaoPagamento condicao = Novo(new CondicaoPagamento(pb), c => { c.Codigo = "Z" + u; c.Descricao = "à vista"; });
+			Ticket ticket = Novo(new Ticket(pb), t => { t.Numero = 78; t.FornecedorCarvao = NovoCredor(pb, "Sem valor " + u); });
+			ActGerarOrdensPagamentoCarvaoSv sv = new ActGerarOrdensPagamentoCarvaoSv(pb);
+			Assert.Throws<InvalidOperationException>(() => sv.Gerar(ticket.AutoId, tipo.AutoId, condicao.AutoId, DateTime.Today));
+			Assert.Throws<InvalidOperationException>(() => sv.Gerar(ticket.AutoId, 0, condicao.AutoId, DateTime.Today));
+		}
+
+		/// <summary>FrmTicketSv (161): the price by density of the supplier's references, the dry density at the payment's tolerance, release of an alarm.</summary>
+		[Fact]
+		public void FrmTicketSvPricesByDensityRecalculatesTheDryDensityAndReleasesTheAlarm()
+		{
+			BrabevexPersistenceBroker pb = Pb();
+			string u = Unico();
+			Credor fornecedor = NovoCredor(pb, "Carvoaria " + u);
+			ClasseCarvao classe = Novo(new ClasseCarvao(pb), c => c.Codigo = "C" + u.Substring(0, 5));
+			Empresa empresa = Novo(new Empresa(pb), e => e.Codigo = "R" + u.Substring(0, 6));
+			Novo(new ReferenciaPreco(pb), r => { r.EmpresaReferencia = empresa; r.Codigo = 1; r.Fornecedor = fornecedor; r.ClasseCarvao = classe; r.DensidadeInicial = 200m; r.DensidadeFinal = 250m; r.PrecoUnitarioCarvao = 180m; });
+			Novo(new ReferenciaPreco(pb), r => { r.EmpresaReferencia = empresa; r.Codigo = 2; r.Fornecedor = fornecedor; r.ClasseCarvao = classe; r.DensidadeInicial = 250.001m; r.PrecoUnitarioCarvao = 200m; });
+			Ticket ticket = Novo(new Ticket(pb), t => { t.Numero = 79; t.FornecedorCarvao = fornecedor; t.PesoLiquido = 12000m; t.Metragem = 50m; t.Umidade = 0.06m;
+				t.DensidadeSeca = 230m; t.Alarmado = true; });
+			FrmTicketSv sv = new FrmTicketSv(pb);
+			BrabevexHashTable pars = new BrabevexHashTable();
+			pars["idTicket"] = ticket.AutoId; pars["idFornecedor"] = fornecedor.AutoId; pars["idClasse"] = classe.AutoId;
+			BrabevexHashTable preco = new BrabevexHashTable();
+			preco.LoadString(Convert.ToString(Retorno(sv.ProcessOperation("DeterminarPrecoPelaDensidade1633", Parametros(pars)))));
+			Assert.Equal("1", Convert.ToString(preco["QuantidadeEncontrada"]));
+			Assert.Equal(180m, Convert.ToDecimal(preco["PrecoUnitario"], System.Globalization.CultureInfo.InvariantCulture));
+
+			pars = new BrabevexHashTable();
+			pars["idTicket"] = ticket.AutoId; pars["toleranciaUmidadePgto"] = 0.02m;
+			Assert.Equal(Math.Round(12000m * 0.96m / 50m, 3), Convert.ToDecimal(Retorno(sv.ProcessOperation("RecalcularDensidadeSeca3561", Parametros(pars)))));
+
+			pars = new BrabevexHashTable();
+			pars["idVale"] = ticket.AutoId; pars["login"] = "admin"; pars["senha"] = "errada";
+			Assert.NotNull(Erro(sv.ProcessOperation("LiberarVale779", Parametros(pars))));
+		}
+
+		private static DataSet Parametros(BrabevexHashTable pars)
+		{
+			return BrabevexRemoteMethod.MountParametersSet(pars, BrabevexBoundaryBroker.MountThread(null));
+		}
+
+		private static object Retorno(DataSet ret)
+		{
+			Assert.True(Erro(ret) == null, Erro(ret));
+			return ret.Tables["BrabevexPar"].Rows[0]["RetValue"];
 		}
 
 		private static object Campo(object tela, string nome)

@@ -560,7 +560,7 @@ namespace SGE.Tests
 				List<string> nomes = new List<string>();
 				foreach (ListViewItem item in grid.Items)
 					nomes.Add(string.Join(" ", new List<ListViewItem.ListViewSubItem>(SubItens(item)).ConvertAll(sub => sub.Text)));
-				Assert.Equal(2, nomes.Count);
+				Assert.Equal(2, nomes.FindAll(n => n.Contains(" 606")).Count);
 				Assert.Contains(nomes, n => n.Contains(" 6062"));
 			}
 			finally

@@ -40,7 +40,8 @@ namespace SGE.Tests
 			boundary = new BrabevexBoundaryBroker(session);
 			pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null));
 			tipoEC = Novo(new TipoRecebimento(pb), t => { t.Codigo = empresa; t.Descricao = "Encontro de contas"; t.TipoOperacao = "EC"; t.TipoOperacaoRecebimento = "EC"; });
-			cliente = Novo(new Cliente(pb), c => { c.CodigoCliente = new Random().Next(100000, 999999); });
+			AgenteRecebedor agente = Novo(new AgenteRecebedor(pb), a => { a.Codigo = empresa; a.Descricao = "Carteira"; });
+			cliente = Novo(new Cliente(pb), c => { c.CodigoCliente = new Random().Next(100000, 999999); c.AgenteRecebedorCliente = agente; });
 			TipoDocumento tipoDoc = Novo(new TipoDocumento(pb), t => { t.Codigo = empresa; t.Descricao = "Duplicata"; });
 			doc1 = Documento("D1" + empresa, 100m, tipoDoc);
 			doc2 = Documento("D2" + empresa, 50m, tipoDoc);
@@ -59,6 +60,7 @@ namespace SGE.Tests
 			pb.ExecuteNonQuery("delete from tiposdocumentos where codigo = @p0", empresa);
 			pb.ExecuteNonQuery("delete from tiposrecebimentos where codigo = @p0", empresa);
 			pb.ExecuteNonQuery("delete from clientes where autoid = @p0", cliente.AutoId);
+			pb.ExecuteNonQuery("delete from agentesrecebedores where codigo = @p0", empresa);
 			pb.Dispose();
 			boundary.Dispose();
 		}

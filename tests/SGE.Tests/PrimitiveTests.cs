@@ -200,10 +200,14 @@ namespace SGE.Tests
 		{
 			IBrabevexSintaticProvider percent = Pvd("BrabevexPercent", "");
 			percent.LoadByEKey("12,5%");
-			Assert.Equal(12.5m, percent.Vl);
+			Assert.Equal(0.125m, percent.Vl);
 			Assert.Equal("12,5%", percent.PsFormat());
 			percent.LoadByEKey("3");
 			Assert.Equal("3%", percent.PsFormat());
+			// a stored value is the fraction, shown and keyed as the number typed
+			Assert.True(percent.Exists(0.02m));
+			Assert.Equal("2%", percent.PsFormat());
+			Assert.Equal("2", percent.EKey);
 		}
 
 		[Fact]

@@ -515,7 +515,7 @@ namespace SGE.Tests
 			string cod = "7" + new Random().Next(100, 999);
 			int cfopA = Id("insert into cfops (codigo) values (@p0) returning autoid", cod), cfopB = Id("insert into cfops (codigo) values (@p0) returning autoid", cod + "2");
 			int nota = Id("insert into notasfiscaisentrada (numero, cfopnota, chaveacessonfe) values (970000, @p0, 'CHAVE') returning autoid", cfopA);
-			int produto = Id("insert into itensnfeproduto (nfeitem, cfopitem, aliquotapis) values (@p0, @p1, 1.65) returning autoid", nota, cfopA);
+			int produto = Id("insert into itensnfeproduto (nfeitem, cfopitem, aliquotapis) values (@p0, @p1, 0.0165) returning autoid", nota, cfopA);
 			int servico = Id("insert into itensnfeservico (nfsitem, cfop) values (@p0, @p1) returning autoid", nota, cfopA);
 			int cancelada = Id("insert into notasfiscaisentrada (numero, statusnota) values (970001, 'C') returning autoid");
 			try
@@ -534,7 +534,7 @@ namespace SGE.Tests
 				int main = BrabevexFilter.CreateMainRow(filtro);
 				BrabevexFilter.CreateSimpleField(main, "NFE", nota, filtro);
 				BrabevexFilter.CreateSimpleField(main, "CFOp", cfopB, filtro);
-				foreach (object[] item in new[] { new object[] { produto, "0.65", "Produtos" }, new object[] { servico, "3", "Servicos" } })
+				foreach (object[] item in new[] { new object[] { produto, "0.0065", "Produtos" }, new object[] { servico, "0.03", "Servicos" } })
 				{
 					DataRow grupo = filtro.Tables["BrabevexGroup"].Rows.Add(null, item[2], null);
 					DataRow linha = filtro.Tables["BrabevexRow"].NewRow();
@@ -551,8 +551,8 @@ namespace SGE.Tests
 				Assert.Equal(cfopB, Id("select cfopnota from notasfiscaisentrada where autoid = @p0", nota));
 				DataRow p = pb.ExecuteQuery("select cfopitem, aliquotapis from itensnfeproduto where autoid = @p0", produto).Rows[0];
 				Assert.Equal(cfopB, Convert.ToInt32(p["cfopitem"]));
-				Assert.Equal(0.65m, Convert.ToDecimal(p["aliquotapis"]));
-				Assert.Equal(3m, Convert.ToDecimal(pb.ExecuteQuery("select aliquotapis from itensnfeservico where autoid = @p0", servico).Rows[0][0]));
+				Assert.Equal(0.0065m, Convert.ToDecimal(p["aliquotapis"]));
+				Assert.Equal(0.03m, Convert.ToDecimal(pb.ExecuteQuery("select aliquotapis from itensnfeservico where autoid = @p0", servico).Rows[0][0]));
 				Assert.ThrowsAny<Exception>(() => sv.AlterarItem(new PelsaZa.SGE.Entidade.NotaFiscalEntrada(pb) { AutoId = cancelada }, produto, new System.Collections.Hashtable(), false));
 
 				Form frm = Abrir(Sessao(), "PelsaZa.SGE.NotasFiscais.Fronteira", "ActAlterarNFESemProcessar", 519);
@@ -1044,7 +1044,7 @@ namespace SGE.Tests
 		[Fact]
 		public void AnalyticViewRunsTheBalanceFromTheOpeningAndLeavesCancelledEntriesOut()
 		{
-			DataTable t = new RptContaCorrenteAgenteComercialSv(pb).Gerar(new DateTime(2024, 2, 1), new DateTime(2024, 2, 29), agente, "v1", 2m, true).Tables["Result"];
+			DataTable t = new RptContaCorrenteAgenteComercialSv(pb).Gerar(new DateTime(2024, 2, 1), new DateTime(2024, 2, 29), agente, "v1", 0.02m, true).Tables["Result"];
 			List<string> historicos = t.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Historico"])).ToList();
 			Assert.Equal(new[] { "SALDO ANTERIOR", "Mov 2", "Mov 3", "Mov 5", "SALDO FINAL", "IRRF 2%", "SALDO LÍQUIDO" }, historicos);
 			Assert.Equal(500m, t.Rows[0]["Saldo"]);
@@ -1072,9 +1072,9 @@ namespace SGE.Tests
 		[Fact]
 		public void IrrfOnlyOnAPositiveBalanceAndPeriodMustNotRunBackwards()
 		{
-			Assert.Equal(0m, RptContaCorrenteAgenteComercialSv.IRRF(-100m, 1.5m));
+			Assert.Equal(0m, RptContaCorrenteAgenteComercialSv.IRRF(-100m, 0.015m));
 			Assert.Equal(0m, RptContaCorrenteAgenteComercialSv.IRRF(1000m, 0m));
-			Assert.Equal(15m, RptContaCorrenteAgenteComercialSv.IRRF(1000m, 1.5m));
+			Assert.Equal(15m, RptContaCorrenteAgenteComercialSv.IRRF(1000m, 0.015m));
 			Assert.Throws<ArgumentException>(() => new RptContaCorrenteAgenteComercialSv(pb).Gerar(new DateTime(2024, 3, 1), new DateTime(2024, 2, 1), agente, "v1", 0m, false));
 			Assert.Equal(0, new RptContaCorrenteAgenteComercialSv(pb).Gerar(new DateTime(2023, 1, 1), new DateTime(2023, 1, 31), agente, "v2", 0m, false).Tables["Result"].Rows.Count);
 		}

@@ -2075,6 +2075,9 @@ namespace Brabevex.Client.Presentation
 			{
 				((Form)frm).AutoScale = false;
 				AlignLinkTexts((Form)frm);
+				// a link the screen adds later (e.g. RptGerarFluxoCaixa's "Navegar" in its Prepare) too
+				((Form)frm).ControlAdded -= AlignAddedLink;
+				((Form)frm).ControlAdded += AlignAddedLink;
 			}
 
 			frm.SuspendLayout();
@@ -2209,6 +2212,11 @@ namespace Brabevex.Client.Presentation
 		/// more: a link not aligned top-left draws no text and takes no click. Under Mono such a link is set top-left
 		/// (no move) and its string format keeps the alignment, so text, link area and click agree.
 		/// </summary>
+		private static void AlignAddedLink(object sender, ControlEventArgs e)
+		{
+			AlignLinkTexts((Control)sender);
+		}
+
 		private static void AlignLinkTexts(Control parent)
 		{
 			System.Reflection.FieldInfo format = typeof(Label).GetField("string_format", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);

@@ -43,6 +43,8 @@ namespace Brabevex.Event
 		ADD_EVENT = 1,
 		NEW_OBJECT_TO_BE_RETURNED = 1,
 		INSERTION = 1,
+		/// <summary>A row just added to a grid (another version's name).</summary>
+		Fire_Gridding_Validate = 1,
 
 		TELOSUPDATE = 2,
 		EVENT_EDIT = 2,
@@ -58,6 +60,7 @@ namespace Brabevex.Event
 		REMOTE_UPDATE = 2,
 		MODIFY = 2,
 		ALTER = 2,
+		EDITAR = 2,
 		ONUPDATE = 2,
 		FORM_EDIT = 2,
 		Edit = 2,
@@ -67,6 +70,9 @@ namespace Brabevex.Event
 		TELOSDELETE = 3,
 		DELETE = 3,
 		TELOSOBJECT_EVENT_DELETE = 3,
+		/// <summary>Other versions' names of a removed object.</summary>
+		TELOSOBJECT_EVENT_REMOVE = 3,
+		BRABEVEX_OBJ_DELETE = 3,
 		Delete = 3,
 		DELETED = 3,
 		DELETING = 3,

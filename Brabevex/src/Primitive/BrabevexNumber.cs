@@ -33,7 +33,7 @@ namespace Brabevex.Primitive
 			return true;
 		}
 
-		private static bool TryGetNumber(object vl, out decimal number)
+		protected static bool TryGetNumber(object vl, out decimal number)
 		{
 			number = 0;
 			if (vl == null || vl is DBNull)

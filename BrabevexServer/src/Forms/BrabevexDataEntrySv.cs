@@ -111,10 +111,43 @@ namespace Brabevex.Server.Forms
 				if (objs.HasObjects)
 					form.InstallTypeObject(table, objs.CurrentObject, objs.CurrentObject.AutoId, false, true, null);
 			}
+			if (table.Rows.Count == 0 && ek != null && ek.IndexOf('.') > 0)
+				LoadByOwner(pb, form, table, ek);
 			form.Dispose();
 			DataSet retSet = new DataSet("Object");
 			retSet.Tables.Add(table);
 			return retSet;
+		}
+
+		/// <summary>A code typed as "&lt;owner&gt;.&lt;code&gt;" (a company's warehouse "EMP.A1") of an entity that declares no such key: the object whose
+		/// EK column is the last part and whose reference column points to the object the first part names (by that entity's EK).</summary>
+		private static void LoadByOwner(BrabevexPersistenceBroker pb, BrabevexDataEntrySv form, DataTable table, string ek)
+		{
+			BrabevexTypeDef entity = form.brabevexTypeDef;
+			int ponto = ek.LastIndexOf('.');
+			object codigo = null;
+			try { codigo = ToColumnType(entity.FindColumn(entity.EKColumn), ek.Substring(ponto + 1)); } catch (FormatException) { }
+			if (codigo == null)
+				return;
+			foreach (BrabevexTypeDef.Column col in entity.Columns)
+			{
+				if (col.Reference == null || !typeof(BrabevexPersistentObject).IsAssignableFrom(col.Reference))
+					continue;
+				DataTable dono = LoadTypeObject(pb, col.Reference.FullName, ek.Substring(0, ponto)).Tables[0];
+				if (dono.Rows.Count != 1)
+					continue;
+				using (BrabevexPersistentCollection objs = entity.NewCollection(pb))
+				{
+					objs.BrabevexFilterBy(0, "", 0, entity.EKColumn, "=", codigo, 0);
+					objs.BrabevexFilterBy(0, "", 0, col.Name, "=", Convert.ToInt32(dono.Rows[0]["PK"]), 0);
+					objs.LoadSet(false, 1);
+					if (!objs.HasObjects)
+						continue;
+					form.InstallTypeObject(table, objs.CurrentObject, objs.CurrentObject.AutoId, false, true, null);
+					table.Rows[0]["EK"] = table.Rows[0]["EK_PF"] = ek;
+					return;
+				}
+			}
 		}
 
 		private void Activate(BrabevexContainerCInfo info)
@@ -515,6 +548,12 @@ namespace Brabevex.Server.Forms
 			SetRowField(row, name, obj, value, level, null);
 		}
 
+		/// <summary>Writes value into the row's column name (a field of the form's own level).</summary>
+		protected void SetRowField(DataRow row, string name, BrabevexPersistentObject obj, object value)
+		{
+			SetRowField(row, name, obj, value, 0, null);
+		}
+
 		protected void SetRowField(DataRow row, string name, BrabevexPersistentObject obj, object value, int level, DataTable typeTable)
 		{
 			if (!row.Table.Columns.Contains(name))
@@ -560,6 +599,8 @@ namespace Brabevex.Server.Forms
 			string ek = Convert.ToString(ekValue, CultureInfo.InvariantCulture);
 			if (ek.Length == 0)
 				ek = Convert.ToString(pk, CultureInfo.InvariantCulture);
+			else
+				ek = TypedKey(obj, def, ek);
 			string pf = def.PFColumn == null ? "" : Convert.ToString(obj.GetSProperty(def.PFColumn));
 			string permissions = null;
 			if (withPermissions)
@@ -569,6 +610,31 @@ namespace Brabevex.Server.Forms
 					permissions = granted.ToString();
 			}
 			BrabevexType.AddObject(typeTable, pk, ek, ek, pf, permissions, canOverride, brabevexThread);
+		}
+
+		/// <summary>
+		/// The code of an object whose key is codes of objects it references by autoid, each keyed by one code, and its own
+		/// last (an agency: "&lt;bank number&gt;.&lt;agency&gt;"), as its field takes it typed; else ek.
+		/// </summary>
+		private string TypedKey(BrabevexPersistentObject obj, BrabevexTypeDef def, string ek)
+		{
+			string[] key = obj.Def.KeyColumns;
+			if (key == null || key.Length < 2 || key[key.Length - 1] != def.EKColumn)
+				return ek;
+			string[] codes = new string[key.Length];
+			for (int i = 0; i < key.Length - 1; i++)
+			{
+				BrabevexTypeDef.Column col = def.FindColumn(key[i]);
+				if (col == null || col.Reference == null || obj.Def.ReferenceTarget(key[i]) != BrabevexPersistentObject.AutoId_Name)
+					return ek;
+				BrabevexPersistentObject target = BrabevexTypeDef.Of(col.Reference).NewObject(brabevexPb);
+				object value = obj.GetSProperty(key[i]);
+				if ((target.Def.KeyColumns != null && target.Def.KeyColumns.Length > 1) || value == null || value == DBNull.Value || !target.Exists(value, false))
+					return ek;
+				codes[i] = Convert.ToString(target.GetSProperty(BrabevexTypeDef.Of(col.Reference).EKColumn), CultureInfo.InvariantCulture);
+			}
+			codes[key.Length - 1] = ek;
+			return string.Join(".", codes);
 		}
 
 		/// <summary>
@@ -874,6 +940,43 @@ namespace Brabevex.Server.Forms
 			if (form is BrabevexDataEntrySv)
 				((BrabevexDataEntrySv)form).Activate(partInfo);
 			return form;
+		}
+
+		/// <summary>
+		/// Mounts the tree of the sub-screen pvd names (its server form, a part of this one filling table objName) into objTree and
+		/// returns its type; AddRelation then joins it to this form's table by linkColumn.
+		/// </summary>
+		protected BrabevexTypeDef SubForm_MountObjectTree(string objName, BrabevexProviderInfo pvd, string linkColumn, DataSet objTree,
+			BrabevexHashTable types, BrabevexHashTable forms, ref object customPar)
+		{
+			using (BrabevexDataEntrySv form = (BrabevexDataEntrySv)GetIDataFlowSvProvider(pvd, objName, brabevexActivationInfo))
+			{
+				if (form.TypeDef.EntityDef.FindColumn(linkColumn) == null)
+					throw new ArgumentException(form.TypeDef.Id + " has no column " + linkColumn);
+				form.MountObjectTree(objTree, types, forms, new BrabevexHashTable(), ref customPar);
+				return form.TypeDef;
+			}
+		}
+
+		/// <summary>
+		/// Relates the sub-screen's table (subTypeDef, mounted by SubForm_MountObjectTree) to this form's table: its linkColumn holds
+		/// this form's AutoId; the relation is named name (caption as its label) and listed in the form table's "Relations".
+		/// </summary>
+		protected void AddRelation(string name, string caption, string linkColumn, BrabevexTypeDef subTypeDef, DataSet objTree)
+		{
+			DataTable table = objTree.Tables[brabevexTableName], child = objTree.Tables[subTypeDef.Name];
+			string relName = table.TableName + BrabevexObject.BRABEVEX_MEMBER_DELIMITER + name;
+			if (objTree.Relations.Contains(relName))
+				return;
+			DataRelation rel = new DataRelation(relName, table.Columns[BrabevexPersistentObject.AutoId_Name], child.Columns[subTypeDef.EntityDef.FindColumn(linkColumn).Name], false);
+			rel.ExtendedProperties["Label"] = caption.Length > 0 ? caption : name;
+			objTree.Relations.Add(rel);
+			BrabevexHashTable relations = new BrabevexHashTable();
+			if (table.ExtendedProperties["Relations"] != null)
+				relations.LoadString(Convert.ToString(table.ExtendedProperties["Relations"]));
+			relations[Convert.ToString(relations.Count)] = name;
+			table.ExtendedProperties["RelationsCount"] = relations.Count;
+			table.ExtendedProperties["Relations"] = relations.ToString();
 		}
 
 		/// <summary>

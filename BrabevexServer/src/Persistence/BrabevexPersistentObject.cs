@@ -300,13 +300,15 @@ namespace Brabevex.Server.Persistence
 
 		/// <summary>
 		/// Loads the object whose access key is ek; when there is none the object stays new and empty. A key column that
-		/// references an entity by autoid takes as many '.'-parts as that entity's own key has (e.g. a supplier's company.code).
+		/// references an entity by autoid takes as many '.'-parts as that entity's own key has (e.g. a supplier's company.code);
+		/// in a key with fewer parts, one: that entity's code as screens show it (e.g. a bank document's account.type.number).
 		/// </summary>
 		public void LoadByEKey(string ek)
 		{
 			Clear();
 			string[] cols = KeyColumns;
 			string[] parts = (ek ?? "").Split('.');
+			bool shortKey = parts.Length < KeyPartCount();
 			BrabevexTypeDef def = BrabevexTypeDef.Of(GetType());
 			List<object> values = new List<object>();
 			StringBuilder where = new StringBuilder();
@@ -316,7 +318,7 @@ namespace Brabevex.Server.Persistence
 				BrabevexTypeDef.Column col = def.FindColumn(cols[i]);
 				bool byAutoId = col != null && col.Reference != null && Def.ReferenceTarget(cols[i]) == AutoId_Name;
 				BrabevexPersistentObject target = byAutoId ? BrabevexTypeDef.Of(col.Reference).NewObject(brabevexPb) : null;
-				int count = i == cols.Length - 1 ? parts.Length - next : (byAutoId ? target.KeyPartCount() : 1);
+				int count = i == cols.Length - 1 ? parts.Length - next : (byAutoId && !shortKey ? target.KeyPartCount() : 1);
 				if (count < 1 || next + count > parts.Length)
 					return;
 				string part = string.Join(".", parts, next, count);
@@ -324,7 +326,10 @@ namespace Brabevex.Server.Persistence
 				object value;
 				if (byAutoId)
 				{
-					target.LoadByEKey(part);
+					if (shortKey)
+						target.LoadByCode(part);
+					else
+						target.LoadByEKey(part);
 					if (!target.IsPersistent)
 						return;
 					value = target.AutoId;
@@ -350,6 +355,23 @@ namespace Brabevex.Server.Persistence
 				where.Append(i == 0 ? "" : " and ").Append(BrabevexSqlBuilder.Quote(cols[i])).Append(" = @p" + i);
 			}
 			Find(new KeyValuePair<string, List<object>>(where.ToString(), values), false);
+		}
+
+		/// <summary>Loads the object whose code as screens show it (its EK column) is code.</summary>
+		private void LoadByCode(string code)
+		{
+			Clear();
+			BrabevexTypeDef.Column col = BrabevexTypeDef.Of(GetType()).FindColumn(BrabevexTypeDef.Of(GetType()).EKColumn);
+			object value;
+			try
+			{
+				value = col == null || col.Reference != null ? code : Convert.ChangeType(code, Nullable.GetUnderlyingType(col.DataType) ?? col.DataType, CultureInfo.InvariantCulture);
+			}
+			catch (FormatException)
+			{
+				return;
+			}
+			Find(new KeyValuePair<string, List<object>>(BrabevexSqlBuilder.Quote(BrabevexTypeDef.Of(GetType()).EKColumn) + " = @p0", new List<object> { value }), false);
 		}
 
 		/// <summary>How many '.'-parts the access key has (a key column referencing by autoid counts its entity's parts).</summary>

@@ -1141,8 +1141,8 @@ namespace Brabevex.Client.Component.Atomics
 			base.SetValues(obj, objLog);
 
 			// A DBNull key keeps the code and description empty; any other key must exist in the
-			// cache table, or a structural error is thrown.
-			if(brabevexValuePK != DBNull.Value)
+			// cache table, or a structural error is thrown. A field bound to no column keeps what it shows.
+			if(brabevexValuePK != DBNull.Value && brabevexSourceName.Length > 0)
 			{
 				DataRow refRow = null;
 

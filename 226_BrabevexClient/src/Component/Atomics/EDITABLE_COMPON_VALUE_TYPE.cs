@@ -18,6 +18,8 @@ namespace Brabevex.Client.Component.Atomics
 		/// <summary>Another version's name of the typed value (= PK).</summary>
 		TypedProvider = PK,
 		/// <summary>Another version\'s names of the external key (Str, = EK) and of the key value (Int, = PK).</summary>
-		Str = EK, Int = PK
+		Str = EK, Int = PK,
+		/// <summary>Another version's names of the external key (CHAVE_ACESSO, = EK), the formatted text (TEXT, = PF) and the value (DataValue, Unicode, = PK).</summary>
+		CHAVE_ACESSO = EK, TEXT = PF, DataValue = PK, Unicode = PK
 	}
 }

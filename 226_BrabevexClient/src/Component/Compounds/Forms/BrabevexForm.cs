@@ -564,10 +564,12 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			}
 		}
 
-		/// <summary>Adds the lists of fixed values of the fields and grid columns (non-custom app objects) that typeSet lacks, for the server to send.</summary>
+		/// <summary>Adds the lists of fixed values of the fields and grid columns (non-custom app objects; grids are compound compons) that typeSet lacks, for the server to send.</summary>
 		private BrabevexHashTable AppObjectTypes(BrabevexHashTable types, DataSet typeSet)
 		{
-			foreach (object compon in brabevexCompons.Values)
+			ArrayList compons = new ArrayList(brabevexCompons.Values);
+			compons.AddRange(brabevexCompoundCompons.Values);
+			foreach (object compon in compons)
 			{
 				BrabevexGrid grid = compon as BrabevexGrid;
 				foreach (object item in grid != null ? grid.Compons.Values : (ICollection)new object[] { compon })
@@ -1058,7 +1060,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			dispose = brabevexActivationInfo == null || brabevexActivationInfo.DisposeOnReturn;
 		}
 
-		/// <summary>Closes the screen: a dialog returns result to its caller, a window is closed.</summary>
+		/// <summary>Closes the screen: a dialog returns result to its caller, a window kept for its caller is hidden, another closed.</summary>
 		public void Close(DialogResult result, bool dispose)
 		{
 			LeaveExpansion();
@@ -1069,6 +1071,8 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			Form form = brabevexGenForm as Form;
 			if (form != null && form.Modal)
 				form.DialogResult = result;
+			else if (form != null && !dispose)
+				form.Hide();
 			else if (brabevexGenForm != null)
 				brabevexGenForm.Close();
 		}

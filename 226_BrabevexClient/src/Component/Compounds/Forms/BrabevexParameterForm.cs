@@ -16,6 +16,9 @@ namespace Brabevex.Client.Component.Compounds.Forms
 		public override void Prepare(BrabevexActivationInfo activationInfo, IBrabevexFormComponent container, BrabevexReturnedInfo returnedInfo)
 		{
 			base.Prepare(activationInfo, container, returnedInfo);
+			// opened on no set (a menu row), it mounts its own as an action screen does: the custom lists exist before the screen fills them
+			if (activationInfo.ObjectSet == null)
+				MountObjTable(true);
 			if (activationInfo.Events != null && activationInfo.Events.ContainsValue("New"))
 				NewHandler(null, null);
 			else if (activationInfo.Events != null && activationInfo.Events.ContainsValue("Load") && brabevexObjs.CurrentIndex >= 0)

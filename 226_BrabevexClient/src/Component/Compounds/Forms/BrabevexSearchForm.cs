@@ -829,17 +829,11 @@ namespace Brabevex.Client.Component.Compounds.Forms
 
                 if (brabevexActivationInfo.Filters != null)
                 {
-                    // Record navigation keeps the calling form open. Any other final event closes
-                    // it when activation filters were given.
-                    if (brabevexReturnedInfo.LastEvent == TELOSOBJECT_EVENT_TYPE.MOVE_NEXT ||
-                        brabevexReturnedInfo.LastEvent == TELOSOBJECT_EVENT_TYPE.MOVE_PREVIOUS)
-                    {
-                        brabevexReturnedInfo.IndCloseCaller = false;
-                    }
-                    else
-                    {
-                        brabevexReturnedInfo.IndCloseCaller = true;
-                    }
+                    // A search opened with activation filters (its caller shows only what it finds)
+                    // closes that caller when it is left without a choice; a chosen, new or edited
+                    // object, or record navigation, keeps the caller open to show it.
+                    brabevexReturnedInfo.IndCloseCaller = brabevexReturnedInfo.SelectedObject_PK == null
+                        && brabevexReturnedInfo.LastEvent == TELOSOBJECT_EVENT_TYPE.NONE_TELOSOBJECT_EVENT_TYPE;
                 }
             }
 

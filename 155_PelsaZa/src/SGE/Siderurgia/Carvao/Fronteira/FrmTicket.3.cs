@@ -13,8 +13,6 @@ using System.Web;
 using Brabevex.Collections;
 using Brabevex.Client.Presentation.Forms;
 using System.Threading;
-using Excel = Microsoft.Office.Interop.Excel;
-using e_Pagamento = Brabevex.Client.Schema.Siderurgia.Carvao.e_Pagamento;
 using PelsaZa.OfficeManager.ControleCl;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira

@@ -44,7 +44,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             {
                 // Deleting a cost row is only allowed while the form is in edit or insert mode. In
                 // any other state the user sees message 63 and nothing changes.
-                if (FormCompon.Objects.CurrentEvent != TELOSOBJECT_EVENT_TYPE.TELOSOBJECT_EVENT_EDIT_INSERT)
+                if (!PelsaZa.OfficeManager.ControleCl.Utilidades.ModoEdicao(FormCompon) && !PelsaZa.OfficeManager.ControleCl.Utilidades.ModoCriacao(FormCompon))
                 {
                     Thread.Exception.Raise(PACOTE_MENSAGENS_ERRO, 63);
                     Thread.Presentation.ShowException();
@@ -75,7 +75,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             {
                 // The same edit or insert mode check as for delete; outside that mode the row
                 // editor is never opened.
-                if (FormCompon.Objects.CurrentEvent != TELOSOBJECT_EVENT_TYPE.TELOSOBJECT_EVENT_EDIT_INSERT)
+                if (!PelsaZa.OfficeManager.ControleCl.Utilidades.ModoEdicao(FormCompon) && !PelsaZa.OfficeManager.ControleCl.Utilidades.ModoCriacao(FormCompon))
                 {
                     Thread.Exception.Raise(PACOTE_MENSAGENS_ERRO, 63);
                     Thread.Presentation.ShowException();
@@ -141,7 +141,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             {
                 // New cost rows can only be created while the ticket itself is being edited or
                 // inserted.
-                if (FormCompon.Objects.CurrentEvent != TELOSOBJECT_EVENT_TYPE.TELOSOBJECT_EVENT_EDIT_INSERT)
+                if (!PelsaZa.OfficeManager.ControleCl.Utilidades.ModoEdicao(FormCompon) && !PelsaZa.OfficeManager.ControleCl.Utilidades.ModoCriacao(FormCompon))
                 {
                     Thread.Exception.Raise(PACOTE_MENSAGENS_ERRO, 63);
                     Thread.Presentation.ShowException();
@@ -167,7 +167,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             {
                 // Undo is also restricted to edit or insert mode, so a ticket that is only being
                 // viewed is never altered.
-                if (FormCompon.Objects.CurrentEvent != TELOSOBJECT_EVENT_TYPE.TELOSOBJECT_EVENT_EDIT_INSERT)
+                if (!PelsaZa.OfficeManager.ControleCl.Utilidades.ModoEdicao(FormCompon) && !PelsaZa.OfficeManager.ControleCl.Utilidades.ModoCriacao(FormCompon))
                 {
                     Thread.Exception.Raise(PACOTE_MENSAGENS_ERRO, 63);
                     Thread.Presentation.ShowException();

@@ -57,7 +57,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
         /// </summary>
         private void comboModoFaturamento_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            if (ControleCl.Utilidades.ModoCriacao(this.FormCompon) || ControleCl.Utilidades.ModoEdicao(this.FormCompon))
+            if (PelsaZa.OfficeManager.ControleCl.Utilidades.ModoCriacao(this.FormCompon) || PelsaZa.OfficeManager.ControleCl.Utilidades.ModoEdicao(this.FormCompon))
             {
                 this.componModoFaturamento.Validate(this.comboModoFaturamento.SelectedItem);
                 if (this.componModoFaturamento.ValueChanged)
@@ -119,7 +119,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
         {
             try
             {
-                decimal custoNota = ControleCl.Utilidades.ObterValorCampoDecimal(this.componValorTotalNota);
+                decimal custoNota = PelsaZa.OfficeManager.ControleCl.Utilidades.ObterValorCampoDecimal(this.componValorTotalNota);
                 // The flags select which cost groups are summed. This combination, with no credor
                 // filter, is used for the whole charcoal cost, and the other totals pass narrower
                 // flags.
@@ -158,9 +158,9 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
                 {
                     // The calculator is fed the incidence, value and range value from the current
                     // record, so each row is recalculated independently.
-                    ctrlCusto.Incidencia = ControleCl.Utilidades.ObterValorCampoFormulario(entryForm, CAMPO_INCIDENCIA).ToString();
-                    ctrlCusto.ValorCustoAdicional = ControleCl.Utilidades.ObterValorCampoDecimal(entryForm, CAMPO_VALOR);
-                    ctrlCusto.ValorObtidoFaixaMedida = ControleCl.Utilidades.ObterValorCampoDecimal(entryForm, CAMPO_VALOROBTIDOFAIXAMEDIDA);
+                    ctrlCusto.Incidencia = PelsaZa.OfficeManager.ControleCl.Utilidades.ObterValorCampoFormulario(entryForm, CAMPO_INCIDENCIA).ToString();
+                    ctrlCusto.ValorCustoAdicional = PelsaZa.OfficeManager.ControleCl.Utilidades.ObterValorCampoDecimal(entryForm, CAMPO_VALOR);
+                    ctrlCusto.ValorObtidoFaixaMedida = PelsaZa.OfficeManager.ControleCl.Utilidades.ObterValorCampoDecimal(entryForm, CAMPO_VALOROBTIDOFAIXAMEDIDA);
 
                     ctrlCusto.Calcular();
 
@@ -171,17 +171,17 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
                     {
                         // Writing fields requires the entry form to be in create or edit mode, so
                         // it is switched into edit first when needed.
-                        if (!ControleCl.Utilidades.ModoCriacao(entryForm) && 
-                            !ControleCl.Utilidades.ModoEdicao(entryForm))
+                        if (!PelsaZa.OfficeManager.ControleCl.Utilidades.ModoCriacao(entryForm) && 
+                            !PelsaZa.OfficeManager.ControleCl.Utilidades.ModoEdicao(entryForm))
                         {
                             entryForm.EditHandler(null, null);
                         }
-                        ControleCl.Utilidades.PreencherCampoFormulario(entryForm, CAMPO_QUANTIDADE, Math.Round(ctrlCusto.QuantidadeCustoAdicional, 3));
+                        PelsaZa.OfficeManager.ControleCl.Utilidades.PreencherCampoFormulario(entryForm, CAMPO_QUANTIDADE, Math.Round(ctrlCusto.QuantidadeCustoAdicional, 3));
                         // The value is kept to 4 decimals and the quantity to 3. Money fields such
                         // as the base and total use 2.
-                        ControleCl.Utilidades.PreencherCampoFormulario(entryForm, CAMPO_VALOR, Math.Round(ctrlCusto.ValorCustoAdicional, 4));
-                        ControleCl.Utilidades.PreencherCampoFormulario(entryForm, CAMPO_VALOR_BASE_PARA_PERCENTUAL, Math.Round(ctrlCusto.ValorBasePercentualCustoAdicional, 2));
-                        ControleCl.Utilidades.PreencherCampoFormulario(entryForm, CAMPO_TOTAL, Math.Round(ctrlCusto.ValorTotalCustoAdicional, 2));
+                        PelsaZa.OfficeManager.ControleCl.Utilidades.PreencherCampoFormulario(entryForm, CAMPO_VALOR, Math.Round(ctrlCusto.ValorCustoAdicional, 4));
+                        PelsaZa.OfficeManager.ControleCl.Utilidades.PreencherCampoFormulario(entryForm, CAMPO_VALOR_BASE_PARA_PERCENTUAL, Math.Round(ctrlCusto.ValorBasePercentualCustoAdicional, 2));
+                        PelsaZa.OfficeManager.ControleCl.Utilidades.PreencherCampoFormulario(entryForm, CAMPO_TOTAL, Math.Round(ctrlCusto.ValorTotalCustoAdicional, 2));
                     }
                     entryForm.MoveNextHandler(null, null);
                 }
@@ -219,13 +219,13 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
         {
             try
             {
-                decimal custoNota = ControleCl.Utilidades.ObterValorCampoDecimal(this.componValorTotalNota);
+                decimal custoNota = PelsaZa.OfficeManager.ControleCl.Utilidades.ObterValorCampoDecimal(this.componValorTotalNota);
                 // The supplier total is the invoice value plus only the costs whose credor filter
                 // is "F".
                 decimal custoAdicional = this.TotalizarCustosAdicionais("F", true, false, false, false, false);
                 decimal total = custoNota + custoAdicional;
                 this.componTotalFornecedor.Validate(Math.Round(total, 2));
-                this.cpoTotalFornecedor.Text = ControleCl.Utilidades.FormatarCampoMoeda(total);
+                this.cpoTotalFornecedor.Text = PelsaZa.OfficeManager.ControleCl.Utilidades.FormatarCampoMoeda(total);
                 return total;
             }
             catch (Exception ex)
@@ -252,7 +252,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
         {
             try
             {
-                decimal custoNota = ControleCl.Utilidades.ObterValorCampoDecimal(this.componValorTotalNota);
+                decimal custoNota = PelsaZa.OfficeManager.ControleCl.Utilidades.ObterValorCampoDecimal(this.componValorTotalNota);
                 // The net invoice total uses a different flag set from the supplier total. Each
                 // can therefore include a different subset of costs.
                 decimal custoAdicional = this.TotalizarCustosAdicionais("", false, true, false, false, false);
@@ -276,7 +276,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
                 decimal custo = 0.0m;
                 decimal custoAdicional = this.TotalizarCustosAdicionais("T", true, false, false, false, false);
                 this.componTotalTransportador.Validate(Math.Round((custo + custoAdicional), 2));
-                this.cpoTotalTransportador.Text = ControleCl.Utilidades.FormatarCampoMoeda(custo + custoAdicional);
+                this.cpoTotalTransportador.Text = PelsaZa.OfficeManager.ControleCl.Utilidades.FormatarCampoMoeda(custo + custoAdicional);
                 return (custo + custoAdicional);
             }
             catch (Exception ex)
@@ -298,13 +298,13 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
                 // leaves the total at 0.
                 if ("Metro Cúbico".Equals(this.comboModoFaturamento.SelectedItem))
                 {
-                    custo = ControleCl.Utilidades.ObterValorCampoDecimal(this.componPrecoUnitarioNota);
-                    quantidade = ControleCl.Utilidades.ObterValorCampoDecimal(this.componVolumeNota);
+                    custo = PelsaZa.OfficeManager.ControleCl.Utilidades.ObterValorCampoDecimal(this.componPrecoUnitarioNota);
+                    quantidade = PelsaZa.OfficeManager.ControleCl.Utilidades.ObterValorCampoDecimal(this.componVolumeNota);
                 }
                 else if ("Tonelada".Equals(this.comboModoFaturamento.SelectedItem))
                 {
-                    custo = ControleCl.Utilidades.ObterValorCampoDecimal(this.componPrecoUnitarioPeso);
-                    quantidade = ControleCl.Utilidades.ObterValorCampoDecimal(this.componPesoPagamento);
+                    custo = PelsaZa.OfficeManager.ControleCl.Utilidades.ObterValorCampoDecimal(this.componPrecoUnitarioPeso);
+                    quantidade = PelsaZa.OfficeManager.ControleCl.Utilidades.ObterValorCampoDecimal(this.componPesoPagamento);
                 }
 
                 this.componValorTotalNota.Validate(Math.Round(custo * quantidade, 2));
@@ -378,7 +378,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
                     // Here a boxed value from the hash table is compared with a decimal through
                     // Equals. That comparison only holds when both sides are boxed decimals of
                     // equal value.
-                    if (!preco.Equals(ControleCl.Utilidades.ObterValorCampoDecimal(this.componPrecoUnitarioNota)))
+                    if (!preco.Equals(PelsaZa.OfficeManager.ControleCl.Utilidades.ObterValorCampoDecimal(this.componPrecoUnitarioNota)))
                     {
                         // AlterarPrecoUnitario also resynchronises the prices and recomputes both
                         // totals, so the displayed invoice value follows the new price.
@@ -535,7 +535,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
         }
 
         private void cpoInscricoesProdutorRural_SelectedIndexChanged(object sender, System.EventArgs e) {
-            if (ControleCl.Utilidades.ModoEdicao(this.FormCompon))
+            if (PelsaZa.OfficeManager.ControleCl.Utilidades.ModoEdicao(this.FormCompon))
             {
                 if (this.cpoInscricoesProdutorRural.SelectedIndex >= 0)
                 {
@@ -596,7 +596,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             this.componFaturista.Validate(Thread.Session.UserId);
             // The closing date is only defaulted to today when none is set. The billing clerk is
             // always overwritten with the current user.
-            if (ControleCl.Utilidades.ObterValorCampoData(this.componDataFechamento) == DateTime.MinValue)
+            if (PelsaZa.OfficeManager.ControleCl.Utilidades.ObterValorCampoData(this.componDataFechamento) == DateTime.MinValue)
             {
                 this.componDataFechamento.Validate(DateTime.Today);
             }

@@ -141,7 +141,13 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 		public void btnImportarPLC_Click(object sender, EventArgs e)
 		{
 			try {
+				Thread.CustomValue.Remove(ActImportarPLCDescarga.DADOS_PLC);
 				componBrabevexFrm.GenericAction_Click(sender, e);
+				DataTable dados = Thread.CustomValue[ActImportarPLCDescarga.DADOS_PLC] as DataTable;
+				if (dados != null) {
+					Thread.CustomValue.Remove(ActImportarPLCDescarga.DADOS_PLC);
+					PopularDadosPLC(dados);
+				}
 			} catch (Exception exception) {
 				if (Thread.Exception.Number == 0)
 					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);

@@ -1,0 +1,39 @@
+using System;
+using System.Data;
+using Brabevex.Collections;
+using Brabevex.Event;
+using Brabevex.Server.Context;
+using Brabevex.Server.Persistence;
+using PelsaZa.SGE.Siderurgia.Entidade;
+
+namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
+{
+	/// <summary>
+	/// FrmTicketSv's type (in no piece): the generic form over Ticket with the grids of FrmTicket as its child collections, the weighings
+	/// of the unloading, the additional costs and the alarms (the relations its MountObjectTree names); the other pieces' generated tree
+	/// (.2 fill, .3 save, .4 filter) are another version's and stay out, so the generic fill, save and filter of the form run
+	/// (a new ticket numbered on save).
+	/// </summary>
+	public partial class FrmTicketSv
+	{
+		private BrabevexTypeDef MetaDef(BrabevexThreadContext thread)
+		{
+			AddChildCollection("PesagensRealizadasDescarga", typeof(Pesagem), Pesagem.ValePesagem_Name);
+			AddChildCollection("CustosFaturamento", typeof(ComposicaoCustoCarvao), ComposicaoCustoCarvao.TicketCusto_Name);
+			AddChildCollection("AlarmeVale", typeof(Alarme), Alarme.ValeAlarmado_Name);
+			return BrabevexTypeDef.Of(typeof(Ticket));
+		}
+
+		/// <summary>A new ticket saved without a number gets the next one of its company (as the gate's entry does).</summary>
+		public override int UpdateObjectTree(DataSet objTree, DataRow rootNode, DataRow parentNode, BrabevexPersistentObject parentObj,
+			TELOSOBJECT_EVENT_TYPE parentEventType, object parentPK, BrabevexHashTable processedNodes,
+			out TELOSOBJECT_EVENT_TYPE rootEventType, out object rootPK, out string rootPKProp, ref object customPar)
+		{
+			if (Convert.ToInt32(rootNode["BrabevexObj_Ev"]) == (int)TELOSOBJECT_EVENT_TYPE.TELOSINSERT && rootNode.Table.Columns.Contains(Ticket.Numero_Name)
+				&& (rootNode[Ticket.Numero_Name] == DBNull.Value || Convert.ToInt32(rootNode[Ticket.Numero_Name]) <= 0))
+				rootNode[Ticket.Numero_Name] = new FrmTicketPortariaEntradaSv(brabevexPb).ProximoNumero(rootNode.Table.Columns.Contains(Ticket.EmpresaTicket_Name) ? rootNode[Ticket.EmpresaTicket_Name] : null);
+			return base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
+				out rootEventType, out rootPK, out rootPKProp, ref customPar);
+		}
+	}
+}

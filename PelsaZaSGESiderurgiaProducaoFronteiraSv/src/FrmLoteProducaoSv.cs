@@ -1,0 +1,128 @@
+using System;
+using System.Data;
+using Brabevex.Collections;
+using Brabevex.Event;
+using Brabevex.Flow;
+using Brabevex.Server.Persistence;
+using Brabevex.App.Entities;
+using PelsaZa.SGE.ControleSv;
+using PelsaZa.SGE.Entidade;
+using PelsaZa.SGE.Siderurgia.FronteiraSv;
+
+namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
+{
+	/// <summary>
+	/// Server side of FrmLoteProducao: the lot with its grids (averages ListaMediasLote, fixed ranges FaixasLote, shipments Transporte), a new
+	/// lot's number unique in its company, and the screen's operations. The transfer base (corridas or weighings) is the internal
+	/// parameter "BaseTransferenciaLote" ("P" weighings, else corridas); the default material group of a lot's product is "GrupoMaterialPadraoLote".
+	/// </summary>
+	public class FrmLoteProducaoSv : TicketBalancaSv
+	{
+		public FrmLoteProducaoSv(BrabevexPersistenceBroker pb) : base(pb, typeof(LoteProducao).FullName)
+		{
+			AddChildCollection("ListaMediasLote", typeof(FaixaLote), FaixaLote.LoteFaixa_Name);
+			AddChildCollection("FaixasLote", typeof(FaixaFixaLote), FaixaFixaLote.LoteFaixaFixa_Name);
+			AddChildCollection("Transporte", typeof(TransporteLote), TransporteLote.LoteTransportado_Name);
+		}
+
+		/// <summary>The company filter of a search (EmpresaLote) as SelLoteProducaoSv reads it.</summary>
+		public override void FillObjectTree(DataSet objTree, DataSet filters, string[] sorts, bool editMode, short topLimit,
+			bool useLike, short bookmark, BrabevexHashTable types, ref object customPar)
+		{
+			base.FillObjectTree(objTree, SelLoteProducaoSv.FiltroEmpresa(filters, brabevexPb), sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
+		}
+
+		/// <summary>A new lot needs a number that no other lot of its company (sent by its key or code) has (c-ProducaoSv 1).</summary>
+		public override int UpdateObjectTree(DataSet objTree, DataRow rootNode, DataRow parentNode, BrabevexPersistentObject parentObj,
+			TELOSOBJECT_EVENT_TYPE parentEventType, object parentPK, BrabevexHashTable processedNodes,
+			out TELOSOBJECT_EVENT_TYPE rootEventType, out object rootPK, out string rootPKProp, ref object customPar)
+		{
+			if (Convert.ToInt32(rootNode["BrabevexObj_Ev"]) == (int)TELOSOBJECT_EVENT_TYPE.TELOSINSERT && rootNode.Table.Columns.Contains(LoteProducao.NumeroLote_Name)
+				&& brabevexPb.ExecuteQuery("select 1 from lotesproducao where empresalote in (@p0, (select codigo from empresas where cast(autoid as varchar) = @p0)) " +
+					"and numerolote = @p1", Convert.ToString(rootNode[LoteProducao.EmpresaLote_Name]), Convert.ToString(rootNode[LoteProducao.NumeroLote_Name])).Rows.Count > 0)
+			{
+				brabevexThread.Exception.Raise("c-ProducaoSv", 1, Convert.ToString(rootNode[LoteProducao.NumeroLote_Name]));
+				throw new InvalidOperationException(brabevexThread.Exception.Description);
+			}
+			return base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
+				out rootEventType, out rootPK, out rootPKProp, ref customPar);
+		}
+
+		public override DataSet ProcessOperation(string methodName, DataSet parameters)
+		{
+			DataRow pars = parameters != null && parameters.Tables.Count > 0 && parameters.Tables[0].Rows.Count > 0
+				? BrabevexRemoteMethod.GetParameters(parameters, brabevexThread) : null;
+			object valor;
+			switch (methodName)
+			{
+				case "RecuperarProximoNumero1901": valor = ProximoNumero(); break;
+				case "VerificaEdicaoDataAbertura1899": valor = DataAberturaBloqueada(); break;
+				case "VerificaLote1026": valor = !LoteAberto(Id(pars, "idLote")); break;
+				case "VerificaMaterial986": valor = CarvaoPorVolume(Id(pars, "idMaterial")); break;
+				case "VerificaPesagemReferencia1860": valor = ParametroInterno("BaseTransferenciaLote") == "P"; break;
+				case "VerificarAutorizacaoLote882": valor = PerfilAdministrador() != false; break;
+				case "VerificarConfiguracao883": valor = CarvaoPorVolume(0); break;
+				case "VerificarFaixasMaterial865": valor = SemFaixas(Id(pars, "idMaterial")); break;
+				case "RecuperaGrupoMaterialPadrao859":
+					int grupo;
+					valor = int.TryParse(ParametroInterno("GrupoMaterialPadraoLote"), out grupo) ? grupo : 0; break;
+				default: return base.ProcessOperation(methodName, parameters);
+			}
+			return BrabevexRemoteMethod.MountReturnedSet(valor, brabevexThread);
+		}
+
+		/// <summary>The current company's next lot number: its greatest numeric lot number plus one, as wide as that number ("1" for the first).</summary>
+		public string ProximoNumero()
+		{
+			Empresa empresa = new ControleEmpresa(brabevexPb).EmpresaCorrente;
+			long maior = 0;
+			int largura = 1;
+			foreach (DataRow row in brabevexPb.ExecuteQuery("select numerolote from lotesproducao where empresalote = @p0",
+				empresa == null ? "" : empresa.Codigo).Rows)
+			{
+				string numero = Convert.ToString(row[0]).Trim();
+				long n;
+				if (long.TryParse(numero, out n) && n >= maior)
+				{
+					maior = n;
+					largura = numero.Length;
+				}
+			}
+			return (maior + 1).ToString().PadLeft(largura, '0');
+		}
+
+		/// <summary>The opening date is locked for a user who is not the scale administrator, when that profile is configured.</summary>
+		public bool DataAberturaBloqueada()
+		{
+			return PerfilAdministrador() == false;
+		}
+
+		/// <summary>The user holds the scale administrator's role (internal parameter PerfilAdmBalanca, a role id); null when none is set.</summary>
+		private bool? PerfilAdministrador()
+		{
+			int id;
+			if (!int.TryParse(ParametroInterno("PerfilAdmBalanca"), out id))
+				return null;
+			BrabevexRole perfil = new BrabevexRole(brabevexPb);
+			perfil.AutoId = id;
+			ControleResponsavel controle = new ControleResponsavel(brabevexPb);
+			return perfil.Exists() && controle.VerificarPerfilResponsavel(controle.ResponsavelCorrente, perfil);
+		}
+
+		/// <summary>With idMaterial 0: the current company's charcoal configuration has a charcoal-by-volume (m³) material; else: the
+		/// material is that one (a lot holds charcoal in kilos only).</summary>
+		public bool CarvaoPorVolume(int idMaterial)
+		{
+			ConfiguracaoCarvao config = new ControleConfiguracaoCarvao(brabevexPb).ObterConfiguracaoEmpresaCorrente();
+			Material volume = config == null ? null : config.CarvaoVolume;
+			return volume != null && (idMaterial == 0 || volume.AutoId == idMaterial);
+		}
+
+		/// <summary>The material has no chemical-element ranges: none of its own (FaixasMaterial) nor fixed in a lot of it (FaixasFixasLote).</summary>
+		public bool SemFaixas(int idMaterial)
+		{
+			return brabevexPb.ExecuteQuery("select 1 from faixasmaterial where materialfaixalote = @p0 union all select 1 from faixasfixaslote f " +
+				"join lotesproducao l on l.autoid = f.lotefaixafixa where l.materiallote = @p0", idMaterial).Rows.Count == 0;
+		}
+	}
+}

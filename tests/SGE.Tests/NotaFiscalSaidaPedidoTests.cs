@@ -1,0 +1,348 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Brabevex.Client.Component;
+using Brabevex.Client.Component.Compounds;
+using Brabevex.Client.Presentation.Forms;
+using Brabevex.Collections;
+using Brabevex.Flow;
+using Brabevex.Reflection;
+using Brabevex.Server.Boundary;
+using Brabevex.Server.Persistence;
+using PelsaZa.OfficeManager.ControleGn;
+using PelsaZa.OfficeManager.Entidade;
+using PelsaZa.SGE.Entidade;
+using PelsaZa.SGE.NotasFiscais.Fronteira;
+using PelsaZa.SGE.Vendas.DefinicoesGn;
+using Xunit;
+using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
+using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
+using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+
+namespace SGE.Tests
+{
+	/// <summary>
+	/// Issue 11, part 136: the output invoice from orders (FrmNotaFiscalSaidaPedido) as the menu opens it, and the invoice of an order
+	/// saved through its server (FrmNotaFiscalSaidaPedidoSv, frm:1686) with the grids' collections. Needs the database of db/setup.sh.
+	/// </summary>
+	public class NotaFiscalSaidaPedidoTests
+	{
+		private const string OBJ = "NotaFiscalSaida";
+		private static readonly string[] FRM = { "", "FrmNotaFiscalSaidaPedido", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaidaPedido", "", "frm:1686", OBJ };
+
+		private static string Unico()
+		{
+			return Guid.NewGuid().ToString("N").Substring(0, 8);
+		}
+
+		private static T Novo<T>(T obj, Action<T> set) where T : BrabevexPersistentObject
+		{
+			obj.CreateNew();
+			set(obj);
+			obj.Update(true);
+			return obj;
+		}
+
+		private static BrabevexPersistenceBroker Pb()
+		{
+			return new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null));
+		}
+
+		private static BrabevexBoundaryBroker Sessao(string empresaCorrente)
+		{
+			DataSet session = new DataSet();
+			DataTable info = session.Tables.Add("SessionInfo");
+			foreach (string col in new string[] { "Id", "UserId", "UserPassword", "UserCulture", "Sufix" })
+				info.Columns.Add(col);
+			info.Rows.Add("t", "admin", "admin", "pt-BR", "");
+			DataTable customs = session.Tables.Add("CustomValue");
+			customs.Columns.Add("Key");
+			customs.Columns.Add("Vl");
+			customs.Rows.Add("EmpresaCorrente", empresaCorrente);
+			return new BrabevexBoundaryBroker(session);
+		}
+
+		private static string Erro(DataSet ret)
+		{
+			return ret != null && ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0 ?
+				Convert.ToString(ret.Tables["Exception"].Rows[0]["Description"]) + Convert.ToString(ret.Tables["Exception"].Rows[0]["DescCompl"]) : null;
+		}
+
+		private static DataRow Linha(DataTable table, int ev)
+		{
+			if (!table.Columns.Contains("BrabevexObj_Ev"))
+				table.Columns.Add("BrabevexObj_Ev", typeof(short));
+			DataRow row = table.NewRow();
+			row["BrabevexObj_Ev"] = (short)ev;
+			return row;
+		}
+
+		[Fact]
+		public void TheInvoiceOfAnOrderIsSavedWithTheOrderAndItsPendingLineThroughTheScreensServer()
+		{
+			string codigo = "N" + Unico().Substring(0, 6);
+			int numeroPedido = new Random().Next(100000000, 999999999), numeroNota = new Random().Next(100000000, 999999999);
+			Empresa empresa;
+			Cliente cliente;
+			Material chapa;
+			Pedido pedido;
+			using (BrabevexPersistenceBroker pb = Pb())
+			{
+				empresa = Novo(new Empresa(pb), e => { e.Codigo = codigo; e.Pessoa = Novo(new Pessoa(pb), p => { p.Nome = "Empresa " + codigo; p.Tipo = "J"; }); });
+				Empresa dona = empresa;
+				cliente = Novo(new Cliente(pb), c => { c.PessoaCliente = Novo(new Pessoa(pb), p => { p.Nome = "Cliente " + codigo; p.Tipo = "J"; }); c.EmpresaCliente = dona; c.CodigoCliente = 7; });
+				Almoxarifado deposito = Novo(new Almoxarifado(pb), a => { a.EmpresaAlmoxarifado = dona; a.Codigo = "01"; a.Descricao = "Expedição"; });
+				Novo(new ConfiguracaoVendas(pb), c => { c.EmpresaConfiguracao = dona; c.AlmoxarifadoPadrao = deposito; });
+				ClassificacaoFiscal ncm = Novo(new ClassificacaoFiscal(pb), f => { f.CodigoFiscal = codigo; f.Descricao = "Chapas"; });
+				chapa = Novo(new Material(pb), m => { m.Codigo = codigo; m.Descricao = "Chapa " + codigo; m.ClassificacaoFiscalMaterial = ncm; });
+				Unidade peca = Novo(new Unidade(pb), u => { u.Codigo = codigo.Substring(0, 3); u.Descricao = "Peça"; });
+				AgenteComercial agente = Novo(new AgenteComercial(pb), a => { a.Codigo = codigo; });
+				CondicaoPagamento avista = Novo(new CondicaoPagamento(pb), c => { c.Codigo = codigo; c.Descricao = "À vista"; });
+				Cliente comprador = cliente;
+				pedido = Novo(new Pedido(pb), p => { p.Numero = numeroPedido; p.ClientePedido = comprador; p.EmpresaPedido = dona; p.AgenteComercialPedido = agente;
+					p.CondicaoPagamentoPedido = avista; });
+				Pedido dele = pedido;
+				Material produto = chapa;
+				Novo(new ItemPedidoProduto(pb), i => { i.PedidoItem = dele; i.ProdutoItem = produto; i.UnidadeItem = peca; i.QtdFaturada = 10m; i.QuantidadeFaturadaNF = 4m;
+					i.SituacaoFaturamentoItemPedido = "P"; i.PrecoUnitario = 3.5m; });
+			}
+			using (BrabevexBoundaryBroker sessao = Sessao(codigo))
+			{
+				BrabevexHashTable pars = new BrabevexHashTable();
+				pars["numPedido"] = numeroPedido;
+				DataSet ret = sessao.ProcessOperation(BrabevexRemoteMethod.MountParametersSet(pars, BrabevexBoundaryBroker.MountThread(null)),
+					new string[] { "BrabevexObject", "0", "ObterItensPedido633" }, FRM);
+				Assert.Null(Erro(ret));
+				PedidoDataset itens = (PedidoDataset)UtilidadesGn.XMLParaDataSet(typeof(PedidoDataset), Convert.ToString(ret.Tables["BrabevexPar"].Rows[0]["RetValue"]));
+				DataRow item = Assert.Single(itens.ItemProduto.Rows.Cast<DataRow>());
+				decimal pendente = Convert.ToDecimal(item["Quantidade"]) - Convert.ToDecimal(item["QuantidadeFaturada"]);
+				Assert.Equal(6m, pendente);
+				Assert.Equal(chapa.EKey, Convert.ToString(item["ProdutoEKey"]));
+
+				DataSet tree = sessao.MountObjectTree(new string[] { OBJ, "0", "PelsaZa.SGE.Entidade.NotaFiscalSaida" }, FRM, null);
+				Assert.Null(Erro(tree));
+				tree.Tables.Remove("CustomValue");
+				DataRow nota = Linha(tree.Tables[OBJ], 1);
+				nota["Numero"] = numeroNota;
+				nota["EmpresaNota"] = empresa.AutoId;
+				nota["ClienteNota"] = cliente.AutoId;
+				nota["DataEmissao"] = DateTime.Today;
+				nota["ValorTotalNota"] = pendente * 3.5m;
+				tree.Tables[OBJ].Rows.Add(nota);
+				DataTable pedidos = tree.Relations[OBJ + ".PedidosNota"].ChildTable;
+				DataRow ligacao = Linha(pedidos, 1);
+				ligacao["NFS"] = nota["AutoId"];
+				ligacao["PedidoFaturado"] = pedido.AutoId;
+				pedidos.Rows.Add(ligacao);
+				DataTable produtos = tree.Relations[OBJ + ".Produtos"].ChildTable;
+				DataRow linha = Linha(produtos, 1);
+				linha["NFSItem"] = nota["AutoId"];
+				linha["MaterialItem"] = chapa.AutoId;
+				linha["Quantidade"] = pendente;
+				linha["ValorUnitario"] = 3.5m;
+				linha["ValorTotal"] = pendente * 3.5m;
+				produtos.Rows.Add(linha);
+				foreach (DataTable t in tree.Tables)
+					if (!t.Columns.Contains("BrabevexObj_Ev"))
+						t.Columns.Add("BrabevexObj_Ev", typeof(short)).DefaultValue = (short)0;
+				DataSet salvo = sessao.UpdateObjectTree(tree, new string[] { OBJ, "0", OBJ, "0" }, FRM, "", null);
+				Assert.Null(Erro(salvo));
+			}
+			using (BrabevexPersistenceBroker pb = Pb())
+			{
+				int id = Convert.ToInt32(pb.ExecuteQuery("select autoid from notasfiscaissaida where numero = @p0", numeroNota).Rows[0][0]);
+				PedidosNotaFiscalSaida ligados = new PedidosNotaFiscalSaida(pb);
+				ligados.FilterByNFS(id);
+				ligados.LoadSet();
+				Assert.True(ligados.HasObjects);
+				Assert.Equal(pedido.AutoId, ligados.CurrentObject.PedidoFaturado.AutoId);
+				ItensNFSProduto itens = new ItensNFSProduto(pb);
+				itens.FilterByNFSItem(id);
+				itens.LoadSet();
+				Assert.True(itens.HasObjects);
+				Assert.Equal(6m, itens.CurrentObject.Quantidade);
+				Assert.Equal(21m, itens.CurrentObject.ValorTotal);
+			}
+		}
+
+		private static List<string> Responder(Action action, DialogResult resposta = DialogResult.Cancel)
+		{
+			List<string> mensagens = new List<string>();
+			using (Timer timer = new Timer { Interval = 200 })
+			{
+				timer.Tick += delegate
+				{
+					foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+						if (form.Modal && !form.InvokeRequired)
+						{
+							if (form.GetType().Name.StartsWith("Sel"))
+								form.GetType().GetMethod("btnBrabevexClose_Click").Invoke(form, new object[] { null, EventArgs.Empty });
+							else
+							{
+								mensagens.Add(Textos(form));
+								form.DialogResult = resposta;
+							}
+						}
+				};
+				timer.Start();
+				action();
+			}
+			return mensagens;
+		}
+
+		private static string Textos(Control parent)
+		{
+			string text = parent.Text;
+			if (parent is ListView)
+				foreach (ListViewItem item in ((ListView)parent).Items)
+					foreach (ListViewItem.ListViewSubItem sub in item.SubItems)
+						text += " " + sub.Text;
+			foreach (Control child in parent.Controls)
+				text += " " + Textos(child);
+			return text;
+		}
+
+		[Fact]
+		public void FromItsMenuTheScreenOpensANewInvoiceAndRefusesToSaveItWithoutItsRequiredFields()
+		{
+			string codigo = "N" + Unico().Substring(0, 6);
+			using (BrabevexPersistenceBroker pb = Pb())
+			{
+				Empresa empresa = Novo(new Empresa(pb), e => { e.Codigo = codigo; e.Pessoa = Novo(new Pessoa(pb), p => { p.Nome = "Empresa " + codigo; p.Tipo = "J"; }); });
+				Novo(new ConfiguracaoNotasFiscais(pb), c => { c.EmpresaConfiguracao = empresa; c.ConfiguracaoAbasNFS = "TUDO"; });
+			}
+			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
+			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
+			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
+			thread.Session.CustomValue["EmpresaCorrente"] = codigo;
+			thread.OpenSession("admin", "admin", "");
+			IFrmBrabevex opened = null;
+			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaidaPedido"), ref opened, "", 561, thread); });
+			FrmNotaFiscalSaidaPedido frm = Assert.IsType<FrmNotaFiscalSaidaPedido>(opened);
+			try
+			{
+				frm.Show();
+				Assert.Empty(Responder(delegate { frm.btnBrabevexNew_Click(null, EventArgs.Empty); }));
+				Assert.Equal(codigo, frm.FormCompon.Compons["EmpresaNota"] is Brabevex.Client.Component.Atomics.BrabevexEditableComponent campo ? Convert.ToString(campo.EKValue) : null);
+				List<string> mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				Assert.Contains(mensagens, m => m.Contains("Campo obrigatório não preenchido"));
+				Assert.Equal(29, thread.Exception.Number);
+			}
+			finally
+			{
+				Responder(delegate { frm.Close(); }, DialogResult.Yes);
+			}
+		}
+
+		private static void Digitar(Form frm, string controle, string texto)
+		{
+			Control campo = frm.Controls.Find(controle, true)[0];
+			campo.Text = texto;
+			System.ComponentModel.CancelEventArgs e = new System.ComponentModel.CancelEventArgs();
+			frm.GetType().GetMethod(controle + "_Validating").Invoke(frm, new object[] { campo, e });
+			Assert.False(e.Cancel, controle + " = " + texto);
+		}
+
+		/// <summary>Opens the screen from its menu and types a new invoice's header for a client that has an order (number = its key) of 10 x 3,50;
+		/// then runs the step and closes the screen.</summary>
+		private static void NotaDigitada(Action<FrmNotaFiscalSaidaPedido, ClientThread, int> passo)
+		{
+			string codigo = "N" + Unico().Substring(0, 6), curto = codigo.Substring(1, 4);
+			int cliente, serieId, pedidoId;
+			using (BrabevexPersistenceBroker pb = Pb())
+			{
+				Pais pais = Novo(new Pais(pb), p => { p.Codigo = curto; p.Nome = "País " + codigo; });
+				Estado estado = Novo(new Estado(pb), e => { e.Sigla = codigo.Substring(1, 2); e.PaisEstado = pais; });
+				Novo(new IcmsPorEstado(pb), i => { i.EstadoOrigem = estado; i.EstadoDestino = estado; i.ICMS = 18m; });
+				Func<string, Pessoa> pessoa = nome => Novo(new Pessoa(pb), p => { p.Nome = nome; p.RazaoSocial = nome; p.Tipo = "J";
+					p.EnderecoPessoa = Novo(new Endereco(pb), e => { e.Logradouro = "Rua A"; e.EstadoEndereco = estado; e.PaisEndereco = pais; }); });
+				Empresa empresa = Novo(new Empresa(pb), e => { e.Codigo = codigo; e.Pessoa = pessoa("Empresa " + codigo); });
+				ConfiguracaoNotasFiscais config = Novo(new ConfiguracaoNotasFiscais(pb), c => { c.EmpresaConfiguracao = empresa; c.ConfiguracaoAbasNFS = "TUDO"; });
+				Novo(new UtilitariosContasReceber(pb), u => u.FiltroEmpresa = codigo);
+				Almoxarifado deposito = Novo(new Almoxarifado(pb), a => { a.EmpresaAlmoxarifado = empresa; a.Codigo = "01"; a.Descricao = "Expedição"; });
+				CondicaoPagamento avista = Novo(new CondicaoPagamento(pb), c => { c.Codigo = curto; c.Descricao = "À vista"; });
+				Novo(new ConfiguracaoVendas(pb), c => { c.EmpresaConfiguracao = empresa; c.AlmoxarifadoPadrao = deposito; c.CondicaoPagamentoAVista = avista; });
+				SerieNotaFiscal serie = Novo(new SerieNotaFiscal(pb), s => { s.Serie = "1"; s.ConfiguracaoNotaFiscal = config; s.EntradaSaida = "S"; });
+				serieId = serie.AutoId;
+				CFOp cfop = Novo(new CFOp(pb), c => { c.Codigo = curto; c.Descricao = "Venda " + codigo; });
+				TipoOperacaoNF tipo = Novo(new TipoOperacaoNF(pb), t => { t.Codigo = curto; t.Descricao = "Venda"; t.EntradaSaida = "S"; t.CaracterizaVenda = "N";
+					t.FinalidadeEmissao = 1; t.SeriePadrao = serie; });
+				Novo(new CFOPossivel(pb), c => { c.TipoOperacaoRelacao = tipo; c.CFOPRelacao = cfop; });
+				Cliente comprador = Novo(new Cliente(pb), c => { c.PessoaCliente = pessoa("Cliente " + codigo); c.EmpresaCliente = empresa; c.CodigoCliente = 77; });
+				cliente = comprador.AutoId;
+				Material chapa = Novo(new Material(pb), m => { m.Codigo = codigo; m.Descricao = "Chapa " + codigo;
+					m.ClassificacaoFiscalMaterial = Novo(new ClassificacaoFiscal(pb), f => { f.CodigoFiscal = codigo; f.Descricao = "Chapas"; }); });
+				Pedido pedido = Novo(new Pedido(pb), p => { p.ClientePedido = comprador; p.EmpresaPedido = empresa; p.CondicaoPagamentoPedido = avista;
+					p.AgenteComercialPedido = Novo(new AgenteComercial(pb), a => a.Codigo = curto); });
+				pedido.Numero = pedidoId = pedido.AutoId;
+				pedido.Update(true);
+				Novo(new ItemPedidoProduto(pb), it => { it.PedidoItem = pedido; it.ProdutoItem = chapa; it.QtdFaturada = 10m; it.SituacaoFaturamentoItemPedido = "P";
+					it.PrecoUnitario = 3.5m; it.UnidadeItem = Novo(new Unidade(pb), u => { u.Codigo = curto.Substring(0, 3); u.Descricao = "Peça"; }); });
+			}
+			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
+			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
+			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
+			thread.Session.CustomValue["EmpresaCorrente"] = codigo;
+			thread.OpenSession("admin", "admin", "");
+			IFrmBrabevex opened = null;
+			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaidaPedido"), ref opened, "", 561, thread); });
+			FrmNotaFiscalSaidaPedido frm = Assert.IsType<FrmNotaFiscalSaidaPedido>(opened);
+			try
+			{
+				frm.Show();
+				Responder(delegate
+				{
+					frm.btnBrabevexNew_Click(null, EventArgs.Empty);
+					Digitar(frm, "cpoNumero", "1001");
+					Digitar(frm, "cpoTipoOperacaoNota", curto);
+					Digitar(frm, "cpoDataEmissao", DateTime.Today.ToShortDateString());
+					Digitar(frm, "cpoClienteNota", Convert.ToString(cliente));
+					Digitar(frm, "cpoCfopNota", curto);
+					Digitar(frm, "cpoCondicaoPagamentoNota", curto);
+				});
+				Assert.Equal(Convert.ToString(serieId), frm.Controls.Find("cpoSerie", true)[0].Text.Trim());
+				thread.Exception.Clear();
+				passo(frm, thread, pedidoId);
+			}
+			finally
+			{
+				Responder(delegate { frm.Close(); }, DialogResult.Yes);
+			}
+		}
+
+		[Fact]
+		public void AnInvoiceWithItsHeaderTypedButNoLineIsRefusedWithTheScreensOwnMessage()
+		{
+			NotaDigitada(delegate(FrmNotaFiscalSaidaPedido frm, ClientThread thread, int pedido)
+			{
+				List<string> mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				Assert.Contains(mensagens, m => m.Contains("A nota fiscal não possui itens."));
+			});
+		}
+
+		[Fact]
+		public void TheOrderTypedInTheOrdersGridBringsItsLineIntoTheProductsGrid()
+		{
+			NotaDigitada(delegate(FrmNotaFiscalSaidaPedido frm, ClientThread thread, int pedido)
+			{
+				Assert.Empty(Responder(delegate
+				{
+					BrabevexGrid pedidos = (BrabevexGrid)((System.Collections.Hashtable)frm.FormCompon.CompoundCompons)["PedidosNota"];
+					Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm linha = pedidos.GetExpandEntryForm().FormCompon;
+					// what the grid's New does before its detail form opens (dgPedidosNota_New_Click)
+					frm.GetType().GetField("flagPossivelNovaAssociacaoPedido", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(frm, true);
+					linha.NewHandler(null, null);
+					PelsaZa.OfficeManager.ControleCl.Utilidades.PreencherCampoFormulario(linha, "PedidoFaturado", pedido, true);
+					linha.CloseHandler(null, null);
+					bool mudou = true;
+					pedidos.FillHandler(mudou, ref mudou);
+				}));
+				Assert.Single(((ListView)frm.Controls.Find("dgProdutos", true)[0]).Items);
+				Assert.Equal(35m, Convert.ToDecimal(frm.FormCompon.Compons["ValorTotalProdutos"] is Brabevex.Client.Component.Atomics.BrabevexEditableComponent total ? total.PKValue : null));
+			});
+		}
+	}
+}
