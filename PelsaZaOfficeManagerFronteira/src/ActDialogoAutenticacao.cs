@@ -34,6 +34,7 @@ namespace PelsaZa.OfficeManager.Fronteira
 			thread.Presentation.SetSkin(this);
 			componBrabevexFrm.Form = this;
 			componBrabevexFrm.ClearControl = btnBrabevexClearCtrls;
+			btnBrabevexClearCtrls.LinkClicked += delegate { cpoUsuario.Clear(); cpoSenha.Clear(); cpoUsuario.Focus(); };
 			componBrabevexFrm.FinishControl = btnBrabevexFinish;
 			componBrabevexFrm.SchType = BrabevexSchForm.SEARCH_TYPE.FIXED;
 			componBrabevexFrm.SetComplInfo("0", FORM_VERSION, "BrabevexObject", GetType().FullName, false);

@@ -32,7 +32,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 					proposta.Columns.Add(campo[0], Type.GetType(campo[1]));
 		}
 
-		/// <summary>The financing group gives the instalments; the entry and intermediation groups the down payment; what is financed is the unit's value
+		/// <summary>The financing group gives the instalments; the commissions (entry and intermediation) the down payment; what is financed is the unit's value
 		/// less the down payment and the client's bonus (as 043's calculator computes it).</summary>
 		public override void FillObjectTree(DataSet objTree, DataSet filters, string[] sorts, bool editMode, short topLimit, bool useLike,
 			short bookmark, BrabevexHashTable types, ref object customPar)
@@ -48,11 +48,11 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 				DataTable grupos = brabevexPb.ExecuteQuery("select coalesce(t.entrada, false) or coalesce(t.intermediacao, false), coalesce(t.financiamento, false), g.valorprincipal, g.quantidadeparcelas, "
 					+ "g.valorparcelas, g.dataprimeirovencimento from gruposrecebimentos g left join tiposseriesrecebimentos t on t.autoid = g.tiposerie "
 					+ "where g.proposta = @p0 and not coalesce(g.substituido, false) order by g.sequencial", row[PropostaVendaUnidade.AutoId_Name]);
-				decimal sinal = 0;
+				// the calculator's sinal: intermediation (coordinator + broker) and entry (development), whatever groups the model has
+				decimal sinal = Decimal(row, PropostaVendaUnidade.ComissaoCoordenador_Name) + Decimal(row, PropostaVendaUnidade.ComissaoCorretor_Name)
+					+ Decimal(row, PropostaVendaUnidade.ComissaoEmpreendimento_Name);
 				foreach (DataRow grupo in grupos.Rows)
 				{
-					if ((bool)grupo[0] && !grupo.IsNull(2))
-						sinal += Convert.ToDecimal(grupo[2]);
 					if ((bool)grupo[1] && row.IsNull("QuantidadeParcelas"))
 					{
 						row["QuantidadeParcelas"] = grupo[3];

@@ -275,5 +275,15 @@ namespace SGE.Tests
 			Assert.True(dialogo.Autenticar("admin", "admin"));
 			Assert.False(dialogo.Autenticar("admin", "errada"));
 		}
+
+		[Fact]
+		public void VinculacaoParaClienteComPropostaAutorizadaPorUsuarioDaConfiguracao()
+		{
+			FrmVinculacaoVendaUnidadeSv sv166 = new FrmVinculacaoVendaUnidadeSv(pb);
+			Assert.False(sv166.UsuarioAutorizador("admin", "admin"));
+			Novo(new ConfiguracaoCarteiraClientes(pb), c => { c.EmpresaConfigurada = empresa; c.UsuariosAutorizadoresPropostas = "gerente, Admin"; });
+			Assert.True(sv166.UsuarioAutorizador("admin", "admin"));
+			Assert.False(sv166.UsuarioAutorizador("admin", "errada"));
+		}
 	}
 }
