@@ -80,7 +80,7 @@ INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classna
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (169, NULL, 'Consultas', 25, NULL, NULL, NULL, NULL);
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (292, 169, 'Pagamento', 1, 'SGE', 'PelsaZa.SGE.Financeiro.ContasPagar.Fronteira', 'SelPagamento', '');
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (171, NULL, 'Processos', 26, NULL, NULL, NULL, NULL);
-INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (263, 171, 'Dados Autorizacao Pg', 1, 'SGE', 'PelsaZa.SGE.Financeiro.ContasPagar.Fronteira', 'ParDadosAutorizacaoPg', '');
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (263, 171, 'Autorizar Compromissos', 1, 'SGE', 'PelsaZa.SGE.Financeiro.ContasPagar.Fronteira', 'ActAutorizarCompromissos', '');
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (172, NULL, 'Relatórios', 27, NULL, NULL, NULL, NULL);
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (276, 172, 'Agenda Pagamentos', 1, 'SGE', 'PelsaZa.SGE.Financeiro.ContasPagar.Relatorio', 'RptAgendaPagamentos', '');
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (277, 172, 'Compromissos Por Credor', 2, 'SGE', 'PelsaZa.SGE.Financeiro.ContasPagar.Relatorio', 'RptCompromissosPorCredor', '');

@@ -347,8 +347,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 				BrabevexHashTable pars = new BrabevexHashTable(1);
 				pars["filtros"] = UtilidadesGn.Serializar(Filtros());
 				DataSet resultado = componBrabevexFrm.ProcessOperation("PesquisarCompromissos", Thread.RMDataBroker.MountParametersSet(pars));
-				dgCompromissos.Items.Clear();
-				new ControleGridCompromissos(dgCompromissos).AcrescentarCompromissos(UtilidadesGn.XMLParaDataSet(Convert.ToString(Thread.RMDataBroker.GetReturnedValue(resultado))));
+				MostrarCompromissos(UtilidadesGn.XMLParaDataSet(Convert.ToString(Thread.RMDataBroker.GetReturnedValue(resultado))));
 				if (dgCompromissos.Items.Count == 0)
 					MessageBox.Show(this, "Nenhum compromisso encontrado.", this.Text);
 			}
@@ -358,6 +357,13 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
+		}
+
+		/// <summary>Lists the commitments found (table "Compromissos") in the grid.</summary>
+		protected virtual void MostrarCompromissos(DataSet compromissos)
+		{
+			dgCompromissos.Items.Clear();
+			new ControleGridCompromissos(dgCompromissos).AcrescentarCompromissos(compromissos);
 		}
 
 		private void cpoMarcarTodos_CheckedChanged(object sender, EventArgs e)

@@ -64,7 +64,8 @@ namespace SGE.Tests
 		private void Limpar()
 		{
 			pb.ExecuteNonQuery("delete from brabevex_userrole where userrole in (select autoid from brabevex_user where userid = 'p10user');" +
-				"delete from responsaveis where codigo = 'P10R'; delete from brabevex_user where userid = 'p10user';" +
+				"delete from autorizacoescompromissos where autorizante in (select autoid from responsaveis where codigo = 'P10A');" +
+				"delete from responsaveis where codigo in ('P10R', 'P10A'); delete from brabevex_user where userid = 'p10user';" +
 				"delete from brabevex_role where name = 'P10 autorizante'; delete from parametrosinternos where nomeparametro = 'PerfilAutorizanteCodigoBarras';" +
 				"delete from historicosdocumentos where documentohistorico in (select autoid from documentos where numerodocumento like 'P10-%')");
 			pb.ExecuteNonQuery("delete from pagamentos where filtroempresa = 'P10'; delete from prelancscpapuracao where filtroempresa = 'P10';" +
@@ -352,13 +353,58 @@ namespace SGE.Tests
 		// ---- ParDadosAutorizacaoPg (174) ----
 
 		[Fact]
-		public void ParDadosAutorizacaoPgOpensFromItsMenuEntry()
+		public void TheCommitmentsLeftToAuthoriseAreAuthorisedWithTheirRowScreen()
 		{
-			ClientThread thread = null;
-			object tela = null;
-			List<string> mensagens = Mensagens(() => tela = Abrir<ParDadosAutorizacaoPg>("PelsaZa.SGE.Financeiro.ContasPagar.Fronteira", 263, out thread));
-			Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens.ToArray()));
-			Assert.NotNull(tela);
+			pb.ExecuteNonQuery("insert into responsaveis (codigo, nome, usuario) select 'P10A', 'P10 autorizador', autoid from brabevex_user where userid = 'admin'");
+			ClientThread thread;
+			ActAutorizarCompromissos tela = Abrir<ActAutorizarCompromissos>("PelsaZa.SGE.Financeiro.ContasPagar.Fronteira", 263, out thread);
+			try
+			{
+				Assert.Empty(Mensagens(() => tela.btnPesquisar_Click(null, EventArgs.Empty)));
+				ListView grade = (ListView)tela.Controls.Find("dgCompromissos", true)[0];
+				// instalment 1 is paid: only instalment 2 (500) is left to authorise
+				Assert.Single(grade.Items);
+				grade.Items[0].Selected = true;
+				Brabevex.Client.Component.Compounds.BrabevexGrid linhas = (Brabevex.Client.Component.Compounds.BrabevexGrid)typeof(ActAutorizarCompromissos)
+					.GetField("componDgCompromissos", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tela);
+				// the row screen, as its Expand opens it, shows the commitment
+				string documento = null;
+				using (Timer timer = new Timer { Interval = 200 })
+				{
+					timer.Tick += delegate
+					{
+						foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+							if (form is ParDadosAutorizacaoPg && form.Visible && timer.Enabled)
+							{
+								timer.Stop();
+								documento = form.Controls.Find("cpoDocumento", true)[0].Text + " " + form.Controls.Find("cpoValorAutorizado", true)[0].Text;
+								((ParDadosAutorizacaoPg)form).btnBrabevexClose_Click(null, EventArgs.Empty);
+							}
+					};
+					timer.Start();
+					linhas.ExpandHandler(null, EventArgs.Empty);
+				}
+				Assert.Equal("P1N P10-1 500.00", documento);
+				// done, then the search again finds nothing left
+				List<string> mensagens = Mensagens(() => tela.Autorizar_LinkClicked(null, null));
+				Assert.True(mensagens.Count == 2, string.Join(" | ", mensagens.ToArray()) + thread.Exception.FullDescription);
+				DataRow c = pb.ExecuteQuery("select c.valorautorizado, c.autorizacao, a.valor, r.codigo from compromissos c join documentos d on d.autoid = c.documentocompromisso " +
+					"join autorizacoescompromissos a on a.compromissoautorizacao = c.autoid join responsaveis r on r.autoid = a.autorizante where d.numerodocumento = 'P10-1'").Rows[0];
+				Assert.Equal(500m, Convert.ToDecimal(c[0]));
+				Assert.Equal(true, c[1]);
+				Assert.Equal("P10A", c[3]);
+				Assert.Empty(grade.Items);
+				// the server refuses more than what is left
+				DataTable linha = new DataTable();
+				foreach (string coluna in new string[] { "AutoID", "ValorAutorizado", "CodigoBarras" })
+					linha.Columns.Add(coluna);
+				linha.Rows.Add(Id("select c.autoid from compromissos c join documentos d on d.autoid = c.documentocompromisso where d.numerodocumento = 'P10-1' and c.parcela = 2"), 0.01m.ToString(), "");
+				Assert.Contains("Valor máximo", Assert.Throws<InvalidOperationException>(() => new ActAutorizarCompromissosSv(pb).Autorizar(linha, new Brabevex.Collections.BrabevexHashTable())).Message);
+			}
+			finally
+			{
+				tela.Close();
+			}
 		}
 
 		[Fact]
@@ -425,14 +471,14 @@ namespace SGE.Tests
 			return mensagens;
 		}
 
-		private static void Digitar(Form frm, string campo, string texto)
+		private static void Digitar(Form frm, string campo, string texto, bool aceito = true)
 		{
 			Control controle = frm.Controls.Find(campo, true)[0];
 			frm.GetType().GetMethod(campo + "_GotFocus").Invoke(frm, new object[] { controle, EventArgs.Empty });
 			controle.Text = texto;
 			System.ComponentModel.CancelEventArgs e = new System.ComponentModel.CancelEventArgs();
 			frm.GetType().GetMethod(campo + "_Validating").Invoke(frm, new object[] { controle, e });
-			Assert.False(e.Cancel, campo + " = " + texto);
+			Assert.True(e.Cancel != aceito, campo + " = " + texto);
 		}
 
 		private FrmDocumento AbrirDocumento(out ClientThread thread)
