@@ -1137,7 +1137,7 @@ alter table servicospadronizados add column if not exists gruposservicos integer
   add column if not exists valorsemcontrato numeric(18,6), add column if not exists perciss numeric(18,6);
 alter table centrosresultados add column if not exists centropai integer;
 alter table compromissos add column if not exists datafechamentomedicao integer, add column if not exists tipoapuracaovalorservicodoc integer;
-alter table documentosreceber add column if not exists datamedicao timestamp;
+alter table documentosreceber add column if not exists datamedicao integer;
 alter table agentescomerciais add column if not exists credoragentecomercial integer;
 
 -- contab (issue 8: parts 046, 170): accounting entities (PelsaZa.SGE.Entidade, ...Contabilidade.Entidade)
@@ -2369,3 +2369,50 @@ alter table propostasvendasunidades add column if not exists modelorecebimentore
 -- banks7b (session 5): card brands (110 FrmDocumentoBancos Bandeira field, Frm/SelBandeiraCartao frm:4530)
 create table if not exists bandeirascartao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(6), descricao varchar(60));
 alter table documentosbancos add column if not exists bandeira integer;
+-- carvao14 (session 6, issue 14): the farm's romaneio and the supplier's and carrier's payment bulletins a charcoal ticket (155 FrmTicket) refers to
+create table if not exists romaneiossilvicultura (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), numero integer, dataemissao timestamp, fazenda integer);
+create table if not exists boletinspagamento (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), numero integer, dataemissao timestamp, credor integer, valor numeric(18,6));
+alter table tickets add column if not exists romaneiofazenda integer, add column if not exists boletimfornecedor integer, add column if not exists boletimtransportador integer;
+-- cart12 (session 6): 043 ControleProspeccao (a proposal's prospect becomes its client)
+alter table prospeccoes add column if not exists codigo integer, add column if not exists cnp varchar(20), add column if not exists sexoprospeccao varchar(1), add column if not exists estadocivil varchar(1), add column if not exists profissao integer, add column if not exists naturalidade integer, add column if not exists paisorigem integer, add column if not exists carteiraidentidade varchar(20), add column if not exists orgaoemissor varchar(20), add column if not exists uforgaoemissor integer, add column if not exists dataemissaodocumento timestamp, add column if not exists datanascimento timestamp, add column if not exists telefonecelularalternativo varchar(30), add column if not exists enderecologradouro varchar(100), add column if not exists endereconumero integer, add column if not exists enderecocomplemento varchar(60), add column if not exists enderecobairro varchar(60), add column if not exists enderecocep varchar(9), add column if not exists enderecomunicipio integer, add column if not exists enderecoestado integer;
+alter table pessoas add column if not exists datanascimento timestamp, add column if not exists estadocivilpessoa varchar(1), add column if not exists naturalidade integer, add column if not exists paisorigem integer, add column if not exists orgaoemissor varchar(20), add column if not exists uforgaoemissor integer, add column if not exists dataemissaodocumento timestamp, add column if not exists telefonemovel2 varchar(100), add column if not exists telefonefixo1 varchar(100), add column if not exists telefonefixo2 varchar(100);
+alter table enderecos add column if not exists tipologradouro integer;
+alter table clientes add column if not exists enderecocorrespondencia varchar(3), add column if not exists ativo boolean;
+alter table configuracoescarteirasclientes add column if not exists categoriacliente integer, add column if not exists naturezapadraocliente integer;
+
+-- sup16 (session 6): 100's item grids (PelsaZa.SGE.Entidade ColetaPrecoMaterial / ColetaPrecoServico)
+create table if not exists coletasprecosmateriais (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
+  coletafornecedor integer, materialcotado integer, materialcodigo varchar(10), materialdescricao varchar(255), precounitario numeric(18,6), quantidade numeric(18,6),
+  ipi numeric(18,6), substituicaotributaria numeric(18,6), descontoabsoluto numeric(18,6), descontopercentual numeric(18,6), valorfinal numeric(18,6));
+create table if not exists coletasprecosservicos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
+  coletafornecedor integer, servicocotado integer, precounitario numeric(18,6), quantidade numeric(18,6), iss numeric(18,6),
+  descontoabsoluto numeric(18,6), descontopercentual numeric(18,6), valorfinal numeric(18,6));
+-- prod15 (session 6): the raw-material ticket's fields 151/158 type (weighings, exit, cancellation, return) and its weighing alarm
+alter table ticketsmps add column if not exists tara integer, add column if not exists alarmado boolean default false, add column if not exists observacaoalarme text,
+  add column if not exists tara1 integer, add column if not exists pesobruto1 integer, add column if not exists horasaida varchar(8), add column if not exists observacaosaida text,
+  add column if not exists nfentrada varchar(20), add column if not exists pesobruto2 integer, add column if not exists tara2 integer, add column if not exists valorfrete numeric(18,6),
+  add column if not exists balanceirosaida integer, add column if not exists motivocancelamento varchar(200), add column if not exists usuariocancelamento integer,
+  add column if not exists constituidevolucao boolean, add column if not exists ticketdevolucao integer, add column if not exists itemoc integer, add column if not exists pesoentradaautomatico boolean;
+alter table ticketspas add column if not exists alarmado boolean default false, add column if not exists observacaoalarme text;
+-- banks7 (session 6): powers of attorney RptListagemProcuracoes lists for the payees of a bank document (FrmDocumentoBancos "Verificar Procurações"); bank layout codes of 042 PadraoBancos (FEB, HSBC...)
+create table if not exists procuracoes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), outorgante integer, procurador integer, datavalidade timestamp, poderes varchar(255));
+alter table bancos alter column padraopagtoeletronico type varchar(4); -- 042 PadraoBancos.ObterPadrao codes: BB, FEB, HSBC, SFRA, BRAD...
+-- sup16 (session 6): 092's lubrication grid (PelsaZa.SGE.Entidade Lubrificante / ServicoLubrificacaoApontado)
+create table if not exists lubrificantes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
+  codigo varchar(10), descricao varchar(60));
+create table if not exists servicoslubrificacaoapontados (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
+  apontamento integer, lubrificanteutilizado integer, quantidade numeric(18,6));
+-- carvao14 (session 6): the charcoal class's description (FrmClasseCarvao frm:1736)
+alter table classescarvao add column if not exists descricao varchar(60);
+-- v11b (session 6): the tickets of an output invoice (NotaFSTicketPA, 136/139's "Tickets" grid, FrmNotaFSTicketPA frm:2825)
+create table if not exists notasfsticketspa (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), nfs integer, ticketpa integer);
+
+-- v134 (session 6): complementary credits/debits of an output invoice (134 FrmNotaFiscalSaida's grid, detail form frm:3262)
+create table if not exists creditosdebitoscomplementaresnfs (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), notafiscalsaida integer, creditodebitocomplementar integer, tipocreditodebito varchar(1), valor numeric(18,6));
+-- fat16 (session 6): 049 ControleFaturamento (016 documents from contracts)
+alter table clientes add column if not exists diasuteisvencimento smallint, add column if not exists jurospraticados numeric(18,6), add column if not exists diaespecialvencsemana integer;
+alter table renegociacoes add column if not exists empresarenegociacao varchar(20);
+alter table lancamentoscomplrenegociacoes add column if not exists percnegociado numeric(18,6), add column if not exists pencsugerido numeric(18,6);
+alter table utilitarioscontasreceber add column if not exists ap_datadocumento varchar(1);
+alter table tiposdocumentos add column if not exists gerainterfacecontabil boolean;
+create table if not exists diasvencimentoscliente (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), clientevencimento integer, diavencimento integer);

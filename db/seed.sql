@@ -835,7 +835,7 @@ insert into brabevex_message (module, number, text) values
 -- ==== sup16a (session 3, issue 16: 016 ActGerarDocumentosReceberContratos) — the messages its server side raises ====
 insert into brabevex_message (module, number, text) values
   ('c-ServicosSv', 1, 'Selecione os contratos dos quais gerar os documentos a receber'),
-  ('c-ServicosSv', 2, 'A geração de documentos a receber de contratos não está disponível: o faturamento de contratos não faz parte do programa') on conflict do nothing;
+  ('c-ServicosSv', 2, 'O contrato não tem serviços com valor a faturar no seu último ajuste') on conflict do nothing;
 -- ==== funil13a (session 3, issue 13: 150 FrmRetornoAnalise) ====
 insert into brabevex_message (module, number, text) values
   ('c-FunilVendasSv', 9, 'A análise de crédito do funil ainda não tem resultado')
@@ -931,3 +931,49 @@ on conflict do nothing;
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1106, 562, 'Convenio', 11, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'FrmConvenio', '') on conflict do nothing;
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1108, 562, 'Bandeira de Cartao', 12, 'SGE', 'PelsaZa.SGE.CarteiraClientes.Fronteira', 'FrmBandeiraCartao', '') on conflict do nothing;
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1109, 562, 'Faixa de Porcentagem de Aplicacao', 13, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'FrmFaixaPorcentagemAplicacao', '') on conflict do nothing;
+
+-- banks7 (session 6): refusal of the bank actions and reports written from FrmDocumentoBancos; Empresa and Pessoa registers under Administração (2187)
+insert into brabevex_message (module, number, text) values ('c-BancosSv', 20, 'Operação não realizada:') on conflict do nothing;
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1000, 2187, 'Empresa', 2, 'SGE', 'PelsaZa.SGE.Fronteira', 'FrmEmpresa', '') on conflict do nothing;
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1001, 2187, 'Pessoa', 3, 'SGE', 'PelsaZa.OfficeManager.Fronteira', 'FrmPessoa', '') on conflict do nothing;
+
+-- carvao14 (session 6, issue 14): menu row of the charcoal price references (Frm/SelReferenciaPreco frm:2165; 224's mn1090)
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1090, 1385, 'Referencia de Preco', 11, 'SGE', 'PelsaZa.SGE.Siderurgia.Carvao.Fronteira', 'FrmReferenciaPreco', '') on conflict do nothing;
+
+-- v134 (session 6, issue 11): menu row of the output invoice 134 FrmNotaFiscalSaida (224's mn211, free) and the messages it raises by number
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (211, 1969, 'Nota Fiscal Saida', 16, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'FrmNotaFiscalSaida', '');
+insert into brabevex_message (module, number, text) values
+  ('FrmNotaFiscalSaidaCl', 7, 'O tipo de operação caracteriza venda: informe o agente comercial. Tipo de operação:'),
+  ('FrmNotaFiscalSaidaCl', 9, 'Informe o tipo de operação da nota fiscal.'),
+  ('FrmNotaFiscalSaidaCl', 30, 'Informe o cliente da nota fiscal.')
+on conflict do nothing;
+-- ==== sup16 (session 6, issue 16: 100's messages, texts from the screen's own calls) ====
+insert into brabevex_message (module, number, text) values
+  ('f-Suprimentos', 9, 'O valor tem que ser um número não negativo.'),
+  ('f-Suprimentos', 16, 'Erro ao tentar importar dados do processo de compras.')
+on conflict do nothing;
+-- sup16 (session 6): 092 FrmApontamentoDeControle (typed control readings with their lubrications) had no menu row and no screen opens it
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (776, 218, 'Apontamento de Controle', 4, 'SGE', 'PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira', 'FrmApontamentoDeControle', '') on conflict do nothing;
+-- prod15 (session 6): messages 151 FrmSaidaMateriaPrima raises by number (TicketMPCl)
+insert into brabevex_message (module, number, text) select v.module, v.number, v.text from (values
+  ('TicketMPCl', 3, 'Motorista inválido'), ('TicketMPCl', 4, 'Fornecedor inválido'), ('TicketMPCl', 5, 'Transportador inválido'),
+  ('TicketMPCl', 6, 'Tara inválida'), ('TicketMPCl', 7, 'Data ou hora de saída inválida'), ('TicketMPCl', 9, 'Balanceiro inválido'),
+  ('TicketMPCl', 10, 'A tara deve ser menor que o peso bruto'), ('TicketMPCl', 11, 'Não foi possível calcular o peso líquido'),
+  ('TicketMPCl', 15, 'Lote destino inválido'), ('TicketMPCl', 26, 'Pesagem finalizada: o ticket não pode ser alterado'),
+  ('TicketMPCl', 29, 'O lote destino não está aberto'), ('TicketMPCl', 31, 'O fornecedor não fornece o material do lote'),
+  ('TicketMPCl', 33, 'Fornecedor banido'), ('TicketMPCl', 34, 'Código de frete inválido para o produto e o fornecedor'),
+  ('TicketMPCl', 35, 'Código de frete inválido'), ('TicketMPCl', 36, 'Produto inválido')
+) as v(module, number, text) where not exists (select 1 from brabevex_message m where m.module = v.module and m.number = v.number);
+-- carvao14 (session 6): the text of the framework's refusal of a server operation (BrabevexSv 60, raised with its reason by the screens' servers)
+insert into brabevex_message (module, number, text) values ('BrabevexSv', 60, 'Operação não realizada no servidor:') on conflict do nothing;
+-- ==== nf10 (session 6): credit types of PIS/COFINS (SPED table 4.3.6) that 093's "Tipo de Crédito" list and part 065's blocks read ====
+insert into tiposcreditopiscofins (codigo, descricao)
+select g.c || t.c, t.d || ' - ' || g.d
+from (values ('1', 'Receita tributada no mercado interno'), ('2', 'Receita não tributada no mercado interno'), ('3', 'Receita de exportação')) g(c, d)
+cross join (values ('01', 'Aquisição - Alíquota Básica'), ('02', 'Aquisição - Alíquotas Diferenciadas'), ('03', 'Aquisição - Alíquota por Unidade de Produto'),
+  ('04', 'Estoque de Abertura'), ('05', 'Aquisição de Embalagens para Revenda'), ('06', 'Presumido da Agroindústria'), ('07', 'Outros Créditos Presumidos'),
+  ('08', 'Importação'), ('09', 'Atividade Imobiliária'), ('99', 'Outros')) t(c, d)
+where not exists (select 1 from tiposcreditopiscofins x where x.codigo = g.c || t.c);
+-- ==== end nf10 (session 6) ====
+-- ==== cart12c (session 6): menu row of FrmModeloRecebimento (frm:4401) under Carteira > Cadastros ====
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2703, 239, 'Modelo Recebimento', 8, 'SGE', 'PelsaZa.SGE.CarteiraClientes.Fronteira', 'FrmModeloRecebimento', '') on conflict do nothing;

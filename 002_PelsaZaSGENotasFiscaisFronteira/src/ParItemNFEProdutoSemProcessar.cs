@@ -1,13 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Resources;
-using System.Windows.Forms;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Client.Component.Compounds.Forms;
-using Brabevex.Client.Presentation.Forms;
-using Brabevex.Event;
 using Brabevex.Reflection;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
@@ -16,15 +7,9 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 	/// Linha da grade de Produtos de ActAlterarNFESemProcessar (frm:3969): os dados fiscais do item que se alteram sem reprocessar a nota
 	/// (CFOp, situações tributárias, natureza da base e valores de PIS/COFINS); o item e o material só se mostram.
 	/// </summary>
-	public class ParItemNFEProdutoSemProcessar : FrmBrabevexParameter, IFrmBrabevexParameter, IFrmBrabevexData, IFrmBrabevex, IDisposable, IFrmBrabevexNet
+	public class ParItemNFEProdutoSemProcessar : ParItemSemProcessarBase
 	{
 		private const string FORM_VERSION = "0c31a373-ca6d-4504-910c-047d351eca87";
-		private readonly ResourceManager resources;
-		private BrabevexParameterForm componBrabevexFrm;
-		private BrabevexNum componBrabevexPKey;
-		private BrabevexNum componBrabevexParent;
-		private System.Windows.Forms.Panel cpoBrabevexRoot;
-		private readonly Dictionary<Control, BrabevexField> campos = new Dictionary<Control, BrabevexField>();
 		private BrabevexUserObject componItemNFE;
 		private BrabevexUserObject componMaterialItem;
 		private BrabevexUserObject componCFOp;
@@ -42,34 +27,14 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 		private BrabevexNum componValorCofins;
 		private BrabevexUserObject componSetorSimplesRemessa;
 
-		public ParItemNFEProdutoSemProcessar(Brabevex.Client.Context.BrabevexThreadContext thread) : base(thread)
+		public ParItemNFEProdutoSemProcessar(Brabevex.Client.Context.BrabevexThreadContext thread)
+			: base(thread, "Item de Produto de Nota Fiscal de Entrada", "Permite alterar dados de itens de produtos de nota fiscal de entrada que não requerem reprocessamento.")
 		{
-			resources = new ResourceManager(typeof(ParItemNFEProdutoSemProcessar));
-			componBrabevexFrm = new BrabevexParameterForm(Thread);
-			InitializeComponent();
-			Size = new Size(thread.Presentation.FormWidth, thread.Presentation.FormHeight);
-			thread.Presentation.SetSkin((IFrmBrabevexNet)this);
 			ConfigureComponentHandler();
-		}
-
-		private void InitializeComponent()
-		{
-			SuspendLayout();
-			cpoBrabevexRoot = new System.Windows.Forms.Panel { Name = "cpoBrabevexRoot", Location = new Point(10, 122), Size = new Size(793, 473), TabStop = false,
-				BackColor = Color.FromArgb(255, 245, 245, 245), ForeColor = Color.FromArgb(255, 70, 130, 180) };
-			Controls.Add(cpoBrabevexRoot);
-			Name = "ParItemNFEProdutoSemProcessar";
-			Text = "Item de Produto de Nota Fiscal de Entrada";
-			lblBrabevexFormName.Text = "Item de Produto de Nota Fiscal de Entrada";
-			brabevexTip.SetToolTip(this, "Permite alterar dados de itens de produtos de nota fiscal de entrada que não requerem reprocessamento.");
-			ShowInTaskbar = false;
-			ResumeLayout(false);
 		}
 
 		private void ConfigureComponentHandler()
 		{
-			componBrabevexPKey = new BrabevexNum { Name = "BrabevexPKey", SourceName = "BrabevexPKey", Container = componBrabevexFrm, Required = false, Visible = false };
-			componBrabevexParent = new BrabevexNum { Name = "BrabevexParent", SourceName = "BrabevexParent", Container = componBrabevexFrm, Required = false, Visible = false };
 			componItemNFE = Objeto(0, "ItemNFE", "Item", 9, true, false);
 			componItemNFE.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexAutoNum", "", "");
 			componItemNFE.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "ItemNFEProduto", "", "");
@@ -122,192 +87,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			componSetorSimplesRemessa.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,10", "");
 			componSetorSimplesRemessa.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "Setor", "", "");
 			componSetorSimplesRemessa.SearchProvider = new BrabevexProviderInfo("", "FrmSetor", "PelsaZa.SGE.Fronteira", "SelSetor", "", "Setor da Simples Remessa");
-			componBrabevexFrm.Form = this;
-			((System.Collections.Hashtable)((BrabevexDataForm)componBrabevexFrm).DescLineCompons)[0] = componMaterialItem;
-			((System.Collections.Hashtable)((BrabevexDataForm)componBrabevexFrm).PKCompons)[0] = componBrabevexPKey;
-			componBrabevexFrm.SetComplInfo("3969", FORM_VERSION, "BrabevexObject", "PelsaZa.SGE.NotasFiscais.Fronteira.ParItemNFEProdutoSemProcessar", false);
-			componBrabevexFrm.NewHandler = new EventHandler(btnBrabevexNew_Click);
-			componBrabevexFrm.UndoHandler = new EventHandler(btnBrabevexUndo_Click);
-			componBrabevexFrm.RefreshDescLineHandler = new BrabevexRefreshDescLineHandler(brabevexDescLine_Refresh);
-			componBrabevexFrm.FillHandler = new BrabevexFillHandler(brabevexObject_Fill);
-			componBrabevexFrm.CloseHandler = new EventHandler(btnBrabevexClose_Click);
-		}
-
-		/// <summary>A lookup field on line <paramref name="linha"/>: label, code box, search button and description.</summary>
-		private BrabevexUserObject Objeto(int linha, string nome, string rotulo, int tamanho, bool obrigatorio, bool habilitado)
-		{
-			TextBox caixa = Caixa(linha, nome, rotulo, tamanho);
-			Button busca = new Button { Name = "btn" + nome, Location = new Point(312, 6 + 27 * linha), Size = new Size(22, 22), TabStop = false, Tag = nome,
-				ImageList = Thread.Presentation.ImageList, ImageIndex = 12, BackColor = Color.Transparent };
-			Label descricao = new Label { Name = "lbl" + nome + "PF", Location = new Point(344, 6 + 27 * linha), Size = new Size(419, 21), BorderStyle = BorderStyle.Fixed3D,
-				TextAlign = ContentAlignment.MiddleLeft, ForeColor = Color.FromArgb(255, 128, 128, 128) };
-			cpoBrabevexRoot.Controls.Add(busca);
-			cpoBrabevexRoot.Controls.Add(descricao);
-			BrabevexUserObject campo = new BrabevexUserObject { Name = nome, SourceName = nome, Container = componBrabevexFrm, LabelControl = Rotulo(caixa), EKControl = caixa,
-				SearchControl = busca, PFControl = descricao, Required = obrigatorio, Enabled = habilitado };
-			return Ligar(campo, caixa);
-		}
-
-		/// <summary>A number field on line <paramref name="linha"/>.</summary>
-		private BrabevexNum Numero(int linha, string nome, string rotulo)
-		{
-			TextBox caixa = Caixa(linha, nome, rotulo, 18);
-			caixa.TextAlign = HorizontalAlignment.Right;
-			return Ligar(new BrabevexNum { Name = nome, SourceName = nome, Container = componBrabevexFrm, LabelControl = Rotulo(caixa), EKControl = caixa, Required = false }, caixa);
-		}
-
-		private TextBox Caixa(int linha, string nome, string rotulo, int tamanho)
-		{
-			Label label = new Label { Name = "lbl" + nome, Text = rotulo, Location = new Point(10, 6 + 27 * linha), Size = new Size(206, 17), TextAlign = ContentAlignment.MiddleLeft };
-			TextBox caixa = new TextBox { Name = "cpo" + nome, Location = new Point(226, 6 + 27 * linha), Size = new Size(Math.Max(40, Math.Min(80, 9 * tamanho)), 17), MaxLength = tamanho };
-			brabevexTip.SetToolTip(caixa, rotulo);
-			cpoBrabevexRoot.Controls.Add(label);
-			cpoBrabevexRoot.Controls.Add(caixa);
-			return caixa;
-		}
-
-		private Label Rotulo(TextBox caixa)
-		{
-			return (Label)cpoBrabevexRoot.Controls["lbl" + caixa.Name.Substring(3)];
-		}
-
-		private T Ligar<T>(T campo, TextBox caixa) where T : BrabevexField
-		{
-			campo.ValidatingHandler = new CancelEventHandler(cpo_Validating);
-			campo.GotFocusHandler = new EventHandler(cpo_GotFocus);
-			campos[caixa] = campo;
-			return campo;
-		}
-
-		public void cpo_GotFocus(object sender, EventArgs e)
-		{
-			campos[(Control)sender].GotFocus(sender, e);
-		}
-
-		/// <summary>A value the field refuses keeps the focus in its box.</summary>
-		public void cpo_Validating(object sender, CancelEventArgs e)
-		{
-			try
-			{
-				campos[(Control)sender].Validate(((Control)sender).Text);
-			}
-			catch
-			{
-				e.Cancel = true;
-			}
-		}
-
-		public virtual void Prepare(BrabevexActivationInfo activationInfo, IBrabevexFormComponent container, BrabevexReturnedInfo returnedInfo)
-		{
-			componBrabevexFrm.Prepare(activationInfo, container, returnedInfo);
-		}
-
-		public virtual void RefreshObjects()
-		{
-			componBrabevexFrm.RefreshObjects();
-		}
-
-		public BrabevexParameterForm FormCompon
-		{
-			get { return componBrabevexFrm; }
-		}
-
-		public new Brabevex.Client.Context.BrabevexThreadContext Thread
-		{
-			get { return base.Thread as Brabevex.Client.Context.BrabevexThreadContext; }
-		}
-
-		public ResourceManager Resources
-		{
-			get { return resources; }
-		}
-
-		private void Mostrar(Exception exception)
-		{
-			if (Thread.Exception.Number == 0)
-				Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
-			Thread.Presentation.ShowException();
-		}
-
-		public void btnBrabevexClose_Click(object sender, EventArgs e)
-		{
-			DialogResult dialogResult = DialogResult.None;
-			bool confirmClose = false;
-			try
-			{
-				componBrabevexFrm.ClosePre(out dialogResult, out confirmClose);
-				componBrabevexFrm.Close(dialogResult, confirmClose);
-				componBrabevexFrm.ClosePos();
-			}
-			catch (Exception exception)
-			{
-				Mostrar(exception);
-			}
-		}
-
-		public void btnBrabevexNew_Click(object sender, EventArgs e)
-		{
-			try
-			{
-				componBrabevexFrm.CreateNewObjectPre();
-				componBrabevexFrm.CreateNewObject();
-				componBrabevexFrm.CreateNewObjectPos();
-			}
-			catch (Exception exception)
-			{
-				Mostrar(exception);
-			}
-		}
-
-		public void btnBrabevexUndo_Click(object sender, EventArgs e)
-		{
-			TELOSOBJECT_EVENT_TYPE eventType = default(TELOSOBJECT_EVENT_TYPE);
-			try
-			{
-				componBrabevexFrm.UndoObjectEventPre(out eventType);
-				componBrabevexFrm.UndoObjectEvent(ref eventType);
-				componBrabevexFrm.UndoObjectEventPos(eventType);
-			}
-			catch (Exception exception)
-			{
-				Mostrar(exception);
-			}
-		}
-
-		public void brabevexDescLine_Refresh()
-		{
-			try
-			{
-				componBrabevexFrm.SetDescLine(componBrabevexFrm.GetDescLine());
-			}
-			catch (Exception exception)
-			{
-				Mostrar(exception);
-			}
-		}
-
-		public void brabevexObject_Fill(bool refreshing)
-		{
-			try
-			{
-				componBrabevexFrm.FillObjectPre(refreshing);
-				componBrabevexFrm.FillObject(refreshing);
-				componBrabevexFrm.FillObjectPos(refreshing);
-			}
-			catch (Exception exception)
-			{
-				Mostrar(exception);
-			}
-		}
-
-		public override void Dispose()
-		{
-			if (componBrabevexFrm != null)
-			{
-				componBrabevexFrm.Dispose();
-				componBrabevexFrm = null;
-			}
-			base.Dispose();
+			Concluir(componMaterialItem, "3969", FORM_VERSION);
 		}
 	}
 }

@@ -1002,10 +1002,10 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 		private void TotalizarParametrizacao() {
 			ArrayList valoresParametrizados = Utilidades.ObterDadosGrid(componDgParametrizacao, componDgParametrizacaoValorAtualizadoSerie.Name, EDITABLE_COMPON_VALUE_TYPE.TypedProvider);
 			decimal totalParametrizado = 0;
-			// Every value returned for the column must unbox as decimal, or the loop throws an
-			// InvalidCastException.
-			foreach (decimal valor in valoresParametrizados) {
-				totalParametrizado += valor;
+			// Every value returned for the column must unbox as decimal; a row the grid is undoing
+			// (the form clears itself after Concluir) has none and counts 0.
+			foreach (object valor in valoresParametrizados) {
+				totalParametrizado += valor == null ? 0m : (decimal)valor;
 			}
 
 			// Rounded the same way as the balance, so the equality check compares like with like.

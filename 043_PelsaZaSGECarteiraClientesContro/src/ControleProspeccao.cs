@@ -63,7 +63,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
                 }
                 else
                 {
-                    Thread.Exception.Raise("OfficeManager", (int)OfficeManager.ControleGn.Exception.EXCEPTION_USER_EXCEPTIONH, "Não é possivel gerar o Cliente, já existe um cliente cadastrado para este CPF/CNPJ.");
+                    Thread.Exception.Raise("OfficeManager", (int)OfficeManager.ControleGn.Exceptions.EXCEPTION_USER_EXCEPTIONH, "Não é possivel gerar o Cliente, já existe um cliente cadastrado para este CPF/CNPJ.");
                     throw new Exception(Thread.Exception.FullDescription);
                 }
             }
@@ -71,7 +71,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
             {
                 String mensagem = String.Format("Configuração do módulo de carteira de clientes está incompleta para geração do cliente.{0}" 
                                               + "Favor verificar se os seguintes campos foram informados:{1} Categoria do Cliente e Natureza Padrão do Cliente.", Environment.NewLine, Environment.NewLine);
-                Thread.Exception.Raise("OfficeManager", (int)OfficeManager.ControleGn.Exception.EXCEPTION_USER_EXCEPTIONL, mensagem);
+                Thread.Exception.Raise("OfficeManager", (int)OfficeManager.ControleGn.Exceptions.EXCEPTION_USER_EXCEPTIONL, mensagem);
                 throw new Exception(Thread.Exception.FullDescription);
             }
         }
@@ -180,20 +180,20 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
 
             if (!InformouCNP(prospeccao.CNP))
             {
-                Thread.Exception.Raise("OfficeManager", (int)OfficeManager.ControleGn.Exception.EXCEPTION_USER_EXCEPTIONL, "Para Geração do Cliente favor informar o CPF/CNPJ na Prospecção.");
+                Thread.Exception.Raise("OfficeManager", (int)OfficeManager.ControleGn.Exceptions.EXCEPTION_USER_EXCEPTIONL, "Para Geração do Cliente favor informar o CPF/CNPJ na Prospecção.");
                 throw new Exception(Thread.Exception.FullDescription);                
             }
 
             // Sex is required only when the tax ID is a CPF.
             if (OfficeManager.ControleGn.ControleFormatos.EhCPF(prospeccao.CNP) && !InformouSexo(prospeccao.SexoProspeccao))
             {
-                Thread.Exception.Raise("OfficeManager", (int)OfficeManager.ControleGn.Exception.EXCEPTION_USER_EXCEPTIONL, "Para Geração do Cliente favor informar o Sexo da Prospecção.");
+                Thread.Exception.Raise("OfficeManager", (int)OfficeManager.ControleGn.Exceptions.EXCEPTION_USER_EXCEPTIONL, "Para Geração do Cliente favor informar o Sexo da Prospecção.");
                 throw new Exception(Thread.Exception.FullDescription);                
             }
 
             if (!InformouEndereco(prospeccao))
             {
-                Thread.Exception.Raise("OfficeManager", (int)OfficeManager.ControleGn.Exception.EXCEPTION_USER_EXCEPTIONL, "Para Geração do Cliente favor informar o Endereço na Prospecção.");
+                Thread.Exception.Raise("OfficeManager", (int)OfficeManager.ControleGn.Exceptions.EXCEPTION_USER_EXCEPTIONL, "Para Geração do Cliente favor informar o Endereço na Prospecção.");
                 throw new Exception(Thread.Exception.FullDescription);                
             }
             return camposObrigatoriosInformados;
@@ -355,7 +355,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
                 }
                 return GerarCliente(prospeccao.AutoId);
             }
-            Thread.Exception.Raise("OfficeManager", (int)OfficeManager.ControleGn.Exception.EXCEPTION_USER_EXCEPTIONM, "Não existe prospecção para a proposta " + proposta.Numero + ".");
+            Thread.Exception.Raise("OfficeManager", (int)OfficeManager.ControleGn.Exceptions.EXCEPTION_USER_EXCEPTIONM, "Não existe prospecção para a proposta " + proposta.Numero + ".");
             throw new Exception(Thread.Exception.FullDescription);
         }
 
@@ -426,7 +426,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
                     {
                         // Only the first duplicate found is named in the message, and its tax ID
                         // is shown masked.
-                        Thread.Exception.Raise("OfficeManager", (int)OfficeManager.ControleGn.Exception.EXCEPTION_USER_EXCEPTIONM, String.Format("{0}Já existe uma prospecção com este CPF{0}Nome:{1}{0}CPF:{2}", System.Environment.NewLine, prospeccoes.CurrentObject.Nome, OfficeManager.ControleGn.ControleFormatos.MascararCPF_CNPJ(prospeccoes.CurrentObject.CNP)));
+                        Thread.Exception.Raise("OfficeManager", (int)OfficeManager.ControleGn.Exceptions.EXCEPTION_USER_EXCEPTIONM, String.Format("{0}Já existe uma prospecção com este CPF{0}Nome:{1}{0}CPF:{2}", System.Environment.NewLine, prospeccoes.CurrentObject.Nome, OfficeManager.ControleGn.ControleFormatos.MascararCPF_CNPJ(prospeccoes.CurrentObject.CNP)));
                         throw new Exception(Thread.Exception.FullDescription);
                     }
                 }

@@ -200,9 +200,13 @@ namespace PelsaZa.OfficeManager.ControleCl
 		public static ArrayList ObterDadosGrid(Brabevex.Client.Component.Compounds.BrabevexGrid grade, string coluna, EDITABLE_COMPON_VALUE_TYPE tipo)
 		{
 			ArrayList valores = new ArrayList();
-			int linhas = grade.GridControl == null ? 0 : grade.GridControl.Items.Count;
+			int linhas = grade == null || grade.GridControl == null ? 0 : grade.GridControl.Items.Count;
 			for (int i = 0; i < linhas; i++)
-				valores.Add(grade.GetColumnValue(coluna, i, tipo));
+			{
+				// a number column's presentation is read as its number (136's apportionment casts the values to decimal)
+				object valor = tipo == EDITABLE_COMPON_VALUE_TYPE.PF ? grade.GetColumnValue(coluna, i, EDITABLE_COMPON_VALUE_TYPE.PK) : null;
+				valores.Add(valor is decimal ? valor : grade.GetColumnValue(coluna, i, tipo));
+			}
 			return valores;
 		}
 

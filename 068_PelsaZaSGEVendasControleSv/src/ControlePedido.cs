@@ -443,7 +443,7 @@ namespace PelsaZa.SGE.Vendas.ControleSv
             // The first loaded order is used; CurrentObject with no match leads to a failure on
             // the next member access.
             Pedidos pedidos = new Pedidos(brabevexPb);
-            pedidos.FilterByNumero(idPedido);
+            pedidos.FilterByAutoId(idPedido);
             pedidos.LoadSet();
             Pedido p = pedidos.CurrentObject;
 

@@ -1882,7 +1882,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			{
 				// Items are searched before the header value is validated. This lets the user
 				// decide about item discounts before any header value is accepted.
-				int itemComDesconto = EncontrarItemComDesconto();
+				int itemComDesconto = componDescontos.EKControl.Text == valorAnterior ? 0 : EncontrarItemComDesconto();
 				if (itemComDesconto > 0)
 				{
 					DialogResult resposta = MessageBox.Show(this, "Ao lançar um novo desconto no cabeçalho da coleta de fornecedor, os descontos lançados nos itens serão descartados. Deseja prosseguir?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question);

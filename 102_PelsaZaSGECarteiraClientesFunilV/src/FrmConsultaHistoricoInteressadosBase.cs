@@ -5,19 +5,9 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
     using System.Windows.Forms;
     using System.Resources;
 
-    using Brabevex.Client.Architecture.DataArchitechture;
-    using Brabevex.Client.Architecture.Framework;
-    using Brabevex.Client.Architecture.GeneratingForm;
-    using Brabevex.Client.Architecture.Languages;
-    using Brabevex.Client.Architecture.Languages.Core.Framework;
-    using Brabevex.Client.Component.Aids.Compounds;
-    using Brabevex.Client.Component.Auxiliar.SearchField;
     using Brabevex.Client.Component.Compounds.Forms;
     using Brabevex.Client.Context;
     using Brabevex.Client.Presentation.Forms;
-    using Brabevex.Client.Presentation.Forms.BrabevexAttributes;
-    using Brabevex.Client.Presentation.Forms.Controls.ItemList.EventArgs;
-    using Brabevex.Client.Presentation.Forms.Controls.ItemList.Models;
     
     public partial class FrmConsultaHistoricoInteressados : FrmBrabevexDataEntry, IFrmBrabevexDataEntry
     {

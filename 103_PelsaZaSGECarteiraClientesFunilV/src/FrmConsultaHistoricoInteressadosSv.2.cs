@@ -8,7 +8,6 @@ using Brabevex.App.Entities;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.OfficeManager.Entidade;
-using PelsaZa.SGESv.ControleSv;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 {
@@ -144,7 +143,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 			get { return base.FrontierInfo; } 
 		}
 
-		BrabevexTypeDef IBrabevexFormSv.TypeDef
+		BrabevexTypeDef IBrabevexDataFlowSv.TypeDef
 		{ 
 			get { return base.TypeDef; } 
 		}

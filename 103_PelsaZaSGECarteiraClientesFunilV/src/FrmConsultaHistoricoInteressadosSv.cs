@@ -3,17 +3,11 @@ using System.Data;
 using Brabevex;
 using Brabevex.Reflection;
 using Brabevex.Context;
-using Brabevex.Boundary;
 using Brabevex.Collections;
-using Brabevex.Redim;
 using Brabevex.Server;
 using Brabevex.Server.Forms;
-using Brabevex.Server.Managers;
-using Brabevex.Server.Configuration;
 using Brabevex.Server.Persistence;
 using Brabevex.Server.Exception;
-using BrabevexData;
-using BrabevexDho;
 using Brabevex.Flow;
 using Brabevex.Reflection;
 using Brabevex.Server.EventHandlers;
@@ -23,7 +17,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 	/// <summary>
 	/// Remot Class related to Form HistoricoInteressados
 	/// </summary>
-	public class FrmConsultaHistoricoInteressadosSv : BrabevexDataEntrySv
+	public partial class FrmConsultaHistoricoInteressadosSv : BrabevexDataEntrySv
 	{
 		#region Override
 		protected override BrabevexHashTable GetObjectPermissions(BrabevexPersistentObject obj, object customPar)
@@ -269,7 +263,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 				if(!forms.Contains(objChamada.TypeDef.Id))
 					objChamada.FillInitInfoSet(objSet, types, forms, hRefs, vRefs, ref customPar);
                  
-				((BrabevexObject)objChamada).Dispose();
+				objChamada.Dispose();
 				objChamada = null;
 			}
 

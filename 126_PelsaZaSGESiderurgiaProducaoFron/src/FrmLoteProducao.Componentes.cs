@@ -583,12 +583,25 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			componBrabevexFrm.FillHandler = new BrabevexFillHandler(brabevexObject_Fill);
 			componBrabevexFrm.CloseHandler = new EventHandler(btnBrabevexClose_Click);
 
-			componBrabevexFrm.Actions = new BrabevexActionCollection(1);
+			componBrabevexFrm.Actions = new BrabevexActionCollection(4);
 			BrabevexAction pegarCorrida = new BrabevexAction("PegarCorrida", new BrabevexProviderInfo("", "ActTransferenciaCorridaLote", "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "ActTransferenciaCorridaLote", "3", "", "Pegar Corrida"));
 			pegarCorrida.FiltersDef[0] = new BrabevexFilterDef("LoteCorridaLote", "", "=", BrabevexFilterDef.VALUE_TYPE.SourceCompons, "");
 			pegarCorrida.Handler = new EventHandler(btnPegarCorrida_Click);
 			pegarCorrida.Refresh = true;
 			componBrabevexFrm.Actions[0] = pegarCorrida;
+			componBrabevexFrm.Actions[1] = Acao("PegarPesagem", "ActTransferenciaPesagemLote", "Pegar Pesagem", btnPegarPesagem_Click);
+			componBrabevexFrm.Actions[2] = Acao("Autorizar", "ActAutorizacaoLote", "Autorizar", btnAutorizar_Click);
+			componBrabevexFrm.Actions[3] = Acao("Estoque", "ActEstoqueCorridas", "Estoque", btnEstoque_Click);
+		}
+
+		/// <summary>An action of the lot over a screen of this part, handed the lot (filter Lote); the lot is reloaded after it.</summary>
+		private static BrabevexAction Acao(string nome, string classe, string rotulo, EventHandler handler)
+		{
+			BrabevexAction acao = new BrabevexAction(nome, new BrabevexProviderInfo("", classe, "PelsaZa.SGE.Siderurgia.Producao.Fronteira", classe, "3", "", rotulo));
+			acao.FiltersDef[0] = new BrabevexFilterDef("Lote", "", "=", BrabevexFilterDef.VALUE_TYPE.SourceCompons, "");
+			acao.Handler = handler;
+			acao.Refresh = true;
+			return acao;
 		}
 	}
 }

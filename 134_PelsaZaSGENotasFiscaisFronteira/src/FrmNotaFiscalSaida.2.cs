@@ -569,7 +569,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
         public void AtualizaComissoesNosItens(object percComAgComProd, object percComAgComServ, object percComCoordProd, object percComCoordServ)
         {
             // One calculator instance serves every product and service row.
-            ControleCalculoItemNFS controleCalculoItemNFS = new ControleCalculoItemNFS();
+            ControleCl.ControleCalculoItemNFS controleCalculoItemNFS = new ControleCl.ControleCalculoItemNFS();
 
             int quantidadeItens = this.dgProdutos.Items.Count;
             if (quantidadeItens > 0)

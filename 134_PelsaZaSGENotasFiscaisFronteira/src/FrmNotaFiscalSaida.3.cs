@@ -15,7 +15,6 @@ using Brabevex.Collections;
 
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
-using PelsaZa.OfficeManager.ControleCl.Utilidades;
 using PelsaZa.SGE.ControleCl;
 using Brabevex.Client;
 using Brabevex.Client.Component;

@@ -14,7 +14,7 @@ using OficinaUtilidades = PelsaZa.OfficeManager.ControleCl.Utilidades;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {
-    public class FrmNotaFiscalSaida : FrmBrabevexDataEntry
+    public partial class FrmNotaFiscalSaida : FrmBrabevexDataEntry
     {
         #region Métodos auxiliares para usar o formato alternativo do rodapé
 

@@ -582,6 +582,8 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			if (rotulo != null)
 				campo.LabelControl = rotulo;
 			campo.Required = obrigatorio;
+			if (campo is Brabevex.Client.Component.Atomics.BrabevexNum)
+				campo.DValueHandler = delegate { return 0m; };
 			return campo;
 		}
 

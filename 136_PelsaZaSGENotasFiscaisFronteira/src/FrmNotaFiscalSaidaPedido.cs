@@ -100,12 +100,12 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                 this.PreencherContaContabilItensSemConta();
 
                 // The preview is built before the confirmation so the user sees the note first.
-                // The session key "FrmNFS*XMLDataSet" is removed afterwards so a later save does
+                // The session key "FrmNotaFiscalSaida*XMLDataSet" is removed afterwards so a later save does
                 // not pick up a stale dataset.
                 this.GerarPreVisualizacaoNotaFiscal();
-                if (Thread.Session.CustomValue.ContainsKey("FrmNFS*XMLDataSet"))
+                if (Thread.Session.CustomValue.ContainsKey("FrmNotaFiscalSaida*XMLDataSet"))
                 {
-                    Thread.Session.CustomValue.Remove("FrmNFS*XMLDataSet");
+                    Thread.Session.CustomValue.Remove("FrmNotaFiscalSaida*XMLDataSet");
                 }
 
                 // Button2 is the default button, so pressing Enter declines the save.

@@ -30,6 +30,7 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 			AddChildCollection("Apuracao", typeof(PreLancNFSApuracao), PreLancNFSApuracao.DocumentoApuracao_Name);
 			AddChildCollection("NFSReferenciadas", typeof(NotaFiscalSaidaReferencia), NotaFiscalSaidaReferencia.NotaFiscalComplementar_Name);
 			AddChildCollection("NFEReferenciadas", typeof(NFSReferenciadoraNFEReferenciada), NFSReferenciadoraNFEReferenciada.NFSReferenciadora_Name);
+			AddChildCollection("ListaTickets", typeof(NotaFSTicketPA), NotaFSTicketPA.NFS_Name);
 			return BrabevexTypeDef.Of(typeof(NotaFiscalSaida));
 		}
 

@@ -434,7 +434,7 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
                 ControleNotaFiscalSaida controleNotaFiscalSaida = new ControleNotaFiscalSaida(this.brabevexPb);
                 SerieNotaFiscal serieNotaFiscal = controleNotaFiscalSaida.ObterSeriePadrao();
                 if (serieNotaFiscal != null)
-                    info.Add("SeriePadrao", serieNotaFiscal.PsFormat());
+                    info["SeriePadrao"] = serieNotaFiscal.PsFormat();
                 return info.ToString();
             }
             else

@@ -23,6 +23,7 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 			AddChildCollection("NFEReferenciadas", typeof(NFSReferenciadoraNFEReferenciada), NFSReferenciadoraNFEReferenciada.NFSReferenciadora_Name);
 			AddChildCollection("PreLancamentosContabeis", typeof(PreLancamentoContabil), PreLancamentoContabil.NFSOrigem_Name);
 			AddChildCollection("Apuracao", typeof(PreLancNFSApuracao), PreLancNFSApuracao.DocumentoApuracao_Name);
+			AddChildCollection("CreditosDebitosComplementares", typeof(CreditoDebitoComplementarNFS), CreditoDebitoComplementarNFS.NotaFiscalSaida_Name);
 			return BrabevexTypeDef.Of(typeof(NotaFiscalSaida));
 		}
 

@@ -12,7 +12,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 	/// FrmTicketSv's type (in no piece): the generic form over Ticket with the grids of FrmTicket as its child collections, the weighings
 	/// of the unloading, the additional costs and the alarms (the relations its MountObjectTree names); the other pieces' generated tree
 	/// (.2 fill, .3 save, .4 filter) are another version's and stay out, so the generic fill, save and filter of the form run
-	/// (a new ticket numbered on save).
+	/// (a new ticket numbered on save); the two supplier invoices' fields are tree columns read and saved with the ticket.
 	/// </summary>
 	public partial class FrmTicketSv
 	{
@@ -32,8 +32,34 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 			if (Convert.ToInt32(rootNode["BrabevexObj_Ev"]) == (int)TELOSOBJECT_EVENT_TYPE.TELOSINSERT && rootNode.Table.Columns.Contains(Ticket.Numero_Name)
 				&& (rootNode[Ticket.Numero_Name] == DBNull.Value || Convert.ToInt32(rootNode[Ticket.Numero_Name]) <= 0))
 				rootNode[Ticket.Numero_Name] = new FrmTicketPortariaEntradaSv(brabevexPb).ProximoNumero(rootNode.Table.Columns.Contains(Ticket.EmpresaTicket_Name) ? rootNode[Ticket.EmpresaTicket_Name] : null);
-			return base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
+			int result = base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
 				out rootEventType, out rootPK, out rootPKProp, ref customPar);
+			if (rootPK != null && rootEventType != TELOSOBJECT_EVENT_TYPE.TELOSDELETE && rootNode.Table.Columns.Contains("NFF2Numero"))
+			{
+				FrmTicketAntecipacaoSv.SalvarNotaFornecedor(brabevexPb, Convert.ToInt32(rootPK), rootNode, false);
+				FrmTicketAntecipacaoSv.SalvarNotaFornecedor(brabevexPb, Convert.ToInt32(rootPK), rootNode, true);
+			}
+			return result;
+		}
+
+		/// <summary>The ticket's columns plus the fields of its two supplier invoices (NFF..., NFF2...), read and saved with it.</summary>
+		protected override void AddTableColumns(DataTable table, BrabevexHashTable types, BrabevexHashTable links)
+		{
+			base.AddTableColumns(table, types, links);
+			FrmTicketAntecipacaoSv.AdicionarColunasNFF(table, "NFF");
+			FrmTicketAntecipacaoSv.AdicionarColunasNFF(table, "NFF2");
+		}
+
+		public override void FillObjectTree(DataSet objTree, DataSet filters, string[] sorts, bool editMode, short topLimit,
+			bool useLike, short bookmark, BrabevexHashTable types, ref object customPar)
+		{
+			base.FillObjectTree(objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
+			foreach (DataRow row in objTree.Tables[brabevexTableName].Rows)
+			{
+				Ticket ticket = new Ticket(brabevexPb);
+				ticket.Load(row[Ticket.AutoId_Name]);
+				PreencherArvoreNFFornecedor(objTree, row, ticket);
+			}
 		}
 	}
 }

@@ -22,6 +22,10 @@ namespace Brabevex.Client.Presentation.Forms
 		public object Thread {
 			get { return brabevexThread; }
 		}
+		/// <summary>The form's thread under the name screens of another shape read (same as Thread).</summary>
+		public object BusinessThread {
+			get { return brabevexThread; }
+		}
 		public string BrabevexFormName {
 		get {
 				return this.Name;

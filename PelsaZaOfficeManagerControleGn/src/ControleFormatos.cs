@@ -30,6 +30,16 @@ namespace PelsaZa.OfficeManager.ControleGn
 			return documento;
 		}
 
+		/// <summary>Verdadeiro quando o documento tem os 11 dígitos de um CPF (pontuação ignorada).</summary>
+		public static bool EhCPF(string documento)
+		{
+			int digitos = 0;
+			foreach (char c in documento ?? String.Empty)
+				if (Char.IsDigit(c))
+					digitos++;
+			return digitos == 11;
+		}
+
 		/// <summary>8 dígitos como 00000-000; outros textos voltam como vieram ("" para null).</summary>
 		public static string MascararCEP(string cep)
 		{

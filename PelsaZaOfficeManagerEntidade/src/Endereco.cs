@@ -15,6 +15,7 @@ namespace PelsaZa.OfficeManager.Entidade
 		public const string Cidade_Name = "Cidade";
 		public const string EstadoEndereco_Name = "EstadoEndereco";
 		public const string PaisEndereco_Name = "PaisEndereco";
+		public const string TipoLogradouro_Name = "TipoLogradouro";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Enderecos").Key(AutoId_Name);
 
@@ -43,5 +44,6 @@ namespace PelsaZa.OfficeManager.Entidade
 					texto += (texto.Length > 0 ? " - " : "") + parte.Trim();
 			return texto;
 		}
+		public int TipoLogradouro { get { return GetInt(TipoLogradouro_Name); } set { SetSProperty(TipoLogradouro_Name, value); } }
 	}
 }

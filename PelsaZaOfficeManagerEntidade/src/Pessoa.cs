@@ -30,6 +30,16 @@ namespace PelsaZa.OfficeManager.Entidade
 		public const string Suframa_Name = "Suframa";
 		public const string OptanteSimples_Name = "OptanteSimples";
 		public const string TelefoneMovel1_Name = "TelefoneMovel1";
+		public const string DataNascimento_Name = "DataNascimento";
+		public const string EstadoCivilPessoa_Name = "EstadoCivilPessoa";
+		public const string Naturalidade_Name = "Naturalidade";
+		public const string PaisOrigem_Name = "PaisOrigem";
+		public const string OrgaoEmissor_Name = "OrgaoEmissor";
+		public const string UFOrgaoEmissor_Name = "UFOrgaoEmissor";
+		public const string DataEmissaoDocumento_Name = "DataEmissaoDocumento";
+		public const string TelefoneMovel2_Name = "TelefoneMovel2";
+		public const string TelefoneFixo1_Name = "TelefoneFixo1";
+		public const string TelefoneFixo2_Name = "TelefoneFixo2";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Pessoas").Key(AutoId_Name);
 
@@ -86,5 +96,15 @@ namespace PelsaZa.OfficeManager.Entidade
 		public string ObterEmailNFe() { return Email.Trim(); }
 		public string OptanteSimples { get { return GetString(OptanteSimples_Name); } set { SetSProperty(OptanteSimples_Name, value); } }
 		public string TelefoneMovel1 { get { return GetString(TelefoneMovel1_Name); } set { SetSProperty(TelefoneMovel1_Name, value); } }
+		public DateTime DataNascimento { get { return GetDate(DataNascimento_Name); } set { SetSProperty(DataNascimento_Name, value); } }
+		public string EstadoCivilPessoa { get { return GetString(EstadoCivilPessoa_Name); } set { SetSProperty(EstadoCivilPessoa_Name, value); } }
+		public Municipio Naturalidade { get { return GetObject<Municipio>(Naturalidade_Name); } set { SetObject(Naturalidade_Name, value); } }
+		public Pais PaisOrigem { get { return GetObject<Pais>(PaisOrigem_Name); } set { SetObject(PaisOrigem_Name, value); } }
+		public string OrgaoEmissor { get { return GetString(OrgaoEmissor_Name); } set { SetSProperty(OrgaoEmissor_Name, value); } }
+		public Estado UFOrgaoEmissor { get { return GetObject<Estado>(UFOrgaoEmissor_Name); } set { SetObject(UFOrgaoEmissor_Name, value); } }
+		public DateTime DataEmissaoDocumento { get { return GetDate(DataEmissaoDocumento_Name); } set { SetSProperty(DataEmissaoDocumento_Name, value); } }
+		public string TelefoneMovel2 { get { return GetString(TelefoneMovel2_Name); } set { SetSProperty(TelefoneMovel2_Name, value); } }
+		public string TelefoneFixo1 { get { return GetString(TelefoneFixo1_Name); } set { SetSProperty(TelefoneFixo1_Name, value); } }
+		public string TelefoneFixo2 { get { return GetString(TelefoneFixo2_Name); } set { SetSProperty(TelefoneFixo2_Name, value); } }
 	}
 }

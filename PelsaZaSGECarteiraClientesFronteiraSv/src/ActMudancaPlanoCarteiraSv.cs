@@ -25,9 +25,112 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 
 		public ActMudancaPlanoCarteiraSv(BrabevexPersistenceBroker pb) : base(pb) { }
 
+		/// <summary>
+		/// Applies the new plan of the groups the screen left in the session: the chosen groups are substituted (their unreceived documents
+		/// cancelled), the new groups are saved with their instalments and a receivable document each. Table "Result": the new groups.
+		/// </summary>
 		public DataSet Process(DataSet filterSet, string[] activationArs, ref string layoutName)
 		{
-			return new DataSet();
+			System.Collections.Hashtable pars = BrabevexFilter.GetFieldsValues(filterSet);
+			object grupos = ((System.Collections.IDictionary)brabevexThread.Session.CustomValue)["ActMudancaPlanoCarteira.GruposRenegociaveis"];
+			return Aplicar(Ids(Convert.ToString(grupos)), Convert.ToDateTime(pars["DataReferencia"]), Convert.ToInt32(pars["Modelo"]), Series(filterSet));
+		}
+
+		/// <summary>The rows of the screen's "Parametrização" grid that came with the filter set (a group each), as Simular's parametrização; null when none.</summary>
+		private static string Series(DataSet filterSet)
+		{
+			DataSet series = new DataSet();
+			DataTable tabela = series.Tables.Add("Parametrizacao");
+			tabela.Columns.Add("GrupoPadrao", typeof(int));
+			tabela.Columns.Add("DataInicioReajuste", typeof(DateTime));
+			tabela.Columns.Add("DataPrimeiroVencimento", typeof(DateTime));
+			tabela.Columns.Add("QuantidadeParcelas", typeof(int));
+			tabela.Columns.Add("ValorAtualizadoSerie", typeof(decimal));
+			foreach (DataRow linha in filterSet.Tables["BrabevexRow"].Rows)
+			{
+				BrabevexHashTable campos = BrabevexFilter.GetFieldsValues(filterSet, linha);
+				if (!campos.ContainsKey("GrupoPadrao") || campos["GrupoPadrao"] == null || campos["GrupoPadrao"] == DBNull.Value)
+					continue;
+				DataRow serie = tabela.NewRow();
+				foreach (DataColumn coluna in tabela.Columns)
+					if (campos[coluna.ColumnName] != null && campos[coluna.ColumnName] != DBNull.Value && Convert.ToString(campos[coluna.ColumnName]).Length > 0)
+						serie[coluna] = Convert.ChangeType(campos[coluna.ColumnName], coluna.DataType);
+				tabela.Rows.Add(serie);
+			}
+			return tabela.Rows.Count == 0 ? null : UtilidadesGn.DataSetParaXML(series);
+		}
+
+		public DataSet Aplicar(int[] idGrupos, DateTime dataReferencia, int idModelo, string series)
+		{
+			AlteradorPlanoFinanciamento alterador = Calcular(idGrupos, dataReferencia, idModelo, series);
+			foreach (GrupoRecebimento novo in alterador.ObterGruposNovoPlano())
+				if (novo.DataPrimeiroVencimento == DateTime.MinValue)
+					throw new InvalidOperationException("O grupo " + novo.Descricao + " do modelo não tem data de primeiro vencimento.");
+			StatusDocumentosReceber pendente = Status("PD"), cancelado = Status("C");
+			int substituicao = 2;
+			foreach (int id in idGrupos)
+			{
+				GrupoRecebimento original = new GrupoRecebimento(brabevexPb);
+				original.Load(id);
+				substituicao = Math.Max(substituicao, original.SequencialSubstituicao + 1);
+				original.Edit();
+				original.Substituido = true;
+				original.Update();
+				brabevexPb.ExecuteNonQuery("update documentosreceber d set statusdocumento = @p1 from parcelasgruposrecebimentos pg where pg.gruporecebimentoorigem = @p0"
+					+ " and d.autoid = pg.documentorecebercorrespondente and not " + RECEBIDA, id, cancelado.AutoId);
+			}
+			DataTable resultado = new DataTable("Result");
+			foreach (string coluna in new string[] { "Sequencial", "Descricao", "QuantidadeParcelas", "ValorPrincipal" })
+				resultado.Columns.Add(coluna, coluna == "Descricao" ? typeof(string) : typeof(decimal));
+			int ultimo = -1;
+			foreach (GrupoRecebimento grupo in alterador.ObterGruposNovoPlano())
+			{
+				PropostaVendaUnidade proposta = grupo.Proposta;
+				// the new groups follow every group of the proposal (document numbers are contract-sequence-instalment)
+				if (ultimo < 0)
+					ultimo = Convert.ToInt32(brabevexPb.ExecuteQuery("select coalesce(max(sequencial), 0) from gruposrecebimentos where proposta = @p0", proposta.AutoId).Rows[0][0]);
+				grupo.Sequencial = (short)++ultimo;
+				grupo.SequencialSubstituicao = substituicao;
+				grupo.Substituido = false;
+				grupo.PercentualDesconto = 0m;
+				grupo.Update();
+				for (int n = 1; n <= grupo.QuantidadeParcelas; n++)
+				{
+					ParcelaPlanoFinanciamento p = alterador.ObterParcela(grupo, n);
+					DocumentosReceber documento = new DocumentosReceber(brabevexPb);
+					documento.NumeroDocumento = proposta.ContratoNumero.ToString("0") + "-" + grupo.Sequencial + "-" + n;
+					documento.EmpresaDocumento = proposta.EmpresaProponente == null ? "" : proposta.EmpresaProponente.Codigo;
+					documento.ClienteDocumento = proposta.ClienteProposta;
+					documento.StatusDocumento = pendente;
+					documento.DataEmissao = dataReferencia;
+					documento.DataVencimentoDocumento = p.Data;
+					documento.DataPrevista = p.Data;
+					documento.ValorDocumentoReceber = p.ValorParcelaComLegadoAlteracaoPlano;
+					documento.TotalaReceber = p.ValorParcelaComLegadoAlteracaoPlano;
+					documento.Update();
+					ParcelaGrupoRecebimento parcela = new ParcelaGrupoRecebimento(brabevexPb);
+					parcela.GrupoRecebimentoOrigem = grupo;
+					parcela.NumeroParcelaGrupo = n;
+					parcela.DataPrevista = p.Data;
+					parcela.ValorPrincipal = p.ValorPrincipal;
+					parcela.ValorParcela = p.ValorParcelaComLegadoAlteracaoPlano;
+					parcela.DocumentoReceberCorrespondente = documento;
+					parcela.Update();
+				}
+				resultado.Rows.Add(grupo.Sequencial, grupo.Descricao, grupo.QuantidadeParcelas, grupo.ValorPrincipal);
+			}
+			DataSet retorno = new DataSet();
+			retorno.Tables.Add(resultado);
+			return retorno;
+		}
+
+		private StatusDocumentosReceber Status(string codigo)
+		{
+			StatusDocumentosReceber status = new StatusDocumentosReceber(brabevexPb);
+			status.Codigo = codigo;
+			if (!status.Exists())
+				throw new InvalidOperationException("Situação de documento a receber " + codigo + " não cadastrada.");
+			return status;
 		}
 
 		public override DataSet ProcessOperation(string methodName, DataSet parameters)
@@ -71,6 +174,11 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 
 		/// <summary>The new plan of the groups from the model's standard groups (customized series values by GrupoPadrao when given).</summary>
 		public DataSet Simular(int[] idGrupos, DateTime dataReferencia, int idModelo, string parametrizacaoModelo)
+		{
+			return Plano(Calcular(idGrupos, dataReferencia, idModelo, parametrizacaoModelo));
+		}
+
+		private AlteradorPlanoFinanciamento Calcular(int[] idGrupos, DateTime dataReferencia, int idModelo, string parametrizacaoModelo)
 		{
 			if (idGrupos.Length == 0)
 				throw new ArgumentException("Selecione os grupos de recebimento a renegociar.");
@@ -120,10 +228,15 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 					}
 			}
 			Dictionary<int, decimal> customizados = new Dictionary<int, decimal>();
+			Dictionary<int, DataRow> series = new Dictionary<int, DataRow>();
 			if (!string.IsNullOrEmpty(parametrizacaoModelo))
 				foreach (DataRow linha in UtilidadesGn.XMLParaDataSet(parametrizacaoModelo).Tables[0].Rows)
-					if (!linha.IsNull("GrupoPadrao") && !linha.IsNull("ValorAtualizadoSerie"))
-						customizados[Convert.ToInt32(linha["GrupoPadrao"])] = Convert.ToDecimal(linha["ValorAtualizadoSerie"]);
+					if (!linha.IsNull("GrupoPadrao"))
+					{
+						series[Convert.ToInt32(linha["GrupoPadrao"])] = linha;
+						if (!linha.IsNull("ValorAtualizadoSerie"))
+							customizados[Convert.ToInt32(linha["GrupoPadrao"])] = Convert.ToDecimal(linha["ValorAtualizadoSerie"]);
+					}
 			GruposRecebimentosPadroes modelos = new GruposRecebimentosPadroes(brabevexPb);
 			modelos.FilterByModelo(idModelo);
 			modelos.SortBySequencial();
@@ -132,10 +245,21 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 			{
 				decimal valor;
 				customizados.TryGetValue(modelo.AutoId, out valor);
+				DataRow serie;
+				// The dates and instalments typed in the series (028's grid) stand for the model's, unsaved.
+				if (series.TryGetValue(modelo.AutoId, out serie))
+				{
+					if (Data(serie, "DataPrimeiroVencimento") > new DateTime(1900, 1, 1))
+						modelo.DataPrimeiroVencimento = Data(serie, "DataPrimeiroVencimento");
+					if (Data(serie, "DataInicioReajuste") > new DateTime(1900, 1, 1))
+						modelo.DataInicioReajuste = Data(serie, "DataInicioReajuste");
+					if (serie.Table.Columns.Contains("QuantidadeParcelas") && !serie.IsNull("QuantidadeParcelas") && Convert.ToInt32(serie["QuantidadeParcelas"]) > 0)
+						modelo.QuantidadeParcelas = Convert.ToInt16(serie["QuantidadeParcelas"]);
+				}
 				alterador.InformarGrupoModeloNovoPlano(modelo, valor);
 			}
 			alterador.CalcularNovoPlano();
-			return Plano(alterador);
+			return alterador;
 		}
 
 		private static DataSet Plano(AlteradorPlanoFinanciamento alterador)
@@ -190,6 +314,11 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 					ids.Add(Convert.ToInt32(id));
 			}
 			return ids.ToArray();
+		}
+
+		private static DateTime Data(DataRow linha, string coluna)
+		{
+			return linha.Table.Columns.Contains(coluna) && !linha.IsNull(coluna) ? Convert.ToDateTime(linha[coluna]) : DateTime.MinValue;
 		}
 	}
 }

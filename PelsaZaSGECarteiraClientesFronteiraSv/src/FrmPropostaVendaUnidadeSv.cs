@@ -78,6 +78,9 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 							row["StatusRecebimento"] = codigo;
 							row.AcceptChanges();
 						}
+			// Installed after the base marked its filled type tables: a client that holds this list merges only reference (AREF) tables.
+			if (objTree.Tables.Contains(TYPE_STATUS) && objTree.Tables[TYPE_STATUS].Rows.Count > 0)
+				objTree.Tables[TYPE_STATUS].ExtendedProperties["PopulationType"] = POPULATION_AREF;
 			DataTable propostas = objTree.Tables[brabevexTableName];
 			if (propostas == null || !propostas.Columns.Contains("UnidadeCodigo"))
 				return;
@@ -121,8 +124,48 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 					rootNode[PropostaVendaUnidade.Numero_Name] = Convert.ToInt32(brabevexPb.ExecuteQuery("select coalesce(max(numero), 0) + 1 from propostasvendasunidades "
 					+ "where coalesce(empresaproponente, 0) = @p0", idEmpresa).Rows[0][0]);
 			}
-			return base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
+			NumerarGrupos(objTree.Tables[typeof(GrupoRecebimento).Name]);
+			int id = base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
 				out rootEventType, out rootPK, out rootPKProp, ref customPar);
+			if (rootEventType != TELOSOBJECT_EVENT_TYPE.Delete && rootNode.Table.Columns.Contains("CriarClienteAutomaticamente")
+				&& Convert.ToString(rootNode["CriarClienteAutomaticamente"]) == "S")
+				CriarClienteProspeccao(Convert.ToInt32(rootPK));
+			return id;
+		}
+
+		/// <summary>A group typed without sequence takes the proposal's next one; an original group is substitution 1, not substituted (065 counts those, 119 requires both).</summary>
+		private static void NumerarGrupos(DataTable grupos)
+		{
+			if (grupos == null || !grupos.Columns.Contains(GrupoRecebimento.SequencialSubstituicao_Name))
+				return;
+			int ultimo = 0;
+			foreach (DataRow g in grupos.Rows)
+				if (g.RowState != DataRowState.Deleted && !g.IsNull(GrupoRecebimento.Sequencial_Name))
+					ultimo = Math.Max(ultimo, Convert.ToInt32(g[GrupoRecebimento.Sequencial_Name]));
+			foreach (DataRow g in grupos.Rows)
+				if (g.RowState != DataRowState.Deleted)
+				{
+					if (g.IsNull(GrupoRecebimento.Sequencial_Name))
+						g[GrupoRecebimento.Sequencial_Name] = ++ultimo;
+					if (g.IsNull(GrupoRecebimento.SequencialSubstituicao_Name))
+						g[GrupoRecebimento.SequencialSubstituicao_Name] = 1;
+					if (g.IsNull(GrupoRecebimento.Substituido_Name))
+						g[GrupoRecebimento.Substituido_Name] = false;
+				}
+		}
+
+		/// <summary>A proposal opened from a funnel negotiation ("CriarClienteAutomaticamente" = "S") and still without client takes its prospect's client (043 ControleProspeccao: found by CPF/CNPJ in the company, else created).</summary>
+		private void CriarClienteProspeccao(int idProposta)
+		{
+			PropostaVendaUnidade proposta = new PropostaVendaUnidade(brabevexPb);
+			proposta.Load(idProposta);
+			if (proposta.ClienteProposta != null || proposta.ProspeccaoRelacionada == null)
+				return;
+			Cliente cliente = new Cliente(brabevexPb);
+			cliente.Load(new PelsaZa.SGE.CarteiraClientes.ControleSv.ControleProspeccao(brabevexPb).ObterClienteProspecaoGerarSeNaoHouver(proposta));
+			proposta.Edit();
+			proposta.ClienteProposta = cliente;
+			proposta.Update();
 		}
 
 		public override DataSet ProcessOperation(string methodName, DataSet parameters)
@@ -194,11 +237,11 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 			{
 				valores["ApenasModeloRecebimentoPadrao"] = empreendimento.ApenasModeloRecebimentoPadrao;
 				valores["ObservacaoPropostaVenda"] = empreendimento.ObservacaoPropostaVenda;
-				valores["CoordenadorComissionado"] = empreendimento.PercentualComissaoCoordenador;
-				valores["CorretorComissionado"] = empreendimento.PercentualComissaoCorretor;
-				valores["CorretoraComissionada"] = empreendimento.PercentualComissaoCorretora;
-				valores["OutroComissionado1"] = empreendimento.PercentualComissaoOutro1;
-				valores["OutroComissionado2"] = empreendimento.PercentualComissaoOutro2;
+				valores["CoordenadorComissionado"] = empreendimento.PercentualComissaoCoordenador * 100m;
+				valores["CorretorComissionado"] = empreendimento.PercentualComissaoCorretor * 100m;
+				valores["CorretoraComissionada"] = empreendimento.PercentualComissaoCorretora * 100m;
+				valores["OutroComissionado1"] = empreendimento.PercentualComissaoOutro1 * 100m;
+				valores["OutroComissionado2"] = empreendimento.PercentualComissaoOutro2 * 100m;
 			}
 			SinalUnidadeEmpreendimento sinal = SinaisEmAberto(idUnidade, 0).Find(x => true);
 			if (sinal != null)

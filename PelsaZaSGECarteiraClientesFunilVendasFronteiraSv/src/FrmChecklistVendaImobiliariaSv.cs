@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using Brabevex.Collections;
 using Brabevex.Server.Persistence;
+using PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 {
@@ -14,6 +15,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 		public override void FillObjectTree(DataSet objTree, DataSet filters, string[] sorts, bool editMode, short topLimit,
 			bool useLike, short bookmark, BrabevexHashTable types, ref object customPar)
 		{
+			new ControleCheckListVenda(brabevexPb).CriarAvaliacaoCheckListFormulario(filters, "CV");
 			base.FillObjectTree(objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
 			DataTable tabela = objTree.Tables[brabevexTableName];
 			if (!tabela.Columns.Contains("DataPrevisaoEntrega"))

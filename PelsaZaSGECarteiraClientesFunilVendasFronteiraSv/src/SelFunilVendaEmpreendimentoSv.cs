@@ -22,6 +22,11 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 
 		public SelFunilVendaEmpreendimentoSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.FunilVendaEmpreendimento") { }
 
+		protected SelFunilVendaEmpreendimentoSv(Brabevex.Server.EventHandlers.BrabevexContainerCInfo info, BrabevexPersistenceBroker pb) : base(info, pb)
+		{
+			BrabevexSetTypeDef(BrabevexTypeDef.Of(typeof(PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.FunilVendaEmpreendimento)));
+		}
+
 		public override void FillObjectTree(DataSet objTree, DataSet filters, string[] sorts, bool editMode, short topLimit,
 			bool useLike, short bookmark, BrabevexHashTable types, ref object customPar)
 		{

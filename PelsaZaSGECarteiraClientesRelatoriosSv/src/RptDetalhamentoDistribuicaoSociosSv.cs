@@ -29,7 +29,7 @@ namespace PelsaZa.SGE.CarteiraClientes.RelatoriosSv
 			object exibir = pars["ExibirContratosNaoAtingiram"];
 			object percentual = pars["PercentualDistribuicao"];
 			return Gerar(Data(pars["DataInicial"]), Data(pars["DataFinal"]),
-				percentual == null || Convert.ToString(percentual).Length == 0 ? -1m : Convert.ToDecimal(percentual, CultureInfo.CurrentCulture),
+				percentual == null || Convert.ToString(percentual).Length == 0 ? -1m : 100m * Convert.ToDecimal(percentual, CultureInfo.CurrentCulture),
 				exibir != null && exibir != DBNull.Value && Convert.ToString(exibir).Length > 0 && Convert.ToBoolean(exibir));
 		}
 

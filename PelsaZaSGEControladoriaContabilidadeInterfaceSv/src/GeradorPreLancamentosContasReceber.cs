@@ -35,5 +35,20 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv
 			pre.Importado = false;
 			pre.Update();
 		}
+
+		/// <summary>A new receivable document's pre-entry: its value credited to the account given, dated on its issue, with the standard history.</summary>
+		public void GerarPreLancamentos(DocumentosReceber documento, Conta contaCredito, HistoricoPadronizado historico, string complemento)
+		{
+			PreLancamentoContabil pre = new PreLancamentoContabil(brabevexPb);
+			pre.CreateNew();
+			pre.FiltroEmpresa = documento.EmpresaDocumento;
+			pre.Data = documento.DataEmissao;
+			pre.Conta = contaCredito;
+			pre.ContaCredito = contaCredito;
+			pre.Historico = historico.MontarHistoricoCompleto(complemento);
+			pre.Valor = Math.Round(documento.ValorDocumentoReceber, 2);
+			pre.Importado = false;
+			pre.Update();
+		}
 	}
 }

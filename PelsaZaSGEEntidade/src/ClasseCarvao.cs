@@ -8,6 +8,7 @@ namespace PelsaZa.SGE.Entidade
 	public class ClasseCarvao : BrabevexPersistentObject
 	{
 		public const string Codigo_Name = "Codigo";
+		public const string Descricao_Name = "Descricao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ClassesCarvao");
 
@@ -16,5 +17,6 @@ namespace PelsaZa.SGE.Entidade
 		public override BrabevexPersistentDef Def { get { return def; } }
 
 		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
+		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
 	}
 }

@@ -31,6 +31,11 @@ namespace PelsaZa.SGE.Entidade
 		public const string RetemIss_Name = "RetemIss";
 		public const string ObservacaoFaturamento_Name = "ObservacaoFaturamento";
 		public const string SubstituicaoTributaria_Name = "SubstituicaoTributaria";
+		public const string EnderecoCorrespondencia_Name = "EnderecoCorrespondencia";
+		public const string Ativo_Name = "Ativo";
+		public const string DiasUteisVencimento_Name = "DiasUteisVencimento";
+		public const string JurosPraticados_Name = "JurosPraticados";
+		public const string DiaEspecialVencSemana_Name = "DiaEspecialVencSemana";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Clientes").Reference(EmpresaCliente_Name, Empresa.Codigo_Name);
 
@@ -71,5 +76,10 @@ namespace PelsaZa.SGE.Entidade
 		public bool RetemIss { get { return GetBool(RetemIss_Name); } set { SetSProperty(RetemIss_Name, value); } }
 		public string ObservacaoFaturamento { get { return GetString(ObservacaoFaturamento_Name); } set { SetSProperty(ObservacaoFaturamento_Name, value); } }
 		public bool SubstituicaoTributaria { get { return GetBool(SubstituicaoTributaria_Name); } set { SetSProperty(SubstituicaoTributaria_Name, value); } }
+		public string EnderecoCorrespondencia { get { return GetString(EnderecoCorrespondencia_Name); } set { SetSProperty(EnderecoCorrespondencia_Name, value); } }
+		public bool Ativo { get { return GetBool(Ativo_Name); } set { SetSProperty(Ativo_Name, value); } }
+		public short DiasUteisVencimento { get { return GetShort(DiasUteisVencimento_Name); } set { SetSProperty(DiasUteisVencimento_Name, value); } }
+		public decimal JurosPraticados { get { return GetDecimal(JurosPraticados_Name); } set { SetSProperty(JurosPraticados_Name, value); } }
+		public int DiaEspecialVencSemana { get { return GetInt(DiaEspecialVencSemana_Name); } set { SetSProperty(DiaEspecialVencSemana_Name, value); } }
 	}
 }

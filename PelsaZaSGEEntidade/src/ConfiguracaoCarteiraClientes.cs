@@ -25,6 +25,8 @@ namespace PelsaZa.SGE.Entidade
 		public const string TipoCredComplMultaAtrAltPlano_Name = "TipoCredComplMultaAtrAltPlano";
 		public const string TipoCredComplJurosAtrAltPlano_Name = "TipoCredComplJurosAtrAltPlano";
 		public const string UsuariosAutorizadoresPropostas_Name = "UsuariosAutorizadoresPropostas";
+		public const string CategoriaCliente_Name = "CategoriaCliente";
+		public const string NaturezaPadraoCliente_Name = "NaturezaPadraoCliente";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ConfiguracoesCarteirasClientes").Reference(EmpresaConfigurada_Name, Empresa.Codigo_Name);
 
@@ -54,5 +56,7 @@ namespace PelsaZa.SGE.Entidade
 		public TipoCDComplementar TipoCredComplMultaAtrAltPlano { get { return GetObject<TipoCDComplementar>(TipoCredComplMultaAtrAltPlano_Name); } set { SetObject(TipoCredComplMultaAtrAltPlano_Name, value); } }
 		public TipoCDComplementar TipoCredComplJurosAtrAltPlano { get { return GetObject<TipoCDComplementar>(TipoCredComplJurosAtrAltPlano_Name); } set { SetObject(TipoCredComplJurosAtrAltPlano_Name, value); } }
 		public string UsuariosAutorizadoresPropostas { get { return GetString(UsuariosAutorizadoresPropostas_Name); } set { SetSProperty(UsuariosAutorizadoresPropostas_Name, value); } }
+		public CategoriaCliente CategoriaCliente { get { return GetObject<CategoriaCliente>(CategoriaCliente_Name); } set { SetObject(CategoriaCliente_Name, value); } }
+		public Natureza NaturezaPadraoCliente { get { return GetObject<Natureza>(NaturezaPadraoCliente_Name); } set { SetObject(NaturezaPadraoCliente_Name, value); } }
 	}
 }

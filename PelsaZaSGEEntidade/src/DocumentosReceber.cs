@@ -90,7 +90,7 @@ namespace PelsaZa.SGE.Entidade
 			status.Load();
 			StatusDocumento = status;
 		}
-		public DateTime DataMedicao { get { return GetDate(DataMedicao_Name); } set { SetSProperty(DataMedicao_Name, value); } }
+		public PelsaZa.SGE.Servicos.CtrlServicos.Entidade.CronogramaMedicao DataMedicao { get { return GetObject<PelsaZa.SGE.Servicos.CtrlServicos.Entidade.CronogramaMedicao>(DataMedicao_Name); } set { SetObject(DataMedicao_Name, value); } }
 		public decimal AliquotaPresuncao { get { return GetDecimal(AliquotaPresuncao_Name); } set { SetSProperty(AliquotaPresuncao_Name, value); } }
 		public DateTime DataPrevista { get { return GetDate(DataPrevista_Name); } set { SetSProperty(DataPrevista_Name, value); } }
 		public ContratacaoServicoCarteira ServicoOrigemCarteira { get { return GetObject<ContratacaoServicoCarteira>(ServicoOrigemCarteira_Name); } set { SetObject(ServicoOrigemCarteira_Name, value); } }

@@ -50,5 +50,13 @@ namespace PelsaZa.SGE.Entidade
 		public string NFeCaminhoBackupSaida { get { return GetString(NFeCaminhoBackupSaida_Name); } set { SetSProperty(NFeCaminhoBackupSaida_Name, value); } }
 		public string NFeURLBackup { get { return GetString(NFeURLBackup_Name); } set { SetSProperty(NFeURLBackup_Name, value); } }
 		public PlanoContasApuracao PlanoApuracaoResultados { get { return GetObject<PlanoContasApuracao>(PlanoApuracaoResultados_Name); } set { SetObject(PlanoApuracaoResultados_Name, value); } }
+		/// <summary>Loads the current company, or its head office when it is a branch.</summary>
+		public void CarregarEmpresaCorrenteComTratamentoHoldingMatrizFilial()
+		{
+			Empresa empresa = new PelsaZa.SGE.ControleSv.ControleEmpresa(brabevexPb).ObterEmpresaComTratamentoFilial();
+			if (empresa == null)
+				throw new InvalidOperationException("A sessão não tem empresa corrente.");
+			Load(empresa.AutoId);
+		}
 	}
 }

@@ -221,7 +221,7 @@ namespace PelsaZa.SGE.Entidade
 		public string ObservacaoNotasFilhas { get { return GetString(ObservacaoNotasFilhas_Name); } set { SetSProperty(ObservacaoNotasFilhas_Name, value); } }
 		public string OrdemCompraCliente { get { return GetString(OrdemCompraCliente_Name); } set { SetSProperty(OrdemCompraCliente_Name, value); } }
 		public ItensNFSServico NotaFiscalDoItemServico { get { ItensNFSServico c = new ItensNFSServico(brabevexPb); c.FilterByNFSItem(this); c.LoadSet(); return c; } }
-		public TipoOperacaoNF MeioPagamentoNota { get { return GetObject<TipoOperacaoNF>(MeioPagamentoNota_Name); } set { SetObject(MeioPagamentoNota_Name, value); } }
+		public TipoDocumento MeioPagamentoNota { get { return GetObject<TipoDocumento>(MeioPagamentoNota_Name); } set { SetObject(MeioPagamentoNota_Name, value); } }
 			public Almoxarifado AlmoxarifadoDestino { get { return GetObject<Almoxarifado>(AlmoxarifadoDestino_Name); } set { SetObject(AlmoxarifadoDestino_Name, value); } }
 		public Natureza AreaNegocioNota { get { return GetObject<Natureza>(AreaNegocioNota_Name); } set { SetObject(AreaNegocioNota_Name, value); } }
 		public string AtoConcessiorioDrawback { get { return GetString(AtoConcessiorioDrawback_Name); } set { SetSProperty(AtoConcessiorioDrawback_Name, value); } }

@@ -26,7 +26,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Cancelado_Name = "Cancelado";
 		public const string CredorDevolucao_Name = "CredorDevolucao";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Pagamentos");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Pagamentos").Key(AutoId_Name);
 
 		public Pagamento(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

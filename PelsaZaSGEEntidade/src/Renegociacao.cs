@@ -13,6 +13,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string ValoraReceber_Name = "ValoraReceber";
 		public const string TotalLancamentosRenegociados_Name = "TotalLancamentosRenegociados";
 		public const string ValorFinalNegociado_Name = "ValorFinalNegociado";
+		public const string EmpresaRenegociacao_Name = "EmpresaRenegociacao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Renegociacoes");
 
@@ -26,6 +27,7 @@ namespace PelsaZa.SGE.Entidade
 		public decimal ValoraReceber { get { return GetDecimal(ValoraReceber_Name); } set { SetSProperty(ValoraReceber_Name, value); } }
 		public decimal TotalLancamentosRenegociados { get { return GetDecimal(TotalLancamentosRenegociados_Name); } set { SetSProperty(TotalLancamentosRenegociados_Name, value); } }
 		public decimal ValorFinalNegociado { get { return GetDecimal(ValorFinalNegociado_Name); } set { SetSProperty(ValorFinalNegociado_Name, value); } }
+		public string EmpresaRenegociacao { get { return GetString(EmpresaRenegociacao_Name); } set { SetSProperty(EmpresaRenegociacao_Name, value); } }
 		public LancamentosComplRenegociacoes RenegociacaoLancamento
 		{
 			get

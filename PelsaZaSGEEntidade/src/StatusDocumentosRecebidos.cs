@@ -8,5 +8,6 @@ namespace PelsaZa.SGE.Entidade
 		public StatusDocumentosRecebidos(BrabevexPersistenceBroker pb) : base(pb) { }
 
 		public void FilterByCodigo(params object[] args) { FilterBy(StatusDocumentosReceber.Codigo_Name, args); }
+		public void FilterByDescricao(params object[] args) { FilterBy(StatusDocumentosReceber.Descricao_Name, args); }
 	}
 }

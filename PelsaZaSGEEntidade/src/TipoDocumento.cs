@@ -16,6 +16,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string GerarApuracao_Name = "GerarApuracao";
 		public const string GerarSoPrevistoRealizadoAR_Name = "GerarSoPrevistoRealizadoAR";
 		public const string OrcamentoApuracao_Name = "OrcamentoApuracao";
+		public const string GeraInterfaceContabil_Name = "GeraInterfaceContabil";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TiposDocumentos");
 
@@ -32,5 +33,6 @@ namespace PelsaZa.SGE.Entidade
 		public bool GerarApuracao { get { return GetBool(GerarApuracao_Name); } set { SetSProperty(GerarApuracao_Name, value); } }
 		public bool GerarSoPrevistoRealizadoAR { get { return GetBool(GerarSoPrevistoRealizadoAR_Name); } set { SetSProperty(GerarSoPrevistoRealizadoAR_Name, value); } }
 		public bool OrcamentoApuracao { get { return GetBool(OrcamentoApuracao_Name); } set { SetSProperty(OrcamentoApuracao_Name, value); } }
+		public bool GeraInterfaceContabil { get { return GetBool(GeraInterfaceContabil_Name); } set { SetSProperty(GeraInterfaceContabil_Name, value); } }
 	}
 }

@@ -22,6 +22,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string DebitoRecebimentoValorMenor_Name = "DebitoRecebimentoValorMenor";
 		public const string TipoDSubstituicao_Name = "TipoDSubstituicao";
 		public const string TipoDocChequeDevolvido_Name = "TipoDocChequeDevolvido";
+		public const string AP_DataDocumento_Name = "AP_DataDocumento";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("UtilitariosContasReceber");
 
@@ -44,5 +45,6 @@ namespace PelsaZa.SGE.Entidade
 		public TipoCDComplementar DebitoRecebimentoValorMenor { get { return GetObject<TipoCDComplementar>(DebitoRecebimentoValorMenor_Name); } set { SetObject(DebitoRecebimentoValorMenor_Name, value); } }
 		public TipoCDComplementar TipoDSubstituicao { get { return GetObject<TipoCDComplementar>(TipoDSubstituicao_Name); } set { SetObject(TipoDSubstituicao_Name, value); } }
 		public TipoDocumento TipoDocChequeDevolvido { get { return GetObject<TipoDocumento>(TipoDocChequeDevolvido_Name); } set { SetObject(TipoDocChequeDevolvido_Name, value); } }
+		public string AP_DataDocumento { get { return GetString(AP_DataDocumento_Name); } set { SetSProperty(AP_DataDocumento_Name, value); } }
 	}
 }

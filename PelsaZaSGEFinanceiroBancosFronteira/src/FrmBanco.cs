@@ -90,7 +90,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			componDescricao.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,60", "");
 			componPadraoPagtoEletronico = new BrabevexText();
 			Campo(componPadraoPagtoEletronico, "PadraoPagtoEletronico", lblPadraoPagtoEletronico, cpoPadraoPagtoEletronico, false);
-			componPadraoPagtoEletronico.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexAlpha", "v,2", "");
+			componPadraoPagtoEletronico.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexAlpha", "v,4", "");
 			componEspacosEntreCheques = new BrabevexNum();
 			Campo(componEspacosEntreCheques, "EspacosEntreCheques", lblEspacosEntreCheques, cpoEspacosEntreCheques, false);
 			componEspacosEntreCheques.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexNaturalZero", "v,3", "");

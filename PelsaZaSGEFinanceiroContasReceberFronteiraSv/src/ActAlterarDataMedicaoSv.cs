@@ -11,7 +11,7 @@ using PelsaZa.SGE.Servicos.CtrlServicos.Entidade;
 namespace PelsaZa.SGE.Financeiro.ContasReceber.FronteiraSv
 {
 	/// <summary>
-	/// Server side of ActAlterarDataMedicao: on the receivable document typed, sets the measurement date (the end of the
+	/// Server side of ActAlterarDataMedicao: on the receivable document typed, sets the measurement date (the
 	/// measurement schedule line chosen), the presumption rate and the expected date, each only when typed.
 	/// </summary>
 	public class ActAlterarDataMedicaoSv : BrabevexControlSv, IBrabevexProcessSv
@@ -44,7 +44,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.FronteiraSv
 			{
 				CronogramaMedicao cronograma = new CronogramaMedicao(brabevexPb);
 				cronograma.Load(idCronograma);
-				documento.DataMedicao = cronograma.DataFim;
+				documento.DataMedicao = cronograma;
 			}
 			if (aliquota != null)
 				documento.AliquotaPresuncao = aliquota.Value;

@@ -34,6 +34,13 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv
 			t.Add("ModeloDocumento", tipo.TipoDocumentoEF == null ? "" : tipo.TipoDocumentoEF.EKey);
 			t.Add("SeriePadrao", tipo.SeriePadrao == null ? "" : tipo.SeriePadrao.EKey);
 			t.Add("SituacaoFiscalPadrao", tipo.SituacaoFiscalPadrao);
+			t.Add("NotaFiscalComplementar", tipo.NotaFiscalComplementar == "S" ? "S" : "N");
+			t.Add("SituacaoTributariaA", tipo.SituacaoTributariaA == null ? "" : tipo.SituacaoTributariaA.EKey);
+			t.Add("SituacaoTributariaB", tipo.SituacaoTributariaTabB == null ? "" : tipo.SituacaoTributariaTabB.EKey);
+			t.Add("SituacaoTributariaPIS", tipo.SituacaoTributariaPIS == null ? "" : tipo.SituacaoTributariaPIS.EKey);
+			t.Add("SituacaoTributariaCOFINS", tipo.SituacaoTributariaCOFINS == null ? "" : tipo.SituacaoTributariaCOFINS.EKey);
+			t.Add("SituacaoTributariaIPI", tipo.SituacaoTributariaIPI == null ? "" : tipo.SituacaoTributariaIPI.EKey);
+			t.Add("EnquadramentoLegalIPI", tipo.EnquadramentoLegalIPI == null ? "" : tipo.EnquadramentoLegalIPI.EKey);
 			string dentro = "", fora = "", exterior = "";
 			foreach (CFOPossivel possivel in tipo.TipoOperacaoDoCFOPossivel)
 			{

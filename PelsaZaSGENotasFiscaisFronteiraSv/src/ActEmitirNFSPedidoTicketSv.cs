@@ -42,6 +42,10 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 				Recusar("O ticket " + ticket.Numero + " está cancelado.");
 			if (ticket.NFSaida != null)
 				Recusar("O ticket " + ticket.Numero + " já foi faturado na nota fiscal " + ticket.NFSaida.Numero + ".");
+			DataTable faturado = brabevexPb.ExecuteQuery("select n.numero from notasfsticketspa t join notasfiscaissaida n on n.autoid = t.nfs " +
+				"where t.ticketpa = @p0 and coalesce(n.cancelada, false) = false", idTicket);
+			if (faturado.Rows.Count > 0)
+				Recusar("O ticket " + ticket.Numero + " já foi faturado na nota fiscal " + faturado.Rows[0][0] + ".");
 			if (ticket.Cliente != null && pedido.ClientePedido != null && ticket.Cliente.AutoId != pedido.ClientePedido.AutoId)
 				Recusar("O ticket " + ticket.Numero + " é de outro cliente que o do pedido.");
 			DataTable result = new DataTable("Result");

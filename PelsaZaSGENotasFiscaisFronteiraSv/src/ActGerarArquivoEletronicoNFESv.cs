@@ -8,6 +8,7 @@ using Brabevex.Server.Boundary;
 using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Entidade;
+using PelsaZa.SGE.NotasFiscais.ControleSv;
 using PelsaZa.SGE.NotasFiscais.ControleSv.NFe;
 
 namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
@@ -41,16 +42,23 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 		/// file's enviarDANFE tag (the transmitter mails the DANFE with the XML).</summary>
 		public DataSet Gerar(int idNotaFiscalEntrada, int formaEmissao, DateTime contingencia, string justificativa, string formato, bool enviarDanfe = false)
 		{
+			return GerarArquivo(() => contingencia == DateTime.MinValue
+				? new UnwrapperNFeBribeNexEntrada(brabevexPb, idNotaFiscalEntrada, formaEmissao)
+				: new UnwrapperNFeBribeNexEntrada(brabevexPb, idNotaFiscalEntrada, formaEmissao, contingencia, justificativa), formato, enviarDanfe);
+		}
+
+		/// <summary>The NF-e file of the invoice <paramref name="nota"/> reads (entry or output): table "Arquivo" (NomeArquivo, Arquivo) and
+		/// table "PossiveisErros" of the generator.</summary>
+		public static DataSet GerarArquivo(Func<ControleNotaFiscalEletronica> nota, string formato, bool enviarDanfe)
+		{
 			CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
 			System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
 			try
 			{
-				UnwrapperNFeBribeNexEntrada nota = contingencia == DateTime.MinValue
-					? new UnwrapperNFeBribeNexEntrada(brabevexPb, idNotaFiscalEntrada, formaEmissao)
-					: new UnwrapperNFeBribeNexEntrada(brabevexPb, idNotaFiscalEntrada, formaEmissao, contingencia, justificativa);
-				nota.EnviarDANFE = enviarDanfe;
-				GeradorNFe controle = formato == "VERSAO_200" ? new GeradorNFeLayout200(nota)
-					: formato == "VERSAO_310" ? new GeradorNFeLayout310(nota) : new GeradorNFeLayout400(nota);
+				ControleNotaFiscalEletronica fonte = nota();
+				fonte.EnviarDANFE = enviarDanfe;
+				GeradorNFe controle = formato == "VERSAO_200" ? new GeradorNFeLayout200(fonte)
+					: formato == "VERSAO_310" ? new GeradorNFeLayout310(fonte) : (GeradorNFe)new GeradorNFeLayout400(fonte);
 				Hashtable arquivo = controle.Gerar();
 				DataTable tabela = new DataTable("Arquivo");
 				tabela.Columns.Add("NomeArquivo", typeof(string));

@@ -8,12 +8,13 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.FronteiraSv
 {
 	/// <summary>
 	/// Server side of FrmApontamentoDeControle (092), the typed control reading: the automated reading's checks and answers,
-	/// plus the point's reference value and last reading, the attendant's user and the tickets already used.
+	/// plus the point's reference value and last reading, the attendant's user and the tickets already used; its lubrications' grid.
 	/// </summary>
 	public class FrmApontamentoDeControleSv : FrmApontamentoControleAutomatizadoSv
 	{
 		public FrmApontamentoDeControleSv(BrabevexPersistenceBroker pb) : base(pb)
 		{
+			AddChildCollection("Lubrificacoes", typeof(PelsaZa.SGE.Entidade.ServicoLubrificacaoApontado), PelsaZa.SGE.Entidade.ServicoLubrificacaoApontado.Apontamento_Name);
 		}
 
 		public override DataSet ProcessOperation(string methodName, DataSet parameters)

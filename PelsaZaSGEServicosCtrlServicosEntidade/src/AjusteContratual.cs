@@ -37,5 +37,16 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Entidade
 		public TipoAjuste TipoAjuste { get { return GetObject<TipoAjuste>(TipoAjuste_Name); } set { SetObject(TipoAjuste_Name, value); } }
 		public TipoApuracaoValorServico TipoApuracaoServico { get { return GetObject<TipoApuracaoValorServico>(TipoApuracaoServico_Name); } set { SetObject(TipoApuracaoServico_Name, value); } }
 		public int AutoID { get { return AutoId; } set { AutoId = value; } }
+		/// <summary>The service values of this adjustment.</summary>
+		public ValoresServico ValorNoAjuste
+		{
+			get
+			{
+				ValoresServico valores = new ValoresServico(brabevexPb);
+				valores.FilterByAjusteContratual(this);
+				valores.LoadSet();
+				return valores;
+			}
+		}
 	}
 }

@@ -13,6 +13,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Entidade
 		public void FilterByDataFinal(params object[] args) { FilterBy(AjusteContratual.DataFinal_Name, args); }
 		public void FilterByTipoApuracaoServico(params object[] args) { FilterBy(AjusteContratual.TipoApuracaoServico_Name, args); }
 		public void FilterByDataBaseIndice(params object[] args) { FilterBy(AjusteContratual.DataBaseIndice_Name, args); }
+		public void SortByDataBaseIndice(params object[] args) { SortBy(AjusteContratual.DataBaseIndice_Name, args); }
 		public void SortByAutoID(params object[] args) { SortByAutoId(args); }
 		public void FilterByAutoID(params object[] args) { FilterByAutoId(args); }
 	}

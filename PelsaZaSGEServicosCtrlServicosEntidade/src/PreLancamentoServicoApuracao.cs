@@ -19,7 +19,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Entidade
 		public override BrabevexPersistentDef Def { get { return def; } }
 
 		public PreLancCPApuracao PreLancCPServicosApuracao { get { return GetObject<PreLancCPApuracao>(PreLancCPServicosApuracao_Name); } set { SetObject(PreLancCPServicosApuracao_Name, value); } }
-		public ValorServico IdServico { get { return GetObject<ValorServico>(IdServico_Name); } set { SetObject(IdServico_Name, value); } }
+		public int IdServico { get { return GetInt(IdServico_Name); } set { SetSProperty(IdServico_Name, value); } }
 		public decimal Valor { get { return GetDecimal(Valor_Name); } set { SetSProperty(Valor_Name, value); } }
 	}
 }

@@ -23,7 +23,17 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 		public DataSet Process(DataSet filterSet, string[] activationArs, ref string layoutName)
 		{
 			Hashtable pars = BrabevexFilter.GetFieldsValues(filterSet);
-			string retorno = Importar(Id(pars["EmpresaImportacaoTicket"]), Id(pars["NumeroTicket"]), Id(pars["LoteDestino"]));
+			string retorno;
+			try
+			{
+				retorno = Importar(Id(pars["EmpresaImportacaoTicket"]), Id(pars["NumeroTicket"]), Id(pars["LoteDestino"]));
+			}
+			catch (Exception ex) when (ex is ArgumentException || ex is InvalidOperationException)
+			{
+				// a refusal the user reads (else the boundary reports an unexpected failure)
+				brabevexPb.Thread.Exception.Raise("BrabevexSv", 60, ex.Message);
+				throw;
+			}
 			DataTable tabela = new DataTable("Retorno");
 			tabela.Columns.Add("Retorno", typeof(string));
 			tabela.Rows.Add(retorno);

@@ -41,10 +41,15 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 		public override void MountObjectTree(DataSet objTree, BrabevexHashTable types, BrabevexHashTable forms, BrabevexHashTable links, ref object customPar)
 		{
 			base.MountObjectTree(objTree, types, forms, links, ref customPar);
-			DataTable table = objTree.Tables[brabevexTableName];
+			AdicionarColunasNFF(objTree.Tables[brabevexTableName], "NFF");
+		}
+
+		/// <summary>Adds the columns of a supplier's invoice (prefix NFF, or NFF2 for FrmTicket's second one) to the ticket's tree table.</summary>
+		public static void AdicionarColunasNFF(DataTable table, string prefixo)
+		{
 			foreach (string[] campo in NFF)
-				if (!table.Columns.Contains("NFF" + campo[0]))
-					table.Columns.Add("NFF" + campo[0], TipoNFF(campo[1]));
+				if (!table.Columns.Contains(prefixo + campo[0]))
+					table.Columns.Add(prefixo + campo[0], TipoNFF(campo[1]));
 		}
 
 		public override void FillObjectTree(DataSet objTree, DataSet filters, string[] sorts, bool editMode, short topLimit,
@@ -80,18 +85,28 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 		/// <summary>Saves the ticket's supplier invoice from the NFF columns (a new one when it has none); all of them empty drop it.</summary>
 		public void SalvarNotaFornecedor(int idTicket, DataRow row)
 		{
+			SalvarNotaFornecedor(brabevexPb, idTicket, row, false);
+		}
+
+		/// <summary>As above, for the ticket's first invoice (columns NFF) or its second one (segunda: columns NFF2, Ticket.NFFornecedor2).</summary>
+		public static void SalvarNotaFornecedor(BrabevexPersistenceBroker pb, int idTicket, DataRow row, bool segunda)
+		{
+			string prefixo = segunda ? "NFF2" : "NFF";
 			bool vazia = true;
 			foreach (string[] campo in NFF)
-				vazia &= row["NFF" + campo[0]] == DBNull.Value || Convert.ToString(row["NFF" + campo[0]]).Length == 0;
-			Ticket ticket = new Ticket(brabevexPb);
+				vazia &= row[prefixo + campo[0]] == DBNull.Value || Convert.ToString(row[prefixo + campo[0]]).Length == 0;
+			Ticket ticket = new Ticket(pb);
 			ticket.Load(idTicket);
-			NotaFiscalFornecedor nff = ticket.NFFornecedor;
+			NotaFiscalFornecedor nff = segunda ? ticket.NFFornecedor2 : ticket.NFFornecedor;
 			if (vazia)
 			{
 				if (nff != null)
 				{
 					ticket.Edit();
-					ticket.NFFornecedor = null;
+					if (segunda)
+						ticket.NFFornecedor2 = null;
+					else
+						ticket.NFFornecedor = null;
 					ticket.Update();
 					nff.Delete();
 				}
@@ -100,17 +115,17 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 			bool nova = nff == null;
 			if (nova)
 			{
-				nff = new NotaFiscalFornecedor(brabevexPb);
+				nff = new NotaFiscalFornecedor(pb);
 				nff.CreateNew();
 			}
 			else
 				nff.Edit();
 			foreach (string[] campo in NFF)
 			{
-				object valor = row["NFF" + campo[0]];
+				object valor = row[prefixo + campo[0]];
 				valor = valor == DBNull.Value || Convert.ToString(valor).Length == 0 ? null : valor;
 				if (campo[1] == NotaFiscalFornecedor.Fornecedor_Name)
-					nff.Fornecedor = valor == null ? null : new Credor(brabevexPb) { AutoId = Convert.ToInt32(valor) };
+					nff.Fornecedor = valor == null ? null : new Credor(pb) { AutoId = Convert.ToInt32(valor) };
 				else
 					nff.SetSProperty(campo[1], valor == null ? null : Convert.ChangeType(valor, TipoNFF(campo[1])));
 			}
@@ -118,7 +133,10 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 			if (nova)
 			{
 				ticket.Edit();
-				ticket.NFFornecedor = nff;
+				if (segunda)
+					ticket.NFFornecedor2 = nff;
+				else
+					ticket.NFFornecedor = nff;
 				ticket.Update();
 			}
 		}

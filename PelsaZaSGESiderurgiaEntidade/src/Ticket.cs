@@ -117,6 +117,9 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public const string ObservacaoRota_Name = "ObservacaoRota";
 
 		public const string NFFornecedor2_Name = "NFFornecedor2";
+		public const string RomaneioFazenda_Name = "RomaneioFazenda";
+		public const string BoletimFornecedor_Name = "BoletimFornecedor";
+		public const string BoletimTransportador_Name = "BoletimTransportador";
 		public const string PesoBruto1_Name = "PesoBruto1";
 		public const string PesoBruto2_Name = "PesoBruto2";
 		public const string DescontoTicoPercentual_Name = "DescontoTicoPercentual";
@@ -258,6 +261,9 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public string ObservacaoFaturamento { get { return GetString(ObservacaoFaturamento_Name) ?? ""; } set { SetSProperty(ObservacaoFaturamento_Name, value); } }
 		public string ObservacaoRota { get { return GetString(ObservacaoRota_Name) ?? ""; } set { SetSProperty(ObservacaoRota_Name, value); } }
 		public NotaFiscalFornecedor NFFornecedor2 { get { return GetObject<NotaFiscalFornecedor>(NFFornecedor2_Name); } set { SetObject(NFFornecedor2_Name, value); } }
+		public PelsaZa.SGE.Siderurgia.BaseFlorestal.Entidade.RomaneioSilvicultura RomaneioFazenda { get { return GetObject<PelsaZa.SGE.Siderurgia.BaseFlorestal.Entidade.RomaneioSilvicultura>(RomaneioFazenda_Name); } set { SetObject(RomaneioFazenda_Name, value); } }
+		public BoletimPagamento BoletimFornecedor { get { return GetObject<BoletimPagamento>(BoletimFornecedor_Name); } set { SetObject(BoletimFornecedor_Name, value); } }
+		public BoletimPagamento BoletimTransportador { get { return GetObject<BoletimPagamento>(BoletimTransportador_Name); } set { SetObject(BoletimTransportador_Name, value); } }
 		public decimal PesoBruto1 { get { return GetDecimal(PesoBruto1_Name); } set { SetSProperty(PesoBruto1_Name, value); } }
 		public decimal PesoBruto2 { get { return GetDecimal(PesoBruto2_Name); } set { SetSProperty(PesoBruto2_Name, value); } }
 		public decimal DescontoTicoPercentual { get { return GetDecimal(DescontoTicoPercentual_Name); } set { SetSProperty(DescontoTicoPercentual_Name, value); } }

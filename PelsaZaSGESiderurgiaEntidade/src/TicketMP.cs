@@ -34,6 +34,24 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public const string VolumeInicial_Name = "VolumeInicial";
 		public const string VolumeFinal_Name = "VolumeFinal";
 		public const string Conhecimento_Name = "Conhecimento";
+		public const string Tara_Name = "Tara";
+		public const string Tara1_Name = "Tara1";
+		public const string PesoBruto1_Name = "PesoBruto1";
+		public const string HoraSaida_Name = "HoraSaida";
+		public const string ObservacaoSaida_Name = "ObservacaoSaida";
+		public const string NFEntrada_Name = "NFEntrada";
+		public const string PesoBruto2_Name = "PesoBruto2";
+		public const string Tara2_Name = "Tara2";
+		public const string ValorFrete_Name = "ValorFrete";
+		public const string BalanceiroSaida_Name = "BalanceiroSaida";
+		public const string MotivoCancelamento_Name = "MotivoCancelamento";
+		public const string UsuarioCancelamento_Name = "UsuarioCancelamento";
+		public const string ConstituiDevolucao_Name = "ConstituiDevolucao";
+		public const string TicketDevolucao_Name = "TicketDevolucao";
+		public const string ItemOC_Name = "ItemOC";
+		public const string PesoEntradaAutomatico_Name = "PesoEntradaAutomatico";
+		public const string Alarmado_Name = "Alarmado";
+		public const string ObservacaoAlarme_Name = "ObservacaoAlarme";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TicketsMPS");
 
@@ -67,5 +85,23 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public int VolumeInicial { get { return GetInt(VolumeInicial_Name); } set { SetSProperty(VolumeInicial_Name, value); } }
 		public int VolumeFinal { get { return GetInt(VolumeFinal_Name); } set { SetSProperty(VolumeFinal_Name, value); } }
 		public string Conhecimento { get { return GetString(Conhecimento_Name); } set { SetSProperty(Conhecimento_Name, value); } }
+		public int Tara { get { return GetInt(Tara_Name); } set { SetSProperty(Tara_Name, value); } }
+		public int Tara1 { get { return GetInt(Tara1_Name); } set { SetSProperty(Tara1_Name, value); } }
+		public int PesoBruto1 { get { return GetInt(PesoBruto1_Name); } set { SetSProperty(PesoBruto1_Name, value); } }
+		public string HoraSaida { get { return GetString(HoraSaida_Name); } set { SetSProperty(HoraSaida_Name, value); } }
+		public string ObservacaoSaida { get { return GetString(ObservacaoSaida_Name); } set { SetSProperty(ObservacaoSaida_Name, value); } }
+		public string NFEntrada { get { return GetString(NFEntrada_Name); } set { SetSProperty(NFEntrada_Name, value); } }
+		public int PesoBruto2 { get { return GetInt(PesoBruto2_Name); } set { SetSProperty(PesoBruto2_Name, value); } }
+		public int Tara2 { get { return GetInt(Tara2_Name); } set { SetSProperty(Tara2_Name, value); } }
+		public decimal ValorFrete { get { return GetDecimal(ValorFrete_Name); } set { SetSProperty(ValorFrete_Name, value); } }
+		public Responsavel BalanceiroSaida { get { return GetObject<Responsavel>(BalanceiroSaida_Name); } set { SetObject(BalanceiroSaida_Name, value); } }
+		public string MotivoCancelamento { get { return GetString(MotivoCancelamento_Name); } set { SetSProperty(MotivoCancelamento_Name, value); } }
+		public Responsavel UsuarioCancelamento { get { return GetObject<Responsavel>(UsuarioCancelamento_Name); } set { SetObject(UsuarioCancelamento_Name, value); } }
+		public bool ConstituiDevolucao { get { return GetBool(ConstituiDevolucao_Name); } set { SetSProperty(ConstituiDevolucao_Name, value); } }
+		public TicketPA TicketDevolucao { get { return GetObject<TicketPA>(TicketDevolucao_Name); } set { SetObject(TicketDevolucao_Name, value); } }
+		public ItemOrdemCompra ItemOC { get { return GetObject<ItemOrdemCompra>(ItemOC_Name); } set { SetObject(ItemOC_Name, value); } }
+		public bool PesoEntradaAutomatico { get { return GetBool(PesoEntradaAutomatico_Name); } set { SetSProperty(PesoEntradaAutomatico_Name, value); } }
+		public bool Alarmado { get { return GetBool(Alarmado_Name); } set { SetSProperty(Alarmado_Name, value); } }
+		public string ObservacaoAlarme { get { return GetString(ObservacaoAlarme_Name); } set { SetSProperty(ObservacaoAlarme_Name, value); } }
 	}
 }

@@ -30,6 +30,8 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public const string PesoEntradaAutomatico_Name = "PesoEntradaAutomatico";
 		public const string PlacaCavalo_Name = "PlacaCavalo";
 		public const string Tara_Name = "Tara";
+		public const string Alarmado_Name = "Alarmado";
+		public const string ObservacaoAlarme_Name = "ObservacaoAlarme";
 		public const string Tara1_Name = "Tara1";
 		public const string Tara2_Name = "Tara2";
 		public const string TipoConjuntoVeiculo_Name = "TipoConjuntoVeiculo";
@@ -71,6 +73,8 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public bool PesoEntradaAutomatico { get { return GetBool(PesoEntradaAutomatico_Name); } set { SetSProperty(PesoEntradaAutomatico_Name, value); } }
 		public string PlacaCavalo { get { return GetString(PlacaCavalo_Name); } set { SetSProperty(PlacaCavalo_Name, value); } }
 		public int Tara { get { return GetInt(Tara_Name); } set { SetSProperty(Tara_Name, value); } }
+		public bool Alarmado { get { return GetBool(Alarmado_Name); } set { SetSProperty(Alarmado_Name, value); } }
+		public string ObservacaoAlarme { get { return GetString(ObservacaoAlarme_Name); } set { SetSProperty(ObservacaoAlarme_Name, value); } }
 		public int Tara1 { get { return GetInt(Tara1_Name); } set { SetSProperty(Tara1_Name, value); } }
 		public int Tara2 { get { return GetInt(Tara2_Name); } set { SetSProperty(Tara2_Name, value); } }
 		public TipoConjuntoVeiculo TipoConjuntoVeiculo { get { return GetObject<TipoConjuntoVeiculo>(TipoConjuntoVeiculo_Name); } set { SetObject(TipoConjuntoVeiculo_Name, value); } }

@@ -1,3 +1,5 @@
+using System.Data;
+using Brabevex.Flow;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Siderurgia.Entidade;
 
@@ -9,6 +11,18 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 		public FrmSaidaProdutoAcabadoSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.Siderurgia.Entidade.TicketPA")
 		{
 			AddChildCollection("GridAlarme", typeof(AlarmePesagemBalanca), AlarmePesagemBalanca.TicketPA_Name);
+		}
+
+		/// <summary>The camera (ObterInformacoesCFTV) and message panel (ObterConfiguracaoSerialPainelMensagem) configurations: the data
+		/// model holds none for a company, so both answer "" (none) and the screen drives no device.</summary>
+		public override DataSet ProcessOperation(string methodName, DataSet parameters)
+		{
+			switch (methodName.TrimEnd('0', '1', '2', '3', '4', '5', '6', '7', '8', '9'))
+			{
+				case "ObterInformacoesCFTV":
+				case "ObterConfiguracaoSerialPainelMensagem": return BrabevexRemoteMethod.MountReturnedSet("", brabevexThread);
+				default: return base.ProcessOperation(methodName, parameters);
+			}
 		}
 	}
 }

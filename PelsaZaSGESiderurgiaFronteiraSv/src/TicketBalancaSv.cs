@@ -16,7 +16,12 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 	/// </summary>
 	public class TicketBalancaSv : BrabevexDataEntrySv
 	{
-		public TicketBalancaSv(BrabevexPersistenceBroker pb, string entidade) : base(pb, entidade) { }
+		private readonly string entidade;
+
+		public TicketBalancaSv(BrabevexPersistenceBroker pb, string entidade) : base(pb, entidade)
+		{
+			this.entidade = entidade;
+		}
 
 		public override DataSet ProcessOperation(string methodName, DataSet parameters)
 		{
@@ -35,6 +40,14 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 				case "CredorBanido":
 				case "VerificarCredorBanido": valor = CredorBanido(Id(pars, "idcredor")); break;
 				case "ObterInfoVeiculo": valor = InfoVeiculo(Id(pars, "idVeiculo")); break;
+				case "ObterDadosVeiculo": valor = DadosVeiculo(Id(pars, "idVeiculo")); break;
+				case "NotaFiscalxTicket": valor = Array.IndexOf(new string[] { "S", "1", "TRUE", "SIM" }, ParametroInterno("NotaFiscalxTicket").Trim().ToUpperInvariant()) >= 0; break;
+				case "ObterSaldoLotePA": valor = SaldoLotePA(Id(pars, "idLote")); break;
+				case "ObterDadosTipoVeiculo": valor = DadosTipoVeiculo(Id(pars, "idTipoVeiculo")); break;
+				case "VerificarAlarmePesagem":
+					valor = VerificarAlarmePesagem(Id(pars, "idTicket") + Id(pars, "IdTicketPA"), pars.Table.Columns.Contains("observacaoAlarme")
+						? Convert.ToString(pars["observacaoAlarme"]) : Convert.ToString(pars["observacao"])); break;
+				case "FornecedorXMaterial": valor = FornecedorDoMaterial(Id(pars, "idFornecedor"), Id(pars, "idMaterial")); break;
 				case "RetornaCodigoFrete": valor = CodigoFrete(0, Id(pars, "idProduto"), Id(pars, "idCliente"), Id(pars, "idFornecedor")); break;
 				case "VerificaCodigoFreteValido":
 					valor = CodigoFrete(Id(pars, "idFrete"), Id(pars, "idProduto") + Id(pars, "idProd"), Id(pars, "idCliente"), Id(pars, "idFornecedor")) != ""; break;
@@ -46,10 +59,13 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 			return BrabevexRemoteMethod.MountReturnedSet(valor, brabevexThread);
 		}
 
-		/// <summary>The current company's scale parameters (ControleConfiguracaoCarvao), as the screens load them.</summary>
+		/// <summary>The current company's scale parameters (ControleConfiguracaoCarvao), as the screens load them; UtilizaAlarme: a weighing
+		/// alarm tolerance is set (VerificarAlarmePesagem).</summary>
 		public BrabevexHashTable ConfiguracaoBalanca()
 		{
-			return new ControleConfiguracaoCarvao(brabevexPb).ObterParametrosConfiguracaoBalanca();
+			BrabevexHashTable config = new ControleConfiguracaoCarvao(brabevexPb).ObterParametrosConfiguracaoBalanca();
+			config["UtilizaAlarme"] = ParametroInterno("ToleranciaAlarmeTara").Length + ParametroInterno("ToleranciaAlarmePesoFornecedor").Length > 0;
+			return config;
 		}
 
 		/// <summary>The user's role is the scale administrator's (internal parameter PerfilAdmBalanca); false when not set.</summary>
@@ -120,6 +136,89 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 			info["PelsaZa.SGE.Siderurgia.Carvao.HashTransportadorMotorista"] = motorista == null || motorista.Transportador == null ? "" : motorista.Transportador.Codigo;
 			info["PlacaCavalo"] = veiculo.Placa;
 			return info.ToString();
+		}
+
+		/// <summary>With no observation: records on the ticket (TicketMP, or TicketPA by the screen's entity) an alarm for each weight out of
+		/// its tolerance (internal parameters ToleranciaAlarmeTara and ToleranciaAlarmePesoFornecedor, fractions; unset: not checked) not
+		/// recorded yet — T the tare against the vehicle's, F (raw material) the net weight against the supplier's — marks it alarmed and
+		/// answers TicketFoiAlarmado (BrabevexHashTable text). With an observation: keeps it on the ticket ("").</summary>
+		public string VerificarAlarmePesagem(int idTicket, string observacao)
+		{
+			bool pa = entidade.EndsWith(".TicketPA");
+			string tabela = pa ? "ticketspas" : "ticketsmps", coluna = pa ? "ticketpa" : "ticketmp";
+			DataTable t = brabevexPb.ExecuteQuery("select t.tara, t.pesoliquido, " + (pa ? "0" : "t.pesoliquidofornecedor") + ", v.tara from " + tabela +
+				" t left join veiculos v on v.autoid = t.veiculo where t.autoid = @p0", idTicket);
+			if (t.Rows.Count == 0)
+				throw new ArgumentException(string.Format("Ticket {0} não encontrado.", idTicket));
+			if (observacao.Trim().Length > 0)
+			{
+				brabevexPb.ExecuteNonQuery("update " + tabela + " set observacaoalarme = @p1 where autoid = @p0", idTicket, observacao.Trim());
+				return "";
+			}
+			DataRow r = t.Rows[0];
+			bool alarmado = Alarmar(coluna, idTicket, "T", r[0], r[3], "ToleranciaAlarmeTara");
+			alarmado |= !pa && Alarmar(coluna, idTicket, "F", r[1], r[2], "ToleranciaAlarmePesoFornecedor");
+			if (alarmado)
+				brabevexPb.ExecuteNonQuery("update " + tabela + " set alarmado = true where autoid = @p0", idTicket);
+			BrabevexHashTable retorno = new BrabevexHashTable();
+			retorno["TicketFoiAlarmado"] = alarmado;
+			return retorno.ToString();
+		}
+
+		/// <summary>Records the alarm when the measured value varies from the expected one beyond the tolerance and no alarm of that
+		/// reason and value is on the ticket yet.</summary>
+		private bool Alarmar(string coluna, int idTicket, string motivo, object medidoLido, object esperadoLido, string parametro)
+		{
+			decimal tolerancia, medido = medidoLido is DBNull ? 0 : Convert.ToDecimal(medidoLido), esperado = esperadoLido is DBNull ? 0 : Convert.ToDecimal(esperadoLido);
+			if (!decimal.TryParse(ParametroInterno(parametro).Replace(',', '.'), System.Globalization.NumberStyles.Number,
+				System.Globalization.CultureInfo.InvariantCulture, out tolerancia) || tolerancia <= 0 || esperado <= 0 || medido <= 0)
+				return false;
+			decimal variacao = Math.Round(Math.Abs(medido - esperado) / esperado, 4);
+			if (variacao <= tolerancia || brabevexPb.ExecuteQuery("select 1 from alarmespesagembalanca where " + coluna + " = @p0 and motivo = @p1 and valormedido = @p2",
+				idTicket, motivo, medido).Rows.Count > 0)
+				return false;
+			brabevexPb.ExecuteNonQuery("insert into alarmespesagembalanca (" + coluna + ", datahora, motivo, valormedido, valoresperado, variacao, tolerancia)" +
+				" values (@p0, now(), @p1, @p2, @p3, @p4, @p5)", idTicket, motivo, medido, esperado, variacao, tolerancia);
+			return true;
+		}
+
+		/// <summary>What the lot still has to ship, in tonnes: its corridas (corridaslotes) and weighings (not cancelled) less the exit tickets
+		/// of the lot (not cancelled).</summary>
+		public decimal SaldoLotePA(int idLote)
+		{
+			return Convert.ToDecimal(brabevexPb.ExecuteQuery("select (coalesce((select sum(quantidadesolicitada) from corridaslotes where lotecorridalote = @p0), 0)" +
+				" + coalesce((select sum(pesoliquido) from pesagenscorrida where lotedestino = @p0 and not coalesce(cancelado, false)), 0)" +
+				" - coalesce((select sum(pesoliquido) from ticketspas where lote = @p0 and lower(coalesce(cancelado, '')) not in ('s', '1', 't', 'true')), 0)) / 1000.0",
+				idLote).Rows[0][0]);
+		}
+
+		/// <summary>Whether the vehicle set type is weighed in two steps (PesagemDuasEtapas, BrabevexHashTable text; "" when the type is unknown).</summary>
+		public string DadosTipoVeiculo(int idTipo)
+		{
+			TipoConjuntoVeiculo tipo = new TipoConjuntoVeiculo(brabevexPb);
+			if (idTipo <= 0 || !tipo.Exists(idTipo))
+				return "";
+			BrabevexHashTable dados = new BrabevexHashTable();
+			dados["PesagemDuasEtapas"] = tipo.PesagemDuasEtapas;
+			return dados.ToString();
+		}
+
+		/// <summary>The vehicle's registered tare (TaraCadastrada, BrabevexHashTable text; "" when the vehicle is unknown).</summary>
+		public string DadosVeiculo(int idVeiculo)
+		{
+			Veiculo veiculo = new Veiculo(brabevexPb);
+			if (idVeiculo <= 0 || !veiculo.Exists(idVeiculo))
+				return "";
+			BrabevexHashTable dados = new BrabevexHashTable();
+			dados["TaraCadastrada"] = veiculo.Tara;
+			return dados.ToString();
+		}
+
+		/// <summary>The supplier may bring the material: a freight table pairs them, or none names the material with a supplier.</summary>
+		public bool FornecedorDoMaterial(int idFornecedor, int idMaterial)
+		{
+			return brabevexPb.ExecuteQuery("select 1 from tabelasfretes where produto = @p0 and fornecedor is not null and fornecedor <> @p1", idMaterial, idFornecedor).Rows.Count == 0
+				|| brabevexPb.ExecuteQuery("select 1 from tabelasfretes where produto = @p0 and fornecedor = @p1", idMaterial, idFornecedor).Rows.Count > 0;
 		}
 
 		/// <summary>The lot exists and is not closed (no closing date).</summary>

@@ -7,6 +7,7 @@ using Brabevex.Flow;
 using Brabevex.Server.Boundary;
 using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence;
+using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Entidade;
 
 namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
@@ -39,7 +40,9 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 			if (idLote <= 0)
 			{
 				string numero = new FrmPesagemCorridaSaidaSv(brabevexPb).ObterLoteSemClassificacao();
-				DataTable lote = brabevexPb.ExecuteQuery("select autoid from lotesproducao where numerolote = @p0 order by autoid desc limit 1", numero);
+				Empresa empresa = new ControleEmpresa(brabevexPb).EmpresaCorrente;
+				DataTable lote = brabevexPb.ExecuteQuery("select autoid from lotesproducao where numerolote = @p0 and empresalote is not distinct from @p1 order by autoid desc limit 1",
+					numero, empresa == null ? null : empresa.Codigo);
 				if (lote.Rows.Count == 0)
 					return 0;
 				idLote = Convert.ToInt32(lote.Rows[0][0]);
@@ -102,6 +105,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 				item.Update(true);
 			}
 			custom.Remove(CORRIDAS);
+			FrmLoteProducaoSv.CalcularMedias(brabevexPb, idLote);
 			DataTable tabela = new DataTable("Retorno");
 			tabela.Columns.Add("Retorno", typeof(string));
 			tabela.Rows.Add(string.Format("{0} corrida(s) transferida(s) para o lote {1}.", set.Tables[0].Rows.Count, lote.NumeroLote));

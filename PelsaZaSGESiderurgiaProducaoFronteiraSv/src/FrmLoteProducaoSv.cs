@@ -44,8 +44,29 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 				brabevexThread.Exception.Raise("c-ProducaoSv", 1, Convert.ToString(rootNode[LoteProducao.NumeroLote_Name]));
 				throw new InvalidOperationException(brabevexThread.Exception.Description);
 			}
-			return base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
+			int retorno = base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
 				out rootEventType, out rootPK, out rootPKProp, ref customPar);
+			if (rootEventType != TELOSOBJECT_EVENT_TYPE.TELOSDELETE && rootPK != null)
+				CalcularMedias(brabevexPb, Convert.ToInt32(rootPK));
+			return retorno;
+		}
+
+		/// <summary>The lot's averages grid (faixaslote) computed anew: per element, the average of the latest valid analysis of each corrida in
+		/// the lot (corridaslotes and weighings with this destination, not cancelled) weighted by its quantity, and the lowest and highest
+		/// value found; only the elements of the lot's fixed ranges, else of its material's ranges, when either has any.</summary>
+		public static void CalcularMedias(BrabevexPersistenceBroker pb, int idLote)
+		{
+			pb.ExecuteNonQuery("delete from faixaslote where lotefaixa = @p0;" +
+				"insert into faixaslote (lotefaixa, elementoquimicofaixalote, mediaelemento, minimolote, maximolote)" +
+				" with q as (select corridacorridalote as corrida, quantidadesolicitada as qtd from corridaslotes where lotecorridalote = @p0" +
+				"  union all select corridapesagem, pesoliquido from pesagenscorrida where lotedestino = @p0 and corridapesagem is not null and not coalesce(cancelado, false))," +
+				" a as (select distinct on (corridaanalise) autoid, corridaanalise from analisesquimicas where corridaanalise in (select corrida from q)" +
+				"  order by corridaanalise, data desc nulls last, autoid desc)," +
+				" f as (select elementoquimico as e from faixasfixaslote where lotefaixafixa = @p0 union select elementofaixalote from faixasmaterial" +
+				"  where materialfaixalote = (select materiallote from lotesproducao where autoid = @p0) and not exists (select 1 from faixasfixaslote where lotefaixafixa = @p0))" +
+				" select @p0, v.elemento, sum(v.valor * q.qtd) / nullif(sum(q.qtd), 0), min(v.valor), max(v.valor) from q join a on a.corridaanalise = q.corrida" +
+				" join elementosanalisadosgusa v on v.analiseelemento = a.autoid and coalesce(v.valida, true)" +
+				" where q.qtd > 0 and (not exists (select 1 from f) or v.elemento in (select e from f)) group by v.elemento", idLote);
 		}
 
 		public override DataSet ProcessOperation(string methodName, DataSet parameters)
@@ -60,7 +81,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 				case "VerificaLote1026": valor = !LoteAberto(Id(pars, "idLote")); break;
 				case "VerificaMaterial986": valor = CarvaoPorVolume(Id(pars, "idMaterial")); break;
 				case "VerificaPesagemReferencia1860": valor = ParametroInterno("BaseTransferenciaLote") == "P"; break;
-				case "VerificarAutorizacaoLote882": valor = PerfilAdministrador() != false; break;
+				case "VerificarAutorizacaoLote882": valor = AutorizacaoPermitida(); break;
 				case "VerificarConfiguracao883": valor = CarvaoPorVolume(0); break;
 				case "VerificarFaixasMaterial865": valor = SemFaixas(Id(pars, "idMaterial")); break;
 				case "RecuperaGrupoMaterialPadrao859":
@@ -89,6 +110,23 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 				}
 			}
 			return (maior + 1).ToString().PadLeft(largura, '0');
+		}
+
+		/// <summary>An action's answer: table "Retorno" (column Retorno) with the text given.</summary>
+		public static DataSet Retorno(string texto)
+		{
+			DataTable tabela = new DataTable("Retorno");
+			tabela.Columns.Add("Retorno", typeof(string));
+			tabela.Rows.Add(texto);
+			DataSet resultado = new DataSet("Resultado");
+			resultado.Tables.Add(tabela);
+			return resultado;
+		}
+
+		/// <summary>The user may authorize a lot: no scale administrator's role is set, or the user holds it.</summary>
+		public bool AutorizacaoPermitida()
+		{
+			return PerfilAdministrador() != false;
 		}
 
 		/// <summary>The opening date is locked for a user who is not the scale administrator, when that profile is configured.</summary>

@@ -9,7 +9,7 @@ using PelsaZa.SGE.Entidade;
 
 namespace PelsaZa.SGE.Suprimentos.ControleMateriais.FronteiraSv
 {
-	/// <summary>Server side of FrmColetaPrecoFornecedor: refuses a record without its required fields; the supplier's data.</summary>
+	/// <summary>Server side of FrmColetaPrecoFornecedor: refuses a record without its required fields; the supplier's data; its materials' and services' grids.</summary>
 	public class FrmColetaPrecoFornecedorSv : BrabevexDataEntrySv
 	{
 		private static readonly string[] OBRIGATORIOS = { ColetaPrecoFornecedor.Fornecedor_Name, ColetaPrecoFornecedor.FormaPagamento_Name,
@@ -17,6 +17,8 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.FronteiraSv
 
 		public FrmColetaPrecoFornecedorSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.Entidade.ColetaPrecoFornecedor")
 		{
+			AddChildCollection("Materiais", typeof(ColetaPrecoMaterial), ColetaPrecoMaterial.ColetaFornecedor_Name);
+			AddChildCollection("Servicos", typeof(ColetaPrecoServico), ColetaPrecoServico.ColetaFornecedor_Name);
 		}
 
 		public override int UpdateObjectTree(DataSet objTree, DataRow rootNode, DataRow parentNode, BrabevexPersistentObject parentObj,

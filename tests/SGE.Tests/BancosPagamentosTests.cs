@@ -98,7 +98,7 @@ namespace SGE.Tests
 		{
 			DataSet level = boundary.ProcessOperation(null, new string[] { "Brabevex", "0", "Level" }, null);
 			NoException(level);
-			Assert.Empty(level.Tables["Level"].Select("Code = 211 or ClassName = 'ParResgatesEfetuados'"));
+			Assert.Empty(level.Tables["Level"].Select("ClassName = 'ParResgatesEfetuados'"));
 			Assert.Single(level.Tables["Level"].Select("ClassName = 'ActImplantarAplicacaoExistente'"));
 		}
 

@@ -38,7 +38,7 @@ namespace SGE.Tests
 			pb.BeginTransaction();
 			empresa = Novo(new Empresa(pb), e => e.Codigo = "C147");
 			Empreendimento empreendimento = Novo(new Empreendimento(pb), e => { e.Nome = "Residencial C147"; e.EmpresaEmpreendedora = empresa;
-				e.PercentualComissaoCorretor = 3m; e.ObservacaoPropostaVenda = "Entrega em 2031"; });
+				e.PercentualComissaoCorretor = 0.03m; e.ObservacaoPropostaVenda = "Entrega em 2031"; });
 			unidade = Novo(new UnidadeEmpreendimento(pb), u => { u.Empreendimento = empreendimento; u.Codigo = "L01"; u.AreaUtil = 250m; u.ValorTabela = 200000m; });
 			serie = Novo(new TipoSerieRecebimento(pb), t => { t.Codigo = "M147"; t.Periodicidade = 1; });
 			sv = new FrmPropostaVendaUnidadeSv(pb);

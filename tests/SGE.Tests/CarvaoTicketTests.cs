@@ -19,8 +19,9 @@ using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Charcoal tickets (issue 14, session 3): SelTicket (part 072) and its SelTicketSv, FrmTicketDescargaTara (157) with its
-	/// client controller ControleTicket and FrmTicketDescargaTaraSv, RptEntradaDiaria (195) and RptEntradaDiariaSv.
+	/// Charcoal tickets (issue 14, sessions 3-6): SelTicket (part 072) and its SelTicketSv, FrmTicketDescargaTara (157) with its
+	/// client controller ControleTicket and FrmTicketDescargaTaraSv, RptEntradaDiaria (195) and RptEntradaDiariaSv; FrmTicket (155/161)
+	/// with its supplier invoices, romaneio and bulletins; Sel/FrmReferenciaPreco; FrmValeDescarga's PLC import.
 	/// Needs the database of db/setup.sh.
 	/// </summary>
 	public class CarvaoTicketTests
@@ -482,6 +483,187 @@ namespace SGE.Tests
 			pars = new BrabevexHashTable();
 			pars["idVale"] = ticket.AutoId; pars["login"] = "admin"; pars["senha"] = "errada";
 			Assert.NotNull(Erro(sv.ProcessOperation("LiberarVale779", Parametros(pars))));
+		}
+
+		private static readonly string[] FRM = { "", "FrmTicket", NS, "FrmTicket", "", "frm:1748", OBJ };
+		private static readonly string[] FRMREF = { "", "FrmReferenciaPreco", NS, "FrmReferenciaPreco", "", "frm:2165", "ReferenciaPreco" };
+		private static readonly string[] SELREF = { "", "SelReferenciaPreco", NS, "SelReferenciaPreco", "", "frm:2165", "ReferenciaPreco" };
+
+		/// <summary>Sends one row of the screen's tree to its server as Gravar does (ev 1 new, 2 changed); the server's answer.</summary>
+		private static DataSet Gravar(BrabevexBoundaryBroker sessao, string tabela, string entidade, string[] tela, short ev, Dictionary<string, object> valores)
+		{
+			DataSet tree = sessao.MountObjectTree(new string[] { tabela, "0", entidade }, tela, null);
+			Assert.Null(Erro(tree));
+			tree.Tables.Remove("CustomValue");
+			DataRow row = tree.Tables[tabela].NewRow();
+			foreach (KeyValuePair<string, object> valor in valores)
+				row[valor.Key] = valor.Value;
+			tree.Tables[tabela].Rows.Add(row);
+			tree.Tables[tabela].Columns.Add("BrabevexObj_Ev", typeof(short));
+			row["BrabevexObj_Ev"] = ev;
+			return sessao.UpdateObjectTree(tree, new string[] { tabela, "0", tabela, "0" }, tela, "", null);
+		}
+
+		/// <summary>FrmTicket (155/161): the two supplier invoices (NFF/NFF2), the farm's romaneio and the bulletins are saved with the ticket and read back; an invoice cleared is dropped.</summary>
+		[Fact]
+		public void FrmTicketSavesAndReloadsItsSupplierInvoicesRomaneioAndBulletins()
+		{
+			int fornecedor, romaneio, boletim;
+			using (BrabevexPersistenceBroker pb = Pb())
+			{
+				fornecedor = NovoCredor(pb, "NFF " + Unico()).AutoId;
+				romaneio = Novo(new PelsaZa.SGE.Siderurgia.BaseFlorestal.Entidade.RomaneioSilvicultura(pb), r => r.Numero = new Random().Next(1000, 999999)).AutoId;
+				boletim = Novo(new BoletimPagamento(pb), b => { b.Numero = new Random().Next(1000, 999999); b.Credor = new Credor(pb) { AutoId = fornecedor }; }).AutoId;
+			}
+			using (BrabevexBoundaryBroker sessao = Sessao(null))
+			{
+				Dictionary<string, object> valores = new Dictionary<string, object> { { "NFFNumero", 4512m }, { "NFFSerie", "1" }, { "NFFDataEmissao", new DateTime(2026, 12, 3) },
+					{ "NFFFornecedor", fornecedor }, { "NFFAliquotaICMS", 0.12m }, { "NFFValorTotal", 9000m }, { "NFF2Numero", 4513m }, { "NFF2Volume", 40m },
+					{ "RomaneioFazenda", romaneio }, { "BoletimFornecedor", boletim }, { "BoletimTransportador", boletim } };
+				DataSet ret = Gravar(sessao, OBJ, ENTIDADE, FRM, 1, valores);
+				Assert.Null(Erro(ret));
+				int id = Convert.ToInt32(ret.Tables[OBJ].Rows[0]["AutoId"]);
+				DataRow lido = sessao.FillObjectTree(Filtro(new Dictionary<string, object> { { "AutoId", id } }), null, new string[] { "False", "1", "False", "0" },
+					new string[] { OBJ, "0", ENTIDADE }, FRM, "", null).Tables[OBJ].Rows[0];
+				Assert.Equal(4512m, Convert.ToDecimal(lido["NFFNumero"]));
+				Assert.Equal(fornecedor, Convert.ToInt32(lido["NFFFornecedor"]));
+				Assert.Equal(0.12m, Convert.ToDecimal(lido["NFFAliquotaICMS"]));
+				Assert.Equal(4513m, Convert.ToDecimal(lido["NFF2Numero"]));
+				Assert.Equal(romaneio, Convert.ToInt32(lido["RomaneioFazenda"]));
+				Assert.Equal(boletim, Convert.ToInt32(lido["BoletimTransportador"]));
+
+				valores.Remove("NFF2Numero");
+				valores.Remove("NFF2Volume");
+				valores["AutoId"] = id;
+				Assert.Null(Erro(Gravar(sessao, OBJ, ENTIDADE, FRM, 2, valores)));
+				using (BrabevexPersistenceBroker pb = Pb())
+				{
+					Ticket t = new Ticket(pb);
+					t.Load(id);
+					Assert.Null(t.NFFornecedor2);
+					Assert.Equal(9000m, t.NFFornecedor.ValorTotal);
+					Assert.Equal(boletim, t.BoletimFornecedor.AutoId);
+				}
+			}
+		}
+
+		/// <summary>FrmReferenciaPreco (frm:2165): a reference saved belongs to the current company, a code taken in it is refused, the search and FrmTicket's field find it.</summary>
+		[Fact]
+		public void FrmReferenciaPrecoSavesAReferenceOfTheCurrentCompanyThatTheSearchAndTheTicketFieldFind()
+		{
+			string u = Unico(), empresa = "P" + u.Substring(0, 6);
+			int fornecedor, classe;
+			using (BrabevexPersistenceBroker pb = Pb())
+			{
+				Novo(new Empresa(pb), e => e.Codigo = empresa);
+				fornecedor = NovoCredor(pb, "Referencia " + u).AutoId;
+				classe = Novo(new ClasseCarvao(pb), c => c.Codigo = "K" + u.Substring(0, 4)).AutoId;
+			}
+			const string ENT = "PelsaZa.SGE.Siderurgia.Entidade.ReferenciaPreco";
+			using (BrabevexBoundaryBroker sessao = Sessao(empresa))
+			{
+				Dictionary<string, object> valores = new Dictionary<string, object> { { "Codigo", 7 }, { "Fornecedor", fornecedor }, { "ClasseCarvao", classe },
+					{ "DensidadeInicial", 200m }, { "DensidadeFinal", 250m }, { "PrecoUnitarioCarvao", 185m } };
+				DataSet ret = Gravar(sessao, "ReferenciaPreco", ENT, FRMREF, 1, valores);
+				Assert.Null(Erro(ret));
+				int id = Convert.ToInt32(ret.Tables["ReferenciaPreco"].Rows[0]["AutoId"]);
+				using (BrabevexPersistenceBroker pb = Pb())
+				{
+					ReferenciaPreco r = new ReferenciaPreco(pb);
+					r.Load(id);
+					Assert.Equal(empresa + ".7", r.EKey);
+				}
+				Assert.Contains("Já existe", Erro(Gravar(sessao, "ReferenciaPreco", ENT, FRMREF, 1, valores)));
+
+				DataTable achados = sessao.FillObjectTree(Filtro(new Dictionary<string, object> { { "Codigo", "7" }, { "Fornecedor", fornecedor } }), null,
+					new string[] { "False", "100", "True", "0" }, new string[] { "ReferenciaPreco", "0", ENT }, SELREF, "", null).Tables["ReferenciaPreco"];
+				Assert.Equal(id, Convert.ToInt32(((DataRow)Assert.Single(achados.Rows))["AutoId"]));
+				DataSet tipo = sessao.LoadTypeObject(empresa + ".7", new string[] { "", "e-SGE", "PelsaZa.SGE.Siderurgia.Entidade", "ReferenciaPreco" });
+				Assert.Equal(id, Convert.ToInt32(((DataRow)Assert.Single(tipo.Tables[0].Rows))["PK"]));
+			}
+		}
+
+		/// <summary>FrmReferenciaPreco opens from its menu row (1090) and refuses a new reference without its required fields.</summary>
+		[Fact]
+		public void FrmReferenciaPrecoOpensFromTheMenuAndRefusesAnEmptyReference()
+		{
+			List<string> mensagens = new List<string>();
+			object tela = AbrirTela("FrmReferenciaPreco", 1090, mensagens);
+			Assert.Contains("Preço Unitário", Textos((System.Windows.Forms.Control)tela));
+			Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm form = (Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm)Campo(tela, "componBrabevexFrm");
+			mensagens.Clear();
+			Comdialogos(mensagens, () => form.NewHandler(null, null));
+			Comdialogos(mensagens, () => form.SaveHandler(null, null));
+			Assert.True(mensagens.Count > 0, "no message on saving an empty reference");
+			((System.Windows.Forms.Form)tela).Dispose();
+		}
+
+		/// <summary>FrmTicket's price-reference field takes a reference by its code or, as the price by density hands it back, by company and code.</summary>
+		[Fact]
+		public void FrmTicketsPriceReferenceFieldTakesTheCodeOrTheCompanyAndCode()
+		{
+			string u = Unico(), empresa = "F" + u.Substring(0, 6);
+			int id, codigo = new Random().Next(100000, 999999999);
+			using (BrabevexPersistenceBroker pb = Pb())
+			{
+				Empresa e = Novo(new Empresa(pb), x => x.Codigo = empresa);
+				id = Novo(new ReferenciaPreco(pb), r => { r.EmpresaReferencia = e; r.Codigo = codigo; r.PrecoUnitarioCarvao = 1m; }).AutoId;
+			}
+			List<string> mensagens = new List<string>();
+			object tela = AbrirTela("FrmTicket", 1748, mensagens);
+			Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm form = (Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm)Campo(tela, "componBrabevexFrm");
+			Comdialogos(mensagens, () => form.NewHandler(null, null));
+			Brabevex.Client.Component.Atomics.BrabevexField campo = (Brabevex.Client.Component.Atomics.BrabevexField)Campo(tela, "componReferenciaPreco");
+			campo.Validate(empresa + "." + codigo);
+			Assert.Equal(id, Convert.ToInt32(campo.PKValue));
+			campo.Validate("");
+			campo.Validate(codigo.ToString());
+			Assert.Equal(id, Convert.ToInt32(campo.PKValue));
+			((System.Windows.Forms.Form)tela).Dispose();
+		}
+
+		/// <summary>FrmValeDescarga (menu 437): its "Importar PLC" action reads the PLC file typed and fills the unloading: times, volume and a weighing per discharge.</summary>
+		[Fact]
+		public void FrmValeDescargaImportsThePLCFileIntoTheUnloadingAndItsWeighings()
+		{
+			string arquivo = System.IO.Path.GetTempFileName();
+			System.IO.File.WriteAllText(arquivo, "DataEntrada;HoraEntrada;DataSaida;HoraSaida;Peso;Metragem\n16/12/2026;0910;16/12/2026;0925;8500;25,5\n16/12/2026;0926;16/12/2026;0940;9100;27\n");
+			List<string> mensagens = new List<string>();
+			object tela = AbrirTela("FrmValeDescarga", 437, mensagens);
+			Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm form = (Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm)Campo(tela, "componBrabevexFrm");
+			Comdialogos(mensagens, () => form.NewHandler(null, null));
+			mensagens.Clear();
+			bool enviado = false;
+			using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 })
+			{
+				timer.Tick += delegate
+				{
+					foreach (System.Windows.Forms.Form aberta in new List<System.Windows.Forms.Form>(System.Linq.Enumerable.Cast<System.Windows.Forms.Form>(System.Windows.Forms.Application.OpenForms)))
+						if (aberta is PelsaZa.SGE.Siderurgia.Carvao.Fronteira.ActImportarPLCDescarga && aberta.Visible)
+						{
+							if (enviado)
+								continue;
+							enviado = true;
+							System.Windows.Forms.Form acao = aberta;
+							((System.Windows.Forms.TextBox)Campo(acao, "cpoArquivo")).Text = arquivo;
+							((Brabevex.Client.Component.Atomics.BrabevexField)Campo(acao, "componArquivo")).Validate(arquivo);
+							acao.BeginInvoke(new Action(() => ((PelsaZa.SGE.Siderurgia.Carvao.Fronteira.ActImportarPLCDescarga)acao).btnBrabevexFinish_LinkClicked(null, null)));
+						}
+						else if (aberta.Modal)
+						{
+							mensagens.Add(Textos(aberta));
+							aberta.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+						}
+				};
+				timer.Start();
+				((PelsaZa.SGE.Siderurgia.Carvao.Fronteira.FrmValeDescarga)tela).btnImportarPLC_Click(new System.Windows.Forms.Button { Tag = form.Actions[0] }, EventArgs.Empty);
+			}
+			Assert.Empty(mensagens);
+			Assert.Equal(52.5m, Convert.ToDecimal(((Brabevex.Client.Component.Atomics.BrabevexField)Campo(tela, "componMetragem")).PKValue));
+			Assert.Equal(2, Convert.ToInt32(((Brabevex.Client.Component.Atomics.BrabevexField)Campo(tela, "componNumeroPesagensDescarga")).PKValue));
+			Assert.Equal("09:40", Convert.ToString(((System.Windows.Forms.TextBox)Campo(tela, "cpoHoraSaidaDescarga")).Text));
+			((System.Windows.Forms.Form)tela).Dispose();
+			System.IO.File.Delete(arquivo);
 		}
 
 		private static DataSet Parametros(BrabevexHashTable pars)

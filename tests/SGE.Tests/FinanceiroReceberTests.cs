@@ -324,13 +324,13 @@ namespace SGE.Tests
 				{ "DataPrevista", new DateTime(2024, 6, 15) } });
 			Assert.Null(Erro(ret));
 			DataRow linha = pb.ExecuteQuery("select datamedicao, aliquotapresuncao, dataprevista from documentosreceber where autoid = @p0", doc).Rows[0];
-			Assert.Equal(new DateTime(2024, 5, 31), linha["datamedicao"]);
+			Assert.Equal(cronograma, Convert.ToInt32(linha["datamedicao"]));
 			Assert.Equal(8.5m, Convert.ToDecimal(linha["aliquotapresuncao"]));
 			Assert.Equal(new DateTime(2024, 6, 15), linha["dataprevista"]);
 			// a field left empty keeps its value
 			Assert.Null(Erro(Executar(new Dictionary<string, object> { { "Documento", doc }, { "aliquotanova", 2m } })));
 			linha = pb.ExecuteQuery("select datamedicao, aliquotapresuncao from documentosreceber where autoid = @p0", doc).Rows[0];
-			Assert.Equal(new DateTime(2024, 5, 31), linha["datamedicao"]);
+			Assert.Equal(cronograma, Convert.ToInt32(linha["datamedicao"]));
 			Assert.Equal(2m, Convert.ToDecimal(linha["aliquotapresuncao"]));
 		}
 

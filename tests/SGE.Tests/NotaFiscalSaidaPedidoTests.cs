@@ -112,7 +112,7 @@ namespace SGE.Tests
 			using (BrabevexBoundaryBroker sessao = Sessao(codigo))
 			{
 				BrabevexHashTable pars = new BrabevexHashTable();
-				pars["numPedido"] = numeroPedido;
+				pars["numPedido"] = pedido.AutoId; // the screen hands the order's key (its PedidoFaturado field)
 				DataSet ret = sessao.ProcessOperation(BrabevexRemoteMethod.MountParametersSet(pars, BrabevexBoundaryBroker.MountThread(null)),
 					new string[] { "BrabevexObject", "0", "ObterItensPedido633" }, FRM);
 				Assert.Null(Erro(ret));

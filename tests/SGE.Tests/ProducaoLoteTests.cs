@@ -4,6 +4,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using Brabevex.Client.Component;
+using Brabevex.Collections;
+using Brabevex.Flow;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Reflection;
 using Brabevex.Server.Boundary;
@@ -35,6 +37,12 @@ namespace SGE.Tests
 
 		public void Dispose()
 		{
+			pb.ExecuteNonQuery("delete from faixaslote where lotefaixa in (select autoid from lotesproducao where observacaolote = 'T15');" +
+				"delete from pesagenscorrida where empresapesagemcorrida = 'T15'; delete from corridas where autoid in (select corridaanalise from analisesquimicas where filtroempresa = 'T15');" +
+				"delete from elementosanalisadosgusa where analiseelemento in (select autoid from analisesquimicas where filtroempresa = 'T15'); delete from analisesquimicas where filtroempresa = 'T15';" +
+				"delete from faixasmaterial where materialfaixalote in (select autoid from materiais where descricao = 'T15'); delete from elementosquimicos where descricao = 'T15';" +
+				"delete from parametrosinternos where filtroempresa = 'T15'; delete from alarmespesagembalanca where ticketmp in (select autoid from ticketsmps where observacaoentrada = 'T15');" +
+				"delete from ticketsmps where observacaoentrada = 'T15'; delete from veiculos where placa = 'T15';");
 			pb.ExecuteNonQuery("delete from faixasfixaslote where lotefaixafixa in (select autoid from lotesproducao where observacaolote = 'T15');" +
 				"delete from lotesproducao where observacaolote = 'T15'; delete from almoxarifados where descricao = 'T15'; delete from materiais where descricao = 'T15';" +
 				"delete from empresas e where codigo = 'T15' and not exists (select 1 from lotesproducao where empresalote = 'T15') and not exists (select 1 from ticketspas where empresaticket = e.autoid)");
@@ -69,7 +77,7 @@ namespace SGE.Tests
 					foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
 						if (form.Modal && !form.InvokeRequired && form.Visible)
 						{
-							if (form.GetType().Name.StartsWith("Sel"))
+							if (form.GetType().Name.StartsWith("Sel") || form.GetType().Name.StartsWith("Act"))
 							{
 								timer.Stop();
 								if (busca != null)
@@ -180,6 +188,154 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>The element of the material's range and two corridas of company T15 weighed for the lot given (null: in no lot), 30 t and 10 t,
+		/// whose latest analyses give the element 4 and 6 (an older analysis gives 9); returns the element's key.</summary>
+		private int CorridasAnalisadas(object lote)
+		{
+			int elemento = Id("insert into elementosquimicos (codigo, descricao) values (@p0, 'T15') returning autoid", "E" + sufixo);
+			pb.ExecuteNonQuery("insert into faixasmaterial (materialfaixalote, elementofaixalote) select autoid, @p0 from materiais where codigo = @p1", elemento, "M" + sufixo);
+			foreach (int[] corrida in new int[][] { new int[] { 4, 30000 }, new int[] { 6, 10000 } })
+			{
+				int id = Id("insert into corridas default values returning autoid");
+				pb.ExecuteNonQuery("with a as (insert into analisesquimicas (filtroempresa, corridaanalise, data) values ('T15', @p0, now() - interval '1 day'), ('T15', @p0, now())" +
+					" returning autoid, data) insert into elementosanalisadosgusa (analiseelemento, elemento, valor, valida) select a.autoid, @p1," +
+					" case when a.data < now() - interval '1 hour' then 9 else @p2 end, true from a", id, elemento, corrida[0]);
+				pb.ExecuteNonQuery("insert into pesagenscorrida (empresapesagemcorrida, numeropesagem, corridapesagem, lotedestino, datapesagem, pesoliquido) values ('T15', @p0, @p0, @p1, now(), @p2)",
+					id, lote ?? DBNull.Value, corrida[1]);
+			}
+			return elemento;
+		}
+
+		/// <summary>Runs the lot screen's action button; its action screen is handed to naAcao, then closed. Returns the message boxes' texts.</summary>
+		private static List<string> Acao(FrmLoteProducao frm, string botao, Action<Form> naAcao)
+		{
+			Button button = (Button)frm.Controls.Find("btn" + botao, true)[0];
+			return Responder(() => button.PerformClick(), DialogResult.OK, delegate(Form acao)
+			{
+				naAcao(acao);
+				acao.GetType().GetMethod("btnBrabevexClose_Click").Invoke(acao, new object[] { null, EventArgs.Empty });
+			});
+		}
+
+		private static List<string> Concluir(Form acao)
+		{
+			return Responder(() => acao.GetType().GetMethod("btnBrabevexFinish_LinkClicked").Invoke(acao, new object[] { null, null }), DialogResult.OK);
+		}
+
+		/// <summary>A new lot of material M typed and saved on the screen opened from its menu; returns its key.</summary>
+		private int NovoLote(ClientThread thread, FrmLoteProducao frm)
+		{
+			frm.Show();
+			Responder(() => frm.btnBrabevexNew_Click(null, EventArgs.Empty));
+			string numero = frm.Controls.Find("cpoNumeroLote", true)[0].Text;
+			Digitar(frm, "cpoAlmoxarifadoLote", "A" + sufixo);
+			Digitar(frm, "cpoMaterialLote", "M" + sufixo);
+			Digitar(frm, "cpoLocalArmazenagemLote", "A" + sufixo);
+			Digitar(frm, "cpoPesoMaximo", "50000");
+			Digitar(frm, "cpoObservacaoLote", "T15");
+			thread.Exception.Clear();
+			List<string> mensagens = Responder(() => frm.btnBrabevexSave_Click(null, EventArgs.Empty), DialogResult.OK);
+			Assert.True(mensagens.Count == 0 && thread.Exception.Number <= 0, string.Join(" | ", mensagens) + thread.Exception.FullDescription);
+			return Id("select autoid from lotesproducao where numerolote = @p0 and empresalote = @p1", numero, empresa);
+		}
+
+		[Fact]
+		public void SavingALotComputesItsAveragesGridFromTheLatestAnalysesOfItsCorridasWeightedByTheirWeights()
+		{
+			AlmoxarifadoEMaterial();
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+			ClientThread thread = Logado(empresa);
+			FrmLoteProducao frm = Assert.IsType<FrmLoteProducao>(Abrir(thread, "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "FrmLoteProducao", 1166, null));
+			try
+			{
+				int lote = NovoLote(thread, frm);
+				int elemento = CorridasAnalisadas(lote);
+				frm.btnBrabevexEdit_Click(null, EventArgs.Empty);
+				Digitar(frm, "cpoPesoMaximo", "40000");
+				List<string> mensagens = Responder(() => frm.btnBrabevexSave_Click(null, EventArgs.Empty), DialogResult.OK);
+				Assert.True(mensagens.Count == 0 && thread.Exception.Number <= 0, string.Join(" | ", mensagens) + thread.Exception.FullDescription);
+				DataRow media = pb.ExecuteQuery("select * from faixaslote where lotefaixa = @p0", lote).Rows[0];
+				Assert.Equal(elemento, Convert.ToInt32(media["elementoquimicofaixalote"]));
+				Assert.Equal(4.5m, Convert.ToDecimal(media["mediaelemento"]));
+				Assert.Equal(4m, Convert.ToDecimal(media["minimolote"]));
+				Assert.Equal(6m, Convert.ToDecimal(media["maximolote"]));
+				Assert.Single(((ListView)frm.Controls.Find("dgListaMediasLote", true)[0]).Items);
+			}
+			finally
+			{
+				frm.Close();
+			}
+		}
+
+		[Fact]
+		public void AutorizarThenPegarPesagemMoveTheCheckedWeighingsToTheAuthorizedLot()
+		{
+			AlmoxarifadoEMaterial();
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+			ClientThread thread = Logado(empresa);
+			FrmLoteProducao frm = Assert.IsType<FrmLoteProducao>(Abrir(thread, "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "FrmLoteProducao", 1166, null));
+			try
+			{
+				int lote = NovoLote(thread, frm);
+				CorridasAnalisadas(null);
+				pb.ExecuteNonQuery("delete from parametrosinternos where nomeparametro = 'BaseTransferenciaLote'; insert into parametrosinternos (nomeparametro, filtroempresa, valor) values ('BaseTransferenciaLote', 'T15', 'P')");
+				string resultado = "";
+				List<string> mensagens = Acao(frm, "Autorizar", acao => { mensagens0 = Concluir(acao); resultado = Textos(acao); });
+				Assert.True(mensagens.Count == 0 && mensagens0.Count == 0, string.Join(" | ", mensagens) + string.Join(" | ", mensagens0));
+				Assert.Contains("autorizado", resultado);
+				Assert.True(Convert.ToBoolean(pb.ExecuteQuery("select statuslote from lotesproducao where autoid = @p0", lote).Rows[0][0]), "statuslote");
+				Assert.True(((CheckBox)frm.Controls.Find("cpoStatusLote", true)[0]).Checked, "cpoStatusLote");
+
+				mensagens = Acao(frm, "PegarPesagem", delegate(Form acao)
+				{
+					acao.GetType().GetMethod("btnRecuperarPesagens_Click").Invoke(acao, new object[] { null, EventArgs.Empty });
+					ListView lista = (ListView)acao.Controls.Find("dgResultado", true)[0];
+					foreach (ListViewItem item in lista.Items)
+						item.Checked = Convert.ToInt32(((DataRow)item.Tag)["PesoLiquido"]) == 30000 && Convert.ToString(((DataRow)item.Tag)["Lote"]) == "";
+					mensagens0 = Concluir(acao);
+					resultado = Textos(acao);
+				});
+				Assert.True(mensagens.Count == 0 && mensagens0.Count == 0, string.Join(" | ", mensagens) + string.Join(" | ", mensagens0));
+				Assert.Contains("1 pesagem(ns) transferida(s)", resultado);
+				Assert.Equal(30000, Id("select sum(pesoliquido) from pesagenscorrida where lotedestino = @p0", lote));
+				Assert.Equal(4m, Convert.ToDecimal(pb.ExecuteQuery("select mediaelemento from faixaslote where lotefaixa = @p0", lote).Rows[0][0]));
+			}
+			finally
+			{
+				frm.Close();
+				pb.ExecuteNonQuery("delete from parametrosinternos where nomeparametro = 'BaseTransferenciaLote'");
+			}
+		}
+
+		private List<string> mensagens0 = new List<string>();
+
+		[Fact]
+		public void EstoqueListsTheCorridasWhoseWeightIsNotYetInLots()
+		{
+			AlmoxarifadoEMaterial();
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+			ClientThread thread = Logado(empresa);
+			FrmLoteProducao frm = Assert.IsType<FrmLoteProducao>(Abrir(thread, "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "FrmLoteProducao", 1166, null));
+			try
+			{
+				NovoLote(thread, frm);
+				CorridasAnalisadas(null);
+				int corrida = Id("select min(corridapesagem) from pesagenscorrida where empresapesagemcorrida = 'T15'");
+				pb.ExecuteNonQuery("insert into corridaslotes (corridacorridalote, lotecorridalote, quantidadesolicitada) values (@p0, null, 30000)", corrida);
+				string resultado = "";
+				List<string> mensagens = Acao(frm, "Estoque", acao => { mensagens0 = Concluir(acao); resultado = Textos(acao.Controls.Find("dgResultado", true)[0]); });
+				pb.ExecuteNonQuery("delete from corridaslotes where corridacorridalote = @p0", corrida);
+				Assert.True(mensagens.Count == 0 && mensagens0.Count == 0, string.Join(" | ", mensagens) + string.Join(" | ", mensagens0));
+				Assert.DoesNotContain(" " + corrida + " ", resultado + " ");
+				Assert.Contains(" " + Id("select max(corridapesagem) from pesagenscorrida where empresapesagemcorrida = 'T15'") + " ", resultado + " ");
+				Assert.False(thread.CustomValue.ContainsKey("LISTAR_CORRIDAS"));
+			}
+			finally
+			{
+				frm.Close();
+			}
+		}
+
 		[Fact]
 		public void ALotNumberAlreadyUsedInTheCompanyIsRefused()
 		{
@@ -224,29 +380,152 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>Runs a screen's server operation through the boundary; its returned value as text.</summary>
+		private string Operacao(string[] frm, string metodo, params object[] nomesValores)
+		{
+			DataSet sessao = new DataSet();
+			DataTable info = sessao.Tables.Add("SessionInfo");
+			foreach (string col in new string[] { "Id", "UserId", "UserPassword", "UserCulture", "Sufix" })
+				info.Columns.Add(col);
+			info.Rows.Add("t", "admin", "admin", "pt-BR", "");
+			using (BrabevexBoundaryBroker boundary = new BrabevexBoundaryBroker(sessao))
+			{
+				BrabevexHashTable pars = new BrabevexHashTable();
+				for (int i = 0; i + 1 < nomesValores.Length; i += 2)
+					pars[nomesValores[i]] = nomesValores[i + 1];
+				DataSet ret = boundary.ProcessOperation(BrabevexRemoteMethod.MountParametersSet(pars, pb.Thread), new string[] { "", "0", metodo }, frm);
+				Assert.False(ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0);
+				return Convert.ToString(ret.Tables["BrabevexPar"].Rows[0]["RetValue"]);
+			}
+		}
+
+		/// <summary>A weighbridge screen's alarm operation: TicketFoiAlarmado of its answer (false for "").</summary>
+		private bool Alarmado(string[] frm, string metodo, params object[] nomesValores)
+		{
+			BrabevexHashTable resposta = new BrabevexHashTable();
+			string texto = Operacao(frm, metodo, nomesValores);
+			if (texto.Length > 0)
+				resposta.LoadString(texto);
+			return resposta.ContainsKey("TicketFoiAlarmado") && Convert.ToBoolean(resposta["TicketFoiAlarmado"]);
+		}
+
 		[Fact]
-		public void FrmTicketMPFromItsMenuShowsTheTicketWithItsWeighingAlarms()
+		public void TheLotBalanceAnExitTicketIsCheckedAgainstIsWhatItsCorridasBroughtLessWhatItShipped()
+		{
+			int lote = Id("insert into lotesproducao (empresalote, numerolote, observacaolote) values ('T15', @p0, 'T15') returning autoid", "S" + sufixo);
+			CorridasAnalisadas(lote);
+			int idTicket = Id("insert into ticketspas (numero, lote, pesoliquido) values (@p0, @p1, 25000) returning autoid", new Random().Next(100000, 999999999), lote);
+			try
+			{
+				string[] frmSaida = { "", "FrmSaidaProdutoAcabado", "PelsaZa.SGE.Siderurgia.Fronteira", "FrmSaidaProdutoAcabado", "", "2120", "TicketPA" };
+				Assert.Equal(15m, decimal.Parse(Operacao(frmSaida, "ObterSaldoLotePA1098", "idLote", lote).Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture));
+				Assert.Equal("False", Operacao(frmSaida, "NotaFiscalxTicket1879"));
+				int tipo = Id("insert into tiposconjuntoveiculo (codigo, descricao, pesagemduasetapas) values (@p0, 'T15', true) returning autoid", "T" + sufixo);
+				string dados = Operacao(frmSaida, "ObterDadosTipoVeiculo2405", "idTipoVeiculo", tipo);
+				pb.ExecuteNonQuery("delete from tiposconjuntoveiculo where autoid = @p0", tipo);
+				BrabevexHashTable tipoDados = new BrabevexHashTable();
+				tipoDados.LoadString(dados);
+				Assert.True(Convert.ToBoolean(tipoDados["PesagemDuasEtapas"]));
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from ticketspas where autoid = @p0", idTicket);
+			}
+		}
+
+		[Fact]
+		public void TheChemicalBulletinOfAnExitTicketStartsWithTheAveragesOfItsLot()
+		{
+			int lote = Id("insert into lotesproducao (empresalote, numerolote, observacaolote) values ('T15', @p0, 'T15') returning autoid", "B" + sufixo);
+			CorridasAnalisadas(lote);
+			PelsaZa.SGE.Siderurgia.Producao.FronteiraSv.FrmLoteProducaoSv.CalcularMedias(pb, lote);
+			int idTicket = Id("insert into ticketspas (numero, lote) values (@p0, @p1) returning autoid", new Random().Next(100000, 999999999), lote);
+			try
+			{
+				DataSet sessao = new DataSet();
+				DataTable info = sessao.Tables.Add("SessionInfo");
+				foreach (string col in new string[] { "Id", "UserId", "UserPassword", "UserCulture", "Sufix" })
+					info.Columns.Add(col);
+				info.Rows.Add("t", "admin", "admin", "pt-BR", "");
+				using (BrabevexBoundaryBroker boundary = new BrabevexBoundaryBroker(sessao))
+				{
+					BrabevexHashTable pars = new BrabevexHashTable();
+					pars["idTicketPA"] = idTicket;
+					DataSet ret = boundary.ProcessOperation(BrabevexRemoteMethod.MountParametersSet(pars, pb.Thread), new string[] { "", "0", "ObterElementos1937" },
+						new string[] { "", "FrmBoletimAnaliseQuimica", "PelsaZa.SGE.Siderurgia.Fronteira", "FrmBoletimAnaliseQuimica", "", "3540", "TicketPA" });
+					Assert.False(ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0);
+					DataRow elemento = PelsaZa.OfficeManager.ControleGn.UtilidadesGn.XMLParaDataSet(typeof(PelsaZa.SGE.Siderurgia.DefinicoesGn.ElementoAnalisadoTicketPADataSet),
+						Convert.ToString(ret.Tables["BrabevexPar"].Rows[0]["RetValue"]), true).Tables[0].Rows[0];
+					Assert.Equal(Id("select autoid from elementosquimicos where codigo = @p0", "E" + sufixo).ToString(), elemento["ElementoQuimicoAnalisado"]);
+					Assert.Equal(4.5m, Convert.ToDecimal(elemento["MediaLote"]));
+					Assert.Equal(6m, Convert.ToDecimal(elemento["MaximoLote"]));
+				}
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from ticketspas where autoid = @p0", idTicket);
+			}
+		}
+
+		[Fact]
+		public void AnExitTicketWeighsNoAlarmWithoutToleranceAndATareAlarmBeyondIt()
 		{
 			int numero = new Random().Next(100000, 999999999);
+			pb.ExecuteNonQuery("insert into veiculos (placa, tara) values ('T15', 15000)");
+			int idTicket = Id("insert into ticketspas (numero, veiculo, tara, pesoliquido) select @p0, autoid, 16000, 30000 from veiculos where placa = 'T15' returning autoid", numero);
+			string[] frmSaida = { "", "FrmSaidaProdutoAcabado", "PelsaZa.SGE.Siderurgia.Fronteira", "FrmSaidaProdutoAcabado", "", "2120", "TicketPA" };
+			try
+			{
+				Assert.False(Alarmado(frmSaida, "VerificarAlarmePesagem3519", "idTicket", idTicket, "observacao", ""));
+				pb.ExecuteNonQuery("insert into parametrosinternos (nomeparametro, filtroempresa, valor) values ('ToleranciaAlarmeTara', 'T15', '0.05')");
+				Assert.True(Alarmado(frmSaida, "VerificarAlarmePesagem3519", "idTicket", idTicket, "observacao", ""));
+				DataRow alarme = pb.ExecuteQuery("select * from alarmespesagembalanca where ticketpa = @p0", idTicket).Rows[0];
+				Assert.Equal("T", alarme["motivo"]);
+				Assert.Equal(0.0667m, Convert.ToDecimal(alarme["variacao"]));
+				Assert.Equal(true, pb.ExecuteQuery("select alarmado from ticketspas where autoid = @p0", idTicket).Rows[0][0]);
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from alarmespesagembalanca where ticketpa = @p0; delete from ticketspas where autoid = @p0", idTicket);
+			}
+		}
+
+		[Fact]
+		public void AWeighingOutOfTheSupplierWeightToleranceRaisesAnAlarmThatFrmTicketMPShows()
+		{
+			int numero = new Random().Next(100000, 999999999);
+			int idTicket;
 			using (BrabevexPersistenceBroker broker = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
 			{
+				PelsaZa.SGE.Entidade.Veiculo v = new PelsaZa.SGE.Entidade.Veiculo(broker);
+				v.CreateNew();
+				v.Placa = "T15";
+				v.Tara = 15000;
+				v.Update(true);
 				TicketMP t = new TicketMP(broker);
 				t.CreateNew();
 				t.Numero = numero;
 				t.DataEntrada = DateTime.Today;
+				t.ObservacaoEntrada = "T15";
+				t.Veiculo = v;
+				t.PesoBruto = 43000;
+				t.Tara = 15000;
 				t.PesoLiquido = 28000;
+				t.PesoLiquidoFornecedor = 30000;
 				t.Update(true);
-				AlarmePesagemBalanca alarme = new AlarmePesagemBalanca(broker);
-				alarme.CreateNew();
-				alarme.TicketMP = t;
-				alarme.DataHora = DateTime.Now;
-				alarme.Motivo = "F";
-				alarme.ValorMedido = 28000;
-				alarme.ValorEsperado = 30000;
-				alarme.Variacao = 6.67m;
-				alarme.Tolerancia = 2;
-				alarme.Update(true);
+				idTicket = t.AutoId;
 			}
+			pb.ExecuteNonQuery("insert into parametrosinternos (nomeparametro, filtroempresa, valor) values ('ToleranciaAlarmePesoFornecedor', 'T15', '0.02')");
+			string[] frmSaida = { "", "FrmSaidaMateriaPrima", "PelsaZa.SGE.Siderurgia.Fronteira", "FrmSaidaMateriaPrima", "", "2107", "TicketMP" };
+			Assert.True(Alarmado(frmSaida, "VerificarAlarmePesagem3462", "idTicket", idTicket, "observacaoAlarme", ""));
+			Alarmado(frmSaida, "VerificarAlarmePesagem3462", "idTicket", idTicket, "observacaoAlarme", "Nota conferida");
+			Assert.False(Alarmado(frmSaida, "VerificarAlarmePesagem3462", "idTicket", idTicket, "observacaoAlarme", ""));
+			DataRow ticket = pb.ExecuteQuery("select alarmado, observacaoalarme from ticketsmps where autoid = @p0", idTicket).Rows[0];
+			Assert.Equal(true, ticket["alarmado"]);
+			Assert.Equal("Nota conferida", ticket["observacaoalarme"]);
+			DataRow alarme = pb.ExecuteQuery("select * from alarmespesagembalanca where ticketmp = @p0", idTicket).Rows[0];
+			Assert.Equal("F", alarme["motivo"]);
+			Assert.Equal(0.0667m, Convert.ToDecimal(alarme["variacao"]));
 			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
 			ClientThread thread = Logado(empresa);
 			List<string> caixas = new List<string>();

@@ -302,12 +302,12 @@ namespace SGE.Tests
 			Assert.Equal((short)0, sv.ObterTempoTransporteMaterial(fornecedor, -1));
 		}
 
-		/// <summary>From the menu the line screen opens (its search SelItemOrdemCompra is in no part: that one message is expected);
+		/// <summary>From the menu the line screen opens (after its search SelItemOrdemCompra, left with no choice);
 		/// a line is created from its purchase order's screen, so with no line loaded the save is refused and nothing is written.</summary>
 		[Fact]
 		public void FrmItemOrdemCompraOpensFromItsMenuAndRefusesToSaveWithNoLine()
 		{
-			var tela = AbrirTela<PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira.FrmItemOrdemCompra>(MATERIAIS, "FrmItemOrdemCompra", 623, form => Textos(form).Contains("SelItemOrdemCompra"));
+			var tela = AbrirTela<PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira.FrmItemOrdemCompra>(MATERIAIS, "FrmItemOrdemCompra", 623, form => form is PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira.SelItemOrdemCompra);
 			Assert.Equal("Item de Ordem de Compra", tela.Text);
 			object antes = pb.ExecuteQuery("select count(*) from itensordenscompra").Rows[0][0];
 			List<string> mensagens = Responder(delegate { tela.btnBrabevexSave_Click(null, null); });

@@ -153,7 +153,7 @@ namespace SGE.Tests
 			pedido.Edit(); pedido.CondicaoPagamentoPedido = condicao; pedido.ResponsavelFrete = "D"; pedido.ValorDesconto = 3m; pedido.Update();
 			NovoItem(pedido, telha, 8m, 0m, 4m, "P");
 
-			PedidoDataset ds = (PedidoDataset)new ControlePedido(pb).ObterItens(702);
+			PedidoDataset ds = (PedidoDataset)new ControlePedido(pb).ObterItens(pedido.AutoId);
 
 			Assert.Equal(702, ds.Pedido[0].AutoId);
 			Assert.Equal(agente.AutoId, ds.Pedido[0].AgenteComercialAutoId);

@@ -309,7 +309,7 @@ namespace Brabevex.Client.Data
 							{
 								BrabevexField objFld = objCompons[ varName ] as BrabevexField;
 								objFld.GetFilterValues( filRow );
-								filRow["Owner"] = BrabevexDataTable.GetId( objParent.Table );
+								filRow["Owner"] = objParent == null ? "" : BrabevexDataTable.GetId( objParent.Table );
 								filRow["OwnerLink"] = objFld.SourceName;
 							}
 							else

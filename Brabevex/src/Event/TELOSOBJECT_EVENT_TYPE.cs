@@ -76,6 +76,7 @@ namespace Brabevex.Event
 		Delete = 3,
 		DELETED = 3,
 		DELETING = 3,
+		EXCLUDE = 3,
 
 		TELOSONLYUPDATE = 4,
 

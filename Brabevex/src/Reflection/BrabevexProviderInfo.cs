@@ -20,8 +20,10 @@ namespace Brabevex.Reflection
 		public BrabevexProviderInfo(string url, string assemblyName, string nameSpace, string className)
 			: this(url, assemblyName, nameSpace, className, "", "", "")
 		{
-			// screens that call a form name it as (form, namespace, class, form type "1"/"3"...): no class is named by digits only
-			if (className != null && className.Length > 0 && className.Trim('0', '1', '2', '3', '4', '5', '6', '7', '8', '9').Length == 0)
+			// screens that call a form name it as (form, namespace, class, form type "1"/"3"... or ""): no class is named by digits only,
+			// and an empty class after a dotted namespace in the assembly's place is that shape too (136's receivables action)
+			if (className != null && className.Trim('0', '1', '2', '3', '4', '5', '6', '7', '8', '9').Length == 0
+				&& (className.Length > 0 || (assemblyName ?? "").Contains(".") && (url ?? "").Length > 0 && (nameSpace ?? "").Length > 0))
 			{
 				brabevexUrl = "";
 				brabevexAsm = url ?? "";

@@ -195,6 +195,37 @@ namespace Brabevex.Server.Forms
 			set { brabevexAuditTrail = value ?? new BrabevexHashTable(); }
 		}
 
+		private object[] brabevexUrlInfo = new object[] { 0, "", 0, 0, false, false, true };
+		private object[] brabevexFrontierInfo;
+
+		/// <summary>The screen this form serves and where its client shows it: type id, table, then session, url, id, environment, mdi, pop-up, closable.</summary>
+		public object[] FrontierInfo
+		{
+			get { if (brabevexFrontierInfo == null) RefreshFrontierInfo(); return brabevexFrontierInfo; }
+		}
+
+		/// <summary>Records where the client shows the screen (a window of its own, closable).</summary>
+		public void RefreshUrlInfo(int sessionId, string url, int id, int environment)
+		{
+			RefreshUrlInfo(sessionId, url, id, environment, false, false, true);
+		}
+
+		public void RefreshUrlInfo(int sessionId, string url, int id, int environment, bool mdi, bool popUp, bool closable)
+		{
+			brabevexUrlInfo = new object[] { sessionId, url ?? "", id, environment, mdi, popUp, closable };
+			RefreshFrontierInfo();
+		}
+
+		/// <summary>Rebuilds FrontierInfo from the form's type and the last url info.</summary>
+		public void RefreshFrontierInfo()
+		{
+			object[] info = new object[2 + brabevexUrlInfo.Length];
+			info[0] = brabevexTypeDef == null ? "" : brabevexTypeDef.Id;
+			info[1] = brabevexTableName;
+			brabevexUrlInfo.CopyTo(info, 2);
+			brabevexFrontierInfo = info;
+		}
+
 		/// <summary>Sets the type the form works on; the tree table takes its name unless the container named it.</summary>
 		protected void BrabevexSetTypeDef(BrabevexTypeDef typeDef)
 		{
@@ -374,7 +405,7 @@ namespace Brabevex.Server.Forms
 		}
 
 		/// <summary>Adds the form entity's columns missing from table (a reference holds the referenced AutoId).</summary>
-		protected void AddTableColumns(DataTable table, BrabevexHashTable types, BrabevexHashTable links)
+		protected virtual void AddTableColumns(DataTable table, BrabevexHashTable types, BrabevexHashTable links)
 		{
 			AddEntityColumns(table, brabevexTypeDef.EntityDef);
 		}

@@ -11,6 +11,11 @@ namespace Brabevex.Server.Forms
 		string TableName { get; }
 		BrabevexHashTable Permissions { get; set; }
 		BrabevexHashTable AuditTrail { get; set; }
+		object[] FrontierInfo { get; }
+
+		void RefreshUrlInfo(int sessionId, string url, int id, int environment);
+		void RefreshUrlInfo(int sessionId, string url, int id, int environment, bool mdi, bool popUp, bool closable);
+		void RefreshFrontierInfo();
 
 		void MountObjectTree(DataSet objTree, BrabevexHashTable types, BrabevexHashTable forms, BrabevexHashTable links, ref object customPar);
 

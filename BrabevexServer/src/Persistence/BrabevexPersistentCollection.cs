@@ -150,6 +150,8 @@ namespace Brabevex.Server.Persistence
 				AddCondition("", 0, column, "=", args[0], 0);
 			else if (args.Length == 2 && args[0] is bool && args[1] is BrabevexPersistentCollection)
 				filters.Add(new FilterItem { Column = column, In = (bool)args[0], Subquery = (BrabevexPersistentCollection)args[1], Logic = "" });
+			else if (args.Length == 2 && args[0] is BRABEVEX_SUB_MOD && args[1] is BrabevexPersistentCollection)
+				filters.Add(new FilterItem { Column = column, In = (BRABEVEX_SUB_MOD)args[0] != BRABEVEX_SUB_MOD.NOT_IN, Subquery = (BrabevexPersistentCollection)args[1], Logic = "" });
 			else if (args.Length == 2 && args[0] is BRABEVEX_JOIN_TYPE && args[1] is BrabevexPersistentCollection)
 				AddJoin(column, "=", (BRABEVEX_JOIN_TYPE)args[0], (BrabevexPersistentCollection)args[1], Def.ReferenceTarget(column));
 			else if (args.Length == 2 && (args[0] is string || args[0] == null))
@@ -529,6 +531,11 @@ namespace Brabevex.Server.Persistence
 		{
 			if (brabevexPosition < ObjectsCount)
 				brabevexPosition++;
+		}
+
+		public void MoveLast()
+		{
+			brabevexPosition = ObjectsCount > 0 ? ObjectsCount - 1 : 0;
 		}
 
 		public void MovePrevious()

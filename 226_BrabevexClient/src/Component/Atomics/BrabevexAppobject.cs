@@ -244,7 +244,8 @@ namespace Brabevex.Client.Component.Atomics
 							// If the typed text matches no entry, FindPf returns -1, SelectedItem
 							// is null and the "PK" lookup throws; the catch turns that into error
 							// 47 with the typed value.
-							brabevexEKCtrl.SelectedIndex = FindPf(System.Convert.ToString(vl));
+							int index = FindPf(System.Convert.ToString(vl));
+							brabevexEKCtrl.SelectedIndex = index >= 0 ? index : FindPk(System.Convert.ToString(vl));
 							drvModify = brabevexEKCtrl.SelectedItem as DataRowView;
 							strValue = System.Convert.ToString(drvModify["PK"]);
 							Fill(drvModify["PK"], strValue, strValue, brabevexEKCtrl.Text);
@@ -604,6 +605,22 @@ namespace Brabevex.Client.Component.Atomics
 			}
 
 			return index;
+		}
+
+		/// <summary>The entry whose key is pk (a value suggested by its code rather than typed by its text); -1 when none.</summary>
+		private int FindPk(string pk)
+		{
+			if (brabevexEKCtrl != null)
+				for (int i = 0; i < brabevexEKCtrl.Items.Count; i++)
+				{
+					DataRowView item = brabevexEKCtrl.Items[i] as DataRowView;
+					if (item != null && pk.Length > 0 && System.Convert.ToString(item["PK"]) == pk)
+					{
+						brabevexFindFailed = false;
+						return i;
+					}
+				}
+			return -1;
 		}
 
 		/// <summary>

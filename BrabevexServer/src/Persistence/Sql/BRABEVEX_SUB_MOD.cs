@@ -4,6 +4,8 @@ namespace Brabevex.Server.Persistence.Sql
 	public enum BRABEVEX_SUB_MOD
 	{
 		IN = 0,
-		NOT_IN = 1
+		NOT_IN = 1,
+		/// <summary>(CT_PR, collection): the column is among the collection's first selected column, as IN.</summary>
+		CT_PR = 2
 	}
 }

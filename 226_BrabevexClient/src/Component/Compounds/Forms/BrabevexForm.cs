@@ -412,7 +412,8 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			}
 		}
 
-		/// <summary>Opens the action's form, filtered by its definitions on the current object; refreshes after when asked.</summary>
+		/// <summary>Opens the action's form, filtered by its definitions on the current object; refreshes after when asked (an entry form reloads
+		/// its object, which the action may have changed).</summary>
 		private void Action_Click(object sender, EventArgs e)
 		{
 			BrabevexAction action = (BrabevexAction)((Control)sender).Tag;
@@ -422,7 +423,9 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				DataSet filters = Thread.FilterBroker.MountSetByDef(action.FiltersDef, brabevexCompons, null,
 					current == null ? null : current.BrabevexRow, true, true, brabevexObjs.ObjectType.BrabevexTypeSet, null);
 				BrabevexActionForm.CallActionForm(action.Provider, filters, action.SortsDef, this, Thread);
-				if (action.Refresh)
+				if (action.Refresh && this is BrabevexEntryForm)
+					RefreshObject();
+				else if (action.Refresh)
 					RefreshObjects();
 			}
 			catch (Exception ex)

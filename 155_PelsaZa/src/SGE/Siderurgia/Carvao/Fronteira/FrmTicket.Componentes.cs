@@ -1747,7 +1747,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componRomaneioFazenda = new Brabevex.Client.Component.Atomics.BrabevexUserObject();
 			componRomaneioFazenda.Name = "RomaneioFazenda";
-			componRomaneioFazenda.SourceName = "";
+			componRomaneioFazenda.SourceName = "RomaneioFazenda";
 			componRomaneioFazenda.Container = componBrabevexFrm;
 			componRomaneioFazenda.LabelControl = lblRomaneioFazenda;
 			componRomaneioFazenda.EKControl = cpoRomaneioFazenda;
@@ -1756,8 +1756,10 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			componRomaneioFazenda.SearchControl = btnRomaneioFazenda;
 			componRomaneioFazenda.PFControl = lblRomaneioFazendaPF;
 			componRomaneioFazenda.Required = false;
-			componRomaneioFazenda.Visible = false;
-			lblRomaneioFazenda.Visible = cpoRomaneioFazenda.Visible = btnRomaneioFazenda.Visible = lblRomaneioFazendaPF.Visible = false;
+			componRomaneioFazenda.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("","Brabevex","Brabevex.Primitive","BrabevexNatural","v,9","");
+			componRomaneioFazenda.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("","e-SGE","PelsaZa.SGE.Siderurgia.BaseFlorestal.Entidade","RomaneioSilvicultura","","");
+			componRomaneioFazenda.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("","FrmRomaneioSilvicultura","PelsaZa.SGE.Siderurgia.BaseFlorestal.Fronteira","SelRomaneioSilvicultura","","frm:4612","Romaneio Fazenda");
+			componRomaneioFazenda.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("","FrmRomaneioSilvicultura","PelsaZa.SGE.Siderurgia.BaseFlorestal.Fronteira","FrmRomaneioSilvicultura","","frm:4612","Romaneio Fazenda");
 
 			componMunicipioDesmate = new Brabevex.Client.Component.Atomics.BrabevexUserObject();
 			componMunicipioDesmate.Name = "MunicipioDesmate";
@@ -1814,7 +1816,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFFNumero = new Brabevex.Client.Component.Atomics.BrabevexNum();
 			componNFFNumero.Name = "NFFNumero";
-			componNFFNumero.SourceName = "";
+			componNFFNumero.SourceName = "NFFNumero";
 			componNFFNumero.Container = this.componBrabevexFrm;
 			componNFFNumero.LabelControl = this.lblNFFNumero;
 			componNFFNumero.EKControl = this.cpoNFFNumero;
@@ -1825,7 +1827,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFFSerie = new Brabevex.Client.Component.Atomics.BrabevexText();
 			componNFFSerie.Name = "NFFSerie";
-			componNFFSerie.SourceName = "";
+			componNFFSerie.SourceName = "NFFSerie";
 			componNFFSerie.Container = this.componBrabevexFrm;
 			componNFFSerie.LabelControl = this.lblNFFSerie;
 			componNFFSerie.EKControl = this.cpoNFFSerie;
@@ -1836,7 +1838,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFFDataEmissao = new Brabevex.Client.Component.Atomics.BrabevexDate();
 			componNFFDataEmissao.Name = "NFFDataEmissao";
-			componNFFDataEmissao.SourceName = "";
+			componNFFDataEmissao.SourceName = "NFFDataEmissao";
 			componNFFDataEmissao.Container = this.componBrabevexFrm;
 			componNFFDataEmissao.LabelControl = this.lblNFFDataEmissao;
 			componNFFDataEmissao.EKControl = this.cpoNFFDataEmissao;
@@ -1847,7 +1849,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFFFornecedor = new Brabevex.Client.Component.Atomics.BrabevexUserObject();
 			componNFFFornecedor.Name = "NFFFornecedor";
-			componNFFFornecedor.SourceName = "";
+			componNFFFornecedor.SourceName = "NFFFornecedor";
 			componNFFFornecedor.Container = this.componBrabevexFrm;
 			componNFFFornecedor.LabelControl = this.lblNFFFornecedor;
 			componNFFFornecedor.EKControl = this.cpoNFFFornecedor;
@@ -1864,7 +1866,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFFVolume = new Brabevex.Client.Component.Atomics.BrabevexNum();
 			componNFFVolume.Name = "NFFVolume";
-			componNFFVolume.SourceName = "";
+			componNFFVolume.SourceName = "NFFVolume";
 			componNFFVolume.Container = this.componBrabevexFrm;
 			componNFFVolume.LabelControl = this.lblNFFVolume;
 			componNFFVolume.EKControl = this.cpoNFFVolume;
@@ -1875,7 +1877,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFFPrecoUnitario = new Brabevex.Client.Component.Atomics.BrabevexNum();
 			componNFFPrecoUnitario.Name = "NFFPrecoUnitario";
-			componNFFPrecoUnitario.SourceName = "";
+			componNFFPrecoUnitario.SourceName = "NFFPrecoUnitario";
 			componNFFPrecoUnitario.Container = this.componBrabevexFrm;
 			componNFFPrecoUnitario.LabelControl = this.lblNFFPrecoUnitario;
 			componNFFPrecoUnitario.EKControl = this.cpoNFFPrecoUnitario;
@@ -1886,7 +1888,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFFFrete = new Brabevex.Client.Component.Atomics.BrabevexNum();
 			componNFFFrete.Name = "NFFFrete";
-			componNFFFrete.SourceName = "";
+			componNFFFrete.SourceName = "NFFFrete";
 			componNFFFrete.Container = this.componBrabevexFrm;
 			componNFFFrete.LabelControl = this.lblNFFFrete;
 			componNFFFrete.EKControl = this.cpoNFFFrete;
@@ -1897,7 +1899,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFFBaseCalculoICMS = new Brabevex.Client.Component.Atomics.BrabevexNum();
 			componNFFBaseCalculoICMS.Name = "NFFBaseCalculoICMS";
-			componNFFBaseCalculoICMS.SourceName = "";
+			componNFFBaseCalculoICMS.SourceName = "NFFBaseCalculoICMS";
 			componNFFBaseCalculoICMS.Container = this.componBrabevexFrm;
 			componNFFBaseCalculoICMS.LabelControl = this.lblNFFBaseCalculoICMS;
 			componNFFBaseCalculoICMS.EKControl = this.cpoNFFBaseCalculoICMS;
@@ -1908,7 +1910,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFFAliquotaICMS = new Brabevex.Client.Component.Atomics.BrabevexPercent();
 			componNFFAliquotaICMS.Name = "NFFAliquotaICMS";
-			componNFFAliquotaICMS.SourceName = "";
+			componNFFAliquotaICMS.SourceName = "NFFAliquotaICMS";
 			componNFFAliquotaICMS.Container = this.componBrabevexFrm;
 			componNFFAliquotaICMS.LabelControl = this.lblNFFAliquotaICMS;
 			componNFFAliquotaICMS.EKControl = this.cpoNFFAliquotaICMS;
@@ -1919,7 +1921,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFFValorICMS = new Brabevex.Client.Component.Atomics.BrabevexNum();
 			componNFFValorICMS.Name = "NFFValorICMS";
-			componNFFValorICMS.SourceName = "";
+			componNFFValorICMS.SourceName = "NFFValorICMS";
 			componNFFValorICMS.Container = this.componBrabevexFrm;
 			componNFFValorICMS.LabelControl = this.lblNFFValorICMS;
 			componNFFValorICMS.EKControl = this.cpoNFFValorICMS;
@@ -1930,7 +1932,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFFValorTotal = new Brabevex.Client.Component.Atomics.BrabevexNum();
 			componNFFValorTotal.Name = "NFFValorTotal";
-			componNFFValorTotal.SourceName = "";
+			componNFFValorTotal.SourceName = "NFFValorTotal";
 			componNFFValorTotal.Container = this.componBrabevexFrm;
 			componNFFValorTotal.LabelControl = this.lblNFFValorTotal;
 			componNFFValorTotal.EKControl = this.cpoNFFValorTotal;
@@ -1941,7 +1943,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFFPesoBruto = new Brabevex.Client.Component.Atomics.BrabevexNum();
 			componNFFPesoBruto.Name = "NFFPesoBruto";
-			componNFFPesoBruto.SourceName = "";
+			componNFFPesoBruto.SourceName = "NFFPesoBruto";
 			componNFFPesoBruto.Container = this.componBrabevexFrm;
 			componNFFPesoBruto.LabelControl = this.lblNFFPesoBruto;
 			componNFFPesoBruto.EKControl = this.cpoNFFPesoBruto;
@@ -1952,7 +1954,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFFTara = new Brabevex.Client.Component.Atomics.BrabevexNum();
 			componNFFTara.Name = "NFFTara";
-			componNFFTara.SourceName = "";
+			componNFFTara.SourceName = "NFFTara";
 			componNFFTara.Container = this.componBrabevexFrm;
 			componNFFTara.LabelControl = this.lblNFFTara;
 			componNFFTara.EKControl = this.cpoNFFTara;
@@ -1963,7 +1965,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFFPesoLiquido = new Brabevex.Client.Component.Atomics.BrabevexNum();
 			componNFFPesoLiquido.Name = "NFFPesoLiquido";
-			componNFFPesoLiquido.SourceName = "";
+			componNFFPesoLiquido.SourceName = "NFFPesoLiquido";
 			componNFFPesoLiquido.Container = this.componBrabevexFrm;
 			componNFFPesoLiquido.LabelControl = this.lblNFFPesoLiquido;
 			componNFFPesoLiquido.EKControl = this.cpoNFFPesoLiquido;
@@ -1975,7 +1977,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFFChaveAcessoNFe = new Brabevex.Client.Component.Atomics.BrabevexText();
 			componNFFChaveAcessoNFe.Name = "NFFChaveAcessoNFe";
-			componNFFChaveAcessoNFe.SourceName = "";
+			componNFFChaveAcessoNFe.SourceName = "NFFChaveAcessoNFe";
 			componNFFChaveAcessoNFe.Container = this.componBrabevexFrm;
 			componNFFChaveAcessoNFe.LabelControl = this.lblNFFChaveAcessoNFe;
 			componNFFChaveAcessoNFe.EKControl = this.cpoNFFChaveAcessoNFe;
@@ -1986,7 +1988,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFF2Numero = new Brabevex.Client.Component.Atomics.BrabevexNum();
 			componNFF2Numero.Name = "NFF2Numero";
-			componNFF2Numero.SourceName = "";
+			componNFF2Numero.SourceName = "NFF2Numero";
 			componNFF2Numero.Container = this.componBrabevexFrm;
 			componNFF2Numero.LabelControl = this.lblNFF2Numero;
 			componNFF2Numero.EKControl = this.cpoNFF2Numero;
@@ -1997,7 +1999,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFF2Serie = new Brabevex.Client.Component.Atomics.BrabevexText();
 			componNFF2Serie.Name = "NFF2Serie";
-			componNFF2Serie.SourceName = "";
+			componNFF2Serie.SourceName = "NFF2Serie";
 			componNFF2Serie.Container = this.componBrabevexFrm;
 			componNFF2Serie.LabelControl = this.lblNFF2Serie;
 			componNFF2Serie.EKControl = this.cpoNFF2Serie;
@@ -2008,7 +2010,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFF2DataEmissao = new Brabevex.Client.Component.Atomics.BrabevexDate();
 			componNFF2DataEmissao.Name = "NFF2DataEmissao";
-			componNFF2DataEmissao.SourceName = "";
+			componNFF2DataEmissao.SourceName = "NFF2DataEmissao";
 			componNFF2DataEmissao.Container = this.componBrabevexFrm;
 			componNFF2DataEmissao.LabelControl = this.lblNFF2DataEmissao;
 			componNFF2DataEmissao.EKControl = this.cpoNFF2DataEmissao;
@@ -2019,7 +2021,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFF2Fornecedor = new Brabevex.Client.Component.Atomics.BrabevexUserObject();
 			componNFF2Fornecedor.Name = "NFF2Fornecedor";
-			componNFF2Fornecedor.SourceName = "";
+			componNFF2Fornecedor.SourceName = "NFF2Fornecedor";
 			componNFF2Fornecedor.Container = this.componBrabevexFrm;
 			componNFF2Fornecedor.LabelControl = this.lblNFF2Fornecedor;
 			componNFF2Fornecedor.EKControl = this.cpoNFF2Fornecedor;
@@ -2036,7 +2038,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFF2Volume = new Brabevex.Client.Component.Atomics.BrabevexNum();
 			componNFF2Volume.Name = "NFF2Volume";
-			componNFF2Volume.SourceName = "";
+			componNFF2Volume.SourceName = "NFF2Volume";
 			componNFF2Volume.Container = this.componBrabevexFrm;
 			componNFF2Volume.LabelControl = this.lblNFF2Volume;
 			componNFF2Volume.EKControl = this.cpoNFF2Volume;
@@ -2047,7 +2049,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFF2PrecoUnitario = new Brabevex.Client.Component.Atomics.BrabevexNum();
 			componNFF2PrecoUnitario.Name = "NFF2PrecoUnitario";
-			componNFF2PrecoUnitario.SourceName = "";
+			componNFF2PrecoUnitario.SourceName = "NFF2PrecoUnitario";
 			componNFF2PrecoUnitario.Container = this.componBrabevexFrm;
 			componNFF2PrecoUnitario.LabelControl = this.lblNFF2PrecoUnitario;
 			componNFF2PrecoUnitario.EKControl = this.cpoNFF2PrecoUnitario;
@@ -2058,7 +2060,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFF2Frete = new Brabevex.Client.Component.Atomics.BrabevexNum();
 			componNFF2Frete.Name = "NFF2Frete";
-			componNFF2Frete.SourceName = "";
+			componNFF2Frete.SourceName = "NFF2Frete";
 			componNFF2Frete.Container = this.componBrabevexFrm;
 			componNFF2Frete.LabelControl = this.lblNFF2Frete;
 			componNFF2Frete.EKControl = this.cpoNFF2Frete;
@@ -2069,7 +2071,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFF2BaseCalculoICMS = new Brabevex.Client.Component.Atomics.BrabevexNum();
 			componNFF2BaseCalculoICMS.Name = "NFF2BaseCalculoICMS";
-			componNFF2BaseCalculoICMS.SourceName = "";
+			componNFF2BaseCalculoICMS.SourceName = "NFF2BaseCalculoICMS";
 			componNFF2BaseCalculoICMS.Container = this.componBrabevexFrm;
 			componNFF2BaseCalculoICMS.LabelControl = this.lblNFF2BaseCalculoICMS;
 			componNFF2BaseCalculoICMS.EKControl = this.cpoNFF2BaseCalculoICMS;
@@ -2080,7 +2082,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFF2AliquotaICMS = new Brabevex.Client.Component.Atomics.BrabevexPercent();
 			componNFF2AliquotaICMS.Name = "NFF2AliquotaICMS";
-			componNFF2AliquotaICMS.SourceName = "";
+			componNFF2AliquotaICMS.SourceName = "NFF2AliquotaICMS";
 			componNFF2AliquotaICMS.Container = this.componBrabevexFrm;
 			componNFF2AliquotaICMS.LabelControl = this.lblNFF2AliquotaICMS;
 			componNFF2AliquotaICMS.EKControl = this.cpoNFF2AliquotaICMS;
@@ -2091,7 +2093,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFF2ValorICMS = new Brabevex.Client.Component.Atomics.BrabevexNum();
 			componNFF2ValorICMS.Name = "NFF2ValorICMS";
-			componNFF2ValorICMS.SourceName = "";
+			componNFF2ValorICMS.SourceName = "NFF2ValorICMS";
 			componNFF2ValorICMS.Container = this.componBrabevexFrm;
 			componNFF2ValorICMS.LabelControl = this.lblNFF2ValorICMS;
 			componNFF2ValorICMS.EKControl = this.cpoNFF2ValorICMS;
@@ -2102,7 +2104,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFF2ValorTotal = new Brabevex.Client.Component.Atomics.BrabevexNum();
 			componNFF2ValorTotal.Name = "NFF2ValorTotal";
-			componNFF2ValorTotal.SourceName = "";
+			componNFF2ValorTotal.SourceName = "NFF2ValorTotal";
 			componNFF2ValorTotal.Container = this.componBrabevexFrm;
 			componNFF2ValorTotal.LabelControl = this.lblNFF2ValorTotal;
 			componNFF2ValorTotal.EKControl = this.cpoNFF2ValorTotal;
@@ -2113,7 +2115,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFF2PesoBruto = new Brabevex.Client.Component.Atomics.BrabevexNum();
 			componNFF2PesoBruto.Name = "NFF2PesoBruto";
-			componNFF2PesoBruto.SourceName = "";
+			componNFF2PesoBruto.SourceName = "NFF2PesoBruto";
 			componNFF2PesoBruto.Container = this.componBrabevexFrm;
 			componNFF2PesoBruto.LabelControl = this.lblNFF2PesoBruto;
 			componNFF2PesoBruto.EKControl = this.cpoNFF2PesoBruto;
@@ -2124,7 +2126,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFF2Tara = new Brabevex.Client.Component.Atomics.BrabevexNum();
 			componNFF2Tara.Name = "NFF2Tara";
-			componNFF2Tara.SourceName = "";
+			componNFF2Tara.SourceName = "NFF2Tara";
 			componNFF2Tara.Container = this.componBrabevexFrm;
 			componNFF2Tara.LabelControl = this.lblNFF2Tara;
 			componNFF2Tara.EKControl = this.cpoNFF2Tara;
@@ -2135,7 +2137,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFF2PesoLiquido = new Brabevex.Client.Component.Atomics.BrabevexNum();
 			componNFF2PesoLiquido.Name = "NFF2PesoLiquido";
-			componNFF2PesoLiquido.SourceName = "";
+			componNFF2PesoLiquido.SourceName = "NFF2PesoLiquido";
 			componNFF2PesoLiquido.Container = this.componBrabevexFrm;
 			componNFF2PesoLiquido.LabelControl = this.lblNFF2PesoLiquido;
 			componNFF2PesoLiquido.EKControl = this.cpoNFF2PesoLiquido;
@@ -2147,7 +2149,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componNFF2ChaveAcessoNFe = new Brabevex.Client.Component.Atomics.BrabevexText();
 			componNFF2ChaveAcessoNFe.Name = "NFF2ChaveAcessoNFe";
-			componNFF2ChaveAcessoNFe.SourceName = "";
+			componNFF2ChaveAcessoNFe.SourceName = "NFF2ChaveAcessoNFe";
 			componNFF2ChaveAcessoNFe.Container = this.componBrabevexFrm;
 			componNFF2ChaveAcessoNFe.LabelControl = this.lblNFF2ChaveAcessoNFe;
 			componNFF2ChaveAcessoNFe.EKControl = this.cpoNFF2ChaveAcessoNFe;
@@ -2317,7 +2319,8 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			componReferenciaPreco.Required = false;
 			componReferenciaPreco.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("","FrmReferenciaPreco","PelsaZa.SGE.Siderurgia.Carvao.Fronteira","SelReferenciaPreco","","frm:2165","Referência de Preço");
 			componReferenciaPreco.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("","FrmReferenciaPreco","PelsaZa.SGE.Siderurgia.Carvao.Fronteira","FrmReferenciaPreco","","frm:2165","Referência de Preço");
-			componReferenciaPreco.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("","Brabevex","Brabevex.Primitive","BrabevexNatural","v,9","");
+			componReferenciaPreco.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("","Brabevex","Brabevex.Primitive","BrabevexWord","v,10","");
+			componReferenciaPreco.ClientProviders[1] = new Brabevex.Reflection.BrabevexProviderInfo("","Brabevex","Brabevex.Primitive","BrabevexNatural","v,9","");
 			componReferenciaPreco.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("","e-SGE","PelsaZa.SGE.Siderurgia.Entidade","ReferenciaPreco","","");
 
 			componVolumeNota = new Brabevex.Client.Component.Atomics.BrabevexNum();
@@ -2675,7 +2678,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 			componBoletimFornecedor = new Brabevex.Client.Component.Atomics.BrabevexUserObject();
 			componBoletimFornecedor.Name = "BoletimFornecedor";
-			componBoletimFornecedor.SourceName = "";
+			componBoletimFornecedor.SourceName = "BoletimFornecedor";
 			componBoletimFornecedor.Container = componBrabevexFrm;
 			componBoletimFornecedor.LabelControl = lblBoletimFornecedor;
 			componBoletimFornecedor.EKControl = cpoBoletimFornecedor;
@@ -2684,12 +2687,14 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			componBoletimFornecedor.SearchControl = btnBoletimFornecedor;
 			componBoletimFornecedor.PFControl = lblBoletimFornecedorPF;
 			componBoletimFornecedor.Required = false;
-			componBoletimFornecedor.Visible = false;
-			lblBoletimFornecedor.Visible = cpoBoletimFornecedor.Visible = btnBoletimFornecedor.Visible = lblBoletimFornecedorPF.Visible = false;
+			componBoletimFornecedor.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("","Brabevex","Brabevex.Primitive","BrabevexNatural","v,9","");
+			componBoletimFornecedor.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("","e-SGE","PelsaZa.SGE.Siderurgia.Entidade","BoletimPagamento","","");
+			componBoletimFornecedor.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("","FrmBoletimPagamento","PelsaZa.SGE.Siderurgia.Carvao.Fronteira","SelBoletimPagamento","","frm:1890","Boletim Fornecedor");
+			componBoletimFornecedor.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("","FrmBoletimPagamento","PelsaZa.SGE.Siderurgia.Carvao.Fronteira","FrmBoletimPagamento","","frm:1890","Boletim Fornecedor");
 
 			componBoletimTransportador = new Brabevex.Client.Component.Atomics.BrabevexUserObject();
 			componBoletimTransportador.Name = "BoletimTransportador";
-			componBoletimTransportador.SourceName = "";
+			componBoletimTransportador.SourceName = "BoletimTransportador";
 			componBoletimTransportador.Container = componBrabevexFrm;
 			componBoletimTransportador.LabelControl = lblBoletimTransportador;
 			componBoletimTransportador.EKControl = cpoBoletimTransportador;
@@ -2698,8 +2703,10 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			componBoletimTransportador.SearchControl = btnBoletimTransportador;
 			componBoletimTransportador.PFControl = lblBoletimTransportadorPF;
 			componBoletimTransportador.Required = false;
-			componBoletimTransportador.Visible = false;
-			lblBoletimTransportador.Visible = cpoBoletimTransportador.Visible = btnBoletimTransportador.Visible = lblBoletimTransportadorPF.Visible = false;
+			componBoletimTransportador.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("","Brabevex","Brabevex.Primitive","BrabevexNatural","v,9","");
+			componBoletimTransportador.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("","e-SGE","PelsaZa.SGE.Siderurgia.Entidade","BoletimPagamento","","");
+			componBoletimTransportador.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("","FrmBoletimPagamento","PelsaZa.SGE.Siderurgia.Carvao.Fronteira","SelBoletimPagamento","","frm:1890","Boletim Transportador");
+			componBoletimTransportador.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("","FrmBoletimPagamento","PelsaZa.SGE.Siderurgia.Carvao.Fronteira","FrmBoletimPagamento","","frm:1890","Boletim Transportador");
 
 			componDgPesagens = new BrabevexGrid();
 			componDgPesagensAutoId = new BrabevexAutoNumColumn();

@@ -146,7 +146,14 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				DataTable dados = Thread.CustomValue[ActImportarPLCDescarga.DADOS_PLC] as DataTable;
 				if (dados != null) {
 					Thread.CustomValue.Remove(ActImportarPLCDescarga.DADOS_PLC);
+					// the action runs from the shown ticket (the form hides actions while editing): its data go into an edit the user saves
+					if (!Utilidades.ModoEdicao(FormCompon) && !Utilidades.ModoCriacao(FormCompon))
+						btnBrabevexEdit_Click(sender, e);
 					PopularDadosPLC(dados);
+					// each discharge's weight is a weighing of the unloading, as a weight read from the scale is
+					foreach (DataRow linha in dados.Rows)
+						RegistrarPesagem(Convert.ToDecimal(linha["Peso"]));
+					componPesoInstantaneo.Validate("");
 				}
 			} catch (Exception exception) {
 				if (Thread.Exception.Number == 0)

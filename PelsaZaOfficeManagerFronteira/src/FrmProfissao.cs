@@ -1,0 +1,75 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Brabevex.Client.Component.Atomics;
+using Brabevex.Reflection;
+
+namespace PelsaZa.OfficeManager.Fronteira
+{
+	/// <summary>Register of the professions (frm:1139; the profession fields of the funnel screens expand it): name.</summary>
+	public class FrmProfissao : Brabevex.Client.Presentation.Forms.FrmBrabevexDetailEntry, Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry,
+		Brabevex.Client.Presentation.Forms.IFrmBrabevexData, Brabevex.Client.Presentation.Forms.IFrmBrabevex, System.IDisposable, Brabevex.Client.Presentation.Forms.IFrmBrabevexNet
+	{
+		private const string FORM_VERSION = "1";
+		private BrabevexAutoNum componAutoId;
+		private BrabevexText componNome;
+		private Panel cpoBrabevexRoot;
+		private Label lblNome;
+		private TextBox cpoNome;
+
+		public FrmProfissao(Brabevex.Client.Context.BrabevexThreadContext thread) : base(thread)
+		{
+			InitializeComponent();
+			this.Size = new Size(thread.Presentation.FormWidth, thread.Presentation.FormHeight);
+			Thread.Presentation.SetSkin(this);
+			ConfigureComponentHandler();
+		}
+
+		private void InitializeComponent()
+		{
+			cpoBrabevexRoot = new Panel { Name = "cpoBrabevexRoot", Location = new Point(10, 112), Size = new Size(700, 300) };
+			SuspendLayout();
+			lblNome = new Label { Name = "lblNome", Text = "Nome", Location = new Point(10, 10), Size = new Size(400, 17) };
+			cpoNome = new TextBox { Name = "cpoNome", Location = new Point(10, 27), Size = new Size(400, 21), TabIndex = 2 };
+			cpoBrabevexRoot.Controls.AddRange(new Control[] { lblNome, cpoNome });
+			Controls.Add(cpoBrabevexRoot);
+			Name = "FrmProfissao";
+			Text = "Profissão";
+			ResumeLayout(false);
+		}
+
+		private void ConfigureComponentHandler()
+		{
+			componAutoId = new BrabevexAutoNum();
+			componAutoId.Name = "AutoId";
+			componAutoId.SourceName = "AutoId";
+			componAutoId.Container = componBrabevexFrm;
+			componAutoId.Required = true;
+			componAutoId.Visible = false;
+			componNome = Campo("Nome", lblNome, cpoNome, "v,60");
+			componBrabevexFrm.Form = this;
+			componBrabevexFrm.DescLineCompons[0] = componNome;
+			componBrabevexFrm.PKCompons[0] = componAutoId;
+			componBrabevexFrm.SearchProvider = new BrabevexProviderInfo("", "FrmProfissao", "PelsaZa.OfficeManager.Fronteira", "SelProfissao", "", "frm:1139", "");
+			componBrabevexFrm.SetComplInfo("1139", FORM_VERSION, "Profissao", "PelsaZa.OfficeManager.Entidade.Profissao", false);
+			SetFormHandlers();
+		}
+
+		private BrabevexText Campo(string nome, Label rotulo, TextBox caixa, string formato)
+		{
+			BrabevexText c = new BrabevexText();
+			c.Name = nome;
+			c.SourceName = nome;
+			c.Container = componBrabevexFrm;
+			c.LabelControl = rotulo;
+			c.EKControl = caixa;
+			c.Required = true;
+			c.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", formato, "");
+			c.GotFocusHandler = new EventHandler(c.GotFocus);
+			c.ValidatingHandler = delegate(object sender, System.ComponentModel.CancelEventArgs e) {
+				try { c.Validate(caixa.Text); } catch { e.Cancel = true; }
+			};
+			return c;
+		}
+	}
+}

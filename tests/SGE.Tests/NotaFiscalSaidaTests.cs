@@ -1,0 +1,244 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using Brabevex.Client.Component;
+using Brabevex.Client.Presentation.Forms;
+using Brabevex.Flow;
+using Brabevex.Reflection;
+using Brabevex.Server.Boundary;
+using Brabevex.Server.Persistence;
+using PelsaZa.SGE.Entidade;
+using PelsaZa.SGE.NotasFiscais.Fronteira;
+using Xunit;
+using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
+using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
+using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+
+namespace SGE.Tests
+{
+	/// <summary>
+	/// Issue 11, part 134: the output invoice FrmNotaFiscalSaida with its server FrmNotaFiscalSaidaSv (part 138)
+	/// through the in-process boundary, and the screen as the menu opens it. Needs the database of db/setup.sh (user admin/admin).
+	/// </summary>
+	public class NotaFiscalSaidaTests : IDisposable
+	{
+		private const string OBJ = "NotaFiscalSaida";
+		private static readonly string[] FRM = { "", "FrmNotaFiscalSaida", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaida", "", "frm:1603", OBJ };
+		private readonly BrabevexBoundaryBroker boundary;
+
+		public NotaFiscalSaidaTests()
+		{
+			DataSet session = new DataSet();
+			DataTable info = session.Tables.Add("SessionInfo");
+			foreach (string col in new string[] { "Id", "UserId", "UserPassword", "UserCulture", "Sufix" })
+				info.Columns.Add(col);
+			info.Rows.Add("t", "admin", "admin", "pt-BR", "");
+			boundary = new BrabevexBoundaryBroker(session);
+		}
+
+		public void Dispose()
+		{
+			boundary.Dispose();
+		}
+
+		private static void SemErro(DataSet ret)
+		{
+			bool erro = ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0;
+			Assert.False(erro, erro ? Convert.ToString(ret.Tables["Exception"].Rows[0]["Description"]) + " " + Convert.ToString(ret.Tables["Exception"].Rows[0]["DescCompl"]) : "");
+		}
+
+		private static void Evento(DataTable tabela, DataRow linha, short ev)
+		{
+			if (!tabela.Columns.Contains("BrabevexObj_Ev"))
+				tabela.Columns.Add("BrabevexObj_Ev", typeof(short));
+			if (linha != null)
+				linha["BrabevexObj_Ev"] = ev;
+		}
+
+		private DataSet Salvar(DataSet tree)
+		{
+			foreach (DataTable t in tree.Tables)
+				Evento(t, null, 0);
+			DataSet ret = boundary.UpdateObjectTree(tree, new string[] { OBJ, "0", OBJ, "0" }, FRM, "", null);
+			SemErro(ret);
+			return ret;
+		}
+
+		private DataSet Ler(int id)
+		{
+			DataSet filtros = BrabevexFilter.MountSet();
+			BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filtros), "AutoId", id, filtros);
+			DataSet lido = boundary.FillObjectTree(filtros, null, new string[] { "True", "1", "False", "0" }, new string[] { OBJ, "0", "PelsaZa.SGE.Entidade.NotaFiscalSaida" }, FRM, "", null);
+			SemErro(lido);
+			lido.Tables.Remove("CustomValue");
+			return lido;
+		}
+
+		[Fact]
+		public void AnOutputInvoiceWithAProductLineIsSavedAndReadThroughItsServer()
+		{
+			int numero = new Random().Next(100000000, 999999999);
+			DataSet tree = boundary.MountObjectTree(new string[] { OBJ, "0", "PelsaZa.SGE.Entidade.NotaFiscalSaida" }, FRM, null);
+			SemErro(tree);
+			tree.Tables.Remove("CustomValue");
+			DataRow nota = tree.Tables[OBJ].NewRow();
+			nota["Numero"] = numero;
+			nota["DataEmissao"] = new DateTime(2031, 5, 6);
+			nota["ValorTotalNota"] = 30m;
+			tree.Tables[OBJ].Rows.Add(nota);
+			Evento(tree.Tables[OBJ], nota, 1);
+			DataTable produtos = tree.Relations[OBJ + ".Produtos"].ChildTable;
+			DataRow item = produtos.NewRow();
+			item["NFSItem"] = nota["AutoId"];
+			item["DescricaoMaterial"] = "Barra 134";
+			item["Quantidade"] = 3m;
+			item["ValorUnitario"] = 10m;
+			item["ValorTotal"] = 30m;
+			produtos.Rows.Add(item);
+			Evento(produtos, item, 1);
+
+			int id = Convert.ToInt32(Salvar(tree).Tables[OBJ].Rows[0]["AutoId"]);
+			DataSet lido = Ler(id);
+			Assert.Equal(numero, Convert.ToInt32(lido.Tables[OBJ].Rows[0]["Numero"]));
+			DataRow linha = Assert.Single(lido.Relations[OBJ + ".Produtos"].ChildTable.Select());
+			Assert.Equal("Barra 134", linha["DescricaoMaterial"]);
+			Assert.Equal(30m, Convert.ToDecimal(linha["ValorTotal"]));
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				pb.ExecuteNonQuery("delete from itensnfsproduto where nfsitem = @p0", id);
+				pb.ExecuteNonQuery("delete from notasfiscaissaida where autoid = @p0", id);
+			}
+		}
+
+		/// <summary>A complementary debit typed in the screen's credit/debit grid is saved with the invoice (the total is abated by it on the screen).</summary>
+		[Fact]
+		public void AComplementaryDebitIsSavedWithTheInvoice()
+		{
+			DataSet tree = boundary.MountObjectTree(new string[] { OBJ, "0", "PelsaZa.SGE.Entidade.NotaFiscalSaida" }, FRM, null);
+			SemErro(tree);
+			tree.Tables.Remove("CustomValue");
+			DataRow nota = tree.Tables[OBJ].NewRow();
+			nota["Numero"] = new Random().Next(100000000, 999999999);
+			nota["DataEmissao"] = new DateTime(2031, 5, 7);
+			tree.Tables[OBJ].Rows.Add(nota);
+			Evento(tree.Tables[OBJ], nota, 1);
+			DataTable cds = tree.Relations[OBJ + ".CreditosDebitosComplementares"].ChildTable;
+			DataRow cd = cds.NewRow();
+			cd["NotaFiscalSaida"] = nota["AutoId"];
+			cd["TipoCreditoDebito"] = "D";
+			cd["Valor"] = 4.5m;
+			cds.Rows.Add(cd);
+			Evento(cds, cd, 1);
+
+			int id = Convert.ToInt32(Salvar(tree).Tables[OBJ].Rows[0]["AutoId"]);
+			DataRow lido = Assert.Single(Ler(id).Relations[OBJ + ".CreditosDebitosComplementares"].ChildTable.Select());
+			Assert.Equal("D", lido["TipoCreditoDebito"]);
+			Assert.Equal(4.5m, Convert.ToDecimal(lido["Valor"]));
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				pb.ExecuteNonQuery("delete from creditosdebitoscomplementaresnfs where notafiscalsaida = @p0", id);
+				pb.ExecuteNonQuery("delete from notasfiscaissaida where autoid = @p0", id);
+			}
+		}
+
+		/// <summary>The screen reads the operation type's complementary-invoice flag and tax situations (its totals stop on a
+		/// complementary invoice); a type without them answers "N" and empty keys.</summary>
+		[Fact]
+		public void TheOperationTypeInfoTheScreenReadsCarriesTheComplementaryFlagAndTaxSituations()
+		{
+			string codigo = "K" + new Random().Next(1000, 9999);
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				pb.BeginTransaction();
+				TipoOperacaoNF tipo = new TipoOperacaoNF(pb);
+				tipo.CreateNew(); tipo.Codigo = codigo; tipo.EntradaSaida = "S"; tipo.NotaFiscalComplementar = "S"; tipo.Update();
+				Brabevex.Collections.BrabevexHashTable info = new PelsaZa.SGE.NotasFiscais.ControleSv.ControleTipoOperacao(pb).MontarOpcoesTipoOperacao(tipo.AutoId);
+				Assert.Equal("S", info["NotaFiscalComplementar"]);
+				Assert.Equal("", info["SituacaoTributariaCOFINS"]);
+				tipo.NotaFiscalComplementar = null; tipo.Update();
+				info = new PelsaZa.SGE.NotasFiscais.ControleSv.ControleTipoOperacao(pb).MontarOpcoesTipoOperacao(tipo.AutoId);
+				Assert.Equal("N", info["NotaFiscalComplementar"]);
+				pb.CloseTransaction();
+			}
+		}
+
+		private static List<string> Responder(Action action)
+		{
+			List<string> mensagens = new List<string>();
+			using (Timer timer = new Timer { Interval = 200 })
+			{
+				timer.Tick += delegate
+				{
+					foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+						if (form.Modal && !form.InvokeRequired)
+						{
+							if (form.GetType().Name.StartsWith("Sel"))
+								form.GetType().GetMethod("btnBrabevexClose_Click").Invoke(form, new object[] { null, EventArgs.Empty });
+							else
+							{
+								mensagens.Add(Textos(form));
+								form.DialogResult = DialogResult.Cancel;
+							}
+						}
+				};
+				timer.Start();
+				action();
+			}
+			return mensagens;
+		}
+
+		private static string Textos(Control pai)
+		{
+			string texto = pai.Text;
+			foreach (Control filho in pai.Controls)
+				texto += " " + Textos(filho);
+			return texto;
+		}
+
+		/// <summary>The screen opens on the current (first) company's invoice settings: made when the company has none (its id, else 0).</summary>
+		private static int ConfiguracaoDaEmpresa()
+		{
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				if (pb.ExecuteQuery("select 1 from empresas where codigo is not null").Rows.Count == 0)
+					pb.ExecuteNonQuery("insert into empresas (codigo) values ('T1')");
+				int empresa = Convert.ToInt32(pb.ExecuteQuery("select autoid from empresas where codigo is not null order by autoid limit 1").Rows[0][0]);
+				if (pb.ExecuteQuery("select 1 from configuracoesnotasfiscais where empresaconfiguracao = @p0", empresa).Rows.Count > 0)
+					return 0;
+				return Convert.ToInt32(pb.ExecuteQuery("insert into configuracoesnotasfiscais (empresaconfiguracao) values (@p0) returning autoid", empresa).Rows[0][0]);
+			}
+		}
+
+		[Fact]
+		public void FromItsMenuTheScreenOpensAndRefusesAnInvoiceWithoutItsRequiredFields()
+		{
+			int criada = ConfiguracaoDaEmpresa();
+			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
+			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
+			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
+			thread.OpenSession("admin", "admin", "");
+			IFrmBrabevex aberto = null;
+			List<string> abrindo = Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaida"), ref aberto, "", 211, thread); });
+			Assert.True(abrindo.Count == 0, string.Join(" | ", abrindo));
+			FrmNotaFiscalSaida frm = Assert.IsType<FrmNotaFiscalSaida>(aberto);
+			try
+			{
+				frm.Show();
+				List<string> novo = Responder(delegate { frm.btnBrabevexNew_Click(null, EventArgs.Empty); });
+				Assert.True(novo.Count == 0, string.Join(" | ", novo));
+				List<string> mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				// BrabevexCl 29: a required field left empty (number, series, operation type, client)
+				Assert.True(mensagens.Exists(m => m.Contains("[BrabevexCl,29]")), string.Join(" | ", mensagens));
+				Assert.Equal(29, thread.Exception.Number);
+			}
+			finally
+			{
+				frm.Close();
+				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+					pb.ExecuteNonQuery("delete from configuracoesnotasfiscais where autoid = @p0", criada);
+			}
+		}
+	}
+}

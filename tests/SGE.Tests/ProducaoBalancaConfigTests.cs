@@ -1,0 +1,142 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using Brabevex.Client.Component;
+using Brabevex.Client.Presentation.Forms;
+using Brabevex.Reflection;
+using Brabevex.Collections;
+using Brabevex.Flow;
+using Brabevex.Server.Boundary;
+using Brabevex.Server.Forms;
+using Brabevex.Server.Persistence;
+using PelsaZa.OfficeManager.ControleGn;
+using PelsaZa.SGE.Siderurgia.FronteiraSv;
+using Xunit;
+using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
+using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
+using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+
+namespace SGE.Tests
+{
+	/// <summary>
+	/// Issue 15: the device and cutoff configurations 152 FrmSaidaProdutoAcabado and 159 FrmTicketPA read from their server twins.
+	/// Company T5B and its internal parameter are the test's own rows.
+	/// </summary>
+	public class ProducaoBalancaConfigTests : IDisposable
+	{
+		private readonly BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null));
+
+		public ProducaoBalancaConfigTests()
+		{
+			pb.ExecuteNonQuery("insert into empresas (codigo) select 'T5B' where not exists (select 1 from empresas where codigo = 'T5B');" +
+				"delete from parametrosinternos where filtroempresa = 'T5B'");
+			((System.Collections.Hashtable)pb.Thread.Session.CustomValue)["EmpresaCorrente"] = "T5B";
+		}
+
+		public void Dispose()
+		{
+			pb.ExecuteNonQuery("delete from parametrosinternos where filtroempresa = 'T5B'; delete from ticketspas where numero = 915151; delete from empresas where codigo = 'T5B'");
+			pb.Dispose();
+		}
+
+		private string Operacao(BrabevexDataEntrySv sv, string op)
+		{
+			DataSet ret = sv.ProcessOperation(op, BrabevexRemoteMethod.MountParametersSet(new BrabevexHashTable(), pb.Thread));
+			return Convert.ToString(BrabevexRemoteMethod.GetReturnedValue(ret, pb.Thread));
+		}
+
+		[Fact]
+		public void TicketPAConfigurationCarriesTheProductionCutoffOnlyWhenSet()
+		{
+			FrmTicketPASv sv = new FrmTicketPASv(pb);
+			Assert.Equal(DateTime.MinValue, UtilidadesGn.LerDateTime(UtilidadesGn.Desserializar(Operacao(sv, "ObterDadosConfiguracao3549")), "DataLimiteProducao"));
+			pb.ExecuteNonQuery("insert into parametrosinternos (nomeparametro, filtroempresa, valor) values ('DataLimiteProducao', 'T5B', '2026-01-31')");
+			Assert.Equal(new DateTime(2026, 1, 31), UtilidadesGn.LerDateTime(UtilidadesGn.Desserializar(Operacao(sv, "ObterDadosConfiguracao3549")), "DataLimiteProducao"));
+		}
+
+		[Fact]
+		public void TicketPADatedUpToTheCutoffIsNotEdited()
+		{
+			pb.ExecuteNonQuery("insert into ticketspas (empresaticket, numero, dataentrada, alarmado, pesoliquido, tara) select autoid, 915151, '2026-01-10', false, 30000, 15000 " +
+				"from empresas where codigo = 'T5B'; insert into parametrosinternos (nomeparametro, filtroempresa, valor) values ('DataLimiteProducao', 'T5B', '2026-01-31')");
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
+			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
+			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
+			thread.OpenSession("admin", "admin", "");
+			thread.Session.CustomValue["EmpresaCorrente"] = "T5B";
+			IFrmBrabevex aberto = null;
+			Responder(() => BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Fronteira", "FrmTicketPA"), ref aberto, "", 0, thread), delegate(Form sel)
+			{
+				Control campo = sel.Controls.Find("cpoNumero", true)[0];
+				sel.GetType().GetMethod("cpoNumero_GotFocus").Invoke(sel, new object[] { campo, EventArgs.Empty });
+				campo.Text = "915151";
+				sel.GetType().GetMethod("cpoNumero_Validating").Invoke(sel, new object[] { campo, new CancelEventArgs() });
+				Responder(() => ((Button)sel.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick(), null);
+				((ListView)sel.Controls.Find("dgBrabevexObjs", true)[0]).Items[0].Selected = true;
+				Responder(() => sel.GetType().GetMethod("dgBrabevexObjs_Select_Click").Invoke(sel, new object[] { null, EventArgs.Empty }), null);
+			});
+			Form frm = Assert.IsAssignableFrom<Form>(aberto);
+			try
+			{
+				Assert.Contains("915151", Textos(frm));
+				List<string> caixas = Responder(() => frm.GetType().GetMethod("btnBrabevexEdit_Click").Invoke(frm, new object[] { null, EventArgs.Empty }), null);
+				Assert.Contains("data limite da produção", string.Join(" ", caixas) + thread.Exception.FullDescription);
+			}
+			finally
+			{
+				frm.Close();
+			}
+		}
+
+		/// <summary>Runs action while a timer answers its modal boxes (noting their texts); a search screen is handed to busca.</summary>
+		private static List<string> Responder(Action action, Action<Form> busca)
+		{
+			List<string> mensagens = new List<string>();
+			using (Timer timer = new Timer { Interval = 200 })
+			{
+				timer.Tick += delegate
+				{
+					foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+						if (form.Modal && !form.InvokeRequired && form.Visible)
+						{
+							timer.Stop();
+							if (form.GetType().Name.StartsWith("Sel") && busca != null)
+								busca(form);
+							else
+							{
+								mensagens.Add(Textos(form));
+								form.DialogResult = DialogResult.Cancel;
+							}
+							timer.Start();
+						}
+				};
+				timer.Start();
+				action();
+			}
+			return mensagens;
+		}
+
+		private static string Textos(Control parent)
+		{
+			string text = parent.Text;
+			if (parent is ListView)
+				foreach (ListViewItem item in ((ListView)parent).Items)
+					foreach (ListViewItem.ListViewSubItem sub in item.SubItems)
+						text += " " + sub.Text;
+			foreach (Control child in parent.Controls)
+				text += " " + Textos(child);
+			return text;
+		}
+
+		[Fact]
+		public void SaidaProdutoAcabadoHasNoCameraNorMessagePanel()
+		{
+			FrmSaidaProdutoAcabadoSv sv = new FrmSaidaProdutoAcabadoSv(pb);
+			Assert.Equal("", Operacao(sv, "ObterConfiguracaoSerialPainelMensagem3547"));
+			Assert.Equal("", Operacao(sv, "ObterInformacoesCFTV3536"));
+		}
+	}
+}

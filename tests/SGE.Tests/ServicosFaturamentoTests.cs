@@ -1,0 +1,117 @@
+using System;
+using System.Collections;
+using System.Data;
+using Brabevex.Flow;
+using Brabevex.Server.Persistence;
+using PelsaZa.OfficeManager.ControleGn;
+using PelsaZa.SGE.Servicos.CtrlServicos.FronteiraSv;
+using Xunit;
+using ServerApp = Brabevex.Server.Context.BrabevexApplicationContext;
+using ServerSession = Brabevex.Server.Context.BrabevexSessionContext;
+using ServerThread = Brabevex.Server.Context.BrabevexThreadContext;
+
+namespace SGE.Tests
+{
+	/// <summary>016 ActGerarDocumentosReceberContratos through its server side and 049's ControleFaturamento (company FT6).</summary>
+	public class ServicosFaturamentoTests
+	{
+		private readonly BrabevexPersistenceBroker pb;
+		private readonly ServerSession session;
+
+		public ServicosFaturamentoTests()
+		{
+			session = new ServerSession(new ServerApp());
+			session.UserId = "admin";
+			session.CustomValue["EmpresaCorrente"] = "FT6";
+			pb = new BrabevexPersistenceBroker(new ServerThread(session));
+			pb.ExecuteNonQuery("delete from contratosdocumentosreceber where contrato in (select autoid from contratos where observacao like 'FT6%');" +
+				"delete from documentosreceber where empresadocumento = 'FT6'; delete from contratos where observacao like 'FT6%';" +
+				"insert into pessoas (nome, tipo) select v.n, 'J' from (values ('FT6 Empresa'), ('FT6 Cliente')) v(n) where not exists (select 1 from pessoas where nome = v.n);" +
+				"insert into empresas (codigo, pessoa) select 'FT6', autoid from pessoas where nome = 'FT6 Empresa' and not exists (select 1 from empresas where codigo = 'FT6');" +
+				"insert into clientes (codigocliente, pessoacliente, empresacliente) select 7616, autoid, 'FT6' from pessoas where nome = 'FT6 Cliente' and not exists (select 1 from clientes where codigocliente = 7616);" +
+				"insert into utilitarioscontasreceber (filtroempresa, ap_datadocumento) select 'FT6', 'P' where not exists (select 1 from utilitarioscontasreceber where filtroempresa = 'FT6');" +
+				"insert into tiposdocumentos (codigo, descricao) select 'FT6D', 'FT6 duplicata' where not exists (select 1 from tiposdocumentos where codigo = 'FT6D');" +
+				"insert into condicoespagamento (codigo) select 'FT6' where not exists (select 1 from condicoespagamento where codigo = 'FT6');" +
+				"delete from parcelascondicaopagamento where condicaoparcela = (select autoid from condicoespagamento where codigo = 'FT6');" +
+				"insert into parcelascondicaopagamento (condicaoparcela, numerodias, percentual) select c.autoid, v.d, 0.5 from condicoespagamento c, (values (0), (30)) v(d) where c.codigo = 'FT6';" +
+				"insert into agentesrecebedores (codigo, descricao, empresaagrecebedor) select 'FT6AG', 'FT6 banco', 'FT6' where not exists (select 1 from agentesrecebedores where codigo = 'FT6AG');" +
+				"insert into tiposrecebimentos (codigo, descricao) select 'FT6', 'FT6 carteira' where not exists (select 1 from tiposrecebimentos where codigo = 'FT6');" +
+				"insert into contasdeapuracao (estrutura, descricao) select 'FT6', 'FT6 receita' where not exists (select 1 from contasdeapuracao where estrutura = 'FT6');" +
+				"insert into centrosresultados (estrutura, descricao) select 'FT6', 'FT6 centro' where not exists (select 1 from centrosresultados where estrutura = 'FT6');" +
+				"insert into contratos (cliente, datainicio, datatermino, ativo, observacao, diapagamentomensal, filtroempresa, centroresultadocontrato) select c.autoid, " +
+				"'2026-01-01', '2027-12-31', true, v.o, 10, e.autoid, r.autoid from clientes c, empresas e, centrosresultados r, (values ('FT6A'), ('FT6B')) v(o) " +
+				"where c.codigocliente = 7616 and e.codigo = 'FT6' and r.estrutura = 'FT6';" +
+				"insert into ajustescontratuais (contrato, data, databaseindice) select autoid, '2026-01-01', '2026-01-01' from contratos where observacao like 'FT6%';" +
+				"insert into valoresservico (ajustecontratual, valorfinal) select a.autoid, v.v from ajustescontratuais a join contratos c on c.autoid = a.contrato, " +
+				"(values (600.00), (400.00)) v(v) where c.observacao = 'FT6A'");
+		}
+
+		private int Id(string sql)
+		{
+			return Convert.ToInt32(pb.ExecuteQuery(sql).Rows[0][0]);
+		}
+
+		private DataSet Gerar(params int[] contratos)
+		{
+			DataTable lista = new DataTable("Contratos");
+			lista.Columns.Add("Codigo");
+			foreach (int c in contratos)
+				lista.Rows.Add(c);
+			DataSet ds = new DataSet();
+			ds.Tables.Add(lista);
+			session.CustomValue[ActGerarDocumentosReceberContratosSv.CONTRATOS] = UtilidadesGn.DataSetParaXML(ds);
+			DataSet set = BrabevexFilter.MountSet();
+			int linha = BrabevexFilter.CreateMainRow(set);
+			BrabevexFilter.CreateSimpleField(linha, "TipoDocumento", Id("select autoid from tiposdocumentos where codigo = 'FT6D'"), set);
+			BrabevexFilter.CreateSimpleField(linha, "CondicaoPagamento", Id("select autoid from condicoespagamento where codigo = 'FT6'"), set);
+			BrabevexFilter.CreateSimpleField(linha, "AgenteRecebedor", Id("select autoid from agentesrecebedores where codigo = 'FT6AG'"), set);
+			BrabevexFilter.CreateSimpleField(linha, "TipoRecebimento", Id("select autoid from tiposrecebimentos where codigo = 'FT6'"), set);
+			BrabevexFilter.CreateSimpleField(linha, "ContaApuracao", Id("select autoid from contasdeapuracao where estrutura = 'FT6'"), set);
+			string layout = "";
+			return new ActGerarDocumentosReceberContratosSv(pb).Process(set, new string[0], ref layout);
+		}
+
+		[Fact]
+		public void ConcluirMakesTheContractsReceivablesByThePaymentTerms()
+		{
+			int contrato = Id("select autoid from contratos where observacao = 'FT6A'");
+			DataSet ret = Gerar(contrato);
+			Assert.Equal(2, ret.Tables[0].Rows.Count);
+			Assert.True(session.CustomValue.ContainsKey(ActGerarDocumentosReceberContratosSv.DOCUMENTOS));
+			DataTable docs = pb.ExecuteQuery("select d.valordocumentoreceber, d.datavencimentodocumento from documentosreceber d join contratosdocumentosreceber l " +
+				"on l.documentoreceber = d.autoid where l.contrato = @p0 order by d.numerodocumento", contrato);
+			Assert.Equal(2, docs.Rows.Count);
+			Assert.Equal(500m, Convert.ToDecimal(docs.Rows[0][0]));
+			Assert.Equal(500m, Convert.ToDecimal(docs.Rows[1][0]));
+			Assert.True(Convert.ToDateTime(docs.Rows[1][1]) > Convert.ToDateTime(docs.Rows[0][1]));
+		}
+
+		[Fact]
+		public void TheClientsDueDaysMoveTheDueDateToTheNextListedDay()
+		{
+			pb.ExecuteNonQuery("delete from diasvencimentoscliente where clientevencimento = (select autoid from clientes where codigocliente = 7616);" +
+				"insert into diasvencimentoscliente (clientevencimento, diavencimento) select c.autoid, v.d from clientes c, (values (5), (25)) v(d) where c.codigocliente = 7616");
+			try
+			{
+				int contrato = Id("select autoid from contratos where observacao = 'FT6A'");
+				Gerar(contrato);
+				DateTime primeiro = Convert.ToDateTime(pb.ExecuteQuery("select min(d.datavencimentodocumento) from documentosreceber d join contratosdocumentosreceber l " +
+					"on l.documentoreceber = d.autoid where l.contrato = @p0", contrato).Rows[0][0]);
+				Assert.InRange(primeiro.Day, 25, 27);
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from diasvencimentoscliente where clientevencimento = (select autoid from clientes where codigocliente = 7616)");
+			}
+		}
+
+		[Fact]
+		public void AContractWithoutServiceValuesIsRefused()
+		{
+			int contrato = Id("select autoid from contratos where observacao = 'FT6B'");
+			Exception erro = Assert.Throws<InvalidOperationException>(() => Gerar(contrato));
+			Assert.Contains("não tem serviços", erro.Message);
+			Assert.Equal(0, Id("select count(*) from contratosdocumentosreceber where contrato = " + contrato));
+		}
+	}
+}
