@@ -42,6 +42,12 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			Coluna(new BrabevexNumColumn(), "AutoId", "AutoId", 9, false, "BrabevexInteger", "");
 		}
 
+		/// <summary>Shows the AutoId column, labelled Código.</summary>
+		protected void MostrarCodigo()
+		{
+			Coluna((BrabevexColumn)componDgBrabevexObjs.Compons["AutoId"], "AutoId", "Código", 9, true, "BrabevexInteger", "");
+		}
+
 		public override void Dispose()
 		{
 			if (componBrabevexFrm != null)
@@ -52,14 +58,14 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			base.Dispose(true);
 		}
 
-		/// <summary>A text filter on the entity's column nome, beside the previous one.</summary>
-		protected void Filtro(string nome, string rotulo, int largura, string primitivo, string formato)
+		/// <summary>A text filter (or the given field, e.g. a BrabevexNum) on the entity's column nome, beside the previous one.</summary>
+		protected void Filtro(string nome, string rotulo, int largura, string primitivo, string formato, BrabevexText campo = null)
 		{
 			Label lbl = new Label { Name = "lbl" + nome, Text = rotulo, Location = new Point(x, 10), Size = new Size(largura, 15) };
 			TextBox cpo = new TextBox { Name = "cpo" + nome, Location = new Point(x, 25), Size = new Size(largura, 21), TabIndex = 3 + cpoBrabevexRoot.Controls.Count };
 			cpoBrabevexRoot.Controls.AddRange(new Control[] { lbl, cpo });
 			x += largura + 10;
-			BrabevexText c = new BrabevexText();
+			BrabevexText c = campo ?? new BrabevexText();
 			c.Name = nome;
 			c.SourceName = nome;
 			c.Container = componBrabevexFrm;
