@@ -35,42 +35,24 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
 		private void ConfigureComponentHandler()
 		{
-			componItemNFE = Objeto(0, "ItemNFE", "Item", 9, true, false);
-			componItemNFE.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexAutoNum", "", "");
-			componItemNFE.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "ItemNFEProduto", "", "");
-			componItemNFE.SearchProvider = new BrabevexProviderInfo("", "FrmItemNFEProduto", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelItemNFEProduto", "", "Item");
-			componMaterialItem = Objeto(1, "MaterialItem", "Material", 8, false, false);
-			componMaterialItem.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,8", "");
-			componMaterialItem.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "Material", "", "");
-			componMaterialItem.SearchProvider = new BrabevexProviderInfo("", "FrmMaterial", "PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira", "SelMaterial", "", "Material");
-			componCFOp = Objeto(2, "CFOp", "CFOp", 5, true, true);
-			componCFOp.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,5", "");
-			componCFOp.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "CFOp", "", "");
-			componCFOp.SearchProvider = new BrabevexProviderInfo("", "FrmCFOp", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelCFOp", "", "CFOp");
-			componSituacaoTributariaA = Objeto(3, "SituacaoTributariaA", "Situação Tributária A", 1, false, true);
-			componSituacaoTributariaA.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "f,1", "");
-			componSituacaoTributariaA.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "SituacaoTributariaA", "", "");
-			componSituacaoTributariaA.SearchProvider = new BrabevexProviderInfo("", "FrmSituacaoTributariaA", "PelsaZa.SGE.Vendas.Fronteira", "SelSituacaoTributariaA", "", "Situação Tributária A");
-			componSituacaoTributariaB = Objeto(4, "SituacaoTributariaB", "Situação Tributária B", 2, false, true);
-			componSituacaoTributariaB.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexDigitStr", "f,2", "");
-			componSituacaoTributariaB.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "SituacaoTributariaB", "", "");
-			componSituacaoTributariaB.SearchProvider = new BrabevexProviderInfo("", "FrmSituacaoTributariaB", "PelsaZa.SGE.Vendas.Fronteira", "SelSituacaoTributariaB", "", "Situação Tributária B");
-			componSituacaoTributariaIPI = Objeto(5, "SituacaoTributariaIPI", "Situação Tributária do IPI", 2, false, true);
-			componSituacaoTributariaIPI.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexDigitStr", "f,2", "");
-			componSituacaoTributariaIPI.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "SituacaoTributariaIPI", "", "");
-			componSituacaoTributariaIPI.SearchProvider = new BrabevexProviderInfo("", "FrmSituacaoTributariaIPI", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelSituacaoTributariaIPI", "", "Situação Tributária do IPI");
-			componSituacaoTributariaPIS = Objeto(6, "SituacaoTributariaPIS", "Situação Tributária do PIS", 2, true, true);
-			componSituacaoTributariaPIS.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexDigitStr", "f,2", "");
-			componSituacaoTributariaPIS.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "SituacaoTributariaPIS", "", "");
-			componSituacaoTributariaPIS.SearchProvider = new BrabevexProviderInfo("", "FrmSituacaoTributariaPIS", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelSituacaoTributariaPIS", "", "Situação Tributária do PIS");
-			componSituacaoTributariaCOFINS = Objeto(7, "SituacaoTributariaCOFINS", "Situação Tributária do COFINS", 2, true, true);
-			componSituacaoTributariaCOFINS.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexDigitStr", "f,2", "");
-			componSituacaoTributariaCOFINS.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "SituacaoTributariaCOFINS", "", "");
-			componSituacaoTributariaCOFINS.SearchProvider = new BrabevexProviderInfo("", "FrmSituacaoTributariaCOFINS", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelSituacaoTributariaCOFINS", "", "Situação Tributária do COFINS");
-			componNaturezaBCPisCofins = Objeto(8, "NaturezaBCPisCofins", "Natureza da Base de Cálculo do PIS/COFINS", 2, false, true);
-			componNaturezaBCPisCofins.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexDigitStr", "f,2", "");
-			componNaturezaBCPisCofins.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "NaturezaBCPisCofins", "", "");
-			componNaturezaBCPisCofins.SearchProvider = new BrabevexProviderInfo("", "FrmNaturezaBCPisCofins", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelNaturezaBCPisCofins", "", "Natureza da Base de Cálculo do PIS/COFINS");
+			componItemNFE = Objeto(0, "ItemNFE", "Item", 9, true, false, "BrabevexAutoNum", "", "ItemNFEProduto",
+				"FrmItemNFEProduto", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelItemNFEProduto");
+			componMaterialItem = Objeto(1, "MaterialItem", "Material", 8, false, false, "BrabevexWord", "v,8", "Material",
+				"FrmMaterial", "PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira", "SelMaterial");
+			componCFOp = Objeto(2, "CFOp", "CFOp", 5, true, true, "BrabevexWord", "v,5", "CFOp",
+				"FrmCFOp", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelCFOp");
+			componSituacaoTributariaA = Objeto(3, "SituacaoTributariaA", "Situação Tributária A", 1, false, true, "BrabevexWord", "f,1", "SituacaoTributariaA",
+				"FrmSituacaoTributariaA", "PelsaZa.SGE.Vendas.Fronteira", "SelSituacaoTributariaA");
+			componSituacaoTributariaB = Objeto(4, "SituacaoTributariaB", "Situação Tributária B", 2, false, true, "BrabevexDigitStr", "f,2", "SituacaoTributariaB",
+				"FrmSituacaoTributariaB", "PelsaZa.SGE.Vendas.Fronteira", "SelSituacaoTributariaB");
+			componSituacaoTributariaIPI = Objeto(5, "SituacaoTributariaIPI", "Situação Tributária do IPI", 2, false, true, "BrabevexDigitStr", "f,2", "SituacaoTributariaIPI",
+				"FrmSituacaoTributariaIPI", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelSituacaoTributariaIPI");
+			componSituacaoTributariaPIS = Objeto(6, "SituacaoTributariaPIS", "Situação Tributária do PIS", 2, true, true, "BrabevexDigitStr", "f,2", "SituacaoTributariaPIS",
+				"FrmSituacaoTributariaPIS", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelSituacaoTributariaPIS");
+			componSituacaoTributariaCOFINS = Objeto(7, "SituacaoTributariaCOFINS", "Situação Tributária do COFINS", 2, true, true, "BrabevexDigitStr", "f,2", "SituacaoTributariaCOFINS",
+				"FrmSituacaoTributariaCOFINS", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelSituacaoTributariaCOFINS");
+			componNaturezaBCPisCofins = Objeto(8, "NaturezaBCPisCofins", "Natureza da Base de Cálculo do PIS/COFINS", 2, false, true, "BrabevexDigitStr", "f,2", "NaturezaBCPisCofins",
+				"FrmNaturezaBCPisCofins", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelNaturezaBCPisCofins");
 			componBaseCalculoPis = Numero(9, "BaseCalculoPis", "Base de Cálculo do PIS");
 			componBaseCalculoPis.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexCurrency", "", "");
 			componAliquotaPis = Numero(10, "AliquotaPis", "Alíquota do PIS");
@@ -83,10 +65,8 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			componAliquotaCofins.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexPercent", "", "");
 			componValorCofins = Numero(14, "ValorCofins", "Valor do COFINS");
 			componValorCofins.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexCurrency", "", "");
-			componSetorSimplesRemessa = Objeto(15, "SetorSimplesRemessa", "Setor da Simples Remessa", 10, false, true);
-			componSetorSimplesRemessa.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,10", "");
-			componSetorSimplesRemessa.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "Setor", "", "");
-			componSetorSimplesRemessa.SearchProvider = new BrabevexProviderInfo("", "FrmSetor", "PelsaZa.SGE.Fronteira", "SelSetor", "", "Setor da Simples Remessa");
+			componSetorSimplesRemessa = Objeto(15, "SetorSimplesRemessa", "Setor da Simples Remessa", 10, false, true, "BrabevexWord", "v,10", "Setor",
+				"FrmSetor", "PelsaZa.SGE.Fronteira", "SelSetor");
 			Concluir(componMaterialItem, "3969", FORM_VERSION);
 		}
 	}

@@ -32,34 +32,20 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
 		private void ConfigureComponentHandler()
 		{
-			componItemNFE = Objeto(0, "ItemNFE", "Item", 9, true, false);
-			componItemNFE.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexAutoNum", "", "");
-			componItemNFE.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "ItemNFEServico", "", "");
-			componItemNFE.SearchProvider = new BrabevexProviderInfo("", "FrmItemNFEServico", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelItemNFEServico", "", "Item");
-			componServicoItem = Objeto(1, "ServicoItem", "Serviço", 6, false, false);
-			componServicoItem.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexAlphaNum", "v,6", "");
-			componServicoItem.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "ServicoPadronizado", "", "");
-			componServicoItem.SearchProvider = new BrabevexProviderInfo("", "FrmServicoPadronizado", "PelsaZa.SGE.AutoEstoque.Fronteira", "SelServicoPadronizado", "", "Serviço");
-			componCFOp = Objeto(2, "CFOp", "CFOp", 5, true, true);
-			componCFOp.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,5", "");
-			componCFOp.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "CFOp", "", "");
-			componCFOp.SearchProvider = new BrabevexProviderInfo("", "FrmCFOp", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelCFOp", "", "CFOp");
-			componSituacaoTributariaB = Objeto(3, "SituacaoTributariaB", "Situação Tributária B", 2, false, true);
-			componSituacaoTributariaB.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexDigitStr", "f,2", "");
-			componSituacaoTributariaB.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "SituacaoTributariaB", "", "");
-			componSituacaoTributariaB.SearchProvider = new BrabevexProviderInfo("", "FrmSituacaoTributariaB", "PelsaZa.SGE.Vendas.Fronteira", "SelSituacaoTributariaB", "", "Situação Tributária B");
-			componSituacaoTributariaPIS = Objeto(4, "SituacaoTributariaPIS", "Situação Tributária do PIS", 2, true, true);
-			componSituacaoTributariaPIS.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexDigitStr", "f,2", "");
-			componSituacaoTributariaPIS.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "SituacaoTributariaPIS", "", "");
-			componSituacaoTributariaPIS.SearchProvider = new BrabevexProviderInfo("", "FrmSituacaoTributariaPIS", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelSituacaoTributariaPIS", "", "Situação Tributária do PIS");
-			componSituacaoTributariaCOFINS = Objeto(5, "SituacaoTributariaCOFINS", "Situação Tributária do COFINS", 2, true, true);
-			componSituacaoTributariaCOFINS.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexDigitStr", "f,2", "");
-			componSituacaoTributariaCOFINS.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "SituacaoTributariaCOFINS", "", "");
-			componSituacaoTributariaCOFINS.SearchProvider = new BrabevexProviderInfo("", "FrmSituacaoTributariaCOFINS", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelSituacaoTributariaCOFINS", "", "Situação Tributária do COFINS");
-			componNaturezaBCPisCofins = Objeto(6, "NaturezaBCPisCofins", "Natureza da Base de Cálculo do PIS/COFINS", 2, false, true);
-			componNaturezaBCPisCofins.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexDigitStr", "f,2", "");
-			componNaturezaBCPisCofins.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "NaturezaBCPisCofins", "", "");
-			componNaturezaBCPisCofins.SearchProvider = new BrabevexProviderInfo("", "FrmNaturezaBCPisCofins", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelNaturezaBCPisCofins", "", "Natureza da Base de Cálculo do PIS/COFINS");
+			componItemNFE = Objeto(0, "ItemNFE", "Item", 9, true, false, "BrabevexAutoNum", "", "ItemNFEServico",
+				"FrmItemNFEServico", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelItemNFEServico");
+			componServicoItem = Objeto(1, "ServicoItem", "Serviço", 6, false, false, "BrabevexAlphaNum", "v,6", "ServicoPadronizado",
+				"FrmServicoPadronizado", "PelsaZa.SGE.AutoEstoque.Fronteira", "SelServicoPadronizado");
+			componCFOp = Objeto(2, "CFOp", "CFOp", 5, true, true, "BrabevexWord", "v,5", "CFOp",
+				"FrmCFOp", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelCFOp");
+			componSituacaoTributariaB = Objeto(3, "SituacaoTributariaB", "Situação Tributária B", 2, false, true, "BrabevexDigitStr", "f,2", "SituacaoTributariaB",
+				"FrmSituacaoTributariaB", "PelsaZa.SGE.Vendas.Fronteira", "SelSituacaoTributariaB");
+			componSituacaoTributariaPIS = Objeto(4, "SituacaoTributariaPIS", "Situação Tributária do PIS", 2, true, true, "BrabevexDigitStr", "f,2", "SituacaoTributariaPIS",
+				"FrmSituacaoTributariaPIS", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelSituacaoTributariaPIS");
+			componSituacaoTributariaCOFINS = Objeto(5, "SituacaoTributariaCOFINS", "Situação Tributária do COFINS", 2, true, true, "BrabevexDigitStr", "f,2", "SituacaoTributariaCOFINS",
+				"FrmSituacaoTributariaCOFINS", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelSituacaoTributariaCOFINS");
+			componNaturezaBCPisCofins = Objeto(6, "NaturezaBCPisCofins", "Natureza da Base de Cálculo do PIS/COFINS", 2, false, true, "BrabevexDigitStr", "f,2", "NaturezaBCPisCofins",
+				"FrmNaturezaBCPisCofins", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelNaturezaBCPisCofins");
 			componBaseCalculoPis = Numero(7, "BaseCalculoPis", "Base de Cálculo do PIS");
 			componBaseCalculoPis.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexCurrency", "", "");
 			componAliquotaPis = Numero(8, "AliquotaPis", "Alíquota do PIS");

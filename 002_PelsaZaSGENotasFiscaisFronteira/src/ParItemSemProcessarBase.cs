@@ -7,6 +7,7 @@ using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Event;
+using Brabevex.Reflection;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {
@@ -57,6 +58,17 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 		protected BrabevexUserObject Objeto(int linha, string nome, string rotulo, int tamanho, bool obrigatorio, bool habilitado)
 		{
 			return painel.Objeto(linha, nome, rotulo, tamanho, obrigatorio, habilitado);
+		}
+
+		/// <summary>A lookup field with its type (tipo, complemento), its entity and its search (tela/busca in namespace ns, titled by its label).</summary>
+		protected BrabevexUserObject Objeto(int linha, string nome, string rotulo, int tamanho, bool obrigatorio, bool habilitado, string tipo, string complemento,
+			string entidade, string tela, string ns, string busca)
+		{
+			BrabevexUserObject campo = Objeto(linha, nome, rotulo, tamanho, obrigatorio, habilitado);
+			campo.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", tipo, complemento, "");
+			campo.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", entidade, "", "");
+			campo.SearchProvider = new BrabevexProviderInfo("", tela, ns, busca, "", rotulo);
+			return campo;
 		}
 
 		protected BrabevexNum Numero(int linha, string nome, string rotulo)
