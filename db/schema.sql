@@ -2416,3 +2416,66 @@ alter table lancamentoscomplrenegociacoes add column if not exists percnegociado
 alter table utilitarioscontasreceber add column if not exists ap_datadocumento varchar(1);
 alter table tiposdocumentos add column if not exists gerainterfacecontabil boolean;
 create table if not exists diasvencimentoscliente (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), clientevencimento integer, diavencimento integer);
+
+-- vend11 (session 7): CT-e, drawback, process and collection-document grids of the output invoice (PelsaZa.SGE.Entidade)
+create table if not exists pontospassagemtransporte (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), cte integer, codigopassagem varchar(15), codigodestino varchar(15), codigorotaentrega varchar(10));
+create table if not exists veiculoscte (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), cte integer, veiculoassociado integer);
+create table if not exists documentosoriginarioscte (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), cte integer, tipodocumentooriginario varchar(2), numero varchar(60), chaveacessonfe varchar(44), valortotalprodutos numeric(18,6), valortotal numeric(18,6), quantidade numeric(18,6), unidade varchar(10), tipomedida varchar(20));
+create table if not exists seguroscargacte (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), cte integer, responsavel varchar(1), seguradora varchar(30), apolice varchar(20));
+create table if not exists processosreferenciadosdrawbacknfs (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), notafiscal integer, numero varchar(60), origem varchar(1));
+create table if not exists processosreferenciadosnfs (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), notafiscal integer, numero varchar(60), origem varchar(1));
+create table if not exists documentosarrecadacaonfs (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), notafiscal integer, numerodocumento varchar(60), valor numeric(18,6), datavencimento timestamp);
+-- ==== sup16 (session 7): purchase orders (FrmOrdemCompra, 006 authorisation), purchase processes, price collections ====
+alter table ordenscompra add column if not exists situacao varchar(1) default 'N';
+alter table ordenscompra add column if not exists condicaopagamento integer;
+alter table ordenscompra add column if not exists centroresultado integer;
+alter table ordenscompra add column if not exists processocompra integer;
+alter table ordenscompra add column if not exists setor integer;
+alter table ordenscompra add column if not exists comprador integer;
+alter table ordenscompra add column if not exists autorizante integer;
+alter table ordenscompra add column if not exists dataautorizacao timestamp;
+alter table ordenscompra add column if not exists observacao text;
+alter table processoscompras add column if not exists codigo integer;
+alter table processoscompras add column if not exists descricao varchar(60);
+alter table processoscompras add column if not exists data timestamp;
+alter table coletasprecos add column if not exists descricao varchar(60);
+alter table coletasprecos add column if not exists data timestamp;
+alter table coletasprecos add column if not exists processo integer;
+alter table coletasprecos add column if not exists moeda integer;
+alter table coletasprecos add column if not exists observacao text;
+alter table itenspedidoscompra add column if not exists processocompra integer;
+alter table ordenscompra add column if not exists freteitens boolean default false;
+alter table ordenscompra add column if not exists descontoglobalabsoluto numeric(18,6);
+alter table ordenscompra add column if not exists moedacompra integer;
+create table if not exists itenspedidoscoletamaterial (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), coletamaterial integer, itempedido integer, quantidade numeric(18,6));
+-- ==== end sup16 (session 7) ====
+
+-- carv14 (session 7): furnaces (Frm/SelForno), the furnace and date of a corrida, the furnace of a scale PLC
+create table if not exists fornos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60));
+alter table corridas add column if not exists forno integer;
+alter table corridas add column if not exists data timestamp;
+alter table itensbalancaplc add column if not exists forno integer;
+-- and the weighing, hour and remark of a chemical analysis (FrmAnaliseQuimica, 145/146's ListaAnalise)
+alter table analisesquimicas add column if not exists pesagemanalise integer;
+alter table analisesquimicas add column if not exists hora varchar(8);
+alter table analisesquimicas add column if not exists observacao text;
+-- and the weighing verifications of a product ticket (FrmAfericaoPesagemPorConjunto, 152/159's "Aferir Pesagem")
+create table if not exists afericoespesagemporconjunto (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
+  ticketaferido integer, dataafericao timestamp, pesoaferido integer, observacao varchar(255));
+
+-- cart12 (session 7): a development is typed company.code (its fields' keys)
+alter table empreendimentos add column if not exists codigo varchar(30);
+
+-- regnf (session 7): portfolio registers of 082's filters (TipoUnidadeEmpreendimento, RegiaoEmpreendimento over regioes, FaixaPrecoUnidadeEmpreendimento)
+create table if not exists tiposunidadeempreendimento (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
+  codigo varchar(6), descricao varchar(60), percentualcomissaocoordenador numeric(18,6), percentualcomissaocorretor numeric(18,6),
+  percentualcomissaocorretora numeric(18,6), percentualcomissaoempreendmnto numeric(18,6), percentualcomissaooutro1 numeric(18,6), percentualcomissaooutro2 numeric(18,6));
+alter table regioes add column if not exists codigo varchar(10);
+create table if not exists faixasprecounidadeempreendimento (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
+  codigo varchar(10), descricao varchar(60), empresaprecificadora integer, precoreferencia numeric(18,6));
+
+-- regfin (session 7): the sale proposal a pre-entry comes from (FrmPreLancamentoContabilCRx, 147's "Visualizar Prelançamentos Contábeis")
+alter table prelancamentoscontabeis add column if not exists propostavendaorigem integer;
+
+-- act16 (session 7): the state of a check-in service (098 PopularServicos fills "Pendente")
+alter table servicosexecutadosveiculo add column if not exists situacao varchar(20);

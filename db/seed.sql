@@ -977,3 +977,35 @@ where not exists (select 1 from tiposcreditopiscofins x where x.codigo = g.c || 
 -- ==== end nf10 (session 6) ====
 -- ==== cart12c (session 6): menu row of FrmModeloRecebimento (frm:4401) under Carteira > Cadastros ====
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2703, 239, 'Modelo Recebimento', 8, 'SGE', 'PelsaZa.SGE.CarteiraClientes.Fronteira', 'FrmModeloRecebimento', '') on conflict do nothing;
+-- ==== fin7a (session 7, issue 7): refusals of the receivable, receipt and write-off screens (FrmDocumentosReceberSv, FrmRecebimentoSv, FrmDocumentoBaixaSv) ====
+insert into brabevex_message (module, number, text) values
+  ('FrmDocumentosReceberSv', 1, 'O valor do documento a receber deve ser maior que zero:'),
+  ('FrmDocumentosReceberSv', 2, 'O desconto deve estar entre zero e o valor do documento:'),
+  ('FrmDocumentosReceberSv', 3, 'O vencimento não pode ser anterior à data de emissão:'),
+  ('FrmDocumentosReceberSv', 4, 'Já existe um documento a receber deste tipo com este número e série na empresa:'),
+  ('FrmDocumentosReceberSv', 5, 'O total a receber não pode ficar abaixo do principal já recebido:'),
+  ('FrmDocumentosReceberSv', 6, 'O documento tem recebimentos; exclua-os antes de excluir o documento:'),
+  ('FrmRecebimentoSv', 1, 'O documento a receber está cancelado:'),
+  ('FrmRecebimentoSv', 2, 'O valor recebido deve ser maior que zero:'),
+  ('FrmRecebimentoSv', 3, 'O valor principal recebido deve estar entre zero e o saldo do documento:'),
+  ('FrmDocumentoBaixaSv', 1, 'A data do crédito não pode ser anterior à data do recebimento:') on conflict do nothing;
+
+-- regfin (session 7): menu rows of the bank screens no other screen opens (issue 7): the investment situations (FrmSituacaoAplicacao, frm:1184,
+-- the list of FrmDocumentoBancos' Situação field) and the bank-document issue (ActEmissaoDocumentoBancos, frm:1887 = 224's mn1887)
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1187, 562, 'Situacao de Aplicacao', 14, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'FrmSituacaoAplicacao', '') on conflict do nothing;
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1887, 614, 'Emissao de Documento', 4, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'ActEmissaoDocumentoBancos', '') on conflict do nothing;
+
+-- nf10 (session 7): menu row of the entry invoice FrmNotaFiscalEntrada (frm:1601; 224's mn766, free) under Faturamento de Entrada > Lançamentos
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (766, 1969, 'Nota Fiscal Entrada', 17, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'FrmNotaFiscalEntrada', '');
+
+-- carv14 (session 7): menu row of the company's charcoal configuration (FrmConfiguracaoCarvao frm:1749; 224's mn1749, free) under Controle de Carvão > Cadastros
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1749, 1385, 'Configuracao do Carvao', 12, 'SGE', 'PelsaZa.SGE.Siderurgia.Carvao.Fronteira', 'FrmConfiguracaoCarvao', '') on conflict do nothing;
+-- ==== sup16 (session 7, issue 16): purchase orders and price collections under Controle de Materiais > Cadastros; 006's messages ====
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1115, 682, 'Ordem de Compra', 6, 'SGE', 'PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira', 'FrmOrdemCompra', '') on conflict do nothing;
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1116, 682, 'Coleta de Preços', 7, 'SGE', 'PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira', 'FrmColetaPreco', '') on conflict do nothing;
+insert into brabevex_message (module, number, text) values
+  ('ActAutorizarComprasCl', 1, 'Não foi possível recuperar as ordens de compra.'),
+  ('ActAutorizarComprasCl', 2, 'Data inválida.'),
+  ('ActAutorizarComprasCl', 3, 'Número inválido.') on conflict do nothing;
+-- regnf (session 7): FrmSerieNotaFiscal (frm:2977) is named only by the invoices' link lists (their series field is a list): its menu row (224's mn1477)
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1477, 1969, 'Serie Nota Fiscal', 18, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'FrmSerieNotaFiscal', '') on conflict do nothing;

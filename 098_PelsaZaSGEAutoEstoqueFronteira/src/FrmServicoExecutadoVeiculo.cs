@@ -28,6 +28,9 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira
 		private Brabevex.Client.Component.Atomics.BrabevexNum componValorTotal;
 		private System.Windows.Forms.Label lblValorTotal;
 		private System.Windows.Forms.TextBox cpoValorTotal;
+		private Brabevex.Client.Component.Atomics.BrabevexText componSituacao;
+		private System.Windows.Forms.Label lblSituacao;
+		private System.Windows.Forms.TextBox cpoSituacao;
 		private System.Windows.Forms.Panel cpoBrabevexRoot;
 
 		public FrmServicoExecutadoVeiculo(Brabevex.Client.Context.BrabevexThreadContext thread) : base(thread)
@@ -55,6 +58,8 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira
 			this.cpoQuantidade = new System.Windows.Forms.TextBox();
 			this.lblValorTotal = new System.Windows.Forms.Label();
 			this.cpoValorTotal = new System.Windows.Forms.TextBox();
+			this.lblSituacao = new System.Windows.Forms.Label { Name = "lblSituacao", Text = "Situação", Location = new System.Drawing.Point(10, 240), Size = new System.Drawing.Size(300, 17) };
+			this.cpoSituacao = new System.Windows.Forms.TextBox { Name = "cpoSituacao", Location = new System.Drawing.Point(10, 257), Size = new System.Drawing.Size(200, 21), TabIndex = 7 };
 			this.SuspendLayout();
 			this.cpoBrabevexRoot.Name = "cpoBrabevexRoot";
 			this.cpoBrabevexRoot.Location = new System.Drawing.Point(10, 112);
@@ -113,7 +118,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira
 			this.cpoValorTotal.Location = new System.Drawing.Point(10, 211);
 			this.cpoValorTotal.Size = new System.Drawing.Size(200, 21);
 			this.cpoValorTotal.TabIndex = 6;
-			this.cpoBrabevexRoot.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblServicoExecutado, this.cpoServicoExecutado, this.lblServicoExecutadoPF, this.btnServicoExecutado, this.lblExecutante, this.cpoExecutante, this.lblExecutantePF, this.btnExecutante, this.lblValorUnitario, this.cpoValorUnitario, this.lblQuantidade, this.cpoQuantidade, this.lblValorTotal, this.cpoValorTotal });
+			this.cpoBrabevexRoot.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblServicoExecutado, this.cpoServicoExecutado, this.lblServicoExecutadoPF, this.btnServicoExecutado, this.lblExecutante, this.cpoExecutante, this.lblExecutantePF, this.btnExecutante, this.lblValorUnitario, this.cpoValorUnitario, this.lblQuantidade, this.cpoQuantidade, this.lblValorTotal, this.cpoValorTotal, this.lblSituacao, this.cpoSituacao });
 			this.Controls.Add(this.cpoBrabevexRoot);
 			this.Name = "FrmServicoExecutadoVeiculo";
 			this.Text = "Serviços";
@@ -202,6 +207,16 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira
 			this.componValorTotal.EKControl = this.cpoValorTotal;
 			this.componValorTotal.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoValorTotal_Validating);
 			this.componValorTotal.GotFocusHandler = new System.EventHandler(this.cpoValorTotal_GotFocus);
+			this.componSituacao = new Brabevex.Client.Component.Atomics.BrabevexText();
+			this.componSituacao.Container = this.componBrabevexFrm;
+			this.componSituacao.Name = "Situacao";
+			this.componSituacao.SourceName = "Situacao";
+			this.componSituacao.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo( "", "Brabevex", "Brabevex.Primitive", "BrabevexString", @"v,20" );
+			this.componSituacao.LabelControl = this.lblSituacao;
+			this.componSituacao.EKControl = this.cpoSituacao;
+			this.componSituacao.ValidatingHandler = delegate(object sender, System.ComponentModel.CancelEventArgs e) {
+				try { componSituacao.Validate(cpoSituacao.Text); } catch { e.Cancel = true; } };
+			this.componSituacao.GotFocusHandler = delegate(object sender, System.EventArgs e) { componSituacao.GotFocus(sender, e); };
 			this.componBrabevexFrm.Form = this;
 			this.componBrabevexFrm.DescLineCompons[0] = this.componServicoExecutado;
 			this.componBrabevexFrm.PKCompons[0] = this.componAutoId;

@@ -328,12 +328,12 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 // The payment and authorization restrictions apply only when the edit comes from
                 // the Edit button. Other callers of this handler skip them, and nature filling
                 // below then always runs.
-                if (sender.Equals(btnBrabevexEdit) && possuiPagamentoNaoCancelado(componAutoId.PKValue))
+                if (btnBrabevexEdit.Equals(sender) && possuiPagamentoNaoCancelado(componAutoId.PKValue))
                 {
                     Thread.Presentation.ShowMessage("Não é possivel editar alguns atributos deste documento", "Este compromisso possui pagamentos", "Para editar estes atributos é preciso excluir os pagamentos do documento");
                     this.MudarHabilitacao(false);
                 }
-                else if (sender.Equals(btnBrabevexEdit) && PossuiCompromissoAutorizado((int)componAutoId.PKValue))
+                else if (btnBrabevexEdit.Equals(sender) && PossuiCompromissoAutorizado((int)componAutoId.PKValue))
                 {
                     Thread.Presentation.ShowMessage("Não é possivel editar alguns atributos deste documento", "Este documento possui compromissos autorizados", "Para editar estes atributos é preciso cancelar as autorizações dos compromissos do documento");
                     this.MudarHabilitacao(false);
@@ -342,7 +342,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 {
                     // With automatic numbering, the type and number fields are locked because the
                     // number is generated.
-                    if (sender.Equals(btnBrabevexEdit) && VerificarTipoNumeracaoAutomatica((int) componTipoDocDocumento.PKValue))
+                    if (btnBrabevexEdit.Equals(sender) && VerificarTipoNumeracaoAutomatica((int) componTipoDocDocumento.PKValue))
                     {
                         cpoTipoDocDocumento.Enabled = false;
                         cpoNumeroDocumento.Enabled = false;

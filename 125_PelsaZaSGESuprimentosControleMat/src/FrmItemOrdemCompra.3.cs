@@ -506,7 +506,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
                // The minimum applies only when PrecisaValidarCampo says the field needs checking.
                // Values below 0.1 are rejected, so 0.05 and 0 both fail. The bare exception exists
                // only to reach the catch block, which reports error 1 and rolls the field back.
-               if(Utilidades.ObterValorCampoDecimal(componICMS) < 0.1m) 
+               if(Utilidades.ObterValorCampoDecimal(componICMS) != 0m && Utilidades.ObterValorCampoDecimal(componICMS) < 0.1m) 
 					{
                   throw(new Exception());
 						}
@@ -550,7 +550,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
                componIPI.Validate(cpoIPI.Text);
             if(Utilidades.PrecisaValidarCampo(componIPI))
             {
-				   if(Utilidades.ObterValorCampoDecimal(componIPI) < 0.1m)
+				   if(Utilidades.ObterValorCampoDecimal(componIPI) != 0m && Utilidades.ObterValorCampoDecimal(componIPI) < 0.1m)
                   {
 						   throw(new Exception());
                   }

@@ -24,6 +24,14 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 			AddChildCollection("PreLancamentosContabeis", typeof(PreLancamentoContabil), PreLancamentoContabil.NFSOrigem_Name);
 			AddChildCollection("Apuracao", typeof(PreLancNFSApuracao), PreLancNFSApuracao.DocumentoApuracao_Name);
 			AddChildCollection("CreditosDebitosComplementares", typeof(CreditoDebitoComplementarNFS), CreditoDebitoComplementarNFS.NotaFiscalSaida_Name);
+			AddChildCollection("ListaTickets", typeof(NotaFSTicketPA), NotaFSTicketPA.NFS_Name);
+			AddChildCollection("PontosPassagem", typeof(PontoPassagemTransporte), PontoPassagemTransporte.CTe_Name);
+			AddChildCollection("Veiculos", typeof(VeiculoCTe), VeiculoCTe.CTe_Name);
+			AddChildCollection("DocumentosOriginarios", typeof(DocumentoOriginarioCTe), DocumentoOriginarioCTe.CTe_Name);
+			AddChildCollection("SegurosCarga", typeof(SeguroCargaCTe), SeguroCargaCTe.CTe_Name);
+			AddChildCollection("ProcessosReferenciados", typeof(ProcessoReferenciadoNFS), ProcessoReferenciadoNFS.NotaFiscal_Name);
+			AddChildCollection("DocumentosArrecadacaoReferenciados", typeof(DocumentoArrecadacaoNFS), DocumentoArrecadacaoNFS.NotaFiscal_Name);
+			AddChildCollection("ProcessosReferenciadosDrawback", typeof(ProcessoReferenciadoDrawbackNFS), ProcessoReferenciadoDrawbackNFS.NotaFiscal_Name);
 			return BrabevexTypeDef.Of(typeof(NotaFiscalSaida));
 		}
 

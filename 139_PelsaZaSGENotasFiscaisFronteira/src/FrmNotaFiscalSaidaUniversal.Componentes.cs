@@ -2215,7 +2215,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 		}
 
 		/// <summary>The fields bound to NotaFiscalSaida (frm:5182, served by FrmNotaFiscalSaidaUniversalSv) and the grids to its child collections;
-		/// the tickets, transport (CT-e), insurance, source documents and drawback grids stay unbound: their entities and detail screens are in no part.</summary>
+		/// the transport (CT-e) grids link their rows through "CTe", the drawback grid through "NotaFiscal".</summary>
 		private void ConfigureComponentHandler()
 		{
 			this.componEmpresaNota = new BrabevexUserObject();
@@ -4365,6 +4365,275 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			this.componDgListaTickets.MountColumnsHandler = new Brabevex.Client.Component.Compounds.BrabevexGridMountColumnsHandler(this.dgListaTickets_MountColumns);
 			this.componDgListaTickets.FillHandler = new Brabevex.Client.Component.Compounds.BrabevexGridFillHandler(this.dgListaTickets_Fill);
 			this.componDgListaTickets.MountRowHandler = new Brabevex.Client.Component.Compounds.BrabevexGridMountRowHandler(this.dgListaTickets_MountRow);
+			this.componDgPontosPassagem = new Brabevex.Client.Component.Compounds.BrabevexGrid();
+			this.componDgPontosPassagemAutoId = new BrabevexAutoNumColumn();
+			this.componDgPontosPassagemAutoId.Name = "AutoId";
+			this.componDgPontosPassagemAutoId.SourceName = "AutoId";
+			this.componDgPontosPassagemAutoId.Container = this.componDgPontosPassagem;
+			this.componDgPontosPassagemAutoId.Label = "Id";
+			this.componDgPontosPassagemAutoId.DataLength = 12;
+			this.componDgPontosPassagemAutoId.PfLength = 12;
+			this.componDgPontosPassagemAutoId.Visible = false;
+			this.componDgPontosPassagemCTe = new BrabevexUserObjectColumn();
+			this.componDgPontosPassagemCTe.Name = "CTe";
+			this.componDgPontosPassagemCTe.SourceName = "CTe";
+			this.componDgPontosPassagemCTe.Container = this.componDgPontosPassagem;
+			this.componDgPontosPassagemCTe.Label = "CT-e";
+			this.componDgPontosPassagemCTe.DataLength = 12;
+			this.componDgPontosPassagemCTe.PfLength = 30;
+			this.componDgPontosPassagemCTe.Visible = false;
+			this.componDgPontosPassagemCTe.PfType = (int)Brabevex.Client.Component.Atomics.BrabevexColumn.PF_TYPE.NAME;
+			this.componDgPontosPassagemCTe.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "NotaFiscalSaida", "", "");
+			this.componDgPontosPassagemCodigoPassagem = new BrabevexTextColumn();
+			this.componDgPontosPassagemCodigoPassagem.Name = "CodigoPassagem";
+			this.componDgPontosPassagemCodigoPassagem.SourceName = "CodigoPassagem";
+			this.componDgPontosPassagemCodigoPassagem.Container = this.componDgPontosPassagem;
+			this.componDgPontosPassagemCodigoPassagem.Label = "Passagem";
+			this.componDgPontosPassagemCodigoPassagem.DataLength = 12;
+			this.componDgPontosPassagemCodigoPassagem.PfLength = 12;
+			this.componDgPontosPassagemCodigoDestino = new BrabevexTextColumn();
+			this.componDgPontosPassagemCodigoDestino.Name = "CodigoDestino";
+			this.componDgPontosPassagemCodigoDestino.SourceName = "CodigoDestino";
+			this.componDgPontosPassagemCodigoDestino.Container = this.componDgPontosPassagem;
+			this.componDgPontosPassagemCodigoDestino.Label = "Destino";
+			this.componDgPontosPassagemCodigoDestino.DataLength = 12;
+			this.componDgPontosPassagemCodigoDestino.PfLength = 12;
+			this.componDgPontosPassagemCodigoRotaEntrega = new BrabevexTextColumn();
+			this.componDgPontosPassagemCodigoRotaEntrega.Name = "CodigoRotaEntrega";
+			this.componDgPontosPassagemCodigoRotaEntrega.SourceName = "CodigoRotaEntrega";
+			this.componDgPontosPassagemCodigoRotaEntrega.Container = this.componDgPontosPassagem;
+			this.componDgPontosPassagemCodigoRotaEntrega.Label = "Rota de Entrega";
+			this.componDgPontosPassagemCodigoRotaEntrega.DataLength = 12;
+			this.componDgPontosPassagemCodigoRotaEntrega.PfLength = 12;
+			this.componDgPontosPassagem.Name = "PontosPassagem";
+			this.componDgPontosPassagem.ObjectName = "PontosPassagem";
+			this.componDgPontosPassagem.SourceName = "PontosPassagem";
+			this.componDgPontosPassagem.Container = this.componBrabevexFrm;
+			this.componDgPontosPassagem.LabelControl = this.lblPontosPassagem;
+			this.componDgPontosPassagem.GridControl = this.dgPontosPassagem;
+			this.componDgPontosPassagem.GridType = Brabevex.Client.Component.Compounds.BrabevexGrid.GRID_TYPE.OBJ_CHILD;
+			this.componDgPontosPassagem.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmPontoPassagemTransporte", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmPontoPassagemTransporte", "", "frm:4056", "Pontos de Passagem");
+			this.componDgPontosPassagem.ExpandFiltersDef[0] = new Brabevex.Client.Component.BrabevexFilterDef("CTe", "", "=", Brabevex.Client.Component.BrabevexFilterDef.VALUE_TYPE.PH_KEY, null);
+			this.componDgPontosPassagem.NewHandler = new System.EventHandler(this.dgPontosPassagem_New_Click);
+			this.componDgPontosPassagem.EditHandler = new System.EventHandler(this.dgPontosPassagem_Edit_Click);
+			this.componDgPontosPassagem.DeleteHandler = new System.EventHandler(this.dgPontosPassagem_Delete_Click);
+			this.componDgPontosPassagem.ExpandHandler = new System.EventHandler(this.dgPontosPassagem_Expand_Click);
+			this.componDgPontosPassagem.UndoHandler = new System.EventHandler(this.dgPontosPassagem_Undo_Click);
+			this.componDgPontosPassagem.MountColumnsHandler = new Brabevex.Client.Component.Compounds.BrabevexGridMountColumnsHandler(this.dgPontosPassagem_MountColumns);
+			this.componDgPontosPassagem.FillHandler = new Brabevex.Client.Component.Compounds.BrabevexGridFillHandler(this.dgPontosPassagem_Fill);
+			this.componDgPontosPassagem.MountRowHandler = new Brabevex.Client.Component.Compounds.BrabevexGridMountRowHandler(this.dgPontosPassagem_MountRow);
+			this.componDgVeiculos = new Brabevex.Client.Component.Compounds.BrabevexGrid();
+			this.componDgVeiculosAutoId = new BrabevexAutoNumColumn();
+			this.componDgVeiculosAutoId.Name = "AutoId";
+			this.componDgVeiculosAutoId.SourceName = "AutoId";
+			this.componDgVeiculosAutoId.Container = this.componDgVeiculos;
+			this.componDgVeiculosAutoId.Label = "Id";
+			this.componDgVeiculosAutoId.DataLength = 12;
+			this.componDgVeiculosAutoId.PfLength = 12;
+			this.componDgVeiculosAutoId.Visible = false;
+			this.componDgVeiculosVeiculoAssociado = new BrabevexUserObjectColumn();
+			this.componDgVeiculosVeiculoAssociado.Name = "VeiculoAssociado";
+			this.componDgVeiculosVeiculoAssociado.SourceName = "VeiculoAssociado";
+			this.componDgVeiculosVeiculoAssociado.Container = this.componDgVeiculos;
+			this.componDgVeiculosVeiculoAssociado.Label = "Veículo";
+			this.componDgVeiculosVeiculoAssociado.DataLength = 12;
+			this.componDgVeiculosVeiculoAssociado.PfLength = 30;
+			this.componDgVeiculosVeiculoAssociado.PfType = (int)Brabevex.Client.Component.Atomics.BrabevexColumn.PF_TYPE.NAME;
+			this.componDgVeiculosVeiculoAssociado.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "Veiculo", "", "");
+			this.componDgVeiculosCTe = new BrabevexUserObjectColumn();
+			this.componDgVeiculosCTe.Name = "CTe";
+			this.componDgVeiculosCTe.SourceName = "CTe";
+			this.componDgVeiculosCTe.Container = this.componDgVeiculos;
+			this.componDgVeiculosCTe.Label = "CT-e";
+			this.componDgVeiculosCTe.DataLength = 12;
+			this.componDgVeiculosCTe.PfLength = 30;
+			this.componDgVeiculosCTe.Visible = false;
+			this.componDgVeiculosCTe.PfType = (int)Brabevex.Client.Component.Atomics.BrabevexColumn.PF_TYPE.NAME;
+			this.componDgVeiculosCTe.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "NotaFiscalSaida", "", "");
+			this.componDgVeiculos.Name = "Veiculos";
+			this.componDgVeiculos.ObjectName = "Veiculos";
+			this.componDgVeiculos.SourceName = "Veiculos";
+			this.componDgVeiculos.Container = this.componBrabevexFrm;
+			this.componDgVeiculos.LabelControl = this.lblVeiculos;
+			this.componDgVeiculos.GridControl = this.dgVeiculos;
+			this.componDgVeiculos.GridType = Brabevex.Client.Component.Compounds.BrabevexGrid.GRID_TYPE.OBJ_CHILD;
+			this.componDgVeiculos.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmVeiculoCTe", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmVeiculoCTe", "", "frm:4062", "Veículos");
+			this.componDgVeiculos.ExpandFiltersDef[0] = new Brabevex.Client.Component.BrabevexFilterDef("CTe", "", "=", Brabevex.Client.Component.BrabevexFilterDef.VALUE_TYPE.PH_KEY, null);
+			this.componDgVeiculos.NewHandler = new System.EventHandler(this.dgVeiculos_New_Click);
+			this.componDgVeiculos.EditHandler = new System.EventHandler(this.dgVeiculos_Edit_Click);
+			this.componDgVeiculos.DeleteHandler = new System.EventHandler(this.dgVeiculos_Delete_Click);
+			this.componDgVeiculos.ExpandHandler = new System.EventHandler(this.dgVeiculos_Expand_Click);
+			this.componDgVeiculos.UndoHandler = new System.EventHandler(this.dgVeiculos_Undo_Click);
+			this.componDgVeiculos.MountColumnsHandler = new Brabevex.Client.Component.Compounds.BrabevexGridMountColumnsHandler(this.dgVeiculos_MountColumns);
+			this.componDgVeiculos.FillHandler = new Brabevex.Client.Component.Compounds.BrabevexGridFillHandler(this.dgVeiculos_Fill);
+			this.componDgVeiculos.MountRowHandler = new Brabevex.Client.Component.Compounds.BrabevexGridMountRowHandler(this.dgVeiculos_MountRow);
+			this.componDgDocumentosOriginarios = new Brabevex.Client.Component.Compounds.BrabevexGrid();
+			this.componDgDocumentosOriginariosAutoId = new BrabevexAutoNumColumn();
+			this.componDgDocumentosOriginariosAutoId.Name = "AutoId";
+			this.componDgDocumentosOriginariosAutoId.SourceName = "AutoId";
+			this.componDgDocumentosOriginariosAutoId.Container = this.componDgDocumentosOriginarios;
+			this.componDgDocumentosOriginariosAutoId.Label = "Id";
+			this.componDgDocumentosOriginariosAutoId.DataLength = 12;
+			this.componDgDocumentosOriginariosAutoId.PfLength = 12;
+			this.componDgDocumentosOriginariosAutoId.Visible = false;
+			this.componDgDocumentosOriginariosCTe = new BrabevexUserObjectColumn();
+			this.componDgDocumentosOriginariosCTe.Name = "CTe";
+			this.componDgDocumentosOriginariosCTe.SourceName = "CTe";
+			this.componDgDocumentosOriginariosCTe.Container = this.componDgDocumentosOriginarios;
+			this.componDgDocumentosOriginariosCTe.Label = "CT-e";
+			this.componDgDocumentosOriginariosCTe.DataLength = 12;
+			this.componDgDocumentosOriginariosCTe.PfLength = 30;
+			this.componDgDocumentosOriginariosCTe.Visible = false;
+			this.componDgDocumentosOriginariosCTe.PfType = (int)Brabevex.Client.Component.Atomics.BrabevexColumn.PF_TYPE.NAME;
+			this.componDgDocumentosOriginariosCTe.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "NotaFiscalSaida", "", "");
+			this.componDgDocumentosOriginariosTipoDocumentoOriginario = new BrabevexAppObjectColumn();
+			this.componDgDocumentosOriginariosTipoDocumentoOriginario.Name = "TipoDocumentoOriginario";
+			this.componDgDocumentosOriginariosTipoDocumentoOriginario.SourceName = "TipoDocumentoOriginario";
+			this.componDgDocumentosOriginariosTipoDocumentoOriginario.Container = this.componDgDocumentosOriginarios;
+			this.componDgDocumentosOriginariosTipoDocumentoOriginario.Label = "Tipo";
+			this.componDgDocumentosOriginariosTipoDocumentoOriginario.DataLength = 12;
+			this.componDgDocumentosOriginariosTipoDocumentoOriginario.PfLength = 30;
+			this.componDgDocumentosOriginariosTipoDocumentoOriginario.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Enumeracoes", "TipoDocumentoOriginarioCTe", "", "");
+			this.componDgDocumentosOriginariosNumero = new BrabevexTextColumn();
+			this.componDgDocumentosOriginariosNumero.Name = "Numero";
+			this.componDgDocumentosOriginariosNumero.SourceName = "Numero";
+			this.componDgDocumentosOriginariosNumero.Container = this.componDgDocumentosOriginarios;
+			this.componDgDocumentosOriginariosNumero.Label = "Número";
+			this.componDgDocumentosOriginariosNumero.DataLength = 12;
+			this.componDgDocumentosOriginariosNumero.PfLength = 12;
+			this.componDgDocumentosOriginariosChaveAcessoNFe = new BrabevexTextColumn();
+			this.componDgDocumentosOriginariosChaveAcessoNFe.Name = "ChaveAcessoNFe";
+			this.componDgDocumentosOriginariosChaveAcessoNFe.SourceName = "ChaveAcessoNFe";
+			this.componDgDocumentosOriginariosChaveAcessoNFe.Container = this.componDgDocumentosOriginarios;
+			this.componDgDocumentosOriginariosChaveAcessoNFe.Label = "Chave de Acesso";
+			this.componDgDocumentosOriginariosChaveAcessoNFe.DataLength = 12;
+			this.componDgDocumentosOriginariosChaveAcessoNFe.PfLength = 12;
+			this.componDgDocumentosOriginarios.Name = "DocumentosOriginarios";
+			this.componDgDocumentosOriginarios.ObjectName = "DocumentosOriginarios";
+			this.componDgDocumentosOriginarios.SourceName = "DocumentosOriginarios";
+			this.componDgDocumentosOriginarios.Container = this.componBrabevexFrm;
+			this.componDgDocumentosOriginarios.LabelControl = this.lblDocumentosOriginarios;
+			this.componDgDocumentosOriginarios.GridControl = this.dgDocumentosOriginarios;
+			this.componDgDocumentosOriginarios.GridType = Brabevex.Client.Component.Compounds.BrabevexGrid.GRID_TYPE.OBJ_CHILD;
+			this.componDgDocumentosOriginarios.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmDocumentoOriginarioCTe", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmDocumentoOriginarioCTe", "", "frm:4060", "Documentos Originários");
+			this.componDgDocumentosOriginarios.ExpandFiltersDef[0] = new Brabevex.Client.Component.BrabevexFilterDef("CTe", "", "=", Brabevex.Client.Component.BrabevexFilterDef.VALUE_TYPE.PH_KEY, null);
+			this.componDgDocumentosOriginarios.NewHandler = new System.EventHandler(this.dgDocumentosOriginarios_New_Click);
+			this.componDgDocumentosOriginarios.EditHandler = new System.EventHandler(this.dgDocumentosOriginarios_Edit_Click);
+			this.componDgDocumentosOriginarios.DeleteHandler = new System.EventHandler(this.dgDocumentosOriginarios_Delete_Click);
+			this.componDgDocumentosOriginarios.ExpandHandler = new System.EventHandler(this.dgDocumentosOriginarios_Expand_Click);
+			this.componDgDocumentosOriginarios.UndoHandler = new System.EventHandler(this.dgDocumentosOriginarios_Undo_Click);
+			this.componDgDocumentosOriginarios.MountColumnsHandler = new Brabevex.Client.Component.Compounds.BrabevexGridMountColumnsHandler(this.dgDocumentosOriginarios_MountColumns);
+			this.componDgDocumentosOriginarios.FillHandler = new Brabevex.Client.Component.Compounds.BrabevexGridFillHandler(this.dgDocumentosOriginarios_Fill);
+			this.componDgDocumentosOriginarios.MountRowHandler = new Brabevex.Client.Component.Compounds.BrabevexGridMountRowHandler(this.dgDocumentosOriginarios_MountRow);
+			this.componDgSegurosCarga = new Brabevex.Client.Component.Compounds.BrabevexGrid();
+			this.componDgSegurosCargaAutoId = new BrabevexAutoNumColumn();
+			this.componDgSegurosCargaAutoId.Name = "AutoId";
+			this.componDgSegurosCargaAutoId.SourceName = "AutoId";
+			this.componDgSegurosCargaAutoId.Container = this.componDgSegurosCarga;
+			this.componDgSegurosCargaAutoId.Label = "Id";
+			this.componDgSegurosCargaAutoId.DataLength = 12;
+			this.componDgSegurosCargaAutoId.PfLength = 12;
+			this.componDgSegurosCargaAutoId.Visible = false;
+			this.componDgSegurosCargaCTe = new BrabevexUserObjectColumn();
+			this.componDgSegurosCargaCTe.Name = "CTe";
+			this.componDgSegurosCargaCTe.SourceName = "CTe";
+			this.componDgSegurosCargaCTe.Container = this.componDgSegurosCarga;
+			this.componDgSegurosCargaCTe.Label = "CT-e";
+			this.componDgSegurosCargaCTe.DataLength = 12;
+			this.componDgSegurosCargaCTe.PfLength = 30;
+			this.componDgSegurosCargaCTe.Visible = false;
+			this.componDgSegurosCargaCTe.PfType = (int)Brabevex.Client.Component.Atomics.BrabevexColumn.PF_TYPE.NAME;
+			this.componDgSegurosCargaCTe.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "NotaFiscalSaida", "", "");
+			this.componDgSegurosCargaResponsavel = new BrabevexAppObjectColumn();
+			this.componDgSegurosCargaResponsavel.Name = "Responsavel";
+			this.componDgSegurosCargaResponsavel.SourceName = "Responsavel";
+			this.componDgSegurosCargaResponsavel.Container = this.componDgSegurosCarga;
+			this.componDgSegurosCargaResponsavel.Label = "Responsável";
+			this.componDgSegurosCargaResponsavel.DataLength = 12;
+			this.componDgSegurosCargaResponsavel.PfLength = 30;
+			this.componDgSegurosCargaResponsavel.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Enumeracoes", "ResponsavelSeguroCTe", "", "");
+			this.componDgSegurosCargaSeguradora = new BrabevexTextColumn();
+			this.componDgSegurosCargaSeguradora.Name = "Seguradora";
+			this.componDgSegurosCargaSeguradora.SourceName = "Seguradora";
+			this.componDgSegurosCargaSeguradora.Container = this.componDgSegurosCarga;
+			this.componDgSegurosCargaSeguradora.Label = "Seguradora";
+			this.componDgSegurosCargaSeguradora.DataLength = 12;
+			this.componDgSegurosCargaSeguradora.PfLength = 12;
+			this.componDgSegurosCargaApolice = new BrabevexTextColumn();
+			this.componDgSegurosCargaApolice.Name = "Apolice";
+			this.componDgSegurosCargaApolice.SourceName = "Apolice";
+			this.componDgSegurosCargaApolice.Container = this.componDgSegurosCarga;
+			this.componDgSegurosCargaApolice.Label = "Apólice";
+			this.componDgSegurosCargaApolice.DataLength = 12;
+			this.componDgSegurosCargaApolice.PfLength = 12;
+			this.componDgSegurosCarga.Name = "SegurosCarga";
+			this.componDgSegurosCarga.ObjectName = "SegurosCarga";
+			this.componDgSegurosCarga.SourceName = "SegurosCarga";
+			this.componDgSegurosCarga.Container = this.componBrabevexFrm;
+			this.componDgSegurosCarga.LabelControl = this.lblSegurosCarga;
+			this.componDgSegurosCarga.GridControl = this.dgSegurosCarga;
+			this.componDgSegurosCarga.GridType = Brabevex.Client.Component.Compounds.BrabevexGrid.GRID_TYPE.OBJ_CHILD;
+			this.componDgSegurosCarga.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmSeguroCargaCTe", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmSeguroCargaCTe", "", "frm:4064", "Seguros da Carga");
+			this.componDgSegurosCarga.ExpandFiltersDef[0] = new Brabevex.Client.Component.BrabevexFilterDef("CTe", "", "=", Brabevex.Client.Component.BrabevexFilterDef.VALUE_TYPE.PH_KEY, null);
+			this.componDgSegurosCarga.NewHandler = new System.EventHandler(this.dgSegurosCarga_New_Click);
+			this.componDgSegurosCarga.EditHandler = new System.EventHandler(this.dgSegurosCarga_Edit_Click);
+			this.componDgSegurosCarga.DeleteHandler = new System.EventHandler(this.dgSegurosCarga_Delete_Click);
+			this.componDgSegurosCarga.ExpandHandler = new System.EventHandler(this.dgSegurosCarga_Expand_Click);
+			this.componDgSegurosCarga.UndoHandler = new System.EventHandler(this.dgSegurosCarga_Undo_Click);
+			this.componDgSegurosCarga.MountColumnsHandler = new Brabevex.Client.Component.Compounds.BrabevexGridMountColumnsHandler(this.dgSegurosCarga_MountColumns);
+			this.componDgSegurosCarga.FillHandler = new Brabevex.Client.Component.Compounds.BrabevexGridFillHandler(this.dgSegurosCarga_Fill);
+			this.componDgSegurosCarga.MountRowHandler = new Brabevex.Client.Component.Compounds.BrabevexGridMountRowHandler(this.dgSegurosCarga_MountRow);
+			this.componDgProcessosReferenciadosDrawback = new Brabevex.Client.Component.Compounds.BrabevexGrid();
+			this.componDgProcessosReferenciadosDrawbackAutoId = new BrabevexAutoNumColumn();
+			this.componDgProcessosReferenciadosDrawbackAutoId.Name = "AutoId";
+			this.componDgProcessosReferenciadosDrawbackAutoId.SourceName = "AutoId";
+			this.componDgProcessosReferenciadosDrawbackAutoId.Container = this.componDgProcessosReferenciadosDrawback;
+			this.componDgProcessosReferenciadosDrawbackAutoId.Label = "Id";
+			this.componDgProcessosReferenciadosDrawbackAutoId.DataLength = 12;
+			this.componDgProcessosReferenciadosDrawbackAutoId.PfLength = 12;
+			this.componDgProcessosReferenciadosDrawbackAutoId.Visible = false;
+			this.componDgProcessosReferenciadosDrawbackNotaFiscal = new BrabevexUserObjectColumn();
+			this.componDgProcessosReferenciadosDrawbackNotaFiscal.Name = "NotaFiscal";
+			this.componDgProcessosReferenciadosDrawbackNotaFiscal.SourceName = "NotaFiscal";
+			this.componDgProcessosReferenciadosDrawbackNotaFiscal.Container = this.componDgProcessosReferenciadosDrawback;
+			this.componDgProcessosReferenciadosDrawbackNotaFiscal.Label = "NF Saída";
+			this.componDgProcessosReferenciadosDrawbackNotaFiscal.DataLength = 12;
+			this.componDgProcessosReferenciadosDrawbackNotaFiscal.PfLength = 30;
+			this.componDgProcessosReferenciadosDrawbackNotaFiscal.Visible = false;
+			this.componDgProcessosReferenciadosDrawbackNotaFiscal.PfType = (int)Brabevex.Client.Component.Atomics.BrabevexColumn.PF_TYPE.NAME;
+			this.componDgProcessosReferenciadosDrawbackNotaFiscal.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "NotaFiscalSaida", "", "");
+			this.componDgProcessosReferenciadosDrawbackNumero = new BrabevexTextColumn();
+			this.componDgProcessosReferenciadosDrawbackNumero.Name = "Numero";
+			this.componDgProcessosReferenciadosDrawbackNumero.SourceName = "Numero";
+			this.componDgProcessosReferenciadosDrawbackNumero.Container = this.componDgProcessosReferenciadosDrawback;
+			this.componDgProcessosReferenciadosDrawbackNumero.Label = "Número";
+			this.componDgProcessosReferenciadosDrawbackNumero.DataLength = 12;
+			this.componDgProcessosReferenciadosDrawbackNumero.PfLength = 12;
+			this.componDgProcessosReferenciadosDrawbackOrigem = new BrabevexAppObjectColumn();
+			this.componDgProcessosReferenciadosDrawbackOrigem.Name = "Origem";
+			this.componDgProcessosReferenciadosDrawbackOrigem.SourceName = "Origem";
+			this.componDgProcessosReferenciadosDrawbackOrigem.Container = this.componDgProcessosReferenciadosDrawback;
+			this.componDgProcessosReferenciadosDrawbackOrigem.Label = "Origem";
+			this.componDgProcessosReferenciadosDrawbackOrigem.DataLength = 12;
+			this.componDgProcessosReferenciadosDrawbackOrigem.PfLength = 30;
+			this.componDgProcessosReferenciadosDrawbackOrigem.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Enumeracoes", "OrigemProcessoReferenciado", "", "");
+			this.componDgProcessosReferenciadosDrawback.Name = "ProcessosReferenciadosDrawback";
+			this.componDgProcessosReferenciadosDrawback.ObjectName = "ProcessosReferenciadosDrawback";
+			this.componDgProcessosReferenciadosDrawback.SourceName = "ProcessosReferenciadosDrawback";
+			this.componDgProcessosReferenciadosDrawback.Container = this.componBrabevexFrm;
+			this.componDgProcessosReferenciadosDrawback.LabelControl = this.lblProcessosReferenciadosDrawback;
+			this.componDgProcessosReferenciadosDrawback.GridControl = this.dgProcessosReferenciadosDrawback;
+			this.componDgProcessosReferenciadosDrawback.GridType = Brabevex.Client.Component.Compounds.BrabevexGrid.GRID_TYPE.OBJ_CHILD;
+			this.componDgProcessosReferenciadosDrawback.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmProcessoReferenciadoDrawbackNFS", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmProcessoReferenciadoDrawbackNFS", "", "frm:5480", "Processos Referenciados em Regime Drawback");
+			this.componDgProcessosReferenciadosDrawback.ExpandFiltersDef[0] = new Brabevex.Client.Component.BrabevexFilterDef("NotaFiscal", "", "=", Brabevex.Client.Component.BrabevexFilterDef.VALUE_TYPE.PH_KEY, null);
+			this.componDgProcessosReferenciadosDrawback.NewHandler = new System.EventHandler(this.dgProcessosReferenciadosDrawback_New_Click);
+			this.componDgProcessosReferenciadosDrawback.EditHandler = new System.EventHandler(this.dgProcessosReferenciadosDrawback_Edit_Click);
+			this.componDgProcessosReferenciadosDrawback.DeleteHandler = new System.EventHandler(this.dgProcessosReferenciadosDrawback_Delete_Click);
+			this.componDgProcessosReferenciadosDrawback.ExpandHandler = new System.EventHandler(this.dgProcessosReferenciadosDrawback_Expand_Click);
+			this.componDgProcessosReferenciadosDrawback.UndoHandler = new System.EventHandler(this.dgProcessosReferenciadosDrawback_Undo_Click);
+			this.componDgProcessosReferenciadosDrawback.MountColumnsHandler = new Brabevex.Client.Component.Compounds.BrabevexGridMountColumnsHandler(this.dgProcessosReferenciadosDrawback_MountColumns);
+			this.componDgProcessosReferenciadosDrawback.FillHandler = new Brabevex.Client.Component.Compounds.BrabevexGridFillHandler(this.dgProcessosReferenciadosDrawback_Fill);
+			this.componDgProcessosReferenciadosDrawback.MountRowHandler = new Brabevex.Client.Component.Compounds.BrabevexGridMountRowHandler(this.dgProcessosReferenciadosDrawback_MountRow);
 			this.componBrabevexFrm.Form = this;
 			this.componBrabevexFrm.DescLineCompons[0] = this.componNumero;
 			this.componBrabevexFrm.DescLineCompons[1] = this.componClienteNota;
@@ -4489,12 +4758,14 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			}
 		}
 
-		/// <summary>Saves after the screen's checks: the total against the lines, each line's taxes, PIS/COFINS and the results entries.</summary>
+		/// <summary>Saves after the screen's checks: the total against the lines, each line's taxes, PIS/COFINS and the results entries;
+		/// a new or edited invoice is shown in its preview and saved once confirmed (as 136's save), then printed or its NF-e generated.</summary>
 		public void btnBrabevexSave_Click(object sender, EventArgs e)
 		{
 			try
 			{
-				if (Utilidades.ModoCriacao(FormCompon) || Utilidades.ModoEdicao(FormCompon))
+				bool emissao = Utilidades.ModoCriacao(FormCompon) || Utilidades.ModoEdicao(FormCompon);
+				if (emissao)
 				{
 					AtualizarPisCofinsFinais();
 					CrivoValorTotalNota();
@@ -4502,8 +4773,21 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				}
 				TELOSOBJECT_EVENT_TYPE entryEvent;
 				componBrabevexFrm.SaveObjectPre(out entryEvent);
+				if (emissao)
+				{
+					GerarPreVisualizacaoNotaFiscal();
+					Thread.Session.CustomValue.Remove("FrmNotaFiscalSaida*XMLDataSet");
+					if (MessageBox.Show("Confirma a geração da Nota Fiscal de Saída?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Information,
+						MessageBoxDefaultButton.Button2) != DialogResult.Yes)
+					{
+						Thread.Exception.Raise("FrmNotaFiscalSaidaCl", 14, Convert.ToString(componNumero.PKValue));
+						throw new Exception(Thread.Exception.FullDescription);
+					}
+				}
 				componBrabevexFrm.SaveObjectOnServer();
 				componBrabevexFrm.SaveObjectPos(entryEvent);
+				if (emissao)
+					ImprimirOuGerarNFe();
 			}
 			catch (Exception ex)
 			{

@@ -14,6 +14,7 @@ namespace PelsaZa.SGE.AutoEstoque.Entidade
 		public const string ValorUnitario_Name = "ValorUnitario";
 		public const string Quantidade_Name = "Quantidade";
 		public const string ValorTotal_Name = "ValorTotal";
+		public const string Situacao_Name = "Situacao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ServicosExecutadosVeiculo").Key(AutoId_Name);
 
@@ -27,5 +28,7 @@ namespace PelsaZa.SGE.AutoEstoque.Entidade
 		public decimal ValorUnitario { get { return GetDecimal(ValorUnitario_Name); } set { SetSProperty(ValorUnitario_Name, value); } }
 		public decimal Quantidade { get { return GetDecimal(Quantidade_Name); } set { SetSProperty(Quantidade_Name, value); } }
 		public decimal ValorTotal { get { return GetDecimal(ValorTotal_Name); } set { SetSProperty(ValorTotal_Name, value); } }
+		/// <summary>Situação do serviço ("Pendente" quando vem da seleção do check-in).</summary>
+		public string Situacao { get { return GetString(Situacao_Name); } set { SetSProperty(Situacao_Name, value); } }
 	}
 }

@@ -15,5 +15,6 @@ namespace PelsaZa.SGE.Entidade
 		public void SelectDescricao(params object[] args) { Select(AgenteComercial.Descricao_Name, args); }
 		public void SortByCodigo(params object[] args) { SortBy(AgenteComercial.Codigo_Name, args); }
 		public void FilterByAtivo(params object[] args) { FilterBy(AgenteComercial.Ativo_Name, args); }
+		public void SelectCodigo(params object[] args) { Select(AgenteComercial.Codigo_Name, args); }
 	}
 }

@@ -40,7 +40,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string ServicoOrigemCarteira_Name = "ServicoOrigemCarteira";
 		public const string DocumentoAntecipacao_Name = "DocumentoAntecipacao";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("DocumentosReceber");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("DocumentosReceber").Key(EmpresaDocumento_Name, TipoDocumentoDocumento_Name, NumeroDocumento_Name, Serie_Name);
 
 		public DocumentosReceber(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

@@ -8,6 +8,7 @@ namespace PelsaZa.SGE.Entidade
 	public class Empreendimento : BrabevexPersistentObject
 	{
 		public const string Nome_Name = "Nome";
+		public const string Codigo_Name = "Codigo";
 		public const string NaturezaEmpreendimento_Name = "NaturezaEmpreendimento";
 		public const string TipoUnidadeVendida_Name = "TipoUnidadeVendida";
 		public const string EmpresaEmpreendedora_Name = "EmpresaEmpreendedora";
@@ -23,12 +24,13 @@ namespace PelsaZa.SGE.Entidade
 		public const string PercentualComissaoOutro1_Name = "PercentualComissaoOutro1";
 		public const string PercentualComissaoOutro2_Name = "PercentualComissaoOutro2";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Empreendimentos").Key(Nome_Name);
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Empreendimentos").Key(EmpresaEmpreendedora_Name, Codigo_Name);
 
 		public Empreendimento(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
 		public override BrabevexPersistentDef Def { get { return def; } }
 
+		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
 		public string Nome { get { return GetString(Nome_Name); } set { SetSProperty(Nome_Name, value); } }
 		public string NaturezaEmpreendimento { get { return GetString(NaturezaEmpreendimento_Name); } set { SetSProperty(NaturezaEmpreendimento_Name, value); } }
 		public string TipoUnidadeVendida { get { return GetString(TipoUnidadeVendida_Name); } set { SetSProperty(TipoUnidadeVendida_Name, value); } }

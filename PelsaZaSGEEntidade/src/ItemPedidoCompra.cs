@@ -17,6 +17,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Liberado_Name = "Liberado";
 		public const string Almoxarifado_Name = "Almoxarifado";
 		public const string NaturezaAplicacao_Name = "NaturezaAplicacao";
+		public const string ProcessoCompra_Name = "ProcessoCompra";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ItensPedidosCompra");
 
@@ -34,5 +35,6 @@ namespace PelsaZa.SGE.Entidade
 		public bool Liberado { get { return GetBool(Liberado_Name); } set { SetSProperty(Liberado_Name, value); } }
 		public Almoxarifado Almoxarifado { get { return GetObject<Almoxarifado>(Almoxarifado_Name); } set { SetObject(Almoxarifado_Name, value); } }
 		public NaturezaAplicacao NaturezaAplicacao { get { return GetObject<NaturezaAplicacao>(NaturezaAplicacao_Name); } set { SetObject(NaturezaAplicacao_Name, value); } }
+		public ProcessoCompra ProcessoCompra { get { return GetObject<ProcessoCompra>(ProcessoCompra_Name); } set { SetObject(ProcessoCompra_Name, value); } }
 	}
 }

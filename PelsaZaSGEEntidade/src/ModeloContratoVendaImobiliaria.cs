@@ -11,7 +11,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Codigo_Name = "Codigo";
 		public const string Descricao_Name = "Descricao";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ModelosContratosVendasImobiliarias");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ModelosContratosVendasImobiliarias").Key(EmpresaModeloContrato_Name, Codigo_Name);
 
 		public ModeloContratoVendaImobiliaria(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

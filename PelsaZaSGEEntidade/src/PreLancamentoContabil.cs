@@ -22,6 +22,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Historico_Name = "Historico";
 		public const string NFSOrigem_Name = "NFSOrigem";
 		public const string Classificacao_Name = "Classificacao";
+		public const string PropostaVendaOrigem_Name = "PropostaVendaOrigem";
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("PreLancamentosContabeis").Reference(FiltroEmpresa_Name, Empresa.Codigo_Name);
 
 		public PreLancamentoContabil(BrabevexPersistenceBroker pb) : base(pb) { }
@@ -43,5 +44,7 @@ namespace PelsaZa.SGE.Entidade
 		public NotaFiscalSaida NFSOrigem { get { return GetObject<NotaFiscalSaida>(NFSOrigem_Name); } set { SetObject(NFSOrigem_Name, value); } }
 		/// <summary>C crédito, D débito (TipoCreditoDebito).</summary>
 		public string Classificacao { get { return GetString(Classificacao_Name); } set { SetSProperty(Classificacao_Name, value); } }
+		/// <summary>A proposta de venda contratada que gerou o pré-lançamento (FrmPreLancamentoContabilCRx filtra por ela).</summary>
+		public PropostaVendaUnidade PropostaVendaOrigem { get { return GetObject<PropostaVendaUnidade>(PropostaVendaOrigem_Name); } set { SetObject(PropostaVendaOrigem_Name, value); } }
 	}
 }

@@ -21,5 +21,10 @@ namespace PelsaZa.SGE.Entidade
 		public void SelectContratoNumero(params object[] args) { Select(PropostaVendaUnidade.ContratoNumero_Name, args); }
 		public void SelectPercentualRecebtoComissao(params object[] args) { Select(PropostaVendaUnidade.PercentualRecebtoComissao_Name, args); }
 		public void SelectDataPagamentoComissao(params object[] args) { Select(PropostaVendaUnidade.DataPagamentoComissao_Name, args); }
+		public void FilterByCorretorComissionado(params object[] args) { FilterBy(PropostaVendaUnidade.CorretorComissionado_Name, args); }
+		public void FilterByModeloRecebimentoReferencia(params object[] args) { FilterBy(PropostaVendaUnidade.ModeloRecebimentoReferencia_Name, args); }
+		public void FilterByProspeccaoRelacionada(params object[] args) { FilterBy(PropostaVendaUnidade.ProspeccaoRelacionada_Name, args); }
+		public void SelectNumero(params object[] args) { Select(PropostaVendaUnidade.Numero_Name, args); }
+		public void SelectComissaoEmpreendimento(params object[] args) { Select(PropostaVendaUnidade.ComissaoEmpreendimento_Name, args); }
 	}
 }

@@ -36,7 +36,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string EnderecoMunicipio_Name = "EnderecoMunicipio";
 		public const string EnderecoEstado_Name = "EnderecoEstado";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Prospeccoes").Key(Nome_Name);
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Prospeccoes").Key(EmpresaProspectora_Name, Codigo_Name);
 
 		public Prospeccao(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

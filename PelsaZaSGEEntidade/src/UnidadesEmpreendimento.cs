@@ -11,5 +11,6 @@ namespace PelsaZa.SGE.Entidade
 		public void SelectIdentificacao(params object[] args) { Select(UnidadeEmpreendimento.Identificacao_Name, args); }
 		public void FilterByQuadra(params object[] args) { FilterBy(UnidadeEmpreendimento.Quadra_Name, args); }
 		public void SelectCodigo(params object[] args) { Select(UnidadeEmpreendimento.Codigo_Name, args); }
+		public void SelectValorTabela(params object[] args) { Select(UnidadeEmpreendimento.ValorTabela_Name, args); }
 	}
 }

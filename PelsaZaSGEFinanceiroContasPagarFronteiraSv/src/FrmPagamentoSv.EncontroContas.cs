@@ -50,7 +50,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
 		/// <summary>What is still to receive of a receivable.</summary>
 		public static decimal Saldo(DocumentosReceber documento)
 		{
-			return documento.TotalaReceber + documento.TotalaReceberRenegociado - documento.TotalPrincipalRecebido;
+			return ControleDocumentosReceber.Saldo(documento);
 		}
 
 		/// <summary>
@@ -140,14 +140,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
 		/// <summary>Adds valor to what the receivable has received (negative: undoes it) and sets its status: received, partly received or pending.</summary>
 		private void AtualizarDocumento(DocumentosReceber documento, decimal valor)
 		{
-			documento.Edit();
-			documento.TotalPrincipalRecebido += valor;
-			documento.TotalRecebido += valor;
-			StatusDocumentosReceber status = new StatusDocumentosReceber(brabevexPb);
-			status.Codigo = Saldo(documento) <= 0 ? "RC" : documento.TotalPrincipalRecebido > 0 ? "RP" : "PD";
-			status.Load();
-			documento.StatusDocumento = status;
-			documento.Update(true);
+			new ControleDocumentosReceber(brabevexPb).AtualizarRecebido(documento, valor, valor);
 		}
 
 		/// <summary>

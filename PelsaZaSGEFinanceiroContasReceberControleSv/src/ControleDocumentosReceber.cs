@@ -18,5 +18,24 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 			baixa.Load(idBaixa);
 			new ControleDocumentoBaixa(brabevexPb).GerarDesdobramentosBaixaDocumento(baixa);
 		}
+
+		/// <summary>What is still to receive of a receivable.</summary>
+		public static decimal Saldo(DocumentosReceber documento)
+		{
+			return documento.TotalaReceber + documento.TotalaReceberRenegociado - documento.TotalPrincipalRecebido;
+		}
+
+		/// <summary>Adds what a receipt received (negative: undoes it) to the receivable and sets its status: received, partly received or pending.</summary>
+		public void AtualizarRecebido(DocumentosReceber documento, decimal principal, decimal recebido)
+		{
+			documento.Edit();
+			documento.TotalPrincipalRecebido += principal;
+			documento.TotalRecebido += recebido;
+			StatusDocumentosReceber status = new StatusDocumentosReceber(brabevexPb);
+			status.Codigo = Saldo(documento) <= 0 ? "RC" : documento.TotalPrincipalRecebido > 0 ? "RP" : "PD";
+			status.Load();
+			documento.StatusDocumento = status;
+			documento.Update(true);
+		}
 	}
 }

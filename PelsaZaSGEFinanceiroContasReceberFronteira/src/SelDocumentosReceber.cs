@@ -13,7 +13,7 @@ using Brabevex.Client.Component.Compounds.Forms;
 
 namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 {
-	/// <summary>Search of the documents to receive (the document fields of 001, 034, 110, 111 and 175 open it): by number and series.</summary>
+	/// <summary>Search of the documents to receive (the document fields of 001, 034, 110, 111 and 175 open it): by number and series; N/E open FrmDocumentosReceber.</summary>
 	public class SelDocumentosReceber : FrmBrabevexSearch, IFrmBrabevexSearch
 	{
 		private const string FORM_VERSION = "1";
@@ -117,6 +117,8 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 			componDgBrabevexObjs.GridType = BrabevexGrid.GRID_TYPE.ARRAY_LIST;
 			componDgBrabevexObjs.ExpandProvider = new BrabevexProviderInfo("", "FrmDocumentosReceber", "PelsaZa.SGE.Financeiro.ContasReceber.Fronteira", "FrmDocumentosReceber", "", "frm:487", " ");
 			componDgBrabevexObjs.ExpandFiltersDef[0] = new Brabevex.Client.Component.BrabevexFilterDef("AutoId", "", "=", Brabevex.Client.Component.BrabevexFilterDef.VALUE_TYPE.INTEGER);
+			componDgBrabevexObjs.NewHandler = new EventHandler(dgBrabevexObjs_New_Click);
+			componDgBrabevexObjs.EditHandler = new EventHandler(dgBrabevexObjs_Edit_Click);
 			componDgBrabevexObjs.SelectHandler = new EventHandler(dgBrabevexObjs_Select_Click);
 			componDgBrabevexObjs.ExpandHandler = new EventHandler(dgBrabevexObjs_Select_Click);
 			componDgBrabevexObjs.MountColumnsHandler = new BrabevexGridMountColumnsHandler(dgBrabevexObjs_MountColumns);
@@ -278,6 +280,40 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 				Falha(ex);
 			}
 			return item;
+		}
+
+		public void dgBrabevexObjs_New_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				componDgBrabevexObjs.CreateNewObjectPre();
+				if (componBrabevexFrm.ActivationInfo.ExpandOnDoubleClick)
+					componDgBrabevexObjs.ReturnResult(TELOSOBJECT_EVENT_TYPE.CREATE);
+				else
+					componDgBrabevexObjs.CreateNewObject();
+				componDgBrabevexObjs.CreateNewObjectPos();
+			}
+			catch (Exception ex)
+			{
+				Falha(ex);
+			}
+		}
+
+		public void dgBrabevexObjs_Edit_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				componDgBrabevexObjs.EditObjectPre();
+				if (componBrabevexFrm.ActivationInfo.ExpandOnDoubleClick)
+					componDgBrabevexObjs.ReturnResult(TELOSOBJECT_EVENT_TYPE.MODIFY);
+				else
+					componDgBrabevexObjs.EditObject();
+				componDgBrabevexObjs.EditObjectPos();
+			}
+			catch (Exception ex)
+			{
+				Falha(ex);
+			}
 		}
 
 		public void dgBrabevexObjs_Select_Click(object sender, EventArgs e)

@@ -6,7 +6,7 @@ using Brabevex.Reflection;
 
 namespace PelsaZa.SGE.Fronteira
 {
-	/// <summary>Register of the companies (frm:128; the company fields of many screens open it): code, its person, branch and head office.</summary>
+	/// <summary>Register of the companies (frm:128; the company fields of many screens open it): code, its person, branch, head office and accounting firm.</summary>
 	public class FrmEmpresa : Brabevex.Client.Presentation.Forms.FrmBrabevexDetailEntry, Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry,
 		Brabevex.Client.Presentation.Forms.IFrmBrabevexData, Brabevex.Client.Presentation.Forms.IFrmBrabevex, System.IDisposable, Brabevex.Client.Presentation.Forms.IFrmBrabevexNet
 	{
@@ -15,10 +15,10 @@ namespace PelsaZa.SGE.Fronteira
 		private BrabevexText componCodigo;
 		private Label lblCodigo;
 		private TextBox cpoCodigo;
-		private BrabevexUserObject componPessoa, componEmpresaPai;
-		private Label lblPessoa, lblPessoaPF, lblEmpresaPai, lblEmpresaPaiPF;
-		private TextBox cpoPessoa, cpoEmpresaPai;
-		private Button btnPessoa, btnEmpresaPai;
+		private BrabevexUserObject componPessoa, componEmpresaPai, componEmpresaContabil;
+		private Label lblPessoa, lblPessoaPF, lblEmpresaPai, lblEmpresaPaiPF, lblEmpresaContabil, lblEmpresaContabilPF;
+		private TextBox cpoPessoa, cpoEmpresaPai, cpoEmpresaContabil;
+		private Button btnPessoa, btnEmpresaPai, btnEmpresaContabil;
 		private BrabevexBoolean componFilial;
 		private CheckBox cpoFilial;
 		private Panel cpoBrabevexRoot;
@@ -43,6 +43,7 @@ namespace PelsaZa.SGE.Fronteira
 			cpoFilial = new CheckBox { Name = "cpoFilial", Text = "Filial", Location = new Point(10, 100), Size = new Size(200, 21), TabIndex = 4 };
 			cpoBrabevexRoot.Controls.Add(cpoFilial);
 			Consulta("EmpresaPai", "Empresa Matriz", 130, 5, out lblEmpresaPai, out cpoEmpresaPai, out btnEmpresaPai, out lblEmpresaPaiPF);
+			Consulta("EmpresaContabil", "Empresa Contábil", 175, 6, out lblEmpresaContabil, out cpoEmpresaContabil, out btnEmpresaContabil, out lblEmpresaContabilPF);
 			Controls.Add(cpoBrabevexRoot);
 			Name = "FrmEmpresa";
 			Text = "Empresa";
@@ -68,6 +69,9 @@ namespace PelsaZa.SGE.Fronteira
 			componEmpresaPai = Objeto("EmpresaPai", lblEmpresaPai, cpoEmpresaPai, btnEmpresaPai, lblEmpresaPaiPF, false, "BrabevexWord", "v,20",
 				new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "Empresa", "", ""),
 				new BrabevexProviderInfo("", "FrmEmpresa", "PelsaZa.SGE.Fronteira", "SelEmpresa", "", "frm:128", "Empresa"));
+			componEmpresaContabil = Objeto("EmpresaContabil", lblEmpresaContabil, cpoEmpresaContabil, btnEmpresaContabil, lblEmpresaContabilPF, false, "BrabevexWord", "v,20",
+				new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "EmpresaContabil", "", ""),
+				new BrabevexProviderInfo("", "FrmEmpresaContabil", "PelsaZa.SGE.Fronteira", "SelEmpresaContabil", "", "frm:0", "Empresa Contábil"));
 
 			componBrabevexFrm.Form = this;
 			componBrabevexFrm.DescLineCompons[0] = componCodigo;

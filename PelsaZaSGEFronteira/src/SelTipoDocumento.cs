@@ -114,6 +114,8 @@ namespace PelsaZa.SGE.Fronteira
 			componDgBrabevexObjs.ExpandProvider = new BrabevexProviderInfo("", "FrmTipoDocumento", "PelsaZa.SGE.Fronteira", "FrmTipoDocumento", "", "frm:235", " ");
 			componDgBrabevexObjs.ExpandFiltersDef[0] = new Brabevex.Client.Component.BrabevexFilterDef("AutoId", "", "=", Brabevex.Client.Component.BrabevexFilterDef.VALUE_TYPE.INTEGER);
 			componDgBrabevexObjs.SelectHandler = new EventHandler(dgBrabevexObjs_Select_Click);
+			componDgBrabevexObjs.NewHandler = new EventHandler(dgBrabevexObjs_New_Click);
+			componDgBrabevexObjs.EditHandler = new EventHandler(dgBrabevexObjs_Edit_Click);
 			componDgBrabevexObjs.ExpandHandler = new EventHandler(dgBrabevexObjs_Select_Click);
 			componDgBrabevexObjs.MountColumnsHandler = new BrabevexGridMountColumnsHandler(dgBrabevexObjs_MountColumns);
 			componDgBrabevexObjs.FillHandler = new BrabevexGridFillHandler(dgBrabevexObjs_Fill);
@@ -274,6 +276,41 @@ namespace PelsaZa.SGE.Fronteira
 				Falha(ex);
 			}
 			return item;
+		}
+
+		/// <summary>New/Edit: the register's entry screen (the grid's ExpandProvider), or the caller's own when it opened the search to expand.</summary>
+		public void dgBrabevexObjs_New_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				componDgBrabevexObjs.CreateNewObjectPre();
+				if (componBrabevexFrm.ActivationInfo.ExpandOnDoubleClick)
+					componDgBrabevexObjs.ReturnResult(TELOSOBJECT_EVENT_TYPE.CREATE);
+				else
+					componDgBrabevexObjs.CreateNewObject();
+				componDgBrabevexObjs.CreateNewObjectPos();
+			}
+			catch (Exception ex)
+			{
+				Falha(ex);
+			}
+		}
+
+		public void dgBrabevexObjs_Edit_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				componDgBrabevexObjs.EditObjectPre();
+				if (componBrabevexFrm.ActivationInfo.ExpandOnDoubleClick)
+					componDgBrabevexObjs.ReturnResult(TELOSOBJECT_EVENT_TYPE.MODIFY);
+				else
+					componDgBrabevexObjs.EditObject();
+				componDgBrabevexObjs.EditObjectPos();
+			}
+			catch (Exception ex)
+			{
+				Falha(ex);
+			}
 		}
 
 		public void dgBrabevexObjs_Select_Click(object sender, EventArgs e)

@@ -42,6 +42,7 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 		/// file's enviarDANFE tag (the transmitter mails the DANFE with the XML).</summary>
 		public DataSet Gerar(int idNotaFiscalEntrada, int formaEmissao, DateTime contingencia, string justificativa, string formato, bool enviarDanfe = false)
 		{
+			ConferirItens(idNotaFiscalEntrada);
 			return GerarArquivo(() => contingencia == DateTime.MinValue
 				? new UnwrapperNFeBribeNexEntrada(brabevexPb, idNotaFiscalEntrada, formaEmissao)
 				: new UnwrapperNFeBribeNexEntrada(brabevexPb, idNotaFiscalEntrada, formaEmissao, contingencia, justificativa), formato, enviarDanfe);
@@ -77,6 +78,30 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 			finally
 			{
 				System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+			}
+		}
+
+		/// <summary>Refuses, with a message naming what is missing, a third party's invoice (type T), one with no items or an item without what the NF-e reads of it.</summary>
+		private void ConferirItens(int idNota)
+		{
+			NotaFiscalEntrada nota = new NotaFiscalEntrada(brabevexPb);
+			nota.Load(idNota);
+			ItensNFEProduto itens = nota.ItensNotaFiscalEntrada;
+			string falta = nota.TipoNFE == "T" ? "A NF-e é gerada só para a nota de emissão própria; esta é de terceiros." : itens.HasObjects ? "" : "A nota não tem itens.";
+			for (; !itens.IsAfterLast; itens.MoveNext())
+			{
+				ItemNFEProduto item = (ItemNFEProduto)itens.CurrentObject;
+				string campos = (item.MaterialItem == null ? ", produto" : "") + (item.CFOPItem == null ? ", CFOP" : "") + (item.UnidadeCompra == null ? ", unidade" : "")
+					+ (item.ClassificacaoFiscalItem == null ? ", classificação fiscal" : "") + (item.SituacaoTributariaItemA == null ? ", situação tributária A" : "")
+					+ (item.SituacaoTributariaItemB == null ? ", situação tributária B" : "") + (item.SituacaoTributariaIPI == null ? ", situação tributária do IPI" : "")
+					+ (item.SituacaoTributariaPIS == null ? ", situação tributária do PIS" : "") + (item.SituacaoTributariaCOFINS == null ? ", situação tributária da COFINS" : "");
+				if (campos.Length > 0)
+					falta += " Item " + item.Sequencial + " (" + item.DescricaoMaterial + ") sem" + campos.Substring(1) + ".";
+			}
+			if (falta.Length > 0)
+			{
+				brabevexThread.Exception.Raise("BrabevexSv", 60, falta.Trim());
+				throw new InvalidOperationException(falta.Trim());
 			}
 		}
 

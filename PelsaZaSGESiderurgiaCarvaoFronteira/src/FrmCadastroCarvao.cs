@@ -41,7 +41,8 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			compon.Required = obrigatorio;
 			if (primitivo != null)
 				compon.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", primitivo, formato, "");
-			Control caixa = compon is BrabevexBoolean ? (Control)new CheckBox { Text = rotulo } : new TextBox();
+			Control caixa = compon is BrabevexBoolean ? (Control)new CheckBox { Text = rotulo } : compon is BrabevexAppObject
+				? (Control)new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList } : new TextBox();
 			caixa.Name = "cpo" + nome;
 			caixa.SetBounds(180, 10 + 26 * linha, compon is BrabevexBoolean ? 300 : 120, 20);
 			caixa.TabIndex = linha + 1;
@@ -57,7 +58,9 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			}
 			if (compon is BrabevexText)
 				((BrabevexText)(object)compon).EKControl = (TextBox)caixa;
-			compon.ValidatingHandler = new CancelEventHandler(Campo_Validating);
+			else if (compon is BrabevexAppObject)
+				((BrabevexAppObject)(object)compon).EKControl = (ComboBox)caixa;
+			compon.ValidatingHandler = delegate(object sender, CancelEventArgs e) { Campo_Validating(caixa, e ?? new CancelEventArgs()); };
 			linha++;
 			return compon;
 		}

@@ -88,19 +88,29 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 		/// <summary>XML of table "Alarmes" (Alarme, Valor, Limite) of the ticket's potential alarms; "" when it has none.</summary>
 		private string AlarmesPotenciais(int idTicket)
 		{
-			Ticket ticket = new Ticket(brabevexPb);
-			ConfiguracaoCarvao conf = new ControleConfiguracaoCarvao(brabevexPb).ObterConfiguracaoEmpresaCorrente();
-			if (idTicket <= 0 || conf == null)
+			DataTable alarmes = AlarmesPotenciais(brabevexPb, idTicket);
+			if (alarmes.Rows.Count == 0)
 				return "";
-			ticket.Load(idTicket);
 			DataSet ds = new DataSet("AlarmesPotenciais");
-			DataTable alarmes = ds.Tables.Add("Alarmes");
+			ds.Tables.Add(alarmes);
+			return UtilidadesGn.DataSetParaXML(ds);
+		}
+
+		/// <summary>Table "Alarmes" (Alarme, Valor, Limite) of the ticket's potential alarms: its moisture over the company's charcoal tolerance.</summary>
+		public static DataTable AlarmesPotenciais(BrabevexPersistenceBroker pb, int idTicket)
+		{
+			DataTable alarmes = new DataTable("Alarmes");
 			alarmes.Columns.Add("Alarme", typeof(string));
 			alarmes.Columns.Add("Valor", typeof(decimal));
 			alarmes.Columns.Add("Limite", typeof(decimal));
+			ConfiguracaoCarvao conf = new ControleConfiguracaoCarvao(pb).ObterConfiguracaoEmpresaCorrente();
+			if (idTicket <= 0 || conf == null)
+				return alarmes;
+			Ticket ticket = new Ticket(pb);
+			ticket.Load(idTicket);
 			if (conf.ToleranciaUmidade > 0 && ticket.Umidade > conf.ToleranciaUmidade)
 				alarmes.Rows.Add("Umidade acima da tolerância", ticket.Umidade, conf.ToleranciaUmidade);
-			return alarmes.Rows.Count == 0 ? "" : UtilidadesGn.DataSetParaXML(ds);
+			return alarmes;
 		}
 
 		private static decimal Decimal(DataRow pars, string nome)

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using Brabevex.Collections;
 using Brabevex.Flow;
 using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence;
@@ -11,7 +12,8 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 {
 	/// <summary>
 	/// Server side of FrmValeBalanceiroEntrada (the scale's entry voucher of a charcoal ticket): the generic form over Ticket,
-	/// with the scale settings of the current company (none when it has no charcoal configuration) the banned-supplier check and the driver's carrier (its typed key).
+	/// with the scale settings of the current company (none when it has no charcoal configuration), the camera settings of the session's CFTV,
+	/// what the plate brings, the potential alarms after a save, the banned-supplier check and the driver's carrier (its typed key).
 	/// </summary>
 	public class FrmValeBalanceiroEntradaSv : BrabevexDataEntrySv
 	{
@@ -30,12 +32,48 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 					Credor credor = new Credor(brabevexPb);
 					credor.Load(Convert.ToInt32(pars["idFornecedor"]));
 					return BrabevexRemoteMethod.MountReturnedSet(credor.Banido, brabevexThread);
+				case "ObterInformacoesCFTV2248":
+					return BrabevexRemoteMethod.MountReturnedSet(PelsaZa.SGE.Siderurgia.FronteiraSv.TicketBalancaSv.InformacoesCFTV(brabevexPb,
+						Convert.ToString(pars["codigocftv"])), brabevexThread);
+				case "ObterInfoVeiculo723":
+					return BrabevexRemoteMethod.MountReturnedSet(ObterInfoVeiculo(Convert.ToInt32(pars["idVeiculo"]), Convert.ToInt32(pars["idTicket"])), brabevexThread);
+				case "EstimarAlarmesPotenciais1433":
+					DataSet ret = BrabevexRemoteMethod.MountReturnedSet("", brabevexThread);
+					DataTable alarmes = FrmTicketDescargaTaraSv.AlarmesPotenciais(brabevexPb, Convert.ToInt32(pars["idTicket"]));
+					alarmes.TableName = "AlarmesPotenciais";
+					ret.Tables.Add(alarmes);
+					return ret;
+				case "VerificarDataDeRevisao800":
+					// A vehicle records no revision date of its measures / weight, so none has expired.
+					return BrabevexRemoteMethod.MountReturnedSet(false, brabevexThread);
+				case "ObterVencimentosDocumentos2264":
+					// A creditor records no expiry of its documents (CTF, permits, licence): none is checked.
+					BrabevexHashTable vencimentos = new BrabevexHashTable();
+					vencimentos["VerificarVencimentoDocumentosFornecedor"] = false;
+					return BrabevexRemoteMethod.MountReturnedSet(vencimentos.ToString(), brabevexThread);
 				case "ObterTransportadorMotorista724":
 					Motorista motorista = new Motorista(brabevexPb);
 					motorista.Load(Convert.ToInt32(pars["idMotorista"]));
 					return BrabevexRemoteMethod.MountReturnedSet(motorista.Transportador == null ? "" : motorista.Transportador.EKey, brabevexThread);
 			}
 			return base.ProcessOperation(methodName, parameters);
+		}
+
+		/// <summary>What the plate typed brings (TicketBalancaSv.InfoVeiculo: banned, driver, carrier) and the supplier (its code) of the
+		/// vehicle's latest other ticket.</summary>
+		public string ObterInfoVeiculo(int idVeiculo, int idTicket)
+		{
+			BrabevexHashTable info = new BrabevexHashTable();
+			info.LoadString(new PelsaZa.SGE.Siderurgia.FronteiraSv.TicketBalancaSv(brabevexPb, typeof(Ticket).FullName).InfoVeiculo(idVeiculo));
+			DataTable ultimo = brabevexPb.ExecuteQuery("select fornecedorcarvao from tickets where placaveiculo = @p0 and autoid <> @p1" +
+				" and fornecedorcarvao is not null order by autoid desc limit 1", idVeiculo, idTicket);
+			if (ultimo.Rows.Count > 0)
+			{
+				Credor fornecedor = new Credor(brabevexPb);
+				fornecedor.Load(Convert.ToInt32(ultimo.Rows[0][0]));
+				info["PelsaZa.SGE.Siderurgia.Carvao.HashFornecedor"] = fornecedor.EKey;
+			}
+			return info.ToString();
 		}
 	}
 }

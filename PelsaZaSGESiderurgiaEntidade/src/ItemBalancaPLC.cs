@@ -10,6 +10,7 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public const string BalancaItem_Name = "BalancaItem";
 		public const string PLC_Name = "PLC";
 		public const string Carvao_Name = "Carvao";
+		public const string Forno_Name = "Forno";
 		public const string Minerio_Name = "Minerio";
 		public const string Fundente_Name = "Fundente";
 
@@ -22,6 +23,7 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public BalancaPLC BalancaItem { get { return GetObject<BalancaPLC>(BalancaItem_Name); } set { SetObject(BalancaItem_Name, value); } }
 		public PLC PLC { get { return GetObject<PLC>(PLC_Name); } set { SetObject(PLC_Name, value); } }
 		public bool Carvao { get { return GetBool(Carvao_Name); } set { SetSProperty(Carvao_Name, value); } }
+		public PelsaZa.SGE.Entidade.Forno Forno { get { return GetObject<PelsaZa.SGE.Entidade.Forno>(Forno_Name); } set { SetObject(Forno_Name, value); } }
 		public bool Minerio { get { return GetBool(Minerio_Name); } set { SetSProperty(Minerio_Name, value); } }
 		public bool Fundente { get { return GetBool(Fundente_Name); } set { SetSProperty(Fundente_Name, value); } }
 	}

@@ -106,6 +106,21 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 			return Convert.ToDecimal(expedido) + pesoLiquido <= lote.LimiteExpedicao;
 		}
 
+		/// <summary>The settings of the weighbridge camera (CFTV) of this code, as the camera controller reads them (keys URL, Usuario, Senha,
+		/// TimeOut): the internal parameters "CFTV.&lt;code&gt;.&lt;key&gt;" the installation sets; "" when the code has none.</summary>
+		public static string InformacoesCFTV(BrabevexPersistenceBroker pb, string codigo)
+		{
+			BrabevexHashTable dados = new BrabevexHashTable();
+			foreach (string chave in new string[] { "URL", "Usuario", "Senha", "TimeOut" })
+			{
+				ParametroInterno param = new ParametroInterno(pb);
+				param.NomeParametro = "CFTV." + codigo + "." + chave;
+				if (!string.IsNullOrEmpty(codigo) && param.Exists())
+					dados[chave] = Convert.ToString(param.Valor);
+			}
+			return dados.Count == 0 ? "" : dados.ToString();
+		}
+
 		/// <summary>The value of an internal parameter ("" when not set).</summary>
 		public string ParametroInterno(string nome)
 		{

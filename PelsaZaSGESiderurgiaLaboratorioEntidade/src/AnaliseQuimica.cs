@@ -10,6 +10,9 @@ namespace PelsaZa.SGE.Siderurgia.Laboratorio.Entidade
 	{
 		public const string FiltroEmpresa_Name = "FiltroEmpresa";
 		public const string CorridaAnalise_Name = "CorridaAnalise";
+		public const string PesagemAnalise_Name = "PesagemAnalise";
+		public const string Hora_Name = "Hora";
+		public const string Observacao_Name = "Observacao";
 		public const string Data_Name = "Data";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("AnalisesQuimicas");
@@ -20,6 +23,9 @@ namespace PelsaZa.SGE.Siderurgia.Laboratorio.Entidade
 
 		public string FiltroEmpresa { get { return GetString(FiltroEmpresa_Name); } set { SetSProperty(FiltroEmpresa_Name, value); } }
 		public Corrida CorridaAnalise { get { return GetObject<Corrida>(CorridaAnalise_Name); } set { SetObject(CorridaAnalise_Name, value); } }
+		public PesagemCorrida PesagemAnalise { get { return GetObject<PesagemCorrida>(PesagemAnalise_Name); } set { SetObject(PesagemAnalise_Name, value); } }
+		public string Hora { get { return GetString(Hora_Name); } set { SetSProperty(Hora_Name, value); } }
+		public string Observacao { get { return GetString(Observacao_Name); } set { SetSProperty(Observacao_Name, value); } }
 		public DateTime Data { get { return GetDate(Data_Name); } set { SetSProperty(Data_Name, value); } }
 	}
 }

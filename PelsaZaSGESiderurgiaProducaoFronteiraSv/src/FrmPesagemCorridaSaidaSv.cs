@@ -14,7 +14,11 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 	/// </summary>
 	public class FrmPesagemCorridaSaidaSv : TicketBalancaSv
 	{
-		public FrmPesagemCorridaSaidaSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.Entidade.PesagemCorrida") { }
+		public FrmPesagemCorridaSaidaSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.Entidade.PesagemCorrida")
+		{
+			AddChildCollection("ListaAnalise", typeof(PelsaZa.SGE.Siderurgia.Laboratorio.Entidade.AnaliseQuimica),
+				PelsaZa.SGE.Siderurgia.Laboratorio.Entidade.AnaliseQuimica.PesagemAnalise_Name);
+		}
 
 		public override DataSet ProcessOperation(string methodName, DataSet parameters)
 		{

@@ -7,10 +7,14 @@ using PelsaZa.SGE.Entidade;
 
 namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 {
-	/// <summary>Server side of FrmPesagemCorrida: the vehicle typed brings its usual driver and its tare.</summary>
+	/// <summary>Server side of FrmPesagemCorrida: the vehicle typed brings its usual driver and its tare; the weighing's analyses (ListaAnalise).</summary>
 	public class FrmPesagemCorridaSv : BrabevexDataEntrySv
 	{
-		public FrmPesagemCorridaSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.Entidade.PesagemCorrida") { }
+		public FrmPesagemCorridaSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.Entidade.PesagemCorrida")
+		{
+			AddChildCollection("ListaAnalise", typeof(PelsaZa.SGE.Siderurgia.Laboratorio.Entidade.AnaliseQuimica),
+				PelsaZa.SGE.Siderurgia.Laboratorio.Entidade.AnaliseQuimica.PesagemAnalise_Name);
+		}
 
 		public override DataSet ProcessOperation(string methodName, DataSet parameters)
 		{

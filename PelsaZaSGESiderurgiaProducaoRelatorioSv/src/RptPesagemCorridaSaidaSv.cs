@@ -32,12 +32,18 @@ namespace PelsaZa.SGE.Siderurgia.Producao.RelatorioSv
 
 		public ParametrosImpressao GerarTicket(int idPesagem, bool doisPorPagina)
 		{
+			return GerarTicket(idPesagem, doisPorPagina, "SAÍDA");
+		}
+
+		/// <summary>The ticket of the weighing; tipo names it (SAÍDA, or ENTRADA for RptPesagemCorridaEntradaSv).</summary>
+		public ParametrosImpressao GerarTicket(int idPesagem, bool doisPorPagina, string tipo)
+		{
 			PesagemCorrida pesagem = new PesagemCorrida(brabevexPb);
 			pesagem.AutoId = idPesagem;
 			if (idPesagem <= 0 || !pesagem.Exists())
 				throw new ArgumentException(string.Format("Pesagem {0} não encontrada.", idPesagem));
 			StringBuilder via = new StringBuilder();
-			via.AppendLine("TICKET DE PESAGEM DE CORRIDA - SAÍDA");
+			via.AppendLine("TICKET DE PESAGEM DE CORRIDA - " + tipo);
 			via.AppendLine("Pesagem: " + pesagem.NumeroPesagem + (pesagem.Cancelado ? "   (CANCELADA: " + pesagem.MotivoCancelamento + ")" : ""));
 			via.AppendLine("Data: " + (pesagem.DataPesagem == DateTime.MinValue ? "" : pesagem.DataPesagem.ToString("dd/MM/yyyy", PTBR)) + "  Hora: " + pesagem.HoraPesagem);
 			via.AppendLine("Lote destino: " + (pesagem.LoteDestino == null ? "" : pesagem.LoteDestino.NumeroLote));

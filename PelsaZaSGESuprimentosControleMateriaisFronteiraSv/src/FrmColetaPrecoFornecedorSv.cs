@@ -19,6 +19,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.FronteiraSv
 		{
 			AddChildCollection("Materiais", typeof(ColetaPrecoMaterial), ColetaPrecoMaterial.ColetaFornecedor_Name);
 			AddChildCollection("Servicos", typeof(ColetaPrecoServico), ColetaPrecoServico.ColetaFornecedor_Name);
+			AddChildCollection("Materiais", "ItensPedidos", typeof(ItemPedidoColetaMaterial), ItemPedidoColetaMaterial.ColetaMaterial_Name);
 		}
 
 		public override int UpdateObjectTree(DataSet objTree, DataRow rootNode, DataRow parentNode, BrabevexPersistentObject parentObj,
@@ -39,7 +40,22 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.FronteiraSv
 			if (methodName == "ObterDadosFornecedor1651")
 				return BrabevexRemoteMethod.MountReturnedSet(ObterDadosFornecedor(Convert.ToInt32(
 					BrabevexRemoteMethod.GetParameters(parameters, brabevexThread)["idFornecedor"])), brabevexThread);
+			if (methodName == "ObterMateriaisProcessoCompra1545")
+				return ObterMateriaisProcessoCompra(Convert.ToInt32(BrabevexRemoteMethod.GetParameters(parameters, brabevexThread)["idProcesso"]));
 			return base.ProcessOperation(methodName, parameters);
+		}
+
+		/// <summary>Table "ColetaPrecos": the purchase requisition lines of the process (ItemPedidoCompra.ProcessoCompra) to quote, as
+		/// 100's import reads them (Item = the line's code, material code and description, quantity, "Produto"); empty without a process.</summary>
+		public DataSet ObterMateriaisProcessoCompra(int idProcesso)
+		{
+			DataTable t = brabevexPb.ExecuteQuery("select cast(i.codigo as varchar) as \"Item\", m.codigo as \"CodigoMaterial\", coalesce(m.descricao, '') as " +
+				"\"DescricaoMaterial\", coalesce(i.quantidadependente, i.quantidade, 0) as \"Quantidade\", 'Produto' as \"ItemProdutoVsServico\" " +
+				"from itenspedidoscompra i join materiais m on m.autoid = i.material where i.processocompra = @p0 order by m.codigo", idProcesso);
+			t.TableName = "ColetaPrecos";
+			DataSet ds = new DataSet();
+			ds.Tables.Add(t);
+			return ds;
 		}
 
 		/// <summary>The supplier's Banido, Email and Telefone (its person's phones) as "field=value" pairs.</summary>

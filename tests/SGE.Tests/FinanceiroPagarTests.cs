@@ -585,6 +585,58 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>The "new" of FrmDocumento's invoice grid opens ActDocumentoFatura on the creditor typed; the document marked there comes into the grid.</summary>
+		[Fact]
+		public void TheDocumentsMarkedInTheInvoiceSelectionComeIntoTheInvoicesGrid()
+		{
+			CondicaoENatureza();
+			ClientThread thread;
+			FrmDocumento frm = AbrirDocumento(out thread);
+			try
+			{
+				Assert.Empty(Responder(delegate
+				{
+					frm.btnBrabevexNew_Click(null, EventArgs.Empty);
+					Digitar(frm, "cpoCredorDocumento", "P10.1090");
+				}));
+				int p102 = Id("select autoid from documentos where numerodocumento = 'P10-2'");
+				List<string> listados = new List<string>(), mensagens = new List<string>();
+				using (Timer timer = new Timer { Interval = 200 })
+				{
+					timer.Tick += delegate
+					{
+						foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+							if (form is ActDocumentoFatura && form.Modal && listados.Count == 0)
+							{
+								foreach (ListViewItem item in ((ListView)form.Controls.Find("dgDocumentos", true)[0]).Items)
+								{
+									listados.Add(item.SubItems[2].Text);
+									item.Checked = item.SubItems[1].Text == p102.ToString();
+								}
+								((ActDocumentoFatura)form).btnBrabevexFinish_LinkClicked(null, null);
+							}
+							else if (form.Modal && !(form is ActDocumentoFatura))
+							{
+								mensagens.Add(form.Text + ": " + string.Join(" ", ControlTexts(form).ToArray()));
+								form.DialogResult = DialogResult.Cancel;
+							}
+					};
+					timer.Start();
+					frm.dgDocumentosSubstituicao_New_Click(null, EventArgs.Empty);
+				}
+				Assert.Equal(new[] { "P10-1", "P10-2" }, listados.ToArray());
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens.ToArray()));
+				Assert.False(((System.Collections.Hashtable)thread.Session.CustomValue).ContainsKey(ActDocumentoFatura.SUGESTAO));
+				ListViewItem linha = Assert.Single(System.Linq.Enumerable.Cast<ListViewItem>(((ListView)frm.Controls.Find("dgDocumentosSubstituicao", true)[0]).Items));
+				Assert.Contains(System.Linq.Enumerable.Cast<ListViewItem.ListViewSubItem>(linha.SubItems), c => c.Text.Contains("P10-2") || c.Text == p102.ToString());
+			}
+			finally
+			{
+				frm.Close();
+				LimparDocumento();
+			}
+		}
+
 		[Fact]
 		public void FrmDocumentoSvRegeneratesInstalmentsOnlyOfADocumentWithoutPayments()
 		{

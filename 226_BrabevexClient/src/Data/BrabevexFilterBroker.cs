@@ -302,7 +302,8 @@ namespace Brabevex.Client.Data
 							filRow["OwnerLink"] = (string)"";
 							break;
 						default:
-							string varName = filterDef.Vl;
+							// an empty value names the field of the filter's own name
+							string varName = String.IsNullOrEmpty(filterDef.Vl) ? filterDef.Ctrl : filterDef.Vl;
 							// A variable value must name a field in objCompons. If it does not, a
 							// modeling exception is raised with the control name.
 							if( objCompons.Contains( varName ) )

@@ -113,6 +113,12 @@ namespace Brabevex.Server.Forms
 			}
 			if (table.Rows.Count == 0 && ek != null && ek.IndexOf('.') > 0)
 				LoadByOwner(pb, form, table, ek);
+			int autoId;
+			if (table.Rows.Count == 0 && byKey.Def.KeyColumns != null && byKey.Def.KeyColumns.Length > 1 && int.TryParse(ek, out autoId) && byKey.Exists(autoId, false))
+			{
+				form.InstallTypeObject(table, byKey, autoId, false, true, null);
+				table.Rows[0]["EK"] = table.Rows[0]["EK_PF"] = ek;
+			}
 			form.Dispose();
 			DataSet retSet = new DataSet("Object");
 			retSet.Tables.Add(table);

@@ -1307,6 +1307,12 @@ namespace Brabevex.Client.Component.Atomics
 									Expand();
 									break;
 
+								// a shown object (not being edited): its field's button opens the entry screen of the value
+								case TELOSOBJECT_EVENT_TYPE.NONE:
+									if (brabevexExpandPvd != null && brabevexValuePK != null)
+										Expand();
+									break;
+
 								case TELOSOBJECT_EVENT_TYPE.OBJECT_SEARCHED:
 									Search();
 									break;

@@ -1,0 +1,22 @@
+using System;
+using Brabevex.Server.Context;
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Forno (alto-forno) da produção: as corridas e os PLCs de balança o nomeiam (tabela fornos).</summary>
+	public class Forno : BrabevexPersistentObject
+	{
+		public const string Codigo_Name = "Codigo";
+		public const string Descricao_Name = "Descricao";
+
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Fornos");
+
+		public Forno(BrabevexPersistenceBroker pb) : base(pb) { }
+		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
+		public override BrabevexPersistentDef Def { get { return def; } }
+
+		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
+		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
+	}
+}

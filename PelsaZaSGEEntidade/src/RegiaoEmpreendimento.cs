@@ -1,0 +1,21 @@
+using Brabevex.Server.Context;
+using Brabevex.Server.Persistence;
+
+namespace PelsaZa.SGE.Entidade
+{
+	/// <summary>Região das unidades de empreendimento: a tabela regioes da Regiao de UnidadeEmpreendimento, com código (os filtros de região a nomeiam assim).</summary>
+	public class RegiaoEmpreendimento : BrabevexPersistentObject
+	{
+		public const string Codigo_Name = "Codigo";
+		public const string Descricao_Name = "Descricao";
+
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Regioes");
+
+		public RegiaoEmpreendimento(BrabevexPersistenceBroker pb) : base(pb) { }
+		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
+		public override BrabevexPersistentDef Def { get { return def; } }
+
+		public string Codigo { get { return GetString(Codigo_Name); } set { SetSProperty(Codigo_Name, value); } }
+		public string Descricao { get { return GetString(Descricao_Name); } set { SetSProperty(Descricao_Name, value); } }
+	}
+}

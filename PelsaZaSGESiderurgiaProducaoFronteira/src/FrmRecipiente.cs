@@ -1,0 +1,16 @@
+using Brabevex.Client.Component.Atomics;
+using PelsaZa.SGE.Siderurgia.Carvao.Fronteira;
+
+namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
+{
+	/// <summary>Cadastro dos recipientes das pesagens de corrida (frm:1930).</summary>
+	public class FrmRecipiente : FrmCadastroCarvao
+	{
+		public FrmRecipiente(Brabevex.Client.Context.BrabevexThreadContext thread) : base(thread, "Recipiente")
+		{
+			BrabevexText codigo = Campo<BrabevexText>("Codigo", "Código", true, "BrabevexString", "v,10");
+			BrabevexText descricao = Campo<BrabevexText>("Descricao", "Descrição", true, "BrabevexString", "v,60");
+			Concluir("PelsaZa.SGE.Siderurgia.Producao.Fronteira", "SelRecipiente", "1930", "Recipiente", "PelsaZa.SGE.Entidade.Recipiente", codigo, descricao);
+		}
+	}
+}
