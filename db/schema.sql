@@ -2479,3 +2479,7 @@ alter table prelancamentoscontabeis add column if not exists propostavendaorigem
 
 -- act16 (session 7): the state of a check-in service (098 PopularServicos fills "Pendente")
 alter table servicosexecutadosveiculo add column if not exists situacao varchar(20);
+
+-- img15 (issue 15, session 7): the photo a weighbridge ticket keeps (base64, as ControladorCamera captures it)
+alter table ticketsmps add column if not exists fotostring text;
+alter table ticketspas add column if not exists fotostring text;

@@ -2,14 +2,17 @@ using System;
 
 namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira
 {
-	/// <summary>Os pré-lançamentos contábeis de um documento bancário (frm:3096, ação "Pre Lancamentos Contábeis" de FrmDocumentoBancos, filtrada por DocumentoBancoOrigem).</summary>
+	/// <summary>Os pré-lançamentos contábeis de um documento bancário (frm:3096, ação "Pre Lancamentos Contábeis" de FrmDocumentoBancos, filtrada por DocumentoBancoOrigem);
+	/// other origins (FrmPreLancamentoContabilCRx) name their own origin field, title and frm id.</summary>
 	public class FrmPreLancamentoContabilBCx : Brabevex.Client.Presentation.Forms.FrmBrabevexDetailEntry, Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry,
 		Brabevex.Client.Presentation.Forms.IFrmBrabevexData, Brabevex.Client.Presentation.Forms.IFrmBrabevex, System.IDisposable, Brabevex.Client.Presentation.Forms.IFrmBrabevexNet
 	{
 		private const string FORM_VERSION = "1";
 		private System.Windows.Forms.Panel cpoBrabevexRoot;
 		private Brabevex.Client.Component.Atomics.BrabevexAutoNum componAutoId;
-		private Brabevex.Client.Component.Atomics.BrabevexUserObject componDocumentoBancoOrigem;
+		private Brabevex.Client.Component.Atomics.BrabevexUserObject componOrigem;
+		private readonly string origem, fonteOrigem, entidadeOrigem, titulo, frmId;
+		private readonly Brabevex.Reflection.BrabevexProviderInfo busca;
 		private Brabevex.Client.Component.Atomics.BrabevexUserObject componContaDebito;
 		private System.Windows.Forms.Label lblContaDebito;
 		private System.Windows.Forms.TextBox cpoContaDebito;
@@ -31,8 +34,20 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira
 		private System.Windows.Forms.TextBox cpoHistorico;
 		private Brabevex.Client.Component.Atomics.BrabevexText componFiltroEmpresa;
 
-		public FrmPreLancamentoContabilBCx(Brabevex.Client.Context.BrabevexThreadContext thread) : base(thread)
+		public FrmPreLancamentoContabilBCx(Brabevex.Client.Context.BrabevexThreadContext thread)
+			: this(thread, "DocumentoBancoOrigem", "DocumentoBCOrigem", "DocumentoBancos", "Pré-Lançamentos Contábeis do Documento", "3096") { }
+
+		/// <summary>The pre-entries of one origin: its hidden field (name, source, entity of PelsaZa.SGE.Entidade), the title, frm id and the
+		/// screen's search (null: Sel&lt;origin's class&gt; of this namespace).</summary>
+		protected FrmPreLancamentoContabilBCx(Brabevex.Client.Context.BrabevexThreadContext thread, string origem, string fonteOrigem, string entidadeOrigem,
+			string titulo, string frmId, Brabevex.Reflection.BrabevexProviderInfo busca = null) : base(thread)
 		{
+			this.busca = busca;
+			this.origem = origem;
+			this.fonteOrigem = fonteOrigem;
+			this.entidadeOrigem = entidadeOrigem;
+			this.titulo = titulo;
+			this.frmId = frmId;
 			InitializeComponent();
 			this.Size = new System.Drawing.Size(thread.Presentation.FormWidth, thread.Presentation.FormHeight);
 			Thread.Presentation.SetSkin(this);
@@ -124,8 +139,8 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira
 			this.cpoBrabevexRoot.AutoScroll = true;
 			this.cpoBrabevexRoot.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblContaDebito, this.cpoContaDebito, this.btnContaDebito, this.lblContaDebitoPF, this.lblContaCredito, this.cpoContaCredito, this.btnContaCredito, this.lblContaCreditoPF, this.lblValor, this.cpoValor, this.lblClassificacao, this.cpoClassificacao, this.lblHistorico, this.cpoHistorico });
 			this.Controls.Add(this.cpoBrabevexRoot);
-			this.Name = "FrmPreLancamentoContabilBCx";
-			this.Text = "Pré-Lançamentos Contábeis do Documento";
+			this.Name = GetType().Name;
+			this.Text = titulo;
 			this.ShowInTaskbar = false;
 			this.ResumeLayout(false);
 		}
@@ -138,14 +153,14 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira
 			this.componAutoId.Container = this.componBrabevexFrm;
 			this.componAutoId.Required = true;
 			this.componAutoId.Visible = false;
-			this.componDocumentoBancoOrigem = new Brabevex.Client.Component.Atomics.BrabevexUserObject();
-			this.componDocumentoBancoOrigem.Name = "DocumentoBancoOrigem";
-			this.componDocumentoBancoOrigem.SourceName = "DocumentoBCOrigem";
-			this.componDocumentoBancoOrigem.Container = this.componBrabevexFrm;
-			this.componDocumentoBancoOrigem.Required = true;
-			this.componDocumentoBancoOrigem.Visible = false;
-			this.componDocumentoBancoOrigem.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,60", "");
-			this.componDocumentoBancoOrigem.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "DocumentoBancos", "", "");
+			this.componOrigem = new Brabevex.Client.Component.Atomics.BrabevexUserObject();
+			this.componOrigem.Name = origem;
+			this.componOrigem.SourceName = fonteOrigem;
+			this.componOrigem.Container = this.componBrabevexFrm;
+			this.componOrigem.Required = true;
+			this.componOrigem.Visible = false;
+			this.componOrigem.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,60", "");
+			this.componOrigem.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", entidadeOrigem, "", "");
 			this.componContaDebito = new Brabevex.Client.Component.Atomics.BrabevexUserObject();
 			this.componContaDebito.Name = "ContaDebito";
 			this.componContaDebito.SourceName = "ContaDebito";
@@ -216,10 +231,10 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira
 			this.componFiltroEmpresa.DValueHandler = new Brabevex.Client.Component.Atomics.BrabevexEditableComponent.GetDValueHandler(this.FiltroEmpresa_GetDValue);
 			this.componFiltroEmpresa.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,120", "");
 			this.componBrabevexFrm.Form = this;
-			this.componBrabevexFrm.DescLineCompons[0] = this.componDocumentoBancoOrigem;
+			this.componBrabevexFrm.DescLineCompons[0] = this.componOrigem;
 			this.componBrabevexFrm.PKCompons[0] = this.componAutoId;
-			this.componBrabevexFrm.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmPreLancamentoContabilBCx", "PelsaZa.SGE.Controladoria.Contabilidade.Fronteira", "SelPreLancamentoContabilBCx", "", "frm:3096", "");
-			this.componBrabevexFrm.SetComplInfo("3096", FORM_VERSION, "Pré-Lançamentos Contábeis do Documento", "PelsaZa.SGE.Entidade.PreLancamentoContabil", false);
+			this.componBrabevexFrm.SearchProvider = busca ?? new Brabevex.Reflection.BrabevexProviderInfo("", GetType().Name, "PelsaZa.SGE.Controladoria.Contabilidade.Fronteira", "Sel" + GetType().Name.Substring(3), "", "frm:" + frmId, "");
+			this.componBrabevexFrm.SetComplInfo(frmId, FORM_VERSION, titulo, "PelsaZa.SGE.Entidade.PreLancamentoContabil", false);
 			SetFormHandlers();
 		}
 

@@ -13,11 +13,13 @@ using Brabevex.Client.Component.Compounds.Forms;
 
 namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira
 {
-	/// <summary>Search of a bank document's accounting pre-entries (frm:3096; FrmPreLancamentoContabilBCx's search, filtered by DocumentoBancoOrigem): by history.</summary>
+	/// <summary>Search of a bank document's accounting pre-entries (frm:3096; FrmPreLancamentoContabilBCx's search, filtered by DocumentoBancoOrigem): by history;
+	/// other origins' searches (SelPreLancamentoContabilCRx) give their frm id.</summary>
 	public class SelPreLancamentoContabilBCx : FrmBrabevexSearch, IFrmBrabevexSearch
 	{
 		private const string FORM_VERSION = "1";
-		private System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(SelPreLancamentoContabilBCx));
+		private System.Resources.ResourceManager resources;
+		private readonly string frmId;
 		private BrabevexSearchForm componBrabevexFrm;
 		private BrabevexText componHistorico;
 		private Label lblHistorico;
@@ -31,8 +33,12 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira
 		private Button btnBrabevexRecover;
 		private ListView dgBrabevexObjs;
 
-		public SelPreLancamentoContabilBCx(BrabevexThreadContext thread) : base(thread)
+		public SelPreLancamentoContabilBCx(BrabevexThreadContext thread) : this(thread, "3096") { }
+
+		protected SelPreLancamentoContabilBCx(BrabevexThreadContext thread, string frmId) : base(thread)
 		{
+			this.frmId = frmId;
+			resources = new System.Resources.ResourceManager(GetType());
 			componBrabevexFrm = new BrabevexSearchForm(Thread);
 			InitializeComponent();
 			this.Size = new Size(thread.Presentation.FormWidth, thread.Presentation.FormHeight);
@@ -66,7 +72,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira
 			cpoBrabevexRoot.Size = new Size(793, 528);
 			cpoBrabevexRoot.Controls.AddRange(new Control[] { lblHistorico, cpoHistorico, lblClassificacao, cpoClassificacao, btnBrabevexRecover, btnBrabevexClearCtrls, dgBrabevexObjs });
 			Controls.Add(cpoBrabevexRoot);
-			Name = "SelPreLancamentoContabilBCx";
+			Name = GetType().Name;
 			Text = "Pré-Lançamentos Contábeis";
 			ResumeLayout(false);
 		}
@@ -86,7 +92,8 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira
 			componDgBrabevexObjs.Container = componBrabevexFrm;
 			componDgBrabevexObjs.GridControl = dgBrabevexObjs;
 			componDgBrabevexObjs.GridType = BrabevexGrid.GRID_TYPE.ARRAY_LIST;
-			componDgBrabevexObjs.ExpandProvider = new BrabevexProviderInfo("", "FrmPreLancamentoContabilBCx", "PelsaZa.SGE.Controladoria.Contabilidade.Fronteira", "FrmPreLancamentoContabilBCx", "", "frm:3096", " ");
+			string frm = "Frm" + GetType().Name.Substring(3);
+			componDgBrabevexObjs.ExpandProvider = new BrabevexProviderInfo("", frm, "PelsaZa.SGE.Controladoria.Contabilidade.Fronteira", frm, "", "frm:" + frmId, " ");
 			componDgBrabevexObjs.ExpandFiltersDef[0] = new Brabevex.Client.Component.BrabevexFilterDef("AutoId", "", "=", Brabevex.Client.Component.BrabevexFilterDef.VALUE_TYPE.INTEGER);
 			componDgBrabevexObjs.NewHandler = new EventHandler(dgBrabevexObjs_New_Click);
 			componDgBrabevexObjs.EditHandler = new EventHandler(dgBrabevexObjs_Edit_Click);
@@ -100,7 +107,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira
 			componBrabevexFrm.RecoverControl = btnBrabevexRecover;
 			componBrabevexFrm.ClearComponsControl = btnBrabevexClearCtrls;
 			componBrabevexFrm.SelectionLblControl = base.BrabevexSelLblCtrl;
-			((BrabevexForm)componBrabevexFrm).SetComplInfo("3096", FORM_VERSION, "Pré-Lançamentos Contábeis", "PelsaZa.SGE.Entidade.PreLancamentoContabil", false);
+			((BrabevexForm)componBrabevexFrm).SetComplInfo(frmId, FORM_VERSION, "Pré-Lançamentos Contábeis", "PelsaZa.SGE.Entidade.PreLancamentoContabil", false);
 			((BrabevexForm)componBrabevexFrm).FillHandler = new BrabevexFillHandler(brabevexObject_Fill);
 			((BrabevexForm)componBrabevexFrm).CloseHandler = new EventHandler(btnBrabevexClose_Click);
 		}

@@ -87,5 +87,7 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public string Conhecimento { get { return GetString(Conhecimento_Name); } set { SetSProperty(Conhecimento_Name, value); } }
 		public DateTime DataPagamento { get { return GetDate(DataPagamento_Name); } set { SetSProperty(DataPagamento_Name, value); } }
 		public int PesoCliente { get { return GetInt(PesoCliente_Name); } set { SetSProperty(PesoCliente_Name, value); } }
+		/// <summary>The photo the weighbridge camera captured (base64 PNG; 152 field FotoString; shown by ActVisualizarImagemTicketPA).</summary>
+		public string FotoString { get { return GetString("FotoString"); } set { SetSProperty("FotoString", value); } }
 	}
 }
