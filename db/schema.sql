@@ -2483,3 +2483,11 @@ alter table servicosexecutadosveiculo add column if not exists situacao varchar(
 -- img15 (issue 15, session 7): the photo a weighbridge ticket keeps (base64, as ControladorCamera captures it)
 alter table ticketsmps add column if not exists fotostring text;
 alter table ticketspas add column if not exists fotostring text;
+-- sup16 (session 8): asset movements (090's Localizacao field: FrmMovimento / SelMovimento)
+create table if not exists movimentos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), aplicacao integer, codigo varchar(10), descricao varchar(60), data timestamp, hora varchar(8), observacao text);
+-- sup16 (session 8): 105's adjustment grid column Observacoes
+alter table ajustescontratuais add column if not exists observacoes varchar(130);
+-- fun13 (session 8): the funnel's unit (Unidade of the funnel screens; 053's workload report reads it)
+alter table funisvendasempreendimentos add column if not exists unidade integer;
+-- cart12 (session 8): 043's contract-model codes ("Intermediacao4"...) take 15 characters, as 147's field types them
+alter table modeloscontratosvendasimobiliarias alter column codigo type varchar(15);

@@ -1009,3 +1009,15 @@ insert into brabevex_message (module, number, text) values
   ('ActAutorizarComprasCl', 3, 'Número inválido.') on conflict do nothing;
 -- regnf (session 7): FrmSerieNotaFiscal (frm:2977) is named only by the invoices' link lists (their series field is a list): its menu row (224's mn1477)
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1477, 1969, 'Serie Nota Fiscal', 18, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'FrmSerieNotaFiscal', '') on conflict do nothing;
+-- sup16 (session 8): the asset movements register (FrmMovimento, frm:417) that 090's disabled Localização field names; 224's mn1340
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1340, 218, 'Movimento de Aplicacao Patrimonial', 5, 'SGE', 'PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira', 'FrmMovimento', '') on conflict do nothing;
+-- carv14 (session 8): the seeded login's responsible (code = login), the default of the gate and scale screens' operator fields (160/164/115 New)
+insert into responsaveis (codigo, nome) select 'admin', 'Administrador' where not exists (select 1 from responsaveis where codigo = 'admin');
+-- prod15 (session 8): messages 145 FrmPesagemCorrida / 146 FrmPesagemCorridaSaida raise by number (package FrmPesagemCorrida)
+insert into brabevex_message (module, number, text) select 'FrmPesagemCorrida', v.n, v.t from (values
+  (1, 'O peso bruto é menor que a tara'), (3, 'Tara inválida'), (4, 'A tara deve ser menor que o peso bruto'),
+  (7, 'A corrida não pode ser fechada'), (8, 'A pesagem não pode ser alterada')) v(n, t)
+  where not exists (select 1 from brabevex_message m where m.module = 'FrmPesagemCorrida' and m.number = v.n);
+-- prod15 (session 8): the scale screens need the session company's charcoal configuration (TicketBalancaSv.ConfiguracaoBalanca)
+insert into brabevex_message (module, number, text) select 'c-ProducaoSv', 2, 'A empresa não tem a configuração do carvão (Controle de Carvão > Cadastros > Configuracao do Carvao):'
+  where not exists (select 1 from brabevex_message where module = 'c-ProducaoSv' and number = 2);

@@ -118,6 +118,8 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			componDgBrabevexObjs.ExpandFiltersDef[0] = new Brabevex.Client.Component.BrabevexFilterDef("AutoId", "", "=", Brabevex.Client.Component.BrabevexFilterDef.VALUE_TYPE.INTEGER);
 			componDgBrabevexObjs.SelectHandler = new EventHandler(dgBrabevexObjs_Select_Click);
 			componDgBrabevexObjs.ExpandHandler = new EventHandler(dgBrabevexObjs_Select_Click);
+			componDgBrabevexObjs.NewHandler = new EventHandler(dgBrabevexObjs_New_Click);
+			componDgBrabevexObjs.EditHandler = new EventHandler(dgBrabevexObjs_Edit_Click);
 			componDgBrabevexObjs.MountColumnsHandler = new BrabevexGridMountColumnsHandler(dgBrabevexObjs_MountColumns);
 			componDgBrabevexObjs.FillHandler = new BrabevexGridFillHandler(dgBrabevexObjs_Fill);
 			componDgBrabevexObjs.MountRowHandler = new BrabevexGridMountRowHandler(dgBrabevexObjs_MountRow);
@@ -284,6 +286,42 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				Falha(ex);
 			}
 			return item;
+		}
+
+		/// <summary>N: a search opened to pick hands NEW back to its entry screen, else the ticket screen opens in creation.</summary>
+		public void dgBrabevexObjs_New_Click(object sender, EventArgs e)
+		{
+			try {
+				componDgBrabevexObjs.CreateNewObjectPre();
+				if (componBrabevexFrm.ActivationInfo.ExpandOnDoubleClick)
+					componDgBrabevexObjs.ReturnResult(Brabevex.Event.TELOSOBJECT_EVENT_TYPE.NEW);
+				else
+					componDgBrabevexObjs.CreateNewObject();
+				componDgBrabevexObjs.CreateNewObjectPos();
+			}
+			catch (Exception exception) {
+				if (Thread.Exception.Number == 0)
+					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+				Thread.Presentation.ShowException();
+			}
+		}
+
+		/// <summary>E: the row back to its entry screen to be edited, else the ticket screen opens on it.</summary>
+		public void dgBrabevexObjs_Edit_Click(object sender, EventArgs e)
+		{
+			try {
+				componDgBrabevexObjs.EditObjectPre();
+				if (componBrabevexFrm.ActivationInfo.ExpandOnDoubleClick)
+					componDgBrabevexObjs.ReturnResult(Brabevex.Event.TELOSOBJECT_EVENT_TYPE.EDIT);
+				else
+					componDgBrabevexObjs.EditObject();
+				componDgBrabevexObjs.EditObjectPos();
+			}
+			catch (Exception exception) {
+				if (Thread.Exception.Number == 0)
+					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+				Thread.Presentation.ShowException();
+			}
 		}
 
 		public void dgBrabevexObjs_Select_Click(object sender, EventArgs e)

@@ -674,7 +674,8 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 				// pass to the outer handler.
 				try
 				{
-					ImprimirContrato(dataSetResult);
+					if (evaluateShowMessage)
+						ImprimirContrato(dataSetResult);
 					// This line runs only when ImprimirContrato returns normally.
 					RemoverCamposSerializadosThread();
 				}

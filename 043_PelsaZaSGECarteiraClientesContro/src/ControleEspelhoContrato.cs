@@ -60,7 +60,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
             Prospeccoes prospeccao = new Prospeccoes(brabevexPb);
 
             pv.FilterByAutoId(_idProposta);
-            unidade.FilterByQuadra(quadra);
+            unidade.FilterByQuadra(Brabevex.Server.Persistence.Sql.BRABEVEX_JOIN_TYPE.LEFT_JOIN, quadra);
             // Left joins keep proposals that have no client or prospect, letting ObterCliente fall
             // back to the other one.
             clienteProposta.FilterByPessoaCliente(Brabevex.Server.Persistence.Sql.BRABEVEX_JOIN_TYPE.LEFT_JOIN, pessoaClienteProposta);

@@ -118,7 +118,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.ControleSv.MovimentoFinanceiro {
         /// excluding it.
         /// </summary>
         public virtual bool InteressaSecao(Natureza natureza) {
-            return !(Parametros.NaturezaEntradaPorTransferencia != null && natureza.AutoId == Parametros.NaturezaEntradaPorTransferencia.AutoId) && Parametros.ConformeFiltroNatureza(natureza.AutoId);
+            return natureza != null && !(Parametros.NaturezaEntradaPorTransferencia != null && natureza.AutoId == Parametros.NaturezaEntradaPorTransferencia.AutoId) && Parametros.ConformeFiltroNatureza(natureza.AutoId);
         }
         #endregion
     }

@@ -105,7 +105,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.ControleSv.MovimentoFinanceiro {
         }
 
         public virtual bool InteressaSecao(Natureza natureza) {
-            return !(Parametros.NaturezaSaidaPorTransferencia != null && natureza.AutoId == Parametros.NaturezaSaidaPorTransferencia.AutoId) && Parametros.ConformeFiltroNatureza(natureza.AutoId);
+            return natureza != null && !(Parametros.NaturezaSaidaPorTransferencia != null && natureza.AutoId == Parametros.NaturezaSaidaPorTransferencia.AutoId) && Parametros.ConformeFiltroNatureza(natureza.AutoId);
         }
         #endregion
     }

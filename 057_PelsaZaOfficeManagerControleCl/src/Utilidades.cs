@@ -502,12 +502,12 @@ namespace PelsaZa.OfficeManager.ControleCl
 			return valor == null || valor == DBNull.Value || Convert.ToString(valor).Trim() == "";
 		}
 
-		/// <summary>O controle ou componente do formulário pelo nome do seu campo (também os tirados da tela, como abas ocultas); null se não há.</summary>
+		/// <summary>O controle ou componente do formulário pelo nome do seu campo, sem distinguir maiúsculas (também os tirados da tela, como abas ocultas); null se não há.</summary>
 		public static object EncontrarComponente(Control formulario, string nome)
 		{
 			for (Type tipo = formulario.GetType(); tipo != null; tipo = tipo.BaseType)
 			{
-				System.Reflection.FieldInfo campo = tipo.GetField(nome, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly);
+				System.Reflection.FieldInfo campo = tipo.GetField(nome, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.IgnoreCase);
 				if (campo != null)
 					return campo.GetValue(formulario);
 			}

@@ -576,12 +576,12 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			this.componPedidoVenda.LabelControl = this.lblPedidoVenda;
 			this.componPedidoVenda.EKControl = this.cpoPedidoVenda;
 			this.componPedidoVenda.Required = false;
-			this.componPedidoVenda.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexAutoNum", "", "");
-			this.componPedidoVenda.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "PedidoVenda", "", "");
+			this.componPedidoVenda.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexNatural", "v,9", "");
+			this.componPedidoVenda.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "Pedido", "", "");
 			this.componPedidoVenda.PFControl = this.lblPedidoVendaPF;
 			this.componPedidoVenda.SearchControl = this.btnPedidoVenda;
-			this.componPedidoVenda.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmPedidoVenda", "PelsaZa.SGE.Vendas.Fronteira", "SelPedidoVenda", "", "", "Pedido de Venda");
-			this.componPedidoVenda.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmPedidoVenda", "PelsaZa.SGE.Vendas.Fronteira", "FrmPedidoVenda", "", "", "Pedido de Venda");
+			this.componPedidoVenda.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmPedido", "PelsaZa.SGE.Vendas.Fronteira", "SelPedido", "", "frm:4331", "Pedido de Venda");
+			this.componPedidoVenda.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmPedido", "PelsaZa.SGE.Vendas.Fronteira", "FrmPedido", "", "frm:4331", "Pedido de Venda");
 			this.componPedidoVenda.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoPedidoVenda_Validating);
 			this.componPedidoVenda.GotFocusHandler = new System.EventHandler(this.cpoPedidoVenda_GotFocus);
 

@@ -493,6 +493,9 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
                             this.btnBrabevexSave.Enabled = true;
                             this.btnBrabevexUndo.Enabled = true;
                             Utilidades.BloquearComponentes(cpoTabConciliacao.Controls, false);
+                            // as in 111: the receipt fields stay read-only, their buttons open the write-off / receipt
+                            this.componDocBaixaRecebimento.Enabled = false;
+                            this.componDocRecebimento.Enabled = false;
                         }
 					}
 				}

@@ -115,6 +115,8 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
 			componDgBrabevexObjs.GridType = BrabevexGrid.GRID_TYPE.ARRAY_LIST;
 			componDgBrabevexObjs.ExpandProvider = new BrabevexProviderInfo("", "FrmItemNFEProdutoEF", "PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira", "FrmItemNFEProdutoEF", "", "frm:499", " ");
 			componDgBrabevexObjs.ExpandFiltersDef[0] = new Brabevex.Client.Component.BrabevexFilterDef("AutoId", "", "=", Brabevex.Client.Component.BrabevexFilterDef.VALUE_TYPE.INTEGER);
+			componDgBrabevexObjs.NewHandler = new EventHandler(dgBrabevexObjs_New_Click);
+			componDgBrabevexObjs.EditHandler = new EventHandler(dgBrabevexObjs_Edit_Click);
 			componDgBrabevexObjs.SelectHandler = new EventHandler(dgBrabevexObjs_Select_Click);
 			componDgBrabevexObjs.ExpandHandler = new EventHandler(dgBrabevexObjs_Select_Click);
 			componDgBrabevexObjs.MountColumnsHandler = new BrabevexGridMountColumnsHandler(dgBrabevexObjs_MountColumns);
@@ -276,6 +278,40 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
 				Falha(ex);
 			}
 			return item;
+		}
+
+		public void dgBrabevexObjs_New_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				componDgBrabevexObjs.CreateNewObjectPre();
+				if (componBrabevexFrm.ActivationInfo.ExpandOnDoubleClick)
+					componDgBrabevexObjs.ReturnResult(TELOSOBJECT_EVENT_TYPE.CREATE);
+				else
+					componDgBrabevexObjs.CreateNewObject();
+				componDgBrabevexObjs.CreateNewObjectPos();
+			}
+			catch (Exception ex)
+			{
+				Falha(ex);
+			}
+		}
+
+		public void dgBrabevexObjs_Edit_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				componDgBrabevexObjs.EditObjectPre();
+				if (componBrabevexFrm.ActivationInfo.ExpandOnDoubleClick)
+					componDgBrabevexObjs.ReturnResult(TELOSOBJECT_EVENT_TYPE.MODIFY);
+				else
+					componDgBrabevexObjs.EditObject();
+				componDgBrabevexObjs.EditObjectPos();
+			}
+			catch (Exception ex)
+			{
+				Falha(ex);
+			}
 		}
 
 		public void dgBrabevexObjs_Select_Click(object sender, EventArgs e)

@@ -1181,7 +1181,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			this.componSituacaoFiscal.GotFocusHandler = new System.EventHandler(this.cpoSituacaoFiscal_GotFocus);
 			this.componCancelada = Campo(new Brabevex.Client.Component.Atomics.BrabevexBoolean(), "Cancelada", null, false);
 			this.componCancelada.EKControl = this.cpoCancelada;
-			this.componCancelada.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexBoolean", "", "");
 			this.componCancelada.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoCancelada_Validating);
 			this.componCancelada.GotFocusHandler = new System.EventHandler(this.cpoCancelada_GotFocus);
 			this.componAutoId = Campo(new Brabevex.Client.Component.Atomics.BrabevexAutoNum(), "AutoId", null, true);
@@ -1193,7 +1192,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			this.componAliquotaICMSFrete.GotFocusHandler = new System.EventHandler(this.cpoAliquotaICMSFrete_GotFocus);
 			this.componAlteracaoAfetaContasReceber = Campo(new Brabevex.Client.Component.Atomics.BrabevexBoolean(), "AlteracaoAfetaContasReceber", null, false);
 			this.componAlteracaoAfetaContasReceber.EKControl = this.cpoAlteracaoAfetaContasReceber;
-			this.componAlteracaoAfetaContasReceber.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexBoolean", "", "");
 			this.componAlteracaoAfetaContasReceber.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoAlteracaoAfetaContasReceber_Validating);
 			this.componAlteracaoAfetaContasReceber.GotFocusHandler = new System.EventHandler(this.cpoAlteracaoAfetaContasReceber_GotFocus);
 			this.componAreaNegocioNota = Campo(new Brabevex.Client.Component.Atomics.BrabevexUserObject(), "AreaNegocioNota", this.lblAreaNegocioNota, false);
@@ -1280,7 +1278,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			this.componComissaoCoordenador.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexCurrency", "", "");
 			this.componCosignatarioFretePago = Campo(new Brabevex.Client.Component.Atomics.BrabevexBoolean(), "CosignatarioFretePago", null, false);
 			this.componCosignatarioFretePago.EKControl = this.cpoCosignatarioFretePago;
-			this.componCosignatarioFretePago.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexBoolean", "", "");
 			this.componCosignatarioFretePago.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoCosignatarioFretePago_Validating);
 			this.componCosignatarioFretePago.GotFocusHandler = new System.EventHandler(this.cpoCosignatarioFretePago_GotFocus);
 			this.componDataExecucaoServico = Campo(new Brabevex.Client.Component.Atomics.BrabevexDate(), "DataExecucaoServico", this.lblDataExecucaoServico, false);
@@ -1491,7 +1488,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			this.componLocalEntrega.GotFocusHandler = new System.EventHandler(this.cpoLocalEntrega_GotFocus);
 			this.componLotacao = Campo(new Brabevex.Client.Component.Atomics.BrabevexBoolean(), "Lotacao", null, false);
 			this.componLotacao.EKControl = this.cpoLotacao;
-			this.componLotacao.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexBoolean", "", "");
 			this.componLotacao.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoLotacao_Validating);
 			this.componLotacao.GotFocusHandler = new System.EventHandler(this.cpoLotacao_GotFocus);
 			this.componLoteExportacaoNota = Campo(new Brabevex.Client.Component.Atomics.BrabevexUserObject(), "LoteExportacaoNota", this.lblLoteExportacaoNota, false);
@@ -1695,7 +1691,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			this.componRedespacho.GotFocusHandler = new System.EventHandler(this.cpoRedespacho_GotFocus);
 			this.componRedespachoFretePago = Campo(new Brabevex.Client.Component.Atomics.BrabevexBoolean(), "RedespachoFretePago", null, false);
 			this.componRedespachoFretePago.EKControl = this.cpoRedespachoFretePago;
-			this.componRedespachoFretePago.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexBoolean", "", "");
 			this.componRedespachoFretePago.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoRedespachoFretePago_Validating);
 			this.componRedespachoFretePago.GotFocusHandler = new System.EventHandler(this.cpoRedespachoFretePago_GotFocus);
 			this.componRegistroExportacao = Campo(new Brabevex.Client.Component.Atomics.BrabevexText(), "RegistroExportacao", this.lblRegistroExportacao, false);
@@ -1729,7 +1724,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			this.componResponsavelFrete.GotFocusHandler = new System.EventHandler(this.cpoResponsavelFrete_GotFocus);
 			this.componRetirada = Campo(new Brabevex.Client.Component.Atomics.BrabevexBoolean(), "Retirada", null, false);
 			this.componRetirada.EKControl = this.cpoRetirada;
-			this.componRetirada.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexBoolean", "", "");
 			this.componRetirada.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoRetirada_Validating);
 			this.componRetirada.GotFocusHandler = new System.EventHandler(this.cpoRetirada_GotFocus);
 			this.componSerieCTRB = Campo(new Brabevex.Client.Component.Atomics.BrabevexText(), "SerieCTRB", this.lblSerieCTRB, false);

@@ -89,7 +89,8 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			this.componNotaFiscalReferencia.EKControl = this.cpoNotaFiscalReferencia;
 			this.componNotaFiscalReferencia.SearchControl = this.btnNotaFiscalReferencia;
 			this.componNotaFiscalReferencia.PFControl = this.lblNotaFiscalReferenciaPF;
-			this.componNotaFiscalReferencia.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelNotaFiscalSaida", "", "frm:3810", "Nota Fiscal Referência");
+			this.componNotaFiscalReferencia.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "SelNotaFiscalSaida", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelNotaFiscalSaida", "", "frm:3810", "Nota Fiscal Referência");
+			this.componNotaFiscalReferencia.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmNotaFiscalSaida", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaida", "", "frm:1603", "Nota Fiscal Referência");
 			this.componNotaFiscalReferencia.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoNotaFiscalReferencia_Validating);
 			this.componNotaFiscalReferencia.GotFocusHandler = new System.EventHandler(this.cpoNotaFiscalReferencia_GotFocus);
 			this.componBrabevexFrm.Form = this;

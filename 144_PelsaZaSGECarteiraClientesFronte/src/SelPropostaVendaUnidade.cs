@@ -519,6 +519,8 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
       // Each Prepare call adds one more subscription. The handler is what hands the new id back
       // and closes the form once IdPropostaNovaFunil shows up in the outgoing values.
       this.Activated += new EventHandler(SelPropostaVendaUnidade_Activated);
+      // Under X without a window manager a dialog is shown without being activated: its first showing runs the same check.
+      this.Shown += new EventHandler(SelPropostaVendaUnidade_Activated);
     }
 
     /* Atualiza os objetos do formulario */
@@ -1067,6 +1069,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
           cvOutFormCql.Remove("PropostaFunilVendasNegociacaoCliente");
         }
         cvInFormCql[key] = cvOutFormCql[key];
+        cvOutFormCql.Remove(key);
         this.btnBrabevexClose_Click(sender, e);
       }
     }

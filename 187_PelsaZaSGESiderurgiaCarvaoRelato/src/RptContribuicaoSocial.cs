@@ -397,9 +397,8 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
         }
 
         private object cpoAliquotaINSS_GetDValue() {
-            // The default INSS rate is a string with a comma decimal separator, so it reads as
-            // 0.013 only where the comma is the decimal mark; with a 1000 base that gives 13.
-            return "0,013";
+            // The default INSS rate, 1,3% (the percent shown, as a number); with a 1000 base that gives 13.
+            return 1.3m;
         }
 
         public void cpoAliquotaINSS_GotFocus(object sender, System.EventArgs e) {
@@ -415,9 +414,8 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
         }
 
         private object cpoAliquotaOutrasEntidades_GetDValue() {
-            // The default rate for other entities uses the same comma-decimal text; 0.002 of a
-            // 1000 base gives 2.
-            return "0,002";
+            // The default rate for other entities, 0,2%, given the same way; a 1000 base gives 2.
+            return 0.2m;
         }
 
         public void cpoAliquotaOutrasEntidades_GotFocus(object sender, System.EventArgs e) {

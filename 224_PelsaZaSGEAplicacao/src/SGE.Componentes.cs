@@ -204,6 +204,8 @@ namespace PelsaZa.SGE.Aplicacao
 			roots.Dispose();
 
 			moduloAtual = botao;
+			// The module open is the session's current system, which screens read (072/096/146 "BL", 133 "CV").
+			Thread.Session.CustomValue["SistemaCorrente"] = botao.codigo;
 			// Mono sizes the menu bar when the menu is set: an empty module has none.
 			Thread.Presentation.GenMainForm.Menu = null;
 			if (brabevexMainMenu.MenuItems.Count > 0)

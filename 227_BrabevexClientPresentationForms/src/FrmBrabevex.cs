@@ -15,6 +15,15 @@ namespace Brabevex.Client.Presentation.Forms
 
         #endregion
 
+        /// <summary>
+        /// Closing validates no field here: Mono's close runs the Validating handlers of every field of the form (also of a record
+        /// undone), where .NET validates the focused one only, which has validated as the focus left it.
+        /// </summary>
+        public override bool ValidateChildren()
+        {
+            return true;
+        }
+
         #region PROPERTIES DECLARATIONS
 		/// <summary>
 		/// Null when the form was built with the parameterless constructor.

@@ -52,6 +52,28 @@ namespace PelsaZa.OfficeManager.ControleCl
 		/// <summary>Hands the rows marked (a copy of the listed table) back to the opener.</summary>
 		protected abstract void Devolver(DataTable marcados);
 
+		/// <summary>Exactly one row is to be marked.</summary>
+		protected virtual bool SomenteUm
+		{
+			get { return false; }
+		}
+
+		/// <summary>The opener's ActivationInfo.CustomValue key Devolver fills: cleared on Prepare, so a closed or cancelled selection leaves nothing behind.</summary>
+		protected virtual string Retorno
+		{
+			get { return null; }
+		}
+
+		/// <summary>The screen that opened this one (Prepare's container).</summary>
+		protected IBrabevexFormComponent Chamador { get; private set; }
+
+		/// <summary>The opener's integer field campo; 0 where the opener has no such field.</summary>
+		protected int CampoChamador(string campo)
+		{
+			BrabevexForm form = Chamador as BrabevexForm;
+			return form != null && form.Compons.ContainsKey(campo) ? Utilidades.ObterValorCampoInteiro(form, campo) : 0;
+		}
+
 		/// <summary>The parameters of the list's operation (none by default).</summary>
 		protected virtual BrabevexHashTable Parametros()
 		{
@@ -70,6 +92,9 @@ namespace PelsaZa.OfficeManager.ControleCl
 
 		public virtual void Prepare(BrabevexActivationInfo activationInfo, IBrabevexFormComponent container, BrabevexReturnedInfo returnedInfo)
 		{
+			Chamador = container;
+			if (container != null && Retorno != null)
+				container.ActivationInfo.CustomValue.Remove(Retorno);
 			componBrabevexFrm.Prepare(activationInfo, container, returnedInfo);
 			btnBrabevexFinish.Text = "Selecionar";
 			Pesquisar();
@@ -115,7 +140,7 @@ namespace PelsaZa.OfficeManager.ControleCl
 		{
 			try
 			{
-				if (dgLista.CheckedItems.Count == 0)
+				if (dgLista.CheckedItems.Count == 0 || (SomenteUm && dgLista.CheckedItems.Count > 1))
 				{
 					MessageBox.Show(this, rotuloMarcar, this.Text);
 					return;

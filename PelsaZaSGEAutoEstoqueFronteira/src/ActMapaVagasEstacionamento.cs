@@ -12,20 +12,13 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira
 	public class ActMapaVagasEstacionamento : ActSelecaoLista
 	{
 		public const string VAGA = "EkVagaEstacionamento";
-		private IBrabevexFormComponent chamador;
 
 		public ActMapaVagasEstacionamento(BrabevexThreadContext thread) : base(thread, "4273", "Mapa de Vagas", "dgVagas",
 			new string[] { "Vaga", "Descrição" }, new int[0], "ObterVagasLivres", "Marque a vaga.") { }
 
-		public override void Prepare(BrabevexActivationInfo activationInfo, IBrabevexFormComponent container, BrabevexReturnedInfo returnedInfo)
-		{
-			chamador = container;
-			base.Prepare(activationInfo, container, returnedInfo);
-		}
-
 		protected override void Devolver(DataTable marcados)
 		{
-			chamador.ActivationInfo.CustomValue[VAGA] = System.Convert.ToString(marcados.Rows[0][VAGA]);
+			Chamador.ActivationInfo.CustomValue[VAGA] = System.Convert.ToString(marcados.Rows[0][VAGA]);
 		}
 	}
 }

@@ -12,20 +12,13 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira
 	/// </summary>
 	public class ActSelecionarServicosConcessionaria : ActSelecaoLista
 	{
-		private IBrabevexFormComponent chamador;
 
 		public ActSelecionarServicosConcessionaria(BrabevexThreadContext thread) : base(thread, "4276", "Serviços do Check-In", "dgServicos",
 			new string[] { "Serviço", "Descrição", "Tipo", "Valor Unitário" }, new int[0], "ObterServicos", "Marque os serviços.") { }
 
-		public override void Prepare(BrabevexActivationInfo activationInfo, IBrabevexFormComponent container, BrabevexReturnedInfo returnedInfo)
-		{
-			chamador = container;
-			base.Prepare(activationInfo, container, returnedInfo);
-		}
-
 		protected override void Devolver(DataTable marcados)
 		{
-			chamador.ActivationInfo.CustomValue[GetType().Name] = marcados;
+			Chamador.ActivationInfo.CustomValue[GetType().Name] = marcados;
 		}
 	}
 }

@@ -1,9 +1,7 @@
 using System.Data;
-using Brabevex.Flow;
-using Brabevex.Server.Boundary;
-using Brabevex.Server.Forms;
+using Brabevex.Collections;
 using Brabevex.Server.Persistence;
-using PelsaZa.OfficeManager.ControleGn;
+using PelsaZa.OfficeManager.ControleSv;
 
 namespace PelsaZa.SGE.AutoEstoque.FronteiraSv
 {
@@ -12,18 +10,11 @@ namespace PelsaZa.SGE.AutoEstoque.FronteiraSv
 	/// TipoServico, ValorUnitario): the standard services; one in servicosobrigatorios is "Obrigatório" at its final value, the others
 	/// "Opcional" at their value without contract.
 	/// </summary>
-	public class ActSelecionarServicosConcessionariaSv : BrabevexDataEntrySv, IBrabevexProcessSv
+	public class ActSelecionarServicosConcessionariaSv : ActSelecaoListaSv
 	{
-		public ActSelecionarServicosConcessionariaSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.Entidade.ServicoPadronizado") { }
+		public ActSelecionarServicosConcessionariaSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.Entidade.ServicoPadronizado", "ObterServicos") { }
 
-		public override DataSet ProcessOperation(string methodName, DataSet parameters)
-		{
-			if (methodName != "ObterServicos")
-				return base.ProcessOperation(methodName, parameters);
-			return BrabevexRemoteMethod.MountReturnedSet(UtilidadesGn.DataSetParaXML(ObterServicos()), brabevexThread);
-		}
-
-		public DataSet Process(DataSet filterSet, string[] activationArs, ref string layoutName)
+		protected override DataSet Listar(string operacao, BrabevexHashTable parametros)
 		{
 			return ObterServicos();
 		}
@@ -34,10 +25,7 @@ namespace PelsaZa.SGE.AutoEstoque.FronteiraSv
 				" case when o.servico is null then 'Opcional' else 'Obrigatório' end as \"TipoServico\"," +
 				" cast(coalesce(o.valorfinal, s.valorsemcontrato, 0) as numeric(18,4)) as \"ValorUnitario\" from servicospadronizados s" +
 				" left join (select servico, max(valorfinal) as valorfinal from servicosobrigatorios group by servico) o on o.servico = s.autoid order by s.codigo");
-			servicos.TableName = "Servicos";
-			DataSet ds = new DataSet("Servicos");
-			ds.Tables.Add(servicos);
-			return ds;
+			return Lista("Servicos", servicos);
 		}
 	}
 }

@@ -7,6 +7,7 @@ using Brabevex.Server.Persistence;
 using PelsaZa.SGE.AutoEstoque.Entidade;
 using PelsaZa.SGE.Financeiro.Bancos.FronteiraSv;
 using PelsaZa.SGE.Siderurgia.RelatoriosSv;
+using PelsaZa.OfficeManager.ControleSv;
 
 namespace PelsaZa.SGE.AutoEstoque.RelatoriosSv
 {
@@ -26,10 +27,10 @@ namespace PelsaZa.SGE.AutoEstoque.RelatoriosSv
 				ParametroSv.Falhar(Thread, "Informe o check-in.");
 			CheckInVeiculoConcessionaria c = new CheckInVeiculoConcessionaria(brabevexPb);
 			c.Load(id);
-			DataSet set = RptTicketMateriaPrimaSv.Tabela("RptOrdemServicoCheckIn",
-				"NumeroOrdemServico", c.NumeroOrdemServico, "Veiculo", RptTicketMateriaPrimaSv.Texto(c.VeiculoEntrante),
-				"Entrada", RptTicketMateriaPrimaSv.Momento(c.DataEntrada, c.HoraEntrada), "Vaga", RptTicketMateriaPrimaSv.Texto(c.Vaga),
-				"Conferente", RptTicketMateriaPrimaSv.Texto(c.Conferente), "ServicoColeta", c.OcorrenciaServicoColeta ? c.ValorServicoColeta.ToString("N2") : "",
+			DataSet set = RelatorioLinha.Tabela("RptOrdemServicoCheckIn",
+				"NumeroOrdemServico", c.NumeroOrdemServico, "Veiculo", RelatorioLinha.Texto(c.VeiculoEntrante),
+				"Entrada", RelatorioLinha.Momento(c.DataEntrada, c.HoraEntrada), "Vaga", RelatorioLinha.Texto(c.Vaga),
+				"Conferente", RelatorioLinha.Texto(c.Conferente), "ServicoColeta", c.OcorrenciaServicoColeta ? c.ValorServicoColeta.ToString("N2") : "",
 				"Observacao", c.Observacao);
 			set.Tables[0].TableName = "OrdemServico";
 			return set;

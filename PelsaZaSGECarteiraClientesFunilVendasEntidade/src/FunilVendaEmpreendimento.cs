@@ -37,6 +37,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade
 		public const string ValorPreCalculoRegistro_Name = "ValorPreCalculoRegistro";
 		public const string FaseAtualFunil_Name = "FaseAtualFunil";
 		public const string Empreendimento_Name = "Empreendimento";
+		public const string Unidade_Name = "Unidade";
 		public const string ProspeccaoFunil_Name = "ProspeccaoFunil";
 		public const string Proposta_Name = "Proposta";
 		public const string Canal_Name = "Canal";
@@ -237,6 +238,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade
 		public decimal ValorPreCalculoRegistro { get { return GetDecimal(ValorPreCalculoRegistro_Name); } set { SetSProperty(ValorPreCalculoRegistro_Name, value); } }
 		public FaseFunilVenda FaseAtualFunil { get { return GetObject<FaseFunilVenda>(FaseAtualFunil_Name); } set { SetObject(FaseAtualFunil_Name, value); } }
 		public Empreendimento Empreendimento { get { return GetObject<Empreendimento>(Empreendimento_Name); } set { SetObject(Empreendimento_Name, value); } }
+		public UnidadeEmpreendimento Unidade { get { return GetObject<UnidadeEmpreendimento>(Unidade_Name); } set { SetObject(Unidade_Name, value); } }
 		public Prospeccao ProspeccaoFunil { get { return GetObject<Prospeccao>(ProspeccaoFunil_Name); } set { SetObject(ProspeccaoFunil_Name, value); } }
 		public PropostaVendaUnidade Proposta { get { return GetObject<PropostaVendaUnidade>(Proposta_Name); } set { SetObject(Proposta_Name, value); } }
 		public CanalAtendimento Canal { get { return GetObject<CanalAtendimento>(Canal_Name); } set { SetObject(Canal_Name, value); } }

@@ -134,6 +134,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			componDgBrabevexObjs.ExpandFiltersDef[0] = new Brabevex.Client.Component.BrabevexFilterDef("AutoId", "", "=", Brabevex.Client.Component.BrabevexFilterDef.VALUE_TYPE.INTEGER);
 			componDgBrabevexObjs.SelectHandler = new EventHandler(dgBrabevexObjs_Select_Click);
 			componDgBrabevexObjs.ExpandHandler = new EventHandler(dgBrabevexObjs_Select_Click);
+			componDgBrabevexObjs.NewHandler = new EventHandler(dgBrabevexObjs_New_Click);
 			componDgBrabevexObjs.MountColumnsHandler = new BrabevexGridMountColumnsHandler(dgBrabevexObjs_MountColumns);
 			componDgBrabevexObjs.FillHandler = new BrabevexGridFillHandler(dgBrabevexObjs_Fill);
 			componDgBrabevexObjs.MountRowHandler = new BrabevexGridMountRowHandler(dgBrabevexObjs_MountRow);
@@ -305,6 +306,24 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			try
 			{
 				componDgBrabevexObjs.ReturnResult();
+			}
+			catch (Exception ex)
+			{
+				Falha(ex);
+			}
+		}
+
+		/// <summary>New: the screen that opened this search makes a new funnel (a search opened alone opens that screen on a new one).</summary>
+		public void dgBrabevexObjs_New_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				componDgBrabevexObjs.CreateNewObjectPre();
+				if (componBrabevexFrm.ActivationInfo.ExpandOnDoubleClick)
+					componDgBrabevexObjs.ReturnResult(TELOSOBJECT_EVENT_TYPE.NEW);
+				else
+					componDgBrabevexObjs.CreateNewObject();
+				componDgBrabevexObjs.CreateNewObjectPos();
 			}
 			catch (Exception ex)
 			{

@@ -53,11 +53,11 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 		{
 			bool pendentes = UtilidadesGn.LerBoolean(filtros, "Pendencia");
 			List<object> valores = new List<object>();
-			string sql = "select f.autoid as \"AutoId\", coalesce(nullif(p.nome, ''), (select min(pe.nome) from proponentesfunisvendas pf join pessoas pe on pe.autoid = pf.pessoaproponente " +
-				"where pf.funilvendaproponente = f.autoid)) as \"Nome\", u.identificacao as \"Unidade\", u.quadra as \"Bloco\", e.nome as \"Empreendimento\", " +
+			string sql = "select f.autoid as \"AutoId\", coalesce(nullif(p.nome, ''), nullif(f.nome, ''), (select min(pe.nome) from proponentesfunisvendas pf join pessoas pe on pe.autoid = pf.pessoaproponente " +
+				"where pf.funilvendaproponente = f.autoid)) as \"Nome\", u.identificacao as \"Unidade\", q.codigo as \"Bloco\", e.nome as \"Empreendimento\", " +
 				"fa.descricao as \"Fase Anterior Pendência\", f.datapendencia as \"Data Pendência\", f.relatopendencia as \"Relato\" " +
 				"from funisvendasempreendimentos f left join prospeccoes p on p.autoid = f.prospeccaofunil left join propostasvendasunidades pv on pv.autoid = f.proposta " +
-				"left join unidadesempreendimento u on u.autoid = pv.unidadevendida left join empreendimentos e on e.autoid = f.empreendimento " +
+				"left join unidadesempreendimento u on u.autoid = coalesce(pv.unidadevendida, f.unidade) left join gruposunidadesempreendimento q on q.autoid = u.quadra left join empreendimentos e on e.autoid = f.empreendimento " +
 				"left join fasesfunisvendas fa on fa.autoid = " + (pendentes ? "f.faseanteriorpendencia" : "f.faseatualfunil") +
 				" where coalesce(f.pendente, false) = " + (pendentes ? "true" : "false");
 			int fase = UtilidadesGn.LerInt(filtros, "FaseAnterior");
@@ -65,7 +65,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 				sql += " and fa.autoid = " + Parametro(valores, fase);
 			string nome = UtilidadesGn.LerString(filtros, "Nome").Trim();
 			if (nome.Length > 0)
-				sql += " and (p.nome ilike " + Parametro(valores, "%" + nome + "%") + " or exists (select 1 from proponentesfunisvendas pf join pessoas pe on pe.autoid = pf.pessoaproponente " +
+				sql += " and (p.nome ilike " + Parametro(valores, "%" + nome + "%") + " or f.nome ilike @p" + (valores.Count - 1) + " or exists (select 1 from proponentesfunisvendas pf join pessoas pe on pe.autoid = pf.pessoaproponente " +
 					"where pf.funilvendaproponente = f.autoid and pe.nome ilike @p" + (valores.Count - 1) + "))";
 			string cpf = UtilidadesGn.LerString(filtros, "CPF").Trim();
 			if (cpf.Length > 0)

@@ -25,6 +25,16 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 			AddChildCollection("AgendamentosFunil", typeof(AgendamentoVendaAtendimento), AgendamentoVendaAtendimento.FunilVenda_Name);
 		}
 
+		/// <summary>A funnel made here is numbered in the current company, as the funnel screens require (FunilVendaFormularioSv.NumerarNovo).</summary>
+		public override int UpdateObjectTree(DataSet objTree, DataRow rootNode, DataRow parentNode, BrabevexPersistentObject parentObj,
+			Brabevex.Event.TELOSOBJECT_EVENT_TYPE parentEventType, object parentPK, Brabevex.Collections.BrabevexHashTable processedNodes,
+			out Brabevex.Event.TELOSOBJECT_EVENT_TYPE rootEventType, out object rootPK, out string rootPKProp, ref object customPar)
+		{
+			FunilVendaFormularioSv.NumerarNovo(brabevexPb, rootNode);
+			return base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
+				out rootEventType, out rootPK, out rootPKProp, ref customPar);
+		}
+
 		public override DataSet ProcessOperation(string methodName, DataSet parameters)
 		{
 			Responsavel responsavel;

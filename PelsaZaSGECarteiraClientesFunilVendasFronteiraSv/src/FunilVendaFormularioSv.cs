@@ -1,3 +1,7 @@
+using System;
+using System.Data;
+using Brabevex.Collections;
+using Brabevex.Event;
 using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade;
@@ -14,6 +18,50 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 		{
 			AddChildCollection("AgendamentosFunil", typeof(AgendamentoVendaAtendimento), AgendamentoVendaAtendimento.FunilVenda_Name);
 			AddChildCollection("ProponentesFunil", typeof(ProponenteFunilVenda), ProponenteFunilVenda.FunilVendaProponente_Name);
+		}
+
+		/// <summary>The screens' Numero and EmpresaFunil are required with no field to type them: a new funnel gets the next number and the current company.</summary>
+		protected override void AddTableColumns(DataTable table, BrabevexHashTable types, BrabevexHashTable links)
+		{
+			base.AddTableColumns(table, types, links);
+			table.Columns[FunilVendaEmpreendimento.Numero_Name].ExtendedProperties["DValue"] = ProximoNumero();
+			table.Columns[FunilVendaEmpreendimento.EmpresaFunil_Name].ExtendedProperties["DValue"] = brabevexThread.Session.CustomValue["EmpresaCorrente"];
+		}
+
+		/// <summary>A new funnel whose number another funnel took since the screen opened gets the next one (NumerarNovo).</summary>
+		public override int UpdateObjectTree(DataSet objTree, DataRow rootNode, DataRow parentNode, BrabevexPersistentObject parentObj,
+			TELOSOBJECT_EVENT_TYPE parentEventType, object parentPK, BrabevexHashTable processedNodes,
+			out TELOSOBJECT_EVENT_TYPE rootEventType, out object rootPK, out string rootPKProp, ref object customPar)
+		{
+			NumerarNovo(brabevexPb, rootNode);
+			return base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
+				out rootEventType, out rootPK, out rootPKProp, ref customPar);
+		}
+
+		/// <summary>A funnel being inserted (tree row rootNode) without a number, or with one another funnel took, gets the next; without a company, the current one.</summary>
+		internal static void NumerarNovo(BrabevexPersistenceBroker pb, DataRow rootNode)
+		{
+			if (!rootNode.Table.Columns.Contains("BrabevexObj_Ev") || Convert.ToInt32(rootNode["BrabevexObj_Ev"]) != (int)TELOSOBJECT_EVENT_TYPE.TELOSINSERT)
+				return;
+			if (rootNode[FunilVendaEmpreendimento.Numero_Name] == DBNull.Value || pb.ExecuteQuery("select 1 from funisvendasempreendimentos where numero = @p0",
+				rootNode[FunilVendaEmpreendimento.Numero_Name]).Rows.Count > 0)
+				rootNode[FunilVendaEmpreendimento.Numero_Name] = ProximoNumero(pb);
+			if (rootNode.Table.Columns.Contains(FunilVendaEmpreendimento.EmpresaFunil_Name) && rootNode[FunilVendaEmpreendimento.EmpresaFunil_Name] == DBNull.Value)
+			{
+				DataTable empresa = pb.ExecuteQuery("select autoid from empresas where codigo = @p0", Convert.ToString(pb.Thread.Session.CustomValue["EmpresaCorrente"]));
+				if (empresa.Rows.Count > 0)
+					rootNode[FunilVendaEmpreendimento.EmpresaFunil_Name] = empresa.Rows[0][0];
+			}
+		}
+
+		private int ProximoNumero()
+		{
+			return ProximoNumero(brabevexPb);
+		}
+
+		private static int ProximoNumero(BrabevexPersistenceBroker pb)
+		{
+			return Convert.ToInt32(pb.ExecuteQuery("select coalesce(max(numero), 0) + 1 from funisvendasempreendimentos").Rows[0][0]);
 		}
 	}
 }

@@ -4,12 +4,13 @@ using System.Data;
 using Brabevex.Collections;
 using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence;
+using PelsaZa.SGE.Entidade;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 {
 	/// <summary>
 	/// Server side of SelPesquisaPosVenda: the funnels (generic form) with their sale's data, searched and listed besides the
-	/// funnel's own: Cliente (the proposal's client), Unidade (the unit sold), ContratoData, FaseFormulario (the current phase's
+	/// funnel's own: Cliente (the proposal's client), Unidade (the unit sold, shown in place of the funnel's own unit, with its type row), ContratoData, FaseFormulario (the current phase's
 	/// code; with PesquisarFaseAtualPosteriores, that phase or a later one), SomenteFaseCredito (a credit phase); columns NomeCliente, Unidade, ContratoData.
 	/// </summary>
 	public class SelPesquisaPosVendaSv : BrabevexDataEntrySv
@@ -65,12 +66,13 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 			foreach (DataRow linha in tabela.Rows)
 				ids.Add(Convert.ToInt32(linha[BrabevexPersistentObject.AutoId_Name]));
 			valores.Insert(0, ids.ToArray());
-			DataTable dados = brabevexPb.ExecuteQuery("select f.autoid, coalesce(nullif(pe.nome, ''), pe.razaosocial) as nomecliente, u.identificacao, pv.contratodata " +
+			DataTable dados = brabevexPb.ExecuteQuery("select f.autoid, coalesce(nullif(pe.nome, ''), pe.razaosocial) as nomecliente, u.autoid as unidade, pv.contratodata " +
 				"from funisvendasempreendimentos f left join propostasvendasunidades pv on pv.autoid = f.proposta left join clientes c on c.autoid = pv.clienteproposta " +
 				"left join pessoas pe on pe.autoid = c.pessoacliente left join unidadesempreendimento u on u.autoid = pv.unidadevendida " +
 				"left join fasesfunisvendas fa on fa.autoid = f.faseatualfunil where f.autoid = any(@p0)" + condicao, valores.ToArray());
 			dados.PrimaryKey = new DataColumn[] { dados.Columns["autoid"] };
 			int mantidas = 0;
+			DataTable tipos = objTree.Tables[TYPE_PREFIX + typeof(UnidadeEmpreendimento).FullName];
 			foreach (DataRow linha in tabela.Select())
 			{
 				DataRow dado = dados.Rows.Find(linha[BrabevexPersistentObject.AutoId_Name]);
@@ -81,10 +83,18 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 					continue;
 				}
 				linha["NomeCliente"] = dado["nomecliente"];
-				linha["Unidade"] = dado["identificacao"];
+				UnidadeEmpreendimento unidade = null;
+				if (dado["unidade"] != DBNull.Value)
+				{
+					unidade = new UnidadeEmpreendimento(brabevexPb);
+					unidade.Load(dado["unidade"]);
+				}
+				SetRowField(linha, "Unidade", null, unidade, 0, tipos);
 				linha["ContratoData"] = dado["contratodata"];
 			}
 			tabela.AcceptChanges();
+			if (tipos != null && tipos.Rows.Count > 0)
+				tipos.ExtendedProperties["PopulationType"] = POPULATION_AREF;
 		}
 
 		private static bool Sim(Dictionary<string, object> valores, string chave)

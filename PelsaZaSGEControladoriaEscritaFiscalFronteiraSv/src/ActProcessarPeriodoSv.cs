@@ -26,10 +26,13 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.FronteiraSv
 			object typed = BrabevexFilter.GetFieldsValues(filterSet)["PeriodoAProcessar"];
 			if (typed != null && typed.ToString().Trim() != "")
 				periodos.Add(Convert.ToInt32(typed));
-			if (filterSet.Tables.Contains("PeriodoFiscal") && filterSet.Tables["PeriodoFiscal"].Columns.Contains("PeriodoFiscal"))
-				foreach (DataRow row in filterSet.Tables["PeriodoFiscal"].Rows)
-					if (row.RowState != DataRowState.Deleted && row["PeriodoFiscal"] != DBNull.Value && !periodos.Contains(Convert.ToInt32(row["PeriodoFiscal"])))
-						periodos.Add(Convert.ToInt32(row["PeriodoFiscal"]));
+			foreach (DataRow row in filterSet.Tables["BrabevexRow"].Rows)
+				if (BrabevexFilter.GetRowGroupName(filterSet, row) != "BrabevexMain")
+				{
+					object juntado = BrabevexFilter.GetFieldsValues(filterSet, row)["PeriodoFiscal"];
+					if (juntado != null && Convert.ToString(juntado).Trim() != "" && !periodos.Contains(Convert.ToInt32(juntado)))
+						periodos.Add(Convert.ToInt32(juntado));
+				}
 			return Processar(periodos);
 		}
 

@@ -28,7 +28,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string TempoOperacionalDia_Name = "TempoOperacionalDia";
 		public const string Obervarcao_Name = "Obervarcao";
 		public const string NumeroPatrimonio_Name = "NumeroPatrimonio";
-		/// <summary>The asset's current location (set by its movements, whose screen is in no part): the movement's autoid.</summary>
+		/// <summary>The asset's current location: its latest movement (FrmMovimento).</summary>
 		public const string Localizacao_Name = "Localizacao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("AplicacoesPatrimoniais").Key(EmpresaAplicacao_Name, Codigo_Name);
@@ -59,6 +59,6 @@ namespace PelsaZa.SGE.Entidade
 		public string TempoOperacionalDia { get { return GetString(TempoOperacionalDia_Name); } set { SetSProperty(TempoOperacionalDia_Name, value); } }
 		public string Obervarcao { get { return GetString(Obervarcao_Name); } set { SetSProperty(Obervarcao_Name, value); } }
 		public PelsaZa.SGE.Controladoria.Patrimonio.Entidade.BemPatrimonial NumeroPatrimonio { get { return GetObject<PelsaZa.SGE.Controladoria.Patrimonio.Entidade.BemPatrimonial>(NumeroPatrimonio_Name); } set { SetObject(NumeroPatrimonio_Name, value); } }
-		public int Localizacao { get { return GetInt(Localizacao_Name); } set { SetSProperty(Localizacao_Name, value); } }
+		public Movimento Localizacao { get { return GetObject<Movimento>(Localizacao_Name); } set { SetObject(Localizacao_Name, value); } }
 	}
 }

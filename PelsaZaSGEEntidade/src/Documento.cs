@@ -64,7 +64,7 @@ namespace PelsaZa.SGE.Entidade
 		public decimal TotalLancadoApuracao { get { return GetDecimal(TotalLancadoApuracao_Name); } set { SetSProperty(TotalLancadoApuracao_Name, value); } }
 		public DateTime DataPrimeiroPagamento { get { return GetDate(DataPrimeiroPagamento_Name); } set { SetSProperty(DataPrimeiroPagamento_Name, value); } }
 		public int DataFixa { get { return GetInt(DataFixa_Name); } set { SetSProperty(DataFixa_Name, value); } }
-		public PedidoVenda PedidoVenda { get { return GetObject<PedidoVenda>(PedidoVenda_Name); } set { SetObject(PedidoVenda_Name, value); } }
+		public Pedido PedidoVenda { get { return GetObject<Pedido>(PedidoVenda_Name); } set { SetObject(PedidoVenda_Name, value); } }
 		public string Serie { get { return GetString(Serie_Name); } set { SetSProperty(Serie_Name, value); } }
 		public int NFEOrigemId { get { return GetInt(NFEOrigemId_Name); } set { SetSProperty(NFEOrigemId_Name, value); } }
 	}

@@ -153,6 +153,9 @@ namespace PelsaZa.SGE.Entidade
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("NotasFiscaisSaida");
 
+		/// <summary>A typed access key names its invoice too (136/139's referenced-invoice fields).</summary>
+		static NotaFiscalSaida() { def.AlternateKey(ChaveAcessoNFe_Name); }
+
 		public NotaFiscalSaida(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
 		public override BrabevexPersistentDef Def { get { return def; } }

@@ -6,11 +6,11 @@ namespace PelsaZa.SGE.Enumeracoes
 	public class ModalidadeFrete : BrabevexAppObjectSv
 	{
 		public ModalidadeFrete() : base(
-			"0", "Por conta do emitente",
-			"1", "Por conta do destinatário",
-			"2", "Por conta de terceiros",
-			"3", "Transporte próprio por conta do remetente",
-			"4", "Transporte próprio por conta do destinatário",
-			"9", "Sem ocorrência de transporte") { }
+			"0", "0 Por Conta do Emitente",
+			"1", "1 Por Conta do Destinatário",
+			"2", "2 Por Conta de Terceiros",
+			"3", "3 Transporte Próprio por Conta do Remetente",
+			"4", "4 Transporte Próprio por Conta do Destinatário",
+			"9", "9 Sem Ocorrência de Transporte") { }
 	}
 }

@@ -1,117 +1,16 @@
-using System;
-using System.Drawing;
-using System.Windows.Forms;
 using Brabevex.Client.Component.Atomics;
-using Brabevex.Reflection;
+using PelsaZa.SGE.Siderurgia.Carvao.Fronteira;
 
 namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 {
 	/// <summary>Cadastro dos convênios de pagamento eletrônico (frm:1867; o campo Convênio do documento bancário o abre).</summary>
-	public class FrmConvenio : Brabevex.Client.Presentation.Forms.FrmBrabevexDetailEntry, Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry,
-		Brabevex.Client.Presentation.Forms.IFrmBrabevexData, Brabevex.Client.Presentation.Forms.IFrmBrabevex, System.IDisposable, Brabevex.Client.Presentation.Forms.IFrmBrabevexNet
+	public class FrmConvenio : FrmCadastroCarvao
 	{
-		private const string FORM_VERSION = "1";
-		private BrabevexAutoNum componAutoId;
-		private BrabevexText componNumConvenio;
-		private Label lblNumConvenio;
-		private TextBox cpoNumConvenio;
-		private BrabevexText componDescricao;
-		private Label lblDescricao;
-		private TextBox cpoDescricao;
-		private Panel cpoBrabevexRoot;
-
-		public FrmConvenio(Brabevex.Client.Context.BrabevexThreadContext thread) : base(thread)
+		public FrmConvenio(Brabevex.Client.Context.BrabevexThreadContext thread) : base(thread, "Convênio")
 		{
-			InitializeComponent();
-			this.Size = new Size(thread.Presentation.FormWidth, thread.Presentation.FormHeight);
-			Thread.Presentation.SetSkin(this);
-			ConfigureComponentHandler();
-		}
-
-		private void InitializeComponent()
-		{
-			cpoBrabevexRoot = new Panel();
-			SuspendLayout();
-			cpoBrabevexRoot.Name = "cpoBrabevexRoot";
-			cpoBrabevexRoot.Location = new Point(10, 112);
-			cpoBrabevexRoot.Size = new Size(750, 420);
-			Caixa("NumConvenio", "Número do Convênio", 10, 10, 150, 2, out lblNumConvenio, out cpoNumConvenio);
-			Caixa("Descricao", "Descrição", 10, 55, 400, 3, out lblDescricao, out cpoDescricao);
-			Controls.Add(cpoBrabevexRoot);
-			Name = "FrmConvenio";
-			Text = "Convênio";
-			ResumeLayout(false);
-		}
-
-		private void Caixa(string nome, string texto, int x, int y, int largura, int tab, out Label rotulo, out TextBox caixa)
-		{
-			rotulo = new Label { Name = "lbl" + nome, Text = texto, Location = new Point(x, y), Size = new Size(Math.Max(largura, 250), 17) };
-			caixa = new TextBox { Name = "cpo" + nome, Location = new Point(x, y + 17), Size = new Size(largura, 21), TabIndex = tab };
-			cpoBrabevexRoot.Controls.AddRange(new Control[] { rotulo, caixa });
-		}
-
-		private void ConfigureComponentHandler()
-		{
-			componAutoId = new BrabevexAutoNum();
-			componAutoId.Name = "AutoId";
-			componAutoId.SourceName = "AutoId";
-			componAutoId.Container = componBrabevexFrm;
-			componAutoId.Required = true;
-			componAutoId.Visible = false;
-			componNumConvenio = new BrabevexText();
-			Campo(componNumConvenio, "NumConvenio", lblNumConvenio, cpoNumConvenio, true);
-			componNumConvenio.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,20", "");
-			componDescricao = new BrabevexText();
-			Campo(componDescricao, "Descricao", lblDescricao, cpoDescricao, true);
-			componDescricao.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,60", "");
-
-			componBrabevexFrm.Form = this;
-			componBrabevexFrm.DescLineCompons[0] = componDescricao;
-			componBrabevexFrm.PKCompons[0] = componAutoId;
-			componBrabevexFrm.SearchProvider = new BrabevexProviderInfo("", "FrmConvenio", "PelsaZa.SGE.Financeiro.Bancos.Fronteira", "SelConvenio", "", "frm:1867", "");
-			componBrabevexFrm.SetComplInfo("1867", FORM_VERSION, "Convenio", "PelsaZa.SGE.Entidade.Convenio", false);
-			SetFormHandlers();
-		}
-
-		private void Campo(BrabevexField c, string nome, Label rotulo, Control caixa, bool obrigatorio)
-		{
-			c.Name = nome;
-			c.SourceName = nome;
-			c.Container = componBrabevexFrm;
-			c.LabelControl = rotulo;
-			if (c is BrabevexText)
-				((BrabevexText)c).EKControl = (TextBox)caixa;
-			else if (c is BrabevexUserObject)
-				((BrabevexUserObject)c).EKControl = (TextBox)caixa;
-			else
-				((BrabevexBoolean)c).EKControl = (CheckBox)caixa;
-			c.Required = obrigatorio;
-			c.ValidatingHandler = new System.ComponentModel.CancelEventHandler(cpo_Validating);
-			c.GotFocusHandler = new EventHandler(cpo_GotFocus);
-		}
-
-		private BrabevexField Compon(object sender)
-		{
-			return (BrabevexField)componBrabevexFrm.Compons[((Control)sender).Name.Substring(3)];
-		}
-
-		public void cpo_GotFocus(object sender, EventArgs e)
-		{
-			Compon(sender).GotFocus(sender, e);
-		}
-
-		public void cpo_Validating(object sender, System.ComponentModel.CancelEventArgs e)
-		{
-			try
-			{
-				CheckBox marca = sender as CheckBox;
-				Compon(sender).Validate(marca != null ? (object)marca.Checked : ((Control)sender).Text);
-			}
-			catch
-			{
-				if (e != null)
-					e.Cancel = true;
-			}
+			Campo<BrabevexText>("NumConvenio", "Número do Convênio", true, "BrabevexString", "v,20");
+			BrabevexText descricao = Campo<BrabevexText>("Descricao", "Descrição", true, "BrabevexString", "v,60");
+			Concluir("PelsaZa.SGE.Financeiro.Bancos.Fronteira", "SelConvenio", "1867", "Convenio", "PelsaZa.SGE.Entidade.Convenio", descricao);
 		}
 	}
 }

@@ -15,7 +15,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.FronteiraSv
 	/// <summary>
 	/// Server side of FrmPagamentoBC: a commitment's payment made by a bank document, with its complementary credits and
 	/// debits (grid ListaCDComplementares), the commitment's amounts the screen shows and checks (ValorCompromisso, ValorPago,
-	/// ValorAutorizado, SaldoOriginalPagar = what was still to pay before this payment, ValorLimite = the most it may settle),
+	/// ValorAutorizado, SaldoOriginalPagar = what was still to pay before this payment (after it, once it is paid), ValorLimite = the most it may settle),
 	/// and the screen's operations.
 	/// </summary>
 	public class FrmPagamentoBCSv : BrabevexDataEntrySv
@@ -67,13 +67,14 @@ namespace PelsaZa.SGE.Financeiro.Bancos.FronteiraSv
 				pagamento.Load(Convert.ToInt32(row[Pagamento.AutoId_Name]));
 				if (pagamento.CompromissoPagamento != null)
 				{
-					decimal[] valores = ValoresCompromisso(pagamento.CompromissoPagamento, pagamento.AutoId);
+					// a payment already made counts in what was paid (143's Alterar takes it back out of it)
+					decimal[] valores = ValoresCompromisso(pagamento.CompromissoPagamento, pagamento.Pago ? 0 : pagamento.AutoId);
 					row["ValorCompromisso"] = valores[0];
 					row["ValorPago"] = valores[1];
 					row["ValorAutorizado"] = valores[2];
 					row["SaldoOriginalPagar"] = valores[0] - valores[1];
 					row["ValorLimite"] = valores[0] - valores[1];
-					row["SaldoOriginalPagarAtualizado"] = valores[0] - valores[1] - pagamento.ValorOriginal;
+					row["SaldoOriginalPagarAtualizado"] = valores[0] - valores[1] - (pagamento.Pago ? 0 : pagamento.ValorOriginal);
 				}
 				row["PreencheuCDComplementar"] = pagamento.Pago || pagamento.ListaCDComplementares.HasObjects;
 				row.AcceptChanges();

@@ -1,10 +1,8 @@
 using System;
 using System.Data;
-using Brabevex.Flow;
-using Brabevex.Server.Boundary;
-using Brabevex.Server.Forms;
+using Brabevex.Collections;
 using Brabevex.Server.Persistence;
-using PelsaZa.OfficeManager.ControleGn;
+using PelsaZa.OfficeManager.ControleSv;
 
 namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
 {
@@ -13,22 +11,13 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
 	/// lists the documents neither cancelled, nor an invoice themselves, nor billed in one (DocumentosFaturaCP), as XML of table "Documentos":
 	/// Documento, Numero, DataEmissao, ValorDocumento (shown) and AutoIdFatura, DocumentoFaturado, Total (read by FrmDocumento).
 	/// </summary>
-	public class ActDocumentoFaturaSv : BrabevexDataEntrySv, IBrabevexProcessSv
+	public class ActDocumentoFaturaSv : ActSelecaoListaSv
 	{
-		public ActDocumentoFaturaSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.Entidade.Documento") { }
+		public ActDocumentoFaturaSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.Entidade.Documento", "PesquisarDocumentos") { }
 
-		public override DataSet ProcessOperation(string methodName, DataSet parameters)
+		protected override DataSet Listar(string operacao, BrabevexHashTable parametros)
 		{
-			if (methodName != "PesquisarDocumentos")
-				return base.ProcessOperation(methodName, parameters);
-			DataRow pars = BrabevexRemoteMethod.GetParameters(parameters, brabevexThread);
-			string credor = pars.Table.Columns.Contains("Credor") ? Convert.ToString(pars["Credor"]) : "";
-			return BrabevexRemoteMethod.MountReturnedSet(UtilidadesGn.DataSetParaXML(PesquisarDocumentos(credor)), brabevexThread);
-		}
-
-		public DataSet Process(DataSet filterSet, string[] activationArs, ref string layoutName)
-		{
-			return PesquisarDocumentos("");
+			return PesquisarDocumentos(Convert.ToString(parametros["Credor"]));
 		}
 
 		public DataSet PesquisarDocumentos(string credor)
@@ -40,10 +29,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
 				" from documentos d join credores c on c.autoid = d.credordocumento where not coalesce(d.cancelado, false) and not coalesce(d.substituto, false)" +
 				" and not exists (select 1 from documentosfaturacp f where f.documentofaturado = d.autoid)" +
 				" and (@p0 = '' or cast(c.codigo as varchar) = @p0) and (@p1 = '' or c.empresacredor = @p1) order by d.dataemissao, d.autoid", codigo, empresa);
-			documentos.TableName = "Documentos";
-			DataSet ds = new DataSet("Documentos");
-			ds.Tables.Add(documentos);
-			return ds;
+			return Lista("Documentos", documentos);
 		}
 	}
 }

@@ -17,7 +17,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.RelatorioSv
 {
 	/// <summary>
 	/// Server side of RptGerarFluxoCaixa: the cash flow of the period for the companies of the chosen scope. Forecast ("P"): the open
-	/// balance of the payables' commitments (PseudoCompromisso: to pay less paid, less the discount when asked) and of the receivables
+	/// balance of the payables' commitments (PseudoCompromisso: to pay less paid — its recorded total, else its payments not cancelled — less the discount when asked) and of the receivables
 	/// (PseudoDocumentoReceber: competence less received) on their forecast date, else their due date. Realized ("R"): the bank
 	/// documents not cancelled, credits in and debits out. Each document goes to its nature (NT) or, split by its result pre-entries
 	/// (PseudoPreLancamentoApuracao), to their result centres (CR). Table "Result": Data, Grupo, Documento (analytic only), Entradas,
@@ -164,7 +164,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.RelatorioSv
 				"coalesce(d.total, d.valordocumento, 0) as \"ValorCompetencia\", d.dataemissao as \"DataEmissao\", coalesce(d.numerodocumento, '') as \"Numero\", " +
 				"coalesce(d.obscomplementar, '') as \"Observacao\", coalesce(d.filtroempresa, '') as \"Empresa\", coalesce(p.nome, '') as \"Credor\", " +
 				"c.dataprevisao as \"DataPrevisao\", c.datavencimento as \"DataVencimento\", coalesce(c.totalpagar, c.valor, 0) as \"TotalAPagar\", " +
-				"coalesce(c.totalpago, 0) as \"TotalPago\", coalesce(c.parcela, 0) as \"Parcela\", coalesce(c.desconto, 0) as desconto, " + GRUPOS +
+				"coalesce(c.totalpago, (select coalesce(sum(pg.valororiginal), 0) from pagamentos pg where pg.compromissopagamento = c.autoid and not coalesce(pg.cancelado, false))) as \"TotalPago\", coalesce(c.parcela, 0) as \"Parcela\", coalesce(c.desconto, 0) as desconto, " + GRUPOS +
 				" from compromissos c join documentos d on d.autoid = c.documentocompromisso left join tiposdocumentos t on t.autoid = d.tipodocdocumento" +
 				" left join credores cd on cd.autoid = d.credordocumento left join pessoas p on p.autoid = cd.pessoacredor" +
 				" left join naturezas n on n.autoid = d.naturezadocumento left join prelancscpapuracao a on a.documentoapuracao = d.autoid" +

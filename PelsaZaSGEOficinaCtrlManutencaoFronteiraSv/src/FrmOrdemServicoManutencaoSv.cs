@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using Brabevex.Collections;
+using Brabevex.Event;
 using Brabevex.Flow;
 using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence;
@@ -9,7 +11,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.FronteiraSv
 {
 	/// <summary>
 	/// Server side of FrmOrdemServicoManutencao: a workshop service order with its labour, plan items done and consumption grids;
-	/// the asset's cost centre and priority and the configured default maintenance type.
+	/// the asset's cost centre and priority and the configured default maintenance type. A new order gets the company's next number.
 	/// </summary>
 	public class FrmOrdemServicoManutencaoSv : BrabevexDataEntrySv
 	{
@@ -18,6 +20,19 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.FronteiraSv
 			AddChildCollection("GridMaoObra", typeof(PelsaZa.SGE.Entidade.MaoObraUtilizada), PelsaZa.SGE.Entidade.MaoObraUtilizada.OrdemServico_Name);
 			AddChildCollection("Itens", typeof(ItemExecutadoPlano), ItemExecutadoPlano.OrdemServicoItem_Name);
 			AddChildCollection("Consumo", typeof(ConsumoOrdemServicoManutencao), ConsumoOrdemServicoManutencao.OrdemServico_Name);
+		}
+
+		public override int UpdateObjectTree(DataSet objTree, DataRow rootNode, DataRow parentNode, BrabevexPersistentObject parentObj,
+			TELOSOBJECT_EVENT_TYPE parentEventType, object parentPK, BrabevexHashTable processedNodes,
+			out TELOSOBJECT_EVENT_TYPE rootEventType, out object rootPK, out string rootPKProp, ref object customPar)
+		{
+			string numero = OrdemServicoManutencao.Numero_Name, empresa = OrdemServicoManutencao.FiltroEmpresa_Name;
+			if (Convert.ToInt32(rootNode["BrabevexObj_Ev"]) == (int)TELOSOBJECT_EVENT_TYPE.TELOSINSERT && rootNode.Table.Columns.Contains(numero)
+				&& Convert.ToString(rootNode[numero]).Trim().Length == 0 && rootNode.Table.Columns.Contains(empresa) && rootNode[empresa] != DBNull.Value)
+				rootNode[numero] = Texto("select coalesce(max(cast(numero as integer)), 0) + 1 from ordensservicomanutencao where filtroempresa =" +
+					" (select codigo from empresas where autoid = @p0) and numero ~ '^[0-9]{1,9}$'", Convert.ToInt32(rootNode[empresa]));
+			return base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
+				out rootEventType, out rootPK, out rootPKProp, ref customPar);
 		}
 
 		public override DataSet ProcessOperation(string methodName, DataSet parameters)

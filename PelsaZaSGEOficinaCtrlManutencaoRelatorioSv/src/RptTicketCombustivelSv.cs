@@ -7,6 +7,7 @@ using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Financeiro.Bancos.FronteiraSv;
 using PelsaZa.SGE.Siderurgia.RelatoriosSv;
+using PelsaZa.OfficeManager.ControleSv;
 
 namespace PelsaZa.SGE.Oficina.CtrlManutencao.RelatorioSv
 {
@@ -26,11 +27,11 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.RelatorioSv
 				ParametroSv.Falhar(Thread, "Informe o apontamento.");
 			ApontamentoDeControle a = new ApontamentoDeControle(brabevexPb);
 			a.Load(id);
-			return RptTicketMateriaPrimaSv.Tabela("RptTicketCombustivel",
-				"TicketAbastecimento", a.TicketAbastecimento, "TicketLubrificacao", a.TicketLubrificacao, "Aplicacao", RptTicketMateriaPrimaSv.Texto(a.Aplicacao),
-				"PontoControle", RptTicketMateriaPrimaSv.Texto(a.PontoControleApontamento), "Data", RptTicketMateriaPrimaSv.Momento(a.Data, a.Hora),
-				"Valor", a.Valor, "Bico", RptTicketMateriaPrimaSv.Texto(a.BicoApontamento), "Frentista", RptTicketMateriaPrimaSv.Texto(a.Frentista),
-				"Motorista", RptTicketMateriaPrimaSv.Texto(a.MotoristaResponsavel), "Observacao", a.Observacao);
+			return RelatorioLinha.Tabela("RptTicketCombustivel",
+				"TicketAbastecimento", a.TicketAbastecimento, "TicketLubrificacao", a.TicketLubrificacao, "Aplicacao", RelatorioLinha.Texto(a.Aplicacao),
+				"PontoControle", RelatorioLinha.Texto(a.PontoControleApontamento), "Data", RelatorioLinha.Momento(a.Data, a.Hora),
+				"Valor", a.Valor, "Bico", RelatorioLinha.Texto(a.BicoApontamento), "Frentista", RelatorioLinha.Texto(a.Frentista),
+				"Motorista", RelatorioLinha.Texto(a.MotoristaResponsavel), "Observacao", a.Observacao);
 		}
 	}
 }

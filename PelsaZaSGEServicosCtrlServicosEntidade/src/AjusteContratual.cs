@@ -19,6 +19,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Entidade
 		public const string PercentualReajusteAplicado_Name = "PercentualReajusteAplicado";
 		public const string TipoAjuste_Name = "TipoAjuste";
 		public const string TipoApuracaoServico_Name = "TipoApuracaoServico";
+		public const string Observacoes_Name = "Observacoes";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("AjustesContratuais");
 
@@ -36,6 +37,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Entidade
 		public decimal PercentualReajusteAplicado { get { return GetDecimal(PercentualReajusteAplicado_Name); } set { SetSProperty(PercentualReajusteAplicado_Name, value); } }
 		public TipoAjuste TipoAjuste { get { return GetObject<TipoAjuste>(TipoAjuste_Name); } set { SetObject(TipoAjuste_Name, value); } }
 		public TipoApuracaoValorServico TipoApuracaoServico { get { return GetObject<TipoApuracaoValorServico>(TipoApuracaoServico_Name); } set { SetObject(TipoApuracaoServico_Name, value); } }
+		public string Observacoes { get { return GetString(Observacoes_Name); } set { SetSProperty(Observacoes_Name, value); } }
 		public int AutoID { get { return AutoId; } set { AutoId = value; } }
 		/// <summary>The service values of this adjustment.</summary>
 		public ValoresServico ValorNoAjuste

@@ -11,12 +11,15 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			Oculto("Contrato", "PelsaZa.SGE.Servicos.CtrlServicos.Entidade", "Contrato");
 			BrabevexDate data = Campo<BrabevexDate>("Data", "Data", true, "BrabevexDate", "");
 			Campo<BrabevexDate>("DataFinal", "Data Final", false, "BrabevexDate", "");
+			Objeto("TipoAjuste", "Tipo de Ajuste", true, "BrabevexWord", "v,6", "PelsaZa.SGE.Entidade", "TipoAjuste",
+				"PelsaZa.SGE.Servicos.CtrlServicos.Fronteira", "SelTipoAjuste", "FrmTipoAjuste", "5762");
 			Objeto("IndiceReajuste", "Índice de Reajuste", false, "BrabevexWord", "v,7", "PelsaZa.OfficeManager.Entidade", "Moeda",
 				"PelsaZa.OfficeManager.Fronteira", "SelMoeda", "FrmMoeda", "595");
 			Campo<BrabevexDate>("DataBaseIndice", "Data Base do Índice", false, "BrabevexDate", "");
-			Campo<BrabevexPercent>("PercReajusteAcumulado", "Reajuste Acumulado", false, "BrabevexPercent", "");
-			Campo<BrabevexPercent>("PercentualReajusteAplicado", "Reajuste Aplicado", false, "BrabevexPercent", "");
+			Campo<BrabevexPercent>("PercReajusteAcumulado", "Reajuste Acumulado", true, "BrabevexPercent", "");
+			Campo<BrabevexPercent>("PercentualReajusteAplicado", "Reajuste Aplicado", true, "BrabevexPercent", "");
 			Campo<BrabevexPercent>("TaxaComplementar", "Taxa Complementar", false, "BrabevexPercent", "");
+			Campo<BrabevexText>("Observacoes", "Observações", false, "BrabevexString", "v,130");
 			Concluir("PelsaZa.SGE.Servicos.CtrlServicos.Fronteira", "SelContrato", "1016", "AjusteDoContrato", "PelsaZa.SGE.Servicos.CtrlServicos.Entidade.AjusteContratual", data);
 		}
 	}

@@ -53,7 +53,10 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.FronteiraSv
 					.Append(WebUtility.HtmlEncode(texto).Replace("\r\n", "<br/>").Replace("\n", "<br/>")).Append("</p>");
 			}
 			if (!algum)
-				throw new ArgumentException("Informe as cláusulas do contrato.");
+			{
+				brabevexPb.Thread.Exception.Raise("OfficeManager", 5, "Informe as cláusulas do contrato.");
+				throw new InvalidOperationException(brabevexPb.Thread.Exception.FullDescription);
+			}
 			html.Append("</body></html>");
 			string pasta = brabevexPb.Thread.Session.Application.FullOnlineRptExpPath;
 			Directory.CreateDirectory(pasta);

@@ -1,10 +1,8 @@
 using System;
 using System.Data;
-using Brabevex.Flow;
-using Brabevex.Server.Boundary;
-using Brabevex.Server.Forms;
+using Brabevex.Collections;
 using Brabevex.Server.Persistence;
-using PelsaZa.OfficeManager.ControleGn;
+using PelsaZa.OfficeManager.ControleSv;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Entidade;
 
@@ -15,18 +13,11 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.FronteiraSv
 	/// none) as XML of table "Contratos" in the columns of 016's grid: Codigo (the contract's key), Cliente, TipoContrato, CentroResultado,
 	/// DataInicioContrato, DataTerminoContrato, DataInicioFaturamento (after the grace date when there is one), DataTerminoFaturamento.
 	/// </summary>
-	public class ActSelecionarContratosSv : BrabevexDataEntrySv, IBrabevexProcessSv
+	public class ActSelecionarContratosSv : ActSelecaoListaSv
 	{
-		public ActSelecionarContratosSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.Servicos.CtrlServicos.Entidade.Contrato") { }
+		public ActSelecionarContratosSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.Servicos.CtrlServicos.Entidade.Contrato", "PesquisarContratos") { }
 
-		public override DataSet ProcessOperation(string methodName, DataSet parameters)
-		{
-			if (methodName != "PesquisarContratos")
-				return base.ProcessOperation(methodName, parameters);
-			return BrabevexRemoteMethod.MountReturnedSet(UtilidadesGn.DataSetParaXML(PesquisarContratos()), brabevexThread);
-		}
-
-		public DataSet Process(DataSet filterSet, string[] activationArs, ref string layoutName)
+		protected override DataSet Listar(string operacao, BrabevexHashTable parametros)
 		{
 			return PesquisarContratos();
 		}
@@ -40,10 +31,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.FronteiraSv
 				" left join clientes cl on cl.autoid = c.cliente left join pessoas p on p.autoid = cl.pessoacliente left join tiposcontrato t on t.autoid = c.tipocontrato" +
 				" left join centrosresultados cr on cr.autoid = c.centroresultadocontrato where coalesce(c.ativo, true) and (@p0 = 0 or c.filtroempresa = @p0) order by c.autoid",
 				empresa == null ? 0 : empresa.AutoId);
-			contratos.TableName = "Contratos";
-			DataSet ds = new DataSet("Contratos");
-			ds.Tables.Add(contratos);
-			return ds;
+			return Lista("Contratos", contratos);
 		}
 	}
 }

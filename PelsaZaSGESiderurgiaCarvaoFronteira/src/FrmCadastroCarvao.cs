@@ -102,6 +102,15 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 		protected void Concluir(string ns, string sel, string frmId, string objeto, string entidade, params BrabevexField[] descricao)
 		{
 			Thread.Presentation.SetSkin(this);
+			int desloc = 0;
+			foreach (Control c in cpoBrabevexRoot.Controls)
+				if (c.Left == 10 && c.GetType() == typeof(Label))
+					desloc = Math.Max(desloc, c.PreferredSize.Width - 165);
+			foreach (Control c in cpoBrabevexRoot.Controls)
+				if (c.Left >= 180)
+					c.SetBounds(c.Left + desloc, c.Top, Math.Min(c.Width, cpoBrabevexRoot.Width - c.Left - desloc - 5), c.Height);
+				else if (c.GetType() == typeof(Label))
+					c.Width += desloc;
 			componBrabevexFrm.Form = this;
 			for (int i = 0; i < descricao.Length; i++)
 				componBrabevexFrm.DescLineCompons[i] = descricao[i];

@@ -10,7 +10,7 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public const string Codigo_Name = "Codigo";
 		public const string Descricao_Name = "Descricao";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("PLCs");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("PLCs").Key(Codigo_Name);
 
 		public PLC(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

@@ -17,6 +17,9 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 
 		public SelTicketPASv(BrabevexPersistenceBroker pb) : base(pb, typeof(TicketPA).FullName) { }
 
+		/// <summary>The same search over another entity (146's SelPesagemCorrida has the same FrmOrigem field).</summary>
+		protected SelTicketPASv(BrabevexPersistenceBroker pb, string entidade) : base(pb, entidade) { }
+
 		public override void FillObjectTree(DataSet objTree, DataSet filters, string[] sorts, bool editMode, short topLimit,
 			bool useLike, short bookmark, BrabevexHashTable types, ref object customPar)
 		{

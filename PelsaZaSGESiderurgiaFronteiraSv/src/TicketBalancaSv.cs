@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using Brabevex.Collections;
+using Brabevex.Event;
 using Brabevex.Flow;
 using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence;
@@ -59,11 +60,45 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 			return BrabevexRemoteMethod.MountReturnedSet(valor, brabevexThread);
 		}
 
+		/// <summary>A ticket keeps Cancelado as "S" (cancelled) or empty; its screens show it in a check box: the tree carries True/False.</summary>
+		public override void FillObjectTree(DataSet objTree, DataSet filters, string[] sorts, bool editMode, short topLimit,
+			bool useLike, short bookmark, BrabevexHashTable types, ref object customPar)
+		{
+			base.FillObjectTree(objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
+			if (CanceladoTexto(objTree.Tables[brabevexTableName]))
+				foreach (DataRow row in objTree.Tables[brabevexTableName].Rows)
+					row[CANCELADO] = Convert.ToString(row[CANCELADO]) == "S" ? bool.TrueString : bool.FalseString;
+		}
+
+		public override int UpdateObjectTree(DataSet objTree, DataRow rootNode, DataRow parentNode, BrabevexPersistentObject parentObj,
+			TELOSOBJECT_EVENT_TYPE parentEventType, object parentPK, BrabevexHashTable processedNodes,
+			out TELOSOBJECT_EVENT_TYPE rootEventType, out object rootPK, out string rootPKProp, ref object customPar)
+		{
+			if (CanceladoTexto(rootNode.Table)) {
+				string marca = Convert.ToString(rootNode[CANCELADO]).ToUpperInvariant();
+				rootNode[CANCELADO] = marca.Length > 0 && "STV1".Contains(marca.Substring(0, 1)) ? (object)"S" : DBNull.Value;
+			}
+			return base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
+				out rootEventType, out rootPK, out rootPKProp, ref customPar);
+		}
+
+		private const string CANCELADO = "Cancelado";
+
+		private bool CanceladoTexto(DataTable tabela)
+		{
+			return tabela != null && tabela.Columns.Contains(CANCELADO) && (entidade == typeof(PelsaZa.SGE.Siderurgia.Entidade.TicketMP).FullName || entidade == typeof(PelsaZa.SGE.Siderurgia.Entidade.TicketPA).FullName);
+		}
+
 		/// <summary>The current company's scale parameters (ControleConfiguracaoCarvao), as the screens load them; UtilizaAlarme: a weighing
 		/// alarm tolerance is set (VerificarAlarmePesagem).</summary>
 		public BrabevexHashTable ConfiguracaoBalanca()
 		{
-			BrabevexHashTable config = new ControleConfiguracaoCarvao(brabevexPb).ObterParametrosConfiguracaoBalanca();
+			ControleConfiguracaoCarvao controle = new ControleConfiguracaoCarvao(brabevexPb);
+			if (controle.ObterConfiguracaoEmpresaCorrente() == null) {
+				brabevexThread.Exception.Raise("c-ProducaoSv", 2, Convert.ToString(((BrabevexHashTable)brabevexThread.Session.CustomValue)["EmpresaCorrente"]));
+				throw new InvalidOperationException(brabevexThread.Exception.Description);
+			}
+			BrabevexHashTable config = controle.ObterParametrosConfiguracaoBalanca();
 			config["UtilizaAlarme"] = ParametroInterno("ToleranciaAlarmeTara").Length + ParametroInterno("ToleranciaAlarmePesoFornecedor").Length > 0;
 			return config;
 		}
@@ -201,9 +236,9 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 		/// of the lot (not cancelled).</summary>
 		public decimal SaldoLotePA(int idLote)
 		{
-			return Convert.ToDecimal(brabevexPb.ExecuteQuery("select (coalesce((select sum(quantidadesolicitada) from corridaslotes where lotecorridalote = @p0), 0)" +
-				" + coalesce((select sum(pesoliquido) from pesagenscorrida where lotedestino = @p0 and not coalesce(cancelado, false)), 0)" +
-				" - coalesce((select sum(pesoliquido) from ticketspas where lote = @p0 and lower(coalesce(cancelado, '')) not in ('s', '1', 't', 'true')), 0)) / 1000.0",
+			return Convert.ToDecimal(brabevexPb.ExecuteQuery("select coalesce((select sum(quantidadesolicitada) from corridaslotes where lotecorridalote = @p0), 0)" +
+				" + (coalesce((select sum(pesoliquido) from pesagenscorrida where lotedestino = @p0 and not coalesce(cancelado, false)), 0)" +
+				" - coalesce((select sum(pesoliquido) from ticketspas where lote = @p0 and lower(coalesce(cancelado, '')) not in ('s', '1', 't', 'true')), 0)) * 0.001",
 				idLote).Rows[0][0]);
 		}
 

@@ -30,7 +30,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 			{
 				Empresa empresa = new ControleEmpresa(brabevexPb).EmpresaCorrente;
 				corridas = brabevexPb.ExecuteQuery("select c.corridapesagem as \"Corrida\", c.pesado as \"Pesado\", coalesce(l.qtd, 0) as \"Transferido\"," +
-					" c.pesado - coalesce(l.qtd, 0) as \"Saldo\" from (select corridapesagem, sum(pesoliquido) as pesado from pesagenscorrida" +
+					" c.pesado - coalesce(l.qtd, 0) as \"Saldo\" from (select corridapesagem, sum(pesoliquido) * 0.001 as pesado from pesagenscorrida" +
 					" where corridapesagem is not null and not coalesce(cancelado, false) and (@p0 = '' or empresapesagemcorrida = @p0) group by corridapesagem) c" +
 					" left join (select corridacorridalote, sum(quantidadesolicitada) as qtd from corridaslotes group by corridacorridalote) l" +
 					" on l.corridacorridalote = c.corridapesagem where c.pesado - coalesce(l.qtd, 0) > 0 order by 1", empresa == null ? "" : empresa.Codigo);
@@ -40,7 +40,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 				if (idLote <= 0)
 					throw new ArgumentException("Informe o lote.");
 				corridas = brabevexPb.ExecuteQuery("select corrida as \"Corrida\", sum(qtd) as \"Quantidade\" from (select corridacorridalote as corrida," +
-					" quantidadesolicitada as qtd from corridaslotes where lotecorridalote = @p0 union all select corridapesagem, pesoliquido from pesagenscorrida" +
+					" quantidadesolicitada as qtd from corridaslotes where lotecorridalote = @p0 union all select corridapesagem, pesoliquido * 0.001 from pesagenscorrida" +
 					" where lotedestino = @p0 and corridapesagem is not null and not coalesce(cancelado, false)) q group by corrida order by 1", idLote);
 			}
 			corridas.TableName = "Corridas";

@@ -59,7 +59,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 			pb.ExecuteNonQuery("delete from faixaslote where lotefaixa = @p0;" +
 				"insert into faixaslote (lotefaixa, elementoquimicofaixalote, mediaelemento, minimolote, maximolote)" +
 				" with q as (select corridacorridalote as corrida, quantidadesolicitada as qtd from corridaslotes where lotecorridalote = @p0" +
-				"  union all select corridapesagem, pesoliquido from pesagenscorrida where lotedestino = @p0 and corridapesagem is not null and not coalesce(cancelado, false))," +
+				"  union all select corridapesagem, pesoliquido * 0.001 from pesagenscorrida where lotedestino = @p0 and corridapesagem is not null and not coalesce(cancelado, false))," +
 				" a as (select distinct on (corridaanalise) autoid, corridaanalise from analisesquimicas where corridaanalise in (select corrida from q)" +
 				"  order by corridaanalise, data desc nulls last, autoid desc)," +
 				" f as (select elementoquimico as e from faixasfixaslote where lotefaixafixa = @p0 union select elementofaixalote from faixasmaterial" +

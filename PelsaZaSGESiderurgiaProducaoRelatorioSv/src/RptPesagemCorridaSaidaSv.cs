@@ -15,7 +15,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.RelatorioSv
 	/// Server side of RptPesagemCorridaSaida: the exit ticket of a corrida weighing as text, written as an HTML page in the
 	/// report export folder (ParametrosImpressao, mode Html); "two per page" prints the ticket twice on the sheet.
 	/// </summary>
-	public class RptPesagemCorridaSaidaSv : BrabevexDataEntrySv
+	public class RptPesagemCorridaSaidaSv : BrabevexDataEntrySv, Brabevex.Server.Boundary.IBrabevexProcessSv
 	{
 		private static readonly CultureInfo PTBR = new CultureInfo("pt-BR");
 
@@ -28,6 +28,19 @@ namespace PelsaZa.SGE.Siderurgia.Producao.RelatorioSv
 			DataRow pars = BrabevexRemoteMethod.GetParameters(parameters, brabevexThread);
 			ParametrosImpressao ticket = GerarTicket(Convert.ToInt32(pars["idPesagem"]), Convert.ToBoolean(pars["boolean"]));
 			return BrabevexRemoteMethod.MountReturnedSet(ticket.Serializar(), brabevexThread);
+		}
+
+		/// <summary>The exit ticket of the weighing handed over (filter AutoId) as table "Ticket" (Texto); a process server needs no entity.</summary>
+		public DataSet Process(DataSet filterSet, string[] activationArs, ref string layoutName)
+		{
+			System.Collections.Hashtable pars = BrabevexFilter.GetFieldsValues(filterSet);
+			layoutName = "RptPesagemCorridaSaida.rpt";
+			DataTable tabela = new DataTable("Ticket");
+			tabela.Columns.Add("Texto", typeof(string));
+			tabela.Rows.Add(GerarTicket(Convert.ToInt32(pars["AutoId"]), false).Texto);
+			DataSet set = new DataSet("RptPesagemCorridaSaida");
+			set.Tables.Add(tabela);
+			return set;
 		}
 
 		public ParametrosImpressao GerarTicket(int idPesagem, bool doisPorPagina)

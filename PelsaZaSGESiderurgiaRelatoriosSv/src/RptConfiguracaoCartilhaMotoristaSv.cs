@@ -7,6 +7,7 @@ using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Financeiro.Bancos.FronteiraSv;
+using PelsaZa.OfficeManager.ControleSv;
 
 namespace PelsaZa.SGE.Siderurgia.RelatoriosSv
 {
@@ -26,8 +27,8 @@ namespace PelsaZa.SGE.Siderurgia.RelatoriosSv
 				ParametroSv.Falhar(Thread, "Informe o motorista.");
 			Motorista m = new Motorista(brabevexPb);
 			m.Load(id);
-			DataSet set = RptTicketMateriaPrimaSv.Tabela("RptConfiguracaoCartilhaMotorista",
-				"Motorista", RptTicketMateriaPrimaSv.Texto(m.PessoaMotorista), "Transportador", RptTicketMateriaPrimaSv.Texto(m.Transportador),
+			DataSet set = RelatorioLinha.Tabela("RptConfiguracaoCartilhaMotorista",
+				"Motorista", RelatorioLinha.Texto(m.PessoaMotorista), "Transportador", RelatorioLinha.Texto(m.Transportador),
 				"CNH", m.CNH, "OrgaoExpedidorCNH", m.OrgaoExpedidorCNH, "EmissaoCNH", Data(m.DataEmissaoCNH), "VencimentoCNH", Data(m.DataVencimentoCNH),
 				"CursoMOPP", m.CursoMOPP, "EmissaoMOPP", Data(m.DataEmissaoMOPP), "VencimentoMOPP", Data(m.DataVencimentoMOPP));
 			set.Tables[0].TableName = "Motorista";

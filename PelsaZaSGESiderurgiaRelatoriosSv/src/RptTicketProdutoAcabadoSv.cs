@@ -6,6 +6,7 @@ using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Financeiro.Bancos.FronteiraSv;
 using PelsaZa.SGE.Siderurgia.Entidade;
+using PelsaZa.OfficeManager.ControleSv;
 
 namespace PelsaZa.SGE.Siderurgia.RelatoriosSv
 {
@@ -25,14 +26,14 @@ namespace PelsaZa.SGE.Siderurgia.RelatoriosSv
 				ParametroSv.Falhar(Thread, "Informe o ticket.");
 			TicketPA t = new TicketPA(brabevexPb);
 			t.Load(id);
-			return RptTicketMateriaPrimaSv.Tabela("RptTicketProdutoAcabado",
-				"Numero", t.Numero, "Empresa", RptTicketMateriaPrimaSv.Texto(t.EmpresaTicket), "Produto", RptTicketMateriaPrimaSv.Texto(t.Produto),
-				"Cliente", RptTicketMateriaPrimaSv.Texto(t.Cliente), "NotaFiscal", RptTicketMateriaPrimaSv.Texto(t.NFSaida),
-				"Transportador", RptTicketMateriaPrimaSv.Texto(t.Transportador), "Veiculo", RptTicketMateriaPrimaSv.Texto(t.Veiculo),
-				"PlacaCavalo", t.PlacaCavalo, "Motorista", RptTicketMateriaPrimaSv.Texto(t.Motorista), "Lote", RptTicketMateriaPrimaSv.Texto(t.Lote),
-				"Entrada", RptTicketMateriaPrimaSv.Momento(t.DataEntrada, t.HoraEntrada), "Saida", RptTicketMateriaPrimaSv.Momento(t.DataSaida, ""),
+			return RelatorioLinha.Tabela("RptTicketProdutoAcabado",
+				"Numero", t.Numero, "Empresa", RelatorioLinha.Texto(t.EmpresaTicket), "Produto", RelatorioLinha.Texto(t.Produto),
+				"Cliente", RelatorioLinha.Texto(t.Cliente), "NotaFiscal", RelatorioLinha.Texto(t.NFSaida),
+				"Transportador", RelatorioLinha.Texto(t.Transportador), "Veiculo", RelatorioLinha.Texto(t.Veiculo),
+				"PlacaCavalo", t.PlacaCavalo, "Motorista", RelatorioLinha.Texto(t.Motorista), "Lote", RelatorioLinha.Texto(t.Lote),
+				"Entrada", RelatorioLinha.Momento(t.DataEntrada, t.HoraEntrada), "Saida", RelatorioLinha.Momento(t.DataSaida, ""),
 				"Tara", t.Tara, "PesoLiquido", t.PesoLiquido, "PesoCliente", t.PesoCliente,
-				"BalanceiroEntrada", RptTicketMateriaPrimaSv.Texto(t.BalanceiroEntrada), "Cancelado", t.Cancelado);
+				"BalanceiroEntrada", RelatorioLinha.Texto(t.BalanceiroEntrada), "Cancelado", t.Cancelado);
 		}
 	}
 }

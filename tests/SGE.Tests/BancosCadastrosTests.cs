@@ -262,7 +262,7 @@ namespace SGE.Tests
 			TextBox caixa = (TextBox)frm.Controls.Find("cpo" + campo, true)[0];
 			caixa.Text = texto;
 			System.ComponentModel.CancelEventArgs e = new System.ComponentModel.CancelEventArgs();
-			Responder(delegate { frm.GetType().GetMethod("cpo_Validating").Invoke(frm, new object[] { caixa, e }); });
+			Responder(delegate { typeof(Control).GetMethod("OnValidating", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(caixa, new object[] { e }); });
 			return !e.Cancel;
 		}
 

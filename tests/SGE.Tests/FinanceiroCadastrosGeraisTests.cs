@@ -23,7 +23,8 @@ namespace SGE.Tests
 			"delete from borderosremessas where numerobordero = 'RGF7'; delete from cronogramasmedicoes where datainicio = '2031-07-01'; delete from impostosnafonte where codigo = 'RGF7';" +
 			"delete from periodosfiscais where codigo like 'RGF%'; update empresas set empresacontabil = null where codigo = 'RGF';" +
 			"delete from empresascontabeis where codigo like 'RGF%'; delete from parcelascondicaopagamento where condicaoparcela in " +
-			"(select autoid from condicoespagamento where codigo like 'RGF%'); delete from condicoespagamento where codigo like 'RGF%'";
+			"(select autoid from condicoespagamento where codigo like 'RGF%'); delete from condicoespagamento where codigo like 'RGF%';" +
+			"delete from convenios where numconvenio = 'RGF7'; delete from tiposcdcomplementar where codigo = 'RGF7'; delete from moedas where codigo = 'RGF7'";
 		private readonly BrabevexPersistenceBroker pb;
 
 		public FinanceiroCadastrosGeraisTests()
@@ -50,13 +51,16 @@ namespace SGE.Tests
 		[InlineData("PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira", "FrmPeriodoFiscal", "SelPeriodoFiscal", "periodosfiscais", "Codigo=RGF7", "DataInicio=01/11/2026", "DataFim=11/11/2026")]
 		[InlineData("PelsaZa.SGE.Fronteira", "FrmCondicaoPagamento", "SelCondicaoPagamento", "condicoespagamento", "Codigo=RGF7", "Descricao=Condicao RGF", "Fora=M")]
 		[InlineData("PelsaZa.SGE.Fronteira", "FrmEmpresaContabil", "SelEmpresaContabil", "empresascontabeis", "Codigo=RGF7", "CrcContador=MG-0001")]
+		[InlineData("PelsaZa.SGE.Financeiro.Bancos.Fronteira", "FrmConvenio", "SelConvenio", "convenios", "NumConvenio=RGF7", "Descricao=Convenio RGF")]
+		[InlineData("PelsaZa.SGE.Fronteira", "FrmTipoCDComplementar", "SelTipoCDComplementar", "tiposcdcomplementar", "Codigo=RGF7", "Descricao=Tipo CD RGF", "CreditoDebito=C")]
+		[InlineData("PelsaZa.OfficeManager.Fronteira", "FrmMoeda", "SelMoeda", "moedas", "Codigo=RGF7", "Nome=Moeda RGF", "Estrangeira=true")]
 		public void ORegistroGravaUmRegistroDigitadoERecusaOPrimeiroCampoVazio(string ns, string frm, string sel, string tabela, params string[] digitados)
 		{
 			RegistroTeste.Verificar(ns, frm, sel, tabela, digitados);
 		}
 
 		/// <summary>
-		/// The registers whose searches (written before them) filter their first field in the box cpoCodigo: each saved through its
+		/// The registers whose searches filter their first field: each saved through its
 		/// screen's server as Gravar sends it, then listed by its search's server by that field.
 		/// </summary>
 		[Theory]

@@ -628,12 +628,12 @@ namespace SGE.Tests
 			{
 				pb.ExecuteNonQuery("delete from tiposdocumentos where codigo = 'F6O'");
 			}
-			List<string> centros = Pesquisar("PelsaZa.SGE.Fronteira", "SelCentroResultado", "frm:1008", "cpoCodigo", "F6A.%");
+			List<string> centros = Pesquisar("PelsaZa.SGE.Fronteira", "SelCentroResultado", "frm:1008", "cpoEstrutura", "F6A.%");
 			Assert.Equal(2, centros.Count);
 			Assert.EndsWith("F6A.1 F6A Centro 1", centros[0]);
 			Assert.EndsWith("F6A.2 F6A Centro 2", centros[1]);
 			pb.ExecuteNonQuery("insert into contasdeapuracao (estrutura, descricao) values ('F6A.8', 'F6A Conta 8')");
-			List<string> contas = Pesquisar("PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira", "SelContaDeApuracao", "frm:2207", "cpoCodigo", "F6A.%");
+			List<string> contas = Pesquisar("PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira", "SelContaDeApuracao", "frm:2207", "cpoEstrutura", "F6A.%");
 			Assert.Equal(2, contas.Count);
 			Assert.Contains(contas, c => c.EndsWith("F6A.9 F6A Conta"));
 			Assert.Contains(contas, c => c.EndsWith("F6A.8 F6A Conta 8"));

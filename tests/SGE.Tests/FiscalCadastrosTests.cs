@@ -32,6 +32,7 @@ namespace SGE.Tests
 		[InlineData("PelsaZa.SGE.CarteiraClientes.Fronteira", "FrmTipoUnidadeEmpreendimento", "SelTipoUnidadeEmpreendimento", "tiposunidadeempreendimento", "Codigo=AP", "Descricao=Apartamento teste", "PercentualComissaoCorretor=2")]
 		[InlineData("PelsaZa.SGE.CarteiraClientes.Fronteira", "FrmRegiaoEmpreendimento", "SelRegiaoEmpreendimento", "regioes", "Codigo=NORTE", "Descricao=Região norte teste")]
 		[InlineData("PelsaZa.SGE.CarteiraClientes.Fronteira", "FrmFaixaPrecoUnidadeEmpreendimento", "SelFaixaPrecoUnidadeEmpreendimento", "faixasprecounidadeempreendimento", "Codigo=F", "Descricao=Faixa teste", "PrecoReferencia=150000")]
+		[InlineData("PelsaZa.SGE.NotasFiscais.Fronteira", "FrmModeloImpressaoNotaFiscal", "SelModeloImpressaoNotaFiscal", "modelosimpressaonotafiscal", "Descricao=Modelo de impressão teste")]
 		public void RegisterSavesWhatIsTypedAndItsSearchListsIt(string ns, string frm, string sel, string tabela, params string[] digitados)
 		{
 			string[] unicos = (string[])digitados.Clone();
@@ -53,6 +54,27 @@ namespace SGE.Tests
 				"Serie=1", "FiltroEmpresa=" + empresa, "ClienteNota=" + pessoa, "DataEmissao=10/12/2026", "ValorContabil=1500");
 			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
 				Assert.Equal(empresa, Convert.ToString(pb.ExecuteQuery("select filtroempresa from nfssef where numero = @p0", Convert.ToInt32("7" + n)).Rows[0][0]));
+		}
+
+		/// <summary>FrmNfeEF (the entry invoice of the fiscal books, which 124's item invoice field opens): saved with its company and supplier
+		/// (typed company.code); then an item of it through menu 499's search (its New opens FrmItemNFEProdutoEF).</summary>
+		[Fact]
+		public void NfeEFSavesAnInvoiceOfACompanyAndSupplierAndMenu499AnItemOfIt()
+		{
+			string empresa = "E" + Guid.NewGuid().ToString("N").Substring(0, 6);
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+				pb.ExecuteNonQuery("insert into empresas (codigo) values (@p0); insert into credores (codigo, empresacredor) values (81, @p0);" +
+					"insert into cfops (codigo) select @p1 where not exists (select 1 from cfops where codigo = @p1)", empresa, "1" + n);
+			RegistroTeste.Verificar("PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira", "FrmNfeEF", "SelNfeEF", "nfesef", "Numero=8" + n, "Serie=1",
+				"FiltroEmpresa=" + empresa, "FornecedorNota=" + empresa + ".81", "DataEmissao=09/12/2026", "DataEntrada=10/12/2026", "ValorContabil=900");
+			object nota;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+				nota = ((DataRow)Assert.Single(pb.ExecuteQuery("select n.autoid from nfesef n join credores c on c.autoid = n.fornecedornota " +
+					"where n.numero = @p0 and n.filtroempresa = @p1 and c.empresacredor = @p1", Convert.ToInt32("8" + n), empresa).Rows))[0];
+			RegistroTeste.Verificar("PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira", "FrmItemNFEProdutoEF", "SelItemNFEProdutoEF", "itensnfeprodutoef",
+				"Codigo=IT8" + n, "NFEItem=8" + n, "ItemEF=1", "Descricao=Item teste", "CFOPItem=1" + n, "Quantidade=2", "ValorTotal=900");
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+				Assert.Equal(nota, pb.ExecuteQuery("select nfeitem from itensnfeprodutoef where codigo = @p0", "IT8" + n).Rows[0][0]);
 		}
 
 		/// <summary>The development's launch stage and block registers (082/201's Etapa and Quadra fields): each belongs to a development typed

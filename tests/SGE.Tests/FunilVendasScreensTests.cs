@@ -526,7 +526,7 @@ namespace SGE.Tests
 				DataRow achado = Assert.Single(Procurar(boundary, sel, "Cliente", cliente, "Canal", canalLoja).Rows.Cast<DataRow>());
 				Assert.Equal(funil, Convert.ToInt32(achado["AutoId"]));
 				Assert.Equal("FVT Cliente Pos Venda", achado["NomeCliente"]);
-				Assert.Equal("FVT-101", achado["Unidade"]);
+				Assert.Equal(unidade, Convert.ToInt32(achado["Unidade"]));
 				Assert.Single(Procurar(boundary, sel, "Unidade", unidade, "ContratoData", new DateTime(2031, 3, 15)).Rows);
 				Assert.Single(Procurar(boundary, sel, "FaseFormulario", "AF", "Canal", canalLoja).Rows);
 				Assert.Empty(Procurar(boundary, sel, "FaseFormulario", "CT", "Canal", canalLoja).Rows);

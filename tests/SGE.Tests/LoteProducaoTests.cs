@@ -140,6 +140,8 @@ namespace SGE.Tests
 			int corrida;
 			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
 			{
+				// the session's current company (the first one) must be another, whose unclassified lot holds nothing
+				pb.ExecuteNonQuery("insert into empresas (codigo) select 'P0' where not exists (select 1 from empresas)");
 				pb.ExecuteNonQuery("insert into empresas (codigo) values (@p0)", empresa);
 				int lote = Convert.ToInt32(pb.ExecuteQuery("insert into lotesproducao (numerolote, empresalote, dataabertura) values (@p0, @p1, @p2) returning autoid", numeroLote, empresa, dia).Rows[0][0]);
 				corrida = Convert.ToInt32(pb.ExecuteQuery("insert into corridas default values returning autoid").Rows[0][0]);

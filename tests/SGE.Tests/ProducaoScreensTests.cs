@@ -748,15 +748,15 @@ namespace SGE.Tests
 				p.PesoLiquido = 30000;
 				p.Update(true);
 			}
-			Assert.Equal(30000m, Convert.ToDecimal(Operacao(boundary, ACT_TRANSF_CORRIDA, "LeSaldoDoLote1237", "idLote", lote)));
+			Assert.Equal(30m, Convert.ToDecimal(Operacao(boundary, ACT_TRANSF_CORRIDA, "LeSaldoDoLote1237", "idLote", lote)));
 			DataSet lista = new DataSet();
 			lista.ReadXml(new System.IO.StringReader(Convert.ToString(Operacao(boundary, ACT_TRANSF_CORRIDA, "RecuperarCorridas885", "idLote", lote, "dataInicial", dia, "dataFinal", dia))), XmlReadMode.ReadSchema);
 			Assert.Single(lista.Tables[0].Rows);
-			Assert.Equal(30000m, Convert.ToDecimal(lista.Tables[0].Rows[0]["Saldo"]));
+			Assert.Equal(30m, Convert.ToDecimal(lista.Tables[0].Rows[0]["Saldo"]));
 			DataTable marcadas = new DataTable("CorridasPossiveis");
 			marcadas.Columns.Add("Corrida", typeof(string));
 			marcadas.Columns.Add("QtdRetirar", typeof(decimal));
-			marcadas.Rows.Add(nova.ToString(), 12000m);
+			marcadas.Rows.Add(nova.ToString(), 12m);
 			DataSet xml = new DataSet();
 			xml.Tables.Add(marcadas);
 			System.IO.StringWriter texto = new System.IO.StringWriter();
@@ -767,7 +767,7 @@ namespace SGE.Tests
 				DataSet ret = Executar(b, ACT_TRANSF_CORRIDA, "LoteCorridaLote", lote);
 				Assert.Null(Erro(ret));
 			}
-			Assert.Equal(18000m, Convert.ToDecimal(Operacao(boundary, ACT_TRANSF_CORRIDA, "LeSaldoDoLote1237", "idLote", lote)));
+			Assert.Equal(18m, Convert.ToDecimal(Operacao(boundary, ACT_TRANSF_CORRIDA, "LeSaldoDoLote1237", "idLote", lote)));
 		}
 		// ---- end prodact ----
 

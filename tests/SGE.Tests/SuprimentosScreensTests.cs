@@ -559,7 +559,7 @@ namespace SGE.Tests
 			string html = System.IO.File.ReadAllText(System.IO.Path.Combine(pb.Thread.Session.Application.FullOnlineRptExpPath, parametros.UrlHTML));
 			Assert.Contains("SUP Empreiteira Ltda", html);
 			Assert.Contains("Reforma &lt;do&gt; galp", html);
-			Assert.Throws<ArgumentException>(() => sv.GerarContrato(new Brabevex.Collections.BrabevexHashTable()));
+			Assert.Throws<InvalidOperationException>(() => sv.GerarContrato(new Brabevex.Collections.BrabevexHashTable()));
 		}
 
 		[Fact]

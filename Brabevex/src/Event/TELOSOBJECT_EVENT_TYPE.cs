@@ -121,7 +121,8 @@ namespace Brabevex.Event
 		SEARCHED = 10,
 		INITIALIZE = 10,
 		INFO_OBTAINMENT = 10,
-		BBROWSE = 11,
+		/// <summary>A report's or action's own object, always being typed: its grids stay open to new rows after a refill.</summary>
+		BBROWSE = 1,
 		TELOSEVENT_BROWSE = 11,
 
 		MOVE_NEXT = 12,
@@ -132,7 +133,7 @@ namespace Brabevex.Event
 		OBJECT_SEARCHED = 16,
 		OBJECT_LOADED_BY_EK = 17,
 
-		AT_INSERT = 18,
+		AT_INSERT = 1,
 		AT_ALL = 19,
 		NewObject = 1,
 		NAVIGATE = 10, OBJECT_FILTER = 10, Adsearching = 10, TELOSOBJECT_FILTER = 10, DBRecover = 10, RECOVERED = 10, Filter = 10, TELOSOBJECT_EVENT_RETRIEVE = 10, LIST = 10, ADVANCED_SEARCH = 10,

@@ -204,9 +204,10 @@ namespace Brabevex.Server.Boundary
 				retSet.Tables.Add(login);
 
 				retSet.Tables.Add(FavoritesTable());
-				// The session's current company (a company code; "" when the table holds none), unless the client chose one.
+				// The session's current company (a company code; "" when the table holds none), unless the client holds one:
+				// a session that logged in with none reads it again at its next login.
 				IDictionary customs = brabevexThread.Session.CustomValue;
-				if (customs["EmpresaCorrente"] == null)
+				if (Convert.ToString(customs["EmpresaCorrente"]).Length == 0)
 				{
 					DataTable empresas = Pb.ExecuteQuery("select codigo from empresas where codigo is not null order by autoid limit 1");
 					customs["EmpresaCorrente"] = empresas.Rows.Count > 0 ? Convert.ToString(empresas.Rows[0][0]) : "";

@@ -103,7 +103,7 @@ namespace Brabevex.Server.Forms
 			}
 			object value = null;
 			if (!byKey.IsPersistent)
-				try { value = ToColumnType(entity.FindColumn(entity.EKColumn), ek); } catch (FormatException) { }
+				try { value = ToColumnType(entity.FindColumn(entity.EKColumn), ek); } catch (FormatException) { } catch (OverflowException) { }
 			if (value != null) using (BrabevexPersistentCollection objs = entity.NewCollection(pb))
 			{
 				objs.BrabevexFilterBy(0, "", 0, entity.EKColumn, "=", value, 0);
@@ -119,6 +119,14 @@ namespace Brabevex.Server.Forms
 				form.InstallTypeObject(table, byKey, autoId, false, true, null);
 				table.Rows[0]["EK"] = table.Rows[0]["EK_PF"] = ek;
 			}
+			if (table.Rows.Count == 0 && !string.IsNullOrEmpty(ek) && byKey.Def.AlternateKeyColumn != null)
+				using (BrabevexPersistentCollection objs = entity.NewCollection(pb))
+				{
+					objs.BrabevexFilterBy(0, "", 0, byKey.Def.AlternateKeyColumn, "=", ek, 0);
+					objs.LoadSet(false, 1);
+					if (objs.HasObjects)
+						form.InstallTypeObject(table, objs.CurrentObject, objs.CurrentObject.AutoId, false, true, null);
+				}
 			form.Dispose();
 			DataSet retSet = new DataSet("Object");
 			retSet.Tables.Add(table);
@@ -407,6 +415,7 @@ namespace Brabevex.Server.Forms
 			table.ExtendedProperties["PKey"] = BrabevexPersistentObject.AutoId_Name;
 			table.ExtendedProperties["Namespace"] = typeDef.Namespace;
 			table.ExtendedProperties["ClassName"] = typeDef.Name;
+			table.ExtendedProperties["TableName"] = typeDef.EntityType == null ? "" : TableOf(typeDef.EntityType);
 			table.ExtendedProperties["RelationsCount"] = 0;
 		}
 
@@ -695,6 +704,13 @@ namespace Brabevex.Server.Forms
 					BrabevexTypeDef.Column col = ResolveColumn(source.Length > 0 ? source : GetControlSourceName(Text(field, "Field")));
 					string op = Text(field, "COp").Trim().ToLowerInvariant();
 					object value = ToColumnType(col, field.Table.Columns.Contains("PK") ? field["PK"] : null);
+					// a reference kept by the target's code (a company): the field hands the target's id, the column holds its code
+					if (value != null && col.Reference != null && !string.Equals(objs.Def.ReferenceTarget(col.Name), BrabevexPersistentObject.AutoId_Name, StringComparison.OrdinalIgnoreCase))
+					{
+						BrabevexPersistentObject alvo = BrabevexTypeDef.Of(col.Reference).NewObject(brabevexPb);
+						if (alvo.Exists(value, false))
+							value = alvo;
+					}
 					if (op.Length == 0)
 						op = "=";
 					if (useLike && op == "=" && value is string && !((string)value).Contains("%"))

@@ -32,6 +32,15 @@ namespace Brabevex.Server.Persistence
 			return this;
 		}
 
+		/// <summary>Declares a column whose value also names one object when typed in a field (an invoice's access key); null when none.</summary>
+		public BrabevexPersistentDef AlternateKey(string column)
+		{
+			AlternateKeyColumn = column;
+			return this;
+		}
+
+		public string AlternateKeyColumn { get; private set; }
+
 		/// <summary>The declared access key columns; null when the entity declares none.</summary>
 		public string[] KeyColumns
 		{

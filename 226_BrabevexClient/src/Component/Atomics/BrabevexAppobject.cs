@@ -328,6 +328,8 @@ namespace Brabevex.Client.Component.Atomics
 				{
 					if (brabevexValuePF.Length == 0)
 					{
+						// twice: a bound list's first -1 moves its position to 0, which selects the first entry again (Mono)
+						brabevexEKCtrl.SelectedIndex = -1;
 						brabevexEKCtrl.SelectedIndex = -1;
 					}
 					else

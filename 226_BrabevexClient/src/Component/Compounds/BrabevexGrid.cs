@@ -359,6 +359,9 @@ namespace Brabevex.Client.Component.Compounds
 
 			if (this.brabevexObjs == null)
 				this.brabevexObjs = new BrabevexDataCollection("Object", this.Thread);
+			// a selection-type grid on an entry screen (no search objects): a list of the object's children
+			if (this.brabevexGdTp == GRID_TYPE.SELECTION && this.brabevexContainer != null && this.brabevexContainer.Tp == BRABEVEX_FORM_TYPE.DATA_ENTRY)
+				this.brabevexGdTp = GRID_TYPE.OBJ_CHILD;
 
 			if (this.brabevexExpandPvd != null)
 			{
@@ -1553,6 +1556,9 @@ namespace Brabevex.Client.Component.Compounds
 			{
 				// Create new form
 				this.brabevexContainer.CompleteObject(false);
+				// a selection grid of a report or action (no search objects): its rows live in the screen's set, as a child grid's
+				if (this.brabevexGdTp == GRID_TYPE.SELECTION && this.brabevexContainer.Tp != BRABEVEX_FORM_TYPE.SEARCH)
+					this.brabevexGdTp = GRID_TYPE.OBJ_CHILD;
 				this.SetContainerObjs(false);
 
 				if (this.brabevexContainerObjs.CurrentObject != null)

@@ -282,7 +282,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			if ((dictInfoUnidade != null) && (dictInfoUnidade.ContainsKey(key)))
 			{
 				value = dictInfoUnidade[key];
-				if ((dictInfoUnidade == null) || (value.ToString() == string.Empty))
+				if ((value == null) || (value.ToString() == string.Empty))
 					value = defaultValue;
 			}
 

@@ -781,6 +781,9 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			if (componBrabevexFrm.Objects.CurrentObject == null)
 				return 0;
 			System.Data.DataRow ticket = componBrabevexFrm.Objects.CurrentObject.BrabevexRow;
+			// A ticket undone (Desfazer) is no longer in the form's data set.
+			if (ticket == null || ticket.RowState == System.Data.DataRowState.Detached || ticket.Table.DataSet == null)
+				return 0;
 			System.Data.DataRelation relacao = ticket.Table.DataSet.Relations[ticket.Table.TableName + Brabevex.BrabevexObject.BRABEVEX_MEMBER_DELIMITER + componDgCustosAdicionais.SourceName];
 			if (relacao == null)
 				return 0;

@@ -1,0 +1,257 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Brabevex.Client.Component;
+using Brabevex.Client.Presentation.Forms;
+using Brabevex.Reflection;
+using Brabevex.Server.Boundary;
+using Brabevex.Server.Persistence;
+using PelsaZa.SGE.Financeiro.Bancos.Fronteira;
+using Xunit;
+using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+
+namespace SGE.Tests
+{
+	/// <summary>
+	/// Issue 7's jobs as a user runs them from the menu, where other test files do not: 110 on receipt documents (the receipt operations a new
+	/// document refuses, a receipt document shown with its write-off), 178's redemption handed back to 020's grid, 207 with a credit without
+	/// nature; and the amounts 143 and 198 show of a commitment paid by a bank document. Needs the database of db/setup.sh.
+	/// </summary>
+	public class BancosReceitasTests : IDisposable
+	{
+		private readonly BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null));
+		private readonly string codigo = "R" + new Random().Next(100000, 999999);
+		private readonly ClientThread thread = new ClientThread(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
+		private readonly bool empresaNova;
+		private readonly System.Globalization.CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+
+		public BancosReceitasTests()
+		{
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+			// the session's company: the first one, made when there is none
+			empresaNova = pb.ExecuteNonQuery("insert into empresas (codigo) select @p0 where not exists (select 1 from empresas where codigo is not null)", codigo) > 0;
+			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
+			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
+			thread.OpenSession("admin", "admin", "");
+		}
+
+		public void Dispose()
+		{
+			pb.ExecuteNonQuery("delete from documentosbancos where numero = @p0", codigo);
+			pb.ExecuteNonQuery("delete from recebimentos where documentobaixarecebimento in (select autoid from documentosbaixas where numerodocumento = @p0)", codigo);
+			pb.ExecuteNonQuery("delete from documentosbaixas where numerodocumento = @p0", codigo);
+			pb.ExecuteNonQuery("delete from contascaixas where codigo = @p0", codigo);
+			if (empresaNova)
+				pb.ExecuteNonQuery("delete from empresas where codigo = @p0", codigo);
+			pb.Dispose();
+			System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+		}
+
+		/// <summary>110 from its menu; its search (which opens first) is answered by buscar, or closed.</summary>
+		private FrmDocumentoBancos Abrir(Func<Form, bool> buscar)
+		{
+			IFrmBrabevex aberta = null;
+			RegistroTeste.Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.Bancos.Fronteira", "FrmDocumentoBancos"), ref aberta, "", 0, thread); },
+				busca => busca is IFrmBrabevexSearch && (buscar(busca) || Fechar(busca)));
+			return Assert.IsType<FrmDocumentoBancos>(aberta);
+		}
+
+		private static bool Fechar(Form busca)
+		{
+			busca.GetType().GetMethod("btnBrabevexClose_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
+			return true;
+		}
+
+		private static T Campo<T>(Form tela, string nome) where T : Control
+		{
+			return (T)Assert.Single(tela.Controls.Find(nome, true));
+		}
+
+		[Theory]
+		[InlineData("Recebimento", "Contas a Receber")]
+		[InlineData("Estorno de Recebimento", "Cheques Devolvidos")]
+		public void ANewDocumentRefusesTheReceiptOperationsWithTheirReasonAndKeepsNone(string operacao, string motivo)
+		{
+			FrmDocumentoBancos frm = Abrir(busca => false);
+			try
+			{
+				frm.Show();
+				frm.btnBrabevexNew_Click(null, EventArgs.Empty);
+				ComboBox caixa = Campo<ComboBox>(frm, "cpoOperacao");
+				CancelEventArgs e = new CancelEventArgs();
+				thread.Exception.Clear();
+				List<string> mensagens = RegistroTeste.Responder(delegate
+				{
+					frm.cpoOperacao_GotFocus(caixa, EventArgs.Empty);
+					caixa.SelectedIndex = caixa.FindStringExact(operacao);
+					frm.cpoOperacao_Validating(caixa, e);
+				});
+				Assert.True(e.Cancel);
+				Assert.Single(mensagens);
+				Assert.Equal("f-Bancos", thread.Exception.Package);
+				Assert.Equal(5, thread.Exception.Number);
+				Assert.Contains(motivo, thread.Exception.DescCompl);
+				Assert.Equal(-1, caixa.SelectedIndex);
+			}
+			finally
+			{
+				frm.Dispose();
+			}
+		}
+
+		[Fact]
+		public void AReceiptDocumentShowsItsWriteOffReadOnlyAndItsButtonOpensIt()
+		{
+			string empresa = Convert.ToString(pb.ExecuteQuery("select coalesce((select codigo from empresas where codigo is not null order by autoid limit 1), '')").Rows[0][0]);
+			int conta = Convert.ToInt32(pb.ExecuteQuery("insert into contascaixas (codigo, empresacontacaixa, descricao, desativada) values (@p0, @p1, 'Caixa', false) returning autoid", codigo, empresa).Rows[0][0]);
+			int baixa = Convert.ToInt32(pb.ExecuteQuery("insert into documentosbaixas (numerodocumento, empresabaixa, datadocumento, datarecebimento, datacredito, valortotal) values (@p0, @p1, current_date, current_date, current_date, 80) returning autoid", codigo, empresa).Rows[0][0]);
+			int recebimento = Convert.ToInt32(pb.ExecuteQuery("insert into recebimentos (documentobaixarecebimento, valorprincrecebidorecebimento, valorrecebidorecebimento, filtroempresa, datarecebimento) values (@p0, 80, 80, @p1, current_date) returning autoid", baixa, empresa).Rows[0][0]);
+			pb.ExecuteNonQuery("insert into documentosbancos (numero, operacao, data, datalancamento, valor, contacaixadocumento, filtroempresa, historico, situacao, docbaixa, docrecebimento) values (@p0, 6, current_date, current_date, 80, @p1, @p2, 'Recebimento', 'L', @p3, @p4)",
+				codigo, conta, empresa, baixa, recebimento);
+
+			FrmDocumentoBancos frm = Abrir(busca =>
+			{
+				RegistroTeste.Digitar(busca, "Numero=" + codigo);
+				Campo<Button>(busca, "btnBrabevexRecover").PerformClick();
+				return !busca.Visible || Fechar(busca);
+			});
+			try
+			{
+				frm.Show();
+				Assert.Equal(codigo, Campo<TextBox>(frm, "cpoNumero").Text);
+				TextBox liquidacao = Campo<TextBox>(frm, "cpoDocBaixaRecebimento");
+				Button botao = Campo<Button>(frm, "btnDocBaixaRecebimento");
+				Assert.False(liquidacao.Enabled && !liquidacao.ReadOnly);
+				Assert.True(botao.Enabled);
+				List<string> abertas = new List<string>();
+				RegistroTeste.Responder(delegate { typeof(Button).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(botao, new object[] { EventArgs.Empty }); },
+					tela => { abertas.Add(tela.GetType().Name + " " + Convert.ToString(Campo<TextBox>(tela, "cpoNumeroDocumento").Text)); return Fechar(tela); });
+				Assert.Equal(new string[] { "FrmDocumentoBaixa " + codigo }, abertas);
+			}
+			finally
+			{
+				frm.Dispose();
+			}
+		}
+
+		[Fact]
+		public void TheRedemptionTypedInParResgatesEfetuadosComesBackAsARowOfTheInvestmentsGrid()
+		{
+			IFrmBrabevex aberta = null;
+			BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.Bancos.Fronteira", "ActImplantarAplicacaoExistente"), ref aberta, "", 0, thread);
+			Form acao = Assert.IsAssignableFrom<Form>(aberta);
+			try
+			{
+				acao.Show();
+				List<string> abertas = new List<string>();
+				List<string> mensagens = RegistroTeste.Responder(delegate { acao.GetType().GetMethod("dgResgatesEfetuados_New_Click").Invoke(acao, new object[] { null, EventArgs.Empty }); }, par =>
+				{
+					abertas.Add(par.GetType().Name);
+					RegistroTeste.Digitar(par, "DataResgate=05/12/2026");
+					RegistroTeste.Digitar(par, "ValorResgate=150");
+					return Fechar(par);
+				});
+				Assert.Empty(mensagens);
+				Assert.Equal(new string[] { "ParResgatesEfetuados" }, abertas);
+				ListViewItem linha = Assert.Single(Campo<ListView>(acao, "dgResgatesEfetuados").Items.Cast<ListViewItem>());
+				string textos = string.Join("|", linha.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text));
+				Assert.Contains("05/12/2026", textos);
+				Assert.Contains("150", textos);
+			}
+			finally
+			{
+				acao.Dispose();
+			}
+		}
+
+		[Fact]
+		public void RptMovimentoFinanceiroFromItsMenuLeavesOutACreditWithoutNature()
+		{
+			string curto = codigo.Substring(1);
+			int tipoConta = Convert.ToInt32(pb.ExecuteQuery("insert into tiposconta (codigo, descricao, gerarfluxo) values (@p0, 'Fluxo', true) returning autoid", curto).Rows[0][0]);
+			string empresa = Convert.ToString(pb.ExecuteQuery("select codigo from empresas where codigo is not null order by autoid limit 1").Rows[0][0]);
+			int conta = Convert.ToInt32(pb.ExecuteQuery("insert into contascaixas (codigo, empresacontacaixa, descricao, desativada, tipo, tipoct) values (@p0, @p1, 'Caixa', false, 'CX', @p2) returning autoid", codigo, empresa, tipoConta).Rows[0][0]);
+			int tipo = Convert.ToInt32(pb.ExecuteQuery("insert into tiposdocumentobancario (codigo, documento, descricao, movimento) values (@p0, 'DP', 'Depósito', 'C') returning autoid", curto).Rows[0][0]);
+			int natureza = Convert.ToInt32(pb.ExecuteQuery("insert into naturezas (estrutura, descricao, tipo) values (@p0, 'Transferências', 'C') returning autoid", codigo).Rows[0][0]);
+			pb.ExecuteNonQuery("insert into documentosbancos (numero, operacao, tipo, data, datalancamento, valor, contacaixadocumento, filtroempresa, situacao) values (@p0, 4, @p1, '2026-12-02', '2026-12-02', 90, @p2, @p3, 'L')", codigo, tipo, conta, empresa);
+			IFrmBrabevex aberta = null;
+			BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio", "RptMovimentoFinanceiro"), ref aberta, "", 0, thread);
+			Form rpt = Assert.IsAssignableFrom<Form>(aberta);
+			try
+			{
+				rpt.Show();
+				foreach (string digitado in new string[] { "DataReferencia=01/12/2026", "DataFim=31/12/2026", "DataMesAnterior=30/11/2026", "DocumentoRAF=" + curto,
+					"DocumentoIR=" + curto, "NaturezaEntradaTransf=" + natureza, "NaturezaSaidaTransf=" + natureza })
+					RegistroTeste.Digitar(rpt, digitado);
+				List<string> caixas = new List<string>();
+				RegistroTeste.Responder(delegate { rpt.GetType().GetMethod("btnBrabevexVisualize_LinkClicked").Invoke(rpt, new object[] { null, null }); },
+					caixa => { caixas.Add(caixa.GetType().Name); caixa.DialogResult = DialogResult.Cancel; return true; });
+				Assert.DoesNotContain("FrmBrabevexMessageBox", caixas);
+			}
+			finally
+			{
+				rpt.Dispose();
+				pb.ExecuteNonQuery("delete from documentosbancos where contacaixadocumento = @p0", conta);
+				pb.ExecuteNonQuery("delete from tiposdocumentobancario where autoid = @p0", tipo);
+				pb.ExecuteNonQuery("delete from naturezas where autoid = @p0", natureza);
+				pb.ExecuteNonQuery("delete from tiposconta where autoid = @p0", tipoConta);
+			}
+		}
+
+		[Fact]
+		public void APaymentAlreadyMadeCountsInWhatItsCommitmentPaidAsFrmPagamentoBCShowsIt()
+		{
+			int compromisso = Convert.ToInt32(pb.ExecuteQuery("insert into compromissos (valor, totalpagar, valorautorizado) values (1000, 1000, 1000) returning autoid").Rows[0][0]);
+			try
+			{
+				int pago = Convert.ToInt32(pb.ExecuteQuery("insert into pagamentos (compromissopagamento, valororiginal, valorapagar, pago, cancelado) values (@p0, 120, 120, true, false) returning autoid", compromisso).Rows[0][0]);
+				int aberto = Convert.ToInt32(pb.ExecuteQuery("insert into pagamentos (compromissopagamento, valororiginal, valorapagar, pago, cancelado) values (@p0, 200, 200, false, false) returning autoid", compromisso).Rows[0][0]);
+				DataTable pagamentos = new DataTable();
+				pagamentos.Columns.Add("AutoId", typeof(int));
+				PelsaZa.SGE.Financeiro.Bancos.FronteiraSv.FrmPagamentoBCSv.AcrescentarColunas(pagamentos);
+				pagamentos.Rows.Add(pago);
+				pagamentos.Rows.Add(aberto);
+				PelsaZa.SGE.Financeiro.Bancos.FronteiraSv.FrmPagamentoBCSv.PreencherValores(pb, pagamentos);
+				// 143's Alterar takes a paid payment back out of ValorPago and into the limit and balances
+				Assert.Equal(new object[] { 120m, 880m, 880m }, new object[] { pagamentos.Rows[0]["ValorPago"], pagamentos.Rows[0]["ValorLimite"], pagamentos.Rows[0]["SaldoOriginalPagarAtualizado"] });
+				Assert.Equal(new object[] { 120m, 880m, 680m }, new object[] { pagamentos.Rows[1]["ValorPago"], pagamentos.Rows[1]["ValorLimite"], pagamentos.Rows[1]["SaldoOriginalPagarAtualizado"] });
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from pagamentos where compromissopagamento = @p0", compromisso);
+				pb.ExecuteNonQuery("delete from compromissos where autoid = @p0", compromisso);
+			}
+		}
+
+		[Fact]
+		public void ACommitmentPaidByABankDocumentIsNotForecastAgainByRptGerarFluxoCaixa()
+		{
+			using (BrabevexPersistenceBroker tpb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				tpb.OpenConnection();
+				tpb.BeginTransaction();
+				try
+				{
+					int documento = Convert.ToInt32(tpb.ExecuteQuery("insert into documentos (numerodocumento, filtroempresa, valordocumento, total, cancelado) values (@p0, 'RF1', 300, 300, false) returning autoid", codigo).Rows[0][0]);
+					int compromisso = Convert.ToInt32(tpb.ExecuteQuery("insert into compromissos (documentocompromisso, valor, totalpagar, dataprevisao) values (@p0, 300, 300, '2026-04-02') returning autoid", documento).Rows[0][0]);
+					tpb.ExecuteNonQuery("insert into pagamentos (compromissopagamento, valororiginal, valorapagar, pago, cancelado) values (@p0, 120, 120, true, false), (@p0, 50, 50, true, true)", compromisso);
+					System.Collections.Hashtable pars = new System.Collections.Hashtable();
+					pars["DataInicial"] = new DateTime(2026, 4, 1); pars["DataFinal"] = new DateTime(2026, 4, 30);
+					pars["TipoVisao"] = "P"; pars["Agrupamento"] = "NT"; pars["SaldoInicial"] = 0m;
+					List<int> nada = new List<int>();
+					DataTable fluxo = new PelsaZa.SGE.Financeiro.FluxoCaixa.RelatorioSv.RptGerarFluxoCaixaSv(tpb).Gerar(pars, new List<string> { "RF1" }, nada, nada, nada, nada).Tables["Result"];
+					Assert.Equal(180m, Convert.ToDecimal(Assert.Single(fluxo.Rows.Cast<DataRow>())["Saidas"]));
+				}
+				finally
+				{
+					tpb.CloseTransaction();
+					tpb.CloseConnection();
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,163 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using Brabevex.Client.Component;
+using Brabevex.Client.Presentation.Forms;
+using Brabevex.Flow;
+using Brabevex.Reflection;
+using Brabevex.Server.Boundary;
+using Brabevex.Server.Persistence;
+using Xunit;
+using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
+using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
+using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+
+namespace SGE.Tests
+{
+	/// <summary>Issue 15 screens re-run from the menu (session 8): what broke there, through the in-process boundary as the client calls it.</summary>
+	public class ProducaoRevisaoTests : IDisposable
+	{
+		private const string SIDERURGIA = "PelsaZa.SGE.Siderurgia.Fronteira";
+		private const string TICKET_PA = "PelsaZa.SGE.Siderurgia.Entidade.TicketPA", BALANCA = "PelsaZa.SGE.Siderurgia.Entidade.BalancaPLC";
+		private static readonly string[] FRM_TICKET_PA = { "", "FrmTicketPA", SIDERURGIA, "FrmTicketPA", "", "2118", "TicketPA" };
+		private static readonly string[] FRM_BALANCA = { "", "FrmBalancaPLC", SIDERURGIA, "FrmBalancaPLC", "", "3125", "BalancaPLC" };
+		private readonly BrabevexBoundaryBroker boundary;
+		private readonly BrabevexPersistenceBroker pb;
+
+		public ProducaoRevisaoTests()
+		{
+			DataSet session = new DataSet();
+			DataTable info = session.Tables.Add("SessionInfo");
+			foreach (string col in new string[] { "Id", "UserId", "UserPassword", "UserCulture", "Sufix" })
+				info.Columns.Add(col);
+			info.Rows.Add("t", "admin", "admin", "pt-BR", "");
+			boundary = new BrabevexBoundaryBroker(session);
+			pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null));
+		}
+
+		public void Dispose()
+		{
+			pb.Dispose();
+			boundary.Dispose();
+		}
+
+		private static void SemExcecao(DataSet ret)
+		{
+			bool exc = ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0;
+			Assert.False(exc, exc ? Convert.ToString(ret.Tables["Exception"].Rows[0]["Description"]) : "");
+		}
+
+		private DataSet Carregar(string obj, string entidade, string[] frm, int id)
+		{
+			DataSet filtro = BrabevexFilter.MountSet();
+			BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filtro), "AutoId", id, filtro);
+			DataSet ret = boundary.FillObjectTree(filtro, null, new string[] { "True", "1", "False", "0" }, new string[] { obj, "0", entidade }, frm, "", null);
+			SemExcecao(ret);
+			return ret;
+		}
+
+		/// <summary>Sends the loaded row back as an update (event 2), with the changes made on it, as the screen's Gravar does.</summary>
+		private void Gravar(DataSet carregado, string obj, string[] frm, Action<DataRow> mudar)
+		{
+			DataSet tree = carregado.Copy();
+			DataTable tabela = tree.Tables[obj];
+			if (!tabela.Columns.Contains("BrabevexObj_Ev"))
+				tabela.Columns.Add("BrabevexObj_Ev", typeof(short));
+			DataRow linha = tabela.Rows[0];
+			mudar(linha);
+			linha["BrabevexObj_Ev"] = (short)2;
+			SemExcecao(boundary.UpdateObjectTree(tree, new string[] { obj, "0", obj, "0" }, frm, "", null));
+		}
+
+		[Fact]
+		public void FrmTicketPAShowsCanceladoAsACheckBoxAndSavesItBackAsSOrEmpty()
+		{
+			int ativo = Convert.ToInt32(pb.ExecuteQuery("insert into ticketspas (numero, cancelado) values (991501, null) returning autoid").Rows[0][0]);
+			int cancelado = Convert.ToInt32(pb.ExecuteQuery("insert into ticketspas (numero, cancelado) values (991502, 'S') returning autoid").Rows[0][0]);
+			try {
+				DataSet a = Carregar("TicketPA", TICKET_PA, FRM_TICKET_PA, ativo);
+				Assert.Equal("False", a.Tables["TicketPA"].Rows[0]["Cancelado"]);
+				Assert.Equal("True", Carregar("TicketPA", TICKET_PA, FRM_TICKET_PA, cancelado).Tables["TicketPA"].Rows[0]["Cancelado"]);
+				Gravar(a, "TicketPA", FRM_TICKET_PA, l => l["ObservacaoEntrada"] = "revisto");
+				Assert.Equal(DBNull.Value, pb.ExecuteQuery("select cancelado from ticketspas where autoid = @p0", ativo).Rows[0][0]);
+				Gravar(a, "TicketPA", FRM_TICKET_PA, l => l["Cancelado"] = "True");
+				Assert.Equal("S", pb.ExecuteQuery("select cancelado from ticketspas where autoid = @p0", ativo).Rows[0][0]);
+			}
+			finally {
+				pb.ExecuteNonQuery("delete from ticketspas where autoid in (@p0, @p1)", ativo, cancelado);
+			}
+		}
+
+		[Fact]
+		public void FrmBalancaPLCLoadsAndSavesItsPLCsGrid()
+		{
+			int plc = Convert.ToInt32(pb.ExecuteQuery("insert into plcs (codigo, descricao) values ('R15', 'PLC revisão') returning autoid").Rows[0][0]);
+			int balanca = Convert.ToInt32(pb.ExecuteQuery("insert into balancasplc default values returning autoid").Rows[0][0]);
+			try {
+				DataSet tree = boundary.MountObjectTree(new string[] { "BalancaPLC", "0", BALANCA }, FRM_BALANCA, null);
+				SemExcecao(tree);
+				Assert.True(tree.Relations.Contains("BalancaPLC.Itens"));
+				DataSet init = boundary.GetInitInfoSet(new string[] { "BalancaPLC", "0", BALANCA }, FRM_BALANCA, "PelsaZa.SGE.Siderurgia.Entidade.PLC=1");
+				SemExcecao(init);
+				Assert.NotNull(init.Tables["Type_PelsaZa.SGE.Siderurgia.Entidade.PLC"].Rows.Find(plc));
+				pb.ExecuteNonQuery("insert into itensbalancaplc (balancaitem, plc, carvao) values (@p0, @p1, true)", balanca, plc);
+				DataSet carregado = Carregar("BalancaPLC", BALANCA, FRM_BALANCA, balanca);
+				DataTable itens = carregado.Relations["BalancaPLC.Itens"].ChildTable;
+				Assert.Single(itens.Rows);
+				Assert.Equal(plc, Convert.ToInt32(itens.Rows[0]["PLC"]));
+			}
+			finally {
+				pb.ExecuteNonQuery("delete from itensbalancaplc where balancaitem = @p0; delete from balancasplc where autoid = @p0; delete from plcs where autoid = @p1", balanca, plc);
+			}
+		}
+
+		[Fact]
+		public void SelPesagemCorridaListsAWeighingAndItsExitTicketPrintOpens()
+		{
+			int pesagem = Convert.ToInt32(pb.ExecuteQuery("insert into pesagenscorrida (numeropesagem, pesoliquido, cancelado) values (991503, 20000, false) returning autoid").Rows[0][0]);
+			try {
+				DataSet filtro = BrabevexFilter.MountSet();
+				int linha = BrabevexFilter.CreateMainRow(filtro);
+				BrabevexFilter.CreateSimpleField(linha, "NumeroPesagem", 991503, filtro);
+				BrabevexFilter.CreateSimpleField(linha, "FrmOrigem", "FrmPesagemCorridaSaida", filtro);
+				DataSet achadas = boundary.FillObjectTree(filtro, null, new string[] { "False", "100", "False", "0" },
+					new string[] { "PesagemCorrida", "0", "PelsaZa.SGE.Entidade.PesagemCorrida" },
+					new string[] { "", "", "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "SelPesagemCorrida", "", "", "PesagemCorrida" }, "", null);
+				SemExcecao(achadas);
+				Assert.Equal(pesagem, Convert.ToInt32(achadas.Tables["PesagemCorrida"].Rows[0]["AutoId"]));
+				string[] rpt = { "", "RptPesagemCorridaSaida", "PelsaZa.SGE.Siderurgia.Producao.Relatorio", "RptPesagemCorridaSaida", "4", "2447", "" };
+				SemExcecao(boundary.GetInitInfoSet(new string[] { "RptPesagemCorridaSaida", "0", "" }, rpt, ""));
+			}
+			finally {
+				pb.ExecuteNonQuery("delete from pesagenscorrida where autoid = @p0", pesagem);
+			}
+		}
+
+		[Fact]
+		public void FrmPesagemCorridaSaidaFromItsMenuStartsANewWeighingWithItsAnalysesList()
+		{
+			// the weighbridge screens read the scale parameters of the login's company and start with the login as the weigher
+			pb.ExecuteNonQuery("insert into empresas (codigo) select 'R15' where not exists (select 1 from empresas where codigo is not null)");
+			pb.ExecuteNonQuery("insert into configuracoescarvao (empresaconfigurada) select e.autoid from empresas e where e.codigo is not null" +
+				" and not exists (select 1 from configuracoescarvao c where c.empresaconfigurada = e.autoid)");
+			pb.ExecuteNonQuery("insert into responsaveis (codigo, nome) select 'admin', 'Administrador' where not exists (select 1 from responsaveis where codigo = 'admin')");
+			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
+			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
+			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
+			thread.OpenSession("admin", "admin", "");
+			IFrmBrabevex aberta = null;
+			RegistroTeste.Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Producao.Fronteira",
+				"FrmPesagemCorridaSaida"), ref aberta, "", 639, thread); });
+			Form tela = (Form)aberta;
+			try {
+				tela.Show();
+				List<string> mensagens = RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexNew_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); });
+				Assert.Empty(mensagens);
+			}
+			finally {
+				tela.Close();
+			}
+		}
+	}
+}
