@@ -52,6 +52,18 @@ public class FrmBrabevexDataEntry : FrmBrabevex
     // This must run after the base constructor, because it adds controls to the base toolbar and
     // footer panels and re-indexes them.
     this.InitializeComponent();
+    FormClosing += new FormClosingEventHandler(KeepOpenWhenIncomplete);
+  }
+
+  /// <summary>The close button's DialogResult closes a modal (grid row) form even when its close handler refuses an empty
+  /// required field: such a form stays open instead of leaving the incomplete row in the master's grid.</summary>
+  private void KeepOpenWhenIncomplete(object sender, FormClosingEventArgs e)
+  {
+    Brabevex.Client.Component.Compounds.Forms.BrabevexForm form = Brabevex.Client.Component.Compounds.Forms.BrabevexForm.GetFormCompon(this as IFrmBrabevex);
+    if (!Modal || DialogResult != DialogResult.Cancel || form == null)
+      return;
+    try { form.CompleteObject(true); }
+    catch { e.Cancel = true; }
   }
 
   /// <summary>

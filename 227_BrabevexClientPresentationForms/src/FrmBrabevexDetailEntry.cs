@@ -18,23 +18,6 @@ namespace Brabevex.Client.Presentation.Forms
 		{
 			componBrabevexFrm = new BrabevexEntryForm(Thread);
 			resources = new ResourceManager(GetType());
-			FormClosing += new System.Windows.Forms.FormClosingEventHandler(KeepOpenWhenIncomplete);
-		}
-
-		/// <summary>The close button's DialogResult starts closing the modal form before its handler checks the required fields: a row
-		/// left incomplete keeps the form open (the handler then shows which field is missing) instead of leaving it in the master's grid.</summary>
-		private void KeepOpenWhenIncomplete(object sender, System.Windows.Forms.FormClosingEventArgs e)
-		{
-			if (!Modal || DialogResult != System.Windows.Forms.DialogResult.Cancel || componBrabevexFrm == null)
-				return;
-			try
-			{
-				componBrabevexFrm.CompleteObject(true);
-			}
-			catch
-			{
-				e.Cancel = true;
-			}
 		}
 
 		public override void Dispose()

@@ -9,7 +9,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade
 	{
 		public const string Descricao_Name = "Descricao";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("RegioesInteresseCompra");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("RegioesInteresseCompra").Key(AutoId_Name);
 
 		public RegiaoInteresseCompra(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

@@ -10,7 +10,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Codigo_Name = "Codigo";
 		public const string Descricao_Name = "Descricao";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("LojasVendasEmpreendimentos");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("LojasVendasEmpreendimentos").Key(Codigo_Name);
 
 		public LojaVendaEmpreendimento(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

@@ -201,5 +201,36 @@ namespace SGE.Tests
 				boundary.Dispose();
 			}
 		}
+
+		/// <summary>087 from its menu row: its required Loja, Região de Interesse and Mídia lists offer the registered stores, regions and media
+		/// (their entities had no key, so the screen got empty lists and a new visit could never be saved).</summary>
+		[Fact]
+		public void AgendamentoVisitaListsOfferTheRegisteredStoresRegionsAndMedia()
+		{
+			pb.ExecuteNonQuery("insert into lojasvendasempreendimentos (codigo, descricao) values ('FRV', 'FRV Loja'); insert into midiasvendas (descricao) values ('FRV Midia');" +
+				"insert into regioesinteressecompra (descricao) values ('FRV Regiao')");
+			try
+			{
+				Form tela = Abrir("FrmAgendamentoVisita", 671);
+				try
+				{
+					tela.Show();
+					foreach (string campo in new string[] { "cpoLoja=FRV Loja", "cpoMidia=FRV Midia", "cpoRegiaoInteresse=FRV Regiao" })
+					{
+						ComboBox lista = (ComboBox)tela.GetType().GetField(campo.Split('=')[0], System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(tela);
+						Assert.Contains(campo.Split('=')[1], lista.Items.Cast<object>().Select(item => lista.GetItemText(item)));
+					}
+				}
+				finally
+				{
+					tela.Close();
+				}
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from lojasvendasempreendimentos where codigo = 'FRV'; delete from midiasvendas where descricao = 'FRV Midia';" +
+					"delete from regioesinteressecompra where descricao = 'FRV Regiao'");
+			}
+		}
 	}
 }

@@ -159,5 +159,36 @@ namespace SGE.Tests
 				tela.Close();
 			}
 		}
+
+		[Fact]
+		public void FrmBalancaPLCRowFormLeftWithoutItsRequiredFieldsStaysOpenUntilUndone()
+		{
+			pb.ExecuteNonQuery("insert into empresas (codigo) select 'R15' where not exists (select 1 from empresas where codigo is not null)");
+			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
+			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
+			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
+			thread.OpenSession("admin", "admin", "");
+			IFrmBrabevex aberta = null;
+			RegistroTeste.Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", SIDERURGIA, "FrmBalancaPLC"), ref aberta, "", 1450, thread); });
+			Form tela = (Form)aberta;
+			bool ficouAberta = false;
+			int vistas = 0;
+			try {
+				tela.Show();
+				Assert.Empty(RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexNew_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }));
+				// the first tick closes the empty row form as its close button does (DialogResult Cancel); the next finds it still open and undoes it (which closes it)
+				List<string> vistasMsg = RegistroTeste.Responder(delegate { tela.GetType().GetMethod("dgItens_New_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }, delegate(Form f) {
+					if (f.GetType().Name != "FrmItemBalancaPLC" || vistas++ == 0)
+						return false;
+					ficouAberta = true;
+					f.GetType().GetMethod("btnBrabevexUndo_Click").Invoke(f, new object[] { null, EventArgs.Empty });
+					return true;
+				});
+				Assert.True(ficouAberta, string.Join(" | ", vistasMsg));
+			}
+			finally {
+				tela.Close();
+			}
+		}
 	}
 }
