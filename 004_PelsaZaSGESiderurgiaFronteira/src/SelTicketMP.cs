@@ -300,9 +300,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				componDgBrabevexObjs.CreateNewObjectPos();
 			}
 			catch (Exception exception) {
-				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
-				Thread.Presentation.ShowException();
+				Falha(exception);
 			}
 		}
 
@@ -318,9 +316,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				componDgBrabevexObjs.EditObjectPos();
 			}
 			catch (Exception exception) {
-				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
-				Thread.Presentation.ShowException();
+				Falha(exception);
 			}
 		}
 
