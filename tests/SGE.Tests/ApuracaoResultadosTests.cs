@@ -19,6 +19,7 @@ using PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira;
 using PelsaZa.SGE.Controladoria.ApuracaoResultados.FronteiraSv;
 using PelsaZa.SGE.Entidade;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
 using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
@@ -177,14 +178,6 @@ namespace SGE.Tests
 				action();
 			}
 			return mensagens;
-		}
-
-		private static string Textos(Control parent)
-		{
-			string text = parent.Text;
-			foreach (Control child in parent.Controls)
-				text += " " + Textos(child);
-			return text;
 		}
 
 		[Fact]

@@ -13,6 +13,7 @@ using PelsaZa.SGE.Aplicacao;
 using PelsaZa.SGE.AutoEstoque.Fronteira;
 using PelsaZa.SGE.AutoEstoque.FronteiraSv;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
 using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
@@ -166,14 +167,6 @@ namespace SGE.Tests
 					item.Checked = Array.IndexOf(textos, item.SubItems[k].Text) >= 0;
 				Form.GetType().GetMethod("btnBrabevexFinish_LinkClicked").Invoke(Form, new object[] { null, null });
 			}
-		}
-
-		private static string Textos(Control pai)
-		{
-			string texto = pai.Text;
-			foreach (Control filho in pai.Controls)
-				texto += " " + Textos(filho);
-			return texto;
 		}
 
 		[Fact]

@@ -14,6 +14,7 @@ using PelsaZa.SGE.Entidade;
 using PelsaZa.ZALRETIA.CarteiraClientes.RelatoriosSv;
 using PelsaZa.SGE.Aplicacao;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
 using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
@@ -172,19 +173,6 @@ namespace SGE.Tests
 				}
 			}
 			return mensagens;
-		}
-
-		private static string Textos(Control pai)
-		{
-			string texto = pai.Text;
-			foreach (Control filho in pai.Controls)
-				texto += " " + Textos(filho);
-			ListView lista = pai as ListView;
-			if (lista != null)
-				foreach (ListViewItem item in lista.Items)
-					foreach (ListViewItem.ListViewSubItem sub in item.SubItems)
-						texto += " " + sub.Text;
-			return texto;
 		}
 	}
 }

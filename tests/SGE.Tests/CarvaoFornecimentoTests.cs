@@ -13,6 +13,7 @@ using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv;
 using PelsaZa.SGE.Siderurgia.Entidade;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 
 namespace SGE.Tests
@@ -65,12 +66,6 @@ namespace SGE.Tests
 			if (empresaCorrente != null)
 				customs.Rows.Add("EmpresaCorrente", empresaCorrente);
 			return new BrabevexBoundaryBroker(session);
-		}
-
-		private static string Erro(DataSet ret)
-		{
-			return ret != null && ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0 ?
-				Convert.ToString(ret.Tables["Exception"].Rows[0]["Description"]) + Convert.ToString(ret.Tables["Exception"].Rows[0]["DescCompl"]) : null;
 		}
 
 		private static object Operacao(BrabevexBoundaryBroker sessao, string[] tela, string metodo, BrabevexHashTable pars)

@@ -16,6 +16,7 @@ using PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.ZALRETIA.Controladoria.Contabilidade.Fronteira;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
 using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
@@ -192,14 +193,6 @@ namespace SGE.Tests
 		{
 			foreach (Form form in Application.OpenForms)
 				yield return form;
-		}
-
-		private static string Textos(Control parent)
-		{
-			string text = parent.Text;
-			foreach (Control child in parent.Controls)
-				text += " " + Textos(child);
-			return text;
 		}
 
 		private static void Clicar(Form form, string botao)

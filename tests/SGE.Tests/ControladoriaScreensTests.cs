@@ -23,6 +23,7 @@ using PelsaZa.SGE.Controladoria.RPA.Relatorio;
 using PelsaZa.SGE.Controladoria.RPA.RelatorioSv;
 using PelsaZa.SGE.Entidade;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
 using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
@@ -206,14 +207,6 @@ namespace SGE.Tests
 		{
 			foreach (Form form in Application.OpenForms)
 				yield return form;
-		}
-
-		private static string Textos(Control parent)
-		{
-			string text = parent.Text;
-			foreach (Control child in parent.Controls)
-				text += " " + Textos(child);
-			return text;
 		}
 
 		private string Visualizar(BrabevexReportForm form, out List<string> mensagens)

@@ -16,6 +16,7 @@ using PelsaZa.SGE.Controladoria.EscritaFiscal.FronteiraSv;
 using PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio;
 using PelsaZa.SGE.Entidade;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
 using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
@@ -262,14 +263,6 @@ namespace SGE.Tests
 		{
 			foreach (Form form in Application.OpenForms)
 				yield return form;
-		}
-
-		private static string Textos(Control parent)
-		{
-			string text = parent.Text;
-			foreach (Control child in parent.Controls)
-				text += " " + Textos(child);
-			return text;
 		}
 	}
 }

@@ -21,6 +21,7 @@ using PelsaZa.SGE.Controladoria.EscritaFiscal.RelatorioSv;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.NotasFiscais.Fronteira;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
 using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
@@ -165,14 +166,6 @@ namespace SGE.Tests
 		{
 			foreach (Form form in Application.OpenForms)
 				yield return form;
-		}
-
-		private static string Textos(Control parent)
-		{
-			string text = parent.Text;
-			foreach (Control child in parent.Controls)
-				text += " " + Textos(child);
-			return text;
 		}
 
 		/// <summary>The error the refused run left, as the screen shows it.</summary>

@@ -20,6 +20,7 @@ using PelsaZa.SGE.NotasFiscais.Fronteira;
 using PelsaZa.SGE.NotasFiscais.FronteiraSv;
 using PelsaZa.SGE.NotasFiscais.DefinicoesGn;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
 using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
@@ -160,14 +161,6 @@ namespace SGE.Tests
 		{
 			foreach (Form form in Application.OpenForms)
 				yield return form;
-		}
-
-		private static string Textos(Control parent)
-		{
-			string text = parent.Text;
-			foreach (Control child in parent.Controls)
-				text += " " + Textos(child);
-			return text;
 		}
 
 		private static string Erro(ClientThread thread, DataSet resultado)

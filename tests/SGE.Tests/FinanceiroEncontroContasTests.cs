@@ -10,6 +10,7 @@ using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Entidade;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 
 namespace SGE.Tests
@@ -83,12 +84,6 @@ namespace SGE.Tests
 				d.NumeroDocumento = numero; d.TipoDocumentoDocumento = tipo; d.ClienteDocumento = cliente; d.EmpresaDocumento = empresa;
 				d.ValorDocumentoReceber = d.TotalaReceber = valor; d.StatusDocumento = pendente; d.DataVencimentoDocumento = new DateTime(2026, 12, 20);
 			});
-		}
-
-		private static string Erro(DataSet ret)
-		{
-			return ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0
-				? Convert.ToString(ret.Tables["Exception"].Rows[0]["Description"]) + " " + Convert.ToString(ret.Tables["Exception"].Rows[0]["DescCompl"]) : null;
 		}
 
 		private string Gravar(DataSet tree)

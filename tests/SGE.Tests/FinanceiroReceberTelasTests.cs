@@ -13,6 +13,7 @@ using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Entidade;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -76,12 +77,6 @@ namespace SGE.Tests
 		private static string[] Tela(string frm)
 		{
 			return new string[] { "", "SGE", Ns, frm, "", "", "" };
-		}
-
-		private static string Erro(DataSet ret)
-		{
-			return ret != null && ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0
-				? Convert.ToString(ret.Tables["Exception"].Rows[0]["Description"]) + " " + Convert.ToString(ret.Tables["Exception"].Rows[0]["DescCompl"]) : null;
 		}
 
 		/// <summary>Saves through screen frm a new (id 0) or loaded object of entity with the values given; returns the refusal, if any.</summary>

@@ -5,6 +5,7 @@ using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Entidade;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -147,12 +148,6 @@ namespace SGE.Tests
 			customs.Columns.Add("Vl");
 			customs.Rows.Add("EmpresaCorrente", empresaCorrente);
 			return new BrabevexBoundaryBroker(session);
-		}
-
-		private static string Erro(DataSet ret)
-		{
-			return ret != null && ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0 ?
-				Convert.ToString(ret.Tables["Exception"].Rows[0]["Description"]) + Convert.ToString(ret.Tables["Exception"].Rows[0]["DescCompl"]) : null;
 		}
 
 		/// <summary>A new series sent to FrmSerieNotaFiscal's server as the screen's Gravar does.</summary>

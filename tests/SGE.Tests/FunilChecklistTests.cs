@@ -10,6 +10,7 @@ using PelsaZa.SGE.CarteiraClientes.Entidade;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -62,12 +63,6 @@ namespace SGE.Tests
 			set(obj);
 			obj.Update();
 			return obj;
-		}
-
-		private static string Erro(DataSet ret)
-		{
-			return ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0
-				? Convert.ToString(ret.Tables["Exception"].Rows[0]["Description"]) + " " + Convert.ToString(ret.Tables["Exception"].Rows[0]["DescCompl"]) : null;
 		}
 
 		/// <summary>The evaluation as the screen reads it (099's button hands its AutoId), every row unchanged.</summary>

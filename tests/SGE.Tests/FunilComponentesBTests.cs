@@ -13,6 +13,7 @@ using Brabevex.Server.Persistence;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
 using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
@@ -62,16 +63,6 @@ namespace SGE.Tests
 		{
 			return Convert.ToInt32(pb.ExecuteQuery("insert into funisvendasempreendimentos (observacao, numero, dataregistro, horaregistro" + extra +
 				") values ('FCB', 9801, now(), '10:00'" + string.Concat(valores.Select((v, i) => ", @p" + i)) + ") returning autoid", valores).Rows[0][0]);
-		}
-
-		private static Brabevex.Server.Boundary.BrabevexBoundaryBroker Boundary()
-		{
-			DataSet session = new DataSet();
-			DataTable info = session.Tables.Add("SessionInfo");
-			foreach (string col in new string[] { "Id", "UserId", "UserPassword", "UserCulture", "Sufix" })
-				info.Columns.Add(col);
-			info.Rows.Add("t", "admin", "admin", "pt-BR", "");
-			return new Brabevex.Server.Boundary.BrabevexBoundaryBroker(session);
 		}
 
 		private static string[] Tela(string classe, string frm)
@@ -275,18 +266,6 @@ namespace SGE.Tests
 				action();
 			}
 			return mensagens;
-		}
-
-		private static string Textos(Control parent)
-		{
-			string text = parent.Text;
-			if (parent is ListView)
-				foreach (ListViewItem item in ((ListView)parent).Items)
-					foreach (ListViewItem.ListViewSubItem sub in item.SubItems)
-						text += " " + sub.Text;
-			foreach (Control child in parent.Controls)
-				text += " " + Textos(child);
-			return text;
 		}
 
 		/// <summary>Each screen opens from its menu row (Vendas > Cadastros) with its controls made and laid out on their tabs.</summary>

@@ -19,6 +19,7 @@ using PelsaZa.OfficeManager.ControleGn;
 using Brabevex.Collections;
 using Brabevex.Flow;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
 using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
@@ -349,16 +350,6 @@ namespace SGE.Tests
 		}
 
 		private const string FUNIL = "FunilVendaEmpreendimento", FUNIL_ENTIDADE = "PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.FunilVendaEmpreendimento";
-
-		private static Brabevex.Server.Boundary.BrabevexBoundaryBroker Boundary()
-		{
-			DataSet session = new DataSet();
-			DataTable info = session.Tables.Add("SessionInfo");
-			foreach (string col in new string[] { "Id", "UserId", "UserPassword", "UserCulture", "Sufix" })
-				info.Columns.Add(col);
-			info.Rows.Add("t", "admin", "admin", "pt-BR", "");
-			return new Brabevex.Server.Boundary.BrabevexBoundaryBroker(session);
-		}
 
 		private static string[] Tela(string classe, string frm)
 		{

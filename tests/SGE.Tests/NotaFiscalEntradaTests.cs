@@ -18,6 +18,7 @@ using PelsaZa.SGE.NotasFiscais.FronteiraSv;
 using PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv;
 using PelsaZa.SGE.Siderurgia.Entidade;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 using ServerApp = Brabevex.Server.Context.BrabevexApplicationContext;
 using ServerSession = Brabevex.Server.Context.BrabevexSessionContext;
@@ -123,12 +124,6 @@ namespace SGE.Tests
 			customs.Columns.Add("Vl");
 			customs.Rows.Add("EmpresaCorrente", EMPRESA);
 			return new BrabevexBoundaryBroker(session);
-		}
-
-		private static string Erro(DataSet ret)
-		{
-			return ret != null && ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0 ?
-				Convert.ToString(ret.Tables["Exception"].Rows[0]["Description"]) + Convert.ToString(ret.Tables["Exception"].Rows[0]["DescCompl"]) : null;
 		}
 
 		/// <summary>Saves an invoice as the screen does (its grid's rows as children; the activation's prefill as adPars): the answer of the boundary.</summary>

@@ -18,6 +18,7 @@ using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.NotasFiscais.Fronteira;
 using PelsaZa.SGE.Vendas.DefinicoesGn;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
 using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
@@ -63,12 +64,6 @@ namespace SGE.Tests
 			customs.Columns.Add("Vl");
 			customs.Rows.Add("EmpresaCorrente", empresaCorrente);
 			return new BrabevexBoundaryBroker(session);
-		}
-
-		private static string Erro(DataSet ret)
-		{
-			return ret != null && ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0 ?
-				Convert.ToString(ret.Tables["Exception"].Rows[0]["Description"]) + Convert.ToString(ret.Tables["Exception"].Rows[0]["DescCompl"]) : null;
 		}
 
 		private static DataRow Linha(DataTable table, int ev)
@@ -191,18 +186,6 @@ namespace SGE.Tests
 				action();
 			}
 			return mensagens;
-		}
-
-		private static string Textos(Control parent)
-		{
-			string text = parent.Text;
-			if (parent is ListView)
-				foreach (ListViewItem item in ((ListView)parent).Items)
-					foreach (ListViewItem.ListViewSubItem sub in item.SubItems)
-						text += " " + sub.Text;
-			foreach (Control child in parent.Controls)
-				text += " " + Textos(child);
-			return text;
 		}
 
 		[Fact]

@@ -12,6 +12,7 @@ using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.NotasFiscais.Fronteira;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
 using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
@@ -170,14 +171,6 @@ namespace SGE.Tests
 				action();
 			}
 			return mensagens;
-		}
-
-		private static string Textos(Control pai)
-		{
-			string texto = pai.Text;
-			foreach (Control filho in pai.Controls)
-				texto += " " + Textos(filho);
-			return texto;
 		}
 
 		/// <summary>The screen opens on the current (first) company's invoice settings: made when the company has none (its id, else 0).</summary>

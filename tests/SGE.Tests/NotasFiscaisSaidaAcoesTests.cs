@@ -12,6 +12,7 @@ using PelsaZa.OfficeManager.Entidade;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.NotasFiscais.FronteiraSv;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
 using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
@@ -215,14 +216,6 @@ namespace SGE.Tests
 				action();
 			}
 			return mensagens;
-		}
-
-		private static string Textos(Control parent)
-		{
-			string text = parent.Text;
-			foreach (Control child in parent.Controls)
-				text += " " + Textos(child);
-			return text;
 		}
 	}
 }

@@ -9,6 +9,7 @@ using Brabevex.Server.Persistence;
 using PelsaZa.OfficeManager.Entidade;
 using PelsaZa.SGE.Entidade;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 
 namespace SGE.Tests
@@ -51,12 +52,6 @@ namespace SGE.Tests
 			set(obj);
 			obj.Update(true);
 			return obj;
-		}
-
-		private static string Erro(DataSet ret)
-		{
-			return ret != null && ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0 ?
-				Convert.ToString(ret.Tables["Exception"].Rows[0]["Description"]) + Convert.ToString(ret.Tables["Exception"].Rows[0]["DescCompl"]) : null;
 		}
 
 		private DataRow Save(DataSet tree, int ev)

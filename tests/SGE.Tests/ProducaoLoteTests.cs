@@ -13,6 +13,7 @@ using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Siderurgia.Entidade;
 using PelsaZa.SGE.Siderurgia.Producao.Fronteira;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
 using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
@@ -97,18 +98,6 @@ namespace SGE.Tests
 				action();
 			}
 			return mensagens;
-		}
-
-		private static string Textos(Control parent)
-		{
-			string text = parent.Text;
-			if (parent is ListView)
-				foreach (ListViewItem item in ((ListView)parent).Items)
-					foreach (ListViewItem.ListViewSubItem sub in item.SubItems)
-						text += " " + sub.Text;
-			foreach (Control child in parent.Controls)
-				text += " " + Textos(child);
-			return text;
 		}
 
 		private static void Digitar(Form frm, string control, string text)

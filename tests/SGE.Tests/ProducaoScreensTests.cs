@@ -10,6 +10,7 @@ using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Entidade;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
 using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
@@ -328,11 +329,6 @@ namespace SGE.Tests
 			for (int i = 0; i < kv.Length; i += 2)
 				BrabevexFilter.CreateSimpleField(linha, (string)kv[i], kv[i + 1], set);
 			return b.Process(set, new string[] { "", "", "", "0" }, provider);
-		}
-
-		private static string Erro(DataSet ret)
-		{
-			return ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0 ? Convert.ToString(ret.Tables["Exception"].Rows[0]["Description"]) + " " + Convert.ToString(ret.Tables["Exception"].Rows[0]["DescCompl"]) : null;
 		}
 
 		[Fact]

@@ -137,5 +137,36 @@ namespace SGE.Tests
 			}
 			return mensagens;
 		}
+
+		/// <summary>The texts of a control and of all it holds, list rows too, as a user reads them.</summary>
+		internal static string Textos(Control pai)
+		{
+			string texto = pai.Text;
+			foreach (Control filho in pai.Controls)
+				texto += " " + Textos(filho);
+			if (pai is ListView)
+				foreach (ListViewItem item in ((ListView)pai).Items)
+					foreach (ListViewItem.ListViewSubItem sub in item.SubItems)
+						texto += " " + sub.Text;
+			return texto;
+		}
+
+		/// <summary>The server's refusal in a returned set (description and its complement), or null.</summary>
+		internal static string Erro(DataSet ret)
+		{
+			return ret != null && ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0
+				? Convert.ToString(ret.Tables["Exception"].Rows[0]["Description"]) + " " + Convert.ToString(ret.Tables["Exception"].Rows[0]["DescCompl"]) : null;
+		}
+
+		/// <summary>The in-process boundary of an admin session, as the screens' components call it.</summary>
+		internal static BrabevexBoundaryBroker Boundary()
+		{
+			DataSet session = new DataSet();
+			DataTable info = session.Tables.Add("SessionInfo");
+			foreach (string col in new string[] { "Id", "UserId", "UserPassword", "UserCulture", "Sufix" })
+				info.Columns.Add(col);
+			info.Rows.Add("t", "admin", "admin", "pt-BR", "");
+			return new BrabevexBoundaryBroker(session);
+		}
 	}
 }

@@ -12,6 +12,7 @@ using Brabevex.Server.Persistence;
 using PelsaZa.SGE.AutoEstoque.Fronteira;
 using PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
 using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
@@ -101,18 +102,6 @@ namespace SGE.Tests
 				action();
 			}
 			return mensagens;
-		}
-
-		private static string Textos(Control parent)
-		{
-			string texto = parent.Text;
-			foreach (Control c in parent.Controls)
-				texto += " " + Textos(c);
-			if (parent is ListView)
-				foreach (ListViewItem item in ((ListView)parent).Items)
-					foreach (ListViewItem.ListViewSubItem sub in item.SubItems)
-						texto += " " + sub.Text;
-			return texto;
 		}
 
 		private static void Digitar(Form frm, string control, string text)

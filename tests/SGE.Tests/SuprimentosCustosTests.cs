@@ -7,6 +7,7 @@ using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
 using PelsaZa.ZALRETIA.Oficina.CtrlManutencao.RelatorioSv;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 using ServerApp = Brabevex.Server.Context.BrabevexApplicationContext;
 using ServerSession = Brabevex.Server.Context.BrabevexSessionContext;
 using ServerThread = Brabevex.Server.Context.BrabevexThreadContext;
@@ -51,21 +52,6 @@ namespace SGE.Tests
 		private int Id(string sql)
 		{
 			return Convert.ToInt32(pb.ExecuteQuery(sql).Rows[0][0]);
-		}
-
-		private static BrabevexBoundaryBroker Boundary()
-		{
-			DataSet session = new DataSet();
-			DataTable info = session.Tables.Add("SessionInfo");
-			foreach (string col in new string[] { "Id", "UserId", "UserPassword", "UserCulture", "Sufix" })
-				info.Columns.Add(col);
-			info.Rows.Add("t", "admin", "admin", "pt-BR", "");
-			return new BrabevexBoundaryBroker(session);
-		}
-
-		private static string Erro(DataSet ret)
-		{
-			return ret != null && ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0 ? Convert.ToString(ret.Tables["Exception"].Rows[0]["Description"]) : null;
 		}
 
 		private string Operacao(BrabevexBoundaryBroker boundary, string metodo, params object[] nomesValores)

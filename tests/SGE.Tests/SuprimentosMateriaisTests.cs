@@ -13,6 +13,7 @@ using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Aplicacao;
 using PelsaZa.SGE.Suprimentos.ControleMateriais.FronteiraSv;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
 using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
@@ -134,35 +135,7 @@ namespace SGE.Tests
 			return mensagens;
 		}
 
-		private static string Textos(Control pai)
-		{
-			string texto = pai.Text;
-			foreach (Control filho in pai.Controls)
-				texto += " " + Textos(filho);
-			ListView lista = pai as ListView;
-			if (lista != null)
-				foreach (ListViewItem item in lista.Items)
-					foreach (ListViewItem.ListViewSubItem sub in item.SubItems)
-						texto += " " + sub.Text;
-			return texto;
-		}
-
 		// ---- the in-process boundary as the screens' components call it ----
-
-		private static BrabevexBoundaryBroker Boundary()
-		{
-			DataSet session = new DataSet();
-			DataTable info = session.Tables.Add("SessionInfo");
-			foreach (string col in new string[] { "Id", "UserId", "UserPassword", "UserCulture", "Sufix" })
-				info.Columns.Add(col);
-			info.Rows.Add("t", "admin", "admin", "pt-BR", "");
-			return new BrabevexBoundaryBroker(session);
-		}
-
-		private static string Erro(DataSet ret)
-		{
-			return ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0 ? Convert.ToString(ret.Tables["Exception"].Rows[0]["Description"]) : null;
-		}
 
 		private static DataSet Enviar(BrabevexBoundaryBroker boundary, string[] frm, DataRow linha, int evento)
 		{

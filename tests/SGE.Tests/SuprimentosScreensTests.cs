@@ -13,6 +13,7 @@ using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Aplicacao;
 using PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
 using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
@@ -142,16 +143,6 @@ namespace SGE.Tests
 		}
 
 		// ---- the in-process boundary as the screens' components call it ----
-
-		private static BrabevexBoundaryBroker Boundary()
-		{
-			DataSet session = new DataSet();
-			DataTable info = session.Tables.Add("SessionInfo");
-			foreach (string col in new string[] { "Id", "UserId", "UserPassword", "UserCulture", "Sufix" })
-				info.Columns.Add(col);
-			info.Rows.Add("t", "admin", "admin", "pt-BR", "");
-			return new BrabevexBoundaryBroker(session);
-		}
 
 		private static void SemExcecao(DataSet ret)
 		{

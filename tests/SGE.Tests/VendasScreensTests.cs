@@ -15,6 +15,7 @@ using PelsaZa.SGE.Aplicacao;
 using PelsaZa.SGE.Vendas.Relatorio;
 using PelsaZa.SGE.Vendas.RelatorioSv;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
 using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
@@ -148,16 +149,6 @@ namespace SGE.Tests
 		}
 
 		// ---- generic Frm screens of the group through the in-process boundary ----
-
-		private static BrabevexBoundaryBroker Boundary()
-		{
-			DataSet session = new DataSet();
-			DataTable info = session.Tables.Add("SessionInfo");
-			foreach (string col in new string[] { "Id", "UserId", "UserPassword", "UserCulture", "Sufix" })
-				info.Columns.Add(col);
-			info.Rows.Add("t", "admin", "admin", "pt-BR", "");
-			return new BrabevexBoundaryBroker(session);
-		}
 
 		/// <summary>Saves one row (event 1 insert, 2 update, 3 delete) of the screen's tree; the saved row comes back (null on delete).</summary>
 		private static DataRow Gravar(BrabevexBoundaryBroker boundary, string[] frm, string obj, string entidade, int ev, params object[] campos)
