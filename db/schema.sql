@@ -2491,3 +2491,11 @@ alter table ajustescontratuais add column if not exists observacoes varchar(130)
 alter table funisvendasempreendimentos add column if not exists unidade integer;
 -- cart12 (session 8): 043's contract-model codes ("Intermediacao4"...) take 15 characters, as 147's field types them
 alter table modeloscontratosvendasimobiliarias alter column codigo type varchar(15);
+-- fun13f (session 9): 167's Lançamento Futuro check box (required; edits were refused with the column missing)
+alter table funisvendasempreendimentos add column if not exists lancamentofuturo boolean;
+-- prod15a (session 9): the exit weighing of a finished-product ticket (152/153/159 fields: gross readings, exit time/operator/remark, invoice weight)
+alter table ticketspas add column if not exists pesobruto integer, add column if not exists pesobruto1 integer, add column if not exists pesobruto2 integer,
+  add column if not exists pesosaidaautomatico boolean, add column if not exists horasaida varchar(8), add column if not exists observacaosaida text,
+  add column if not exists balanceirosaida integer, add column if not exists pesonota integer, add column if not exists diferenca integer;
+-- prod15c (session 9): a recipient is its company's (145/146 type it "<company>.<code>"; FrmRecipiente fills the current company)
+alter table recipientes add column if not exists empresarecipiente integer;

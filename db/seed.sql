@@ -1021,3 +1021,25 @@ insert into brabevex_message (module, number, text) select 'FrmPesagemCorrida', 
 -- prod15 (session 8): the scale screens need the session company's charcoal configuration (TicketBalancaSv.ConfiguracaoBalanca)
 insert into brabevex_message (module, number, text) select 'c-ProducaoSv', 2, 'A empresa não tem a configuração do carvão (Controle de Carvão > Cadastros > Configuracao do Carvao):'
   where not exists (select 1 from brabevex_message where module = 'c-ProducaoSv' and number = 2);
+-- prod15a (session 9): messages 152 FrmSaidaProdutoAcabado raises by number (TicketPACl; f-Siderurgia 11: Gravar without a lot), shown as bare codes
+insert into brabevex_message (module, number, text) select v.module, v.number, v.text from (values
+  ('TicketPACl', 3, 'Motorista inválido'), ('TicketPACl', 4, 'Cliente inválido'), ('TicketPACl', 5, 'Transportador inválido'),
+  ('TicketPACl', 6, 'Peso bruto inválido'), ('TicketPACl', 7, 'Data de saída inválida'), ('TicketPACl', 8, 'Lote inválido para a saída'),
+  ('TicketPACl', 9, 'Balanceiro inválido'), ('TicketPACl', 10, 'A tara deve ser menor que o peso bruto'),
+  ('TicketPACl', 11, 'Não foi possível calcular o peso líquido'), ('TicketPACl', 12, 'Saldo do lote insuficiente para o peso líquido'),
+  ('TicketPACl', 22, 'Hora de saída inválida'), ('TicketPACl', 25, 'Lote inválido'),
+  ('TicketPACl', 26, 'Pesagem finalizada: o ticket não pode ser alterado'), ('TicketPACl', 27, 'Limite de expedição diária excedido'),
+  ('TicketPACl', 30, 'Código de frete inválido'), ('TicketPACl', 32, 'Transportador banido'), ('TicketPACl', 33, 'Produto inválido'),
+  ('f-Siderurgia', 11, 'Impossível determinar o lote: informe o lote')
+) as v(module, number, text) where not exists (select 1 from brabevex_message m where m.module = v.module and m.number = v.number);
+-- prod15b (session 9): 145 FrmPesagemCorrida (the entry weighing of a corrida; no screen opens it new) under Produção dos Fornos;
+-- the messages 173 ParCorridasDisponiveis raises by number (039's corrida row; they showed "ParCorridasDisponiveis 1")
+INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) SELECT 1034, 1165, 'Pesagem Corrida', 8, 'SGE', 'PelsaZa.SGE.Siderurgia.Producao.Fronteira', 'FrmPesagemCorrida', ''
+  WHERE NOT EXISTS (SELECT 1 FROM brabevex_level WHERE code = 1034);
+insert into brabevex_message (module, number, text) select v.module, v.number, v.text from (values
+  ('ParCorridasDisponiveis', 1, 'A quantidade a retirar é maior que o saldo a lançar da corrida'),
+  ('ParCorridasDisponiveis', 2, 'A quantidade a retirar não pode ser negativa')
+) as v(module, number, text) where not exists (select 1 from brabevex_message m where m.module = v.module and m.number = v.number);
+-- fun13e (session 9): the advanced search button's text while filtering (BrabevexDataForm.ActivateAdSearchOptions reads it; without it the
+-- form's missing resource raised "Erro desconhecido" on every entry screen's Pesquisa avançada)
+insert into brabevex_loc (name, value) select 'BrabevexAdRecover.Text', 'Recuperar' where not exists (select 1 from brabevex_loc where name = 'BrabevexAdRecover.Text');

@@ -1096,7 +1096,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			componDgListaAnalise.ExpandProvider = new BrabevexProviderInfo("", "FrmAnaliseQuimica","PelsaZa.SGE.Siderurgia.Laboratorio.Fronteira","FrmAnaliseQuimica","","frm:2148","Resultado Análise dos Elementos");
 			// Opening an analysis row filters FrmAnaliseQuimica by PesagemAnalise equal to this
 			// form's control value.
-			componDgListaAnalise.ExpandFiltersDef[0] = new BrabevexFilterDef("PesagemAnalise", "", "=", BrabevexFilterDef.VALUE_TYPE.Control, null);
+			componDgListaAnalise.ExpandFiltersDef[0] = new BrabevexFilterDef("PesagemAnalise", "", "=", BrabevexFilterDef.VALUE_TYPE.Control, "AutoId");
 
 			//
 			// Controles do Grid associados ao componente.
@@ -1226,7 +1226,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 				//
 				// Filtros da Action.
 				//
-				brabevexAction.FiltersDef[0] = new BrabevexFilterDef("Pesagem", "", "=", BrabevexFilterDef.VALUE_TYPE.Control, "");
+				brabevexAction.FiltersDef[0] = new BrabevexFilterDef("Pesagem", "", "=", BrabevexFilterDef.VALUE_TYPE.Control, "AutoId");
 				// The cancel action gets its own Handler below, so its button runs
 				// btnCancelarPesagem_Click. The ticket action has no handler set here.
 				brabevexAction.Image = (Bitmap)((resources.GetObject("btnCancelarPesagem.Image", new System.Globalization.CultureInfo("en-US"))));
@@ -1251,13 +1251,12 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			if (((BrabevexForm)FormCompon).Objects.CurrentEvent == TELOSOBJECT_EVENT_TYPE.NewObject)
 			{
 				// A new weighing gets defaults: the clerk is the logged-in user, and the date and
-				// time come from the thread's CustomValue. The caller must have put "Data da
-				// Corrida" and "Hora da Corrida" there. A missing key gives null, and ToString on
-				// it throws.
+				// time come from the thread's CustomValue. A caller may put "Data da
+				// Corrida" and "Hora da Corrida" there; opened from the menu, it is now.
 				componBalanceiroPesagem.Validate(Thread.Session.UserId);
 				// The thread's CustomValue must be a Hashtable, or this cast throws.
-				componDataPesagem.Validate(((System.Collections.Hashtable)(Thread as BrabevexThreadContext).CustomValue)["Data da Corrida"].ToString());
-				componHoraPesagem.Validate(((System.Collections.Hashtable)(Thread as BrabevexThreadContext).CustomValue)["Hora da Corrida"].ToString());				
+				componDataPesagem.Validate(Convert.ToString(((System.Collections.Hashtable)(Thread as BrabevexThreadContext).CustomValue)["Data da Corrida"] ?? DateTime.Today.ToString("dd/MM/yyyy")));
+				componHoraPesagem.Validate(Convert.ToString(((System.Collections.Hashtable)(Thread as BrabevexThreadContext).CustomValue)["Hora da Corrida"] ?? DateTime.Now.ToString("HH:mm")));				
 			}
 			else
 			{
@@ -1549,8 +1548,8 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 				// and before CreateNewObjectPos, which completes it. These are the same values
 				// Prepare applies.
 				componBalanceiroPesagem.Validate(Thread.Session.UserId);
-				componDataPesagem.Validate(((System.Collections.Hashtable)(Thread as BrabevexThreadContext).CustomValue)["Data da Corrida"].ToString());
-				componHoraPesagem.Validate(((System.Collections.Hashtable)(Thread as BrabevexThreadContext).CustomValue)["Hora da Corrida"].ToString());
+				componDataPesagem.Validate(Convert.ToString(((System.Collections.Hashtable)(Thread as BrabevexThreadContext).CustomValue)["Data da Corrida"] ?? DateTime.Today.ToString("dd/MM/yyyy")));
+				componHoraPesagem.Validate(Convert.ToString(((System.Collections.Hashtable)(Thread as BrabevexThreadContext).CustomValue)["Hora da Corrida"] ?? DateTime.Now.ToString("HH:mm")));
 				((BrabevexDataForm)FormCompon).CreateNewObjectPos();
 			}
 			catch (Exception exception)

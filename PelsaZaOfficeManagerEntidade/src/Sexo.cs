@@ -10,7 +10,7 @@ namespace PelsaZa.OfficeManager.Entidade
 		public const string Codigo_Name = "Codigo";
 		public const string Nome_Name = "Nome";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Sexos");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Sexos").Key(Codigo_Name);
 
 		public Sexo(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

@@ -64,6 +64,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade
 		public const string DataCancelamento_Name = "DataCancelamento";
 		public const string DataDesistencia_Name = "DataDesistencia";
 		public const string DemonstrouInteresse_Name = "DemonstrouInteresse";
+		public const string LancamentoFuturo_Name = "LancamentoFuturo";
 		public const string DataVisitaApresentacao_Name = "DataVisitaApresentacao";
 		public const string ContratoAditivado_Name = "ContratoAditivado";
 		public const string UtilizaFGTS_Name = "UtilizaFGTS";
@@ -265,6 +266,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade
 		public DateTime DataCancelamento { get { return GetDate(DataCancelamento_Name); } set { SetSProperty(DataCancelamento_Name, value); } }
 		public DateTime DataDesistencia { get { return GetDate(DataDesistencia_Name); } set { SetSProperty(DataDesistencia_Name, value); } }
 		public bool DemonstrouInteresse { get { return GetBool(DemonstrouInteresse_Name); } set { SetSProperty(DemonstrouInteresse_Name, value); } }
+		public bool LancamentoFuturo { get { return GetBool(LancamentoFuturo_Name); } set { SetSProperty(LancamentoFuturo_Name, value); } }
 		public DateTime DataVisitaApresentacao { get { return GetDate(DataVisitaApresentacao_Name); } set { SetSProperty(DataVisitaApresentacao_Name, value); } }
 		public bool ContratoAditivado { get { return GetBool(ContratoAditivado_Name); } set { SetSProperty(ContratoAditivado_Name, value); } }
 		public bool UtilizaFGTS { get { return GetBool(UtilizaFGTS_Name); } set { SetSProperty(UtilizaFGTS_Name, value); } }

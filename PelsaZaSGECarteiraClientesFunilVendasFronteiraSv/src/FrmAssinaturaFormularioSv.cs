@@ -49,14 +49,20 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 				linha["NumeroAPF"] = dados.Rows[0]["numeroapf"];
 				linha["ContratoNumero"] = dados.Rows[0]["contratonumero"];
 				linha["ContratoData"] = dados.Rows[0]["contratodata"];
-				StringBuilder sumario = new StringBuilder();
-				foreach (DataRow relato in brabevexPb.ExecuteQuery("select datarelato, horarelato, conteudorelato from relatosfunisvendas where funilrelato = @p0 " +
-					"order by datarelato desc, horarelato desc, autoid desc", id).Rows)
-					sumario.Append(Convert.ToDateTime(relato["datarelato"]).ToString("dd/MM/yyyy")).Append(' ').Append(relato["horarelato"]).Append(" - ")
-						.Append(relato["conteudorelato"]).Append(Environment.NewLine);
-				linha["SumarioRelato"] = sumario.ToString();
+				linha["SumarioRelato"] = SumarioRelato(brabevexPb, id);
 			}
 			tabela.AcceptChanges();
+		}
+
+		/// <summary>The funnel's notes, newest first, one a line ("dd/MM/yyyy HH:mm - text").</summary>
+		internal static string SumarioRelato(BrabevexPersistenceBroker pb, object idFunil)
+		{
+			StringBuilder sumario = new StringBuilder();
+			foreach (DataRow relato in pb.ExecuteQuery("select datarelato, horarelato, conteudorelato from relatosfunisvendas where funilrelato = @p0 " +
+				"order by datarelato desc, horarelato desc, autoid desc", idFunil).Rows)
+				sumario.Append(Convert.ToDateTime(relato["datarelato"]).ToString("dd/MM/yyyy")).Append(' ').Append(relato["horarelato"]).Append(" - ")
+					.Append(relato["conteudorelato"]).Append(Environment.NewLine);
+			return sumario.ToString();
 		}
 
 		public override int UpdateObjectTree(DataSet objTree, DataRow rootNode, DataRow parentNode, BrabevexPersistentObject parentObj,
@@ -65,6 +71,13 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 		{
 			int gravados = base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
 				out rootEventType, out rootPK, out rootPKProp, ref customPar);
+			IncluirRelato(brabevexPb, rootNode, rootPK, rootEventType);
+			return gravados;
+		}
+
+		/// <summary>Registers the note typed in the funnel row's InsercaoRelato (today, by the session's responsible) once the funnel is saved.</summary>
+		internal static void IncluirRelato(BrabevexPersistenceBroker brabevexPb, DataRow rootNode, object rootPK, TELOSOBJECT_EVENT_TYPE rootEventType)
+		{
 			string texto = rootNode.Table.Columns.Contains("InsercaoRelato") ? Convert.ToString(rootNode["InsercaoRelato"]).Trim() : "";
 			if (texto.Length > 0 && rootPK != null && rootEventType != TELOSOBJECT_EVENT_TYPE.DELETE)
 			{
@@ -79,7 +92,6 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 				relato.ConteudoRelato = texto;
 				relato.Update();
 			}
-			return gravados;
 		}
 	}
 }

@@ -31,8 +31,24 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 			out Brabevex.Event.TELOSOBJECT_EVENT_TYPE rootEventType, out object rootPK, out string rootPKProp, ref object customPar)
 		{
 			FunilVendaFormularioSv.NumerarNovo(brabevexPb, rootNode);
-			return base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
+			int gravados = base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
 				out rootEventType, out rootPK, out rootPKProp, ref customPar);
+			FrmAssinaturaFormularioSv.IncluirRelato(brabevexPb, rootNode, rootPK, rootEventType);
+			return gravados;
+		}
+
+		/// <summary>The Relato tab: the funnel's notes and the box of a new one (FunilVendaFormularioSv.Relatos).</summary>
+		protected override void AddTableColumns(DataTable table, Brabevex.Collections.BrabevexHashTable types, Brabevex.Collections.BrabevexHashTable links)
+		{
+			base.AddTableColumns(table, types, links);
+			FunilVendaFormularioSv.ColunasRelato(table);
+		}
+
+		public override void FillObjectTree(DataSet objTree, DataSet filters, string[] sorts, bool editMode, short topLimit,
+			bool useLike, short bookmark, Brabevex.Collections.BrabevexHashTable types, ref object customPar)
+		{
+			base.FillObjectTree(objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
+			FunilVendaFormularioSv.Relatos(brabevexPb, objTree.Tables[brabevexTableName]);
 		}
 
 		public override DataSet ProcessOperation(string methodName, DataSet parameters)

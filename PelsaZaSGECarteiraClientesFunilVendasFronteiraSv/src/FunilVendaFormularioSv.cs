@@ -26,6 +26,15 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 			base.AddTableColumns(table, types, links);
 			table.Columns[FunilVendaEmpreendimento.Numero_Name].ExtendedProperties["DValue"] = ProximoNumero();
 			table.Columns[FunilVendaEmpreendimento.EmpresaFunil_Name].ExtendedProperties["DValue"] = brabevexThread.Session.CustomValue["EmpresaCorrente"];
+			ColunasRelato(table);
+		}
+
+		/// <summary>The Relato tab's columns: the funnel's notes (SumarioRelato) and the box of a new one (InsercaoRelato, registered on save).</summary>
+		internal static void ColunasRelato(DataTable tabela)
+		{
+			foreach (string coluna in new string[] { "SumarioRelato", "InsercaoRelato" })
+				if (!tabela.Columns.Contains(coluna))
+					tabela.Columns.Add(coluna, typeof(string));
 		}
 
 		/// <summary>A new funnel whose number another funnel took since the screen opened gets the next one (NumerarNovo).</summary>
@@ -34,8 +43,25 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 			out TELOSOBJECT_EVENT_TYPE rootEventType, out object rootPK, out string rootPKProp, ref object customPar)
 		{
 			NumerarNovo(brabevexPb, rootNode);
-			return base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
+			int gravados = base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
 				out rootEventType, out rootPK, out rootPKProp, ref customPar);
+			FrmAssinaturaFormularioSv.IncluirRelato(brabevexPb, rootNode, rootPK, rootEventType);
+			return gravados;
+		}
+
+		public override void FillObjectTree(DataSet objTree, DataSet filters, string[] sorts, bool editMode, short topLimit,
+			bool useLike, short bookmark, BrabevexHashTable types, ref object customPar)
+		{
+			base.FillObjectTree(objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
+			Relatos(brabevexPb, objTree.Tables[brabevexTableName]);
+		}
+
+		internal static void Relatos(BrabevexPersistenceBroker pb, DataTable tabela)
+		{
+			ColunasRelato(tabela);
+			foreach (DataRow linha in tabela.Rows)
+				linha["SumarioRelato"] = FrmAssinaturaFormularioSv.SumarioRelato(pb, linha[FunilVendaEmpreendimento.AutoId_Name]);
+			tabela.AcceptChanges();
 		}
 
 		/// <summary>A funnel being inserted (tree row rootNode) without a number, or with one another funnel took, gets the next; without a company, the current one.</summary>

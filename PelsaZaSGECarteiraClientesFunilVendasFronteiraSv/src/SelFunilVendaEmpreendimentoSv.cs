@@ -94,7 +94,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 		}
 
 		/// <summary>
-		/// Funnels in phase FaseFormulario (EstiloFiltroFase "A...": an earlier one, "P...": a later one) and with a visit ("VS") scheduled
+		/// Funnels in phase FaseFormulario (EstiloFiltroFase AN Anterior: an earlier one, AT Atual: that one, AM Ambos: either; a funnel with none is at the first) and with a visit ("VS") scheduled
 		/// in the period typed; null when neither is typed.
 		/// </summary>
 		private List<int> FunisPorFaseVisita(Dictionary<string, string> filtros)
@@ -105,9 +105,9 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 			if (filtros.TryGetValue("FaseFormulario", out fase))
 			{
 				filtros.TryGetValue("EstiloFiltroFase", out estilo);
-				string op = estilo != null && estilo.StartsWith("A", StringComparison.OrdinalIgnoreCase) ? "<" : estilo != null && estilo.StartsWith("P", StringComparison.OrdinalIgnoreCase) ? ">" : "=";
+				string op = estilo == null ? "=" : estilo.StartsWith("AN", StringComparison.OrdinalIgnoreCase) ? "<" : estilo.StartsWith("AM", StringComparison.OrdinalIgnoreCase) ? "<=" : estilo.StartsWith("P", StringComparison.OrdinalIgnoreCase) ? ">" : "=";
 				valores.Add(fase);
-				sql += " and fa.sequencial " + op + " (select min(sequencial) from fasesfunisvendas where codigo = @p" + (valores.Count - 1) + ")";
+				sql += " and coalesce(fa.sequencial, (select min(sequencial) from fasesfunisvendas)) " + op + " (select min(sequencial) from fasesfunisvendas where codigo = @p" + (valores.Count - 1) + ")";
 			}
 			bool temInicio = filtros.TryGetValue("DataInicialAgendamentoVisita", out inicio), temFim = filtros.TryGetValue("DataFinalAgendamentoVisita", out fim);
 			if (temInicio || temFim)

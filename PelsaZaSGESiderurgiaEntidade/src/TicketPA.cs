@@ -44,6 +44,15 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public const string Conhecimento_Name = "Conhecimento";
 		public const string DataPagamento_Name = "DataPagamento";
 		public const string PesoCliente_Name = "PesoCliente";
+		public const string PesoBruto_Name = "PesoBruto";
+		public const string PesoBruto1_Name = "PesoBruto1";
+		public const string PesoBruto2_Name = "PesoBruto2";
+		public const string PesoSaidaAutomatico_Name = "PesoSaidaAutomatico";
+		public const string HoraSaida_Name = "HoraSaida";
+		public const string ObservacaoSaida_Name = "ObservacaoSaida";
+		public const string BalanceiroSaida_Name = "BalanceiroSaida";
+		public const string PesoNota_Name = "PesoNota";
+		public const string Diferenca_Name = "Diferenca";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TicketsPAs");
 
@@ -87,6 +96,15 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public string Conhecimento { get { return GetString(Conhecimento_Name); } set { SetSProperty(Conhecimento_Name, value); } }
 		public DateTime DataPagamento { get { return GetDate(DataPagamento_Name); } set { SetSProperty(DataPagamento_Name, value); } }
 		public int PesoCliente { get { return GetInt(PesoCliente_Name); } set { SetSProperty(PesoCliente_Name, value); } }
+		public int PesoBruto { get { return GetInt(PesoBruto_Name); } set { SetSProperty(PesoBruto_Name, value); } }
+		public int PesoBruto1 { get { return GetInt(PesoBruto1_Name); } set { SetSProperty(PesoBruto1_Name, value); } }
+		public int PesoBruto2 { get { return GetInt(PesoBruto2_Name); } set { SetSProperty(PesoBruto2_Name, value); } }
+		public bool PesoSaidaAutomatico { get { return GetBool(PesoSaidaAutomatico_Name); } set { SetSProperty(PesoSaidaAutomatico_Name, value); } }
+		public string HoraSaida { get { return GetString(HoraSaida_Name); } set { SetSProperty(HoraSaida_Name, value); } }
+		public string ObservacaoSaida { get { return GetString(ObservacaoSaida_Name); } set { SetSProperty(ObservacaoSaida_Name, value); } }
+		public Responsavel BalanceiroSaida { get { return GetObject<Responsavel>(BalanceiroSaida_Name); } set { SetObject(BalanceiroSaida_Name, value); } }
+		public int PesoNota { get { return GetInt(PesoNota_Name); } set { SetSProperty(PesoNota_Name, value); } }
+		public int Diferenca { get { return GetInt(Diferenca_Name); } set { SetSProperty(Diferenca_Name, value); } }
 		/// <summary>The photo the weighbridge camera captured (base64 PNG; 152 field FotoString; shown by ActVisualizarImagemTicketPA).</summary>
 		public string FotoString { get { return GetString("FotoString"); } set { SetSProperty("FotoString", value); } }
 	}

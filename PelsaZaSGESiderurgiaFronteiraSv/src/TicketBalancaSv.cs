@@ -40,7 +40,8 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 				case "VerificaTransportadorxVeiculo": valor = TransportadorDoVeiculoBloqueado(); break;
 				case "CredorBanido":
 				case "VerificarCredorBanido": valor = CredorBanido(Id(pars, "idcredor")); break;
-				case "ObterInfoVeiculo": valor = InfoVeiculo(Id(pars, "idVeiculo")); break;
+				case "ObterInfoVeiculo": // 153 asks it of the ticket's vehicle type (idTipoVeiculo), 115 of the vehicle
+					valor = pars != null && pars.Table.Columns.Contains("idTipoVeiculo") ? DadosTipoVeiculo(Id(pars, "idTipoVeiculo")) : InfoVeiculo(Id(pars, "idVeiculo")); break;
 				case "ObterDadosVeiculo": valor = DadosVeiculo(Id(pars, "idVeiculo")); break;
 				case "NotaFiscalxTicket": valor = Array.IndexOf(new string[] { "S", "1", "TRUE", "SIM" }, ParametroInterno("NotaFiscalxTicket").Trim().ToUpperInvariant()) >= 0; break;
 				case "ObterSaldoLotePA": valor = SaldoLotePA(Id(pars, "idLote")); break;
@@ -77,6 +78,20 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 			if (CanceladoTexto(rootNode.Table)) {
 				string marca = Convert.ToString(rootNode[CANCELADO]).ToUpperInvariant();
 				rootNode[CANCELADO] = marca.Length > 0 && "STV1".Contains(marca.Substring(0, 1)) ? (object)"S" : DBNull.Value;
+			}
+			if (entidade == typeof(PelsaZa.SGE.Siderurgia.Entidade.TicketMP).FullName || entidade == typeof(PelsaZa.SGE.Siderurgia.Entidade.TicketPA).FullName) {
+				// A new ticket is numbered here (Numero is disabled on every ticket screen): one more than the highest of its company. Its
+				// flags (alarm, return) start false and a single entrance reading (163's PesoBruto) is its first gross weighing (151/158 require them).
+				if (Convert.ToInt32(rootNode["BrabevexObj_Ev"]) == (int)TELOSOBJECT_EVENT_TYPE.TELOSINSERT) {
+					if (rootNode.Table.Columns.Contains("Numero") && (rootNode["Numero"] == DBNull.Value || Convert.ToInt32(rootNode["Numero"]) <= 0))
+						rootNode["Numero"] = Convert.ToInt32(brabevexPb.ExecuteQuery("select coalesce(max(numero), 0) + 1 from " + (entidade.EndsWith(".TicketPA") ? "ticketspas" : "ticketsmps")
+							+ " where coalesce(empresaticket, 0) = @p0", Id(rootNode, "EmpresaTicket")).Rows[0][0]);
+					foreach (string marca in new string[] { "Alarmado", "ConstituiDevolucao" })
+						if (rootNode.Table.Columns.Contains(marca) && rootNode[marca] == DBNull.Value)
+							rootNode[marca] = bool.FalseString;
+					if (!entidade.EndsWith(".TicketPA") && rootNode.Table.Columns.Contains("PesoBruto1") && rootNode.Table.Columns.Contains("PesoBruto") && rootNode["PesoBruto1"] == DBNull.Value)
+						rootNode["PesoBruto1"] = rootNode["PesoBruto"];
+				}
 			}
 			return base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
 				out rootEventType, out rootPK, out rootPKProp, ref customPar);
@@ -249,7 +264,7 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 			if (idTipo <= 0 || !tipo.Exists(idTipo))
 				return "";
 			BrabevexHashTable dados = new BrabevexHashTable();
-			dados["PesagemDuasEtapas"] = tipo.PesagemDuasEtapas;
+			dados["PesagemDuasEtapas"] = dados["NecessitaPesagemDuasEtapas"] = tipo.PesagemDuasEtapas;
 			return dados.ToString();
 		}
 

@@ -10,6 +10,10 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 		{
 			BrabevexText codigo = Campo<BrabevexText>("Codigo", "Código", true, "BrabevexString", "v,10");
 			BrabevexText descricao = Campo<BrabevexText>("Descricao", "Descrição", true, "BrabevexString", "v,60");
+			BrabevexUserObject empresa = new BrabevexUserObject { Name = "EmpresaRecipiente", SourceName = "EmpresaRecipiente", Container = componBrabevexFrm, Visible = false };
+			empresa.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,10", "");
+			empresa.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "Empresa", "", "");
+			empresa.DValueHandler = delegate { return ((System.Collections.Hashtable)Thread.Session.CustomValue)["EmpresaCorrente"]; };
 			Concluir("PelsaZa.SGE.Siderurgia.Producao.Fronteira", "SelRecipiente", "1930", "Recipiente", "PelsaZa.SGE.Entidade.Recipiente", codigo, descricao);
 		}
 	}

@@ -35,7 +35,8 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 			return BrabevexRemoteMethod.MountReturnedSet(valor, brabevexThread);
 		}
 
-		/// <summary>The number of the current company's latest open lot with no material yet (the corridas' unclassified lot); "" when none.</summary>
+		/// <summary>The number of the current company's latest open lot that is no finished-product lot (126 asks it on New: corridas not yet
+		/// analysed, the unclassified lot; every lot has its material, 126 requires it); "" when none.</summary>
 		public string ObterLoteSemClassificacao()
 		{
 			Empresa empresa = new ControleEmpresa(brabevexPb).EmpresaCorrente;
@@ -43,7 +44,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 			if (empresa != null)
 				lotes.FilterByEmpresaLote(empresa.Codigo);
 			lotes.FilterByDataFechamento((object)null);
-			lotes.FilterByMaterialLote((object)null);
+			lotes.FilterByLotePA(false);
 			lotes.SortByAutoId(true);
 			lotes.LoadSet();
 			return lotes.HasObjects ? lotes.CurrentObject.NumeroLote : "";

@@ -74,7 +74,7 @@ namespace SGE.Tests
 				"delete from associacoeschecklistsitens where checklist in (select autoid from checklistsvendas where descricao = 'FHT Checklist');" +
 				"delete from checklistsvendas where descricao = 'FHT Checklist'; delete from itenschecklistsvendas where descricao like 'FHT %';" +
 				"delete from propostasvendasunidades where numerovendarm = 'FHT-RM';" +
-				"delete from parametrosinternos where nomeparametro like 'PerfisEdicaoManutencaoCliente%' and valor in (select autoid::text from brabevex_role where name = 'FHT perfil');" +
+				"delete from parametrosinternos where nomeparametro like 'PerfisEdicaoManutencaoCliente%' and replace(valor, ';', '') in (select autoid::text from brabevex_role where name = 'FHT perfil');" +
 				"delete from brabevex_userrole where role in (select autoid from brabevex_role where name = 'FHT perfil'); delete from brabevex_role where name = 'FHT perfil';" +
 				"delete from responsaveis where codigo = 'FHT-R'");
 		}

@@ -43,7 +43,8 @@ namespace SGE.Tests
 			pb.Dispose();
 		}
 
-		private static Form Abrir(string classe, int menu)
+		/// <summary>Opens the funnel screen classe from its menu row (menu) as a user does, closing the search it opens first.</summary>
+		internal static Form Abrir(string classe, int menu)
 		{
 			ClientThread thread = new ClientThread(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
 			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());

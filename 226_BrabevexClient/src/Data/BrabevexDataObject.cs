@@ -323,9 +323,9 @@ namespace Brabevex.Client.Data
 
 					case TELOSOBJECT_EVENT_TYPE.TELOSONLYUPDATE:				//	case 4	onlyupdate: 
 							// Moves to the last row and takes over the collection's last event;
-							// with no last row the object ends unbound.
+							// with no last row (or one deleted meanwhile by Excluir) the object ends unbound.
 							brabevexRowIndex	= brabevexItems.Count-1;
-							if( brabevexCollection.BrabevexLastRowView != null )
+							if( brabevexCollection.BrabevexLastRowView != null && (brabevexCollection.BrabevexLastRowView.Row.RowState & (DataRowState.Detached | DataRowState.Deleted)) == 0 )
 							{
 								brabevexObjRow		= brabevexCollection.BrabevexLastRowView;
 								brabevexObjEvent	= brabevexCollection.LastEvent;

@@ -1043,9 +1043,11 @@ namespace Brabevex.Client.Data
 							BrabevexDataRow.SetLd(objRow, System.DBNull.Value);
 							aBrabevexHashtable.Dispose(true); aBrabevexHashtable = null;
 
-							// Deleted rows and new objects are removed entirely; objRow is set to
-							// null for the caller even when the removal fails.
-							if (eventType == TELOSOBJECT_EVENT_TYPE.Delete || eventType == TELOSOBJECT_EVENT_TYPE.Object)
+							// Deleted rows and new objects are removed entirely (a new object still being
+							// added, not yet in the table, is only reset); objRow is set to null for the
+							// caller even when the removal fails.
+							if (eventType == TELOSOBJECT_EVENT_TYPE.Delete || eventType == TELOSOBJECT_EVENT_TYPE.Object
+								|| eventType == TELOSOBJECT_EVENT_TYPE.Insert && objTable.Rows.IndexOf(objRow) >= 0)
 							{
 								/* Removing type row if any */
 								BrabevexDataRow.RemoveTypeRef(objRow);

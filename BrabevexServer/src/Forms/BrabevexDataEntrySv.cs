@@ -957,6 +957,9 @@ namespace Brabevex.Server.Forms
 				if (row.Table.Columns.Contains(col.Name) && !string.Equals(col.Name, BrabevexPersistentObject.AutoId_Name, StringComparison.OrdinalIgnoreCase))
 				{
 					object value = ToColumnType(col, row[col.Name]);
+					// a new object leaves the columns its row holds no value for to the table's defaults
+					if (value == null && !obj.IsPersistent)
+						continue;
 					// the tree holds a reference's AutoId: one joined on another column gets the referenced object
 					if (value != null && col.Reference != null && col.Property.CanWrite
 						&& !string.Equals(obj.Def.ReferenceTarget(col.Name), BrabevexPersistentObject.AutoId_Name, StringComparison.OrdinalIgnoreCase))

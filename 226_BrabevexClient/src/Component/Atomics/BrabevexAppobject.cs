@@ -557,7 +557,16 @@ namespace Brabevex.Client.Component.Atomics
 				brabevexEKCtrl.DisplayMember = "PF";
 				brabevexEKCtrl.ValueMember = "PK";
 				brabevexEKCtrl.EndUpdate();
+				// a list bound before its form is shown shows its first entry once shown (Mono): show the value again then
+				brabevexEKCtrl.VisibleChanged -= EKControlVisibleChanged;
+				brabevexEKCtrl.VisibleChanged += EKControlVisibleChanged;
 			}
+		}
+
+		private void EKControlVisibleChanged(object sender, EventArgs e)
+		{
+			if (brabevexEKCtrl.Visible)
+				Refresh();
 		}
 
 		private string GetText(object vl)

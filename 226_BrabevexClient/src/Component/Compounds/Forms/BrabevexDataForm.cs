@@ -1292,7 +1292,8 @@ namespace Brabevex.Client.Component.Compounds.Forms
 		/// </summary>
 		protected internal void RemoveParentRow()
 		{
-			if(brabevexActivationInfo.ParentObjectsTable != null && brabevexActivationInfo.ParentObjectsTableEqual)
+			if(brabevexActivationInfo.ParentObjectsTable != null && brabevexActivationInfo.ParentObjectsTableEqual
+				&& brabevexActivationInfo.ParentObjectsTable.Rows.IndexOf(brabevexActivationInfo.ParentObjectsRow) >= 0)
 			{
 				brabevexActivationInfo.ParentObjectsTable.Rows.Remove(brabevexActivationInfo.ParentObjectsRow);
 				brabevexActivationInfo.ParentObjectsRow = null;

@@ -523,8 +523,9 @@ namespace Brabevex.Client.Component.Compounds.Forms
 						// The PK, its column type and its maximum length are taken from the "PK"
 						// column of the loaded table. The same text is used for EK, EK_PF and PF,
 						// so MountFilter builds a filter on the key alone.
-						ri.SelectedObject_PK_Type = objRow.Table.Columns["PK"].DataType.ToString();
-						ri.SelectedObject_PK_MaxLength = objRow.Table.Columns["PK"].MaxLength;
+						DataColumn pkColumn = copyOfObjType.Tables[BrabevexDataTable.GetTypeTableId(objsTable)].Columns["PK"];
+						ri.SelectedObject_PK_Type = pkColumn.DataType.ToString();
+						ri.SelectedObject_PK_MaxLength = pkColumn.MaxLength;
 						string auxX = Convert.ToString(ri.SelectedObject_PK);
 						ri.SelectedObject_EK = auxX;
 						ri.SelectedObject_EK_PF = auxX;

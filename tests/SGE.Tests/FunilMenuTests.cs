@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Brabevex.Client.Component;
+using Brabevex.Client.Component.Compounds.Forms;
+using Brabevex.Client.Presentation.Forms;
+using Brabevex.Flow;
+using Brabevex.Reflection;
+using Brabevex.Server.Boundary;
+using Brabevex.Server.Persistence;
+using Xunit;
+using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+
+namespace SGE.Tests
+{
+	/// <summary>Issue 13's screens swept from the menu (session 9). Funnels named "FMT ..." are the test's own.</summary>
+	public class FunilMenuTests : IDisposable
+	{
+		private const string NS = "PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira", FUNIL = "FunilVendaEmpreendimento";
+		private readonly BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null));
+
+		public FunilMenuTests()
+		{
+			pb.ExecuteNonQuery("delete from funisvendasempreendimentos where nome like 'FMT %'");
+		}
+
+		public void Dispose()
+		{
+			pb.ExecuteNonQuery("delete from funisvendasempreendimentos where nome like 'FMT %'");
+			pb.Dispose();
+		}
+
+		/// <summary>
+		/// The phase screens' search (087/085/116...): "Anterior" lists the funnels before the screen's phase, a funnel with no phase yet
+		/// (as 116 and 167 make them) being at the first; "Atual" that phase only; "Ambos" both (Atual and Ambos were taken as Anterior).
+		/// </summary>
+		[Fact]
+		public void TheSearchsPhaseFilterTakesAFunnelWithNoPhaseAsAtTheFirst()
+		{
+			pb.ExecuteNonQuery("insert into funisvendasempreendimentos (nome, numero, faseatualfunil) values ('FMT Sem Fase', 990001, null), " +
+				"('FMT Agendamento', 990002, (select autoid from fasesfunisvendas where codigo = 'AV')), ('FMT Visita', 990003, (select autoid from fasesfunisvendas where codigo = 'VI'))");
+			Assert.Equal(new[] { "FMT Sem Fase" }, Nomes("AN"));
+			Assert.Equal(new[] { "FMT Agendamento" }, Nomes("AT"));
+			Assert.Equal(new[] { "FMT Agendamento", "FMT Sem Fase" }, Nomes("AM"));
+		}
+
+		private static string[] Nomes(string estilo)
+		{
+			DataSet sessao = new DataSet();
+			DataTable info = sessao.Tables.Add("SessionInfo");
+			foreach (string coluna in new string[] { "Id", "UserId", "UserPassword", "UserCulture", "Sufix" })
+				info.Columns.Add(coluna);
+			info.Rows.Add("t", "admin", "admin", "pt-BR", "");
+			BrabevexBoundaryBroker boundary = new BrabevexBoundaryBroker(sessao);
+			try
+			{
+				DataSet filtros = BrabevexFilter.MountSet();
+				int principal = BrabevexFilter.CreateMainRow(filtros);
+				BrabevexFilter.CreateSimpleField(principal, "Nome", "FMT", filtros);
+				BrabevexFilter.CreateSimpleField(principal, "FaseFormulario", "AV", filtros);
+				BrabevexFilter.CreateSimpleField(principal, "EstiloFiltroFase", estilo, filtros);
+				DataSet ret = boundary.FillObjectTree(filtros, null, new string[] { "False", "100", "False", "0" },
+					new string[] { FUNIL, "0", "PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.FunilVendaEmpreendimento" },
+					new string[] { "", "SelFunilVendaEmpreendimento", NS, "SelFunilVendaEmpreendimento", "", "frm:5154", FUNIL }, "", null);
+				Assert.False(ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0);
+				return ret.Tables[FUNIL].Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Nome"])).OrderBy(n => n).ToArray();
+			}
+			finally
+			{
+				boundary.Dispose();
+			}
+		}
+
+		/// <summary>116 from its menu row: "Pesquisa avançada" with a value typed loads the one funnel that matches (it raised an NRE, shown as "Nenhum registro").</summary>
+		[Fact]
+		public void TheAdvancedSearchLoadsTheOneFunnelThatMatches()
+		{
+			pb.ExecuteNonQuery("insert into funisvendasempreendimentos (nome, numero, rendacliente) values ('FMT Avancada', 990010, 987654.32)");
+			Form tela = FunilRevisaoTests.Abrir("FrmFunilVendaEmpreendimento", 694);
+			try
+			{
+				tela.Show();
+				List<string> mensagens = RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexAdSearch_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); });
+				RegistroTeste.Digitar(tela, "RendaCliente=987654,32");
+				mensagens.AddRange(RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexAdSearch_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }));
+				Assert.Empty(mensagens);
+				Assert.Equal("FMT Avancada", tela.Controls.Find("cpoNome", true)[0].Text);
+			}
+			finally
+			{
+				tela.Close();
+			}
+		}
+
+		/// <summary>
+		/// 116 from its menu row: deleting the funnel shown after a later search replaced the list it was picked from (the row is no longer
+		/// in the search's table) raised IndexOutOfRange in RemoveParentRow, shown as the delete confirmation's text (BrabevexCl 22).
+		/// </summary>
+		[Fact]
+		public void DeletingAfterAnotherSearchReplacedTheListLeavesTheListAlone()
+		{
+			Form tela = FunilRevisaoTests.Abrir("FrmFunilVendaEmpreendimento", 694);
+			try
+			{
+				BrabevexActivationInfo ativacao = ((BrabevexEntryForm)tela.GetType().GetProperty("FormCompon").GetValue(tela, null)).ActivationInfo;
+				DataTable lista = new DataTable();
+				lista.Columns.Add("PK", typeof(int));
+				ativacao.ParentObjectsTable = lista;
+				ativacao.ParentObjectsTableEqual = true;
+				ativacao.ParentObjectsRow = lista.Rows.Add(1);
+				lista.Clear();
+				lista.Rows.Add(2);
+				MethodInfo remover = typeof(BrabevexDataForm).GetMethod("RemoveParentRow", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+				remover.Invoke(tela.GetType().GetProperty("FormCompon").GetValue(tela, null), null);
+				Assert.Equal(2, Convert.ToInt32(Assert.Single(lista.Rows.Cast<DataRow>())["PK"]));
+			}
+			finally
+			{
+				tela.Close();
+			}
+		}
+	}
+}

@@ -1,0 +1,88 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using Brabevex.Client.Component;
+using Brabevex.Client.Presentation.Forms;
+using Brabevex.Flow;
+using Brabevex.Reflection;
+using Brabevex.Server.Boundary;
+using Brabevex.Server.Persistence;
+using Xunit;
+using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
+using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
+using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+
+namespace SGE.Tests
+{
+	/// <summary>Issue 15 (session 9): a PLC grid row form undone as the user undoes it; 152's exit weighing saved.</summary>
+	public class ProducaoBalancaTests
+	{
+		[Fact]
+		public void FrmBalancaPLCRowUndoneAfterNewLeavesNoRowInTheGrid()
+		{
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+				pb.ExecuteNonQuery("insert into empresas (codigo) select 'B15' where not exists (select 1 from empresas where codigo is not null)");
+			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
+			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
+			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
+			thread.OpenSession("admin", "admin", "");
+			IFrmBrabevex aberta = null;
+			RegistroTeste.Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Fronteira", "FrmBalancaPLC"), ref aberta, "", 1450, thread); });
+			Form tela = (Form)aberta;
+			try {
+				tela.Show();
+				Assert.Empty(RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexNew_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }));
+				// the first tick closes the empty row form as its close button does (it stays: required fields), the next undoes it
+				bool desfeita = false;
+				int vistas = 0;
+				RegistroTeste.Responder(delegate { tela.GetType().GetMethod("dgItens_New_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }, delegate(Form f) {
+					if (f.GetType().Name != "FrmItemBalancaPLC" || vistas++ == 0)
+						return false;
+					f.GetType().GetMethod("btnBrabevexUndo_Click").Invoke(f, new object[] { null, EventArgs.Empty });
+					return desfeita = true;
+				});
+				Assert.True(desfeita);
+				ListView grade = (ListView)tela.GetType().GetField("dgItens", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tela);
+				Assert.Empty(grade.Items);
+			}
+			finally {
+				tela.Close();
+			}
+		}
+
+		[Fact]
+		public void FrmSaidaProdutoAcabadoKeepsTheExitWeighingOfTheTicket()
+		{
+			DataSet sessao = new DataSet();
+			DataTable info = sessao.Tables.Add("SessionInfo");
+			foreach (string col in new string[] { "Id", "UserId", "UserPassword", "UserCulture", "Sufix" })
+				info.Columns.Add(col);
+			info.Rows.Add("t", "admin", "admin", "pt-BR", "");
+			string[] frm = { "", "FrmSaidaProdutoAcabado", "PelsaZa.SGE.Siderurgia.Fronteira", "FrmSaidaProdutoAcabado", "", "2120", "TicketPA" };
+			using (BrabevexBoundaryBroker boundary = new BrabevexBoundaryBroker(sessao))
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null))) {
+				int id = Convert.ToInt32(pb.ExecuteQuery("insert into ticketspas (numero, tara, alarmado) values (991521, 20000, false) returning autoid").Rows[0][0]);
+				try {
+					DataSet filtro = BrabevexFilter.MountSet();
+					BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filtro), "AutoId", id, filtro);
+					DataSet tree = boundary.FillObjectTree(filtro, null, new string[] { "True", "1", "False", "0" }, new string[] { "TicketPA", "0", "PelsaZa.SGE.Siderurgia.Entidade.TicketPA" }, frm, "", null).Copy();
+					DataRow linha = tree.Tables["TicketPA"].Rows[0];
+					foreach (string c in new string[] { "PesoBruto", "HoraSaida", "BrabevexObj_Ev" })
+						if (!linha.Table.Columns.Contains(c))
+							linha.Table.Columns.Add(c, c == "BrabevexObj_Ev" ? typeof(short) : typeof(string));
+					linha["PesoBruto"] = "45000";
+					linha["HoraSaida"] = "19:39";
+					linha["BrabevexObj_Ev"] = (short)2;
+					boundary.UpdateObjectTree(tree, new string[] { "TicketPA", "0", "TicketPA", "0" }, frm, "", null);
+					DataRow gravado = pb.ExecuteQuery("select pesobruto, horasaida from ticketspas where autoid = @p0", id).Rows[0];
+					Assert.Equal("45000", Convert.ToString(gravado[0]));
+					Assert.Equal("19:39", Convert.ToString(gravado[1]));
+				}
+				finally {
+					pb.ExecuteNonQuery("delete from ticketspas where autoid = @p0", id);
+				}
+			}
+		}
+	}
+}
