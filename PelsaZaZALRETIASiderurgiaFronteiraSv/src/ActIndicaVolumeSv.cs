@@ -44,21 +44,28 @@ namespace PelsaZa.ZALRETIA.Siderurgia.FronteiraSv
 		{
 			int inicial, final;
 			if (idTicket <= 0)
-				throw new ArgumentException("Informe o ticket de matéria prima.");
+				throw Recusa(5, "Informe o ticket de matéria prima.");
 			if (!int.TryParse(volumeInicial, out inicial))
-				throw new ArgumentException("Informe o volume inicial.");
+				throw Recusa(5, "Informe o volume inicial.");
 			if (!int.TryParse(volumeFinal, out final))
-				throw new ArgumentException("Informe o volume final.");
+				throw Recusa(5, "Informe o volume final.");
 			if (final < inicial)
-				throw new ArgumentException("O volume final não pode ser menor que o volume inicial.");
+				throw Recusa(6, "O volume final não pode ser menor que o volume inicial.");
 			TicketMP ticket = Carregar(idTicket);
 			if (ticket == null)
-				throw new ArgumentException(string.Format("Ticket {0} não encontrado.", idTicket));
+				throw Recusa(3, string.Format("Ticket {0} não encontrado.", idTicket));
 			ticket.Edit();
 			ticket.VolumeInicial = inicial;
 			ticket.VolumeFinal = final;
 			ticket.Update(true);
 			return string.Format("Volumes do ticket {0} registrados.", ticket.Numero);
+		}
+
+		/// <summary>The refusal as the client shows it (package OfficeManager, its own text), not as an unexpected server fault.</summary>
+		private ArgumentException Recusa(int numero, string texto)
+		{
+			brabevexThread.Exception.Raise("OfficeManager", numero, texto);
+			return new ArgumentException(texto);
 		}
 
 		private TicketMP Carregar(int id)

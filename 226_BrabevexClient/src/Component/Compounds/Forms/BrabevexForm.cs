@@ -726,10 +726,14 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				AddComponColumns(objSet.Tables[brabevexObjs.ObjectType.TableName]);
 		}
 
-		/// <summary>Adds a column for each field whose source the objects table lacks.</summary>
+		/// <summary>Adds a column for each field, and each column of a selection grid (listing this table), whose source the objects table lacks.</summary>
 		internal void AddComponColumns(DataTable table)
 		{
-			foreach (object compon in brabevexCompons.Values)
+			ArrayList compons = new ArrayList(brabevexCompons.Values);
+			foreach (BrabevexGrid grid in brabevexCompoundCompons.Values)
+				if (grid.GridType == BrabevexGrid.GRID_TYPE.SELECTION)
+					compons.AddRange(grid.Compons.Values);
+			foreach (object compon in compons)
 			{
 				BrabevexEditableComponent field = compon as BrabevexEditableComponent;
 				if (field != null && field.SourceName.Length > 0 && !table.Columns.Contains(field.SourceName))
