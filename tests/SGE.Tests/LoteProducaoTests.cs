@@ -20,7 +20,7 @@ namespace SGE.Tests
 	/// <summary>
 	/// Issue 15 screens as a user runs them from the menu (client form + in-process server): 004 ActAssociacaoTicketMPNFConhecimento
 	/// (menu 126) with its tickets grid (ParTicketMP), the raw-material ticket search SelTicketMP, 005 ActAssociacaoTicketPAConhecimento (133), 026 ActIndicaVolume (144), 039 ActTransferenciaCorridaLote (628) and its
-	/// over-balance refusal. Needs the database of db/setup.sh.
+	/// over-balance refusal, 126 SelLoteProducao (1167) opening the lot it finds. Needs the database of db/setup.sh.
 	/// </summary>
 	public class LoteProducaoTests
 	{
@@ -249,6 +249,46 @@ namespace SGE.Tests
 				t.Load(id);
 				Assert.Equal("CT-51", t.Conhecimento);
 				Assert.Equal(29800, t.PesoCliente);
+			}
+		}
+
+		[Fact]
+		public void SelLoteProducaoFromItsMenuOpensTheLotSearchedOnTheLotScreen()
+		{
+			string empresa = "L" + new Random().Next(1000, 99999), numero = new Random().Next(100000, 999999).ToString();
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				pb.ExecuteNonQuery("insert into empresas (codigo) values (@p0)", empresa);
+				pb.ExecuteNonQuery("insert into lotesproducao (numerolote, empresalote, dataabertura) values (@p0, @p1, @p2)", numero, empresa, DateTime.Today);
+			}
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+			ClientThread thread = LoggedThread();
+			thread.Session.CustomValue["EmpresaCorrente"] = empresa;
+			IFrmBrabevex opened = null;
+			RegistroTeste.Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "SelLoteProducao"), ref opened, "", 1167, thread); });
+			Form sel = Assert.IsType<PelsaZa.SGE.Siderurgia.Producao.Fronteira.SelLoteProducao>(opened);
+			string mostrado = null;
+			try
+			{
+				sel.Show();
+				RegistroTeste.Digitar(sel, "NumeroLote=" + numero);
+				// a single match opens at once, as a double click on its row
+				List<string> mensagens = RegistroTeste.Responder(delegate { ((Button)sel.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick(); }, lote =>
+				{
+					if (!(lote is PelsaZa.SGE.Siderurgia.Producao.Fronteira.FrmLoteProducao))
+						return false;
+					mostrado = lote.Controls.Find("cpoNumeroLote", true)[0].Text;
+					Invoke(lote, "btnBrabevexClose_Click", null, EventArgs.Empty);
+					return true;
+				});
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+				Assert.Equal(numero, mostrado);
+			}
+			finally
+			{
+				sel.Close();
+				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+					pb.ExecuteNonQuery("delete from lotesproducao where empresalote = @p0; delete from empresas where codigo = @p0", empresa);
 			}
 		}
 

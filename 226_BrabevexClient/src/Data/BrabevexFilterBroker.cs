@@ -302,11 +302,19 @@ namespace Brabevex.Client.Data
 							filRow["OwnerLink"] = (string)"";
 							break;
 						default:
-							// an empty value names the field of the filter's own name
+							// an empty value names the field of the filter's own name: at row level (a search's selected row)
+							// the row's column of that name, else the screen's field
 							string varName = String.IsNullOrEmpty(filterDef.Vl) ? filterDef.Ctrl : filterDef.Vl;
+							if( indRowLevel && String.IsNullOrEmpty( filterDef.Vl ) && objRow != null && objRow.Table.Columns.Contains( varName ) )
+							{
+								filRow["PK"] = objRow[ varName ];
+								filRow["EK"] = filRow["EK_PF"] = filRow["PF"] = Convert.ToString( objRow[ varName ] );
+								filRow["Owner"] = (string)"";
+								filRow["OwnerLink"] = varName;
+							}
 							// A variable value must name a field in objCompons. If it does not, a
 							// modeling exception is raised with the control name.
-							if( objCompons.Contains( varName ) )
+							else if( objCompons.Contains( varName ) )
 							{
 								BrabevexField objFld = objCompons[ varName ] as BrabevexField;
 								objFld.GetFilterValues( filRow );
