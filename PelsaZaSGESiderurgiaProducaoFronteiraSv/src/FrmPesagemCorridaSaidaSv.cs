@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using Brabevex.Collections;
+using Brabevex.Event;
 using Brabevex.Flow;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.ControleSv;
@@ -33,6 +35,16 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 				default: return base.ProcessOperation(methodName, parameters);
 			}
 			return BrabevexRemoteMethod.MountReturnedSet(valor, brabevexThread);
+		}
+
+		/// <summary>A new weighing is numbered in its corrida, as on 145 (FrmPesagemCorridaSv.NumerarNova).</summary>
+		public override int UpdateObjectTree(DataSet objTree, DataRow rootNode, DataRow parentNode, BrabevexPersistentObject parentObj,
+			TELOSOBJECT_EVENT_TYPE parentEventType, object parentPK, BrabevexHashTable processedNodes,
+			out TELOSOBJECT_EVENT_TYPE rootEventType, out object rootPK, out string rootPKProp, ref object customPar)
+		{
+			FrmPesagemCorridaSv.NumerarNova(brabevexPb, rootNode);
+			return base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
+				out rootEventType, out rootPK, out rootPKProp, ref customPar);
 		}
 
 		/// <summary>The number of the current company's latest open lot that is no finished-product lot (126 asks it on New: corridas not yet

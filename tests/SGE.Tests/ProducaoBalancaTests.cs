@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Brabevex.Client.Component;
@@ -15,7 +16,8 @@ using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 
 namespace SGE.Tests
 {
-	/// <summary>Issue 15 (session 9): a PLC grid row form undone as the user undoes it; 152's exit weighing saved.</summary>
+	/// <summary>Issue 15 (session 9): a PLC grid row form undone as the user undoes it; 152's exit weighing saved; (session 10) a corrida's
+	/// weighings numbered in it.</summary>
 	public class ProducaoBalancaTests
 	{
 		[Fact]
@@ -81,6 +83,33 @@ namespace SGE.Tests
 				}
 				finally {
 					pb.ExecuteNonQuery("delete from ticketspas where autoid = @p0", id);
+				}
+			}
+		}
+
+		[Fact]
+		public void ANewWeighingOf145Or146TakesTheNextNumberOfItsCorrida()
+		{
+			using (BrabevexBoundaryBroker boundary = RegistroTeste.Boundary())
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null))) {
+				int corrida = Convert.ToInt32(pb.ExecuteQuery("insert into corridas (data) values (current_date) returning autoid").Rows[0][0]);
+				try {
+					foreach (string tela in new string[] { "FrmPesagemCorrida", "FrmPesagemCorridaSaida" }) {
+						string[] frm = { "", tela, "PelsaZa.SGE.Siderurgia.Producao.Fronteira", tela, "", tela == "FrmPesagemCorrida" ? "1928" : "2444", "PesagemCorrida" };
+						DataSet tree = boundary.MountObjectTree(new string[] { "PesagemCorrida", "0", "PelsaZa.SGE.Entidade.PesagemCorrida" }, frm, null);
+						tree.Tables.Remove("CustomValue");
+						DataTable tabela = tree.Tables["PesagemCorrida"];
+						tabela.Columns.Add("BrabevexObj_Ev", typeof(short));
+						tabela.Rows.Add(tabela.NewRow());
+						tabela.Rows[0]["CorridaPesagem"] = corrida;
+						tabela.Rows[0]["BrabevexObj_Ev"] = (short)1;
+						Assert.Null(RegistroTeste.Erro(boundary.UpdateObjectTree(tree, new string[] { "PesagemCorrida", "0", "PesagemCorrida", "0" }, frm, "", null)));
+					}
+					Assert.Equal("1 2", string.Join(" ", pb.ExecuteQuery("select numeropesagem from pesagenscorrida where corridapesagem = @p0 order by autoid", corrida)
+						.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0]))));
+				}
+				finally {
+					pb.ExecuteNonQuery("delete from pesagenscorrida where corridapesagem = @p0; delete from corridas where autoid = @p0", corrida);
 				}
 			}
 		}
