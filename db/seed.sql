@@ -890,6 +890,9 @@ insert into situacoesosmanutencao (situacao, descricao) select v.s, v.d from (va
 -- prod15 (session 4): message of 039 ActTransferenciaCorridaLote (checked corridas above the lot's unclassified balance)
 insert into brabevex_message (module, number, text) select 'ActTransferirLote', 1, 'O total das corridas selecionadas é maior que o saldo do lote sem classificação'
   where not exists (select 1 from brabevex_message where module = 'ActTransferirLote' and number = 1);
+-- prd10a (session 10): 039's refusal when no corrida is checked (it showed "ActTransferirCorrida 1")
+insert into brabevex_message (module, number, text) select 'ActTransferirCorrida', 1, 'Marque as corridas que irão para o lote'
+  where not exists (select 1 from brabevex_message where module = 'ActTransferirCorrida' and number = 1);
 -- cart12 (session 5): 147 FrmPropostaVendaUnidade from the Carteira's Cadastros (code 758: a handler of 224 with no row before)
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (758, 239, 'Proposta Venda Unidade', 7, 'SGE', 'PelsaZa.SGE.CarteiraClientes.Fronteira', 'FrmPropostaVendaUnidade', '') on conflict do nothing;
 -- prod15 (session 5): 126 FrmLoteProducao / SelLoteProducao under Produção dos Fornos; its refusal of a lot number already used in the company
@@ -1011,8 +1014,8 @@ insert into brabevex_message (module, number, text) values
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1477, 1969, 'Serie Nota Fiscal', 18, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'FrmSerieNotaFiscal', '') on conflict do nothing;
 -- sup16 (session 8): the asset movements register (FrmMovimento, frm:417) that 090's disabled Localização field names; 224's mn1340
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1340, 218, 'Movimento de Aplicacao Patrimonial', 5, 'SGE', 'PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira', 'FrmMovimento', '') on conflict do nothing;
--- carv14 (session 8): the seeded login's responsible (code = login), the default of the gate and scale screens' operator fields (160/164/115 New)
-insert into responsaveis (codigo, nome) select 'admin', 'Administrador' where not exists (select 1 from responsaveis where codigo = 'admin');
+-- carv14 (session 8): the seeded login's responsible (code = login; adm10: its user is the login, the session's responsible), the default of the gate and scale screens' operator fields (160/164/115 New)
+insert into responsaveis (codigo, nome, usuario) select 'admin', 'Administrador', autoid from brabevex_user where userid = 'admin' and not exists (select 1 from responsaveis where codigo = 'admin');
 -- prod15 (session 8): messages 145 FrmPesagemCorrida / 146 FrmPesagemCorridaSaida raise by number (package FrmPesagemCorrida)
 insert into brabevex_message (module, number, text) select 'FrmPesagemCorrida', v.n, v.t from (values
   (1, 'O peso bruto é menor que a tara'), (3, 'Tara inválida'), (4, 'A tara deve ser menor que o peso bruto'),
@@ -1021,6 +1024,9 @@ insert into brabevex_message (module, number, text) select 'FrmPesagemCorrida', 
 -- prod15 (session 8): the scale screens need the session company's charcoal configuration (TicketBalancaSv.ConfiguracaoBalanca)
 insert into brabevex_message (module, number, text) select 'c-ProducaoSv', 2, 'A empresa não tem a configuração do carvão (Controle de Carvão > Cadastros > Configuracao do Carvao):'
   where not exists (select 1 from brabevex_message where module = 'c-ProducaoSv' and number = 2);
+-- prd10b (session 10): the production reports' refusals (reversed dates, filters the data does not record)
+insert into brabevex_message (module, number, text) select 'c-ProducaoSv', 3, 'O relatório não pode ser gerado:'
+  where not exists (select 1 from brabevex_message where module = 'c-ProducaoSv' and number = 3);
 -- prod15a (session 9): messages 152 FrmSaidaProdutoAcabado raises by number (TicketPACl; f-Siderurgia 11: Gravar without a lot), shown as bare codes
 insert into brabevex_message (module, number, text) select v.module, v.number, v.text from (values
   ('TicketPACl', 3, 'Motorista inválido'), ('TicketPACl', 4, 'Cliente inválido'), ('TicketPACl', 5, 'Transportador inválido'),

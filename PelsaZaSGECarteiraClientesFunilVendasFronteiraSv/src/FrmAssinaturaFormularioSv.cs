@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Text;
 using Brabevex.Collections;
 using Brabevex.Event;
 using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence;
+using PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade;
 using PelsaZa.SGE.ControleSv;
 
@@ -13,7 +13,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 {
 	/// <summary>
 	/// Server side of FrmAssinaturaFormulario: the funnel (generic form) shown with the interested person's name (Nome: the funnel's own, else the prospect's or a co-applicant's), the
-	/// development's NumeroAPF, the sale's ContratoNumero/ContratoData and the funnel's notes (SumarioRelato, newest first)
+	/// development's NumeroAPF, the sale's ContratoNumero/ContratoData and the funnel's notes (SumarioRelato)
 	/// and its appointments (AgendamentosFunil) for the appointment grids;
 	/// a note typed in InsercaoRelato is registered (RelatoFunilVenda, today, by the session's responsible) when the funnel is saved.
 	/// </summary>
@@ -54,15 +54,12 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 			tabela.AcceptChanges();
 		}
 
-		/// <summary>The funnel's notes, newest first, one a line ("dd/MM/yyyy HH:mm - text").</summary>
+		/// <summary>The funnel's notes as 053's ControleRelatoFunil sums them up (author, date and time, then the text; oldest first).</summary>
 		internal static string SumarioRelato(BrabevexPersistenceBroker pb, object idFunil)
 		{
-			StringBuilder sumario = new StringBuilder();
-			foreach (DataRow relato in pb.ExecuteQuery("select datarelato, horarelato, conteudorelato from relatosfunisvendas where funilrelato = @p0 " +
-				"order by datarelato desc, horarelato desc, autoid desc", idFunil).Rows)
-				sumario.Append(Convert.ToDateTime(relato["datarelato"]).ToString("dd/MM/yyyy")).Append(' ').Append(relato["horarelato"]).Append(" - ")
-					.Append(relato["conteudorelato"]).Append(Environment.NewLine);
-			return sumario.ToString();
+			FunilVendaEmpreendimento funil = new FunilVendaEmpreendimento(pb);
+			funil.Load(Convert.ToInt32(idFunil));
+			return new ControleRelatoFunil(pb).ObterSumarioRelato(funil);
 		}
 
 		public override int UpdateObjectTree(DataSet objTree, DataRow rootNode, DataRow parentNode, BrabevexPersistentObject parentObj,
@@ -75,7 +72,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 			return gravados;
 		}
 
-		/// <summary>Registers the note typed in the funnel row's InsercaoRelato (today, by the session's responsible) once the funnel is saved.</summary>
+		/// <summary>Registers the note typed in the funnel row's InsercaoRelato (ControleRelatoFunil: today, by the session's responsible) once the funnel is saved.</summary>
 		internal static void IncluirRelato(BrabevexPersistenceBroker brabevexPb, DataRow rootNode, object rootPK, TELOSOBJECT_EVENT_TYPE rootEventType)
 		{
 			string texto = rootNode.Table.Columns.Contains("InsercaoRelato") ? Convert.ToString(rootNode["InsercaoRelato"]).Trim() : "";
@@ -83,14 +80,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 			{
 				FunilVendaEmpreendimento funil = new FunilVendaEmpreendimento(brabevexPb);
 				funil.Load(Convert.ToInt32(rootPK));
-				RelatoFunilVenda relato = new RelatoFunilVenda(brabevexPb);
-				relato.CreateNew();
-				relato.FunilRelato = funil;
-				relato.RelatorResponsavel = new ControleResponsavel(brabevexPb).ResponsavelCorrente;
-				relato.DataRelato = DateTime.Today;
-				relato.HoraRelato = DateTime.Now.ToString("HH:mm");
-				relato.ConteudoRelato = texto;
-				relato.Update();
+				new ControleRelatoFunil(brabevexPb).IncluirRelato(funil, texto);
 			}
 		}
 	}

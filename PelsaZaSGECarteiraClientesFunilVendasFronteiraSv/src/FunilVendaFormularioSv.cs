@@ -20,12 +20,17 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 			AddChildCollection("ProponentesFunil", typeof(ProponenteFunilVenda), ProponenteFunilVenda.FunilVendaProponente_Name);
 		}
 
-		/// <summary>The screens' Numero and EmpresaFunil are required with no field to type them: a new funnel gets the next number and the current company.</summary>
+		/// <summary>
+		/// The screens' Numero, EmpresaFunil, DataRegistro and HoraRegistro are required with no field to type them: a new funnel gets the next number,
+		/// the current company and the date and time it is made (as 167 gives them).
+		/// </summary>
 		protected override void AddTableColumns(DataTable table, BrabevexHashTable types, BrabevexHashTable links)
 		{
 			base.AddTableColumns(table, types, links);
 			table.Columns[FunilVendaEmpreendimento.Numero_Name].ExtendedProperties["DValue"] = ProximoNumero();
 			table.Columns[FunilVendaEmpreendimento.EmpresaFunil_Name].ExtendedProperties["DValue"] = brabevexThread.Session.CustomValue["EmpresaCorrente"];
+			table.Columns[FunilVendaEmpreendimento.DataRegistro_Name].ExtendedProperties["DValue"] = DateTime.Today;
+			table.Columns[FunilVendaEmpreendimento.HoraRegistro_Name].ExtendedProperties["DValue"] = DateTime.Now.ToShortTimeString();
 			ColunasRelato(table);
 		}
 

@@ -10,15 +10,17 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 {
 	/// <summary>
 	/// Server side of SelFunilVendaEmpreendimento: the funnels (generic form) with the interested person's data the screen
-	/// searches and lists besides the funnel's own: Nome, Telefone, CNP, Email (the funnel's own, else the prospect's, else a proponent's), and
+	/// searches and lists besides the funnel's own: Nome, Telefone, CNP, Email (the funnel's own, else the prospect's, else a proponent's; Telefone is
+	/// searched in any of their phones), and
 	/// FunilSemCorretor (funnels with no broker).
 	/// </summary>
 	public class SelFunilVendaEmpreendimentoSv : BrabevexDataEntrySv
 	{
 		private static readonly string[] CAMPOS = { "Nome", "Telefone", "CNP", "Email", "FunilSemCorretor", "FaseFormulario", "EstiloFiltroFase",
-			"DataInicialAgendamentoVisita", "DataFinalAgendamentoVisita", "Repique", "SomenteIntegracaoPedente", "AcompanhanteInteressado", "VinculoAcompanhante", "EmpresaFunil" };
-		/// <summary>Filters of the screen this server cannot apply (no part tells what they select): refused when set, not ignored.</summary>
-		private static readonly string[] SEM_REGRA = { "Repique", "SomenteIntegracaoPedente", "AcompanhanteInteressado", "VinculoAcompanhante", "EmpresaFunil" };
+			"DataInicialAgendamentoVisita", "DataFinalAgendamentoVisita", "Repique", "SomenteIntegracaoPedente", "EmpresaFunil" };
+		/// <summary>Filters of the screen this server cannot apply (no part tells what they select): refused when set, not ignored. The funnel's own
+		/// fields (AcompanhanteInteressado, VinculoAcompanhante, Repique when ticked) are left to the generic filter.</summary>
+		private static readonly string[] SEM_REGRA = { "SomenteIntegracaoPedente", "EmpresaFunil" };
 
 		public SelFunilVendaEmpreendimentoSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.FunilVendaEmpreendimento") { }
 
@@ -42,6 +44,8 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 						continue;
 					string valor = Convert.ToString(campo.Table.Columns.Contains("PK") ? campo["PK"] : "").Trim();
 					bool marcado = valor.Length > 0 && !"FN0".Contains(valor.Substring(0, 1).ToUpperInvariant());
+					if (nome == "Repique" && marcado)
+						continue;
 					if (Array.IndexOf(SEM_REGRA, nome) >= 0 && marcado)
 					{
 						brabevexThread.Exception.Raise("c-FunilVendasSv", 8, nome);
@@ -66,6 +70,8 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 			DataTable dados = brabevexPb.ExecuteQuery("select f.autoid, f.corretor, coalesce(nullif(f.nome, ''), nullif(p.nome, ''), pe.nome) as nome, " +
 				"coalesce(nullif(f.telefonecelular, ''), nullif(f.telefonecelularalternativo, ''), nullif(f.telefonecomercial, ''), nullif(f.telefoneresidencial, ''), " +
 				"nullif(p.telefonecelular, ''), nullif(p.telefonecomercial, ''), nullif(p.telefoneresidencial, ''), pe.telefonemovel1) as telefone, " +
+				"concat_ws('|', f.telefonecelular, f.telefonecelularalternativo, f.telefonecomercial, f.telefoneresidencial, p.telefonecelular, p.telefonecomercial, " +
+				"p.telefoneresidencial, pe.telefonemovel1) as telefones, " +
 				"coalesce(nullif(f.cnp, ''), pe.cnp) as cnp, coalesce(nullif(f.email, ''), nullif(p.email, ''), pe.email) as email from funisvendasempreendimentos f left join prospeccoes p on p.autoid = f.prospeccaofunil " +
 				"left join lateral (select x.nome, x.cnp, x.email, x.telefonemovel1 from proponentesfunisvendas pf join pessoas x on x.autoid = pf.pessoaproponente " +
 				"where pf.funilvendaproponente = f.autoid order by pf.autoid limit 1) pe on true where f.autoid = any(@p0)", ids.ToArray());
@@ -141,7 +147,8 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 					case "Telefone":
 					case "CNP":
 						string digitos = Regex.Replace(filtro.Value, "[^0-9]", "");
-						if (digitos.Length > 0 && Regex.Replace(Convert.ToString(dado[filtro.Key.ToLowerInvariant()]), "[^0-9]", "").IndexOf(digitos) < 0)
+						if (digitos.Length > 0 && !Array.Exists(Convert.ToString(dado[filtro.Key == "Telefone" ? "telefones" : "cnp"]).Split('|'),
+							valor => Regex.Replace(valor, "[^0-9]", "").IndexOf(digitos) >= 0))
 							return false;
 						break;
 					case "FunilSemCorretor":

@@ -156,30 +156,6 @@ namespace SGE.Tests
 			return set != null && form.Thread.Exception.Number == 0;
 		}
 
-		/// <summary>Closes the modal boxes the action opens and returns their texts.</summary>
-		private static List<string> Responder(Action action)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += delegate
-				{
-					List<Form> abertos = new List<Form>();
-					foreach (Form form in Application.OpenForms)
-						abertos.Add(form);
-					foreach (Form form in abertos)
-						if (form.Modal && !form.InvokeRequired)
-						{
-							mensagens.Add(Textos(form));
-							form.DialogResult = DialogResult.Cancel;
-						}
-				};
-				timer.Start();
-				action();
-			}
-			return mensagens;
-		}
-
 		[Fact]
 		public void ActImportacaoDeApuracaoImportsTheExportEntriesOfTheRangeAndRecordsTheImport()
 		{

@@ -18,6 +18,7 @@ using Xunit;
 using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
 using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -219,44 +220,6 @@ namespace SGE.Tests
 			Assert.Contains("Aluguel B7C", Convert.ToString(((DataRow)Assert.Single(navegacao.Tables["Documentos"].Rows))["Documento"]));
 		}
 
-		/// <summary>Runs action; the first modal search is handed to naBusca, any other modal box is cancelled and its text returned.</summary>
-		private static List<string> Responder(Action action, Action<Form> naBusca = null)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
-						if (form.Modal && !form.InvokeRequired)
-						{
-							if (form is IFrmBrabevexSearch && naBusca != null)
-							{
-								Action<Form> busca = naBusca;
-								naBusca = null;
-								busca(form);
-							}
-							else
-							{
-								mensagens.Add(Textos(form));
-								form.DialogResult = DialogResult.Cancel;
-							}
-						}
-				};
-				timer.Start();
-				action();
-			}
-			return mensagens;
-		}
-
-		private static string Textos(Control parent)
-		{
-			string text = parent.Text;
-			foreach (Control child in parent.Controls)
-				text += " " + Textos(child);
-			return text.Trim();
-		}
-
 		private static bool Digitar(Form frm, string campo, string texto)
 		{
 			TextBox caixa = (TextBox)frm.Controls.Find("cpo" + campo, true)[0];
@@ -276,7 +239,7 @@ namespace SGE.Tests
 			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
 			thread.OpenSession("admin", "admin", "");
 			IFrmBrabevex opened = null;
-			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", Convert.ToString(row["assembly"]), Convert.ToString(row["namespace"]),
+			ResponderBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", Convert.ToString(row["assembly"]), Convert.ToString(row["namespace"]),
 				Convert.ToString(row["classname"])), ref opened, "", 1132, thread); }, sel => ((SelBanco)sel).dgBrabevexObjs_New_Click(null, EventArgs.Empty));
 			FrmBanco frm = Assert.IsType<FrmBanco>(opened);
 			try

@@ -332,32 +332,6 @@ namespace SGE.Tests
 			form.GetType().GetMethod(handler).Invoke(form, new object[] { sender, e });
 		}
 
-		/// <summary>Runs action while a timer closes the screen's own search (as its Voltar button does) and notes the message boxes.</summary>
-		private static List<string> Responder(Action action)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
-						if (form.Modal && !form.InvokeRequired)
-						{
-							if (form.GetType().Name.StartsWith("Sel"))
-								Invoke(form, "btnBrabevexClose_Click", null, EventArgs.Empty);
-							else
-							{
-								mensagens.Add(Textos(form));
-								form.DialogResult = DialogResult.Cancel;
-							}
-						}
-				};
-				timer.Start();
-				action();
-			}
-			return mensagens;
-		}
-
 		private static void Digitar(Form frm, string control, string text)
 		{
 			Control field = frm.Controls.Find(control, true)[0];
@@ -400,17 +374,17 @@ namespace SGE.Tests
 			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
 			thread.OpenSession("admin", "admin", "");
 			IFrmBrabevex opened = null;
-			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.Bancos.Fronteira", "FrmDocumentoBancos"), ref opened, "", 1200, thread); });
+			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.Bancos.Fronteira", "FrmDocumentoBancos"), ref opened, "", 1200, thread); });
 			FrmDocumentoBancos frm = Assert.IsType<FrmDocumentoBancos>(opened);
 			try
 			{
 				frm.Show();
 				frm.btnBrabevexNew_Click(null, EventArgs.Empty);
-				List<string> mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				List<string> mensagens = ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
 				Assert.Contains(mensagens, m => m.Contains("Campo obrigatório não preenchido"));
 				Assert.Equal(29, thread.Exception.Number);
 
-				List<string> avisos = Responder(delegate
+				List<string> avisos = ResponderFechandoBusca(delegate
 				{
 					Digitar(frm, "cpoContaCaixaDocumento", conta.Codigo);
 					Digitar(frm, "cpoTipo", curto);
@@ -425,7 +399,7 @@ namespace SGE.Tests
 				});
 				Assert.True(avisos.Count == 0, string.Join(" | ", avisos));
 				thread.Exception.Clear();
-				avisos = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				avisos = ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
 				Assert.True(avisos.Count == 0, string.Join(" | ", avisos));
 				DataTable gravado = pb.ExecuteQuery("select valor, historico, operacao, contacaixadocumento, tipo from documentosbancos where numero = @p0", codigo);
 				DataRow linha = (DataRow)Assert.Single(gravado.Rows);

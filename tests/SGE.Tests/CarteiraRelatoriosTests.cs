@@ -142,37 +142,5 @@ namespace SGE.Tests
 				}
 			}
 		}
-
-		/// <summary>Runs the action, closing each modal box that it shows; returns their texts (and an exception's message).</summary>
-		private static List<string> Responder(Action action)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 100 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-						if (form.Modal && !form.InvokeRequired && form.DialogResult == DialogResult.None)
-						{
-							mensagens.Add(Textos(form));
-							form.DialogResult = DialogResult.Cancel;
-						}
-				};
-				timer.Start();
-				try
-				{
-					action();
-				}
-				catch (Exception e)
-				{
-					mensagens.Add(e.Message);
-				}
-				finally
-				{
-					timer.Stop();
-				}
-			}
-			return mensagens;
-		}
 	}
 }

@@ -16,6 +16,7 @@ using PelsaZa.SGE.Fronteira;
 using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
 using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -192,32 +193,6 @@ namespace SGE.Tests
 			form.GetType().GetMethod(handler).Invoke(form, new object[] { sender, e });
 		}
 
-		/// <summary>Runs action while a timer closes the screen's own search (as its Voltar button does) and notes the message boxes.</summary>
-		private static List<string> Responder(Action action, DialogResult answer = DialogResult.Cancel)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
-						if (form.Modal && !form.InvokeRequired)
-						{
-							if (form.GetType().Name.StartsWith("Sel"))
-								Invoke(form, "btnBrabevexClose_Click", null, EventArgs.Empty);
-							else
-							{
-								mensagens.Add(Texts(form));
-								form.DialogResult = answer;
-							}
-						}
-				};
-				timer.Start();
-				action();
-			}
-			return mensagens;
-		}
-
 		private static string Texts(Control parent)
 		{
 			string text = parent.Text;
@@ -248,13 +223,13 @@ namespace SGE.Tests
 			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
 			thread.OpenSession("admin", "admin", "");
 			IFrmBrabevex opened = null;
-			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Fronteira", "FrmMotorista"), ref opened, "", 756, thread); });
+			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Fronteira", "FrmMotorista"), ref opened, "", 756, thread); });
 			FrmMotorista frm = Assert.IsType<FrmMotorista>(opened);
 			try
 			{
 				frm.Show();
 				frm.btnBrabevexNew_Click(null, EventArgs.Empty);
-				List<string> mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				List<string> mensagens = ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
 				Assert.Contains(mensagens, m => m.Contains("Campo obrigatório não preenchido") && m.Contains("Pessoa"));
 				Assert.Equal(29, thread.Exception.Number);
 
@@ -263,7 +238,7 @@ namespace SGE.Tests
 				Digitar(frm, "cpoCNH", cnh);
 				Digitar(frm, "cpoCursoMOPP", "MOPP-T");
 				thread.Exception.Clear();
-				Assert.Empty(Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); }));
+				Assert.Empty(ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); }));
 				Assert.Equal(0, thread.Exception.Number);
 
 				DataTable found = Search("PessoaMotorista", pessoa);
@@ -330,7 +305,7 @@ namespace SGE.Tests
 		{
 			ClientThread thread = LoggedThread();
 			IFrmBrabevex opened = null;
-			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.OfficeManager.Fronteira", "FrmConfiguracaoOfficeManager"), ref opened, "", 757, thread); });
+			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.OfficeManager.Fronteira", "FrmConfiguracaoOfficeManager"), ref opened, "", 757, thread); });
 			PelsaZa.OfficeManager.Fronteira.FrmConfiguracaoOfficeManager frm = Assert.IsType<PelsaZa.OfficeManager.Fronteira.FrmConfiguracaoOfficeManager>(opened);
 			try
 			{
@@ -339,7 +314,7 @@ namespace SGE.Tests
 				Marcar(frm, "cpoPermissaoIE", true);
 				Marcar(frm, "cpoPermissaoIM", false);
 				thread.Exception.Clear();
-				Assert.Empty(Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); }));
+				Assert.Empty(ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); }));
 				Assert.Equal(0, thread.Exception.Number);
 			}
 			finally
@@ -403,7 +378,7 @@ namespace SGE.Tests
 			}
 			ClientThread thread = LoggedThread();
 			IFrmBrabevex opened = null;
-			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "FrmCredor", "PelsaZa.SGE.Fronteira", "SelCredor", "", "frm:275", "Credor"), ref opened, "", 0, thread); });
+			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "FrmCredor", "PelsaZa.SGE.Fronteira", "SelCredor", "", "frm:275", "Credor"), ref opened, "", 0, thread); });
 			SelCredor sel = Assert.IsType<SelCredor>(opened);
 			try
 			{
@@ -486,7 +461,7 @@ namespace SGE.Tests
 			int pessoaCnp = PessoaComCnp("11222333000181");
 			ClientThread thread = LoggedThread();
 			IFrmBrabevex opened = null;
-			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "FrmCredor", "PelsaZa.SGE.Fronteira", "FrmCredor", "", "frm:275", "Credor"), ref opened, "", 0, thread); });
+			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "FrmCredor", "PelsaZa.SGE.Fronteira", "FrmCredor", "", "frm:275", "Credor"), ref opened, "", 0, thread); });
 			FrmCredor frm = Assert.IsType<FrmCredor>(opened);
 			try
 			{
@@ -496,7 +471,7 @@ namespace SGE.Tests
 				Digitar(frm, "cpoPessoaCredor", Convert.ToString(pessoaCnp));
 				Digitar(frm, "cpoConta", "12345-6");
 				thread.Exception.Clear();
-				string erros = string.Join("|", Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); }));
+				string erros = string.Join("|", ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); }));
 				Assert.True(erros.Length == 0, erros);
 				Assert.Equal(0, thread.Exception.Number);
 			}

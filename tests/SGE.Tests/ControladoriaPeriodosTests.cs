@@ -142,7 +142,7 @@ namespace SGE.Tests
 			DataRow row = (DataRow)Assert.Single(pb.ExecuteQuery("select assembly, namespace, classname, classcompl from brabevex_level where code = @p0", menu).Rows);
 			Assert.NotNull(typeof(PelsaZa.SGE.Aplicacao.SGE).GetMethod("mn" + menu + "_Click"));
 			IFrmBrabevex frm = null;
-			List<string> mensagens = Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", Convert.ToString(row["assembly"]),
+			List<string> mensagens = ResponderBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", Convert.ToString(row["assembly"]),
 				Convert.ToString(row["namespace"]), Convert.ToString(row["classname"]), Convert.ToString(row["classcompl"])), ref frm, "", menu, thread); }, naBusca);
 			Assert.True(frm is T, "[" + thread.Exception.Package + "," + thread.Exception.Number + "] " + thread.Exception.FullDescription + string.Join("|", mensagens));
 			((Form)frm).Show();
@@ -157,36 +157,6 @@ namespace SGE.Tests
 			System.ComponentModel.CancelEventArgs e = new System.ComponentModel.CancelEventArgs();
 			Responder(delegate { typeof(Control).GetMethod("OnValidating", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(caixa, new object[] { e }); });
 			return !e.Cancel;
-		}
-
-		/// <summary>Runs action; a modal search shown meanwhile is handed to naBusca, any other modal box gets resposta and its text is returned.</summary>
-		private static List<string> Responder(Action action, Action<Form> naBusca = null, DialogResult resposta = DialogResult.Cancel)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(Formularios()))
-						if (form.Modal && !form.InvokeRequired)
-						{
-							if (form.GetType().Name.StartsWith("SelPeriodo") && naBusca != null)
-							{
-								Action<Form> busca = naBusca;
-								naBusca = null;
-								busca(form);
-							}
-							else
-							{
-								mensagens.Add(Textos(form));
-								form.DialogResult = resposta;
-							}
-						}
-				};
-				timer.Start();
-				action();
-			}
-			return mensagens;
 		}
 
 		private static IEnumerable<Form> Formularios()
@@ -296,7 +266,7 @@ namespace SGE.Tests
 			Gravar(frm, thread);
 
 			List<string> achados = new List<string>();
-			Responder(delegate { frm.btnBrabevexSearch_Click(null, EventArgs.Empty); }, sel =>
+			ResponderBusca(delegate { frm.btnBrabevexSearch_Click(null, EventArgs.Empty); }, sel =>
 			{
 				TextBox caixa = (TextBox)sel.Controls.Find("cpoDescricao", true)[0];
 				caixa.Text = "ECF PF8%";

@@ -177,36 +177,9 @@ namespace SGE.Tests
 		{
 			bool agendado, sucesso;
 			DataSet set = null;
-			List<string> mensagens = Responder(delegate { form.ExecutePre(); form.Execute(out agendado, out sucesso, out set); }, "");
+			List<string> mensagens = Responder(delegate { form.ExecutePre(); form.Execute(out agendado, out sucesso, out set); });
 			resultado = set;
 			return set != null || mensagens.Count == 0 && form.Thread.Exception.Number == 0;
-		}
-
-		/// <summary>Closes the modal boxes the action opens and returns their texts.</summary>
-		private static List<string> Responder(Action action, string nada = "")
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(Formularios()))
-						if (form.Modal && !form.InvokeRequired)
-						{
-							mensagens.Add(Textos(form));
-							form.DialogResult = DialogResult.Cancel;
-						}
-				};
-				timer.Start();
-				action();
-			}
-			return mensagens;
-		}
-
-		private static IEnumerable<Form> Formularios()
-		{
-			foreach (Form form in Application.OpenForms)
-				yield return form;
 		}
 
 		private string Visualizar(BrabevexReportForm form, out List<string> mensagens)

@@ -476,7 +476,7 @@ namespace SGE.Tests
 			users.FilterByCode("admin");
 			users.LoadSet();
 			BrabevexUser admin = users.CurrentObject;
-			Responsavel resp = Novo(new Responsavel(pb), r => { r.Codigo = "R1"; r.Nome = "Operador"; r.Usuario = admin; });
+			Responsavel resp = new ControleResponsavel(pb).ObterResponsavel("admin");
 			BrabevexRole papel = Novo(new BrabevexRole(pb), r => r.Name = "Balanca");
 			BrabevexRole outro = Novo(new BrabevexRole(pb), r => r.Name = "Outro");
 			Novo(new BrabevexUserRole(pb), ur => { ur.UserRole = admin; ur.Role = papel; });

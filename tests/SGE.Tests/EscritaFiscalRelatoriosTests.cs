@@ -239,26 +239,6 @@ namespace SGE.Tests
 			return frm as T;
 		}
 
-		private static List<string> Responder(Action action)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(Formularios()))
-						if (form.Modal && !form.InvokeRequired)
-						{
-							mensagens.Add(Textos(form));
-							form.DialogResult = DialogResult.Cancel;
-						}
-				};
-				timer.Start();
-				action();
-			}
-			return mensagens;
-		}
-
 		private static IEnumerable<Form> Formularios()
 		{
 			foreach (Form form in Application.OpenForms)

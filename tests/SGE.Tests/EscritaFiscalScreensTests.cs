@@ -115,7 +115,7 @@ namespace SGE.Tests
 			thread.Session.CustomValue["EmpresaCorrente"] = EMPRESA;
 			IFrmBrabevex frm = null;
 			ClientThread t = thread;
-			List<string> mensagens = Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", ns, typeof(T).Name), ref frm, "", menu, t); });
+			List<string> mensagens = ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", ns, typeof(T).Name), ref frm, "", menu, t); });
 			Assert.True(frm is T, "[" + thread.Exception.Package + "," + thread.Exception.Number + "] " + thread.Exception.FullDescription);
 			Assert.True(mensagens.Count == 0, String.Join(" | ", mensagens.ToArray()));
 			return frm as T;
@@ -131,41 +131,9 @@ namespace SGE.Tests
 		{
 			bool agendado, sucesso = false;
 			DataSet set = null;
-			Responder(delegate { form.ExecutePre(); form.Execute(out agendado, out sucesso, out set); });
+			ResponderFechandoBusca(delegate { form.ExecutePre(); form.Execute(out agendado, out sucesso, out set); });
 			resultado = set;
 			return sucesso;
-		}
-
-		/// <summary>Closes the modal boxes the action opens and returns their texts.</summary>
-		private static List<string> Responder(Action action)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(Formularios()))
-						if (form.Modal && !form.InvokeRequired)
-						{
-							if (form.GetType().Name.StartsWith("Sel"))
-							{
-								form.GetType().GetMethod("btnBrabevexClose_Click").Invoke(form, new object[] { null, EventArgs.Empty });
-								continue;
-							}
-							mensagens.Add(Textos(form));
-							form.DialogResult = DialogResult.Cancel;
-						}
-				};
-				timer.Start();
-				action();
-			}
-			return mensagens;
-		}
-
-		private static IEnumerable<Form> Formularios()
-		{
-			foreach (Form form in Application.OpenForms)
-				yield return form;
 		}
 
 		/// <summary>The error the refused run left, as the screen shows it.</summary>
@@ -321,7 +289,7 @@ namespace SGE.Tests
 			{
 				frm.Show();
 				frm.btnBrabevexNew_Click(null, EventArgs.Empty);
-				List<string> mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				List<string> mensagens = ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
 				Assert.Contains(mensagens, m => m.Contains("[BrabevexCl,29]"));
 				Assert.StartsWith("Campo obrigatório não preenchido", thread.Exception.FullDescription);
 				DigitarCampo(frm, "cpoPeriodoAproveitador", atual.AutoId.ToString());
@@ -329,11 +297,11 @@ namespace SGE.Tests
 				DigitarCampo(frm, "cpoValorTotalCreditoAproveitado", "150,00");
 				DigitarCampo(frm, "cpoImposto", "PIS");
 				thread.Exception.Clear();
-				mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				mensagens = ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
 				Assert.Contains(mensagens, m => m.Contains("Tipo de Crédito"));
 				DigitarCampo(frm, "cpoTipoCreditoAproveitado", "Crédito FS9");
 				thread.Exception.Clear();
-				mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				mensagens = ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
 				Assert.True(mensagens.Count == 0, String.Join(" | ", mensagens.ToArray()));
 				AproveitamentosCreditoPISCOFINS gravados = new AproveitamentosCreditoPISCOFINS(pb);
 				gravados.BrabevexFilterBy(AproveitamentoCreditoPISCOFINS.PeriodoAproveitador_Name, atual.AutoId);
@@ -370,7 +338,7 @@ namespace SGE.Tests
 			{
 				frm.Show();
 				frm.btnBrabevexNew_Click(null, EventArgs.Empty);
-				List<string> mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				List<string> mensagens = ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
 				Assert.Contains(mensagens, m => m.Contains("[BrabevexCl,29]"));
 				DigitarItem(frm, "cpoNFEItem", "90077");
 				DigitarItem(frm, "cpoItemEF", "1");
@@ -382,7 +350,7 @@ namespace SGE.Tests
 				DigitarItem(frm, "cpoValorTotal", "1.000,00");
 				DigitarItem(frm, "cpoAliquotaIPI", "5");
 				thread.Exception.Clear();
-				mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				mensagens = ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
 				Assert.True(mensagens.Count == 0, String.Join(" | ", mensagens.ToArray()));
 				ItensNFEProdutoEF itens = new ItensNFEProdutoEF(pb);
 				itens.FilterByNFEItem(nota.AutoId);
@@ -394,7 +362,7 @@ namespace SGE.Tests
 				Assert.Equal(produto.AutoId, item.MaterialItem.AutoId);
 				frm.btnBrabevexEdit_Click(null, EventArgs.Empty);
 				DigitarItem(frm, "cpoValorTotal", "1.200,00");
-				mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				mensagens = ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
 				Assert.True(mensagens.Count == 0, String.Join(" | ", mensagens.ToArray()));
 				item.Load(item.AutoId);
 				Assert.Equal(1200m, item.ValorTotal);
@@ -428,7 +396,7 @@ namespace SGE.Tests
 				rpt.GetType().GetMethod("MontarResultadoPesquisa", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
 					.Invoke(rpt, new object[] { grade, "TipoDocumento" });
 				Assert.Contains(Linhas(entradas), l => l.Contains("Venda FS9"));
-				List<string> abertas = Responder(delegate { rpt.dgDoctoEntradaOutros_New_Click(null, EventArgs.Empty); });
+				List<string> abertas = ResponderFechandoBusca(delegate { rpt.dgDoctoEntradaOutros_New_Click(null, EventArgs.Empty); });
 				Assert.True(abertas.Count == 1 && abertas[0].StartsWith("Pesquisar Tipo Documento Estoque"), String.Join(" | ", abertas.ToArray()) + thread.Exception.FullDescription);
 			}
 			finally

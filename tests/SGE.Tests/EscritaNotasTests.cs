@@ -117,7 +117,7 @@ namespace SGE.Tests
 			thread.Session.CustomValue["EmpresaCorrente"] = EMPRESA;
 			IFrmBrabevex frm = null;
 			ClientThread t = thread;
-			List<string> mensagens = Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", ns, typeof(T).Name), ref frm, "", menu, t); });
+			List<string> mensagens = ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", ns, typeof(T).Name), ref frm, "", menu, t); });
 			Assert.True(frm is T, "[" + thread.Exception.Package + "," + thread.Exception.Number + "] " + thread.Exception.FullDescription);
 			Assert.True(mensagens.Count == 0, String.Join(" | ", mensagens.ToArray()));
 			return frm as T;
@@ -127,34 +127,9 @@ namespace SGE.Tests
 		{
 			bool agendado, sucesso = false;
 			DataSet set = null;
-			Responder(delegate { form.ExecutePre(); form.Execute(out agendado, out sucesso, out set); });
+			ResponderFechandoBusca(delegate { form.ExecutePre(); form.Execute(out agendado, out sucesso, out set); });
 			resultado = set;
 			return sucesso;
-		}
-
-		private static List<string> Responder(Action action)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(Formularios()))
-						if (form.Modal && !form.InvokeRequired)
-						{
-							if (form.GetType().Name.StartsWith("Sel"))
-							{
-								form.GetType().GetMethod("btnBrabevexClose_Click").Invoke(form, new object[] { null, EventArgs.Empty });
-								continue;
-							}
-							mensagens.Add(Textos(form));
-							form.DialogResult = DialogResult.Cancel;
-						}
-				};
-				timer.Start();
-				action();
-			}
-			return mensagens;
 		}
 
 		private static IEnumerable<Form> Formularios()
@@ -292,8 +267,8 @@ namespace SGE.Tests
 			ClientThread thread;
 			PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira.FrmItemNFSProdutoEF tela =
 				AbrirTela<PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira.FrmItemNFSProdutoEF>("PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira", 2691, out thread);
-			Assert.Empty(Responder(delegate { tela.btnBrabevexNew_Click(null, EventArgs.Empty); }));
-			Responder(delegate { tela.btnBrabevexSave_Click(null, EventArgs.Empty); });
+			Assert.Empty(ResponderFechandoBusca(delegate { tela.btnBrabevexNew_Click(null, EventArgs.Empty); }));
+			ResponderFechandoBusca(delegate { tela.btnBrabevexSave_Click(null, EventArgs.Empty); });
 			Assert.Equal(29, thread.Exception.Number);
 			Assert.StartsWith("Campo obrigatório não preenchido", thread.Exception.FullDescription);
 		}

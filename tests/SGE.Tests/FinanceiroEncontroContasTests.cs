@@ -235,26 +235,6 @@ namespace SGE.Tests
 			Assert.Null(Gravar(tree));
 			Assert.Equal(0, Ler(id).Tables[Linhas].Rows.Count);
 		}
-			/// <summary>Runs action while a timer closes every modal box it opens (the payment screen's search first), keeping their texts.</summary>
-		private static List<string> Responder(Action action)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
-						if (form.Modal)
-						{
-							mensagens.Add(form.GetType().Name);
-							form.DialogResult = DialogResult.Cancel;
-						}
-				};
-				timer.Start();
-				action();
-			}
-			return mensagens;
-		}
 
 		private static object Membro(object alvo, string nome)
 		{

@@ -23,6 +23,7 @@ using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 using ServerApp = Brabevex.Server.Context.BrabevexApplicationContext;
 using ServerSession = Brabevex.Server.Context.BrabevexSessionContext;
 using ServerThread = Brabevex.Server.Context.BrabevexThreadContext;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -64,8 +65,8 @@ namespace SGE.Tests
 		private void Limpar()
 		{
 			pb.ExecuteNonQuery("delete from brabevex_userrole where userrole in (select autoid from brabevex_user where userid = 'p10user');" +
-				"delete from autorizacoescompromissos where autorizante in (select autoid from responsaveis where codigo = 'P10A');" +
-				"delete from responsaveis where codigo in ('P10R', 'P10A'); delete from brabevex_user where userid = 'p10user';" +
+				"delete from autorizacoescompromissos where compromissoautorizacao in (select c.autoid from compromissos c join documentos d on d.autoid = c.documentocompromisso where d.numerodocumento like 'P10-%');" +
+				"delete from responsaveis where codigo = 'P10R'; delete from brabevex_user where userid = 'p10user';" +
 				"delete from brabevex_role where name = 'P10 autorizante'; delete from parametrosinternos where nomeparametro = 'PerfilAutorizanteCodigoBarras';" +
 				"delete from historicosdocumentos where documentohistorico in (select autoid from documentos where numerodocumento like 'P10-%')");
 			pb.ExecuteNonQuery("delete from pagamentos where filtroempresa = 'P10'; delete from prelancscpapuracao where filtroempresa = 'P10';" +
@@ -355,7 +356,6 @@ namespace SGE.Tests
 		[Fact]
 		public void TheCommitmentsLeftToAuthoriseAreAuthorisedWithTheirRowScreen()
 		{
-			pb.ExecuteNonQuery("insert into responsaveis (codigo, nome, usuario) select 'P10A', 'P10 autorizador', autoid from brabevex_user where userid = 'admin'");
 			ClientThread thread;
 			ActAutorizarCompromissos tela = Abrir<ActAutorizarCompromissos>("PelsaZa.SGE.Financeiro.ContasPagar.Fronteira", 263, out thread);
 			try
@@ -392,7 +392,7 @@ namespace SGE.Tests
 					"join autorizacoescompromissos a on a.compromissoautorizacao = c.autoid join responsaveis r on r.autoid = a.autorizante where d.numerodocumento = 'P10-1'").Rows[0];
 				Assert.Equal(500m, Convert.ToDecimal(c[0]));
 				Assert.Equal(true, c[1]);
-				Assert.Equal("P10A", c[3]);
+				Assert.Equal("admin", c[3]);
 				Assert.Empty(grade.Items);
 				// the server refuses more than what is left
 				DataTable linha = new DataTable();
@@ -445,32 +445,6 @@ namespace SGE.Tests
 				"delete from responsaveis where nome = 'P10 admin'");
 		}
 
-		/// <summary>Runs the action, closing the screen's own search (as its Voltar does) and answering other boxes with Cancel; returns their texts.</summary>
-		private static List<string> Responder(Action acao, DialogResult resposta = DialogResult.Cancel)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
-						if (form.Modal && !form.InvokeRequired)
-						{
-							if (form.GetType().Name.StartsWith("Sel"))
-								form.GetType().GetMethod("btnBrabevexClose_Click").Invoke(form, new object[] { null, EventArgs.Empty });
-							else
-							{
-								mensagens.Add(form.Text + ": " + string.Join(" ", ControlTexts(form).ToArray()));
-								form.DialogResult = resposta;
-							}
-						}
-				};
-				timer.Start();
-				acao();
-			}
-			return mensagens;
-		}
-
 		private static void Digitar(Form frm, string campo, string texto, bool aceito = true)
 		{
 			Control controle = frm.Controls.Find(campo, true)[0];
@@ -485,7 +459,7 @@ namespace SGE.Tests
 		{
 			ClientThread t = null;
 			FrmDocumento frm = null;
-			List<string> mensagens = Responder(() => frm = Abrir<FrmDocumento>("PelsaZa.SGE.Financeiro.ContasPagar.Fronteira", 2293, out t));
+			List<string> mensagens = ResponderFechandoBusca(() => frm = Abrir<FrmDocumento>("PelsaZa.SGE.Financeiro.ContasPagar.Fronteira", 2293, out t));
 			thread = t;
 			Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens.ToArray()));
 			frm.Show();
@@ -504,7 +478,7 @@ namespace SGE.Tests
 				try
 				{
 					string natureza = Convert.ToString(Id("select autoid from naturezas where estrutura = 'P10.9'"));
-					List<string> mensagens = Responder(delegate
+					List<string> mensagens = ResponderFechandoBusca(delegate
 					{
 						frm.btnBrabevexNew_Click(null, EventArgs.Empty);
 						Digitar(frm, "cpoCredorDocumento", "P10.1090");
@@ -517,10 +491,10 @@ namespace SGE.Tests
 					});
 					Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens.ToArray()));
 					thread.Exception.Clear();
-					mensagens = Responder(() => frm.btnBrabevexSave_Click(null, EventArgs.Empty));
+					mensagens = ResponderFechandoBusca(() => frm.btnBrabevexSave_Click(null, EventArgs.Empty));
 					Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens.ToArray()));
 					// edited: a new value regenerates the instalments on the server
-					mensagens = Responder(delegate
+					mensagens = ResponderFechandoBusca(delegate
 					{
 						frm.btnBrabevexEdit_Click(frm.Controls.Find("btnBrabevexEdit", true)[0], EventArgs.Empty);
 						Digitar(frm, "cpoValorDocumento", "400");
@@ -531,10 +505,10 @@ namespace SGE.Tests
 					Assert.Equal(400m, Convert.ToDecimal(pb.ExecuteQuery("select sum(c.valor) from compromissos c join documentos d on d.autoid = c.documentocompromisso " +
 						"where d.numerodocumento = 'P10-3'").Rows[0][0]));
 					// deleted: the document is cancelled (kept, with its history), and a cancelled document refuses to be edited
-					mensagens = Responder(() => frm.btnBrabevexDelete_Click(null, EventArgs.Empty), DialogResult.Yes);
-					Assert.Contains("Documento: Yes No", mensagens);
+					mensagens = ResponderFechandoBusca(() => frm.btnBrabevexDelete_Click(null, EventArgs.Empty), DialogResult.Yes);
+					Assert.Contains("Documento Yes No", mensagens);
 					Assert.Equal(true, pb.ExecuteQuery("select cancelado from documentos where numerodocumento = 'P10-3'").Rows[0][0]);
-					mensagens = Responder(() => frm.btnBrabevexEdit_Click(frm.Controls.Find("btnBrabevexEdit", true)[0], EventArgs.Empty));
+					mensagens = ResponderFechandoBusca(() => frm.btnBrabevexEdit_Click(frm.Controls.Find("btnBrabevexEdit", true)[0], EventArgs.Empty));
 					Assert.Contains(mensagens, m => m.Contains("[f-ContasPagar,14]"));
 				}
 				finally
@@ -566,7 +540,7 @@ namespace SGE.Tests
 				FrmDocumento frm = AbrirDocumento(out thread);
 				try
 				{
-					List<string> mensagens = Responder(delegate
+					List<string> mensagens = ResponderFechandoBusca(delegate
 					{
 						frm.btnBrabevexNew_Click(null, EventArgs.Empty);
 						frm.btnBrabevexSave_Click(null, EventArgs.Empty);
@@ -594,7 +568,7 @@ namespace SGE.Tests
 			FrmDocumento frm = AbrirDocumento(out thread);
 			try
 			{
-				Assert.Empty(Responder(delegate
+				Assert.Empty(ResponderFechandoBusca(delegate
 				{
 					frm.btnBrabevexNew_Click(null, EventArgs.Empty);
 					Digitar(frm, "cpoCredorDocumento", "P10.1090");

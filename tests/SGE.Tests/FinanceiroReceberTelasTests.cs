@@ -218,7 +218,7 @@ namespace SGE.Tests
 			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
 			thread.OpenSession("admin", "admin", "");
 			IFrmBrabevex aberta = null;
-			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", Ns, "FrmRecebimento"), ref aberta, "", 0, thread); },
+			ResponderBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", Ns, "FrmRecebimento"), ref aberta, "", 0, thread); },
 				busca => busca.GetType().GetMethod("dgBrabevexObjs_New_Click").Invoke(busca, new object[] { null, EventArgs.Empty }));
 			Form tela = (Form)aberta;
 			Assert.True(tela != null && tela.GetType().Name == "FrmRecebimento", thread.Exception.FullDescription);
@@ -255,36 +255,6 @@ namespace SGE.Tests
 			CancelEventArgs e = new CancelEventArgs();
 			Responder(delegate { typeof(Control).GetMethod("OnValidating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(caixa, new object[] { e }); });
 			Assert.False(e.Cancel, campo + " = " + valor);
-		}
-
-		/// <summary>Runs action; the first modal search is handed to naBusca, any other modal box is closed and its title returned.</summary>
-		private static List<string> Responder(Action action, Action<Form> naBusca = null)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
-						if (form.Modal && !form.InvokeRequired)
-						{
-							if (form is IFrmBrabevexSearch && naBusca != null)
-							{
-								Action<Form> busca = naBusca;
-								naBusca = null;
-								busca(form);
-							}
-							else
-							{
-								mensagens.Add(form.Text);
-								form.DialogResult = DialogResult.Cancel;
-							}
-						}
-				};
-				timer.Start();
-				action();
-			}
-			return mensagens;
 		}
 	}
 }

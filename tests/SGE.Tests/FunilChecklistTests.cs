@@ -118,27 +118,6 @@ namespace SGE.Tests
 			BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filters), "Descricao", "Nenhuma FC", filters);
 			Assert.Empty(boundary.FillObjectTree(filters, null, new string[] { "False", "100", "False", "0" }, Raiz, Busca, "", null).Tables[Raiz[0]].Rows);
 		}
-	
-		/// <summary>Runs action while a timer cancels every modal box it opens (the form's search at level 0), keeping their names.</summary>
-		private static List<string> Responder(Action action)
-		{
-			List<string> abertas = new List<string>();
-			using (Timer timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
-						if (form.Modal)
-						{
-							abertas.Add(form.GetType().Name);
-							form.DialogResult = DialogResult.Cancel;
-						}
-				};
-				timer.Start();
-				action();
-			}
-			return abertas;
-		}
 
 		private static object Membro(object alvo, string nome)
 		{

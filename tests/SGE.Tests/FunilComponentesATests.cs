@@ -328,14 +328,14 @@ namespace SGE.Tests
 			thread.OpenSession("admin", "admin", "");
 			int antes = Id("select count(*) from funisvendasempreendimentos");
 			IFrmBrabevex opened = null;
-			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira", classe), ref opened, "", menu, thread); });
+			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira", classe), ref opened, "", menu, thread); });
 			Form frm = Assert.IsAssignableFrom<Form>(opened);
 			Assert.Equal(classe, frm.GetType().Name);
 			try
 			{
 				frm.Show();
-				Responder(delegate { frm.GetType().GetMethod("btnBrabevexNew_Click").Invoke(frm, new object[] { null, EventArgs.Empty }); });
-				string mensagens = string.Join("|", Responder(delegate { frm.GetType().GetMethod("btnBrabevexSave_Click").Invoke(frm, new object[] { null, EventArgs.Empty }); }));
+				ResponderFechandoBusca(delegate { frm.GetType().GetMethod("btnBrabevexNew_Click").Invoke(frm, new object[] { null, EventArgs.Empty }); });
+				string mensagens = string.Join("|", ResponderFechandoBusca(delegate { frm.GetType().GetMethod("btnBrabevexSave_Click").Invoke(frm, new object[] { null, EventArgs.Empty }); }));
 				Assert.True(mensagens.Contains(recusa), mensagens);
 			}
 			finally
@@ -343,32 +343,6 @@ namespace SGE.Tests
 				frm.Close();
 			}
 			Assert.Equal(antes, Id("select count(*) from funisvendasempreendimentos"));
-		}
-
-		/// <summary>Runs action answering every modal window it opens: a search window is closed, a message is read and dismissed.</summary>
-		private static List<string> Responder(Action action)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
-						if (form.Modal && !form.InvokeRequired)
-						{
-							if (form.GetType().Name.StartsWith("Sel"))
-								form.GetType().GetMethod("btnBrabevexClose_Click").Invoke(form, new object[] { null, EventArgs.Empty });
-							else
-							{
-								mensagens.Add(Textos(form));
-								form.DialogResult = DialogResult.Cancel;
-							}
-						}
-				};
-				timer.Start();
-				action();
-			}
-			return mensagens;
 		}
 	}
 }

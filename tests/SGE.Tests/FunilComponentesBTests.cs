@@ -242,32 +242,6 @@ namespace SGE.Tests
 			return thread;
 		}
 
-		/// <summary>Runs action while a timer closes the screens' own search (as its Voltar button does) and notes the message boxes.</summary>
-		private static List<string> Responder(Action action)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(Application.OpenForms.Cast<Form>()))
-						if (form.Modal && !form.InvokeRequired)
-						{
-							if (form.GetType().Name.StartsWith("Sel"))
-								form.GetType().GetMethod("btnBrabevexClose_Click").Invoke(form, new object[] { null, EventArgs.Empty });
-							else
-							{
-								mensagens.Add(Textos(form));
-								form.DialogResult = DialogResult.Cancel;
-							}
-						}
-				};
-				timer.Start();
-				action();
-			}
-			return mensagens;
-		}
-
 		/// <summary>Each screen opens from its menu row (Vendas > Cadastros) with its controls made and laid out on their tabs.</summary>
 		[Theory]
 		[InlineData("FrmCancelamentoContrato", 676, "cpoObservacaoCancelamento")]
@@ -280,7 +254,7 @@ namespace SGE.Tests
 		{
 			ClientThread thread = LoggedThread();
 			IFrmBrabevex opened = null;
-			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", NS, classe), ref opened, "", menu, thread); });
+			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", NS, classe), ref opened, "", menu, thread); });
 			Form frm = Assert.IsAssignableFrom<Form>(opened);
 			try
 			{
@@ -307,14 +281,14 @@ namespace SGE.Tests
 		{
 			ClientThread thread = LoggedThread();
 			IFrmBrabevex opened = null;
-			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", NS, classe), ref opened, "", menu, thread); });
+			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", NS, classe), ref opened, "", menu, thread); });
 			Form frm = Assert.IsAssignableFrom<Form>(opened);
 			try
 			{
 				frm.Show();
-				Assert.Empty(Responder(delegate { frm.GetType().GetMethod("btnBrabevexNew_Click").Invoke(frm, new object[] { null, EventArgs.Empty }); }));
+				Assert.Empty(ResponderFechandoBusca(delegate { frm.GetType().GetMethod("btnBrabevexNew_Click").Invoke(frm, new object[] { null, EventArgs.Empty }); }));
 				thread.Exception.Clear();
-				List<string> mensagens = Responder(delegate { frm.GetType().GetMethod("btnBrabevexSave_Click").Invoke(frm, new object[] { null, EventArgs.Empty }); });
+				List<string> mensagens = ResponderFechandoBusca(delegate { frm.GetType().GetMethod("btnBrabevexSave_Click").Invoke(frm, new object[] { null, EventArgs.Empty }); });
 				Assert.Contains(mensagens, m => m.Contains("Campo obrigatório não preenchido"));
 				Assert.Equal(29, thread.Exception.Number);
 			}

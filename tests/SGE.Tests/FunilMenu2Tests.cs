@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -118,6 +119,75 @@ namespace SGE.Tests
 				boundary.Dispose();
 			}
 			Assert.True(Convert.ToBoolean(pb.ExecuteQuery("select lancamentofuturo from funisvendasempreendimentos where nome = 'FM2 Elsa'").Rows[0][0]));
+		}
+
+		/// <summary>116's search from its menu row finds funnels by the funnel's own Acompanhante do Interessado and ticked Repique (both were refused as filters with no rule).</summary>
+		[Fact]
+		public void FunnelSearchFiltersByCompanionAndRepique()
+		{
+			pb.ExecuteNonQuery("insert into funisvendasempreendimentos (nome, numero, acompanhanteinteressado, repique) values " +
+				"('FM2 Gil', 990101, 'FM2 Lia Irmã', true), ('FM2 Hugo', 990102, 'FM2 Lia Irmã', false)");
+			string lista = null;
+			List<string> avisos = null;
+			ClientThread thread = new ClientThread(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
+			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
+			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
+			thread.OpenSession("admin", "admin", "");
+			IFrmBrabevex aberta = null;
+			RegistroTeste.ResponderBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", NS, "FrmFunilVendaEmpreendimento"), ref aberta, "", 694, thread); }, busca =>
+			{
+				Control acompanhante = busca.Controls.Find("cpoAcompanhanteInteressado", true)[0], repique = busca.Controls.Find("cpoRepique", true)[0];
+				acompanhante.Text = "FM2 Lia Irmã";
+				((CheckBox)repique).Checked = true;
+				foreach (Control caixa in new Control[] { acompanhante, repique })
+					typeof(Control).GetMethod("OnValidating", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(caixa, new object[] { new System.ComponentModel.CancelEventArgs() });
+				avisos = RegistroTeste.Responder(((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick, form => form == busca);
+				lista = RegistroTeste.Textos(busca.Controls.Find("dgBrabevexObjs", true)[0]);
+				busca.GetType().GetMethod("btnBrabevexClose_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
+			});
+			if (aberta is Form)
+				((Form)aberta).Close();
+			Assert.Empty(avisos);
+			Assert.Contains("FM2 Gil", lista);
+			Assert.DoesNotContain("FM2 Hugo", lista);
+		}
+
+		/// <summary>167's funnel search (SelPesquisaVisitaFunil) finds a funnel by any of its phones, not only the one it lists.</summary>
+		[Fact]
+		public void VisitSearchFindsAFunnelByItsCommercialPhone()
+		{
+			pb.ExecuteNonQuery("insert into funisvendasempreendimentos (nome, numero, telefonecelular, telefonecomercial) values ('FM2 Ivo', 990103, '(31) 91111-2222', '(31) 3333-4444')");
+			DataSet filtros = Brabevex.Flow.BrabevexFilter.MountSet();
+			Brabevex.Flow.BrabevexFilter.CreateSimpleField(Brabevex.Flow.BrabevexFilter.CreateMainRow(filtros), "Telefone", "3333-4444", filtros);
+			BrabevexBoundaryBroker boundary = RegistroTeste.Boundary();
+			try
+			{
+				DataSet achados = boundary.FillObjectTree(filtros, null, new string[] { "False", "100", "False", "0" }, new string[] { "FunilVendaEmpreendimento", "0",
+					"PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.FunilVendaEmpreendimento" }, new string[] { "", "SelPesquisaVisitaFunil", NS, "SelPesquisaVisitaFunil", "", "frm:5174", "FunilVendaEmpreendimento" }, "", null);
+				Assert.Equal("FM2 Ivo", Assert.Single(achados.Tables["FunilVendaEmpreendimento"].Rows.Cast<DataRow>())["Nome"]);
+			}
+			finally
+			{
+				boundary.Dispose();
+			}
+		}
+
+		/// <summary>106 from its menu row: New fills its required, disabled Data/Hora de Registro (no value came, so a new funnel could never be saved).</summary>
+		[Fact]
+		public void ControleOportunidadeNewFillsTheRegistrationDateAndTime()
+		{
+			Form tela = FunilRevisaoTests.Abrir("FrmControleOportunidade", 691);
+			try
+			{
+				tela.Show();
+				RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexNew_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); });
+				Assert.Equal(DateTime.Today, DateTime.Parse(tela.Controls.Find("cpoDataRegistro", true)[0].Text));
+				Assert.NotEqual("", tela.Controls.Find("cpoHoraRegistro", true)[0].Text);
+			}
+			finally
+			{
+				tela.Close();
+			}
 		}
 	}
 }

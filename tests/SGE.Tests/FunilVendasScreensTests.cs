@@ -489,7 +489,7 @@ namespace SGE.Tests
 				// the screen's unticked boxes come along and select nothing; a filter whose rule no part gives is refused, not ignored
 				Assert.Single(Procurar(boundary, sel, "Nome", "joana sel", "Repique", "False", "EstiloFiltroFase", "Anterior", "Canal", canalLoja).Rows);
 				DataSet filtros = BrabevexFilter.MountSet();
-				BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filtros), "Repique", "True", filtros);
+				BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filtros), "SomenteIntegracaoPedente", "True", filtros);
 				DataSet recusa = boundary.FillObjectTree(filtros, null, new string[] { "False", "100", "False", "0" }, new string[] { FUNIL, "0", FUNIL_ENTIDADE }, sel, "", null);
 				Assert.Equal(8, Convert.ToInt32(recusa.Tables["Exception"].Rows[0]["Number"]));
 			}
@@ -553,6 +553,7 @@ namespace SGE.Tests
 				tree.Tables[FUNIL].Rows.Add(row);
 				DataRow salvo = Gravar(boundary, tela, tree, 1);
 				Assert.Equal("FVT Ana Formulario", salvo["Nome"]);
+				Assert.StartsWith("Administrador em ", Convert.ToString(salvo["SumarioRelato"]));
 				Assert.Contains("FVT formulário assinado na loja", Convert.ToString(salvo["SumarioRelato"]));
 				int id = Convert.ToInt32(salvo["AutoId"]);
 				Assert.Equal(1, Id("select count(*) from relatosfunisvendas where funilrelato = " + id));

@@ -39,10 +39,7 @@ namespace SGE.Tests
 			pb.BeginTransaction();
 			empresa = Novo(new Empresa(pb), e => e.Codigo = "FV1");
 			empreendimento = Novo(new Empreendimento(pb), e => { e.Nome = "Residencial FV"; e.EmpresaEmpreendedora = empresa; });
-			BrabevexUsers usuarios = new BrabevexUsers(pb);
-			usuarios.FilterByCode("admin");
-			usuarios.LoadSet();
-			responsavel = Novo(new Responsavel(pb), r => { r.Codigo = "FV"; r.Nome = "Atendente FV"; r.Usuario = usuarios.CurrentObject; });
+			responsavel = new PelsaZa.SGE.ControleSv.ControleResponsavel(pb).ObterResponsavel("admin");
 			fases = new ControleFaseFunil(pb);
 		}
 
@@ -210,9 +207,9 @@ namespace SGE.Tests
 			relatos.IncluirRelato(funil, new Hashtable());
 
 			string sumario = relatos.ObterSumarioRelato(funil);
-			Assert.StartsWith("Atendente FV em " + DateTime.Today.ToShortDateString(), sumario);
+			Assert.StartsWith("Administrador em " + DateTime.Today.ToShortDateString(), sumario);
 			Assert.True(sumario.IndexOf("Primeiro contato") < sumario.IndexOf("Pediu retorno"));
-			Assert.Equal(2, sumario.Split(new[] { "Atendente FV em" }, StringSplitOptions.None).Length - 1);
+			Assert.Equal(2, sumario.Split(new[] { "Administrador em" }, StringSplitOptions.None).Length - 1);
 		}
 
 		[Fact]
@@ -235,7 +232,7 @@ namespace SGE.Tests
 			Assert.False(funil.UtilizaFGTS);
 			Assert.Equal(DateTime.MinValue, funil.DataLiberacaoCEHOP);
 			Assert.Contains("Resultado Análise Definitiva: Aprovada", funil.HistoricoReanaliseCredito);
-			Assert.Contains("Responsável Agendamento: Atendente FV", funil.HistoricoReanaliseCredito);
+			Assert.Contains("Responsável Agendamento: Administrador", funil.HistoricoReanaliseCredito);
 			Assert.True(fases.FunilRegistrouFase(funil, fases.ObterFase("CD")));
 			Assert.False(fases.FunilRegistrouFase(funil, fases.ObterFase("FG")));
 			Assert.False(fases.FunilRegistrouFase(funil, fases.ObterFase("LF")));

@@ -21,6 +21,7 @@ using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 using ServerApp = Brabevex.Server.Context.BrabevexApplicationContext;
 using ServerSession = Brabevex.Server.Context.BrabevexSessionContext;
 using ServerThread = Brabevex.Server.Context.BrabevexThreadContext;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -88,41 +89,6 @@ namespace SGE.Tests
 		private static object Campo(object o, string nome)
 		{
 			return o.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-		}
-
-		/// <summary>Runs the action, closing each modal box it shows; returns their texts.</summary>
-		private static List<string> Responder(Action action)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 100 })
-			{
-				timer.Tick += delegate
-				{
-					List<Form> abertas = new List<Form>();
-					foreach (Form form in Application.OpenForms) abertas.Add(form);
-					foreach (Form form in abertas)
-						if (form.Modal && form.DialogResult == DialogResult.None)
-						{
-							mensagens.Add(Texto(form));
-							form.DialogResult = DialogResult.Cancel;
-						}
-				};
-				timer.Start();
-				try { action(); }
-				finally { timer.Stop(); }
-			}
-			return mensagens;
-		}
-
-		private static string Texto(Control parent)
-		{
-			string text = parent.Text;
-			foreach (Control child in parent.Controls) text += " " + Texto(child);
-			ListView list = parent as ListView;
-			if (list != null)
-				foreach (ListViewItem item in list.Items)
-					foreach (ListViewItem.ListViewSubItem sub in item.SubItems) text += " " + sub.Text;
-			return text;
 		}
 
 		private static ActImportarListasTecnicas AbrirTela(out ClientThread thread)

@@ -19,6 +19,7 @@ using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
 using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 using ServerApp = Brabevex.Server.Context.BrabevexApplicationContext;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -316,35 +317,6 @@ namespace SGE.Tests
 		private static void Invoke(object form, string handler, object sender, EventArgs e)
 		{
 			form.GetType().GetMethod(handler).Invoke(form, new object[] { sender, e });
-		}
-
-		/// <summary>Runs action while a timer answers (and notes) the message boxes it opens.</summary>
-		private static List<string> Responder(Action action)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(Application.OpenForms.Cast<Form>()))
-						if (form.Modal && !form.InvokeRequired)
-						{
-							mensagens.Add(Texts(form));
-							form.DialogResult = DialogResult.Cancel;
-						}
-				};
-				timer.Start();
-				action();
-			}
-			return mensagens;
-		}
-
-		private static string Texts(Control parent)
-		{
-			string text = parent.Text;
-			foreach (Control child in parent.Controls)
-				text += " " + Texts(child);
-			return text;
 		}
 
 		private static bool Digitar(Form frm, string control, string text)

@@ -316,35 +316,6 @@ namespace SGE.Tests
 			}
 		}
 
-		/// <summary>Runs action; each modal box it shows is closed and its texts returned.</summary>
-		private static List<string> Responder(Action action)
-		{
-			List<string> mensagens = new List<string>();
-			using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (System.Windows.Forms.Form form in new List<System.Windows.Forms.Form>(System.Linq.Enumerable.Cast<System.Windows.Forms.Form>(System.Windows.Forms.Application.OpenForms)))
-						if (form.Modal && !form.InvokeRequired)
-						{
-							mensagens.Add(Textos(form));
-							form.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-						}
-				};
-				timer.Start();
-				action();
-			}
-			return mensagens;
-		}
-
-		private static string Textos(System.Windows.Forms.Control parent)
-		{
-			string text = parent.Text;
-			foreach (System.Windows.Forms.Control child in parent.Controls)
-				text += " " + Textos(child);
-			return text;
-		}
-
 		[Fact]
 		public void TheSupplierInvoiceRegisterSavesAndItsSearchFindsIt()
 		{

@@ -163,31 +163,6 @@ namespace SGE.Tests
 			}
 		}
 
-		private static List<string> Responder(Action action, DialogResult resposta = DialogResult.Cancel)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
-						if (form.Modal && !form.InvokeRequired)
-						{
-							if (form.GetType().Name.StartsWith("Sel"))
-								form.GetType().GetMethod("btnBrabevexClose_Click").Invoke(form, new object[] { null, EventArgs.Empty });
-							else
-							{
-								mensagens.Add(Textos(form));
-								form.DialogResult = resposta;
-							}
-						}
-				};
-				timer.Start();
-				action();
-			}
-			return mensagens;
-		}
-
 		[Fact]
 		public void FromItsMenuTheScreenOpensANewInvoiceAndRefusesToSaveItWithoutItsRequiredFields()
 		{
@@ -203,20 +178,20 @@ namespace SGE.Tests
 			thread.Session.CustomValue["EmpresaCorrente"] = codigo;
 			thread.OpenSession("admin", "admin", "");
 			IFrmBrabevex opened = null;
-			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaidaPedido"), ref opened, "", 561, thread); });
+			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaidaPedido"), ref opened, "", 561, thread); });
 			FrmNotaFiscalSaidaPedido frm = Assert.IsType<FrmNotaFiscalSaidaPedido>(opened);
 			try
 			{
 				frm.Show();
-				Assert.Empty(Responder(delegate { frm.btnBrabevexNew_Click(null, EventArgs.Empty); }));
+				Assert.Empty(ResponderFechandoBusca(delegate { frm.btnBrabevexNew_Click(null, EventArgs.Empty); }));
 				Assert.Equal(codigo, frm.FormCompon.Compons["EmpresaNota"] is Brabevex.Client.Component.Atomics.BrabevexEditableComponent campo ? Convert.ToString(campo.EKValue) : null);
-				List<string> mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				List<string> mensagens = ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
 				Assert.Contains(mensagens, m => m.Contains("Campo obrigatório não preenchido"));
 				Assert.Equal(29, thread.Exception.Number);
 			}
 			finally
 			{
-				Responder(delegate { frm.Close(); }, DialogResult.Yes);
+				ResponderFechandoBusca(delegate { frm.Close(); }, DialogResult.Yes);
 			}
 		}
 
@@ -271,12 +246,12 @@ namespace SGE.Tests
 			thread.Session.CustomValue["EmpresaCorrente"] = codigo;
 			thread.OpenSession("admin", "admin", "");
 			IFrmBrabevex opened = null;
-			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaidaPedido"), ref opened, "", 561, thread); });
+			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaidaPedido"), ref opened, "", 561, thread); });
 			FrmNotaFiscalSaidaPedido frm = Assert.IsType<FrmNotaFiscalSaidaPedido>(opened);
 			try
 			{
 				frm.Show();
-				Responder(delegate
+				ResponderFechandoBusca(delegate
 				{
 					frm.btnBrabevexNew_Click(null, EventArgs.Empty);
 					Digitar(frm, "cpoNumero", "1001");
@@ -292,7 +267,7 @@ namespace SGE.Tests
 			}
 			finally
 			{
-				Responder(delegate { frm.Close(); }, DialogResult.Yes);
+				ResponderFechandoBusca(delegate { frm.Close(); }, DialogResult.Yes);
 			}
 		}
 
@@ -301,7 +276,7 @@ namespace SGE.Tests
 		{
 			NotaDigitada(delegate(FrmNotaFiscalSaidaPedido frm, ClientThread thread, int pedido)
 			{
-				List<string> mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				List<string> mensagens = ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
 				Assert.Contains(mensagens, m => m.Contains("A nota fiscal não possui itens."));
 			});
 		}
@@ -311,7 +286,7 @@ namespace SGE.Tests
 		{
 			NotaDigitada(delegate(FrmNotaFiscalSaidaPedido frm, ClientThread thread, int pedido)
 			{
-				Assert.Empty(Responder(delegate
+				Assert.Empty(ResponderFechandoBusca(delegate
 				{
 					BrabevexGrid pedidos = (BrabevexGrid)((System.Collections.Hashtable)frm.FormCompon.CompoundCompons)["PedidosNota"];
 					Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm linha = pedidos.GetExpandEntryForm().FormCompon;

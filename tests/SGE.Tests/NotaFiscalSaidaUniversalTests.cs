@@ -147,32 +147,6 @@ namespace SGE.Tests
 			}
 		}
 
-		/// <summary>Runs action while a timer answers the message boxes (and closes a search) and notes their texts.</summary>
-		private static List<string> Responder(Action action)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
-						if (form.Modal && !form.InvokeRequired)
-						{
-							if (form.GetType().Name.StartsWith("Sel"))
-								form.GetType().GetMethod("btnBrabevexClose_Click").Invoke(form, new object[] { null, EventArgs.Empty });
-							else
-							{
-								mensagens.Add(Textos(form));
-								form.DialogResult = DialogResult.Cancel;
-							}
-						}
-				};
-				timer.Start();
-				action();
-			}
-			return mensagens;
-		}
-
 		/// <summary>The screen opens on the current (first) company's invoice settings: made when the company has none (its id, else 0).</summary>
 		private static int ConfiguracaoDaEmpresa()
 		{
@@ -196,15 +170,15 @@ namespace SGE.Tests
 			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
 			thread.OpenSession("admin", "admin", "");
 			IFrmBrabevex aberto = null;
-			List<string> abrindo = Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaidaUniversal"), ref aberto, "", 564, thread); });
+			List<string> abrindo = ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaidaUniversal"), ref aberto, "", 564, thread); });
 			Assert.True(abrindo.Count == 0, string.Join(" | ", abrindo));
 			FrmNotaFiscalSaidaUniversal frm = Assert.IsType<FrmNotaFiscalSaidaUniversal>(aberto);
 			try
 			{
 				frm.Show();
-				List<string> novo = Responder(delegate { frm.btnBrabevexNew_Click(null, EventArgs.Empty); });
+				List<string> novo = ResponderFechandoBusca(delegate { frm.btnBrabevexNew_Click(null, EventArgs.Empty); });
 				Assert.True(novo.Count == 0, string.Join(" | ", novo));
-				List<string> mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				List<string> mensagens = ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
 				// BrabevexCl 29: a required field left empty (the number, or the series when the company has no default one)
 				Assert.True(mensagens.Exists(m => m.Contains("[BrabevexCl,29]")), string.Join(" | ", mensagens));
 				Assert.Equal(29, thread.Exception.Number);

@@ -17,6 +17,7 @@ using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
 using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 using ServerApp = Brabevex.Server.Context.BrabevexApplicationContext;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -68,34 +69,6 @@ namespace SGE.Tests
 				frm.Close();
 				Directory.Delete(tools, true);
 			}
-		}
-
-		private static List<string> Responder(Action action)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(Application.OpenForms.Cast<Form>()))
-						if (form.Modal && !form.InvokeRequired)
-						{
-							mensagens.Add(Texts(form));
-							form.DialogResult = DialogResult.Cancel;
-						}
-				};
-				timer.Start();
-				action();
-			}
-			return mensagens;
-		}
-
-		private static string Texts(Control parent)
-		{
-			string text = parent.Text;
-			foreach (Control child in parent.Controls)
-				text += " " + Texts(child);
-			return text;
 		}
 	}
 }

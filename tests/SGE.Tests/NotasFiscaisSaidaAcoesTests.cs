@@ -197,25 +197,5 @@ namespace SGE.Tests
 			});
 			Assert.True(msgs.Count == 0, string.Join(" | ", msgs));
 		}
-
-		private static List<string> Responder(Action action)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(Application.OpenForms.Cast<Form>()))
-						if (form.Modal && !form.InvokeRequired)
-						{
-							mensagens.Add(Textos(form));
-							form.DialogResult = DialogResult.Cancel;
-						}
-				};
-				timer.Start();
-				action();
-			}
-			return mensagens;
-		}
 	}
 }

@@ -16,6 +16,7 @@ using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 using ServerApp = Brabevex.Server.Context.BrabevexApplicationContext;
 using ServerSession = Brabevex.Server.Context.BrabevexSessionContext;
 using ServerThread = Brabevex.Server.Context.BrabevexThreadContext;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -57,7 +58,7 @@ namespace SGE.Tests
 		{
 			ClientThread thread = Entrar();
 			IFrmBrabevex aberto = null;
-			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.NotasFiscais.Fronteira",
+			ResponderBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.NotasFiscais.Fronteira",
 				"FrmPeriodoApuracaoPISCOFINS", ""), ref aberto, "", 0, thread); },
 				sel => ((SelPeriodoApuracaoPISCOFINS)sel).dgBrabevexObjs_New_Click(null, EventArgs.Empty));
 			FrmPeriodoApuracaoPISCOFINS frm = Assert.IsType<FrmPeriodoApuracaoPISCOFINS>(aberto);
@@ -158,50 +159,6 @@ namespace SGE.Tests
 			System.ComponentModel.CancelEventArgs e = new System.ComponentModel.CancelEventArgs();
 			Responder(delegate { frm.GetType().GetMethod("cpo_Validating").Invoke(frm, new object[] { caixa, e }); });
 			Assert.False(e.Cancel, campo + " = " + texto);
-		}
-
-		/// <summary>Runs action; the modal period search is handed to naBusca, any other modal box is closed and its text returned.</summary>
-		private static List<string> Responder(Action action, Action<Form> naBusca = null)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(Formularios()))
-						if (form.Modal && !form.InvokeRequired)
-						{
-							if (form is SelPeriodoApuracaoPISCOFINS && naBusca != null)
-							{
-								Action<Form> busca = naBusca;
-								naBusca = null;
-								busca(form);
-							}
-							else
-							{
-								mensagens.Add(Textos(form));
-								form.DialogResult = DialogResult.Cancel;
-							}
-						}
-				};
-				timer.Start();
-				action();
-			}
-			return mensagens;
-		}
-
-		private static IEnumerable<Form> Formularios()
-		{
-			foreach (Form form in Application.OpenForms)
-				yield return form;
-		}
-
-		private static string Textos(Control parent)
-		{
-			string text = parent.Text;
-			foreach (Control child in parent.Controls)
-				text += " " + Textos(child);
-			return text;
 		}
 	}
 }

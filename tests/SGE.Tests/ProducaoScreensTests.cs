@@ -493,43 +493,6 @@ namespace SGE.Tests
 
 		// ---- each screen from its menu row: New, Save with nothing typed -> BrabevexCl 29 naming the field ----
 
-		private static List<string> Responder(Action action)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
-						if (form.Modal && !form.InvokeRequired)
-						{
-							if (form.GetType().Name.StartsWith("Sel"))
-								form.GetType().GetMethod("btnBrabevexClose_Click").Invoke(form, new object[] { null, EventArgs.Empty });
-							else
-							{
-								mensagens.Add(Texts(form));
-								form.DialogResult = DialogResult.Cancel;
-							}
-						}
-				};
-				timer.Start();
-				action();
-			}
-			return mensagens;
-		}
-
-		private static string Texts(Control parent)
-		{
-			string text = parent.Text;
-			if (parent is ListView)
-				foreach (ListViewItem item in ((ListView)parent).Items)
-					foreach (ListViewItem.ListViewSubItem sub in item.SubItems)
-						text += " " + sub.Text;
-			foreach (Control child in parent.Controls)
-				text += " " + Texts(child);
-			return text;
-		}
-
 		private static void RefusesEmpty(string ns, string screen, int menu, string table, string label)
 		{
 			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
@@ -537,18 +500,18 @@ namespace SGE.Tests
 			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
 			thread.OpenSession("admin", "admin", "");
 			IFrmBrabevex opened = null;
-			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", ns, screen), ref opened, "", menu, thread); });
+			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", ns, screen), ref opened, "", menu, thread); });
 			Form frm = (Form)opened;
 			Assert.Equal(screen, frm.GetType().Name);
 			try
 			{
 				frm.Show();
-				Responder(delegate { frm.GetType().GetMethod("btnBrabevexNew_Click").Invoke(frm, new object[] { null, EventArgs.Empty }); });
+				ResponderFechandoBusca(delegate { frm.GetType().GetMethod("btnBrabevexNew_Click").Invoke(frm, new object[] { null, EventArgs.Empty }); });
 				object antes;
 				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
 					antes = pb.ExecuteQuery("select count(*) from " + table).Rows[0][0];
 				thread.Exception.Clear();
-				List<string> mensagens = Responder(delegate { frm.GetType().GetMethod("btnBrabevexSave_Click").Invoke(frm, new object[] { null, EventArgs.Empty }); });
+				List<string> mensagens = ResponderFechandoBusca(delegate { frm.GetType().GetMethod("btnBrabevexSave_Click").Invoke(frm, new object[] { null, EventArgs.Empty }); });
 				Assert.Contains(mensagens, m => m.Contains("Campo obrigatório não preenchido") && m.Contains(label));
 				Assert.Equal(29, thread.Exception.Number);
 				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))

@@ -109,8 +109,8 @@ namespace SGE.Tests
 			Assert.False(e.Cancel, tela.Name + " refuses " + digitado);
 		}
 
-		/// <summary>Runs action; each modal form goes to tratar (true: handled, once each), any other is closed and its text returned.</summary>
-		internal static List<string> Responder(Action action, Func<Form, bool> tratar = null)
+		/// <summary>Runs action; each modal form goes to tratar (true: handled, once each), any other gets resposta and its texts are returned.</summary>
+		internal static List<string> Responder(Action action, Func<Form, bool> tratar = null, DialogResult resposta = DialogResult.Cancel)
 		{
 			List<Form> tratadas = new List<Form>();
 			List<string> mensagens = new List<string>();
@@ -127,8 +127,8 @@ namespace SGE.Tests
 								tratadas.Add(form);
 							else
 							{
-								mensagens.Add(form.Text);
-								form.DialogResult = DialogResult.Cancel;
+								mensagens.Add(Textos(form));
+								form.DialogResult = resposta;
 							}
 						}
 				};
@@ -136,6 +136,32 @@ namespace SGE.Tests
 				action();
 			}
 			return mensagens;
+		}
+
+		/// <summary>Responder, the first modal search handed to naBusca (if it leaves the search open, the search gets resposta too).</summary>
+		internal static List<string> ResponderBusca(Action action, Action<Form> naBusca, DialogResult resposta = DialogResult.Cancel)
+		{
+			return Responder(action, form =>
+			{
+				if (naBusca == null || !(form is IFrmBrabevexSearch))
+					return false;
+				Action<Form> busca = naBusca;
+				naBusca = null;
+				busca(form);
+				return form.IsDisposed || form.DialogResult != DialogResult.None;
+			}, resposta);
+		}
+
+		/// <summary>Responder, each modal search (a form named Sel...) closed as its Voltar button does.</summary>
+		internal static List<string> ResponderFechandoBusca(Action action, DialogResult resposta = DialogResult.Cancel)
+		{
+			return Responder(action, form =>
+			{
+				if (!form.GetType().Name.StartsWith("Sel"))
+					return false;
+				form.GetType().GetMethod("btnBrabevexClose_Click").Invoke(form, new object[] { null, EventArgs.Empty });
+				return true;
+			}, resposta);
 		}
 
 		/// <summary>The texts of a control and of all it holds, list rows too, as a user reads them.</summary>

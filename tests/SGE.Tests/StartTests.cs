@@ -15,6 +15,7 @@ using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 using ServerApp = Brabevex.Server.Context.BrabevexApplicationContext;
 using ServerSession = Brabevex.Server.Context.BrabevexSessionContext;
 using ServerThread = Brabevex.Server.Context.BrabevexThreadContext;
+using static SGE.Tests.RegistroTeste;
 
 // Windows Forms under Mono shares one X connection between threads: tests that show windows run one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -53,53 +54,6 @@ namespace SGE.Tests
 			pb.ExecuteNonQuery("delete from brabevex_user where userid = @p0", usuario);
 			pb.Dispose();
 			janela.Dispose();
-		}
-
-		/// <summary>Runs the action, closing each modal box it shows (on this thread: other tests run beside); returns their texts.</summary>
-		private static List<string> Responder(Action action)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 100 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(Abertas()))
-						if (form.Modal && !form.InvokeRequired)
-						{
-							mensagens.Add(Texts(form));
-							form.DialogResult = DialogResult.Cancel;
-						}
-				};
-				timer.Start();
-				try
-				{
-					action();
-				}
-				finally
-				{
-					timer.Stop();
-				}
-			}
-			return mensagens;
-		}
-
-		private static IEnumerable<Form> Abertas()
-		{
-			foreach (Form form in Application.OpenForms)
-				yield return form;
-		}
-
-		private static string Texts(Control parent)
-		{
-			string text = parent.Text;
-			foreach (Control child in parent.Controls)
-				text += " " + Texts(child);
-			ListView list = parent as ListView;
-			if (list != null)
-				foreach (ListViewItem item in list.Items)
-					foreach (ListViewItem.ListViewSubItem sub in item.SubItems)
-						text += " " + sub.Text;
-			return text;
 		}
 
 		private static string Hash(BrabevexPersistenceBroker pb, string usuario)

@@ -83,27 +83,6 @@ namespace SGE.Tests
 			form.GetType().GetMethod(handler).Invoke(form, new object[] { sender, e });
 		}
 
-		/// <summary>Runs the action while a timer closes each modal box it shows; returns their texts.</summary>
-		private static List<string> Responder(Action action)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
-						if (form.Modal && !form.InvokeRequired && form.DialogResult == DialogResult.None)
-						{
-							mensagens.Add(Textos(form));
-							form.DialogResult = DialogResult.Cancel;
-						}
-				};
-				timer.Start();
-				action();
-			}
-			return mensagens;
-		}
-
 		private static void Digitar(Form frm, string control, string text)
 		{
 			Control field = frm.Controls.Find(control, true)[0];

@@ -17,6 +17,7 @@ using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 using ServerApp = Brabevex.Server.Context.BrabevexApplicationContext;
 using ServerSession = Brabevex.Server.Context.BrabevexSessionContext;
 using ServerThread = Brabevex.Server.Context.BrabevexThreadContext;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -65,32 +66,6 @@ namespace SGE.Tests
 			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
 			thread.OpenSession("admin", "admin", "");
 			return thread;
-		}
-
-		/// <summary>Runs action; each modal form goes to tratar (true = handled), the others are closed and their texts returned.</summary>
-		private static List<string> Responder(Action action, Func<Form, bool> tratar = null)
-		{
-			List<string> mensagens = new List<string>();
-			List<Form> vistas = new List<Form>();
-			using (Timer timer = new Timer { Interval = 150 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(Application.OpenForms.Cast<Form>()))
-						if (form.Modal && !form.InvokeRequired && form.DialogResult == DialogResult.None && !vistas.Contains(form))
-						{
-							vistas.Add(form);
-							if (tratar == null || !tratar(form))
-							{
-								mensagens.Add(form.GetType().Name + ": " + Textos(form));
-								form.DialogResult = DialogResult.Cancel;
-							}
-						}
-				};
-				timer.Start();
-				action();
-			}
-			return mensagens;
 		}
 
 		private static string Textos(Control pai)

@@ -16,6 +16,7 @@ using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 using ServerApp = Brabevex.Server.Context.BrabevexApplicationContext;
 using ServerSession = Brabevex.Server.Context.BrabevexSessionContext;
 using ServerThread = Brabevex.Server.Context.BrabevexThreadContext;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -80,39 +81,6 @@ namespace SGE.Tests
 				Convert.ToString(row["namespace"]), Convert.ToString(row["classname"])), ref frm, "", menu, thread); }, tratar));
 			Assert.True(frm is T, string.Join(" | ", mensagens) + " " + thread.Exception.FullDescription);
 			return (T)frm;
-		}
-
-		private static List<string> Responder(Action action, Func<Form, bool> tratar = null)
-		{
-			List<string> mensagens = new List<string>();
-			List<Form> tratadas = new List<Form>();
-			using (Timer timer = new Timer { Interval = 150 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
-						if (form.Modal && !form.InvokeRequired && form.DialogResult == DialogResult.None && !tratadas.Contains(form))
-						{
-							tratadas.Add(form);
-							if (tratar == null || !tratar(form))
-							{
-								mensagens.Add(form.GetType().Name + ": " + Textos(form));
-								form.DialogResult = DialogResult.Cancel;
-							}
-						}
-				};
-				timer.Start();
-				action();
-			}
-			return mensagens;
-		}
-
-		private static string Textos(Control pai)
-		{
-			string texto = pai.Text;
-			foreach (Control filho in pai.Controls)
-				texto += " " + Textos(filho);
-			return texto.Trim();
 		}
 
 		/// <summary>Types texto in the field and leaves it, as a user does; false when the field refuses it.</summary>

@@ -11,6 +11,7 @@ using Brabevex.Flow;
 using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -171,27 +172,6 @@ namespace SGE.Tests
 				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
 					pb.ExecuteNonQuery("delete from configuracoesnotasfiscais where autoid = @p0", criada);
 			}
-		}
-
-		/// <summary>Runs action while a timer closes any modal box and notes its text.</summary>
-		private static List<string> Responder(Action action)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
-						if (form.Modal && !form.InvokeRequired)
-						{
-							mensagens.Add(form.Text);
-							form.DialogResult = DialogResult.Cancel;
-						}
-				};
-				timer.Start();
-				action();
-			}
-			return mensagens;
 		}
 
 		private static DataRow Linha(DataTable tabela, params object[] valores)

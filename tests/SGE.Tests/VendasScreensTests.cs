@@ -355,35 +355,6 @@ namespace SGE.Tests
 			form.GetType().GetMethod(handler).Invoke(form, new object[] { sender, e });
 		}
 
-		/// <summary>Runs action while a timer answers (and notes) the message boxes it opens.</summary>
-		private static List<string> Responder(Action action)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(Application.OpenForms.Cast<Form>()))
-						if (form.Modal && !form.InvokeRequired)
-						{
-							mensagens.Add(Texts(form));
-							form.DialogResult = DialogResult.Cancel;
-						}
-				};
-				timer.Start();
-				action();
-			}
-			return mensagens;
-		}
-
-		private static string Texts(Control parent)
-		{
-			string text = parent.Text;
-			foreach (Control child in parent.Controls)
-				text += " " + Texts(child);
-			return text;
-		}
-
 		private static bool Digitar(Form frm, string control, string text)
 		{
 			Control field = frm.Controls.Find(control, true)[0];
