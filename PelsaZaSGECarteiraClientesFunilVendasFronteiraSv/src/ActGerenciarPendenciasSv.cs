@@ -48,7 +48,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 			return Pesquisar(BrabevexFilter.GetFieldsValues(filterSet));
 		}
 
-		/// <summary>Funnels on hold (Pendencia) or not, by phase (before the hold, else the current one), name, CPF, hold period and note.</summary>
+		/// <summary>Funnels on hold (Pendencia) or not, by phase (before the hold, else the current one), name, CPF (the funnel's own or a co-applicant's), hold period and note.</summary>
 		public DataSet Pesquisar(System.Collections.IDictionary filtros)
 		{
 			bool pendentes = UtilidadesGn.LerBoolean(filtros, "Pendencia");
@@ -69,8 +69,9 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 					"where pf.funilvendaproponente = f.autoid and pe.nome ilike @p" + (valores.Count - 1) + "))";
 			string cpf = UtilidadesGn.LerString(filtros, "CPF").Trim();
 			if (cpf.Length > 0)
-				sql += " and exists (select 1 from proponentesfunisvendas pf join pessoas pe on pe.autoid = pf.pessoaproponente where pf.funilvendaproponente = f.autoid " +
-					"and regexp_replace(pe.cnp, '[^0-9]', '', 'g') = " + Parametro(valores, System.Text.RegularExpressions.Regex.Replace(cpf, "[^0-9]", "")) + ")";
+				sql += " and (regexp_replace(f.cnp, '[^0-9]', '', 'g') = " + Parametro(valores, System.Text.RegularExpressions.Regex.Replace(cpf, "[^0-9]", "")) +
+					" or exists (select 1 from proponentesfunisvendas pf join pessoas pe on pe.autoid = pf.pessoaproponente where pf.funilvendaproponente = f.autoid " +
+					"and regexp_replace(pe.cnp, '[^0-9]', '', 'g') = @p" + (valores.Count - 1) + "))";
 			if (pendentes)
 			{
 				object inicio = filtros["DataInicialPendencia"], fim = filtros["DataFinalPendencia"];

@@ -46,20 +46,27 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 		public string Cancelar(int idPesagem, string motivo)
 		{
 			if (idPesagem <= 0)
-				throw new ArgumentException("Informe a pesagem a cancelar.");
+				throw Recusa(5, "Informe a pesagem a cancelar.");
 			if (string.IsNullOrEmpty(motivo) || motivo.Trim().Length == 0)
-				throw new ArgumentException("Informe o motivo do cancelamento.");
+				throw Recusa(5, "Informe o motivo do cancelamento.");
 			PesagemCorrida pesagem = new PesagemCorrida(brabevexPb);
 			pesagem.AutoId = idPesagem;
 			if (!pesagem.Exists())
-				throw new ArgumentException(string.Format("Pesagem {0} não encontrada.", idPesagem));
+				throw Recusa(3, string.Format("Pesagem {0} não encontrada.", idPesagem));
 			if (pesagem.Cancelado)
-				throw new InvalidOperationException(string.Format("A pesagem {0} já está cancelada.", pesagem.NumeroPesagem));
+				throw Recusa(6, string.Format("A pesagem {0} já está cancelada.", pesagem.NumeroPesagem));
 			pesagem.Edit();
 			pesagem.Cancelado = true;
 			pesagem.MotivoCancelamento = motivo.Trim();
 			pesagem.Update();
 			return string.Format("Pesagem {0} cancelada.", pesagem.NumeroPesagem);
+		}
+
+		/// <summary>The refusal as the client shows it (package OfficeManager, its own text), not as an unexpected server fault.</summary>
+		private ArgumentException Recusa(int numero, string texto)
+		{
+			brabevexThread.Exception.Raise("OfficeManager", numero, texto);
+			return new ArgumentException(texto);
 		}
 	}
 }

@@ -1,12 +1,13 @@
 using System;
 using System.Data;
+using System.Windows.Forms;
 using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
 using Xunit;
 
 namespace SGE.Tests
 {
-	/// <summary>Issue 13's after-sale screens run from the menu (session 9): 099's checklist and 102's edit profile. Rows marked "FPV" are the test's own.</summary>
+	/// <summary>Issue 13's after-sale screens run from the menu (sessions 9, 10): 099's checklist, 102's edit profile, 094's forwarding, 019's CPF search. Rows marked "FPV" are the test's own.</summary>
 	public class FunilPosVendaTests : IDisposable
 	{
 		private const string NS = "PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira";
@@ -76,6 +77,43 @@ namespace SGE.Tests
 			Assert.Equal(0m, Convert.ToDecimal(salvo["valortaxascartorio"]));
 			Assert.False(Convert.ToBoolean(salvo["demandaminima"]));
 			Assert.False(Convert.ToBoolean(salvo["distratar"]));
+		}
+
+		/// <summary>
+		/// 094 from its menu row: its Novo Correspondente, hidden at Prepare, shows while Encaminhar Para Nova Análise is checked
+		/// (the framework took a field hidden after configuration as hidden at design time, so it never showed again).
+		/// </summary>
+		[Fact]
+		public void AssinaturaFormularioShowsTheNewCorrespondentWhileForwardingIsChecked()
+		{
+			Form tela = FunilRevisaoTests.Abrir("FrmAssinaturaFormulario", 675);
+			try
+			{
+				tela.Show();
+				TabControl abas = (TabControl)tela.Controls.Find("cpoTabsDados", true)[0];
+				abas.SelectedTab = (TabPage)tela.Controls.Find("cpoTabAssinaturaFormulario", true)[0];
+				Control correspondente = tela.Controls.Find("cpoNovoCorrespondenteAnalise", true)[0];
+				Assert.False(correspondente.Visible);
+				RegistroTeste.Digitar(tela, "EncaminharNovaAnalise=true");
+				Assert.True(correspondente.Visible);
+				Assert.True(tela.Controls.Find("lblNovoCorrespondenteAnalise", true)[0].Visible);
+				RegistroTeste.Digitar(tela, "EncaminharNovaAnalise=false");
+				Assert.False(correspondente.Visible);
+			}
+			finally
+			{
+				tela.Close();
+			}
+		}
+
+		/// <summary>019's search finds a funnel by the CPF typed on the funnel itself (no co-applicant): its CPF filter read the co-applicants' alone.</summary>
+		[Fact]
+		public void GerenciarPendenciasFindsAFunnelByItsOwnCpf()
+		{
+			pb.ExecuteNonQuery("insert into funisvendasempreendimentos (nome, cnp) values ('FPV Caio', '987.654.321-00')");
+			DataTable achados = new PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv.ActGerenciarPendenciasSv(pb)
+				.Pesquisar(new System.Collections.Hashtable { { "CPF", "98765432100" } }).Tables[0];
+			Assert.Equal("FPV Caio", Assert.Single(achados.Select()).ItemArray[1]);
 		}
 	}
 }

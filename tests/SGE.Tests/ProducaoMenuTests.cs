@@ -63,5 +63,83 @@ namespace SGE.Tests
 				Assert.Equal("SC1", new PelsaZa.SGE.Siderurgia.Producao.FronteiraSv.FrmPesagemCorridaSaidaSv(pb).ObterLoteSemClassificacao());
 			}
 		}
+
+		private static ClientThread Logado()
+		{
+			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
+			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
+			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
+			thread.OpenSession("admin", "admin", "");
+			return thread;
+		}
+
+		/// <summary>096's SelTicketPA lists cancelled exit tickets (Cancelado "S", a check box in its grid) and finds them by that check box.</summary>
+		[Fact]
+		public void SelTicketPAListsTheCancelledTicketsByItsCheckBox()
+		{
+			DateTime dia = new DateTime(2060, 1, 1).AddDays(new Random().Next(0, 3000));
+			int numero = new Random().Next(100000, 999999990);
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null))) {
+				pb.ExecuteNonQuery("insert into empresas (codigo) select 'R15' where not exists (select 1 from empresas where codigo is not null)");
+				pb.ExecuteNonQuery("insert into ticketspas (numero, empresaticket, datasaida, cancelado) select @p0 + v, e.autoid, @p1, case when v < 2 then 'S' end from " +
+					"(select autoid from empresas where codigo is not null order by autoid limit 1) e, (values (0), (1), (2)) t(v)", numero, dia);
+			}
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+			ClientThread thread = Logado();
+			IFrmBrabevex aberta = null;
+			RegistroTeste.Responder(() => BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "FrmTicketPA", "PelsaZa.SGE.Siderurgia.Fronteira", "SelTicketPA", "", "frm:2123", "Ticket PA"), ref aberta, "", 0, thread));
+			Form busca = (Form)aberta;
+			try {
+				busca.Show();
+				RegistroTeste.Digitar(busca, "DataSaida=" + dia.ToString("dd/MM/yyyy"));
+				RegistroTeste.Digitar(busca, "Cancelado=true");
+				List<string> mensagens = RegistroTeste.Responder(() => ((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick());
+				string lista = RegistroTeste.Textos(busca.Controls.Find("dgBrabevexObjs", true)[0]);
+				Assert.True(mensagens.Count == 0 && lista.Contains(numero.ToString()) && lista.Contains((numero + 1).ToString()) && !lista.Contains((numero + 2).ToString()),
+					string.Join(" | ", mensagens) + " " + lista);
+			}
+			finally {
+				busca.Dispose();
+				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+					pb.ExecuteNonQuery("delete from ticketspas where datasaida = @p0", dia);
+			}
+		}
+
+		/// <summary>039 finished with no corrida listed nor checked refuses with its own message (no exception from its empty corridas grid).</summary>
+		[Fact]
+		public void ActTransferenciaCorridaLoteFinishedWithNoCorridaCheckedSaysSo()
+		{
+			ClientThread thread = Logado();
+			IFrmBrabevex aberta = null;
+			RegistroTeste.Responder(() => BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "ActTransferenciaCorridaLote"), ref aberta, "", 628, thread));
+			Form tela = (Form)aberta;
+			try {
+				tela.Show();
+				List<string> mensagens = RegistroTeste.Responder(() => tela.GetType().GetMethod("btnBrabevexFinish_LinkClicked").Invoke(tela, new object[] { null, new LinkLabelLinkClickedEventArgs(null) }));
+				Assert.Contains("Marque as corridas que irão para o lote", Assert.Single(mensagens));
+			}
+			finally {
+				tela.Dispose();
+			}
+		}
+
+		/// <summary>005 refuses a cancelled ticket with its own message (package OfficeManager), not as an unexpected server fault; 004, 008 and 039's servers alike.</summary>
+		[Fact]
+		public void ActAssociacaoTicketPAConhecimentoRefusesACancelledTicketWithItsOwnMessage()
+		{
+			int numero = new Random().Next(100000, 999999999);
+			DataSet set = Brabevex.Flow.BrabevexFilter.MountSet();
+			int linha = Brabevex.Flow.BrabevexFilter.CreateMainRow(set);
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			using (BrabevexBoundaryBroker boundary = RegistroTeste.Boundary()) {
+				int id = Convert.ToInt32(pb.ExecuteQuery("insert into ticketspas (numero, cancelado) values (@p0, 'S') returning autoid", numero).Rows[0][0]);
+				foreach (KeyValuePair<string, object> campo in new Dictionary<string, object> { { "TicketPA", id }, { "Conhecimento", "CT-1" }, { "DataPagamento", DateTime.Today }, { "PesoCliente", 100 } })
+					Brabevex.Flow.BrabevexFilter.CreateSimpleField(linha, campo.Key, campo.Value, set);
+				DataRow erro = boundary.Process(set, new string[] { "", "", "", "0" }, new string[] { "", "ActAssociacaoTicketPAConhecimento", "PelsaZa.SGE.Siderurgia.Fronteira", "ActAssociacaoTicketPAConhecimento", "", "3616", "" }).Tables["Exception"].Rows[0];
+				pb.ExecuteNonQuery("delete from ticketspas where autoid = @p0", id);
+				Assert.Equal("OfficeManager", erro["Package"]);
+				Assert.Equal("O ticket " + numero + " está cancelado.", erro["DescCompl"]);
+			}
+		}
 	}
 }

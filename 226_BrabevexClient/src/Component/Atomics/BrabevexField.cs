@@ -479,11 +479,11 @@ namespace Brabevex.Client.Component.Atomics
 
                     if (brabevexContainer != null)
                     {
-                        // Only change the field definition if the form is entering or in edit mode
-                        if (brabevexContainer.Status < BRABEVEX_FORM_STATUS.SEARCHING)
+                        // Only change the field definition while the form is configured
+                        if (brabevexContainer.Status == BRABEVEX_FORM_STATUS.CONFIGURING)
                         {
-                            // The design-time visibility only follows changes made before the form
-                            // searches. Later changes only hide or show the controls.
+                            // The design-time visibility only follows changes made while configuring.
+                            // Later changes (at Prepare or in an event) only hide or show the controls.
                             brabevexDsgnInvisible = !value;
                         }
                     }

@@ -418,6 +418,9 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				// GetParentFirst and the other GetParent hooks.
 				if(brabevexObjs.ObjectType.ObjectLevel > 0)
 				{
+					// An empty child set has no first object to show.
+					if(brabevexObjs.Count == 0)
+						return;
 					CompleteObject(true);
 					LeaveExpansion();
 					brabevexObjs.MoveFirst();
