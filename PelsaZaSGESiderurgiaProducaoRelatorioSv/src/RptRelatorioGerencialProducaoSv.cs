@@ -21,13 +21,22 @@ namespace PelsaZa.SGE.Siderurgia.Producao.RelatorioSv
 
 		public DataSet Process(DataSet filterSet, string[] activationArs, ref string layoutName)
 		{
-			Hashtable p = BrabevexFilter.GetFieldsValues(filterSet);
-			if (Convert.ToString(p["FornoProducao"]).Length > 0)
-				throw new ArgumentException("As corridas não registram o forno; deixe o filtro de forno vazio.");
-			layoutName = LAYOUT;
-			DataSet resultado = Gerar(Data(p["DataProducao"]), Marcado(p["SoMostrarDiaDia"]), Marcado(p["MostrarProducaoDiaDia"]), Data(p["DataInicial"]), Data(p["DataFinal"]));
-			resultado.DataSetName = "RptRelatorioGerencialProducao";
-			return resultado;
+			try
+			{
+				Hashtable p = BrabevexFilter.GetFieldsValues(filterSet);
+				if (Convert.ToString(p["FornoProducao"]).Length > 0)
+					throw new ArgumentException("As corridas não registram o forno; deixe o filtro de forno vazio.");
+				layoutName = LAYOUT;
+				DataSet resultado = Gerar(Data(p["DataProducao"]), Marcado(p["SoMostrarDiaDia"]), Marcado(p["MostrarProducaoDiaDia"]), Data(p["DataInicial"]), Data(p["DataFinal"]));
+				resultado.DataSetName = "RptRelatorioGerencialProducao";
+				return resultado;
+			}
+			catch (ArgumentException e)
+			{
+				// the report's own refusals (dates, filters) reach the screen as its message, not as an unexpected failure
+				Thread.Exception.Raise("c-ProducaoSv", 3, e.Message);
+				throw;
+			}
 		}
 
 		public DataSet Gerar(DateTime dataProducao, bool soDiaDia, bool diaDia, DateTime dataInicial, DateTime dataFinal)

@@ -21,15 +21,24 @@ namespace PelsaZa.SGE.Siderurgia.RelatoriosSv
 
 		public DataSet Process(DataSet filterSet, string[] activationArs, ref string layoutName)
 		{
-			Hashtable p = BrabevexFilter.GetFieldsValues(filterSet);
-			if (Convert.ToString(p["ProprioTerceiros"]).Length > 0 || Convert.ToString(p["UF"]).Length > 0)
-				throw new ArgumentException("Próprio/terceiros e UF não são registrados nos tickets; deixe esses filtros vazios.");
-			layoutName = LAYOUT;
-			DataSet resultado = new DataSet("RptHistoricoPresencaVeiculosEmpresa");
-			resultado.Tables.Add(Gerar(Data(p["DataInicial"]), Data(p["DataFinal"]), Id(p["Placa"]), Id(p["TipoVeiculo"]), Id(p["Classe"]), Id(p["Fornecedor"]),
-				Id(p["Municipio"]), Convert.ToString(p["SituacaoDescarga"]), Convert.ToString(p["Observacao"]), Convert.ToString(p["Visao"]),
-				Convert.ToString(p["OrdenarPorFornecedor"]).ToLower() == "true" || Convert.ToString(p["OrdenarPorFornecedor"]) == "1"));
-			return resultado;
+			try
+			{
+				Hashtable p = BrabevexFilter.GetFieldsValues(filterSet);
+				if (Convert.ToString(p["ProprioTerceiros"]).Length > 0 || Convert.ToString(p["UF"]).Length > 0)
+					throw new ArgumentException("Próprio/terceiros e UF não são registrados nos tickets; deixe esses filtros vazios.");
+				layoutName = LAYOUT;
+				DataSet resultado = new DataSet("RptHistoricoPresencaVeiculosEmpresa");
+				resultado.Tables.Add(Gerar(Data(p["DataInicial"]), Data(p["DataFinal"]), Id(p["Placa"]), Id(p["TipoVeiculo"]), Id(p["Classe"]), Id(p["Fornecedor"]),
+					Id(p["Municipio"]), Convert.ToString(p["SituacaoDescarga"]), Convert.ToString(p["Observacao"]), Convert.ToString(p["Visao"]),
+					Convert.ToString(p["OrdenarPorFornecedor"]).ToLower() == "true" || Convert.ToString(p["OrdenarPorFornecedor"]) == "1"));
+				return resultado;
+			}
+			catch (ArgumentException e)
+			{
+				// the report's own refusals (dates, filters) reach the screen as its message, not as an unexpected failure
+				Thread.Exception.Raise("c-ProducaoSv", 3, e.Message);
+				throw;
+			}
 		}
 
 		public DataTable Gerar(DateTime dataInicial, DateTime dataFinal, int placa, int tipoVeiculo, int classe, int fornecedor, int municipio,

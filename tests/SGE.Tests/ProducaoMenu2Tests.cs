@@ -7,6 +7,7 @@ using Brabevex.Flow;
 using Brabevex.Reflection;
 using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
+using PelsaZa.SGE.Siderurgia.Producao.Relatorio;
 using Xunit;
 
 namespace SGE.Tests
@@ -114,6 +115,106 @@ namespace SGE.Tests
 			finally
 			{
 				tela.Dispose();
+			}
+		}
+
+		/// <summary>146's action "Gerar o Ticket de Saída" opens 211 on the weighing shown: the action's AutoId filter fills 211's locked
+		/// field, which its "Gerar para Impressora Matricial" reads (it wrote "Pesagem 0 não encontrada" while the field stayed empty).</summary>
+		[Fact]
+		public void RptPesagemCorridaSaidaFromTheExitWeighingsActionPrintsThatWeighingForTheDotMatrixPrinter()
+		{
+			pb.ExecuteNonQuery("insert into empresas (codigo) select 'PM2' where not exists (select 1 from empresas where codigo is not null);" +
+				"insert into configuracoescarvao (empresaconfigurada) select e.autoid from (select min(autoid) as autoid from empresas where codigo is not null) e " +
+				"where not exists (select 1 from configuracoescarvao where empresaconfigurada = e.autoid)");
+			int numero = new Random().Next(100000, 999999);
+			int id = Convert.ToInt32(pb.ExecuteQuery("insert into pesagenscorrida (empresapesagemcorrida, numeropesagem, pesobruto, tarapesagem, pesoliquido, cancelado) select codigo, @p0, 40000, 10000, 30000, false " +
+				"from empresas where codigo is not null order by autoid limit 1 returning autoid", numero).Rows[0][0]);
+			Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", "/bin/true");
+			var thread = new Brabevex.Client.Context.BrabevexThreadContext(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
+			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
+			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
+			thread.OpenSession("admin", "admin", "");
+			IFrmBrabevex aberta = null;
+			RegistroTeste.Responder(delegate { Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "FrmPesagemCorridaSaida"), ref aberta, "", 639, thread); }, busca =>
+			{
+				if (!(busca is IFrmBrabevexSearch))
+					return false;
+				try
+				{
+					Control numeroBusca = busca.Controls.Find("cpoNumeroPesagem", true)[0];
+					numeroBusca.Text = numero.ToString();
+					busca.GetType().GetMethod("cpoNumeroPesagem_Validating").Invoke(busca, new object[] { numeroBusca, new System.ComponentModel.CancelEventArgs() });
+					RegistroTeste.Responder(() => ((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick());
+					((ListView)busca.Controls.Find("dgBrabevexObjs", true)[0]).Items[0].Selected = true;
+					busca.GetType().GetMethod("dgBrabevexObjs_Select_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
+				}
+				catch (Exception)
+				{
+					busca.DialogResult = DialogResult.Cancel;
+				}
+				return true;
+			});
+			Form tela = (Form)aberta;
+			string campo = null;
+			int erro = -1;
+			try
+			{
+				tela.Show();
+				RegistroTeste.Responder(() => ((Button)tela.Controls.Find("btnGerarTicketSaida", true)[0]).PerformClick(), rpt =>
+				{
+					if (!(rpt is RptPesagemCorridaSaida))
+						return false;
+					campo = rpt.Controls.Find("cpoAutoId", true)[0].Text;
+					thread.Exception.Clear();
+					RegistroTeste.Responder(() => rpt.GetType().GetMethod("btnMatricial_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(rpt, new object[] { null, EventArgs.Empty }),
+						f => f == rpt);
+					erro = (int)thread.Exception.Number;
+					rpt.DialogResult = DialogResult.Cancel;
+					return true;
+				});
+			}
+			finally
+			{
+				tela.Dispose();
+				pb.ExecuteNonQuery("delete from pesagenscorrida where autoid = @p0", id);
+			}
+			Assert.Equal(id.ToString(), campo);
+			Assert.Equal(0, erro);
+		}
+
+		/// <summary>220 and 199 from their menu rows: the report server's refusal (a furnace the corridas don't record, reversed dates)
+		/// reaches the screen as the report's message, not as "Falha inesperada no servidor".</summary>
+		[Theory]
+		[InlineData("PelsaZa.SGE.Siderurgia.Producao.Relatorio", "RptRelatorioGerencialProducao", 651, "As corridas não registram o forno")]
+		[InlineData("PelsaZa.SGE.Siderurgia.Relatorios", "RptHistoricoPresencaVeiculosEmpresa", 201, "Data final anterior à inicial")]
+		public void ProductionReportsRefuseWithTheirOwnMessage(string ns, string classe, int menu, string recusa)
+		{
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+			pb.ExecuteNonQuery("insert into fornos (codigo) select 'PM2' where not exists (select 1 from fornos where codigo = 'PM2')");
+			var thread = new Brabevex.Client.Context.BrabevexThreadContext(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
+			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
+			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
+			thread.OpenSession("admin", "admin", "");
+			IFrmBrabevex aberta = null;
+			Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", ns, classe), ref aberta, "", menu, thread);
+			Form tela = (Form)aberta;
+			try
+			{
+				tela.Show();
+				foreach (string digitado in new string[] { "DataProducao=05/05/2030", "DataInicial=05/05/2030", "FornoProducao=PM2", "DataFinal=01/05/2030" })
+					if (tela.Controls.Find("cpo" + digitado.Split('=')[0], true).Length > 0)
+						RegistroTeste.Digitar(tela, digitado);
+				thread.Exception.Clear();
+				var relatorio = (Brabevex.Client.Component.Compounds.Forms.BrabevexReportForm)tela.GetType().GetProperty("FormCompon",
+					System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly).GetValue(tela);
+				RegistroTeste.Responder(() => relatorio.Visualize_Click(null, null));
+				Assert.Contains(recusa, thread.Exception.FullDescription);
+				Assert.Equal("c-ProducaoSv", thread.Exception.Package);
+			}
+			finally
+			{
+				tela.Dispose();
+				pb.ExecuteNonQuery("delete from fornos where codigo = 'PM2'");
 			}
 		}
 	}

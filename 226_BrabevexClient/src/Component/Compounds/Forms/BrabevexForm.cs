@@ -289,7 +289,12 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			else if (type.BrabevexTypeSet == null)
 				type.BrabevexTypeSet = new DataSet("BrabevexTypeSet");
 			if (brabevexActivationInfo.Filters != null && brabevexActivationInfo.LevelIndex == 0)
+			{
 				brabevexObjs.Filter = brabevexActivationInfo.Filters;
+				// a report opened by a screen's action shows the values handed over in the fields they name
+				if (brabevexTp == BRABEVEX_FORM_TYPE.REPORT)
+					FilterCompons(brabevexActivationInfo.Filters);
+			}
 			if (brabevexActivationInfo.ObjectSet != null)
 			{
 				brabevexObjs.BrabevexObjectsSet = brabevexActivationInfo.ObjectSet;
