@@ -2497,5 +2497,7 @@ alter table funisvendasempreendimentos add column if not exists lancamentofuturo
 alter table ticketspas add column if not exists pesobruto integer, add column if not exists pesobruto1 integer, add column if not exists pesobruto2 integer,
   add column if not exists pesosaidaautomatico boolean, add column if not exists horasaida varchar(8), add column if not exists observacaosaida text,
   add column if not exists balanceirosaida integer, add column if not exists pesonota integer, add column if not exists diferenca integer;
+-- 159's cancel fields, as the raw-material ticket's
+alter table ticketspas add column if not exists motivocancelamento varchar(200), add column if not exists usuariocancelamento integer;
 -- prod15c (session 9): a recipient is its company's (145/146 type it "<company>.<code>"; FrmRecipiente fills the current company)
 alter table recipientes add column if not exists empresarecipiente integer;

@@ -102,6 +102,10 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 		{
 			componNumero = Filtro(new BrabevexText(), "Numero", lblNumero, cpoNumero, "BrabevexInteger", "v,9");
 			componDataEntrada = Filtro(new BrabevexDate(), "DataEntrada", lblDataEntrada, cpoDataEntrada, "BrabevexDate", "");
+			// the current company's tickets only (tickets are numbered per company), as SelTicketPA's hidden EmpresaTicket
+			BrabevexUserObject empresa = new BrabevexUserObject { Name = "EmpresaTicket", SourceName = "EmpresaTicket", Container = componBrabevexFrm, Required = false, Visible = false };
+			empresa.DValueHandler = delegate { return Thread.Session.CustomValue["EmpresaCorrente"]; };
+			empresa.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "Empresa");
 			componDgBrabevexObjs = new BrabevexGrid();
 			Coluna(new BrabevexNumColumn(), "AutoId", "AutoId", 9, false, "BrabevexInteger", "");
 			Coluna(new BrabevexNumColumn(), "Numero", "Número", 9, true, "BrabevexInteger", "v,9");

@@ -10,6 +10,8 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 	{
 		public const string EmpresaTicket_Name = "EmpresaTicket";
 		public const string Cancelado_Name = "Cancelado";
+		public const string MotivoCancelamento_Name = "MotivoCancelamento";
+		public const string UsuarioCancelamento_Name = "UsuarioCancelamento";
 		public const string CodigoFrete_Name = "CodigoFrete";
 		public const string TicketsPaRPA_Name = "TicketsPaRPA";
 		public const string DataEntrada_Name = "DataEntrada";
@@ -62,6 +64,8 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 
 		public Empresa EmpresaTicket { get { return GetObject<Empresa>(EmpresaTicket_Name); } set { SetObject(EmpresaTicket_Name, value); } }
 		public string Cancelado { get { return GetString(Cancelado_Name); } set { SetSProperty(Cancelado_Name, value); } }
+		public string MotivoCancelamento { get { return GetString(MotivoCancelamento_Name); } set { SetSProperty(MotivoCancelamento_Name, value); } }
+		public Responsavel UsuarioCancelamento { get { return GetObject<Responsavel>(UsuarioCancelamento_Name); } set { SetObject(UsuarioCancelamento_Name, value); } }
 		public TabelaFrete CodigoFrete { get { return GetObject<TabelaFrete>(CodigoFrete_Name); } set { SetObject(CodigoFrete_Name, value); } }
 		public RpaLancada TicketsPaRPA { get { return GetObject<RpaLancada>(TicketsPaRPA_Name); } set { SetObject(TicketsPaRPA_Name, value); } }
 		public DateTime DataEntrada { get { return GetDate(DataEntrada_Name); } set { SetSProperty(DataEntrada_Name, value); } }

@@ -10,7 +10,7 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 	/// <summary>
 	/// Server side of SelTicketPA: the generic search over TicketPA without its custom field "FrmOrigem" (the name of the
 	/// screen that opened the search, which the client alone reads; TicketPA has no such column); its Cancelado ("S" or empty)
-	/// is listed and filtered as the check box it is (TicketBalancaSv).
+	/// is listed and filtered as the check box it is (TicketBalancaSv): ticked "S", cleared empty (the active tickets).
 	/// </summary>
 	public class SelTicketPASv : TicketBalancaSv
 	{
@@ -33,8 +33,8 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 					string nome = source.Length > 0 ? source : Convert.ToString(field["Field"]);
 					if (nome == FRM_ORIGEM)
 						field.Delete();
-					else if (nome == TicketPA.Cancelado_Name && GetType() == typeof(SelTicketPASv) && Convert.ToString(field["PK"]) == bool.TrueString)
-						field["PK"] = "S";
+					else if (nome == TicketPA.Cancelado_Name && GetType() == typeof(SelTicketPASv))
+						field["PK"] = Convert.ToString(field["PK"]) == bool.TrueString ? (object)"S" : DBNull.Value;
 				}
 			}
 			base.FillObjectTree(objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);

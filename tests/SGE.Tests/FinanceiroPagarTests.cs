@@ -107,27 +107,6 @@ namespace SGE.Tests
 			return frm as T;
 		}
 
-		/// <summary>Runs the action, answering every message box with Cancel; returns their texts.</summary>
-		private static List<string> Mensagens(Action acao)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 200 })
-			{
-				timer.Tick += delegate
-				{
-					foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
-						if (form.Modal)
-						{
-							mensagens.Add(form.Text + ": " + string.Join(" ", ControlTexts(form).ToArray()));
-							form.DialogResult = DialogResult.Cancel;
-						}
-				};
-				timer.Start();
-				acao();
-			}
-			return mensagens;
-		}
-
 		private static List<string> ControlTexts(Control control)
 		{
 			List<string> texts = new List<string>();
@@ -147,7 +126,7 @@ namespace SGE.Tests
 			File.WriteAllText(viewer, "#!/bin/sh\necho \"$1\" > \"" + viewed + "\"\n");
 			System.Diagnostics.Process.Start("chmod", "+x \"" + viewer + "\"").WaitForExit();
 			Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
-			Assert.Empty(Mensagens(() => relatorio.Visualize_Click(null, null)));
+			Assert.Empty(Responder(() => relatorio.Visualize_Click(null, null)));
 			for (int i = 0; i < 50 && !File.Exists(viewed); i++)
 				System.Threading.Thread.Sleep(100);
 			string document = File.ReadAllText(viewed).Trim().Trim('"');
@@ -182,7 +161,7 @@ namespace SGE.Tests
 			ClientThread thread;
 			RptPagamentosCentroResultado tela = Abrir<RptPagamentosCentroResultado>("PelsaZa.SGE.Financeiro.ContasPagar.Relatorio", 289, out thread);
 			Digitar(tela.FormCompon, "DataFinal", new DateTime(2024, 2, 29).ToString("d"));
-			List<string> mensagens = Mensagens(() => tela.FormCompon.Visualize_Click(null, null));
+			List<string> mensagens = Responder(() => tela.FormCompon.Visualize_Click(null, null));
 			Assert.Single(mensagens);
 			// the framework's required-field message (BrabevexCl 29) names the empty field
 			Assert.Contains("[BrabevexCl,29] Data Inicial", mensagens[0]);
@@ -360,7 +339,7 @@ namespace SGE.Tests
 			ActAutorizarCompromissos tela = Abrir<ActAutorizarCompromissos>("PelsaZa.SGE.Financeiro.ContasPagar.Fronteira", 263, out thread);
 			try
 			{
-				Assert.Empty(Mensagens(() => tela.btnPesquisar_Click(null, EventArgs.Empty)));
+				Assert.Empty(Responder(() => tela.btnPesquisar_Click(null, EventArgs.Empty)));
 				ListView grade = (ListView)tela.Controls.Find("dgCompromissos", true)[0];
 				// instalment 1 is paid: only instalment 2 (500) is left to authorise
 				Assert.Single(grade.Items);
@@ -386,7 +365,7 @@ namespace SGE.Tests
 				}
 				Assert.Equal("P1N P10-1 500.00", documento);
 				// done, then the search again finds nothing left
-				List<string> mensagens = Mensagens(() => tela.Autorizar_LinkClicked(null, null));
+				List<string> mensagens = Responder(() => tela.Autorizar_LinkClicked(null, null));
 				Assert.True(mensagens.Count == 2, string.Join(" | ", mensagens.ToArray()) + thread.Exception.FullDescription);
 				DataRow c = pb.ExecuteQuery("select c.valorautorizado, c.autorizacao, a.valor, r.codigo from compromissos c join documentos d on d.autoid = c.documentocompromisso " +
 					"join autorizacoescompromissos a on a.compromissoautorizacao = c.autoid join responsaveis r on r.autoid = a.autorizante where d.numerodocumento = 'P10-1'").Rows[0];

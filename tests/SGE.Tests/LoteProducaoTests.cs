@@ -297,7 +297,10 @@ namespace SGE.Tests
 		{
 			DateTime dia = new DateTime(2090, 1, 1).AddDays(new Random().Next(0, 3000));
 			int[] numeros = { new Random().Next(100000, 499999999), new Random().Next(500000000, 999999999) };
+			string empresa = "M" + new Random().Next(1000, 99999);
 			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				pb.ExecuteNonQuery("insert into empresas (codigo) values (@p0)", empresa);
 				foreach (int numero in numeros)
 				{
 					TicketMP t = new TicketMP(pb);
@@ -307,8 +310,13 @@ namespace SGE.Tests
 					t.PesoLiquido = 31000;
 					t.Update(true);
 				}
+				// the second company's ticket of that day is not listed
+				pb.ExecuteNonQuery("update ticketsmps set empresaticket = (select autoid from empresas where codigo = @p0) where numero = any(@p1) and dataentrada = @p2", empresa, numeros, dia);
+				pb.ExecuteNonQuery("insert into ticketsmps (numero, dataentrada) values (@p0, @p1)", numeros[0] + 1, dia);
+			}
 			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
 			ClientThread thread = LoggedThread();
+			thread.Session.CustomValue["EmpresaCorrente"] = empresa;
 			IFrmBrabevex opened = null;
 			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "FrmTicketMP", "PelsaZa.SGE.Siderurgia.Fronteira", "SelTicketMP", "", "frm:2090", "Ticket de Materia Prima"), ref opened, "", 0, thread); });
 			Form sel = Assert.IsType<PelsaZa.SGE.Siderurgia.Fronteira.SelTicketMP>(opened);

@@ -503,6 +503,7 @@ namespace SGE.Tests
 				t.PesoLiquidoFornecedor = 30000;
 				t.Update(true);
 				idTicket = t.AutoId;
+				broker.ExecuteNonQuery("update ticketsmps set empresaticket = (select autoid from empresas where codigo = @p0) where autoid = @p1", empresa, idTicket);
 			}
 			pb.ExecuteNonQuery("insert into parametrosinternos (nomeparametro, filtroempresa, valor) values ('ToleranciaAlarmePesoFornecedor', 'T15', '0.02')");
 			string[] frmSaida = { "", "FrmSaidaMateriaPrima", "PelsaZa.SGE.Siderurgia.Fronteira", "FrmSaidaMateriaPrima", "", "2107", "TicketMP" };

@@ -82,7 +82,7 @@ namespace SGE.Tests
 			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null))) {
 				pb.ExecuteNonQuery("insert into empresas (codigo) select 'R15' where not exists (select 1 from empresas where codigo is not null)");
 				pb.ExecuteNonQuery("insert into ticketspas (numero, empresaticket, datasaida, cancelado) select @p0 + v, e.autoid, @p1, case when v < 2 then 'S' end from " +
-					"(select autoid from empresas where codigo is not null order by autoid limit 1) e, (values (0), (1), (2)) t(v)", numero, dia);
+					"(select autoid from empresas where codigo is not null order by autoid limit 1) e, (values (0), (1), (2), (3)) t(v)", numero, dia);
 			}
 			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
 			ClientThread thread = Logado();
@@ -97,6 +97,10 @@ namespace SGE.Tests
 				string lista = RegistroTeste.Textos(busca.Controls.Find("dgBrabevexObjs", true)[0]);
 				Assert.True(mensagens.Count == 0 && lista.Contains(numero.ToString()) && lista.Contains((numero + 1).ToString()) && !lista.Contains((numero + 2).ToString()),
 					string.Join(" | ", mensagens) + " " + lista);
+				RegistroTeste.Digitar(busca, "Cancelado=false");
+				mensagens = RegistroTeste.Responder(() => ((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick());
+				lista = RegistroTeste.Textos(busca.Controls.Find("dgBrabevexObjs", true)[0]);
+				Assert.True(mensagens.Count == 0 && !lista.Contains(numero.ToString()) && lista.Contains((numero + 2).ToString()), string.Join(" | ", mensagens) + " " + lista);
 			}
 			finally {
 				busca.Dispose();

@@ -112,6 +112,26 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>
+		/// 008's weighing box is validated with the code 146 hands over (the weighing's ticket number, AutoId): it finds that weighing, not
+		/// one whose NumeroPesagem is that code (what a key of corrida + NumeroPesagem would pick, and 008 would then cancel).
+		/// </summary>
+		[Fact]
+		public void TheWeighingCodeIn008sBoxFindsThatWeighingNotOneNumberedAlike()
+		{
+			int corrida = Convert.ToInt32(pb.ExecuteQuery("insert into corridas (data) values (current_date) returning autoid").Rows[0][0]);
+			int pesagem = Convert.ToInt32(pb.ExecuteQuery("insert into pesagenscorrida (corridapesagem, numeropesagem) values (@p0, 991504) returning autoid", corrida).Rows[0][0]);
+			try {
+				pb.ExecuteNonQuery("insert into pesagenscorrida (corridapesagem, numeropesagem) values (@p0, @p1)", corrida, pesagem);
+				DataSet achada = boundary.LoadTypeObject(pesagem.ToString(), new string[] { "", "e-SGE", "PelsaZa.SGE.Entidade", "PesagemCorrida", "", "" });
+				SemExcecao(achada);
+				Assert.Equal(pesagem, Convert.ToInt32(achada.Tables[0].Rows[0]["PK"]));
+			}
+			finally {
+				pb.ExecuteNonQuery("delete from pesagenscorrida where corridapesagem = @p0; delete from corridas where autoid = @p0", corrida);
+			}
+		}
+
 		[Fact]
 		public void SelPesagemCorridaListsAWeighingAndItsExitTicketPrintOpens()
 		{
@@ -188,6 +208,41 @@ namespace SGE.Tests
 			}
 			finally {
 				tela.Close();
+			}
+		}
+
+		/// <summary>SelTicketPA opened as FrmTicketPA's search (frm:2123): a search with one match opens that ticket on FrmTicketPA, which
+		/// closed by its close box leaves no "Não foi possível abrir o registro" (the grid closed the form it had just disposed).</summary>
+		[Fact]
+		public void SelTicketPAOpensItsSingleMatchOnFrmTicketPAThatClosesByItsCloseBoxQuietly()
+		{
+			string empresa = "K" + new Random().Next(1000, 99999), numero = new Random().Next(100000, 999999).ToString();
+			pb.ExecuteNonQuery("insert into empresas (codigo) values (@p0); insert into ticketspas (numero, empresaticket) select @p1, autoid from empresas where codigo = @p0", empresa, Convert.ToInt32(numero));
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
+			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
+			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
+			thread.OpenSession("admin", "admin", "");
+			thread.Session.CustomValue["EmpresaCorrente"] = empresa;
+			IFrmBrabevex aberta = null;
+			RegistroTeste.Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "FrmTicketPA", SIDERURGIA, "SelTicketPA", "", "frm:2123", "Ticket PA"), ref aberta, "", 0, thread); });
+			Form busca = (Form)aberta;
+			string mostrado = null;
+			try {
+				busca.Show();
+				RegistroTeste.Digitar(busca, "Numero=" + numero);
+				List<string> mensagens = RegistroTeste.Responder(delegate { ((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick(); }, delegate(Form f) {
+					if (!(f is PelsaZa.SGE.Siderurgia.Fronteira.FrmTicketPA))
+						return false;
+					mostrado = f.Controls.Find("cpoNumero", true)[0].Text;
+					f.DialogResult = DialogResult.Cancel; // its window's close box
+					return true;
+				});
+				Assert.True(mensagens.Count == 0 && mostrado == numero, string.Join(" | ", mensagens) + " " + mostrado);
+			}
+			finally {
+				busca.Close();
+				pb.ExecuteNonQuery("delete from ticketspas where empresaticket in (select autoid from empresas where codigo = @p0); delete from empresas where codigo = @p0", empresa);
 			}
 		}
 	}

@@ -94,45 +94,15 @@ namespace SGE.Tests
 			List<string> mensagens = Responder(delegate
 			{
 				BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", ns, classe), ref frm, "", menu, t);
-			}, tratar);
+			}, form =>
+			{
+				if (tratar == null || !tratar(form))
+					return false;
+				form.DialogResult = DialogResult.Cancel;
+				return true;
+			});
 			Assert.True(mensagens.Count == 0 && frm is T, string.Join(" | ", mensagens) + " [" + t.Exception.Package + "," + t.Exception.Number + "] " + t.Exception.FullDescription);
 			return (T)frm;
-		}
-
-		/// <summary>Runs the action, closing each modal box that it shows (tratar: true = expected); returns the others' texts.</summary>
-		private static List<string> Responder(Action action, Func<Form, bool> tratar = null)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 100 })
-			{
-				timer.Tick += delegate
-				{
-					List<Form> abertas = new List<Form>();
-					foreach (Form form in Application.OpenForms)
-						abertas.Add(form);
-					foreach (Form form in abertas)
-						if (form.Modal && !form.InvokeRequired && form.DialogResult == DialogResult.None)
-						{
-							if (tratar == null || !tratar(form))
-								mensagens.Add(Textos(form));
-							form.DialogResult = DialogResult.Cancel;
-						}
-				};
-				timer.Start();
-				try
-				{
-					action();
-				}
-				catch (Exception e)
-				{
-					mensagens.Add(e.Message);
-				}
-				finally
-				{
-					timer.Stop();
-				}
-			}
-			return mensagens;
 		}
 
 		// ---- the in-process boundary as the screens' components call it ----

@@ -76,46 +76,16 @@ namespace SGE.Tests
 			List<string> mensagens = Responder(delegate
 			{
 				BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", ns, classe), ref frm, "", menu, t);
-			}, tratar);
+			}, form =>
+			{
+				if (tratar == null || !tratar(form))
+					return false;
+				form.DialogResult = DialogResult.Cancel;
+				return true;
+			});
 			Assert.True(mensagens.Count == 0 && frm is T, string.Join(" | ", mensagens) + " [" + t.Exception.Package + "," + t.Exception.Number + "] " + t.Exception.FullDescription);
 			thread = t;
 			return (T)frm;
-		}
-
-		/// <summary>Runs the action, closing each modal box of this thread that it shows (tratar: true = handled); returns the others' texts.</summary>
-		private static List<string> Responder(Action action, Func<Form, bool> tratar = null)
-		{
-			List<string> mensagens = new List<string>();
-			using (Timer timer = new Timer { Interval = 100 })
-			{
-				timer.Tick += delegate
-				{
-					List<Form> abertas = new List<Form>();
-					foreach (Form form in Application.OpenForms)
-						abertas.Add(form);
-					foreach (Form form in abertas)
-						if (form.Modal && !form.InvokeRequired && form.DialogResult == DialogResult.None)
-						{
-							if (tratar == null || !tratar(form))
-								mensagens.Add(Texts(form));
-							form.DialogResult = DialogResult.Cancel;
-						}
-				};
-				timer.Start();
-				try
-				{
-					action();
-				}
-				catch (Exception e)
-				{
-					mensagens.Add(e.Message);
-				}
-				finally
-				{
-					timer.Stop();
-				}
-			}
-			return mensagens;
 		}
 
 		private static T Controle<T>(Control pai, string nome) where T : Control
@@ -127,19 +97,6 @@ namespace SGE.Tests
 					return achado;
 			}
 			return null;
-		}
-
-		private static string Texts(Control parent)
-		{
-			string text = parent.Text;
-			foreach (Control child in parent.Controls)
-				text += " " + Texts(child);
-			ListView list = parent as ListView;
-			if (list != null)
-				foreach (ListViewItem item in list.Items)
-					foreach (ListViewItem.ListViewSubItem sub in item.SubItems)
-						text += " " + sub.Text;
-			return text;
 		}
 
 		// ---- the in-process boundary as the screens' components call it ----

@@ -1501,7 +1501,7 @@ namespace Brabevex.Client.Component.Compounds
 			if (!success)
 				this.Thread.Presentation.ShowSystemException();
 
-			if (close)
+			if (close && expandForm != null)
 			{
 				try
 				{
