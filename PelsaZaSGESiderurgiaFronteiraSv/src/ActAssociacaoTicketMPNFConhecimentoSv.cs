@@ -41,13 +41,13 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 			Hashtable pars = BrabevexFilter.GetFieldsValues(filterSet);
 			DateTime data;
 			if (!DateTime.TryParse(Convert.ToString(pars["DataInicial"]), out data))
-				throw Recusa(5, "Informe a data inicial.");
+				throw TicketBalancaSv.Recusa(brabevexThread, 5, "Informe a data inicial.");
 			if (!DateTime.TryParse(Convert.ToString(pars["DataFim"]), out data))
-				throw Recusa(5, "Informe a data final.");
+				throw TicketBalancaSv.Recusa(brabevexThread, 5, "Informe a data final.");
 			BrabevexHashTable hash = new BrabevexHashTable();
 			hash.LoadString(Convert.ToString(pars["Hash"]));
 			if (hash.Count == 0)
-				throw Recusa(5, "Marque os tickets a associar.");
+				throw TicketBalancaSv.Recusa(brabevexThread, 5, "Marque os tickets a associar.");
 			string nota = Convert.ToString(pars["NotaFiscal"]).Trim(), conhecimento = Convert.ToString(pars["Conhecimento"]).Trim();
 			int total = 0;
 			Empresa empresa = new ControleEmpresa(brabevexPb).EmpresaCorrente;
@@ -57,7 +57,7 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 					Convert.ToInt32(numero), empresa == null ? 0 : empresa.AutoId);
 				TicketMP ticket = new TicketMP(brabevexPb);
 				if (achado.Rows.Count == 0 || !ticket.Exists(Convert.ToInt32(achado.Rows[0][0])))
-					throw Recusa(3, string.Format("Ticket {0} não encontrado.", numero));
+					throw TicketBalancaSv.Recusa(brabevexThread, 3, string.Format("Ticket {0} não encontrado.", numero));
 				ticket.Edit();
 				if (nota.Length > 0)
 					ticket.NotaFiscalFornecedor = nota;
@@ -72,13 +72,6 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 			DataSet resultado = new DataSet("Resultado");
 			resultado.Tables.Add(tabela);
 			return resultado;
-		}
-
-		/// <summary>The refusal as the client shows it (package OfficeManager, its own text), not as an unexpected server fault.</summary>
-		private ArgumentException Recusa(int numero, string texto)
-		{
-			brabevexThread.Exception.Raise("OfficeManager", numero, texto);
-			return new ArgumentException(texto);
 		}
 	}
 }

@@ -25,13 +25,13 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 			int.TryParse(Convert.ToString(pars["TicketPA"]), out ticket);
 			string conhecimento = Convert.ToString(pars["Conhecimento"]).Trim();
 			if (ticket <= 0)
-				throw Recusa(5, "Informe o ticket de produto acabado.");
+				throw TicketBalancaSv.Recusa(brabevexThread, 5, "Informe o ticket de produto acabado.");
 			if (conhecimento.Length == 0)
-				throw Recusa(5, "Informe o conhecimento.");
+				throw TicketBalancaSv.Recusa(brabevexThread, 5, "Informe o conhecimento.");
 			if (!DateTime.TryParse(Convert.ToString(pars["DataPagamento"]), out data))
-				throw Recusa(5, "Informe a data de pagamento.");
+				throw TicketBalancaSv.Recusa(brabevexThread, 5, "Informe a data de pagamento.");
 			if (!int.TryParse(Convert.ToString(pars["PesoCliente"]), out peso))
-				throw Recusa(5, "Informe o peso no cliente.");
+				throw TicketBalancaSv.Recusa(brabevexThread, 5, "Informe o peso no cliente.");
 			DataTable tabela = new DataTable("Retorno");
 			tabela.Columns.Add("Retorno", typeof(string));
 			tabela.Rows.Add(Associar(ticket, conhecimento, data, peso));
@@ -45,22 +45,15 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 		{
 			TicketPA ticket = new TicketPA(brabevexPb);
 			if (!ticket.Exists(idTicket))
-				throw Recusa(3, string.Format("Ticket {0} não encontrado.", idTicket));
+				throw TicketBalancaSv.Recusa(brabevexThread, 3, string.Format("Ticket {0} não encontrado.", idTicket));
 			if (ticket.Cancelado == "S")
-				throw Recusa(6, string.Format("O ticket {0} está cancelado.", ticket.Numero));
+				throw TicketBalancaSv.Recusa(brabevexThread, 6, string.Format("O ticket {0} está cancelado.", ticket.Numero));
 			ticket.Edit();
 			ticket.Conhecimento = conhecimento;
 			ticket.DataPagamento = dataPagamento.Date;
 			ticket.PesoCliente = pesoCliente;
 			ticket.Update(true);
 			return string.Format("Ticket {0} associado ao conhecimento {1}.", ticket.Numero, conhecimento);
-		}
-
-		/// <summary>The refusal as the client shows it (package OfficeManager, its own text), not as an unexpected server fault.</summary>
-		private ArgumentException Recusa(int numero, string texto)
-		{
-			brabevexThread.Exception.Raise("OfficeManager", numero, texto);
-			return new ArgumentException(texto);
 		}
 	}
 }

@@ -309,6 +309,13 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 			return lote.Exists() ? lote : null;
 		}
 
+		/// <summary>A refusal of the Siderurgia actions as the client shows it (package OfficeManager, its own text), not as an unexpected server fault.</summary>
+		internal static ArgumentException Recusa(Brabevex.Server.Context.BrabevexThreadContext thread, int numero, string texto)
+		{
+			thread.Exception.Raise("OfficeManager", numero, texto);
+			return new ArgumentException(texto);
+		}
+
 		protected static int Id(DataRow pars, string nome)
 		{
 			int id;

@@ -6,6 +6,7 @@ using Brabevex.Server.Boundary;
 using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Entidade;
+using PelsaZa.SGE.Siderurgia.FronteiraSv;
 
 namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 {
@@ -46,27 +47,20 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 		public string Cancelar(int idPesagem, string motivo)
 		{
 			if (idPesagem <= 0)
-				throw Recusa(5, "Informe a pesagem a cancelar.");
+				throw TicketBalancaSv.Recusa(brabevexThread, 5, "Informe a pesagem a cancelar.");
 			if (string.IsNullOrEmpty(motivo) || motivo.Trim().Length == 0)
-				throw Recusa(5, "Informe o motivo do cancelamento.");
+				throw TicketBalancaSv.Recusa(brabevexThread, 5, "Informe o motivo do cancelamento.");
 			PesagemCorrida pesagem = new PesagemCorrida(brabevexPb);
 			pesagem.AutoId = idPesagem;
 			if (!pesagem.Exists())
-				throw Recusa(3, string.Format("Pesagem {0} não encontrada.", idPesagem));
+				throw TicketBalancaSv.Recusa(brabevexThread, 3, string.Format("Pesagem {0} não encontrada.", idPesagem));
 			if (pesagem.Cancelado)
-				throw Recusa(6, string.Format("A pesagem {0} já está cancelada.", pesagem.NumeroPesagem));
+				throw TicketBalancaSv.Recusa(brabevexThread, 6, string.Format("A pesagem {0} já está cancelada.", pesagem.NumeroPesagem));
 			pesagem.Edit();
 			pesagem.Cancelado = true;
 			pesagem.MotivoCancelamento = motivo.Trim();
 			pesagem.Update();
 			return string.Format("Pesagem {0} cancelada.", pesagem.NumeroPesagem);
-		}
-
-		/// <summary>The refusal as the client shows it (package OfficeManager, its own text), not as an unexpected server fault.</summary>
-		private ArgumentException Recusa(int numero, string texto)
-		{
-			brabevexThread.Exception.Raise("OfficeManager", numero, texto);
-			return new ArgumentException(texto);
 		}
 	}
 }

@@ -9,6 +9,7 @@ using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.ControleSv;
 using PelsaZa.SGE.Entidade;
+using PelsaZa.SGE.Siderurgia.FronteiraSv;
 
 namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 {
@@ -80,23 +81,23 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 			int idLote;
 			int.TryParse(Convert.ToString(pars["LoteCorridaLote"]), out idLote);
 			if (idLote <= 0)
-				throw Recusa(5, "Informe o lote.");
+				throw TicketBalancaSv.Recusa(brabevexThread, 5, "Informe o lote.");
 			Hashtable custom = brabevexThread.Session.CustomValue;
 			string xml = custom != null && custom.ContainsKey(CORRIDAS) ? Convert.ToString(custom[CORRIDAS]) : "";
 			if (xml.Length == 0)
-				throw Recusa(5, "Marque as corridas a transferir.");
+				throw TicketBalancaSv.Recusa(brabevexThread, 5, "Marque as corridas a transferir.");
 			DataSet set = new DataSet();
 			set.ReadXml(XmlReader.Create(new StringReader(xml), new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null }), XmlReadMode.ReadSchema);
 			LoteProducao lote = new LoteProducao(brabevexPb);
 			if (!lote.Exists(idLote))
-				throw Recusa(3, string.Format("Lote {0} não encontrado.", idLote));
+				throw TicketBalancaSv.Recusa(brabevexThread, 3, string.Format("Lote {0} não encontrado.", idLote));
 			foreach (DataRow row in set.Tables[0].Rows)
 			{
 				int idCorrida = Convert.ToInt32(row["Corrida"]);
 				decimal qtd = Convert.ToDecimal(row["QtdRetirar"]);
 				Corrida corrida = new Corrida(brabevexPb);
 				if (qtd <= 0 || !corrida.Exists(idCorrida))
-					throw Recusa(5, string.Format("Corrida {0}: informe uma quantidade a retirar.", idCorrida));
+					throw TicketBalancaSv.Recusa(brabevexThread, 5, string.Format("Corrida {0}: informe uma quantidade a retirar.", idCorrida));
 				CorridaLote item = new CorridaLote(brabevexPb);
 				item.CreateNew();
 				item.CorridaCorridaLote = corrida;
@@ -118,13 +119,6 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 		{
 			DateTime data;
 			return DateTime.TryParse(Convert.ToString(valor), out data) && data > DateTime.MinValue ? data.Date : (DateTime?)null;
-		}
-
-		/// <summary>The refusal as the client shows it (package OfficeManager, its own text), not as an unexpected server fault.</summary>
-		private ArgumentException Recusa(int numero, string texto)
-		{
-			brabevexThread.Exception.Raise("OfficeManager", numero, texto);
-			return new ArgumentException(texto);
 		}
 	}
 }

@@ -6,6 +6,7 @@ using Brabevex.Server.Boundary;
 using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Siderurgia.Entidade;
+using PelsaZa.SGE.Siderurgia.FronteiraSv;
 
 namespace PelsaZa.ZALRETIA.Siderurgia.FronteiraSv
 {
@@ -44,28 +45,21 @@ namespace PelsaZa.ZALRETIA.Siderurgia.FronteiraSv
 		{
 			int inicial, final;
 			if (idTicket <= 0)
-				throw Recusa(5, "Informe o ticket de matéria prima.");
+				throw TicketBalancaSv.Recusa(brabevexThread, 5, "Informe o ticket de matéria prima.");
 			if (!int.TryParse(volumeInicial, out inicial))
-				throw Recusa(5, "Informe o volume inicial.");
+				throw TicketBalancaSv.Recusa(brabevexThread, 5, "Informe o volume inicial.");
 			if (!int.TryParse(volumeFinal, out final))
-				throw Recusa(5, "Informe o volume final.");
+				throw TicketBalancaSv.Recusa(brabevexThread, 5, "Informe o volume final.");
 			if (final < inicial)
-				throw Recusa(6, "O volume final não pode ser menor que o volume inicial.");
+				throw TicketBalancaSv.Recusa(brabevexThread, 6, "O volume final não pode ser menor que o volume inicial.");
 			TicketMP ticket = Carregar(idTicket);
 			if (ticket == null)
-				throw Recusa(3, string.Format("Ticket {0} não encontrado.", idTicket));
+				throw TicketBalancaSv.Recusa(brabevexThread, 3, string.Format("Ticket {0} não encontrado.", idTicket));
 			ticket.Edit();
 			ticket.VolumeInicial = inicial;
 			ticket.VolumeFinal = final;
 			ticket.Update(true);
 			return string.Format("Volumes do ticket {0} registrados.", ticket.Numero);
-		}
-
-		/// <summary>The refusal as the client shows it (package OfficeManager, its own text), not as an unexpected server fault.</summary>
-		private ArgumentException Recusa(int numero, string texto)
-		{
-			brabevexThread.Exception.Raise("OfficeManager", numero, texto);
-			return new ArgumentException(texto);
 		}
 
 		private TicketMP Carregar(int id)
