@@ -1049,3 +1049,7 @@ insert into brabevex_message (module, number, text) select v.module, v.number, v
 -- fun13e (session 9): the advanced search button's text while filtering (BrabevexDataForm.ActivateAdSearchOptions reads it; without it the
 -- form's missing resource raised "Erro desconhecido" on every entry screen's Pesquisa avançada)
 insert into brabevex_loc (name, value) select 'BrabevexAdRecover.Text', 'Recuperar' where not exists (select 1 from brabevex_loc where name = 'BrabevexAdRecover.Text');
+-- lists (session 11): the own/third-party charcoal types a ticket holds (tickets.proprioterceiros; FrmTicketSv lists them, 038/193/199/222
+-- filter by them)
+insert into tiposproducaocarvao (codigo, nome) select v.codigo, v.nome from (values ('P', 'Próprio'), ('T', 'Terceiros')) as v(codigo, nome)
+  where not exists (select 1 from tiposproducaocarvao t where t.codigo = v.codigo);

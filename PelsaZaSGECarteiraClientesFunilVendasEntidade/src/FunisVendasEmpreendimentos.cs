@@ -17,5 +17,6 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade
 		public void FilterByAtendente(params object[] args) { FilterBy(FunilVendaEmpreendimento.Atendente_Name, args); }
 		public void FilterByCorretor(params object[] args) { FilterBy(FunilVendaEmpreendimento.Corretor_Name, args); }
 		public void FilterByMotivoDesistencia(params object[] args) { FilterBy(FunilVendaEmpreendimento.MotivoDesistencia_Name, args); }
+		public void FilterByRegiaoInteresse(params object[] args) { FilterBy(FunilVendaEmpreendimento.RegiaoInteresse_Name, args); }
 	}
 }

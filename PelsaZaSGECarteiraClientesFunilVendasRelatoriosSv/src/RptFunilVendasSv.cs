@@ -207,7 +207,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.RelatoriosSv
 			return funis;
 		}
 
-		/// <summary>Funnels that the filters keep (0 / "" / "T" = no filter; "A" active brokers, "I" inactive ones).</summary>
+		/// <summary>Funnels that the filters keep (0 / "" / "T" = no filter; "A" active brokers, "I" inactive ones; the region of interest is the funnel's own, as 053's reports filter it).</summary>
 		private FunisVendasEmpreendimentos Funis(int idCorretor, string situacaoCorretor, int idCanal, int idMidia, int idLoja, int idRegiao)
 		{
 			FunisVendasEmpreendimentos funis = new FunisVendasEmpreendimentos(brabevexPb);
@@ -226,11 +226,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.RelatoriosSv
 			if (idLoja > 0)
 				funis.FilterByLoja(idLoja);
 			if (idRegiao > 0)
-			{
-				Prospeccoes prospeccoes = new Prospeccoes(brabevexPb);
-				prospeccoes.FilterByRegiaoInteresse(idRegiao);
-				funis.FilterByProspeccaoFunil(prospeccoes);
-			}
+				funis.FilterByRegiaoInteresse(idRegiao);
 			return funis;
 		}
 

@@ -10,7 +10,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Codigo_Name = "Codigo";
 		public const string Nome_Name = "Nome";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TiposProducaoCarvao");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TiposProducaoCarvao").Key(Codigo_Name);
 
 		public TipoProducaoCarvao(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

@@ -28,7 +28,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.RelatoriosSv
 		{
 			public string DataBase = "S", Visao = "G", Agrupamento = "F";
 			public DateTime Inicio, Fim;
-			public int Classe, UF, Municipio, Fornecedor, Veiculo, Responsavel;
+			public int Classe, UF, Municipio, Fornecedor, Veiculo, Responsavel, ProprioTerceiros;
 			public bool SomenteImpuros, BalanceiroEntrada, BalanceiroSaida, Metreiro, Caixoteiro;
 		}
 
@@ -46,6 +46,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.RelatoriosSv
 			f.Municipio = RptContribuicaoSocialSv.Id(p["MunicipioOrigem"]);
 			f.Fornecedor = RptContribuicaoSocialSv.Id(p["Fornecedor"]);
 			f.Veiculo = RptContribuicaoSocialSv.Id(p["Veiculo"]);
+			f.ProprioTerceiros = RptContribuicaoSocialSv.Id(p["ProprioTerceiros"]);
 			f.Responsavel = RptContribuicaoSocialSv.Id(p["ResponsavelEnvolvido"]);
 			f.SomenteImpuros = RptContribuicaoSocialSv.Marcado(p["SomenteTicketsImpuros"]);
 			f.BalanceiroEntrada = RptContribuicaoSocialSv.Marcado(p["ConsiderarBalanceiroEntrada"]);
@@ -71,6 +72,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.RelatoriosSv
 			if (f.UF > 0) onde.Append(" and m.estadomunicipio = @p4");
 			if (f.Fornecedor > 0) onde.Append(" and t.fornecedorcarvao = @p5");
 			if (f.Veiculo > 0) onde.Append(" and t.placaveiculo = @p6");
+			if (f.ProprioTerceiros > 0) onde.Append(" and t.proprioterceiros = (select codigo from tiposproducaocarvao where autoid = @p8)");
 			if (f.SomenteImpuros) onde.Append(" and (coalesce(t.descontoterra, 0) > 0 or coalesce(t.descontotico, 0) > 0)");
 			if (f.Responsavel > 0)
 			{
@@ -99,7 +101,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.RelatoriosSv
 					"coalesce(v.placa, '') as \"Placa\", coalesce(m.nome, '') as \"Municipio\", coalesce(t.metragem, 0) as \"Metragem\", " +
 					"coalesce(t.descontoterra, 0) as \"DescontoTerra\", coalesce(t.descontotico, 0) as \"DescontoTico\", coalesce(t.pesoliquido, 0) as \"PesoLiquido\"" +
 					de + " order by 2, 1";
-			DataTable tabela = brabevexPb.ExecuteQuery(sql, f.Inicio.Date, f.Fim.Date.AddDays(1), f.Classe, f.Municipio, f.UF, f.Fornecedor, f.Veiculo, f.Responsavel);
+			DataTable tabela = brabevexPb.ExecuteQuery(sql, f.Inicio.Date, f.Fim.Date.AddDays(1), f.Classe, f.Municipio, f.UF, f.Fornecedor, f.Veiculo, f.Responsavel, f.ProprioTerceiros);
 			tabela.TableName = "DescontosVolume";
 			tabela.Columns.Add("VolumeLiquido", typeof(decimal));
 			foreach (DataRow row in tabela.Rows)

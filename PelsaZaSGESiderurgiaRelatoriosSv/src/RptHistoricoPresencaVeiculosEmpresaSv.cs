@@ -11,7 +11,7 @@ namespace PelsaZa.SGE.Siderurgia.RelatoriosSv
 {
 	/// <summary>
 	/// Server side of RptHistoricoPresencaVeiculosEmpresa: the vehicles' stays at the plant (tickets entered in the period), one row a
-	/// ticket (table "Presencas"). Visão 2 may order by supplier. The own/third-party filter and the UF are not recorded on tickets and are refused.
+	/// ticket (table "Presencas"). Visão 2 may order by supplier. The UF is not recorded on tickets and is refused.
 	/// </summary>
 	public class RptHistoricoPresencaVeiculosEmpresaSv : BrabevexControlSv, IBrabevexProcessSv
 	{
@@ -24,13 +24,14 @@ namespace PelsaZa.SGE.Siderurgia.RelatoriosSv
 			try
 			{
 				Hashtable p = BrabevexFilter.GetFieldsValues(filterSet);
-				if (Convert.ToString(p["ProprioTerceiros"]).Length > 0 || Convert.ToString(p["UF"]).Length > 0)
-					throw new ArgumentException("Próprio/terceiros e UF não são registrados nos tickets; deixe esses filtros vazios.");
+				if (Convert.ToString(p["UF"]).Length > 0)
+					throw new ArgumentException("UF não é registrada nos tickets; deixe esse filtro vazio.");
 				layoutName = LAYOUT;
 				DataSet resultado = new DataSet("RptHistoricoPresencaVeiculosEmpresa");
 				resultado.Tables.Add(Gerar(Data(p["DataInicial"]), Data(p["DataFinal"]), Id(p["Placa"]), Id(p["TipoVeiculo"]), Id(p["Classe"]), Id(p["Fornecedor"]),
 					Id(p["Municipio"]), Convert.ToString(p["SituacaoDescarga"]), Convert.ToString(p["Observacao"]), Convert.ToString(p["Visao"]),
-					Convert.ToString(p["OrdenarPorFornecedor"]).ToLower() == "true" || Convert.ToString(p["OrdenarPorFornecedor"]) == "1"));
+					Convert.ToString(p["OrdenarPorFornecedor"]).ToLower() == "true" || Convert.ToString(p["OrdenarPorFornecedor"]) == "1",
+					Convert.ToString(p["NomeFornecedor"]), Id(p["ProprioTerceiros"])));
 				return resultado;
 			}
 			catch (ArgumentException e)
@@ -42,7 +43,7 @@ namespace PelsaZa.SGE.Siderurgia.RelatoriosSv
 		}
 
 		public DataTable Gerar(DateTime dataInicial, DateTime dataFinal, int placa, int tipoVeiculo, int classe, int fornecedor, int municipio,
-			string situacaoDescarga, string observacao, string visao, bool ordenarPorFornecedor)
+			string situacaoDescarga, string observacao, string visao, bool ordenarPorFornecedor, string nomeFornecedor = "", int proprioTerceiros = 0)
 		{
 			if (dataInicial == DateTime.MinValue || dataFinal == DateTime.MinValue)
 				throw new ArgumentException("Informe a data inicial e a data final.");
@@ -56,8 +57,10 @@ namespace PelsaZa.SGE.Siderurgia.RelatoriosSv
 			if (classe > 0) onde.Append(" and t.classecarvaorecebido = @p4");
 			if (fornecedor > 0) onde.Append(" and t.fornecedorcarvao = @p5");
 			if (municipio > 0) onde.Append(" and t.municipiodesmate = @p6");
-			if (situacaoDescarga == "S") onde.Append(" and t.datasaidadescarga is not null");
-			if (situacaoDescarga == "N") onde.Append(" and t.datasaidadescarga is null");
+			if (situacaoDescarga == "S") onde.Append(" and t.datachamadadescarga is not null");
+			if (situacaoDescarga == "N") onde.Append(" and t.datachamadadescarga is null");
+			if (nomeFornecedor.Length > 0) onde.Append(" and t.nomefornecedor ilike @p8");
+			if (proprioTerceiros > 0) onde.Append(" and t.proprioterceiros = (select codigo from tiposproducaocarvao where autoid = @p9)");
 			if (observacao.Length > 0) onde.Append(" and coalesce(t.observacaoentrada, '') || ' ' || coalesce(t.observacaosaida, '') ilike @p7");
 			string ordem = visao == "2" && ordenarPorFornecedor ? " order by 5, t.dataentrada, t.horaentrada" : " order by t.dataentrada, t.horaentrada, t.numero";
 			DataTable tabela = brabevexPb.ExecuteQuery("select t.numero as \"Numero\", coalesce(v.placa, '') as \"Placa\", coalesce(tv.descricao, '') as \"TipoVeiculo\", " +
@@ -66,7 +69,7 @@ namespace PelsaZa.SGE.Siderurgia.RelatoriosSv
 				"coalesce(t.observacaoentrada, '') as \"Observacao\" from tickets t left join veiculos v on v.autoid = t.placaveiculo " +
 				"left join tiposveiculos tv on tv.autoid = t.tipoveiculopresente left join classescarvao cc on cc.autoid = t.classecarvaorecebido " +
 				"left join credores f on f.autoid = t.fornecedorcarvao left join pessoas pf on pf.autoid = f.pessoacredor" + onde + ordem,
-				dataInicial.Date, dataFinal.Date.AddDays(1), placa, tipoVeiculo, classe, fornecedor, municipio, "%" + observacao + "%");
+				dataInicial.Date, dataFinal.Date.AddDays(1), placa, tipoVeiculo, classe, fornecedor, municipio, "%" + observacao + "%", "%" + nomeFornecedor + "%", proprioTerceiros);
 			tabela.TableName = "Presencas";
 			return tabela;
 		}

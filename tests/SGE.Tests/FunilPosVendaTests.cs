@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Brabevex.Server.Boundary;
@@ -103,6 +104,101 @@ namespace SGE.Tests
 			finally
 			{
 				tela.Close();
+			}
+		}
+
+		/// <summary>168 from its menu row: the release checklist's button opens the funnel's evaluation (as 099's does), not a search of every evaluation.</summary>
+		[Fact]
+		public void VistoriaLiberacaoChecklistButtonOpensTheFunnelsEvaluation()
+		{
+			if (pb.ExecuteQuery("select 1 from empresas").Rows.Count == 0)
+				pb.ExecuteNonQuery("insert into empresas (codigo) values ('FPV')");
+			object empresa = pb.ExecuteQuery("select autoid from empresas order by autoid limit 1").Rows[0][0];
+			bool propria = pb.ExecuteQuery("select 1 from configuracoesfunisvendas where empresaconfiguracao = @p0", empresa).Rows.Count == 0;
+			if (propria)
+				pb.ExecuteNonQuery("insert into configuracoesfunisvendas (empresaconfiguracao) values (@p0)", empresa);
+			object anterior = pb.ExecuteQuery("select checklistliberacaounidade from configuracoesfunisvendas where empresaconfiguracao = @p0", empresa).Rows[0][0];
+			pb.ExecuteNonQuery("with c as (insert into checklistsvendas (descricao) values ('FPV Liberação') returning autoid), i as (insert into itenschecklistsvendas (descricao) values ('FPV Chaves') returning autoid) " +
+				"insert into associacoeschecklistsitens (checklist, itemchecklist, sequencial) select c.autoid, i.autoid, 1 from c, i;" +
+				"update configuracoesfunisvendas set checklistliberacaounidade = (select autoid from checklistsvendas where descricao = 'FPV Liberação') where empresaconfiguracao = @p0;" +
+				"insert into agentescomerciais (codigo, descricao, ativo) values ('FPV-C', 'FPV Corretor', true);" +
+				"insert into funisvendasempreendimentos (nome, numero, corretor, faseatualfunil) select 'FPV Vistoria', 990168, a.autoid, f.autoid from agentescomerciais a, fasesfunisvendas f where a.codigo = 'FPV-C' and f.codigo = 'VL'", empresa);
+			List<string> telas = new List<string>();
+			try
+			{
+				Brabevex.Client.Context.BrabevexThreadContext thread = new Brabevex.Client.Context.BrabevexThreadContext(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
+				thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
+				thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
+				thread.OpenSession("admin", "admin", "");
+				Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
+				RegistroTeste.ResponderBusca(delegate { Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", NS, "FrmVistoriaLiberacaoUnidadeImobil"), ref aberta, "", 739, thread); }, busca =>
+				{
+					RegistroTeste.Digitar(busca, "Corretor=FPV-C");
+					((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick();
+					if (busca.Visible)
+						busca.GetType().GetMethod("btnBrabevexClose_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
+				});
+				Form tela = Assert.IsAssignableFrom<Form>(aberta);
+				try
+				{
+					tela.Show();
+					Assert.Equal("FPV Vistoria", tela.Controls.Find("cpoNome", true)[0].Text);
+					RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnCheckListLiberacaoUnidade_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }, f =>
+					{
+						telas.Add(f.GetType().Name + " " + RegistroTeste.Textos(f));
+						f.DialogResult = DialogResult.Cancel;
+						return true;
+					});
+				}
+				finally
+				{
+					tela.Close();
+				}
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("update configuracoesfunisvendas set checklistliberacaounidade = @p0 where empresaconfiguracao = @p1", anterior, empresa);
+				pb.ExecuteNonQuery("delete from avaliacoesitenschecklistsvendas where avaliacaochecklist in (select checklistliberacaounidade from funisvendasempreendimentos where nome = 'FPV Vistoria');" +
+					"update funisvendasempreendimentos set checklistliberacaounidade = null where nome = 'FPV Vistoria'; delete from avaliacoeschecklistsvendas where checklist in (select autoid from checklistsvendas where descricao = 'FPV Liberação');" +
+					"delete from associacoeschecklistsitens where checklist in (select autoid from checklistsvendas where descricao = 'FPV Liberação');" +
+					"delete from itenschecklistsvendas where descricao = 'FPV Chaves'; delete from checklistsvendas where descricao = 'FPV Liberação'; delete from funisvendasempreendimentos where nome = 'FPV Vistoria';" +
+					"delete from agentescomerciais where codigo = 'FPV-C'");
+				if (propria)
+					pb.ExecuteNonQuery("delete from configuracoesfunisvendas where empresaconfiguracao = @p0", empresa);
+				pb.ExecuteNonQuery("delete from empresas where codigo = 'FPV'");
+			}
+			Assert.StartsWith("FrmAvaliacaoChecklistVenda ", Assert.Single(telas));
+			Assert.Contains("FPV Chaves", telas[0]);
+		}
+
+		/// <summary>196's Região de Interesse keeps the funnels of that region (their own, as 087 saves it): it read the prospect's alone, so they were left out.</summary>
+		[Fact]
+		public void FunilVendasReportFiltersByTheFunnelsOwnRegion()
+		{
+			if (pb.ExecuteQuery("select 1 from empresas").Rows.Count == 0)
+				pb.ExecuteNonQuery("insert into empresas (codigo) values ('FPV')");
+			DataRow empresa = pb.ExecuteQuery("select autoid, codigo from empresas order by autoid limit 1").Rows[0];
+			((System.Collections.Hashtable)pb.Thread.Session.CustomValue)["EmpresaCorrente"] = Convert.ToString(empresa["codigo"]);
+			bool propria = pb.ExecuteQuery("select 1 from configuracoesfunisvendas where empresaconfiguracao = @p0", empresa["autoid"]).Rows.Count == 0;
+			if (propria)
+				pb.ExecuteNonQuery("insert into configuracoesfunisvendas (empresaconfiguracao) values (@p0)", empresa["autoid"]);
+			int regiao = Convert.ToInt32(pb.ExecuteQuery("insert into regioesinteressecompra (descricao) values ('FPV Regiao') returning autoid").Rows[0][0]);
+			pb.ExecuteNonQuery("insert into canaisatendimentos (descricao) values ('FPV Canal');" +
+				"insert into funisvendasempreendimentos (nome, canal, regiaointeresse) select 'FPV Regiao', autoid, @p0 from canaisatendimentos where descricao = 'FPV Canal';" +
+				"insert into registrosfasesfunisvendas (funilvendaregistro, faseregistro, dataregistro) select f.autoid, g.autoid, '2032-04-10' from funisvendasempreendimentos f, fasesfunisvendas g where f.nome = 'FPV Regiao' and g.codigo = 'GC'", regiao);
+			try
+			{
+				DataSet set = new PelsaZa.SGE.CarteiraClientes.FunilVendas.RelatoriosSv.RptFunilVendasSv(pb).Gerar(new DateTime(2032, 4, 1), new DateTime(2032, 4, 30), 0, "T", 0, 0, 0, regiao, "CN", "S", "");
+				DataRow canal = Assert.Single(set.Tables["Result"].Select("AgrupamentoCodigo = 'ZZ' and TipoLinha = 0 and Criterio = 'FPV Canal'"));
+				Assert.Equal(1, canal["QuantidadeContatosValidos"]);
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from registrosfasesfunisvendas where funilvendaregistro in (select autoid from funisvendasempreendimentos where nome = 'FPV Regiao');" +
+					"delete from funisvendasempreendimentos where nome = 'FPV Regiao'; delete from canaisatendimentos where descricao = 'FPV Canal'; delete from regioesinteressecompra where autoid = @p0", regiao);
+				if (propria)
+					pb.ExecuteNonQuery("delete from configuracoesfunisvendas where empresaconfiguracao = @p0", empresa["autoid"]);
+				pb.ExecuteNonQuery("delete from empresas where codigo = 'FPV'");
 			}
 		}
 

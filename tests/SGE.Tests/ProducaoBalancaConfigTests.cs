@@ -120,6 +120,37 @@ namespace SGE.Tests
 			return mensagens;
 		}
 
+		/// <summary>113's SelElementoAnalisadoTicketPA (the search of FrmElementoAnalisadoTicketPA) lists the elements of the ticket typed (one alone opens on its screen): its
+		/// MULTIPLE grid is the list of results (it was taken for a child grid: "Erro desconhecido").</summary>
+		[Fact]
+		public void SelElementoAnalisadoTicketPAListsTheElementsOfTheTicketTyped()
+		{
+			pb.ExecuteNonQuery("insert into ticketspas (empresaticket, numero) select autoid, 915151 from empresas where codigo = 'T5B';" +
+				"insert into elementosquimicos (codigo, descricao) values ('T5BE', 'T5B Silicio'), ('T5BF', 'T5B Fosforo'); insert into elementosanalisadosticketpa (ticket, elementoquimicoanalisado, valorencontrado)" +
+				" select t.autoid, e.autoid, 1.5 from ticketspas t, elementosquimicos e where t.numero = 915151 and e.codigo in ('T5BE', 'T5BF')");
+			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
+			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
+			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
+			thread.OpenSession("admin", "admin", "");
+			IFrmBrabevex aberta = null;
+			try
+			{
+				RegistroTeste.Responder(() => BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Fronteira", "SelElementoAnalisadoTicketPA"), ref aberta, "", 0, thread));
+				Form sel = Assert.IsAssignableFrom<Form>(aberta);
+				sel.Show();
+				Digitar(sel, "Ticket=T5B.915151");
+				List<string> caixas = RegistroTeste.Responder(() => ((Button)sel.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick());
+				Assert.True(caixas.Count == 0, string.Join(" | ", caixas));
+				Assert.Contains("T5B Silicio", Textos(sel.Controls.Find("dgBrabevexObjs", true)[0]));
+			}
+			finally
+			{
+				if (aberta != null)
+					((Form)aberta).Close();
+				pb.ExecuteNonQuery("delete from elementosanalisadosticketpa where ticket in (select autoid from ticketspas where numero = 915151); delete from elementosquimicos where codigo in ('T5BE', 'T5BF')");
+			}
+		}
+
 		[Fact]
 		public void SaidaProdutoAcabadoHasNoCameraNorMessagePanel()
 		{

@@ -245,5 +245,42 @@ namespace SGE.Tests
 				pb.ExecuteNonQuery("delete from ticketspas where empresaticket in (select autoid from empresas where codigo = @p0); delete from empresas where codigo = @p0", empresa);
 			}
 		}
+
+		/// <summary>199 from its menu row: Nome do Fornecedor, Chamados para Descarga and Próprio/Terceiros keep the stays the gate recorded so
+		/// (tickets.nomefornecedor, datachamadadescarga, proprioterceiros); the name was ignored, the call was read from the unloading's end
+		/// (datasaidadescarga) and the own/third-party list was empty.</summary>
+		[Fact]
+		public void RptHistoricoPresencaVeiculosEmpresaKeepsTheStaysByWhatTheGateRecorded()
+		{
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+			Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", "/bin/true");
+			pb.ExecuteNonQuery("insert into tickets (numero, dataentrada, nomefornecedor, datachamadadescarga, datasaidadescarga, proprioterceiros) values " +
+				"(991511, '2043-02-10', 'Carvoeiro R15', '2043-02-10', null, 'T'), (991512, '2043-02-10', 'Outro', '2043-02-10', null, 'T'), " +
+				"(991513, '2043-02-10', 'Carvoeiro R15', null, '2043-02-10', 'T'), (991514, '2043-02-10', 'Carvoeiro R15', '2043-02-10', null, 'P')");
+			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
+			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
+			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
+			thread.OpenSession("admin", "admin", "");
+			IFrmBrabevex aberta = null;
+			BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Relatorios", "RptHistoricoPresencaVeiculosEmpresa"), ref aberta, "", 201, thread);
+			Form tela = (Form)aberta;
+			string pasta = pb.Thread.Session.Application.FullOnlineRptExpPath, pagina = "";
+			try {
+				tela.Show();
+				foreach (string digitado in new string[] { "DataInicial=01/02/2043", "DataFinal=28/02/2043", "NomeFornecedor=carvoeiro r15", "SituacaoDescarga=Sim", "ProprioTerceiros=T" })
+					RegistroTeste.Digitar(tela, digitado);
+				DateTime antes = DateTime.Now.AddSeconds(-1);
+				List<string> mensagens = RegistroTeste.Responder(delegate { ((PelsaZa.SGE.Siderurgia.Relatorios.RptHistoricoPresencaVeiculosEmpresa)tela).FormCompon.Visualize_Click(null, null); });
+				foreach (string f in System.IO.Directory.GetFiles(pasta, "RptHistoricoPresencaVeiculosEmpresa_*.html"))
+					if (System.IO.File.GetLastWriteTime(f) >= antes)
+						pagina = System.IO.File.ReadAllText(f);
+				Assert.True(mensagens.Count == 0 && pagina.Contains("991511"), string.Join(" | ", mensagens) + " " + thread.Exception.FullDescription);
+				Assert.DoesNotContain("99151", pagina.Replace("991511", ""));
+			}
+			finally {
+				tela.Dispose();
+				pb.ExecuteNonQuery("delete from tickets where numero between 991511 and 991514");
+			}
+		}
 	}
 }

@@ -362,6 +362,9 @@ namespace Brabevex.Client.Component.Compounds
 			// a selection-type grid on an entry screen (no search objects): a list of the object's children
 			if (this.brabevexGdTp == GRID_TYPE.SELECTION && this.brabevexContainer != null && this.brabevexContainer.Tp == BRABEVEX_FORM_TYPE.DATA_ENTRY)
 				this.brabevexGdTp = GRID_TYPE.OBJ_CHILD;
+			// a child-type grid as a search screen's list of results (MULTIPLE: 190's report grid, 113's search list): a selection grid
+			else if (this.brabevexGdTp == GRID_TYPE.OBJ_CHILD && this.brabevexContainer != null && this.brabevexContainer.Tp == BRABEVEX_FORM_TYPE.SEARCH)
+				this.brabevexGdTp = GRID_TYPE.SELECTION;
 
 			if (this.brabevexExpandPvd != null)
 			{

@@ -1094,7 +1094,8 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 		public void cpoNome_GotFocus(object sender, System.EventArgs e) { componNome.GotFocus(sender, e); }
 		public void cpoCheckListLiberacaoUnidade_Validating(object sender, System.ComponentModel.CancelEventArgs e) { componCheckListLiberacaoUnidade.Validating(sender, e); }
 		public void cpoCheckListLiberacaoUnidade_GotFocus(object sender, System.EventArgs e) { componCheckListLiberacaoUnidade.GotFocus(sender, e); }
-		public void btnCheckListLiberacaoUnidade_Click(object sender, System.EventArgs e) { Executar(delegate { componCheckListLiberacaoUnidade.Search(); }); }
+		/// <summary>The field's own search handler (as 099's checklist button): opens the funnel's evaluation on FrmAvaliacaoChecklistVenda, not a search of every evaluation.</summary>
+		public void btnCheckListLiberacaoUnidade_Click(object sender, System.EventArgs e) { Executar(delegate { PelsaZa.OfficeManager.ControleCl.Utilidades.ChamarFormularioDataEntry("FrmAvaliacaoChecklistVenda", "PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira", componBrabevexFrm, Thread, PelsaZa.OfficeManager.ControleCl.Utilidades.ObterValorCampoInteiro(componCheckListLiberacaoUnidade)); }); }
 		public void cpoEntregaAutorizada_Validating(object sender, System.ComponentModel.CancelEventArgs e) { componEntregaAutorizada.Validating(sender, e); }
 		public void cpoEntregaAutorizada_GotFocus(object sender, System.EventArgs e) { componEntregaAutorizada.GotFocus(sender, e); }
 		public void cpoResponsavelAutorizacaoEntr_Validating(object sender, System.ComponentModel.CancelEventArgs e) { componResponsavelAutorizacaoEntr.Validating(sender, e); }
