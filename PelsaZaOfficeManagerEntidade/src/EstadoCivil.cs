@@ -9,7 +9,7 @@ namespace PelsaZa.OfficeManager.Entidade
 	{
 		public const string Descricao_Name = "Descricao";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("EstadosCivis");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("EstadosCivis").Key(AutoId_Name);
 
 		public EstadoCivil(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

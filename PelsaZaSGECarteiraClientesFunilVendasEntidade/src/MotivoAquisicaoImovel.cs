@@ -9,7 +9,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade
 	{
 		public const string Descricao_Name = "Descricao";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("MotivosAquisicaoImovel");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("MotivosAquisicaoImovel").Key(AutoId_Name);
 
 		public MotivoAquisicaoImovel(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

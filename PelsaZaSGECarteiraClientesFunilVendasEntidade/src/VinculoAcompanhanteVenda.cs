@@ -9,7 +9,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade
 	{
 		public const string Descricao_Name = "Descricao";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("VinculosAcompanhantesVendas");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("VinculosAcompanhantesVendas").Key(AutoId_Name);
 
 		public VinculoAcompanhanteVenda(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

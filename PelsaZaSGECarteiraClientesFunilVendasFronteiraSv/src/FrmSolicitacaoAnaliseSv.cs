@@ -63,7 +63,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 			DataTable email = new DataTable("Email");
 			foreach (string coluna in new string[] { "Servidor", "Porta", "Login", "Senha", "Remetente", "Destinatario", "Assunto", "Texto" })
 				email.Columns.Add(coluna, typeof(string));
-			email.Rows.Add(config.ServidorSMTP, "25", config.UsarAutenticacao ? config.Login : "", config.UsarAutenticacao ? config.Senha : "",
+			email.Rows.Add(config.ServidorSMTP, config.Porta > 0 ? config.Porta.ToString() : "25", config.UsarAutenticacao ? config.Login : "", config.UsarAutenticacao ? config.Senha : "",
 				config.EmailRemetente, funil.Correspondente.Email, "Solicitação de análise de crédito - funil " + funil.Numero,
 				"Interessado: " + funil.Nome + "<br>CPF: " + funil.CNP
 				+ "<br>Documentos analisados: " + funil.DocumentosAnalisados);

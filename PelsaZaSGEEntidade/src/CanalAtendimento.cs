@@ -9,7 +9,7 @@ namespace PelsaZa.SGE.Entidade
 	{
 		public const string Descricao_Name = "Descricao";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("CanaisAtendimentos");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("CanaisAtendimentos").Key(AutoId_Name);
 
 		public CanalAtendimento(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

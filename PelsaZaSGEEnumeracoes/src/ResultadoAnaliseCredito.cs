@@ -13,7 +13,7 @@ namespace PelsaZa.SGE.Enumeracoes
 		public const string Reprovada = "RP";
 
 		public ResultadoAnaliseCredito() : base(
-			Aprovada, "Aprovada",
+			Aprovada, "Aprovado",
 			AprovadaComPendencia, "Aprovada com pendência",
 			Condicionada, "Condicionada",
 			Pendente, "Pendente",

@@ -189,5 +189,126 @@ namespace SGE.Tests
 				tela.Close();
 			}
 		}
+
+		/// <summary>154 from its menu row: the lists of channel, motive, marital status, housing, companion and withdrawal reason offer their rows (their entities declared no key, so they came empty).</summary>
+		[Fact]
+		public void SolicitacaoAnaliseListsOfferTheirRows()
+		{
+			string[] tabelas = { "canaisatendimentos", "motivosaquisicaoimovel", "estadoscivis", "moradiasatuaisvendas", "vinculosacompanhantesvendas", "motivosdesistenciasvendas" };
+			string[] listas = { "Canal", "MotivacaoAquisicao", "EstadoCivil", "MoradiaAtual", "VinculoAcompanhante", "MotivoDesistencia" };
+			foreach (string tabela in tabelas)
+				pb.ExecuteNonQuery("insert into " + tabela + " (descricao) values ('FM2 " + tabela + "')");
+			Form tela = FunilRevisaoTests.Abrir("FrmSolicitacaoAnalise", 718);
+			try
+			{
+				tela.Show();
+				for (int i = 0; i < listas.Length; i++)
+				{
+					ComboBox lista = (ComboBox)tela.Controls.Find("cpo" + listas[i], true)[0];
+					Assert.Contains("FM2 " + tabelas[i], lista.Items.Cast<object>().Select(item => lista.GetItemText(item)));
+				}
+			}
+			finally
+			{
+				tela.Close();
+				foreach (string tabela in tabelas)
+					pb.ExecuteNonQuery("delete from " + tabela + " where descricao like 'FM2 %'");
+			}
+		}
+
+		/// <summary>150 on an approved funnel: Save with no return appointment nor withdrawal reason is refused with its own message (it compared the list's text with "Aprovado", the list said "Aprovada").</summary>
+		[Fact]
+		public void RetornoAnaliseApprovedWithoutReturnAppointmentIsRefused()
+		{
+			pb.ExecuteNonQuery("insert into funisvendasempreendimentos (nome, numero, resultadoanalise, telefonecelular) values ('FM2 Aprovado', 990105, 'AP', '(31) 9999-1111')");
+			IFrmBrabevex aberta = null;
+			RegistroTeste.ResponderBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", NS, "FrmRetornoAnalise"), ref aberta, "", 702, Sessao()); }, busca =>
+			{
+				RegistroTeste.Digitar(busca, "Nome=FM2 Aprovado");
+				RegistroTeste.Responder(((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick, form => form == busca);
+			});
+			Form tela = (Form)aberta;
+			try
+			{
+				tela.Show();
+				RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexEdit_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); });
+				Assert.Contains("Informe ao menos um agendameto de retorno da análise.", string.Join(" ", RegistroTeste.Responder(delegate {
+					tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); })));
+			}
+			finally
+			{
+				tela.Close();
+			}
+		}
+
+		/// <summary>154's credit request e-mail goes out on the port of the e-mail setting (25 only when it has none; it was always 25).</summary>
+		[Fact]
+		public void SolicitacaoAnaliseMailUsesTheConfiguredPort()
+		{
+			pb.ExecuteNonQuery("insert into configuracoesemail (servidorsmtp, emailremetente, usarautenticacao, porta) values ('fm2.smtp', 'fm2@x.com', false, 2525);" +
+				"insert into responsaveis (codigo, nome, email) values ('FM2-R', 'FM2 Correspondente', 'fm2r@x.com')");
+			try
+			{
+				int id = Convert.ToInt32(pb.ExecuteQuery("insert into funisvendasempreendimentos (nome, numero, correspondente) select 'FM2 Email', 990106, autoid from responsaveis " +
+					"where codigo = 'FM2-R' returning autoid").Rows[0][0]);
+				DataSet dados = new DataSet();
+				dados.ReadXml(new System.IO.StringReader(new PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv.FrmSolicitacaoAnaliseSv(pb).ObterDadosEnvioEmail(id)));
+				Assert.Equal(Convert.ToString(pb.ExecuteQuery("select coalesce(nullif(porta, 0), 25) from configuracoesemail order by autoid limit 1").Rows[0][0]), dados.Tables["Email"].Rows[0]["Porta"]);
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from configuracoesemail where servidorsmtp = 'fm2.smtp'; delete from responsaveis where codigo = 'FM2-R'");
+			}
+		}
+
+		/// <summary>089 from its menu row: Inverter Proponente, then Save, swaps the chosen co-applicant with the funnel's interview form (the choice was dropped on save).</summary>
+		[Fact]
+		public void AnaliseCreditoInvertsTheChosenCoApplicantOnSave()
+		{
+			pb.ExecuteNonQuery("insert into paises (codigo, nome) values ('FM2', 'FM2 País'); insert into estados (sigla, nome, paisestado) select 'F2', 'FM2 Estado', max(autoid) from paises;" +
+				"insert into municipios (codigo, nome, estadomunicipio) select 'FM2', 'FM2 Cidade', max(autoid) from estados; insert into enderecos (logradouro, cidade, estadoendereco, paisendereco) " +
+				"select 'FM2 Rua', autoid, estadomunicipio, (select max(autoid) from paises) from municipios where codigo = 'FM2'; insert into pessoas (nome, cnp, enderecopessoa) select 'FM2 Coproponente', " +
+				"'111.444.777-35', max(autoid) from enderecos; insert into prospeccoes (nome, cnp, enderecologradouro, enderecomunicipio) select 'FM2 Titular', '52998224725', 'FM2 Rua', autoid from municipios " +
+				"where codigo = 'FM2'; insert into empresas (codigo) select 'FM2' where not exists (select 1 from empresas); insert into empreendimentos (codigo, nome, empresaempreendedora) select 'FM2', 'FM2 Res', " +
+				"min(autoid) from empresas; insert into midiasvendas (descricao) values ('FM2 Mídia'); insert into funisvendasempreendimentos (nome, numero, empreendimento, midia, cnp, email, empresafunil, " +
+				"dataregistro, horaregistro, telefonecelular, valoravaliacao, rendacomprovadacefcliente, rendaclienteapurada, saldofgts, valorsubsidio, valorfinanciamento, valorparcela, rendacliente, " +
+				"rendacomplementarcliente, valorcefsimulado, valorimovelsimulado, valorparcelasimulado, valorsinalentrada, prospeccaofunil) select 'FM2 Inversão', 990104, e.autoid, (select max(autoid) from midiasvendas), " +
+				"'52998224725', 'fm2@x.com', e.empresaempreendedora, current_date, '10:00', '(31) 9999-1111', 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, (select max(autoid) from prospeccoes) from empreendimentos e " +
+				"where e.codigo = 'FM2'; insert into proponentesfunisvendas (funilvendaproponente, pessoaproponente) select max(f.autoid), max(p.autoid) from funisvendasempreendimentos f, pessoas p " +
+				"where f.nome = 'FM2 Inversão' and p.nome = 'FM2 Coproponente'");
+			IFrmBrabevex aberta = null;
+			RegistroTeste.ResponderBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", NS, "FrmAnaliseCredito"), ref aberta, "", 673, Sessao()); }, busca =>
+			{
+				RegistroTeste.Digitar(busca, "Nome=FM2 Inversão");
+				RegistroTeste.Responder(((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick, form => form == busca);
+			});
+			Form tela = (Form)aberta;
+			try
+			{
+				tela.Show();
+				RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexEdit_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); });
+				RegistroTeste.Responder(((Button)tela.Controls.Find("btnInverterProponente", true)[0]).PerformClick, form => { form.DialogResult = DialogResult.OK; return true; });
+				Assert.Empty(RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }));
+				Assert.Equal("FM2 Coproponente", pb.ExecuteQuery("select p.nome from funisvendasempreendimentos f join prospeccoes p on p.autoid = f.prospeccaofunil where f.nome = 'FM2 Inversão'").Rows[0][0]);
+				Assert.Equal("FM2 Titular", Assert.Single(pb.ExecuteQuery("select x.nome from proponentesfunisvendas pf join pessoas x on x.autoid = pf.pessoaproponente join funisvendasempreendimentos f " +
+					"on f.autoid = pf.funilvendaproponente where f.nome = 'FM2 Inversão'").Rows.Cast<DataRow>())[0]);
+			}
+			finally
+			{
+				tela.Close();
+				pb.ExecuteNonQuery("delete from proponentesfunisvendas where funilvendaproponente in (select autoid from funisvendasempreendimentos where nome like 'FM2 %'); delete from prospeccoes where nome like 'FM2 %';" +
+					"delete from pessoas where nome like 'FM2 %'; delete from enderecos where logradouro = 'FM2 Rua'; delete from municipios where codigo = 'FM2'; delete from estados where sigla = 'F2';" +
+					"delete from paises where codigo = 'FM2'; delete from empreendimentos where codigo = 'FM2'; delete from midiasvendas where descricao = 'FM2 Mídia'; delete from empresas where codigo = 'FM2'");
+			}
+		}
+
+		private static ClientThread Sessao()
+		{
+			ClientThread thread = new ClientThread(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
+			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
+			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
+			thread.OpenSession("admin", "admin", "");
+			return thread;
+		}
 	}
 }

@@ -231,7 +231,7 @@ namespace SGE.Tests
 			Assert.Equal("Correspondente", funil.Correspondente.Nome);
 			Assert.False(funil.UtilizaFGTS);
 			Assert.Equal(DateTime.MinValue, funil.DataLiberacaoCEHOP);
-			Assert.Contains("Resultado Análise Definitiva: Aprovada", funil.HistoricoReanaliseCredito);
+			Assert.Contains("Resultado Análise Definitiva: Aprovado", funil.HistoricoReanaliseCredito);
 			Assert.Contains("Responsável Agendamento: Administrador", funil.HistoricoReanaliseCredito);
 			Assert.True(fases.FunilRegistrouFase(funil, fases.ObterFase("CD")));
 			Assert.False(fases.FunilRegistrouFase(funil, fases.ObterFase("FG")));
