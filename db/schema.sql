@@ -2143,6 +2143,9 @@ alter table funisvendasempreendimentos alter column distratar set default false,
   alter column processodiferenciado set default false, alter column demonstrouinteresse set default false, alter column contratoaditivado set default false,
   alter column utilizafgts set default false, alter column documentacaodisponivelfgts set default false, alter column confissaodivida set default false,
   alter column entregaautorizada set default false, alter column aprovadocliente set default false, alter column pendente set default false;
+-- qa13a (session 11): the credit analysis values start at 0 (106 and 085 require them on fields they never enable: a funnel made before its analysis was refused there)
+alter table funisvendasempreendimentos alter column valoravaliacao set default 0, alter column rendacomprovadacefcliente set default 0, alter column rendaclienteapurada set default 0,
+  alter column saldofgts set default 0, alter column valorsubsidio set default 0, alter column valorfinanciamento set default 0, alter column valorparcela set default 0;
 -- sup16b (session 3): PelsaZa.SGE.Oficina.CtrlManutencao.Entidade (141 FrmOrdemServicoManutencao) and the service order's fields
 create table if not exists prioridadesmanutencao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(8), descricao varchar(60));
 create table if not exists planosmanutencao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60));

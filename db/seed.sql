@@ -783,7 +783,7 @@ insert into brabevex_message (module, number, text) select v.module, v.number, v
   ('TicketMPCl', 1529, 'Motorista inválido'),
   ('TicketMPCl', 1533, 'Produto inválido'),
   ('TicketPACl', 1, 'A pesagem do ticket está concluída: ele não pode ser editado'),
-  ('TicketPACl', 2, 'Limite de expedição diária excedido'),
+  ('TicketPACl', 2, 'Veículo inválido'),
   ('f-Siderurgia', 3, 'Impossível determinar o lote')
 ) as v(module, number, text) where not exists (select 1 from brabevex_message m where m.module = v.module and m.number = v.number);
 -- ==== fin6a (session 3, issue 6: 181/185 commitments grid and its selection ActAcaoSelecaoDocumento) ====
@@ -1030,13 +1030,21 @@ insert into brabevex_message (module, number, text) select 'c-ProducaoSv', 3, 'O
 -- prod15a (session 9): messages 152 FrmSaidaProdutoAcabado raises by number (TicketPACl; f-Siderurgia 11: Gravar without a lot), shown as bare codes
 insert into brabevex_message (module, number, text) select v.module, v.number, v.text from (values
   ('TicketPACl', 3, 'Motorista inválido'), ('TicketPACl', 4, 'Cliente inválido'), ('TicketPACl', 5, 'Transportador inválido'),
-  ('TicketPACl', 6, 'Peso bruto inválido'), ('TicketPACl', 7, 'Data de saída inválida'), ('TicketPACl', 8, 'Lote inválido para a saída'),
+  ('TicketPACl', 6, 'Peso inválido'), ('TicketPACl', 7, 'Data inválida'), ('TicketPACl', 8, 'Lote inválido para a saída'),
   ('TicketPACl', 9, 'Balanceiro inválido'), ('TicketPACl', 10, 'A tara deve ser menor que o peso bruto'),
   ('TicketPACl', 11, 'Não foi possível calcular o peso líquido'), ('TicketPACl', 12, 'Saldo do lote insuficiente para o peso líquido'),
-  ('TicketPACl', 22, 'Hora de saída inválida'), ('TicketPACl', 25, 'Lote inválido'),
+  ('TicketPACl', 22, 'Hora inválida'), ('TicketPACl', 25, 'Lote inválido'),
   ('TicketPACl', 26, 'Pesagem finalizada: o ticket não pode ser alterado'), ('TicketPACl', 27, 'Limite de expedição diária excedido'),
   ('TicketPACl', 30, 'Código de frete inválido'), ('TicketPACl', 32, 'Transportador banido'), ('TicketPACl', 33, 'Produto inválido'),
   ('f-Siderurgia', 11, 'Impossível determinar o lote: informe o lote')
+) as v(module, number, text) where not exists (select 1 from brabevex_message m where m.module = v.module and m.number = v.number);
+-- qa15b (session 11): the rest of the numbers 115 FrmEntradaTicketPA, 096 SelTicketPA, 158 FrmTicketMP and 159 FrmTicketPA raise (shown as bare codes);
+-- TicketPACl 2, 6, 7 and 22 above are raised by 115's entry fields and by 096/152 alike (2: the vehicle typed, not 153's shipping limit)
+insert into brabevex_message (module, number, text) select v.module, v.number, v.text from (values
+  ('TicketPACl', 13, 'Veículo banido'), ('TicketPACl', 18, 'Produto inválido'), ('TicketPACl', 19, 'Nota fiscal de saída inválida'),
+  ('TicketPACl', 28, 'O ticket tem RPA lançada: ele não pode ser alterado'), ('TicketPACl', 29, 'Lote inválido'),
+  ('TicketMPCl', 27, 'Item da ordem de compra inválido'), ('TicketMPCl', 28, 'A ordem de compra do item não está autorizada'),
+  ('TicketMPCl', 30, 'O ticket tem RPA lançada: ele não pode ser alterado')
 ) as v(module, number, text) where not exists (select 1 from brabevex_message m where m.module = v.module and m.number = v.number);
 -- prod15b (session 9): 145 FrmPesagemCorrida (the entry weighing of a corrida; no screen opens it new) under Produção dos Fornos;
 -- the messages 173 ParCorridasDisponiveis raises by number (039's corrida row; they showed "ParCorridasDisponiveis 1")

@@ -31,6 +31,13 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 				out rootEventType, out rootPK, out rootPKProp, ref customPar);
 		}
 
+		/// <summary>A new funnel's required Número, Data and Hora de Registro, which 087 gives no box to type (FunilVendaFormularioSv.Padroes).</summary>
+		protected override void AddTableColumns(DataTable table, Brabevex.Collections.BrabevexHashTable types, Brabevex.Collections.BrabevexHashTable links)
+		{
+			base.AddTableColumns(table, types, links);
+			FunilVendaFormularioSv.Padroes(brabevexPb, table);
+		}
+
 		public override DataSet ProcessOperation(string methodName, DataSet parameters)
 		{
 			switch (methodName)

@@ -27,11 +27,17 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 		protected override void AddTableColumns(DataTable table, BrabevexHashTable types, BrabevexHashTable links)
 		{
 			base.AddTableColumns(table, types, links);
-			table.Columns[FunilVendaEmpreendimento.Numero_Name].ExtendedProperties["DValue"] = ProximoNumero();
-			table.Columns[FunilVendaEmpreendimento.EmpresaFunil_Name].ExtendedProperties["DValue"] = brabevexThread.Session.CustomValue["EmpresaCorrente"];
+			Padroes(brabevexPb, table);
+			ColunasRelato(table);
+		}
+
+		/// <summary>A new funnel's next number, current company, date and time (087 requires them too).</summary>
+		internal static void Padroes(BrabevexPersistenceBroker pb, DataTable table)
+		{
+			table.Columns[FunilVendaEmpreendimento.Numero_Name].ExtendedProperties["DValue"] = ProximoNumero(pb);
+			table.Columns[FunilVendaEmpreendimento.EmpresaFunil_Name].ExtendedProperties["DValue"] = pb.Thread.Session.CustomValue["EmpresaCorrente"];
 			table.Columns[FunilVendaEmpreendimento.DataRegistro_Name].ExtendedProperties["DValue"] = DateTime.Today;
 			table.Columns[FunilVendaEmpreendimento.HoraRegistro_Name].ExtendedProperties["DValue"] = DateTime.Now.ToShortTimeString();
-			ColunasRelato(table);
 		}
 
 		/// <summary>The Relato tab's columns: the funnel's notes (SumarioRelato) and the box of a new one (InsercaoRelato, registered on save).</summary>
@@ -83,11 +89,6 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 				if (empresa.Rows.Count > 0)
 					rootNode[FunilVendaEmpreendimento.EmpresaFunil_Name] = empresa.Rows[0][0];
 			}
-		}
-
-		private int ProximoNumero()
-		{
-			return ProximoNumero(brabevexPb);
 		}
 
 		private static int ProximoNumero(BrabevexPersistenceBroker pb)

@@ -122,5 +122,82 @@ namespace SGE.Tests
 				tela.Close();
 			}
 		}
+
+		/// <summary>
+		/// 106 from its menu row: a funnel made before its credit analysis (as 087 and 167 make them) is edited and saved; 106 requires the
+		/// analysis values on fields it never enables, and they were empty ("Campo obrigatório não preenchido: Valor Avaliação").
+		/// </summary>
+		[Fact]
+		public void ControleOportunidadeSavesAFunnelMadeBeforeItsCreditAnalysis()
+		{
+			pb.ExecuteNonQuery("insert into empresas (codigo) values ('FMT'); insert into agentescomerciais (codigo, descricao, ativo) values ('FMT', 'FMT Corretor', true);" +
+				"insert into empreendimentos (codigo, nome) values ('FMT', 'FMT Residencial')");
+			object funil = pb.ExecuteQuery("insert into funisvendasempreendimentos (nome, numero, email, dataregistro, horaregistro, empresafunil, corretor, empreendimento) " +
+				"values ('FMT Oportunidade', 990020, 'fmt@fmt.com', now(), '10:00', (select autoid from empresas where codigo = 'FMT'), " +
+				"(select autoid from agentescomerciais where codigo = 'FMT'), (select autoid from empreendimentos where codigo = 'FMT')) returning autoid").Rows[0][0];
+			Form tela = FunilRevisaoTests.Abrir("FrmControleOportunidade", 691);
+			try
+			{
+				tela.Show();
+				DataSet filtro = BrabevexFilter.MountSet();
+				BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filtro), "AutoId", funil, filtro);
+				typeof(BrabevexEntryForm).GetMethod("LoadObject", BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(DataSet) }, null)
+					.Invoke(tela.GetType().GetProperty("FormCompon").GetValue(tela, null), new object[] { filtro });
+				RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexEdit_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); });
+				RegistroTeste.Digitar(tela, "RelatoExperiencia=FMT retornar");
+				Assert.Empty(RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }));
+				Assert.Equal("FMT retornar", pb.ExecuteQuery("select relatoexperiencia from funisvendasempreendimentos where autoid = @p0", funil).Rows[0][0]);
+			}
+			finally
+			{
+				tela.Close();
+				pb.ExecuteNonQuery("delete from funisvendasempreendimentos where autoid = @p0; delete from empresas where codigo = 'FMT'; delete from agentescomerciais where codigo = 'FMT';" +
+					"delete from empreendimentos where codigo = 'FMT'", funil);
+			}
+		}
+
+		/// <summary>087 from its menu row: New fills its required, disabled Número and Data/Hora de Registro (none came, so a new visit booking could never be saved).</summary>
+		[Fact]
+		public void AgendamentoVisitaNewFillsTheNumberAndRegistrationDateAndTime()
+		{
+			int proximo = Convert.ToInt32(pb.ExecuteQuery("select coalesce(max(numero), 0) + 1 from funisvendasempreendimentos").Rows[0][0]);
+			Form tela = FunilRevisaoTests.Abrir("FrmAgendamentoVisita", 671);
+			try
+			{
+				tela.Show();
+				RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexNew_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); });
+				Assert.Equal(proximo.ToString(), tela.Controls.Find("cpoNumero", true)[0].Text.Replace(".", ""));
+				Assert.Equal(DateTime.Today, DateTime.Parse(tela.Controls.Find("cpoDataRegistro", true)[0].Text));
+				Assert.NotEqual("", tela.Controls.Find("cpoHoraRegistro", true)[0].Text);
+			}
+			finally
+			{
+				tela.Close();
+			}
+		}
+
+		/// <summary>106 from its menu row: a new funnel is saved with what the user types (its credit and simulation values, required on fields it never enables, were empty).</summary>
+		[Fact]
+		public void ControleOportunidadeSavesANewFunnel()
+		{
+			pb.ExecuteNonQuery("insert into empresas (codigo) values ('FMT'); insert into agentescomerciais (codigo, descricao, ativo) values ('FMT', 'FMT Corretor', true);" +
+				"insert into empreendimentos (codigo, nome, empresaempreendedora) select 'FMT', 'FMT Residencial', autoid from empresas where codigo = 'FMT'");
+			Form tela = FunilRevisaoTests.Abrir("FrmControleOportunidade", 691);
+			try
+			{
+				tela.Show();
+				RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexNew_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); });
+				foreach (string digitado in new string[] { "Nome=FMT Nova", "Email=fmt@fmt.com", "Corretor=FMT", "Empreendimento=FMT.FMT", "RendaCliente=100", "RendaComplementarCliente=0", "ValorSinalEntrada=0" })
+					RegistroTeste.Digitar(tela, digitado);
+				Assert.Empty(RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }));
+				Assert.Equal(1L, Convert.ToInt64(pb.ExecuteQuery("select count(*) from funisvendasempreendimentos where nome = 'FMT Nova'").Rows[0][0]));
+			}
+			finally
+			{
+				tela.Close();
+				pb.ExecuteNonQuery("delete from funisvendasempreendimentos where nome = 'FMT Nova'; delete from empreendimentos where codigo = 'FMT'; delete from agentescomerciais where codigo = 'FMT';" +
+					"delete from empresas where codigo = 'FMT'");
+			}
+		}
 	}
 }

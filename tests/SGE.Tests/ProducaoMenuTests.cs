@@ -127,6 +127,62 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>151 from its menu names a required field left empty by its label (its layout showed field names: "PesoLiquido").</summary>
+		[Fact]
+		public void FrmSaidaMateriaPrimaRefusesAnEmptyRequiredFieldByItsLabel()
+		{
+			string material = "Q" + new Random().Next(10000, 99999);
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+				pb.ExecuteNonQuery("insert into empresas (codigo) select 'R15' where not exists (select 1 from empresas where codigo is not null);" +
+					"insert into configuracoescarvao (empresaconfigurada) select e.autoid from (select min(autoid) as autoid from empresas where codigo is not null) e " +
+					"where not exists (select 1 from configuracoescarvao where empresaconfigurada = e.autoid); insert into materiais (codigo, descricao) values (@p0, 'Minério')", material);
+			ClientThread thread = Logado();
+			IFrmBrabevex aberta = null;
+			RegistroTeste.ResponderFechandoBusca(() => BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Fronteira", "FrmSaidaMateriaPrima"), ref aberta, "", 155, thread));
+			Form tela = (Form)aberta;
+			try {
+				tela.Show();
+				RegistroTeste.Responder(() => tela.GetType().GetMethod("btnBrabevexNew_Click").Invoke(tela, new object[] { null, EventArgs.Empty }));
+				RegistroTeste.Digitar(tela, "Produto=" + material);
+				thread.Exception.Clear();
+				RegistroTeste.Responder(() => tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty }));
+				Assert.Equal("Campo obrigatório não preenchido: Peso Líquido", thread.Exception.FullDescription);
+			}
+			finally {
+				tela.Dispose();
+				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+					pb.ExecuteNonQuery("delete from materiais where codigo = @p0", material);
+			}
+		}
+
+		/// <summary>115 from its menu refuses an unknown vehicle and lot with their texts (the vehicle's was 153's "Limite de expedição diária excedido",
+		/// the lot's a bare "TicketPACl 29").</summary>
+		[Fact]
+		public void FrmEntradaTicketPARefusesAnUnknownVehicleAndLotWithTheirTexts()
+		{
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+				pb.ExecuteNonQuery("insert into empresas (codigo) select 'R15' where not exists (select 1 from empresas where codigo is not null);" +
+					"insert into configuracoescarvao (empresaconfigurada) select e.autoid from (select min(autoid) as autoid from empresas where codigo is not null) e " +
+					"where not exists (select 1 from configuracoescarvao where empresaconfigurada = e.autoid)");
+			ClientThread thread = Logado();
+			IFrmBrabevex aberta = null;
+			RegistroTeste.ResponderFechandoBusca(() => BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Fronteira", "FrmEntradaTicketPA"), ref aberta, "", 153, thread));
+			Form tela = (Form)aberta;
+			try {
+				tela.Show();
+				RegistroTeste.Responder(() => tela.GetType().GetMethod("btnBrabevexNew_Click").Invoke(tela, new object[] { null, EventArgs.Empty }));
+				foreach (string[] caso in new[] { new[] { "Veiculo", "ZZZ-0000", "Veículo inválido ZZZ-0000" }, new[] { "Lote", "NAOHA", "Lote inválido" } }) {
+					Control caixa = tela.Controls.Find("cpo" + caso[0], true)[0];
+					caixa.Text = caso[1];
+					RegistroTeste.Responder(() => tela.GetType().GetMethod("cpo" + caso[0] + "_Validating").Invoke(tela, new object[] { caixa, new System.ComponentModel.CancelEventArgs() }));
+					Assert.Equal(caso[2], thread.Exception.FullDescription.Trim());
+				}
+			}
+			finally {
+				tela.Dispose();
+			}
+		}
+
 		/// <summary>005 refuses a cancelled ticket with its own message (package OfficeManager), not as an unexpected server fault; 004, 008 and 039's servers alike.</summary>
 		[Fact]
 		public void ActAssociacaoTicketPAConhecimentoRefusesACancelledTicketWithItsOwnMessage()
