@@ -2082,7 +2082,8 @@ public void dgListaAnalise_Expand_Click( object sender, System.EventArgs e )
 							"Tara: " + tara + " / Peso bruto: " + bruto );
 
 						this.Thread.Presentation.ShowException();
-						// Leaves after showing message 4, before the net weight is derived.
+						// Leaves after showing message 4, before the net weight is derived, refusing the tare as the catch does.
+						e.Cancel = true;
 						return;
 					}
 				}

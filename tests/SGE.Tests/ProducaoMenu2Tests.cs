@@ -217,5 +217,94 @@ namespace SGE.Tests
 				pb.ExecuteNonQuery("delete from fornos where codigo = 'PM2'");
 			}
 		}
+
+		/// <summary>107 from its menu row, its first search closed by the window's close box (not Voltar): Pesquisar shows the search again,
+		/// not "Não foi possível preencher a lista de registros" (that search had mounted no set).</summary>
+		[Fact]
+		public void FrmCorridaLoteSearchesAgainAfterItsFirstSearchWasClosedByTheCloseBox()
+		{
+			var thread = new Brabevex.Client.Context.BrabevexThreadContext(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
+			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
+			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
+			thread.OpenSession("admin", "admin", "");
+			IFrmBrabevex aberta = null;
+			RegistroTeste.Responder(delegate { Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "FrmCorridaLote"), ref aberta, "", 629, thread); });
+			var tela = (PelsaZa.SGE.Siderurgia.Producao.Fronteira.FrmCorridaLote)aberta;
+			bool mostrou = false;
+			try
+			{
+				tela.Show();
+				var mensagens = RegistroTeste.Responder(() => tela.btnBrabevexSearch_Click(null, EventArgs.Empty), busca =>
+				{
+					if (!(busca is IFrmBrabevexSearch))
+						return false;
+					mostrou = true;
+					busca.DialogResult = DialogResult.Cancel;
+					return true;
+				});
+				Assert.True(mostrou && mensagens.Count == 0, string.Join(" | ", mensagens));
+			}
+			finally
+			{
+				tela.Dispose();
+			}
+		}
+
+		/// <summary>146's exit weighing: a tare retyped at or above the gross weight is refused ("A tara deve ser menor que o peso bruto")
+		/// and Gravar does not save it beside the net weight of the tare typed before.</summary>
+		[Fact]
+		public void FrmPesagemCorridaSaidaDoesNotSaveATareAboveTheGrossWeight()
+		{
+			pb.ExecuteNonQuery("insert into empresas (codigo) select 'PM2' where not exists (select 1 from empresas where codigo is not null);" +
+				"insert into configuracoescarvao (empresaconfigurada) select e.autoid from (select min(autoid) as autoid from empresas where codigo is not null) e " +
+				"where not exists (select 1 from configuracoescarvao where empresaconfigurada = e.autoid)");
+			int numero = new Random().Next(100000, 999999);
+			int id = Convert.ToInt32(pb.ExecuteQuery("with m as (insert into motoristas default values returning autoid), v as (insert into veiculos (placa, motoristapadrao) " +
+				"select 'PMT-' || @p0, autoid from m returning autoid, motoristapadrao), e as (select codigo from empresas where codigo is not null order by autoid limit 1), " +
+				"c as (insert into corridas (data) values (current_date) returning autoid), r as (insert into recipientes (codigo) select codigo || '.PM2' from e returning autoid), l as (insert into lotesproducao (numerolote, empresalote) select 'PM2' || @p0, codigo from e returning autoid) " +
+				"insert into pesagenscorrida (empresapesagemcorrida, numeropesagem, corridapesagem, lotedestino, recipientepesagem, veiculopesagem, motoristapesagem, datapesagem, horapesagem, pesobruto, cancelado) " +
+				"select e.codigo, @p0, c.autoid, l.autoid, r.autoid, v.autoid, v.motoristapadrao, current_date, '08:00', 40000, false from e, c, l, r, v returning autoid", numero).Rows[0][0]);
+			var thread = new Brabevex.Client.Context.BrabevexThreadContext(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
+			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
+			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
+			thread.OpenSession("admin", "admin", "");
+			IFrmBrabevex aberta = null;
+			RegistroTeste.Responder(delegate { Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "FrmPesagemCorridaSaida"), ref aberta, "", 639, thread); }, busca =>
+			{
+				if (!(busca is IFrmBrabevexSearch))
+					return false;
+				try
+				{
+					RegistroTeste.Digitar(busca, "NumeroPesagem=" + numero);
+					RegistroTeste.Responder(() => ((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick());
+					((ListView)busca.Controls.Find("dgBrabevexObjs", true)[0]).Items[0].Selected = true;
+					busca.GetType().GetMethod("dgBrabevexObjs_Select_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
+				}
+				catch (Exception)
+				{
+					busca.DialogResult = DialogResult.Cancel;
+				}
+				return true;
+			});
+			var tela = (PelsaZa.SGE.Siderurgia.Producao.Fronteira.FrmPesagemCorridaSaida)aberta;
+			try
+			{
+				tela.Show();
+				tela.btnBrabevexEdit_Click(null, EventArgs.Empty);
+				Control tara = tela.Controls.Find("cpoTaraPesagem", true)[0];
+				foreach (string digitada in new string[] { "12000", "45000" })
+				{
+					tara.Text = digitada;
+					RegistroTeste.Responder(() => tela.cpoTaraPesagem_Validating(tara, new System.ComponentModel.CancelEventArgs()));
+				}
+				Assert.Contains("A tara deve ser menor que o peso bruto", string.Join(" | ", RegistroTeste.Responder(() => tela.btnBrabevexSave_Click(null, EventArgs.Empty))));
+				Assert.Equal(DBNull.Value, pb.ExecuteQuery("select tarapesagem from pesagenscorrida where autoid = @p0", id).Rows[0][0]);
+			}
+			finally
+			{
+				tela.Dispose();
+				pb.ExecuteNonQuery("delete from corridas where autoid = (select corridapesagem from pesagenscorrida where autoid = @p0); delete from pesagenscorrida where autoid = @p0; delete from motoristas where autoid in (select motoristapadrao from veiculos where placa = 'PMT-' || @p1); delete from veiculos where placa = 'PMT-' || @p1; delete from recipientes where codigo like '%.PM2'; delete from lotesproducao where numerolote = 'PM2' || @p1", id, numero);
+			}
+		}
 	}
 }

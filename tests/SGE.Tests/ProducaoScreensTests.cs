@@ -493,7 +493,7 @@ namespace SGE.Tests
 
 		// ---- each screen from its menu row: New, Save with nothing typed -> BrabevexCl 29 naming the field ----
 
-		private static void RefusesEmpty(string ns, string screen, int menu, string table, string label)
+		private static void RefusesEmpty(string ns, string screen, int menu, string table, string label, string recusa = "Campo obrigatório não preenchido", long numero = 29)
 		{
 			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
 			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
@@ -512,8 +512,8 @@ namespace SGE.Tests
 					antes = pb.ExecuteQuery("select count(*) from " + table).Rows[0][0];
 				thread.Exception.Clear();
 				List<string> mensagens = ResponderFechandoBusca(delegate { frm.GetType().GetMethod("btnBrabevexSave_Click").Invoke(frm, new object[] { null, EventArgs.Empty }); });
-				Assert.Contains(mensagens, m => m.Contains("Campo obrigatório não preenchido") && m.Contains(label));
-				Assert.Equal(29, thread.Exception.Number);
+				Assert.Contains(mensagens, m => m.Contains(recusa) && m.Contains(label));
+				Assert.Equal(numero, thread.Exception.Number);
 				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
 					Assert.Equal(antes, pb.ExecuteQuery("select count(*) from " + table).Rows[0][0]);
 			}
@@ -546,7 +546,8 @@ namespace SGE.Tests
 		public void FrmPesagemCorridaSaidaFromItsMenuRefusesAnEmptyRequiredField()
 		{
 			ConfiguracaoCarvaoDaEmpresaDoLogin();
-			RefusesEmpty(PRODUCAO, "FrmPesagemCorridaSaida", 639, "pesagenscorrida", "");
+			// its gross weight (read, never typed) is empty: the tare check refuses first
+			RefusesEmpty(PRODUCAO, "FrmPesagemCorridaSaida", 639, "pesagenscorrida", "", "A tara deve ser menor que o peso bruto", 4);
 		}
 
 		[Fact]

@@ -449,10 +449,11 @@ namespace Brabevex.Client.Component.Compounds.Forms
         #region Public Methods
 
         /// <summary>
-        /// Reload the selected objects.
+        /// Reload the selected objects (a search left by its close box, not by Voltar, has had no set mounted yet).
         /// </summary>
         public override void RefreshObjects()
         {
+            PrepareGdObjs();
             FillObjects(false);
         }
 
