@@ -1,4 +1,7 @@
+using System;
+using System.Data;
 using Brabevex.Client.Component.Atomics;
+using Brabevex.Client.Component.Compounds.Forms;
 using PelsaZa.SGE.Siderurgia.Carvao.Fronteira;
 
 namespace PelsaZa.SGE.Siderurgia.Fronteira
@@ -9,15 +12,27 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 	/// </summary>
 	public class FrmAfericaoPesagemPorConjunto : FrmCadastroCarvao
 	{
+		private readonly BrabevexUserObject ticket;
+
 		public FrmAfericaoPesagemPorConjunto(Brabevex.Client.Context.BrabevexThreadContext thread) : base(thread, "Aferição de Pesagem por Conjunto")
 		{
-			BrabevexUserObject ticket = Objeto("TicketAferido", "Ticket", true, "BrabevexWord", "v,10", "PelsaZa.SGE.Siderurgia.Entidade", "TicketPA",
+			ticket = Objeto("TicketAferido", "Ticket", true, "BrabevexWord", "v,10", "PelsaZa.SGE.Siderurgia.Entidade", "TicketPA",
 				"PelsaZa.SGE.Siderurgia.Fronteira", "SelTicketPA", "FrmTicketPA", "2118");
 			BrabevexDate data = Campo<BrabevexDate>("DataAfericao", "Data da aferição", true, "BrabevexDate", "");
 			Campo<BrabevexNum>("PesoAferido", "Peso aferido (kg)", true, "BrabevexInteger", "");
 			Campo<BrabevexText>("Observacao", "Observação", false, "BrabevexString", "v,255");
 			Concluir("PelsaZa.SGE.Siderurgia.Fronteira", "SelAfericaoPesagemPorConjunto", "5544", "AfericaoPesagemPorConjunto",
 				"PelsaZa.SGE.Siderurgia.Entidade.AfericaoPesagemPorConjunto", ticket, data);
+		}
+
+		/// <summary>Aberta pela ação "Aferir Pesagem" com o ticket filtrado, mostra esse ticket no campo Ticket, travado: uma aferição nova é desse
+		/// ticket (a linha nova o recebe do filtro).</summary>
+		public override void Prepare(BrabevexActivationInfo activationInfo, IBrabevexFormComponent container, BrabevexReturnedInfo returnedInfo)
+		{
+			base.Prepare(activationInfo, container, returnedInfo);
+			if (activationInfo.Filters != null && activationInfo.Filters.Tables.Contains("BrabevexField"))
+				foreach (DataRow filtro in activationInfo.Filters.Tables["BrabevexField"].Select("Field = 'TicketAferido'"))
+					ticket.SetFilter(filtro["PK"], Convert.ToString(filtro["EK"]), Convert.ToString(filtro["EK_PF"]), Convert.ToString(filtro["PF"]));
 		}
 	}
 }

@@ -201,5 +201,59 @@ namespace SGE.Tests
 				Assert.Equal("O ticket " + numero + " está cancelado.", erro["DescCompl"]);
 			}
 		}
+
+		/// <summary>152's "Aferir Pesagem" opens the verification screen on the ticket shown: New from its search shows that ticket in the Ticket box
+		/// (it was empty, so the user typed it again), and a verification typed there is saved for it.</summary>
+		[Fact]
+		public void FrmSaidaProdutoAcabadoAferirPesagemStartsANewVerificationOnItsTicket()
+		{
+			int numero = new Random().Next(100000, 999999990);
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+				pb.ExecuteNonQuery("insert into empresas (codigo) select 'R15' where not exists (select 1 from empresas where codigo is not null);" +
+					"insert into configuracoescarvao (empresaconfigurada) select e.autoid from (select min(autoid) as autoid from empresas where codigo is not null) e " +
+					"where not exists (select 1 from configuracoescarvao where empresaconfigurada = e.autoid);" +
+					"insert into ticketspas (numero, empresaticket, datasaida) select @p0, min(autoid), current_date from empresas where codigo is not null", numero);
+			ClientThread thread = Logado();
+			IFrmBrabevex aberta = null;
+			RegistroTeste.ResponderBusca(() => BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Fronteira", "FrmSaidaProdutoAcabado"), ref aberta, "", 173, thread), busca => {
+				RegistroTeste.Digitar(busca, "Numero=" + numero);
+				RegistroTeste.Responder(() => ((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick());
+				((ListView)busca.Controls.Find("dgBrabevexObjs", true)[0]).Items[0].Selected = true;
+				busca.GetType().GetMethod("dgBrabevexObjs_Select_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
+			});
+			Form tela = (Form)aberta;
+			string ticket = null;
+			List<string> mensagens = null;
+			long gravadas;
+			try {
+				tela.Show();
+				RegistroTeste.Responder(() => ((Button)tela.Controls.Find("btnAferirPesagem", true)[0]).PerformClick(), form => {
+					if (form.Name.StartsWith("Sel") && ticket == null) {
+						form.GetType().GetMethod("dgBrabevexObjs_New_Click").Invoke(form, new object[] { null, EventArgs.Empty });
+						form.DialogResult = DialogResult.Cancel;
+					}
+					else if (form.Name == "FrmAfericaoPesagemPorConjunto" && ticket == null) {
+						ticket = form.Controls.Find("cpoTicketAferido", true)[0].Text;
+						RegistroTeste.Digitar(form, "DataAfericao=10/12/2026");
+						RegistroTeste.Digitar(form, "PesoAferido=41515");
+						mensagens = RegistroTeste.Responder(() => form.GetType().GetMethod("btnBrabevexSave_Click").Invoke(form, new object[] { null, EventArgs.Empty }));
+						form.DialogResult = DialogResult.Cancel;
+					}
+					else
+						return false;
+					return true;
+				});
+			}
+			finally {
+				tela.Dispose();
+				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null))) {
+					gravadas = Convert.ToInt64(pb.ExecuteQuery("select count(*) from afericoespesagemporconjunto a join ticketspas t on t.autoid = a.ticketaferido where t.numero = @p0", numero).Rows[0][0]);
+					pb.ExecuteNonQuery("delete from afericoespesagemporconjunto where ticketaferido in (select autoid from ticketspas where numero = @p0); delete from ticketspas where numero = @p0", numero);
+				}
+			}
+			Assert.Equal(numero.ToString(), ticket);
+			Assert.Empty(mensagens);
+			Assert.Equal(1L, gravadas);
+		}
 	}
 }
