@@ -20,8 +20,6 @@ using PelsaZa.SGE.Controladoria.ApuracaoResultados.FronteiraSv;
 using PelsaZa.SGE.Entidade;
 using Xunit;
 using static SGE.Tests.RegistroTeste;
-using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
-using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 using ServerApp = Brabevex.Server.Context.BrabevexApplicationContext;
 using ServerSession = Brabevex.Server.Context.BrabevexSessionContext;
@@ -127,11 +125,7 @@ namespace SGE.Tests
 
 		private static T AbrirTela<T>(int menu, out ClientThread thread) where T : class
 		{
-			ClientApp app = new ClientApp();
-			thread = new ClientThread(new ClientSession(app));
-			thread.Presentation.LoadStaticSkin(new FrmPrincipal());
-			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
-			thread.OpenSession("admin", "admin", "");
+			thread = Logado();
 			thread.Session.CustomValue["EmpresaCorrente"] = EMPRESA;
 			IFrmBrabevex frm = null;
 			ClientThread t = thread;

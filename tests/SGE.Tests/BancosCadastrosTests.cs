@@ -15,8 +15,6 @@ using PelsaZa.SGE.Financeiro.Bancos.Fronteira;
 using PelsaZa.SGE.Financeiro.FluxoCaixa.FronteiraSv;
 using PelsaZa.SGE.Financeiro.FluxoCaixa.RelatorioSv;
 using Xunit;
-using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
-using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 using static SGE.Tests.RegistroTeste;
 
@@ -234,10 +232,7 @@ namespace SGE.Tests
 		{
 			DataRow row = (DataRow)Assert.Single(pb.ExecuteQuery("select assembly, namespace, classname from brabevex_level where code = 1132 and menu = 562").Rows);
 			Assert.NotNull(typeof(PelsaZa.SGE.Aplicacao.SGE).GetMethod("mn1132_Click"));
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			IFrmBrabevex opened = null;
 			ResponderBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", Convert.ToString(row["assembly"]), Convert.ToString(row["namespace"]),
 				Convert.ToString(row["classname"])), ref opened, "", 1132, thread); }, sel => ((SelBanco)sel).dgBrabevexObjs_New_Click(null, EventArgs.Empty));

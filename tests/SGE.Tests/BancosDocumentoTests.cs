@@ -15,8 +15,6 @@ using PelsaZa.SGE.Entidade;
 using Xunit;
 using PelsaZa.SGE.Financeiro.Bancos.Fronteira;
 using static SGE.Tests.RegistroTeste;
-using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
-using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 
 namespace SGE.Tests
@@ -369,10 +367,7 @@ namespace SGE.Tests
 			string curto = codigo.Substring(1);
 			Natureza natureza = Novo(new Natureza(pb), n => { n.Estrutura = curto; n.Descricao = "Receitas"; n.Tipo = "C"; });
 			TipoDocumentoBancario deposito = Novo(new TipoDocumentoBancario(pb), t => { t.Codigo = curto; t.Documento = "DP"; t.Movimento = "C"; t.Descricao = "Depósito"; });
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			IFrmBrabevex opened = null;
 			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.Bancos.Fronteira", "FrmDocumentoBancos"), ref opened, "", 1200, thread); });
 			FrmDocumentoBancos frm = Assert.IsType<FrmDocumentoBancos>(opened);

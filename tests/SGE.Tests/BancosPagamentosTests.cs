@@ -17,9 +17,8 @@ using PelsaZa.SGE.Financeiro.Bancos.Fronteira;
 using PelsaZa.SGE.Financeiro.ContasPagar.Fronteira;
 using PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv;
 using Xunit;
-using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
-using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -157,10 +156,7 @@ namespace SGE.Tests
 			pagamento.CreateNew(); pagamento.CompromissoPagamento = compromisso; pagamento.ValorOriginal = 100m; pagamento.ValorAPagar = 100m; pagamento.Data = DateTime.Today; pagamento.Update();
 			CDComplementar cd = new CDComplementar(pb);
 			cd.CreateNew(); cd.PagamentoLancamento = pagamento; cd.Tipo = juros; cd.Valor = 5m; cd.Update();
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			FrmPagamentoBC frm = null;
 			try
 			{
@@ -212,10 +208,7 @@ namespace SGE.Tests
 		[Fact]
 		public void ACommitmentChosenInThePickerReachesThePaymentsGrid()
 		{
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			thread.Session.CustomValue["EmpresaCorrente"] = "B7B";
 			IFrmBrabevex opened = null;
 			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.Bancos.Fronteira", "FrmDocumentoBancos"), ref opened, "", 1200, thread); });

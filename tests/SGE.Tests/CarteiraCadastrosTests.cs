@@ -13,6 +13,7 @@ using PelsaZa.SGE.CarteiraClientes.RelatoriosSv;
 using PelsaZa.SGE.Entidade;
 using Xunit;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -176,10 +177,7 @@ namespace SGE.Tests
 		/// not given), null when the value is refused.</summary>
 		private static string Digitar(string ns, string classe, string campo, string valor, string lido = null)
 		{
-			ClientThread thread = new ClientThread(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			IFrmBrabevex aberta = null;
 			BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", ns, classe), ref aberta, "", 0, thread);
 			Form tela = (Form)aberta;

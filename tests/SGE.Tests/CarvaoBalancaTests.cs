@@ -10,6 +10,7 @@ using PelsaZa.OfficeManager.Entidade;
 using PelsaZa.SGE.Entidade;
 using Xunit;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -22,10 +23,7 @@ namespace SGE.Tests
 	{
 		private static ClientThread Sessao(string sistema)
 		{
-			ClientThread thread = new ClientThread(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			thread.Session.CustomValue["SistemaCorrente"] = sistema;
 			return thread;
 		}

@@ -7,6 +7,7 @@ using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Fronteira;
 using Xunit;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -53,10 +54,7 @@ namespace SGE.Tests
 
 		private static Form Abrir(string ns, string classe, int menu)
 		{
-			ClientThread thread = new ClientThread(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			Brabevex.Client.Presentation.Forms.IFrmBrabevex frm = null;
 			Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE",
 				ns, classe), ref frm, "", menu, thread);

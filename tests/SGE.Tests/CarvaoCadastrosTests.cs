@@ -14,6 +14,7 @@ using PelsaZa.SGE.Siderurgia.Carvao.ControleSv;
 using PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv;
 using Xunit;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -184,10 +185,7 @@ namespace SGE.Tests
 		/// <summary>Opens the register as its search's New does, types the values and saves: the messages shown.</summary>
 		private static List<string> Gravar(string ns, string frm, params string[] digitados)
 		{
-			ClientThread thread = new ClientThread(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			IFrmBrabevex aberta = null;
 			RegistroTeste.Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", ns, frm), ref aberta, "", 0, thread); }, busca =>
 			{

@@ -705,11 +705,7 @@ namespace SGE.Tests
 
 		private static object AbrirTela(string classe, int menu, List<string> mensagens)
 		{
-			Brabevex.Client.Context.BrabevexApplicationContext app = new Brabevex.Client.Context.BrabevexApplicationContext();
-			ClientThread thread = new ClientThread(new Brabevex.Client.Context.BrabevexSessionContext(app));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			Brabevex.Client.Presentation.Forms.IFrmBrabevex frm = null;
 			Comdialogos(mensagens, () => Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", NS, classe),
 				ref frm, "", menu, thread));

@@ -13,8 +13,6 @@ using Brabevex.Server.Persistence;
 using PelsaZa.OfficeManager.Entidade;
 using Xunit;
 using PelsaZa.SGE.Fronteira;
-using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
-using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 using static SGE.Tests.RegistroTeste;
 
@@ -218,10 +216,7 @@ namespace SGE.Tests
 		[Fact]
 		public void FrmMotoristaFromItsMenuRefusesAnEmptyPersonAndSavesTheDriverTyped()
 		{
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			IFrmBrabevex opened = null;
 			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Fronteira", "FrmMotorista"), ref opened, "", 756, thread); });
 			FrmMotorista frm = Assert.IsType<FrmMotorista>(opened);
@@ -264,20 +259,11 @@ namespace SGE.Tests
 					pb.ExecuteNonQuery("insert into empresas (codigo) values ('T1')");
 				primeira = Convert.ToString(pb.ExecuteQuery("select codigo from empresas where codigo is not null order by autoid limit 1").Rows[0][0]);
 			}
-			ClientThread thread = LoggedThread();
+			ClientThread thread = Logado();
 			Assert.Equal(primeira, Convert.ToString(((Brabevex.Context.BrabevexSessionContext)thread.Session).CustomValue["EmpresaCorrente"]));
 		}
 
 		// ---- FrmConfiguracaoOfficeManager (part 101) from its menu row 757 (Administração) ----
-
-		private static ClientThread LoggedThread()
-		{
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
-			return thread;
-		}
 
 		private static void Marcar(Form frm, string control, bool value)
 		{
@@ -303,7 +289,7 @@ namespace SGE.Tests
 		[Fact]
 		public void FrmConfiguracaoOfficeManagerFromItsMenuSavesTheSettingsTicked()
 		{
-			ClientThread thread = LoggedThread();
+			ClientThread thread = Logado();
 			IFrmBrabevex opened = null;
 			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.OfficeManager.Fronteira", "FrmConfiguracaoOfficeManager"), ref opened, "", 757, thread); });
 			PelsaZa.OfficeManager.Fronteira.FrmConfiguracaoOfficeManager frm = Assert.IsType<PelsaZa.OfficeManager.Fronteira.FrmConfiguracaoOfficeManager>(opened);
@@ -376,7 +362,7 @@ namespace SGE.Tests
 				nome = credor.PessoaCredor.Nome;
 				credor.Update(true);
 			}
-			ClientThread thread = LoggedThread();
+			ClientThread thread = Logado();
 			IFrmBrabevex opened = null;
 			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "FrmCredor", "PelsaZa.SGE.Fronteira", "SelCredor", "", "frm:275", "Credor"), ref opened, "", 0, thread); });
 			SelCredor sel = Assert.IsType<SelCredor>(opened);
@@ -459,7 +445,7 @@ namespace SGE.Tests
 		public void FrmCredorCreatesEditsAndDeletesACreditor()
 		{
 			int pessoaCnp = PessoaComCnp("11222333000181");
-			ClientThread thread = LoggedThread();
+			ClientThread thread = Logado();
 			IFrmBrabevex opened = null;
 			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "FrmCredor", "PelsaZa.SGE.Fronteira", "FrmCredor", "", "frm:275", "Credor"), ref opened, "", 0, thread); });
 			FrmCredor frm = Assert.IsType<FrmCredor>(opened);

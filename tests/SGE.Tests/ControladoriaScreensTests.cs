@@ -389,10 +389,7 @@ namespace SGE.Tests
 			const string ns = "PelsaZa.ZALRETIA.Controladoria.Contabilidade.Fronteira";
 			Novo(new PelsaZa.ZALRETIA.Controladoria.Contabilidade.Entidade.PeriodoContabilFiscal(pb), p => { p.Codigo = 8026; p.Descricao = "ECF 2026";
 				p.DataInicial = new DateTime(2026, 1, 1); p.DataFinal = new DateTime(2026, 12, 31); });
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			IFrmBrabevex aberta = null, busca = null;
 			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", ns, "FrmPeriodoContabilFiscal"), ref aberta, "", 4910, thread); });
 			PelsaZa.ZALRETIA.Controladoria.Contabilidade.Fronteira.FrmPeriodoContabilFiscal frm =

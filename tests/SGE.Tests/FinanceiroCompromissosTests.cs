@@ -22,6 +22,7 @@ using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 using ServerApp = Brabevex.Server.Context.BrabevexApplicationContext;
 using ServerSession = Brabevex.Server.Context.BrabevexSessionContext;
 using ServerThread = Brabevex.Server.Context.BrabevexThreadContext;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -380,11 +381,7 @@ namespace SGE.Tests
 			ClientThread thread;
 			// as the menu entry 301 (Contas a Receber > Processos > Bordero) opens it
 			IFrmBrabevex frm = null;
-			ClientApp app = new ClientApp();
-			thread = new ClientThread(new ClientSession(app));
-			thread.Presentation.LoadStaticSkin(new FrmPrincipal());
-			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
-			thread.OpenSession("admin", "admin", "");
+			thread = Logado();
 			thread.Session.CustomValue["EmpresaCorrente"] = "F6A";
 			BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.ContasReceber.Fronteira", "ActBordero"), ref frm, "", 301, thread);
 			PelsaZa.SGE.Financeiro.ContasReceber.Fronteira.ActBordero bordero = (PelsaZa.SGE.Financeiro.ContasReceber.Fronteira.ActBordero)frm;
@@ -442,10 +439,7 @@ namespace SGE.Tests
 		[Fact]
 		public void EncontroContasParameterScreenOpensFromItsMenuRow()
 		{
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new FrmPrincipal());
-			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			thread.Session.CustomValue["EmpresaCorrente"] = "F6A";
 			IFrmBrabevex frm = null;
 			List<string> mensagens = new List<string>();
@@ -472,10 +466,7 @@ namespace SGE.Tests
 		[Fact]
 		public void DocumentosReceberSearchListsTheDocumentsOfTheNumberTyped()
 		{
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new FrmPrincipal());
-			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			thread.Session.CustomValue["EmpresaCorrente"] = "F6A";
 			IFrmBrabevex frm = null;
 			// as the search button of a document field (001, 034, 110, 111, 175) opens it
@@ -521,10 +512,7 @@ namespace SGE.Tests
 		[Fact]
 		public void ClienteSearchListsTheCustomerOfTheCodeTyped()
 		{
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new FrmPrincipal());
-			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			thread.Session.CustomValue["EmpresaCorrente"] = "F6A";
 			IFrmBrabevex frm = null;
 			// as the search button of a customer field (ActDocumentosBordero, FrmPagamento, 215...) opens it
@@ -572,10 +560,7 @@ namespace SGE.Tests
 		/// <summary>Opens the search screen as a field's search button does, types the filter, clicks Pesquisar and returns its rows' texts.</summary>
 		private List<string> Pesquisar(string ns, string classe, string frm, string campo, string valor)
 		{
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new FrmPrincipal());
-			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			thread.Session.CustomValue["EmpresaCorrente"] = "F6A";
 			IFrmBrabevex aberta = null;
 			List<string> mensagens = new List<string>(), linhas = new List<string>();

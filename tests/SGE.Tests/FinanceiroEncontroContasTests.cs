@@ -245,10 +245,7 @@ namespace SGE.Tests
 		public void FromTheMenuTheGridsRowOpensItsParameterScreenToTypeTheAmountThatTheSaveSettles()
 		{
 			int id = NovoPagamento();
-			ClientThread thread = new ClientThread(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
 			// as menu 238 (Contas a Pagar > Cadastros > Pagamento) opens it
 			Responder(delegate { Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE",

@@ -14,9 +14,8 @@ using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv;
 using PelsaZa.SGE.Aplicacao;
 using Xunit;
-using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
-using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -104,10 +103,7 @@ namespace SGE.Tests
 		[Fact]
 		public void SearchesAndRowScreensTheFieldsNameOpen()
 		{
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new FrmPrincipal());
-			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			string[][] telas = {
 				new[] { "PelsaZa.SGE.Financeiro.ContasReceber.Fronteira", "SelAgenteRecebedor" }, new[] { "PelsaZa.SGE.Financeiro.ContasReceber.Fronteira", "SelTipoRecebimento" },
 				new[] { "PelsaZa.SGE.Financeiro.ContasReceber.Fronteira", "SelCarteira" }, new[] { "PelsaZa.SGE.Financeiro.ContasReceber.Fronteira", "SelBorderoRemessa" },
@@ -141,10 +137,7 @@ namespace SGE.Tests
 		[Fact]
 		public void RemittanceParameterScreenFromTheMenuStartsANewRemittance()
 		{
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new FrmPrincipal());
-			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			List<string> mensagens = new List<string>();
 			IFrmBrabevex frm = null;
 			using (Timer timer = new Timer { Interval = 200 })

@@ -212,11 +212,7 @@ namespace SGE.Tests
 		{
 			int documento = NovoDocumento("G" + codigo, 50m, 0m);
 			int baixa = NovaBaixa("B" + codigo);
-			Brabevex.Client.Context.BrabevexThreadContext thread = new Brabevex.Client.Context.BrabevexThreadContext(
-				new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
-			thread.OpenSession("admin", "admin", "");
+			Brabevex.Client.Context.BrabevexThreadContext thread = Logado();
 			IFrmBrabevex aberta = null;
 			ResponderBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", Ns, "FrmRecebimento"), ref aberta, "", 0, thread); },
 				busca => busca.GetType().GetMethod("dgBrabevexObjs_New_Click").Invoke(busca, new object[] { null, EventArgs.Empty }));

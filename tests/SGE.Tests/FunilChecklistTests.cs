@@ -127,11 +127,7 @@ namespace SGE.Tests
 		[Fact]
 		public void OnTheScreenAGridRowOpensItsItemFormToMarkItConformeAndTheSaveKeepsIt()
 		{
-			Brabevex.Client.Context.BrabevexThreadContext thread = new Brabevex.Client.Context.BrabevexThreadContext(
-				new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			Brabevex.Client.Context.BrabevexThreadContext thread = Logado();
 			Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
 			Responder(delegate { Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE",
 				Provider[2], Provider[3]), ref aberta, "", 0, thread); });

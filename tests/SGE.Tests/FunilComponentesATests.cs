@@ -11,8 +11,6 @@ using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
 using Xunit;
 using static SGE.Tests.RegistroTeste;
-using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
-using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 
 namespace SGE.Tests
@@ -322,10 +320,7 @@ namespace SGE.Tests
 		[InlineData("FrmAgendamentoVisita", 671, "Informe ao menos um agendameto de visita")]
 		public void FromItsMenuTheScreenRefusesAnIncompleteNewFunnelWithItsMessage(string classe, int menu, string recusa)
 		{
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			int antes = Id("select count(*) from funisvendasempreendimentos");
 			IFrmBrabevex opened = null;
 			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira", classe), ref opened, "", menu, thread); });

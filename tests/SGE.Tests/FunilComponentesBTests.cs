@@ -14,8 +14,6 @@ using PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv;
 using Xunit;
 using static SGE.Tests.RegistroTeste;
-using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
-using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 using ServerApp = Brabevex.Server.Context.BrabevexApplicationContext;
 using ServerSession = Brabevex.Server.Context.BrabevexSessionContext;
@@ -233,15 +231,6 @@ namespace SGE.Tests
 			Assert.False(ControleFormulariosFunil.EnviarEmailSolicitacaoCredito("", null));
 		}
 
-		private static ClientThread LoggedThread()
-		{
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
-			return thread;
-		}
-
 		/// <summary>Each screen opens from its menu row (Vendas > Cadastros) with its controls made and laid out on their tabs.</summary>
 		[Theory]
 		[InlineData("FrmCancelamentoContrato", 676, "cpoObservacaoCancelamento")]
@@ -252,7 +241,7 @@ namespace SGE.Tests
 		[InlineData("FrmVistoriaLiberacaoUnidadeImobil", 739, "cpoDataAutorizacaoEntrega")]
 		public void ScreenOpensFromItsMenuWithItsFields(string classe, int menu, string campo)
 		{
-			ClientThread thread = LoggedThread();
+			ClientThread thread = Logado();
 			IFrmBrabevex opened = null;
 			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", NS, classe), ref opened, "", menu, thread); });
 			Form frm = Assert.IsAssignableFrom<Form>(opened);
@@ -279,7 +268,7 @@ namespace SGE.Tests
 		[InlineData("FrmFunilVendaEmpreendimento", 694)]
 		public void NewFunnelWithRequiredFieldsEmptyIsRefused(string classe, int menu)
 		{
-			ClientThread thread = LoggedThread();
+			ClientThread thread = Logado();
 			IFrmBrabevex opened = null;
 			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", NS, classe), ref opened, "", menu, thread); });
 			Form frm = Assert.IsAssignableFrom<Form>(opened);

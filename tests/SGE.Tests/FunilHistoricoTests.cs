@@ -7,6 +7,7 @@ using Brabevex.Flow;
 using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -269,11 +270,7 @@ namespace SGE.Tests
 		[Fact]
 		public void FromTheMenuTheScreenShowsTheFunnelPicked()
 		{
-			Brabevex.Client.Context.BrabevexThreadContext thread = new Brabevex.Client.Context.BrabevexThreadContext(
-				new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			Brabevex.Client.Context.BrabevexThreadContext thread = Logado();
 			DataRow menu = pb.ExecuteQuery("select namespace, classname from brabevex_level where code = 688").Rows[0];
 			int profissao = Id("insert into profissoes (nome) values ('FHT Engenheira') returning autoid");
 			pb.ExecuteNonQuery("update funisvendasempreendimentos set profissao = @p0 where autoid = @p1", profissao, funil);
@@ -309,11 +306,7 @@ namespace SGE.Tests
 			int pessoa = Id("insert into pessoas (nome) values ('FHT Pedro Alves') returning autoid");
 			try
 			{
-				Brabevex.Client.Context.BrabevexThreadContext thread = new Brabevex.Client.Context.BrabevexThreadContext(
-					new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
-				thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-				thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-				thread.OpenSession("admin", "admin", "");
+				Brabevex.Client.Context.BrabevexThreadContext thread = Logado();
 				Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
 				Responder(delegate { Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE",
 					"PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira", "FrmFunilVendaEmpreendimento"), ref aberta, "", 0, thread); });

@@ -10,6 +10,7 @@ using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
 using Xunit;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -30,10 +31,7 @@ namespace SGE.Tests
 		[Fact]
 		public void RetornoAnaliseSexoListOffersTheSexes()
 		{
-			ClientThread thread = new ClientThread(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			IFrmBrabevex aberta = null;
 			RegistroTeste.Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", NS, "FrmRetornoAnalise"), ref aberta, "", 702, thread); }, busca =>
 			{
@@ -129,10 +127,7 @@ namespace SGE.Tests
 				"('FM2 Gil', 990101, 'FM2 Lia Irmã', true), ('FM2 Hugo', 990102, 'FM2 Lia Irmã', false)");
 			string lista = null;
 			List<string> avisos = null;
-			ClientThread thread = new ClientThread(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			IFrmBrabevex aberta = null;
 			RegistroTeste.ResponderBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", NS, "FrmFunilVendaEmpreendimento"), ref aberta, "", 694, thread); }, busca =>
 			{
@@ -222,7 +217,7 @@ namespace SGE.Tests
 		{
 			pb.ExecuteNonQuery("insert into funisvendasempreendimentos (nome, numero, resultadoanalise, telefonecelular) values ('FM2 Aprovado', 990105, 'AP', '(31) 9999-1111')");
 			IFrmBrabevex aberta = null;
-			RegistroTeste.ResponderBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", NS, "FrmRetornoAnalise"), ref aberta, "", 702, Sessao()); }, busca =>
+			RegistroTeste.ResponderBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", NS, "FrmRetornoAnalise"), ref aberta, "", 702, Logado()); }, busca =>
 			{
 				RegistroTeste.Digitar(busca, "Nome=FM2 Aprovado");
 				RegistroTeste.Responder(((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick, form => form == busca);
@@ -277,7 +272,7 @@ namespace SGE.Tests
 				"where e.codigo = 'FM2'; insert into proponentesfunisvendas (funilvendaproponente, pessoaproponente) select max(f.autoid), max(p.autoid) from funisvendasempreendimentos f, pessoas p " +
 				"where f.nome = 'FM2 Inversão' and p.nome = 'FM2 Coproponente'");
 			IFrmBrabevex aberta = null;
-			RegistroTeste.ResponderBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", NS, "FrmAnaliseCredito"), ref aberta, "", 673, Sessao()); }, busca =>
+			RegistroTeste.ResponderBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", NS, "FrmAnaliseCredito"), ref aberta, "", 673, Logado()); }, busca =>
 			{
 				RegistroTeste.Digitar(busca, "Nome=FM2 Inversão");
 				RegistroTeste.Responder(((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick, form => form == busca);
@@ -300,15 +295,6 @@ namespace SGE.Tests
 					"delete from pessoas where nome like 'FM2 %'; delete from enderecos where logradouro = 'FM2 Rua'; delete from municipios where codigo = 'FM2'; delete from estados where sigla = 'F2';" +
 					"delete from paises where codigo = 'FM2'; delete from empreendimentos where codigo = 'FM2'; delete from midiasvendas where descricao = 'FM2 Mídia'; delete from empresas where codigo = 'FM2'");
 			}
-		}
-
-		private static ClientThread Sessao()
-		{
-			ClientThread thread = new ClientThread(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
-			return thread;
 		}
 	}
 }

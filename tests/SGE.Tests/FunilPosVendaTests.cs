@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -126,10 +127,7 @@ namespace SGE.Tests
 			List<string> telas = new List<string>();
 			try
 			{
-				Brabevex.Client.Context.BrabevexThreadContext thread = new Brabevex.Client.Context.BrabevexThreadContext(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
-				thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-				thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-				thread.OpenSession("admin", "admin", "");
+				Brabevex.Client.Context.BrabevexThreadContext thread = Logado();
 				Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
 				RegistroTeste.ResponderBusca(delegate { Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", NS, "FrmVistoriaLiberacaoUnidadeImobil"), ref aberta, "", 739, thread); }, busca =>
 				{

@@ -15,8 +15,6 @@ using PelsaZa.SGE.Aplicacao;
 using PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira;
 using PelsaZa.SGE.Suprimentos.ControleMateriais.FronteiraSv;
 using Xunit;
-using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
-using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 using ServerApp = Brabevex.Server.Context.BrabevexApplicationContext;
 using ServerSession = Brabevex.Server.Context.BrabevexSessionContext;
@@ -93,10 +91,7 @@ namespace SGE.Tests
 
 		private static ActImportarListasTecnicas AbrirTela(out ClientThread thread)
 		{
-			ClientThread t = new ClientThread(new ClientSession(new ClientApp()));
-			t.Presentation.LoadStaticSkin(new FrmPrincipal());
-			Assert.NotNull(t.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
-			t.OpenSession("admin", "admin", "");
+			ClientThread t = Logado();
 			IFrmBrabevex frm = null;
 			List<string> mensagens = Responder(delegate
 			{

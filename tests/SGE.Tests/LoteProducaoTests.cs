@@ -11,9 +11,8 @@ using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Siderurgia.Entidade;
 using Xunit;
-using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
-using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -24,15 +23,6 @@ namespace SGE.Tests
 	/// </summary>
 	public class LoteProducaoTests
 	{
-		private static ClientThread LoggedThread()
-		{
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
-			return thread;
-		}
-
 		private static void Invoke(object form, string handler, object sender, EventArgs e)
 		{
 			form.GetType().GetMethod(handler).Invoke(form, new object[] { sender, e });
@@ -99,7 +89,7 @@ namespace SGE.Tests
 				id = t.AutoId;
 			}
 			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
-			ClientThread thread = LoggedThread();
+			ClientThread thread = Logado();
 			IFrmBrabevex opened = null;
 			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Fronteira", "ActAssociacaoTicketMPNFConhecimento"), ref opened, "", 126, thread); });
 			Form frm = Assert.IsAssignableFrom<Form>(opened);
@@ -149,7 +139,7 @@ namespace SGE.Tests
 					new Random().Next(100000, 999999999), dia, corrida, lote);
 			}
 			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
-			ClientThread thread = LoggedThread();
+			ClientThread thread = Logado();
 			IFrmBrabevex opened = null;
 			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "ActTransferenciaCorridaLote"), ref opened, "", 628, thread); });
 			Form frm = Assert.IsAssignableFrom<Form>(opened);
@@ -187,7 +177,7 @@ namespace SGE.Tests
 				id = t.AutoId;
 			}
 			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
-			ClientThread thread = LoggedThread();
+			ClientThread thread = Logado();
 			IFrmBrabevex opened = null;
 			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.ZALRETIA.Siderurgia.Fronteira", "ActIndicaVolume"), ref opened, "", 144, thread); });
 			Form frm = Assert.IsAssignableFrom<Form>(opened);
@@ -225,7 +215,7 @@ namespace SGE.Tests
 				id = t.AutoId;
 			}
 			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
-			ClientThread thread = LoggedThread();
+			ClientThread thread = Logado();
 			IFrmBrabevex opened = null;
 			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Fronteira", "ActAssociacaoTicketPAConhecimento"), ref opened, "", 133, thread); });
 			Form frm = Assert.IsAssignableFrom<Form>(opened);
@@ -262,7 +252,7 @@ namespace SGE.Tests
 				pb.ExecuteNonQuery("insert into lotesproducao (numerolote, empresalote, dataabertura) values (@p0, @p1, @p2)", numero, empresa, DateTime.Today);
 			}
 			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
-			ClientThread thread = LoggedThread();
+			ClientThread thread = Logado();
 			thread.Session.CustomValue["EmpresaCorrente"] = empresa;
 			IFrmBrabevex opened = null;
 			RegistroTeste.Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "SelLoteProducao"), ref opened, "", 1167, thread); });
@@ -315,7 +305,7 @@ namespace SGE.Tests
 				pb.ExecuteNonQuery("insert into ticketsmps (numero, dataentrada) values (@p0, @p1)", numeros[0] + 1, dia);
 			}
 			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
-			ClientThread thread = LoggedThread();
+			ClientThread thread = Logado();
 			thread.Session.CustomValue["EmpresaCorrente"] = empresa;
 			IFrmBrabevex opened = null;
 			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "FrmTicketMP", "PelsaZa.SGE.Siderurgia.Fronteira", "SelTicketMP", "", "frm:2090", "Ticket de Materia Prima"), ref opened, "", 0, thread); });

@@ -292,10 +292,7 @@ namespace SGE.Tests
 			Ticket ticket = Novo(new Ticket(pb), t => { t.Numero = numero; t.FornecedorCarvao = fornecedor; t.EmpresaTicket = empresa; t.DataFechamento = new DateTime(2033, 3, 10);
 				t.VolumeNota = 10m; t.ValorTotalNota = 500m; t.ObservacaoFaturamento = "NFX"; });
 			string xml = new ActSelecionarTicketsParaEmissaoSv(pb).ObterDadosParaNota(new int[] { ticket.AutoId }, "Nota Fiscal");
-			ClientThread thread = new ClientThread(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			((Hashtable)thread.Session.CustomValue)["EmpresaCorrente"] = EMPRESA;
 			((Hashtable)thread.Session.CustomValue)["PelsaZa.OfficeManager.DefinicoesGn.ParametosPreenchimentoAutomatico"] = xml;
 			Brabevex.Client.Presentation.Forms.IFrmBrabevex frm = null;

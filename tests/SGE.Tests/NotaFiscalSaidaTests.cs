@@ -13,8 +13,6 @@ using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.NotasFiscais.Fronteira;
 using Xunit;
 using static SGE.Tests.RegistroTeste;
-using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
-using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 
 namespace SGE.Tests
@@ -183,10 +181,7 @@ namespace SGE.Tests
 		public void FromItsMenuTheScreenOpensAndRefusesAnInvoiceWithoutItsRequiredFields()
 		{
 			int criada = ConfiguracaoDaEmpresa();
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			IFrmBrabevex aberto = null;
 			List<string> abrindo = ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaida"), ref aberto, "", 211, thread); });
 			Assert.True(abrindo.Count == 0, string.Join(" | ", abrindo));

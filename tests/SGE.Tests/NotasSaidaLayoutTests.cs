@@ -8,9 +8,8 @@ using Brabevex.Reflection;
 using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
 using Xunit;
-using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
-using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -50,10 +49,7 @@ namespace SGE.Tests
 
 		private static Form Abrir()
 		{
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			BrabevexActivationInfo info = new BrabevexActivationInfo(0, 0);
 			info.AssemblyName = "SGE";
 			info.NameSpace = "PelsaZa.SGE.NotasFiscais.Fronteira";

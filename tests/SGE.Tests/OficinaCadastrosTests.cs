@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -66,11 +67,7 @@ namespace SGE.Tests
 					" datatermino, diapagamentomensal, periodoreajuste, ativo, observacao) select (select autoid from empresas where codigo = 'OC7'), (select max(autoid) from clientes), (select autoid from tiposcontrato where codigo = @p0), (select autoid from tiposestabelecimento where codigo = @p0)," +
 					" (select autoid from centrosresultados where estrutura = @p0), (select autoid from moedas where codigo = @p0), '2026-01-01', '2026-12-31', 10, 12, true, @p0", "OC" + marca);
 				int contrato = Convert.ToInt32(pb.ExecuteQuery("select autoid from contratos where observacao = @p0", "OC" + marca).Rows[0][0]);
-				Brabevex.Client.Context.BrabevexThreadContext thread = new Brabevex.Client.Context.BrabevexThreadContext(new Brabevex.Client.Context.BrabevexSessionContext(
-					new Brabevex.Client.Context.BrabevexApplicationContext()));
-				thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-				Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
-				thread.OpenSession("admin", "admin", "");
+				Brabevex.Client.Context.BrabevexThreadContext thread = Logado();
 				thread.Session.CustomValue["EmpresaCorrente"] = "OC7";
 				Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
 				List<string> mensagens = RegistroTeste.Responder(delegate { Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE",

@@ -8,6 +8,7 @@ using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -59,11 +60,7 @@ namespace SGE.Tests
 					" (select autoid from centrosresultados where estrutura = 'OG9')");
 				int aplicacao = Convert.ToInt32(pb.ExecuteQuery("select autoid from aplicacoespatrimoniais where codigo = 'OGA1'").Rows[0][0]);
 				string pessoa = Convert.ToString(pb.ExecuteQuery("select autoid from pessoas where nome = 'OG Distribuidora'").Rows[0][0]);
-				Brabevex.Client.Context.BrabevexThreadContext thread = new Brabevex.Client.Context.BrabevexThreadContext(new Brabevex.Client.Context.BrabevexSessionContext(
-					new Brabevex.Client.Context.BrabevexApplicationContext()));
-				thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-				Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
-				thread.OpenSession("admin", "admin", "");
+				Brabevex.Client.Context.BrabevexThreadContext thread = Logado();
 				IFrmBrabevex aberta = null;
 				List<string> erros = new List<string>();
 				List<string> mensagens = RegistroTeste.Responder(delegate { Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE",

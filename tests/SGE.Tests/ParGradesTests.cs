@@ -13,6 +13,7 @@ using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
 using Xunit;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -46,7 +47,7 @@ namespace SGE.Tests
 		{
 			string digitado;
 			int id = Registro(campo, out digitado);
-			ClientThread thread = Sessao();
+			ClientThread thread = Logado();
 			Form tela = Abrir(thread, ns, classe, menu);
 			try
 			{
@@ -67,7 +68,7 @@ namespace SGE.Tests
 		{
 			string digitado;
 			int id = Registro("PeriodoFiscal", out digitado);
-			ClientThread thread = Sessao();
+			ClientThread thread = Logado();
 			Form tela = Abrir(thread, "PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira", "ActProcessarPeriodo", 492);
 			try
 			{
@@ -92,7 +93,7 @@ namespace SGE.Tests
 			int nota = Id("insert into notasfiscaissaida (numero, dataemissao) values (990070, '2099-02-01') returning autoid");
 			limpeza.Add("delete from itensnfsproduto where nfsitem = " + nota + "; delete from notasfiscaissaida where autoid = " + nota);
 			pb.ExecuteNonQuery("insert into itensnfsproduto (nfsitem, descricaomaterial, quantidade, valortotal) values (@p0, @p1, 3, 30), (@p0, 'Outro', 1, 5)", nota, "Chapa " + sufixo);
-			Form sel = Abrir(Sessao(), "PelsaZa.SGE.NotasFiscais.Fronteira", "SelItemNFSProduto", 0);
+			Form sel = Abrir(Logado(), "PelsaZa.SGE.NotasFiscais.Fronteira", "SelItemNFSProduto", 0);
 			try
 			{
 				RegistroTeste.Digitar(sel, "DescricaoMaterial=Chapa " + sufixo);
@@ -217,15 +218,6 @@ namespace SGE.Tests
 		private static void Invocar(object form, string metodo, object sender, EventArgs e)
 		{
 			form.GetType().GetMethod(metodo).Invoke(form, new object[] { sender, e });
-		}
-
-		private static ClientThread Sessao()
-		{
-			ClientThread thread = new ClientThread(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
-			return thread;
 		}
 
 		private static Form Abrir(ClientThread thread, string ns, string classe, int menu)

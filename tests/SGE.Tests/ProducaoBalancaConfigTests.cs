@@ -15,8 +15,6 @@ using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.SGE.Siderurgia.FronteiraSv;
 using Xunit;
 using static SGE.Tests.RegistroTeste;
-using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
-using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 
 namespace SGE.Tests
@@ -63,10 +61,7 @@ namespace SGE.Tests
 			pb.ExecuteNonQuery("insert into ticketspas (empresaticket, numero, dataentrada, alarmado, pesoliquido, tara) select autoid, 915151, '2026-01-10', false, 30000, 15000 " +
 				"from empresas where codigo = 'T5B'; insert into parametrosinternos (nomeparametro, filtroempresa, valor) values ('DataLimiteProducao', 'T5B', '2026-01-31')");
 			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			thread.Session.CustomValue["EmpresaCorrente"] = "T5B";
 			IFrmBrabevex aberto = null;
 			Responder(() => BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Fronteira", "FrmTicketPA"), ref aberto, "", 0, thread), delegate(Form sel)
@@ -128,10 +123,7 @@ namespace SGE.Tests
 			pb.ExecuteNonQuery("insert into ticketspas (empresaticket, numero) select autoid, 915151 from empresas where codigo = 'T5B';" +
 				"insert into elementosquimicos (codigo, descricao) values ('T5BE', 'T5B Silicio'), ('T5BF', 'T5B Fosforo'); insert into elementosanalisadosticketpa (ticket, elementoquimicoanalisado, valorencontrado)" +
 				" select t.autoid, e.autoid, 1.5 from ticketspas t, elementosquimicos e where t.numero = 915151 and e.codigo in ('T5BE', 'T5BF')");
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			IFrmBrabevex aberta = null;
 			try
 			{

@@ -10,9 +10,8 @@ using Brabevex.Reflection;
 using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
 using Xunit;
-using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
-using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -25,10 +24,7 @@ namespace SGE.Tests
 		{
 			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
 				pb.ExecuteNonQuery("insert into empresas (codigo) select 'B15' where not exists (select 1 from empresas where codigo is not null)");
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			IFrmBrabevex aberta = null;
 			RegistroTeste.Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Fronteira", "FrmBalancaPLC"), ref aberta, "", 1450, thread); });
 			Form tela = (Form)aberta;

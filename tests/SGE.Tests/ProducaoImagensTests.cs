@@ -15,9 +15,8 @@ using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Siderurgia.Fronteira;
 using Xunit;
-using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
-using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -42,10 +41,7 @@ namespace SGE.Tests
 			}
 			int mp = Convert.ToInt32(pb.ExecuteQuery("insert into ticketsmps (cancelado, fotostring) values ('', @p0) returning autoid", foto).Rows[0][0]);
 			int pa = Convert.ToInt32(pb.ExecuteQuery("insert into ticketspas (cancelado) values ('') returning autoid").Rows[0][0]);
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			try {
 				ActVisualizarImagemTicket comFoto = Abrir(new ActVisualizarImagemTicketMP(thread), thread, "TicketMP", mp, out List<string> janelasMP);
 				ActVisualizarImagemTicket semFoto = Abrir(new ActVisualizarImagemTicketPA(thread), thread, "TicketPA", pa, out List<string> janelasPA);

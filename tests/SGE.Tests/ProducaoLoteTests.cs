@@ -14,8 +14,6 @@ using PelsaZa.SGE.Siderurgia.Entidade;
 using PelsaZa.SGE.Siderurgia.Producao.Fronteira;
 using Xunit;
 using static SGE.Tests.RegistroTeste;
-using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
-using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 
 namespace SGE.Tests
@@ -52,10 +50,7 @@ namespace SGE.Tests
 
 		private static ClientThread Logado(string empresa)
 		{
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = RegistroTeste.Logado();
 			thread.Session.CustomValue["EmpresaCorrente"] = empresa;
 			return thread;
 		}

@@ -9,6 +9,7 @@ using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Siderurgia.Producao.Relatorio;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -87,10 +88,7 @@ namespace SGE.Tests
 		[Fact]
 		public void NewUndoneAfterADeleteLeavesAnEmptyScreenWithoutError()
 		{
-			var thread = new Brabevex.Client.Context.BrabevexThreadContext(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			var thread = Logado();
 			IFrmBrabevex aberta = null;
 			RegistroTeste.Responder(delegate { Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "FrmForno"), ref aberta, "", 0, thread); }, busca =>
 			{
@@ -130,10 +128,7 @@ namespace SGE.Tests
 			int id = Convert.ToInt32(pb.ExecuteQuery("insert into pesagenscorrida (empresapesagemcorrida, numeropesagem, pesobruto, tarapesagem, pesoliquido, cancelado) select codigo, @p0, 40000, 10000, 30000, false " +
 				"from empresas where codigo is not null order by autoid limit 1 returning autoid", numero).Rows[0][0]);
 			Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", "/bin/true");
-			var thread = new Brabevex.Client.Context.BrabevexThreadContext(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			var thread = Logado();
 			IFrmBrabevex aberta = null;
 			RegistroTeste.Responder(delegate { Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "FrmPesagemCorridaSaida"), ref aberta, "", 639, thread); }, busca =>
 			{
@@ -191,10 +186,7 @@ namespace SGE.Tests
 		{
 			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
 			pb.ExecuteNonQuery("insert into fornos (codigo) select 'PM2' where not exists (select 1 from fornos where codigo = 'PM2')");
-			var thread = new Brabevex.Client.Context.BrabevexThreadContext(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			var thread = Logado();
 			IFrmBrabevex aberta = null;
 			Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", ns, classe), ref aberta, "", menu, thread);
 			Form tela = (Form)aberta;
@@ -223,10 +215,7 @@ namespace SGE.Tests
 		[Fact]
 		public void FrmCorridaLoteSearchesAgainAfterItsFirstSearchWasClosedByTheCloseBox()
 		{
-			var thread = new Brabevex.Client.Context.BrabevexThreadContext(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			var thread = Logado();
 			IFrmBrabevex aberta = null;
 			RegistroTeste.Responder(delegate { Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "FrmCorridaLote"), ref aberta, "", 629, thread); });
 			var tela = (PelsaZa.SGE.Siderurgia.Producao.Fronteira.FrmCorridaLote)aberta;
@@ -264,10 +253,7 @@ namespace SGE.Tests
 				"c as (insert into corridas (data) values (current_date) returning autoid), r as (insert into recipientes (codigo) select codigo || '.PM2' from e returning autoid), l as (insert into lotesproducao (numerolote, empresalote) select 'PM2' || @p0, codigo from e returning autoid) " +
 				"insert into pesagenscorrida (empresapesagemcorrida, numeropesagem, corridapesagem, lotedestino, recipientepesagem, veiculopesagem, motoristapesagem, datapesagem, horapesagem, pesobruto, cancelado) " +
 				"select e.codigo, @p0, c.autoid, l.autoid, r.autoid, v.autoid, v.motoristapadrao, current_date, '08:00', 40000, false from e, c, l, r, v returning autoid", numero).Rows[0][0]);
-			var thread = new Brabevex.Client.Context.BrabevexThreadContext(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			var thread = Logado();
 			IFrmBrabevex aberta = null;
 			RegistroTeste.Responder(delegate { Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "FrmPesagemCorridaSaida"), ref aberta, "", 639, thread); }, busca =>
 			{

@@ -8,9 +8,8 @@ using Brabevex.Reflection;
 using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
 using Xunit;
-using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
-using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -30,10 +29,7 @@ namespace SGE.Tests
 				pb.ExecuteNonQuery("insert into empresas (codigo) select 'R15' where not exists (select 1 from empresas where codigo is not null)");
 				pb.ExecuteNonQuery("insert into responsaveis (codigo, nome) select 'admin', 'Administrador' where not exists (select 1 from responsaveis where codigo = 'admin')");
 			}
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			IFrmBrabevex aberta = null;
 			RegistroTeste.Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Producao.Fronteira",
 				"FrmPesagemCorrida"), ref aberta, "", 1034, thread); });
@@ -62,15 +58,6 @@ namespace SGE.Tests
 				pb.ExecuteNonQuery("insert into lotesproducao (numerolote, empresalote, materiallote, lotepa, statuslote) values ('SC1', @p0, @p1, false, true), ('PA1', @p0, @p1, true, true)", empresa, material);
 				Assert.Equal("SC1", new PelsaZa.SGE.Siderurgia.Producao.FronteiraSv.FrmPesagemCorridaSaidaSv(pb).ObterLoteSemClassificacao());
 			}
-		}
-
-		private static ClientThread Logado()
-		{
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
-			return thread;
 		}
 
 		/// <summary>096's SelTicketPA lists cancelled exit tickets (Cancelado "S", a check box in its grid) and finds them by that check box.</summary>

@@ -9,9 +9,8 @@ using Brabevex.Reflection;
 using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
 using Xunit;
-using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
-using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -162,10 +161,7 @@ namespace SGE.Tests
 			pb.ExecuteNonQuery("insert into configuracoescarvao (empresaconfigurada) select e.autoid from empresas e where e.codigo is not null" +
 				" and not exists (select 1 from configuracoescarvao c where c.empresaconfigurada = e.autoid)");
 			pb.ExecuteNonQuery("insert into responsaveis (codigo, nome) select 'admin', 'Administrador' where not exists (select 1 from responsaveis where codigo = 'admin')");
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			IFrmBrabevex aberta = null;
 			RegistroTeste.Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Producao.Fronteira",
 				"FrmPesagemCorridaSaida"), ref aberta, "", 639, thread); });
@@ -184,10 +180,7 @@ namespace SGE.Tests
 		public void FrmBalancaPLCRowFormLeftWithoutItsRequiredFieldsStaysOpenUntilUndone()
 		{
 			pb.ExecuteNonQuery("insert into empresas (codigo) select 'R15' where not exists (select 1 from empresas where codigo is not null)");
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			IFrmBrabevex aberta = null;
 			RegistroTeste.Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", SIDERURGIA, "FrmBalancaPLC"), ref aberta, "", 1450, thread); });
 			Form tela = (Form)aberta;
@@ -219,10 +212,7 @@ namespace SGE.Tests
 			string empresa = "K" + new Random().Next(1000, 99999), numero = new Random().Next(100000, 999999).ToString();
 			pb.ExecuteNonQuery("insert into empresas (codigo) values (@p0); insert into ticketspas (numero, empresaticket) select @p1, autoid from empresas where codigo = @p0", empresa, Convert.ToInt32(numero));
 			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			thread.Session.CustomValue["EmpresaCorrente"] = empresa;
 			IFrmBrabevex aberta = null;
 			RegistroTeste.Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "FrmTicketPA", SIDERURGIA, "SelTicketPA", "", "frm:2123", "Ticket PA"), ref aberta, "", 0, thread); });
@@ -257,10 +247,7 @@ namespace SGE.Tests
 			pb.ExecuteNonQuery("insert into tickets (numero, dataentrada, nomefornecedor, datachamadadescarga, datasaidadescarga, proprioterceiros) values " +
 				"(991511, '2043-02-10', 'Carvoeiro R15', '2043-02-10', null, 'T'), (991512, '2043-02-10', 'Outro', '2043-02-10', null, 'T'), " +
 				"(991513, '2043-02-10', 'Carvoeiro R15', null, '2043-02-10', 'T'), (991514, '2043-02-10', 'Carvoeiro R15', '2043-02-10', null, 'P')");
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			IFrmBrabevex aberta = null;
 			BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Relatorios", "RptHistoricoPresencaVeiculosEmpresa"), ref aberta, "", 201, thread);
 			Form tela = (Form)aberta;

@@ -11,8 +11,6 @@ using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Entidade;
 using Xunit;
 using static SGE.Tests.RegistroTeste;
-using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
-using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 
 namespace SGE.Tests
@@ -495,10 +493,7 @@ namespace SGE.Tests
 
 		private static void RefusesEmpty(string ns, string screen, int menu, string table, string label, string recusa = "Campo obrigatório não preenchido", long numero = 29)
 		{
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			ClientThread thread = Logado();
 			IFrmBrabevex opened = null;
 			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", ns, screen), ref opened, "", menu, thread); });
 			Form frm = (Form)opened;

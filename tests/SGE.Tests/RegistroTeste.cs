@@ -21,13 +21,20 @@ namespace SGE.Tests
 	/// </summary>
 	public static class RegistroTeste
 	{
-		/// <summary>digitados: "Campo=valor", the first a required field that the search also filters by; tabela: the entity's table.</summary>
-		public static void Verificar(string ns, string frm, string sel, string tabela, params string[] digitados)
+		/// <summary>A client session as the program opens it: the main window's skin, the application's info and the login admin/admin.</summary>
+		internal static ClientThread Logado()
 		{
 			ClientThread thread = new ClientThread(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
 			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
 			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
 			thread.OpenSession("admin", "admin", "");
+			return thread;
+		}
+
+		/// <summary>digitados: "Campo=valor", the first a required field that the search also filters by; tabela: the entity's table.</summary>
+		public static void Verificar(string ns, string frm, string sel, string tabela, params string[] digitados)
+		{
+			ClientThread thread = Logado();
 			string[] primeiro = digitados[0].Split(new char[] { '=' }, 2);
 			IFrmBrabevex aberta = null;
 			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", ns, frm), ref aberta, "", 0, thread); }, busca =>

@@ -2,9 +2,8 @@ using System;
 using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
 using Xunit;
-using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
-using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -21,10 +20,7 @@ namespace SGE.Tests
 			bool criada = pb.ExecuteQuery("select 1 from empresas where codigo is not null").Rows.Count == 0;
 			try
 			{
-				ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-				thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-				thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-				thread.OpenSession("admin", "admin", "");
+				ClientThread thread = Logado();
 				// what a login on a database with no company leaves; then a company is registered and the user logs in again
 				thread.Session.CustomValue["EmpresaCorrente"] = "";
 				if (criada)

@@ -13,7 +13,6 @@ using PelsaZa.SGE.AutoEstoque.Fronteira;
 using PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira;
 using Xunit;
 using static SGE.Tests.RegistroTeste;
-using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
 using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 
@@ -69,15 +68,6 @@ namespace SGE.Tests
 			return Assert.IsType<T>(frm);
 		}
 
-		private static ClientThread Entrar()
-		{
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
-			return thread;
-		}
-
 		private static void Invoke(object form, string handler, object sender, EventArgs e)
 		{
 			form.GetType().GetMethod(handler).Invoke(form, new object[] { sender, e });
@@ -116,7 +106,7 @@ namespace SGE.Tests
 		{
 			pb.ExecuteNonQuery("insert into prioridadesmanutencao (codigo, descricao) values ('SC16P', 'Urgente'); insert into setores (codigo, descricao) values ('SC16S', 'Oficina');" +
 				"insert into aplicacoespatrimoniais (codigo, descricao, prioridademanutencao) select 'SC16A', 'Trator', autoid from prioridadesmanutencao where codigo = 'SC16P'");
-			ClientThread thread = Entrar();
+			ClientThread thread = Logado();
 			FrmOrdemServicoManutencao frm = Abrir<FrmOrdemServicoManutencao>(thread, "PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira", 454);
 			try
 			{
@@ -151,7 +141,7 @@ namespace SGE.Tests
 				"insert into tiposavariaveiculoconcessionaria (codigo, descricao, parteveiculo) select 'SC16T', 'Arranhão', autoid from partesveiculoconcessionaria where codigo = 'SC16PC';" +
 				"insert into veiculosconcessionaria (chassi, descricao, diascarencia) values ('SC16CH', 'Sedan', 5);" +
 				"insert into vagasestacionamento (codigo, descricao, empresavaga) select 'SC16V', 'Vaga', autoid from empresas where codigo = @p0", empresa);
-			FrmCheckInVeiculoConcessionaria frm = Abrir<FrmCheckInVeiculoConcessionaria>(Entrar(), "PelsaZa.SGE.AutoEstoque.Fronteira", 618);
+			FrmCheckInVeiculoConcessionaria frm = Abrir<FrmCheckInVeiculoConcessionaria>(Logado(), "PelsaZa.SGE.AutoEstoque.Fronteira", 618);
 			try
 			{
 				frm.Show();

@@ -59,15 +59,6 @@ namespace SGE.Tests
 			pb.Dispose();
 		}
 
-		private static ClientThread Entrar()
-		{
-			ClientThread thread = new ClientThread(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
-			thread.OpenSession("admin", "admin", "");
-			return thread;
-		}
-
 		private static string Textos(Control pai)
 		{
 			string texto = pai.Text;
@@ -122,7 +113,7 @@ namespace SGE.Tests
 		[Fact]
 		public void AnOrderTypedInItsScreenIsAuthorisedBy006AndThenAcceptedBy158sTicket()
 		{
-			ClientThread thread = Entrar();
+			ClientThread thread = Logado();
 			IFrmBrabevex aberta = null;
 			List<string> mensagens = Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", NS, "FrmOrdemCompra"), ref aberta, "", 1115, thread); },
 				form => form is IFrmBrabevexSearch && Responder(delegate { Clicar(form, "dgBrabevexObjs_New_Click"); }).Count >= 0);
@@ -214,7 +205,7 @@ namespace SGE.Tests
 		public void ASuppliersCollectionMadeInThePriceCollectionImportsItsProcesssRequisitionLines()
 		{
 			pb.ExecuteNonQuery("update itenspedidoscompra set processocompra = (select autoid from processoscompras where codigo = 9717) where codigo = 971");
-			ClientThread thread = Entrar();
+			ClientThread thread = Logado();
 			IFrmBrabevex aberta = null;
 			List<string> mensagens = Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", NS, "FrmColetaPreco"), ref aberta, "", 1116, thread); },
 				form => form is IFrmBrabevexSearch && Responder(delegate { Clicar(form, "dgBrabevexObjs_New_Click"); }).Count >= 0);

@@ -10,8 +10,6 @@ using Brabevex.Reflection;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira;
 using Xunit;
-using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
-using ClientSession = Brabevex.Client.Context.BrabevexSessionContext;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 using ServerApp = Brabevex.Server.Context.BrabevexApplicationContext;
 using ServerSession = Brabevex.Server.Context.BrabevexSessionContext;
@@ -62,15 +60,6 @@ namespace SGE.Tests
 			pb.Dispose();
 		}
 
-		private static ClientThread Entrar()
-		{
-			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
-			thread.OpenSession("admin", "admin", "");
-			return thread;
-		}
-
 		/// <summary>Opens the menu row's screen; each modal form shown meanwhile goes to tratar (true = handled), the others are cancelled.</summary>
 		private static T AbrirMenu<T>(ClientThread thread, int menu, Func<Form, bool> tratar, List<string> mensagens) where T : class
 		{
@@ -109,7 +98,7 @@ namespace SGE.Tests
 		[Fact]
 		public void FrmItemOrdemCompraFromItsMenuSearchesTheLinesByMaterialAndLoadsTheOneChosen()
 		{
-			ClientThread thread = Entrar();
+			ClientThread thread = Logado();
 			List<string> achadas = null, mensagens = new List<string>();
 			FrmItemOrdemCompra frm = AbrirMenu<FrmItemOrdemCompra>(thread, 623, form =>
 			{
@@ -138,7 +127,7 @@ namespace SGE.Tests
 		[Fact]
 		public void ASuppliersCollectionFoundByItsSearchTakesAMaterialLineValuedByItsDetailForm()
 		{
-			ClientThread thread = Entrar();
+			ClientThread thread = Logado();
 			List<string> achadas = null, mensagens = new List<string>();
 			FrmColetaPrecoFornecedor frm = AbrirMenu<FrmColetaPrecoFornecedor>(thread, 621, form =>
 			{
@@ -204,7 +193,7 @@ namespace SGE.Tests
 		[InlineData("PelsaZa.SGE.Fronteira", "FrmFuncionario", "Nome", "funcionarios", "nome")]
 		public void ARegisterOpenedFromItsSearchsNewSavesTheRecordTypedAndRefusesAnEmptyCode(string ns, string classe, string campo, string tabela, string coluna)
 		{
-			ClientThread thread = Entrar();
+			ClientThread thread = Logado();
 			thread.Session.CustomValue["EmpresaCorrente"] = "SG6";
 			pb.ExecuteNonQuery("insert into empresas (codigo) select 'SG6' where not exists (select 1 from empresas where codigo = 'SG6')");
 			IFrmBrabevex aberto = null;
@@ -292,7 +281,7 @@ namespace SGE.Tests
 		[Fact]
 		public void FrmApontamentoDeControleOpensFromItsMenuRowAndItsLubricationsGridOpensTheRowForm()
 		{
-			ClientThread thread = Entrar();
+			ClientThread thread = Logado();
 			List<string> mensagens = new List<string>();
 			PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira.FrmApontamentoDeControle frm = AbrirMenu<PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira.FrmApontamentoDeControle>(
 				thread, 776, form => form is IFrmBrabevexSearch && (form.DialogResult = DialogResult.Cancel) == DialogResult.Cancel, mensagens);
@@ -337,7 +326,7 @@ namespace SGE.Tests
 				"insert into contratos (datainicio, datatermino, datacarencia, ativo, observacao, filtroempresa) select '2026-01-01', '2026-12-31', '2026-02-01', true, 'SG16', autoid" +
 				" from empresas where codigo = 'SG6'; insert into contratos (ativo, observacao, filtroempresa) select false, 'SG16', autoid from empresas where codigo = 'SG6'");
 			int contrato = Convert.ToInt32(pb.ExecuteQuery("select autoid from contratos where observacao = 'SG16' and ativo").Rows[0][0]);
-			ClientThread thread = Entrar();
+			ClientThread thread = Logado();
 			thread.Session.CustomValue["EmpresaCorrente"] = "SG6";
 			List<string> mensagens = new List<string>();
 			var tela = AbrirMenu<PelsaZa.SGE.Servicos.CtrlServicos.Fronteira.ActGerarDocumentosReceberContratos>(thread, 487, null, mensagens);

@@ -11,6 +11,7 @@ using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
 using Xunit;
 using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -23,15 +24,6 @@ namespace SGE.Tests
 	{
 		private const string NS = "PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira";
 		private static readonly string marca = new Random().Next(100, 999).ToString();
-
-		private static ClientThread Sessao()
-		{
-			ClientThread thread = new ClientThread(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
-			thread.OpenSession("admin", "admin", "");
-			return thread;
-		}
 
 		/// <summary>An asset SRE.SRA&lt;marca&gt;&lt;sufixo&gt; and a control point K&lt;marca&gt;&lt;sufixo&gt; in the registers; returns the asset's autoid.</summary>
 		private static int Aplicacao(BrabevexPersistenceBroker pb, string sufixo)
@@ -50,7 +42,7 @@ namespace SGE.Tests
 			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
 			{
 				int aplicacao = Aplicacao(pb, "P");
-				ClientThread thread = Sessao();
+				ClientThread thread = Logado();
 				IFrmBrabevex aberta = null;
 				List<string> mensagens = RegistroTeste.Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", NS, "FrmPontoControleAplicacao"),
 					ref aberta, "", 0, thread); }, busca =>
@@ -126,7 +118,7 @@ namespace SGE.Tests
 					" (select max(autoid) from clientes), (select autoid from tiposcontrato where codigo = @p1), (select autoid from tiposestabelecimento where codigo = @p1)," +
 					" (select autoid from centrosresultados where estrutura = @p0), (select autoid from moedas where codigo = @p1), '2026-01-01', '2026-12-31', 10, 12, true, @p0", "SR" + marca, "R" + marca);
 				int contrato = Convert.ToInt32(pb.ExecuteQuery("select autoid from contratos where observacao = @p0", "SR" + marca).Rows[0][0]);
-				ClientThread thread = Sessao();
+				ClientThread thread = Logado();
 				thread.Session.CustomValue["EmpresaCorrente"] = "SRE";
 				IFrmBrabevex aberta = null;
 				List<string> mensagens = RegistroTeste.Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE",
@@ -170,7 +162,7 @@ namespace SGE.Tests
 		[Fact]
 		public void TheContractorsContractIsWrittenFromTheClausesTypedAndAnEmptyOneRefused()
 		{
-			ClientThread thread = Sessao();
+			ClientThread thread = Logado();
 			IFrmBrabevex aberta = null;
 			BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Servicos.CtrlServicos.Fronteira", "ActContratosEmpreiteiros"), ref aberta, "", 0, thread);
 			var act = Assert.IsType<PelsaZa.SGE.Servicos.CtrlServicos.Fronteira.ActContratosEmpreiteiros>(aberta);

@@ -143,11 +143,7 @@ namespace SGE.Tests
 				if (pb.ExecuteQuery("select 1 from configuracoesnotasfiscais where empresaconfiguracao = @p0", empresa).Rows.Count == 0)
 					criada = Inserir(pb, "insert into configuracoesnotasfiscais (empresaconfiguracao) values (@p0) returning autoid", empresa);
 			}
-			Brabevex.Client.Context.BrabevexThreadContext thread = new Brabevex.Client.Context.BrabevexThreadContext(
-				new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
-			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
+			Brabevex.Client.Context.BrabevexThreadContext thread = Logado();
 			IFrmBrabevex aberto = null;
 			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.NotasFiscais.Fronteira", tela), ref aberto, "", menu, thread); });
 			Form frm = (Form)aberto;
