@@ -45,10 +45,12 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 			{
 				FunilVendaEmpreendimento funil = new FunilVendaEmpreendimento(brabevexPb);
 				funil.Load(Convert.ToInt32(rootPK));
-				ProponenteFunilVenda antigo = new ProponenteFunilVenda(brabevexPb);
-				antigo.Load(Convert.ToInt32(proponente));
 				if (funil.ProspeccaoFunil != null)
+				{
+					ProponenteFunilVenda antigo = new ProponenteFunilVenda(brabevexPb);
+					antigo.Load(Convert.ToInt32(proponente));
 					new InversorProponente(brabevexPb).InverterProponente(funil, antigo);
+				}
 			}
 			return gravados;
 		}

@@ -1,5 +1,3 @@
-using System;
-using System.Data;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using PelsaZa.SGE.Siderurgia.Carvao.Fronteira;
@@ -12,11 +10,9 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 	/// </summary>
 	public class FrmAfericaoPesagemPorConjunto : FrmCadastroCarvao
 	{
-		private readonly BrabevexUserObject ticket;
-
 		public FrmAfericaoPesagemPorConjunto(Brabevex.Client.Context.BrabevexThreadContext thread) : base(thread, "Aferição de Pesagem por Conjunto")
 		{
-			ticket = Objeto("TicketAferido", "Ticket", true, "BrabevexWord", "v,10", "PelsaZa.SGE.Siderurgia.Entidade", "TicketPA",
+			BrabevexUserObject ticket = Objeto("TicketAferido", "Ticket", true, "BrabevexWord", "v,10", "PelsaZa.SGE.Siderurgia.Entidade", "TicketPA",
 				"PelsaZa.SGE.Siderurgia.Fronteira", "SelTicketPA", "FrmTicketPA", "2118");
 			BrabevexDate data = Campo<BrabevexDate>("DataAfericao", "Data da aferição", true, "BrabevexDate", "");
 			Campo<BrabevexNum>("PesoAferido", "Peso aferido (kg)", true, "BrabevexInteger", "");
@@ -25,14 +21,12 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				"PelsaZa.SGE.Siderurgia.Entidade.AfericaoPesagemPorConjunto", ticket, data);
 		}
 
-		/// <summary>Aberta pela ação "Aferir Pesagem" com o ticket filtrado, mostra esse ticket no campo Ticket, travado: uma aferição nova é desse
-		/// ticket (a linha nova o recebe do filtro).</summary>
+		/// <summary>Aberta pela ação "Aferir Pesagem" com o ticket filtrado, mostra esse ticket no campo Ticket, travado, como um relatório mostra
+		/// os valores recebidos (BrabevexForm.FilterCompons): uma aferição nova é desse ticket (a linha nova o recebe do filtro).</summary>
 		public override void Prepare(BrabevexActivationInfo activationInfo, IBrabevexFormComponent container, BrabevexReturnedInfo returnedInfo)
 		{
 			base.Prepare(activationInfo, container, returnedInfo);
-			if (activationInfo.Filters != null && activationInfo.Filters.Tables.Contains("BrabevexField"))
-				foreach (DataRow filtro in activationInfo.Filters.Tables["BrabevexField"].Select("Field = 'TicketAferido'"))
-					ticket.SetFilter(filtro["PK"], Convert.ToString(filtro["EK"]), Convert.ToString(filtro["EK_PF"]), Convert.ToString(filtro["PF"]));
+			componBrabevexFrm.FilterCompons(activationInfo.Filters);
 		}
 	}
 }

@@ -319,7 +319,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 		/// A detail form takes the fixed conditions its grid hands over (the master's key in the child's reference field)
 		/// into the fields they name: filled and locked, so a new object refers to its master.
 		/// </summary>
-		private void FilterCompons(DataSet filters)
+		internal void FilterCompons(DataSet filters)
 		{
 			if (filters == null || !filters.Tables.Contains("BrabevexField"))
 				return;
