@@ -733,6 +733,8 @@ on conflict do nothing;
 DELETE FROM brabevex_level WHERE code = 438;
 -- carteira2 (session 2): message of 182 RptAnteciparParcelasCarteira (BrabevexAssistCl.ActionsNotFulfilled)
 insert into brabevex_message (module, number, text) values ('BrabevexCl', 67, 'Os dados exigidos pela ação não foram todos informados') on conflict do nothing;
+-- what an action screen's ShowExecutionResult says after a successful run (BrabevexActionForm)
+insert into brabevex_message (module, number, text) values ('BrabevexCl', 50, 'Operação realizada com sucesso'), ('BrabevexCl', 51, 'Operação agendada') on conflict do nothing;
 -- ==== funil2 (session 2, issue 13 funnel screens) ====
 insert into brabevex_message (module, number, text) values
   ('c-FunilVendasSv', 5, 'É obrigatório preencher o relato da pendência'),

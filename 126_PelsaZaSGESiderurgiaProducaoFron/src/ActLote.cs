@@ -174,9 +174,11 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 				bool agendado, sucesso;
 				DataSet resultado;
 				componBrabevexFrm.Execute(out agendado, out sucesso, out resultado);
+				// A listed answer is the result shown, in place of the framework's.
 				if (sucesso && resultado != null && resultado.Tables.Count > 0)
 					Listar(resultado.Tables[0], false);
-				componBrabevexFrm.ShowExecutionResult(agendado, sucesso, resultado);
+				else
+					componBrabevexFrm.ShowExecutionResult(agendado, sucesso, resultado);
 				componBrabevexFrm.ExecutePos();
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0)

@@ -119,9 +119,11 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 				bool agendado, sucesso;
 				DataSet resultado;
 				componBrabevexFrm.Execute(out agendado, out sucesso, out resultado);
-				componBrabevexFrm.ShowExecutionResult(agendado, sucesso, resultado);
+				// A success shows the server's answer (Executado) in place of the framework's result.
 				if (sucesso)
 					Executado(resultado);
+				else
+					componBrabevexFrm.ShowExecutionResult(agendado, sucesso, resultado);
 				componBrabevexFrm.ExecutePos();
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0)

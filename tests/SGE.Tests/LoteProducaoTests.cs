@@ -109,6 +109,7 @@ namespace SGE.Tests
 				Digitar(frm, "cpoConhecimento", "CT-15");
 				mensagens = Responder(delegate { Invoke(frm, "btnBrabevexFinish_LinkClicked", null, new LinkLabelLinkClickedEventArgs(null)); });
 				Assert.True(thread.Exception.Number == 0, thread.Exception.FullDescription + " " + thread.Exception.SException);
+				Assert.Contains("Operação realizada com sucesso", Assert.Single(mensagens));
 			}
 			finally
 			{

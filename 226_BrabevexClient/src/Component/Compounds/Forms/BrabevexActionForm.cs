@@ -338,7 +338,8 @@ namespace Brabevex.Client.Component.Compounds.Forms
 		}
 
 		/// <summary>
-		/// Call after Execute: a failed run shows its pending error (a generic one when none was raised).
+		/// Call after Execute: a failed run shows its pending error (a generic one when none was raised); a
+		/// successful one says it ran (51 when scheduled, 50 otherwise), as the report form's Print does.
 		/// </summary>
 		public void ShowExecutionResult(bool wasScheduled, bool withSuccess, System.Data.DataSet resultSet)
 		{
@@ -347,6 +348,12 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				if(Thread.Exception.Number <= 0)
 					Thread.Exception.Raise("BrabevexCl", 36, brabevexSvPvd != null ? brabevexSvPvd.FullName : "");
 				Thread.Presentation.ShowException();
+			}
+			else
+			{
+				Thread.Exception.Raise("BrabevexCl", wasScheduled ? 51 : 50);
+				Thread.Presentation.ShowMessage(Thread.Exception.Description, Thread.Exception.DescCompl, Thread.Exception.Comment, false);
+				Thread.Exception.Clear();
 			}
 		}
 
