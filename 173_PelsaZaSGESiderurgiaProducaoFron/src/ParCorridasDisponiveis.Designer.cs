@@ -402,6 +402,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 		}
 		public void cpoQtdRetirar_Validating(object sender, System.ComponentModel.CancelEventArgs e)
 		{
+			object qtdAnterior = componQtdRetirar.EKValue;
 			try
 			{
 				componQtdRetirar.Validate(this.cpoQtdRetirar.Text);
@@ -413,6 +414,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			catch
 			{
 				this.Thread.Presentation.ShowException();
+				componQtdRetirar.Validate(qtdAnterior);
 				e.Cancel = true;
 			}
 		}

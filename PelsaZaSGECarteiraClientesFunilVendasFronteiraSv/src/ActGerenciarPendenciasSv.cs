@@ -48,7 +48,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 			return Pesquisar(BrabevexFilter.GetFieldsValues(filterSet));
 		}
 
-		/// <summary>Funnels on hold (Pendencia) or not, by phase (before the hold, else the current one), name, CPF (the funnel's own or a co-applicant's), hold period and note.</summary>
+		/// <summary>Funnels on hold (Pendencia) or not, by name and CPF (the funnel's own or a co-applicant's); those on hold also by the phase before the hold, hold period and note (the screen's hold filters).</summary>
 		public DataSet Pesquisar(System.Collections.IDictionary filtros)
 		{
 			bool pendentes = UtilidadesGn.LerBoolean(filtros, "Pendencia");
@@ -61,7 +61,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 				"left join fasesfunisvendas fa on fa.autoid = " + (pendentes ? "f.faseanteriorpendencia" : "f.faseatualfunil") +
 				" where coalesce(f.pendente, false) = " + (pendentes ? "true" : "false");
 			int fase = UtilidadesGn.LerInt(filtros, "FaseAnterior");
-			if (fase > 0)
+			if (pendentes && fase > 0)
 				sql += " and fa.autoid = " + Parametro(valores, fase);
 			string nome = UtilidadesGn.LerString(filtros, "Nome").Trim();
 			if (nome.Length > 0)

@@ -11,7 +11,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.RelatorioSv
 	/// <summary>
 	/// Server side of RptRelatorioGerencialProducao: pig iron produced (active pesagenscorrida) on the production date, in its month and
 	/// year up to it (table "Producao", left out with SoMostrarDiaDia), and with MostrarProducaoDiaDia one row a day of the period
-	/// (table "ProducaoDiaDia"). Corridas record no furnace here, so a furnace filter is refused.
+	/// (table "ProducaoDiaDia"); a furnace keeps the weighings of its corridas.
 	/// </summary>
 	public class RptRelatorioGerencialProducaoSv : BrabevexControlSv, IBrabevexProcessSv
 	{
@@ -24,10 +24,9 @@ namespace PelsaZa.SGE.Siderurgia.Producao.RelatorioSv
 			try
 			{
 				Hashtable p = BrabevexFilter.GetFieldsValues(filterSet);
-				if (Convert.ToString(p["FornoProducao"]).Length > 0)
-					throw new ArgumentException("As corridas não registram o forno; deixe o filtro de forno vazio.");
 				layoutName = LAYOUT;
-				DataSet resultado = Gerar(Data(p["DataProducao"]), Marcado(p["SoMostrarDiaDia"]), Marcado(p["MostrarProducaoDiaDia"]), Data(p["DataInicial"]), Data(p["DataFinal"]));
+				DataSet resultado = Gerar(Data(p["DataProducao"]), Marcado(p["SoMostrarDiaDia"]), Marcado(p["MostrarProducaoDiaDia"]), Data(p["DataInicial"]), Data(p["DataFinal"]),
+					PelsaZa.SGE.Financeiro.Bancos.FronteiraSv.ParametroSv.Id(p["FornoProducao"]));
 				resultado.DataSetName = "RptRelatorioGerencialProducao";
 				return resultado;
 			}
@@ -39,7 +38,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.RelatorioSv
 			}
 		}
 
-		public DataSet Gerar(DateTime dataProducao, bool soDiaDia, bool diaDia, DateTime dataInicial, DateTime dataFinal)
+		public DataSet Gerar(DateTime dataProducao, bool soDiaDia, bool diaDia, DateTime dataInicial, DateTime dataFinal, int forno = 0)
 		{
 			if (soDiaDia && !diaDia)
 				throw new ArgumentException("Marque mostrar produção dia a dia para mostrar só o dia a dia.");
@@ -57,15 +56,17 @@ namespace PelsaZa.SGE.Siderurgia.Producao.RelatorioSv
 					"coalesce(sum(case when datapesagem >= @p1 then pesoliquido end), 0) as \"PesoMes\", coalesce(sum(pesoliquido), 0) as \"PesoAno\", " +
 					"count(distinct case when datapesagem >= @p0 then corridapesagem end) as \"CorridasDia\", " +
 					"count(distinct case when datapesagem >= @p1 then corridapesagem end) as \"CorridasMes\", count(distinct corridapesagem) as \"CorridasAno\" " +
-					"from pesagenscorrida where not coalesce(cancelado, false) and datapesagem >= @p2 and datapesagem < @p3",
-					dia, new DateTime(dia.Year, dia.Month, 1), new DateTime(dia.Year, 1, 1), dia.AddDays(1));
+					"from pesagenscorrida where not coalesce(cancelado, false) and datapesagem >= @p2 and datapesagem < @p3" +
+					" and (@p4 = 0 or corridapesagem in (select autoid from corridas where forno = @p4))",
+					dia, new DateTime(dia.Year, dia.Month, 1), new DateTime(dia.Year, 1, 1), dia.AddDays(1), forno);
 				producao.TableName = "Producao";
 				resultado.Tables.Add(producao);
 			}
 			if (diaDia) {
 				DataTable dias = brabevexPb.ExecuteQuery("select d::date as \"Data\", coalesce(sum(p.pesoliquido), 0) as \"Peso\", count(distinct p.corridapesagem) as \"Corridas\" " +
 					"from generate_series(@p0::timestamp, @p1::timestamp, interval '1 day') d left join pesagenscorrida p on p.datapesagem >= d " +
-					"and p.datapesagem < d + interval '1 day' and not coalesce(p.cancelado, false) group by d order by d", dataInicial.Date, dataFinal.Date);
+					"and p.datapesagem < d + interval '1 day' and not coalesce(p.cancelado, false) and (@p2 = 0 or p.corridapesagem in (select autoid from corridas where forno = @p2))" +
+					" group by d order by d", dataInicial.Date, dataFinal.Date, forno);
 				dias.TableName = "ProducaoDiaDia";
 				resultado.Tables.Add(dias);
 			}

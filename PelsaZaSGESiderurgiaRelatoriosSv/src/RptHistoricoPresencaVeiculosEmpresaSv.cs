@@ -11,7 +11,7 @@ namespace PelsaZa.SGE.Siderurgia.RelatoriosSv
 {
 	/// <summary>
 	/// Server side of RptHistoricoPresencaVeiculosEmpresa: the vehicles' stays at the plant (tickets entered in the period), one row a
-	/// ticket (table "Presencas"). Visão 2 may order by supplier. The UF is not recorded on tickets and is refused.
+	/// ticket (table "Presencas"). Visão 2 may order by supplier. The UF is the state of the municipality (municipiodesmate).
 	/// </summary>
 	public class RptHistoricoPresencaVeiculosEmpresaSv : BrabevexControlSv, IBrabevexProcessSv
 	{
@@ -24,14 +24,12 @@ namespace PelsaZa.SGE.Siderurgia.RelatoriosSv
 			try
 			{
 				Hashtable p = BrabevexFilter.GetFieldsValues(filterSet);
-				if (Convert.ToString(p["UF"]).Length > 0)
-					throw new ArgumentException("UF não é registrada nos tickets; deixe esse filtro vazio.");
 				layoutName = LAYOUT;
 				DataSet resultado = new DataSet("RptHistoricoPresencaVeiculosEmpresa");
 				resultado.Tables.Add(Gerar(Data(p["DataInicial"]), Data(p["DataFinal"]), Id(p["Placa"]), Id(p["TipoVeiculo"]), Id(p["Classe"]), Id(p["Fornecedor"]),
 					Id(p["Municipio"]), Convert.ToString(p["SituacaoDescarga"]), Convert.ToString(p["Observacao"]), Convert.ToString(p["Visao"]),
 					Convert.ToString(p["OrdenarPorFornecedor"]).ToLower() == "true" || Convert.ToString(p["OrdenarPorFornecedor"]) == "1",
-					Convert.ToString(p["NomeFornecedor"]), Id(p["ProprioTerceiros"])));
+					Convert.ToString(p["NomeFornecedor"]), Id(p["ProprioTerceiros"]), Id(p["UF"])));
 				return resultado;
 			}
 			catch (ArgumentException e)
@@ -43,7 +41,7 @@ namespace PelsaZa.SGE.Siderurgia.RelatoriosSv
 		}
 
 		public DataTable Gerar(DateTime dataInicial, DateTime dataFinal, int placa, int tipoVeiculo, int classe, int fornecedor, int municipio,
-			string situacaoDescarga, string observacao, string visao, bool ordenarPorFornecedor, string nomeFornecedor = "", int proprioTerceiros = 0)
+			string situacaoDescarga, string observacao, string visao, bool ordenarPorFornecedor, string nomeFornecedor = "", int proprioTerceiros = 0, int uf = 0)
 		{
 			if (dataInicial == DateTime.MinValue || dataFinal == DateTime.MinValue)
 				throw new ArgumentException("Informe a data inicial e a data final.");
@@ -57,6 +55,7 @@ namespace PelsaZa.SGE.Siderurgia.RelatoriosSv
 			if (classe > 0) onde.Append(" and t.classecarvaorecebido = @p4");
 			if (fornecedor > 0) onde.Append(" and t.fornecedorcarvao = @p5");
 			if (municipio > 0) onde.Append(" and t.municipiodesmate = @p6");
+			if (uf > 0) onde.Append(" and t.municipiodesmate in (select autoid from municipios where estadomunicipio = @p10)");
 			if (situacaoDescarga == "S") onde.Append(" and t.datachamadadescarga is not null");
 			if (situacaoDescarga == "N") onde.Append(" and t.datachamadadescarga is null");
 			if (nomeFornecedor.Length > 0) onde.Append(" and t.nomefornecedor ilike @p8");
@@ -69,7 +68,7 @@ namespace PelsaZa.SGE.Siderurgia.RelatoriosSv
 				"coalesce(t.observacaoentrada, '') as \"Observacao\" from tickets t left join veiculos v on v.autoid = t.placaveiculo " +
 				"left join tiposveiculos tv on tv.autoid = t.tipoveiculopresente left join classescarvao cc on cc.autoid = t.classecarvaorecebido " +
 				"left join credores f on f.autoid = t.fornecedorcarvao left join pessoas pf on pf.autoid = f.pessoacredor" + onde + ordem,
-				dataInicial.Date, dataFinal.Date.AddDays(1), placa, tipoVeiculo, classe, fornecedor, municipio, "%" + observacao + "%", "%" + nomeFornecedor + "%", proprioTerceiros);
+				dataInicial.Date, dataFinal.Date.AddDays(1), placa, tipoVeiculo, classe, fornecedor, municipio, "%" + observacao + "%", "%" + nomeFornecedor + "%", proprioTerceiros, uf);
 			tabela.TableName = "Presencas";
 			return tabela;
 		}

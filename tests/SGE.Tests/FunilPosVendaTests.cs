@@ -209,5 +209,91 @@ namespace SGE.Tests
 				.Pesquisar(new System.Collections.Hashtable { { "CPF", "98765432100" } }).Tables[0];
 			Assert.Equal("FPV Caio", Assert.Single(achados.Select()).ItemArray[1]);
 		}
+
+		/// <summary>019 from its menu row: the funnel found by name and checked is put on hold with the note typed (phase, date, note), then found by its phase before the hold and released.</summary>
+		[Fact]
+		public void GerenciarPendenciasFromItsMenuHoldsAndReleasesTheFunnelChecked()
+		{
+			pb.ExecuteNonQuery("insert into funisvendasempreendimentos (nome, faseatualfunil) select 'FPV Pendente', autoid from fasesfunisvendas where codigo = 'AT'");
+			Form tela = FunilRevisaoTests.Abrir("ActGerenciarPendencias", 660);
+			try
+			{
+				tela.Show();
+				ListView grade = (ListView)tela.Controls.Find("dgGridFunis", true)[0];
+				Button pesquisar = (Button)tela.Controls.Find("btnPesquisar", true)[0], acao = (Button)tela.Controls.Find("btnAcaoPendencia", true)[0];
+				RegistroTeste.Digitar(tela, "Nome=FPV Pend");
+				RegistroTeste.Digitar(tela, "RelatoPendencia=FPV aguarda RG");
+				foreach (string fase in new string[] { "", "AT" })
+				{
+					if (fase.Length > 0)
+					{
+						RegistroTeste.Digitar(tela, "Pendencia=true");
+						RegistroTeste.Digitar(tela, "FaseAnterior=" + fase);
+					}
+					RegistroTeste.Responder(delegate { pesquisar.PerformClick(); });
+					Assert.Contains("FPV Pendente", RegistroTeste.Textos(grade));
+					grade.Items[0].Checked = true;
+					RegistroTeste.Responder(delegate { acao.PerformClick(); });
+					DataRow funil = pb.ExecuteQuery("select f.pendente, fa.codigo, f.datapendencia, f.relatopendencia from funisvendasempreendimentos f " +
+						"left join fasesfunisvendas fa on fa.autoid = f.faseanteriorpendencia where f.nome = 'FPV Pendente'").Rows[0];
+					Assert.Equal(fase.Length == 0 ? "True|AT|" + DateTime.Today + "|FPV aguarda RG" : "False|||", string.Join("|", funil.ItemArray));
+				}
+			}
+			finally
+			{
+				tela.Close();
+			}
+		}
+
+		/// <summary>019: a phase typed among the hold filters (disabled once Pendente is unchecked) left funnels not on hold filtered by their current phase.</summary>
+		[Fact]
+		public void GerenciarPendenciasListsFunnelsNotOnHoldWhateverHoldPhaseIsLeftTyped()
+		{
+			pb.ExecuteNonQuery("insert into funisvendasempreendimentos (nome, faseatualfunil) select 'FPV Livre', autoid from fasesfunisvendas where codigo = 'AT'");
+			int outra = Convert.ToInt32(pb.ExecuteQuery("select autoid from fasesfunisvendas where codigo = 'GC'").Rows[0][0]);
+			DataTable achados = new PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv.ActGerenciarPendenciasSv(pb)
+				.Pesquisar(new System.Collections.Hashtable { { "Nome", "FPV Livre" }, { "Pendencia", false }, { "FaseAnterior", outra } }).Tables[0];
+			Assert.Single(achados.Rows);
+		}
+
+		/// <summary>076 from its menu row (its search by Corretor): Edit, the note and the broker change reason typed (required) are saved.</summary>
+		[Fact]
+		public void GestaoVendasFromItsMenuSavesTheBrokerChangeReasonAndTheNote()
+		{
+			pb.ExecuteNonQuery("insert into agentescomerciais (codigo, descricao, ativo) values ('FPV-G', 'FPV Corretor', true); insert into empresas (codigo) values ('FPVG');" +
+				"insert into empreendimentos (codigo, nome, empresaempreendedora) select 'FPVG', 'FPV Residencial', autoid from empresas where codigo = 'FPVG';" +
+				"insert into funisvendasempreendimentos (nome, numero, corretor, dataregistro, horaregistro, email, empresafunil, empreendimento) select 'FPV Gestao', 990076, a.autoid, " +
+				"now(), '10:00', 'fpv@exemplo.com.br', e.empresaempreendedora, e.autoid from agentescomerciais a, empreendimentos e where a.codigo = 'FPV-G' and e.codigo = 'FPVG'");
+			try
+			{
+				Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
+				RegistroTeste.ResponderBusca(delegate { Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", NS, "FrmGestaoVendas"), ref aberta, "", 695, Logado()); }, busca =>
+				{
+					RegistroTeste.Digitar(busca, "Corretor=FPV-G");
+					((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick();
+				});
+				Form tela = (Form)aberta;
+				try
+				{
+					tela.Show();
+					RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexEdit_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); });
+					RegistroTeste.Digitar(tela, "InsercaoRelato=FPV nova nota");
+					Assert.Contains("Motivo de Troca do Corretor", string.Join("|", RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); })));
+					RegistroTeste.Digitar(tela, "MotivoTrocaCorretor=FPV motivo");
+					Assert.Empty(RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }));
+				}
+				finally
+				{
+					tela.Close();
+				}
+				Assert.Equal("FPV motivo|FPV nova nota", string.Join("|", pb.ExecuteQuery("select f.motivotrocacorretor, r.conteudorelato from funisvendasempreendimentos f " +
+					"join relatosfunisvendas r on r.funilrelato = f.autoid where f.nome = 'FPV Gestao'").Rows[0].ItemArray));
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from relatosfunisvendas where funilrelato in (select autoid from funisvendasempreendimentos where nome = 'FPV Gestao'); delete from funisvendasempreendimentos where nome = 'FPV Gestao';" +
+					"delete from agentescomerciais where codigo = 'FPV-G'; delete from empreendimentos where codigo = 'FPVG'; delete from empresas where codigo = 'FPVG'");
+			}
+		}
 	}
 }

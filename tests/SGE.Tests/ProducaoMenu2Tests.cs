@@ -177,10 +177,10 @@ namespace SGE.Tests
 			Assert.Equal(0, erro);
 		}
 
-		/// <summary>220 and 199 from their menu rows: the report server's refusal (a furnace the corridas don't record, reversed dates)
+		/// <summary>220 and 199 from their menu rows: the report server's refusal (reversed dates)
 		/// reaches the screen as the report's message, not as "Falha inesperada no servidor".</summary>
 		[Theory]
-		[InlineData("PelsaZa.SGE.Siderurgia.Producao.Relatorio", "RptRelatorioGerencialProducao", 651, "As corridas não registram o forno")]
+		[InlineData("PelsaZa.SGE.Siderurgia.Producao.Relatorio", "RptRelatorioGerencialProducao", 651, "Data final anterior à inicial")]
 		[InlineData("PelsaZa.SGE.Siderurgia.Relatorios", "RptHistoricoPresencaVeiculosEmpresa", 201, "Data final anterior à inicial")]
 		public void ProductionReportsRefuseWithTheirOwnMessage(string ns, string classe, int menu, string recusa)
 		{
@@ -290,6 +290,59 @@ namespace SGE.Tests
 			{
 				tela.Dispose();
 				pb.ExecuteNonQuery("delete from corridas where autoid = (select corridapesagem from pesagenscorrida where autoid = @p0); delete from pesagenscorrida where autoid = @p0; delete from motoristas where autoid in (select motoristapadrao from veiculos where placa = 'PMT-' || @p1); delete from veiculos where placa = 'PMT-' || @p1; delete from recipientes where codigo like '%.PM2'; delete from lotesproducao where numerolote = 'PM2' || @p1", id, numero);
+			}
+		}
+
+		/// <summary>039's corrida row expanded opens 173: the quantity to withdraw typed there comes back to the row, one above the corrida's
+		/// balance is refused with its text and leaves the row as it was (Esc, Voltar, handed the refused one back), and Concluir writes it.</summary>
+		[Fact]
+		public void ParCorridasDisponiveisHandsTheQuantityTypedBackTo039WhoseConcluirWritesIt()
+		{
+			string empresa = "C" + new Random().Next(1000, 99999);
+			DateTime dia = new DateTime(1960, 1, 1).AddDays(new Random().Next(0, 3000));
+			int corrida = Convert.ToInt32(pb.ExecuteQuery("insert into corridas default values returning autoid").Rows[0][0]);
+			pb.ExecuteNonQuery("insert into empresas (codigo) values (@p0); insert into lotesproducao (numerolote, empresalote, lotepa) values ('SC', @p0, false), ('L1', @p0, true);" +
+				"insert into pesagenscorrida (numeropesagem, datapesagem, pesoliquido, corridapesagem, lotedestino) select @p1, @p2, 25000, @p1, autoid from lotesproducao where empresalote = @p0 and numerolote = 'SC'", empresa, corrida, dia);
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+			var thread = Logado();
+			thread.Session.CustomValue["EmpresaCorrente"] = empresa;
+			IFrmBrabevex aberta = null;
+			RegistroTeste.Responder(delegate { Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "ActTransferenciaCorridaLote"), ref aberta, "", 628, thread); });
+			Form tela = (Form)aberta;
+			try
+			{
+				tela.Show();
+				RegistroTeste.Digitar(tela, "LoteCorridaLote=" + empresa + ".L1");
+				RegistroTeste.Digitar(tela, "DataInicial=" + dia.ToString("dd/MM/yyyy"));
+				RegistroTeste.Digitar(tela, "DataFinal=" + dia.ToString("dd/MM/yyyy"));
+				RegistroTeste.Responder(() => tela.GetType().GetMethod("btnRecuperarCorridas_Click").Invoke(tela, new object[] { null, EventArgs.Empty }));
+				ListView grade = (ListView)tela.Controls.Find("dgListaCorridas", true)[0];
+				grade.Items[0].Selected = true;
+				string recusa = null;
+				RegistroTeste.Responder(() => tela.GetType().GetMethod("dgListaCorridas_Expand_Click").Invoke(tela, new object[] { null, EventArgs.Empty }), par =>
+				{
+					if (!(par is PelsaZa.SGE.Siderurgia.Producao.Fronteira.ParCorridasDisponiveis))
+						return false;
+					Control caixa = par.Controls.Find("cpoQtdRetirar", true)[0];
+					foreach (string qtd in new[] { "10", "30" })
+					{
+						caixa.Text = qtd;
+						recusa = string.Join(" | ", RegistroTeste.Responder(() => par.GetType().GetMethod("cpoQtdRetirar_Validating").Invoke(par, new object[] { caixa, new System.ComponentModel.CancelEventArgs() }), f => f == par));
+					}
+					par.GetType().GetMethod("btnBrabevexClose_Click").Invoke(par, new object[] { null, EventArgs.Empty });
+					return true;
+				});
+				Assert.Contains("A quantidade a retirar é maior que o saldo a lançar da corrida", recusa);
+				Assert.Equal("10,000", grade.Items[0].SubItems[4].Text);
+				grade.Items[0].Checked = true;
+				Assert.Contains("Operação realizada com sucesso", Assert.Single(RegistroTeste.Responder(() => tela.GetType().GetMethod("btnBrabevexFinish_LinkClicked").Invoke(tela, new object[] { null, new LinkLabelLinkClickedEventArgs(null) }))));
+				Assert.Equal(10m, Convert.ToDecimal(pb.ExecuteQuery("select quantidadesolicitada from corridaslotes c join lotesproducao l on l.autoid = c.lotecorridalote where corridacorridalote = @p0 and numerolote = 'L1'", corrida).Rows[0][0]));
+			}
+			finally
+			{
+				tela.Dispose();
+				pb.ExecuteNonQuery("delete from corridaslotes where corridacorridalote = @p0; delete from pesagenscorrida where corridapesagem = @p0; delete from corridas where autoid = @p0;" +
+					"delete from faixaslote where lotefaixa in (select autoid from lotesproducao where empresalote = @p1); delete from lotesproducao where empresalote = @p1; delete from empresas where codigo = @p1", corrida, empresa);
 			}
 		}
 	}

@@ -269,5 +269,98 @@ namespace SGE.Tests
 				pb.ExecuteNonQuery("delete from tickets where numero between 991511 and 991514");
 			}
 		}
+
+		/// <summary>Opens a report from its menu row, types digitados, presses Visualizar: the messages shown and the page it wrote ("" if none).</summary>
+		private string Emitir(string ns, string classe, int menu, out List<string> mensagens, params string[] digitados)
+		{
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+			Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", "/bin/true");
+			IFrmBrabevex aberta = null;
+			BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", ns, classe), ref aberta, "", menu, Logado());
+			Form tela = (Form)aberta;
+			string pasta = pb.Thread.Session.Application.FullOnlineRptExpPath, pagina = "";
+			try {
+				tela.Show();
+				foreach (string digitado in digitados)
+					RegistroTeste.Digitar(tela, digitado);
+				List<string> antes = new List<string>(System.IO.Directory.Exists(pasta) ? System.IO.Directory.GetFiles(pasta) : new string[0]);
+				var relatorio = (Brabevex.Client.Component.Compounds.Forms.BrabevexReportForm)tela.GetType().GetProperty("FormCompon",
+					System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly).GetValue(tela);
+				mensagens = RegistroTeste.Responder(() => relatorio.Visualize_Click(null, null));
+				foreach (string f in System.IO.Directory.Exists(pasta) ? System.IO.Directory.GetFiles(pasta, classe + "_*.html") : new string[0])
+					if (!antes.Contains(f))
+						pagina = System.IO.File.ReadAllText(f);
+				return pagina;
+			}
+			finally {
+				tela.Dispose();
+			}
+		}
+
+		/// <summary>188 from its menu row: refused without the reference date; with it and a material, the material's active tickets of the
+		/// day, of its month and of its year up to it (the next day, the year before and a cancelled ticket left out).</summary>
+		[Fact]
+		public void RptControleCompraMateriaPrimaSumsTheMaterialsTicketsOfTheDayMonthAndYear()
+		{
+			string codigo = "R" + new Random().Next(1000000, 9999999);
+			int material = Convert.ToInt32(pb.ExecuteQuery("insert into materiais (codigo) values (@p0) returning autoid", codigo).Rows[0][0]);
+			DateTime dia = new DateTime(2044, 3, 2);
+			pb.ExecuteNonQuery("insert into ticketsmps (produto, dataentrada, pesoliquido, cancelado) values (@p0, @p1, 100, null), (@p0, @p1 - interval '1 day', 20, null), " +
+				"(@p0, '2044-01-01', 3, null), (@p0, '2043-12-31', 4000, null), (@p0, @p1 + interval '1 day', 5000, null), (@p0, @p1, 6000, 'S')", material, dia);
+			try {
+				List<string> mensagens;
+				Emitir("PelsaZa.SGE.Siderurgia.Producao.Relatorio", "RptControleCompraMateriaPrima", 643, out mensagens);
+				Assert.Contains("Campo obrigatório não preenchido: Detalhes [BrabevexCl,29] Data de Refêrencia", string.Join(" | ", mensagens));
+				string pagina = Emitir("PelsaZa.SGE.Siderurgia.Producao.Relatorio", "RptControleCompraMateriaPrima", 643, out mensagens, "DataReferecia=02/03/2044", "Material=" + codigo);
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+				Assert.Contains("<td>" + codigo + "</td><td></td><td></td><td>100</td><td>120</td><td>123</td></tr></table>", pagina);
+			}
+			finally {
+				pb.ExecuteNonQuery("delete from ticketsmps where produto = @p0; delete from materiais where autoid = @p0", material);
+			}
+		}
+
+		/// <summary>220 from its menu row with a furnace: the weighings of that furnace's corridas (FrmCorrida records a corrida's furnace);
+		/// it refused any furnace ("As corridas não registram o forno").</summary>
+		[Fact]
+		public void RptRelatorioGerencialProducaoKeepsTheWeighingsOfTheFurnaceTyped()
+		{
+			string forno = "R" + new Random().Next(100000, 999999);
+			DateTime dia = new DateTime(3100 + new Random().Next(800), 6, 15);
+			pb.ExecuteNonQuery("insert into fornos (codigo) values (@p0)", forno);
+			int c1 = Convert.ToInt32(pb.ExecuteQuery("insert into corridas (forno) select autoid from fornos where codigo = @p0 returning autoid", forno).Rows[0][0]);
+			int c2 = Convert.ToInt32(pb.ExecuteQuery("insert into corridas (forno) values (null) returning autoid").Rows[0][0]);
+			pb.ExecuteNonQuery("insert into pesagenscorrida (corridapesagem, datapesagem, pesoliquido, cancelado) values (@p0, @p2, 30, false), (@p0, @p2 - interval '1 day', 12, false), " +
+				"(@p1, @p2, 500, false), (@p0, @p2, 999, true)", c1, c2, dia);
+			try {
+				List<string> mensagens;
+				string pagina = Emitir("PelsaZa.SGE.Siderurgia.Producao.Relatorio", "RptRelatorioGerencialProducao", 651, out mensagens, "DataProducao=" + dia.ToString("dd/MM/yyyy"), "FornoProducao=" + forno);
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+				Assert.Contains("<td>30</td><td>42</td><td>42</td><td>1</td><td>1</td><td>1</td>", pagina);
+				Assert.Contains("<td>" + dia.ToString("dd/MM/yyyy") + " 00:00:00</td><td>30</td><td>1</td>", pagina);
+			}
+			finally {
+				pb.ExecuteNonQuery("delete from pesagenscorrida where corridapesagem in (@p0, @p1); delete from corridas where autoid in (@p0, @p1); delete from fornos where codigo = @p2", c1, c2, forno);
+			}
+		}
+
+		/// <summary>199 from its menu row with a UF: the stays whose municipality (municipiodesmate) lies in that state; it refused any UF
+		/// ("UF não é registrada nos tickets").</summary>
+		[Fact]
+		public void RptHistoricoPresencaVeiculosEmpresaKeepsTheStaysOfTheStateTyped()
+		{
+			int estado = Convert.ToInt32(pb.ExecuteQuery("insert into estados (sigla, nome) values ('H2', 'Estado H12') returning autoid").Rows[0][0]);
+			pb.ExecuteNonQuery("insert into municipios (nome, estadomunicipio) values ('Dentro H12', @p0), ('Fora H12', null); insert into tickets (numero, dataentrada, municipiodesmate) " +
+				"select case when nome = 'Dentro H12' then 991521 else 991522 end, '2045-04-10', autoid from municipios where nome in ('Dentro H12', 'Fora H12')", estado);
+			try {
+				List<string> mensagens;
+				string pagina = Emitir("PelsaZa.SGE.Siderurgia.Relatorios", "RptHistoricoPresencaVeiculosEmpresa", 201, out mensagens, "DataInicial=10/04/2045", "DataFinal=10/04/2045", "UF=H2");
+				Assert.True(mensagens.Count == 0 && pagina.Contains("991521"), string.Join(" | ", mensagens));
+				Assert.DoesNotContain("991522", pagina);
+			}
+			finally {
+				pb.ExecuteNonQuery("delete from tickets where numero in (991521, 991522); delete from municipios where nome in ('Dentro H12', 'Fora H12'); delete from estados where autoid = @p0", estado);
+			}
+		}
 	}
 }
