@@ -72,7 +72,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 				"nullif(p.telefonecelular, ''), nullif(p.telefonecomercial, ''), nullif(p.telefoneresidencial, ''), pe.telefonemovel1) as telefone, " +
 				"concat_ws('|', f.telefonecelular, f.telefonecelularalternativo, f.telefonecomercial, f.telefoneresidencial, p.telefonecelular, p.telefonecomercial, " +
 				"p.telefoneresidencial, pe.telefonemovel1) as telefones, " +
-				"coalesce(nullif(f.cnp, ''), pe.cnp) as cnp, coalesce(nullif(f.email, ''), nullif(p.email, ''), pe.email) as email from funisvendasempreendimentos f left join prospeccoes p on p.autoid = f.prospeccaofunil " +
+				"coalesce(nullif(f.cnp, ''), nullif(p.cnp, ''), pe.cnp) as cnp, coalesce(nullif(f.email, ''), nullif(p.email, ''), pe.email) as email from funisvendasempreendimentos f left join prospeccoes p on p.autoid = f.prospeccaofunil " +
 				"left join lateral (select x.nome, x.cnp, x.email, x.telefonemovel1 from proponentesfunisvendas pf join pessoas x on x.autoid = pf.pessoaproponente " +
 				"where pf.funilvendaproponente = f.autoid order by pf.autoid limit 1) pe on true where f.autoid = any(@p0)", ids.ToArray());
 			dados.PrimaryKey = new DataColumn[] { dados.Columns["autoid"] };

@@ -6,6 +6,7 @@ using Brabevex.Flow;
 using Brabevex.Server.Boundary;
 using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence;
+using Brabevex.Server.Persistence.Sql;
 using PelsaZa.OfficeManager.Entidade;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.AnalisadorFunilVendas;
@@ -203,8 +204,24 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.RelatoriosSv
 				funis.FilterByAutoId(0);
 			for (int i = 0; i < ids.Count; i++)
 				funis.FilterByAutoId(0, i == 0 ? "" : "OR", i == 0 ? 1 : 0, "=", ids[i], i == ids.Count - 1 ? 1 : 0);
+			foreach (string coluna in new string[] { FunilVendaEmpreendimento.AutoId_Name, FunilVendaEmpreendimento.Nome_Name, FunilVendaEmpreendimento.TelefoneCelular_Name,
+				FunilVendaEmpreendimento.Email_Name, FunilVendaEmpreendimento.DataRegistro_Name, FunilVendaEmpreendimento.ResultadoAnalise_Name })
+				funis.Select(coluna);
+			Nomear(funis, FunilVendaEmpreendimento.Atendente_Name, new Responsaveis(brabevexPb), Responsavel.Nome_Name);
+			Nomear(funis, FunilVendaEmpreendimento.Corretor_Name, new AgentesComerciais(brabevexPb), AgenteComercial.Descricao_Name);
+			Nomear(funis, FunilVendaEmpreendimento.Canal_Name, new CanaisAtendimentos(brabevexPb), CanalAtendimento.Descricao_Name);
+			Nomear(funis, FunilVendaEmpreendimento.Midia_Name, new MidiasVendas(brabevexPb), MidiaVenda.Descricao_Name);
+			Nomear(funis, FunilVendaEmpreendimento.Empreendimento_Name, new Empreendimentos(brabevexPb), Empreendimento.Nome_Name);
+			Nomear(funis, FunilVendaEmpreendimento.Correspondente_Name, new Responsaveis(brabevexPb), Responsavel.Nome_Name);
 			funis.LoadSet();
 			return funis;
+		}
+
+		/// <summary>The analytic view lists these funnels by the name (campo) of the record of each reference (coluna), read under the reference's own name.</summary>
+		private static void Nomear(FunisVendasEmpreendimentos funis, string coluna, BrabevexPersistentCollection tabela, string campo)
+		{
+			funis.BrabevexFilterBy(coluna, BRABEVEX_JOIN_TYPE.LEFT, tabela, BrabevexPersistentObject.AutoId_Name);
+			tabela.Select(campo, coluna);
 		}
 
 		/// <summary>Funnels that the filters keep (0 / "" / "T" = no filter; "A" active brokers, "I" inactive ones; the region of interest is the funnel's own, as 053's reports filter it).</summary>

@@ -363,6 +363,115 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>102's search from its menu row finds a funnel by the CPF typed on its prospect (as it does by the prospect's name, phone and e-mail): it read the funnel's and co-applicant's alone.</summary>
+		[Fact]
+		public void ItsSearchFindsAFunnelByTheCpfOfItsProspect()
+		{
+			pb.ExecuteNonQuery("with p as (insert into prospeccoes (nome, cnp) values ('FHT Paula Prospect', '111.222.333-96') returning autoid) " +
+				"insert into funisvendasempreendimentos (observacao, numero, prospeccaofunil) select 'FHT', 991001, autoid from p");
+			string achados = "";
+			try
+			{
+				Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
+				ResponderBusca(delegate { Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE",
+					"PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira", "FrmConsultaHistoricoInteressados"), ref aberta, "", 688, Logado()); }, busca =>
+				{
+					Digitar(busca, "CNP=11122233396");
+					RegistroTeste.Responder(delegate { ((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick(); });
+					achados = Textos(busca);
+					busca.GetType().GetMethod("btnBrabevexClose_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
+				});
+				((Form)aberta).Close();
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from funisvendasempreendimentos where numero = 991001; delete from prospeccoes where nome = 'FHT Paula Prospect'");
+			}
+			Assert.Contains("FHT Paula Prospect", achados);
+			Assert.Contains("111.222.333-96", achados);
+		}
+
+		/// <summary>196's analytic view names the broker and channel of a hot negotiation (the populator reads their names under the funnel's columns): it showed their ids.</summary>
+		[Fact]
+		public void FunilVendasAnalyticViewNamesTheBrokerAndChannelOfANegotiation()
+		{
+			((System.Collections.Hashtable)pb.Thread.Session.CustomValue)["EmpresaCorrente"] = empresa;
+			pb.ExecuteNonQuery("insert into canaisatendimentos (descricao) values ('FHT Canal'); insert into agentescomerciais (codigo, descricao, ativo) values ('FHT-C', 'FHT Corretor', true);" +
+				"insert into lojasvendasempreendimentos (codigo, descricao) values ('FHT1', 'FHT Loja'); update funisvendasempreendimentos set canal = (select autoid from canaisatendimentos where descricao = 'FHT Canal'), " +
+				"corretor = (select autoid from agentescomerciais where codigo = 'FHT-C'), loja = (select autoid from lojasvendasempreendimentos where codigo = 'FHT1') where autoid = @p0;" +
+				"insert into registrosfasesfunisvendas (funilvendaregistro, faseregistro, dataregistro) select @p0, autoid, '2034-06-10' from fasesfunisvendas where codigo = 'GC'", funil);
+			try
+			{
+				DataSet set = new PelsaZa.SGE.CarteiraClientes.FunilVendas.RelatoriosSv.RptFunilVendasSv(pb).Gerar(new DateTime(2034, 6, 1), new DateTime(2034, 6, 30), 0, "T", 0, 0, 0, 0, "CN", "A", "QuantidadeNegociacoesQuentesAtivas");
+				DataRow linha = Assert.Single(set.Tables["Result"].Select());
+				Assert.Equal("FHT Canal", linha["NomeCriterio"]);
+				Assert.Equal("FHT Corretor", linha["Corretor"]);
+				Assert.Equal("FHT Maria Lima", linha["Nome"]);
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from registrosfasesfunisvendas where funilvendaregistro = @p0; update funisvendasempreendimentos set canal = null, corretor = null, loja = null where autoid = @p0;" +
+					"delete from canaisatendimentos where descricao = 'FHT Canal'; delete from agentescomerciais where codigo = 'FHT-C'; delete from lojasvendasempreendimentos where codigo = 'FHT1'", funil);
+			}
+		}
+
+		/// <summary>
+		/// 128 from its menu row: its search (094's SelPesquisaPosVenda, credit phases ticked) lists the funnel of the broker typed in such a phase;
+		/// Edit, the dates and note typed are saved, an emptied required value is refused with its label, and Delete removes the funnel.
+		/// </summary>
+		[Fact]
+		public void MatriculaImobiliariaEditsAndDeletesTheFunnelItsSearchLists()
+		{
+			pb.ExecuteNonQuery("insert into agentescomerciais (codigo, descricao, ativo) values ('FHT-C', 'FHT Corretor', true);" +
+				"insert into funisvendasempreendimentos (observacao, nome, corretor, faseatualfunil) select 'FHT', 'FHT ' || f.codigo, a.autoid, f.autoid from agentescomerciais a, fasesfunisvendas f " +
+				"where a.codigo = 'FHT-C' and f.codigo in ('AS', 'CT')");
+			int matricula = Id("select autoid from funisvendasempreendimentos where nome = 'FHT AS'");
+			try
+			{
+				Brabevex.Client.Context.BrabevexThreadContext thread = Logado();
+				Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
+				string lista = "";
+				ResponderBusca(delegate { Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE",
+					"PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira", "FrmMatriculaImobiliaria"), ref aberta, "", 697, thread); }, busca =>
+				{
+					Digitar(busca, "Corretor=FHT-C");
+					((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick();
+					lista = Textos(busca);
+					((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick();
+					if (busca.Visible)
+						busca.GetType().GetMethod("btnBrabevexClose_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
+				});
+				// the broker's funnel in a credit phase only (the box and its own Corretor column name the broker once each)
+				Assert.Equal(1, lista.Split(new string[] { "FHT-C" }, StringSplitOptions.None).Length - 2);
+				Form tela = Assert.IsAssignableFrom<Form>(aberta);
+				try
+				{
+					tela.Show();
+					Action<string> clicar = botao => Assert.Empty(RegistroTeste.Responder(delegate { tela.GetType().GetMethod(botao).Invoke(tela, new object[] { null, EventArgs.Empty }); }));
+					clicar("btnBrabevexEdit_Click");
+					Digitar(tela, "DataCertidaoMatricula=" + new DateTime(2031, 4, 5).ToShortDateString());
+					Digitar(tela, "InsercaoRelato=FHT certidão pedida");
+					clicar("btnBrabevexSave_Click");
+					Assert.Equal(new DateTime(2031, 4, 5), pb.ExecuteQuery("select datacertidaomatricula from funisvendasempreendimentos where autoid = @p0", matricula).Rows[0][0]);
+					Assert.Equal(1, Id("select count(*) from relatosfunisvendas where funilrelato = @p0", matricula));
+					clicar("btnBrabevexEdit_Click");
+					Digitar(tela, "ValorLiberadoConfissao=");
+					Assert.Contains("Valor Liberado Confissao", Assert.Single(RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); })));
+					clicar("btnBrabevexUndo_Click");
+					RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexDelete_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }, null, DialogResult.Yes);
+				}
+				finally
+				{
+					tela.Close();
+				}
+				Assert.Equal(0, Id("select count(*) from funisvendasempreendimentos where autoid = @p0", matricula));
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from relatosfunisvendas where funilrelato = @p0; delete from funisvendasempreendimentos where nome in ('FHT AS', 'FHT CT'); delete from agentescomerciais where codigo = 'FHT-C'", matricula);
+			}
+		}
+
 		private static Control Campo(object frm, string nome)
 		{
 			return (Control)frm.GetType().GetField(nome, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(frm);
