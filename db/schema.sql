@@ -1839,7 +1839,7 @@ alter table funisvendasempreendimentos add column if not exists pendente boolean
 
 -- producao2 (session 2): issue 15 tickets PA/MP, lots, corrida weighings, analysed elements
 create table if not exists elementosanalisadosticketpa (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), ticket integer, elementoquimicoanalisado integer, valorencontrado numeric(18,6), medialote numeric(18,6), minimolote numeric(18,6), maximolote numeric(18,6), minimopedido numeric(18,6), maximopedido numeric(18,6));
-create table if not exists pesagenscorrida (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresapesagemcorrida varchar(20), numeropesagem integer, corridapesagem integer, lotedestino integer, recipientepesagem integer, veiculopesagem integer, motoristapesagem integer, balanceiropesagem integer, balanceirosaida integer, datapesagem timestamp, horapesagem varchar(8), horaentrada varchar(8), datachegadamotorista timestamp, horachegadamotorista varchar(8), datasaidamotorista timestamp, horasaidamotorista varchar(8), pesobruto integer, tarapesagem integer, pesoliquido integer, pesagemsaidaauto boolean, fecharcorrida boolean, cancelado boolean, motivocancelamento varchar(200), observacao text);
+create table if not exists pesagenscorrida (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresapesagemcorrida varchar(20), numeropesagem integer, corridapesagem integer, lotedestino integer, recipientepesagem integer, veiculopesagem integer, motoristapesagem integer, balanceiropesagem integer, balanceirosaida integer, datapesagem timestamp, horapesagem varchar(8), horaentrada varchar(8), datachegadamotorista timestamp, horachegadamotorista varchar(8), datasaidamotorista timestamp, horasaidamotorista varchar(8), pesobruto integer, tarapesagem integer, pesoliquido integer, pesagemsaidaauto boolean, fecharcorrida boolean, cancelado boolean, motivocancelamento text, observacao text);
 create table if not exists recipientes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(20), descricao varchar(60));
 create table if not exists tiposconjuntoveiculo (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(20), descricao varchar(60), pesagemduasetapas boolean);
 alter table ticketspas add column if not exists balanceiroentrada integer;
@@ -1860,7 +1860,7 @@ alter table ticketspas add column if not exists tipoconjuntoveiculo integer;
 alter table ticketspas add column if not exists valorfrete numeric(18,6);
 alter table ticketspas add column if not exists veiculo integer;
 alter table ticketspas add column if not exists dataanalisequimica timestamp;
-alter table ticketspas add column if not exists especificacaoprodutoboletim varchar(60);
+alter table ticketspas add column if not exists especificacaoprodutoboletim varchar(255);
 alter table ticketspas add column if not exists observacaoanalisequimica text;
 alter table ticketspas add column if not exists responsavelanalisequimica integer;
 alter table ticketsmps add column if not exists balanceiroentrada integer;

@@ -188,7 +188,7 @@ namespace SGE.Tests
 				Digitar(frm, "cpoTicket", numero.ToString());
 				Digitar(frm, "cpoVolumeInicial", "40");
 				Digitar(frm, "cpoVolumeFinal", "55");
-				Responder(delegate { Invoke(frm, "btnBrabevexFinish_LinkClicked", null, new LinkLabelLinkClickedEventArgs(null)); });
+				Assert.Contains("Operação realizada com sucesso", Assert.Single(Responder(delegate { Invoke(frm, "btnBrabevexFinish_LinkClicked", null, new LinkLabelLinkClickedEventArgs(null)); })));
 				Assert.True(thread.Exception.Number == 0, thread.Exception.FullDescription + " " + thread.Exception.SException);
 			}
 			finally
@@ -227,7 +227,7 @@ namespace SGE.Tests
 				Digitar(frm, "cpoDataPagamento", "15/12/2026");
 				Digitar(frm, "cpoPesoCliente", "29800");
 				Digitar(frm, "cpoTicketPA", numero.ToString());
-				Responder(delegate { Invoke(frm, "btnBrabevexFinish_LinkClicked", null, new LinkLabelLinkClickedEventArgs(null)); });
+				Assert.Contains("Operação realizada com sucesso", Assert.Single(Responder(delegate { Invoke(frm, "btnBrabevexFinish_LinkClicked", null, new LinkLabelLinkClickedEventArgs(null)); })));
 				Assert.True(thread.Exception.Number == 0, thread.Exception.FullDescription + " " + thread.Exception.SException);
 			}
 			finally

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -16,7 +17,7 @@ using static SGE.Tests.RegistroTeste;
 namespace SGE.Tests
 {
 	/// <summary>Issue 15 (session 9): a PLC grid row form undone as the user undoes it; 152's exit weighing saved; (session 10) a corrida's
-	/// weighings numbered in it.</summary>
+	/// weighings numbered in it; (session 12) 096's bulletin saved with 113's element value.</summary>
 	public class ProducaoBalancaTests
 	{
 		[Fact]
@@ -106,6 +107,52 @@ namespace SGE.Tests
 				}
 				finally {
 					pb.ExecuteNonQuery("delete from pesagenscorrida where corridapesagem = @p0; delete from corridas where autoid = @p0", corrida);
+				}
+			}
+		}
+
+		/// <summary>096 from menu 594: the ticket found by number, Alterar brings its lot's elements, a specification of up to the screen's 255
+		/// characters and a value typed in 113's row form are saved (the column held 60: "value too long").</summary>
+		[Fact]
+		public void FrmBoletimAnaliseQuimicaSavesTheSpecificationAndTheElementValueTyped()
+		{
+			string k = "Q" + new Random().Next(1000, 99999), spec = new string('e', 200);
+			int n = new Random().Next(100000, 999999);
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null))) {
+				int ticket = Convert.ToInt32(pb.ExecuteQuery("insert into empresas (codigo) values (@p0); insert into elementosquimicos (codigo, descricao) values (@p0, 'Silicio'); insert into lotesproducao (numerolote, empresalote) values ('L1', @p0);" +
+					"insert into faixaslote (lotefaixa, elementoquimicofaixalote, mediaelemento, minimolote, maximolote) select l.autoid, e.autoid, 1.2, 1.1, 1.4 from lotesproducao l, elementosquimicos e where l.empresalote = @p0 and e.codigo = @p0;" +
+					"insert into ticketspas (empresaticket, numero, lote) select e.autoid, @p1, l.autoid from empresas e, lotesproducao l where e.codigo = @p0 and l.empresalote = @p0 returning autoid", k, n).Rows[0][0]);
+				System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+				ClientThread thread = Logado();
+				thread.Session.CustomValue["EmpresaCorrente"] = k;
+				IFrmBrabevex aberta = null;
+				ResponderBusca(() => BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Fronteira", "FrmBoletimAnaliseQuimica"), ref aberta, "", 594, thread), busca => {
+					Digitar(busca, "Numero=" + n);
+					Responder(() => ((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick());
+				});
+				Form tela = (Form)aberta;
+				try {
+					tela.Show();
+					Responder(() => tela.GetType().GetMethod("btnBrabevexEdit_Click").Invoke(tela, new object[] { null, EventArgs.Empty }));
+					Digitar(tela, "EspecificacaoProdutoBoletim=" + spec);
+					((ListView)tela.Controls.Find("dgElementosQuimicos", true)[0]).Items[0].Selected = true;
+					Responder(() => tela.GetType().GetMethod("dgElementosQuimicos_Edit_Click").Invoke(tela, new object[] { null, EventArgs.Empty }), linha => {
+						if (!(linha is PelsaZa.SGE.Siderurgia.Fronteira.FrmElementoAnalisadoTicketPA))
+							return false;
+						Digitar(linha, "ValorEncontrado=1,257");
+						linha.GetType().GetMethod("btnBrabevexClose_Click").Invoke(linha, new object[] { null, EventArgs.Empty });
+						return true;
+					});
+					List<string> mensagens = Responder(() => tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty }));
+					Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+					Assert.Equal(spec, pb.ExecuteQuery("select especificacaoprodutoboletim from ticketspas where autoid = @p0", ticket).Rows[0][0]);
+					DataRow elemento = pb.ExecuteQuery("select valorencontrado, medialote from elementosanalisadosticketpa where ticket = @p0", ticket).Rows[0];
+					Assert.Equal(new object[] { 1.257m, 1.2m }, new object[] { Convert.ToDecimal(elemento[0]), Convert.ToDecimal(elemento[1]) });
+				}
+				finally {
+					tela.Dispose();
+					pb.ExecuteNonQuery("delete from elementosanalisadosticketpa where ticket = @p1; delete from ticketspas where autoid = @p1; delete from faixaslote where lotefaixa in " +
+						"(select autoid from lotesproducao where empresalote = @p0); delete from lotesproducao where empresalote = @p0; delete from elementosquimicos where codigo = @p0; delete from empresas where codigo = @p0", k, ticket);
 				}
 			}
 		}

@@ -189,6 +189,57 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>145's Excluir opens 008 on the weighing shown: the reason typed in its memo box (longer than 200 characters too) and Concluir
+		/// cancel that weighing with it; 008 says so once, then 145 gives its own message.</summary>
+		[Fact]
+		public void FrmPesagemCorridaExcluirCancelsTheWeighingThrough008WithTheReasonTyped()
+		{
+			string motivo = "Balança descalibrada " + new string('x', 250);
+			List<string> concluir = null, mensagens = null;
+			int corrida;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null))) {
+				corrida = Convert.ToInt32(pb.ExecuteQuery("insert into corridas default values returning autoid").Rows[0][0]);
+				pb.ExecuteNonQuery("insert into empresas (codigo) select 'R15' where not exists (select 1 from empresas where codigo is not null);" +
+					"insert into pesagenscorrida (empresapesagemcorrida, numeropesagem, corridapesagem, datapesagem, pesoliquido, cancelado) select codigo, v, @p0, current_date, 30000, false " +
+					"from (select codigo from empresas where codigo is not null order by autoid limit 1) e, (values (1), (2)) n(v)", corrida);
+			}
+			ClientThread thread = Logado();
+			IFrmBrabevex aberta = null;
+			RegistroTeste.ResponderBusca(() => BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "FrmPesagemCorrida"), ref aberta, "", 1034, thread), busca => {
+				RegistroTeste.Digitar(busca, "CorridaPesagem=" + corrida);
+				RegistroTeste.Responder(() => ((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick());
+				((ListView)busca.Controls.Find("dgBrabevexObjs", true)[0]).Items[0].Selected = true;
+				busca.GetType().GetMethod("dgBrabevexObjs_Select_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
+			});
+			Form tela = (Form)aberta;
+			DataTable pesagens;
+			try {
+				tela.Show();
+				mensagens = RegistroTeste.Responder(() => tela.GetType().GetMethod("btnBrabevexDelete_Click").Invoke(tela, new object[] { null, EventArgs.Empty }), form => {
+					if (form.Text == "Produção")
+						form.DialogResult = DialogResult.Yes;
+					else if (form is PelsaZa.SGE.Siderurgia.Producao.Fronteira.ActCancelarPesagemCorrida) {
+						RegistroTeste.Digitar(form, "Motivo=" + motivo);
+						concluir = RegistroTeste.Responder(() => form.GetType().GetMethod("btnBrabevexFinish_LinkClicked").Invoke(form, new object[] { null, new LinkLabelLinkClickedEventArgs(null) }), f => f == form);
+						form.GetType().GetMethod("btnBrabevexClose_Click").Invoke(form, new object[] { null, EventArgs.Empty });
+					}
+					else
+						return false;
+					return true;
+				});
+			}
+			finally {
+				tela.Dispose();
+				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null))) {
+					pesagens = pb.ExecuteQuery("select cancelado, motivocancelamento from pesagenscorrida where corridapesagem = @p0 order by numeropesagem", corrida);
+					pb.ExecuteNonQuery("delete from pesagenscorrida where corridapesagem = @p0; delete from corridas where autoid = @p0", corrida);
+				}
+			}
+			Assert.Contains("Operação realizada com sucesso", Assert.Single(concluir));
+			Assert.Contains("Cancelamento Realizado Com Sucesso!", Assert.Single(mensagens));
+			Assert.Equal(new object[] { true, motivo, false, DBNull.Value }, new object[] { pesagens.Rows[0][0], pesagens.Rows[0][1], pesagens.Rows[1][0], pesagens.Rows[1][1] });
+		}
+
 		/// <summary>152's "Aferir Pesagem" opens the verification screen on the ticket shown: New from its search shows that ticket in the Ticket box
 		/// (it was empty, so the user typed it again), and a verification typed there is saved for it.</summary>
 		[Fact]
