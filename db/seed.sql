@@ -775,7 +775,6 @@ on conflict do nothing;
 -- ==== producao2 (session 2): messages the weighbridge screens raise by number (FrmTransfMateriaPrima's TicketMPCl, the tickets' TicketPACl) ====
 insert into brabevex_message (module, number, text) select v.module, v.number, v.text from (values
   ('BrabevexCl', 1163, 'Erro na operação do formulário'),
-  ('TicketMPCl', 1123, 'O lote informado não está aberto'),
   ('TicketMPCl', 1506, 'Peso bruto inválido'),
   ('TicketMPCl', 1519, 'Lote inválido'),
   ('TicketMPCl', 1524, 'Data ou hora de entrada inválida'),
@@ -965,7 +964,7 @@ insert into brabevex_message (module, number, text) select v.module, v.number, v
   ('TicketMPCl', 6, 'Tara inválida'), ('TicketMPCl', 7, 'Data ou hora de saída inválida'), ('TicketMPCl', 9, 'Balanceiro inválido'),
   ('TicketMPCl', 10, 'A tara deve ser menor que o peso bruto'), ('TicketMPCl', 11, 'Não foi possível calcular o peso líquido'),
   ('TicketMPCl', 15, 'Lote destino inválido'), ('TicketMPCl', 26, 'Pesagem finalizada: o ticket não pode ser alterado'),
-  ('TicketMPCl', 29, 'O lote destino não está aberto'), ('TicketMPCl', 31, 'O fornecedor não fornece o material do lote'),
+  ('TicketMPCl', 29, 'O lote informado não está aberto'), ('TicketMPCl', 31, 'O fornecedor não fornece o material do lote'),
   ('TicketMPCl', 33, 'Fornecedor banido'), ('TicketMPCl', 34, 'Código de frete inválido para o produto e o fornecedor'),
   ('TicketMPCl', 35, 'Código de frete inválido'), ('TicketMPCl', 36, 'Produto inválido')
 ) as v(module, number, text) where not exists (select 1 from brabevex_message m where m.module = v.module and m.number = v.number);

@@ -241,15 +241,18 @@ namespace PelsaZa.OfficeManager.ControleCl
 				LimparGrid(grade);
 		}
 
-		/// <summary>Linhas da grade que não estão marcadas para exclusão.</summary>
+		/// <summary>Linhas da grade (as que ela mostra, quando já montou a sua vista) que não estão marcadas para exclusão.</summary>
 		public static int ContarItensGridNaoCancelados(Brabevex.Client.Component.Compounds.BrabevexGrid grade)
 		{
 			if (grade.Objects == null || grade.Objects.BrabevexObjectsSet == null || grade.Objects.BrabevexObjectsTable == null)
 				return grade.GridControl == null ? 0 : grade.GridControl.Items.Count;
 			int linhas = 0;
-			foreach (DataRow linha in grade.Objects.BrabevexObjectsTable.Rows)
+			foreach (object item in grade.Objects.BrabevexObjectsView ?? (IEnumerable)grade.Objects.BrabevexObjectsTable.Rows)
+			{
+				DataRow linha = item is DataRowView ? ((DataRowView)item).Row : (DataRow)item;
 				if (linha.RowState != DataRowState.Deleted && Brabevex.BrabevexDataRow.GetEventType(linha) != TELOSOBJECT_EVENT_TYPE.DELETE)
 					linhas++;
+			}
 			return linhas;
 		}
 

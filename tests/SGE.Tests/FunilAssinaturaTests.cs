@@ -11,7 +11,7 @@ using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 
 namespace SGE.Tests
 {
-	/// <summary>Issue 13's bank signing (083) and contract sending (074) screens run from the menu (session 9). Rows marked "FAS" are the test's own.</summary>
+	/// <summary>Issue 13's bank signing (083), contract sending (074) and signing appointment (085) screens run from the menu (sessions 9, 12). Rows marked "FAS" are the test's own.</summary>
 	public class FunilAssinaturaTests : IDisposable
 	{
 		private const string NS = "PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira";
@@ -26,7 +26,8 @@ namespace SGE.Tests
 
 		private void Limpar()
 		{
-			pb.ExecuteNonQuery("delete from funisvendasempreendimentos where nome like 'FAS %'; delete from empresas where codigo = 'FAS'");
+			pb.ExecuteNonQuery("delete from agendamentosvendasatendimentos where funilvenda in (select autoid from funisvendasempreendimentos where nome like 'FAS %');" +
+				"delete from funisvendasempreendimentos where nome like 'FAS %'; delete from empresas where codigo = 'FAS'");
 		}
 
 		public void Dispose()
@@ -62,6 +63,35 @@ namespace SGE.Tests
 			DataRow salvo = pb.ExecuteQuery("select demandaminima, utilizafgts, documentacaodisponivelfgts, distratar from funisvendasempreendimentos where nome = 'FAS Ana'").Rows[0];
 			foreach (DataColumn coluna in salvo.Table.Columns)
 				Assert.Equal(false, salvo[coluna]);
+		}
+
+		/// <summary>
+		/// 085 from its menu row: a funnel whose only appointment is a visit (shown in the visits grid, not in the signing one) is refused
+		/// with the screen's own message; the count read every appointment of the funnel, so the save went on.
+		/// </summary>
+		[Fact]
+		public void AgendamentoAssinaturaRefusesAFunnelWithNoSigningAppointment()
+		{
+			pb.ExecuteNonQuery("insert into funisvendasempreendimentos (nome, faseatualfunil) select 'FAS Clara', autoid from fasesfunisvendas where codigo = 'AP';" +
+				"insert into agendamentosvendasatendimentos (funilvenda, tipoagendamento, dataagendamento, horaagendamento) select autoid, 'VS', '2031-05-02', '10:00' from funisvendasempreendimentos where nome = 'FAS Clara'");
+			IFrmBrabevex aberta = null;
+			RegistroTeste.ResponderBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", NS, "FrmAgendamentoAssinatura"), ref aberta, "", 667, RegistroTeste.Logado()); }, busca =>
+			{
+				RegistroTeste.Digitar(busca, "Nome=FAS Clara");
+				((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick();
+			});
+			Form tela = (Form)aberta;
+			try
+			{
+				tela.Show();
+				Assert.Contains("10:00", RegistroTeste.Textos(tela.Controls.Find("dgAgendamentosVisitas", true)[0]));
+				RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexEdit_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); });
+				Assert.Contains("Informe ao menos um agendameto de assinatura", string.Join("|", RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); })));
+			}
+			finally
+			{
+				tela.Close();
+			}
 		}
 	}
 }

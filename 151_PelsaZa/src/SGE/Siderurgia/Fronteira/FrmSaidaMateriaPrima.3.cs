@@ -441,6 +441,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
                         Thread.Exception.Raise(PACOTE_MENSAGENS_ERRO, 10,
                                                 "Tara: " + taraDecimal + " / Peso bruto: " + pesoBruto);
                         Thread.Presentation.ShowException();
+                        e.Cancel = true;
                     }
 
                     else
