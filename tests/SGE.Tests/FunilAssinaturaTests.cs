@@ -93,5 +93,40 @@ namespace SGE.Tests
 				tela.Close();
 			}
 		}
+
+		/// <summary>
+		/// 085 from its menu row: Edit, delete the signing appointment in the grid, Desfazer, then Excluir deletes the funnel (the undo
+		/// stopped at the deleted row, which carries no log, and left it marked: the screen went back to Edit and Excluir said "Nenhum
+		/// registro selecionado").
+		/// </summary>
+		[Fact]
+		public void AgendamentoAssinaturaUndoneAfterAGridDeleteLetsExcluirDeleteTheFunnel()
+		{
+			object funil = pb.ExecuteQuery("insert into funisvendasempreendimentos (nome, faseatualfunil) select 'FAS Bia', autoid from fasesfunisvendas where codigo = 'AP' returning autoid").Rows[0][0];
+			pb.ExecuteNonQuery("insert into agendamentosvendasatendimentos (funilvenda, tipoagendamento, dataagendamento, horaagendamento) values (@p0, 'ST', '2031-05-02', '10:00')", funil);
+			IFrmBrabevex aberta = null;
+			RegistroTeste.ResponderBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", NS, "FrmAgendamentoAssinatura"), ref aberta, "", 667, RegistroTeste.Logado()); }, busca =>
+			{
+				RegistroTeste.Digitar(busca, "Nome=FAS Bia");
+				((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick();
+			});
+			Form tela = (Form)aberta;
+			try
+			{
+				tela.Show();
+				Action<string> clicar = botao => Assert.Empty(RegistroTeste.Responder(delegate { tela.GetType().GetMethod(botao).Invoke(tela, new object[] { null, EventArgs.Empty }); }));
+				clicar("btnBrabevexEdit_Click");
+				((ListView)tela.Controls.Find("dgAgendamentosAssinatura", true)[0]).Items[0].Selected = true;
+				clicar("dgAgendamentosAssinatura_Delete_Click");
+				clicar("btnBrabevexUndo_Click");
+				RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexDelete_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }, null, DialogResult.Yes);
+				Assert.Equal(0, pb.ExecuteQuery("select 1 from funisvendasempreendimentos where autoid = @p0", funil).Rows.Count);
+			}
+			finally
+			{
+				tela.Close();
+				pb.ExecuteNonQuery("delete from agendamentosvendasatendimentos where funilvenda = @p0", funil);
+			}
+		}
 	}
 }

@@ -88,7 +88,7 @@ namespace SGE.Tests
 			return tree;
 		}
 
-		private void Gravar(string[] tela, DataSet tree, int ev)
+		private DataSet Gravar(string[] tela, DataSet tree, int ev)
 		{
 			DataTable table = tree.Tables[FUNIL];
 			if (!table.Columns.Contains("BrabevexObj_Ev"))
@@ -100,7 +100,7 @@ namespace SGE.Tests
 				foreach (DataRow agendamento in tree.Tables[AGENDAMENTOS].Rows)
 					agendamento["BrabevexObj_Ev"] = (short)0;
 			}
-			SemExcecao(boundary.UpdateObjectTree(tree, new string[] { FUNIL, "0", FUNIL, "0" }, tela, "", null));
+			return SemExcecao(boundary.UpdateObjectTree(tree, new string[] { FUNIL, "0", FUNIL, "0" }, tela, "", null));
 		}
 
 		private DataRow Funil()
@@ -297,6 +297,19 @@ namespace SGE.Tests
 			Assert.True(Convert.ToBoolean(Operacao("FrmRetornoAnalise", "ValidarResultadoAnaliseCredito3384", new BrabevexHashTable { { "idFunil", funil } })));
 			Assert.True(Convert.ToBoolean(Operacao("FrmRetornoAnalise", "MotivoDesistenciaObrigatorio3261", new BrabevexHashTable { { "resultadoAnalise", "Reprovada" } })));
 			Assert.False(Convert.ToBoolean(Operacao("FrmRetornoAnalise", "MotivoDesistenciaObrigatorio3261", new BrabevexHashTable { { "resultadoAnalise", "Aprovada" } })));
+		}
+
+		/// <summary>150: a funnel saved with a conditioned credit result and no withdrawal reason comes back marked in the session ("RetornoAnaliseNegado" + id),
+		/// on which the screen warns that the funnel stays in the credit analysis (nothing set the mark).</summary>
+		[Fact]
+		public void RetornoAnaliseMarksAConditionedResultWithoutWithdrawal()
+		{
+			string[] tela = Tela("FrmRetornoAnalise", "frm:5208");
+			DataSet tree = Ler(tela, funil);
+			tree.Tables[FUNIL].Rows[0]["ResultadoAnalise"] = "CD";
+			DataTable sessao = Gravar(tela, tree, 2).Tables["CustomValue"];
+			Assert.Equal("CD", Funil()["resultadoanalise"]);
+			Assert.Single(sessao.Select("Key = 'RetornoAnaliseNegado" + funil + "'"));
 		}
 
 		/// <summary>089: the session user counts as a credit correspondent once its responsible is the correspondent of a funnel.</summary>

@@ -1036,12 +1036,13 @@ namespace Brabevex.Client.Data
 						} break;
 					default:
 						{
+							// a row deleted in a grid carries no log nor log definitions
 							aLog = BrabevexDataRow.GetLog(objRow);
-							BrabevexDataRow.SetLog(objRow, System.DBNull.Value); aLog.Dispose(); aLog = null;
+							BrabevexDataRow.SetLog(objRow, System.DBNull.Value); if (aLog != null) aLog.Dispose(); aLog = null;
 
 							BrabevexHashTable aBrabevexHashtable = BrabevexDataRow.GetLd(objRow);
 							BrabevexDataRow.SetLd(objRow, System.DBNull.Value);
-							aBrabevexHashtable.Dispose(true); aBrabevexHashtable = null;
+							if (aBrabevexHashtable != null) aBrabevexHashtable.Dispose(true); aBrabevexHashtable = null;
 
 							// Deleted rows and new objects are removed entirely (a new object still being
 							// added, not yet in the table, is only reset); objRow is set to null for the
