@@ -31,6 +31,20 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 			ColunasRelato(table);
 		}
 
+		/// <summary>The sale's (the funnel's proposal's) contract number and date in place of the funnel's own, which no screen fills (as
+		/// FrmAssinaturaFormularioSv shows them); a funnel with no proposal keeps its own.</summary>
+		protected void ContratoDaVenda(DataTable tabela)
+		{
+			foreach (DataRow linha in tabela.Rows)
+				foreach (DataRow venda in brabevexPb.ExecuteQuery("select pv.contratonumero, pv.contratodata from funisvendasempreendimentos f join propostasvendasunidades pv " +
+					"on pv.autoid = f.proposta where f.autoid = @p0", linha[BrabevexPersistentObject.AutoId_Name]).Rows)
+				{
+					linha[FunilVendaEmpreendimento.ContratoNumero_Name] = venda["contratonumero"];
+					linha[FunilVendaEmpreendimento.ContratoData_Name] = venda["contratodata"];
+				}
+			tabela.AcceptChanges();
+		}
+
 		/// <summary>A new funnel's next number, current company, date and time (087 requires them too).</summary>
 		internal static void Padroes(BrabevexPersistenceBroker pb, DataTable table)
 		{

@@ -16,7 +16,8 @@ namespace SGE.Tests
 {
 	/// <summary>
 	/// FrmAvaliacaoChecklistVenda (frm:5272, opened by 099/128/168's checklist buttons) through its server side FrmAvaliacaoChecklistVendaSv
-	/// on the in-process boundary: an evaluation made by ControleCheckListVenda is read with its items and an item marked conforme is saved.
+	/// on the in-process boundary: an evaluation made by ControleCheckListVenda is read with its items and an item marked conforme is saved;
+	/// 168 FrmVistoriaLiberacaoUnidadeImobil from its menu row on a funnel whose release checklist is that evaluation (rows marked "FCK").
 	/// </summary>
 	public class FunilChecklistTests : IDisposable
 	{
@@ -48,6 +49,8 @@ namespace SGE.Tests
 
 		public void Dispose()
 		{
+			pb.ExecuteNonQuery("delete from funisvendasempreendimentos where nome = 'FCK Vistoria'; delete from propostasvendasunidades where contratonumero = 990168;" +
+				"delete from agentescomerciais where codigo = 'FCK'");
 			pb.ExecuteNonQuery("delete from avaliacoesitenschecklistsvendas where avaliacaochecklist = @p0", avaliacao);
 			pb.ExecuteNonQuery("delete from avaliacoeschecklistsvendas where autoid = @p0", avaliacao);
 			pb.ExecuteNonQuery("delete from associacoeschecklistsitens where itemchecklist in (@p0, @p1)", item1.AutoId, item2.AutoId);
@@ -162,6 +165,71 @@ namespace SGE.Tests
 			}
 			Assert.Equal(true, pb.ExecuteQuery("select conforme from avaliacoesitenschecklistsvendas where avaliacaochecklist = @p0 and itemchecklist = @p1",
 				avaliacao, item1.AutoId).Rows[0][0]);
+		}
+
+		/// <summary>168 from its menu row, through its search by the broker, on a funnel in its phase (VL) with the fixture's evaluation and a contracted sale.</summary>
+		private Form Vistoria()
+		{
+			pb.ExecuteNonQuery("insert into agentescomerciais (codigo, descricao, ativo) values ('FCK', 'FCK Corretor', true);" +
+				"insert into propostasvendasunidades (contratonumero, contratodata) values (990168, '2031-02-03');" +
+				"insert into funisvendasempreendimentos (nome, numero, corretor, faseatualfunil, checklistliberacaounidade, proposta) select 'FCK Vistoria', 990168, a.autoid, f.autoid, @p0, " +
+				"(select max(autoid) from propostasvendasunidades where contratonumero = 990168) from agentescomerciais a, fasesfunisvendas f where a.codigo = 'FCK' and f.codigo = 'VL'", avaliacao);
+			Brabevex.Client.Context.BrabevexThreadContext thread = Logado();
+			Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
+			ResponderBusca(delegate { Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", Provider[2],
+				"FrmVistoriaLiberacaoUnidadeImobil"), ref aberta, "", 739, thread); }, busca =>
+			{
+				Digitar(busca, "Corretor=FCK");
+				((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick();
+				if (busca.Visible)
+					busca.GetType().GetMethod("btnBrabevexClose_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
+			});
+			Form tela = Assert.IsAssignableFrom<Form>(aberta);
+			tela.Show();
+			Assert.Equal("FCK Vistoria", tela.Controls.Find("cpoNome", true)[0].Text);
+			return tela;
+		}
+
+		/// <summary>168: Edit, the delivery authorisation typed is saved; an emptied Valor Liberado Confissao is refused with its label.</summary>
+		[Fact]
+		public void VistoriaLiberacaoFromItsMenuSavesTheDeliveryAuthorisation()
+		{
+			Form tela = Vistoria();
+			try
+			{
+				Func<string, List<string>> clicar = botao => Responder(delegate { tela.GetType().GetMethod(botao).Invoke(tela, new object[] { null, EventArgs.Empty }); });
+				Assert.Empty(clicar("btnBrabevexEdit_Click"));
+				Digitar(tela, "EntregaAutorizada=true");
+				Digitar(tela, "ResponsavelAutorizacaoEntr=admin");
+				Digitar(tela, "DataAutorizacaoEntrega=" + new DateTime(2031, 3, 4).ToShortDateString());
+				Digitar(tela, "ValorLiberadoConfissao=");
+				Assert.Contains("Valor Liberado Confissao", Assert.Single(clicar("btnBrabevexSave_Click")));
+				Digitar(tela, "ValorLiberadoConfissao=1500");
+				Assert.Empty(clicar("btnBrabevexSave_Click"));
+			}
+			finally
+			{
+				tela.Close();
+			}
+			DataRow salvo = pb.ExecuteQuery("select f.entregaautorizada, r.codigo, f.dataautorizacaoentrega, f.valorliberadoconfissao from funisvendasempreendimentos f " +
+				"left join responsaveis r on r.autoid = f.responsavelautorizacaoentr where f.nome = 'FCK Vistoria'").Rows[0];
+			Assert.Equal(new object[] { true, "admin", new DateTime(2031, 3, 4), 1500m }, salvo.ItemArray);
+		}
+
+		/// <summary>168 shows the sale's contract number and date, as 094 does: it read the funnel's own columns, which no screen fills, so they were empty.</summary>
+		[Fact]
+		public void VistoriaLiberacaoShowsTheContractNumberAndDateOfTheSale()
+		{
+			Form tela = Vistoria();
+			try
+			{
+				Assert.Equal("990168", tela.Controls.Find("cpoContratoNumero", true)[0].Text);
+				Assert.Equal(new DateTime(2031, 2, 3), DateTime.Parse(tela.Controls.Find("cpoContratoData", true)[0].Text));
+			}
+			finally
+			{
+				tela.Close();
+			}
 		}
 	}
 }

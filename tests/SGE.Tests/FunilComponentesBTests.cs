@@ -310,6 +310,26 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>097 shows the contract date of the funnel's sale (the funnel's own column is filled by no screen).</summary>
+		[Fact]
+		public void CancelamentoContratoShowsTheContractDateOfTheSale()
+		{
+			int id = Funil(", proposta", Convert.ToInt32(pb.ExecuteQuery("insert into propostasvendasunidades (observacao, contratodata) values ('FCB', '2031-02-03') returning autoid").Rows[0][0]));
+			Brabevex.Server.Boundary.BrabevexBoundaryBroker boundary = Boundary();
+			try
+			{
+				DataSet filters = BrabevexFilter.MountSet();
+				BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filters), "AutoId", id, filters);
+				DataSet tree = SemExcecao(boundary.FillObjectTree(filters, null, new string[] { "False", "100", "False", "0" },
+					new string[] { FUNIL, "0", FUNIL_ENTIDADE }, Tela("FrmCancelamentoContrato", "frm:676"), "", null));
+				Assert.Equal(new DateTime(2031, 2, 3), tree.Tables[FUNIL].Rows[0]["ContratoData"]);
+			}
+			finally
+			{
+				boundary.Dispose();
+			}
+		}
+
 		/// <summary>The funnel screens' CPF field (BribeNexCPFCNPJNIF): a CPF or CNPJ with its check digits, or a foreign NIF; shown with its mask.</summary>
 		[Fact]
 		public void CpfFieldTakesValidCpfCnpjOrNif()
