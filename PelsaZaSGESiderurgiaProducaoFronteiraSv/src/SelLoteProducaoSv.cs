@@ -23,7 +23,8 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 			base.FillObjectTree(objTree, FiltroEmpresa(filters, brabevexPb), sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
 		}
 
-		/// <summary>A copy of filters where a field EmpresaLote (the company's key or code) is replaced by the ids of that company's lots.</summary>
+		/// <summary>A copy of filters where a field EmpresaLote (the company's key or code) is replaced by the ids of that company's lots, and
+		/// the search's period boxes (DataAberturaInicial/Final, DataFechamentoInicial/Final) bound their date: from the first day to the end of the last.</summary>
 		public static DataSet FiltroEmpresa(DataSet filters, BrabevexPersistenceBroker pb)
 		{
 			if (filters == null || !filters.Tables.Contains("BrabevexField"))
@@ -31,6 +32,14 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 			filters = filters.Copy();
 			foreach (DataRow field in filters.Tables["BrabevexField"].Select())
 			{
+				string periodo = Text(field, "Field").Replace("Inicial", "").Replace("Final", "");
+				if (periodo != Text(field, "Field") && (periodo == LoteProducao.DataAbertura_Name || periodo == LoteProducao.DataFechamento_Name))
+				{
+					bool final = Text(field, "Field").EndsWith("Final");
+					field["Source"] = periodo;
+					field["COp"] = final ? "<" : ">=";
+					field["PK"] = Convert.ToDateTime(field["PK"]).Date.AddDays(final ? 1 : 0);
+				}
 				string nome = Text(field, "Source").Length > 0 ? Text(field, "Source") : Text(field, "Field");
 				if (nome != LoteProducao.EmpresaLote_Name)
 					continue;

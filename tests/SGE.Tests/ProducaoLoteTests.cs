@@ -20,7 +20,8 @@ namespace SGE.Tests
 {
 	/// <summary>
 	/// Issue 15 as a user runs it: 126 FrmLoteProducao (menu 1166) saves a lot and runs its operations; 158 FrmTicketMP (menu 198) shows a
-	/// ticket with its weighing alarms; 096 SelTicketPA lists tickets on an empty Recuperar. Needs the database of db/setup.sh.
+	/// ticket with its weighing alarms; 096 SelTicketPA lists tickets on an empty Recuperar; SelLoteProducao (1167) by period; 153 (196) refuses a
+	/// one-stage ticket. Needs the database of db/setup.sh.
 	/// </summary>
 	public class ProducaoLoteTests : IDisposable
 	{
@@ -565,6 +566,86 @@ namespace SGE.Tests
 			{
 				sel.Close();
 				pb.ExecuteNonQuery("delete from ticketspas where numero in (@p0, @p0 + 1)", numero);
+			}
+		}
+
+		/// <summary>The cells SelLoteProducao (menu 1167) lists for the box typed; a single match opens on FrmLoteProducao (its number is listed).</summary>
+		private static List<string> LotesDoPeriodo(string codigo, string digitado)
+		{
+			ClientThread thread = Logado(codigo);
+			IFrmBrabevex opened = null;
+			RegistroTeste.Responder(() => BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "SelLoteProducao"), ref opened, "", 1167, thread));
+			Form sel = (Form)opened;
+			List<string> lotes = new List<string>();
+			try
+			{
+				sel.Show();
+				RegistroTeste.Digitar(sel, digitado);
+				List<string> mensagens = RegistroTeste.Responder(() => ((Button)sel.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick(), lote =>
+				{
+					if (!(lote is FrmLoteProducao))
+						return false;
+					lotes.Add(lote.Controls.Find("cpoNumeroLote", true)[0].Text);
+					lote.GetType().GetMethod("btnBrabevexClose_Click").Invoke(lote, new object[] { null, EventArgs.Empty });
+					return true;
+				});
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+				foreach (ListViewItem item in ((ListView)sel.Controls.Find("dgBrabevexObjs", true)[0]).Items)
+					foreach (ListViewItem.ListViewSubItem celula in item.SubItems)
+						lotes.Add(celula.Text);
+			}
+			finally
+			{
+				sel.Dispose();
+			}
+			return lotes;
+		}
+
+		/// <summary>126's search bounds the opening date by its period boxes (from the first day, to the end of the last): the server took the
+		/// boxes for fields of the lot ([BrabevexSv,45] LoteProducao.DataAberturaInicial).</summary>
+		[Fact]
+		public void SelLoteProducaoListsTheLotsOpenedInThePeriodTyped()
+		{
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+			pb.ExecuteNonQuery("insert into empresas (codigo) select 'T15' where not exists (select 1 from empresas where codigo is not null)");
+			string codigo = Convert.ToString(pb.ExecuteQuery("select codigo from empresas where codigo is not null order by autoid limit 1").Rows[0][0]);
+			pb.ExecuteNonQuery("insert into lotesproducao (empresalote, numerolote, dataabertura, observacaolote) values (@p0, 'P1" + sufixo + "', '2091-01-10', 'T15'), " +
+				"(@p0, 'P2" + sufixo + "', '2091-03-10', 'T15'), (@p0, 'P3" + sufixo + "', '2091-03-11 15:00', 'T15')", codigo);
+			Assert.Equal(new[] { "P2" + sufixo, "P3" + sufixo }, LotesDoPeriodo(codigo, "DataAberturaInicial=10/03/2091").FindAll(l => l.EndsWith(sufixo)).ToArray());
+			Assert.Equal(new[] { "P1" + sufixo, "P2" + sufixo }, LotesDoPeriodo(codigo, "DataAberturaFinal=10/03/2091").FindAll(l => l.EndsWith(sufixo)).ToArray());
+		}
+
+		/// <summary>153 from its menu (196) on a ticket whose vehicle type weighs in one stage: Alterar refuses by its own rule and the ticket stays shown.</summary>
+		[Fact]
+		public void FrmSaidaProdutoAcabadoBitremRefusesToReopenAOneStageTicket()
+		{
+			int numero = new Random().Next(100000, 999999999);
+			pb.ExecuteNonQuery("insert into empresas (codigo) select 'T15' where not exists (select 1 from empresas where codigo is not null);" +
+				"insert into tiposconjuntoveiculo (codigo, descricao, pesagemduasetapas) values (@p1, 'T15', false);" +
+				"insert into ticketspas (numero, empresaticket, dataentrada, tipoconjuntoveiculo) select @p0, min(autoid), current_date, (select autoid from tiposconjuntoveiculo where codigo = @p1) " +
+				"from empresas where codigo is not null", numero, "V" + sufixo);
+			ClientThread thread = RegistroTeste.Logado();
+			IFrmBrabevex aberta = null;
+			RegistroTeste.ResponderBusca(() => BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Fronteira", "FrmSaidaProdutoAcabadoBitrem"), ref aberta, "", 196, thread), busca =>
+			{
+				RegistroTeste.Digitar(busca, "Numero=" + numero);
+				RegistroTeste.Responder(() => ((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick());
+				((ListView)busca.Controls.Find("dgBrabevexObjs", true)[0]).Items[0].Selected = true;
+				busca.GetType().GetMethod("dgBrabevexObjs_Select_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
+			});
+			Form tela = (Form)aberta;
+			try
+			{
+				tela.Show();
+				List<string> mensagens = RegistroTeste.Responder(() => tela.GetType().GetMethod("btnBrabevexEdit_Click").Invoke(tela, new object[] { null, EventArgs.Empty }));
+				Assert.Contains("não necessita da pessagem em duas etapas", Assert.Single(mensagens));
+				Assert.Equal(numero.ToString(), tela.Controls.Find("cpoNumero", true)[0].Text);
+				Assert.False(tela.Controls.Find("btnBrabevexSave", true)[0].Enabled);
+			}
+			finally
+			{
+				tela.Dispose();
+				pb.ExecuteNonQuery("delete from ticketspas where numero = @p0; delete from tiposconjuntoveiculo where codigo = @p1", numero, "V" + sufixo);
 			}
 		}
 	}
