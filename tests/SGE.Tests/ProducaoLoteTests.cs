@@ -625,15 +625,7 @@ namespace SGE.Tests
 				"insert into ticketspas (numero, empresaticket, dataentrada, tipoconjuntoveiculo) select @p0, min(autoid), current_date, (select autoid from tiposconjuntoveiculo where codigo = @p1) " +
 				"from empresas where codigo is not null", numero, "V" + sufixo);
 			ClientThread thread = RegistroTeste.Logado();
-			IFrmBrabevex aberta = null;
-			RegistroTeste.ResponderBusca(() => BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Fronteira", "FrmSaidaProdutoAcabadoBitrem"), ref aberta, "", 196, thread), busca =>
-			{
-				RegistroTeste.Digitar(busca, "Numero=" + numero);
-				RegistroTeste.Responder(() => ((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick());
-				((ListView)busca.Controls.Find("dgBrabevexObjs", true)[0]).Items[0].Selected = true;
-				busca.GetType().GetMethod("dgBrabevexObjs_Select_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
-			});
-			Form tela = (Form)aberta;
+			Form tela = RegistroTeste.AbrirNaBusca(thread, "PelsaZa.SGE.Siderurgia.Fronteira", "FrmSaidaProdutoAcabadoBitrem", 196, "Numero=" + numero);
 			try
 			{
 				tela.Show();

@@ -204,14 +204,7 @@ namespace SGE.Tests
 					"from (select codigo from empresas where codigo is not null order by autoid limit 1) e, (values (1), (2)) n(v)", corrida);
 			}
 			ClientThread thread = Logado();
-			IFrmBrabevex aberta = null;
-			RegistroTeste.ResponderBusca(() => BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "FrmPesagemCorrida"), ref aberta, "", 1034, thread), busca => {
-				RegistroTeste.Digitar(busca, "CorridaPesagem=" + corrida);
-				RegistroTeste.Responder(() => ((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick());
-				((ListView)busca.Controls.Find("dgBrabevexObjs", true)[0]).Items[0].Selected = true;
-				busca.GetType().GetMethod("dgBrabevexObjs_Select_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
-			});
-			Form tela = (Form)aberta;
+			Form tela = RegistroTeste.AbrirNaBusca(thread, "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "FrmPesagemCorrida", 1034, "CorridaPesagem=" + corrida);
 			DataTable pesagens;
 			try {
 				tela.Show();
@@ -252,14 +245,7 @@ namespace SGE.Tests
 					"where not exists (select 1 from configuracoescarvao where empresaconfigurada = e.autoid);" +
 					"insert into ticketspas (numero, empresaticket, datasaida) select @p0, min(autoid), current_date from empresas where codigo is not null", numero);
 			ClientThread thread = Logado();
-			IFrmBrabevex aberta = null;
-			RegistroTeste.ResponderBusca(() => BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Fronteira", "FrmSaidaProdutoAcabado"), ref aberta, "", 173, thread), busca => {
-				RegistroTeste.Digitar(busca, "Numero=" + numero);
-				RegistroTeste.Responder(() => ((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick());
-				((ListView)busca.Controls.Find("dgBrabevexObjs", true)[0]).Items[0].Selected = true;
-				busca.GetType().GetMethod("dgBrabevexObjs_Select_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
-			});
-			Form tela = (Form)aberta;
+			Form tela = RegistroTeste.AbrirNaBusca(thread, "PelsaZa.SGE.Siderurgia.Fronteira", "FrmSaidaProdutoAcabado", 173, "Numero=" + numero);
 			string ticket = null;
 			List<string> mensagens = null;
 			long gravadas;

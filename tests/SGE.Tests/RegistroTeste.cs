@@ -31,6 +31,20 @@ namespace SGE.Tests
 			return thread;
 		}
 
+		/// <summary>The screen opened from its menu row on the first record that its search lists for filtro ("Campo=valor").</summary>
+		internal static Form AbrirNaBusca(ClientThread thread, string ns, string classe, int menu, string filtro)
+		{
+			IFrmBrabevex aberta = null;
+			ResponderBusca(() => BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", ns, classe), ref aberta, "", menu, thread), busca =>
+			{
+				Digitar(busca, filtro);
+				Responder(() => ((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick());
+				((ListView)busca.Controls.Find("dgBrabevexObjs", true)[0]).Items[0].Selected = true;
+				busca.GetType().GetMethod("dgBrabevexObjs_Select_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
+			});
+			return (Form)aberta;
+		}
+
 		/// <summary>digitados: "Campo=valor", the first a required field that the search also filters by; tabela: the entity's table.</summary>
 		public static void Verificar(string ns, string frm, string sel, string tabela, params string[] digitados)
 		{
