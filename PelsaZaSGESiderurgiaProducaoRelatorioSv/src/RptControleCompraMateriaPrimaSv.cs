@@ -51,7 +51,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.RelatorioSv
 			return tabela;
 		}
 
-		private static int Id(object valor)
+		internal static int Id(object valor)
 		{
 			int id;
 			return int.TryParse(Convert.ToString(valor), out id) ? id : 0;

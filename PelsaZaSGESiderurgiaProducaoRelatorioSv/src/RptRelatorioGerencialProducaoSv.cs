@@ -26,7 +26,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.RelatorioSv
 				Hashtable p = BrabevexFilter.GetFieldsValues(filterSet);
 				layoutName = LAYOUT;
 				DataSet resultado = Gerar(Data(p["DataProducao"]), Marcado(p["SoMostrarDiaDia"]), Marcado(p["MostrarProducaoDiaDia"]), Data(p["DataInicial"]), Data(p["DataFinal"]),
-					PelsaZa.SGE.Financeiro.Bancos.FronteiraSv.ParametroSv.Id(p["FornoProducao"]));
+					RptControleCompraMateriaPrimaSv.Id(p["FornoProducao"]));
 				resultado.DataSetName = "RptRelatorioGerencialProducao";
 				return resultado;
 			}
