@@ -4,11 +4,19 @@ insert into brabevex_message (module, number, text) values
   ('BrabevexSv', 1, 'Usuário ou senha inválidos'),
   ('BrabevexSv', 2, 'Classe servidora não encontrada'),
   ('BrabevexSv', 3, 'Operação não suportada pelo servidor'),
+  ('BrabevexSv', 36, 'Falha ao posicionar o registro corrente:'),
+  ('BrabevexSv', 44, 'Falha ao ler os registros:'),
+  ('BrabevexSv', 45, 'Falha ao gravar o registro:'),
+  ('BrabevexSv', 46, 'Falha ao salvar o registro:'),
   ('BrabevexSv', 48, 'Falha inesperada no servidor'),
+  ('BrabevexSv', 84, 'Nenhum dado foi gravado:'),
   ('BrabevexGn', 1, 'Falha inesperada'),
   ('BrabevexGn', 2, 'Valor não aceito pelo seu tipo'),
   ('BrabevexGn', 3, 'Complemento de tipo inválido'),
   ('BrabevexGn', 26, 'Propriedade Provider não informada'),
+  ('BrabevexGn', 33, 'Falha ao montar os dados do método remoto:'),
+  ('BrabevexGn', 41, 'Falha ao atualizar a tabela de tipos local:'),
+  ('BrabevexGn', 42, 'Falha ao criptografar ou descriptografar a informação'),
   ('BrabevexCl', 1, 'O provedor não pôde ser carregado'),
   ('BrabevexCl', 3, 'Não foi possível abrir a tela'),
   ('BrabevexCl', 36, 'Erro desconhecido'),
@@ -611,6 +619,8 @@ on conflict do nothing;
 -- ==== credor (issue 4: FrmCredor messages) ====
 insert into brabevex_message (module, number, text) values
   ('CredorCl', 1, 'O vencimento em dias úteis não pode passar do 23º dia útil'),
+  ('CredorCl', 2, 'Comissão inválida'),
+  ('CredorCl', 4, 'Modelo de impressão da nota fiscal de entrada inválido'),
   ('CredorCl', 5, 'Pessoa sem CPF/CNPJ não pode ser credor')
 on conflict do nothing;
 -- ==== funilscreens (issue 13: RptFunilVendas) ====
@@ -639,6 +649,7 @@ insert into brabevex_message (module, number, text) values
   ('BrabevexCl', 23, 'Não há alterações a salvar'),
   ('BrabevexCl', 24, 'Falha ao atualizar a tabela'),
   ('BrabevexCl', 25, 'Falha ao montar os dados para envio'),
+  ('BrabevexCl', 26, 'Não foi possível executar a operação:'),
   ('BrabevexCl', 27, 'Não foi possível abrir o registro'),
   ('BrabevexCl', 28, 'Falha ao ler o atributo da classe'),
   ('BrabevexCl', 30, 'Confirma a exclusão dos registros selecionados?'),
@@ -697,6 +708,8 @@ insert into sistemas (codigo, descricao, ativo)
 -- ==== pagar (issue 6 payables screens 174, 190, 210): messages of ParDadosAutorizacaoPg ====
 insert into brabevex_message (module, number, text) values
   ('f-ContasPagar', 2, 'O valor autorizado excede o valor a autorizar.'),
+  ('f-ContasPagar', 5, 'O valor a liquidar não pode ser maior que o valor limite.'),
+  ('f-ContasPagar', 17, 'O valor a liquidar não pode ser negativo.'),
   ('f-ContasPagar', 32, 'Autenticação não realizada.')
 on conflict do nothing;
 -- ==== end pagar ====
@@ -827,8 +840,20 @@ insert into brabevex_message (module, number, text) values
   ('TicketCl', 26, 'Não foi possível sugerir a metragem'),
   ('TicketCl', 48, 'Somente um ticket aberto pode ser alterado'),
   ('TicketCl', 58, 'Cinza inválida'),
+  ('TicketCl', 69, 'Empresa inválida:'),
   ('TicketCl', 80, 'A saída da descarga não pode ser anterior à entrada'),
-  ('TicketCl', 81, 'A umidade deve estar entre 0 e 100%')
+  ('TicketCl', 81, 'A umidade deve estar entre 0 e 100%'),
+  -- msgs13 (carvão): raised by 164 FrmValeBalanceiroEntrada's fields and 155 FrmTicket's totals and costs grid, with no row held
+  ('TicketCl', 1, 'Não foi possível preencher o transportador do motorista:'),
+  ('TicketCl', 2, 'Veículo inválido'),
+  ('TicketCl', 3, 'Motorista inválido'),
+  ('TicketCl', 4, 'Fornecedor inválido'),
+  ('TicketCl', 5, 'Transportador inválido'),
+  ('TicketCl', 34, 'Não foi possível calcular o valor total da nota:'),
+  ('TicketCl', 37, 'Não foi possível calcular os totais dos custos adicionais:'),
+  ('TicketCl', 55, 'Não foi possível calcular o custo do carvão:'),
+  ('TicketCl', 63, 'Os custos adicionais só podem ser alterados com o ticket em edição ou inclusão'),
+  ('TicketCl', 99, 'Erro ao processar o ticket:')
 on conflict do nothing;
 -- ==== sup16a (session 3, issue 16: 098 FrmCheckInVeiculoConcessionaria) — the message its server side raises ====
 insert into brabevex_message (module, number, text) values
@@ -869,7 +894,12 @@ insert into tiposrecebimentos (codigo, descricao, ingresso, tipooperacao, tipoop
 -- ==== carvao14 (session 4, issue 14): messages of FrmTicketPortariaEntrada (160) ====
 insert into brabevex_message (module, number, text) values
   ('TicketCl', 61, 'Veículo banido.'),
-  ('f-Carvao', 9, 'Fornecedor banido.') on conflict do nothing;
+  ('f-Carvao', 9, 'Fornecedor banido.'),
+  -- msgs13 (carvão): raised by 177 ParParcelaTicketPagamento, 164, 165 FrmValeDescarga, 157, 025, 023 and 156 FrmTicketAntecipacao, with no row held
+  ('f-Carvao', 4, 'Valor inválido:'),
+  ('f-Carvao', 8, 'Falha no processamento:'),
+  ('f-Carvao', 10, 'Lote inválido'),
+  ('f-Carvao', 59, 'Classe de carvão inválida') on conflict do nothing;
 -- ==== ctb8 (session 4, issue 8): FrmPeriodoApuracao (the periods 032 ActProcessarPreLancamentos processes) in the results menu, and its refusal ====
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1185, 1515, 'Periodo Apuracao', 3, 'SGE', 'PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira', 'FrmPeriodoApuracao', '') on conflict do nothing;
 insert into brabevex_message (module, number, text) values ('c-ApuracaoFronteiraSv', 3, 'A data final não pode ser anterior à data inicial') on conflict do nothing;
@@ -930,6 +960,17 @@ insert into brabevex_message (module, number, text) values
   ('FrmNotaFiscalSaidaCl', 15, 'Número da nota fiscal inválido ou já utilizado na série.'),
   ('f-NotasFiscais', 1, 'Valor total da nota fiscal divergente da soma dos itens.')
 on conflict do nothing;
+-- msgs13 (notas fiscais): the other numbers 134/136 and 024 ActImpressaoGPS raise by number (20/21: no code throws the messages they answer)
+insert into brabevex_message (module, number, text) values
+  ('FrmNotaFiscalSaidaCl', 2, 'Não foi possível obter as informações do tipo de operação:'),
+  ('FrmNotaFiscalSaidaCl', 3, 'Não foi possível obter os CFOPs permitidos do tipo de operação:'),
+  ('FrmNotaFiscalSaidaCl', 20, 'Falha na movimentação da nota fiscal de saída.'),
+  ('FrmNotaFiscalSaidaCl', 21, 'Falha na movimentação da nota fiscal (configuração de vendas).'),
+  ('FrmNotaFiscalSaidaCl', 24, 'O valor total da nota fiscal deve ser maior que zero.'),
+  ('f-NotasFiscais', 2, 'Data anterior ao bloqueio da contabilidade.'),
+  ('f-NotasFiscais', 4, 'Código do imposto:'),
+  ('f-NotasFiscais', 16, 'Total da nota fiscal divergente do valor calculado.')
+on conflict do nothing;
 
 -- banks7b (session 5): registers of conventions, card brands and investment percentage bands under BC > Cadastros (224 handlers with no row before)
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1106, 562, 'Convenio', 11, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'FrmConvenio', '') on conflict do nothing;
@@ -953,8 +994,19 @@ insert into brabevex_message (module, number, text) values
 on conflict do nothing;
 -- ==== sup16 (session 6, issue 16: 100's messages, texts from the screen's own calls) ====
 insert into brabevex_message (module, number, text) values
+  ('f-Suprimentos', 1, 'Valor de imposto inválido.'),
+  ('f-Suprimentos', 2, 'Valor final inválido.'),
+  ('f-Suprimentos', 3, 'Previsão de entrega inválida.'),
+  ('f-Suprimentos', 7, 'Quantidade inválida.'),
+  ('f-Suprimentos', 8, 'O preço unitário tem que ser um número positivo.'),
   ('f-Suprimentos', 9, 'O valor tem que ser um número não negativo.'),
-  ('f-Suprimentos', 16, 'Erro ao tentar importar dados do processo de compras.')
+  ('f-Suprimentos', 10, 'Forma de pagamento inválida.'),
+  ('f-Suprimentos', 11, 'Fornecedor inválido:'),
+  ('f-Suprimentos', 16, 'Erro ao tentar importar dados do processo de compras.'),
+  ('f-Suprimentos', 17, 'Item de pedido inválido.'),
+  ('f-Suprimentos', 27, 'Fornecedor banido:'),
+  ('f-Suprimentos', 30, 'Erro no cálculo do item.'),
+  ('f-Suprimentos', 31, 'Desconto já lançado no cabeçalho da ordem de compra.')
 on conflict do nothing;
 -- sup16 (session 6): 092 FrmApontamentoDeControle (typed control readings with their lubrications) had no menu row and no screen opens it
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (776, 218, 'Apontamento de Controle', 4, 'SGE', 'PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira', 'FrmApontamentoDeControle', '') on conflict do nothing;
@@ -1062,3 +1114,57 @@ insert into brabevex_loc (name, value) select 'BrabevexAdRecover.Text', 'Recuper
 -- filter by them)
 insert into tiposproducaocarvao (codigo, nome) select v.codigo, v.nome from (values ('P', 'Próprio'), ('T', 'Terceiros')) as v(codigo, nome)
   where not exists (select 1 from tiposproducaocarvao t where t.codigo = v.codigo);
+-- ==== msgs13 (notas fiscais, serviços, bancos): texts of messages the code raises and no row held ====
+-- PACOTE_MENSAGENS_ERRO: 049 ControleGrupoServico raises under the constant's name in quotes (the class has no such constant)
+insert into brabevex_message (module, number, text) values
+  ('f-OfficeManager', 44, 'Categoria do credor inválida'),
+  ('f-OfficeManager', 45, 'Condição de pagamento inválida'),
+  ('FrmDocumentoBancosCl', 1, 'Data inválida'),
+  ('f-ContasReceber', 12, 'Operação não confirmada.'),
+  ('ItemLancamentoGn', 3, 'A estrutura da conta não é analítica:'),
+  ('FrmPedidoCl', 11, 'Cliente não encontrado'),
+  ('FrmPedidoCl', 12, 'Empresa não encontrada'),
+  ('FrmPedidoCl', 18, 'A empresa não tem configuração de vendas:'),
+  ('NotaFiscalEntradaCl', 11, 'Não foi possível preencher a nota fiscal automaticamente:'),
+  ('f-ControleServicos', 6, 'Não foi possível carregar os contratos selecionados:'),
+  ('Messagem', 1, 'Falha ao gerar os pedidos dos contratos'),
+  ('c-controleservicos', 2, 'Empresa não encontrada.'),
+  ('c-controleservicos', 3, 'A empresa não tem grupos de serviços de interesse.'),
+  ('c-controleservicos', 4, 'A empresa corrente não tem configuração de vendas.'),
+  ('c-controleservicos', 5, 'Falha no reajuste dos contratos:'),
+  ('PACOTE_MENSAGENS_ERRO', 11, 'Empresa não encontrada.'),
+  ('PACOTE_MENSAGENS_ERRO', 23, 'Grupo de serviços não encontrado.'),
+  ('RelatorioOS', 1, 'Nenhum serviço de ordem de serviço encontrado para o relatório')
+on conflict do nothing;
+-- ==== msgs13 (suprimentos, framework, raises through wrappers): texts of messages the code raises and no row held ====
+-- 'Cl' 10: BrabevexAppObject.PrepareTypeTable (226) raises under 'Cl' (beside its BrabevexCl raises); the row is under the name raised.
+-- 'ControleSubstituicaoDcoumentos' 1: 048's PACOTE_ERRO holds that spelling (nothing calls ControleSubstituicaoDocumentos.Substitui).
+-- The rest: numbers handed to Utilidades.ValidacaoClassica (057), which raises them with no complement.
+insert into brabevex_message (module, number, text) values
+  ('Cl', 10, 'A tabela de tipos do campo não está disponível:'),
+  ('ControleSubstituicaoDcoumentos', 1, 'Não foi possível substituir o documento:'),
+  ('RptContribuicaoSocialCl', 1, 'Data inválida'),
+  ('RptListagemTicketsCl', 1, 'Fornecedor inválido'),
+  ('SelecionarTicketsParaEmissaoCl', 3, 'Fornecedor/transportador inválido'),
+  ('SelecionarTicketsParaEmissaoCl', 4, 'Data inválida'),
+  ('SelecionarTicketsParaEmissaoCl', 5, 'Ticket inválido'),
+  -- msgs13 (carvão): 038's own raises of its package
+  ('SelecionarTicketsParaEmissaoCl', 1, 'Não foi possível recuperar os tickets:'),
+  ('SelecionarTicketsParaEmissaoCl', 6, 'Campo obrigatório não informado:'),
+  ('SelecionarTicketsParaEmissaoCl', 7, 'Marque ao menos um ticket da lista'),
+  ('RptEntradaDiariaCl', 1, 'Data inválida'),
+  ('RptEntradaDiariaCl', 3, 'Classe de carvão inválida'),
+  ('RptEntradaDiariaCl', 4, 'Fazenda inválida'),
+  ('RptEntradaDiariaCl', 5, 'UF inválida'),
+  ('RptEntradaDiariaCl', 6, 'Município inválido'),
+  ('RptEntradaDiariaCl', 7, 'Veículo inválido'),
+  ('RptEntradaDiariaCl', 8, 'Contrato inválido')
+on conflict do nothing;
+-- ==== msgs13 (carvão): texts of messages the code raises and no row held ====
+-- 193 RptDescontosVolume's date fields (1, 2); 4 is its ValidarHora's, which nothing calls.
+-- 155 FrmTicket.5's totals raise under ControleCl.Constantes.PACOTE_MENSAGENS_ERRO = 'TicketCl' (34, 37, 99: in the TicketCl block), not 'c-OfficeManagerSv'.
+insert into brabevex_message (module, number, text) values
+  ('RptDescontosVolumeCl', 1, 'Data inválida'),
+  ('RptDescontosVolumeCl', 2, 'A data final não pode ser anterior à data inicial'),
+  ('RptDescontosVolumeCl', 4, 'Hora inválida')
+on conflict do nothing;

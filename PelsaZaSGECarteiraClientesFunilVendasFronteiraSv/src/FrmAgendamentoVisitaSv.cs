@@ -10,9 +10,9 @@ using PelsaZa.SGE.Entidade;
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 {
 	/// <summary>
-	/// Server side of FrmAgendamentoVisita: the funnel with the interested person's data it holds, and its appointments (AgendamentosFunil);
-	/// ObterResponsavel3246 = the code of the session's responsible ("" when none), ObterEnderecoCep3302 = the address of a postal code
-	/// (as FrmSolicitacaoAnaliseSv gives it).
+	/// Server side of FrmAgendamentoVisita: the funnel with the interested person's data it holds, its appointments (AgendamentosFunil) and
+	/// its notes (the Relato tab, as on the other funnel screens); ObterResponsavel3246 = the code of the session's responsible ("" when none),
+	/// ObterEnderecoCep3302 = the address of a postal code (as FrmSolicitacaoAnaliseSv gives it).
 	/// </summary>
 	public class FrmAgendamentoVisitaSv : BrabevexDataEntrySv
 	{
@@ -27,15 +27,26 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 			out Brabevex.Event.TELOSOBJECT_EVENT_TYPE rootEventType, out object rootPK, out string rootPKProp, ref object customPar)
 		{
 			FunilVendaFormularioSv.NumerarNovo(brabevexPb, rootNode);
-			return base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
+			int gravados = base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
 				out rootEventType, out rootPK, out rootPKProp, ref customPar);
+			FrmAssinaturaFormularioSv.IncluirRelato(brabevexPb, rootNode, rootPK, rootEventType);
+			return gravados;
 		}
 
-		/// <summary>A new funnel's required Número, Data and Hora de Registro, which 087 gives no box to type (FunilVendaFormularioSv.Padroes).</summary>
+		/// <summary>A new funnel's required Número, Data and Hora de Registro, which 087 gives no box to type (FunilVendaFormularioSv.Padroes);
+		/// the Relato tab's columns.</summary>
 		protected override void AddTableColumns(DataTable table, Brabevex.Collections.BrabevexHashTable types, Brabevex.Collections.BrabevexHashTable links)
 		{
 			base.AddTableColumns(table, types, links);
 			FunilVendaFormularioSv.Padroes(brabevexPb, table);
+			FunilVendaFormularioSv.ColunasRelato(table);
+		}
+
+		public override void FillObjectTree(DataSet objTree, DataSet filters, string[] sorts, bool editMode, short topLimit,
+			bool useLike, short bookmark, Brabevex.Collections.BrabevexHashTable types, ref object customPar)
+		{
+			base.FillObjectTree(objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
+			FunilVendaFormularioSv.Relatos(brabevexPb, objTree.Tables[brabevexTableName]);
 		}
 
 		public override DataSet ProcessOperation(string methodName, DataSet parameters)

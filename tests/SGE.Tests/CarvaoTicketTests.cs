@@ -661,6 +661,16 @@ namespace SGE.Tests
 			System.IO.File.Delete(arquivo);
 		}
 
+		/// <summary>ActSelecionarTicketsParaEmissao (menu 404): "Concluir" with no ticket marked is refused with its message's text, not "module number".</summary>
+		[Fact]
+		public void ActSelecionarTicketsParaEmissaoRefusesToFinishWithNoTicketMarked()
+		{
+			object tela = AbrirTela("ActSelecionarTicketsParaEmissao", 404, new List<string>());
+			List<string> mensagens = Responder(() => tela.GetType().GetMethod("btnBrabevexFinish_LinkClicked").Invoke(tela, new object[] { null, null }));
+			Assert.Contains("Marque ao menos um ticket da lista", Assert.Single(mensagens));
+			((System.Windows.Forms.Form)tela).Dispose();
+		}
+
 		private static DataSet Parametros(BrabevexHashTable pars)
 		{
 			return BrabevexRemoteMethod.MountParametersSet(pars, BrabevexBoundaryBroker.MountThread(null));

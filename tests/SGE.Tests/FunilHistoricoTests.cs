@@ -391,6 +391,42 @@ namespace SGE.Tests
 			Assert.Contains("111.222.333-96", achados);
 		}
 
+		/// <summary>087 from its menu row shows the funnel's notes and registers the one typed on save, as the other funnel screens do (its server
+		/// gave the Relato tab nothing: the notes of the earlier steps were not shown and the note typed there was dropped).</summary>
+		[Fact]
+		public void AgendamentoVisitaShowsTheFunnelsNotesAndRegistersTheOneTyped()
+		{
+			pb.ExecuteNonQuery("insert into lojasvendasempreendimentos (codigo, descricao) values ('FHT1', 'FHT Loja'); insert into midiasvendas (descricao) values ('FHT Midia');" +
+				"insert into regioesinteressecompra (descricao) values ('FHT Regiao'); update funisvendasempreendimentos set numero = 991087, dataregistro = current_date, horaregistro = '10:00', " +
+				"telefonecelular = '31999990087', rendacliente = 1000, rendacomplementarcliente = 0, saldofgts = 0, valorsinalentrada = 0, atendente = (select autoid from responsaveis where codigo = 'admin'), " +
+				"loja = (select autoid from lojasvendasempreendimentos where codigo = 'FHT1'), midia = (select autoid from midiasvendas where descricao = 'FHT Midia'), " +
+				"regiaointeresse = (select autoid from regioesinteressecompra where descricao = 'FHT Regiao') where autoid = @p0;" +
+				"insert into agendamentosvendasatendimentos (funilvenda, tipoagendamento, dataagendamento, horaagendamento) values (@p0, 'VS', '2031-03-04', '10:00');" +
+				"insert into relatosfunisvendas (funilrelato, relatorresponsavel, datarelato, horarelato, conteudorelato) select @p0, autoid, current_date, '09:00', 'FHT nota da visita' from responsaveis where codigo = 'admin'", funil);
+			try
+			{
+				Form tela = AbrirNaBusca(Logado(), "PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira", "FrmAgendamentoVisita", 671, "Nome=FHT Maria Lima");
+				try
+				{
+					tela.Show();
+					Assert.Contains("FHT nota da visita", Campo(tela, "cpoSumarioRelato").Text);
+					Assert.Empty(RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexEdit_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }));
+					Digitar(tela, "InsercaoRelato=FHT nota do agendamento");
+					Assert.Empty(RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }));
+				}
+				finally
+				{
+					tela.Close();
+				}
+				Assert.Equal(1, Id("select count(*) from relatosfunisvendas where funilrelato = @p0 and conteudorelato = 'FHT nota do agendamento'", funil));
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from relatosfunisvendas where funilrelato = @p0; delete from agendamentosvendasatendimentos where funilvenda = @p0; delete from lojasvendasempreendimentos where codigo = 'FHT1';" +
+					"delete from midiasvendas where descricao = 'FHT Midia'; delete from regioesinteressecompra where descricao = 'FHT Regiao'", funil);
+			}
+		}
+
 		/// <summary>196's analytic view names the broker and channel of a hot negotiation (the populator reads their names under the funnel's columns): it showed their ids.</summary>
 		[Fact]
 		public void FunilVendasAnalyticViewNamesTheBrokerAndChannelOfANegotiation()

@@ -426,5 +426,25 @@ namespace SGE.Tests
 			Assert.DoesNotContain(mensagens, m => m.Contains("Detalhes"));
 			Assert.Contains(mensagens, m => m.Contains("Recuperar"));
 		}
+
+		/// <summary>
+		/// 024 ActImpressaoGPS from its menu row: recovering the invoices with no tax code is refused with the text of f-NotasFiscais 4
+		/// (before its row in db/seed.sql the user read only "f-NotasFiscais 4").
+		/// </summary>
+		[Fact]
+		public void ImpressaoGPSWithoutTaxCodeRefusesWithItsMessageText()
+		{
+			System.Windows.Forms.Form frm = (System.Windows.Forms.Form)AbrirTela("PelsaZa.SGE.NotasFiscais.Fronteira", "ActImpressaoGPS", 556, new List<string>());
+			try
+			{
+				frm.Show();
+				List<string> mensagens = Responder(delegate { frm.GetType().GetMethod("btnRecuperaNotas_Click").Invoke(frm, new object[] { null, EventArgs.Empty }); });
+				Assert.Contains(mensagens, m => m.Contains("Código do imposto:") && m.Contains("Campo obrigatório não preenchido"));
+			}
+			finally
+			{
+				frm.Dispose();
+			}
+		}
 	}
 }
