@@ -7,7 +7,7 @@ insert into brabevex_message (module, number, text) values
   ('BrabevexSv', 36, 'Falha ao posicionar o registro corrente:'),
   ('BrabevexSv', 44, 'Falha ao ler os registros:'),
   ('BrabevexSv', 45, 'Falha ao gravar o registro:'),
-  ('BrabevexSv', 46, 'Falha ao salvar o registro:'),
+  ('BrabevexSv', 46, 'Campo não encontrado no registro:'),
   ('BrabevexSv', 48, 'Falha inesperada no servidor'),
   ('BrabevexSv', 84, 'Nenhum dado foi gravado:'),
   ('BrabevexGn', 1, 'Falha inesperada'),

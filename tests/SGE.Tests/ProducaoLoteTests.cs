@@ -602,7 +602,7 @@ namespace SGE.Tests
 		}
 
 		/// <summary>126's search bounds the opening date by its period boxes (from the first day, to the end of the last): the server took the
-		/// boxes for fields of the lot ([BrabevexSv,45] LoteProducao.DataAberturaInicial).</summary>
+		/// boxes for fields of the lot ([BrabevexSv,46] LoteProducao.DataAberturaInicial).</summary>
 		[Fact]
 		public void SelLoteProducaoListsTheLotsOpenedInThePeriodTyped()
 		{

@@ -772,7 +772,7 @@ namespace Brabevex.Server.Forms
 			BrabevexTypeDef.Column col = entity.FindColumn(name);
 			if (col == null)
 			{
-				brabevexThread.Exception.Raise(PACKAGE, 45, entity.Id + "." + name);
+				brabevexThread.Exception.Raise(PACKAGE, 46, entity.Id + "." + name);
 				throw new ArgumentException(entity.Id + " has no column " + name);
 			}
 			return col;
@@ -860,7 +860,7 @@ namespace Brabevex.Server.Forms
 			catch (System.Exception ex)
 			{
 				if (brabevexThread.Exception.Number <= 0)
-					brabevexThread.Exception.Raise(PACKAGE, 46, brabevexTableName + ": " + ex.Message, ex);
+					brabevexThread.Exception.Raise(PACKAGE, 45, brabevexTableName + ": " + ex.Message, ex);
 				throw;
 			}
 			finally
