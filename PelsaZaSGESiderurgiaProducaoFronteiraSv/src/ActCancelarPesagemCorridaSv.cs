@@ -43,7 +43,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 			return resultado;
 		}
 
-		/// <summary>Marks the weighing cancelled with the reason; a missing, already cancelled weighing or an empty reason is refused.</summary>
+		/// <summary>Marks the weighing cancelled with the reason and computes its lot's averages anew; a missing, already cancelled weighing or an empty reason is refused.</summary>
 		public string Cancelar(int idPesagem, string motivo)
 		{
 			if (idPesagem <= 0)
@@ -60,6 +60,8 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 			pesagem.Cancelado = true;
 			pesagem.MotivoCancelamento = motivo.Trim();
 			pesagem.Update();
+			if (pesagem.LoteDestino != null)
+				FrmLoteProducaoSv.CalcularMedias(brabevexPb, pesagem.LoteDestino.AutoId);
 			return string.Format("Pesagem {0} cancelada.", pesagem.NumeroPesagem);
 		}
 	}

@@ -35,7 +35,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 			return BrabevexRemoteMethod.MountReturnedSet(valor, brabevexThread);
 		}
 
-		/// <summary>Net weighed into the lot in t (weighings are kg) (0: the current company's unclassified lot) less what it already gave to corridas.</summary>
+		/// <summary>Net weighed into the lot in t (weighings are kg) (0: the current company's unclassified lot) less what its corridas already gave to lots.</summary>
 		public decimal SaldoLote(int idLote)
 		{
 			if (idLote <= 0)
@@ -49,17 +49,19 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 				idLote = Convert.ToInt32(lote.Rows[0][0]);
 			}
 			return Convert.ToDecimal(brabevexPb.ExecuteQuery("select coalesce((select sum(pesoliquido) * 0.001 from pesagenscorrida where lotedestino = @p0"
-				+ " and not coalesce(cancelado, false)), 0) - coalesce((select sum(quantidadesolicitada) from corridaslotes where lotecorridalote = @p0), 0)",
+				+ " and not coalesce(cancelado, false)), 0) - coalesce((select sum(quantidadesolicitada) from corridaslotes where corridacorridalote in (select corridapesagem"
+				+ " from pesagenscorrida where lotedestino = @p0 and not coalesce(cancelado, false))), 0)",
 				idLote).Rows[0][0]);
 		}
 
-		/// <summary>The corridas weighed in the period (dates optional) with a balance left: XML with schema (Corrida, Saldo), "" when none.</summary>
+		/// <summary>The corridas weighed in the period (dates optional) with a balance left (all their weighings less what they gave to lots): XML with
+		/// schema (Corrida, Saldo), "" when none.</summary>
 		public string RecuperarCorridas(DateTime? inicio, DateTime? fim)
 		{
 			DataTable saldos = brabevexPb.ExecuteQuery("select c.corridapesagem as \"Corrida\", round(c.pesado - coalesce((select sum(quantidadesolicitada) from corridaslotes"
 				+ " where corridacorridalote = c.corridapesagem), 0), 3) as \"Saldo\" from (select corridapesagem, sum(pesoliquido) * 0.001 as pesado from pesagenscorrida"
-				+ " where corridapesagem is not null and not coalesce(cancelado, false) and (@p0::timestamp is null or datapesagem >= @p0)"
-				+ " and (@p1::timestamp is null or datapesagem < @p1) group by corridapesagem) c", (object)inicio ?? DBNull.Value,
+				+ " where corridapesagem is not null and not coalesce(cancelado, false) group by corridapesagem having bool_or((@p0::timestamp is null or datapesagem >= @p0)"
+				+ " and (@p1::timestamp is null or datapesagem < @p1))) c", (object)inicio ?? DBNull.Value,
 				fim.HasValue ? (object)fim.Value.AddDays(1) : DBNull.Value);
 			DataTable corridas = saldos.Clone();
 			corridas.TableName = "Corridas";

@@ -362,5 +362,83 @@ namespace SGE.Tests
 				pb.ExecuteNonQuery("delete from tickets where numero in (991521, 991522); delete from municipios where nome in ('Dentro H12', 'Fora H12'); delete from estados where autoid = @p0", estado);
 			}
 		}
+
+		/// <summary>039 from its menu row after a corrida of the unclassified lot was given to a lot: "Saldo do Lote Sem Classificação" is what
+		/// was weighed into that lot less what its corridas gave (25 t - 10 t); it subtracted only what was given to the unclassified lot itself.</summary>
+		[Fact]
+		public void ActTransferenciaCorridaLoteShowsTheUnclassifiedLotLessWhatItsCorridasGaveToLots()
+		{
+			string empresa = "Q" + new Random().Next(1000, 99999);
+			DateTime dia = new DateTime(1940, 1, 1).AddDays(new Random().Next(0, 3000));
+			int corrida = Convert.ToInt32(pb.ExecuteQuery("insert into corridas default values returning autoid").Rows[0][0]);
+			pb.ExecuteNonQuery("insert into empresas (codigo) values (@p0); insert into lotesproducao (numerolote, empresalote, lotepa) values ('SC', @p0, false), ('L1', @p0, true);" +
+				"insert into pesagenscorrida (numeropesagem, datapesagem, pesoliquido, corridapesagem, lotedestino) select 1, @p2, 25000, @p1, autoid from lotesproducao where empresalote = @p0 and numerolote = 'SC';" +
+				"insert into corridaslotes (corridacorridalote, lotecorridalote, quantidadesolicitada) select @p1, autoid, 10 from lotesproducao where empresalote = @p0 and numerolote = 'L1'", empresa, corrida, dia);
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+			ClientThread thread = Logado();
+			thread.Session.CustomValue["EmpresaCorrente"] = empresa;
+			IFrmBrabevex aberta = null;
+			RegistroTeste.Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "ActTransferenciaCorridaLote"), ref aberta, "", 628, thread); });
+			Form tela = (Form)aberta;
+			try {
+				tela.Show();
+				foreach (string digitado in new string[] { "LoteCorridaLote=" + empresa + ".L1", "DataInicial=" + dia.ToString("dd/MM/yyyy"), "DataFinal=" + dia.ToString("dd/MM/yyyy") })
+					RegistroTeste.Digitar(tela, digitado);
+				Assert.Empty(RegistroTeste.Responder(() => tela.GetType().GetMethod("btnRecuperarCorridas_Click").Invoke(tela, new object[] { null, EventArgs.Empty })));
+				Assert.Equal("15,000", ((ListView)tela.Controls.Find("dgListaCorridas", true)[0]).Items[0].SubItems[3].Text);
+				Assert.Equal("15,0000", tela.Controls.Find("cpoSaldoLote", true)[0].Text);
+			}
+			finally {
+				tela.Dispose();
+				pb.ExecuteNonQuery("delete from corridaslotes where corridacorridalote = @p0; delete from pesagenscorrida where corridapesagem = @p0; delete from corridas where autoid = @p0;" +
+					"delete from lotesproducao where empresalote = @p1; delete from empresas where codigo = @p1", corrida, empresa);
+			}
+		}
+
+		/// <summary>A weighing cancelled (008's and 146's Cancelar) leaves its lot's averages grid: the element's average is then that of the
+		/// corridas still weighed into the lot (4, not (4 x 30 + 6 x 10) / 40 = 4.5 with the cancelled one still counted).</summary>
+		[Fact]
+		public void CancellingAWeighingComputesItsLotsAveragesWithoutIt()
+		{
+			int lote = Convert.ToInt32(pb.ExecuteQuery("insert into lotesproducao (numerolote) values ('R15M') returning autoid").Rows[0][0]);
+			int elemento = Convert.ToInt32(pb.ExecuteQuery("insert into elementosquimicos (codigo) values ('R15M') returning autoid").Rows[0][0]);
+			int[] pesagens = new int[2];
+			for (int i = 0; i < 2; i++) {
+				int corrida = Convert.ToInt32(pb.ExecuteQuery("insert into corridas default values returning autoid").Rows[0][0]);
+				pb.ExecuteNonQuery("with a as (insert into analisesquimicas (corridaanalise, data) values (@p0, now()) returning autoid)" +
+					" insert into elementosanalisadosgusa (analiseelemento, elemento, valor) select autoid, @p1, @p2 from a", corrida, elemento, 4 + 2 * i);
+				pesagens[i] = Convert.ToInt32(pb.ExecuteQuery("insert into pesagenscorrida (numeropesagem, corridapesagem, lotedestino, pesoliquido) values (1, @p0, @p1, @p2) returning autoid",
+					corrida, lote, 30000 - 20000 * i).Rows[0][0]);
+			}
+			try {
+				PelsaZa.SGE.Siderurgia.Producao.FronteiraSv.FrmLoteProducaoSv.CalcularMedias(pb, lote);
+				new PelsaZa.SGE.Siderurgia.Producao.FronteiraSv.ActCancelarPesagemCorridaSv(pb).Cancelar(pesagens[1], "R15");
+				Assert.Equal(4m, Convert.ToDecimal(pb.ExecuteQuery("select mediaelemento from faixaslote where lotefaixa = @p0", lote).Rows[0][0]));
+			}
+			finally {
+				pb.ExecuteNonQuery("delete from faixaslote where lotefaixa = @p0; delete from elementosanalisadosgusa where elemento = @p1; delete from analisesquimicas where corridaanalise in" +
+					" (select corridapesagem from pesagenscorrida where lotedestino = @p0); delete from corridas where autoid in (select corridapesagem from pesagenscorrida where lotedestino = @p0);" +
+					" delete from pesagenscorrida where lotedestino = @p0; delete from lotesproducao where autoid = @p0; delete from elementosquimicos where autoid = @p1", lote, elemento);
+			}
+		}
+
+		/// <summary>039's Recuperar with a period lists the corridas weighed in it with their whole balance: 20 t the day before and 30 t on the
+		/// day, 25 t given to a lot, leave 25 t (the weighings out of the period were left out of the balance: 5 t).</summary>
+		[Fact]
+		public void ActTransferenciaCorridaLoteListsACorridaOfThePeriodWithAllItsWeighings()
+		{
+			DateTime dia = new DateTime(1930, 1, 2).AddDays(new Random().Next(0, 3000));
+			int corrida = Convert.ToInt32(pb.ExecuteQuery("insert into corridas default values returning autoid").Rows[0][0]);
+			pb.ExecuteNonQuery("insert into pesagenscorrida (numeropesagem, corridapesagem, datapesagem, pesoliquido) values (1, @p0, @p1 - interval '1 day', 20000), (2, @p0, @p1, 30000);" +
+				"insert into corridaslotes (corridacorridalote, quantidadesolicitada) values (@p0, 25)", corrida, dia);
+			try {
+				DataSet corridas = new DataSet();
+				corridas.ReadXml(new System.IO.StringReader(new PelsaZa.SGE.Siderurgia.Producao.FronteiraSv.ActTransferenciaCorridaLoteSv(pb).RecuperarCorridas(dia, dia)), XmlReadMode.ReadSchema);
+				Assert.Equal(25m, Convert.ToDecimal(corridas.Tables[0].Select("Corrida = " + corrida)[0]["Saldo"]));
+			}
+			finally {
+				pb.ExecuteNonQuery("delete from corridaslotes where corridacorridalote = @p0; delete from pesagenscorrida where corridapesagem = @p0; delete from corridas where autoid = @p0", corrida);
+			}
+		}
 	}
 }
