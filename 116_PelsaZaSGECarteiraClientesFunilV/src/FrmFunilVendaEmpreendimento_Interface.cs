@@ -998,7 +998,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			// componAtividadeProfissional
 			// 
 			this.componAtividadeProfissional.Name = "AtividadeProfissional";
-			this.componAtividadeProfissional.SourceName = "AtividadeProfissional";
+			this.componAtividadeProfissional.SourceName = "Profissao";
 			this.componAtividadeProfissional.Container = this.componBrabevexFrm;
 			this.componAtividadeProfissional.LabelControl = this.lblAtividadeProfissional;
 			this.componAtividadeProfissional.EKControl = this.cpoAtividadeProfissional;
@@ -1015,7 +1015,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			// componBairro
 			// 
 			this.componBairro.Name = "Bairro";
-			this.componBairro.SourceName = "Bairro";
+			this.componBairro.SourceName = "EnderecoBairro";
 			this.componBairro.Container = this.componBrabevexFrm;
 			this.componBairro.LabelControl = this.lblBairro;
 			this.componBairro.EKControl = this.cpoBairro;
@@ -1039,7 +1039,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			// componCEP
 			// 
 			this.componCEP.Name = "CEP";
-			this.componCEP.SourceName = "CEP";
+			this.componCEP.SourceName = "EnderecoCEP";
 			this.componCEP.Container = this.componBrabevexFrm;
 			this.componCEP.LabelControl = this.lblCEP;
 			this.componCEP.EKControl = this.cpoCEP;
@@ -1051,7 +1051,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			// componCidade
 			// 
 			this.componCidade.Name = "Cidade";
-			this.componCidade.SourceName = "Cidade";
+			this.componCidade.SourceName = "EnderecoMunicipio";
 			this.componCidade.Container = this.componBrabevexFrm;
 			this.componCidade.LabelControl = this.lblCidade;
 			this.componCidade.EKControl = this.cpoCidade;
@@ -1073,7 +1073,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			// componComplemento
 			// 
 			this.componComplemento.Name = "Complemento";
-			this.componComplemento.SourceName = "Complemento";
+			this.componComplemento.SourceName = "EnderecoComplemento";
 			this.componComplemento.Container = this.componBrabevexFrm;
 			this.componComplemento.LabelControl = this.lblComplemento;
 			this.componComplemento.EKControl = this.cpoComplemento;
@@ -1085,7 +1085,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			// componCPF
 			// 
 			this.componCPF.Name = "CPF";
-			this.componCPF.SourceName = "CPF";
+			this.componCPF.SourceName = "CNP";
 			this.componCPF.Container = this.componBrabevexFrm;
 			this.componCPF.LabelControl = this.lblCPF;
 			this.componCPF.EKControl = this.cpoCPF;
@@ -1099,7 +1099,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			// componDataContrato
 			// 
 			this.componDataContrato.Name = "DataContrato";
-			this.componDataContrato.SourceName = "DataContrato";
+			this.componDataContrato.SourceName = "ContratoData";
 			this.componDataContrato.Container = this.componBrabevexFrm;
 			this.componDataContrato.LabelControl = this.lblDataContrato;
 			this.componDataContrato.EKControl = this.cpoDataContrato;
@@ -1162,7 +1162,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			// componEstado
 			// 
 			this.componEstado.Name = "Estado";
-			this.componEstado.SourceName = "Estado";
+			this.componEstado.SourceName = "EnderecoEstado";
 			this.componEstado.Container = this.componBrabevexFrm;
 			this.componEstado.LabelControl = this.lblEstado;
 			this.componEstado.EKControl = this.cpoEstado;
@@ -1182,7 +1182,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			// componLogradouro
 			// 
 			this.componLogradouro.Name = "Logradouro";
-			this.componLogradouro.SourceName = "Logradouro";
+			this.componLogradouro.SourceName = "EnderecoLogradouro";
 			this.componLogradouro.Container = this.componBrabevexFrm;
 			this.componLogradouro.LabelControl = this.lblLogradouro;
 			this.componLogradouro.EKControl = this.cpoLogradouro;
@@ -1244,7 +1244,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			// componNumeroContrato
 			// 
 			this.componNumeroContrato.Name = "NumeroContrato";
-			this.componNumeroContrato.SourceName = "NumeroContrato";
+			this.componNumeroContrato.SourceName = "ContratoNumero";
 			this.componNumeroContrato.Container = this.componBrabevexFrm;
 			this.componNumeroContrato.LabelControl = this.lblNumeroContrato;
 			this.componNumeroContrato.EKControl = this.cpoNumeroContrato;
@@ -1278,7 +1278,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			// componSexo
 			// 
 			this.componSexo.Name = "Sexo";
-			this.componSexo.SourceName = "Sexo";
+			this.componSexo.SourceName = "SexoProspeccao";
 			this.componSexo.Container = this.componBrabevexFrm;
 			this.componSexo.LabelControl = this.lblSexo;
 			this.componSexo.EKControl = this.cpoSexo;
@@ -1463,7 +1463,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			// componNumeroEndereco
 			// 
 			this.componNumeroEndereco.Name = "NumeroEndereco";
-			this.componNumeroEndereco.SourceName = "NumeroEndereco";
+			this.componNumeroEndereco.SourceName = "EnderecoNumero";
 			this.componNumeroEndereco.Container = this.componBrabevexFrm;
 			this.componNumeroEndereco.LabelControl = this.lblNumeroEndereco;
 			this.componNumeroEndereco.EKControl = this.cpoNumeroEndereco;

@@ -31,7 +31,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 			ColunasRelato(table);
 		}
 
-		/// <summary>The sale's (the funnel's proposal's) contract number and date in place of the funnel's own, which no screen fills (as
+		/// <summary>The sale's (the funnel's proposal's) contract number and date in place of the funnel's own, which only 116 types (as
 		/// FrmAssinaturaFormularioSv shows them); a funnel with no proposal keeps its own.</summary>
 		protected void ContratoDaVenda(DataTable tabela)
 		{

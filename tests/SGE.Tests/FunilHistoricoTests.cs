@@ -508,6 +508,40 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>116 from its menu row: the CPF and street typed on a new funnel show on 087 (menu 671), as every other funnel screen and the
+		/// CPF searches read them (CNP, EnderecoLogradouro); 116 saved them under CPF/Logradouro, which nothing else reads.</summary>
+		[Fact]
+		public void TheCpfAndStreetTypedOn116ShowOnTheOtherFunnelScreens()
+		{
+			pb.ExecuteNonQuery("update funisvendasempreendimentos set numero = 991116 where autoid = @p0", funil);
+			Form tela = FunilRevisaoTests.Abrir("FrmFunilVendaEmpreendimento", 694);
+			try
+			{
+				tela.Show();
+				RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexNew_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); });
+				foreach (string campo in new string[] { "Observacao=FHT", "Nome=FHT Rita Souza", "CPF=111.222.333-96", "Logradouro=Rua FHT das Acácias", "RendaCliente",
+					"RendaClienteApurada", "RendaComplementarCliente", "RendaComprovadaCEFCliente", "RendaComprovadaCliente", "SaldoFGTS", "ValorCEFSimulado", "ValorParcela",
+					"ValorFinanciamento", "ValorImovelSimulado", "ValorParcelaSimulado", "ValorSubsidio", "ValorSinalEntrada", "ValorAvaliacao" })
+					Digitar(tela, campo.Contains("=") ? campo : campo + "=1000");
+				Assert.Empty(RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }));
+			}
+			finally
+			{
+				tela.Close();
+			}
+			Form visita = AbrirNaBusca(Logado(), "PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira", "FrmAgendamentoVisita", 671, "Nome=FHT Rita Souza");
+			try
+			{
+				visita.Show();
+				Assert.Equal("111.222.333-96", Campo(visita, "cpoCNP").Text);
+				Assert.Equal("Rua FHT das Acácias", Campo(visita, "cpoEnderecoLogradouro").Text);
+			}
+			finally
+			{
+				visita.Close();
+			}
+		}
+
 		private static Control Campo(object frm, string nome)
 		{
 			return (Control)frm.GetType().GetField(nome, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(frm);
