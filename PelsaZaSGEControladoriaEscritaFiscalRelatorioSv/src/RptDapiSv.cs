@@ -5,6 +5,7 @@ using Brabevex.Flow;
 using Brabevex.Server.Boundary;
 using Brabevex.Server.Control;
 using Brabevex.Server.Persistence;
+using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv;
 using PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade;
 
@@ -12,7 +13,8 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.RelatorioSv
 {
 	/// <summary>
 	/// Server side of RptDapi: ControleDAPI writes the period's DAPI file (DAPI_MMyyyy.txt) into the fiscal settings' folder
-	/// and answers its blocks (Result, OutrosCreditos, ... InfoArquivoRemessa), which the report (layout RptDapi.rpt) shows.
+	/// and answers its blocks (Result, OutrosCreditos, ... InfoArquivoRemessa), which the report (layout RptDapi.rpt) shows; the file also goes
+	/// back in the session as "InfoArquivoRemessa" (Diretorio, Path, Arquivo) for the screen to save locally.
 	/// </summary>
 	public class RptDapiSv : BrabevexControlSv, IBrabevexProcessSv
 	{
@@ -33,8 +35,12 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.RelatorioSv
 		{
 			PeriodoFiscal periodo = new PeriodoFiscal(brabevexPb);
 			periodo.Load(idPeriodo);
-			return new ControleDAPI(brabevexPb).GeraDapi(idPeriodo, "DAPI_" + periodo.DataInicio.ToString("MMyyyy") + ".txt", substituicao, regimeEspecial, movimento,
+			DataSet dapi = new ControleDAPI(brabevexPb).GeraDapi(idPeriodo, "DAPI_" + periodo.DataInicio.ToString("MMyyyy") + ".txt", substituicao, regimeEspecial, movimento,
 				empregados, folha, cofins, energiaKWH);
+			DataSet arquivo = new DataSet("InfoArquivoRemessa");
+			arquivo.Tables.Add(dapi.Tables["InfoArquivoRemessa"].Copy());
+			((IDictionary)brabevexPb.Thread.Session.CustomValue)["InfoArquivoRemessa"] = UtilidadesGn.DataSetParaXML(arquivo);
+			return dapi;
 		}
 	}
 }

@@ -35,6 +35,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv
 			t.Add("SeriePadrao", tipo.SeriePadrao == null ? "" : tipo.SeriePadrao.EKey);
 			t.Add("SituacaoFiscalPadrao", tipo.SituacaoFiscalPadrao);
 			t.Add("NotaFiscalComplementar", tipo.NotaFiscalComplementar == "S" ? "S" : "N");
+			t.Add("SimplesRemessaRetorno", tipo.SimplesRemessaRetorno == "S" ? "S" : "N");
 			t.Add("SituacaoTributariaA", tipo.SituacaoTributariaA == null ? "" : tipo.SituacaoTributariaA.EKey);
 			t.Add("SituacaoTributariaB", tipo.SituacaoTributariaTabB == null ? "" : tipo.SituacaoTributariaTabB.EKey);
 			t.Add("SituacaoTributariaPIS", tipo.SituacaoTributariaPIS == null ? "" : tipo.SituacaoTributariaPIS.EKey);

@@ -2,11 +2,20 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
+using Brabevex.Client.Component;
+using Brabevex.Client.Presentation.Forms;
+using Brabevex.Reflection;
+using Brabevex.Server.Boundary;
+using Brabevex.Server.Persistence;
 using CameraStandIn;
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
+using PelsaZa.OfficeManager.Entidade;
 using PelsaZa.SGE.ControleCl;
+using PelsaZa.SGE.Entidade;
+using PelsaZa.SGE.NotasFiscais.Fronteira;
 using Xunit;
+using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 
 namespace SGE.Tests
 {
@@ -211,6 +220,48 @@ namespace SGE.Tests
 			Assert.Equal("ABC-123", controle.FormatarPlaca("abc-123"));
 			Assert.Null(controle.FormatarPlaca("AB1234"));
 			Assert.Null(controle.FormatarPlaca("ABCD12345"));
+		}
+
+		// ---- keys handed between screens: the operation type's options in FrmNotaFiscalSaidaPedido (136) ----
+
+		[Fact]
+		public void ASimpleRemessaReturnOperationTypeOpensTheParentInvoiceOfTheOrderInvoice()
+		{
+			string codigo = "R" + Guid.NewGuid().ToString("N").Substring(0, 6), curto = codigo.Substring(1, 4);
+			BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null));
+			Pessoa pessoa = Novo(new Pessoa(pb), p => { p.Nome = "Empresa " + codigo; p.Tipo = "J"; });
+			Empresa empresa = Novo(new Empresa(pb), e => { e.Codigo = codigo; e.Pessoa = pessoa; });
+			ConfiguracaoNotasFiscais config = Novo(new ConfiguracaoNotasFiscais(pb), c => { c.EmpresaConfiguracao = empresa; c.ConfiguracaoAbasNFS = "TUDO"; });
+			TipoOperacaoNF tipo = Novo(new TipoOperacaoNF(pb), t => { t.Codigo = curto; t.Descricao = "Retorno"; t.EntradaSaida = "S";
+				t.CaracterizaVenda = "N"; t.FinalidadeEmissao = 1; t.SimplesRemessaRetorno = "S"; });
+			ClientThread thread = RegistroTeste.Logado();
+			thread.Session.CustomValue["EmpresaCorrente"] = codigo;
+			IFrmBrabevex aberta = null;
+			RegistroTeste.ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaidaPedido"), ref aberta, "", 561, thread); });
+			Form frm = (Form)aberta;
+			try
+			{
+				frm.Show();
+				RegistroTeste.ResponderFechandoBusca(delegate { ((FrmNotaFiscalSaidaPedido)frm).btnBrabevexNew_Click(null, EventArgs.Empty); });
+				RegistroTeste.Digitar(frm, "TipoOperacaoNota=" + curto);
+				// the parent invoice box stays open for typing (a disabled lookup box turns read-only)
+				Assert.False(((TextBox)frm.Controls.Find("cpoNotaMae", true)[0]).ReadOnly);
+			}
+			finally
+			{
+				RegistroTeste.ResponderFechandoBusca(delegate { frm.Close(); }, DialogResult.Yes);
+				foreach (BrabevexPersistentObject o in new BrabevexPersistentObject[] { tipo, config, empresa, pessoa })
+					o.Delete();
+				pb.CloseConnection();
+			}
+		}
+
+		private static T Novo<T>(T obj, Action<T> set) where T : BrabevexPersistentObject
+		{
+			obj.CreateNew();
+			set(obj);
+			obj.Update(true);
+			return obj;
 		}
 	}
 }

@@ -262,6 +262,31 @@ namespace SGE.Tests
 			Assert.True(File.Exists(pasta + arquivo["Path"]));
 		}
 
+		[Fact]
+		public void RptDapiProcessarHandsTheFileBackToTheScreenToBeSavedLocally()
+		{
+			periodo.Processado = true;
+			periodo.Update();
+			ClientThread thread;
+			PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio.RptDapi tela =
+				AbrirTela<PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio.RptDapi>("PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio", 502, out thread);
+			try
+			{
+				tela.Show();
+				Digitar(tela.FormCompon, "Periodo", periodo.Codigo);
+				Digitar(tela.FormCompon, "DapiSubstituicao", "N");
+				Digitar(tela.FormCompon, "RegimeEspecial", "N");
+				Digitar(tela.FormCompon, "DapiMovimento", "S");
+				// the screen takes the file from the session and asks for a local folder; with none picked, its box titled DAPI says the file was not written
+				List<string> mensagens = Responder(delegate { tela.btnBrabevexVisualize_LinkClicked(null, null); });
+				Assert.Contains(mensagens, m => m.Trim() == "DAPI OK");
+			}
+			finally
+			{
+				Responder(delegate { tela.Close(); });
+			}
+		}
+
 		private static void Invoke(object form, string handler, object sender, EventArgs e)
 		{
 			form.GetType().GetMethod(handler).Invoke(form, new object[] { sender, e });
