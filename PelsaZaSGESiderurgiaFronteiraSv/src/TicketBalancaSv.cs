@@ -247,11 +247,13 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 			return true;
 		}
 
-		/// <summary>What the lot still has to ship, in tonnes: its corridas (corridaslotes) and weighings (not cancelled) less the exit tickets
-		/// of the lot (not cancelled).</summary>
+		/// <summary>What the lot still has to ship, in tonnes: its corridas (corridaslotes) and weighings (not cancelled) less what the corridas
+		/// weighed into it gave to other lots and the exit tickets of the lot (not cancelled).</summary>
 		public decimal SaldoLotePA(int idLote)
 		{
 			return Convert.ToDecimal(brabevexPb.ExecuteQuery("select coalesce((select sum(quantidadesolicitada) from corridaslotes where lotecorridalote = @p0), 0)" +
+				" - coalesce((select sum(quantidadesolicitada) from corridaslotes where lotecorridalote is distinct from @p0 and corridacorridalote in" +
+				" (select corridapesagem from pesagenscorrida where lotedestino = @p0 and not coalesce(cancelado, false))), 0)" +
 				" + (coalesce((select sum(pesoliquido) from pesagenscorrida where lotedestino = @p0 and not coalesce(cancelado, false)), 0)" +
 				" - coalesce((select sum(pesoliquido) from ticketspas where lote = @p0 and lower(coalesce(cancelado, '')) not in ('s', '1', 't', 'true')), 0)) * 0.001",
 				idLote).Rows[0][0]);

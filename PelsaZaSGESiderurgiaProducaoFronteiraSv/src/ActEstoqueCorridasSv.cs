@@ -13,7 +13,8 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 	/// <summary>
 	/// Server side of ActEstoqueCorridas (FrmLoteProducao's "Estoque"): with ListarCorridas, the current company's corridas in stock (net
 	/// weighed, not cancelled, less what corridaslotes already gave to lots, balance above zero); else the corridas in the lot handed over
-	/// (filter Lote). Answer: table "Corridas".
+	/// (filter Lote) with what is left of each: weighed into it and given to it, less what those weighed into it gave to other lots.
+	/// Answer: table "Corridas".
 	/// </summary>
 	public class ActEstoqueCorridasSv : BrabevexDataEntrySv, IBrabevexProcessSv
 	{
@@ -41,7 +42,9 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 					throw new ArgumentException("Informe o lote.");
 				corridas = brabevexPb.ExecuteQuery("select corrida as \"Corrida\", sum(qtd) as \"Quantidade\" from (select corridacorridalote as corrida," +
 					" quantidadesolicitada as qtd from corridaslotes where lotecorridalote = @p0 union all select corridapesagem, pesoliquido * 0.001 from pesagenscorrida" +
-					" where lotedestino = @p0 and corridapesagem is not null and not coalesce(cancelado, false)) q group by corrida order by 1", idLote);
+					" where lotedestino = @p0 and corridapesagem is not null and not coalesce(cancelado, false) union all select corridacorridalote, -quantidadesolicitada from corridaslotes" +
+					" where lotecorridalote is distinct from @p0 and corridacorridalote in (select corridapesagem from pesagenscorrida where lotedestino = @p0 and not coalesce(cancelado, false)))" +
+					" q group by corrida having sum(qtd) > 0 order by 1", idLote);
 			}
 			corridas.TableName = "Corridas";
 			DataSet resultado = new DataSet("Resultado");

@@ -16,7 +16,8 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 	/// <summary>
 	/// Server side of ActTransferenciaCorridaLote: balances of lots and corridas (net weighed, not cancelled, less what
 	/// corridaslotes already gives) and Process, which gives the lot typed the quantities of the corridas the screen put in the
-	/// session ("Corridas que irão para o Lote": XML with schema, table CorridasPossiveis, columns Corrida, QtdRetirar).
+	/// session ("Corridas que irão para o Lote": XML with schema, table CorridasPossiveis, columns Corrida, QtdRetirar) and computes anew
+	/// the averages of that lot and of the lots the corridas were weighed into.
 	/// </summary>
 	public class ActTransferenciaCorridaLoteSv : BrabevexDataEntrySv, IBrabevexProcessSv
 	{
@@ -106,6 +107,8 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 				item.LoteCorridaLote = lote;
 				item.QuantidadeSolicitada = qtd;
 				item.Update(true);
+				foreach (DataRow origem in brabevexPb.ExecuteQuery("select distinct lotedestino from pesagenscorrida where corridapesagem = @p0 and lotedestino <> @p1", idCorrida, idLote).Rows)
+					FrmLoteProducaoSv.CalcularMedias(brabevexPb, Convert.ToInt32(origem[0]));
 			}
 			custom.Remove(CORRIDAS);
 			FrmLoteProducaoSv.CalcularMedias(brabevexPb, idLote);

@@ -321,6 +321,43 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>039 gives 20 t of the 30 t corrida weighed into a lot to another lot: the first lot keeps 10 t of it in its Estoque (126), its
+		/// averages ((10 x 4 + 10 x 6) / 20) and its balance for exit tickets (152); the 20 t stood in both lots.</summary>
+		[Fact]
+		public void ACorridaGivenToAnotherLotLeavesTheLotItWasWeighedIntoWithWhatIsLeft()
+		{
+			int lote = Id("insert into lotesproducao (empresalote, numerolote, observacaolote) values ('T15', @p0, 'T15') returning autoid", "U" + sufixo);
+			int outro = Id("insert into lotesproducao (empresalote, numerolote, observacaolote, lotepa) values ('T15', @p0, 'T15', true) returning autoid", "P" + sufixo);
+			CorridasAnalisadas(lote);
+			DataTable marcadas = new DataTable("CorridasPossiveis");
+			marcadas.Columns.Add("Corrida", typeof(int));
+			marcadas.Columns.Add("QtdRetirar", typeof(decimal));
+			marcadas.Rows.Add(Id("select corridapesagem from pesagenscorrida where lotedestino = @p0 and pesoliquido = 30000", lote), 20m);
+			DataSet xml = new DataSet();
+			xml.Tables.Add(marcadas);
+			System.IO.StringWriter texto = new System.IO.StringWriter();
+			xml.WriteXml(texto, XmlWriteMode.WriteSchema);
+			pb.Thread.Session.CustomValue[PelsaZa.SGE.Siderurgia.Producao.FronteiraSv.ActTransferenciaCorridaLoteSv.CORRIDAS] = texto.ToString();
+			string layout = "";
+			try
+			{
+				DataSet filtro = BrabevexFilter.MountSet();
+				BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filtro), "LoteCorridaLote", outro, filtro);
+				new PelsaZa.SGE.Siderurgia.Producao.FronteiraSv.ActTransferenciaCorridaLoteSv(pb).Process(filtro, null, ref layout);
+				filtro = BrabevexFilter.MountSet();
+				BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filtro), "Lote", lote, filtro);
+				DataTable estoque = new PelsaZa.SGE.Siderurgia.Producao.FronteiraSv.ActEstoqueCorridasSv(pb).Process(filtro, null, ref layout).Tables["Corridas"];
+				Assert.Equal(new[] { 10m, 10m }, System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(estoque.Select(), r => Convert.ToDecimal(r["Quantidade"]))));
+				Assert.Equal(5m, Convert.ToDecimal(pb.ExecuteQuery("select mediaelemento from faixaslote where lotefaixa = @p0", lote).Rows[0][0]));
+				string[] frmSaida = { "", "FrmSaidaProdutoAcabado", "PelsaZa.SGE.Siderurgia.Fronteira", "FrmSaidaProdutoAcabado", "", "2120", "TicketPA" };
+				Assert.Equal(20m, decimal.Parse(Operacao(frmSaida, "ObterSaldoLotePA1098", "idLote", lote).Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture));
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from corridaslotes where lotecorridalote = @p0", outro);
+			}
+		}
+
 		[Fact]
 		public void ALotNumberAlreadyUsedInTheCompanyIsRefused()
 		{
