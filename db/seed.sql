@@ -463,10 +463,25 @@ insert into brabevex_loc (name, value) values
 
 -- ==== commonsv3: message texts raised by part 063 (creditors, charcoal configuration, additional costs, sales agents) ====
 insert into brabevex_message (module, number, text) values
+  ('c-SGESv', 4, 'Falha ao obter o próximo código reduzido da natureza'),
+  ('c-SGESv', 5, 'Natureza inválida.'),
+  ('c-SGESv', 6, 'Setor não encontrado.'),
+  ('c-SGESv', 7, 'Falha no envio do e-mail.'),
+  ('c-SGESv', 9, 'Nenhum valor fixo vigente na data do cálculo:'),
+  ('c-SGESv', 10, 'Faixa da tabela do INSS não encontrada para a data e a base do cálculo'),
+  ('c-SGESv', 11, 'Não foi possível calcular o IRRF'),
   ('c-SGESv', 12, 'Fornecedor não encontrado'),
   ('c-SGESv', 17, 'Não foi possível alterar o banimento do fornecedor'),
   ('c-SGESv', 20, 'Empresa corrente não determinada'),
+  ('c-SGESv', 13, 'A interface já está ativa:'),
+  ('c-SGESv', 14, 'A interface já está inativa:'),
+  ('c-SGESv', 15, 'Interface entre sistemas não encontrada.'),
+  ('c-SGESv', 18, 'Conversão entre unidades não encontrada:'),
+  ('c-SGESv', 19, 'A empresa não tem grupos de contas de interesse.'),
   ('c-SGESv', 22, 'Credor banido'),
+  ('c-SGESv', 23, 'Imposto na fonte não encontrado.'),
+  ('c-SGESv', 25, 'A conta contábil deve ser de detalhe e ativa.'),
+  ('c-SGESv', 26, 'Conta contábil não encontrada.'),
   ('c-CarvaoSv', 6, 'Não foi possível obter a configuração de carvão'),
   ('c-CarvaoSv', 15, 'Custo adicional não encontrado'),
   ('OfficeManager', 2, 'Configuração ausente')
@@ -486,7 +501,12 @@ insert into brabevex_message (module, number, text) values
   ('RPALancamentoCl', 5, 'Só um RPA processado pode ser cancelado'),
   ('InterfaceSGE', 1, 'Data limite da contabilidade'),
   ('i-Contabilidade', 10, 'Pré-lançamentos já importados pela contabilidade'),
-  ('c-SGECl', 4, 'Data anterior à data limite da contabilidade')
+  ('c-SGECl', 3, 'Conta contábil repetida nos lançamentos.'),
+  ('c-SGECl', 4, 'Data anterior à data limite da contabilidade'),
+  ('c-SGECl', 5, 'Totais dos lançamentos contábeis inválidos.'),
+  ('c-SGECl', 6, 'Histórico padronizado de apropriação não encontrado.'),
+  ('c-SgeCl', 1, 'Lançamento bloqueado pela apuração de resultados.'),
+  ('c-SgeCl', 2, 'O total lançado na apuração difere do valor a lançar.')
 on conflict do nothing;
 -- ==== end rpa ====
 -- ==== piscofins (issue 10, part 065): CST 01 that the PIS/COFINS processing reads for automated F200 sales, and its message texts ====
@@ -542,6 +562,7 @@ insert into brabevex_message (module, number, text) values
   ('c-ContabilidadeSv', 3, 'Falha ao obter o registro contábil'),
   ('c-ContabilidadeSv', 4, 'Falha ao obter o número do próximo lançamento do lote'),
   ('c-ContabilidadeSv', 5, 'Falha ao obter o histórico padronizado'),
+  ('c-ContabilidadeSv', 11, 'Estrutura fora do padrão de estruturas do plano de contas.'),
   ('F-SGE', 1, 'Cadastro incompleto para a geração do arquivo'),
   ('F-SGE', 24, 'Parametrização incompleta para a geração do arquivo')
 on conflict do nothing;
@@ -686,6 +707,8 @@ insert into brabevex_message (module, number, text) values
   ('c-EscritaFiscal', 2, 'Período não processado'),
   ('c-EscritaFiscal', 7, 'Erro na geração do arquivo'),
   ('ControleSv', 1, 'Erro na geração do arquivo'),
+  ('ControleSv', 5, 'Não foi possível gerar a tributação de ICMS da nota.'),
+  ('ControleSv', 6, 'A empresa corrente não tem configuração da escrita fiscal'),
   ('c-bancosSv', 12, 'Empresa corrente não informada')
 on conflict do nothing;
 -- ==== end fiscal ====
@@ -1167,4 +1190,15 @@ insert into brabevex_message (module, number, text) values
   ('RptDescontosVolumeCl', 1, 'Data inválida'),
   ('RptDescontosVolumeCl', 2, 'A data final não pode ser anterior à data inicial'),
   ('RptDescontosVolumeCl', 4, 'Hora inválida')
+on conflict do nothing;
+-- ==== msgs13 (common controllers, parts 063, 062, 051): texts of messages the code raises and no row held ====
+insert into brabevex_message (module, number, text) values
+  ('ControlePlanoContasSv', 1, 'Falha ao obter o plano de contas.'),
+  ('ControlePlanoContasSv', 3, 'Empresa contábil não encontrada.'),
+  ('ControlePlanoContasSv', 4, 'A empresa contábil não tem plano de contas.'),
+  ('c-ControleServicos-Sv', 9, 'Falha ao obter o registro.'),
+  ('c-SiderurgiaSv', 2, 'Veículo não encontrado.'),
+  ('c-SiderurgiaSv', 3, 'Motorista não encontrado.'),
+  ('c-SiderurgiaSv', 16, 'Não foi possível alterar o banimento do veículo.'),
+  ('e-ContabilidadeSv', 5, 'Falha ao obter a conta contábil.')
 on conflict do nothing;

@@ -2,12 +2,16 @@ using System;
 using System.Collections;
 using System.Data;
 using System.IO;
+using Brabevex.Collections;
+using Brabevex.Flow;
+using Brabevex.Server.Boundary;
 using Brabevex.Server.Context;
 using Brabevex.Server.Persistence;
 using PelsaZa.OfficeManager.ControleEntidadesSv;
 using PelsaZa.OfficeManager.ControleSv;
 using PelsaZa.OfficeManager.Entidade;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -307,6 +311,29 @@ namespace SGE.Tests
 			Assert.Single(t.Columns);
 			Assert.Equal("SP", t.Rows[0][0]);
 			Assert.Throws<Exception>(() => ctrl.PrepararRelatorioListagem(new Estados(pb), new ArrayList()));
+		}
+
+		/// <summary>FrmCredor's check of the default nature (ValidarNatureza710, the screen's own request) refuses a nature
+		/// that has children with the text of c-SGESv 5 (msgs13: before its row the user read "c-SGESv 5").</summary>
+		[Fact]
+		public void FrmCredorRefusesANatureWithChildrenWithItsText()
+		{
+			BrabevexPersistenceBroker npb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null));
+			string estrutura = "T" + Guid.NewGuid().ToString("N").Substring(0, 6);
+			int pai = Convert.ToInt32(npb.ExecuteQuery("insert into naturezas (estrutura, descricao) values (@p0, 'Teste') returning autoid", estrutura).Rows[0][0]);
+			npb.ExecuteNonQuery("insert into naturezas (estrutura, descricao) values (@p0, 'Teste')", estrutura + ".1");
+			try
+			{
+				BrabevexHashTable pars = new BrabevexHashTable(1);
+				pars["codNatureza"] = pai;
+				DataSet ret = Boundary().ProcessOperation(BrabevexRemoteMethod.MountParametersSet(pars, npb.Thread), new string[] { "", "0", "ValidarNatureza710" },
+					new string[] { "", "FrmCredor", "PelsaZa.SGE.Fronteira", "FrmCredor", "", "frm:275", "Credor" });
+				Assert.Equal("Natureza inválida. A natureza " + estrutura + " não é de detalhe", Erro(ret));
+			}
+			finally
+			{
+				npb.ExecuteNonQuery("delete from naturezas where estrutura like @p0", estrutura + "%");
+			}
 		}
 	}
 }
