@@ -55,15 +55,16 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 				idLote).Rows[0][0]);
 		}
 
-		/// <summary>The corridas weighed in the period (dates optional) with a balance left (all their weighings less what they gave to lots): XML with
-		/// schema (Corrida, Saldo), "" when none.</summary>
+		/// <summary>The current company's corridas weighed in the period (dates optional) with a balance left (all their weighings less what they gave
+		/// to lots): XML with schema (Corrida, Saldo), "" when none.</summary>
 		public string RecuperarCorridas(DateTime? inicio, DateTime? fim)
 		{
+			Empresa empresa = new ControleEmpresa(brabevexPb).EmpresaCorrente;
 			DataTable saldos = brabevexPb.ExecuteQuery("select c.corridapesagem as \"Corrida\", round(c.pesado - coalesce((select sum(quantidadesolicitada) from corridaslotes"
 				+ " where corridacorridalote = c.corridapesagem), 0), 3) as \"Saldo\" from (select corridapesagem, sum(pesoliquido) * 0.001 as pesado from pesagenscorrida"
-				+ " where corridapesagem is not null and not coalesce(cancelado, false) group by corridapesagem having bool_or((@p0::timestamp is null or datapesagem >= @p0)"
-				+ " and (@p1::timestamp is null or datapesagem < @p1))) c", (object)inicio ?? DBNull.Value,
-				fim.HasValue ? (object)fim.Value.AddDays(1) : DBNull.Value);
+				+ " where corridapesagem is not null and not coalesce(cancelado, false) and (@p2 = '' or empresapesagemcorrida = @p2) group by corridapesagem having"
+				+ " bool_or((@p0::timestamp is null or datapesagem >= @p0) and (@p1::timestamp is null or datapesagem < @p1))) c", (object)inicio ?? DBNull.Value,
+				fim.HasValue ? (object)fim.Value.AddDays(1) : DBNull.Value, empresa == null ? "" : empresa.Codigo);
 			DataTable corridas = saldos.Clone();
 			corridas.TableName = "Corridas";
 			foreach (DataRow row in saldos.Rows)

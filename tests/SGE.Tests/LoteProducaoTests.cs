@@ -141,6 +141,8 @@ namespace SGE.Tests
 			}
 			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
 			ClientThread thread = Logado();
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+				pb.ExecuteNonQuery("update pesagenscorrida set empresapesagemcorrida = @p0 where corridapesagem = @p1", Convert.ToString(thread.Session.CustomValue["EmpresaCorrente"]), corrida);
 			IFrmBrabevex opened = null;
 			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "ActTransferenciaCorridaLote"), ref opened, "", 628, thread); });
 			Form frm = Assert.IsAssignableFrom<Form>(opened);

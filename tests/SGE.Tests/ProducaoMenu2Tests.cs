@@ -302,7 +302,7 @@ namespace SGE.Tests
 			DateTime dia = new DateTime(1960, 1, 1).AddDays(new Random().Next(0, 3000));
 			int corrida = Convert.ToInt32(pb.ExecuteQuery("insert into corridas default values returning autoid").Rows[0][0]);
 			pb.ExecuteNonQuery("insert into empresas (codigo) values (@p0); insert into lotesproducao (numerolote, empresalote, lotepa) values ('SC', @p0, false), ('L1', @p0, true);" +
-				"insert into pesagenscorrida (numeropesagem, datapesagem, pesoliquido, corridapesagem, lotedestino) select @p1, @p2, 25000, @p1, autoid from lotesproducao where empresalote = @p0 and numerolote = 'SC'", empresa, corrida, dia);
+				"insert into pesagenscorrida (numeropesagem, datapesagem, pesoliquido, corridapesagem, lotedestino, empresapesagemcorrida) select @p1, @p2, 25000, @p1, autoid, @p0 from lotesproducao where empresalote = @p0 and numerolote = 'SC'", empresa, corrida, dia);
 			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
 			var thread = Logado();
 			thread.Session.CustomValue["EmpresaCorrente"] = empresa;

@@ -364,15 +364,18 @@ namespace SGE.Tests
 		}
 
 		/// <summary>039 from its menu row after a corrida of the unclassified lot was given to a lot: "Saldo do Lote Sem Classificação" is what
-		/// was weighed into that lot less what its corridas gave (25 t - 10 t); it subtracted only what was given to the unclassified lot itself.</summary>
+		/// was weighed into that lot less what its corridas gave (25 t - 10 t); it subtracted only what was given to the unclassified lot itself.
+		/// Another company's corrida weighed that day is not listed.</summary>
 		[Fact]
 		public void ActTransferenciaCorridaLoteShowsTheUnclassifiedLotLessWhatItsCorridasGaveToLots()
 		{
 			string empresa = "Q" + new Random().Next(1000, 99999);
 			DateTime dia = new DateTime(1940, 1, 1).AddDays(new Random().Next(0, 3000));
 			int corrida = Convert.ToInt32(pb.ExecuteQuery("insert into corridas default values returning autoid").Rows[0][0]);
+			int outra = Convert.ToInt32(pb.ExecuteQuery("insert into corridas default values returning autoid").Rows[0][0]);
+			pb.ExecuteNonQuery("insert into pesagenscorrida (numeropesagem, datapesagem, pesoliquido, corridapesagem, empresapesagemcorrida) values (1, @p0, 5000, @p1, 'OUTRA')", dia, outra);
 			pb.ExecuteNonQuery("insert into empresas (codigo) values (@p0); insert into lotesproducao (numerolote, empresalote, lotepa) values ('SC', @p0, false), ('L1', @p0, true);" +
-				"insert into pesagenscorrida (numeropesagem, datapesagem, pesoliquido, corridapesagem, lotedestino) select 1, @p2, 25000, @p1, autoid from lotesproducao where empresalote = @p0 and numerolote = 'SC';" +
+				"insert into pesagenscorrida (numeropesagem, datapesagem, pesoliquido, corridapesagem, lotedestino, empresapesagemcorrida) select 1, @p2, 25000, @p1, autoid, @p0 from lotesproducao where empresalote = @p0 and numerolote = 'SC';" +
 				"insert into corridaslotes (corridacorridalote, lotecorridalote, quantidadesolicitada) select @p1, autoid, 10 from lotesproducao where empresalote = @p0 and numerolote = 'L1'", empresa, corrida, dia);
 			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
 			ClientThread thread = Logado();
@@ -385,13 +388,15 @@ namespace SGE.Tests
 				foreach (string digitado in new string[] { "LoteCorridaLote=" + empresa + ".L1", "DataInicial=" + dia.ToString("dd/MM/yyyy"), "DataFinal=" + dia.ToString("dd/MM/yyyy") })
 					RegistroTeste.Digitar(tela, digitado);
 				Assert.Empty(RegistroTeste.Responder(() => tela.GetType().GetMethod("btnRecuperarCorridas_Click").Invoke(tela, new object[] { null, EventArgs.Empty })));
-				Assert.Equal("15,000", ((ListView)tela.Controls.Find("dgListaCorridas", true)[0]).Items[0].SubItems[3].Text);
+				ListView grade = (ListView)tela.Controls.Find("dgListaCorridas", true)[0];
+				Assert.Equal(1, grade.Items.Count);
+				Assert.Equal("15,000", grade.Items[0].SubItems[3].Text);
 				Assert.Equal("15,0000", tela.Controls.Find("cpoSaldoLote", true)[0].Text);
 			}
 			finally {
 				tela.Dispose();
-				pb.ExecuteNonQuery("delete from corridaslotes where corridacorridalote = @p0; delete from pesagenscorrida where corridapesagem = @p0; delete from corridas where autoid = @p0;" +
-					"delete from lotesproducao where empresalote = @p1; delete from empresas where codigo = @p1", corrida, empresa);
+				pb.ExecuteNonQuery("delete from corridaslotes where corridacorridalote = @p0; delete from pesagenscorrida where corridapesagem in (@p0, @p2); delete from corridas where autoid in (@p0, @p2);" +
+					"delete from lotesproducao where empresalote = @p1; delete from empresas where codigo = @p1", corrida, empresa, outra);
 			}
 		}
 
