@@ -5,6 +5,7 @@ using System.Data;
 using Brabevex.Flow;
 using Brabevex.Server.Boundary;
 using Brabevex.Server.Control;
+using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.CarteiraClientes.ControleSv;
 using PelsaZa.SGE.ControleSv;
@@ -15,12 +16,21 @@ namespace PelsaZa.SGE.CarteiraClientes.RelatoriosSv
 	/// <summary>
 	/// Server side of RptInadimplenciaFaixaAtraso: 043's GeradorRelatorioInadimplenciaFaixaAtraso over the current company's contracts of the
 	/// development (and phase) chosen, late days by the registered bands (FaixasAtrasoCarteira); view S synthetic, D/C analytic.
+	/// Its Prepare asks the current development of the company's portfolio configuration (ObterEmpreendimentoCorrente2802).
 	/// </summary>
-	public class RptInadimplenciaFaixaAtrasoSv : BrabevexControlSv, IBrabevexProcessSv
+	public class RptInadimplenciaFaixaAtrasoSv : BrabevexDataEntrySv, IBrabevexProcessSv
 	{
 		public const string LAYOUT = "RptInadimplenciaFaixaAtraso.rpt";
 
 		public RptInadimplenciaFaixaAtrasoSv(BrabevexPersistenceBroker brabevexPb) : base(brabevexPb) { }
+
+		public override DataSet ProcessOperation(string methodName, DataSet parameters)
+		{
+			if (methodName != "ObterEmpreendimentoCorrente2802")
+				return base.ProcessOperation(methodName, parameters);
+			using (RptRelatorioVendasUnidadesSv vendas = new RptRelatorioVendasUnidadesSv(brabevexPb))
+				return BrabevexRemoteMethod.MountReturnedSet(vendas.EmpreendimentoCorrente(), brabevexThread);
+		}
 
 		public DataSet Process(DataSet filterSet, string[] activationArs, ref string layoutName)
 		{

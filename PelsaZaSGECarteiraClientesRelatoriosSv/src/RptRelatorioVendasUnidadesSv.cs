@@ -30,7 +30,7 @@ namespace PelsaZa.SGE.CarteiraClientes.RelatoriosSv
 			return BrabevexRemoteMethod.MountReturnedSet(EmpreendimentoCorrente(), brabevexThread);
 		}
 
-		/// <summary>The name (its key) of the development the current company's portfolio configuration names; "" when none.</summary>
+		/// <summary>The key (company.code, as the screens' development field takes it) of the development the current company's portfolio configuration names; "" when none.</summary>
 		public string EmpreendimentoCorrente()
 		{
 			Empresa empresa = new ControleEmpresa(brabevexPb).EmpresaCorrente;
@@ -39,7 +39,8 @@ namespace PelsaZa.SGE.CarteiraClientes.RelatoriosSv
 			ConfiguracoesCarteirasClientes configuracoes = new ConfiguracoesCarteirasClientes(brabevexPb);
 			configuracoes.FilterByEmpresaConfigurada(empresa);
 			configuracoes.LoadSet();
-			return configuracoes.HasObjects && configuracoes.CurrentObject.EmpreendimentoCorrente != null ? configuracoes.CurrentObject.EmpreendimentoCorrente.Nome : "";
+			Empreendimento corrente = configuracoes.HasObjects ? configuracoes.CurrentObject.EmpreendimentoCorrente : null;
+			return corrente != null ? corrente.EmpresaEmpreendedora.Codigo + "." + corrente.Codigo : "";
 		}
 
 		public DataSet Process(DataSet filterSet, string[] activationArs, ref string layoutName)

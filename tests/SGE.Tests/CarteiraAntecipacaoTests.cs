@@ -190,7 +190,7 @@ namespace SGE.Tests
 			Novo(new ConfiguracaoCarteiraClientes(pb), c => { c.EmpresaConfigurada = empresa; c.EmpreendimentoCorrente = empreendimento; });
 			DataSet ret = sv082.ProcessOperation("ObterEmpreendimentoCorrenteConfiguracao2544",
 				Brabevex.Flow.BrabevexRemoteMethod.MountParametersSet(new Brabevex.Collections.BrabevexHashTable(), pb.Thread));
-			Assert.Equal("Residencial A182", Convert.ToString(Brabevex.Flow.BrabevexRemoteMethod.GetReturnedValue(ret, pb.Thread)));
+			Assert.Equal(empresa.Codigo + "." + empreendimento.Codigo, Convert.ToString(Brabevex.Flow.BrabevexRemoteMethod.GetReturnedValue(ret, pb.Thread)));
 		}
 
 		[Fact]

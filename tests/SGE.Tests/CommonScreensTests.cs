@@ -640,6 +640,120 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>FrmConfiguracaoOfficeManager from its menu: its search asks its server whether the settings record is stored (ExisteParametro2243).</summary>
+		[Fact]
+		public void SelConfiguracaoOfficeManagerAsksItsServerWhetherTheSettingsExist()
+		{
+			ClientThread thread = Logado();
+			IFrmBrabevex opened = null;
+			object existe = null;
+			ResponderBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.OfficeManager.Fronteira", "FrmConfiguracaoOfficeManager"), ref opened, "", 757, thread); }, busca =>
+			{
+				try { existe = ((PelsaZa.OfficeManager.Fronteira.SelConfiguracaoOfficeManager)busca).ExisteParametro(); }
+				catch (Exception e) { existe = e.Message; }
+				busca.GetType().GetMethod("btnBrabevexClose_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
+			});
+			if (opened != null)
+				((Form)opened).Close();
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+				Assert.Equal(pb.ExecuteQuery("select 1 from configuracoesofficemanager limit 1").Rows.Count > 0, existe);
+		}
+
+		/// <summary>201 RptInadimplenciaFaixaAtraso and 082 RptRelatorioVendasUnidades from their menus take the development of the company's
+		/// portfolio configuration (ObterEmpreendimentoCorrente2802, ObterEmpreendimentoCorrenteConfiguracao2544).</summary>
+		[Theory]
+		[InlineData("RptInadimplenciaFaixaAtraso", 366)]
+		[InlineData("RptRelatorioVendasUnidades", 395)]
+		public void RelatorioDaCarteiraFromItsMenuSuggestsTheCurrentDevelopment(string classe, int menu)
+		{
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				PelsaZa.SGE.Entidade.Empresa empresa = new PelsaZa.SGE.Entidade.Empresa(pb);
+				empresa.CreateNew();
+				empresa.Codigo = "I" + Guid.NewGuid().ToString("N").Substring(0, 8);
+				empresa.Update(true);
+				PelsaZa.SGE.Entidade.Empreendimento empreendimento = new PelsaZa.SGE.Entidade.Empreendimento(pb);
+				empreendimento.CreateNew();
+				empreendimento.Codigo = "R201";
+				empreendimento.Nome = "Residencial 201";
+				empreendimento.EmpresaEmpreendedora = empresa;
+				empreendimento.Update(true);
+				PelsaZa.SGE.Entidade.ConfiguracaoCarteiraClientes configuracao = new PelsaZa.SGE.Entidade.ConfiguracaoCarteiraClientes(pb);
+				configuracao.CreateNew();
+				configuracao.EmpresaConfigurada = empresa;
+				configuracao.EmpreendimentoCorrente = empreendimento;
+				configuracao.Update(true);
+				try
+				{
+					ClientThread thread = Logado();
+					thread.Session.CustomValue["EmpresaCorrente"] = empresa.Codigo;
+					IFrmBrabevex opened = null;
+					Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.CarteiraClientes.Relatorios", classe), ref opened, "", menu, thread); });
+					Form tela = (Form)opened;
+					try
+					{
+						Assert.Equal(empresa.Codigo + ".R201", tela.Controls.Find("cpoEmpreendimento", true)[0].Text);
+					}
+					finally
+					{
+						tela.Close();
+					}
+				}
+				finally
+				{
+					pb.ExecuteNonQuery("delete from configuracoescarteirasclientes where autoid = " + configuracao.AutoId + "; delete from empreendimentos where autoid = " +
+						empreendimento.AutoId + "; delete from empresas where autoid = " + empresa.AutoId);
+				}
+			}
+		}
+
+		/// <summary>ActImprimirTicketPagamentoCarvao from its menu: a new instalment of its grid opens ParParcelaTicketPagamento, where a standard
+		/// note's code adds its text to the note (ObterObservacao1688).</summary>
+		[Fact]
+		public void ParParcelaTicketPagamentoAddsTheTextOfTheNoteTyped()
+		{
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				PelsaZa.SGE.Entidade.Observacao observacao = new PelsaZa.SGE.Entidade.Observacao(pb);
+				observacao.CreateNew();
+				observacao.Codigo = "O" + Guid.NewGuid().ToString("N").Substring(0, 4);
+				observacao.Texto = "Pagar no escritório";
+				observacao.Update(true);
+				try
+				{
+					ClientThread thread = Logado();
+					IFrmBrabevex opened = null;
+					Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "ActImprimirTicketPagamentoCarvao"), ref opened, "", 399, thread); });
+					Form acao = (Form)opened;
+					string informada = null;
+					try
+					{
+						acao.Show();
+						Responder(delegate { acao.GetType().GetMethod("dgParcelas_New_Click").Invoke(acao, new object[] { null, EventArgs.Empty }); }, parcela =>
+						{
+							if (parcela.GetType().Name != "ParParcelaTicketPagamento")
+								return false;
+							Control caixa = parcela.Controls.Find("cpoObservacao", true)[0];
+							caixa.Text = observacao.Codigo;
+							Responder(delegate { typeof(Control).GetMethod("OnValidating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(caixa, new object[] { new CancelEventArgs() }); });
+							informada = parcela.Controls.Find("cpoObservacaoInformada", true)[0].Text;
+							parcela.DialogResult = DialogResult.Cancel;
+							return true;
+						});
+					}
+					finally
+					{
+						acao.Close();
+					}
+					Assert.Equal("Pagar no escritório", informada);
+				}
+				finally
+				{
+					pb.ExecuteNonQuery("delete from observacoes where autoid = " + observacao.AutoId);
+				}
+			}
+		}
+
 		private static DataSet FiltroPorId(int id)
 		{
 			DataSet filters = BrabevexFilter.MountSet();
