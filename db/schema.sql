@@ -1555,6 +1555,7 @@ alter table itensnfeprodutoef add column if not exists aliquotapis numeric(18,6)
 alter table itensnfsprodutoef add column if not exists aliquotapis numeric(18,6), add column if not exists basecalculopis numeric(18,6), add column if not exists aliquotacofins numeric(18,6),
   add column if not exists basecalculocofins numeric(18,6), add column if not exists descontodespesa numeric(18,6), add column if not exists percentualicms numeric(18,6),
   add column if not exists situacaotributaria varchar(5), add column if not exists tipoitem varchar(2);
+alter table itensnfsprodutoef add column if not exists basecalculoissqn numeric(18,6), add column if not exists aliquotaissqn numeric(18,6), add column if not exists valorissqn numeric(18,6);
 alter table tiposoperacoesnf add column if not exists entradasaida varchar(1), add column if not exists situacaotributariaa integer, add column if not exists situacaotributariatabb integer,
   add column if not exists tipodocumentoef integer, add column if not exists tributacaodiferencaicms integer, add column if not exists tributacaoipitributado integer,
   add column if not exists tributacaoipinaotributado integer;
@@ -2325,7 +2326,7 @@ alter table empreendimentos add column if not exists percentualcomissaooutro2 nu
 alter table unidadesempreendimento add column if not exists valortabela numeric(18,6);
 alter table modelosrecebimentos add column if not exists percentualdescontoadm numeric(18,6);
 -- prod15 (session 5): FrmLoteProducao (126): the lot's fields and its three grids (PelsaZa.SGE.Entidade FaixaLote, FaixaFixaLote, TransporteLote)
-alter table lotesproducao add column if not exists codigoplc varchar(20), add column if not exists localarmazenagemlote integer,
+alter table lotesproducao add column if not exists codigoplc varchar(30), add column if not exists localarmazenagemlote integer,
   add column if not exists responsavelabertura integer, add column if not exists responsavelfechamento integer, add column if not exists lotegerencial boolean,
   add column if not exists pesomaximo numeric(18,6), add column if not exists pesolote numeric(18,6), add column if not exists pesoexpedido numeric(18,6),
   add column if not exists pesotransferidolotes numeric(18,6), add column if not exists pesosucata numeric(18,6), add column if not exists pesoemprestimo numeric(18,6),

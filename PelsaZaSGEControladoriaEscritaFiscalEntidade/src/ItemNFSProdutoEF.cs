@@ -42,6 +42,9 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade
 		public const string PercentualICMS_Name = "PercentualICMS";
 		public const string SituacaoTributaria_Name = "SituacaoTributaria";
 		public const string TipoItem_Name = "TipoItem";
+		public const string BaseCalculoISSQN_Name = "BaseCalculoISSQN";
+		public const string AliquotaISSQN_Name = "AliquotaISSQN";
+		public const string ValorISSQN_Name = "ValorISSQN";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ItensNFSProdutoEF");
 
@@ -83,5 +86,8 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade
 		public decimal PercentualICMS { get { return GetDecimal(PercentualICMS_Name); } set { SetSProperty(PercentualICMS_Name, value); } }
 		public string SituacaoTributaria { get { return GetString(SituacaoTributaria_Name); } set { SetSProperty(SituacaoTributaria_Name, value); } }
 		public string TipoItem { get { return GetString(TipoItem_Name); } set { SetSProperty(TipoItem_Name, value); } }
+		public decimal BaseCalculoISSQN { get { return GetDecimal(BaseCalculoISSQN_Name); } set { SetSProperty(BaseCalculoISSQN_Name, value); } }
+		public decimal AliquotaISSQN { get { return GetDecimal(AliquotaISSQN_Name); } set { SetSProperty(AliquotaISSQN_Name, value); } }
+		public decimal ValorISSQN { get { return GetDecimal(ValorISSQN_Name); } set { SetSProperty(ValorISSQN_Name, value); } }
 	}
 }

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using Brabevex.Server.Boundary;
 using Brabevex.Server.Context;
 using Brabevex.Server.Persistence;
 using Brabevex.Server.Persistence.Sql;
@@ -78,6 +80,63 @@ namespace SGE.Tests
 			Assert.True(item.Ativo);
 			Assert.Equal(new DateTime(2024, 5, 17), item.Data);
 			Assert.Equal("G1", item.Grupo.Nome);
+		}
+
+		/// <summary>A new row of the entity saved through the screen's server (menu row frm) as its Gravar sends it; the row as stored.</summary>
+		private DataRow GravarPelaTela(string tabela, string entidade, string ns, string tela, int menu, Dictionary<string, object> valores)
+		{
+			DataSet session = new DataSet();
+			session.Tables.Add("SessionInfo").Columns.AddRange(new DataColumn[] { new DataColumn("Id"), new DataColumn("UserId"), new DataColumn("UserPassword"), new DataColumn("UserCulture"), new DataColumn("Sufix") });
+			session.Tables[0].Rows.Add("t", "admin", "admin", "pt-BR", "");
+			string[] provider = new string[] { "", tela, ns, tela, "", "frm:" + menu, "" };
+			using (BrabevexBoundaryBroker boundary = new BrabevexBoundaryBroker(session))
+			{
+				string objeto = entidade.Substring(entidade.LastIndexOf('.') + 1);
+				DataSet tree = boundary.MountObjectTree(new string[] { objeto, "0", entidade }, provider, null);
+				tree.Tables.Remove("CustomValue");
+				DataRow row = tree.Tables[objeto].NewRow();
+				foreach (KeyValuePair<string, object> valor in valores)
+					row[valor.Key] = valor.Value;
+				tree.Tables[objeto].Rows.Add(row);
+				if (!tree.Tables[objeto].Columns.Contains("BrabevexObj_Ev"))
+					tree.Tables[objeto].Columns.Add("BrabevexObj_Ev", typeof(short));
+				row["BrabevexObj_Ev"] = (short)1;
+				DataSet ret = boundary.UpdateObjectTree(tree, new string[] { objeto, "0", objeto, "0" }, provider, "", null);
+				Assert.False(ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0, ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0 ? Convert.ToString(ret.Tables["Exception"].Rows[0]["Description"]) : "");
+				return pb.ExecuteQuery("select * from " + tabela + " where autoid = @p0", Convert.ToInt32(ret.Tables[objeto].Rows[0]["AutoId"])).Rows[0];
+			}
+		}
+
+		[Fact]
+		public void FrmItemNFSProdutoEFSavesTheIssqnFieldsItTakes()
+		{
+			DataRow item = null;
+			try
+			{
+				item = GravarPelaTela("ItensNFSProdutoEF", "PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade.ItemNFSProdutoEF", "PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira",
+					"FrmItemNFSProdutoEF", 2691, new Dictionary<string, object> { { "Descricao", "PT13 ISSQN" }, { "BaseCalculoISSQN", 200m }, { "AliquotaISSQN", 5m }, { "ValorISSQN", 10m } });
+				Assert.Equal(new object[] { 200m, 5m, 10m }, new object[] { item["basecalculoissqn"], item["aliquotaissqn"], item["valorissqn"] });
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from itensnfsprodutoef where descricao = 'PT13 ISSQN'");
+			}
+		}
+
+		[Fact]
+		public void FrmLoteProducaoSavesAPlcReferenceAsLongAsItsFieldTakes()
+		{
+			string plc = new string('7', 30);
+			try
+			{
+				DataRow lote = GravarPelaTela("LotesProducao", "PelsaZa.SGE.Entidade.LoteProducao", "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "FrmLoteProducao", 1166,
+					new Dictionary<string, object> { { "NumeroLote", new Random().Next(900000, 999999).ToString() }, { "CodigoPLC", plc }, { "ObservacaoLote", "PT13" } });
+				Assert.Equal(plc, lote["codigoplc"]);
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from lotesproducao where observacaolote = 'PT13'");
+			}
 		}
 
 		[Fact]
