@@ -40,11 +40,8 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 			{
 				if (idLote <= 0)
 					throw new ArgumentException("Informe o lote.");
-				corridas = brabevexPb.ExecuteQuery("select corrida as \"Corrida\", sum(qtd) as \"Quantidade\" from (select corridacorridalote as corrida," +
-					" quantidadesolicitada as qtd from corridaslotes where lotecorridalote = @p0 union all select corridapesagem, pesoliquido * 0.001 from pesagenscorrida" +
-					" where lotedestino = @p0 and corridapesagem is not null and not coalesce(cancelado, false) union all select corridacorridalote, -quantidadesolicitada from corridaslotes" +
-					" where lotecorridalote is distinct from @p0 and corridacorridalote in (select corridapesagem from pesagenscorrida where lotedestino = @p0 and not coalesce(cancelado, false)))" +
-					" q group by corrida having sum(qtd) > 0 order by 1", idLote);
+				corridas = brabevexPb.ExecuteQuery("select corrida as \"Corrida\", qtd as \"Quantidade\" from (" + FrmLoteProducaoSv.CORRIDAS_LOTE + ") q where qtd > 0 order by 1",
+					idLote);
 			}
 			corridas.TableName = "Corridas";
 			DataSet resultado = new DataSet("Resultado");

@@ -51,6 +51,13 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 			return retorno;
 		}
 
+		/// <summary>The corridas of lot @p0 with the tonnes left of each (corrida, qtd): what corridaslotes gave to it and its weighings (not
+		/// cancelled), less what the corridas weighed into it gave to other lots. Shared by the averages and 126's Estoque.</summary>
+		internal const string CORRIDAS_LOTE = "select corrida, sum(qtd) as qtd from (select corridacorridalote as corrida, quantidadesolicitada as qtd from corridaslotes" +
+			" where lotecorridalote = @p0 union all select corridapesagem, pesoliquido * 0.001 from pesagenscorrida where lotedestino = @p0 and corridapesagem is not null" +
+			" and not coalesce(cancelado, false) union all select corridacorridalote, -quantidadesolicitada from corridaslotes where lotecorridalote is distinct from @p0" +
+			" and corridacorridalote in (select corridapesagem from pesagenscorrida where lotedestino = @p0 and not coalesce(cancelado, false))) c group by corrida";
+
 		/// <summary>The lot's averages grid (faixaslote) computed anew: per element, the average of the latest valid analysis of each corrida in
 		/// the lot (corridaslotes and weighings with this destination, not cancelled, less what those weighed into it gave to other lots) weighted
 		/// by what is left of it, and the lowest and highest value found; only the elements of the lot's fixed ranges, else of its material's
@@ -59,10 +66,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 		{
 			pb.ExecuteNonQuery("delete from faixaslote where lotefaixa = @p0;" +
 				"insert into faixaslote (lotefaixa, elementoquimicofaixalote, mediaelemento, minimolote, maximolote)" +
-				" with q as (select corrida, sum(qtd) as qtd from (select corridacorridalote as corrida, quantidadesolicitada as qtd from corridaslotes where lotecorridalote = @p0" +
-				"  union all select corridapesagem, pesoliquido * 0.001 from pesagenscorrida where lotedestino = @p0 and corridapesagem is not null and not coalesce(cancelado, false)" +
-				"  union all select corridacorridalote, -quantidadesolicitada from corridaslotes where lotecorridalote is distinct from @p0 and corridacorridalote in" +
-				"  (select corridapesagem from pesagenscorrida where lotedestino = @p0 and not coalesce(cancelado, false))) c group by corrida)," +
+				" with q as (" + CORRIDAS_LOTE + ")," +
 				" a as (select distinct on (corridaanalise) autoid, corridaanalise from analisesquimicas where corridaanalise in (select corrida from q)" +
 				"  order by corridaanalise, data desc nulls last, autoid desc)," +
 				" f as (select elementoquimico as e from faixasfixaslote where lotefaixafixa = @p0 union select elementofaixalote from faixasmaterial" +
