@@ -186,7 +186,7 @@ public class RptRelatorioApuracaoCustos : FrmBrabevexReport, IFrmBrabevexReport
 		componOs.ClientProviders[1] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexNatural", "V,9", "");
 		componOs.ServerProvider = new BrabevexProviderInfo("", "e-CtrlManutencao", "PelsaZa.ZALRETIA.Oficina.CtrlManutencao.Entidade", "OrdemServicoManutencao", "", "");
 		// The last argument is the caption for the search, and it matches the field label text.
-		componOs.SearchProvider = new BrabevexProviderInfo("", "FrmOrdemServicoManutencao", "PelsaZa.ZALRETIA.Oficina.CtrlManutencao.Fronteira", "SelOrdemServicoManutencao", "", "OS");
+		componOs.SearchProvider = new BrabevexProviderInfo("", "FrmOrdemServicoManutencao", "PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira", "SelOrdemServicoManutencao", "", "OS");
 		// componTipoAplicacao  
 		componTipoAplicacao = new BrabevexUserObject();
 		componTipoAplicacao.Name = "TipoAplicacao" ;
@@ -201,7 +201,7 @@ public class RptRelatorioApuracaoCustos : FrmBrabevexReport, IFrmBrabevexReport
 		componTipoAplicacao.Required = false ; 
 		componTipoAplicacao.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexAlphaNum", "v,5", "");
 		componTipoAplicacao.ServerProvider = new BrabevexProviderInfo("", "e-CtrlManutencao", "PelsaZa.ZALRETIA.Oficina.CtrlManutencao.Entidade", "TipoAplicacao", "", "");
-		componTipoAplicacao.SearchProvider = new BrabevexProviderInfo("", "FrmTipoAplicacao", "PelsaZa.ZALRETIA.Oficina.CtrlManutencao.Fronteira", "SelTipoAplicacao", "", "Tipo Aplicacao");
+		componTipoAplicacao.SearchProvider = new BrabevexProviderInfo("", "FrmTipoAplicacao", "PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira", "SelTipoAplicacao", "", "Tipo Aplicacao");
 		// componAplicacaoPatrimonial  
 		componAplicacaoPatrimonial = new BrabevexUserObject();
 		componAplicacaoPatrimonial.Name = "AplicacaoPatrimonial" ;
@@ -217,7 +217,7 @@ public class RptRelatorioApuracaoCustos : FrmBrabevexReport, IFrmBrabevexReport
 		componAplicacaoPatrimonial.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,10", "");
 		componAplicacaoPatrimonial.ClientProviders[1] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,10", "");
 		componAplicacaoPatrimonial.ServerProvider = new BrabevexProviderInfo("", "e-CtrlManutencao", "PelsaZa.ZALRETIA.Oficina.CtrlManutencao.Entidade", "AplicacaoPatrimonial", "", "");
-		componAplicacaoPatrimonial.SearchProvider = new BrabevexProviderInfo("", "FrmAplicacaoPatrimonial", "PelsaZa.ZALRETIA.Oficina.CtrlManutencao.Fronteira", "SelAplicacaoPatrimonial", "", "Aplicação Patrimonial");
+		componAplicacaoPatrimonial.SearchProvider = new BrabevexProviderInfo("", "FrmAplicacaoPatrimonial", "PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira", "SelAplicacaoPatrimonial", "", "Aplicação Patrimonial");
 		// componMaterial  
 		componMaterial = new BrabevexUserObject();
 		componMaterial.Name = "Material" ;
@@ -231,10 +231,10 @@ public class RptRelatorioApuracaoCustos : FrmBrabevexReport, IFrmBrabevexReport
 		componMaterial.PFControl = this.lblMaterialPF ;
 		componMaterial.Required = false ; 
 		componMaterial.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,8", "");
-		componMaterial.ServerProvider = new BrabevexProviderInfo("", "e-ZALRETIA", "PelsaZa.ZALRETIA.Entidade", "Material", "", "");
+		componMaterial.ServerProvider = new BrabevexProviderInfo("", "e-ZALRETIA", "PelsaZa.SGE.Entidade", "Material", "", "");
 		// The search caption is "Consumo", which matches lblMaterial's text, not the component
 		// name.
-		componMaterial.SearchProvider = new BrabevexProviderInfo("", "FrmMaterial", "PelsaZa.ZALRETIA.Suprimentos.ControleMateriais.Fronteira", "SelMaterial", "", "Consumo");
+		componMaterial.SearchProvider = new BrabevexProviderInfo("", "FrmMaterial", "PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira", "SelMaterial", "", "Consumo");
 		// componCredor  
 		componCredor = new BrabevexUserObject();
 		componCredor.Name = "Credor" ;
@@ -249,8 +249,8 @@ public class RptRelatorioApuracaoCustos : FrmBrabevexReport, IFrmBrabevexReport
 		componCredor.Required = false ; 
 		componCredor.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,10", "");
 		componCredor.ClientProviders[1] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexNatural", "v,6", "");
-		componCredor.ServerProvider = new BrabevexProviderInfo("", "e-ZALRETIA", "PelsaZa.ZALRETIA.Entidade", "Credor", "", "");
-		componCredor.SearchProvider = new BrabevexProviderInfo("", "FrmCredor", "PelsaZa.ZALRETIA.Fronteira", "SelCredor", "", "Credor (Serviço de Terceiros)");
+		componCredor.ServerProvider = new BrabevexProviderInfo("", "e-ZALRETIA", "PelsaZa.SGE.Entidade", "Credor", "", "");
+		componCredor.SearchProvider = new BrabevexProviderInfo("", "FrmCredor", "PelsaZa.SGE.Fronteira", "SelCredor", "", "Credor (Serviço de Terceiros)");
 		// componFuncionario  
 		componFuncionario = new BrabevexUserObject();
 		componFuncionario.Name = "Funcionario" ;
@@ -265,8 +265,8 @@ public class RptRelatorioApuracaoCustos : FrmBrabevexReport, IFrmBrabevexReport
 		componFuncionario.Required = false ; 
 		componFuncionario.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,10", "");
 		componFuncionario.ClientProviders[1] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,5", "");
-		componFuncionario.ServerProvider = new BrabevexProviderInfo("", "e-ZALRETIA", "PelsaZa.ZALRETIA.Entidade", "Funcionario", "", "");
-		componFuncionario.SearchProvider = new BrabevexProviderInfo("", "FrmFuncionario", "PelsaZa.ZALRETIA.Fronteira", "SelFuncionario", "", "Funcionário");
+		componFuncionario.ServerProvider = new BrabevexProviderInfo("", "e-ZALRETIA", "PelsaZa.SGE.Entidade", "Funcionario", "", "");
+		componFuncionario.SearchProvider = new BrabevexProviderInfo("", "FrmFuncionario", "PelsaZa.SGE.Fronteira", "SelFuncionario", "", "Funcionário");
 		// componTipoManutencao  
 		componTipoManutencao = new BrabevexUserObject();
 		componTipoManutencao.Name = "TipoManutencao" ;
@@ -281,7 +281,7 @@ public class RptRelatorioApuracaoCustos : FrmBrabevexReport, IFrmBrabevexReport
 		componTipoManutencao.Required = false ; 
 		componTipoManutencao.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,5", "");
 		componTipoManutencao.ServerProvider = new BrabevexProviderInfo("", "e-CtrlManutencao", "PelsaZa.ZALRETIA.Oficina.CtrlManutencao.Entidade", "TipoManutencao", "", "");
-		componTipoManutencao.SearchProvider = new BrabevexProviderInfo("", "FrmTipoManutencao", "PelsaZa.ZALRETIA.Oficina.CtrlManutencao.Fronteira", "SelTipoManutencao", "", "Tipo de Manutenção");
+		componTipoManutencao.SearchProvider = new BrabevexProviderInfo("", "FrmTipoManutencao", "PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira", "SelTipoManutencao", "", "Tipo de Manutenção");
 		// componTipoRelatorio  
 		componTipoRelatorio = new BrabevexAppObject();
 		componTipoRelatorio.Name = "TipoRelatorio" ;

@@ -90,7 +90,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira
 			componBrabevexFrm.Form = this;
 			componBrabevexFrm.DescLineCompons[0] = componPadrao;
 			componBrabevexFrm.PKCompons[0] = componAutoId;
-			componBrabevexFrm.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmHistoricoPadronizado", "PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira", "SelHistoricoPadronizado", "", "", "");
+			componBrabevexFrm.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmHistoricoPadronizado", "PelsaZa.SGE.Controladoria.Contabilidade.Fronteira", "SelHistoricoPadronizado", "", "", "");
 			componBrabevexFrm.SetComplInfo("0", FORM_VERSION, "Histórico Padronizado", "PelsaZa.SGE.Entidade.HistoricoPadronizado", false);
 			SetFormHandlers();
 		}

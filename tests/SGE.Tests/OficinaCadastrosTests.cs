@@ -7,7 +7,7 @@ using static SGE.Tests.RegistroTeste;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// The registers that FrmAplicacaoPatrimonial's (090), FrmOrdemServicoManutencao's (141), FrmContrato's (105) and FrmCheckInVeiculoConcessionaria's (098) lookup fields open and no part held: each one's search "new" opens it, it refuses
+	/// The registers that FrmAplicacaoPatrimonial's (090), FrmOrdemServicoManutencao's (141), FrmContrato's (105), FrmCheckInVeiculoConcessionaria's (098) and ActGerarDocumentosReceberContratos' (016) lookup fields open and no part held: each one's search "new" opens it, it refuses
 	/// its empty first field, saves what is typed and its search lists it. Needs the database of db/setup.sh.
 	/// </summary>
 	public class OficinaCadastrosTests
@@ -27,6 +27,8 @@ namespace SGE.Tests
 		[InlineData("PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira", "PlanoManutencao", "planosmanutencao", "Codigo=PL", "Descricao=Plano OC")]
 		[InlineData("PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira", "ProgramacaoManutencao", "programacoesmanutencao", "Codigo=PR", "Descricao=Programação OC")]
 		[InlineData("PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira", "PontoControle", "pontoscontrole", "Codigo=K", "Descricao=Horímetro OC")]
+		[InlineData("PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira", "ItemPlanoManutencao", "itensplanomanutencao", "Codigo=I", "Descricao=Troca de óleo OC")]
+		[InlineData("PelsaZa.SGE.Controladoria.Contabilidade.Fronteira", "HistoricoPadronizado", "historicospadronizados", "Codigo=H", "Padrao=Venda # OC")]
 		[InlineData("PelsaZa.SGE.Servicos.CtrlServicos.Fronteira", "TipoContrato", "tiposcontrato", "Codigo=TC", "Descricao=Contrato OC")]
 		[InlineData("PelsaZa.SGE.Servicos.CtrlServicos.Fronteira", "TipoEstabelecimento", "tiposestabelecimento", "Codigo=TE", "Descricao=Loja OC")]
 		[InlineData("PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira", "Fabricante", "fabricantes", "Nome=Fabricante OC")]
@@ -36,6 +38,108 @@ namespace SGE.Tests
 		{
 			digitados[0] += marca;
 			RegistroTeste.Verificar(ns, "Frm" + entidade, "Sel" + entidade, tabela, digitados);
+		}
+
+		/// <summary>
+		/// 219 from its menu row (484): each lookup field's button opens its search, a code typed in each is taken, and Visualizar lists
+		/// the order all the values filter.
+		/// </summary>
+		[Fact]
+		public void RelatorioApuracaoCustosOpensEachSearchAndFiltersByEachCodeTyped()
+		{
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+			Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", "/bin/true");
+			string c = "RA" + marca;
+			int credor = 30000 + int.Parse(marca);
+			string limpar = "delete from consumosordemservicomanutencao where ordemservico in (select autoid from ordensservicomanutencao where numero = @p0);" +
+				"delete from maosobrautilizadas where ordemservico in (select autoid from ordensservicomanutencao where numero = @p0); delete from ordensservicomanutencao where numero = @p0;" +
+				"delete from aplicacoespatrimoniais where codigo = @p0; delete from tiposaplicacao where codigo = @p0; delete from tiposmanutencao where codigo = @p0;" +
+				"delete from materiais where codigo = @p0; delete from funcionarios where codigo = @p0; delete from credores where codigo = @p1";
+			using (Brabevex.Server.Persistence.BrabevexPersistenceBroker pb = new Brabevex.Server.Persistence.BrabevexPersistenceBroker(
+				Brabevex.Server.Boundary.BrabevexBoundaryBroker.MountThread(null)))
+			{
+				pb.ExecuteNonQuery(limpar, c, credor);
+				pb.ExecuteNonQuery("insert into tiposaplicacao (codigo, descricao) values (@p0, 'Veículo RA'); insert into tiposmanutencao (codigo, descricao) values (@p0, 'Preventiva RA');" +
+					"insert into aplicacoespatrimoniais (codigo, descricao, tipoaplicacao) select @p0, 'Caminhão RA', autoid from tiposaplicacao where codigo = @p0;" +
+					"insert into materiais (codigo, descricao) values (@p0, 'Filtro RA'); insert into funcionarios (codigo, nome) values (@p0, 'Mecânico RA'); insert into credores (codigo) values (@p1);" +
+					"insert into ordensservicomanutencao (numero, dataprevista, situacaoos, aplicacao, tipomanutencaoos, credoros) select @p0, '2043-05-10'," +
+					" (select autoid from situacoesosmanutencao where situacao = 'E'), (select autoid from aplicacoespatrimoniais where codigo = @p0)," +
+					" (select autoid from tiposmanutencao where codigo = @p0), (select autoid from credores where codigo = @p1);" +
+					"insert into maosobrautilizadas (ordemservico, funcionariomaoobra, horastrabalhadas, valortotal) select o.autoid, f.autoid, 1, 50 from ordensservicomanutencao o, funcionarios f" +
+					" where o.numero = @p0 and f.codigo = @p0; insert into consumosordemservicomanutencao (ordemservico, material, quantidade) select o.autoid, m.autoid, 2" +
+					" from ordensservicomanutencao o, materiais m where o.numero = @p0 and m.codigo = @p0", c, credor);
+				Brabevex.Client.Context.BrabevexThreadContext thread = Logado();
+				Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
+				Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", "PelsaZa.ZALRETIA.Oficina.CtrlManutencao.Relatorio",
+					"RptRelatorioApuracaoCustos"), ref aberta, "", 484, thread);
+				var tela = Assert.IsType<PelsaZa.ZALRETIA.Oficina.CtrlManutencao.Relatorio.RptRelatorioApuracaoCustos>(aberta);
+				string pasta = pb.Thread.Session.Application.FullOnlineRptExpPath, pagina = "";
+				List<string> buscas = new List<string>(), mensagens = new List<string>();
+				try
+				{
+					tela.Show();
+					foreach (string campo in new string[] { "Os", "TipoAplicacao", "AplicacaoPatrimonial", "Material", "Credor", "Funcionario", "TipoManutencao" })
+						mensagens.AddRange(RegistroTeste.Responder(delegate { ((Button)tela.Controls.Find("btn" + campo, true)[0]).PerformClick(); }, busca =>
+						{
+							if (!(busca is Brabevex.Client.Presentation.Forms.IFrmBrabevexSearch))
+								return false;
+							buscas.Add(busca.GetType().FullName);
+							busca.GetType().GetMethod("btnBrabevexClose_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
+							return true;
+						}));
+					Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens) + " " + thread.Exception.FullDescription);
+					Assert.Equal(new string[] { "PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira.SelOrdemServicoManutencao", "PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira.SelTipoAplicacao",
+						"PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira.SelAplicacaoPatrimonial", "PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira.SelMaterial",
+						"PelsaZa.SGE.Fronteira.SelCredor", "PelsaZa.SGE.Fronteira.SelFuncionario", "PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira.SelTipoManutencao" }, buscas);
+					foreach (string digitado in new string[] { "DataInicial=01/05/2043", "DataFinal=31/05/2043", "Os=" + c, "TipoAplicacao=" + c, "AplicacaoPatrimonial=" + c,
+						"Material=" + c, "Credor=" + credor, "Funcionario=" + c, "TipoManutencao=" + c })
+						Digitar(tela, digitado);
+					DateTime antes = DateTime.Now.AddSeconds(-1);
+					mensagens = RegistroTeste.Responder(delegate { tela.FormCompon.Visualize_Click(null, null); });
+					foreach (string f in System.IO.Directory.GetFiles(pasta, "RptRelatorioApuracaoCustos_*.html"))
+						if (System.IO.File.GetLastWriteTime(f) >= antes)
+							pagina = System.IO.File.ReadAllText(f);
+					Assert.True(pagina.Contains(c), string.Join(" | ", mensagens) + " " + thread.Exception.FullDescription);
+				}
+				finally
+				{
+					tela.Dispose();
+					pb.ExecuteNonQuery(limpar, c, credor);
+				}
+			}
+		}
+
+		/// <summary>090 from its menu row (1339): a new asset's Número de Patrimônio takes an asset of the patrimony register (typed by its number) and shows its description.</summary>
+		[Fact]
+		public void AnAssetsPatrimonyNumberTakesABemPatrimonial()
+		{
+			using (Brabevex.Server.Persistence.BrabevexPersistenceBroker pb = new Brabevex.Server.Persistence.BrabevexPersistenceBroker(
+				Brabevex.Server.Boundary.BrabevexBoundaryBroker.MountThread(null)))
+			{
+				int bem = Convert.ToInt32(pb.ExecuteQuery("insert into benspatrimoniais (codigobem, descricao) values (@p0, 'Trator OC') returning autoid", "PAT-OC" + marca).Rows[0][0]);
+				Brabevex.Client.Context.BrabevexThreadContext thread = Logado();
+				Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
+				RegistroTeste.Responder(delegate { Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE",
+					"PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira", "FrmAplicacaoPatrimonial"), ref aberta, "", 1339, thread); }, busca =>
+				{
+					if (!(busca is Brabevex.Client.Presentation.Forms.IFrmBrabevexSearch))
+						return false;
+					busca.GetType().GetMethod("dgBrabevexObjs_New_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
+					return true;
+				});
+				Form tela = Assert.IsAssignableFrom<Form>(aberta);
+				try
+				{
+					tela.Show();
+					RegistroTeste.Digitar(tela, "NumeroPatrimonio=" + bem);
+					Assert.Equal("Trator OC", tela.Controls.Find("lblNumeroPatrimonioPF", true)[0].Text);
+				}
+				finally
+				{
+					tela.Dispose();
+					pb.ExecuteNonQuery("delete from benspatrimoniais where autoid = @p0", bem);
+				}
+			}
 		}
 
 		/// <summary>A parking space is saved with its company (part of its key).</summary>

@@ -145,7 +145,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
 			componNumeroPatrimonio.ClientProviders[0]                             = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,10", "");
 			componNumeroPatrimonio.ClientProviders[1]                             = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexInteger", "v,6", "");
 			componNumeroPatrimonio.ClientProviders[2]                             = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexInteger", "v,3", "");
-			componNumeroPatrimonio.ServerProvider                                 = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "BemPatrimonial", "", "");
+			componNumeroPatrimonio.ServerProvider                                 = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Controladoria.Patrimonio.Entidade", "BemPatrimonial", "", "");
 			componNumeroPatrimonio.SearchProvider                                 = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmBemPatrimonial", "PelsaZa.SGE.Controladoria.Patrimonio.Fronteira", "SelBemPatrimonial", "", "frm:1623", "Número de Patrimônio");
 			componNumeroPatrimonio.ExpandProvider                                 = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmBemPatrimonial", "PelsaZa.SGE.Controladoria.Patrimonio.Fronteira", "FrmBemPatrimonial", "", "frm:1623", "Número de Patrimônio");
 
