@@ -2505,3 +2505,6 @@ alter table ticketspas add column if not exists pesobruto integer, add column if
 alter table ticketspas add column if not exists motivocancelamento varchar(200), add column if not exists usuariocancelamento integer;
 -- prod15c (session 9): a recipient is its company's (145/146 type it "<company>.<code>"; FrmRecipiente fills the current company)
 alter table recipientes add column if not exists empresarecipiente integer;
+-- cart12 (session 14): the service of a contracted-service row (147's Serviços Contratados grid, column Serviço/Taxa: PelsaZa.SGE.Entidade.ServicoCarteiraClientes)
+create table if not exists servicoscarteiraclientes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(6), descricao varchar(60));
+alter table contratacoesservicoscarteira add column if not exists servicocontratado integer;

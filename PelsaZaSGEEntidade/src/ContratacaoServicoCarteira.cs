@@ -10,6 +10,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Contrato_Name = "Contrato";
 		public const string DataPedido_Name = "DataPedido";
 		public const string Sequencial_Name = "Sequencial";
+		public const string ServicoContratado_Name = "ServicoContratado";
 		public const string Valor_Name = "Valor";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ContratacoesServicosCarteira");
@@ -21,6 +22,7 @@ namespace PelsaZa.SGE.Entidade
 		public PropostaVendaUnidade Contrato { get { return GetObject<PropostaVendaUnidade>(Contrato_Name); } set { SetObject(Contrato_Name, value); } }
 		public DateTime DataPedido { get { return GetDate(DataPedido_Name); } set { SetSProperty(DataPedido_Name, value); } }
 		public int Sequencial { get { return GetInt(Sequencial_Name); } set { SetSProperty(Sequencial_Name, value); } }
+		public ServicoCarteiraClientes ServicoContratado { get { return GetObject<ServicoCarteiraClientes>(ServicoContratado_Name); } set { SetObject(ServicoContratado_Name, value); } }
 		public decimal Valor { get { return GetDecimal(Valor_Name); } set { SetSProperty(Valor_Name, value); } }
 	}
 }

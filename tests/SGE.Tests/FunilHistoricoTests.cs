@@ -542,6 +542,32 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>147 from its menu row lists a contract's contracted services by the service's name (Serviço/Taxa): the column had no entity, and
+		/// loading such a proposal showed "Column 'ServicoContratado' does not belong to table ContratacaoServicoCarteira".</summary>
+		[Fact]
+		public void ThePropostaScreenListsTheContractsServicesByName()
+		{
+			int proposta = Id("insert into propostasvendasunidades (numero, numerovendarm) values (991147, 'FHT-RM') returning autoid");
+			pb.ExecuteNonQuery("insert into servicoscarteiraclientes (codigo, descricao) values ('FHT1', 'FHT Taxa de cessão');" +
+				"insert into contratacoesservicoscarteira (contrato, servicocontratado, datapedido, sequencial, valor) select @p0, autoid, '2031-02-03', 1, 150 from servicoscarteiraclientes where codigo = 'FHT1'", proposta);
+			try
+			{
+				Form tela = AbrirNaBusca(Logado(), "PelsaZa.SGE.CarteiraClientes.Fronteira", "FrmPropostaVendaUnidade", 758, "Numero=991147");
+				try
+				{
+					Assert.Contains("FHT Taxa de cessão", Textos(Campo(tela, "dgServicosContratados")));
+				}
+				finally
+				{
+					tela.Close();
+				}
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from contratacoesservicoscarteira where contrato = @p0; delete from servicoscarteiraclientes where codigo = 'FHT1'", proposta);
+			}
+		}
+
 		private static Control Campo(object frm, string nome)
 		{
 			return (Control)frm.GetType().GetField(nome, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(frm);
