@@ -13,9 +13,10 @@ using PelsaZa.SGE.Entidade;
 namespace PelsaZa.SGE.Financeiro.Bancos.RelatorioSv
 {
 	/// <summary>
-	/// Server side of RptListagemDocumentos: the current company's bank documents matching the typed filters (number, value, document,
-	/// launch and date ranges, situation, nature of the type, reconciliation, operation, the grids' cash accounts and types), ordered by
-	/// document date (1), launch date (2) or number (3); credits positive and debits negative unless ValorAbsoluto. Table "Result".
+	/// Server side of RptListagemDocumentos: the bank documents of the companies of the consolidation chosen (all without a current
+	/// company) matching the typed filters (number, value, document,
+	/// launch, cheque due and date ranges, situation, nature of the type, reconciliation, operation, the grids' cash accounts and types), ordered
+	/// by document date (1), launch date (2), number (3) or cheque due date (4); credits positive and debits negative unless ValorAbsoluto. Table "Result".
 	/// </summary>
 	public class RptListagemDocumentosSv : BrabevexControlSv, IBrabevexProcessSv
 	{
@@ -27,26 +28,35 @@ namespace PelsaZa.SGE.Financeiro.Bancos.RelatorioSv
 		public DataSet Process(DataSet filterSet, string[] activationArs, ref string layoutName)
 		{
 			Hashtable pars = BrabevexFilter.GetFieldsValues(filterSet);
-			Empresa empresa = new ControleEmpresa(brabevexPb).EmpresaCorrente;
+			List<string> empresas = new List<string>();
+			if (new ControleEmpresa(brabevexPb).EmpresaCorrente != null)
+			{
+				Empresas escopo = new ControleEmpresa(brabevexPb).ObterFiltroEmpresaComTratamentoConsolidacao(Texto(pars["Consolidacao"]));
+				escopo.LoadSet();
+				foreach (Empresa empresa in escopo)
+					empresas.Add(empresa.Codigo);
+			}
 			layoutName = LAYOUT;
-			return Gerar(pars, IdsDaGrade(filterSet, "ContaCaixa"), IdsDaGrade(filterSet, "TipoDocumento"), empresa == null ? "" : empresa.Codigo);
+			return Gerar(pars, IdsDaGrade(filterSet, "ContaCaixa"), IdsDaGrade(filterSet, "TipoDocumento"), empresas);
 		}
 
-		public DataSet Gerar(Hashtable pars, List<int> contas, List<int> tipos, string empresa)
+		public DataSet Gerar(Hashtable pars, List<int> contas, List<int> tipos, List<string> empresas)
 		{
 			StringBuilder sql = new StringBuilder("select c.codigo as contacaixa, c.descricao as descricaoconta, d.numero, d.data, d.datalancamento, " +
 				"t.codigo as tipo, d.historico, d.operacao, d.situacao, d.dataconciliacao, n.descricao as natureza, " +
 				"case " + MOVIMENTO + " when 'D' then -d.valor else d.valor end as valor " +
 				"from documentosbancos d left join tiposdocumentobancario t on t.autoid = d.tipo left join contascaixas c on c.autoid = d.contacaixadocumento " +
-				"left join naturezas n on n.autoid = t.naturezatipodocumento where (@p0 = '' or d.filtroempresa = @p0)");
+				"left join naturezas n on n.autoid = t.naturezatipodocumento where (cardinality(@p0) = 0 or d.filtroempresa = any(@p0))");
 			List<object> valores = new List<object>();
-			valores.Add(empresa);
+			valores.Add(empresas.ToArray());
 			Filtro(sql, valores, "d.numero = @p", Texto(pars["Numero"]));
 			Filtro(sql, valores, "d.valor = @p", pars["ValorDocumento"]);
 			Filtro(sql, valores, "d.data >= @p", Data(pars["DataInicial"]));
 			Filtro(sql, valores, "d.data < @p", Data(pars["DataFinal"]) == null ? null : (object)((DateTime)Data(pars["DataFinal"])).AddDays(1));
 			Filtro(sql, valores, "d.datalancamento >= @p", Data(pars["DataInicialLancamento"]));
 			Filtro(sql, valores, "d.datalancamento < @p", Data(pars["DataFinalLancamento"]) == null ? null : (object)((DateTime)Data(pars["DataFinalLancamento"])).AddDays(1));
+			Filtro(sql, valores, "d.datavencimentocheque >= @p", Data(pars["DataInicialVctoCheque"]));
+			Filtro(sql, valores, "d.datavencimentocheque < @p", Data(pars["DataFinalVctoCheque"]) == null ? null : (object)((DateTime)Data(pars["DataFinalVctoCheque"])).AddDays(1));
 			string situacao = Texto(pars["Situacao"]);
 			if (situacao == "C")
 				sql.Append(" and d.situacao = 'C'");
@@ -62,7 +72,8 @@ namespace PelsaZa.SGE.Financeiro.Bancos.RelatorioSv
 			Filtro(sql, valores, "d.contacaixadocumento = any(@p)", contas.Count == 0 ? null : contas.ToArray());
 			Filtro(sql, valores, "d.tipo = any(@p)", tipos.Count == 0 ? null : tipos.ToArray());
 			string ordem = Texto(pars["OpcaoOrdenacao"]);
-			sql.Append(ordem == "2" ? " order by d.datalancamento, d.autoid" : ordem == "3" ? " order by d.numero, d.autoid" : " order by d.data, d.autoid");
+			sql.Append(ordem == "2" ? " order by d.datalancamento, d.autoid" : ordem == "3" ? " order by d.numero, d.autoid" :
+				ordem == "4" ? " order by d.datavencimentocheque, d.autoid" : " order by d.data, d.autoid");
 			DataTable tabela = brabevexPb.ExecuteQuery(sql.ToString(), valores.ToArray());
 			tabela.TableName = "Result";
 			if (pars["ValorAbsoluto"] != null && pars["ValorAbsoluto"] != DBNull.Value && Convert.ToBoolean(pars["ValorAbsoluto"]))

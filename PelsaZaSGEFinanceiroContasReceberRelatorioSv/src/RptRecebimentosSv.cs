@@ -15,7 +15,8 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.RelatorioSv
 	/// <summary>
 	/// Server side shared by the "Recebimentos por ..." reports: the documents received in the period (048
 	/// ControleRelatorio.RelatorioDocumentosRecebidos) for each item of the screen's selection grid (all when it is empty),
-	/// narrowed by the client, nature, receiving/commercial agent, result centre and document type typed. Table "Result".
+	/// narrowed by the client, nature, receiving/commercial agent, result centre and document type typed; with "Exclui" (215's
+	/// ATipoIncluir), those of every item but the chosen ones. Table "Result".
 	/// </summary>
 	public abstract class RptRecebimentosSv : BrabevexControlSv, IBrabevexProcessSv
 	{
@@ -44,7 +45,20 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.RelatorioSv
 				}
 			if (itens.Count == 0 && Id(pars[CampoFiltro]) > 0)
 				itens.Add(Id(pars[CampoFiltro]));
-			return Gerar(Data(pars["DataInicial"]), Data(pars["DataFinal"]), itens, pars);
+			DataSet resultado = Gerar(Data(pars["DataInicial"]), Data(pars["DataFinal"]), itens, pars);
+			if (Convert.ToString(pars["ATipoIncluir"]) != "E" || itens.Count == 0)
+				return resultado;
+			// "Exclui": every receipt of the period but those of the items chosen
+			DataSet todos = Gerar(Data(pars["DataInicial"]), Data(pars["DataFinal"]), new List<int>(), pars);
+			foreach (DataRow linha in todos.Tables[0].Select())
+				foreach (DataRow excluida in resultado.Tables[0].Rows)
+					if (Array.TrueForAll(new string[] { "AutoId", "IdDocBaixa", "DTRecebimento", "CentroResultado" }, c => Equals(linha[c], excluida[c])))
+					{
+						linha.Delete();
+						break;
+					}
+			todos.AcceptChanges();
+			return todos;
 		}
 
 		public DataSet Gerar(DateTime dataInicial, DateTime dataFinal, List<int> itens, IDictionary pars)

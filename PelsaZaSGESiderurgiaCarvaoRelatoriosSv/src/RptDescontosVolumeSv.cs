@@ -29,7 +29,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.RelatoriosSv
 			public string DataBase = "S", Visao = "G", Agrupamento = "F";
 			public DateTime Inicio, Fim;
 			public int Classe, UF, Municipio, Fornecedor, Veiculo, Responsavel, ProprioTerceiros;
-			public bool SomenteImpuros, BalanceiroEntrada, BalanceiroSaida, Metreiro, Caixoteiro;
+			public bool SomenteImpuros, BalanceiroEntrada, BalanceiroSaida, Metreiro, Caixoteiro, Faturista, Liberador;
 		}
 
 		public DataSet Process(DataSet filterSet, string[] activationArs, ref string layoutName)
@@ -53,6 +53,8 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.RelatoriosSv
 			f.BalanceiroSaida = RptContribuicaoSocialSv.Marcado(p["ConsiderarBalanceiroSaida"]);
 			f.Metreiro = RptContribuicaoSocialSv.Marcado(p["ConsiderarMetreiro"]);
 			f.Caixoteiro = RptContribuicaoSocialSv.Marcado(p["ConsiderarCaixoteiro"]);
+			f.Faturista = RptContribuicaoSocialSv.Marcado(p["ConsiderarFaturista"]);
+			f.Liberador = RptContribuicaoSocialSv.Marcado(p["ConsiderarLiberador"]);
 			layoutName = LAYOUT;
 			DataSet resultado = new DataSet("RptDescontosVolume");
 			resultado.Tables.Add(Gerar(f));
@@ -81,6 +83,8 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.RelatoriosSv
 				if (f.BalanceiroSaida) papeis.Add("t.balanceirosaida = @p7");
 				if (f.Metreiro) papeis.Add("t.metreiro = @p7");
 				if (f.Caixoteiro) papeis.Add("t.caixoteiro = @p7");
+				if (f.Faturista) papeis.Add("t.faturista = @p7");
+				if (f.Liberador) papeis.Add("t.liberadoralarme = @p7");
 				if (papeis.Count == 0)
 					throw new ArgumentException("Indique em que papel o responsável envolvido deve ser considerado.");
 				onde.Append(" and (" + string.Join(" or ", (string[])papeis.ToArray(typeof(string))) + ")");
@@ -129,6 +133,8 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.RelatoriosSv
 			f.BalanceiroSaida = RptContribuicaoSocialSv.Marcado(p["considerarBalanceiroSaida"]);
 			f.Metreiro = RptContribuicaoSocialSv.Marcado(p["considerarMetreiro"]);
 			f.Caixoteiro = RptContribuicaoSocialSv.Marcado(p["considerarCaixoteiro"]);
+			f.Faturista = RptContribuicaoSocialSv.Marcado(p["considerarFaturista"]);
+			f.Liberador = RptContribuicaoSocialSv.Marcado(p["considerarLiberador"]);
 			return BrabevexRemoteMethod.MountReturnedSet(GerarCSV(f), brabevexThread);
 		}
 

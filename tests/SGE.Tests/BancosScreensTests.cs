@@ -348,12 +348,12 @@ namespace SGE.Tests
 					System.Collections.Hashtable pars = new System.Collections.Hashtable();
 					pars["Situacao"] = "E"; pars["DataInicial"] = new DateTime(2024, 5, 1); pars["DataFinal"] = new DateTime(2024, 5, 2);
 					DataTable result = new RptListagemDocumentosSv(tpb).Gerar(pars, new System.Collections.Generic.List<int>(new int[] { a.AutoId }),
-						new System.Collections.Generic.List<int>(), "").Tables["Result"];
+						new System.Collections.Generic.List<int>(), new System.Collections.Generic.List<string>()).Tables["Result"];
 					Assert.Single(result.Rows);
 					Assert.Equal("1", result.Rows[0]["numero"]);
 					Assert.Equal(-80m, Convert.ToDecimal(result.Rows[0]["valor"]));
 					pars["ValorAbsoluto"] = true; pars["Situacao"] = "";
-					result = new RptListagemDocumentosSv(tpb).Gerar(pars, new System.Collections.Generic.List<int>(), new System.Collections.Generic.List<int>(), "").Tables["Result"];
+					result = new RptListagemDocumentosSv(tpb).Gerar(pars, new System.Collections.Generic.List<int>(), new System.Collections.Generic.List<int>(), new System.Collections.Generic.List<string>()).Tables["Result"];
 					Assert.Equal(160m, result.Select("numero in ('1','2','3')").Sum(r => Convert.ToDecimal(r["valor"])));
 				}
 				finally
@@ -361,6 +361,41 @@ namespace SGE.Tests
 					tpb.CloseTransaction();
 					tpb.CloseConnection();
 				}
+			}
+		}
+
+		/// <summary>219 from its menu row: the cheque due-date range keeps the documents whose cheque falls due in it, in due-date order
+		/// when "Data de Vencimento do Cheque" is the order chosen, of the current company and of its branch when "Empresa Corrente e Filiais".</summary>
+		[Fact]
+		public void RptListagemDocumentosFromItsMenuKeepsTheChequesDueInTheRangeTyped()
+		{
+			pb.ExecuteNonQuery("insert into empresas (codigo) values (@p0); insert into empresas (codigo, empresapai) select @p0 || 'F', autoid from empresas where codigo = @p0; " +
+				"insert into documentosbancos (numero, data, datavencimentocheque, valor, filtroempresa) values ('H14A', '2046-05-01', '2046-05-25', 1, @p0 || 'F'), " +
+				"('H14B', '2046-05-02', '2046-05-20', 1, @p0), ('H14C', '2046-05-03', '2046-06-30', 1, @p0)", codigo);
+			Brabevex.Client.Context.BrabevexThreadContext thread = RegistroTeste.Logado();
+			thread.Session.CustomValue["EmpresaCorrente"] = codigo;
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+			Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", "/bin/true");
+			Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
+			Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.Bancos.Relatorio",
+				"RptListagemDocumentos"), ref aberta, "", 219, thread);
+			System.Windows.Forms.Form tela = (System.Windows.Forms.Form)aberta;
+			string pasta = pb.Thread.Session.Application.FullOnlineRptExpPath, pagina = "";
+			try {
+				foreach (string digitado in new string[] { "DataInicialVctoCheque=15/05/2046", "DataFinalVctoCheque=31/05/2046", "OpcaoOrdenacao=Data de Vencimento do Cheque",
+					"Consolidacao=Empresa Corrente e Filiais" })
+					RegistroTeste.Digitar(tela, digitado);
+				DateTime antes = DateTime.Now.AddSeconds(-1);
+				var mensagens = RegistroTeste.Responder(delegate { ((PelsaZa.SGE.Financeiro.Bancos.Relatorio.RptListagemDocumentos)tela).FormCompon.Visualize_Click(null, null); });
+				foreach (string f in System.IO.Directory.GetFiles(pasta, "RptListagemDocumentos_*.html"))
+					if (System.IO.File.GetLastWriteTime(f) >= antes)
+						pagina = System.IO.File.ReadAllText(f);
+				Assert.True(pagina.Contains("H14B") && pagina.IndexOf("H14B") < pagina.IndexOf("H14A"), string.Join(" | ", mensagens));
+				Assert.DoesNotContain("H14C", pagina);
+			}
+			finally {
+				tela.Dispose();
+				pb.ExecuteNonQuery("delete from documentosbancos where numero in ('H14A', 'H14B', 'H14C'); delete from empresas where codigo = @p0 || 'F'", codigo);
 			}
 		}
 	

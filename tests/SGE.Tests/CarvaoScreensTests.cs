@@ -649,6 +649,41 @@ namespace SGE.Tests
 				Assert.True(File.Exists(Path.Combine(pb.Thread.Session.Application.FullOnlineRptExpPath, sv.GerarCSV(f))));
 			}
 		}
+
+		/// <summary>440 from its menu row: the responsible typed is the biller of one ticket and the alarm releaser of another
+		/// ("Considerar faturista" and "Considerar liberador de alarme" start ticked); both are listed, the third ticket is not.</summary>
+		[Fact]
+		public void RptDescontosVolumeFromItsMenuKeepsTheTicketsOfTheBillerAndTheAlarmReleaserTyped()
+		{
+			string codigo = "F" + Unico().Substring(0, 6);
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				Responsavel r = Novo(new Responsavel(pb), x => { x.Codigo = codigo; x.Nome = "Faturista"; });
+				foreach (int n in new int[] { 99141, 99142, 99143 })
+					Novo(new Ticket(pb), t => { t.Numero = n; t.DataSaida = new DateTime(2047, 3, 9); t.Metragem = 10m;
+						t.Faturista = n == 99141 ? r : null; t.LiberadorAlarme = n == 99142 ? r : null; });
+			}
+			Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", "/bin/true");
+			List<string> mensagens = new List<string>();
+			System.Windows.Forms.Form tela = (System.Windows.Forms.Form)AbrirTela("PelsaZa.SGE.Siderurgia.Carvao.Relatorios", "RptDescontosVolume", 440, mensagens);
+			string pasta = new Brabevex.Server.Context.BrabevexApplicationContext().FullOnlineRptExpPath, pagina = "";
+			try {
+				foreach (string digitado in new string[] { "DataInicial=09/03/2047", "DataFinal=09/03/2047", "ResponsavelEnvolvido=" + codigo })
+					Digitar(tela, digitado);
+				DateTime antes = DateTime.Now.AddSeconds(-1);
+				mensagens.AddRange(Responder(delegate { ((PelsaZa.SGE.Siderurgia.Carvao.Relatorios.RptDescontosVolume)tela).FormCompon.Visualize_Click(null, null); }));
+				foreach (string f in Directory.GetFiles(pasta, "RptDescontosVolume*.html"))
+					if (File.GetLastWriteTime(f) >= antes)
+						pagina = File.ReadAllText(f);
+				Assert.True(pagina.Contains("99141") && pagina.Contains("99142"), string.Join(" | ", mensagens));
+				Assert.DoesNotContain("99143", pagina);
+			}
+			finally {
+				tela.Dispose();
+				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+					pb.ExecuteNonQuery("delete from tickets where numero in (99141, 99142, 99143); delete from responsaveis where codigo = @p0", codigo);
+			}
+		}
 			[Fact]
 		public void RptListagemTicketsListsTheSuppliersTicketsInTheRangeAndRefusesUnrecordedOptions()
 		{

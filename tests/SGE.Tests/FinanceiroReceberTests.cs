@@ -259,6 +259,11 @@ namespace SGE.Tests
 				"CentrosdeResultad", "CentroResultado", Id("select autoid from centrosresultados where estrutura = 'RC6'")), new string[0], ref layout);
 			Assert.Equal(new[] { "RC6-1/RC6 banco 1" }, Documentos(centro));
 			Assert.Equal("RC6 centro", centro.Tables["Result"].Rows[0]["CentroResultado"]);
+			// "Exclui" keeps every receipt but the chosen centre's
+			Dictionary<string, object> exclui = Periodo(new DateTime(2024, 1, 1), new DateTime(2024, 12, 31));
+			exclui["ATipoIncluir"] = "E";
+			Assert.Equal(new[] { "RC6-2/RC6 banco 2" }, Documentos(new RptRecebimentoPorCentroResultadoSv(pb).Process(Filtro(exclui,
+				"CentrosdeResultad", "CentroResultado", Id("select autoid from centrosresultados where estrutura = 'RC6'")), new string[0], ref layout)));
 			Dictionary<string, object> campos = Periodo(new DateTime(2024, 1, 1), new DateTime(2024, 12, 31));
 			campos["TipoDocumento"] = Id("select autoid from tiposdocumentos where codigo = 'RC6E'");
 			Assert.Equal(new[] { "RC6-2/RC6 banco 2" }, Documentos(new RptRecebimentoPorCentroResultadoSv(pb).Process(Filtro(campos, "CentrosdeResultad", "CentroResultado"),
