@@ -538,7 +538,6 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
 			this.componAtendimentoItem = Campo(new Brabevex.Client.Component.Atomics.BrabevexBoolean(), "AtendimentoItem", null, false);
 			this.componAtendimentoItem.EKControl = this.cpoAtendimentoItem;
-			this.componAtendimentoItem.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexBoolean", "", "");
 
 			this.componBrabevexFrm.Form = this;
 			this.componBrabevexFrm.DescLineCompons[0] = this.componMaterialItem;

@@ -1,10 +1,15 @@
 using System;
+using System.ComponentModel;
 using System.Globalization;
+using System.Windows.Forms;
 using Brabevex;
+using Brabevex.Client.Component;
+using Brabevex.Client.Presentation.Forms;
 using Brabevex.Context;
 using Brabevex.Reflection;
 using PelsaZa.OfficeManager.Tipos;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -313,6 +318,80 @@ namespace SGE.Tests
 			Assert.ThrowsAny<Exception>(() => pis.LoadByEKey("12012345673"));
 			Assert.Equal("BrabevexCl", thread.Exception.Package);
 			Assert.Equal(9L, thread.Exception.Number);
+		}
+
+		/// <summary>
+		/// The CPF/CNPJ of a cheque's holder in FrmDocumentoBancos' search, opened from its menu row (Brabevex.Br.Cnp): typed with its mask it
+		/// is kept as digits and shown masked, a wrong check digit is refused, and the search lists the document of that CPF.
+		/// </summary>
+		[Fact]
+		public void TheChequeHoldersCpfTypedInTheBankDocumentsSearchFindsItsDocument()
+		{
+			using (Brabevex.Server.Persistence.BrabevexPersistenceBroker pb = new Brabevex.Server.Persistence.BrabevexPersistenceBroker(Brabevex.Server.Boundary.BrabevexBoundaryBroker.MountThread(null)))
+			{
+				string numero = "CNP" + DateTime.Now.Ticks % 100000000;
+				pb.ExecuteNonQuery("insert into documentosbancos (numero, cpfcnpjtitularcheque, situacao, valor, filtroempresa) values (@p0, '52998224725', 'L', 10, " +
+					"(select codigo from empresas where codigo is not null order by autoid limit 1))", numero);
+				try
+				{
+					string recusa = null, mostrado = null, grade = null;
+					CancelEventArgs e = new CancelEventArgs(), e2 = new CancelEventArgs();
+					IFrmBrabevex aberta = null;
+					ResponderBusca(() => BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.Bancos.Fronteira", "FrmDocumentoBancos"), ref aberta, "", 1200, Logado()), busca =>
+					{
+						Control cpf = busca.Controls.Find("cpoCPFCNPJTitularCheque", true)[0];
+						cpf.Text = "529.982.247-26";
+						Responder(() => busca.GetType().GetMethod("cpoCPFCNPJTitularCheque_Validating").Invoke(busca, new object[] { cpf, e }));
+						recusa = ((IFrmBrabevexNet)busca).BrabevexFooterMsgCtrl.Text;
+						cpf.Text = "52998224725";
+						Responder(() => busca.GetType().GetMethod("cpoCPFCNPJTitularCheque_Validating").Invoke(busca, new object[] { cpf, e2 }));
+						mostrado = cpf.Text;
+						Responder(() => ((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick());
+						grade = Textos(busca.Controls.Find("dgBrabevexObjs", true)[0]);
+					});
+					Assert.True(e.Cancel && !e2.Cancel, recusa);
+					Assert.Equal("Valor não aceito pelo seu tipo", recusa);
+					Assert.Equal("529.982.247-25", mostrado);
+					Assert.True(grade.Contains(numero) && grade.Contains("529.982.247-25"), grade);
+				}
+				finally
+				{
+					pb.ExecuteNonQuery("delete from documentosbancos where numero = @p0", numero);
+				}
+			}
+		}
+
+		[Fact]
+		public void CnpIsTheCpfOrCnpjCheckWithoutTheForeignNif()
+		{
+			Brabevex.Br.Cnp cnp = new Brabevex.Br.Cnp("", true, thread);
+			Assert.Equal("11222333000181", cnp.LoadByEKey("11.222.333/0001-81"));
+			Assert.Equal("11.222.333/0001-81", cnp.PsFormat());
+			Assert.True(new BribeNexCPFCNPJNIF(thread).Exists("AB123456"));
+			Assert.False(cnp.Exists("AB123456"));
+		}
+
+		/// <summary>The output invoice's product line (FrmItemNFSProduto, the row screen of FrmNotaFiscalSaida's products grid) takes its
+		/// "Atendimento Item" box ticked.</summary>
+		[Fact]
+		public void TheProductLineOfTheOutputInvoiceTakesItsAtendimentoItemTicked()
+		{
+			IFrmBrabevex aberta = null;
+			Responder(() => BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaida"), ref aberta, "", 211, Logado()));
+			Form nota = (Form)aberta;
+			try
+			{
+				nota.Show();
+				Responder(() => nota.GetType().GetMethod("btnBrabevexNew_Click").Invoke(nota, new object[] { null, EventArgs.Empty }));
+				IFrmBrabevexDataEntry linha = ((Brabevex.Client.Component.Compounds.BrabevexGrid)((IFrmBrabevexDataEntry)nota).FormCompon.CompoundCompons["Produtos"]).GetExpandEntryForm();
+				Assert.Equal("FrmItemNFSProduto", linha.GetType().Name);
+				Responder(() => linha.FormCompon.NewHandler(null, null));
+				Digitar((Form)linha, "AtendimentoItem=true");
+			}
+			finally
+			{
+				nota.Close();
+			}
 		}
 	}
 }
