@@ -6,8 +6,8 @@ using System.Text;
 namespace PelsaZa.OfficeManager.ControleGn
 {
 	/// <summary>
-	/// A sheet read from delimited text (CSV): cells by zero-based line and column. Quoted cells may hold the separator,
-	/// line breaks and doubled quotes. Numbers and dates are read in the given culture.
+	/// A sheet read from delimited text (CSV): cells by zero-based line and column. Quoted cells (text delimiter, '"' unless
+	/// given) may hold the separator, line breaks and doubled quotes. Numbers and dates are read in the given culture.
 	/// </summary>
 	public class SpreadsheetReader
 	{
@@ -16,10 +16,13 @@ namespace PelsaZa.OfficeManager.ControleGn
 		private readonly CultureInfo cultura;
 
 		public SpreadsheetReader(string conteudo, char separador, bool containsHeader, CultureInfo cultura)
+			: this(conteudo, separador, '"', containsHeader, cultura) { }
+
+		public SpreadsheetReader(string conteudo, char separador, char delimitadorTexto, bool containsHeader, CultureInfo cultura)
 		{
 			this.containsHeader = containsHeader;
 			this.cultura = cultura ?? CultureInfo.CurrentCulture;
-			Ler(conteudo ?? "", separador);
+			Ler(conteudo ?? "", separador, delimitadorTexto);
 		}
 
 		/// <summary>True when the first line holds the column titles.</summary>
@@ -72,7 +75,7 @@ namespace PelsaZa.OfficeManager.ControleGn
 			return valor;
 		}
 
-		private void Ler(string conteudo, char separador)
+		private void Ler(string conteudo, char separador, char delimitadorTexto)
 		{
 			List<string> celulas = new List<string>();
 			StringBuilder celula = new StringBuilder();
@@ -82,14 +85,14 @@ namespace PelsaZa.OfficeManager.ControleGn
 				char c = conteudo[i];
 				if (aspas)
 				{
-					if (c != '"')
+					if (c != delimitadorTexto)
 						celula.Append(c);
-					else if (i + 1 < conteudo.Length && conteudo[i + 1] == '"')
+					else if (i + 1 < conteudo.Length && conteudo[i + 1] == delimitadorTexto)
 						celula.Append(conteudo[++i]);
 					else
 						aspas = false;
 				}
-				else if (c == '"')
+				else if (c == delimitadorTexto)
 					aspas = true;
 				else if (c == separador)
 				{

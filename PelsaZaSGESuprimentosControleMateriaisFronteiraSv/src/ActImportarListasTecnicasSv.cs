@@ -14,7 +14,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.FronteiraSv
 {
 	/// <summary>
 	/// Server side of ActImportarListasTecnicas: imports the technical lists of the spreadsheet text the screen put in the
-	/// session, read with the screen's field delimiter, decimal separator and date format. Returns tables "Erros" and
+	/// session, read with the screen's field and text delimiters, decimal separator and date format. Returns tables "Erros" and
 	/// "Avisos" (column "Texto").
 	/// </summary>
 	public class ActImportarListasTecnicasSv : BrabevexControlSv, IBrabevexProcessSv
@@ -28,10 +28,10 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.FronteiraSv
 			Hashtable pars = BrabevexFilter.GetFieldsValues(filterSet);
 			string conteudo = Convert.ToString(((IDictionary)brabevexPb.Thread.Session.CustomValue)[KEY_PLANILHA]);
 			return Importar(conteudo, Convert.ToString(pars["DelimitadorCampos"]), Convert.ToString(pars["SeparadorDecimal"]),
-				Convert.ToString(pars["FormatoData"]));
+				Convert.ToString(pars["FormatoData"]), Convert.ToString(pars["DelimitadorTexto"]));
 		}
 
-		public DataSet Importar(string conteudo, string delimitador, string separadorDecimal, string formatoData)
+		public DataSet Importar(string conteudo, string delimitador, string separadorDecimal, string formatoData, string delimitadorTexto = "")
 		{
 			CultureInfo cultura = (CultureInfo)new CultureInfo("pt-BR").Clone();
 			if (separadorDecimal.Length == 1)
@@ -44,7 +44,8 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.FronteiraSv
 
 			ImportadorListasTecnicasProdutos imp = new ImportadorListasTecnicasProdutos();
 			imp.Empresa = new ControleEmpresa(brabevexPb).EmpresaCorrente;
-			imp.Planilha = new SpreadsheetReader(conteudo ?? "", delimitador.Length == 1 ? delimitador[0] : ';', false, cultura);
+			imp.Planilha = new SpreadsheetReader(conteudo ?? "", delimitador.Length == 1 ? delimitador[0] : ';',
+				delimitadorTexto.Length == 1 ? delimitadorTexto[0] : '"', false, cultura);
 			imp.Repositorio = new RepositorioSuprimentos(brabevexPb);
 			brabevexPb.BeginTransaction();
 			imp.Importar();

@@ -125,6 +125,22 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void TelaLeAsCelulasComODelimitadorDeTextoDigitado()
+		{
+			File.WriteAllText(arquivo, Planilha("01/03/2024", "'LT-P';'LT-F1';1,5;0"), Encoding.ASCII);
+			ClientThread thread;
+			ActImportarListasTecnicas tela = AbrirTela(out thread);
+			((BrabevexText)Campo(tela, "componArquivoPlanilha")).Validate(arquivo);
+			((BrabevexText)Campo(tela, "componDelimitadorTexto")).Validate("'");
+			List<string> mensagens = Responder(delegate { tela.btnBrabevexFinish_LinkClicked(null, null); });
+
+			Assert.Empty(mensagens);
+			Assert.Equal(0, ((ListView)Campo(tela, "dgResultado")).Items.Count);
+			Assert.Equal("LT-F1", Composicoes().Rows[0]["filho"]);
+			tela.Dispose();
+		}
+
+		[Fact]
 		public void TelaRecusaArquivoVazio()
 		{
 			ClientThread thread;
