@@ -2487,6 +2487,8 @@ alter table servicosexecutadosveiculo add column if not exists situacao varchar(
 -- img15 (issue 15, session 7): the photo a weighbridge ticket keeps (base64, as ControladorCamera captures it)
 alter table ticketsmps add column if not exists fotostring text;
 alter table ticketspas add column if not exists fotostring text;
+-- h14e (session 14): the charcoal ticket's too (164 FrmValeBalanceiroEntrada's FotoString)
+alter table tickets add column if not exists fotostring text;
 -- sup16 (session 8): asset movements (090's Localizacao field: FrmMovimento / SelMovimento)
 create table if not exists movimentos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), aplicacao integer, codigo varchar(10), descricao varchar(60), data timestamp, hora varchar(8), observacao text);
 -- sup16 (session 8): 105's adjustment grid column Observacoes

@@ -1586,6 +1586,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			this.componNumeroVolumes.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoNumeroVolumes_Validating);
 			this.componNumeroVolumes.GotFocusHandler = new System.EventHandler(this.cpoNumeroVolumes_GotFocus);
 			this.componObservacao = Campo(new Brabevex.Client.Component.Atomics.BrabevexUserObject(), "Observacao", this.lblObservacao, false);
+			this.componObservacao.SourceName = "ObservacaoGeralNota";
 			this.componObservacao.EKControl = this.cpoObservacao;
 			this.componObservacao.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,60", "");
 			this.componObservacao.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "Observacao", "", "");

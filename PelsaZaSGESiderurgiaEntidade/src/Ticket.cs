@@ -142,6 +142,7 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public const string HistoricoTabDensidadeUmidade_Name = "HistoricoTabDensidadeUmidade";
 		public const string UsuarioCancelamento_Name = "UsuarioCancelamento";
 		public const string MotivoCancelamento_Name = "MotivoCancelamento";
+		public const string FotoString_Name = "FotoString";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Tickets");
 
@@ -286,5 +287,7 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public string HistoricoTabDensidadeUmidade { get { return GetString(HistoricoTabDensidadeUmidade_Name); } set { SetSProperty(HistoricoTabDensidadeUmidade_Name, value); } }
 		public Responsavel UsuarioCancelamento { get { return GetObject<Responsavel>(UsuarioCancelamento_Name); } set { SetObject(UsuarioCancelamento_Name, value); } }
 		public string MotivoCancelamento { get { return GetString(MotivoCancelamento_Name); } set { SetSProperty(MotivoCancelamento_Name, value); } }
+		/// <summary>The photo the weighbridge camera captured (base64 PNG; 164 field FotoString).</summary>
+		public string FotoString { get { return GetString(FotoString_Name); } set { SetSProperty(FotoString_Name, value); } }
 	}
 }

@@ -55,6 +55,7 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public const string BalanceiroSaida_Name = "BalanceiroSaida";
 		public const string PesoNota_Name = "PesoNota";
 		public const string Diferenca_Name = "Diferenca";
+		public const string FotoString_Name = "FotoString";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TicketsPAs");
 
@@ -110,6 +111,6 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 		public int PesoNota { get { return GetInt(PesoNota_Name); } set { SetSProperty(PesoNota_Name, value); } }
 		public int Diferenca { get { return GetInt(Diferenca_Name); } set { SetSProperty(Diferenca_Name, value); } }
 		/// <summary>The photo the weighbridge camera captured (base64 PNG; 152 field FotoString; shown by ActVisualizarImagemTicketPA).</summary>
-		public string FotoString { get { return GetString("FotoString"); } set { SetSProperty("FotoString", value); } }
+		public string FotoString { get { return GetString(FotoString_Name); } set { SetSProperty(FotoString_Name, value); } }
 	}
 }

@@ -139,6 +139,63 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>The photo the weighbridge camera puts in a ticket screen's hidden FotoString field is kept with the ticket
+		/// (173 product exit, 433 charcoal entrance).</summary>
+		[Theory]
+		[InlineData("TicketsPAs", "PelsaZa.SGE.Siderurgia.Entidade.TicketPA", "PelsaZa.SGE.Siderurgia.Fronteira", "FrmSaidaProdutoAcabado", 173)]
+		[InlineData("Tickets", "PelsaZa.SGE.Siderurgia.Entidade.Ticket", "PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "FrmValeBalanceiroEntrada", 433)]
+		public void TicketScreensKeepThePhotoTheCameraCaptured(string tabela, string entidade, string ns, string tela, int menu)
+		{
+			string foto = "H14E" + Guid.NewGuid().ToString("N");
+			try
+			{
+				Assert.Equal(foto, GravarPelaTela(tabela, entidade, ns, tela, menu, new Dictionary<string, object> { { "FotoString", foto } })["fotostring"]);
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from " + tabela + " where fotostring = @p0", foto);
+			}
+		}
+
+		/// <summary>136's standard remark box (menu 561) is the invoice's ObservacaoGeralNota, as its server names it: the stored one shows
+		/// on the invoice opened from its search, and one chosen goes to that column.</summary>
+		[Fact]
+		public void FrmNotaFiscalSaidaPedidoShowsAndTakesTheInvoicesStandardRemark()
+		{
+			string codigo = "H" + new Random().Next(1000000, 9999999);
+			int numero = new Random().Next(100000000, 999999999);
+			int empresa = Convert.ToInt32(pb.ExecuteQuery("insert into empresas (codigo) values (@p0) returning autoid", codigo).Rows[0][0]);
+			try
+			{
+				pb.ExecuteNonQuery("insert into configuracoesnotasfiscais (empresaconfiguracao, configuracaoabasnfs) values (@p0, 'TUDO')", empresa);
+				int primeira = Convert.ToInt32(pb.ExecuteQuery("insert into observacoes (codigo, texto) values (@p0, 'H14E um') returning autoid", codigo + "A").Rows[0][0]);
+				int segunda = Convert.ToInt32(pb.ExecuteQuery("insert into observacoes (codigo, texto) values (@p0, 'H14E dois') returning autoid", codigo + "B").Rows[0][0]);
+				pb.ExecuteNonQuery("insert into notasfiscaissaida (numero, empresanota, observacaogeralnota) values (@p0, @p1, @p2)", numero, empresa, primeira);
+				Brabevex.Client.Context.BrabevexThreadContext thread = RegistroTeste.Logado();
+				thread.Session.CustomValue["EmpresaCorrente"] = codigo;
+				PelsaZa.SGE.NotasFiscais.Fronteira.FrmNotaFiscalSaidaPedido frm = (PelsaZa.SGE.NotasFiscais.Fronteira.FrmNotaFiscalSaidaPedido)RegistroTeste.AbrirNaBusca(
+					thread, "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaidaPedido", 561, "Numero=" + numero);
+				try
+				{
+					frm.Show();
+					Assert.Equal(codigo + "A", frm.Controls.Find("cpoObservacao", true)[0].Text.Trim());
+					RegistroTeste.ResponderFechandoBusca(delegate { frm.btnBrabevexEdit_Click(null, EventArgs.Empty); });
+					RegistroTeste.Digitar(frm, "Observacao=" + codigo + "B");
+					DataRow linha = frm.FormCompon.Objects.CurrentObject.BrabevexRowView.Row;
+					Assert.Equal(segunda, Convert.ToInt32(Brabevex.BrabevexDataRow.GetColValue(linha, Brabevex.BrabevexDataRow.GetLog(linha), "ObservacaoGeralNota")));
+				}
+				finally
+				{
+					RegistroTeste.ResponderFechandoBusca(delegate { frm.Close(); }, System.Windows.Forms.DialogResult.Yes);
+				}
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from notasfiscaissaida where numero = @p0; delete from observacoes where codigo like @p1; delete from configuracoesnotasfiscais where empresaconfiguracao = @p2;" +
+					" delete from empresas where autoid = @p2", numero, codigo + "%", empresa);
+			}
+		}
+
 		[Fact]
 		public void ExistsLooksUpByAssignedValues()
 		{
