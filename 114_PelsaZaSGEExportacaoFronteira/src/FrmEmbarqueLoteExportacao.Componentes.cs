@@ -5,7 +5,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
 	public partial class FrmEmbarqueLoteExportacao
 	{
 		/// <summary>Binds the header fields to EmbarqueLoteExportacao and registers key, search provider and handlers.
-		/// The invoice items and exchange contracts grids show the rows linked to the shipment (their detail screens are in no part, so they only list);
+		/// The invoice items and exchange contracts grids show the rows linked to the shipment (their detail screens are in no part, so a contract settled can only be deleted or undone, an item only listed);
 		/// the other three grids stay unbound: their entities and detail screens are in no part.</summary>
 		private void ConfigureComponentHandler()
 		{
@@ -386,6 +386,8 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
 			this.componDgContratosCambio.GridControl = this.dgContratosCambio;
 			this.componDgContratosCambio.GridType = Brabevex.Client.Component.Compounds.BrabevexGrid.GRID_TYPE.OBJ_CHILD;
 			this.componDgContratosCambio.ExpandFiltersDef[0] = new Brabevex.Client.Component.BrabevexFilterDef("EmbarqueLiquidante", "", "=", Brabevex.Client.Component.BrabevexFilterDef.VALUE_TYPE.PH_KEY, null);
+			this.componDgContratosCambio.DeleteHandler = new System.EventHandler(this.dgContratosCambio_Delete_Click);
+			this.componDgContratosCambio.UndoHandler = new System.EventHandler(this.dgContratosCambio_Undo_Click);
 			this.componDgContratosCambio.MountColumnsHandler = new Brabevex.Client.Component.Compounds.BrabevexGridMountColumnsHandler(this.dgContratosCambio_MountColumns);
 			this.componDgContratosCambio.FillHandler = new Brabevex.Client.Component.Compounds.BrabevexGridFillHandler(this.dgContratosCambio_Fill);
 			this.componDgContratosCambio.MountRowHandler = new Brabevex.Client.Component.Compounds.BrabevexGridMountRowHandler(this.dgContratosCambio_MountRow);

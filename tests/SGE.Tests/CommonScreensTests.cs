@@ -760,5 +760,56 @@ namespace SGE.Tests
 			BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filters), "AutoId", id, filters);
 			return filters;
 		}
+
+		[Fact]
+		public void SelCredorFindsByThePersonsNameRazaoSocialAndCnpAndListsTheRazaoSocial()
+		{
+			string marca = Guid.NewGuid().ToString("N").Substring(0, 8);
+			List<int> pessoas = new List<int>();
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+				foreach (string cnp in new string[] { "47586971000129", "47586972000173" })
+				{
+					Pessoa p = new Pessoa(pb);
+					p.CreateNew();
+					p.Nome = "Nome " + cnp[7] + marca;
+					p.RazaoSocial = "Razão " + cnp[7] + marca;
+					p.CNP = cnp;
+					p.Update(true);
+					pessoas.Add(p.AutoId);
+					PelsaZa.SGE.Entidade.Credor credor = new PelsaZa.SGE.Entidade.Credor(pb);
+					credor.CreateNew();
+					credor.PessoaCredor = p;
+					credor.Update(true);
+				}
+			IFrmBrabevex opened = null;
+			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "FrmCredor", "PelsaZa.SGE.Fronteira", "SelCredor", "", "frm:275", "Credor"), ref opened, "", 0, Logado()); });
+			SelCredor sel = Assert.IsType<SelCredor>(opened);
+			try
+			{
+				sel.Show();
+				foreach (string filtro in new string[] { "NomePessoa=Nome 1" + marca, "RazaoSocialPessoa=Razão 1" + marca, "CNP=47.586.971/0001-29" })
+				{
+					((Button)sel.Controls.Find("btnBrabevexClearCtrls", true)[0]).PerformClick();
+					RegistroTeste.Digitar(sel, filtro);
+					// the one creditor found opens in FrmCredor
+					Assert.Empty(Responder(() => ((Button)sel.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick(),
+						form =>
+						{
+							if (form is FrmCredor)
+								Invoke(form, "btnBrabevexClose_Click", null, EventArgs.Empty);
+							return form is FrmCredor;
+						}));
+					string lista = Textos(sel.Controls.Find("dgBrabevexObjs", true)[0]);
+					Assert.Contains("Razão 1" + marca, lista);
+					Assert.DoesNotContain("Razão 2" + marca, lista);
+				}
+			}
+			finally
+			{
+				sel.Close();
+				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+					pb.ExecuteNonQuery("delete from credores where pessoacredor = any(@p0); delete from pessoas where autoid = any(@p0)", pessoas.ToArray());
+			}
+		}
 	}
 }

@@ -209,5 +209,54 @@ namespace SGE.Tests
 			Assert.Equal("LTPR", composicoes.Rows[0]["unidade"]);
 			Assert.Equal("LTKG", composicoes.Rows[1]["unidade"]);
 		}
+
+		/// <summary>114 FrmEmbarqueLoteExportacao opened from its menu on a shipment: an exchange contract settled, deleted in its grid, is gone after the save.</summary>
+		[Fact]
+		public void FrmEmbarqueLoteExportacaoDeletesAContractSettledFromItsGrid()
+		{
+			string codigo = "E" + Guid.NewGuid().ToString("N").Substring(0, 6);
+			PelsaZa.SGE.Entidade.Pedido pedido = new PelsaZa.SGE.Entidade.Pedido(pb);
+			pedido.CreateNew();
+			pedido.Numero = new Random().Next(100000, 999999999);
+			pedido.Data = DateTime.Today;
+			pedido.Update(true);
+			PelsaZa.SGE.Entidade.EmbarqueLoteExportacao embarque = new PelsaZa.SGE.Entidade.EmbarqueLoteExportacao(pb);
+			embarque.CreateNew();
+			embarque.Codigo = codigo;
+			embarque.Data = DateTime.Today;
+			embarque.PedidoVenda = pedido;
+			// the session's current company (the first with a code), whose shipments the search lists
+			DataTable primeira = pb.ExecuteQuery("select autoid from empresas where codigo is not null order by autoid limit 1");
+			if (primeira.Rows.Count > 0)
+				embarque.EmpresaExportadora = new PelsaZa.SGE.Entidade.Empresa(pb) { AutoId = Convert.ToInt32(primeira.Rows[0][0]) };
+			embarque.Update(true);
+			PelsaZa.SGE.Entidade.LiquidacaoContratoCambioEmbarque contrato = new PelsaZa.SGE.Entidade.LiquidacaoContratoCambioEmbarque(pb);
+			contrato.CreateNew();
+			contrato.EmbarqueLiquidante = embarque;
+			contrato.ValorLiquidado = 1250m;
+			contrato.Update(true);
+
+			Form tela = AbrirNaBusca(Logado(), "PelsaZa.SGE.Exportacao.Fronteira", "FrmEmbarqueLoteExportacao", 506, "Codigo=" + codigo);
+			try
+			{
+				tela.Show();
+				ListView contratos = (ListView)Campo(tela, "dgContratosCambio");
+				for (Control c = contratos; c.Parent != null; c = c.Parent)
+					if (c is TabPage)
+						((TabControl)c.Parent).SelectedTab = (TabPage)c;
+				Responder(() => tela.GetType().GetMethod("btnBrabevexEdit_Click").Invoke(tela, new object[] { null, EventArgs.Empty }));
+				contratos.Items[0].Selected = true;
+				Responder(() => ((Button)tela.Controls.Find("btnDeleteContratosCambio", true)[0]).PerformClick());
+				List<string> mensagens = Responder(() => tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty }));
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+			}
+			finally
+			{
+				tela.Dispose();
+			}
+			long restantes = Convert.ToInt64(pb.ExecuteQuery("select count(*) from liquidacoescontratocambioembarque where autoid = @p0", contrato.AutoId).Rows[0][0]);
+			pb.ExecuteNonQuery("delete from liquidacoescontratocambioembarque where embarqueliquidante = @p0; delete from embarqueslotesexportacao where autoid = @p0; delete from pedidos where autoid = @p1", embarque.AutoId, pedido.AutoId);
+			Assert.Equal(0L, restantes);
+		}
 	}
 }
