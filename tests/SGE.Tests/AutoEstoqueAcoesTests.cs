@@ -54,7 +54,8 @@ namespace SGE.Tests
 				"delete from checkinsveiculoconcessionaria where veiculoentrante in (select autoid from veiculosconcessionaria where chassi like 'A16%');" +
 				"delete from veiculosconcessionaria where chassi like 'A16%'; delete from vagasestacionamento where codigo like 'A16%';" +
 				"delete from servicosobrigatorios where servico in (select autoid from servicospadronizados where codigo like 'A16%');" +
-				"delete from servicospadronizados where codigo like 'A16%'; delete from empresas where codigo = 'A16EMP'");
+				"delete from servicospadronizados where codigo like 'A16%'; delete from empresas where codigo = 'A16EMP';" +
+				"delete from tiposavariaveiculoconcessionaria where codigo like 'A16%'; delete from partesveiculoconcessionaria where codigo like 'A16%'");
 		}
 
 		public void Dispose()
@@ -227,6 +228,19 @@ namespace SGE.Tests
 			{
 				tela.Close();
 			}
+		}
+
+		/// <summary>The registers that the part and damage-type fields of a check-in's verification (FrmVerificacaoCheckInVeiculo) and their searches' "new" open.</summary>
+		[Theory]
+		[InlineData("ParteVeiculoConcessionaria", "partesveiculoconcessionaria", "Codigo=A16P1", "Descricao=Capô", "VerificacaoPadrao=true")]
+		[InlineData("TipoAvariaVeiculoConcessionaria", "tiposavariaveiculoconcessionaria", "Codigo=A16T1", "Descricao=Risco", "ParteVeiculo=A16P0")]
+		public void TheVerificationsPartAndDamageTypeRegistersSaveWhatIsTyped(string entidade, string tabela, params string[] digitados)
+		{
+			pb.ExecuteNonQuery("insert into partesveiculoconcessionaria (codigo, descricao) values ('A16P0', 'Porta')");
+			Verificar("PelsaZa.SGE.AutoEstoque.Fronteira", "Frm" + entidade, "Sel" + entidade, tabela, digitados);
+			// the flag and the part typed are saved (the check-in's default list reads both)
+			Assert.Equal(1L, Convert.ToInt64(pb.ExecuteQuery("select count(*) from partesveiculoconcessionaria p left join tiposavariaveiculoconcessionaria t on t.parteveiculo = p.autoid" +
+				" where p.codigo = 'A16P1' and p.verificacaopadrao or p.codigo = 'A16P0' and t.codigo = 'A16T1'").Rows[0][0]));
 		}
 
 		[Fact]
