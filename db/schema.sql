@@ -187,7 +187,7 @@ create table if not exists analisesquimicas (autoid serial primary key, brabevex
 create table if not exists elementosanalisadosgusa (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), analiseelemento integer, elemento integer, valor numeric(18,6), metodo integer, valida boolean);
 create table if not exists faixasmaterial (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), materialfaixalote integer, elementofaixalote integer);
 -- rpa (issue 8, part 061 RPA/DIRF): RPAs, tax tables and accumulators, freight tickets, RPA settings (PelsaZa.SGE.Entidade, .Controladoria.RPA.Entidade, .Siderurgia.Entidade, .Controladoria.Contabilidade.Entidade)
-create table if not exists tiposprestadoresservicos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60), percentbasecalcinss numeric(18,6), percentbasecalcir numeric(18,6), valorreducaobasecalcir numeric(18,6), categoria varchar(10));
+create table if not exists tiposprestadoresservicos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60), percentbasecalcinss numeric(18,6), percentbasecalcir numeric(18,6), valorreducaobasecalcir numeric(19,6), categoria varchar(10));
 create table if not exists codigosrecolhimentosir (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(100));
 create table if not exists tabelasimpostos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), descricao varchar(60), percentual numeric(18,6), descontaservico varchar(1), impostocontaspagar integer);
 create table if not exists impostosrecebidos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), documentorecebido integer, impostofonte integer, codigorecolhimento integer, percentual numeric(18,6), percentualbasecalculo numeric(18,6), valorbasecalculo numeric(18,6), valor numeric(18,6));
@@ -227,7 +227,7 @@ alter table prelancscpapuracao add column if not exists centroapuracao integer, 
 -- smallsv: Ticket (PelsaZa.SGE.Siderurgia.Entidade), LoteProducao, TipoVeiculo, Veiculo.Placa/Cidade (part 044 ControleImpressaoTicket)
 create table if not exists lotesproducao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), numerolote varchar(20));
 create table if not exists tiposveiculos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60));
-create table if not exists tickets (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), numero integer, empresaticket integer, placaveiculo integer, tipoveiculopresente integer, motoristaveiculo integer, fornecedorcarvao integer, transportadorcarvao integer, classecarvaorecebido integer, municipiodesmate integer, enderecoorigem integer, lotedestino integer, porteiroentrada integer, porteirosaida integer, balanceiroentrada integer, balanceirosaida integer, caixoteiro integer, metreiro integer, dataentrada timestamp, horaentrada varchar(8), datasaida timestamp, horasaida varchar(8), dataentradadescarga timestamp, horaentradadescarga varchar(8), datasaidadescarga timestamp, horasaidadescarga varchar(8), pesobruto numeric(18,6), tara numeric(18,6), pesoliquido numeric(18,6), pesoentradaautomatico boolean, pesosaidaautomatico boolean, pesagemdescargaautomatica boolean, alturamedida numeric(18,6), larguramedida numeric(18,6), comprimentomedido numeric(18,6), alturamaismenos varchar(1), diferencaaltura numeric(18,6), metragem numeric(18,6), densidadeumida numeric(18,6), densidadeseca numeric(18,6), densidadesemumidade numeric(18,6), umidade numeric(18,6), descontoterra numeric(18,6), descontoterrapercentual numeric(18,6), descontotico numeric(18,6), observacaoentrada varchar(255), observacaosaida varchar(255), obervacaodescarga varchar(255));
+create table if not exists tickets (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), numero integer, empresaticket integer, placaveiculo integer, tipoveiculopresente integer, motoristaveiculo integer, fornecedorcarvao integer, transportadorcarvao integer, classecarvaorecebido integer, municipiodesmate integer, enderecoorigem integer, lotedestino integer, porteiroentrada integer, porteirosaida integer, balanceiroentrada integer, balanceirosaida integer, caixoteiro integer, metreiro integer, dataentrada timestamp, horaentrada varchar(8), datasaida timestamp, horasaida varchar(8), dataentradadescarga timestamp, horaentradadescarga varchar(8), datasaidadescarga timestamp, horasaidadescarga varchar(8), pesobruto numeric(18,6), tara numeric(18,6), pesoliquido numeric(18,6), pesoentradaautomatico boolean, pesosaidaautomatico boolean, pesagemdescargaautomatica boolean, alturamedida numeric(18,6), larguramedida numeric(18,6), comprimentomedido numeric(18,6), alturamaismenos varchar(1), diferencaaltura numeric(18,6), metragem numeric(18,6), densidadeumida numeric(18,6), densidadeseca numeric(18,6), densidadesemumidade numeric(18,6), umidade numeric(18,6), descontoterra numeric(18,6), descontoterrapercentual numeric(18,6), descontotico numeric(18,6), observacaoentrada text, observacaosaida text, obervacaodescarga text);
 alter table veiculos add column if not exists placa varchar(10);
 alter table veiculos add column if not exists cidade integer;
 -- fin (issue 6, part 047 ContasPagar.ControleSv): payables authorization, complementary entries, payment types, document history/invoices, creditor categories, contracts (PelsaZa.SGE.Entidade, .Servicos.CtrlServicos.Entidade); columns 047 reads on existing tables
@@ -898,7 +898,7 @@ alter table credores add column if not exists antecipaprorroga varchar(1);
 alter table documentosbancos add column if not exists contacaixalancar integer;
 alter table documentosbancos add column if not exists convenio integer;
 alter table documentosbancos add column if not exists filtroempresa varchar(20);
-alter table documentosbancos add column if not exists historico varchar(200);
+alter table documentosbancos add column if not exists historico text;
 alter table documentosbancos add column if not exists localcheque varchar(60);
 alter table documentosbancos add column if not exists nomearquivoremessa varchar(60);
 alter table documentosbancos add column if not exists numerobanco varchar(20);
@@ -1092,7 +1092,7 @@ create table if not exists status (autoid serial primary key, brabevexrgdt times
 create table if not exists locaisservico (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), nome varchar(60));
 create table if not exists periodos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), data timestamp);
 create table if not exists tiposajuste (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60));
-create table if not exists aplicacoespatrimoniais (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), descricao varchar(60), fabricanteaplicacao integer);
+create table if not exists aplicacoespatrimoniais (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), descricao text, fabricanteaplicacao integer);
 create table if not exists areas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60));
 create table if not exists contratados (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), ajuste integer, periodo integer, servicocontratado integer, pedido integer, quantidade numeric(18,6), valorfinal numeric(18,6));
 create table if not exists servicosos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), os integer, servico integer, data timestamp, horainicio varchar(8), horafim varchar(8), tempo varchar(8), local integer, responsavel integer, quantidade numeric(18,6), valorservico numeric(18,6), valortotal numeric(18,6));
@@ -1190,8 +1190,8 @@ alter table historicospadronizados add column if not exists codigo varchar(120);
 alter table documentosbaixas add column if not exists observacao varchar(120);
 alter table documentosbancos add column if not exists numerodocumentocontrapartida varchar(120);
 alter table pagamentos add column if not exists clienteencontrocontas integer;
-alter table pagamentos add column if not exists observacoes varchar(120);
-alter table propostasvendasunidades add column if not exists observacao varchar(120);
+alter table pagamentos add column if not exists observacoes text;
+alter table propostasvendasunidades add column if not exists observacao text;
 alter table unidadesempreendimento add column if not exists areautil numeric(18,6);
 alter table unidadesempreendimento add column if not exists regiao integer;
 -- nfe (issue 10: parts 056/171 NF-e): invoice transport/contingency/DI columns, NF-e references, correction letters, e-mail configuration
@@ -1292,7 +1292,7 @@ alter table credores add column if not exists modeloimpressaonfentrada integer;
 create table if not exists modelosimpressaonotafiscal (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), descricao varchar(60));
 alter table configuracoescarvao add column if not exists contribuicaosocial integer;
 alter table gruposmateriais add column if not exists percentualaproximadotributos numeric(18,6);
-alter table gruposmateriais add column if not exists valoraproximadotributos numeric(18,6);
+alter table gruposmateriais add column if not exists valoraproximadotributos numeric(19,6);
 alter table materiais add column if not exists codigoanpproduto varchar(20);
 alter table materiais add column if not exists percentualaproximadotributos numeric(18,6);
 alter table materiais add column if not exists valoraproximadotributos numeric(18,6);
@@ -1765,7 +1765,7 @@ create table if not exists aproveitamentoscreditopiscofins (autoid serial primar
 create table if not exists parametroscontabeisconciliacao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), contacaixaparametrizada integer, tipodocumentoparametrizado integer, contacontabilconciliacao integer);
 -- carteira2 (session 2): issue 12 reports (184 commission after conciliated percentage)
 alter table propostasvendasunidades add column if not exists comissaopaga boolean;
-alter table propostasvendasunidades add column if not exists percentualrecebtocomissao numeric(18,6);
+alter table propostasvendasunidades add column if not exists percentualrecebtocomissao numeric(18,8);
 alter table propostasvendasunidades add column if not exists datapagamentocomissao timestamp;
 alter table propostasvendasunidades add column if not exists coordenadorcomissionado integer;
 alter table propostasvendasunidades add column if not exists corretoracomissionada integer;
@@ -1870,7 +1870,7 @@ alter table ticketsmps add column if not exists horaentrada varchar(8);
 alter table ticketsmps add column if not exists lotedestino integer;
 alter table ticketsmps add column if not exists loteorigem integer;
 alter table ticketsmps add column if not exists motorista integer;
-alter table ticketsmps add column if not exists notafiscalfornecedor varchar(20);
+alter table ticketsmps add column if not exists notafiscalfornecedor varchar(25);
 alter table ticketsmps add column if not exists numero integer;
 alter table ticketsmps add column if not exists observacaoentrada text;
 alter table ticketsmps add column if not exists pesobruto integer;
@@ -1941,7 +1941,7 @@ create table coletasprecos (autoid serial primary key, brabevexrgdt timestamp de
 create table processoscompras (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 create table coletasprecosfornecedores (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
   fornecedor integer, emailfornecedor varchar(255), telefonefornecedor varchar(255), formapagamento integer, moeda integer, prazoentrega integer,
-  diferencaicms numeric(18,6), frete numeric(18,6), acrescimos numeric(18,6), descontos numeric(18,6), telefone varchar(255), pessoacontato varchar(64),
+  diferencaicms numeric(19,6), frete numeric(19,6), acrescimos numeric(19,6), descontos numeric(19,6), telefone varchar(255), pessoacontato varchar(64),
   coleta integer, processo integer, melhoracrescimo boolean, melhordesconto boolean, melhorformapagamento boolean, melhorfrete boolean,
   melhorprazoentrega boolean, melhordiferencaicms boolean);
 -- prodact (session 2): freight bill of a finished-product ticket (ActAssociacaoTicketPAConhecimento, 005)
@@ -1949,7 +1949,7 @@ alter table ticketspas add column if not exists conhecimento varchar(10);
 alter table ticketspas add column if not exists datapagamento timestamp;
 alter table ticketspas add column if not exists pesocliente integer;
 -- prodact (session 2): freight bill of a raw-material ticket (ActAssociacaoTicketMPNFConhecimento, 004)
-alter table ticketsmps add column if not exists conhecimento varchar(20);
+alter table ticketsmps add column if not exists conhecimento varchar(25);
 
 -- nfe11 (session 3): FrmEmbarqueLoteExportacao (part 114) header fields
 alter table embarqueslotesexportacao add column if not exists empresaexportadora integer, add column if not exists quantidadeentregue numeric(18,6),
@@ -2132,7 +2132,7 @@ alter table configuracoesnotasfiscais add column if not exists observacaopadraon
 -- sup16b (session 3): PelsaZa.SGE.Entidade purchase-order lines (125 FrmItemOrdemCompra)
 create table if not exists ordenscompra (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo integer, fornecedor integer, data timestamp);
 create table if not exists itenspedidoscompra (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo integer, material integer, unidade integer, quantidade numeric(18,6), quantidadependente numeric(18,6), dataobjetiva timestamp, observacao text, liberado boolean, almoxarifado integer, naturezaaplicacao integer);
-create table if not exists itensordenscompra (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo integer, ordemcompra integer, material integer, quantidadeordenada numeric(18,6), quantidadecancelada numeric(18,6), quantidaderecebida numeric(18,6), quantidadependente numeric(18,6), unidade integer, precounitario numeric(18,6), valortotal numeric(18,6), ipi numeric(18,6), icms numeric(18,6), substituicaotributaria numeric(18,6), desconto numeric(18,6), descontoabsoluto numeric(18,6), valorfinal numeric(18,6), acrescimo numeric(18,6), naturezaaplicacaoitem integer, almoxarifadoreferencia integer, previsaoentrega timestamp, valorfrete numeric(18,6), moedacompra integer, transportador integer, dataatendimento timestamp, observacao text, quantidadependenteitempedido numeric(18,6));
+create table if not exists itensordenscompra (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo integer, ordemcompra integer, material integer, quantidadeordenada numeric(18,6), quantidadecancelada numeric(18,6), quantidaderecebida numeric(18,6), quantidadependente numeric(18,6), unidade integer, precounitario numeric(18,6), valortotal numeric(19,6), ipi numeric(18,6), icms numeric(18,6), substituicaotributaria numeric(19,6), desconto numeric(18,6), descontoabsoluto numeric(19,6), valorfinal numeric(19,6), acrescimo numeric(19,6), naturezaaplicacaoitem integer, almoxarifadoreferencia integer, previsaoentrega timestamp, valorfrete numeric(19,6), moedacompra integer, transportador integer, dataatendimento timestamp, observacao text, quantidadependenteitempedido numeric(18,6));
 create table if not exists relacoesitenspcoc (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), itemordem integer, itempedido integer, quantidade numeric(18,6), quantidadecancelada numeric(18,6));
 create table if not exists faixasitensordenscompra (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), itemespecificado integer, elemento integer, minimo numeric(18,6), maximo numeric(18,6));
 alter table fornecimentos add column if not exists tempotransporte smallint;
@@ -2212,7 +2212,7 @@ create table if not exists faixasdescontosantecipacao (autoid serial primary key
 -- carvao14 (session 4, issue 14): the ticket's origin as typed at the gate (160 FrmTicketPortariaEntrada)
 alter table tickets add column if not exists inscricaoprodutorrural varchar(20);
 alter table tickets add column if not exists distanciaconsumidoraestimada integer;
-alter table tickets add column if not exists roteirotransporte varchar(255);
+alter table tickets add column if not exists roteirotransporte text;
 -- cart12 (session 4): 180's data (043 GeradorRelatorioAcertoConciliacao): down payments' means of payment, portfolio complementary-credit types
 create table if not exists meiospagamentos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
   codigo varchar(10), nome varchar(60));
@@ -2280,7 +2280,7 @@ alter table notasfiscaisfornecedor add column if not exists serie varchar(3), ad
   add column if not exists valortotal numeric(18,6), add column if not exists pesobruto numeric(18,6), add column if not exists tara numeric(18,6),
   add column if not exists pesoliquido numeric(18,6), add column if not exists chaveacessonfe varchar(44);
 alter table tickets add column if not exists comissaomotorista numeric(18,6), add column if not exists distanciaconsumidoraauferida integer,
-  add column if not exists observacaofaturamento varchar(255), add column if not exists observacaorota varchar(255);
+  add column if not exists observacaofaturamento text, add column if not exists observacaorota text;
 -- cart12 (session 4): 147 FrmPropostaVendaUnidade's grid of assignors (Cedentes)
 create table if not exists cedentespropostasvenda (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
   propostacedida integer, clientecedente integer, datacessaodireito timestamp);
@@ -2387,15 +2387,15 @@ alter table configuracoescarteirasclientes add column if not exists categoriacli
 -- sup16 (session 6): 100's item grids (PelsaZa.SGE.Entidade ColetaPrecoMaterial / ColetaPrecoServico)
 create table if not exists coletasprecosmateriais (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
   coletafornecedor integer, materialcotado integer, materialcodigo varchar(10), materialdescricao varchar(255), precounitario numeric(18,6), quantidade numeric(18,6),
-  ipi numeric(18,6), substituicaotributaria numeric(18,6), descontoabsoluto numeric(18,6), descontopercentual numeric(18,6), valorfinal numeric(18,6));
+  ipi numeric(18,6), substituicaotributaria numeric(19,6), descontoabsoluto numeric(19,6), descontopercentual numeric(18,6), valorfinal numeric(19,6));
 create table if not exists coletasprecosservicos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
   coletafornecedor integer, servicocotado integer, precounitario numeric(18,6), quantidade numeric(18,6), iss numeric(18,6),
-  descontoabsoluto numeric(18,6), descontopercentual numeric(18,6), valorfinal numeric(18,6));
+  descontoabsoluto numeric(19,6), descontopercentual numeric(18,6), valorfinal numeric(19,6));
 -- prod15 (session 6): the raw-material ticket's fields 151/158 type (weighings, exit, cancellation, return) and its weighing alarm
 alter table ticketsmps add column if not exists tara integer, add column if not exists alarmado boolean default false, add column if not exists observacaoalarme text,
   add column if not exists tara1 integer, add column if not exists pesobruto1 integer, add column if not exists horasaida varchar(8), add column if not exists observacaosaida text,
   add column if not exists nfentrada varchar(20), add column if not exists pesobruto2 integer, add column if not exists tara2 integer, add column if not exists valorfrete numeric(18,6),
-  add column if not exists balanceirosaida integer, add column if not exists motivocancelamento varchar(200), add column if not exists usuariocancelamento integer,
+  add column if not exists balanceirosaida integer, add column if not exists motivocancelamento text, add column if not exists usuariocancelamento integer,
   add column if not exists constituidevolucao boolean, add column if not exists ticketdevolucao integer, add column if not exists itemoc integer, add column if not exists pesoentradaautomatico boolean;
 alter table ticketspas add column if not exists alarmado boolean default false, add column if not exists observacaoalarme text;
 -- banks7 (session 6): powers of attorney RptListagemProcuracoes lists for the payees of a bank document (FrmDocumentoBancos "Verificar Procurações"); bank layout codes of 042 PadraoBancos (FEB, HSBC...)
@@ -2449,7 +2449,7 @@ alter table coletasprecos add column if not exists moeda integer;
 alter table coletasprecos add column if not exists observacao text;
 alter table itenspedidoscompra add column if not exists processocompra integer;
 alter table ordenscompra add column if not exists freteitens boolean default false;
-alter table ordenscompra add column if not exists descontoglobalabsoluto numeric(18,6);
+alter table ordenscompra add column if not exists descontoglobalabsoluto numeric(19,6);
 alter table ordenscompra add column if not exists moedacompra integer;
 create table if not exists itenspedidoscoletamaterial (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), coletamaterial integer, itempedido integer, quantidade numeric(18,6));
 -- ==== end sup16 (session 7) ====

@@ -22,7 +22,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			Objeto("CFOPItem", "CFOP", false, "BrabevexWord", "v,5", "PelsaZa.SGE.Entidade", "CFOp", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelCFOp", "FrmCFOp", "1578");
 			Objeto("ClassificacaoFiscalItem", "Classificação Fiscal", false, "BrabevexString", "v,10", "PelsaZa.SGE.Entidade", "ClassificacaoFiscal",
 				"PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira", "SelClassificacaoFiscal", "FrmClassificacaoFiscal", "");
-			BrabevexNum quantidade = Campo<BrabevexNum>("Quantidade", "Quantidade", true, "BrabevexNumber", "v,18,4");
+			BrabevexNum quantidade = Campo<BrabevexNum>("Quantidade", "Quantidade", true, "BrabevexNumber", "v,16,4");
 			Campo<BrabevexNum>("ValorUnitario", "Valor Unitário", false, "BrabevexNumber", "v,18,6");
 			Campo<BrabevexNum>("ValorTotal", "Valor Total", false, "BrabevexCurrency", "");
 			Campo<BrabevexNum>("BaseCalculoICMS", "Base de Cálculo do ICMS", false, "BrabevexCurrency", "");

@@ -963,7 +963,7 @@ namespace PelsaZa.SGE.Fronteira
 			this.componAgencia.LabelControl = this.lblAgencia;
 			this.componAgencia.EKControl = this.cpoAgencia;
 			this.componAgencia.Required = false;
-			this.componAgencia.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,60", "");
+			this.componAgencia.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,10", "");
 			this.componAgencia.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoAgencia_Validating);
 			this.componAgencia.GotFocusHandler = new System.EventHandler(this.cpoAgencia_GotFocus);
 
@@ -985,7 +985,7 @@ namespace PelsaZa.SGE.Fronteira
 			this.componConta.LabelControl = this.lblConta;
 			this.componConta.EKControl = this.cpoConta;
 			this.componConta.Required = false;
-			this.componConta.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,60", "");
+			this.componConta.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,20", "");
 			this.componConta.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoConta_Validating);
 			this.componConta.GotFocusHandler = new System.EventHandler(this.cpoConta_GotFocus);
 
@@ -996,7 +996,7 @@ namespace PelsaZa.SGE.Fronteira
 			this.componCNPContaCaixa.LabelControl = this.lblCNPContaCaixa;
 			this.componCNPContaCaixa.EKControl = this.cpoCNPContaCaixa;
 			this.componCNPContaCaixa.Required = false;
-			this.componCNPContaCaixa.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,60", "");
+			this.componCNPContaCaixa.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,20", "");
 			this.componCNPContaCaixa.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoCNPContaCaixa_Validating);
 			this.componCNPContaCaixa.GotFocusHandler = new System.EventHandler(this.cpoCNPContaCaixa_GotFocus);
 

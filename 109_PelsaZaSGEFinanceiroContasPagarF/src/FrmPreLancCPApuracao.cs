@@ -178,7 +178,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			this.componHistorico.LabelControl = this.lblHistorico;
 			this.componHistorico.EKControl = this.cpoHistorico;
 			this.componHistorico.Required = false;
-			this.componHistorico.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,255", "");
+			this.componHistorico.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,250", "");
 			this.componHistorico.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoHistorico_Validating);
 			this.componHistorico.GotFocusHandler = new System.EventHandler(this.cpoHistorico_GotFocus);
 

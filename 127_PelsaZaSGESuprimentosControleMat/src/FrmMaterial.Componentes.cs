@@ -1058,7 +1058,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			this.componModelo.LabelControl = this.lblModelo;
 			this.componModelo.EKControl = this.cpoModelo;
 			this.componModelo.Required = false;
-			this.componModelo.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,64", "");
+			this.componModelo.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,40", "");
 			this.componModelo.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoModelo_Validating);
 			this.componModelo.GotFocusHandler = new System.EventHandler(this.cpoModelo_GotFocus);
 

@@ -3390,7 +3390,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			this.componPlaca.LabelControl = this.lblPlaca;
 			this.componPlaca.EKControl = this.cpoPlaca;
 			this.componPlaca.Required = false;
-			this.componPlaca.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,60", "");
+			this.componPlaca.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,10", "");
 			this.componUFPlacaTransportador = new BrabevexText();
 			this.componUFPlacaTransportador.Name = "UFPlacaTransportador";
 			this.componUFPlacaTransportador.SourceName = "UFPlacaTransportador";
@@ -3398,7 +3398,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			this.componUFPlacaTransportador.LabelControl = this.lblUFPlacaTransportador;
 			this.componUFPlacaTransportador.EKControl = this.cpoUFPlacaTransportador;
 			this.componUFPlacaTransportador.Required = false;
-			this.componUFPlacaTransportador.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,60", "");
+			this.componUFPlacaTransportador.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,2", "");
 			this.componMunicipioPlaca = new BrabevexUserObject();
 			this.componMunicipioPlaca.Name = "MunicipioPlaca";
 			this.componMunicipioPlaca.SourceName = "MunicipioPlaca";
@@ -3510,7 +3510,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			this.componQuantidadeVolumes.LabelControl = this.lblQuantidadeVolumes;
 			this.componQuantidadeVolumes.EKControl = this.cpoQuantidadeVolumes;
 			this.componQuantidadeVolumes.Required = false;
-			this.componQuantidadeVolumes.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,60", "");
+			this.componQuantidadeVolumes.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,20", "");
 			this.componNumeroVolumes = new BrabevexText();
 			this.componNumeroVolumes.Name = "NumeroVolumes";
 			this.componNumeroVolumes.SourceName = "NumeroVolumes";
@@ -3518,7 +3518,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			this.componNumeroVolumes.LabelControl = this.lblNumeroVolumes;
 			this.componNumeroVolumes.EKControl = this.cpoNumeroVolumes;
 			this.componNumeroVolumes.Required = false;
-			this.componNumeroVolumes.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,60", "");
+			this.componNumeroVolumes.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,20", "");
 			this.componEspecie = new BrabevexText();
 			this.componEspecie.Name = "Especie";
 			this.componEspecie.SourceName = "Especie";

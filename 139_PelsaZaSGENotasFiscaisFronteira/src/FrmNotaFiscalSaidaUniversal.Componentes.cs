@@ -2641,7 +2641,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			this.componPlaca.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoPlaca_Validating);
 			this.componPlaca.GotFocusHandler = new System.EventHandler(this.cpoPlaca_GotFocus);
 			this.componPlaca.Required = false;
-			this.componPlaca.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,60", "");
+			this.componPlaca.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,10", "");
 			this.componUFPlacaTransportador = new BrabevexText();
 			this.componUFPlacaTransportador.Name = "UFPlacaTransportador";
 			this.componUFPlacaTransportador.SourceName = "UFPlacaTransportador";
@@ -2651,7 +2651,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			this.componUFPlacaTransportador.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoUFPlacaTransportador_Validating);
 			this.componUFPlacaTransportador.GotFocusHandler = new System.EventHandler(this.cpoUFPlacaTransportador_GotFocus);
 			this.componUFPlacaTransportador.Required = false;
-			this.componUFPlacaTransportador.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,60", "");
+			this.componUFPlacaTransportador.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,2", "");
 			this.componMunicipioPlaca = new BrabevexUserObject();
 			this.componMunicipioPlaca.Name = "MunicipioPlaca";
 			this.componMunicipioPlaca.SourceName = "MunicipioPlaca";
@@ -2787,7 +2787,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			this.componQuantidadeVolumes.GotFocusHandler = new System.EventHandler(this.cpoQuantidadeVolumes_GotFocus);
 			this.componQuantidadeVolumes.DValueHandler = new Brabevex.Client.Component.Atomics.BrabevexEditableComponent.GetDValueHandler(this.cpoQuantidadeVolumes_GetDValue);
 			this.componQuantidadeVolumes.Required = false;
-			this.componQuantidadeVolumes.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,60", "");
+			this.componQuantidadeVolumes.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,20", "");
 			this.componNumeroVolumes = new BrabevexText();
 			this.componNumeroVolumes.Name = "NumeroVolumes";
 			this.componNumeroVolumes.SourceName = "NumeroVolumes";
@@ -2798,7 +2798,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			this.componNumeroVolumes.GotFocusHandler = new System.EventHandler(this.cpoNumeroVolumes_GotFocus);
 			this.componNumeroVolumes.DValueHandler = new Brabevex.Client.Component.Atomics.BrabevexEditableComponent.GetDValueHandler(this.cpoNumeroVolumes_GetDValue);
 			this.componNumeroVolumes.Required = false;
-			this.componNumeroVolumes.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,60", "");
+			this.componNumeroVolumes.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,20", "");
 			this.componEspecie = new BrabevexText();
 			this.componEspecie.Name = "Especie";
 			this.componEspecie.SourceName = "Especie";

@@ -9,7 +9,7 @@ namespace PelsaZa.SGE.Fronteira
 		public FrmCentroResultado(Brabevex.Client.Context.BrabevexThreadContext thread) : base(thread, "Centro de Resultado")
 		{
 			BrabevexText estrutura = Campo<BrabevexText>("Estrutura", "Estrutura", true, "BrabevexWord", "v,60");
-			BrabevexText descricao = Campo<BrabevexText>("Descricao", "Descrição", true, "BrabevexString", "v,255");
+			BrabevexText descricao = Campo<BrabevexText>("Descricao", "Descrição", true, "BrabevexString", "v,60");
 			Campo<BrabevexNum>("CodigoReduzido", "Código Reduzido", false, "BrabevexNatural", "v,9");
 			Campo<BrabevexText>("Apelido", "Apelido", false, "BrabevexString", "v,60");
 			Objeto("CentroPai", "Centro Pai", false, "BrabevexAutoNum", "", "PelsaZa.SGE.Entidade", "CentroResultado",

@@ -10,7 +10,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 		{
 			Oculto("Contrato", "PelsaZa.SGE.Servicos.CtrlServicos.Entidade", "Contrato");
 			BrabevexText codigo = Campo<BrabevexText>("Codigo", "Código", true, "BrabevexWord", "v,6");
-			BrabevexText descricao = Campo<BrabevexText>("Descricao", "Descrição", false, "BrabevexText", "");
+			BrabevexText descricao = Campo<BrabevexText>("Descricao", "Descrição", false, "BrabevexText", "v,60");
 			Objeto("Equipamento", "Equipamento", false, "BrabevexWord", "v,20", "PelsaZa.SGE.Oficina.CtrlManutencao.Entidade", "AplicacaoPatrimonial",
 				"PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira", "SelAplicacaoPatrimonial", "FrmAplicacaoPatrimonial", "1012");
 			Concluir("PelsaZa.SGE.Servicos.CtrlServicos.Fronteira", "SelContrato", "1016", "ContratoEquipamento", "PelsaZa.SGE.Servicos.CtrlServicos.Entidade.LocalizacaoEquipamento", codigo, descricao);

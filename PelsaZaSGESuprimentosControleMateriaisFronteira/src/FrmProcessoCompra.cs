@@ -9,7 +9,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 		public FrmProcessoCompra(Brabevex.Client.Context.BrabevexThreadContext thread) : base(thread, "Processo de Compra")
 		{
 			BrabevexText descricao = Campo<BrabevexText>("Descricao", "Descrição", true, "BrabevexString", "v,60");
-			BrabevexNum codigo = Campo<BrabevexNum>("Codigo", "Código", true, "BrabevexNatural", "v,10");
+			BrabevexNum codigo = Campo<BrabevexNum>("Codigo", "Código", true, "BrabevexNatural", "v,9");
 			Campo<BrabevexDate>("Data", "Data", false, "BrabevexDate", "");
 			Concluir("PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira", "SelProcessoCompra", "3054", "ProcessoCompra", "PelsaZa.SGE.Entidade.ProcessoCompra", codigo, descricao);
 		}

@@ -38,7 +38,7 @@ namespace PelsaZa.SGE.Vendas.Fronteira
 			Objeto("LoteExportacaoPedido", "Lote de Exportação", false, "BrabevexString", "v,20", "PelsaZa.SGE.Entidade", "LoteExportacao",
 				"PelsaZa.SGE.Siderurgia.Fronteira", "SelLoteExportacao", "FrmLoteExportacao", "3401");
 			Campo<BrabevexDate>("MesAnoCompetencia", "Competência", false, "BrabevexDate", "");
-			Campo<BrabevexText>("OrdemCompra", "Ordem de Compra do Cliente", false, "BrabevexString", "v,60");
+			Campo<BrabevexText>("OrdemCompra", "Ordem de Compra do Cliente", false, "BrabevexString", "v,40");
 			Campo<BrabevexText>("ContatoCliente", "Contato", false, "BrabevexString", "v,60");
 			Campo<BrabevexNum>("ValorFrete", "Valor do Frete", false, "BrabevexCurrency", "");
 			Campo<BrabevexText>("Observacao", "Observação", false, "BrabevexString", "v,2000");

@@ -8,7 +8,7 @@ namespace PelsaZa.ZALRETIA.Controladoria.Contabilidade.Fronteira
 	{
 		public FrmPeriodoContabilFiscal(Brabevex.Client.Context.BrabevexThreadContext thread) : base(thread, "Período Contábil Fiscal")
 		{
-			BrabevexNum codigo = Campo<BrabevexNum>("Codigo", "Código", true, "BrabevexInteger", "v,10");
+			BrabevexNum codigo = Campo<BrabevexNum>("Codigo", "Código", true, "BrabevexInteger", "v,9");
 			Campo<BrabevexText>("Descricao", "Descrição", false, "BrabevexString", "v,16");
 			Campo<BrabevexDate>("DataInicial", "Data Inicial", true, "BrabevexDate", "");
 			Campo<BrabevexDate>("DataFinal", "Data Final", true, "BrabevexDate", "");

@@ -14,7 +14,7 @@ namespace PelsaZa.ZALRETIA.Oficina.CtrlManutencao.Fronteira
 				"PelsaZa.SGE.Fronteira", "SelEmpresa", "FrmEmpresa", "128");
 			empresa.DValueHandler = delegate { return Thread.Session.CustomValue["EmpresaCorrente"]; };
 			Campo<BrabevexText>("EnderecoControlador", "Endereço do Controlador", false, "BrabevexString", "v,60");
-			Campo<BrabevexNum>("PortaControlador", "Porta do Controlador", false, "BrabevexInteger", "v,5");
+			Campo<BrabevexNum>("PortaControlador", "Porta do Controlador", false, "BrabevexInteger", "v,4");
 			Campo<BrabevexText>("ParametrosControlador", "Parâmetros do Controlador", false, "BrabevexString", "v,200");
 			Concluir("PelsaZa.ZALRETIA.Oficina.CtrlManutencao.Fronteira", "SelBombaCombustivel", "5699", "BombaCombustivel",
 				"PelsaZa.ZALRETIA.Oficina.CtrlManutencao.Entidade.BombaCombustivel", codigo, descricao);

@@ -388,7 +388,7 @@ namespace SGE.Tests
 					Digitar(frm, "cpoData", DateTime.Today.ToString("dd/MM/yyyy"));
 					Digitar(frm, "cpoDataLancamento", DateTime.Today.ToString("dd/MM/yyyy"));
 					Digitar(frm, "cpoValor", "150,00");
-					Digitar(frm, "cpoHistorico", "Depósito pela tela");
+					Digitar(frm, "cpoHistorico", "Depósito pela tela" + new string('.', 300)); // the history box (BrabevexText) takes any length
 					Escolher(frm, "cpoSituacao", "Lan");
 					Escolher(frm, "cpoOperacao", "Outra");
 				});
@@ -399,7 +399,7 @@ namespace SGE.Tests
 				DataTable gravado = pb.ExecuteQuery("select valor, historico, operacao, contacaixadocumento, tipo from documentosbancos where numero = @p0", codigo);
 				DataRow linha = (DataRow)Assert.Single(gravado.Rows);
 				Assert.Equal(150m, Convert.ToDecimal(linha["valor"]));
-				Assert.Equal("Depósito pela tela", linha["historico"]);
+				Assert.Equal("Depósito pela tela" + new string('.', 300), linha["historico"]);
 				Assert.Equal(4, Convert.ToInt32(linha["operacao"]));
 				Assert.Equal(conta.AutoId, Convert.ToInt32(linha["contacaixadocumento"]));
 				Assert.Equal(deposito.AutoId, Convert.ToInt32(linha["tipo"]));

@@ -117,6 +117,8 @@ namespace SGE.Tests
 					nova["NumeroApolice"] = "AP-147";
 					nova["Pendencia"] = true;
 					nova["DescricaoPendencia"] = "Falta o RG do cliente";
+					nova["Observacao"] = new string('o', 300); // 147's observation box (BrabevexText) takes any length
+					nova["PercentualRecebtoComissao"] = 0.12345678m; // and its commission share 8 decimals (V,11,8)
 					tree.Tables[TABELA].Rows.Add(nova);
 					Evento(tree, nova, 1);
 					DataSet salvo = boundary.UpdateObjectTree(tree, new string[] { TABELA, "0", TABELA, "0" }, FRM, "", null);
@@ -138,6 +140,7 @@ namespace SGE.Tests
 					Assert.Equal(3000m, Convert.ToDecimal(proposta["DescontoAbsAdministrativo"]));
 					Assert.Equal(4410m, Convert.ToDecimal(proposta["ComissaoCorretor"]));
 					Assert.Equal("AP-147", proposta["NumeroApolice"]);
+					Assert.Equal(new string('o', 300) + " 0.12345678", proposta["Observacao"] + " " + Convert.ToDecimal(proposta["PercentualRecebtoComissao"]).ToString(System.Globalization.CultureInfo.InvariantCulture));
 					Assert.True((bool)proposta["Pendencia"]);
 					Assert.Equal("C147B", proposta["UnidadeCodigo"]);
 					Assert.Equal(150000m, Convert.ToDecimal(proposta["UnidadeValorTabela"]));

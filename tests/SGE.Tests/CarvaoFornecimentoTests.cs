@@ -215,6 +215,7 @@ namespace SGE.Tests
 				row["AutoId"] = ticket;
 				row["Metragem"] = 48m;
 				row["Umidade"] = 8m;
+				row["ObervacaoDescarga"] = new string('o', 300); // 165's observation box (BrabevexText) takes any length
 				tree.Tables[OBJ].Rows.Add(row);
 				Evento(tree.Tables[OBJ], row, 2);
 				DataTable pesagens = tree.Relations[OBJ + ".PesagensRealizadasDescarga"].ChildTable;
@@ -235,6 +236,7 @@ namespace SGE.Tests
 					Ticket t = new Ticket(pb);
 					t.Load(ticket);
 					Assert.Equal(48m, t.Metragem);
+					Assert.Equal(new string('o', 300), t.ObervacaoDescarga);
 					Assert.Equal(14100m, Convert.ToDecimal(pb.ExecuteQuery("select sum(peso) from pesagens where valepesagem = @p0", ticket).Rows[0][0]));
 				}
 

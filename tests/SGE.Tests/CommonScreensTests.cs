@@ -456,6 +456,14 @@ namespace SGE.Tests
 				Assert.Equal("(Auto)", frm.Controls.Find("cpoCodigo", true)[0].Text);
 				Digitar(frm, "cpoPessoaCredor", Convert.ToString(pessoaCnp));
 				Digitar(frm, "cpoConta", "12345-6");
+				// the bank fields take what their columns hold (agencia 10, conta and cnpcontacaixa 20); a longer one is refused, not failed on save
+				Digitar(frm, "cpoAgencia", "1234567890");
+				Digitar(frm, "cpoCNPContaCaixa", "12345678901234567890");
+				frm.Controls.Find("cpoConta", true)[0].Text = "123456789012345678901";
+				CancelEventArgs longa = new CancelEventArgs();
+				Assert.Empty(Responder(delegate { frm.cpoConta_Validating(null, longa); }));
+				Assert.True(longa.Cancel);
+				Digitar(frm, "cpoConta", "12345-6");
 				thread.Exception.Clear();
 				string erros = string.Join("|", ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); }));
 				Assert.True(erros.Length == 0, erros);
@@ -474,6 +482,7 @@ namespace SGE.Tests
 				Assert.Equal(1, credores.ObjectsCount);
 				Assert.True(credores.CurrentObject.Codigo > 0);
 				Assert.Equal("12345-6", credores.CurrentObject.Conta);
+				Assert.Equal("1234567890 12345678901234567890", credores.CurrentObject.Agencia + " " + credores.CurrentObject.CNPContaCaixa);
 				id = credores.CurrentObject.AutoId;
 			}
 

@@ -79,6 +79,8 @@ namespace SGE.Tests
 				{
 					Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
 					mensagens = RegistroTeste.Responder(delegate { frm.btnBrabevexEdit_Click(null, EventArgs.Empty); });
+					string descricao = "Caminhão OG " + new string('d', 300); // the description box takes any length (BrabevexText, no size)
+					Digitar(frm, "Descricao=" + descricao, erros);
 					mensagens.AddRange(Linha(frm.dgPropriedades_New_Click, typeof(FrmPropriedadeAplicacao), erros, "Propriedade=OGP", "ValorReferencia=420 cv", "Observacao=Motor OG"));
 					mensagens.AddRange(Linha(frm.dgPontosControleAplicacao_New_Click, typeof(FrmPontoControleAplicacao), erros, "PontoControle=OGK", "ValorReferencia=250", "Tolerancia=10"));
 					mensagens.AddRange(Linha(frm.dgAcervoTecnico_New_Click, typeof(FrmAcervoTecnico), erros, "Descricao=Manual OG", "Localizacao=OGL"));
@@ -93,6 +95,7 @@ namespace SGE.Tests
 						" where a.descricao = 'Manual OG' and a.aplicacaopatrimonial = @p0", aplicacao).Rows[0][0]));
 					Assert.Equal("Ana", Convert.ToString(pb.ExecuteQuery("select contato from distribuidoresaplicacaopatrimonial where pessoadistribuidor = " + pessoa + " and aplicacao = @p0",
 						aplicacao).Rows[0][0]));
+					Assert.Equal(descricao, Convert.ToString(pb.ExecuteQuery("select descricao from aplicacoespatrimoniais where autoid = @p0", aplicacao).Rows[0][0]));
 				}
 				finally
 				{

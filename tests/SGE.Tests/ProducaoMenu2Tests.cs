@@ -57,13 +57,15 @@ namespace SGE.Tests
 			DataRow row = t.NewRow();
 			row["EmpresaTicket"] = empresa;
 			row["PesoBruto"] = 43000;
+			row["NotaFiscalFornecedor"] = new string('7', 25); // 163's field takes 25 characters
 			t.Rows.Add(row);
 			foreach (DataTable tab in tree.Tables)
 				if (!tab.Columns.Contains("BrabevexObj_Ev"))
 					tab.Columns.Add("BrabevexObj_Ev", typeof(short));
 			row["BrabevexObj_Ev"] = (short)1;
 			Assert.Null(Erro(sessao.UpdateObjectTree(tree, new string[] { OBJ, "0", OBJ, "0" }, TRANSF, "", null)));
-			DataRow salvo = pb.ExecuteQuery("select numero, pesobruto1, alarmado, constituidevolucao from ticketsmps where empresaticket = @p0 and pesobruto = 43000", empresa).Rows[0];
+			DataRow salvo = pb.ExecuteQuery("select numero, pesobruto1, alarmado, constituidevolucao, notafiscalfornecedor from ticketsmps where empresaticket = @p0 and pesobruto = 43000", empresa).Rows[0];
+			Assert.Equal(new string('7', 25), salvo["notafiscalfornecedor"]);
 			Assert.Equal(42, Convert.ToInt32(salvo["numero"]));
 			Assert.Equal(43000, Convert.ToInt32(salvo["pesobruto1"]));
 			Assert.False(Convert.ToBoolean(salvo["alarmado"]) || Convert.ToBoolean(salvo["constituidevolucao"]));

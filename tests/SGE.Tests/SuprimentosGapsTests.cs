@@ -170,15 +170,17 @@ namespace SGE.Tests
 				// (4 x 2,50 - 1,00) + 10% IPI
 				Assert.Equal(9.9m, Convert.ToDecimal(valorFinal));
 				Assert.Single(((ListView)frm.Controls.Find("dgMateriais", true)[0]).Items);
+				Assert.True(Digitar(frm, "Frete", 9999999999999.99m.ToString(), "cpoFrete_Validating")); // the largest freight the field takes (v,15,2)
 
 				mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
 				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens) + " " + thread.Exception.FullDescription);
-				DataRow linha = (DataRow)Assert.Single(pb.ExecuteQuery("select m.materialcodigo, m.materialdescricao, m.valorfinal, m.ipi from coletasprecosmateriais m" +
+				DataRow linha = (DataRow)Assert.Single(pb.ExecuteQuery("select m.materialcodigo, m.materialdescricao, m.valorfinal, m.ipi, c.frete from coletasprecosmateriais m" +
 					" join coletasprecosfornecedores c on c.autoid = m.coletafornecedor where c.pessoacontato = 'SG16 Contato'").Rows);
 				Assert.Equal("SG16M", linha["materialcodigo"]);
 				Assert.Equal("Rolamento SG16", linha["materialdescricao"]);
 				Assert.Equal(9.9m, Convert.ToDecimal(linha["valorfinal"]));
 				Assert.Equal(0.1m, Convert.ToDecimal(linha["ipi"]));
+				Assert.Equal(9999999999999.99m, Convert.ToDecimal(linha["frete"]));
 			}
 			finally
 			{

@@ -648,6 +648,9 @@ namespace Brabevex.Server.Forms
 			else
 				ek = TypedKey(obj, def, ek);
 			string pf = def.PFColumn == null ? "" : Convert.ToString(obj.GetSProperty(def.PFColumn));
+			int pfMax = typeTable.Columns["PF"].MaxLength;
+			if (pfMax > 0 && pf.Length > pfMax)
+				pf = pf.Substring(0, pfMax); // the type table's PF holds 255 characters (BrabevexType.Mount): a longer description is shown cut
 			string permissions = null;
 			if (withPermissions)
 			{
