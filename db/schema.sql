@@ -1254,6 +1254,13 @@ alter table itensnfsservico add column if not exists aliquotaiss numeric(18,6);
 alter table itensnfsservico add column if not exists valoriss numeric(18,6);
 alter table itensnfsservico add column if not exists valorunitario numeric(18,6);
 alter table itensnfsservico add column if not exists municipioocorrenciafatogerador integer;
+alter table itensnfsproduto add column if not exists almoxarifadomovimentacao integer, add column if not exists atendimentoitem boolean default false, add column if not exists pedidoorigem integer,
+  add column if not exists percentualcomissaocoordenador numeric(18,6), add column if not exists valorcomissaovendedor numeric(18,6), add column if not exists valorcomissaocoordenador numeric(18,6), add column if not exists percentualdesoneracao numeric(18,6),
+  add column if not exists pesobrutounitario numeric(18,6), add column if not exists pesoliquidounitario numeric(18,6), add column if not exists pesobrutototal numeric(18,6), add column if not exists pesoliquidototal numeric(18,6), add column if not exists quanttotalvolumes numeric(18,6),
+  add column if not exists valoricmsremetente numeric(18,6), add column if not exists valoricmsdestino numeric(18,6), add column if not exists valorfcpdestino numeric(18,6), add column if not exists valorrateadoembalagem numeric(18,6), add column if not exists percentualdesconto numeric(18,6);
+alter table itensnfsservico add column if not exists pedidoorigem integer, add column if not exists basecalculost numeric(18,6), add column if not exists valorst numeric(18,6), add column if not exists percentualcomissaocoordenador numeric(18,6),
+  add column if not exists valorcomissaovendedor numeric(18,6), add column if not exists valorcomissaocoordenador numeric(18,6), add column if not exists valoricmsremetente numeric(18,6), add column if not exists valoricmsdestino numeric(18,6), add column if not exists valorfcpdestino numeric(18,6),
+  add column if not exists percentualdesconto numeric(18,6), add column if not exists valoripi numeric(18,6), add column if not exists valorrateadoembalagem numeric(18,6), add column if not exists valorrateadofrete numeric(18,6);
 alter table itensnfeproduto add column if not exists valorunitario numeric(18,6);
 alter table itensnfeproduto add column if not exists valorrateadofrete numeric(18,6);
 alter table itensnfeproduto add column if not exists valorrateadodespesas numeric(18,6);

@@ -2,7 +2,7 @@ using System;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {
-	/// <summary>A product line of the output invoice (grid "Produtos" of FrmNotaFiscalSaidaPedido, frm:1606), saved with the invoice; the fields with no ItemNFSProduto column are the screen's own (order, commissions, weights, interstate ICMS).</summary>
+	/// <summary>A product line of the output invoice (grid "Produtos" of FrmNotaFiscalSaidaPedido, frm:1606), saved with the invoice; its "ST" boxes are bound to the line's substitution base and value, the ones the screen totals.</summary>
 	public class FrmItemNFSProduto : Brabevex.Client.Presentation.Forms.FrmBrabevexDetailEntry, Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry,
 		Brabevex.Client.Presentation.Forms.IFrmBrabevexData, Brabevex.Client.Presentation.Forms.IFrmBrabevex, System.IDisposable, Brabevex.Client.Presentation.Forms.IFrmBrabevexNet
 	{
@@ -514,10 +514,12 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
 			this.componBaseCalculoST = Campo(new Brabevex.Client.Component.Atomics.BrabevexNum(), "BaseCalculoST", this.lblBaseCalculoST, false);
 			this.componBaseCalculoST.EKControl = this.cpoBaseCalculoST;
+			this.componBaseCalculoST.SourceName = "BaseCalculoSubstituicao";
 			this.componBaseCalculoST.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexCurrency", "", "");
 
 			this.componValorST = Campo(new Brabevex.Client.Component.Atomics.BrabevexNum(), "ValorST", this.lblValorST, false);
 			this.componValorST.EKControl = this.cpoValorST;
+			this.componValorST.SourceName = "ValorSubstituicaoTributaria";
 			this.componValorST.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexCurrency", "", "");
 
 			this.componValorIcmsRemetente = Campo(new Brabevex.Client.Component.Atomics.BrabevexNum(), "ValorIcmsRemetente", this.lblValorIcmsRemetente, false);
@@ -572,7 +574,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			return botao;
 		}
 
-		/// <summary>A field bound to the line's property of the same name (a field with no such property is the screen's own).</summary>
+		/// <summary>A field bound to the line's property of the same name.</summary>
 		private T Campo<T>(T campo, string nome, System.Windows.Forms.Label rotulo, bool obrigatorio) where T : Brabevex.Client.Component.Atomics.BrabevexField
 		{
 			campo.Name = nome;

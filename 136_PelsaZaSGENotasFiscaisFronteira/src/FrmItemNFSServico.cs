@@ -2,7 +2,7 @@ using System;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {
-	/// <summary>A service line of the output invoice (grid "Servicos" of FrmNotaFiscalSaidaPedido, frm:1609), saved with the invoice; the fields with no ItemNFSServico column are the screen's own.</summary>
+	/// <summary>A service line of the output invoice (grid "Servicos" of FrmNotaFiscalSaidaPedido, frm:1609), saved with the invoice.</summary>
 	public class FrmItemNFSServico : Brabevex.Client.Presentation.Forms.FrmBrabevexDetailEntry, Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry,
 		Brabevex.Client.Presentation.Forms.IFrmBrabevexData, Brabevex.Client.Presentation.Forms.IFrmBrabevex, System.IDisposable, Brabevex.Client.Presentation.Forms.IFrmBrabevexNet
 	{
@@ -441,7 +441,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			return botao;
 		}
 
-		/// <summary>A field bound to the line's property of the same name (a field with no such property is the screen's own).</summary>
+		/// <summary>A field bound to the line's property of the same name.</summary>
 		private T Campo<T>(T campo, string nome, System.Windows.Forms.Label rotulo, bool obrigatorio) where T : Brabevex.Client.Component.Atomics.BrabevexField
 		{
 			campo.Name = nome;

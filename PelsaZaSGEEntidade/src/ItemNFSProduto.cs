@@ -49,6 +49,23 @@ namespace PelsaZa.SGE.Entidade
 		public const string VarianteItem_Name = "VarianteItem";
 		public const string EmbalagemItem_Name = "EmbalagemItem";
 		public const string DataEntrega_Name = "DataEntrega";
+		public const string AlmoxarifadoMovimentacao_Name = "AlmoxarifadoMovimentacao";
+		public const string AtendimentoItem_Name = "AtendimentoItem";
+		public const string PedidoOrigem_Name = "PedidoOrigem";
+		public const string PercentualComissaoCoordenador_Name = "PercentualComissaoCoordenador";
+		public const string ValorComissaoVendedor_Name = "ValorComissaoVendedor";
+		public const string ValorComissaoCoordenador_Name = "ValorComissaoCoordenador";
+		public const string PercentualDesoneracao_Name = "PercentualDesoneracao";
+		public const string PesoBrutoUnitario_Name = "PesoBrutoUnitario";
+		public const string PesoLiquidoUnitario_Name = "PesoLiquidoUnitario";
+		public const string PesoBrutoTotal_Name = "PesoBrutoTotal";
+		public const string PesoLiquidoTotal_Name = "PesoLiquidoTotal";
+		public const string QuantTotalVolumes_Name = "QuantTotalVolumes";
+		public const string ValorIcmsRemetente_Name = "ValorIcmsRemetente";
+		public const string ValorIcmsDestino_Name = "ValorIcmsDestino";
+		public const string ValorFcpDestino_Name = "ValorFcpDestino";
+		public const string ValorRateadoEmbalagem_Name = "ValorRateadoEmbalagem";
+		public const string PercentualDesconto_Name = "PercentualDesconto";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ItensNFSProduto");
 
@@ -98,5 +115,22 @@ namespace PelsaZa.SGE.Entidade
 		public Variante VarianteItem { get { return GetObject<Variante>(VarianteItem_Name); } set { SetObject(VarianteItem_Name, value); } }
 		public Embalagem EmbalagemItem { get { return GetObject<Embalagem>(EmbalagemItem_Name); } set { SetObject(EmbalagemItem_Name, value); } }
 		public DateTime DataEntrega { get { return GetDate(DataEntrega_Name); } set { SetSProperty(DataEntrega_Name, value); } }
+		public Almoxarifado AlmoxarifadoMovimentacao { get { return GetObject<Almoxarifado>(AlmoxarifadoMovimentacao_Name); } set { SetObject(AlmoxarifadoMovimentacao_Name, value); } }
+		public bool AtendimentoItem { get { return GetBool(AtendimentoItem_Name); } set { SetSProperty(AtendimentoItem_Name, value); } }
+		public Pedido PedidoOrigem { get { return GetObject<Pedido>(PedidoOrigem_Name); } set { SetObject(PedidoOrigem_Name, value); } }
+		public decimal PercentualComissaoCoordenador { get { return GetDecimal(PercentualComissaoCoordenador_Name); } set { SetSProperty(PercentualComissaoCoordenador_Name, value); } }
+		public decimal ValorComissaoVendedor { get { return GetDecimal(ValorComissaoVendedor_Name); } set { SetSProperty(ValorComissaoVendedor_Name, value); } }
+		public decimal ValorComissaoCoordenador { get { return GetDecimal(ValorComissaoCoordenador_Name); } set { SetSProperty(ValorComissaoCoordenador_Name, value); } }
+		public decimal PercentualDesoneracao { get { return GetDecimal(PercentualDesoneracao_Name); } set { SetSProperty(PercentualDesoneracao_Name, value); } }
+		public decimal PesoBrutoUnitario { get { return GetDecimal(PesoBrutoUnitario_Name); } set { SetSProperty(PesoBrutoUnitario_Name, value); } }
+		public decimal PesoLiquidoUnitario { get { return GetDecimal(PesoLiquidoUnitario_Name); } set { SetSProperty(PesoLiquidoUnitario_Name, value); } }
+		public decimal PesoBrutoTotal { get { return GetDecimal(PesoBrutoTotal_Name); } set { SetSProperty(PesoBrutoTotal_Name, value); } }
+		public decimal PesoLiquidoTotal { get { return GetDecimal(PesoLiquidoTotal_Name); } set { SetSProperty(PesoLiquidoTotal_Name, value); } }
+		public decimal QuantTotalVolumes { get { return GetDecimal(QuantTotalVolumes_Name); } set { SetSProperty(QuantTotalVolumes_Name, value); } }
+		public decimal ValorIcmsRemetente { get { return GetDecimal(ValorIcmsRemetente_Name); } set { SetSProperty(ValorIcmsRemetente_Name, value); } }
+		public decimal ValorIcmsDestino { get { return GetDecimal(ValorIcmsDestino_Name); } set { SetSProperty(ValorIcmsDestino_Name, value); } }
+		public decimal ValorFcpDestino { get { return GetDecimal(ValorFcpDestino_Name); } set { SetSProperty(ValorFcpDestino_Name, value); } }
+		public decimal ValorRateadoEmbalagem { get { return GetDecimal(ValorRateadoEmbalagem_Name); } set { SetSProperty(ValorRateadoEmbalagem_Name, value); } }
+		public decimal PercentualDesconto { get { return GetDecimal(PercentualDesconto_Name); } set { SetSProperty(PercentualDesconto_Name, value); } }
 	}
 }

@@ -37,6 +37,19 @@ namespace PelsaZa.SGE.Entidade
 		public const string ValorISS_Name = "ValorISS";
 		public const string ValorUnitario_Name = "ValorUnitario";
 		public const string MunicipioOcorrenciaFatoGerador_Name = "MunicipioOcorrenciaFatoGerador";
+		public const string BaseCalculoST_Name = "BaseCalculoST";
+		public const string ValorST_Name = "ValorST";
+		public const string PedidoOrigem_Name = "PedidoOrigem";
+		public const string PercentualComissaoCoordenador_Name = "PercentualComissaoCoordenador";
+		public const string ValorComissaoVendedor_Name = "ValorComissaoVendedor";
+		public const string ValorComissaoCoordenador_Name = "ValorComissaoCoordenador";
+		public const string ValorIcmsRemetente_Name = "ValorIcmsRemetente";
+		public const string ValorIcmsDestino_Name = "ValorIcmsDestino";
+		public const string ValorFcpDestino_Name = "ValorFcpDestino";
+		public const string PercentualDesconto_Name = "PercentualDesconto";
+		public const string ValorIPI_Name = "ValorIPI";
+		public const string ValorRateadoEmbalagem_Name = "ValorRateadoEmbalagem";
+		public const string ValorRateadoFrete_Name = "ValorRateadoFrete";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ItensNFSServico");
 
@@ -73,5 +86,18 @@ namespace PelsaZa.SGE.Entidade
 		public decimal ValorISS { get { return GetDecimal(ValorISS_Name); } set { SetSProperty(ValorISS_Name, value); } }
 		public decimal ValorUnitario { get { return GetDecimal(ValorUnitario_Name); } set { SetSProperty(ValorUnitario_Name, value); } }
 		public Municipio MunicipioOcorrenciaFatoGerador { get { return GetObject<Municipio>(MunicipioOcorrenciaFatoGerador_Name); } set { SetObject(MunicipioOcorrenciaFatoGerador_Name, value); } }
+		public decimal BaseCalculoST { get { return GetDecimal(BaseCalculoST_Name); } set { SetSProperty(BaseCalculoST_Name, value); } }
+		public decimal ValorST { get { return GetDecimal(ValorST_Name); } set { SetSProperty(ValorST_Name, value); } }
+		public Pedido PedidoOrigem { get { return GetObject<Pedido>(PedidoOrigem_Name); } set { SetObject(PedidoOrigem_Name, value); } }
+		public decimal PercentualComissaoCoordenador { get { return GetDecimal(PercentualComissaoCoordenador_Name); } set { SetSProperty(PercentualComissaoCoordenador_Name, value); } }
+		public decimal ValorComissaoVendedor { get { return GetDecimal(ValorComissaoVendedor_Name); } set { SetSProperty(ValorComissaoVendedor_Name, value); } }
+		public decimal ValorComissaoCoordenador { get { return GetDecimal(ValorComissaoCoordenador_Name); } set { SetSProperty(ValorComissaoCoordenador_Name, value); } }
+		public decimal ValorIcmsRemetente { get { return GetDecimal(ValorIcmsRemetente_Name); } set { SetSProperty(ValorIcmsRemetente_Name, value); } }
+		public decimal ValorIcmsDestino { get { return GetDecimal(ValorIcmsDestino_Name); } set { SetSProperty(ValorIcmsDestino_Name, value); } }
+		public decimal ValorFcpDestino { get { return GetDecimal(ValorFcpDestino_Name); } set { SetSProperty(ValorFcpDestino_Name, value); } }
+		public decimal PercentualDesconto { get { return GetDecimal(PercentualDesconto_Name); } set { SetSProperty(PercentualDesconto_Name, value); } }
+		public decimal ValorIPI { get { return GetDecimal(ValorIPI_Name); } set { SetSProperty(ValorIPI_Name, value); } }
+		public decimal ValorRateadoEmbalagem { get { return GetDecimal(ValorRateadoEmbalagem_Name); } set { SetSProperty(ValorRateadoEmbalagem_Name, value); } }
+		public decimal ValorRateadoFrete { get { return GetDecimal(ValorRateadoFrete_Name); } set { SetSProperty(ValorRateadoFrete_Name, value); } }
 	}
 }

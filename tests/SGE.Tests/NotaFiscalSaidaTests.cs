@@ -203,5 +203,47 @@ namespace SGE.Tests
 					pb.ExecuteNonQuery("delete from configuracoesnotasfiscais where autoid = @p0", criada);
 			}
 		}
+
+		/// <summary>Fields of the product line that the screen totals or fills (weights, the warehouse of the stock move, "Atendimento Item"),
+		/// typed in the line opened from the invoice on the screen (menu 211), are saved with the invoice and read back.</summary>
+		[Fact]
+		public void TheProductLinesOwnFieldsTypedOnTheScreenAreKeptWithTheInvoice()
+		{
+			int criada = ConfiguracaoDaEmpresa(), numero = new Random().Next(100000000, 999999999), id = 0, deposito;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				object empresa = pb.ExecuteQuery("select autoid from empresas where codigo is not null order by autoid limit 1").Rows[0][0];
+				deposito = Convert.ToInt32(pb.ExecuteQuery("insert into almoxarifados (codigo) values ('H14M') returning autoid").Rows[0][0]);
+				id = Convert.ToInt32(pb.ExecuteQuery("with s as (insert into seriesnotasfiscais default values returning autoid), t as (insert into tiposoperacoesnf (codigo, entradasaida)" +
+					" values ('H14M', 'S') returning autoid), c as (insert into clientes (pessoacliente) values (null) returning autoid) insert into notasfiscaissaida (numero, dataemissao," +
+					" empresanota, serie, tipooperacaonota, clientenota) select @p0, @p1, @p2, s.autoid, t.autoid, c.autoid from s, t, c returning autoid", numero, new DateTime(2031, 5, 8), empresa).Rows[0][0]);
+			}
+			ClientThread thread = Logado();
+			Form nota = AbrirNaBusca(thread, "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaida", 211, "Numero=" + numero);
+			try
+			{
+				nota.Show();
+				ResponderFechandoBusca(delegate { ((FrmNotaFiscalSaida)nota).btnBrabevexEdit_Click(null, EventArgs.Empty); });
+				IFrmBrabevexDataEntry linha = ((Brabevex.Client.Component.Compounds.BrabevexGrid)((IFrmBrabevexDataEntry)nota).FormCompon.CompoundCompons["Produtos"]).GetExpandEntryForm();
+				Responder(() => linha.FormCompon.NewHandler(null, null));
+				Digitar((Form)linha, "DescricaoMaterial=Barra H14M");
+				Digitar((Form)linha, "PesoBrutoTotal=12,5");
+				Digitar((Form)linha, "AlmoxarifadoMovimentacao=" + deposito);
+				Digitar((Form)linha, "AtendimentoItem=true");
+				Responder(() => linha.FormCompon.CloseHandler(null, null));
+				List<string> mensagens = ResponderFechandoBusca(delegate { ((FrmNotaFiscalSaida)nota).btnBrabevexSave_Click(null, EventArgs.Empty); });
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens) + thread.Exception.FullDescription);
+				DataRow lida = Assert.Single(Ler(id).Relations[OBJ + ".Produtos"].ChildTable.Select());
+				Assert.Equal(new object[] { 12.5m, deposito, true }, new object[] { Convert.ToDecimal(lida["PesoBrutoTotal"]), Convert.ToInt32(lida["AlmoxarifadoMovimentacao"]), lida["AtendimentoItem"] });
+			}
+			finally
+			{
+				ResponderFechandoBusca(delegate { nota.Close(); }, DialogResult.Yes);
+				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+					pb.ExecuteNonQuery("delete from itensnfsproduto where nfsitem = @p0; delete from seriesnotasfiscais where autoid = (select serie from notasfiscaissaida where autoid = @p0);" +
+						" delete from clientes where autoid = (select clientenota from notasfiscaissaida where autoid = @p0); delete from notasfiscaissaida where autoid = @p0;" +
+						" delete from tiposoperacoesnf where codigo = 'H14M'; delete from almoxarifados where codigo = 'H14M'; delete from configuracoesnotasfiscais where autoid = @p1", id, criada);
+			}
+		}
 	}
 }
