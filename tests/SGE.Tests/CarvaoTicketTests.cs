@@ -408,6 +408,52 @@ namespace SGE.Tests
 			((System.Windows.Forms.Form)tela).Dispose();
 		}
 
+		/// <summary>FrmTicket opened from its menu on a ticket whose cost row is to pay, on an absolute value, to the supplier: its costs grid shows the row with those values' captions.</summary>
+		[Fact]
+		public void FrmTicketsCostsGridShowsTheCaptionsOfTheCostsLists()
+		{
+			int numero = new Random().Next(100000, 999999999), ticket;
+			using (BrabevexPersistenceBroker pb = Pb())
+			{
+				DataTable primeira = pb.ExecuteQuery("select autoid from empresas where codigo is not null order by autoid limit 1");
+				Empresa empresa = primeira.Rows.Count > 0 ? new Empresa(pb) { AutoId = Convert.ToInt32(primeira.Rows[0][0]) } : Novo(new Empresa(pb), e => e.Codigo = "C" + Unico().Substring(0, 6));
+				Ticket t = Novo(new Ticket(pb), x => { x.Numero = numero; x.Situacao = "B"; x.DataEntrada = DateTime.Today; x.EmpresaTicket = empresa; });
+				Novo(new ComposicaoCustoCarvao(pb), c => { c.TicketCusto = t; c.Valor = 50m; c.Incidencia = "A"; c.PagarDescontar = "P"; c.CredorPagamento = "F"; });
+				ticket = t.AutoId;
+			}
+			Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
+			ClientThread thread = Logado();
+			List<string> mensagens = ResponderBusca(() => Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", NS, "FrmTicket"), ref aberta, "", 1748, thread), busca =>
+			{
+				Digitar(busca, "Numero", numero.ToString());
+				Responder(() => ((System.Windows.Forms.Button)Campo(busca, "btnBrabevexRecover")).PerformClick());
+				((System.Windows.Forms.ListView)Campo(busca, "dgBrabevexObjs")).Items[0].Selected = true;
+				busca.GetType().GetMethod("dgBrabevexObjs_Select_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
+			});
+			System.Windows.Forms.Form tela = (System.Windows.Forms.Form)aberta;
+			try
+			{
+				System.Windows.Forms.ListView custos = (System.Windows.Forms.ListView)Campo(tela, "dgCustosAdicionais");
+				mensagens.AddRange(Responder(() =>
+				{
+					tela.Show();
+					for (System.Windows.Forms.Control c = custos; c.Parent != null; c = c.Parent)
+						if (c is System.Windows.Forms.TabPage)
+							((System.Windows.Forms.TabControl)c.Parent).SelectedTab = (System.Windows.Forms.TabPage)c;
+				}));
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+				string linha = RegistroTeste.Textos(custos);
+				foreach (string legenda in new string[] { "Valor absoluto", "Pagar", "Fornecedor" })
+					Assert.Contains(legenda, linha);
+			}
+			finally
+			{
+				tela.Dispose();
+				using (BrabevexPersistenceBroker pb = Pb())
+					pb.ExecuteNonQuery("delete from composicoescustoscarvao where ticketcusto = @p0; delete from tickets where autoid = @p0", ticket);
+			}
+		}
+
 		/// <summary>ActGerarOrdensPagamentoCarvao's job: the supplier's and the carrier's payables of the ticket, instalments from the condition.</summary>
 		[Fact]
 		public void ActGerarOrdensPagamentoCarvaoMakesTheSuppliersAndTheCarriersPayablesOfTheTicket()

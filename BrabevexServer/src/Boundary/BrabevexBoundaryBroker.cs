@@ -393,11 +393,13 @@ namespace Brabevex.Server.Boundary
 				DataSet objSet = new DataSet("BrabevexInitInfo");
 				BrabevexHashTable hRefs = new BrabevexHashTable(20), vRefs = new BrabevexHashTable(20);
 				object customPar = null;
-				if (ServerType(pvdInfo, typeof(IBrabevexProcessSv)) == null)
-					using (BrabevexDataEntrySv form = FormServer(pvdInfo, Info(objInfo, 2)))
+				using (BrabevexDataEntrySv form = ServerType(pvdInfo, typeof(IBrabevexProcessSv)) == null ? FormServer(pvdInfo, Info(objInfo, 2)) : null)
+				{
+					if (form != null)
 						form.FillInitInfoSet(objSet, Types(typeList), new BrabevexHashTable(20), hRefs, vRefs, ref customPar);
-				AddAppObjectTypes(objSet, Types(typeList));
-				AddEntityTypes(objSet, Types(typeList));
+					AddAppObjectTypes(objSet, Types(typeList));
+					AddEntityTypes(objSet, Types(typeList), form);
+				}
 				DataTable vInfo = new DataTable("BrabevexVInfo");
 				foreach (string col in new string[] { "Version", "ClCVersion", "HRefs", "VRefs" })
 					vInfo.Columns.Add(col, typeof(string));
@@ -421,10 +423,13 @@ namespace Brabevex.Server.Boundary
 
 		/// <summary>
 		/// List fields whose ServerProvider is a persistent entity with a declared key: its rows as "Type_" tables (PK = AutoId,
-		/// EK = its key column, PF = its Descricao when it has one), in key order.
+		/// EK = its key column, PF = its Descricao when it has one), in key order. On a data entry screen, an entity with no declared
+		/// key that the screen's objects don't refer to (an enumeration whose code its fields hold: PagamentoDesconto) is keyed by its
+		/// code (PF = its Descricao or Nome).
 		/// </summary>
-		private void AddEntityTypes(DataSet objSet, BrabevexHashTable types)
+		private void AddEntityTypes(DataSet objSet, BrabevexHashTable types, BrabevexDataEntrySv form)
 		{
+			DataSet tree = null;
 			foreach (object key in types.Keys)
 			{
 				string tableId = BrabevexDataEntrySv.TYPE_PREFIX + key;
@@ -432,17 +437,18 @@ namespace Brabevex.Server.Boundary
 				if (type == null || !typeof(BrabevexPersistentObject).IsAssignableFrom(type) || type.IsAbstract || objSet.Tables.Contains(tableId))
 					continue;
 				BrabevexPersistentDef def = ((BrabevexPersistentObject)Activator.CreateInstance(type, Pb)).Def;
-				if (def.KeyColumns == null || def.KeyColumns.Length != 1)
+				bool porCodigo = def.KeyColumns == null && form != null && !(tree = tree ?? Mount(form, null)).Tables.Contains(tableId);
+				if (!porCodigo && (def.KeyColumns == null || def.KeyColumns.Length != 1))
 					continue;
-				string ek = def.KeyColumns[0].ToLower();
+				string ek = (porCodigo ? BrabevexTypeDef.Of(type).EKColumn : def.KeyColumns[0]).ToLower();
 				DataTable rows = Pb.ExecuteQuery("select * from " + def.TableName.ToLower() + " order by " + ek);
-				string pf = rows.Columns.Contains("descricao") ? "descricao" : ek;
-				DataTable table = BrabevexType.Mount(tableId, "", true, "System.Int32", 10, true, false);
+				string pf = rows.Columns.Contains("descricao") ? "descricao" : porCodigo && rows.Columns.Contains("nome") ? "nome" : ek;
+				DataTable table = BrabevexType.Mount(tableId, "", true, porCodigo ? "System.String" : "System.Int32", 10, true, false);
 				table.ExtendedProperties["PopulationType"] = BrabevexDataEntrySv.POPULATION_TYPE;
 				foreach (DataRow row in rows.Rows)
 				{
 					string code = Convert.ToString(row[ek]).Length > 0 ? Convert.ToString(row[ek]) : Convert.ToString(row["autoid"]);
-					BrabevexType.AddObject(table, row["autoid"], code, code, Convert.ToString(row[pf]), false, null);
+					BrabevexType.AddObject(table, porCodigo ? (object)code : row["autoid"], code, code, Convert.ToString(row[pf]), false, null);
 				}
 				objSet.Tables.Add(table);
 			}

@@ -839,7 +839,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				grid.Enable(parentEvent);
 		}
 
-		/// <summary>Clears the fields (not the filtered ones) and, with clearGrids, the grids.</summary>
+		/// <summary>Clears the fields (not the filtered ones) and the grids, with clearGrids undoing the grids' rows first (their UndoHandler).</summary>
 		public void ClearCompons(bool clearGrids)
 		{
 			foreach (BrabevexField field in Fields())
@@ -849,7 +849,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 					field.Paint();
 				}
 			foreach (BrabevexGrid grid in brabevexCompoundCompons.Values)
-				grid.Clear();
+				grid.Clear(clearGrids);
 		}
 
 		/// <summary>Clears the fields and starts a new (empty) object.</summary>
