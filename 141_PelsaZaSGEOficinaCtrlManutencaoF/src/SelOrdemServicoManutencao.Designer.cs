@@ -159,8 +159,8 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
       // componDataProgramaFinal
       //
       this.componDataProgramaFinal = new BrabevexDate();
-      this.componDataProgramaFinal.Name = "DataProgramaFinal";
-      this.componDataProgramaFinal.SourceName = "DataProgramaFinal";
+      this.componDataProgramaFinal.Name = "DataProgramadaFinal";
+      this.componDataProgramaFinal.SourceName = "DataProgramadaFinal";
       this.componDataProgramaFinal.Container = this.componBrabevexFrm;
       this.componDataProgramaFinal.LabelControl = this.lblDataProgramaFinal;
       this.componDataProgramaFinal.EKControl = this.cpoDataProgramaFinal;

@@ -85,6 +85,7 @@ namespace PelsaZa.SGE.Entidade
 		public string Observacao { get { return GetString(Observacao_Name); } set { SetSProperty(Observacao_Name, value); } }
 		public SituacaoPropostaVenda Situacao { get { return GetObject<SituacaoPropostaVenda>(Situacao_Name); } set { SetObject(Situacao_Name, value); } }
 		public bool PropostaContratada { get { return GetBool(PropostaContratada_Name); } set { SetSProperty(PropostaContratada_Name, value); } }
+		public string FiltroPropostaContratada { get { return GetString(FiltroPropostaContratada_Name); } set { SetSProperty(FiltroPropostaContratada_Name, value); } }
 		public DateTime ContratoDataDistrato { get { return GetDate(ContratoDataDistrato_Name); } set { SetSProperty(ContratoDataDistrato_Name, value); } }
 		public DateTime ContratoDataEncerramento { get { return GetDate(ContratoDataEncerramento_Name); } set { SetSProperty(ContratoDataEncerramento_Name, value); } }
 		public DateTime DataDesativacaoSeguro { get { return GetDate(DataDesativacaoSeguro_Name); } set { SetSProperty(DataDesativacaoSeguro_Name, value); } }

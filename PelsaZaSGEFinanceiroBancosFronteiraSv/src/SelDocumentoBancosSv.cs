@@ -109,6 +109,22 @@ namespace PelsaZa.SGE.Financeiro.Bancos.FronteiraSv
 				objTree.Tables[brabevexTableName].Columns.Add("ARLancada", typeof(bool));
 		}
 
+		/// <summary>The cheque's and the card's number and holder boxes search the columns both share.</summary>
+		protected override string GetControlSourceName(string ctrlName)
+		{
+			switch (ctrlName)
+			{
+				case "NumeroCheque":
+				case "NumeroCartao":
+					return DocumentoBancos.NumeroChequeCartao_Name;
+				case "NomeTitularCheque":
+				case "NomeTitularCartao":
+					return DocumentoBancos.NomeTitularChequeCartao_Name;
+				default:
+					return base.GetControlSourceName(ctrlName);
+			}
+		}
+
 		/// <summary>Grid column ARLancada: the document has its result pre-entries (apuração).</summary>
 		private void MarcarApuracao(DataTable table)
 		{

@@ -820,5 +820,61 @@ namespace SGE.Tests
 					pb.ExecuteNonQuery("delete from credores where pessoacredor = any(@p0); delete from pessoas where autoid = any(@p0)", pessoas.ToArray());
 			}
 		}
+
+		/// <summary>Searches from their menu rows whose boxes name no column of their entity: SelDocumentoBancos' cheque and card number and
+		/// holder (the columns both share), SelNotaFiscalSaida's and SelOrdemServicoManutencao's periods, SelPropostaVendaUnidade's "Proposta
+		/// Contratada"; none is refused by the server.</summary>
+		[Theory]
+		[InlineData("PelsaZa.SGE.Financeiro.Bancos.Fronteira", "FrmDocumentoBancosEdicao", 203, "NumeroCheque=1;NomeTitularCheque=X;NumeroCartao=1;NomeTitularCartao=X")]
+		[InlineData("PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaida", 211, "DataEmissaoInicial=12/12/2026;DataEmissaoFinal=12/12/2026")]
+		[InlineData("PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira", "FrmOrdemServicoManutencao", 454, "DataProgramadaInicial=12/12/2026;DataProgramaFinal=12/12/2026")]
+		[InlineData("PelsaZa.SGE.CarteiraClientes.Fronteira", "FrmParticipacoesClientesProposta", 350, "FiltroPropostaContratada=Contratada")]
+		public void ASearchFiltersByEachBoxTyped(string ns, string frm, int menu, string filtros)
+		{
+			ClientThread thread = Logado();
+			IFrmBrabevex opened = null;
+			List<string> mensagens = null;
+			ResponderBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", ns, frm), ref opened, "", menu, thread); }, busca =>
+			{
+				foreach (string filtro in filtros.Split(';'))
+					RegistroTeste.Digitar(busca, filtro);
+				mensagens = Responder(() => ((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick(), f => f == busca);
+				Invoke(busca, "btnBrabevexClose_Click", null, EventArgs.Empty);
+			});
+			if (opened != null)
+				ResponderFechandoBusca(() => ((Form)opened).Close(), DialogResult.Yes);
+			Assert.DoesNotContain("BrabevexSv", string.Join(" | ", mensagens));
+		}
+
+		/// <summary>SelApontamentoDeControle from FrmApontamentoControleAutomatizado's menu: its period boxes keep the readings from the first day to
+		/// the end of the last (the generic server's period of a date column).</summary>
+		[Fact]
+		public void ApontamentoSearchKeepsTheReadingsOfThePeriod()
+		{
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+				try
+				{
+					pb.ExecuteNonQuery("insert into apontamentosdecontrole (data, hora) values (@p0, @p2), (@p1, @p3)", new DateTime(2026, 12, 12, 10, 0, 0), new DateTime(2026, 12, 13, 8, 0, 0), "H14J1", "H14J2");
+					ClientThread thread = Logado();
+					IFrmBrabevex opened = null;
+					string lista = null;
+					ResponderBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira", "FrmApontamentoControleAutomatizado"), ref opened, "", 449, thread); }, busca =>
+					{
+						RegistroTeste.Digitar(busca, "DataInicial=12/12/2026");
+						RegistroTeste.Digitar(busca, "DataFinal=12/12/2026");
+						lista = string.Join(" | ", Responder(() => ((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick(), f => f == busca)) + Textos(busca.Controls.Find("dgBrabevexObjs", true)[0]);
+						Invoke(busca, "btnBrabevexClose_Click", null, EventArgs.Empty);
+					});
+					if (opened != null)
+						ResponderFechandoBusca(() => ((Form)opened).Close(), DialogResult.Yes);
+					Assert.Contains("H14J1", lista);
+					Assert.DoesNotContain("H14J2", lista);
+					Assert.DoesNotContain("BrabevexSv", lista);
+				}
+				finally
+				{
+					pb.ExecuteNonQuery("delete from apontamentosdecontrole where hora in (@p0, @p1)", "H14J1", "H14J2");
+				}
+		}
 	}
 }

@@ -704,9 +704,17 @@ namespace Brabevex.Server.Forms
 					if (field.RowState == DataRowState.Deleted || (mainRows != null && !mainRows.Contains(field["Row"])))
 						continue;
 					string source = Text(field, "Source");
-					BrabevexTypeDef.Column col = ResolveColumn(source.Length > 0 ? source : GetControlSourceName(Text(field, "Field")));
-					string op = Text(field, "COp").Trim().ToLowerInvariant();
+					string name = source.Length > 0 ? source : GetControlSourceName(Text(field, "Field"));
+					// a period's bound (DataEmissaoInicial, DataEmissaoFinal) on a date column (DataEmissao): from the first day to the end of the last
+					bool final = name.EndsWith("Final");
+					BrabevexTypeDef.Column data = entity.FindColumn(name) != null || !(final || name.EndsWith("Inicial")) ? null
+						: entity.FindColumn(name.Substring(0, name.Length - (final ? 5 : 7)));
+					bool periodo = data != null && (Nullable.GetUnderlyingType(data.DataType) ?? data.DataType) == typeof(DateTime);
+					BrabevexTypeDef.Column col = periodo ? data : ResolveColumn(name);
+					string op = periodo ? (final ? "<" : ">=") : Text(field, "COp").Trim().ToLowerInvariant();
 					object value = ToColumnType(col, field.Table.Columns.Contains("PK") ? field["PK"] : null);
+					if (periodo && value != null)
+						value = ((DateTime)value).Date.AddDays(final ? 1 : 0);
 					// a reference kept by the target's code (a company): the field hands the target's id, the column holds its code
 					if (value != null && col.Reference != null && !string.Equals(objs.Def.ReferenceTarget(col.Name), BrabevexPersistentObject.AutoId_Name, StringComparison.OrdinalIgnoreCase))
 					{
