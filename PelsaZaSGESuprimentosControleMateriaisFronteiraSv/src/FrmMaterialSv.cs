@@ -11,13 +11,16 @@ using PelsaZa.SGE.Entidade;
 namespace PelsaZa.SGE.Suprimentos.ControleMateriais.FronteiraSv
 {
 	/// <summary>
-	/// Server side of FrmMaterial: the material entity's form, the next code of a
-	/// new material typed without one, and the screen's five operations.
+	/// Server side of FrmMaterial: the material entity's form with its suppliers, variants and
+	/// element ranges, the next code of a new material typed without one, and the screen's five operations.
 	/// </summary>
 	public class FrmMaterialSv : BrabevexDataEntrySv
 	{
 		public FrmMaterialSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.Entidade.Material")
 		{
+			AddChildCollection("Fornecedores", typeof(Fornecimento), Fornecimento.MaterialFornecido_Name);
+			AddChildCollection("Variantes", typeof(Variante), Variante.MaterialAplicavel_Name);
+			AddChildCollection("FaixasMaterialProducao", typeof(PelsaZa.SGE.Siderurgia.Laboratorio.Entidade.FaixaMaterial), PelsaZa.SGE.Siderurgia.Laboratorio.Entidade.FaixaMaterial.MaterialFaixaLote_Name);
 		}
 
 		/// <summary>A new material typed without a code gets the next one (SugerirCodigoMaterial).</summary>
