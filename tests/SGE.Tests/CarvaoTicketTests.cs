@@ -454,6 +454,55 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>FrmTicket opened from its menu on a ticket: a cost row deleted in its grid and undone by the grid menu's Desfazer is still there after the save.</summary>
+		[Fact]
+		public void FrmTicketsCostsGridUndoKeepsADeletedRow()
+		{
+			int numero = new Random().Next(100000, 999999999), custo;
+			using (BrabevexPersistenceBroker pb = Pb())
+			{
+				// the session's current company (the first with a code), whose tickets the search lists
+				DataTable primeira = pb.ExecuteQuery("select autoid from empresas where codigo is not null order by autoid limit 1");
+				Empresa empresa = primeira.Rows.Count > 0 ? new Empresa(pb) { AutoId = Convert.ToInt32(primeira.Rows[0][0]) } : Novo(new Empresa(pb), e => e.Codigo = "C" + Unico().Substring(0, 6));
+				Veiculo veiculo = Novo(new Veiculo(pb), v => v.Placa = "U" + Unico().Substring(0, 6));
+				Responsavel balanceiro = Novo(new Responsavel(pb), r => { r.Codigo = "R" + Unico(); r.Nome = "Balanceiro"; });
+				Ticket t = Novo(new Ticket(pb), x => { x.Numero = numero; x.Situacao = "B"; x.DataEntrada = DateTime.Today; x.HoraEntrada = "08:00"; x.PesoBruto = 30000m;
+					x.EmpresaTicket = empresa; x.PlacaVeiculo = veiculo; x.BalanceiroEntrada = balanceiro; });
+				custo = Novo(new ComposicaoCustoCarvao(pb), c => { c.TicketCusto = t; c.Quantidade = 1m; c.Valor = 50m; c.Total = 50m; }).AutoId;
+			}
+			Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
+			ClientThread thread = Logado();
+			ResponderBusca(() => Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", NS, "FrmTicket"), ref aberta, "", 1748, thread), busca =>
+			{
+				Digitar(busca, "Numero", numero.ToString());
+				Responder(() => ((System.Windows.Forms.Button)Campo(busca, "btnBrabevexRecover")).PerformClick());
+				((System.Windows.Forms.ListView)Campo(busca, "dgBrabevexObjs")).Items[0].Selected = true;
+				busca.GetType().GetMethod("dgBrabevexObjs_Select_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
+			});
+			System.Windows.Forms.Form tela = (System.Windows.Forms.Form)aberta;
+			try
+			{
+				tela.Show();
+				System.Windows.Forms.ListView custos = (System.Windows.Forms.ListView)Campo(tela, "dgCustosAdicionais");
+				for (System.Windows.Forms.Control c = custos; c.Parent != null; c = c.Parent)
+					if (c is System.Windows.Forms.TabPage)
+						((System.Windows.Forms.TabControl)c.Parent).SelectedTab = (System.Windows.Forms.TabPage)c;
+				Responder(() => tela.GetType().GetMethod("btnBrabevexEdit_Click").Invoke(tela, new object[] { null, EventArgs.Empty }));
+				custos.Items[0].Selected = true;
+				Responder(() => ((System.Windows.Forms.Button)tela.Controls.Find("btnDeleteCustosFaturamento", true)[0]).PerformClick());
+				custos.Items[0].Selected = true;
+				Responder(() => System.Linq.Enumerable.Single(System.Linq.Enumerable.Cast<System.Windows.Forms.MenuItem>(custos.ContextMenu.MenuItems), m => m.Text == "Desfazer").PerformClick());
+				List<string> mensagens = Responder(() => tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty }));
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+			}
+			finally
+			{
+				tela.Dispose();
+			}
+			using (BrabevexPersistenceBroker pb = Pb())
+				Assert.Equal(1L, Convert.ToInt64(pb.ExecuteQuery("select count(*) from composicoescustoscarvao where autoid = @p0", custo).Rows[0][0]));
+		}
+
 		/// <summary>ActGerarOrdensPagamentoCarvao's job: the supplier's and the carrier's payables of the ticket, instalments from the condition.</summary>
 		[Fact]
 		public void ActGerarOrdensPagamentoCarvaoMakesTheSuppliersAndTheCarriersPayablesOfTheTicket()

@@ -2922,6 +2922,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			componDgCustosAdicionais.EditHandler = new EventHandler(dgCustosAdicionais_Edit_Click);
 			componDgCustosAdicionais.DeleteHandler = new EventHandler(dgCustosAdicionais_Delete_Click);
 			componDgCustosAdicionais.ExpandHandler = new EventHandler(dgCustosAdicionais_Expand_Click);
+			componDgCustosAdicionais.UndoHandler = new EventHandler(dgCustosAdicionais_Undo_Click);
 			componDgCustosAdicionais.MountColumnsHandler = new BrabevexGridMountColumnsHandler(dgCustosAdicionais_MountColumns);
 			componDgCustosAdicionais.FillHandler = new BrabevexGridFillHandler(dgCustosAdicionais_Fill);
 			componDgCustosAdicionais.MountRowHandler = new BrabevexGridMountRowHandler(dgCustosAdicionais_MountRow);
