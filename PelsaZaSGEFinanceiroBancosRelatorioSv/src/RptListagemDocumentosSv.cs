@@ -28,14 +28,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.RelatorioSv
 		public DataSet Process(DataSet filterSet, string[] activationArs, ref string layoutName)
 		{
 			Hashtable pars = BrabevexFilter.GetFieldsValues(filterSet);
-			List<string> empresas = new List<string>();
-			if (new ControleEmpresa(brabevexPb).EmpresaCorrente != null)
-			{
-				Empresas escopo = new ControleEmpresa(brabevexPb).ObterFiltroEmpresaComTratamentoConsolidacao(Texto(pars["Consolidacao"]));
-				escopo.LoadSet();
-				foreach (Empresa empresa in escopo)
-					empresas.Add(empresa.Codigo);
-			}
+			List<string> empresas = PelsaZa.SGE.Financeiro.FluxoCaixa.RelatorioSv.RptGerarFluxoCaixaSv.EmpresasDaConsolidacao(brabevexPb, Texto(pars["Consolidacao"]));
 			layoutName = LAYOUT;
 			return Gerar(pars, IdsDaGrade(filterSet, "ContaCaixa"), IdsDaGrade(filterSet, "TipoDocumento"), empresas);
 		}

@@ -55,19 +55,26 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.RelatorioSv
 		}
 
 		/// <summary>The flow of the report's filters; analitico, when given, overrides its "Analitico" field (a line per document).</summary>
+		/// <summary>The codes of the companies the consolidation chosen takes from the current one (none without a current company).</summary>
+		public static List<string> EmpresasDaConsolidacao(BrabevexPersistenceBroker pb, string consolidacao)
+		{
+			List<string> empresas = new List<string>();
+			if (new ControleEmpresa(pb).EmpresaCorrente != null)
+			{
+				Empresas escopo = new ControleEmpresa(pb).ObterFiltroEmpresaComTratamentoConsolidacao(consolidacao);
+				escopo.LoadSet();
+				foreach (Empresa empresa in escopo)
+					empresas.Add(empresa.Codigo);
+			}
+			return empresas;
+		}
+
 		public DataSet Fluxo(DataSet filterSet, object analitico)
 		{
 			Hashtable pars = BrabevexFilter.GetFieldsValues(filterSet);
 			if (analitico != null)
 				pars["Analitico"] = analitico;
-			List<string> empresas = new List<string>();
-			if (new ControleEmpresa(brabevexPb).EmpresaCorrente != null)
-			{
-				Empresas escopo = new ControleEmpresa(brabevexPb).ObterFiltroEmpresaComTratamentoConsolidacao(Texto(pars["Consolidacao"]));
-				escopo.LoadSet();
-				foreach (Empresa empresa in escopo)
-					empresas.Add(empresa.Codigo);
-			}
+			List<string> empresas = EmpresasDaConsolidacao(brabevexPb, Texto(pars["Consolidacao"]));
 			return Gerar(pars, empresas, IdsDaGrade(filterSet, "TipoDocumento"), IdsDaGrade(filterSet, "ContaCaixa"),
 				IdsDaGrade(filterSet, "Natureza"), IdsDaGrade(filterSet, "CentroResultado"));
 		}
