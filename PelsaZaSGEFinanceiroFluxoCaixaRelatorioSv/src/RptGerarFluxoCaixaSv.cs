@@ -54,7 +54,6 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.RelatorioSv
 			return fluxo;
 		}
 
-		/// <summary>The flow of the report's filters; analitico, when given, overrides its "Analitico" field (a line per document).</summary>
 		/// <summary>The codes of the companies the consolidation chosen takes from the current one (none without a current company).</summary>
 		public static List<string> EmpresasDaConsolidacao(BrabevexPersistenceBroker pb, string consolidacao)
 		{
@@ -69,6 +68,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.RelatorioSv
 			return empresas;
 		}
 
+		/// <summary>The flow of the report's filters; analitico, when given, overrides its "Analitico" field (a line per document).</summary>
 		public DataSet Fluxo(DataSet filterSet, object analitico)
 		{
 			Hashtable pars = BrabevexFilter.GetFieldsValues(filterSet);

@@ -45,10 +45,20 @@ namespace PelsaZa.SGE.FronteiraSv
 			DataTable table = objTree.Tables[brabevexTableName];
 			if (!table.Columns.Contains(RAZAO_SOCIAL))
 				table.Columns.Add(RAZAO_SOCIAL, typeof(string));
+			List<DataRow> linhas = new List<DataRow>();
+			List<int> pessoas = new List<int>();
 			foreach (DataRow row in table.Rows)
 				if (row.RowState != DataRowState.Deleted && row[Credor.PessoaCredor_Name] != DBNull.Value)
-					row[RAZAO_SOCIAL] = brabevexPb.ExecuteQuery("select razaosocial from pessoas where autoid = @p0",
-						Convert.ToInt32(row[Credor.PessoaCredor_Name])).Rows[0][0];
+				{
+					linhas.Add(row);
+					pessoas.Add(Convert.ToInt32(row[Credor.PessoaCredor_Name]));
+				}
+			// the persons' Razão Social in one query
+			Dictionary<int, object> razoes = new Dictionary<int, object>();
+			foreach (DataRow pessoa in brabevexPb.ExecuteQuery("select autoid, razaosocial from pessoas where autoid = any(@p0)", pessoas.ToArray()).Rows)
+				razoes[Convert.ToInt32(pessoa[0])] = pessoa[1];
+			for (int i = 0; i < linhas.Count; i++)
+				linhas[i][RAZAO_SOCIAL] = razoes[pessoas[i]];
 		}
 
 		private static string Text(DataRow row, string column)
