@@ -243,6 +243,39 @@ namespace SGE.Tests
 				" where p.codigo = 'A16P1' and p.verificacaopadrao or p.codigo = 'A16P0' and t.codigo = 'A16T1'").Rows[0][0]));
 		}
 
+		/// <summary>A check-in opened from menu 618: its service row's form shows the service, whose button opens the service's register on it.</summary>
+		[Fact]
+		public void TheServiceFieldsButtonOpensTheServicesRegister()
+		{
+			pb.ExecuteNonQuery("insert into servicosexecutadosveiculo (checkin, servicoexecutado, quantidade) select c.autoid, s.autoid, 1 from checkinsveiculoconcessionaria c" +
+				" join vagasestacionamento v on v.autoid = c.vaga, servicospadronizados s where v.codigo = 'A16V2' and s.codigo = 'A16S1'");
+			ClientThread thread = Logado();
+			thread.Session.CustomValue["EmpresaCorrente"] = "A16EMP";
+			FrmCheckInVeiculoConcessionaria tela = (FrmCheckInVeiculoConcessionaria)AbrirNaBusca(thread, "PelsaZa.SGE.AutoEstoque.Fronteira", "FrmCheckInVeiculoConcessionaria", 618, "VeiculoEntrante=A16CHASSI");
+			string aberto = null;
+			try
+			{
+				tela.Show();
+				((ListView)tela.Controls.Find("dgServicosExecutados", true)[0]).Items[0].Selected = true;
+				List<string> mensagens = RegistroTeste.Responder(delegate { tela.dgServicosExecutados_Expand_Click(null, EventArgs.Empty); }, form =>
+				{
+					if (form is FrmServicoExecutadoVeiculo)
+						form.BeginInvoke((MethodInvoker)delegate { ((Button)form.Controls.Find("btnServicoExecutado", true)[0]).PerformClick(); form.Close(); });
+					else if (form.Name == "FrmServicoPadronizado")
+					{
+						aberto = form.Controls.Find("cpoCodigo", true)[0].Text + " " + form.Controls.Find("cpoDescricao", true)[0].Text;
+						form.Close();
+					}
+					return form is FrmServicoExecutadoVeiculo || aberto != null;
+				});
+				Assert.True(mensagens.Count == 0 && aberto == "A16S1 Lavagem", string.Join(" | ", mensagens) + " " + thread.Exception.FullDescription);
+			}
+			finally
+			{
+				tela.Close();
+			}
+		}
+
 		[Fact]
 		public void TheMapListsNoSpotOfAnotherCompany()
 		{
