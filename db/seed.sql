@@ -935,6 +935,10 @@ insert into sistemas (codigo, descricao, ativo)
 update brabevex_level set code = 2689 where code = 3965;
 update brabevex_level set code = 2690 where code = 3966;
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2691, 1447, 'Item NFS Produto EF', 2, 'SGE', 'PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira', 'FrmItemNFSProdutoEF', '');
+-- item types of the SPED table (record 0200, TIPO_ITEM) that 071's required TipoItem list and 049's services listing (TiposItem) read
+insert into tipositem (codigo, nome) select v.c, v.n from (values ('00', 'Mercadoria para Revenda'), ('01', 'Matéria-prima'), ('02', 'Embalagem'),
+  ('03', 'Produto em Processo'), ('04', 'Produto Acabado'), ('05', 'Subproduto'), ('06', 'Produto Intermediário'), ('07', 'Material de Uso e Consumo'),
+  ('08', 'Ativo Imobilizado'), ('09', 'Serviços'), ('10', 'Outros insumos'), ('99', 'Outras')) v(c, n) where not exists (select 1 from tipositem t where t.codigo = v.c);
 -- ==== end escrita9 ====
 -- cart12 (session 4): the description 117 FrmGrupoRecebimento compares (PFValue "Recebido Parcial") for a partly received group's status
 update statusdocumentosreceber set descricao = 'Recebido Parcial' where codigo = 'RP' and descricao = 'Recebido parcialmente';
