@@ -25,12 +25,12 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.RelatoriosSv
 		{
 			Hashtable pars = BrabevexFilter.GetFieldsValues(filterSet);
 			layoutName = LAYOUT;
-			return Gerar(Convert.ToString(pars["DataBase"]), Data(pars["DataInicial"]), Data(pars["DataFinal"]), Id(pars["TipoPessoa"]),
+			return Gerar(Convert.ToString(pars["DataBase"]), Data(pars["DataInicial"]), Data(pars["DataFinal"]), Convert.ToString(pars["TipoPessoa"]),
 				Convert.ToString(pars["Visao"]), Marcado(pars["ApenasResumo"]), Id(pars["Estado"]), Marcado(pars["AgruparEstado"]),
 				Convert.ToDecimal(pars["AliquotaINSS"] ?? 0m), Convert.ToDecimal(pars["AliquotaOutrasEntidades"] ?? 0m));
 		}
 
-		public DataSet Gerar(string dataBase, DateTime inicio, DateTime fim, int idTipoPessoa, string visao, bool apenasResumo, int idEstado,
+		public DataSet Gerar(string dataBase, DateTime inicio, DateTime fim, string tipoPessoa, string visao, bool apenasResumo, int idEstado,
 			bool agruparEstado, decimal aliquotaINSS, decimal aliquotaOutras)
 		{
 			if (inicio == DateTime.MinValue || fim == DateTime.MinValue)
@@ -48,12 +48,12 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.RelatoriosSv
 				"from notasfiscaisentrada n join credores c on c.autoid = n.fornecedor left join pessoas p on p.autoid = c.pessoacredor " +
 				"left join enderecos e on e.autoid = coalesce(n.enderecofornecedor, p.enderecopessoa) left join estados es on es.autoid = e.estadoendereco " +
 				"where " + data + " >= @p0 and " + data + " < @p1 and exists (select 1 from tickets t where t.fornecedorcarvao = n.fornecedor)");
-			if (idTipoPessoa > 0)
-				sql.Append(" and p.tipo = (select codigo from tipospessoa where autoid = @p2)");
+			if (!string.IsNullOrEmpty(tipoPessoa))
+				sql.Append(" and p.tipo = @p2");
 			if (idEstado > 0)
 				sql.Append(" and e.estadoendereco = @p3");
 			sql.Append(" group by 1, 2, 3 order by " + (agruparEstado || apenasResumo ? "1, 2" : "2, 1"));
-			DataTable tabela = brabevexPb.ExecuteQuery(sql.ToString(), inicio.Date, fim.Date.AddDays(1), idTipoPessoa, idEstado);
+			DataTable tabela = brabevexPb.ExecuteQuery(sql.ToString(), inicio.Date, fim.Date.AddDays(1), tipoPessoa, idEstado);
 			tabela.TableName = "ContribuicaoSocial";
 			tabela.Columns.Add("INSS", typeof(decimal));
 			tabela.Columns.Add("OutrasEntidades", typeof(decimal));

@@ -31,14 +31,14 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.RelatoriosSv
 			layoutName = LAYOUT;
 			DataSet resultado = new DataSet("RptResumoGeralNotasFiscaisCarvao");
 			resultado.Tables.Add(Gerar(RptContribuicaoSocialSv.Data(p["DataInicial"]), RptContribuicaoSocialSv.Data(p["DataFinal"]),
-				RptContribuicaoSocialSv.Data(p["DataReferencia"]), RptContribuicaoSocialSv.Id(p["Fornecedor"]), RptContribuicaoSocialSv.Id(p["TipoPessoaFornecedor"]),
+				RptContribuicaoSocialSv.Data(p["DataReferencia"]), RptContribuicaoSocialSv.Id(p["Fornecedor"]), Convert.ToString(p["TipoPessoaFornecedor"]),
 				RptContribuicaoSocialSv.Id(p["Cotista"]), RptContribuicaoSocialSv.Id(p["Estado"]), RptContribuicaoSocialSv.Id(p["Veiculo"]),
 				RptContribuicaoSocialSv.Id(p["ProprioTerceiros"]), RptContribuicaoSocialSv.Id(p["Ticket"]), RptContribuicaoSocialSv.Marcado(p["ApenasPendencias"]),
 				RptContribuicaoSocialSv.Marcado(p["AgruparFornecedor"])));
 			return resultado;
 		}
 
-		public DataTable Gerar(DateTime inicio, DateTime fim, DateTime referencia, int fornecedor, int tipoPessoa, int cotista, int estado, int veiculo,
+		public DataTable Gerar(DateTime inicio, DateTime fim, DateTime referencia, int fornecedor, string tipoPessoa, int cotista, int estado, int veiculo,
 			int tipoProducao, int ticket, bool apenasPendencias, bool agruparFornecedor)
 		{
 			if (inicio == DateTime.MinValue || fim == DateTime.MinValue || referencia == DateTime.MinValue)
@@ -49,7 +49,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.RelatoriosSv
 			StringBuilder onde = new StringBuilder(" where n.dataemissao >= @p0 and n.dataemissao < @p1 and exists (select 1 from tickets t where t.fornecedorcarvao = n.fornecedor" +
 				(veiculo > 0 ? " and t.placaveiculo = @p7" : "") + (ticket > 0 ? " and t.autoid = @p9" : "") + ")");
 			if (fornecedor > 0) onde.Append(" and n.fornecedor = @p3");
-			if (tipoPessoa > 0) onde.Append(" and p.tipo = (select codigo from tipospessoa where autoid = @p4)");
+			if (!string.IsNullOrEmpty(tipoPessoa)) onde.Append(" and p.tipo = @p4");
 			if (cotista > 0) onde.Append(" and c.cotistacarvao = @p5");
 			if (estado > 0) onde.Append(" and e.estadoendereco = @p6");
 			if (tipoProducao > 0) onde.Append(" and c.producaocarvao = (select codigo from tiposproducaocarvao where autoid = @p8)");

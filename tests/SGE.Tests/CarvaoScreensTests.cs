@@ -315,14 +315,14 @@ namespace SGE.Tests
 			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
 			{
 				sv = new RptResumoGeralNotasFiscaisCarvaoSv(pb);
-				DataTable notas = sv.Gerar(new DateTime(2032, 3, 1), new DateTime(2032, 3, 31), new DateTime(2032, 3, 31), fornecedor.AutoId, 0, 0, 0, 0, 0, 0, false, false);
+				DataTable notas = sv.Gerar(new DateTime(2032, 3, 1), new DateTime(2032, 3, 31), new DateTime(2032, 3, 31), fornecedor.AutoId, null, 0, 0, 0, 0, 0, false, false);
 				Assert.Equal(2, notas.Rows.Count);
 				Assert.Equal("Não", notas.Rows[0]["Pendente"]);
-				DataTable pendentes = sv.Gerar(new DateTime(2032, 3, 1), new DateTime(2032, 3, 31), new DateTime(2032, 3, 5), fornecedor.AutoId, 0, 0, 0, 0, 0, ticket, true, true);
+				DataTable pendentes = sv.Gerar(new DateTime(2032, 3, 1), new DateTime(2032, 3, 31), new DateTime(2032, 3, 5), fornecedor.AutoId, null, 0, 0, 0, 0, ticket, true, true);
 				Assert.Single(pendentes.Rows);
 				Assert.Equal(1000m, Convert.ToDecimal(pendentes.Rows[0]["Valor"]));
 				Assert.Equal(1000m, Convert.ToDecimal(pendentes.Rows[0]["ValorPendente"]));
-				Assert.Throws<ArgumentException>(() => sv.Gerar(new DateTime(2032, 3, 31), new DateTime(2032, 3, 1), new DateTime(2032, 3, 31), 0, 0, 0, 0, 0, 0, 0, false, false));
+				Assert.Throws<ArgumentException>(() => sv.Gerar(new DateTime(2032, 3, 31), new DateTime(2032, 3, 1), new DateTime(2032, 3, 31), 0, null, 0, 0, 0, 0, 0, false, false));
 			}
 			using (BrabevexBoundaryBroker sessao = Sessao(null))
 			{
@@ -600,18 +600,18 @@ namespace SGE.Tests
 				Novo(new NotaFiscalEntrada(pb), n => { n.Numero = 88; n.Fornecedor = fornecedor; n.ValorTotal = 1000m; n.TotalImpostosRetidos = 23m;
 					n.DataEmissao = new DateTime(2031, 6, 10); n.DataRecebimento = new DateTime(2031, 7, 2); });
 				RptContribuicaoSocialSv sv = new RptContribuicaoSocialSv(pb);
-				DataRow[] calc = sv.Gerar("E", new DateTime(2031, 6, 1), new DateTime(2031, 6, 30), 0, "CALC", false, 0, false, 0.021m, 0.002m)
+				DataRow[] calc = sv.Gerar("E", new DateTime(2031, 6, 1), new DateTime(2031, 6, 30), null, "CALC", false, 0, false, 0.021m, 0.002m)
 					.Tables["ContribuicaoSocial"].Select("Fornecedor = '" + nome + "'");
 				Assert.Single(calc);
 				Assert.Equal(21m, Convert.ToDecimal(calc[0]["INSS"]));
 				Assert.Equal(2m, Convert.ToDecimal(calc[0]["OutrasEntidades"]));
-				DataRow[] retido = sv.Gerar("E", new DateTime(2031, 6, 1), new DateTime(2031, 6, 30), 0, "IRNF", false, 0, true, 0m, 0m)
+				DataRow[] retido = sv.Gerar("E", new DateTime(2031, 6, 1), new DateTime(2031, 6, 30), null, "IRNF", false, 0, true, 0m, 0m)
 					.Tables["ContribuicaoSocial"].Select("Fornecedor = '" + nome + "'");
 				Assert.Equal(23m, Convert.ToDecimal(retido[0]["INSS"]));
-				Assert.Empty(sv.Gerar("R", new DateTime(2031, 6, 1), new DateTime(2031, 6, 30), 0, "IRNF", false, 0, true, 0m, 0m)
+				Assert.Empty(sv.Gerar("R", new DateTime(2031, 6, 1), new DateTime(2031, 6, 30), null, "IRNF", false, 0, true, 0m, 0m)
 					.Tables["ContribuicaoSocial"].Select("Fornecedor = '" + nome + "'"));
-				Assert.Throws<ArgumentException>(() => sv.Gerar("E", new DateTime(2031, 6, 30), new DateTime(2031, 6, 1), 0, "CALC", false, 0, false, 2.1m, 0.2m));
-				Assert.Throws<ArgumentException>(() => sv.Gerar("E", new DateTime(2031, 6, 1), new DateTime(2031, 6, 30), 0, "CALC", false, 0, false, 0m, 0m));
+				Assert.Throws<ArgumentException>(() => sv.Gerar("E", new DateTime(2031, 6, 30), new DateTime(2031, 6, 1), null, "CALC", false, 0, false, 2.1m, 0.2m));
+				Assert.Throws<ArgumentException>(() => sv.Gerar("E", new DateTime(2031, 6, 1), new DateTime(2031, 6, 30), null, "CALC", false, 0, false, 0m, 0m));
 			}
 		}
 			[Fact]

@@ -425,7 +425,7 @@ namespace Brabevex.Server.Boundary
 		/// List fields whose ServerProvider is a persistent entity with a declared key: its rows as "Type_" tables (PK = AutoId,
 		/// EK = its key column, PF = its Descricao when it has one), in key order. On a data entry screen, an entity with no declared
 		/// key that the screen's objects don't refer to (an enumeration whose code its fields hold: PagamentoDesconto) is keyed by its
-		/// code (PF = its Descricao or Nome).
+		/// code (PF = its Descricao or Nome), as it is on a report or action screen (TipoPessoa, whose default is its code).
 		/// </summary>
 		private void AddEntityTypes(DataSet objSet, BrabevexHashTable types, BrabevexDataEntrySv form)
 		{
@@ -437,7 +437,7 @@ namespace Brabevex.Server.Boundary
 				if (type == null || !typeof(BrabevexPersistentObject).IsAssignableFrom(type) || type.IsAbstract || objSet.Tables.Contains(tableId))
 					continue;
 				BrabevexPersistentDef def = ((BrabevexPersistentObject)Activator.CreateInstance(type, Pb)).Def;
-				bool porCodigo = def.KeyColumns == null && form != null && !(tree = tree ?? Mount(form, null)).Tables.Contains(tableId);
+				bool porCodigo = def.KeyColumns == null && (form == null || !(tree = tree ?? Mount(form, null)).Tables.Contains(tableId));
 				if (!porCodigo && (def.KeyColumns == null || def.KeyColumns.Length != 1))
 					continue;
 				string ek = (porCodigo ? BrabevexTypeDef.Of(type).EKColumn : def.KeyColumns[0]).ToLower();
