@@ -1261,6 +1261,7 @@ alter table itensnfsproduto add column if not exists almoxarifadomovimentacao in
 alter table itensnfsservico add column if not exists pedidoorigem integer, add column if not exists basecalculost numeric(18,6), add column if not exists valorst numeric(18,6), add column if not exists percentualcomissaocoordenador numeric(18,6),
   add column if not exists valorcomissaovendedor numeric(18,6), add column if not exists valorcomissaocoordenador numeric(18,6), add column if not exists valoricmsremetente numeric(18,6), add column if not exists valoricmsdestino numeric(18,6), add column if not exists valorfcpdestino numeric(18,6),
   add column if not exists percentualdesconto numeric(18,6), add column if not exists valoripi numeric(18,6), add column if not exists valorrateadoembalagem numeric(18,6), add column if not exists valorrateadofrete numeric(18,6);
+alter table itensnfsservico add column if not exists almoxarifadomovimentacao integer;
 alter table itensnfeproduto add column if not exists valorunitario numeric(18,6);
 alter table itensnfeproduto add column if not exists valorrateadofrete numeric(18,6);
 alter table itensnfeproduto add column if not exists valorrateadodespesas numeric(18,6);
@@ -2204,7 +2205,7 @@ alter table ordensservicomanutencao add column if not exists valortotalservicote
 alter table ordensservicomanutencao add column if not exists valortotalmaterialterceiro numeric(18,6);
 alter table ordensservicomanutencao add column if not exists obsservicoterceiro text;
 alter table maosobrautilizadas add column if not exists funcionariomaoobra integer;
-alter table maosobrautilizadas add column if not exists horastrabalhadas numeric(18,6);
+alter table maosobrautilizadas add column if not exists horastrabalhadas varchar(8);
 alter table aplicacoespatrimoniais add column if not exists prioridademanutencao integer;
 alter table configuracoesctrlmanutencao add column if not exists tipomanutencaopadrao integer;
 -- fin6 (session 4): documents to receive offset in a payment (FrmPagamento's EncontroContas grid, ParDocumentoReceberEncontroContas)

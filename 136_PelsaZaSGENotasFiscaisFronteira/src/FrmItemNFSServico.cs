@@ -19,6 +19,8 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 		private Brabevex.Client.Component.Atomics.BrabevexNum componValorComissaoVendedor;
 		private Brabevex.Client.Component.Atomics.BrabevexNum componValorDesconto;
 		private Brabevex.Client.Component.Atomics.BrabevexNum componValorFcpDestino;
+		private Brabevex.Client.Component.Atomics.BrabevexPercent componPercentualDesconto;
+		private Brabevex.Client.Component.Atomics.BrabevexNum componAlmoxarifadoMovimentacao;
 		private Brabevex.Client.Component.Atomics.BrabevexNum componValorICMS;
 		private Brabevex.Client.Component.Atomics.BrabevexNum componValorISS;
 		private Brabevex.Client.Component.Atomics.BrabevexNum componValorIcmsDestino;
@@ -77,6 +79,8 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 		private System.Windows.Forms.Label lblValorComissaoVendedor;
 		private System.Windows.Forms.Label lblValorDesconto;
 		private System.Windows.Forms.Label lblValorFcpDestino;
+		private System.Windows.Forms.Label lblPercentualDesconto;
+		private System.Windows.Forms.Label lblAlmoxarifadoMovimentacao;
 		private System.Windows.Forms.Label lblValorICMS;
 		private System.Windows.Forms.Label lblValorISS;
 		private System.Windows.Forms.Label lblValorIcmsDestino;
@@ -111,6 +115,8 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 		private System.Windows.Forms.TextBox cpoValorComissaoVendedor;
 		private System.Windows.Forms.TextBox cpoValorDesconto;
 		private System.Windows.Forms.TextBox cpoValorFcpDestino;
+		private System.Windows.Forms.TextBox cpoPercentualDesconto;
+		private System.Windows.Forms.TextBox cpoAlmoxarifadoMovimentacao;
 		private System.Windows.Forms.TextBox cpoValorICMS;
 		private System.Windows.Forms.TextBox cpoValorISS;
 		private System.Windows.Forms.TextBox cpoValorIcmsDestino;
@@ -211,12 +217,16 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			this.cpoValorIcmsDestino = Controle(new System.Windows.Forms.TextBox(), "cpoValorIcmsDestino", 400, 623, 110, 21, 32);
 			this.lblValorFcpDestino = Rotulo("lblValorFcpDestino", "Valor Fcp Destino", 10, 648, 360);
 			this.cpoValorFcpDestino = Controle(new System.Windows.Forms.TextBox(), "cpoValorFcpDestino", 10, 663, 110, 21, 33);
+			this.lblPercentualDesconto = Rotulo("lblPercentualDesconto", "Percentual Desconto", 400, 648, 360);
+			this.cpoPercentualDesconto = Controle(new System.Windows.Forms.TextBox(), "cpoPercentualDesconto", 400, 663, 110, 21, 34);
+			this.lblAlmoxarifadoMovimentacao = Rotulo("lblAlmoxarifadoMovimentacao", "Almoxarifado Movimentacao", 10, 688, 360);
+			this.cpoAlmoxarifadoMovimentacao = Controle(new System.Windows.Forms.TextBox(), "cpoAlmoxarifadoMovimentacao", 10, 703, 110, 21, 35);
 			this.cpoBrabevexRoot = new System.Windows.Forms.Panel();
 			this.cpoBrabevexRoot.Name = "cpoBrabevexRoot";
 			this.cpoBrabevexRoot.Location = new System.Drawing.Point(10, 112);
 			this.cpoBrabevexRoot.Size = new System.Drawing.Size(793, 520);
 			this.cpoBrabevexRoot.AutoScroll = true;
-			this.cpoBrabevexRoot.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblServicoItem, this.cpoServicoItem, this.btnServicoItem, this.lblServicoItemPF, this.lblUnidadeItem, this.cpoUnidadeItem, this.btnUnidadeItem, this.lblUnidadeItemPF, this.lblCFOP, this.cpoCFOP, this.btnCFOP, this.lblCFOPPF, this.lblQuantidade, this.cpoQuantidade, this.lblValorUnitario, this.cpoValorUnitario, this.lblValorTotal, this.cpoValorTotal, this.lblValorDesconto, this.cpoValorDesconto, this.lblAliquotaISS, this.cpoAliquotaISS, this.lblValorISS, this.cpoValorISS, this.lblBaseCalculoICMS, this.cpoBaseCalculoICMS, this.lblAliquotaICMS, this.cpoAliquotaICMS, this.lblValorICMS, this.cpoValorICMS, this.lblBaseCalculoPIS, this.cpoBaseCalculoPIS, this.lblAliquotaPIS, this.cpoAliquotaPIS, this.lblValorPIS, this.cpoValorPIS, this.lblBaseCalculoCOFINS, this.cpoBaseCalculoCOFINS, this.lblAliquotaCOFINS, this.cpoAliquotaCOFINS, this.lblValorCOFINS, this.cpoValorCOFINS, this.lblValorRateadoDespesas, this.cpoValorRateadoDespesas, this.lblValorRateadoDesconto, this.cpoValorRateadoDesconto, this.lblPercentualComissaoVendedor, this.cpoPercentualComissaoVendedor, this.lblClassificacaoFiscal, this.cpoClassificacaoFiscal, this.btnClassificacaoFiscal, this.lblClassificacaoFiscalPF, this.lblContaContabil, this.cpoContaContabil, this.btnContaContabil, this.lblContaContabilPF, this.lblMunicipioOcorrenciaFatoGerador, this.cpoMunicipioOcorrenciaFatoGerador, this.btnMunicipioOcorrenciaFatoGerador, this.lblMunicipioOcorrenciaFatoGeradorPF, this.lblPedidoOrigem, this.cpoPedidoOrigem, this.lblPercentualComissaoCoordenador, this.cpoPercentualComissaoCoordenador, this.lblValorComissaoVendedor, this.cpoValorComissaoVendedor, this.lblValorComissaoCoordenador, this.cpoValorComissaoCoordenador, this.lblBaseCalculoST, this.cpoBaseCalculoST, this.lblValorST, this.cpoValorST, this.lblValorIcmsRemetente, this.cpoValorIcmsRemetente, this.lblValorIcmsDestino, this.cpoValorIcmsDestino, this.lblValorFcpDestino, this.cpoValorFcpDestino });
+			this.cpoBrabevexRoot.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblServicoItem, this.cpoServicoItem, this.btnServicoItem, this.lblServicoItemPF, this.lblUnidadeItem, this.cpoUnidadeItem, this.btnUnidadeItem, this.lblUnidadeItemPF, this.lblCFOP, this.cpoCFOP, this.btnCFOP, this.lblCFOPPF, this.lblQuantidade, this.cpoQuantidade, this.lblValorUnitario, this.cpoValorUnitario, this.lblValorTotal, this.cpoValorTotal, this.lblValorDesconto, this.cpoValorDesconto, this.lblAliquotaISS, this.cpoAliquotaISS, this.lblValorISS, this.cpoValorISS, this.lblBaseCalculoICMS, this.cpoBaseCalculoICMS, this.lblAliquotaICMS, this.cpoAliquotaICMS, this.lblValorICMS, this.cpoValorICMS, this.lblBaseCalculoPIS, this.cpoBaseCalculoPIS, this.lblAliquotaPIS, this.cpoAliquotaPIS, this.lblValorPIS, this.cpoValorPIS, this.lblBaseCalculoCOFINS, this.cpoBaseCalculoCOFINS, this.lblAliquotaCOFINS, this.cpoAliquotaCOFINS, this.lblValorCOFINS, this.cpoValorCOFINS, this.lblValorRateadoDespesas, this.cpoValorRateadoDespesas, this.lblValorRateadoDesconto, this.cpoValorRateadoDesconto, this.lblPercentualComissaoVendedor, this.cpoPercentualComissaoVendedor, this.lblClassificacaoFiscal, this.cpoClassificacaoFiscal, this.btnClassificacaoFiscal, this.lblClassificacaoFiscalPF, this.lblContaContabil, this.cpoContaContabil, this.btnContaContabil, this.lblContaContabilPF, this.lblMunicipioOcorrenciaFatoGerador, this.cpoMunicipioOcorrenciaFatoGerador, this.btnMunicipioOcorrenciaFatoGerador, this.lblMunicipioOcorrenciaFatoGeradorPF, this.lblPedidoOrigem, this.cpoPedidoOrigem, this.lblPercentualComissaoCoordenador, this.cpoPercentualComissaoCoordenador, this.lblValorComissaoVendedor, this.cpoValorComissaoVendedor, this.lblValorComissaoCoordenador, this.cpoValorComissaoCoordenador, this.lblBaseCalculoST, this.cpoBaseCalculoST, this.lblValorST, this.cpoValorST, this.lblValorIcmsRemetente, this.cpoValorIcmsRemetente, this.lblValorIcmsDestino, this.cpoValorIcmsDestino, this.lblValorFcpDestino, this.cpoValorFcpDestino, this.lblPercentualDesconto, this.cpoPercentualDesconto, this.lblAlmoxarifadoMovimentacao, this.cpoAlmoxarifadoMovimentacao });
 			this.Controls.Add(this.cpoBrabevexRoot);
 			this.Name = "FrmItemNFSServico";
 			this.Text = "Item de Serviço da Nota Fiscal";
@@ -407,6 +417,14 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			this.componValorFcpDestino = Campo(new Brabevex.Client.Component.Atomics.BrabevexNum(), "ValorFcpDestino", this.lblValorFcpDestino, false);
 			this.componValorFcpDestino.EKControl = this.cpoValorFcpDestino;
 			this.componValorFcpDestino.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexCurrency", "", "");
+
+			this.componPercentualDesconto = Campo(new Brabevex.Client.Component.Atomics.BrabevexPercent(), "PercentualDesconto", this.lblPercentualDesconto, false);
+			this.componPercentualDesconto.EKControl = this.cpoPercentualDesconto;
+			this.componPercentualDesconto.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexPercent", "", "");
+
+			this.componAlmoxarifadoMovimentacao = Campo(new Brabevex.Client.Component.Atomics.BrabevexNum(), "AlmoxarifadoMovimentacao", this.lblAlmoxarifadoMovimentacao, false);
+			this.componAlmoxarifadoMovimentacao.EKControl = this.cpoAlmoxarifadoMovimentacao;
+			this.componAlmoxarifadoMovimentacao.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexInteger", "v,9", "");
 
 			this.componBrabevexFrm.Form = this;
 			this.componBrabevexFrm.DescLineCompons[0] = this.componServicoItem;

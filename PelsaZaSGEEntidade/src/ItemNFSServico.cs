@@ -40,6 +40,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string BaseCalculoST_Name = "BaseCalculoST";
 		public const string ValorST_Name = "ValorST";
 		public const string PedidoOrigem_Name = "PedidoOrigem";
+		public const string AlmoxarifadoMovimentacao_Name = "AlmoxarifadoMovimentacao";
 		public const string PercentualComissaoCoordenador_Name = "PercentualComissaoCoordenador";
 		public const string ValorComissaoVendedor_Name = "ValorComissaoVendedor";
 		public const string ValorComissaoCoordenador_Name = "ValorComissaoCoordenador";
@@ -89,6 +90,7 @@ namespace PelsaZa.SGE.Entidade
 		public decimal BaseCalculoST { get { return GetDecimal(BaseCalculoST_Name); } set { SetSProperty(BaseCalculoST_Name, value); } }
 		public decimal ValorST { get { return GetDecimal(ValorST_Name); } set { SetSProperty(ValorST_Name, value); } }
 		public Pedido PedidoOrigem { get { return GetObject<Pedido>(PedidoOrigem_Name); } set { SetObject(PedidoOrigem_Name, value); } }
+		public Almoxarifado AlmoxarifadoMovimentacao { get { return GetObject<Almoxarifado>(AlmoxarifadoMovimentacao_Name); } set { SetObject(AlmoxarifadoMovimentacao_Name, value); } }
 		public decimal PercentualComissaoCoordenador { get { return GetDecimal(PercentualComissaoCoordenador_Name); } set { SetSProperty(PercentualComissaoCoordenador_Name, value); } }
 		public decimal ValorComissaoVendedor { get { return GetDecimal(ValorComissaoVendedor_Name); } set { SetSProperty(ValorComissaoVendedor_Name, value); } }
 		public decimal ValorComissaoCoordenador { get { return GetDecimal(ValorComissaoCoordenador_Name); } set { SetSProperty(ValorComissaoCoordenador_Name, value); } }

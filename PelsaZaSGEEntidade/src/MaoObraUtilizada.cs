@@ -18,7 +18,7 @@ namespace PelsaZa.SGE.Entidade
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }
 		public override BrabevexPersistentDef Def { get { return def; } }
 		public Funcionario FuncionarioMaoObra { get { return GetObject<Funcionario>(FuncionarioMaoObra_Name); } set { SetObject(FuncionarioMaoObra_Name, value); } }
-		public decimal HorasTrabalhadas { get { return GetDecimal(HorasTrabalhadas_Name); } set { SetSProperty(HorasTrabalhadas_Name, value); } }
+		public string HorasTrabalhadas { get { return GetString(HorasTrabalhadas_Name); } set { SetSProperty(HorasTrabalhadas_Name, value); } }
 
 		public OrdemServicoManutencao OrdemServico { get { return GetObject<OrdemServicoManutencao>(OrdemServico_Name); } set { SetObject(OrdemServico_Name, value); } }
 		public decimal ValorTotal { get { return GetDecimal(ValorTotal_Name); } set { SetSProperty(ValorTotal_Name, value); } }

@@ -245,5 +245,35 @@ namespace SGE.Tests
 						" delete from tiposoperacoesnf where codigo = 'H14M'; delete from almoxarifados where codigo = 'H14M'; delete from configuracoesnotasfiscais where autoid = @p1", id, criada);
 			}
 		}
+
+		/// <summary>A SUFRAMA client's invoice with a service line (menu 211, Alterar): the screen's walk over the service lines, run when the
+		/// client and operation type are known (their values as the client's validation leaves them), finds the line's SUFRAMA discount field.</summary>
+		[Fact]
+		public void TheSuframaWalkOverTheServiceLinesFindsTheirDiscountField()
+		{
+			int criada = ConfiguracaoDaEmpresa(), numero = new Random().Next(100000000, 999999999), id;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+				id = Convert.ToInt32(pb.ExecuteQuery("with n as (insert into notasfiscaissaida (numero, dataemissao, empresanota) select @p0, @p1, autoid from empresas where codigo is not null" +
+					" order by autoid limit 1 returning autoid) insert into itensnfsservico (nfsitem, quantidade, valorunitario, valortotal) select autoid, 1, 10, 10 from n returning nfsitem",
+					numero, new DateTime(2031, 5, 9)).Rows[0][0]);
+			ClientThread thread = Logado();
+			Form nota = AbrirNaBusca(thread, "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaida", 211, "Numero=" + numero);
+			try
+			{
+				nota.Show();
+				ResponderFechandoBusca(delegate { ((FrmNotaFiscalSaida)nota).btnBrabevexEdit_Click(null, EventArgs.Empty); });
+				foreach (KeyValuePair<string, object> v in new Dictionary<string, object> { { "PessoaTipo", "J" }, { "AliquotaCOFINS", 0.03m }, { "AliquotaPIS", 0.0065m }, { "Suframa", "S1" }, { "AliquotaICMS", 0.07m } })
+					thread.CustomValue["FrmNFS*" + v.Key] = v.Value;
+				// before the line had the field: ArgumentException "O formulário não tem o campo 'PercentualDesconto'"
+				List<string> m = Responder(() => typeof(FrmNotaFiscalSaida).GetMethod("ValidarCOFINS_PIS_DESCONTO_IPI", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(nota, new object[] { false }));
+				Assert.True(m.Count == 0, string.Join(" | ", m));
+			}
+			finally
+			{
+				ResponderFechandoBusca(delegate { nota.Close(); }, DialogResult.Yes);
+				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+					pb.ExecuteNonQuery("delete from itensnfsservico where nfsitem = @p0; delete from notasfiscaissaida where autoid = @p0; delete from configuracoesnotasfiscais where autoid = @p1", id, criada);
+			}
+		}
 	}
 }

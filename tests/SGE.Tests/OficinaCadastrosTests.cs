@@ -65,7 +65,7 @@ namespace SGE.Tests
 					"insert into ordensservicomanutencao (numero, dataprevista, situacaoos, aplicacao, tipomanutencaoos, credoros) select @p0, '2043-05-10'," +
 					" (select autoid from situacoesosmanutencao where situacao = 'E'), (select autoid from aplicacoespatrimoniais where codigo = @p0)," +
 					" (select autoid from tiposmanutencao where codigo = @p0), (select autoid from credores where codigo = @p1);" +
-					"insert into maosobrautilizadas (ordemservico, funcionariomaoobra, horastrabalhadas, valortotal) select o.autoid, f.autoid, 1, 50 from ordensservicomanutencao o, funcionarios f" +
+					"insert into maosobrautilizadas (ordemservico, funcionariomaoobra, horastrabalhadas, valortotal) select o.autoid, f.autoid, '01:00', 50 from ordensservicomanutencao o, funcionarios f" +
 					" where o.numero = @p0 and f.codigo = @p0; insert into consumosordemservicomanutencao (ordemservico, material, quantidade) select o.autoid, m.autoid, 2" +
 					" from ordensservicomanutencao o, materiais m where o.numero = @p0 and m.codigo = @p0", c, credor);
 				Brabevex.Client.Context.BrabevexThreadContext thread = Logado();

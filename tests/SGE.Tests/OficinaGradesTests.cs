@@ -122,6 +122,42 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>141 from its menu row (454): a labour row typed in the Mão-de-Obra grid's row form, its hours a time (HH:mm), is saved with the order.</summary>
+		[Fact]
+		public void ALabourRowTypedInTheServiceOrderIsSavedWithItsHours()
+		{
+			string c = "7" + marca + "4";
+			string limpar = "delete from maosobrautilizadas where ordemservico in (select autoid from ordensservicomanutencao where numero = @p0);" +
+				"delete from ordensservicomanutencao where numero = @p0; delete from aplicacoespatrimoniais where codigo = @p0; delete from setores where codigo = @p0;" +
+				"delete from prioridadesmanutencao where codigo = @p0; delete from funcionarios where codigo = @p0; delete from empresas where codigo = 'OG' || @p0";
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				pb.ExecuteNonQuery("insert into empresas (codigo) values ('OG' || @p0); insert into funcionarios (codigo, nome) values (@p0, 'Mecânico OG');" +
+					"insert into prioridadesmanutencao (codigo, descricao) values (@p0, 'Alta'); insert into setores (codigo, estrutura) values (@p0, '9.' || @p0);" +
+					"insert into aplicacoespatrimoniais (codigo, descricao) values (@p0, 'Caminhão OG'); insert into ordensservicomanutencao (numero, dataprogramada, filtroempresa," +
+					" aplicacao, prioridade, setorsolicitante, situacaoos) select @p0, current_date, 'OG' || @p0, (select autoid from aplicacoespatrimoniais where codigo = @p0)," +
+					" (select autoid from prioridadesmanutencao where codigo = @p0), (select autoid from setores where codigo = @p0), (select autoid from situacoesosmanutencao where situacao = 'A')", c);
+				Brabevex.Client.Context.BrabevexThreadContext thread = Logado();
+				thread.Session.CustomValue["EmpresaCorrente"] = "OG" + c;
+				FrmOrdemServicoManutencao frm = Assert.IsType<FrmOrdemServicoManutencao>(AbrirNaBusca(thread, "PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira", "FrmOrdemServicoManutencao", 454, "Numero=" + c));
+				try
+				{
+					List<string> erros = new List<string>();
+					List<string> mensagens = RegistroTeste.Responder(delegate { frm.btnBrabevexEdit_Click(null, EventArgs.Empty); });
+					mensagens.AddRange(Linha(frm.dgGridMaoObra_New_Click, typeof(FrmMaoObraUtilizada), erros, "FuncionarioMaoObra=" + c, "HorasTrabalhadas=02:30"));
+					mensagens.AddRange(RegistroTeste.Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); }));
+					Assert.True(mensagens.Count == 0 && erros.Count == 0, string.Join(" | ", mensagens) + " " + string.Join(" | ", erros));
+					Assert.Equal("02:30", Convert.ToString(pb.ExecuteQuery("select m.horastrabalhadas from maosobrautilizadas m join ordensservicomanutencao o on o.autoid = m.ordemservico" +
+						" where o.numero = @p0", c).Rows[0][0]));
+				}
+				finally
+				{
+					frm.Dispose();
+					pb.ExecuteNonQuery(limpar, c);
+				}
+			}
+		}
+
 		/// <summary>Runs a grid's New; its row form (of type tela) gets the values typed and is closed; typing errors go to erros.</summary>
 		private static List<string> Linha(EventHandler novo, Type tela, List<string> erros, params string[] digitados)
 		{

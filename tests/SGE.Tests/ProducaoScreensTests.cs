@@ -460,13 +460,21 @@ namespace SGE.Tests
 				v.Update(true);
 				veiculo = v.AutoId;
 			}
-			Brabevex.Collections.BrabevexHashTable info = new Brabevex.Collections.BrabevexHashTable();
-			info.LoadString(Convert.ToString(Operacao(boundary, FRM_ENTRADA_PA, "ObterInfoVeiculo883", "idVeiculo", veiculo)));
-			Assert.Equal("GUS0001", Convert.ToString(info["PlacaCavalo"]));
-			Assert.Equal(motorista.ToString(), Convert.ToString(info["PelsaZa.SGE.Siderurgia.Carvao.HashMotoristaVeiculo"]));
-			Assert.Equal(transportador.ToString(), Convert.ToString(info["PelsaZa.SGE.Siderurgia.Carvao.HashTransportadorMotorista"]));
-			Assert.True(Convert.ToBoolean(Operacao(boundary, FRM_ENTRADA_PA, "VerificarCredorBanido2294", "idcredor", banido)));
-			Assert.False(Convert.ToBoolean(Operacao(boundary, FRM_ENTRADA_PA, "VerificarCredorBanido2294", "idcredor", -1)));
+			try
+			{
+				Brabevex.Collections.BrabevexHashTable info = new Brabevex.Collections.BrabevexHashTable();
+				info.LoadString(Convert.ToString(Operacao(boundary, FRM_ENTRADA_PA, "ObterInfoVeiculo883", "idVeiculo", veiculo)));
+				Assert.Equal("GUS0001", Convert.ToString(info["PlacaCavalo"]));
+				Assert.Equal(motorista.ToString(), Convert.ToString(info["PelsaZa.SGE.Siderurgia.Carvao.HashMotoristaVeiculo"]));
+				Assert.Equal(transportador.ToString(), Convert.ToString(info["PelsaZa.SGE.Siderurgia.Carvao.HashTransportadorMotorista"]));
+				Assert.True(Convert.ToBoolean(Operacao(boundary, FRM_ENTRADA_PA, "VerificarCredorBanido2294", "idcredor", banido)));
+				Assert.False(Convert.ToBoolean(Operacao(boundary, FRM_ENTRADA_PA, "VerificarCredorBanido2294", "idcredor", -1)));
+			}
+			finally
+			{
+				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+					pb.ExecuteNonQuery("delete from veiculos where autoid = @p0; delete from motoristas where autoid = @p1; delete from credores where autoid = @p2", veiculo, motorista, banido);
+			}
 		}
 
 		[Fact]

@@ -32,24 +32,34 @@ namespace SGE.Tests
 				int lote = id("insert into lotesproducao (numerolote) values (@p0) returning autoid", new object[] { "U" + Guid.NewGuid().ToString("N").Substring(0, 8) });
 				int elemento = id("insert into elementosquimicos (codigo, descricao) values ('U15', 'U15') returning autoid", new object[0]);
 				int[] corridas = new int[2];
-				for (int i = 0; i < 2; i++)
+				try
 				{
-					corridas[i] = id("insert into corridas default values returning autoid", new object[0]);
-					pb.ExecuteNonQuery("insert into pesagenscorrida (numeropesagem, datapesagem, corridapesagem, lotedestino, pesoliquido) values (@p0, @p1, @p0, @p2, @p3)",
-						corridas[i], dia, i == 0 ? (object)DBNull.Value : lote, i == 0 ? 20000 : 7500);
-					pb.ExecuteNonQuery("with a as (insert into analisesquimicas (corridaanalise, data) values (@p0, now()) returning autoid)" +
-						" insert into elementosanalisadosgusa (analiseelemento, elemento, valor, valida) select autoid, @p1, @p2, true from a", corridas[i], elemento, i == 0 ? 4 : 6);
-				}
-				pb.ExecuteNonQuery("insert into corridaslotes (corridacorridalote, lotecorridalote, quantidadesolicitada) values (@p0, @p1, 12.5)", corridas[0], lote);
-				pb.ExecuteNonQuery("insert into ticketspas (numero, lote, pesoliquido) values (@p0, @p1, 2500)", corridas[0], lote);
+					for (int i = 0; i < 2; i++)
+					{
+						corridas[i] = id("insert into corridas default values returning autoid", new object[0]);
+						pb.ExecuteNonQuery("insert into pesagenscorrida (numeropesagem, datapesagem, corridapesagem, lotedestino, pesoliquido) values (@p0, @p1, @p0, @p2, @p3)",
+							corridas[i], dia, i == 0 ? (object)DBNull.Value : lote, i == 0 ? 20000 : 7500);
+						pb.ExecuteNonQuery("with a as (insert into analisesquimicas (corridaanalise, data) values (@p0, now()) returning autoid)" +
+							" insert into elementosanalisadosgusa (analiseelemento, elemento, valor, valida) select autoid, @p1, @p2, true from a", corridas[i], elemento, i == 0 ? 4 : 6);
+					}
+					pb.ExecuteNonQuery("insert into corridaslotes (corridacorridalote, lotecorridalote, quantidadesolicitada) values (@p0, @p1, 12.5)", corridas[0], lote);
+					pb.ExecuteNonQuery("insert into ticketspas (numero, lote, pesoliquido) values (@p0, @p1, 2500)", corridas[0], lote);
 
-				DataSet lista = new DataSet();
-				lista.ReadXml(new StringReader(new ActTransferenciaCorridaLoteSv(pb).RecuperarCorridas(dia, dia)), XmlReadMode.ReadSchema);
-				Assert.Equal("7.500", Convert.ToString(lista.Tables[0].Select("Corrida = " + corridas[0])[0]["Saldo"], System.Globalization.CultureInfo.InvariantCulture));
-				Assert.Equal(17.5m, new FrmSaidaProdutoAcabadoBitremSv(pb).SaldoLotePA(lote));
-				FrmLoteProducaoSv.CalcularMedias(pb, lote);
-				Assert.Equal(4.75m, Math.Round(Convert.ToDecimal(pb.ExecuteQuery("select mediaelemento from faixaslote where lotefaixa = @p0 and elementoquimicofaixalote = @p1",
-					lote, elemento).Rows[0][0]), 4));
+					DataSet lista = new DataSet();
+					lista.ReadXml(new StringReader(new ActTransferenciaCorridaLoteSv(pb).RecuperarCorridas(dia, dia)), XmlReadMode.ReadSchema);
+					Assert.Equal("7.500", Convert.ToString(lista.Tables[0].Select("Corrida = " + corridas[0])[0]["Saldo"], System.Globalization.CultureInfo.InvariantCulture));
+					Assert.Equal(17.5m, new FrmSaidaProdutoAcabadoBitremSv(pb).SaldoLotePA(lote));
+					FrmLoteProducaoSv.CalcularMedias(pb, lote);
+					Assert.Equal(4.75m, Math.Round(Convert.ToDecimal(pb.ExecuteQuery("select mediaelemento from faixaslote where lotefaixa = @p0 and elementoquimicofaixalote = @p1",
+						lote, elemento).Rows[0][0]), 4));
+				}
+				finally
+				{
+					pb.ExecuteNonQuery("delete from faixaslote where lotefaixa = @p0; delete from ticketspas where lote = @p0; delete from corridaslotes where lotecorridalote = @p0;" +
+						" delete from elementosanalisadosgusa where elemento = @p1; delete from analisesquimicas where corridaanalise in (@p2, @p3); delete from pesagenscorrida where" +
+						" corridapesagem in (@p2, @p3); delete from corridas where autoid in (@p2, @p3); delete from elementosquimicos where autoid = @p1; delete from lotesproducao" +
+						" where autoid = @p0", lote, elemento, corridas[0], corridas[1]);
+				}
 			}
 		}
 

@@ -163,5 +163,21 @@ namespace SGE.Tests
 			Assert.Equal("Beta", found.Rows[0]["PF"]);
 			Assert.Empty(BrabevexDataEntrySv.LoadTypeObject(pb, typeof(FormsItem).FullName, "ZZ").Tables["Object"].Rows);
 		}
+
+		/// <summary>"owner.code" of an entity whose reference keeps the owner's code (a company's sector) finds the owner's object, and no other.</summary>
+		[Fact]
+		public void LoadTypeObjectByOwnerComparesAReferenceKeptByCodeWithTheOwnersCode()
+		{
+			pb.ExecuteNonQuery("insert into empresas (codigo) values ('H15E'); insert into setores (codigo, empresasetor) values ('H15S', 'H15E')");
+			try
+			{
+				Assert.Single(BrabevexDataEntrySv.LoadTypeObject(pb, "PelsaZa.SGE.Entidade.Setor", "H15E.H15S").Tables["Object"].Rows);
+				Assert.Empty(BrabevexDataEntrySv.LoadTypeObject(pb, "PelsaZa.SGE.Entidade.Setor", "H15E.H15X").Tables["Object"].Rows);
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from setores where codigo = 'H15S'; delete from empresas where codigo = 'H15E'");
+			}
+		}
 	}
 }

@@ -120,7 +120,7 @@ namespace SGE.Tests
 				DataRow mao = maoObra.NewRow();
 				mao["OrdemServico"] = linha["AutoId"];
 				mao["FuncionarioMaoObra"] = funcionario;
-				mao["HorasTrabalhadas"] = 1.5m;
+				mao["HorasTrabalhadas"] = "01:30";
 				maoObra.Rows.Add(mao);
 				Evento(maoObra, mao, 1);
 				DataTable consumo = tree.Relations["OrdemServicoManutencao.Consumo"].ChildTable;
@@ -132,7 +132,7 @@ namespace SGE.Tests
 				DataSet ret = boundary.UpdateObjectTree(tree, new string[] { "OrdemServicoManutencao", "0", "OrdemServicoManutencao", "0" }, FRM_OS, "", null);
 				Assert.Null(Erro(ret));
 				int id = Id("select autoid from ordensservicomanutencao where numero = '991721'");
-				Assert.Equal(1.5m, Convert.ToDecimal(pb.ExecuteQuery("select horastrabalhadas from maosobrautilizadas where ordemservico = " + id).Rows[0][0]));
+				Assert.Equal("01:30", Convert.ToString(pb.ExecuteQuery("select horastrabalhadas from maosobrautilizadas where ordemservico = " + id).Rows[0][0]));
 				Assert.Equal(4m, Convert.ToDecimal(pb.ExecuteQuery("select quantidade from consumosordemservicomanutencao where ordemservico = " + id).Rows[0][0]));
 			}
 		}
@@ -171,7 +171,7 @@ namespace SGE.Tests
 			pb.ExecuteNonQuery("insert into funcionarios (codigo, nome) values ('SC1', 'Mecânico');" +
 				"insert into ordensservicomanutencao (numero, dataprevista, situacaoos, valortotalservicoterceiro) values ('991711', '2026-02-03', " + encerrada + ", 300);" +
 				"insert into ordensservicomanutencao (numero, dataprevista, situacaoos) values ('991712', '2026-02-02', " + aberta + ");" +
-				"insert into maosobrautilizadas (ordemservico, funcionariomaoobra, horastrabalhadas, valortotal) select o.autoid, f.autoid, 2, 120 from ordensservicomanutencao o, funcionarios f where o.numero = '991711' and f.codigo = 'SC1'");
+				"insert into maosobrautilizadas (ordemservico, funcionariomaoobra, horastrabalhadas, valortotal) select o.autoid, f.autoid, '02:00', 120 from ordensservicomanutencao o, funcionarios f where o.numero = '991711' and f.codigo = 'SC1'");
 			RptRelatorioApuracaoCustosSv rpt = new RptRelatorioApuracaoCustosSv(pb);
 			DataTable sintetico = rpt.Apurar(new DateTime(2026, 2, 1), new DateTime(2026, 2, 28), new Hashtable { { "Situacao", encerrada } }, false).Tables["Result"];
 			DataRow os = sintetico.Select("OS = '991711'")[0];

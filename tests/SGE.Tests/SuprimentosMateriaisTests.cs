@@ -290,10 +290,10 @@ namespace SGE.Tests
 					linha["SetorSolicitante"] = ids[3];
 					linha["Solicitacao"] = "Trocar o filtro";
 					int id = Convert.ToInt32(Gravar(boundary, FRM_OS, linha, 1)["AutoId"]);
-					pb.ExecuteNonQuery("insert into maosobrautilizadas (ordemservico, funcionariomaoobra, horastrabalhadas) values (" + id + ", " + funcionario + ", 3.5)");
+					pb.ExecuteNonQuery("insert into maosobrautilizadas (ordemservico, funcionariomaoobra, horastrabalhadas) values (" + id + ", " + funcionario + ", '03:30')");
 					DataSet lida = boundary.FillObjectTree(BrabevexFilter.MountSet(), null, new string[] { "False", "100", "False", "0" }, new string[] { "OrdemServicoManutencao", "0", OS }, FRM_OS, "", null);
 					Assert.Null(Erro(lida));
-					Assert.Contains(lida.Tables["MaoObraUtilizada"].Rows.Cast<DataRow>(), r => Convert.ToDecimal(r["HorasTrabalhadas"]) == 3.5m);
+					Assert.Contains(lida.Tables["MaoObraUtilizada"].Rows.Cast<DataRow>(), r => Convert.ToString(r["HorasTrabalhadas"]) == "03:30");
 
 					DataRow edicao = NovaLinha(boundary, FRM_OS, "OrdemServicoManutencao", OS);
 					foreach (DataColumn c in lida.Tables["OrdemServicoManutencao"].Columns)

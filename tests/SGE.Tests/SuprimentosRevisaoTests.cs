@@ -199,22 +199,29 @@ namespace SGE.Tests
 			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
 			{
 				pb.ExecuteNonQuery("insert into empresas (codigo) values (@p0); insert into ordensservicomanutencao (numero, filtroempresa) values ('41', @p0), ('X7', @p0)", empresa);
-				int idEmpresa = Convert.ToInt32(pb.ExecuteQuery("select autoid from empresas where codigo = @p0", empresa).Rows[0][0]);
-				for (int i = 0; i < 2; i++)
-					using (BrabevexBoundaryBroker boundary = new BrabevexBoundaryBroker(sessao))
-					{
-						DataSet tree = boundary.MountObjectTree(new string[] { "OrdemServicoManutencao", "0", entidade }, frm, null);
-						tree.Tables.Remove("CustomValue");
-						DataTable ordens = tree.Tables["OrdemServicoManutencao"];
-						ordens.Columns.Add("BrabevexObj_Ev", typeof(short));
-						ordens.Rows.Add(ordens.NewRow());
-						ordens.Rows[0]["FiltroEmpresa"] = idEmpresa;
-						ordens.Rows[0]["BrabevexObj_Ev"] = (short)1;
-						DataSet ret = boundary.UpdateObjectTree(tree, new string[] { "OrdemServicoManutencao", "0", "OrdemServicoManutencao", "0" }, frm, "", null);
-						Assert.False(ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0);
-					}
-				Assert.Equal("41 42 43 X7", string.Join(" ", System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<DataRow>(pb.ExecuteQuery(
-					"select numero from ordensservicomanutencao where filtroempresa = @p0 order by numero", empresa).Rows), r => Convert.ToString(r[0]))));
+				try
+				{
+					int idEmpresa = Convert.ToInt32(pb.ExecuteQuery("select autoid from empresas where codigo = @p0", empresa).Rows[0][0]);
+					for (int i = 0; i < 2; i++)
+						using (BrabevexBoundaryBroker boundary = new BrabevexBoundaryBroker(sessao))
+						{
+							DataSet tree = boundary.MountObjectTree(new string[] { "OrdemServicoManutencao", "0", entidade }, frm, null);
+							tree.Tables.Remove("CustomValue");
+							DataTable ordens = tree.Tables["OrdemServicoManutencao"];
+							ordens.Columns.Add("BrabevexObj_Ev", typeof(short));
+							ordens.Rows.Add(ordens.NewRow());
+							ordens.Rows[0]["FiltroEmpresa"] = idEmpresa;
+							ordens.Rows[0]["BrabevexObj_Ev"] = (short)1;
+							DataSet ret = boundary.UpdateObjectTree(tree, new string[] { "OrdemServicoManutencao", "0", "OrdemServicoManutencao", "0" }, frm, "", null);
+							Assert.False(ret.Tables.Contains("Exception") && ret.Tables["Exception"].Rows.Count > 0);
+						}
+					Assert.Equal("41 42 43 X7", string.Join(" ", System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<DataRow>(pb.ExecuteQuery(
+						"select numero from ordensservicomanutencao where filtroempresa = @p0 order by numero", empresa).Rows), r => Convert.ToString(r[0]))));
+				}
+				finally
+				{
+					pb.ExecuteNonQuery("delete from ordensservicomanutencao where filtroempresa = @p0; delete from empresas where codigo = @p0", empresa);
+				}
 			}
 		}
 

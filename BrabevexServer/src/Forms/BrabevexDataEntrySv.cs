@@ -153,7 +153,10 @@ namespace Brabevex.Server.Forms
 				using (BrabevexPersistentCollection objs = entity.NewCollection(pb))
 				{
 					objs.BrabevexFilterBy(0, "", 0, entity.EKColumn, "=", codigo, 0);
-					objs.BrabevexFilterBy(0, "", 0, col.Name, "=", Convert.ToInt32(dono.Rows[0]["PK"]), 0);
+					// the owner itself, so a reference kept by the owner's code (a company) is compared with that code
+					BrabevexPersistentObject alvo = BrabevexTypeDef.Of(col.Reference).NewObject(pb);
+					alvo.Exists(Convert.ToInt32(dono.Rows[0]["PK"]), false);
+					objs.BrabevexFilterBy(0, "", 0, col.Name, "=", alvo, 0);
 					objs.LoadSet(false, 1);
 					if (!objs.HasObjects)
 						continue;
