@@ -14,7 +14,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string TipDetalheTotalizador_Name = "TipDetalheTotalizador";
 		public const string Apelido_Name = "Apelido";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Naturezas");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Naturezas").Key(CodigoReduzido_Name);
 
 		public Natureza(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

@@ -210,7 +210,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
 		public bool ValidarNatureza(int idNatureza)
 		{
 			Natureza natureza = new Natureza(brabevexPb);
-			natureza.AutoId = idNatureza;
+			natureza.CodigoReduzido = idNatureza;
 			if (!natureza.Exists() || Contar("select count(*) from naturezas where estrutura like @p0", natureza.Estrutura + ".%") > 0)
 			{
 				brabevexThread.Exception.Raise("c-SGESv", 5, "Natureza: " + idNatureza);

@@ -135,7 +135,7 @@ namespace PelsaZa.SGE.FronteiraSv
 		public bool ValidarNatureza(int idNatureza)
 		{
 			Natureza natureza = new Natureza(brabevexPb);
-			natureza.AutoId = idNatureza;
+			natureza.CodigoReduzido = idNatureza;
 			if (!natureza.Exists())
 			{
 				brabevexThread.Exception.Raise("c-SGESv", 5, "Natureza: " + idNatureza);

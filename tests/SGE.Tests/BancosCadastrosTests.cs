@@ -141,11 +141,11 @@ namespace SGE.Tests
 			DataRow achado = (DataRow)Assert.Single(Buscar("TipoCDComplementar", "PelsaZa.SGE.Entidade.TipoCDComplementar", tipo, "Codigo", "B7C").Rows);
 			Assert.Equal("D", achado["CreditoDebito"]);
 
-			// a nature, which the bank documents' Natureza field takes by its key (its AutoId: Natureza declares no key)
+			// a nature, which the bank documents' Natureza field takes by its key (its reduced code)
 			string[] natureza = { "", "FrmNatureza", "PelsaZa.SGE.Fronteira", "FrmNatureza", "", "frm:1062", "" };
 			id = Criar("Natureza", "PelsaZa.SGE.Entidade.Natureza", natureza,
 				new Dictionary<string, object> { { "CodigoReduzido", 97531 }, { "Estrutura", "9.97" }, { "Descricao", "Natureza B7C" } });
-			DataSet typed = boundary.LoadTypeObject(Convert.ToString(id), new string[] { "", "e-SGE", "PelsaZa.SGE.Entidade", "Natureza" });
+			DataSet typed = boundary.LoadTypeObject("97531", new string[] { "", "e-SGE", "PelsaZa.SGE.Entidade", "Natureza" });
 			NoException(typed);
 			Assert.Equal(id, Convert.ToInt32(((DataRow)Assert.Single(typed.Tables[0].Rows))["PK"]));
 

@@ -365,7 +365,7 @@ namespace SGE.Tests
 				Novo(empresa, e => { e.Codigo = codigo; });
 			ContaCaixa conta = Novo(new ContaCaixa(pb), c => { c.Codigo = codigo.Substring(2); c.Descricao = "Caixa"; c.EmpresaContaCaixa = empresa; });
 			string curto = codigo.Substring(1);
-			Natureza natureza = Novo(new Natureza(pb), n => { n.Estrutura = curto; n.Descricao = "Receitas"; n.Tipo = "C"; });
+			Natureza natureza = Novo(new Natureza(pb), n => { n.Estrutura = curto; n.CodigoReduzido = Convert.ToInt32(curto); n.Descricao = "Receitas"; n.Tipo = "C"; });
 			TipoDocumentoBancario deposito = Novo(new TipoDocumentoBancario(pb), t => { t.Codigo = curto; t.Documento = "DP"; t.Movimento = "C"; t.Descricao = "Depósito"; });
 			ClientThread thread = Logado();
 			IFrmBrabevex opened = null;
@@ -383,7 +383,7 @@ namespace SGE.Tests
 				{
 					Digitar(frm, "cpoContaCaixaDocumento", conta.Codigo);
 					Digitar(frm, "cpoTipo", curto);
-					Digitar(frm, "cpoNatureza", natureza.AutoId.ToString());
+					Digitar(frm, "cpoNatureza", curto);
 					Digitar(frm, "cpoNumero", codigo);
 					Digitar(frm, "cpoData", DateTime.Today.ToString("dd/MM/yyyy"));
 					Digitar(frm, "cpoDataLancamento", DateTime.Today.ToString("dd/MM/yyyy"));

@@ -176,7 +176,7 @@ namespace SGE.Tests
 			string empresa = Convert.ToString(pb.ExecuteQuery("select codigo from empresas where codigo is not null order by autoid limit 1").Rows[0][0]);
 			int conta = Convert.ToInt32(pb.ExecuteQuery("insert into contascaixas (codigo, empresacontacaixa, descricao, desativada, tipo, tipoct) values (@p0, @p1, 'Caixa', false, 'CX', @p2) returning autoid", codigo, empresa, tipoConta).Rows[0][0]);
 			int tipo = Convert.ToInt32(pb.ExecuteQuery("insert into tiposdocumentobancario (codigo, documento, descricao, movimento) values (@p0, 'DP', 'Depósito', 'C') returning autoid", curto).Rows[0][0]);
-			int natureza = Convert.ToInt32(pb.ExecuteQuery("insert into naturezas (estrutura, descricao, tipo) values (@p0, 'Transferências', 'C') returning autoid", codigo).Rows[0][0]);
+			int natureza = Convert.ToInt32(pb.ExecuteQuery("insert into naturezas (estrutura, descricao, tipo, codigoreduzido) values (@p0, 'Transferências', 'C', @p1::integer) returning autoid", codigo, curto).Rows[0][0]);
 			pb.ExecuteNonQuery("insert into documentosbancos (numero, operacao, tipo, data, datalancamento, valor, contacaixadocumento, filtroempresa, situacao) values (@p0, 4, @p1, '2026-12-02', '2026-12-02', 90, @p2, @p3, 'L')", codigo, tipo, conta, empresa);
 			IFrmBrabevex aberta = null;
 			BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio", "RptMovimentoFinanceiro"), ref aberta, "", 0, thread);
@@ -185,7 +185,7 @@ namespace SGE.Tests
 			{
 				rpt.Show();
 				foreach (string digitado in new string[] { "DataReferencia=01/12/2026", "DataFim=31/12/2026", "DataMesAnterior=30/11/2026", "DocumentoRAF=" + curto,
-					"DocumentoIR=" + curto, "NaturezaEntradaTransf=" + natureza, "NaturezaSaidaTransf=" + natureza })
+					"DocumentoIR=" + curto, "NaturezaEntradaTransf=" + curto, "NaturezaSaidaTransf=" + curto })
 					RegistroTeste.Digitar(rpt, digitado);
 				List<string> caixas = new List<string>();
 				RegistroTeste.Responder(delegate { rpt.GetType().GetMethod("btnBrabevexVisualize_LinkClicked").Invoke(rpt, new object[] { null, null }); },

@@ -320,7 +320,7 @@ namespace SGE.Tests
 		{
 			BrabevexPersistenceBroker npb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null));
 			string estrutura = "T" + Guid.NewGuid().ToString("N").Substring(0, 6);
-			int pai = Convert.ToInt32(npb.ExecuteQuery("insert into naturezas (estrutura, descricao) values (@p0, 'Teste') returning autoid", estrutura).Rows[0][0]);
+			int pai = Convert.ToInt32(npb.ExecuteQuery("insert into naturezas (estrutura, descricao, codigoreduzido) values (@p0, 'Teste', 900000 + random() * 99999) returning codigoreduzido", estrutura).Rows[0][0]);
 			npb.ExecuteNonQuery("insert into naturezas (estrutura, descricao) values (@p0, 'Teste')", estrutura + ".1");
 			try
 			{

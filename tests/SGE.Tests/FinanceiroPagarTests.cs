@@ -456,7 +456,7 @@ namespace SGE.Tests
 				FrmDocumento frm = AbrirDocumento(out thread);
 				try
 				{
-					string natureza = Convert.ToString(Id("select autoid from naturezas where estrutura = 'P10.9'"));
+					string natureza = "91090";
 					List<string> mensagens = ResponderFechandoBusca(delegate
 					{
 						frm.btnBrabevexNew_Click(null, EventArgs.Empty);

@@ -43,6 +43,7 @@ namespace SGE.Tests
 		[InlineData("PelsaZa.SGE.Vendas.Relatorio", "RptPlanejamentoProducaoPedidos", 754, "dgGruposMateriais", "ParGrupoMaterial", "Grupo")]
 		[InlineData("PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira", "ActProcessarPeriodo", 492, "dgPeriodoFiscal", "ParPeriodoFiscal", "PeriodoFiscal")]
 		[InlineData("PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio", "RptGeracaoArquivo", 505, "dgExcluirTipoOperacao", "ParTipoOperacaoCriticaNFE", "TipoOperacao")]
+		[InlineData("PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio", "RptMovimentoFinanceiro", 593, "dgNaturezasGerais", "ParNaturezas", "Natureza")]
 		public void TheGridsNewOpensItsParameterScreenAndTheCodeTypedComesBackAsARow(string ns, string classe, int menu, string grade, string par, string campo)
 		{
 			string digitado;
@@ -180,6 +181,11 @@ namespace SGE.Tests
 					int grupo = Criar("gruposmateriais", "insert into gruposmateriais (estrutura, descricao) values (@p0, 'Grupo par') returning autoid", "9" + sufixo);
 					digitado = grupo.ToString();
 					return grupo;
+				case "Natureza":
+					// typed by its reduced code (SelNatureza's first column), which here is also another nature's id
+					digitado = sufixo;
+					Criar("naturezas", "insert into naturezas (autoid, descricao) values (@p0::integer, 'Natureza outra') returning autoid", digitado);
+					return Criar("naturezas", "insert into naturezas (codigoreduzido, descricao) values (@p0::integer, 'Natureza par') returning autoid", digitado);
 				case "PeriodoFiscal":
 					digitado = "PF" + sufixo;
 					return Criar("periodosfiscais", "insert into periodosfiscais (codigo, datainicio, datafim) values (@p0, '2099-01-01', '2099-01-31') returning autoid", digitado);
