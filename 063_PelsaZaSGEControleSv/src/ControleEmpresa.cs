@@ -83,28 +83,27 @@ namespace PelsaZa.SGE.ControleSv
 		}
 
 		/// <summary>
-		/// Filter (not loaded) for a report's company scope (ManipuladorFiltroMatrizFilial's list): "CF" the current company
-		/// and its branches, "F" only the branches, anything else ("C") only the current company.
+		/// Filter (not loaded) for a report's company scope (ManipuladorFiltroMatrizFilial's list and the screens' five options): "CF" the
+		/// current company and its branches (companies below it marked Filial), "F" only the branches, "CFH" the current company and its
+		/// daughters (companies below it not marked Filial), "FH" only the daughters, anything else ("C") only the current company.
 		/// </summary>
 		public Empresas ObterFiltroEmpresaComTratamentoConsolidacao(string escopo)
 		{
 			Empresa corrente = EmpresaCorrente;
-			if (escopo == "CF")
-				return ObterEmpresaComDescendentes(corrente);
 			List<int> ids = new List<int>();
-			if (escopo == "F")
-			{
-				Empresas filiais = ObterEmpresaComDescendentes(corrente);
-				filiais.LoadSet();
-				foreach (Empresa filial in filiais)
-					if (filial.AutoId != corrente.AutoId)
-						ids.Add(filial.AutoId);
-				// No branch: an id that no company has, so the filter selects nothing.
-				if (ids.Count == 0)
-					ids.Add(0);
-			}
-			else
+			if (escopo != "F" && escopo != "FH")
 				ids.Add(corrente.AutoId);
+			if (escopo == "CF" || escopo == "F" || escopo == "CFH" || escopo == "FH")
+			{
+				Empresas abaixo = ObterEmpresaComDescendentes(corrente);
+				abaixo.LoadSet();
+				foreach (Empresa empresa in abaixo)
+					if (empresa.AutoId != corrente.AutoId && empresa.Filial == !escopo.EndsWith("H"))
+						ids.Add(empresa.AutoId);
+			}
+			// None: an id that no company has, so the filter selects nothing.
+			if (ids.Count == 0)
+				ids.Add(0);
 			return Filtro(ids);
 		}
 

@@ -369,7 +369,7 @@ namespace SGE.Tests
 		[Fact]
 		public void RptListagemDocumentosFromItsMenuKeepsTheChequesDueInTheRangeTyped()
 		{
-			pb.ExecuteNonQuery("insert into empresas (codigo) values (@p0); insert into empresas (codigo, empresapai) select @p0 || 'F', autoid from empresas where codigo = @p0; " +
+			pb.ExecuteNonQuery("insert into empresas (codigo) values (@p0); insert into empresas (codigo, empresapai, filial) select @p0 || 'F', autoid, true from empresas where codigo = @p0; " +
 				"insert into documentosbancos (numero, data, datavencimentocheque, valor, filtroempresa) values ('H14A', '2046-05-01', '2046-05-25', 1, @p0 || 'F'), " +
 				"('H14B', '2046-05-02', '2046-05-20', 1, @p0), ('H14C', '2046-05-03', '2046-06-30', 1, @p0)", codigo);
 			Brabevex.Client.Context.BrabevexThreadContext thread = RegistroTeste.Logado();

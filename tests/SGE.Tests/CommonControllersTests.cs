@@ -335,5 +335,24 @@ namespace SGE.Tests
 				npb.ExecuteNonQuery("delete from naturezas where estrutura like @p0", estrutura + "%");
 			}
 		}
+
+		/// <summary>063's company scope of the reports' consolidation lists: its branches (below it, Filial) and its daughters (below it, not Filial) apart.</summary>
+		[Fact]
+		public void TheConsolidationScopeTellsTheBranchesFromTheDaughters()
+		{
+			pb.ExecuteNonQuery("insert into empresas (codigo) values ('K15'); insert into empresas (codigo, empresapai, filial) select v.c, e.autoid, v.f" +
+				" from empresas e, (values ('K15F', true), ('K15H', false)) v(c, f) where e.codigo = 'K15'");
+			pb.Thread.Session.CustomValue["EmpresaCorrente"] = "K15";
+			foreach (string[] caso in new[] { new[] { "C", "K15" }, new[] { "CF", "K15 K15F" }, new[] { "F", "K15F" }, new[] { "CFH", "K15 K15H" }, new[] { "FH", "K15H" } })
+			{
+				PelsaZa.SGE.Entidade.Empresas escopo = new PelsaZa.SGE.ControleSv.ControleEmpresa(pb).ObterFiltroEmpresaComTratamentoConsolidacao(caso[0]);
+				escopo.LoadSet();
+				System.Collections.Generic.List<string> codigos = new System.Collections.Generic.List<string>();
+				foreach (PelsaZa.SGE.Entidade.Empresa empresa in escopo)
+					codigos.Add(empresa.Codigo);
+				codigos.Sort(StringComparer.Ordinal);
+				Assert.Equal(caso[0] + ": " + caso[1], caso[0] + ": " + string.Join(" ", codigos));
+			}
+		}
 	}
 }
