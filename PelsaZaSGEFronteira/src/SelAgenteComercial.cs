@@ -10,6 +10,7 @@ namespace PelsaZa.SGE.Fronteira
 		{
 			Filtro("Codigo", "Código", 200, "BrabevexWord", "v,10");
 			Filtro("Descricao", "Descrição", 300, "BrabevexString", "v,60");
+			FiltroEmpresaCorrente("EmpresaAgenteComercial");
 			Coluna(new BrabevexTextColumn(), "Codigo", "Código", 10, true, "BrabevexWord", "v,10");
 			Coluna(new BrabevexTextColumn(), "Descricao", "Descrição", 60, true, "BrabevexString", "v,60");
 			Concluir("PelsaZa.SGE.Fronteira", "FrmAgenteComercial", "495", "AgenteComercial", "PelsaZa.SGE.Entidade.AgenteComercial");

@@ -10,6 +10,7 @@ namespace PelsaZa.SGE.Fronteira
 		{
 			Filtro("Codigo", "Código", 120, "BrabevexString", "v,20");
 			Filtro("Descricao", "Descrição", 300, "BrabevexString", "v,120");
+			FiltroEmpresaCorrente("EmpresaSetor");
 			Coluna(new BrabevexTextColumn(), "Codigo", "Código", 20, true, "BrabevexString", "v,20");
 			Coluna(new BrabevexTextColumn(), "Descricao", "Descrição", 60, true, "BrabevexString", "v,120");
 			Coluna(new BrabevexTextColumn(), "Estrutura", "Estrutura", 30, true, "BrabevexString", "v,60");

@@ -104,6 +104,19 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			return c;
 		}
 
+		/// <summary>A hidden filter on the entity's company column nome, the session's current company: the register's records are the company's.</summary>
+		protected void FiltroEmpresaCorrente(string nome)
+		{
+			BrabevexUserObject c = new BrabevexUserObject();
+			c.Name = nome;
+			c.SourceName = nome;
+			c.Container = componBrabevexFrm;
+			c.Visible = false;
+			c.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "v,10", "");
+			c.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "Empresa", "", "");
+			c.DValueHandler = delegate { return Thread.Session.CustomValue["EmpresaCorrente"]; };
+		}
+
 		protected void Coluna(BrabevexColumn c, string nome, string rotulo, int tamanho, bool visivel, string primitivo, string formato)
 		{
 			c.Name = nome;

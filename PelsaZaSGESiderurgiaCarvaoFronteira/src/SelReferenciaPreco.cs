@@ -11,6 +11,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			Filtro("Codigo", "Código", 100, "BrabevexNatural", "v,9");
 			FiltroObjeto("Fornecedor", "Fornecedor", "BrabevexWord", "v,10", "PelsaZa.SGE.Entidade", "Credor", "PelsaZa.SGE.Fronteira", "SelCredor", "FrmCredor", "275")
 				.ClientProviders[1] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexNatural", "v,6", "");
+			FiltroEmpresaCorrente("EmpresaReferencia");
 			Coluna(new BrabevexNumColumn(), "Codigo", "Código", 9, true, "BrabevexNatural", "v,9");
 			Objeto("Fornecedor", "Fornecedor", "PelsaZa.SGE.Entidade", "Credor");
 			Objeto("ClasseCarvao", "Classe", "PelsaZa.SGE.Entidade", "ClasseCarvao");

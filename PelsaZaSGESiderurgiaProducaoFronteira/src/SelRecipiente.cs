@@ -10,6 +10,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 		{
 			Filtro("Codigo", "Código", 120, "BrabevexString", "v,10");
 			Filtro("Descricao", "Descrição", 300, "BrabevexString", "v,60");
+			FiltroEmpresaCorrente("EmpresaRecipiente");
 			Coluna(new BrabevexTextColumn(), "Codigo", "Código", 10, true, "BrabevexString", "v,10");
 			Coluna(new BrabevexTextColumn(), "Descricao", "Descrição", 60, true, "BrabevexString", "v,60");
 			Concluir("PelsaZa.SGE.Siderurgia.Producao.Fronteira", "FrmRecipiente", "1930", "Recipiente", "PelsaZa.SGE.Entidade.Recipiente");

@@ -302,5 +302,37 @@ namespace SGE.Tests
 				Assert.Equal(35m, Convert.ToDecimal(frm.FormCompon.Compons["ValorTotalProdutos"] is Brabevex.Client.Component.Atomics.BrabevexEditableComponent total ? total.PKValue : null));
 			});
 		}
+
+		/// <summary>An invoice with a service line opened from the menu (561): the products and services the accounting and assessment
+		/// entries are built from read each service line's stock-move warehouse as they read each product line's.</summary>
+		[Fact]
+		public void TheServiceLinesGiveTheirWarehouseToTheAccountingEntries()
+		{
+			// the session's current company, configured for invoices (else the screen opens on "Configuração ausente" and fills no grid)
+			string codigo = "N" + Unico().Substring(0, 6);
+			int numero = new Random().Next(100000000, 999999999), id;
+			using (BrabevexPersistenceBroker pb = Pb())
+				id = Convert.ToInt32(pb.ExecuteQuery("with e as (insert into empresas (codigo) values (@p2) returning autoid), c as (insert into configuracoesnotasfiscais (empresaconfiguracao) select autoid from e)," +
+					" n as (insert into notasfiscaissaida (numero, dataemissao, empresanota) select @p0, @p1, autoid from e returning autoid)" +
+					" insert into itensnfsservico (nfsitem, quantidade, valorunitario, valortotal) select autoid, 1, 10, 10 from n returning nfsitem",
+					numero, new DateTime(2031, 5, 10), codigo).Rows[0][0]);
+			ClientThread thread = Logado();
+			thread.Session.CustomValue["EmpresaCorrente"] = codigo;
+			Form nota = AbrirNaBusca(thread, "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaidaPedido", 561, "Numero=" + numero);
+			try
+			{
+				nota.Show();
+				// before the line had the field: ArgumentException "O formulário não tem o campo 'AlmoxarifadoMovimentacao'"
+				DataSet dados = (DataSet)typeof(FrmNotaFiscalSaidaPedido).GetMethod("ObterDadosProdutosServicos", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(nota, null);
+				Assert.Equal(10m, Convert.ToDecimal(Assert.Single(dados.Tables[1].Select())["Valor"]));
+			}
+			finally
+			{
+				ResponderFechandoBusca(delegate { nota.Close(); }, DialogResult.Yes);
+				using (BrabevexPersistenceBroker pb = Pb())
+					pb.ExecuteNonQuery("delete from itensnfsservico where nfsitem = @p0; delete from notasfiscaissaida where autoid = @p0; delete from configuracoesnotasfiscais" +
+						" where empresaconfiguracao in (select autoid from empresas where codigo = @p1); delete from empresas where codigo = @p1", id, codigo);
+			}
+		}
 	}
 }

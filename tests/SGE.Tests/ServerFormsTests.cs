@@ -179,5 +179,36 @@ namespace SGE.Tests
 				pb.ExecuteNonQuery("delete from setores where codigo = 'H15S'; delete from empresas where codigo = 'H15E'");
 			}
 		}
+
+		/// <summary>Sectors are coded within their company (ControleSetor): with two companies' sectors of one code, the sector search (opened as
+		/// a sector field's button opens it) lists the current company's, where listing both failed on the type table's unique code.</summary>
+		[Fact]
+		public void TheSectorSearchListsTheCurrentCompanysSectorWhenAnotherCompanyHasItsCode()
+		{
+			pb.ExecuteNonQuery("insert into empresas (codigo) values ('H15A'), ('H15B'); insert into setores (codigo, descricao, empresasetor) values ('H15S', 'Setor A', 'H15A'), ('H15T', 'Setor A2', 'H15A'), ('H15S', 'Setor B', 'H15B')");
+			try
+			{
+				Brabevex.Client.Context.BrabevexThreadContext thread = RegistroTeste.Logado();
+				thread.Session.CustomValue["EmpresaCorrente"] = "H15A";
+				Brabevex.Client.Presentation.Forms.IFrmBrabevex busca = null;
+				Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Fronteira", "SelSetor"), ref busca, "", 0, thread);
+				System.Windows.Forms.Form tela = (System.Windows.Forms.Form)busca;
+				try
+				{
+					tela.Show();
+					Assert.Empty(RegistroTeste.Responder(() => ((System.Windows.Forms.Button)tela.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick()));
+					Assert.Contains("H15S Setor A", RegistroTeste.Textos(tela));
+					Assert.DoesNotContain("Setor B", RegistroTeste.Textos(tela));
+				}
+				finally
+				{
+					tela.Dispose();
+				}
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from setores where codigo in ('H15S', 'H15T'); delete from empresas where codigo in ('H15A', 'H15B')");
+			}
+		}
 	}
 }
