@@ -118,6 +118,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			this.componCreditoDebitoComplementar.SearchControl = this.btnCreditoDebitoComplementar;
 			this.componCreditoDebitoComplementar.PFControl = this.lblCreditoDebitoComplementarPF;
 			this.componCreditoDebitoComplementar.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmTipoCDComplementar", "PelsaZa.SGE.Fronteira", "SelTipoCDComplementar", "", "frm:2591", "Crédito/Débito");
+			this.componCreditoDebitoComplementar.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmTipoCDComplementar", "PelsaZa.SGE.Fronteira", "FrmTipoCDComplementar", "", "frm:2591", "Crédito/Débito");
 			this.componTipoCreditoDebito = new Brabevex.Client.Component.Atomics.BrabevexAppObject();
 			this.componTipoCreditoDebito.Name = "TipoCreditoDebito";
 			this.componTipoCreditoDebito.SourceName = "TipoCreditoDebito";
@@ -138,6 +139,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			this.componBrabevexFrm.Form = this;
 			this.componBrabevexFrm.DescLineCompons[0] = this.componCreditoDebitoComplementar;
 			this.componBrabevexFrm.PKCompons[0] = this.componAutoId;
+			this.componBrabevexFrm.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelNotaFiscalSaida", "", "frm:3810", "");
 			this.componBrabevexFrm.SetComplInfo("3262", FORM_VERSION, "Crédito/Débito Complementar", "PelsaZa.SGE.Entidade.CreditoDebitoComplementarNFS", false);
 			SetFormHandlers();
 		}

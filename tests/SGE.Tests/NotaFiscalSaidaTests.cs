@@ -204,6 +204,41 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>After a refused Gravar (menu 211, Novo), the credit/debit grid's New opens its row form, and what is typed there shows in
+		/// the grid (before: the row form had no search and its field no register, so its first opening failed, BrabevexCl 36).</summary>
+		[Fact]
+		public void AfterARefusedSaveTheCreditDebitGridsNewOpensItsRowForm()
+		{
+			int criada = ConfiguracaoDaEmpresa();
+			ClientThread thread = Logado();
+			IFrmBrabevex aberto = null;
+			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaida"), ref aberto, "", 211, thread); });
+			FrmNotaFiscalSaida frm = (FrmNotaFiscalSaida)aberto;
+			try
+			{
+				frm.Show();
+				ResponderFechandoBusca(delegate { frm.btnBrabevexNew_Click(null, EventArgs.Empty); });
+				Assert.NotEmpty(ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); }));
+				List<string> m = Responder(delegate { frm.dgCreditosDebitosComplementares_New_Click(null, EventArgs.Empty); }, f =>
+				{
+					if (!(f is FrmCreditoDebitoComplementarNFS))
+						return false;
+					Digitar(f, "TipoCreditoDebito=Débito");
+					Digitar(f, "Valor=4,5");
+					f.DialogResult = DialogResult.OK;
+					return true;
+				});
+				Assert.True(m.Count == 0, string.Join(" | ", m));
+				Assert.Contains("4,5", Textos(frm.Controls.Find("dgCreditosDebitosComplementares", true)[0]));
+			}
+			finally
+			{
+				ResponderFechandoBusca(delegate { frm.Close(); }, DialogResult.No);
+				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+					pb.ExecuteNonQuery("delete from configuracoesnotasfiscais where autoid = @p0", criada);
+			}
+		}
+
 		/// <summary>Fields of the product line that the screen totals or fills (weights, the warehouse of the stock move, "Atendimento Item"),
 		/// typed in the line opened from the invoice on the screen (menu 211), are saved with the invoice and read back.</summary>
 		[Fact]
