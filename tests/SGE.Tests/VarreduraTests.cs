@@ -44,5 +44,31 @@ namespace SGE.Tests
 				tela.Dispose();
 			}
 		}
+
+		/// <summary>
+		/// 071's item screen (menu 2691) after New: its required item type list (TipoItem, table tipositem) offers the SPED types, and the
+		/// one chosen is taken by its code.
+		/// </summary>
+		[Fact]
+		public void ItemNFSProdutoEFListsTheSpedItemTypes()
+		{
+			ClientThread thread = Logado();
+			IFrmBrabevex aberta = null;
+			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira", "FrmItemNFSProdutoEF"), ref aberta, "", 2691, thread); });
+			Form tela = Assert.IsAssignableFrom<Form>(aberta);
+			try
+			{
+				tela.Show();
+				Responder(delegate { tela.GetType().GetMethod("btnBrabevexNew_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); });
+				Assert.Equal(12, ((ComboBox)Assert.Single(tela.Controls.Find("cpoTipoItem", true))).Items.Count);
+				Digitar(tela, "TipoItem=Matéria-prima");
+				object compon = tela.GetType().GetField("componTipoItem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tela);
+				Assert.Equal("01", Convert.ToString(((BrabevexEditableComponent)compon).PKValue));
+			}
+			finally
+			{
+				tela.Dispose();
+			}
+		}
 	}
 }
