@@ -50,7 +50,8 @@ namespace SGE.Tests
 				"delete from processoscompras where codigo = 9717;" +
 				"delete from itensordenscompra where ordemcompra in (select o.autoid from ordenscompra o join credores c on c.autoid = o.fornecedor where c.codigo = 9971);" +
 				"delete from ordenscompra where fornecedor in (select autoid from credores where codigo = 9971); delete from credores where codigo = 9971;" +
-				"delete from pessoas where nome = 'SG17 Fornecedor'; delete from responsaveis where codigo = 'SG17R'; delete from materiais where codigo = 'SG17M'");
+				"delete from pessoas where nome = 'SG17 Fornecedor'; delete from responsaveis where codigo = 'SG17R'; delete from materiais where codigo = 'SG17M';" +
+				"delete from elementosquimicos where codigo = 'SG17E'");
 		}
 
 		public void Dispose()
@@ -198,6 +199,47 @@ namespace SGE.Tests
 			Assert.Equal("A", autorizada["situacao"]);
 			Assert.Equal("SG17R", autorizada["codigo"]);
 			Assert.True(TicketAceita(Convert.ToInt32(autorizada["autoid"])));
+		}
+
+		/// <summary>
+		/// 125 FrmItemOrdemCompra as a saved order's Itens grid opens it (FrmOrdemCompra from its menu row, Alterar, Itens Edit): its Faixas row
+		/// form takes its chemical element from the list of elements (the order's objects had left an empty table of that name, so the list was empty).
+		/// </summary>
+		[Fact]
+		public void ASavedOrdersLineTakesARangeOfAnElementChosenFromTheList()
+		{
+			pb.ExecuteNonQuery("insert into elementosquimicos (codigo, descricao) values ('SG17E', 'Elemento SG17');" +
+				"insert into ordenscompra (codigo, fornecedor, data) select 99171, autoid, now() from credores where codigo = 9971;" +
+				"insert into itensordenscompra (codigo, ordemcompra, material, unidade, quantidadeordenada, precounitario) select 1, o.autoid, m.autoid, u.autoid, 10, 3" +
+				" from ordenscompra o, materiais m, unidades u where o.codigo = 99171 and m.codigo = 'SG17M' and u.codigo = 'S17U'");
+			Form ordem = AbrirNaBusca(Logado(), NS, "FrmOrdemCompra", 1115, "Fornecedor=9971");
+			bool? escolhido = null;
+			try
+			{
+				ordem.Show();
+				Responder(delegate { Clicar(ordem, "btnBrabevexEdit_Click"); });
+				Responder(delegate { ((Brabevex.Client.Component.Compounds.BrabevexGrid)((FrmOrdemCompra)ordem).FormCompon.CompoundCompons["Itens"]).EditHandler(null, EventArgs.Empty); }, form =>
+				{
+					FrmItemOrdemCompra item = form as FrmItemOrdemCompra;
+					if (item == null)
+						return false;
+					Responder(delegate { ((Brabevex.Client.Component.Compounds.BrabevexGrid)item.FormCompon.CompoundCompons["Faixas"]).NewHandler(null, EventArgs.Empty); }, faixa =>
+					{
+						if (!(faixa is FrmFaixaMaterialOrdemCompra))
+							return false;
+						Responder(delegate { escolhido = Digitar(faixa, "Elemento", "Elemento SG17") && ((ComboBox)faixa.Controls.Find("cpoElemento", true)[0]).SelectedIndex >= 0; });
+						Responder(delegate { Clicar(faixa, "btnBrabevexUndo_Click"); Clicar(faixa, "btnBrabevexClose_Click"); }, f => f == faixa, DialogResult.Yes);
+						return true;
+					});
+					Responder(delegate { item.btnBrabevexUndo_Click(null, EventArgs.Empty); item.btnBrabevexClose_Click(null, EventArgs.Empty); }, f => f == item, DialogResult.Yes);
+					return true;
+				});
+			}
+			finally
+			{
+				ordem.Dispose();
+			}
+			Assert.True(escolhido);
 		}
 
 		/// <summary>100's parent: a supplier's collection made in FrmColetaPreco's grid imports the requisition lines of the collection's process.</summary>

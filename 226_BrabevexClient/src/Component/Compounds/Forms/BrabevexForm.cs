@@ -550,25 +550,33 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			brabevexActivationInfo.GetInitInfo = false;
 		}
 
-		/// <summary>A form opened on another's type set (a grid's detail form) reads the lists of fixed values of its own fields that the set lacks.</summary>
+		/// <summary>
+		/// A form opened on another's type set (a grid's detail form) reads the lists of fixed values of its own fields: those the set
+		/// lacks are added, and one the set holds only as its objects' tree gave it (the rows they refer to, or none) gets the other rows.
+		/// </summary>
 		private void LoadMissingAppObjectTypes()
 		{
 			DataSet typeSet = brabevexActivationInfo.TypeSet;
-			BrabevexHashTable missing = typeSet == null ? null : AppObjectTypes(new BrabevexHashTable(4), typeSet);
+			BrabevexHashTable missing = typeSet == null ? null : AppObjectTypes(new BrabevexHashTable(4), null);
 			if (missing == null || missing.Count == 0 || Thread.Session.Application.UseRemoteServerTiers)
 				return;
 			IBrabevexBoundaryBroker broker = BrabevexRequestBroker.GetFormEventBroker(Thread);
 			DataSet retSet = Thread.Session.Activate(broker.GetInitInfoSet(ObjInfo(), FormProvider(brabevexActivationInfo).ToStringArray(true),
-				AppObjectTypes(BrabevexDataSet.GetTypeList(typeSet), typeSet).ToString()));
+				AppObjectTypes(BrabevexDataSet.GetTypeList(typeSet), null).ToString()));
 			broker.Dispose();
 			foreach (object name in missing.Keys)
 			{
-				DataTable table = retSet.Tables["Type_" + name];
+				DataTable table = retSet.Tables["Type_" + name], held = typeSet.Tables[Convert.ToString(name)];
 				if (table == null)
 					continue;
 				retSet.Tables.Remove(table);
 				table.TableName = Convert.ToString(name);
-				typeSet.Tables.Add(table);
+				if (held == null)
+					typeSet.Tables.Add(table);
+				else
+					foreach (DataRow row in table.Rows)
+						if (held.Rows.Find(row["PK"]) == null)
+							held.ImportRow(row);
 			}
 		}
 
