@@ -18,6 +18,8 @@ namespace PelsaZa.ZALRETIA.Oficina.CtrlManutencao.RelatorioSv
 	public class RptRelatorioApuracaoCustosSv : BrabevexControlSv, IBrabevexProcessSv
 	{
 		public const string LAYOUT = "RptRelatorioApuracaoCustos.rpt";
+		/// <summary>A labour row's hours worked (kept as the time typed, HH:mm) in hours.</summary>
+		private const string HORAS = "extract(epoch from cast(m.horastrabalhadas as interval)) / 3600";
 
 		public RptRelatorioApuracaoCustosSv(BrabevexPersistenceBroker brabevexPb) : base(brabevexPb) { }
 
@@ -45,7 +47,7 @@ namespace PelsaZa.ZALRETIA.Oficina.CtrlManutencao.RelatorioSv
 			filtro += Filtro(pars, "Funcionario", "exists (select 1 from maosobrautilizadas f where f.ordemservico = o.autoid and f.funcionariomaoobra = @p)", valores);
 			filtro += Filtro(pars, "Material", "exists (select 1 from consumosordemservicomanutencao c where c.ordemservico = o.autoid and c.material = @p)", valores);
 			string linhas =
-				"select m.ordemservico as os, 'Mão-de-obra' as origem, coalesce(fu.nome, '') as item, extract(epoch from cast(m.horastrabalhadas as interval)) / 3600 as quantidade, coalesce(m.valortotal, 0) as valor " +
+				"select m.ordemservico as os, 'Mão-de-obra' as origem, coalesce(fu.nome, '') as item, " + HORAS + " as quantidade, coalesce(m.valortotal, 0) as valor " +
 				"from maosobrautilizadas m left join funcionarios fu on fu.autoid = m.funcionariomaoobra " +
 				"union all select c.ordemservico, 'Consumo', coalesce(mt.codigo || ' - ' || mt.descricao, ''), c.quantidade, 0 " +
 				"from consumosordemservicomanutencao c left join materiais mt on mt.autoid = c.material " +
@@ -62,7 +64,7 @@ namespace PelsaZa.ZALRETIA.Oficina.CtrlManutencao.RelatorioSv
 				: "select o.numero as \"OS\", o.dataprevista as \"Data\", coalesce(a.codigo || ' - ' || a.descricao, '') as \"Aplicacao\", " +
 					"s.situacao as \"Situacao\", " +
 					"coalesce((select sum(m.valortotal) from maosobrautilizadas m where m.ordemservico = o.autoid), 0) as \"MaoObra\", " +
-					"coalesce((select sum(extract(epoch from cast(m.horastrabalhadas as interval)) / 3600) from maosobrautilizadas m where m.ordemservico = o.autoid), 0) as \"Horas\", " +
+					"coalesce((select sum(" + HORAS + ") from maosobrautilizadas m where m.ordemservico = o.autoid), 0) as \"Horas\", " +
 					"coalesce(o.valortotalservicoterceiro, 0) as \"ServicosTerceiros\", coalesce(o.valortotalmaterialterceiro, 0) as \"MateriaisTerceiros\", " +
 					"coalesce((select sum(m.valortotal) from maosobrautilizadas m where m.ordemservico = o.autoid), 0) + coalesce(o.valortotalservicoterceiro, 0) + " +
 					"coalesce(o.valortotalmaterialterceiro, 0) as \"Total\" " + os + "where " + filtro + " order by 2, 1";
