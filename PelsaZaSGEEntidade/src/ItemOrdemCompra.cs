@@ -35,7 +35,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Observacao_Name = "Observacao";
 		public const string QuantidadePendenteItemPedido_Name = "QuantidadePendenteItemPedido";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ItensOrdensCompra");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ItensOrdensCompra").Key(OrdemCompra_Name, Codigo_Name);
 
 		public ItemOrdemCompra(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

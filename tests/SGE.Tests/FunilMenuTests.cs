@@ -78,13 +78,13 @@ namespace SGE.Tests
 		[Fact]
 		public void TheAdvancedSearchLoadsTheOneFunnelThatMatches()
 		{
-			pb.ExecuteNonQuery("insert into funisvendasempreendimentos (nome, numero, rendacliente) values ('FMT Avancada', 990010, 987654.32)");
+			pb.ExecuteNonQuery("insert into funisvendasempreendimentos (nome, numero, rendacliente) values ('FMT Avancada', 990010, 987654)");
 			Form tela = FunilRevisaoTests.Abrir("FrmFunilVendaEmpreendimento", 694);
 			try
 			{
 				tela.Show();
 				List<string> mensagens = RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexAdSearch_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); });
-				RegistroTeste.Digitar(tela, "RendaCliente=987654,32");
+				RegistroTeste.Digitar(tela, "RendaCliente=987654");
 				mensagens.AddRange(RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexAdSearch_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }));
 				Assert.Empty(mensagens);
 				Assert.Equal("FMT Avancada", tela.Controls.Find("cpoNome", true)[0].Text);

@@ -242,6 +242,27 @@ namespace SGE.Tests
 			Assert.True(escolhido);
 		}
 
+		/// <summary>FrmOrdemCompra opened on the first of two orders its search lists, each with a line 1: Next shows the second with its own lines (the line codes clashed).</summary>
+		[Fact]
+		public void NextShowsTheNextOrderWithItsLinesWhenBothHaveALineOne()
+		{
+			pb.ExecuteNonQuery("insert into ordenscompra (codigo, fornecedor, data) select c, (select autoid from credores where codigo = 9971), now() from unnest(array[99172, 99173]) c;" +
+				"insert into itensordenscompra (codigo, ordemcompra, material, unidade, quantidadeordenada, precounitario) select q, o.autoid, m.autoid, u.autoid, 10, 3" +
+				" from ordenscompra o, materiais m, unidades u, unnest(array[1, 2]) q where o.codigo in (99172, 99173) and m.codigo = 'SG17M' and u.codigo = 'S17U' and (o.codigo = 99173 or q = 1)");
+			Form ordem = AbrirNaBusca(Logado(), NS, "FrmOrdemCompra", 1115, "Fornecedor=9971");
+			try
+			{
+				ordem.Show();
+				Assert.Empty(Responder(delegate { ((Button)ordem.Controls.Find("btnBrabevexNext", true)[0]).PerformClick(); }));
+				Assert.Equal("99173", ordem.Controls.Find("cpoCodigo", true)[0].Text);
+				Assert.Equal(2, ((ListView)ordem.Controls.Find("dgItens", true)[0]).Items.Count);
+			}
+			finally
+			{
+				ordem.Dispose();
+			}
+		}
+
 		/// <summary>100's parent: a supplier's collection made in FrmColetaPreco's grid imports the requisition lines of the collection's process.</summary>
 		[Fact]
 		public void ASuppliersCollectionMadeInThePriceCollectionImportsItsProcesssRequisitionLines()

@@ -510,6 +510,38 @@ namespace SGE.Tests
 			Assert.Throws<InvalidOperationException>(() => sv.GerarContrato(new Brabevex.Collections.BrabevexHashTable()));
 		}
 
+		/// <summary>FrmAlmoxarifado's Pesquisa avançada by what is typed: one stock found opens directly, two open the search on those two (the typed filter was lost).</summary>
+		[Fact]
+		public void AdvancedSearchFindsTheStocksByWhatIsTyped()
+		{
+			pb.ExecuteNonQuery("insert into almoxarifados (codigo, descricao) values ('SUP-A', 'SUP A'), ('SUP-B', 'SUP X'), ('SUP-C', 'SUP X')");
+			IFrmBrabevex aberta = null;
+			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", FRONTEIRA, "FrmAlmoxarifado"), ref aberta, "", 617, Logado()); });
+			Form tela = (Form)aberta;
+			Button avancada = (Button)tela.Controls.Find("btnBrabevexAdSearch", true)[0];
+			int listados = 0;
+			try
+			{
+				tela.Show();
+				Assert.Empty(Responder(avancada.PerformClick));
+				Digitar(tela, "Codigo=SUP-B");
+				Assert.Empty(Responder(avancada.PerformClick));
+				Assert.Equal("SUP X", tela.Controls.Find("cpoDescricao", true)[0].Text);
+				Assert.Empty(Responder(avancada.PerformClick));
+				Digitar(tela, "Descricao=SUP X");
+				ResponderBusca(avancada.PerformClick, busca =>
+				{
+					listados = ((ListView)busca.Controls.Find("dgBrabevexObjs", true)[0]).Items.Count;
+					busca.GetType().GetMethod("btnBrabevexClose_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
+				});
+				Assert.Equal(2, listados);
+			}
+			finally
+			{
+				tela.Dispose();
+			}
+		}
+
 		[Fact]
 		public void FrmAlmoxarifadoCreatesEditsAndDeletesAStockAndSelAlmoxarifadoListsIt()
 		{

@@ -785,6 +785,9 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				return;
 			TELOSOBJECT_EVENT_TYPE rowEvent;
 			brabevexObjs.CurrentObject.Complete(out rowEvent);
+			// An advanced search's criteria row joins its table, where AdRecoverObjects reads the filter from.
+			if (rowEvent == TELOSOBJECT_EVENT_TYPE.ADSEARCH && brabevexObjs.CurrentObject.BrabevexRowView.IsNew)
+				brabevexObjs.CurrentObject.BrabevexRowView.EndEdit();
 			if (validate && brabevexTp != BRABEVEX_FORM_TYPE.SEARCH)
 				brabevexObjs.CurrentObject.Validate(rowEvent, this);
 		}
