@@ -14,7 +14,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 	/// <summary>
 	/// Server side of FrmAssinaturaFormulario: the funnel (generic form) shown with the interested person's name (Nome: the funnel's own, else the prospect's or a co-applicant's), the
 	/// development's NumeroAPF, the sale's ContratoNumero/ContratoData and the funnel's notes (SumarioRelato)
-	/// and its appointments (AgendamentosFunil) for the appointment grids;
+	/// and its appointments (AgendamentosFunil) for the appointment grids, with its co-applicants (ProponentesFunil, deleted with it);
 	/// a note typed in InsercaoRelato is registered (RelatoFunilVenda, today, by the session's responsible) when the funnel is saved.
 	/// </summary>
 	public class FrmAssinaturaFormularioSv : BrabevexDataEntrySv
@@ -22,6 +22,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 		public FrmAssinaturaFormularioSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.FunilVendaEmpreendimento")
 		{
 			AddChildCollection("AgendamentosFunil", typeof(AgendamentoVendaAtendimento), AgendamentoVendaAtendimento.FunilVenda_Name);
+			AddChildCollection("ProponentesFunil", typeof(ProponenteFunilVenda), ProponenteFunilVenda.FunilVendaProponente_Name);
 		}
 
 		public override void FillObjectTree(DataSet objTree, DataSet filters, string[] sorts, bool editMode, short topLimit,

@@ -13,7 +13,7 @@ using PelsaZa.SGE.Entidade;
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 {
 	/// <summary>
-	/// Server side of FrmVisita: the funnel with its visit bookings (AgendamentosFunil); ObterResponsavelLogado3325 = the code of the session's
+	/// Server side of FrmVisita: the funnel with its visit bookings (AgendamentosFunil) and co-applicants (ProponentesFunil); ObterResponsavelLogado3325 = the code of the session's
 	/// responsible, ObterCorretorResponsavel3310 = the code of that responsible's broker ("" when none), ObterCanalPadraoPortaDentro3294 =
 	/// the walk-in channel of the current company's funnel setting (0 when none), ObterEnderecoCep3303 = the address of a postal code;
 	/// CrivoCasoVisitaCorretor3314 = CasoVisitaCorretor, TratamentoFunilExistente3329 = FunisExistentes.
@@ -23,6 +23,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 		public FrmVisitaSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.FunilVendaEmpreendimento")
 		{
 			AddChildCollection("AgendamentosFunil", typeof(AgendamentoVendaAtendimento), AgendamentoVendaAtendimento.FunilVenda_Name);
+			AddChildCollection("ProponentesFunil", typeof(ProponenteFunilVenda), ProponenteFunilVenda.FunilVendaProponente_Name);
 		}
 
 		/// <summary>A funnel made here is numbered in the current company, as the funnel screens require (FunilVendaFormularioSv.NumerarNovo).</summary>

@@ -532,6 +532,37 @@ namespace SGE.Tests
 			return boundary.UpdateObjectTree(tree, new string[] { "Credor", "0", "Credor", "0" }, FRMCREDOR, "", null);
 		}
 
+		/// <summary>
+		/// FrmCredor's charcoal cases grid opens its row form on the creditor's list of charcoal types (keyed by code): the row form's
+		/// list, keyed by AutoId, was merged into it ("Column 'EK' is constrained to be unique"); the type chosen comes back into the grid.
+		/// </summary>
+		[Fact]
+		public void FrmCredorsCharcoalCaseRowFormOpensOnTheCreditorsListOfTypes()
+		{
+			IFrmBrabevex opened = null;
+			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "FrmCredor", "PelsaZa.SGE.Fronteira", "FrmCredor", "", "frm:275", "Credor"), ref opened, "", 0, Logado()); });
+			FrmCredor frm = Assert.IsType<FrmCredor>(opened);
+			try
+			{
+				frm.Show();
+				frm.btnBrabevexNew_Click(null, EventArgs.Empty);
+				List<string> mensagens = Responder(delegate { frm.dgCasosPagamentoTaxaReposicao_New_Click(null, EventArgs.Empty); }, form =>
+				{
+					if (!(form is FrmCasoPagamentoTaxaReposicao))
+						return false;
+					RegistroTeste.Digitar(form, "TipoCarvaoPagamento=P");
+					form.GetType().GetMethod("btnBrabevexClose_Click").Invoke(form, new object[] { null, EventArgs.Empty });
+					return true;
+				});
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+				Assert.Contains("Próprio", Textos(frm.Controls.Find("dgCasosPagamentoTaxaReposicao", true)[0]));
+			}
+			finally
+			{
+				frm.Close();
+			}
+		}
+
 		[Fact]
 		public void FrmCredorSavesLoadsAndDeletesTheRowsOfItsGrids()
 		{

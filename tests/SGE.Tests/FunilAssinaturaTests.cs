@@ -128,5 +128,40 @@ namespace SGE.Tests
 				pb.ExecuteNonQuery("delete from agendamentosvendasatendimentos where funilvenda = @p0", funil);
 			}
 		}
+
+		/// <summary>
+		/// 094 (and 083, 074, 099 on its server) and 167 from their menu rows: Excluir answered Yes deletes the funnel with its co-applicants
+		/// (these two servers did not list them among the funnel's children, so they were left pointing at the deleted funnel).
+		/// </summary>
+		[Theory]
+		[InlineData("FrmAssinaturaFormulario", 675, "AF", "Corretor=FAS-C")]
+		[InlineData("FrmVisita", 733, "AP", "Nome=FAS Caio")]
+		public void ExcluirDeletesTheFunnelWithItsCoApplicants(string classe, int menu, string fase, string filtro)
+		{
+			object funil = pb.ExecuteQuery("insert into agentescomerciais (codigo, descricao, ativo) values ('FAS-C', 'FAS Corretor', true); insert into pessoas (nome) values ('FAS Proponente');" +
+				"insert into funisvendasempreendimentos (nome, corretor, faseatualfunil) select 'FAS Caio', a.autoid, f.autoid from agentescomerciais a, fasesfunisvendas f " +
+				"where a.codigo = 'FAS-C' and f.codigo = @p0 returning autoid", fase).Rows[0][0];
+			pb.ExecuteNonQuery("insert into proponentesfunisvendas (funilvendaproponente, pessoaproponente) select @p0, autoid from pessoas where nome = 'FAS Proponente'", funil);
+			try
+			{
+				Form tela = RegistroTeste.AbrirNaBusca(RegistroTeste.Logado(), NS, classe, menu, filtro);
+				try
+				{
+					tela.Show();
+					RegistroTeste.ResponderFechandoBusca(delegate { tela.GetType().GetMethod("btnBrabevexDelete_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }, DialogResult.Yes);
+					Assert.Equal(0, pb.ExecuteQuery("select 1 from funisvendasempreendimentos where autoid = @p0", funil).Rows.Count);
+					Assert.Equal(0, pb.ExecuteQuery("select 1 from proponentesfunisvendas where funilvendaproponente = @p0", funil).Rows.Count);
+				}
+				finally
+				{
+					tela.Close();
+				}
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from proponentesfunisvendas where funilvendaproponente = @p0; delete from pessoas where nome = 'FAS Proponente';" +
+					"delete from agentescomerciais where codigo = 'FAS-C'", funil);
+			}
+		}
 	}
 }

@@ -573,7 +573,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				table.TableName = Convert.ToString(name);
 				if (held == null)
 					typeSet.Tables.Add(table);
-				else
+				else if (held.Rows.Count == 0 || Convert.ToInt16(held.ExtendedProperties["PopulationType"]) != (short)TableElementType.TYPE)
 					foreach (DataRow row in table.Rows)
 						if (held.Rows.Find(row["PK"]) == null)
 							held.ImportRow(row);
