@@ -31,6 +31,11 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 			AddChildCollection("NFSReferenciadas", typeof(NotaFiscalSaidaReferencia), NotaFiscalSaidaReferencia.NotaFiscalComplementar_Name);
 			AddChildCollection("NFEReferenciadas", typeof(NFSReferenciadoraNFEReferenciada), NFSReferenciadoraNFEReferenciada.NFSReferenciadora_Name);
 			AddChildCollection("ListaTickets", typeof(NotaFSTicketPA), NotaFSTicketPA.NFS_Name);
+			AddChildCollection("PontosPassagem", typeof(PontoPassagemTransporte), PontoPassagemTransporte.CTe_Name);
+			AddChildCollection("Veiculos", typeof(VeiculoCTe), VeiculoCTe.CTe_Name);
+			AddChildCollection("DocumentosOriginarios", typeof(DocumentoOriginarioCTe), DocumentoOriginarioCTe.CTe_Name);
+			AddChildCollection("SegurosCarga", typeof(SeguroCargaCTe), SeguroCargaCTe.CTe_Name);
+			AddChildCollection("ProcessosReferenciadosDrawback", typeof(ProcessoReferenciadoDrawbackNFS), ProcessoReferenciadoDrawbackNFS.NotaFiscal_Name);
 			return BrabevexTypeDef.Of(typeof(NotaFiscalSaida));
 		}
 

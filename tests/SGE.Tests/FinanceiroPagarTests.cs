@@ -638,5 +638,42 @@ namespace SGE.Tests
 					"delete from notasfiscaisentrada where numero = 7707 and fornecedor = @p0", credor);
 			}
 		}
+
+		/// <summary>
+		/// Menu 2294 (SelDocumento): a document begun by New, with its value typed, undone and closed, leaves the search able to begin
+		/// the next one (the undo took the new row out of the search's set: "Nenhum registro selecionado").
+		/// </summary>
+		[Fact]
+		public void SelDocumentoBeginsANewDocumentAfterOneWasUndone()
+		{
+			IFrmBrabevex aberta = null;
+			ClientThread thread = Logado();
+			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.ContasPagar.Fronteira", "SelDocumento"), ref aberta, "", 2294, thread); });
+			SelDocumento busca = (SelDocumento)aberta;
+			try
+			{
+				busca.Show();
+				int abertas = 0;
+				for (int vez = 0; vez < 2; vez++)
+				{
+					List<string> mensagens = Responder(delegate { busca.dgBrabevexObjs_New_Click(null, EventArgs.Empty); }, tela =>
+					{
+						if (!(tela is FrmDocumento))
+							return false;
+						abertas++;
+						RegistroTeste.Digitar(tela, "ValorDocumento=7");
+						Responder(delegate { ((FrmDocumento)tela).btnBrabevexUndo_Click(null, EventArgs.Empty); });
+						((FrmDocumento)tela).btnBrabevexClose_Click(null, EventArgs.Empty);
+						return true;
+					}, DialogResult.Yes);
+					Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+				}
+				Assert.Equal(2, abertas);
+			}
+			finally
+			{
+				busca.Dispose();
+			}
+		}
 	}
 }

@@ -334,5 +334,47 @@ namespace SGE.Tests
 						" where empresaconfiguracao in (select autoid from empresas where codigo = @p1); delete from empresas where codigo = @p1", id, codigo);
 			}
 		}
+
+		/// <summary>A transit point typed through its grid's row form (frm:4056) on a new invoice is saved with the invoice (before its grid had
+		/// no container, parent filter nor server collection: "Erro desconhecido" on New, nothing saved).</summary>
+		[Fact]
+		public void ATransitPointTypedInItsGridIsSavedWithTheInvoice()
+		{
+			NotaDigitada(delegate(FrmNotaFiscalSaidaPedido frm, ClientThread thread, int pedido)
+			{
+				using (BrabevexPersistenceBroker pb = Pb())
+					pb.ExecuteNonQuery("insert into modelosdocumentofiscal (codigo) select 'P6' where not exists (select 1 from modelosdocumentofiscal where codigo = 'P6')");
+				List<string> mensagens = ResponderFechandoBusca(delegate
+				{
+					BrabevexGrid pedidos = (BrabevexGrid)((System.Collections.Hashtable)frm.FormCompon.CompoundCompons)["PedidosNota"];
+					Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm linha = pedidos.GetExpandEntryForm().FormCompon;
+					frm.GetType().GetField("flagPossivelNovaAssociacaoPedido", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(frm, true);
+					linha.NewHandler(null, null);
+					PelsaZa.OfficeManager.ControleCl.Utilidades.PreencherCampoFormulario(linha, "PedidoFaturado", pedido, true);
+					linha.CloseHandler(null, null);
+					bool mudou = true;
+					pedidos.FillHandler(mudou, ref mudou);
+				});
+				RegistroTeste.Digitar(frm, "ModeloDocumento=P6");
+				mensagens.AddRange(Responder(delegate { frm.dgPontosPassagem_New_Click(null, EventArgs.Empty); }, form =>
+				{
+					if (form.GetType().Name != "FrmPontoPassagemTransporte")
+						return false;
+					RegistroTeste.Digitar(form, "CodigoPassagem=P1");
+					form.GetType().GetMethod("btnBrabevexClose_Click").Invoke(form, new object[] { null, EventArgs.Empty });
+					return true;
+				}));
+				Assert.Empty(mensagens);
+				ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				using (BrabevexPersistenceBroker pb = Pb())
+				{
+					string nota = "(select autoid from notasfiscaissaida where empresanota = (select autoid from empresas where codigo = @p0))";
+					string codigo = Convert.ToString(((Brabevex.Client.Component.Atomics.BrabevexEditableComponent)frm.FormCompon.Compons["EmpresaNota"]).EKValue);
+					Assert.Equal("P1", Convert.ToString(pb.ExecuteQuery("select codigopassagem from pontospassagemtransporte where cte = " + nota, codigo).Rows[0][0]));
+					pb.ExecuteNonQuery("delete from pontospassagemtransporte where cte = " + nota + "; delete from itensnfsproduto where nfsitem = " + nota + ";" +
+						" delete from pedidosnotafiscalsaida where nfs = " + nota + "; delete from notasfiscaissaida where autoid = " + nota, codigo);
+				}
+			});
+		}
 	}
 }

@@ -1044,11 +1044,11 @@ namespace Brabevex.Client.Data
 							BrabevexDataRow.SetLd(objRow, System.DBNull.Value);
 							if (aBrabevexHashtable != null) aBrabevexHashtable.Dispose(true); aBrabevexHashtable = null;
 
-							// Deleted rows and new objects are removed entirely (a new object still being
-							// added, not yet in the table, is only reset); objRow is set to null for the
-							// caller even when the removal fails.
+							// Deleted rows and new objects are removed entirely, and so are new grid rows (a new
+							// top-level object, in the table or still being added, is only reset); objRow is set
+							// to null for the caller even when the removal fails.
 							if (eventType == TELOSOBJECT_EVENT_TYPE.Delete || eventType == TELOSOBJECT_EVENT_TYPE.Object
-								|| eventType == TELOSOBJECT_EVENT_TYPE.Insert && objTable.Rows.IndexOf(objRow) >= 0)
+								|| eventType == TELOSOBJECT_EVENT_TYPE.Insert && objTable.ParentRelations.Count > 0 && objTable.Rows.IndexOf(objRow) >= 0)
 							{
 								/* Removing type row if any */
 								BrabevexDataRow.RemoveTypeRef(objRow);
