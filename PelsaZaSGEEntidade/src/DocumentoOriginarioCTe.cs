@@ -17,7 +17,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Unidade_Name = "Unidade";
 		public const string TipoMedida_Name = "TipoMedida";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("DocumentosOriginariosCTe");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("DocumentosOriginariosCTe").Key(CTe_Name, Numero_Name);
 
 		public DocumentoOriginarioCTe(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

@@ -11,7 +11,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string Numero_Name = "Numero";
 		public const string Origem_Name = "Origem";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ProcessosReferenciadosDrawbackNFS");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ProcessosReferenciadosDrawbackNFS").Key(NotaFiscal_Name, Numero_Name);
 
 		public ProcessoReferenciadoDrawbackNFS(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

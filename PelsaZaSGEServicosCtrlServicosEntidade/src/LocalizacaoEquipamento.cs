@@ -13,7 +13,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Entidade
 		public const string Descricao_Name = "Descricao";
 		public const string Equipamento_Name = "Equipamento";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("LocalizacoesEquipamentos");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("LocalizacoesEquipamentos").Key(Contrato_Name, Codigo_Name);
 
 		public LocalizacaoEquipamento(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

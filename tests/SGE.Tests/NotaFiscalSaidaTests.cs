@@ -310,5 +310,34 @@ namespace SGE.Tests
 					pb.ExecuteNonQuery("delete from itensnfsservico where nfsitem = @p0; delete from notasfiscaissaida where autoid = @p0; delete from configuracoesnotasfiscais where autoid = @p1", id, criada);
 			}
 		}
+
+		/// <summary>Menu 211 on the first of two invoices that each reference process 100, drawback process 200 and CT-e origin document 300:
+		/// Next shows the second (the rows' codes clashed in the screen's tables: "Column 'EK' is constrained to be unique").</summary>
+		[Fact]
+		public void NextShowsTheNextInvoiceWhenBothReferenceTheSameProcessesAndDocuments()
+		{
+			int criada = ConfiguracaoDaEmpresa(), numero = new Random().Next(100000000, 999999990);
+			DateTime data = new DateTime(2039, 12, 12);
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+				pb.ExecuteNonQuery("with t as (insert into tiposoperacoesnf (codigo, entradasaida) values ('H16I', 'S') returning autoid), n as (insert into notasfiscaissaida (numero, dataemissao," +
+					" empresanota, tipooperacaonota) select @p0 + i, @p1, (select autoid from empresas where codigo is not null order by autoid limit 1), t.autoid from t, unnest(array[0, 1]) i returning autoid), p as (insert into processosreferenciadosnfs (notafiscal, numero) select autoid, '100' from n), d as (insert into" +
+					" processosreferenciadosdrawbacknfs (notafiscal, numero) select autoid, '200' from n) insert into documentosoriginarioscte (cte, numero) select autoid, '300' from n", numero, data);
+			Form nota = AbrirNaBusca(Logado(), "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaida", 211, "TipoOperacaoNota=H16I");
+			try
+			{
+				nota.Show();
+				Assert.Empty(Responder(((Button)nota.Controls.Find("btnBrabevexNext", true)[0]).PerformClick));
+				Assert.Equal(Convert.ToString(numero + 1), nota.Controls.Find("cpoNumero", true)[0].Text);
+			}
+			finally
+			{
+				nota.Dispose();
+				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+					pb.ExecuteNonQuery("delete from processosreferenciadosnfs where notafiscal in (select autoid from notasfiscaissaida where dataemissao = @p0); delete from processosreferenciadosdrawbacknfs" +
+						" where notafiscal in (select autoid from notasfiscaissaida where dataemissao = @p0); delete from documentosoriginarioscte where cte in (select autoid from notasfiscaissaida" +
+						" where dataemissao = @p0); delete from notasfiscaissaida where dataemissao = @p0; delete from tiposoperacoesnf where codigo = 'H16I';" +
+						" delete from configuracoesnotasfiscais where autoid = @p1", data, criada);
+			}
+		}
 	}
 }
