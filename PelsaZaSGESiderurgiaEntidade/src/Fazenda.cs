@@ -9,7 +9,7 @@ namespace PelsaZa.SGE.Siderurgia.Entidade
 	{
 		public const string Nome_Name = "Nome";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Fazendas");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Fazendas").Key(AutoId_Name);
 
 		public Fazenda(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

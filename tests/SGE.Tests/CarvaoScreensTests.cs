@@ -539,6 +539,48 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>
+		/// 409 from its menu: a supplier and a driver typed are described by their person's name (they have no description of their own),
+		/// and a farm is typed by its number (the field's client check takes a number) and shows its name.
+		/// </summary>
+		[Fact]
+		public void FrmTicketAntecipacaoDescribesTheSupplierDriverAndFarmTyped()
+		{
+			string empresa = "V" + Unico().Substring(0, 7), nome = "Carvoaria " + Unico();
+			Credor fornecedor;
+			Motorista motorista;
+			Fazenda fazenda;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				Empresa e = Novo(new Empresa(pb), x => x.Codigo = empresa);
+				fornecedor = NovoCredor(pb, nome);
+				fornecedor.Edit();
+				fornecedor.EmpresaCredor = e;
+				fornecedor.Update(true);
+				Pessoa pessoa = Novo(new Pessoa(pb), p => { p.Nome = "Motorista " + nome; p.Tipo = "F"; });
+				motorista = Novo(new Motorista(pb), m => m.PessoaMotorista = pessoa);
+				fazenda = Novo(new Fazenda(pb), f => f.Nome = "Fazenda " + nome);
+			}
+			System.Windows.Forms.Form tela = (System.Windows.Forms.Form)AbrirTela("PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "FrmTicketAntecipacao", 409, new List<string>());
+			try
+			{
+				tela.Show();
+				Responder(delegate { tela.GetType().GetMethod("btnBrabevexNew_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); });
+				Digitar(tela, "FornecedorCarvao=" + empresa + "." + fornecedor.Codigo);
+				Digitar(tela, "MotoristaVeiculo=" + motorista.AutoId);
+				Digitar(tela, "FazendaOrigem=" + fazenda.AutoId);
+				Assert.Equal(nome + "|Motorista " + nome + "|Fazenda " + nome, string.Join("|", System.Linq.Enumerable.Select(new[] { "FornecedorCarvao", "MotoristaVeiculo", "FazendaOrigem" },
+					c => tela.Controls.Find("lbl" + c + "PF", true)[0].Text)));
+			}
+			finally
+			{
+				tela.Dispose();
+				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+					pb.ExecuteNonQuery("delete from motoristas where autoid = @p0; delete from credores where autoid = @p1; delete from pessoas where nome like @p2; " +
+						"delete from fazendas where autoid = @p3; delete from empresas where codigo = @p4", motorista.AutoId, fornecedor.AutoId, "%" + nome, fazenda.AutoId, empresa);
+			}
+		}
+
 		[Fact]
 		public void ActOrdemPagamentoPrintsTheOrderAndRefusesAValidityBeforeTheDocument()
 		{

@@ -651,6 +651,16 @@ namespace Brabevex.Server.Forms
 			else
 				ek = TypedKey(obj, def, ek);
 			string pf = def.PFColumn == null ? "" : Convert.ToString(obj.GetSProperty(def.PFColumn));
+			// An entity with no description of its own (a supplier, client, driver, company) is described by its person's.
+			if (def.PFColumn == null)
+				foreach (BrabevexTypeDef.Column col in def.Columns)
+					if (col.Reference != null && col.Name.StartsWith("Pessoa") && BrabevexTypeDef.Of(col.Reference).PFColumn != null && obj.GetSProperty(col.Name) != null)
+					{
+						BrabevexPersistentObject pessoa = BrabevexTypeDef.Of(col.Reference).NewObject(brabevexPb);
+						if (pessoa.Exists(obj.GetSProperty(col.Name), false))
+							pf = Convert.ToString(pessoa.GetSProperty(BrabevexTypeDef.Of(col.Reference).PFColumn));
+						break;
+					}
 			int pfMax = typeTable.Columns["PF"].MaxLength;
 			if (pfMax > 0 && pf.Length > pfMax)
 				pf = pf.Substring(0, pfMax); // the type table's PF holds 255 characters (BrabevexType.Mount): a longer description is shown cut
