@@ -351,6 +351,27 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void AReadDocumentShowsItsReturnedAdvanceByTheReceivablesNumber()
+		{
+			TipoDocumento tipo = Novo(new TipoDocumento(pb), t => { t.Codigo = codigo.Substring(4); t.Descricao = "Duplicata"; });
+			DocumentosReceber adiantamento = Novo(new DocumentosReceber(pb), d => { d.EmpresaDocumento = "E1"; d.TipoDocumentoDocumento = tipo; d.NumeroDocumento = codigo; d.Serie = "U"; });
+			DocumentoBancos documento = Novo(new DocumentoBancos(pb), d => { d.Numero = codigo; d.Data = DateTime.Today; });
+			Novo(new DocumentoReceberDocumentoBancos(pb), r => { r.Documento = documento; r.DocumentoReceberAdiantamento = adiantamento; });
+			try
+			{
+				// the grid's Documento Receber column (PfType 1) shows the type row's code, as 112's RecuperarAkDocumentoReceber gives it
+				DataTable tipos = Ler(documento.AutoId).DataSet.Tables["Type_PelsaZa.SGE.Entidade.DocumentosReceber"];
+				Assert.Equal(codigo, tipos.Rows.Find(adiantamento.AutoId)["EK"]);
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from documentosreceberdocumentobancos where documento = @p0", documento.AutoId);
+				pb.ExecuteNonQuery("delete from documentosreceber where autoid = @p0", adiantamento.AutoId);
+				pb.ExecuteNonQuery("delete from tiposdocumentos where autoid = @p0", tipo.AutoId);
+			}
+		}
+
+		[Fact]
 		public void FrmDocumentoBancosFromItsMenuRefusesAnEmptySituationAndSavesTheDocumentTyped()
 		{
 			// the account is of the session's current company (the first one; made when there is none), as a user's own account is

@@ -132,7 +132,7 @@ namespace Brabevex.Server.Persistence
 
 		/// <summary>
 		/// Column shown as the object's external key (what the user types): the key the entity declares (of a key of several
-		/// columns its code or number column, else the last, the code typed within the others), else its code or number, else AutoId.
+		/// columns its code or number (Numero...) column, else the last, the code typed within the others), else its code or number, else AutoId.
 		/// </summary>
 		public string EKColumn
 		{
@@ -141,7 +141,7 @@ namespace Brabevex.Server.Persistence
 				if (brabevexEntityDef != this)
 					return brabevexEntityDef.EKColumn;
 				if (brabevexKey != null && brabevexKey.Length > 0)
-					return Array.Find(brabevexKey, k => Array.IndexOf(ekNames, k) >= 0) ?? brabevexKey[brabevexKey.Length - 1];
+					return Array.Find(brabevexKey, k => Array.IndexOf(ekNames, k) >= 0 || k.StartsWith("Numero")) ?? brabevexKey[brabevexKey.Length - 1];
 				return FirstOf(ekNames) ?? BrabevexPersistentObject.AutoId_Name;
 			}
 		}
