@@ -376,5 +376,48 @@ namespace SGE.Tests
 				}
 			});
 		}
+
+		/// <summary>A saved invoice shows its operation type as typed ("&lt;code&gt;.S"), so Alterar and Gravar pass the save preview (before, the
+		/// server handed back the code alone: "Erro desconhecido ... Length cannot be less than zero").</summary>
+		[Fact]
+		public void ASavedInvoiceIsSavedAgainWithItsOperationTypeAsTyped()
+		{
+			NotaDigitada(delegate(FrmNotaFiscalSaidaPedido frm, ClientThread thread, int pedido)
+			{
+				using (BrabevexPersistenceBroker pb = Pb())
+					pb.ExecuteNonQuery("insert into modelosdocumentofiscal (codigo) select 'P6' where not exists (select 1 from modelosdocumentofiscal where codigo = 'P6')");
+				ResponderFechandoBusca(delegate
+				{
+					BrabevexGrid pedidos = (BrabevexGrid)((System.Collections.Hashtable)frm.FormCompon.CompoundCompons)["PedidosNota"];
+					Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm linha = pedidos.GetExpandEntryForm().FormCompon;
+					frm.GetType().GetField("flagPossivelNovaAssociacaoPedido", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(frm, true);
+					linha.NewHandler(null, null);
+					PelsaZa.OfficeManager.ControleCl.Utilidades.PreencherCampoFormulario(linha, "PedidoFaturado", pedido, true);
+					linha.CloseHandler(null, null);
+					bool mudou = true;
+					pedidos.FillHandler(mudou, ref mudou);
+				});
+				RegistroTeste.Digitar(frm, "ModeloDocumento=P6");
+				string tipo = frm.Controls.Find("cpoTipoOperacaoNota", true)[0].Text;
+				ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				string codigo = Convert.ToString(((Brabevex.Client.Component.Atomics.BrabevexEditableComponent)frm.FormCompon.Compons["EmpresaNota"]).EKValue);
+				try
+				{
+					Assert.Equal(tipo, frm.Controls.Find("cpoTipoOperacaoNota", true)[0].Text);
+					ResponderFechandoBusca(delegate { frm.btnBrabevexEdit_Click(null, EventArgs.Empty); });
+					List<string> mensagens = ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+					Assert.DoesNotContain(mensagens, m => m.Contains("Erro desconhecido"));
+				}
+				finally
+				{
+					using (BrabevexPersistenceBroker pb = Pb())
+					{
+						string nota = "(select autoid from notasfiscaissaida where empresanota = (select autoid from empresas where codigo = @p0))";
+						pb.ExecuteNonQuery("delete from itensnfsproduto where nfsitem in " + nota + "; delete from pedidosnotafiscalsaida where nfs in " + nota + ";" +
+							" delete from notasfiscaissaida where autoid in " + nota, codigo);
+					}
+				}
+			});
+		}
 	}
 }

@@ -676,11 +676,14 @@ namespace Brabevex.Server.Forms
 
 		/// <summary>
 		/// The code of an object whose key is codes of objects it references by autoid, each keyed by one code, and its own
-		/// last (an agency: "&lt;bank number&gt;.&lt;agency&gt;"), as its field takes it typed; else ek.
+		/// last (an agency: "&lt;bank number&gt;.&lt;agency&gt;"), as its field takes it typed; a key led by its own code, the whole access key
+		/// (an operation type: "&lt;code&gt;.&lt;E/S&gt;"); else ek.
 		/// </summary>
 		private string TypedKey(BrabevexPersistentObject obj, BrabevexTypeDef def, string ek)
 		{
 			string[] key = obj.Def.KeyColumns;
+			if (key != null && key.Length > 1 && key[0] == def.EKColumn)
+				return obj.EKey;
 			if (key == null || key.Length < 2 || key[key.Length - 1] != def.EKColumn)
 				return ek;
 			string[] codes = new string[key.Length];
