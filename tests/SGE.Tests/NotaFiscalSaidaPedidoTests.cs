@@ -335,6 +335,26 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>The order linked through the invoice's orders grid, as its row form does, and document model P6 typed; the boxes shown.</summary>
+		private static List<string> ComPedidoEModelo(FrmNotaFiscalSaidaPedido frm, int pedido)
+		{
+			using (BrabevexPersistenceBroker pb = Pb())
+				pb.ExecuteNonQuery("insert into modelosdocumentofiscal (codigo) select 'P6' where not exists (select 1 from modelosdocumentofiscal where codigo = 'P6')");
+			List<string> mensagens = ResponderFechandoBusca(delegate
+			{
+				BrabevexGrid pedidos = (BrabevexGrid)((System.Collections.Hashtable)frm.FormCompon.CompoundCompons)["PedidosNota"];
+				Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm linha = pedidos.GetExpandEntryForm().FormCompon;
+				frm.GetType().GetField("flagPossivelNovaAssociacaoPedido", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(frm, true);
+				linha.NewHandler(null, null);
+				PelsaZa.OfficeManager.ControleCl.Utilidades.PreencherCampoFormulario(linha, "PedidoFaturado", pedido, true);
+				linha.CloseHandler(null, null);
+				bool mudou = true;
+				pedidos.FillHandler(mudou, ref mudou);
+			});
+			RegistroTeste.Digitar(frm, "ModeloDocumento=P6");
+			return mensagens;
+		}
+
 		/// <summary>A transit point typed through its grid's row form (frm:4056) on a new invoice is saved with the invoice (before its grid had
 		/// no container, parent filter nor server collection: "Erro desconhecido" on New, nothing saved).</summary>
 		[Fact]
@@ -342,20 +362,7 @@ namespace SGE.Tests
 		{
 			NotaDigitada(delegate(FrmNotaFiscalSaidaPedido frm, ClientThread thread, int pedido)
 			{
-				using (BrabevexPersistenceBroker pb = Pb())
-					pb.ExecuteNonQuery("insert into modelosdocumentofiscal (codigo) select 'P6' where not exists (select 1 from modelosdocumentofiscal where codigo = 'P6')");
-				List<string> mensagens = ResponderFechandoBusca(delegate
-				{
-					BrabevexGrid pedidos = (BrabevexGrid)((System.Collections.Hashtable)frm.FormCompon.CompoundCompons)["PedidosNota"];
-					Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm linha = pedidos.GetExpandEntryForm().FormCompon;
-					frm.GetType().GetField("flagPossivelNovaAssociacaoPedido", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(frm, true);
-					linha.NewHandler(null, null);
-					PelsaZa.OfficeManager.ControleCl.Utilidades.PreencherCampoFormulario(linha, "PedidoFaturado", pedido, true);
-					linha.CloseHandler(null, null);
-					bool mudou = true;
-					pedidos.FillHandler(mudou, ref mudou);
-				});
-				RegistroTeste.Digitar(frm, "ModeloDocumento=P6");
+				List<string> mensagens = ComPedidoEModelo(frm, pedido);
 				mensagens.AddRange(Responder(delegate { frm.dgPontosPassagem_New_Click(null, EventArgs.Empty); }, form =>
 				{
 					if (form.GetType().Name != "FrmPontoPassagemTransporte")
@@ -384,20 +391,7 @@ namespace SGE.Tests
 		{
 			NotaDigitada(delegate(FrmNotaFiscalSaidaPedido frm, ClientThread thread, int pedido)
 			{
-				using (BrabevexPersistenceBroker pb = Pb())
-					pb.ExecuteNonQuery("insert into modelosdocumentofiscal (codigo) select 'P6' where not exists (select 1 from modelosdocumentofiscal where codigo = 'P6')");
-				ResponderFechandoBusca(delegate
-				{
-					BrabevexGrid pedidos = (BrabevexGrid)((System.Collections.Hashtable)frm.FormCompon.CompoundCompons)["PedidosNota"];
-					Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm linha = pedidos.GetExpandEntryForm().FormCompon;
-					frm.GetType().GetField("flagPossivelNovaAssociacaoPedido", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(frm, true);
-					linha.NewHandler(null, null);
-					PelsaZa.OfficeManager.ControleCl.Utilidades.PreencherCampoFormulario(linha, "PedidoFaturado", pedido, true);
-					linha.CloseHandler(null, null);
-					bool mudou = true;
-					pedidos.FillHandler(mudou, ref mudou);
-				});
-				RegistroTeste.Digitar(frm, "ModeloDocumento=P6");
+				ComPedidoEModelo(frm, pedido);
 				string tipo = frm.Controls.Find("cpoTipoOperacaoNota", true)[0].Text;
 				ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
 				string codigo = Convert.ToString(((Brabevex.Client.Component.Atomics.BrabevexEditableComponent)frm.FormCompon.Compons["EmpresaNota"]).EKValue);
