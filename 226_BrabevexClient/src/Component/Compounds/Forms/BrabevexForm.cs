@@ -557,8 +557,17 @@ namespace Brabevex.Client.Component.Compounds.Forms
 		private void LoadMissingAppObjectTypes()
 		{
 			DataSet typeSet = brabevexActivationInfo.TypeSet;
-			BrabevexHashTable missing = typeSet == null ? null : AppObjectTypes(new BrabevexHashTable(4), null);
-			if (missing == null || missing.Count == 0 || Thread.Session.Application.UseRemoteServerTiers)
+			if (typeSet == null || Thread.Session.Application.UseRemoteServerTiers)
+				return;
+			BrabevexHashTable missing = AppObjectTypes(new BrabevexHashTable(4), null);
+			// a list the set holds in full (read as a type list) needs nothing
+			foreach (object name in new ArrayList(missing.Keys))
+			{
+				DataTable held = typeSet.Tables[Convert.ToString(name)];
+				if (held != null && held.Rows.Count > 0 && Convert.ToInt16(held.ExtendedProperties["PopulationType"]) == (short)TableElementType.TYPE)
+					missing.Remove(name);
+			}
+			if (missing.Count == 0)
 				return;
 			IBrabevexBoundaryBroker broker = BrabevexRequestBroker.GetFormEventBroker(Thread);
 			DataSet retSet = Thread.Session.Activate(broker.GetInitInfoSet(ObjInfo(), FormProvider(brabevexActivationInfo).ToStringArray(true),
@@ -573,7 +582,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				table.TableName = Convert.ToString(name);
 				if (held == null)
 					typeSet.Tables.Add(table);
-				else if (held.Rows.Count == 0 || Convert.ToInt16(held.ExtendedProperties["PopulationType"]) != (short)TableElementType.TYPE)
+				else
 					foreach (DataRow row in table.Rows)
 						if (held.Rows.Find(row["PK"]) == null)
 							held.ImportRow(row);
