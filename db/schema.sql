@@ -2505,8 +2505,8 @@ alter table ajustescontratuais add column if not exists observacoes varchar(130)
 alter table funisvendasempreendimentos add column if not exists unidade integer;
 -- cart12 (session 8): 043's contract-model codes ("Intermediacao4"...) take 15 characters, as 147's field types them
 alter table modeloscontratosvendasimobiliarias alter column codigo type varchar(15);
--- fun13f (session 9): 167's Lançamento Futuro check box (required; edits were refused with the column missing)
-alter table funisvendasempreendimentos add column if not exists lancamentofuturo boolean;
+-- fun13f (session 9): 167's Lançamento Futuro check box (required; edits were refused with the column missing); "no" until checked, as funil13b's yes/no fields
+alter table funisvendasempreendimentos add column if not exists lancamentofuturo boolean default false;
 -- prod15a (session 9): the exit weighing of a finished-product ticket (152/153/159 fields: gross readings, exit time/operator/remark, invoice weight)
 alter table ticketspas add column if not exists pesobruto integer, add column if not exists pesobruto1 integer, add column if not exists pesobruto2 integer,
   add column if not exists pesosaidaautomatico boolean, add column if not exists horasaida varchar(8), add column if not exists observacaosaida text,

@@ -6,17 +6,17 @@ using Brabevex.Reflection;
 
 namespace PelsaZa.OfficeManager.Fronteira
 {
-	/// <summary>Register of the cities (frm:1125; the city fields of many screens expand it): name, state and IBGE code.</summary>
+	/// <summary>Register of the cities (frm:1125; the city fields of many screens expand it): name, state, IBGE code and the code those fields type.</summary>
 	public class FrmMunicipio : Brabevex.Client.Presentation.Forms.FrmBrabevexDetailEntry, Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry,
 		Brabevex.Client.Presentation.Forms.IFrmBrabevexData, Brabevex.Client.Presentation.Forms.IFrmBrabevex, System.IDisposable, Brabevex.Client.Presentation.Forms.IFrmBrabevexNet
 	{
 		private const string FORM_VERSION = "1";
 		private BrabevexAutoNum componAutoId;
-		private BrabevexText componNome, componCodigoIBGE;
+		private BrabevexText componNome, componCodigoIBGE, componCodigo;
 		private BrabevexUserObject componEstadoMunicipio;
 		private Panel cpoBrabevexRoot;
-		private Label lblNome, lblCodigoIBGE, lblEstadoMunicipio, lblEstadoMunicipioPF;
-		private TextBox cpoNome, cpoCodigoIBGE, cpoEstadoMunicipio;
+		private Label lblNome, lblCodigoIBGE, lblEstadoMunicipio, lblEstadoMunicipioPF, lblCodigo;
+		private TextBox cpoNome, cpoCodigoIBGE, cpoEstadoMunicipio, cpoCodigo;
 		private Button btnEstadoMunicipio;
 
 		public FrmMunicipio(Brabevex.Client.Context.BrabevexThreadContext thread) : base(thread)
@@ -40,8 +40,10 @@ namespace PelsaZa.OfficeManager.Fronteira
 			lblEstadoMunicipioPF = new Label { Name = "lblEstadoMunicipioPF", Location = new Point(85, 77), Size = new Size(300, 21) };
 			lblCodigoIBGE = new Label { Name = "lblCodigoIBGE", Text = "Código IBGE", Location = new Point(420, 10), Size = new Size(100, 17) };
 			cpoCodigoIBGE = new TextBox { Name = "cpoCodigoIBGE", Location = new Point(420, 27), Size = new Size(80, 21), TabIndex = 4 };
+			lblCodigo = new Label { Name = "lblCodigo", Text = "Código", Location = new Point(510, 10), Size = new Size(100, 17) };
+			cpoCodigo = new TextBox { Name = "cpoCodigo", Location = new Point(510, 27), Size = new Size(100, 21), TabIndex = 5 };
 			cpoBrabevexRoot.Controls.AddRange(new Control[] { lblNome, cpoNome, lblEstadoMunicipio, cpoEstadoMunicipio, btnEstadoMunicipio, lblEstadoMunicipioPF,
-				lblCodigoIBGE, cpoCodigoIBGE });
+				lblCodigoIBGE, cpoCodigoIBGE, lblCodigo, cpoCodigo });
 			Controls.Add(cpoBrabevexRoot);
 			Name = "FrmMunicipio";
 			Text = "Município";
@@ -58,6 +60,7 @@ namespace PelsaZa.OfficeManager.Fronteira
 			componAutoId.Visible = false;
 			componNome = Campo("Nome", lblNome, cpoNome, "v,60", true);
 			componCodigoIBGE = Campo("CodigoIBGE", lblCodigoIBGE, cpoCodigoIBGE, "v,7", false);
+			componCodigo = Campo("Codigo", lblCodigo, cpoCodigo, "v,10", false);
 			componEstadoMunicipio = new BrabevexUserObject();
 			componEstadoMunicipio.Name = "EstadoMunicipio";
 			componEstadoMunicipio.SourceName = "EstadoMunicipio";

@@ -852,6 +852,38 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>SelCredor as FrmCredor's search lists the suppliers of one code in two companies (a supplier's key is its company and
+		/// its code): two rows, no error box.</summary>
+		[Fact]
+		public void SelCredorListsTheSuppliersOfOneCodeInTwoCompanies()
+		{
+			string marca = Guid.NewGuid().ToString("N").Substring(0, 8);
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+				try
+				{
+					pb.ExecuteNonQuery("insert into empresas (codigo) values (@p0), (@p1); with p as (insert into pessoas (nome) values (@p2), (@p3) returning autoid, nome) " +
+						"insert into credores (empresacredor, codigo, pessoacredor) select case when nome = @p2 then @p0 else @p1 end, 4917, autoid from p", "A" + marca, "B" + marca, marca + " Um", marca + " Dois");
+					IFrmBrabevex opened = null;
+					ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "FrmCredor", "PelsaZa.SGE.Fronteira", "SelCredor", "", "frm:275", "Credor"), ref opened, "", 0, Logado()); });
+					SelCredor sel = Assert.IsType<SelCredor>(opened);
+					try
+					{
+						sel.Show();
+						RegistroTeste.Digitar(sel, "NomePessoa=" + marca + "%");
+						Assert.Empty(Responder(() => ((Button)sel.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick()));
+						Assert.Equal(2, ((ListView)sel.Controls.Find("dgBrabevexObjs", true)[0]).Items.Count);
+					}
+					finally
+					{
+						sel.Close();
+					}
+				}
+				finally
+				{
+					pb.ExecuteNonQuery("delete from credores where empresacredor in (@p0, @p1); delete from pessoas where nome like @p2; delete from empresas where codigo in (@p0, @p1)", "A" + marca, "B" + marca, marca + "%");
+				}
+		}
+
 		/// <summary>Searches from their menu rows whose boxes name no column of their entity: SelDocumentoBancos' cheque and card number and
 		/// holder (the columns both share), SelNotaFiscalSaida's and SelOrdemServicoManutencao's periods, SelPropostaVendaUnidade's "Proposta
 		/// Contratada"; none is refused by the server.</summary>

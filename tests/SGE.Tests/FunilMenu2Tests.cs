@@ -119,6 +119,57 @@ namespace SGE.Tests
 			Assert.True(Convert.ToBoolean(pb.ExecuteQuery("select lancamentofuturo from funisvendasempreendimentos where nome = 'FM2 Elsa'").Rows[0][0]));
 		}
 
+		/// <summary>167 from its menu row saves a visit on a funnel made by another screen, which has no Lançamento Futuro box: the unchecked
+		/// box was empty, so the save was refused ("Campo obrigatório não preenchido: LancamentoFuturo").</summary>
+		[Fact]
+		public void VisitSavesOnAFunnelMadeWithoutTheFutureLaunchBox()
+		{
+			pb.ExecuteNonQuery("insert into agentescomerciais (codigo, descricao) values ('FM2', 'FM2 Corretor'); insert into lojasvendasempreendimentos (codigo, descricao) values ('FM2', 'FM2 Loja');" +
+				"insert into midiasvendas (descricao) values ('FM2 Midia'); insert into regioesinteressecompra (descricao) values ('FM2 Regiao');" +
+				"insert into funisvendasempreendimentos (nome, email, telefonecelular, dataregistro, horaregistro, corretor, loja, midia, regiaointeresse, valorimovelsimulado, valorcefsimulado, " +
+				"prazosimuladomeses, valorparcelasimulado, valorsinalentrada, rendacliente, rendacomplementarcliente) select 'FM2 Gina', 'gina@fm2.com', '31 99999-0000', now(), '10:00', " +
+				"(select autoid from agentescomerciais where codigo = 'FM2'), (select autoid from lojasvendasempreendimentos where codigo = 'FM2'), (select autoid from midiasvendas " +
+				"where descricao = 'FM2 Midia'), (select autoid from regioesinteressecompra where descricao = 'FM2 Regiao'), 1, 1, 360, 1, 0, 1, 0");
+			try
+			{
+				Form tela = AbrirNaBusca(Logado(), NS, "FrmVisita", 733, "Nome=FM2 Gina");
+				try
+				{
+					Assert.Empty(Responder(delegate { tela.GetType().GetMethod("btnBrabevexEdit_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }));
+					Digitar(tela, "ConcorrenteVisitado=FM2 Concorrente");
+					List<string> mensagens = Responder(delegate { tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); });
+					Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+				}
+				finally
+				{
+					tela.Close();
+				}
+				Assert.Equal("FM2 Concorrente", pb.ExecuteQuery("select concorrentevisitado from funisvendasempreendimentos where nome = 'FM2 Gina'").Rows[0][0]);
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from funisvendasempreendimentos where nome = 'FM2 Gina'; delete from agentescomerciais where codigo = 'FM2'; delete from lojasvendasempreendimentos " +
+					"where codigo = 'FM2'; delete from midiasvendas where descricao = 'FM2 Midia'; delete from regioesinteressecompra where descricao = 'FM2 Regiao'");
+			}
+		}
+
+		/// <summary>The city register (FrmMunicipio, opened by the funnel's city fields) keeps the code those fields type (it had no box for it,
+		/// so a city made there was never found by 150's required Cidade).</summary>
+		[Fact]
+		public void TheCityRegisterKeepsTheCodeTheCityFieldsType()
+		{
+			pb.ExecuteNonQuery("insert into estados (sigla, nome) values ('F7', 'FM2 Estado')");
+			try
+			{
+				RegistroTeste.Verificar("PelsaZa.OfficeManager.Fronteira", "FrmMunicipio", "SelMunicipio", "municipios", "Nome=FM2 Lagoa", "EstadoMunicipio=F7", "Codigo=FM2L");
+				Assert.Equal("FM2L", pb.ExecuteQuery("select codigo from municipios where nome = 'FM2 Lagoa'").Rows[0][0]);
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from municipios where nome = 'FM2 Lagoa'; delete from estados where sigla = 'F7'");
+			}
+		}
+
 		/// <summary>116's search from its menu row finds funnels by the funnel's own Acompanhante do Interessado and ticked Repique (both were refused as filters with no rule).</summary>
 		[Fact]
 		public void FunnelSearchFiltersByCompanionAndRepique()

@@ -675,8 +675,8 @@ namespace Brabevex.Server.Forms
 		}
 
 		/// <summary>
-		/// The code of an object whose key is codes of objects it references by autoid, each keyed by one code, and its own
-		/// last (an agency: "&lt;bank number&gt;.&lt;agency&gt;"), as its field takes it typed; a key led by its own code, the whole access key
+		/// The code of an object whose key is codes of objects it references (by autoid, each keyed by one code, or by that code), and its own
+		/// last (an agency: "&lt;bank number&gt;.&lt;agency&gt;", a supplier: "&lt;company&gt;.&lt;code&gt;"), as its field takes it typed; a key led by its own code, the whole access key
 		/// (an operation type: "&lt;code&gt;.&lt;E/S&gt;"); else ek.
 		/// </summary>
 		private string TypedKey(BrabevexPersistentObject obj, BrabevexTypeDef def, string ek)
@@ -690,10 +690,16 @@ namespace Brabevex.Server.Forms
 			for (int i = 0; i < key.Length - 1; i++)
 			{
 				BrabevexTypeDef.Column col = def.FindColumn(key[i]);
+				object value = obj.GetSProperty(key[i]);
+				// a reference kept by the target's code (a supplier's company) holds that code itself: "EMP.code"
+				if (col != null && col.Reference != null && value != null && obj.Def.ReferenceTarget(key[i]) == BrabevexTypeDef.Of(col.Reference).EKColumn)
+				{
+					codes[i] = Convert.ToString(value, CultureInfo.InvariantCulture);
+					continue;
+				}
 				if (col == null || col.Reference == null || obj.Def.ReferenceTarget(key[i]) != BrabevexPersistentObject.AutoId_Name)
 					return ek;
 				BrabevexPersistentObject target = BrabevexTypeDef.Of(col.Reference).NewObject(brabevexPb);
-				object value = obj.GetSProperty(key[i]);
 				if ((target.Def.KeyColumns != null && target.Def.KeyColumns.Length > 1) || value == null || value == DBNull.Value || !target.Exists(value, false))
 					return ek;
 				codes[i] = Convert.ToString(target.GetSProperty(BrabevexTypeDef.Of(col.Reference).EKColumn), CultureInfo.InvariantCulture);
