@@ -13,7 +13,7 @@ using PelsaZa.SGE.NotasFiscais.DefinicoesGn;
 namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 {
 	/// <summary>
-	/// Server side of FrmNotaFiscalEntrada (frm:1601): the entry invoice with its product items (grid Itens). A new invoice belongs to the
+	/// Server side of FrmNotaFiscalEntrada (frm:1601): the entry invoice with its product items (grid Itens) and their cost-centre splits (565). A new invoice belongs to the
 	/// session's company; number/series are unique per supplier and type; an own-issue one (P) needs what its NF-e reads (CFOP, payment
 	/// condition, items); the totals come from the items. An invoice made from charcoal tickets (038/155: the activation's "Nota"/"Tickets"
 	/// tables) is set on them; deleting it frees them.
@@ -23,6 +23,7 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 		public FrmNotaFiscalEntradaSv(BrabevexPersistenceBroker pb) : base(pb, typeof(NotaFiscalEntrada).FullName)
 		{
 			AddChildCollection("Itens", typeof(ItemNFEProduto), ItemNFEProduto.NFEItem_Name);
+			AddChildCollection("Itens", "Rateios", typeof(RateioItemNFEProdutoCentroResultado), RateioItemNFEProdutoCentroResultado.ItemNFE_Name);
 		}
 
 		public override int UpdateObjectTree(DataSet objTree, DataRow rootNode, DataRow parentNode, BrabevexPersistentObject parentObj,

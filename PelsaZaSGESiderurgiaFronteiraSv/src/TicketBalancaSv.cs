@@ -93,6 +93,9 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 						rootNode["PesoBruto1"] = rootNode["PesoBruto"];
 				}
 			}
+			// A ticket PA deleted takes its analysed elements (594's bulletin) with it.
+			if (entidade == typeof(PelsaZa.SGE.Siderurgia.Entidade.TicketPA).FullName && Convert.ToInt32(rootNode["BrabevexObj_Ev"]) == (int)TELOSOBJECT_EVENT_TYPE.TELOSDELETE)
+				brabevexPb.ExecuteNonQuery("delete from elementosanalisadosticketpa where ticket = @p0", Id(rootNode, BrabevexPersistentObject.AutoId_Name));
 			return base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
 				out rootEventType, out rootPK, out rootPKProp, ref customPar);
 		}

@@ -336,6 +336,38 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>350's Excluir deletes the proposal with its receipt groups: one left behind, pointing at no proposal, made 312's search of the groups fail.</summary>
+		[Fact]
+		public void FrmParticipacoesClientesPropostaDeletesTheProposalWithItsGroups()
+		{
+			string[] frm = { "", "FrmParticipacoesClientesProposta", "PelsaZa.SGE.CarteiraClientes.Fronteira", "FrmParticipacoesClientesProposta", "", "frm:5151", "" };
+			string descricao = "G350 " + Guid.NewGuid().ToString("N").Substring(0, 8);
+			int id;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				id = Convert.ToInt32(pb.ExecuteQuery("insert into propostasvendasunidades (numero) values (14403) returning autoid").Rows[0][0]);
+				pb.ExecuteNonQuery("insert into gruposrecebimentos (proposta, sequencial, descricao) values (@p0, 1, @p1)", id, descricao);
+			}
+			try
+			{
+				DataSet del = boundary.MountObjectTree(new string[] { "PropostaVendaUnidade", "0", "PelsaZa.SGE.Entidade.PropostaVendaUnidade" }, frm, null);
+				del.Tables.Remove("CustomValue");
+				DataRow gone = del.Tables["PropostaVendaUnidade"].NewRow();
+				gone["AutoId"] = id;
+				del.Tables["PropostaVendaUnidade"].Rows.Add(gone);
+				foreach (DataTable t in del.Tables)
+					Evento(t, t.TableName == "PropostaVendaUnidade" ? gone : null, 3);
+				NoException(boundary.UpdateObjectTree(del, new string[] { "PropostaVendaUnidade", "0", "PropostaVendaUnidade", "0" }, frm, "", null));
+				Assert.Empty(Search("Descricao", descricao, "GrupoRecebimento", "PelsaZa.SGE.Entidade.GrupoRecebimento",
+					new string[] { "", "FrmGrupoRecebimento", "PelsaZa.SGE.CarteiraClientes.Fronteira", "SelGrupoRecebimento", "", "frm:4442", "" }).Rows);
+			}
+			finally
+			{
+				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+					pb.ExecuteNonQuery("delete from gruposrecebimentos where descricao = @p0; delete from propostasvendasunidades where autoid = @p1", descricao, id);
+			}
+		}
+
 		[Fact]
 		public void ActGerenciarPagamentoComissaoListsTheDueCommissionsAndMarksThemPaidOrNot()
 		{

@@ -245,6 +245,13 @@ namespace SGE.Tests
 			InvalidOperationException falta = Assert.Throws<InvalidOperationException>(() => new ActGerarArquivoEletronicoNFESv(pb).Gerar(id, 1, DateTime.MinValue, "", "VERSAO_400"));
 			Assert.Contains("(Carvao vegetal NFX) sem situação tributária A", falta.Message);
 
+			Excluir(id);
+			Assert.Equal(DBNull.Value, pb.ExecuteQuery("select nfegerada from tickets where autoid = @p0", ticket.AutoId).Rows[0][0]);
+		}
+
+		/// <summary>Deletes the invoice id as the screen's Excluir does.</summary>
+		private void Excluir(int id)
+		{
 			using (BrabevexBoundaryBroker boundary = Sessao())
 			{
 				DataSet tree = boundary.MountObjectTree(new string[] { "NotaFiscalEntrada", "0", "PelsaZa.SGE.Entidade.NotaFiscalEntrada" }, FRM, null);
@@ -256,7 +263,34 @@ namespace SGE.Tests
 				tree.Tables["NotaFiscalEntrada"].Rows.Add(linha);
 				Assert.Null(Erro(boundary.UpdateObjectTree(tree, new string[] { "NotaFiscalEntrada", "0", "NotaFiscalEntrada", "0" }, FRM, "", null)));
 			}
-			Assert.Equal(DBNull.Value, pb.ExecuteQuery("select nfegerada from tickets where autoid = @p0", ticket.AutoId).Rows[0][0]);
+		}
+
+		/// <summary>Deleting an invoice deletes its items' cost-centre splits (565): one left behind, pointing at no item, made 590's search of the splits fail.</summary>
+		[Fact]
+		public void DeletingTheInvoiceDeletesItsItemsSplitsAnd590StillFindsSplits()
+		{
+			int centro = Convert.ToInt32(pb.ExecuteQuery("insert into centrosresultados (estrutura, descricao) values ('9', 'NFX') returning autoid").Rows[0][0]);
+			try
+			{
+				Assert.Null(Erro(Salvar(n => { }, Item(1m, 10m))));
+				int id = Convert.ToInt32(Gravada()["autoid"]);
+				pb.ExecuteNonQuery("insert into rateiositensnfeprodutocentroresultado (itemnfe, quantidade, centroresultadodestino) select autoid, 1, @p1 from itensnfeproduto where nfeitem = @p0", id, centro);
+				Excluir(id);
+				DataSet filtros = BrabevexFilter.MountSet();
+				BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filtros), "CentroResultadoDestino", centro, filtros);
+				using (BrabevexBoundaryBroker boundary = Sessao())
+				{
+					DataSet achados = boundary.FillObjectTree(filtros, null, new string[] { "False", "100", "False", "0" }, new string[] { "RateioItemNFEProdutoCentroResultado", "0",
+						"PelsaZa.SGE.Entidade.RateioItemNFEProdutoCentroResultado" }, new string[] { "", "FrmRateioItemNFEProdutoCentroResultado", "PelsaZa.SGE.NotasFiscais.Fronteira",
+						"SelRateioItemNFEProdutoCentroResultado", "", "frm:3761", "RateioItemNFEProdutoCentroResultado" }, "", null);
+					Assert.Null(Erro(achados));
+					Assert.Empty(achados.Tables["RateioItemNFEProdutoCentroResultado"].Rows);
+				}
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from rateiositensnfeprodutocentroresultado where centroresultadodestino = @p0; delete from centrosresultados where autoid = @p0", centro);
+			}
 		}
 
 		[Theory]

@@ -416,6 +416,41 @@ namespace SGE.Tests
 			Assert.Empty(achados.Tables[NFS].Rows);
 		}
 
+		/// <summary>560's Excluir deletes the invoice with its product items: one left behind, pointing at no invoice, made SelItemNFSProduto (176's item field) fail.</summary>
+		[Fact]
+		public void FrmNotaFiscalSaidaEmpreiteiroDeletesTheInvoiceWithItsItems()
+		{
+			string descricao = "Empreitada " + Unico();
+			int id;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				id = Convert.ToInt32(pb.ExecuteQuery("insert into notasfiscaissaida (numero) values (8124) returning autoid").Rows[0][0]);
+				pb.ExecuteNonQuery("insert into itensnfsproduto (nfsitem, descricaomaterial) values (@p0, @p1)", id, descricao);
+			}
+			try
+			{
+				DataSet del = boundary.MountObjectTree(new string[] { "NotaFiscalSaida", "0", "PelsaZa.SGE.Entidade.NotaFiscalSaida" }, EMPREITEIRO, null);
+				del.Tables.Remove("CustomValue");
+				del.Tables["NotaFiscalSaida"].Columns.Add("BrabevexObj_Ev", typeof(short));
+				DataRow gone = del.Tables["NotaFiscalSaida"].NewRow();
+				gone["AutoId"] = id;
+				gone["BrabevexObj_Ev"] = (short)3;
+				del.Tables["NotaFiscalSaida"].Rows.Add(gone);
+				Assert.Null(Erro(boundary.UpdateObjectTree(del, new string[] { "NotaFiscalSaida", "0", "NotaFiscalSaida", "0" }, EMPREITEIRO, "", null)));
+				DataSet filters = BrabevexFilter.MountSet();
+				BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filters), "DescricaoMaterial", descricao, filters);
+				DataSet achados = boundary.FillObjectTree(filters, null, new string[] { "False", "100", "False", "0" }, new string[] { "ItemNFSProduto", "0",
+					"PelsaZa.SGE.Entidade.ItemNFSProduto" }, new string[] { "", "FrmItemNFSProduto", "PelsaZa.SGE.NotasFiscais.Fronteira", "SelItemNFSProduto", "", "frm:1606", "ItemNFSProduto" }, "", null);
+				Assert.Null(Erro(achados));
+				Assert.Empty(achados.Tables["ItemNFSProduto"].Rows);
+			}
+			finally
+			{
+				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+					pb.ExecuteNonQuery("delete from itensnfsproduto where descricaomaterial = @p0; delete from notasfiscaissaida where autoid = @p1", descricao, id);
+			}
+		}
+
 		[Fact]
 		public void FrmNotaFiscalSaidaEmpreiteiroOpensFromItsMenuThroughItsSearch()
 		{

@@ -143,6 +143,40 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>153's Excluir deletes the ticket PA with its analysed elements: one left behind, pointing at no ticket, made 113's search of the elements fail.</summary>
+		[Fact]
+		public void EntradaTicketPADeletesTheTicketWithItsAnalysedElements()
+		{
+			int ticket = Convert.ToInt32(pb.ExecuteQuery("insert into ticketspas (empresaticket, numero) select autoid, 915152 from empresas where codigo = 'T5B' returning autoid").Rows[0][0]);
+			pb.ExecuteNonQuery("insert into elementosanalisadosticketpa (ticket, valorencontrado) values (@p0, 915.152)", ticket);
+			try
+			{
+				using (BrabevexBoundaryBroker boundary = Boundary())
+				{
+					string[] frm = { "", "FrmEntradaTicketPA", "PelsaZa.SGE.Siderurgia.Fronteira", "FrmEntradaTicketPA", "", "frm:2119", "TicketPA" };
+					DataSet del = boundary.MountObjectTree(new string[] { "TicketPA", "0", "PelsaZa.SGE.Siderurgia.Entidade.TicketPA" }, frm, null);
+					del.Tables.Remove("CustomValue");
+					del.Tables["TicketPA"].Columns.Add("BrabevexObj_Ev", typeof(short));
+					DataRow gone = del.Tables["TicketPA"].NewRow();
+					gone["AutoId"] = ticket;
+					gone["BrabevexObj_Ev"] = (short)3;
+					del.Tables["TicketPA"].Rows.Add(gone);
+					Assert.Null(Erro(boundary.UpdateObjectTree(del, new string[] { "TicketPA", "0", "TicketPA", "0" }, frm, "", null)));
+					DataSet filtros = BrabevexFilter.MountSet();
+					BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filtros), "ValorEncontrado", 915.152m, filtros);
+					DataSet achados = boundary.FillObjectTree(filtros, null, new string[] { "False", "100", "False", "0" }, new string[] { "ElementoAnalisadoTicketPA", "0",
+						"PelsaZa.SGE.Siderurgia.Entidade.ElementoAnalisadoTicketPA" }, new string[] { "", "FrmElementoAnalisadoTicketPA", "PelsaZa.SGE.Siderurgia.Fronteira",
+						"SelElementoAnalisadoTicketPA", "", "frm:3538", "ElementoAnalisadoTicketPA" }, "", null);
+					Assert.Null(Erro(achados));
+					Assert.Empty(achados.Tables["ElementoAnalisadoTicketPA"].Rows);
+				}
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from elementosanalisadosticketpa where valorencontrado = 915.152; delete from ticketspas where autoid = @p0", ticket);
+			}
+		}
+
 		[Fact]
 		public void SaidaProdutoAcabadoHasNoCameraNorMessagePanel()
 		{
