@@ -225,9 +225,11 @@ namespace PelsaZa.OfficeManager.ControleCl
 			return dados;
 		}
 
-		/// <summary>Esvazia o campo (valor e texto do controle).</summary>
+		/// <summary>Esvazia o campo (valor e texto do controle): um campo do formulário também esvazia o valor que já gravou no registro.</summary>
 		public static void LimparComponente(BrabevexEditableComponent campo)
 		{
+			if (campo is BrabevexField)
+				((BrabevexField)campo).Validate(string.Empty);
 			campo.Clear();
 			campo.Paint();
 		}

@@ -581,6 +581,45 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>408 from its menu: the Ticket field's search button opens SelTicket (part 072), whose pick brings the ticket back to the field.</summary>
+		[Fact]
+		public void FrmHistoricoAlteracaoTicketPicksItsTicketInSelTicket()
+		{
+			int numero = new Random().Next(100000, 999999999), id;
+			string nova = "H" + Unico().Substring(0, 6);
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				DataTable primeira = pb.ExecuteQuery("select autoid from empresas where codigo is not null order by autoid limit 1");
+				Empresa empresa = primeira.Rows.Count > 0 ? new Empresa(pb) { AutoId = Convert.ToInt32(primeira.Rows[0][0]) } : Novo(new Empresa(pb), e => e.Codigo = nova);
+				id = Novo(new Ticket(pb), t => { t.Numero = numero; t.Situacao = "B"; t.DataEntrada = DateTime.Today; t.EmpresaTicket = empresa; }).AutoId;
+			}
+			System.Windows.Forms.Form tela = (System.Windows.Forms.Form)AbrirTela("PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "FrmHistoricoAlteracaoTicket", 408, new List<string>());
+			try
+			{
+				tela.Show();
+				Responder(delegate { tela.GetType().GetMethod("btnBrabevexNew_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); });
+				List<string> mensagens = ResponderBusca(() => ((System.Windows.Forms.Button)tela.Controls.Find("btnTicketAlterado", true)[0]).PerformClick(), busca =>
+				{
+					Func<string, object> campo = nome => busca.GetType().GetField(nome, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(busca);
+					((System.Windows.Forms.TextBox)campo("cpoNumero")).Text = numero.ToString();
+					((Brabevex.Client.Component.Atomics.BrabevexField)campo("componNumero")).Validate(numero.ToString());
+					Responder(() => ((System.Windows.Forms.Button)campo("btnBrabevexRecover")).PerformClick());
+					System.Windows.Forms.ListView lista = (System.Windows.Forms.ListView)campo("dgBrabevexObjs");
+					if (lista.Items.Count > 0)
+						lista.Items[0].Selected = true;
+					busca.GetType().GetMethod("dgBrabevexObjs_Select_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
+				});
+				Assert.Empty(mensagens);
+				Assert.Equal(numero.ToString(), tela.Controls.Find("cpoTicketAlterado", true)[0].Text);
+			}
+			finally
+			{
+				tela.Dispose();
+				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+					pb.ExecuteNonQuery("delete from tickets where autoid = @p0; delete from empresas where codigo = @p1", id, nova);
+			}
+		}
+
 		[Fact]
 		public void ActOrdemPagamentoPrintsTheOrderAndRefusesAValidityBeforeTheDocument()
 		{

@@ -347,5 +347,42 @@ namespace SGE.Tests
 					"delete from paises where codigo = 'FM2'; delete from empreendimentos where codigo = 'FM2'; delete from midiasvendas where descricao = 'FM2 Mídia'; delete from empresas where codigo = 'FM2'");
 			}
 		}
+
+		/// <summary>147 from its menu row: a unit answered No at "Confirma a unidade?" is emptied, so Save is refused for the required Unidade Vendida
+		/// (the box was emptied but the proposal was saved with the unit).</summary>
+		[Fact]
+		public void ProposalUnitNotConfirmedIsNotSaved()
+		{
+			pb.ExecuteNonQuery("insert into empreendimentos (codigo, nome) values ('FM2P', 'FM2 Residencial'); insert into unidadesempreendimento (codigo, empreendimento, valortabela) " +
+				"select 'FM2U', autoid, 1000 from empreendimentos where codigo = 'FM2P'; insert into agentescomerciais (codigo, descricao) values ('FM2P', 'FM2 Corretor');" +
+				"insert into situacoespropostasvendas (codigo, descricao) select 'AB', 'FM2 Aberta' where not exists (select 1 from situacoespropostasvendas where codigo = 'AB')");
+			const string DA_UNIDADE = " from propostasvendasunidades where unidadevendida in (select autoid from unidadesempreendimento where codigo = 'FM2U')";
+			IFrmBrabevex aberta = null;
+			ResponderBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.CarteiraClientes.Fronteira", "FrmPropostaVendaUnidade"), ref aberta, "", 758, Logado()); },
+				busca => busca.GetType().GetMethod("dgBrabevexObjs_New_Click").Invoke(busca, new object[] { null, EventArgs.Empty }));
+			Form tela = (Form)aberta;
+			try
+			{
+				tela.Show();
+				foreach (string digitado in new string[] { "TipoOperacao=Outras", "CorretorComissionado=FM2P", "ValorTotalUnidades=1000", "ValorVenda=1000" })
+					Digitar(tela, digitado);
+				Control unidade = tela.Controls.Find("cpoUnidadeVendida", true)[0];
+				unidade.Text = "FM2U";
+				System.ComponentModel.CancelEventArgs e = new System.ComponentModel.CancelEventArgs();
+				Assert.Contains("Proposta de Venda", string.Join(" ", Responder(delegate { typeof(Control).GetMethod("OnValidating", System.Reflection.BindingFlags.NonPublic |
+					System.Reflection.BindingFlags.Instance).Invoke(unidade, new object[] { e }); }, null, DialogResult.No)));
+				Assert.Equal("", unidade.Text);
+				string recusa = Assert.Single(Responder(delegate { tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); })).Trim();
+				Assert.Contains("Campo obrigatório não preenchido", recusa);
+				Assert.EndsWith("] Unidade", recusa);
+				Assert.Equal(0L, Convert.ToInt64(pb.ExecuteQuery("select count(*)" + DA_UNIDADE).Rows[0][0]));
+			}
+			finally
+			{
+				tela.Close();
+				pb.ExecuteNonQuery("delete" + DA_UNIDADE + "; delete from unidadesempreendimento where codigo = 'FM2U'; delete from empreendimentos where codigo = 'FM2P';" +
+					"delete from agentescomerciais where codigo = 'FM2P'; delete from situacoespropostasvendas where descricao = 'FM2 Aberta'");
+			}
+		}
 	}
 }
