@@ -20,6 +20,8 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 		{
 			AddChildCollection("ListaAnalise", typeof(PelsaZa.SGE.Siderurgia.Laboratorio.Entidade.AnaliseQuimica),
 				PelsaZa.SGE.Siderurgia.Laboratorio.Entidade.AnaliseQuimica.PesagemAnalise_Name);
+			AddChildCollection("ListaAnalise", "Elementos", typeof(PelsaZa.SGE.Siderurgia.Laboratorio.Entidade.ElementoAnalisadoGusa),
+				PelsaZa.SGE.Siderurgia.Laboratorio.Entidade.ElementoAnalisadoGusa.AnaliseElemento_Name);
 		}
 
 		public override DataSet ProcessOperation(string methodName, DataSet parameters)

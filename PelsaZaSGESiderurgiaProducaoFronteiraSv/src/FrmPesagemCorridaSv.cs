@@ -9,7 +9,7 @@ using PelsaZa.SGE.Entidade;
 
 namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 {
-	/// <summary>Server side of FrmPesagemCorrida: the vehicle typed brings its usual driver and its tare; the weighing's analyses (ListaAnalise);
+	/// <summary>Server side of FrmPesagemCorrida: the vehicle typed brings its usual driver and its tare; the weighing's analyses (ListaAnalise, with their elements);
 	/// a new weighing is numbered in its corrida.</summary>
 	public class FrmPesagemCorridaSv : BrabevexDataEntrySv
 	{
@@ -17,6 +17,8 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 		{
 			AddChildCollection("ListaAnalise", typeof(PelsaZa.SGE.Siderurgia.Laboratorio.Entidade.AnaliseQuimica),
 				PelsaZa.SGE.Siderurgia.Laboratorio.Entidade.AnaliseQuimica.PesagemAnalise_Name);
+			AddChildCollection("ListaAnalise", "Elementos", typeof(PelsaZa.SGE.Siderurgia.Laboratorio.Entidade.ElementoAnalisadoGusa),
+				PelsaZa.SGE.Siderurgia.Laboratorio.Entidade.ElementoAnalisadoGusa.AnaliseElemento_Name);
 		}
 
 		public override DataSet ProcessOperation(string methodName, DataSet parameters)

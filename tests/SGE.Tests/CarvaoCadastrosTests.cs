@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using Brabevex.Client.Component;
 using Brabevex.Client.Presentation.Forms;
+using Brabevex.Client.Component.Compounds;
 using Brabevex.Collections;
 using Brabevex.Flow;
 using Brabevex.Reflection;
@@ -24,13 +25,15 @@ namespace SGE.Tests
 	/// </summary>
 	public class CarvaoCadastrosTests : IDisposable
 	{
-		private const string LIMPAR = "delete from configuracoescarvao where empresaconfigurada in (select autoid from empresas where codigo = 'C14');" +
+		private const string LIMPAR = "delete from motoristas where autoid in (select motoristapadrao from veiculos where placa = 'C14V03'); delete from lotesproducao where numerolote = 'C14L';" +
+			"delete from configuracoescarvao where empresaconfigurada in (select autoid from empresas where codigo = 'C14');" +
 			"delete from tickets where placaveiculo in (select autoid from veiculos where placa like 'C14%'); delete from credores where empresacredor = 'C14';" +
 			"delete from veiculos where placa like 'C14%'; delete from responsaveis where codigo = 'C14R'; delete from tiposveiculos where codigo = 'C14T';" +
 			"delete from tiposplantioeucalipto where codigo = 'C14P'; delete from tiposconjuntoveiculo where codigo = 'C14C'; delete from tabelasfretes where codigo = 'C14F';" +
-			"delete from recipientes where codigo = 'C14R1'; delete from fornos where codigo = 'C14F1'; delete from itensavaliacoestermoeletrica where codigo = 'C14I';" +
+			"delete from recipientes where codigo in ('C14R1', 'C14R2'); delete from fornos where codigo = 'C14F1'; delete from itensavaliacoestermoeletrica where codigo = 'C14I';" +
 			"delete from parametrosinternos where nomeparametro like 'CFTV.C14%'; delete from afericoespesagemporconjunto where pesoaferido = 41401;" +
-			"delete from analisesquimicas where observacao = 'C14 análise'; delete from pesagenscorrida where numeropesagem = 91402; delete from ticketspas where numero = 91401; delete from corridas where forno in (select autoid from fornos where codigo = 'C14F2'); delete from fornos where codigo = 'C14F2'";
+			"delete from elementosanalisadosgusa where elemento in (select autoid from elementosquimicos where codigo = 'C14E'); delete from elementosquimicos where codigo = 'C14E';" +
+			"delete from analisesquimicas where observacao = 'C14 análise'; delete from pesagenscorrida where numeropesagem in (91402, 91403); delete from ticketspas where numero = 91401; delete from corridas where forno in (select autoid from fornos where codigo = 'C14F2'); delete from fornos where codigo = 'C14F2'";
 		private const string CARVAO = "PelsaZa.SGE.Siderurgia.Carvao.Fronteira";
 		private readonly BrabevexPersistenceBroker pb;
 
@@ -129,6 +132,58 @@ namespace SGE.Tests
 				DataRow analise = Assert.Single(arvore.Tables["PesagemCorrida"].Rows[0].GetChildRows(lista));
 				Assert.Equal("C14 análise", analise["Observacao"]);
 			}
+		}
+
+		/// <summary>145 from its menu row, Alterar, its analysis opened from the grid: an element row typed in the analysis's Elementos grid
+		/// (FrmElementoAnalisadoGusa) is saved with the weighing (the analysis screen had no element values).</summary>
+		[Fact]
+		public void AAnaliseDaPesagemGravaOsValoresDosElementos()
+		{
+			pb.ExecuteNonQuery("insert into fornos (codigo) values ('C14F2'); insert into corridas (forno) select autoid from fornos where codigo = 'C14F2';" +
+				"insert into elementosquimicos (codigo, descricao) values ('C14E', 'C14 Silício'); insert into recipientes (codigo) values ('C14R2');" +
+				"insert into lotesproducao (numerolote) values ('C14L'); insert into responsaveis (codigo) values ('C14R'); insert into motoristas default values;" +
+				"insert into veiculos (placa, motoristapadrao) values ('C14V03', currval('motoristas_autoid_seq'));" +
+				"insert into pesagenscorrida (empresapesagemcorrida, numeropesagem, corridapesagem, lotedestino, recipientepesagem, veiculopesagem, motoristapesagem," +
+				" balanceiropesagem, datapesagem, horapesagem, pesobruto, cancelado) select (select codigo from empresas where codigo is not null order by autoid limit 1)," +
+				" 91403, currval('corridas_autoid_seq'), currval('lotesproducao_autoid_seq'), currval('recipientes_autoid_seq'), currval('veiculos_autoid_seq')," +
+				" currval('motoristas_autoid_seq'), currval('responsaveis_autoid_seq'), current_date, '08:00', 40000, false;" +
+				"insert into analisesquimicas (pesagemanalise, corridaanalise, data, observacao) values (currval('pesagenscorrida_autoid_seq'), currval('corridas_autoid_seq')," +
+				" current_date, 'C14 análise')");
+			Form tela = AbrirNaBusca(Logado(), "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "FrmPesagemCorrida", 1034, "CorridaPesagem=" +
+				pb.ExecuteQuery("select max(autoid) from corridas").Rows[0][0]);
+			List<string> mensagens;
+			try
+			{
+				tela.Show();
+				Responder(delegate { tela.GetType().GetMethod("btnBrabevexEdit_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); });
+				((ListView)tela.Controls.Find("dgListaAnalise", true)[0]).Items[0].Selected = true;
+				mensagens = Responder(delegate { tela.GetType().GetMethod("dgListaAnalise_Expand_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }, analise =>
+				{
+					if (analise.Name != "FrmAnaliseQuimica")
+						return false;
+					BrabevexGrid elementos = (BrabevexGrid)((FrmBrabevexDetailEntry)analise).FormCompon.CompoundCompons["Elementos"];
+					if (elementos != null)
+						Responder(delegate { elementos.NewHandler(null, EventArgs.Empty); }, elemento =>
+						{
+							if (elemento.Name != "FrmElementoAnalisadoGusa")
+								return false;
+							Digitar(elemento, "Elemento=C14 Silício");
+							Digitar(elemento, "Valor=3");
+							Responder(delegate { elemento.GetType().GetMethod("btnBrabevexClose_Click").Invoke(elemento, new object[] { null, EventArgs.Empty }); });
+							return true;
+						});
+					Responder(delegate { analise.GetType().GetMethod("btnBrabevexClose_Click").Invoke(analise, new object[] { null, EventArgs.Empty }); });
+					return true;
+				});
+				mensagens.AddRange(Responder(delegate { tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }));
+			}
+			finally
+			{
+				tela.Dispose();
+			}
+			Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+			Assert.Equal(3m, Convert.ToDecimal(pb.ExecuteQuery("select v.valor from elementosanalisadosgusa v join elementosquimicos e on e.autoid = v.elemento" +
+				" join analisesquimicas a on a.autoid = v.analiseelemento where e.codigo = 'C14E' and a.observacao = 'C14 análise'").Rows[0][0]));
 		}
 
 		/// <summary>FrmAfericaoPesagemPorConjunto (152/159's "Aferir Pesagem") records the weight verified for the product ticket.</summary>
