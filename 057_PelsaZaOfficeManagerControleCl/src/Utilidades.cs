@@ -34,10 +34,10 @@ namespace PelsaZa.OfficeManager.ControleCl
 			return texto;
 		}
 
-		/// <summary>A chave "empresa.código" do texto digitado (vazio fica vazio).</summary>
+		/// <summary>A chave "empresa.código" do texto digitado (vazio fica vazio; um texto que já a traz, como o campo a mostra, fica como está).</summary>
 		public static string MontarChave(string empresa, string texto)
 		{
-			return String.IsNullOrEmpty(texto) ? texto : empresa + "." + texto;
+			return String.IsNullOrEmpty(texto) ? texto : empresa + "." + RemoverPrefixoChave(empresa, texto);
 		}
 
 		#region Modo do formulário

@@ -756,6 +756,39 @@ namespace SGE.Tests
 			System.IO.File.Delete(arquivo);
 		}
 
+		/// <summary>165 from its menu: a lot picked in SelLoteProducao through Lote de Destino's search button (the field shows it "EMP.número") is kept
+		/// when its box is left, not refused as "EMP.EMP.número".</summary>
+		[Fact]
+		public void FrmValeDescargaKeepsTheLotPickedInItsSearch()
+		{
+			string empresa = "V" + Unico().Substring(0, 5), numero = Unico().Substring(0, 6);
+			int id;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+				id = Convert.ToInt32(pb.ExecuteQuery("insert into empresas (codigo) values (@p0); insert into lotesproducao (empresalote, numerolote) values (@p0, @p1) returning autoid", empresa, numero).Rows[0][0]);
+			System.Windows.Forms.Form tela = (System.Windows.Forms.Form)AbrirTela("FrmValeDescarga", 437, new List<string>());
+			try
+			{
+				((PelsaZa.SGE.Siderurgia.Carvao.Fronteira.FrmValeDescarga)tela).Thread.Session.CustomValue["EmpresaCorrente"] = empresa;
+				tela.Show();
+				Comdialogos(new List<string>(), () => ((Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm)Campo(tela, "componBrabevexFrm")).NewHandler(null, null));
+				Assert.Empty(ResponderBusca(() => ((System.Windows.Forms.Button)Campo(tela, "btnLoteDestino")).PerformClick(), busca =>
+				{
+					Digitar(busca, "NumeroLote", numero);
+					Responder(() => ((System.Windows.Forms.Button)Campo(busca, "btnBrabevexRecover")).PerformClick());
+					((System.Windows.Forms.ListView)Campo(busca, "dgBrabevexObjs")).Items[0].Selected = true;
+					busca.GetType().GetMethod("dgBrabevexObjs_Select_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
+				}));
+				RegistroTeste.Digitar(tela, "LoteDestino=" + ((System.Windows.Forms.TextBox)Campo(tela, "cpoLoteDestino")).Text);
+				Assert.Equal(id, Convert.ToInt32(((Brabevex.Client.Component.Atomics.BrabevexField)Campo(tela, "componLoteDestino")).PKValue));
+			}
+			finally
+			{
+				tela.Dispose();
+				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+					pb.ExecuteNonQuery("delete from lotesproducao where autoid = @p0; delete from empresas where codigo = @p1", id, empresa);
+			}
+		}
+
 		/// <summary>ActSelecionarTicketsParaEmissao (menu 404): "Concluir" with no ticket marked is refused with its message's text, not "module number".</summary>
 		[Fact]
 		public void ActSelecionarTicketsParaEmissaoRefusesToFinishWithNoTicketMarked()
