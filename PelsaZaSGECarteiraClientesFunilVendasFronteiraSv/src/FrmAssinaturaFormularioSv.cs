@@ -37,6 +37,8 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 				tabela.Columns.Add("ContratoNumero", typeof(decimal));
 			if (!tabela.Columns.Contains("ContratoData"))
 				tabela.Columns.Add("ContratoData", typeof(DateTime));
+			if (!tabela.Columns.Contains("NovoCorrespondenteAnalise"))
+				tabela.Columns.Add("NovoCorrespondenteAnalise", typeof(int));
 			foreach (DataRow linha in tabela.Rows)
 			{
 				object id = linha[BrabevexPersistentObject.AutoId_Name];
@@ -70,7 +72,26 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 			int gravados = base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
 				out rootEventType, out rootPK, out rootPKProp, ref customPar);
 			IncluirRelato(brabevexPb, rootNode, rootPK, rootEventType);
+			EncaminharNovaAnalise(rootNode, rootPK, rootEventType);
 			return gravados;
+		}
+
+		/// <summary>
+		/// Encaminhar Para Nova Análise (094, 073), confirmed on the screen: 053's ControleReanaliseCredito sends the saved funnel back to
+		/// the FGTS analysis with the Novo Correspondente typed, clearing the later phases' fields (with no correspondent it does nothing).
+		/// </summary>
+		private void EncaminharNovaAnalise(DataRow rootNode, object rootPK, TELOSOBJECT_EVENT_TYPE rootEventType)
+		{
+			if (rootPK == null || rootEventType == TELOSOBJECT_EVENT_TYPE.DELETE || !rootNode.Table.Columns.Contains("NovoCorrespondenteAnalise")
+				|| rootNode["NovoCorrespondenteAnalise"] == DBNull.Value)
+				return;
+			FunilVendaEmpreendimento funil = new FunilVendaEmpreendimento(brabevexPb);
+			funil.Load(Convert.ToInt32(rootPK));
+			if (!funil.EncaminharNovaAnalise)
+				return;
+			funil.Edit();
+			new ControleReanaliseCredito(brabevexPb).ReanalisarCreditoFunil(funil, Convert.ToInt32(rootNode["NovoCorrespondenteAnalise"]));
+			funil.Update();
 		}
 
 		/// <summary>Registers the note typed in the funnel row's InsercaoRelato (ControleRelatoFunil: today, by the session's responsible) once the funnel is saved.</summary>

@@ -108,6 +108,44 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>094 from its menu row: Encaminhar Para Nova Análise confirmed sends the funnel back to the FGTS analysis with the new
+		/// correspondent, its later fields cleared and kept in the history (053's ControleReanaliseCredito, which nothing called).</summary>
+		[Fact]
+		public void AssinaturaFormularioForwardedToANewAnalysisGoesBackToTheFgtsAnalysis()
+		{
+			pb.ExecuteNonQuery("insert into agentescomerciais (codigo, descricao, ativo) values ('FPV-C', 'FPV Corretor', true); insert into responsaveis (codigo, nome) values ('FPV-R', 'FPV Correspondente');" +
+				"insert into funisvendasempreendimentos (nome, corretor, faseatualfunil, datadebitofgts) select 'FPV Reanalise', a.autoid, f.autoid, '2031-05-02' " +
+				"from agentescomerciais a, fasesfunisvendas f where a.codigo = 'FPV-C' and f.codigo = 'AF'");
+			try
+			{
+				Form tela = AbrirNaBusca(Logado(), NS, "FrmAssinaturaFormulario", 675, "Corretor=FPV-C");
+				try
+				{
+					tela.Show();
+					Responder(delegate { tela.GetType().GetMethod("btnBrabevexEdit_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); });
+					Digitar(tela, "EncaminharNovaAnalise=true");
+					Digitar(tela, "NovoCorrespondenteAnalise=FPV-R");
+					Digitar(tela, "InsercaoRelato=Nova análise pedida.");
+					Responder(delegate { tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }, null, DialogResult.Yes);
+				}
+				finally
+				{
+					tela.Close();
+				}
+				DataRow funil = pb.ExecuteQuery("select f.codigo, r.nome, v.datadebitofgts, v.historicoreanalisecredito from funisvendasempreendimentos v join fasesfunisvendas f on f.autoid = v.faseatualfunil " +
+					"left join responsaveis r on r.autoid = v.correspondente where v.nome = 'FPV Reanalise'").Rows[0];
+				Assert.Equal("FG", funil["codigo"]);
+				Assert.Equal("FPV Correspondente", funil["nome"]);
+				Assert.Equal(DBNull.Value, funil["datadebitofgts"]);
+				Assert.Contains("Reanálise realizada", Convert.ToString(funil["historicoreanalisecredito"]));
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from relatosfunisvendas where funilrelato in (select autoid from funisvendasempreendimentos where nome = 'FPV Reanalise');" +
+					"delete from funisvendasempreendimentos where nome = 'FPV Reanalise'; delete from responsaveis where codigo = 'FPV-R'; delete from agentescomerciais where codigo = 'FPV-C'");
+			}
+		}
+
 		/// <summary>168 from its menu row: the release checklist's button opens the funnel's evaluation (as 099's does), not a search of every evaluation.</summary>
 		[Fact]
 		public void VistoriaLiberacaoChecklistButtonOpensTheFunnelsEvaluation()
