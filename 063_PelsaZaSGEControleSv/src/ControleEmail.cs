@@ -62,6 +62,9 @@ namespace PelsaZa.SGE.ControleSv
 					message.Fields.Add ( "http://schemas.microsoft.com/cdo/configuration/sendpassword", configEmail.Senha );
 				}
 
+				// The configured port, when there is one, as 171's EnviadorEmailNFe reads it; else the SMTP default (25).
+				if (configEmail.Porta > 0)
+					message.Fields.Add ( "http://schemas.microsoft.com/cdo/configuration/smtpserverport", configEmail.Porta );
 				SmtpMail.SmtpServer = configEmail.ServidorSMTP;
 				SmtpMail.Send(message);
 			}

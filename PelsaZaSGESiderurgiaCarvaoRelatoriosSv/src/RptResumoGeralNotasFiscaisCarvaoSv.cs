@@ -1,12 +1,15 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.IO;
 using System.Text;
 using Brabevex.Collections;
 using Brabevex.Flow;
 using Brabevex.Server.Boundary;
 using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence;
+using PelsaZa.SGE.ControleSv;
+using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Siderurgia.Entidade;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.RelatoriosSv
@@ -14,7 +17,8 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.RelatoriosSv
 	/// <summary>
 	/// Server side of RptResumoGeralNotasFiscaisCarvao: the entry invoices of charcoal suppliers (suppliers of tickets) issued in
 	/// the period, one row a note or, grouped, a supplier (table "NotasFiscaisCarvao"); a note not received by the reference date
-	/// is pending. Cheque data, base-note grouping, own-farm treatment and e-mail sending are not recorded here and are refused.
+	/// is pending. Cheque data, base-note grouping and own-farm treatment are not recorded here and are refused; "Enviar por E-mail"
+	/// sends the report's document to the recipient typed through the e-mail configuration (ControleEmail).
 	/// </summary>
 	public class RptResumoGeralNotasFiscaisCarvaoSv : BrabevexDataEntrySv, IBrabevexProcessSv
 	{
@@ -25,9 +29,9 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.RelatoriosSv
 		public DataSet Process(DataSet filterSet, string[] activationArs, ref string layoutName)
 		{
 			Hashtable p = BrabevexFilter.GetFieldsValues(filterSet);
-			foreach (string opcao in new string[] { "InfoCheque", "AgruparNotaFiscalBase", "TratamentoEspecialFazendasProprias", "EnviarPorEmail" })
+			foreach (string opcao in new string[] { "InfoCheque", "AgruparNotaFiscalBase", "TratamentoEspecialFazendasProprias" })
 				if (RptContribuicaoSocialSv.Marcado(p[opcao]))
-					throw new ArgumentException("Opção não disponível nesta versão (cheques, nota base, fazendas próprias e envio por e-mail não são registrados): " + opcao + ".");
+					throw new ArgumentException("Opção não disponível nesta versão (cheques, nota base e fazendas próprias não são registrados): " + opcao + ".");
 			layoutName = LAYOUT;
 			DataSet resultado = new DataSet("RptResumoGeralNotasFiscaisCarvao");
 			resultado.Tables.Add(Gerar(RptContribuicaoSocialSv.Data(p["DataInicial"]), RptContribuicaoSocialSv.Data(p["DataFinal"]),
@@ -35,6 +39,8 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.RelatoriosSv
 				RptContribuicaoSocialSv.Id(p["Cotista"]), RptContribuicaoSocialSv.Id(p["Estado"]), RptContribuicaoSocialSv.Id(p["Veiculo"]),
 				RptContribuicaoSocialSv.Id(p["ProprioTerceiros"]), RptContribuicaoSocialSv.Id(p["Ticket"]), RptContribuicaoSocialSv.Marcado(p["ApenasPendencias"]),
 				RptContribuicaoSocialSv.Marcado(p["AgruparFornecedor"])));
+			if (RptContribuicaoSocialSv.Marcado(p["EnviarPorEmail"]))
+				EnviarPorEmail(resultado, Convert.ToString(p["EmailDestinatario"]));
 			return resultado;
 		}
 
@@ -66,6 +72,19 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.RelatoriosSv
 			tabela.TableName = "NotasFiscaisCarvao";
 			tabela.ExtendedProperties["Periodo"] = inicio.ToString("dd/MM/yyyy") + " a " + fim.ToString("dd/MM/yyyy");
 			return tabela;
+		}
+
+		/// <summary>Sends the report's document (as the preview renders it) to the recipient with the first e-mail configuration.</summary>
+		private void EnviarPorEmail(DataSet resultado, string destinatario)
+		{
+			ConfiguracoesEmail configuracoes = new ConfiguracoesEmail(brabevexPb);
+			configuracoes.LoadSet();
+			string pasta = brabevexThread.Session.Application.FullOnlineRptExpPath;
+			ArrayList anexos = new ArrayList();
+			anexos.Add(Path.Combine(pasta, BrabevexReportRenderer.Render(resultado, LAYOUT, pasta, "")));
+			if (!new ControleEmail(brabevexPb).EnviarEmail(configuracoes.HasObjects ? configuracoes.CurrentObject : null, null, destinatario,
+				"Resumo Geral Notas Fiscais Carvão", "Resumo geral das notas fiscais de carvão em anexo.", anexos))
+				throw new ArgumentException("Não há configuração de e-mail para o envio.");
 		}
 
 		public override DataSet ProcessOperation(string methodName, DataSet parameters)

@@ -331,7 +331,6 @@ namespace SGE.Tests
 				Assert.Null(Erro(ret));
 				Assert.Contains("Informe as datas", Erro(sessao.Process(Filtro(new Dictionary<string, object> { { "DataInicial", new DateTime(2032, 3, 1) } }),
 					new string[] { "", "3", "", "0" }, rpt)));
-				Assert.Contains("e-mail", Erro(sessao.Process(Filtro(new Dictionary<string, object> { { "EnviarPorEmail", true } }), new string[] { "", "3", "", "0" }, rpt)));
 				BrabevexHashTable pars = new BrabevexHashTable(1);
 				pars["idTicket"] = ticket;
 				ret = sessao.ProcessOperation(BrabevexRemoteMethod.MountParametersSet(pars, BrabevexBoundaryBroker.MountThread(null)),
@@ -785,6 +784,33 @@ namespace SGE.Tests
 				Assert.Throws<ArgumentException>(() => sv.Gerar("2", fornecedor.AutoId, 0, 0, DateTime.MinValue, DateTime.MinValue, false));
 				Assert.Throws<ArgumentException>(() => sv.Gerar("1", 0, 9, 1, DateTime.MinValue, DateTime.MinValue, false));
 			}
+		}
+
+		/// <summary>222's "Enviar por E-mail" mails the report's document to the recipient typed, through 063's ControleEmail on the configured port (stubs/Smtp).</summary>
+		[Fact]
+		public void RptResumoGeralNotasFiscaisCarvaoSendsTheReportByEmail()
+		{
+			string pasta = Path.Combine(Path.GetTempPath(), "sge-h18f-" + Guid.NewGuid().ToString("N"));
+			string[] rpt = { "", "RptResumoGeralNotasFiscaisCarvao", "PelsaZa.SGE.Siderurgia.Carvao.Relatorios", "RptResumoGeralNotasFiscaisCarvao", "", "frm:3615" };
+			using (SmtpStandIn.SmtpServer servidor = new SmtpStandIn.SmtpServer(0, pasta))
+			using (BrabevexBoundaryBroker sessao = Sessao(null))
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				pb.ExecuteNonQuery("insert into configuracoesemail (servidorsmtp, porta, emailremetente, usarautenticacao) values ('127.0.0.1', @p0, 'carvao@h18f.com.br', false)", servidor.Port);
+				try
+				{
+					Assert.Null(Erro(sessao.Process(Filtro(new Dictionary<string, object> { { "DataInicial", new DateTime(2032, 3, 1) }, { "DataFinal", new DateTime(2032, 3, 31) },
+						{ "DataReferencia", new DateTime(2032, 3, 31) }, { "EnviarPorEmail", true }, { "EmailDestinatario", "fornecedor@h18f.com.br" } }), new string[] { "", "3", "", "0" }, rpt)));
+				}
+				finally
+				{
+					pb.ExecuteNonQuery("delete from configuracoesemail where emailremetente = 'carvao@h18f.com.br'");
+				}
+				string mensagem = File.ReadAllText(Assert.Single(Directory.GetFiles(pasta, "*.eml")));
+				Assert.Contains("X-Envelope-To: fornecedor@h18f.com.br", mensagem);
+				Assert.Contains("RptResumoGeralNotasFiscaisCarvao_", mensagem);
+			}
+			Directory.Delete(pasta, true);
 		}
 	}
 }
