@@ -216,6 +216,10 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 					(Convert.ToBoolean(linha[3]) ? recebidas : pendentes).Add(parcela);
 				}
 				alterador.InformarGrupoPlanoOriginal(grupo, recebidas, pendentes);
+				// The months without correction/interest of the proposal's development (as 043's SAC anticipation takes them).
+				GrupoUnidadesEmpreendimento quadra = grupo.Proposta.UnidadeVendida.Quadra;
+				alterador.InformarPeriodosSemReajustes(new PelsaZa.SGE.CarteiraClientes.ControleSv.ControlePeriodoSemReajuste(brabevexPb, grupo.Proposta.EmpresaProponente)
+					.ObterPeriodosSemReajustes(grupo.Proposta.UnidadeVendida.Empreendimento, quadra == null ? null : quadra.EtapaLancamento, quadra, grupo.Proposta.ContratoData));
 				foreach (Moeda indice in new Moeda[] { grupo.IndiceCorrecao, grupo.IndiceCorrecaoAposEntrega })
 					if (indice != null && !indices.Contains(indice.AutoId))
 					{

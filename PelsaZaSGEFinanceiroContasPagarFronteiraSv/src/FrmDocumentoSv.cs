@@ -127,7 +127,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
 				case "ObterNaturezaCredor1427":
 				case "RecuperarNaturezaParaApuracao328": r = Escalar("select n.codigoreduzido from credores c join naturezas n on n.autoid = c.naturezapadrao where c.autoid = @p0", id("idCredor")); break;
 				case "RecuperarCondicaoPagamentoCredor329": r = Escalar("select cp.codigo from credores c join condicoespagamento cp on cp.autoid = c.condicaopagamento where c.autoid = @p0", id("idCredor")); break;
-				case "RecuperarSaldoAdiantamentoCredor1258": r = Convert.ToDecimal(Escalar("select coalesce(sum(c.saldoadiantamento), 0) from compromissos c join documentos d on d.autoid = c.documentocompromisso where d.credordocumento = @p0 and coalesce(d.cancelado, false) = false", id("idCredor")) ?? 0m); break;
+				case "RecuperarSaldoAdiantamentoCredor1258": r = new ControleCredor(brabevexPb).RecuperarSaldoAdiantamentos(id("idCredor")); break;
 				case "VerificarInterfaceContabil815": r = "InterfaceAtiva=" + InterfaceAtiva("CP", "CT") + ";PrimeiraFormula=False"; break;
 				case "InterfaceApuracaoAtiva965": r = InterfaceAtiva("CP", "PA"); break;
 				case "VerificarTipoDocumentoFiname2083": r = Tipo(id("idTipoDocumento")) != null && Tipo(id("idTipoDocumento")).Descricao.ToUpper().Contains("FINAME"); break;
@@ -143,7 +143,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
 				case "ObterDadosNotaFiscal1922": r = UtilidadesGn.DataSetParaXML(NotasFiscais(id("idCredor"), Convert.ToString(p["numero"]), Convert.ToString(p["serie"]))); break;
 				case "verificaDocumentoSubstituido1808": r = Contar("select count(*) from documentosfaturacp where documentofaturado = @p0", id("idDocumento")) > 0; break;
 				case "VerificarTipoDocumentoAtivo2227": r = Tipo(id("tipoDocumento")) != null; break;
-				case "RecuperarImpostosCredor330": return ImpostosCredor(id("idCredor"));
+				case "RecuperarImpostosCredor330": return new ControleCredor(brabevexPb).RecuperarImpostos(id("idCredor"));
 				case "possuiPagamentoNaoCancelado1328": r = PossuiPagamento(id("idDocumento")); break;
 				case "PossuiPagamento327": r = PossuiPagamento(id("idDocumeto")); break;
 				case "ObterTotalApuracaoNFAssociada2125": r = Convert.ToDecimal(Escalar("select coalesce(sum(a.valor), 0) from prelancsnfeapuracao a join documentos d on d.nfeorigemid = a.documentoapuracao where d.autoid = @p0", id("idDocumento")) ?? 0m); break;
@@ -229,17 +229,6 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
 					return false;
 			}
 			return true;
-		}
-
-		/// <summary>The creditor's withheld taxes (table "Impostos": ChaveAcesso = the tax code, Percentual).</summary>
-		public DataSet ImpostosCredor(int idCredor)
-		{
-			DataTable t = brabevexPb.ExecuteQuery("select i.codigo as \"ChaveAcesso\", coalesce(ic.percentualpadrao, i.percentualpadrao, 0) as \"Percentual\""
-				+ " from impostosnafontecredor ic join impostosnafonte i on i.autoid = ic.impostocredor where ic.credorimposto = @p0", idCredor);
-			t.TableName = "Impostos";
-			DataSet ds = new DataSet();
-			ds.Tables.Add(t.Copy());
-			return ds;
 		}
 
 		/// <summary>The supplier's received invoices of this number (and series, when given) that no live document imported yet,

@@ -296,5 +296,39 @@ namespace SGE.Tests
 				pb.CloseConnection();
 			}
 		}
+
+		/// <summary>028: a month without interest of the development (periodossemreajustescarteira) takes its interest out of the new plan's instalments.</summary>
+		[Fact]
+		public void MudancaPlanoConsideraOsPeriodosSemReajusteDoEmpreendimento()
+		{
+			BrabevexPersistenceBroker pb = Transacao();
+			try
+			{
+				int empresa = Id(pb, "insert into empresas (codigo) values ('C612')");
+				int empreendimento = Id(pb, "insert into empreendimentos (nome, empresaempreendedora) values ('E612', @p0)", empresa);
+				int unidade = Id(pb, "insert into unidadesempreendimento (codigo, empreendimento) values ('U612', @p0)", empreendimento);
+				int proposta = Id(pb, "insert into propostasvendasunidades (numero, empresaproponente, contratonumero, contratodata, valorvenda, unidadevendida)"
+					+ " values (612, @p0, 612, '2024-01-01', 300, @p1)", empresa, unidade);
+				int tipo = Id(pb, "insert into tiposseriesrecebimentos (codigo, descricao, periodicidade) values ('T612', 'Mensal', 1)");
+				int grupo = Id(pb, "insert into gruposrecebimentos (proposta, tiposerie, descricao, sequencial, quantidadeparcelas, valorprincipal, valorparcelas, substituido)"
+					+ " values (@p0, @p1, 'C612', 1, 3, 300, 100, false)", proposta, tipo);
+				pb.ExecuteNonQuery("insert into documentosreceber (numerodocumento, totalareceber, datavencimentodocumento) select 'C612-' || n, 100, date '2024-01-10' + (n - 1) * interval '1 month'"
+					+ " from generate_series(1, 3) n; insert into parcelasgruposrecebimentos (gruporecebimentoorigem, documentorecebercorrespondente, numeroparcelagrupo, valorprincipal)"
+					+ " select @p0, autoid, cast(substr(numerodocumento, 6) as integer), 100 from documentosreceber where numerodocumento like 'C612-%'", grupo);
+				int modelo = Id(pb, "insert into modelosrecebimentos (descricao, ativo, sistemaamortizacao) values ('C612', true, '0')");
+				Id(pb, "insert into gruposrecebimentospadroes (modelo, sequencial, descricao, tiposerie, quantidadeparcelas, taxajurosmensal, dataprimeirovencimento)"
+					+ " values (@p0, 1, 'C612 Novo', @p1, 3, 1, '2024-04-10')", modelo, tipo);
+				Func<decimal[]> juros = () => new ActMudancaPlanoCarteiraSv(pb).Simular(new[] { grupo }, new DateTime(2024, 2, 20), modelo, null)
+					.Tables["Parcelas"].Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["ValorJuros"])).ToArray();
+				Assert.Equal(2.01m, juros()[0]);
+				pb.ExecuteNonQuery("insert into periodossemreajustescarteira (empreendimento, mesanosemreajuste, semcorrecao, semjuros) values (@p0, '2024-04-01', false, true)", empreendimento);
+				Assert.Equal(new[] { 0m, 1m, 2.01m }, juros());
+			}
+			finally
+			{
+				pb.CloseTransaction();
+				pb.CloseConnection();
+			}
+		}
 	}
 }

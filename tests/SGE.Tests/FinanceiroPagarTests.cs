@@ -538,6 +538,42 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>109's creditor as 063's ControleCredor answers the screen: one banned in FrmCredor is refused; else its withheld taxes are
+		/// suggested, a link of 0% taking the tax's own percentage.</summary>
+		[Fact]
+		public void FrmDocumentoRefusesABannedCreditorAndSuggestsTheCreditorsTaxes()
+		{
+			pb.ExecuteNonQuery("update credores set banido = true where codigo = 1090; insert into impostosnafonte (codigo, percentualpadrao) values ('P1I', 0.015);" +
+				"insert into impostosnafontecredor (credorimposto, impostocredor, percentualpadrao) select c.autoid, i.autoid, 0 from credores c, impostosnafonte i where c.codigo = 1090 and i.codigo = 'P1I'");
+			try
+			{
+				ClientThread thread;
+				FrmDocumento frm = AbrirDocumento(out thread);
+				try
+				{
+					List<string> mensagens = ResponderFechandoBusca(delegate
+					{
+						frm.btnBrabevexNew_Click(null, EventArgs.Empty);
+						Digitar(frm, "cpoTipoDocDocumento", "P1O");
+						Digitar(frm, "cpoCredorDocumento", "P10.1090", false);
+					});
+					Assert.Contains(mensagens, m => m.Contains("banido"));
+					pb.ExecuteNonQuery("update credores set banido = false where codigo = 1090");
+					mensagens = ResponderFechandoBusca(() => Digitar(frm, "cpoCredorDocumento", "P10.1090"));
+					Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens.ToArray()));
+					Assert.Contains("P1I 1.5%", Textos(frm.Controls.Find("dgImpostos", true)[0]));
+				}
+				finally
+				{
+					frm.Close();
+				}
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from impostosnafontecredor where impostocredor in (select autoid from impostosnafonte where codigo = 'P1I'); delete from impostosnafonte where codigo = 'P1I'");
+			}
+		}
+
 		/// <summary>The "new" of FrmDocumento's invoice grid opens ActDocumentoFatura on the creditor typed; the document marked there comes into the grid.</summary>
 		[Fact]
 		public void TheDocumentsMarkedInTheInvoiceSelectionComeIntoTheInvoicesGrid()
