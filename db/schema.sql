@@ -1988,8 +1988,6 @@ alter table tickets add column if not exists carbonofixo numeric(18,6);
 -- ==== banks7 (session 3, issue 7: FrmDocumentoBancos (110) and its server side (112)) ====
 alter table tiposdocumentobancario add column if not exists numeracaoautomatica boolean default false;
 alter table tiposdocumentobancario add column if not exists geracontabilidade boolean default false;
-alter table tiposdocumentobancario add column if not exists contaapuracao integer;
-alter table tiposdocumentobancario add column if not exists centroapuracao integer;
 alter table configuracoesbancos add column if not exists historicoporcompromisso boolean default false;
 alter table bancos add column if not exists padraopagtoeletronico varchar(2);
 alter table contasbancariascredores add column if not exists contapadrao boolean default false;

@@ -135,7 +135,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.FronteiraSv
 		private bool InterfaceContabilAtiva() { return InterfaceAtiva("CT"); }
 		private bool VerificarInterfaceContabilAtiva() { return InterfaceAtiva("CT"); }
 		private DateTime ObterDataLimiteContabilidade() { return new ControleLancamento(brabevexPb).ObterDataLimiteContabilidade("BC"); }
-		private DateTime ObterDataBloqueioApuracao() { return new ControleLancamento(brabevexPb).ObterDataLimiteContabilidade("PA"); }
+		private DateTime ObterDataBloqueioApuracao() { return new PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ControleImportacao(brabevexPb).ObterDataBloqueio(); }
 
 		private TipoDocumentoBancario Tipo(object idTipo)
 		{
@@ -179,16 +179,19 @@ namespace PelsaZa.SGE.Financeiro.Bancos.FronteiraSv
 			return tipo == null || tipo.NaturezaTipoDocumento == null ? "" : tipo.NaturezaTipoDocumento.EKey;
 		}
 
-		/// <summary>The result entry the type suggests (its result account and centre), as grid column = code; "" when it has none.</summary>
+		/// <summary>The result entry the type suggests in the current company (041's ObterParametrosTipoDocumentoBancario: its result
+		/// account and centre), as grid column = code; "" when it has none.</summary>
 		private string ObterParametrosApuracao(int idTipo)
 		{
 			TipoDocumentoBancario tipo = Tipo(idTipo);
-			if (tipo == null || tipo.ContaApuracao == null)
+			PelsaZa.SGE.Controladoria.ApuracaoResultados.Entidade.ParamApuracaoTipoDocumentoBancario parametro = tipo == null ? null
+				: new PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.GeradorPreLancamentosApuracao(brabevexPb).ObterParametrosTipoDocumentoBancario(tipo);
+			if (parametro == null || parametro.ContaParametrizada == null)
 				return "";
 			BrabevexHashTable parametros = new BrabevexHashTable();
-			parametros["ContaApuracao"] = tipo.ContaApuracao.EKey;
-			if (tipo.CentroApuracao != null)
-				parametros["CentroApuracao"] = tipo.CentroApuracao.EKey;
+			parametros["ContaApuracao"] = parametro.ContaParametrizada.EKey;
+			if (parametro.CentroParametrizado != null)
+				parametros["CentroApuracao"] = parametro.CentroParametrizado.EKey;
 			return parametros.ToString();
 		}
 

@@ -17,8 +17,6 @@ namespace PelsaZa.SGE.Entidade
 		public const string GeraApuracao_Name = "GeraApuracao";
 		public const string NumeracaoAutomatica_Name = "NumeracaoAutomatica";
 		public const string GeraContabilidade_Name = "GeraContabilidade";
-		public const string ContaApuracao_Name = "ContaApuracao";
-		public const string CentroApuracao_Name = "CentroApuracao";
 
 		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("TiposDocumentoBancario");
 
@@ -36,7 +34,5 @@ namespace PelsaZa.SGE.Entidade
 		public bool GeraApuracao { get { return GetBool(GeraApuracao_Name); } set { SetSProperty(GeraApuracao_Name, value); } }
 		public bool NumeracaoAutomatica { get { return GetBool(NumeracaoAutomatica_Name); } set { SetSProperty(NumeracaoAutomatica_Name, value); } }
 		public bool GeraContabilidade { get { return GetBool(GeraContabilidade_Name); } set { SetSProperty(GeraContabilidade_Name, value); } }
-		public ContaDeApuracao ContaApuracao { get { return GetObject<ContaDeApuracao>(ContaApuracao_Name); } set { SetObject(ContaApuracao_Name, value); } }
-		public CentroResultado CentroApuracao { get { return GetObject<CentroResultado>(CentroApuracao_Name); } set { SetObject(CentroApuracao_Name, value); } }
 	}
 }

@@ -435,5 +435,51 @@ namespace SGE.Tests
 				pb.ExecuteNonQuery("delete from empresas where autoid = @p0 and codigo = @p1", empresa.AutoId, codigo);
 			}
 		}
+
+		[Fact]
+		public void TheResultsBlockDateTheDocumentChecksIsTheOneTheImportRecorded()
+		{
+			// 110's save and delete refuse a date on or before it (ObterDataBloqueioApuracao952), as 137/138 read it for invoices
+			Empresa empresa = Novo(new Empresa(pb), e => { e.Codigo = codigo; });
+			pb.Thread.Session.CustomValue["EmpresaCorrente"] = codigo;
+			try
+			{
+				new PelsaZa.SGE.Controladoria.ApuracaoResultados.FronteiraSv.ActImportacaoDeApuracaoSv(pb).Importar(DateTime.MinValue, DateTime.MinValue, new DateTime(2031, 6, 15), "C");
+				DataSet ret = new PelsaZa.SGE.Financeiro.Bancos.FronteiraSv.FrmDocumentoBancosSv(pb).ProcessOperation("ObterDataBloqueioApuracao952",
+					BrabevexRemoteMethod.MountParametersSet(new BrabevexHashTable(), pb.Thread));
+				NoException(ret);
+				Assert.Equal(new DateTime(2031, 6, 15), Convert.ToDateTime(ret.Tables["BrabevexPar"].Rows[0]["RetValue"]));
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from informacoesimportacao where empresainfimportacao = @p0", codigo);
+				pb.ExecuteNonQuery("delete from empresas where autoid = @p0", empresa.AutoId);
+			}
+		}
+
+		[Fact]
+		public void TheResultEntrySuggestedForATypeIsTheOneOfTheCurrentCompanysParameters()
+		{
+			Empresa empresa = Novo(new Empresa(pb), e => { e.Codigo = codigo; });
+			TipoDocumentoBancario tipo = Novo(new TipoDocumentoBancario(pb), t => { t.Codigo = codigo; t.Documento = "DP"; t.Descricao = "Depósito"; });
+			ContaDeApuracao conta = Novo(new ContaDeApuracao(pb), c => { c.Estrutura = codigo; c.Descricao = "Receitas"; });
+			Novo(new PelsaZa.SGE.Controladoria.ApuracaoResultados.Entidade.ParamApuracaoTipoDocumentoBancario(pb), p => { p.EmpresaParametrizada = empresa; p.TipoParametrizado = tipo; p.ContaParametrizada = conta; });
+			pb.Thread.Session.CustomValue["EmpresaCorrente"] = codigo;
+			try
+			{
+				DataSet ret = new PelsaZa.SGE.Financeiro.Bancos.FronteiraSv.FrmDocumentoBancosSv(pb).ProcessOperation("ObterParametrosApuracao2487",
+					BrabevexRemoteMethod.MountParametersSet(new BrabevexHashTable { { "idTipo", tipo.AutoId } }, pb.Thread));
+				NoException(ret);
+				BrabevexHashTable sugerido = new BrabevexHashTable();
+				sugerido.LoadString(Convert.ToString(ret.Tables["BrabevexPar"].Rows[0]["RetValue"]));
+				Assert.Equal(conta.EKey, Convert.ToString(sugerido["ContaApuracao"]));
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from paramsapuracaotiposdocumentosbancs where tipoparametrizado = @p0", tipo.AutoId);
+				pb.ExecuteNonQuery("delete from contasdeapuracao where autoid = @p0", conta.AutoId);
+				pb.ExecuteNonQuery("delete from empresas where autoid = @p0", empresa.AutoId);
+			}
+		}
 	}
 }
