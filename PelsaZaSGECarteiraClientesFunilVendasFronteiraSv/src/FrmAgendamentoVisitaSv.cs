@@ -12,7 +12,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 	/// <summary>
 	/// Server side of FrmAgendamentoVisita: the funnel with the interested person's data it holds, its appointments (AgendamentosFunil) and
 	/// its notes (the Relato tab, as on the other funnel screens); ObterResponsavel3246 = the code of the session's responsible ("" when none),
-	/// ObterEnderecoCep3302 = the address of a postal code (as FrmSolicitacaoAnaliseSv gives it).
+	/// ObterEnderecoCep3302 = the address of a postal code (058's ControleEnderecoCep).
 	/// </summary>
 	public class FrmAgendamentoVisitaSv : BrabevexDataEntrySv
 	{
@@ -57,8 +57,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 					Responsavel responsavel = new ControleResponsavel(brabevexPb).ResponsavelCorrente;
 					return BrabevexRemoteMethod.MountReturnedSet(responsavel == null ? "" : responsavel.Codigo, brabevexThread);
 				case "ObterEnderecoCep3302":
-					using (FrmSolicitacaoAnaliseSv cep = new FrmSolicitacaoAnaliseSv(brabevexPb))
-						return BrabevexRemoteMethod.MountReturnedSet(cep.ObterEnderecoCep(Convert.ToString(BrabevexRemoteMethod.GetParameters(parameters, brabevexThread)["cep"])), brabevexThread);
+					return BrabevexRemoteMethod.MountReturnedSet(new PelsaZa.OfficeManager.ControleSv.ControleEnderecoCep(brabevexPb).obterInformacoesEndereco(Convert.ToString(BrabevexRemoteMethod.GetParameters(parameters, brabevexThread)["cep"])), brabevexThread);
 			}
 			return base.ProcessOperation(methodName, parameters);
 		}

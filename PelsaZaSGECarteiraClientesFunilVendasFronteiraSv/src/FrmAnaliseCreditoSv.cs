@@ -64,8 +64,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 					responsavel = new ControleResponsavel(brabevexPb).ResponsavelCorrente;
 					return BrabevexRemoteMethod.MountReturnedSet(responsavel == null ? "" : responsavel.Codigo, brabevexThread);
 				case "ObterEnderecoCep3305":
-					using (FrmSolicitacaoAnaliseSv cep = new FrmSolicitacaoAnaliseSv(brabevexPb))
-						return BrabevexRemoteMethod.MountReturnedSet(cep.ObterEnderecoCep(Convert.ToString(BrabevexRemoteMethod.GetParameters(parameters, brabevexThread)["cep"])), brabevexThread);
+					return BrabevexRemoteMethod.MountReturnedSet(new PelsaZa.OfficeManager.ControleSv.ControleEnderecoCep(brabevexPb).obterInformacoesEndereco(Convert.ToString(BrabevexRemoteMethod.GetParameters(parameters, brabevexThread)["cep"])), brabevexThread);
 				case "UsuarioEhCorrespondente3250":
 					responsavel = new ControleResponsavel(brabevexPb).ResponsavelCorrente;
 					bool correspondente = responsavel != null && brabevexPb.ExecuteQuery("select 1 from funisvendasempreendimentos where correspondente = @p0 limit 1",

@@ -43,8 +43,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 					Responsavel responsavel = new ControleResponsavel(brabevexPb).ResponsavelCorrente;
 					return BrabevexRemoteMethod.MountReturnedSet(responsavel == null ? "" : responsavel.Codigo, brabevexThread);
 				case "ObterEnderecoCep3306":
-					using (FrmSolicitacaoAnaliseSv cep = new FrmSolicitacaoAnaliseSv(brabevexPb))
-						return BrabevexRemoteMethod.MountReturnedSet(cep.ObterEnderecoCep(Convert.ToString(BrabevexRemoteMethod.GetParameters(parameters, brabevexThread)["cep"])), brabevexThread);
+					return BrabevexRemoteMethod.MountReturnedSet(new PelsaZa.OfficeManager.ControleSv.ControleEnderecoCep(brabevexPb).obterInformacoesEndereco(Convert.ToString(BrabevexRemoteMethod.GetParameters(parameters, brabevexThread)["cep"])), brabevexThread);
 				case "MotivoDesistenciaObrigatorio3261":
 					string resultado = Convert.ToString(BrabevexRemoteMethod.GetParameters(parameters, brabevexThread)["resultadoAnalise"]).Trim();
 					return BrabevexRemoteMethod.MountReturnedSet(resultado == ResultadoAnaliseCredito.Reprovada || resultado == "Reprovada", brabevexThread);

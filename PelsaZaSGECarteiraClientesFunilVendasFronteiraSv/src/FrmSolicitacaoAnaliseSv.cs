@@ -13,7 +13,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 {
 	/// <summary>
 	/// Server side of FrmSolicitacaoAnalise: the funnel with its schedules and co-applicants; ObterEnderecoCep3304 = the address of a postal code
-	/// (Logradouro, Bairro, Municipio key as a BrabevexHashTable text, "" when unknown); ObterDadosEnvioEmail3338 = the credit
+	/// (058's ControleEnderecoCep: Logradouro, Bairro, Municipio key as a BrabevexHashTable text, "" when unknown); ObterDadosEnvioEmail3338 = the credit
 	/// request e-mail to the funnel's correspondent (table "Email" as XML, "" without an e-mail setting or a recipient).
 	/// </summary>
 	public class FrmSolicitacaoAnaliseSv : FunilVendaFormularioSv
@@ -25,29 +25,11 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 			switch (methodName)
 			{
 				case "ObterEnderecoCep3304":
-					return BrabevexRemoteMethod.MountReturnedSet(ObterEnderecoCep(Convert.ToString(BrabevexRemoteMethod.GetParameters(parameters, brabevexThread)["cep"])), brabevexThread);
+					return BrabevexRemoteMethod.MountReturnedSet(new PelsaZa.OfficeManager.ControleSv.ControleEnderecoCep(brabevexPb).obterInformacoesEndereco(Convert.ToString(BrabevexRemoteMethod.GetParameters(parameters, brabevexThread)["cep"])), brabevexThread);
 				case "ObterDadosEnvioEmail3338":
 					return BrabevexRemoteMethod.MountReturnedSet(ObterDadosEnvioEmail(Convert.ToInt32(BrabevexRemoteMethod.GetParameters(parameters, brabevexThread)["idFunil"])), brabevexThread);
 			}
 			return base.ProcessOperation(methodName, parameters);
-		}
-
-		public string ObterEnderecoCep(string cep)
-		{
-			string digitos = new string(Array.FindAll((cep ?? "").ToCharArray(), char.IsDigit));
-			if (digitos.Length == 0)
-				return "";
-			EnderecosCEP enderecos = new EnderecosCEP(brabevexPb);
-			enderecos.BrabevexFilterBy(EnderecoCEP.CEP_Name, digitos);
-			enderecos.LoadSet();
-			if (!enderecos.HasObjects)
-				return "";
-			EnderecoCEP endereco = enderecos.CurrentObject;
-			BrabevexHashTable dados = new BrabevexHashTable(3);
-			dados["Logradouro"] = (endereco.TipoLogradouro + " " + endereco.NomeLogradouro).Trim();
-			dados["Bairro"] = endereco.Bairro;
-			dados["Municipio"] = endereco.MunicipioCEP == null ? "" : endereco.MunicipioCEP.EKey;
-			return dados.ToString();
 		}
 
 		public string ObterDadosEnvioEmail(int idFunil)

@@ -75,8 +75,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.FronteiraSv
 					return BrabevexRemoteMethod.MountReturnedSet(FunisExistentes(Convert.ToString(dados["telefone"]), Convert.ToString(dados["cpf"]),
 						Convert.ToInt32(dados["idFunil"])), brabevexThread);
 				case "ObterEnderecoCep3303":
-					using (FrmSolicitacaoAnaliseSv cep = new FrmSolicitacaoAnaliseSv(brabevexPb))
-						return BrabevexRemoteMethod.MountReturnedSet(cep.ObterEnderecoCep(Convert.ToString(BrabevexRemoteMethod.GetParameters(parameters, brabevexThread)["cep"])), brabevexThread);
+					return BrabevexRemoteMethod.MountReturnedSet(new PelsaZa.OfficeManager.ControleSv.ControleEnderecoCep(brabevexPb).obterInformacoesEndereco(Convert.ToString(BrabevexRemoteMethod.GetParameters(parameters, brabevexThread)["cep"])), brabevexThread);
 			}
 			return base.ProcessOperation(methodName, parameters);
 		}

@@ -118,7 +118,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
 			switch (methodName)
 			{
 				case "ObterDataLimiteContabilidade1228": r = new ControleLancamento(brabevexPb).ObterDataLimiteContabilidade("CP"); break;
-				case "obterDataBloqueioApuracao951": r = new ControleLancamento(brabevexPb).ObterDataLimiteContabilidade("PA"); break;
+				case "obterDataBloqueioApuracao951": r = new PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ControleImportacao(brabevexPb).ObterDataBloqueio(); break;
 				case "VerificarTipoAdiantamento1027": r = Tipo(id("idTipo")) != null && Tipo(id("idTipo")).GetSProperty(TipoDocumento.AdiantamentoTipoDocumento_Name) is bool && (bool)Tipo(id("idTipo")).GetSProperty(TipoDocumento.AdiantamentoTipoDocumento_Name); break;
 				case "TiraVinculoComRPA1599": r = brabevexPb.ExecuteNonQuery("update rpaslancadas set documentopagar = null where documentopagar = @p0", id("IdDocumentoCP")) > 0; break;
 				case "TestarExistenciaDocumento1600": r = TestarExistenciaDocumento(Convert.ToString(p["numeroDoc"]), id("credorDoc"), id("tipoDocumento")); break;
@@ -129,7 +129,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
 				case "RecuperarCondicaoPagamentoCredor329": r = Escalar("select cp.codigo from credores c join condicoespagamento cp on cp.autoid = c.condicaopagamento where c.autoid = @p0", id("idCredor")); break;
 				case "RecuperarSaldoAdiantamentoCredor1258": r = new ControleCredor(brabevexPb).RecuperarSaldoAdiantamentos(id("idCredor")); break;
 				case "VerificarInterfaceContabil815": r = "InterfaceAtiva=" + InterfaceAtiva("CP", "CT") + ";PrimeiraFormula=False"; break;
-				case "InterfaceApuracaoAtiva965": r = InterfaceAtiva("CP", "PA"); break;
+				case "InterfaceApuracaoAtiva965": r = InterfaceAtiva("CP", "AR"); break;
 				case "VerificarTipoDocumentoFiname2083": r = Tipo(id("idTipoDocumento")) != null && Tipo(id("idTipoDocumento")).Descricao.ToUpper().Contains("FINAME"); break;
 				case "ObterNotaFiscalEntradaGeratriz2156": r = Contar("select coalesce(nfeorigemid, 0) from documentos where autoid = @p0", id("idDocumento")); break;
 				case "VerificaStatusCompromisso1664": r = Contar("select count(*) from compromissos where documentocompromisso = @p0 and situacaocompromissocompromisso = @p1", id("idDocumento"), Convert.ToString(p["statusCompromisso"])) > 0; break;

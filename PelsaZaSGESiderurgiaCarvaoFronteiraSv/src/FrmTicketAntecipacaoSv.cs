@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Text.RegularExpressions;
 using Brabevex.Collections;
 using Brabevex.Event;
 using Brabevex.Flow;
@@ -15,7 +14,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 	/// <summary>
 	/// Server side of FrmTicketAntecipacao (a charcoal ticket typed in advance with its supplier's invoice): the generic form over Ticket,
 	/// whose "NFF" columns are the fields of the ticket's NotaFiscalFornecedor (read with the ticket, saved with it, dropped when all are
-	/// cleared); the supplier's ban check, the origin suggested by its rural registrations and the guide looked up by a number typed.
+	/// cleared); the supplier's ban check, the origin suggested by its rural registrations and the guide in transit looked up by a number typed (044's ControleGuiaAmbiental, as FrmTicketSv).
 	/// </summary>
 	public class FrmTicketAntecipacaoSv : BrabevexDataEntrySv
 	{
@@ -152,21 +151,10 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 					return BrabevexRemoteMethod.MountReturnedSet(UtilidadesGn.DataSetParaXML(
 						new FrmTicketPortariaEntradaSv(brabevexPb).SugerirEnderecoOrigem(Convert.ToInt32(pars["idCredor"]))), brabevexThread);
 				case "TentarAdivinharGuia1715":
-					return BrabevexRemoteMethod.MountReturnedSet(TentarAdivinharGuia(Convert.ToString(pars["numeroGuia"])), brabevexThread);
+					GuiaAmbiental guia = new PelsaZa.SGE.Siderurgia.Carvao.ControleSv.ControleGuiaAmbiental(brabevexPb).AdivinharGuiaAmbientalEmTransito(Convert.ToString(pars["numeroGuia"]));
+					return BrabevexRemoteMethod.MountReturnedSet(guia == null ? "" : guia.EKey, brabevexThread);
 			}
 			return base.ProcessOperation(methodName, parameters);
-		}
-
-		/// <summary>The key of the guide whose number is the digits of the text typed ("" when none).</summary>
-		public string TentarAdivinharGuia(string numeroGuia)
-		{
-			string digitos = Regex.Replace(numeroGuia ?? "", "[^0-9]", "");
-			int numero;
-			if (digitos.Length == 0 || !int.TryParse(digitos, out numero))
-				return "";
-			GuiaAmbiental guia = new GuiaAmbiental(brabevexPb);
-			guia.Numero = numero;
-			return guia.Exists() ? guia.EKey : "";
 		}
 	}
 }

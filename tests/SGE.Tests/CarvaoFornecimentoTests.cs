@@ -513,5 +513,29 @@ namespace SGE.Tests
 				Assert.Equal(new[] { "Próprio", "Terceiros" }, new[] { lista.Rows.Find("P")["PF"], lista.Rows.Find("T")["PF"] });
 			}
 		}
+
+		/// <summary>156: the number typed guesses only a guide in transit (TentarAdivinharGuia1715, as FrmTicket's): one already on a ticket is not offered.</summary>
+		[Fact]
+		public void FrmTicketAntecipacaoGuessesOnlyAGuideInTransit()
+		{
+			string[] antecipacao = { "", "FrmTicketAntecipacao", NS, "FrmTicketAntecipacao", "", "frm:3148", OBJ };
+			int numero = new Random().Next(100000, 999999), guia, ticket;
+			using (BrabevexPersistenceBroker pb = Pb())
+			{
+				GuiaAmbiental g = Novo(new GuiaAmbiental(pb), x => x.Numero = numero);
+				guia = g.AutoId;
+				ticket = Novo(new Ticket(pb), t => { t.Numero = new Random().Next(100000, 999999999); t.Guia = g; }).AutoId;
+			}
+			try
+			{
+				using (BrabevexBoundaryBroker sessao = Sessao(null))
+					Assert.Equal("", Convert.ToString(Operacao(sessao, antecipacao, "TentarAdivinharGuia1715", new BrabevexHashTable { { "numeroGuia", numero.ToString() } })));
+			}
+			finally
+			{
+				using (BrabevexPersistenceBroker pb = Pb())
+					pb.ExecuteNonQuery("delete from tickets where autoid = @p0; delete from guiasambientais where autoid = @p1", ticket, guia);
+			}
+		}
 	}
 }

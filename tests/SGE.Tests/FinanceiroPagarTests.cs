@@ -711,5 +711,45 @@ namespace SGE.Tests
 				busca.Dispose();
 			}
 		}
+
+		/// <summary>109: the results lock date that the document's edit and cancellation check (obterDataBloqueioApuracao951) is the one the
+		/// results import recorded for the company (041's ControleImportacao, as 110/137/138 read it).</summary>
+		[Fact]
+		public void TheResultsLockDateTheDocumentChecksIsTheOneTheImportRecorded()
+		{
+			pb.Thread.Session.CustomValue["EmpresaCorrente"] = "P10";
+			pb.ExecuteNonQuery("insert into informacoesimportacao (empresainfimportacao, datalimitelancamento) values ('P10', '2031-06-15')");
+			try
+			{
+				DataSet ret = new FrmDocumentoSv(pb).ProcessOperation("obterDataBloqueioApuracao951",
+					BrabevexRemoteMethod.MountParametersSet(new Brabevex.Collections.BrabevexHashTable(), pb.Thread));
+				Assert.Equal(new DateTime(2031, 6, 15), Convert.ToDateTime(ret.Tables["BrabevexPar"].Rows[0]["RetValue"]));
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from informacoesimportacao where empresainfimportacao = 'P10'");
+			}
+		}
+
+		/// <summary>109: the results interface the document asks for (InterfaceApuracaoAtiva965) is the one between payables (CP) and the
+		/// results (AR), as 110/137/138 ask it for their modules; PA is the RPA module.</summary>
+		[Fact]
+		public void TheDocumentsResultsInterfaceIsTheOneBetweenPayablesAndTheResults()
+		{
+			pb.Thread.Session.CustomValue["EmpresaCorrente"] = "P10";
+			pb.ExecuteNonQuery("insert into sistemas (codigo, descricao, ativo) values ('CP', 'P10 pagar', true);" +
+				"insert into interfacessistemas (sistema1, sistema2, filtroempresa, ativa) select a.autoid, b.autoid, 'P10', true from sistemas a, sistemas b " +
+				"where a.codigo = 'AR' and b.descricao = 'P10 pagar'");
+			try
+			{
+				DataSet ret = new FrmDocumentoSv(pb).ProcessOperation("InterfaceApuracaoAtiva965",
+					BrabevexRemoteMethod.MountParametersSet(new Brabevex.Collections.BrabevexHashTable(), pb.Thread));
+				Assert.True(Convert.ToBoolean(ret.Tables["BrabevexPar"].Rows[0]["RetValue"]));
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from interfacessistemas where filtroempresa = 'P10'; delete from sistemas where descricao = 'P10 pagar'");
+			}
+		}
 	}
 }

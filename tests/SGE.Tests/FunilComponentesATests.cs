@@ -253,7 +253,7 @@ namespace SGE.Tests
 		public void AgendamentoVisitaFillsTheAddressOfThePostalCode()
 		{
 			pb.ExecuteNonQuery("insert into municipios (codigo, nome) values ('FCA-M', 'FCA Cidade');" +
-				"insert into enderecoscep (cep, tipologradouro, nomelogradouro, bairro, municipiocep) select '30888222', 'Avenida', 'FCA dos Ipês', 'FCA Jardim', autoid from municipios where codigo = 'FCA-M'");
+				"insert into enderecoscep (cep, tipologradouro, nomelogradouro, bairro, municipiocep) select '30888-222', 'Avenida', 'FCA dos Ipês', 'FCA Jardim', autoid from municipios where codigo = 'FCA-M'");
 			BrabevexHashTable endereco = new BrabevexHashTable();
 			endereco.LoadString(Convert.ToString(Operacao("FrmAgendamentoVisita", "ObterEnderecoCep3302", new BrabevexHashTable { { "cep", "30888-222" } })));
 			Assert.Equal("Avenida FCA dos Ipês", endereco["Logradouro"]);

@@ -41,7 +41,7 @@ namespace SGE.Tests
 				"insert into paises (codigo, nome) values ('FCBP', 'FCB País');" +
 				"insert into estados (sigla, nome, paisestado) select 'FC', 'FCB Estado', autoid from paises where codigo = 'FCBP';" +
 				"insert into municipios (codigo, nome, estadomunicipio) select 'FCB-M', 'FCB Cidade', autoid from estados where sigla = 'FC';" +
-				"insert into enderecoscep (cep, tipologradouro, nomelogradouro, bairro, municipiocep) select '30999111', 'Rua', 'FCB das Flores', 'FCB Centro', autoid from municipios where codigo = 'FCB-M'");
+				"insert into enderecoscep (cep, tipologradouro, nomelogradouro, bairro, municipiocep) select '30999-111', 'Rua', 'FCB das Flores', 'FCB Centro', autoid from municipios where codigo = 'FCB-M'");
 		}
 
 		private void Limpar()
