@@ -2251,6 +2251,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				componBrabevexFrm.CreateNewObjectPre();
 				componBrabevexFrm.CreateNewObject();
 				componBrabevexFrm.CreateNewObjectPos();
+				ReiniciarMemorizacaoValores();
 			}
 			catch (Exception ex)
 			{
@@ -2267,6 +2268,8 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				componBrabevexFrm.EditObjectPre();
 				componBrabevexFrm.EditObject();
 				componBrabevexFrm.EditObjectPos();
+				pedidosImportados.Clear();
+				AdicionarPedidosHashTable();
 			}
 			catch (Exception ex)
 			{

@@ -339,5 +339,132 @@ namespace SGE.Tests
 						" delete from configuracoesnotasfiscais where autoid = @p1", data, criada);
 			}
 		}
+
+		/// <summary>Part 136 (menu 561), Alterar on an invoice made from an order: the order's product line, selected, is cancelled (Desfazer)
+		/// as the invoice's own (before nothing counted the invoice's orders as imported on Alterar: "Não é permitido o cancelamento deste item.").</summary>
+		[Fact]
+		public void OnAlterarTheLinesOfTheInvoicesOwnOrdersMayBeCancelled()
+		{
+			string codigo = "H" + Guid.NewGuid().ToString("N").Substring(0, 6);
+			int numero = new Random().Next(100000000, 999999999), id;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+				id = Convert.ToInt32(pb.ExecuteQuery("with e as (insert into empresas (codigo) values (@p2) returning autoid), c as (insert into configuracoesnotasfiscais (empresaconfiguracao) select autoid from e)," +
+					" p as (insert into pedidos (numero) values (@p0) returning autoid), n as (insert into notasfiscaissaida (numero, dataemissao, empresanota) select @p0, @p1, autoid from e returning autoid)," +
+					" l as (insert into pedidosnotafiscalsaida (nfs, pedidofaturado) select n.autoid, p.autoid from n, p) insert into itensnfsproduto (nfsitem, pedidoorigem, descricaomaterial, quantidade," +
+					" valorunitario, valortotal) select n.autoid, p.autoid, 'Chapa 136', 1, 10, 10 from n, p returning nfsitem", numero, new DateTime(2031, 5, 11), codigo).Rows[0][0]);
+			ClientThread thread = Logado();
+			thread.Session.CustomValue["EmpresaCorrente"] = codigo;
+			Form nota = AbrirNaBusca(thread, "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaidaPedido", 561, "Numero=" + numero);
+			try
+			{
+				nota.Show();
+				Assert.Empty(ResponderFechandoBusca(delegate { ((FrmNotaFiscalSaidaPedido)nota).btnBrabevexEdit_Click(null, EventArgs.Empty); }));
+				ListView produtos = (ListView)nota.Controls.Find("dgProdutos", true)[0];
+				for (Control c = produtos; c.Parent != null; c = c.Parent)
+					if (c is TabPage)
+						((TabControl)c.Parent).SelectedTab = (TabPage)c;
+				produtos.Items[0].Selected = true;
+				List<string> mensagens = Responder(System.Linq.Enumerable.Single(System.Linq.Enumerable.Cast<MenuItem>(produtos.ContextMenu.MenuItems), m => m.Text == "Desfazer").PerformClick);
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+			}
+			finally
+			{
+				ResponderFechandoBusca(delegate { nota.Close(); }, DialogResult.Yes);
+				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+					pb.ExecuteNonQuery("delete from itensnfsproduto where nfsitem = @p0; delete from pedidos where autoid in (select pedidofaturado from pedidosnotafiscalsaida where nfs = @p0);" +
+						" delete from pedidosnotafiscalsaida where nfs = @p0; delete from notasfiscaissaida where autoid = @p0; delete from configuracoesnotasfiscais" +
+						" where empresaconfiguracao in (select autoid from empresas where codigo = @p1); delete from empresas where codigo = @p1", id, codigo);
+			}
+		}
+
+		private static T Novo<T>(T obj, Action<T> set) where T : BrabevexPersistentObject
+		{
+			obj.CreateNew();
+			set(obj);
+			obj.Update(true);
+			return obj;
+		}
+
+		/// <summary>Part 136 (menu 561): an invoice with a service line of COFINS 5,00 is shown, then Novo; the new invoice's header is typed and
+		/// an order of 10 x 3,50 (no COFINS) is brought in through the orders grid: the COFINS total is the new lines' (before the shown invoice's
+		/// service COFINS was still added to it).</summary>
+		[Fact]
+		public void ANewInvoiceTotalsOnlyItsOwnLinesAfterAnotherWasShown()
+		{
+			string codigo = "H" + Guid.NewGuid().ToString("N").Substring(0, 6), curto = codigo.Substring(1, 4);
+			int numero = new Random().Next(100000000, 999999999), cliente, pedidoId, id;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				PelsaZa.OfficeManager.Entidade.Pais pais = Novo(new PelsaZa.OfficeManager.Entidade.Pais(pb), p => { p.Codigo = curto; p.Nome = "País " + codigo; });
+				PelsaZa.OfficeManager.Entidade.Estado estado = Novo(new PelsaZa.OfficeManager.Entidade.Estado(pb), e => { e.Sigla = codigo.Substring(1, 2); e.PaisEstado = pais; });
+				Novo(new IcmsPorEstado(pb), i => { i.EstadoOrigem = estado; i.EstadoDestino = estado; i.ICMS = 18m; });
+				Func<string, PelsaZa.OfficeManager.Entidade.Pessoa> pessoa = nome => Novo(new PelsaZa.OfficeManager.Entidade.Pessoa(pb), p => { p.Nome = nome; p.RazaoSocial = nome; p.Tipo = "J";
+					p.EnderecoPessoa = Novo(new PelsaZa.OfficeManager.Entidade.Endereco(pb), e => { e.Logradouro = "Rua A"; e.EstadoEndereco = estado; e.PaisEndereco = pais; }); });
+				Empresa empresa = Novo(new Empresa(pb), e => { e.Codigo = codigo; e.Pessoa = pessoa("Empresa " + codigo); });
+				ConfiguracaoNotasFiscais config = Novo(new ConfiguracaoNotasFiscais(pb), c => { c.EmpresaConfiguracao = empresa; c.ConfiguracaoAbasNFS = "TUDO"; });
+				Novo(new UtilitariosContasReceber(pb), u => u.FiltroEmpresa = codigo);
+				Almoxarifado deposito = Novo(new Almoxarifado(pb), a => { a.EmpresaAlmoxarifado = empresa; a.Codigo = "01"; a.Descricao = "Expedição"; });
+				CondicaoPagamento avista = Novo(new CondicaoPagamento(pb), c => { c.Codigo = curto; c.Descricao = "À vista"; });
+				Novo(new ConfiguracaoVendas(pb), c => { c.EmpresaConfiguracao = empresa; c.AlmoxarifadoPadrao = deposito; c.CondicaoPagamentoAVista = avista; });
+				SerieNotaFiscal serie = Novo(new SerieNotaFiscal(pb), s => { s.Serie = "1"; s.ConfiguracaoNotaFiscal = config; s.EntradaSaida = "S"; });
+				CFOp cfop = Novo(new CFOp(pb), c => { c.Codigo = curto; c.Descricao = "Venda " + codigo; });
+				TipoOperacaoNF tipo = Novo(new TipoOperacaoNF(pb), t => { t.Codigo = curto; t.Descricao = "Venda"; t.EntradaSaida = "S"; t.CaracterizaVenda = "N";
+					t.FinalidadeEmissao = 1; t.SeriePadrao = serie; });
+				Novo(new CFOPossivel(pb), c => { c.TipoOperacaoRelacao = tipo; c.CFOPRelacao = cfop; });
+				Cliente comprador = Novo(new Cliente(pb), c => { c.PessoaCliente = pessoa("Cliente " + codigo); c.EmpresaCliente = empresa; c.CodigoCliente = 77; });
+				cliente = comprador.AutoId;
+				Material chapa = Novo(new Material(pb), m => { m.Codigo = codigo; m.Descricao = "Chapa " + codigo;
+					m.ClassificacaoFiscalMaterial = Novo(new ClassificacaoFiscal(pb), f => { f.CodigoFiscal = codigo; f.Descricao = "Chapas"; }); });
+				Pedido pedido = Novo(new Pedido(pb), p => { p.ClientePedido = comprador; p.EmpresaPedido = empresa; p.CondicaoPagamentoPedido = avista;
+					p.AgenteComercialPedido = Novo(new AgenteComercial(pb), a => a.Codigo = curto); });
+				pedido.Numero = pedidoId = pedido.AutoId;
+				pedido.Update(true);
+				Novo(new ItemPedidoProduto(pb), it => { it.PedidoItem = pedido; it.ProdutoItem = chapa; it.QtdFaturada = 10m; it.SituacaoFaturamentoItemPedido = "P";
+					it.PrecoUnitario = 3.5m; it.UnidadeItem = Novo(new Unidade(pb), u => { u.Codigo = curto.Substring(0, 3); u.Descricao = "Peça"; }); });
+				id = Convert.ToInt32(pb.ExecuteQuery("with n as (insert into notasfiscaissaida (numero, dataemissao, empresanota, valortotalcofins) values (@p0, @p1, @p2, 5) returning autoid)" +
+					" insert into itensnfsservico (nfsitem, quantidade, valorunitario, valortotal, valorcofins) select autoid, 1, 100, 100, 5 from n returning nfsitem",
+					numero, new DateTime(2031, 5, 12), empresa.AutoId).Rows[0][0]);
+			}
+			ClientThread thread = Logado();
+			thread.Session.CustomValue["EmpresaCorrente"] = codigo;
+			FrmNotaFiscalSaidaPedido frm = (FrmNotaFiscalSaidaPedido)AbrirNaBusca(thread, "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaidaPedido", 561, "Numero=" + numero);
+			try
+			{
+				frm.Show();
+				Func<decimal> cofins = () => PelsaZa.OfficeManager.ControleCl.Utilidades.ObterValorCampoDecimal((Brabevex.Client.Component.Atomics.BrabevexEditableComponent)frm.FormCompon.Compons["ValorTotalCOFINS"]);
+				Assert.Equal(5m, cofins());
+				ResponderFechandoBusca(delegate
+				{
+					frm.btnBrabevexNew_Click(null, EventArgs.Empty);
+					foreach (string digitado in new string[] { "Numero=1001", "TipoOperacaoNota=" + curto, "DataEmissao=" + DateTime.Today.ToShortDateString(), "ClienteNota=" + cliente,
+						"CfopNota=" + curto, "CondicaoPagamentoNota=" + curto })
+						Digitar(frm, digitado);
+				});
+				List<string> mensagens = Responder(delegate { frm.dgPedidosNota_New_Click(null, EventArgs.Empty); }, f =>
+				{
+					if (f.GetType().Name.StartsWith("Sel"))
+						f.GetType().GetMethod("btnBrabevexClose_Click").Invoke(f, new object[] { null, EventArgs.Empty });
+					else if (f.GetType().Name == "FrmPedidoNotaFiscalSaida")
+					{
+						Digitar(f, "PedidoFaturado=" + pedidoId);
+						f.GetType().GetMethod("btnBrabevexClose_Click").Invoke(f, new object[] { null, EventArgs.Empty });
+					}
+					else
+						return false;
+					return true;
+				});
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+				Assert.Single(((ListView)frm.Controls.Find("dgProdutos", true)[0]).Items);
+				Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm linha = ((Brabevex.Client.Component.Compounds.BrabevexGrid)((System.Collections.Hashtable)frm.FormCompon.CompoundCompons)["Produtos"]).GetExpandEntryForm().FormCompon;
+				linha.MoveFirstHandler(null, null);
+				Assert.Equal(PelsaZa.OfficeManager.ControleCl.Utilidades.ObterValorCampoDecimal(linha, "ValorCOFINS"), cofins());
+			}
+			finally
+			{
+				ResponderFechandoBusca(delegate { frm.Close(); }, DialogResult.Yes);
+				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+					pb.ExecuteNonQuery("delete from itensnfsservico where nfsitem = @p0; delete from notasfiscaissaida where autoid = @p0", id);
+			}
+		}
 	}
 }
