@@ -2,6 +2,8 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 {
 	public partial class FrmDocumento
 	{
+		private System.Windows.Forms.Button btnVerNotaFiscalEntrada;
+
 		/// <summary>Plain layout of the payables document: basic data, then one tab a grid (taxes, instalments, history, result-centre split, substitution, accounting pre-entries).</summary>
 		private void InitializeComponent()
 		{
@@ -56,6 +58,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			this.lblObsComplementar = new System.Windows.Forms.Label();
 			this.cpoObsComplementar = new System.Windows.Forms.TextBox();
 			this.cpoCancelado = new System.Windows.Forms.CheckBox();
+			this.btnVerNotaFiscalEntrada = new System.Windows.Forms.Button();
 			this.lblImpostos = new System.Windows.Forms.LinkLabel();
 			this.dgImpostos = new System.Windows.Forms.ListView();
 			this.lblGridCompromissos = new System.Windows.Forms.LinkLabel();
@@ -266,7 +269,12 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			this.cpoCancelado.Text = "Cancelado";
 			this.cpoCancelado.Location = new System.Drawing.Point(10, 378);
 			this.cpoCancelado.Size = new System.Drawing.Size(150, 21);
-			this.cpoTabDadosBasicos.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblCredorDocumento, this.cpoCredorDocumento, this.btnCredorDocumento, this.lblCredorDocumentoPF, this.lblTipoDocDocumento, this.cpoTipoDocDocumento, this.btnTipoDocDocumento, this.lblTipoDocDocumentoPF, this.lblNumeroDocumento, this.cpoNumeroDocumento, this.lblNaturezaDocumento, this.cpoNaturezaDocumento, this.btnNaturezaDocumento, this.lblNaturezaDocumentoPF, this.lblDataEmissao, this.cpoDataEmissao, this.lblDataRecebimentoDocto, this.cpoDataRecebimentoDocto, this.lblDataPrimeiroPagamento, this.cpoDataPrimeiroPagamento, this.lblDataFixa, this.cpoDataFixa, this.lblValorDocumento, this.cpoValorDocumento, this.lblDesconto, this.cpoDesconto, this.lblTotal, this.cpoTotal, this.lblCondicaoPgtoDocumento, this.cpoCondicaoPgtoDocumento, this.btnCondicaoPgtoDocumento, this.lblCondicaoPgtoDocumentoPF, this.lblAutorizantecompromisso, this.cpoAutorizantecompromisso, this.btnAutorizantecompromisso, this.lblAutorizantecompromissoPF, this.lblPedidoVenda, this.cpoPedidoVenda, this.btnPedidoVenda, this.lblPedidoVendaPF, this.lblObsComplementar, this.cpoObsComplementar, this.cpoCancelado });
+			this.btnVerNotaFiscalEntrada.Name = "btnVerNotaFiscalEntrada";
+			this.btnVerNotaFiscalEntrada.Text = "Ver Nota Fiscal Entrada";
+			this.btnVerNotaFiscalEntrada.Location = new System.Drawing.Point(170, 377);
+			this.btnVerNotaFiscalEntrada.Size = new System.Drawing.Size(180, 23);
+			this.btnVerNotaFiscalEntrada.Click += new System.EventHandler(this.btnVerNotaFiscalEntrada_Click);
+			this.cpoTabDadosBasicos.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblCredorDocumento, this.cpoCredorDocumento, this.btnCredorDocumento, this.lblCredorDocumentoPF, this.lblTipoDocDocumento, this.cpoTipoDocDocumento, this.btnTipoDocDocumento, this.lblTipoDocDocumentoPF, this.lblNumeroDocumento, this.cpoNumeroDocumento, this.lblNaturezaDocumento, this.cpoNaturezaDocumento, this.btnNaturezaDocumento, this.lblNaturezaDocumentoPF, this.lblDataEmissao, this.cpoDataEmissao, this.lblDataRecebimentoDocto, this.cpoDataRecebimentoDocto, this.lblDataPrimeiroPagamento, this.cpoDataPrimeiroPagamento, this.lblDataFixa, this.cpoDataFixa, this.lblValorDocumento, this.cpoValorDocumento, this.lblDesconto, this.cpoDesconto, this.lblTotal, this.cpoTotal, this.lblCondicaoPgtoDocumento, this.cpoCondicaoPgtoDocumento, this.btnCondicaoPgtoDocumento, this.lblCondicaoPgtoDocumentoPF, this.lblAutorizantecompromisso, this.cpoAutorizantecompromisso, this.btnAutorizantecompromisso, this.lblAutorizantecompromissoPF, this.lblPedidoVenda, this.cpoPedidoVenda, this.btnPedidoVenda, this.lblPedidoVendaPF, this.lblObsComplementar, this.cpoObsComplementar, this.cpoCancelado, this.btnVerNotaFiscalEntrada });
 			this.lblImpostos.Name = "lblImpostos";
 			this.lblImpostos.Text = "Impostos Retidos";
 			this.lblImpostos.Location = new System.Drawing.Point(10, 10);

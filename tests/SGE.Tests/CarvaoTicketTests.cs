@@ -789,6 +789,50 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>165 from its menu, in a company whose charcoal configuration takes the volume automatically: Editar on a ticket found in
+		/// its search puts the volume of the vehicle's body in Metragem and locks the field.</summary>
+		[Fact]
+		public void FrmValeDescargaEditTakesTheVehiclesVolumeWhenTheVolumeIsAutomatic()
+		{
+			string codigo = "M" + Unico().Substring(0, 6);
+			int numero = new Random().Next(100000, 999999999), empresa, veiculo, ticket;
+			using (BrabevexPersistenceBroker pb = Pb())
+			{
+				Empresa e = Novo(new Empresa(pb), x => x.Codigo = codigo);
+				empresa = e.AutoId;
+				Novo(new ConfiguracaoCarvao(pb), c => { c.EmpresaConfigurada = e; c.MetragemAutomatica = true; });
+				Veiculo v = Novo(new Veiculo(pb), x => { x.Placa = "A" + Unico().Substring(0, 6); x.Altura = 2m; x.Largura = 2.5m; x.Comprimento = 10m; });
+				veiculo = v.AutoId;
+				ticket = Novo(new Ticket(pb), t => { t.Numero = numero; t.Situacao = "B"; t.DataEntrada = DateTime.Today; t.EmpresaTicket = e; t.PlacaVeiculo = v; }).AutoId;
+			}
+			ClientThread thread = Logado();
+			thread.Session.CustomValue["EmpresaCorrente"] = codigo;
+			Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
+			ResponderBusca(() => Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", NS, "FrmValeDescarga"), ref aberta, "", 437, thread), busca =>
+			{
+				Digitar(busca, "Numero", numero.ToString());
+				Responder(() => ((System.Windows.Forms.Button)Campo(busca, "btnBrabevexRecover")).PerformClick());
+				((System.Windows.Forms.ListView)Campo(busca, "dgBrabevexObjs")).Items[0].Selected = true;
+				busca.GetType().GetMethod("dgBrabevexObjs_Select_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
+			});
+			System.Windows.Forms.Form tela = (System.Windows.Forms.Form)aberta;
+			try
+			{
+				tela.Show();
+				List<string> mensagens = Responder(() => ((Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm)Campo(tela, "componBrabevexFrm")).EditHandler(null, null));
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+				Assert.Equal(50m, Convert.ToDecimal(((Brabevex.Client.Component.Atomics.BrabevexField)Campo(tela, "componMetragem")).PKValue));
+				Assert.False(((System.Windows.Forms.Control)Campo(tela, "cpoMetragem")).Enabled);
+			}
+			finally
+			{
+				tela.Dispose();
+				using (BrabevexPersistenceBroker pb = Pb())
+					pb.ExecuteNonQuery("delete from tickets where autoid = @p0; delete from veiculos where autoid = @p1; delete from configuracoescarvao where empresaconfigurada = @p2; delete from empresas where autoid = @p2",
+						ticket, veiculo, empresa);
+			}
+		}
+
 		/// <summary>ActSelecionarTicketsParaEmissao (menu 404): "Concluir" with no ticket marked is refused with its message's text, not "module number".</summary>
 		[Fact]
 		public void ActSelecionarTicketsParaEmissaoRefusesToFinishWithNoTicketMarked()

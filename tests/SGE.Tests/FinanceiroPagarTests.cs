@@ -675,6 +675,44 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>109's "Ver Nota Fiscal Entrada": a document imported from a received invoice opens that invoice (FrmNotaFiscalEntrada).</summary>
+		[Fact]
+		public void VerNotaFiscalEntradaOpensTheInvoiceTheDocumentWasImportedFrom()
+		{
+			int nota = Convert.ToInt32(pb.ExecuteQuery("insert into notasfiscaisentrada (fornecedor, numero, serie, dataemissao, valortotal) select autoid, 7708, '1', '2024-05-02', 50 " +
+				"from credores where codigo = 1090 returning autoid").Rows[0][0]);
+			pb.ExecuteNonQuery("update documentos set nfeorigemid = @p0 where numerodocumento = 'P10-2'", nota);
+			try
+			{
+				ClientThread thread = Logado();
+				thread.Session.CustomValue["EmpresaCorrente"] = "P10";
+				Form frm = AbrirNaBusca(thread, "PelsaZa.SGE.Financeiro.ContasPagar.Fronteira", "FrmDocumento", 2293, "NumeroDocumento=P10-2");
+				try
+				{
+					frm.Show();
+					string numero = null;
+					List<string> mensagens = Responder(() => ((Button)frm.Controls.Find("btnVerNotaFiscalEntrada", true)[0]).PerformClick(), form =>
+					{
+						if (!(form is PelsaZa.SGE.NotasFiscais.Fronteira.FrmNotaFiscalEntrada))
+							return false;
+						numero = form.Controls.Find("cpoNumero", true)[0].Text;
+						form.DialogResult = DialogResult.Cancel;
+						return true;
+					});
+					Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens.ToArray()));
+					Assert.Equal("7708", numero);
+				}
+				finally
+				{
+					frm.Close();
+				}
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("update documentos set nfeorigemid = null where numerodocumento = 'P10-2'; delete from notasfiscaisentrada where autoid = @p0", nota);
+			}
+		}
+
 		/// <summary>
 		/// Menu 2294 (SelDocumento): a document begun by New, with its value typed, undone and closed, leaves the search able to begin
 		/// the next one (the undo took the new row out of the search's set: "Nenhum registro selecionado").

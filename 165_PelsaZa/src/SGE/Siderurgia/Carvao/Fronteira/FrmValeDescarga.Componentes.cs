@@ -57,6 +57,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				componBrabevexFrm.EditObjectPre();
 				componBrabevexFrm.EditObject();
 				componBrabevexFrm.EditObjectPos();
+				TratarMetragemAutomatica();
 			} catch (Exception exception) {
 				if (Thread.Exception.Number == 0)
 					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
