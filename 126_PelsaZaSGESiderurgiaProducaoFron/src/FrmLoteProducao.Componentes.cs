@@ -67,6 +67,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			componMaterialLote.ValidatingHandler = new CancelEventHandler(cpoMaterialLote_Validating);
 			componMaterialLote.GotFocusHandler = new EventHandler(cpoMaterialLote_GotFocus);
 			componMaterialLote.SearchControl = btnMaterialLote;
+			componMaterialLote.SearchHandler = new EventHandler(btnMaterialLote_Click);
 			componMaterialLote.PFControl = lblMaterialLotePF;
 			componMaterialLote.Required = true;
 			componMaterialLote.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,8", "");

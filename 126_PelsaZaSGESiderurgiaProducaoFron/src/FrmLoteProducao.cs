@@ -1656,7 +1656,13 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
         */
         public void btnMaterialLote_Click(object sender, System.EventArgs e)
         {
+            // The default group of a lot's product pins SelMaterial's search to it (SelMaterial
+            // reads GRUPO_MATERIAL_PADRAO when it opens); the flag lives only while it opens.
+            int grupoPadrao = RecuperaGrupoMaterialPadrao();
+            if (grupoPadrao > 0)
+                Thread.CustomValue["GRUPO_MATERIAL_PADRAO"] = grupoPadrao;
             componMaterialLote.Search();
+            Thread.CustomValue.Remove("GRUPO_MATERIAL_PADRAO");
         }
 
         /*

@@ -812,5 +812,71 @@ namespace SGE.Tests
 			}
 			Directory.Delete(pasta, true);
 		}
+
+		/// <summary>FrmTicket (menu 1748) on a ticket found in its search: once Alarmado is checked, the save asks for the alarm's observation.</summary>
+		[Fact]
+		public void FrmTicketAlarmedAsksForTheAlarmsObservation()
+		{
+			string codigo = "A" + Guid.NewGuid().ToString("N").Substring(0, 6);
+			int numero = new Random().Next(100000, 999999999), empresa, veiculo, balanceiro, id;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				empresa = Convert.ToInt32(pb.ExecuteQuery("insert into empresas (codigo) values (@p0) returning autoid", codigo).Rows[0][0]);
+				veiculo = Convert.ToInt32(pb.ExecuteQuery("insert into veiculos (placa) values (@p0) returning autoid", codigo).Rows[0][0]);
+				balanceiro = Convert.ToInt32(pb.ExecuteQuery("insert into responsaveis (codigo, nome) values (@p0, 'Balanceiro') returning autoid", codigo).Rows[0][0]);
+				Ticket t = new Ticket(pb);
+				t.CreateNew();
+				t.Numero = numero;
+				t.Situacao = "B";
+				t.DataEntrada = DateTime.Today;
+				t.HoraEntrada = "08:00";
+				t.PesoBruto = 30000m;
+				t.EmpresaTicket = new Empresa(pb) { AutoId = empresa };
+				t.PlacaVeiculo = new Veiculo(pb) { AutoId = veiculo };
+				t.BalanceiroEntrada = new Responsavel(pb) { AutoId = balanceiro };
+				t.Update(true);
+				id = t.AutoId;
+			}
+			ClientThread thread = Logado();
+			thread.Session.CustomValue["EmpresaCorrente"] = codigo;
+			Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
+			ResponderBusca(() => Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "FrmTicket"), ref aberta, "", 1748, thread), busca =>
+			{
+				Func<string, object> campo = nome => busca.GetType().GetField(nome, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(busca);
+				((System.Windows.Forms.TextBox)campo("cpoNumero")).Text = numero.ToString();
+				((Brabevex.Client.Component.Atomics.BrabevexField)campo("componNumero")).Validate(numero.ToString());
+				Responder(() => ((System.Windows.Forms.Button)campo("btnBrabevexRecover")).PerformClick());
+				System.Windows.Forms.ListView lista = (System.Windows.Forms.ListView)campo("dgBrabevexObjs");
+				if (lista.Items.Count > 0)
+					lista.Items[0].Selected = true;
+				busca.GetType().GetMethod("dgBrabevexObjs_Select_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
+			});
+			System.Windows.Forms.Form tela = (System.Windows.Forms.Form)aberta;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+				try
+				{
+					Assert.NotNull(tela);
+					tela.Show();
+					Responder(() => tela.GetType().GetMethod("btnBrabevexEdit_Click").Invoke(tela, new object[] { null, EventArgs.Empty }));
+					Func<string, System.Windows.Forms.Control> cpo = nome => (System.Windows.Forms.Control)tela.GetType().GetField(nome, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tela);
+					Action<System.Windows.Forms.Control> sair = caixa => typeof(System.Windows.Forms.Control).GetMethod("OnValidating", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+						.Invoke(caixa, new object[] { new System.ComponentModel.CancelEventArgs() });
+					((System.Windows.Forms.CheckBox)cpo("cpoAlarmado")).Checked = true;
+					sair(cpo("cpoAlarmado"));
+					List<string> mensagens = Responder(() => tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty }));
+					Assert.Contains(mensagens, m => m.Contains("Observacao Alarme"));
+					cpo("cpoObservacaoAlarme").Text = "Tara conferida";
+					sair(cpo("cpoObservacaoAlarme"));
+					mensagens = Responder(() => tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty }));
+					Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+					Assert.Equal("True Tara conferida", string.Join(" ", pb.ExecuteQuery("select alarmado, observacaoalarme from tickets where autoid = @p0", id).Rows[0].ItemArray));
+				}
+				finally
+				{
+					tela?.Dispose();
+					pb.ExecuteNonQuery("delete from tickets where autoid = @p0; delete from veiculos where autoid = @p1; delete from responsaveis where autoid = @p2; delete from empresas where autoid = @p3",
+						id, veiculo, balanceiro, empresa);
+				}
+		}
 	}
 }

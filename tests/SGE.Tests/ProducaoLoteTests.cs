@@ -402,6 +402,36 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>A new lot's product button opens SelMaterial pinned (locked) to the default group of a lot's product (internal parameter GrupoMaterialPadraoLote).</summary>
+		[Fact]
+		public void TheLotsProductSearchIsPinnedToTheDefaultMaterialGroup()
+		{
+			int grupo = Id("insert into gruposmateriais (estrutura, descricao) values (@p0, 'T15') returning autoid", "G" + sufixo);
+			pb.ExecuteNonQuery("delete from parametrosinternos where nomeparametro = 'GrupoMaterialPadraoLote'; insert into parametrosinternos (nomeparametro, filtroempresa, valor) values ('GrupoMaterialPadraoLote', 'T15', @p0)",
+				grupo.ToString());
+			ClientThread thread = Logado(empresa);
+			FrmLoteProducao frm = null;
+			string buscaAberta = null;
+			try
+			{
+				frm = Assert.IsType<FrmLoteProducao>(Abrir(thread, "PelsaZa.SGE.Siderurgia.Producao.Fronteira", "FrmLoteProducao", 1166, null));
+				frm.Show();
+				Responder(() => frm.btnBrabevexNew_Click(null, EventArgs.Empty));
+				Responder(() => ((Button)frm.Controls.Find("btnMaterialLote", true)[0]).PerformClick(), DialogResult.OK, delegate(Form busca)
+				{
+					Control cpoGrupo = busca.Controls.Find("cpoGrupo", true)[0];
+					buscaAberta = busca.GetType().Name + " " + cpoGrupo.Text + " " + cpoGrupo.Enabled;
+					busca.GetType().GetMethod("btnBrabevexClose_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
+				});
+				Assert.Equal("SelMaterial " + grupo + " False", buscaAberta);
+			}
+			finally
+			{
+				frm?.Close();
+				pb.ExecuteNonQuery("delete from parametrosinternos where nomeparametro = 'GrupoMaterialPadraoLote'; delete from gruposmateriais where autoid = @p0", grupo);
+			}
+		}
+
 		/// <summary>Runs a screen's server operation through the boundary; its returned value as text.</summary>
 		private string Operacao(string[] frm, string metodo, params object[] nomesValores)
 		{

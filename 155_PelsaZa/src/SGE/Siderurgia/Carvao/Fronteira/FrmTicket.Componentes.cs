@@ -278,6 +278,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 		public void cpoAlarmado_Validating(object sender, CancelEventArgs e)
 		{
 			Validar(e, componAlarmado, cpoAlarmado.Checked);
+			ObrigarObservacaoAlarme();
 		}
 
 		public void cpoAlturaMaisMenos_GotFocus(object sender, EventArgs e)
