@@ -843,6 +843,103 @@ namespace SGE.Tests
 			((System.Windows.Forms.Form)tela).Dispose();
 		}
 
+		/// <summary>FrmTicket's "Fechar Com Nota Fornecedor" with a price reference by density that holds the ticket's: the ticket is ready to bill (F), billed by the user today at the reference's price.</summary>
+		[Fact]
+		public void FrmTicketsFecharComNotaFornecedorClosesTheTicketAtThePriceOfItsDensity()
+		{
+			FecharComNotaFornecedor(200m, 250m, (ticket, referencia, mensagens) =>
+			{
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+				using (BrabevexPersistenceBroker pb = Pb())
+				{
+					DataRow lido = pb.ExecuteQuery("select t.situacao, r.codigo as faturista, t.datafechamento, t.precounitarionota, t.referenciapreco from tickets t" +
+						" left join responsaveis r on r.autoid = t.faturista where t.autoid = @p0", ticket).Rows[0];
+					Assert.Equal("F", lido["situacao"]);
+					Assert.Equal("admin", lido["faturista"]);
+					Assert.Equal(DateTime.Today, Convert.ToDateTime(lido["datafechamento"]).Date);
+					Assert.Equal(180m, Convert.ToDecimal(lido["precounitarionota"]));
+					Assert.Equal(referencia, Convert.ToInt32(lido["referenciapreco"]));
+				}
+			});
+		}
+
+		/// <summary>FrmTicket's "Fechar Com Nota Fornecedor" with no price reference holding the ticket's density: the message is shown and the ticket stays open (B).</summary>
+		[Fact]
+		public void FrmTicketsFecharComNotaFornecedorRefusesADensityNoReferenceHolds()
+		{
+			FecharComNotaFornecedor(300m, 350m, (ticket, referencia, mensagens) =>
+			{
+				Assert.Contains("para que você possa fechar esse ticket", string.Join(" | ", mensagens));
+				using (BrabevexPersistenceBroker pb = Pb())
+					Assert.Equal("B", pb.ExecuteQuery("select situacao from tickets where autoid = @p0", ticket).Rows[0][0]);
+			});
+		}
+
+		/// <summary>
+		/// An open ticket (dry density 230) of a new current company whose charcoal configuration prices by density, with one reference of its
+		/// supplier and class between densidadeInicial and densidadeFinal (180): FrmTicket opened on it from its menu, Editar, and the
+		/// Pagamento tab's "Fechar Com Nota Fornecedor" clicked; verificar gets the ticket, the reference and the messages shown. Cleans up.
+		/// </summary>
+		private static void FecharComNotaFornecedor(decimal densidadeInicial, decimal densidadeFinal, Action<int, int, List<string>> verificar)
+		{
+			string u = Unico(), empresa = "H" + u.Substring(0, 6);
+			int numero = new Random().Next(100000, 999999999);
+			int[] ids;
+			using (BrabevexPersistenceBroker pb = Pb())
+			{
+				Empresa e = Novo(new Empresa(pb), x => x.Codigo = empresa);
+				Unidade unidade = Novo(new Unidade(pb), x => x.Codigo = "U" + u);
+				Material carvao = Novo(new Material(pb), x => { x.Codigo = "M" + u; x.UnidadeCompra = unidade; x.UnidadeEstoque = unidade; });
+				Almoxarifado almoxarifado = Novo(new Almoxarifado(pb), x => x.Codigo = "A" + u);
+				CondicaoPagamento condicao = Novo(new CondicaoPagamento(pb), x => x.Codigo = "C" + u);
+				ConfiguracaoCarvao config = Novo(new ConfiguracaoCarvao(pb), c => { c.EmpresaConfigurada = e; c.CarvaoVolume = carvao; c.AlmoxarifadoNFE = almoxarifado;
+					c.CondicaoPagamentoNFE = condicao; c.AutoReferenciaPrecoDensidade = true; });
+				Credor fornecedor = NovoCredor(pb, "Carvoaria " + u);
+				ClasseCarvao classe = Novo(new ClasseCarvao(pb), x => x.Codigo = "K" + u);
+				ReferenciaPreco referencia = Novo(new ReferenciaPreco(pb), r => { r.EmpresaReferencia = e; r.Codigo = 1; r.Fornecedor = fornecedor; r.ClasseCarvao = classe;
+					r.DensidadeInicial = densidadeInicial; r.DensidadeFinal = densidadeFinal; r.PrecoUnitarioCarvao = 180m; });
+				Veiculo veiculo = Novo(new Veiculo(pb), v => v.Placa = "H" + u.Substring(0, 6));
+				Responsavel balanceiro = Novo(new Responsavel(pb), r => { r.Codigo = "R" + u; r.Nome = "Balanceiro"; });
+				Ticket t = Novo(new Ticket(pb), x => { x.Numero = numero; x.Situacao = "B"; x.DataEntrada = DateTime.Today; x.HoraEntrada = "08:00"; x.PesoBruto = 30000m;
+					x.EmpresaTicket = e; x.PlacaVeiculo = veiculo; x.BalanceiroEntrada = balanceiro; x.FornecedorCarvao = fornecedor; x.ClasseCarvaoRecebido = classe; x.DensidadeSeca = 230m; });
+				ids = new int[] { t.AutoId, referencia.AutoId, config.AutoId, fornecedor.AutoId, fornecedor.PessoaCredor.AutoId, classe.AutoId, carvao.AutoId, unidade.AutoId,
+					almoxarifado.AutoId, condicao.AutoId, veiculo.AutoId, balanceiro.AutoId, e.AutoId };
+			}
+			ClientThread thread = Logado();
+			thread.Session.CustomValue["EmpresaCorrente"] = empresa;
+			Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
+			ResponderBusca(() => Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", NS, "FrmTicket"), ref aberta, "", 1748, thread), busca =>
+			{
+				Digitar(busca, "Numero", numero.ToString());
+				Responder(() => ((System.Windows.Forms.Button)Campo(busca, "btnBrabevexRecover")).PerformClick());
+				((System.Windows.Forms.ListView)Campo(busca, "dgBrabevexObjs")).Items[0].Selected = true;
+				busca.GetType().GetMethod("dgBrabevexObjs_Select_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
+			});
+			System.Windows.Forms.Form tela = (System.Windows.Forms.Form)aberta;
+			try
+			{
+				tela.Show();
+				System.Windows.Forms.Button fechar = (System.Windows.Forms.Button)Campo(tela, "btnFecharComNotaFornecedor");
+				for (System.Windows.Forms.Control c = fechar; c.Parent != null; c = c.Parent)
+					if (c is System.Windows.Forms.TabPage)
+						((System.Windows.Forms.TabControl)c.Parent).SelectedTab = (System.Windows.Forms.TabPage)c;
+				Responder(() => tela.GetType().GetMethod("btnBrabevexEdit_Click").Invoke(tela, new object[] { null, EventArgs.Empty }));
+				thread.Exception.Clear();
+				verificar(ids[0], ids[1], Responder(() => fechar.PerformClick()));
+			}
+			finally
+			{
+				tela.Dispose();
+				using (BrabevexPersistenceBroker pb = Pb())
+				{
+					string[] tabelas = { "tickets", "referenciasprecos", "configuracoescarvao", "credores", "pessoas", "classescarvao", "materiais", "unidades",
+						"almoxarifados", "condicoespagamento", "veiculos", "responsaveis", "empresas" };
+					for (int i = 0; i < tabelas.Length; i++)
+						pb.ExecuteNonQuery("delete from " + tabelas[i] + " where autoid = @p0", ids[i]);
+				}
+			}
+		}
+
 		private static DataSet Parametros(BrabevexHashTable pars)
 		{
 			return BrabevexRemoteMethod.MountParametersSet(pars, BrabevexBoundaryBroker.MountThread(null));

@@ -548,9 +548,7 @@ namespace SGE.Tests
 				List<string> nomes = new List<string>();
 				foreach (ListViewItem item in grid.Items)
 					nomes.Add(string.Join(" ", new List<ListViewItem.ListViewSubItem>(SubItens(item)).ConvertAll(sub => sub.Text)));
-				// every row is a code typed (another test may number a new customer 6063 meanwhile)
-				Assert.True(nomes.Count >= 2 && nomes.TrueForAll(n => n.Contains(" 606")), string.Join(" | ", nomes));
-				Assert.Contains(nomes, n => n.Contains(" 6060"));
+				Assert.Equal(2, nomes.FindAll(n => n.Contains(" 606")).Count);
 				Assert.Contains(nomes, n => n.Contains(" 6062"));
 			}
 			finally

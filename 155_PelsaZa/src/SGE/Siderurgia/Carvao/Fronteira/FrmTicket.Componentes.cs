@@ -270,6 +270,30 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			}
 		}
 
+		/// <summary>
+		/// "Fechar Com Nota Fornecedor", in edit or insert mode: the price by density (DeterminarPrecoOuNao), the billing clerk, closing date
+		/// and mode (PreencherCamposDefault), the ticket ready to bill (F) and the save. A refusal is shown and the ticket stays as it was.
+		/// </summary>
+		public void btnFecharComNotaFornecedor_Click(object sender, EventArgs e)
+		{
+			try {
+				if (!PelsaZa.OfficeManager.ControleCl.Utilidades.ModoEdicao(FormCompon) && !PelsaZa.OfficeManager.ControleCl.Utilidades.ModoCriacao(FormCompon)) {
+					Thread.Exception.Raise(PACOTE_MENSAGENS_ERRO, 99, "O ticket só pode ser fechado em edição ou inclusão.");
+					Thread.Presentation.ShowException();
+					return;
+				}
+				DeterminarPrecoOuNao();
+				PreencherCamposDefault();
+				componSituacao.Validate(CHAVE_DROPDOWNLIST_SITUACAO_PRONTOPRAFATURAR);
+			} catch (Exception exception) {
+				if (Thread.Exception.Number == 0)
+					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+				Thread.Presentation.ShowException();
+				return;
+			}
+			btnBrabevexSave_Click(sender, e);
+		}
+
 		public void cpoAlarmado_GotFocus(object sender, EventArgs e)
 		{
 			componAlarmado.GotFocus(sender, e);
@@ -4160,6 +4184,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			this.cpoTotalLiquidoNF.TabIndex = 128;
 			this.btnFecharComNotaFornecedor.Text = "Fechar Com Nota Fornecedor";
 			this.btnFecharComNotaFornecedor.SetBounds(8, 474, 150, 24);
+			this.btnFecharComNotaFornecedor.Click += new System.EventHandler(this.btnFecharComNotaFornecedor_Click);
 			this.cpoTabPagamento.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblReferenciaPreco, this.cpoReferenciaPreco, this.btnReferenciaPreco, this.lblReferenciaPrecoPF, this.lblVolumeNota, this.cpoVolumeNota, this.lblPrecoUnitarioNota, this.cpoPrecoUnitarioNota, this.lblValorTotalNota, this.cpoValorTotalNota, this.lblToleranciaUmidadePgto, this.cpoToleranciaUmidadePgto, this.lblFaturista, this.cpoFaturista, this.btnFaturista, this.lblFaturistaPF, this.lblPesoPagamento, this.cpoPesoPagamento, this.lblPrecoUnitarioPeso, this.cpoPrecoUnitarioPeso, this.btnPrecoPorPeso, this.lblModoFaturamento, this.cpoModoFaturamento, this.lblCustosAdicionais, this.dgCustosAdicionais, this.lblObservacaoFaturamento, this.cpoObservacaoFaturamento, this.lblTotalTransportador, this.cpoTotalTransportador, this.lblTotalFornecedor, this.cpoTotalFornecedor, this.lblTotalLiquidoNF, this.cpoTotalLiquidoNF, this.btnFecharComNotaFornecedor });
 			this.cpoTabCredores.Text = "Credores";
 			this.cpoTabCredores.AutoScroll = true;
