@@ -878,5 +878,81 @@ namespace SGE.Tests
 						id, veiculo, balanceiro, empresa);
 				}
 		}
+
+		/// <summary>FrmTicket (menu 1748) in edit mode: "Importar NFe" opens the file dialog, and the NF-e XML chosen fills the supplier invoice's fields.</summary>
+		[Fact]
+		public void FrmTicketImportarNFeFillsTheSupplierInvoiceFromTheXmlChosen()
+		{
+			string codigo = "N" + Guid.NewGuid().ToString("N").Substring(0, 6), chave = "31261212345678000190550030000005871000005870";
+			string arquivo = Path.Combine(Path.GetTempPath(), codigo + ".xml");
+			File.WriteAllText(arquivo, "<nfeProc xmlns=\"http://www.portalfiscal.inf.br/nfe\"><NFe><infNFe Id=\"NFe" + chave + "\"><ide><serie>3</serie><nNF>587</nNF><dhEmi>"
+				+ DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd") + "T08:00:00-03:00</dhEmi></ide><det nItem=\"1\"><prod><qCom>45.5</qCom><vUnCom>120.00</vUnCom></prod></det>"
+				+ "<total><ICMSTot><vBC>5460.00</vBC><vICMS>655.20</vICMS><vNF>5460.00</vNF></ICMSTot></total></infNFe></NFe></nfeProc>");
+			int numero = new Random().Next(100000, 999999999), empresa, veiculo, id;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				empresa = Convert.ToInt32(pb.ExecuteQuery("insert into empresas (codigo) values (@p0) returning autoid", codigo).Rows[0][0]);
+				veiculo = Convert.ToInt32(pb.ExecuteQuery("insert into veiculos (placa) values (@p0) returning autoid", codigo).Rows[0][0]);
+				Ticket t = new Ticket(pb);
+				t.CreateNew();
+				t.Numero = numero;
+				t.Situacao = "B";
+				t.DataEntrada = DateTime.Today;
+				t.HoraEntrada = "08:00";
+				t.EmpresaTicket = new Empresa(pb) { AutoId = empresa };
+				t.PlacaVeiculo = new Veiculo(pb) { AutoId = veiculo };
+				t.Update(true);
+				id = t.AutoId;
+			}
+			ClientThread thread = Logado();
+			thread.Session.CustomValue["EmpresaCorrente"] = codigo;
+			Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
+			ResponderBusca(() => Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "FrmTicket"), ref aberta, "", 1748, thread), busca =>
+			{
+				Func<string, object> campo = nome => busca.GetType().GetField(nome, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(busca);
+				((System.Windows.Forms.TextBox)campo("cpoNumero")).Text = numero.ToString();
+				((Brabevex.Client.Component.Atomics.BrabevexField)campo("componNumero")).Validate(numero.ToString());
+				Responder(() => ((System.Windows.Forms.Button)campo("btnBrabevexRecover")).PerformClick());
+				System.Windows.Forms.ListView lista = (System.Windows.Forms.ListView)campo("dgBrabevexObjs");
+				if (lista.Items.Count > 0)
+					lista.Items[0].Selected = true;
+				busca.GetType().GetMethod("dgBrabevexObjs_Select_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
+			});
+			System.Windows.Forms.Form tela = (System.Windows.Forms.Form)aberta;
+			try
+			{
+				Assert.NotNull(tela);
+				tela.Show();
+				Responder(() => tela.GetType().GetMethod("btnBrabevexEdit_Click").Invoke(tela, new object[] { null, EventArgs.Empty }));
+				Func<string, System.Windows.Forms.Control> cpo = nome => (System.Windows.Forms.Control)tela.GetType().GetField(nome, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tela);
+				((System.Windows.Forms.TabControl)cpo("cpoTabs")).SelectedTab = (System.Windows.Forms.TabPage)cpo("cpoTabNotasFiscais");
+				bool escolhido = false;
+				// Mono's file dialog: its file-name box is the editable ComboBox, its Open button confirms; the folder is opened first, as a user
+				// does (a full path typed while the dialog shows a folder not on disk, as its saved last folder may be, hangs it).
+				List<string> mensagens = Responder(() => ((System.Windows.Forms.Button)cpo("btnImportarNFe")).PerformClick(), dialogo =>
+				{
+					System.Windows.Forms.ComboBox nome = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<System.Windows.Forms.ComboBox>(dialogo.Controls),
+						c => c.GetType() == typeof(System.Windows.Forms.ComboBox) && c.DropDownStyle != System.Windows.Forms.ComboBoxStyle.DropDownList);
+					System.Windows.Forms.Button abrir = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<System.Windows.Forms.Button>(dialogo.Controls), b => b.Text == "Open" || b.Text == "Abrir");
+					if (nome == null || abrir == null)
+						return false;
+					foreach (string digitado in new[] { Path.GetDirectoryName(arquivo), Path.GetFileName(arquivo) })
+					{
+						nome.Text = digitado;
+						abrir.PerformClick();
+					}
+					return escolhido = true;
+				});
+				Assert.True(escolhido && mensagens.Count == 0, string.Join(" | ", mensagens));
+				Assert.Equal("587 3 " + chave, cpo("cpoNFFNumero").Text + " " + cpo("cpoNFFSerie").Text + " " + cpo("cpoNFFChaveAcessoNFe").Text);
+			}
+			finally
+			{
+				tela?.Dispose();
+				File.Delete(arquivo);
+				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+					pb.ExecuteNonQuery("delete from tickets where autoid = @p0; delete from veiculos where autoid = @p1; delete from empresas where autoid = @p2", id, veiculo, empresa);
+			}
+		}
 	}
 }

@@ -421,26 +421,13 @@ namespace SGE.Tests
 				Novo(new ComposicaoCustoCarvao(pb), c => { c.TicketCusto = t; c.Valor = 50m; c.Incidencia = "A"; c.PagarDescontar = "P"; c.CredorPagamento = "F"; });
 				ticket = t.AutoId;
 			}
-			Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
 			ClientThread thread = Logado();
-			List<string> mensagens = ResponderBusca(() => Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", NS, "FrmTicket"), ref aberta, "", 1748, thread), busca =>
-			{
-				Digitar(busca, "Numero", numero.ToString());
-				Responder(() => ((System.Windows.Forms.Button)Campo(busca, "btnBrabevexRecover")).PerformClick());
-				((System.Windows.Forms.ListView)Campo(busca, "dgBrabevexObjs")).Items[0].Selected = true;
-				busca.GetType().GetMethod("dgBrabevexObjs_Select_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
-			});
-			System.Windows.Forms.Form tela = (System.Windows.Forms.Form)aberta;
+			List<string> mensagens = new List<string>();
+			System.Windows.Forms.Form tela = AbrirTicket(thread, numero, mensagens);
 			try
 			{
 				System.Windows.Forms.ListView custos = (System.Windows.Forms.ListView)Campo(tela, "dgCustosAdicionais");
-				mensagens.AddRange(Responder(() =>
-				{
-					tela.Show();
-					for (System.Windows.Forms.Control c = custos; c.Parent != null; c = c.Parent)
-						if (c is System.Windows.Forms.TabPage)
-							((System.Windows.Forms.TabControl)c.Parent).SelectedTab = (System.Windows.Forms.TabPage)c;
-				}));
+				mensagens.AddRange(Responder(() => MostrarNaAba(tela, custos)));
 				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
 				string linha = RegistroTeste.Textos(custos);
 				foreach (string legenda in new string[] { "Valor absoluto", "Pagar", "Fornecedor" })
@@ -470,23 +457,12 @@ namespace SGE.Tests
 					x.EmpresaTicket = empresa; x.PlacaVeiculo = veiculo; x.BalanceiroEntrada = balanceiro; });
 				custo = Novo(new ComposicaoCustoCarvao(pb), c => { c.TicketCusto = t; c.Quantidade = 1m; c.Valor = 50m; c.Total = 50m; }).AutoId;
 			}
-			Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
 			ClientThread thread = Logado();
-			ResponderBusca(() => Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", NS, "FrmTicket"), ref aberta, "", 1748, thread), busca =>
-			{
-				Digitar(busca, "Numero", numero.ToString());
-				Responder(() => ((System.Windows.Forms.Button)Campo(busca, "btnBrabevexRecover")).PerformClick());
-				((System.Windows.Forms.ListView)Campo(busca, "dgBrabevexObjs")).Items[0].Selected = true;
-				busca.GetType().GetMethod("dgBrabevexObjs_Select_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
-			});
-			System.Windows.Forms.Form tela = (System.Windows.Forms.Form)aberta;
+			System.Windows.Forms.Form tela = AbrirTicket(thread, numero, null);
 			try
 			{
-				tela.Show();
 				System.Windows.Forms.ListView custos = (System.Windows.Forms.ListView)Campo(tela, "dgCustosAdicionais");
-				for (System.Windows.Forms.Control c = custos; c.Parent != null; c = c.Parent)
-					if (c is System.Windows.Forms.TabPage)
-						((System.Windows.Forms.TabControl)c.Parent).SelectedTab = (System.Windows.Forms.TabPage)c;
+				MostrarNaAba(tela, custos);
 				Responder(() => tela.GetType().GetMethod("btnBrabevexEdit_Click").Invoke(tela, new object[] { null, EventArgs.Empty }));
 				custos.Items[0].Selected = true;
 				Responder(() => ((System.Windows.Forms.Button)tela.Controls.Find("btnDeleteCustosFaturamento", true)[0]).PerformClick());
@@ -907,22 +883,11 @@ namespace SGE.Tests
 			}
 			ClientThread thread = Logado();
 			thread.Session.CustomValue["EmpresaCorrente"] = empresa;
-			Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
-			ResponderBusca(() => Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", NS, "FrmTicket"), ref aberta, "", 1748, thread), busca =>
-			{
-				Digitar(busca, "Numero", numero.ToString());
-				Responder(() => ((System.Windows.Forms.Button)Campo(busca, "btnBrabevexRecover")).PerformClick());
-				((System.Windows.Forms.ListView)Campo(busca, "dgBrabevexObjs")).Items[0].Selected = true;
-				busca.GetType().GetMethod("dgBrabevexObjs_Select_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
-			});
-			System.Windows.Forms.Form tela = (System.Windows.Forms.Form)aberta;
+			System.Windows.Forms.Form tela = AbrirTicket(thread, numero, null);
 			try
 			{
-				tela.Show();
 				System.Windows.Forms.Button fechar = (System.Windows.Forms.Button)Campo(tela, "btnFecharComNotaFornecedor");
-				for (System.Windows.Forms.Control c = fechar; c.Parent != null; c = c.Parent)
-					if (c is System.Windows.Forms.TabPage)
-						((System.Windows.Forms.TabControl)c.Parent).SelectedTab = (System.Windows.Forms.TabPage)c;
+				MostrarNaAba(tela, fechar);
 				Responder(() => tela.GetType().GetMethod("btnBrabevexEdit_Click").Invoke(tela, new object[] { null, EventArgs.Empty }));
 				thread.Exception.Clear();
 				verificar(ids[0], ids[1], Responder(() => fechar.PerformClick()));
@@ -949,6 +914,31 @@ namespace SGE.Tests
 		{
 			Assert.True(Erro(ret) == null, Erro(ret));
 			return ret.Tables["BrabevexPar"].Rows[0]["RetValue"];
+		}
+
+		/// <summary>FrmTicket opened from its menu (1748) through its search on the ticket of that number (the search's messages added to mensagens).</summary>
+		private static System.Windows.Forms.Form AbrirTicket(ClientThread thread, int numero, List<string> mensagens)
+		{
+			Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
+			List<string> busca = ResponderBusca(() => Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", NS, "FrmTicket"), ref aberta, "", 1748, thread), tela =>
+			{
+				Digitar(tela, "Numero", numero.ToString());
+				Responder(() => ((System.Windows.Forms.Button)Campo(tela, "btnBrabevexRecover")).PerformClick());
+				((System.Windows.Forms.ListView)Campo(tela, "dgBrabevexObjs")).Items[0].Selected = true;
+				tela.GetType().GetMethod("dgBrabevexObjs_Select_Click").Invoke(tela, new object[] { null, EventArgs.Empty });
+			});
+			if (mensagens != null)
+				mensagens.AddRange(busca);
+			return (System.Windows.Forms.Form)aberta;
+		}
+
+		/// <summary>Shows the screen on the tab that holds the control.</summary>
+		private static void MostrarNaAba(System.Windows.Forms.Form tela, System.Windows.Forms.Control controle)
+		{
+			tela.Show();
+			for (System.Windows.Forms.Control c = controle; c.Parent != null; c = c.Parent)
+				if (c is System.Windows.Forms.TabPage)
+					((System.Windows.Forms.TabControl)c.Parent).SelectedTab = (System.Windows.Forms.TabPage)c;
 		}
 
 		private static object Campo(object tela, string nome)

@@ -294,6 +294,37 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			btnBrabevexSave_Click(sender, e);
 		}
 
+		/// <summary>"Importar NFe" / "Importar NFe 2", as FrmTicketAntecipacao's: the NF-e XML chosen fills the NFF / NFF2 fields.</summary>
+		public void btnImportarNFe_Click(object sender, EventArgs e)
+		{
+			ImportarNFe(false);
+		}
+		public void btnImportarNFe2_Click(object sender, EventArgs e)
+		{
+			ImportarNFe(true);
+		}
+		private void ImportarNFe(bool segunda)
+		{
+			Thread.Exception.Clear();
+			try {
+				ImportarNFeFornecedor(segunda);
+			} catch (Exception exception) {
+				Thread.Exception.WasShowed = false;
+				if (Thread.Exception.Number == 0)
+					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, null, null, null);
+				Thread.Presentation.ShowException();
+			}
+		}
+		/// <summary>Cancelling the dialog leaves the ticket untouched.</summary>
+		private void ImportarNFeFornecedor(bool segunda)
+		{
+			OpenFileDialog dlgArquivo = new OpenFileDialog();
+			dlgArquivo.Filter = "XML|*.xml";
+			dlgArquivo.Multiselect = false;
+			if (dlgArquivo.ShowDialog(this) == DialogResult.OK)
+				ctrlTicket.ImportarNFeFornecedor(dlgArquivo.FileName, segunda);
+		}
+
 		public void cpoAlarmado_GotFocus(object sender, EventArgs e)
 		{
 			componAlarmado.GotFocus(sender, e);
@@ -3904,6 +3935,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			this.cpoGrupoNotaFiscalFornecedor.Text = "Grupo Nota Fiscal Fornecedor";
 			this.btnImportarNFe.Text = "Importar NFe";
 			this.btnImportarNFe.SetBounds(8, 20, 150, 24);
+			this.btnImportarNFe.Click += new System.EventHandler(this.btnImportarNFe_Click);
 			this.lblNFFNumero.Text = "NFFNumero";
 			this.lblNFFNumero.SetBounds(8, 47, 121, 18);
 			this.cpoNFFNumero.SetBounds(129, 44, 243, 20);
@@ -3973,6 +4005,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			this.cpoGrupoNotaFiscalFornecedor2.Text = "Grupo Nota Fiscal Fornecedor 2";
 			this.btnImportarNFe2.Text = "Importar NFe 2";
 			this.btnImportarNFe2.SetBounds(8, 20, 150, 24);
+			this.btnImportarNFe2.Click += new System.EventHandler(this.btnImportarNFe2_Click);
 			this.lblNFF2Numero.Text = "NFF2Numero";
 			this.lblNFF2Numero.SetBounds(8, 47, 121, 18);
 			this.cpoNFF2Numero.SetBounds(129, 44, 243, 20);
