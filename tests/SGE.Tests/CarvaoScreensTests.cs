@@ -597,17 +597,7 @@ namespace SGE.Tests
 			{
 				tela.Show();
 				Responder(delegate { tela.GetType().GetMethod("btnBrabevexNew_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); });
-				List<string> mensagens = ResponderBusca(() => ((System.Windows.Forms.Button)tela.Controls.Find("btnTicketAlterado", true)[0]).PerformClick(), busca =>
-				{
-					Func<string, object> campo = nome => busca.GetType().GetField(nome, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(busca);
-					((System.Windows.Forms.TextBox)campo("cpoNumero")).Text = numero.ToString();
-					((Brabevex.Client.Component.Atomics.BrabevexField)campo("componNumero")).Validate(numero.ToString());
-					Responder(() => ((System.Windows.Forms.Button)campo("btnBrabevexRecover")).PerformClick());
-					System.Windows.Forms.ListView lista = (System.Windows.Forms.ListView)campo("dgBrabevexObjs");
-					if (lista.Items.Count > 0)
-						lista.Items[0].Selected = true;
-					busca.GetType().GetMethod("dgBrabevexObjs_Select_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
-				});
+				List<string> mensagens = ResponderBusca(() => ((System.Windows.Forms.Button)tela.Controls.Find("btnTicketAlterado", true)[0]).PerformClick(), busca => EscolherTicket(busca, numero));
 				Assert.Empty(mensagens);
 				Assert.Equal(numero.ToString(), tela.Controls.Find("cpoTicketAlterado", true)[0].Text);
 			}
@@ -840,17 +830,7 @@ namespace SGE.Tests
 			ClientThread thread = Logado();
 			thread.Session.CustomValue["EmpresaCorrente"] = codigo;
 			Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
-			ResponderBusca(() => Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "FrmTicket"), ref aberta, "", 1748, thread), busca =>
-			{
-				Func<string, object> campo = nome => busca.GetType().GetField(nome, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(busca);
-				((System.Windows.Forms.TextBox)campo("cpoNumero")).Text = numero.ToString();
-				((Brabevex.Client.Component.Atomics.BrabevexField)campo("componNumero")).Validate(numero.ToString());
-				Responder(() => ((System.Windows.Forms.Button)campo("btnBrabevexRecover")).PerformClick());
-				System.Windows.Forms.ListView lista = (System.Windows.Forms.ListView)campo("dgBrabevexObjs");
-				if (lista.Items.Count > 0)
-					lista.Items[0].Selected = true;
-				busca.GetType().GetMethod("dgBrabevexObjs_Select_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
-			});
+			ResponderBusca(() => Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "FrmTicket"), ref aberta, "", 1748, thread), busca => EscolherTicket(busca, numero));
 			System.Windows.Forms.Form tela = (System.Windows.Forms.Form)aberta;
 			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
 				try
@@ -907,17 +887,7 @@ namespace SGE.Tests
 			ClientThread thread = Logado();
 			thread.Session.CustomValue["EmpresaCorrente"] = codigo;
 			Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
-			ResponderBusca(() => Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "FrmTicket"), ref aberta, "", 1748, thread), busca =>
-			{
-				Func<string, object> campo = nome => busca.GetType().GetField(nome, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(busca);
-				((System.Windows.Forms.TextBox)campo("cpoNumero")).Text = numero.ToString();
-				((Brabevex.Client.Component.Atomics.BrabevexField)campo("componNumero")).Validate(numero.ToString());
-				Responder(() => ((System.Windows.Forms.Button)campo("btnBrabevexRecover")).PerformClick());
-				System.Windows.Forms.ListView lista = (System.Windows.Forms.ListView)campo("dgBrabevexObjs");
-				if (lista.Items.Count > 0)
-					lista.Items[0].Selected = true;
-				busca.GetType().GetMethod("dgBrabevexObjs_Select_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
-			});
+			ResponderBusca(() => Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "FrmTicket"), ref aberta, "", 1748, thread), busca => EscolherTicket(busca, numero));
 			System.Windows.Forms.Form tela = (System.Windows.Forms.Form)aberta;
 			try
 			{
@@ -953,6 +923,19 @@ namespace SGE.Tests
 				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
 					pb.ExecuteNonQuery("delete from tickets where autoid = @p0; delete from veiculos where autoid = @p1; delete from empresas where autoid = @p2", id, veiculo, empresa);
 			}
+		}
+
+		/// <summary>In SelTicket: the ticket of that number typed, Pesquisar, and its row chosen.</summary>
+		private static void EscolherTicket(object busca, int numero)
+		{
+			Func<string, object> campo = nome => busca.GetType().GetField(nome, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(busca);
+			((System.Windows.Forms.TextBox)campo("cpoNumero")).Text = numero.ToString();
+			((Brabevex.Client.Component.Atomics.BrabevexField)campo("componNumero")).Validate(numero.ToString());
+			Responder(() => ((System.Windows.Forms.Button)campo("btnBrabevexRecover")).PerformClick());
+			System.Windows.Forms.ListView lista = (System.Windows.Forms.ListView)campo("dgBrabevexObjs");
+			if (lista.Items.Count > 0)
+				lista.Items[0].Selected = true;
+			busca.GetType().GetMethod("dgBrabevexObjs_Select_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
 		}
 	}
 }
