@@ -171,7 +171,8 @@ namespace SGE.Tests
 				if (pb.ExecuteQuery("select 1 from empresas where codigo is not null").Rows.Count == 0)
 					pb.ExecuteNonQuery("insert into empresas (codigo) values ('T1')");
 				int empresa = Convert.ToInt32(pb.ExecuteQuery("select autoid from empresas where codigo is not null order by autoid limit 1").Rows[0][0]);
-				if (pb.ExecuteQuery("select 1 from configuracoesnotasfiscais where empresaconfiguracao = @p0", empresa).Rows.Count > 0)
+				// a configuration left by another test may name the tabs shown (ConfigurarAbas): the screen is tested with all of them
+				if (pb.ExecuteNonQuery("update configuracoesnotasfiscais set configuracaoabasnfs = null where empresaconfiguracao = @p0", empresa) > 0)
 					return 0;
 				return Convert.ToInt32(pb.ExecuteQuery("insert into configuracoesnotasfiscais (empresaconfiguracao) values (@p0) returning autoid", empresa).Rows[0][0]);
 			}

@@ -126,7 +126,7 @@ namespace SGE.Tests
 				" where e.codigo is not null order by e.autoid limit 1").Rows[0];
 			int empresa = Convert.ToInt32(corrente[0]);
 			if (pb.ExecuteQuery("select 1 from pessoas p join enderecos e on e.autoid = p.enderecopessoa join estados s on s.autoid = e.estadoendereco" +
-				" join paises c on c.autoid = e.paisendereco where p.autoid = @p0", corrente[1] == DBNull.Value ? 0 : corrente[1]).Rows.Count == 0)
+				" join paises c on c.autoid = e.paisendereco where p.autoid = @p0 and c.codigo = '1058' and s.sigla = 'MG'", corrente[1] == DBNull.Value ? 0 : corrente[1]).Rows.Count == 0)
 			{
 				pb.ExecuteNonQuery("update empresas set pessoa = @p0 where autoid = @p1", Pessoa("Empresa"), empresa);
 				limpeza.Add("update empresas set pessoa = " + (corrente[1] == DBNull.Value ? "null" : corrente[1].ToString()) + " where autoid = " + empresa);
