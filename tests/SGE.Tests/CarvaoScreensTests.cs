@@ -829,9 +829,7 @@ namespace SGE.Tests
 			}
 			ClientThread thread = Logado();
 			thread.Session.CustomValue["EmpresaCorrente"] = codigo;
-			Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
-			ResponderBusca(() => Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "FrmTicket"), ref aberta, "", 1748, thread), busca => EscolherTicket(busca, numero));
-			System.Windows.Forms.Form tela = (System.Windows.Forms.Form)aberta;
+			System.Windows.Forms.Form tela = CarvaoTicketTests.AbrirNoTicket(thread, "FrmTicket", 1748, numero);
 			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
 				try
 				{
@@ -886,9 +884,7 @@ namespace SGE.Tests
 			}
 			ClientThread thread = Logado();
 			thread.Session.CustomValue["EmpresaCorrente"] = codigo;
-			Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
-			ResponderBusca(() => Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "FrmTicket"), ref aberta, "", 1748, thread), busca => EscolherTicket(busca, numero));
-			System.Windows.Forms.Form tela = (System.Windows.Forms.Form)aberta;
+			System.Windows.Forms.Form tela = CarvaoTicketTests.AbrirNoTicket(thread, "FrmTicket", 1748, numero);
 			try
 			{
 				Assert.NotNull(tela);

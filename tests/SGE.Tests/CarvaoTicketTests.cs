@@ -423,7 +423,7 @@ namespace SGE.Tests
 			}
 			ClientThread thread = Logado();
 			List<string> mensagens = new List<string>();
-			System.Windows.Forms.Form tela = AbrirTicket(thread, numero, mensagens);
+			System.Windows.Forms.Form tela = AbrirNoTicket(thread, "FrmTicket", 1748, numero, mensagens);
 			try
 			{
 				System.Windows.Forms.ListView custos = (System.Windows.Forms.ListView)Campo(tela, "dgCustosAdicionais");
@@ -458,7 +458,7 @@ namespace SGE.Tests
 				custo = Novo(new ComposicaoCustoCarvao(pb), c => { c.TicketCusto = t; c.Quantidade = 1m; c.Valor = 50m; c.Total = 50m; }).AutoId;
 			}
 			ClientThread thread = Logado();
-			System.Windows.Forms.Form tela = AbrirTicket(thread, numero, null);
+			System.Windows.Forms.Form tela = AbrirNoTicket(thread, "FrmTicket", 1748, numero);
 			try
 			{
 				System.Windows.Forms.ListView custos = (System.Windows.Forms.ListView)Campo(tela, "dgCustosAdicionais");
@@ -783,15 +783,7 @@ namespace SGE.Tests
 			}
 			ClientThread thread = Logado();
 			thread.Session.CustomValue["EmpresaCorrente"] = codigo;
-			Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
-			ResponderBusca(() => Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", NS, "FrmValeDescarga"), ref aberta, "", 437, thread), busca =>
-			{
-				Digitar(busca, "Numero", numero.ToString());
-				Responder(() => ((System.Windows.Forms.Button)Campo(busca, "btnBrabevexRecover")).PerformClick());
-				((System.Windows.Forms.ListView)Campo(busca, "dgBrabevexObjs")).Items[0].Selected = true;
-				busca.GetType().GetMethod("dgBrabevexObjs_Select_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
-			});
-			System.Windows.Forms.Form tela = (System.Windows.Forms.Form)aberta;
+			System.Windows.Forms.Form tela = AbrirNoTicket(thread, "FrmValeDescarga", 437, numero);
 			try
 			{
 				tela.Show();
@@ -883,7 +875,7 @@ namespace SGE.Tests
 			}
 			ClientThread thread = Logado();
 			thread.Session.CustomValue["EmpresaCorrente"] = empresa;
-			System.Windows.Forms.Form tela = AbrirTicket(thread, numero, null);
+			System.Windows.Forms.Form tela = AbrirNoTicket(thread, "FrmTicket", 1748, numero);
 			try
 			{
 				System.Windows.Forms.Button fechar = (System.Windows.Forms.Button)Campo(tela, "btnFecharComNotaFornecedor");
@@ -916,11 +908,12 @@ namespace SGE.Tests
 			return ret.Tables["BrabevexPar"].Rows[0]["RetValue"];
 		}
 
-		/// <summary>FrmTicket opened from its menu (1748) through its search on the ticket of that number (the search's messages added to mensagens).</summary>
-		private static System.Windows.Forms.Form AbrirTicket(ClientThread thread, int numero, List<string> mensagens)
+		/// <summary>The charcoal screen (FrmTicket, menu 1748; FrmValeDescarga, 437...) opened from its menu through its search on the ticket of that
+		/// number (the search's messages added to mensagens).</summary>
+		internal static System.Windows.Forms.Form AbrirNoTicket(ClientThread thread, string classe, int menu, int numero, List<string> mensagens = null)
 		{
 			Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
-			List<string> busca = ResponderBusca(() => Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", NS, "FrmTicket"), ref aberta, "", 1748, thread), tela =>
+			List<string> busca = ResponderBusca(() => Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", NS, classe), ref aberta, "", menu, thread), tela =>
 			{
 				Digitar(tela, "Numero", numero.ToString());
 				Responder(() => ((System.Windows.Forms.Button)Campo(tela, "btnBrabevexRecover")).PerformClick());
