@@ -3,7 +3,8 @@ using PelsaZa.SGE.NotasFiscais.ControleSv.NFe;
 
 namespace PelsaZa.SGE.NotasFiscais.ControleSv
 {
-	/// <summary>The item controller as the data source of the NF-e layouts (part 171).</summary>
+	/// <summary>The item controller as the data source of the NF-e layouts (part 171). The ICMS, PIS and COFINS rates, kept as fractions,
+	/// go to the layouts as percentages (171 writes them as they come; the IPI rate it scales itself).</summary>
 	public abstract partial class ControleItemNotaFiscalEletronica : UnwrapperItemNFe
 	{
 		private bool iniciado;
@@ -27,11 +28,11 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv
 			iniciado = false;
 		}
 
-		decimal UnwrapperItemNFe.AliquotaCOFINS { get { return AliquotaCOFINS; } }
-		decimal UnwrapperItemNFe.AliquotaICMS { get { return AliquotaICMS; } }
+		decimal UnwrapperItemNFe.AliquotaCOFINS { get { return AliquotaCOFINS * 100; } }
+		decimal UnwrapperItemNFe.AliquotaICMS { get { return AliquotaICMS * 100; } }
 		decimal UnwrapperItemNFe.AliquotaIPI { get { return AliquotaIPI; } }
 		decimal UnwrapperItemNFe.AliquotaISSQN { get { return AliquotaISSQN; } }
-		decimal UnwrapperItemNFe.AliquotaPIS { get { return AliquotaPIS; } }
+		decimal UnwrapperItemNFe.AliquotaPIS { get { return AliquotaPIS * 100; } }
 		decimal UnwrapperItemNFe.AliquotaSubstituicaoTributaria { get { return AliquotaSubstituicaoTributaria; } }
 		decimal UnwrapperItemNFe.BaseCalculoCOFINS { get { return BaseCalculoCOFINS; } }
 		decimal UnwrapperItemNFe.BaseCalculoICMS { get { return BaseCalculoICMS; } }

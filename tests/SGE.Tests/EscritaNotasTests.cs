@@ -75,10 +75,11 @@ namespace SGE.Tests
 			Novo(new ItemNFEProduto(pb), i => { i.NFEItem = nota; i.MaterialItem = Novo(new Material(pb), m => { m.Codigo = "EN9CARV"; m.Descricao = "Carvao vegetal"; });
 				i.DescricaoMaterial = "Carvao vegetal"; i.UnidadeCompra = Novo(new Unidade(pb), u => { u.Codigo = "MDC"; u.Descricao = "Metro de carvao"; }); i.CFOPItem = cfop;
 				i.ClassificacaoFiscalItem = Novo(new ClassificacaoFiscal(pb), c => { c.CodigoFiscal = "4402.90.00"; c.Descricao = "Carvao vegetal"; });
-				i.Quantidade = 5m; i.ValorUnitario = 100m; i.ValorTotal = 500m; i.BaseCalculoICMS = 500m; i.AliquotaICMS = 12m; i.ValorICMS = 60m;
+				i.Quantidade = 5m; i.ValorUnitario = 100m; i.ValorTotal = 500m; i.BaseCalculoICMS = 500m; i.AliquotaICMS = 0.12m; i.ValorICMS = 60m;
+				i.BaseCalculoPIS = 500m; i.AliquotaPIS = 0.0165m; i.ValorPIS = 8.25m; i.BaseCalculoCOFINS = 500m; i.AliquotaCOFINS = 0.076m; i.ValorCOFINS = 38m;
 				i.SituacaoTributariaItemA = Novo(new SituacaoTributariaA(pb), s => s.Codigo = "0"); i.SituacaoTributariaItemB = Novo(new SituacaoTributariaB(pb), s => s.Codigo = "00");
-				i.SituacaoTributariaIPI = Novo(new SituacaoTributariaIPI(pb), s => s.Codigo = "03"); i.SituacaoTributariaPIS = Novo(new SituacaoTributariaPIS(pb), s => s.Codigo = "70");
-				i.SituacaoTributariaCOFINS = Novo(new SituacaoTributariaCOFINS(pb), s => s.Codigo = "70"); });
+				i.SituacaoTributariaIPI = Novo(new SituacaoTributariaIPI(pb), s => s.Codigo = "03"); i.SituacaoTributariaPIS = Novo(new SituacaoTributariaPIS(pb), s => s.Codigo = "01");
+				i.SituacaoTributariaCOFINS = Novo(new SituacaoTributariaCOFINS(pb), s => s.Codigo = "01"); });
 		}
 
 		public void Dispose()
@@ -169,6 +170,8 @@ namespace SGE.Tests
 			Assert.Equal("12345678909", ((XmlElement)doc.GetElementsByTagName("dest")[0])["CPF"].InnerText);
 			Assert.Equal("EN9CARV", doc.GetElementsByTagName("cProd")[0].InnerText);
 			Assert.Equal("500.00", doc.GetElementsByTagName("vNF")[0].InnerText);
+			// the rates, kept as fractions, are written as percentages
+			Assert.Equal(new[] { "12.0000", "1.6500", "7.6000" }, new[] { "pICMS", "pPIS", "pCOFINS" }.Select(p => doc.GetElementsByTagName(p)[0].InnerText));
 			NotaFiscalEntrada gravada = new NotaFiscalEntrada(pb);
 			gravada.Load(nota.AutoId);
 			Assert.Equal(chave, gravada.ChaveAcessoNFe);
