@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using Brabevex.Collections;
+using Brabevex.Event;
 using Brabevex.Server.Context;
 using Brabevex.Server.Persistence;
 using PelsaZa.OfficeManager.Entidade;
@@ -31,6 +34,32 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 			AddChildCollection("SegurosCarga", typeof(SeguroCargaCTe), SeguroCargaCTe.CTe_Name);
 			AddChildCollection("ProcessosReferenciadosDrawback", typeof(ProcessoReferenciadoDrawbackNFS), ProcessoReferenciadoDrawbackNFS.NotaFiscal_Name);
 			return BrabevexTypeDef.Of(typeof(NotaFiscalSaida));
+		}
+
+		/// <summary>Saves the invoice; a product line naming a material takes the material's description and NCM when it has none
+		/// (as the entry invoice's lines do).</summary>
+		public override int UpdateObjectTree(DataSet objTree, DataRow rootNode, DataRow parentNode, BrabevexPersistentObject parentObj,
+			TELOSOBJECT_EVENT_TYPE parentEventType, object parentPK, BrabevexHashTable processedNodes,
+			out TELOSOBJECT_EVENT_TYPE rootEventType, out object rootPK, out string rootPKProp, ref object customPar)
+		{
+			bool exclusao = (TELOSOBJECT_EVENT_TYPE)Convert.ToInt32(rootNode["BrabevexObj_Ev"]) == TELOSOBJECT_EVENT_TYPE.TELOSDELETE;
+			int salvos = base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
+				out rootEventType, out rootPK, out rootPKProp, ref customPar);
+			if (exclusao || rootPK == null || Convert.ToInt32(rootPK) <= 0)
+				return salvos;
+			NotaFiscalSaida nota = new NotaFiscalSaida(brabevexPb);
+			nota.Load(Convert.ToInt32(rootPK));
+			foreach (ItemNFSProduto item in nota.NotaFiscalDoItem)
+				if (item.MaterialItem != null && (item.DescricaoMaterial.Length == 0 || item.ClassificacaoFiscalItem == null))
+				{
+					item.Edit();
+					if (item.DescricaoMaterial.Length == 0)
+						item.DescricaoMaterial = item.MaterialItem.Descricao;
+					if (item.ClassificacaoFiscalItem == null)
+						item.ClassificacaoFiscalItem = item.MaterialItem.ClassificacaoFiscalMaterial;
+					item.Update();
+				}
+			return salvos;
 		}
 
 		/// <summary>Quantity of each material (by key) on the product lines of the invoices.</summary>

@@ -185,5 +185,114 @@ namespace SGE.Tests
 					pb.ExecuteNonQuery("delete from configuracoesnotasfiscais where autoid = @p0", criada);
 			}
 		}
+
+		// ---- issue 39: the company, client, series and material of a user's own, the screen from its menu ----
+
+		private readonly List<BrabevexPersistentObject> criados = new List<BrabevexPersistentObject>();
+		private string empresa;
+		private SerieNotaFiscal serie;
+		private Cliente cliente;
+		private Material material;
+
+		private T Novo<T>(T obj, Action<T> set) where T : BrabevexPersistentObject
+		{
+			obj.CreateNew();
+			set(obj);
+			obj.Update(true);
+			criados.Add(obj);
+			return obj;
+		}
+
+		/// <summary>Company U.... with its address, invoice configuration and output series, a client, CFOP and operation type of its code and a
+		/// material with its NCM; the session made current on that company.</summary>
+		private ClientThread Cadastrar(BrabevexPersistenceBroker pb)
+		{
+			empresa = "U" + new Random().Next(1000, 9999);
+			PelsaZa.OfficeManager.Entidade.Pais pais = Novo(new PelsaZa.OfficeManager.Entidade.Pais(pb), p => { p.Codigo = "1058"; p.Nome = "Brasil"; });
+			PelsaZa.OfficeManager.Entidade.Estado estado = Novo(new PelsaZa.OfficeManager.Entidade.Estado(pb), e => { e.Sigla = "MG"; e.PaisEstado = pais; });
+			Func<string, PelsaZa.OfficeManager.Entidade.Pessoa> pessoa = nome => Novo(new PelsaZa.OfficeManager.Entidade.Pessoa(pb), p => { p.Nome = nome; p.RazaoSocial = nome; p.Tipo = "J";
+				p.EnderecoPessoa = Novo(new PelsaZa.OfficeManager.Entidade.Endereco(pb), e => { e.Logradouro = "Rua A"; e.EstadoEndereco = estado; e.PaisEndereco = pais; }); });
+			Empresa dona = Novo(new Empresa(pb), e => { e.Codigo = empresa; e.Pessoa = pessoa("Empresa " + empresa); });
+			ConfiguracaoNotasFiscais configuracao = Novo(new ConfiguracaoNotasFiscais(pb), c => c.EmpresaConfiguracao = dona);
+			serie = Novo(new SerieNotaFiscal(pb), s => { s.Serie = "1"; s.ConfiguracaoNotaFiscal = configuracao; s.EntradaSaida = "S"; });
+			Novo(new CFOp(pb), c => { c.Codigo = empresa; c.Descricao = "Venda"; c.Tipo = "S"; });
+			Novo(new TipoOperacaoNF(pb), t => { t.Codigo = empresa; t.Descricao = "Venda"; t.EntradaSaida = "S"; t.FinalidadeEmissao = 1; });
+			cliente = Novo(new Cliente(pb), c => { c.PessoaCliente = pessoa("Cliente " + empresa); c.EmpresaCliente = dona; c.CodigoCliente = 39; });
+			material = Novo(new Material(pb), m => { m.Codigo = empresa; m.Descricao = "Chapa " + empresa;
+				m.ClassificacaoFiscalMaterial = Novo(new ClassificacaoFiscal(pb), f => { f.CodigoFiscal = "7308.90.10"; f.Descricao = "Chapas"; }); });
+			ClientThread thread = Logado();
+			thread.Session.CustomValue["EmpresaCorrente"] = empresa;
+			return thread;
+		}
+
+		/// <summary>Deletes the invoices of the test's client and the rows Cadastrar made.</summary>
+		private void Descadastrar(BrabevexPersistenceBroker pb)
+		{
+			if (cliente != null)
+				pb.ExecuteNonQuery("delete from itensnfsproduto where nfsitem in (select autoid from notasfiscaissaida where clientenota = @p0);" +
+					" delete from notasfiscaissaida where clientenota = @p0", cliente.AutoId);
+			for (int i = criados.Count - 1; i >= 0; i--)
+				criados[i].Delete();
+		}
+
+		/// <summary>Gravar as the user does it: the preview, "Confirma a geração" answered Yes, the print that follows closed; the other windows' texts.</summary>
+		private static List<string> Gravar(FrmNotaFiscalSaidaUniversal frm)
+		{
+			List<string> outras = new List<string>();
+			Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); }, f =>
+			{
+				if (f.Text != "Atenção" && !(f is Brabevex.Client.Presentation.Forms.IFrmBrabevexAction) && !(f is Brabevex.Client.Presentation.Forms.IFrmBrabevexReport))
+					outras.Add(Textos(f));
+				f.DialogResult = f.Text == "Atenção" ? DialogResult.Yes : DialogResult.Cancel;
+				return true;
+			});
+			return outras;
+		}
+
+		/// <summary>Issue 39: a product line typed with its material (no description, no NCM) keeps the material's description and NCM, as an
+		/// entry line does: the PIS/COFINS file's record 0200 reads them.</summary>
+		[Fact]
+		public void AProductLineTypedWithItsMaterialKeepsTheMaterialsDescriptionAndNcm()
+		{
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				ClientThread thread = Cadastrar(pb);
+				IFrmBrabevex aberto = null;
+				ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaidaUniversal"), ref aberto, "", 564, thread); });
+				FrmNotaFiscalSaidaUniversal frm = Assert.IsType<FrmNotaFiscalSaidaUniversal>(aberto);
+				try
+				{
+					frm.Show();
+					ResponderFechandoBusca(delegate
+					{
+						frm.btnBrabevexNew_Click(null, EventArgs.Empty);
+						foreach (string[] campo in new[] { new[] { "cpoNumero", "9001" }, new[] { "cpoTipoOperacaoNota", empresa + ".S" }, new[] { "cpoClienteNota", cliente.AutoId.ToString() },
+							new[] { "cpoCfopNota", empresa }, new[] { "cpoValorTotalNota", "850,00" } })
+							Assert.True(NotasSaidaSelecoesTests.Digitar(frm, campo[0], campo[1]), campo[0]);
+					});
+					Responder(delegate { frm.dgProdutos_New_Click(null, EventArgs.Empty); }, f =>
+					{
+						if (!(f is FrmItemNFSProdutoUniversal))
+							return false;
+						foreach (string digitado in new[] { "MaterialItem=" + empresa, "Quantidade=10", "ValorUnitario=85", "ValorTotal=850,00", "CFOPItem=" + empresa })
+							Digitar(f, digitado);
+						((FrmItemNFSProdutoUniversal)f).btnBrabevexClose_Click(null, EventArgs.Empty);
+						return true;
+					});
+					List<string> outras = Gravar(frm);
+					DataTable linhas = pb.ExecuteQuery("select i.descricaomaterial, i.classificacaofiscalitem from itensnfsproduto i join notasfiscaissaida n on n.autoid = i.nfsitem" +
+						" where n.clientenota = @p0 and n.numero = 9001", cliente.AutoId);
+					DataRow linha = Assert.Single(linhas.Select());
+					Assert.True(outras.TrueForAll(t => !t.Contains("[Brabevex")), string.Join(" | ", outras));
+					Assert.Equal(material.Descricao, linha["descricaomaterial"]);
+					Assert.Equal(material.ClassificacaoFiscalMaterial.AutoId, Convert.ToInt32(linha["classificacaofiscalitem"]));
+				}
+				finally
+				{
+					frm.Close();
+					Descadastrar(pb);
+				}
+			}
+		}
 	}
 }

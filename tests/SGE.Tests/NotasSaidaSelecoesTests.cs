@@ -312,7 +312,7 @@ namespace SGE.Tests
 			return (T)frm.GetType().GetField(nome, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(frm);
 		}
 
-		private static bool Digitar(Form frm, string campo, string texto)
+		internal static bool Digitar(Form frm, string campo, string texto)
 		{
 			Control controle = Controle<Control>(frm, campo);
 			frm.GetType().GetMethod(campo + "_GotFocus").Invoke(frm, new object[] { controle, EventArgs.Empty });
