@@ -36,6 +36,18 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 			return BrabevexTypeDef.Of(typeof(NotaFiscalSaida));
 		}
 
+		/// <summary>Reads the invoice; its series is described in the series list by its key, as the list of the screen names each series
+		/// (the series has no description): so the list shows it and the invoice saves again.</summary>
+		public override void FillObjectTree(DataSet objTree, DataSet filters, string[] sorts, bool editMode, short topLimit,
+			bool useLike, short bookmark, BrabevexHashTable types, ref object customPar)
+		{
+			base.FillObjectTree(objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
+			DataTable series = objTree.Tables[TYPE_PREFIX + typeof(SerieNotaFiscal).FullName];
+			if (series != null)
+				foreach (DataRow serie in series.Rows)
+					serie["PF"] = serie["EK"];
+		}
+
 		/// <summary>Saves the invoice; a product line naming a material takes the material's description and NCM when it has none
 		/// (as the entry invoice's lines do).</summary>
 		public override int UpdateObjectTree(DataSet objTree, DataRow rootNode, DataRow parentNode, BrabevexPersistentObject parentObj,

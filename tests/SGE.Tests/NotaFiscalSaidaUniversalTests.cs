@@ -294,5 +294,39 @@ namespace SGE.Tests
 				}
 			}
 		}
+
+		/// <summary>Issue 39: a saved invoice opened from the search shows its series, and Alterar, Gravar saves it again (before, its series was
+		/// blank once read and the save failed: "Couldn't store &lt;&gt; in Serie Column").</summary>
+		[Fact]
+		public void ASavedInvoiceOpensWithItsSeriesAndSavesAgain()
+		{
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				ClientThread thread = Cadastrar(pb);
+				pb.ExecuteNonQuery("insert into notasfiscaissaida (numero, serie, clientenota, empresanota, tipooperacaonota, dataemissao, valortotalnota)" +
+					" select 9001, @p0, @p1, autoid, (select autoid from tiposoperacoesnf where codigo = @p2), @p3, 0 from empresas where codigo = @p2",
+					serie.AutoId, cliente.AutoId, empresa, DateTime.Today);
+				FrmNotaFiscalSaidaUniversal frm = (FrmNotaFiscalSaidaUniversal)AbrirNaBusca(thread, "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaidaUniversal", 564,
+					"ClienteNota=" + cliente.AutoId);
+				try
+				{
+					frm.Show();
+					Assert.Equal(serie.EKey, NotasSaidaSelecoesTests.Controle<ComboBox>(frm, "cpoSerie").Text);
+					ResponderFechandoBusca(delegate
+					{
+						frm.btnBrabevexEdit_Click(null, EventArgs.Empty);
+						Assert.True(NotasSaidaSelecoesTests.Digitar(frm, "cpoObservacoes", "Alterada"));
+					});
+					List<string> outras = Gravar(frm);
+					Assert.True(outras.TrueForAll(t => !t.Contains("[Brabevex")), string.Join(" | ", outras));
+					Assert.Equal("Alterada", pb.ExecuteQuery("select observacoes from notasfiscaissaida where clientenota = @p0", cliente.AutoId).Rows[0][0]);
+				}
+				finally
+				{
+					frm.Close();
+					Descadastrar(pb);
+				}
+			}
+		}
 	}
 }

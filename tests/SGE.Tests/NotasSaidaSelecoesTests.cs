@@ -307,7 +307,7 @@ namespace SGE.Tests
 		}
 
 		/// <summary>The screen's control of that name (a tab the company's layout leaves out holds it off the form).</summary>
-		private static T Controle<T>(Form frm, string nome) where T : Control
+		internal static T Controle<T>(Form frm, string nome) where T : Control
 		{
 			return (T)frm.GetType().GetField(nome, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(frm);
 		}
