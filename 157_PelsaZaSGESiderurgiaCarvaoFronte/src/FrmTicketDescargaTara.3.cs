@@ -300,6 +300,8 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
                     componTara2.Validate(String.Empty);
 
                     AtualizarTaraTotal();
+
+                    CalcularPesoLiquidoDensidade(automatico);
                 }
             }
             catch

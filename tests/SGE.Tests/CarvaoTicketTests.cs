@@ -801,6 +801,66 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>157 from its menu on a ticket weighed in (31000) and measured (85 m³, moisture 10%): Editar, the scale's tare (12400) read,
+		/// Gravar: the ticket keeps its net weight (18600) and its density (18600 less the water, per m³).</summary>
+		[Fact]
+		public void FrmTicketDescargaTaraSavesTheNetWeightAndDensityOfTheTareRead()
+		{
+			string u = Unico(), codigo = "N" + u.Substring(0, 6);
+			int numero = new Random().Next(100000, 999999999);
+			int[] ids;
+			using (BrabevexPersistenceBroker pb = Pb())
+			{
+				Empresa e = Novo(new Empresa(pb), x => x.Codigo = codigo);
+				Veiculo v = Novo(new Veiculo(pb), x => x.Placa = "N" + u.Substring(0, 6));
+				Responsavel metreiro = Novo(new Responsavel(pb), r => { r.Codigo = "R" + u; r.Nome = "Metreiro"; });
+				LoteProducao lote = Novo(new LoteProducao(pb), l => { l.EmpresaLote = e; l.DataAbertura = DateTime.Today; });
+				Ticket t = Novo(new Ticket(pb), x => { x.Numero = numero; x.Situacao = "B"; x.DataEntrada = DateTime.Today; x.EmpresaTicket = e; x.PlacaVeiculo = v;
+					x.PesoBruto = 31000m; x.Metragem = 85m; x.Umidade = 0.1m; x.Metreiro = metreiro; x.LoteDestino = lote; });
+				ids = new int[] { t.AutoId, lote.AutoId, metreiro.AutoId, v.AutoId, e.AutoId };
+			}
+			ClientThread thread = Logado();
+			thread.Session.CustomValue["EmpresaCorrente"] = codigo;
+			System.Windows.Forms.Form tela = AbrirNoTicket(thread, "FrmTicketDescargaTara", 411, numero);
+			try
+			{
+				tela.Show();
+				Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm form = (Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm)Campo(tela, "componBrabevexFrm");
+				List<string> mensagens = Responder(() => form.EditHandler(null, null));
+				LerBalanca(tela, 12400m);
+				mensagens.AddRange(Responder(() => form.SaveHandler(null, null)));
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+				using (BrabevexPersistenceBroker pb = Pb())
+				{
+					DataRow lido = pb.ExecuteQuery("select tara, pesoliquido, densidadeumida from tickets where autoid = @p0", ids[0]).Rows[0];
+					Assert.Equal(new decimal[] { 12400m, 18600m, 196.94m }, new decimal[] { Convert.ToDecimal(lido["tara"]), Convert.ToDecimal(lido["pesoliquido"]), Convert.ToDecimal(lido["densidadeumida"]) });
+				}
+			}
+			finally
+			{
+				PelsaZa.SGE.Siderurgia.ControleCl.ControladorBalanca.Peso = null;
+				tela.Dispose();
+				using (BrabevexPersistenceBroker pb = Pb())
+				{
+					string[] tabelas = { "tickets", "lotesproducao", "responsaveis", "veiculos", "empresas" };
+					for (int i = 0; i < tabelas.Length; i++)
+						pb.ExecuteNonQuery("delete from " + tabelas[i] + " where autoid = @p0", ids[i]);
+				}
+			}
+		}
+
+		/// <summary>The stand-in scale shows peso until the screen's reading of it is stable (its timer types each reading into the weight field).</summary>
+		private static void LerBalanca(object tela, decimal peso)
+		{
+			PelsaZa.SGE.Siderurgia.ControleCl.ControladorBalanca.Peso = peso;
+			PelsaZa.SGE.Siderurgia.ControleCl.ControladorBalanca balanca = (PelsaZa.SGE.Siderurgia.ControleCl.ControladorBalanca)Campo(tela, "_ctrlBalanca");
+			for (int i = 0; i < 100 && !balanca.Estavel; i++)
+			{
+				System.Windows.Forms.Application.DoEvents();
+				System.Threading.Thread.Sleep(50);
+			}
+		}
+
 		/// <summary>ActSelecionarTicketsParaEmissao (menu 404): "Concluir" with no ticket marked is refused with its message's text, not "module number".</summary>
 		[Fact]
 		public void ActSelecionarTicketsParaEmissaoRefusesToFinishWithNoTicketMarked()
