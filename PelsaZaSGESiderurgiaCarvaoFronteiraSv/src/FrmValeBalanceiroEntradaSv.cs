@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using Brabevex.Collections;
+using Brabevex.Event;
 using Brabevex.Flow;
 using Brabevex.Server.Forms;
 using Brabevex.Server.Persistence;
@@ -18,6 +19,18 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 	public class FrmValeBalanceiroEntradaSv : BrabevexDataEntrySv
 	{
 		public FrmValeBalanceiroEntradaSv(BrabevexPersistenceBroker pb) : base(pb, typeof(Ticket).FullName) { }
+
+		/// <summary>A ticket begun here with New is saved with the next number of its company (as the gate's entry does).</summary>
+		public override int UpdateObjectTree(DataSet objTree, DataRow rootNode, DataRow parentNode, BrabevexPersistentObject parentObj,
+			TELOSOBJECT_EVENT_TYPE parentEventType, object parentPK, BrabevexHashTable processedNodes,
+			out TELOSOBJECT_EVENT_TYPE rootEventType, out object rootPK, out string rootPKProp, ref object customPar)
+		{
+			if (Convert.ToInt32(rootNode["BrabevexObj_Ev"]) == (int)TELOSOBJECT_EVENT_TYPE.TELOSINSERT && rootNode.Table.Columns.Contains(Ticket.Numero_Name)
+				&& (rootNode[Ticket.Numero_Name] == DBNull.Value || Convert.ToInt32(rootNode[Ticket.Numero_Name]) <= 0))
+				rootNode[Ticket.Numero_Name] = new FrmTicketPortariaEntradaSv(brabevexPb).ProximoNumero(rootNode.Table.Columns.Contains(Ticket.EmpresaTicket_Name) ? rootNode[Ticket.EmpresaTicket_Name] : null);
+			return base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
+				out rootEventType, out rootPK, out rootPKProp, ref customPar);
+		}
 
 		public override DataSet ProcessOperation(string methodName, DataSet parameters)
 		{

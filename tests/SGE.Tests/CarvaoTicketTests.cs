@@ -849,6 +849,44 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>164 from its menu in a company whose latest ticket is number 41: Novo, the plate typed, the scale's gross weight (31000) read,
+		/// Gravar: the new ticket is number 42, as the gate (FrmTicketPortariaEntrada) numbers one.</summary>
+		[Fact]
+		public void FrmValeBalanceiroEntradaNumbersTheTicketBegunWithNew()
+		{
+			string u = Unico(), codigo = "G" + u.Substring(0, 6), placa = "G" + u.Substring(0, 6);
+			int empresa, veiculo;
+			using (BrabevexPersistenceBroker pb = Pb())
+			{
+				Empresa e = Novo(new Empresa(pb), x => x.Codigo = codigo);
+				empresa = e.AutoId;
+				veiculo = Novo(new Veiculo(pb), x => x.Placa = placa).AutoId;
+				Novo(new Ticket(pb), x => { x.Numero = 41; x.Situacao = "F"; x.EmpresaTicket = e; });
+			}
+			System.Windows.Forms.Form tela = (System.Windows.Forms.Form)AbrirTela("FrmValeBalanceiroEntrada", 433, new List<string>());
+			try
+			{
+				((PelsaZa.SGE.Siderurgia.Carvao.Fronteira.FrmValeBalanceiroEntrada)tela).Thread.Session.CustomValue["EmpresaCorrente"] = codigo;
+				tela.Show();
+				Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm form = (Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm)Campo(tela, "componBrabevexFrm");
+				List<string> mensagens = Responder(() => form.NewHandler(null, null));
+				RegistroTeste.Digitar(tela, "PlacaVeiculo=" + placa);
+				LerBalanca(tela, 31000m);
+				mensagens.AddRange(Responder(() => form.SaveHandler(null, null)));
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+				using (BrabevexPersistenceBroker pb = Pb())
+					Assert.Equal("42 31000", Convert.ToString(pb.ExecuteQuery("select numero || ' ' || round(pesobruto) from tickets where empresaticket = @p0 and placaveiculo = @p1",
+						empresa, veiculo).Rows[0][0]));
+			}
+			finally
+			{
+				PelsaZa.SGE.Siderurgia.ControleCl.ControladorBalanca.Peso = null;
+				tela.Dispose();
+				using (BrabevexPersistenceBroker pb = Pb())
+					pb.ExecuteNonQuery("delete from tickets where empresaticket = @p0; delete from veiculos where autoid = @p1; delete from empresas where autoid = @p0", empresa, veiculo);
+			}
+		}
+
 		/// <summary>The stand-in scale shows peso until the screen's reading of it is stable (its timer types each reading into the weight field).</summary>
 		private static void LerBalanca(object tela, decimal peso)
 		{
