@@ -939,5 +939,84 @@ namespace SGE.Tests
 					pb.ExecuteNonQuery("delete from apontamentosdecontrole where hora in (@p0, @p1)", "H14J1", "H14J2");
 				}
 		}
+
+		/// <summary>Administração > Pessoa (menu 2187), its search's New: FrmPessoa's CPF/CNPJ box refuses a CPF whose check digit is wrong, as
+		/// the first commit's CPF/CNPJ fields do (it was plain text: 123.456.789-08 was saved); the right one is saved as its digits.</summary>
+		[Fact]
+		public void FrmPessoaRefusesACpfWithAWrongCheckDigit()
+		{
+			string nome = "Pessoa CPF " + Guid.NewGuid().ToString("N").Substring(0, 8);
+			Form tela = NovaPessoa(nome);
+			CancelEventArgs e = new CancelEventArgs();
+			try
+			{
+				TextBox cnp = (TextBox)tela.Controls.Find("cpoCNP", true)[0];
+				cnp.Text = "123.456.789-08";
+				Responder(delegate { typeof(Control).GetMethod("OnValidating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cnp, new object[] { e }); });
+				RegistroTeste.Digitar(tela, "CNP=123.456.789-09");
+				Assert.Empty(Responder(delegate { tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }));
+			}
+			finally
+			{
+				tela.Dispose();
+			}
+			Assert.True(e.Cancel, "123.456.789-08 accepted");
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+				Assert.Equal("12345678909", pb.ExecuteQuery("select cnp from pessoas where nome = @p0", nome).Rows[0][0]);
+		}
+
+		/// <summary>Administração > Pessoa (menu 2187): a phone typed in FrmPessoa's Telefones grid (row form FrmTelefone) is saved with the
+		/// person, as 051's SINTEGRA file reads it for the company (no screen registered a person's phones).</summary>
+		[Fact]
+		public void FrmPessoaSavesThePhonesTypedInItsGrid()
+		{
+			string nome = "Pessoa Fone " + Guid.NewGuid().ToString("N").Substring(0, 8);
+			Form tela = NovaPessoa(nome);
+			List<string> mensagens;
+			try
+			{
+				mensagens = Responder(delegate { ((Brabevex.Client.Component.Compounds.BrabevexGrid)((FrmBrabevexDetailEntry)tela).FormCompon.CompoundCompons["Telefones"]).NewHandler(null, EventArgs.Empty); }, linha =>
+				{
+					if (linha.Name != "FrmTelefone")
+						return false;
+					RegistroTeste.Digitar(linha, "DDD=31");
+					RegistroTeste.Digitar(linha, "Numero=3771-0042");
+					RegistroTeste.Digitar(linha, "Contato=Fiscal");
+					Responder(delegate { linha.GetType().GetMethod("btnBrabevexClose_Click").Invoke(linha, new object[] { null, EventArgs.Empty }); });
+					return true;
+				});
+				mensagens.AddRange(Responder(delegate { tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }));
+			}
+			finally
+			{
+				tela.Dispose();
+			}
+			Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				Pessoa pessoa = new Pessoa(pb);
+				pessoa.Load(Convert.ToInt32(pb.ExecuteQuery("select autoid from pessoas where nome = @p0", nome).Rows[0][0]));
+				Telefone telefone = Assert.Single(pessoa.TelefonesPessoa);
+				Assert.Equal(31, telefone.DDD);
+				Assert.Equal("3771-0042", telefone.Numero);
+			}
+		}
+
+		/// <summary>FrmPessoa from its menu row (2187) through its search's New, with the name typed.</summary>
+		private static Form NovaPessoa(string nome)
+		{
+			IFrmBrabevex aberta = null;
+			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.OfficeManager.Fronteira", "FrmPessoa"), ref aberta, "", 2187, Logado()); }, busca =>
+			{
+				if (!(busca is IFrmBrabevexSearch))
+					return false;
+				busca.GetType().GetMethod("dgBrabevexObjs_New_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
+				return true;
+			});
+			Form tela = Assert.IsAssignableFrom<Form>(aberta);
+			tela.Show();
+			RegistroTeste.Digitar(tela, "Nome=" + nome);
+			return tela;
+		}
 	}
 }
