@@ -499,5 +499,38 @@ namespace SGE.Tests
 			Assert.True(arquivos.Rows.Count > 0);
 			Assert.StartsWith("FS9_112031_", Convert.ToString(arquivos.Rows[0]["Path"]));
 		}
+
+		/// <summary>
+		/// Escrita Fiscal > IN86 (menu 489), Processar with a folder chosen: its files are written in the ANSI code page as on Windows (under
+		/// the README's Latin-1 LC_CTYPE): no byte-order mark, "º" in one byte (under a UTF-8 locale Mono wrote both, shifting the columns).
+		/// </summary>
+		[Fact]
+		public void ActGeracaoArquivoIN86WritesItsFilesWithoutBomAndOneByteALetter()
+		{
+			periodo.Processado = true;
+			periodo.Update();
+			Endereco endereco = empresa.Pessoa.EnderecoPessoa;
+			endereco.Logradouro = "Rua 1º de Maio";
+			endereco.Update();
+			NfsEF nota = Novo(new NfsEF(pb), n => { n.FiltroEmpresa = empresa; n.ClienteNota = empresa.Pessoa; n.Numero = 90002; n.DataEmissao = new DateTime(2031, 11, 10); });
+			Novo(new PeriodoNFS(pb), p => { p.PeriodoConsiderado = periodo; p.NFS = nota; });
+			ClientThread thread;
+			ActGeracaoArquivoIN86 tela = AbrirTela<ActGeracaoArquivoIN86>("PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira", 489, out thread);
+			Digitar(tela.FormCompon, "PeriodoFiscal", "11/2031");
+			Digitar(tela.FormCompon, "AtoDeclaratorioExecutivo", "15");
+			Responder(delegate { tela.btnBrabevexFinish_LinkClicked(null, null); }, form =>
+			{
+				// the folder dialog (the form of Mono's FolderBrowserDialog): the test's folder, OK
+				FolderBrowserDialog dialogo = form.GetType().GetField("owner", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(form) as FolderBrowserDialog;
+				if (dialogo == null)
+					return false;
+				dialogo.SelectedPath = pasta;
+				form.DialogResult = DialogResult.OK;
+				return true;
+			});
+			string participantes = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(File.ReadAllBytes(pasta + "FS9_112031_4_9_1.txt"));
+			Assert.StartsWith("01012005", participantes);
+			Assert.Contains("Rua 1º de Maio 9", participantes);
+		}
 	}
 }
