@@ -5,13 +5,19 @@ using System.IO;
 using System.Linq;
 using System.Net.Sockets;
 using System.Runtime.CompilerServices;
+using Brabevex.Client.Component;
+using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.localhost;
 using Brabevex.Client.localhost1;
 using Brabevex.Compression;
 using Brabevex.Flow;
+using Brabevex.Reflection;
 using Brabevex.Server.Boundary;
 using Brabevex.Server.Persistence;
+using PelsaZa.SGE.Financeiro.Bancos.Fronteira;
 using Xunit;
+using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -145,6 +151,36 @@ namespace SGE.Tests
 				finally
 				{
 					pb.ExecuteNonQuery("delete from motoristas where pessoamotorista = @p0; delete from pessoas where autoid = @p0", pessoa);
+				}
+			}
+		}
+
+		/// <summary>Bancos e Tesouraria > Cadastros > Banco (menu 1132) on the remote tier: the bank typed, saved with Gravar, is in table bancos.</summary>
+		[NetServerFact]
+		public void FrmBancoSavesTheBankTypedThroughTheWebServices()
+		{
+			ClientThread thread = Logado(NetServerHost.Url(""));
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				pb.ExecuteNonQuery("delete from bancos where numero = @p0", "808");
+				IFrmBrabevex aberta = null;
+				ResponderBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.Bancos.Fronteira", "FrmBanco"),
+					ref aberta, "", 1132, thread); }, sel => ((SelBanco)sel).dgBrabevexObjs_New_Click(null, EventArgs.Empty));
+				FrmBanco frm = Assert.IsType<FrmBanco>(aberta);
+				try
+				{
+					frm.Show();
+					Digitar(frm, "Numero=808");
+					Digitar(frm, "Descricao=Banco Oito Teste");
+					thread.Exception.Clear();
+					var mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+					Assert.True(mensagens.Count == 0, thread.Exception.FullDescription + " " + string.Join(" | ", mensagens));
+					Assert.Equal("Banco Oito Teste", ((DataRow)Assert.Single(pb.ExecuteQuery("select descricao from bancos where numero = @p0", "808").Rows))[0]);
+				}
+				finally
+				{
+					frm.Dispose();
+					pb.ExecuteNonQuery("delete from bancos where numero = @p0", "808");
 				}
 			}
 		}

@@ -21,10 +21,16 @@ namespace SGE.Tests
 	/// </summary>
 	public static class RegistroTeste
 	{
-		/// <summary>A client session as the program opens it: the main window's skin, the application's info and the login admin/admin.</summary>
-		internal static ClientThread Logado()
+		/// <summary>
+		/// A client session as the program opens it: the main window's skin, the application's info and the login admin/admin;
+		/// with servidor (EventProcessingPath), on the web tier of part 232 there.
+		/// </summary>
+		internal static ClientThread Logado(string servidor = null)
 		{
-			ClientThread thread = new ClientThread(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
+			Brabevex.Client.Context.BrabevexApplicationContext app = new Brabevex.Client.Context.BrabevexApplicationContext();
+			app.UseRemoteServerTiers = servidor != null;
+			app.FullEventProcessingPath = servidor ?? "";
+			ClientThread thread = new ClientThread(new Brabevex.Client.Context.BrabevexSessionContext(app));
 			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
 			Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
 			thread.OpenSession("admin", "admin", "");

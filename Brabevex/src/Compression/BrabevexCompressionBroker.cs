@@ -7,7 +7,8 @@ namespace Brabevex.Compression
 {
 	/// <summary>
 	/// Packs a DataSet into a string for the web tier and back: its XML with schema and row
-	/// states (a DiffGram), GZip-compressed, in base64.
+	/// states (a DiffGram), GZip-compressed, in base64. The client's row logs (BrabevexObj_Lg, BrabevexObj_Ld: Hashtables
+	/// of the values typed and their definitions, which XML can't write) stay behind: the server reads the rows' own columns.
 	/// </summary>
 	public class BrabevexCompressionBroker
 	{
@@ -15,6 +16,7 @@ namespace Brabevex.Compression
 		{
 			if (set == null)
 				return "";
+			set = WithoutLogs(set);
 			using (MemoryStream packed = new MemoryStream())
 			{
 				using (GZipStream zip = new GZipStream(packed, CompressionMode.Compress, true))
@@ -28,6 +30,22 @@ namespace Brabevex.Compression
 				}
 				return schemaLength + ":" + Convert.ToBase64String(packed.ToArray());
 			}
+		}
+
+		/// <summary>A copy of the set without the log columns, when a table holds them; else the set itself.</summary>
+		private static DataSet WithoutLogs(DataSet set)
+		{
+			string[] logs = { "BrabevexObj_Lg", "BrabevexObj_Ld" };
+			DataSet copy = null;
+			for (int i = 0; i < set.Tables.Count; i++)
+				foreach (string log in logs)
+					if (set.Tables[i].Columns.Contains(log))
+					{
+						if (copy == null)
+							copy = set.Copy();
+						copy.Tables[i].Columns.Remove(log);
+					}
+			return copy ?? set;
 		}
 
 		public static DataSet UnZipDataSet(string zipped)
