@@ -63,7 +63,7 @@ namespace PelsaZa.SGE.CarteiraClientes.RelatoriosSv
 			gerador.FiltroDataReferencia = dataReferencia;
 			gerador.FiltroResiduo = residuos;
 			FaixasAtrasoCarteira faixas = new FaixasAtrasoCarteira(brabevexPb);
-			faixas.SortByNumeroDiasInicial(true);
+			faixas.SortByNumeroDiasInicial(false);
 			faixas.LoadSet();
 			gerador.Faixas = new List<FaixaAtrasoCarteira>();
 			foreach (FaixaAtrasoCarteira faixa in faixas)

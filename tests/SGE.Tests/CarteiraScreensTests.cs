@@ -419,6 +419,29 @@ namespace SGE.Tests
 				"delete from clientes where codigocliente = 20101; delete from pessoas where nome = 'C201 Cliente'; delete from empresas where codigo = 'C201'");
 		}
 
+		/// <summary>Company C201's contract 201: instalment C201-1 (1000) due on 10/01/2024; bands 1-30, 31-60, 61+.</summary>
+		private static void DadosInadimplencia(BrabevexPersistenceBroker pb)
+		{
+			pb.ExecuteNonQuery("insert into empresas (codigo) values ('C201'); insert into pessoas (nome, tipo) values ('C201 Cliente', 'F');" +
+				"insert into clientes (codigocliente, pessoacliente, empresacliente) select 20101, autoid, 'C201' from pessoas where nome = 'C201 Cliente';" +
+				"insert into empreendimentos (codigo, nome, empresaempreendedora) select 'C201R', 'C201 Residencial', autoid from empresas where codigo = 'C201';" +
+				"insert into etapaslancamentoempreendimento (empreendimento, codigo, descricao) " +
+				"select autoid, 'E201', 'Etapa 1' from empreendimentos where nome = 'C201 Residencial'; insert into gruposunidadesempreendimento " +
+				"(empreendimento, etapalancamento, codigo) select e.empreendimento, e.autoid, 'Q201' from etapaslancamentoempreendimento e where e.codigo = 'E201';" +
+				"insert into unidadesempreendimento (codigo, quadra) select 'U201', autoid from gruposunidadesempreendimento where codigo = 'Q201';" +
+				"insert into propostasvendasunidades (empresaproponente, clienteproposta, unidadevendida, contratonumero, contratodata) select e.autoid, " +
+				"c.autoid, u.autoid, 201, '2023-12-01' from empresas e, clientes c, unidadesempreendimento u where e.codigo = 'C201' and " +
+				"c.codigocliente = 20101 and u.codigo = 'U201'; insert into tiposseriesrecebimentos (codigo, descricao, intermediacao) values " +
+				"('T201', 'Mensal', false); insert into gruposrecebimentos (proposta, tiposerie, descricao, substituido) select p.autoid, t.autoid, " +
+				"'C201', false from propostasvendasunidades p, tiposseriesrecebimentos t where p.contratonumero = 201 and t.codigo = 'T201';" +
+				"insert into documentosreceber (numerodocumento, clientedocumento, empresadocumento, datavencimentodocumento, totalareceber, " +
+				"valordocumentoreceber) select 'C201-1', autoid, 'C201', '2024-01-10', 1000, 1000 from clientes where codigocliente = 20101;" +
+				"insert into parcelasgruposrecebimentos (gruporecebimentoorigem, documentorecebercorrespondente, numeroparcelagrupo) select g.autoid, " +
+				"d.autoid, 1 from gruposrecebimentos g, documentosreceber d where g.descricao = 'C201' and d.numerodocumento = 'C201-1';" +
+				"insert into faixasatrasocarteira (descricao, numerodiasinicial, numerodiasfinal) values ('C201 até 30', 1, 30), ('C201 31 a 60', 31, 60), " +
+				"('C201 mais de 60', 61, 99999)");
+		}
+
 		[Fact]
 		public void RptInadimplenciaFaixaAtrasoPutsTheLateInstalmentInItsBand()
 		{
@@ -428,23 +451,7 @@ namespace SGE.Tests
 				LimparInadimplencia(pb);
 				try
 				{
-					pb.ExecuteNonQuery("insert into empresas (codigo) values ('C201'); insert into pessoas (nome, tipo) values ('C201 Cliente', 'F');" +
-						"insert into clientes (codigocliente, pessoacliente, empresacliente) select 20101, autoid, 'C201' from pessoas where nome = 'C201 Cliente';" +
-						"insert into empreendimentos (nome) values ('C201 Residencial'); insert into etapaslancamentoempreendimento (empreendimento, codigo, descricao) " +
-						"select autoid, 'E201', 'Etapa 1' from empreendimentos where nome = 'C201 Residencial'; insert into gruposunidadesempreendimento " +
-						"(empreendimento, etapalancamento, codigo) select e.empreendimento, e.autoid, 'Q201' from etapaslancamentoempreendimento e where e.codigo = 'E201';" +
-						"insert into unidadesempreendimento (codigo, quadra) select 'U201', autoid from gruposunidadesempreendimento where codigo = 'Q201';" +
-						"insert into propostasvendasunidades (empresaproponente, clienteproposta, unidadevendida, contratonumero, contratodata) select e.autoid, " +
-						"c.autoid, u.autoid, 201, '2023-12-01' from empresas e, clientes c, unidadesempreendimento u where e.codigo = 'C201' and " +
-						"c.codigocliente = 20101 and u.codigo = 'U201'; insert into tiposseriesrecebimentos (codigo, descricao, intermediacao) values " +
-						"('T201', 'Mensal', false); insert into gruposrecebimentos (proposta, tiposerie, descricao, substituido) select p.autoid, t.autoid, " +
-						"'C201', false from propostasvendasunidades p, tiposseriesrecebimentos t where p.contratonumero = 201 and t.codigo = 'T201';" +
-						"insert into documentosreceber (numerodocumento, clientedocumento, empresadocumento, datavencimentodocumento, totalareceber, " +
-						"valordocumentoreceber) select 'C201-1', autoid, 'C201', '2024-01-10', 1000, 1000 from clientes where codigocliente = 20101;" +
-						"insert into parcelasgruposrecebimentos (gruporecebimentoorigem, documentorecebercorrespondente, numeroparcelagrupo) select g.autoid, " +
-						"d.autoid, 1 from gruposrecebimentos g, documentosreceber d where g.descricao = 'C201' and d.numerodocumento = 'C201-1';" +
-						"insert into faixasatrasocarteira (descricao, numerodiasinicial, numerodiasfinal) values ('C201 até 30', 1, 30), ('C201 31 a 60', 31, 60), " +
-						"('C201 mais de 60', 61, 99999)");
+					DadosInadimplencia(pb);
 					int empreendimento = Convert.ToInt32(pb.ExecuteQuery("select autoid from empreendimentos where nome = 'C201 Residencial'").Rows[0][0]);
 					RptInadimplenciaFaixaAtrasoSv sv = new RptInadimplenciaFaixaAtrasoSv(pb);
 					DataTable parcelas = sv.Gerar(empreendimento, 0, "V", new DateTime(2024, 2, 20), "T", "D", false).Tables["Propostas"];
@@ -460,6 +467,54 @@ namespace SGE.Tests
 				}
 				finally
 				{
+					LimparInadimplencia(pb);
+				}
+			}
+		}
+
+		/// <summary>From its menu row (Contas a Receber > Relatórios > Inadimplência Faixa Atraso), Sintética: 8 days late is counted in Faixa1,
+		/// the column of the first band (1-30), as 043's generator numbers the bands in the order it is given them.</summary>
+		[Fact]
+		public void RptInadimplenciaFaixaAtrasoSinteticaCountsEightDaysLateInFaixa1()
+		{
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				LimparInadimplencia(pb);
+				string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "sge-c201-" + Guid.NewGuid().ToString("N"));
+				string visto = System.IO.Path.Combine(pasta, "visto.txt"), visor = System.IO.Path.Combine(pasta, "visor"), antes = Environment.GetEnvironmentVariable("MONO_HELP_VIEWER");
+				try
+				{
+					DadosInadimplencia(pb);
+					System.IO.Directory.CreateDirectory(pasta);
+					System.IO.File.WriteAllText(visor, "#!/bin/sh\necho \"$1\" > \"" + visto + "\"\n");
+					System.Diagnostics.Process.Start("chmod", "+x \"" + visor + "\"").WaitForExit();
+					Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", visor);
+					Brabevex.Client.Context.BrabevexApplicationContext app = new Brabevex.Client.Context.BrabevexApplicationContext();
+					app.FullOnlineRptExpPath = new Brabevex.Server.Context.BrabevexApplicationContext().FullOnlineRptExpPath;
+					Brabevex.Client.Context.BrabevexThreadContext thread = new Brabevex.Client.Context.BrabevexThreadContext(new Brabevex.Client.Context.BrabevexSessionContext(app));
+					thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
+					Assert.NotNull(thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0"));
+					thread.OpenSession("admin", "admin", "");
+					thread.Session.CustomValue["EmpresaCorrente"] = "C201";
+					Brabevex.Client.Presentation.Forms.IFrmBrabevex frm = null;
+					RegistroTeste.Responder(delegate { Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE",
+						"PelsaZa.SGE.CarteiraClientes.Relatorios", "RptInadimplenciaFaixaAtraso"), ref frm, "", 366, thread); });
+					var tela = (PelsaZa.SGE.CarteiraClientes.Relatorios.RptInadimplenciaFaixaAtraso)frm;
+					RegistroTeste.Digitar(tela, "Empreendimento=C201.C201R");
+					RegistroTeste.Digitar(tela, "DataReferencia=" + new DateTime(2024, 1, 18).ToString("d"));
+					Assert.Empty(RegistroTeste.Responder(delegate { tela.FormCompon.Visualize_Click(null, null); }));
+					for (int i = 0; i < 50 && !System.IO.File.Exists(visto); i++)
+						System.Threading.Thread.Sleep(100);
+					string html = System.IO.File.ReadAllText(System.IO.File.ReadAllText(visto).Trim().Trim('"'));
+					// EtapaCodigo, EtapaDescricao, Total, TotalValorReceber, Faixa1, Faixa1ValorReceber, Faixa2...
+					Assert.Matches("<td>E201</td><td>Etapa 1</td><td>1</td><td>[^<]+</td><td>1</td><td>1000[^<]*</td><td>0</td>", html);
+					tela.Close();
+				}
+				finally
+				{
+					Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", antes);
+					if (System.IO.Directory.Exists(pasta))
+						System.IO.Directory.Delete(pasta, true);
 					LimparInadimplencia(pb);
 				}
 			}
