@@ -1,7 +1,13 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using Brabevex.Client.Component;
+using Brabevex.Client.Presentation.Forms;
 using Brabevex.Flow;
+using Brabevex.Reflection;
 using Brabevex.Server.Persistence;
 using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.SGE.Servicos.CtrlServicos.FronteiraSv;
@@ -102,6 +108,38 @@ namespace SGE.Tests
 			finally
 			{
 				pb.ExecuteNonQuery("delete from diasvencimentoscliente where clientevencimento = (select autoid from clientes where codigocliente = 7616)");
+			}
+		}
+
+		/// <summary>From its menu row (Controle de Serviços > Utilitários): a click on the blue square beside "Concluir" runs it as a click
+		/// on the word does (with no contract chosen, both show the same refusal).</summary>
+		[Fact]
+		public void TheSquareBesideConcluirRunsItAsTheWordDoes()
+		{
+			Brabevex.Client.Context.BrabevexThreadContext thread = RegistroTeste.Logado();
+			thread.Session.CustomValue["EmpresaCorrente"] = "FT6";
+			IFrmBrabevex frm = null;
+			RegistroTeste.Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Servicos.CtrlServicos.Fronteira",
+				"ActGerarDocumentosReceberContratos"), ref frm, "", 487, thread); });
+			Form tela = (Form)frm;
+			try
+			{
+				LinkLabel concluir = (LinkLabel)tela.Controls.Find("btnBrabevexFinish", true)[0];
+				Assert.NotEqual(IntPtr.Zero, concluir.Handle);
+				Func<int, List<string>> clicar = x => RegistroTeste.Responder(delegate
+				{
+					thread.Exception.Clear();
+					MouseEventArgs clique = new MouseEventArgs(MouseButtons.Left, 1, x, concluir.Height / 2 - 2, 0);
+					typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(concluir, new object[] { clique });
+					typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(concluir, new object[] { clique });
+				});
+				List<string> naPalavra = clicar(concluir.Width - 4);
+				Assert.Single(naPalavra);
+				Assert.Equal(naPalavra, clicar(4));
+			}
+			finally
+			{
+				tela.Dispose();
 			}
 		}
 

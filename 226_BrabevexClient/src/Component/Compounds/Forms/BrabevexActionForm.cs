@@ -170,6 +170,23 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			{
 				brabevexFnshCtrl.LinkColor = Thread.Presentation.ACButtonForeColor;
 			}
+			WholeButton(brabevexClearCtrl);
+			WholeButton(brabevexFnshCtrl);
+		}
+
+		/// <summary>
+		/// A link with its image (the blue square beside "Concluir") is one button: a click on the image, off the link's text, runs the
+		/// link as a click on its text does.
+		/// </summary>
+		internal static void WholeButton(LinkLabel link)
+		{
+			link.MouseUp += delegate(object sender, MouseEventArgs e)
+			{
+				BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+				if(e.Button == MouseButtons.Left && link.Links.Count > 0 && link.ClientRectangle.Contains(e.Location)
+					&& typeof(LinkLabel).GetMethod("PointInLink", flags).Invoke(link, new object[] { e.X, e.Y }) == null)
+					typeof(LinkLabel).GetMethod("OnLinkClicked", flags).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0], e.Button) });
+			};
 		}
 
 		/// <summary>
