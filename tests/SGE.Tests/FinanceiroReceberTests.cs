@@ -75,15 +75,18 @@ namespace SGE.Tests
 
 		private void Limpar()
 		{
-			pb.ExecuteNonQuery("delete from borderosremessas where filtroempresa = 'RC6'; delete from carteiras where numerocarteira like 'RC6K%';" +
+			pb.ExecuteNonQuery("delete from historicosdocumentosreceber where documentoreceberhistorico in (select autoid from documentosreceber where " +
+				"empresadocumento = 'RC6'); delete from utilitarioscontasreceber where filtroempresa = 'RC6';" +
+				"delete from borderosremessas where filtroempresa = 'RC6'; delete from carteiras where numerocarteira like 'RC6K%';" +
 				"update agentesrecebedores set contaagente = null where codigo like 'RC6AG%'; delete from contascaixas where codigo = 'RC6CC';" +
-				"delete from agencias where numero = 'RC6' and descricao = 'RC6 agência'; delete from bancos where numero = 'R6B'");
+				"delete from agencias where numero = 'RC6' and descricao = 'RC6 agência'; delete from bancos where descricao = 'RC6 banco'");
 			pb.ExecuteNonQuery("delete from recebimentos where filtroempresa = 'RC6'; delete from prelancscrapuracao where filtroempresa = 'RC6';" +
 				"delete from documentosbaixas where empresabaixa = 'RC6'; delete from documentosreceber where empresadocumento = 'RC6';" +
 				"delete from clientes where codigocliente = 7606; delete from agentesrecebedores where codigo like 'RC6AG%';" +
 				"delete from agentescomerciais where codigo like 'RC6V%'; delete from tiposdocumentos where codigo in ('RC6D', 'RC6E', 'RC6A');" +
 				"delete from naturezas where estrutura = 'RC6'; delete from centrosresultados where estrutura = 'RC6'; delete from empresas where codigo = 'RC6';" +
-				"delete from pessoas where nome like 'RC6 %'; delete from cronogramasmedicoes where datainicio = '2024-05-01' and datafim = '2024-05-31'");
+				"delete from pessoas where nome like 'RC6 %'; delete from enderecos where logradouro = 'RC6 Rua'; delete from municipios where nome = 'RC6 Cidade';" +
+				"delete from estados where nome = 'RC6 estado'; delete from cronogramasmedicoes where datainicio = '2024-05-01' and datafim = '2024-05-31'");
 		}
 
 		public void Dispose()
@@ -408,6 +411,38 @@ namespace SGE.Tests
 			Assert.IsType<InvalidOperationException>(Operacao("ActBordero", "InsereBordero689", "idAgenteRecebedor", ag1, "JurosDiarios", 0m, "dtBordero",
 				new DateTime(2024, 6, 4), "idCarteira", k1, "idsdocumentos", docs.ToString(), "idTipoRecebimento", 0, "observacao", ""));
 			Assert.Equal(1, Id("select count(*) from borderosremessas where filtroempresa = 'RC6'"));
+		}
+
+		/// <summary>Bordero Remessa from its menu row (356): batch 1 chosen, Concluir writes its remittance file (RC6_1.rem) into its bank's
+		/// remittance folder through 045's builder, with the batch's document, and notes the file in the document's history.</summary>
+		[Fact]
+		public void BorderoRemessaConcluirWritesTheBatchsRemittanceFile()
+		{
+			Directory.CreateDirectory(tools);
+			// Banco do Brasil (001), the bank whose file layout 045 writes
+			pb.ExecuteNonQuery("insert into estados (sigla, nome) values ('R6', 'RC6 estado'); insert into municipios (nome, estadomunicipio) select 'RC6 Cidade', autoid " +
+				"from estados where nome = 'RC6 estado'; insert into enderecos (logradouro, numero, bairro, cep, cidade) select 'RC6 Rua', 100, 'Centro', '30160-011', " +
+				"autoid from municipios where nome = 'RC6 Cidade'; update pessoas set enderecopessoa = (select autoid from enderecos where logradouro = 'RC6 Rua') " +
+				"where nome like 'RC6 %'; update pessoas set cnp = '11222333000181' where nome = 'RC6 Empresa'; update pessoas set cnp = '44555666000199' where nome = 'RC6 Cliente';" +
+				"update bancos set numero = '001', caminhoremessa = @p0 where numero = 'R6B'; insert into utilitarioscontasreceber (filtroempresa) values ('RC6');" +
+				"insert into borderosremessas (numerobordero, filtroempresa, carteirabordero, agenterecebedor, databordero) select '1', 'RC6', k.autoid, a.autoid, " +
+				"'2024-06-03' from carteiras k, agentesrecebedores a where k.numerocarteira = 'RC6K1' and a.codigo = 'RC6AG1';" +
+				"update documentosreceber set filtrobordero = (select autoid from borderosremessas where filtroempresa = 'RC6') where numerodocumento = 'RC6-1'", tools);
+			ClientThread thread;
+			var tela = Abrir<PelsaZa.SGE.Financeiro.ContasReceber.Fronteira.ParBorderoRemessa>("PelsaZa.SGE.Financeiro.ContasReceber.Fronteira", 356, out thread);
+			List<string> mensagens = new List<string>();
+			Fechando(mensagens, delegate { tela.btnBrabevexNew_Click(null, EventArgs.Empty); });
+			RegistroTeste.Digitar(tela, "Bordero=" + Id("select autoid from borderosremessas where filtroempresa = 'RC6'"));
+			Assert.Equal("RC6.RC6AG1", tela.Controls.Find("cpoAgenteRecebedorBordero", true)[0].Text);
+			LinkLabel concluir = (LinkLabel)tela.Controls.Find("btnBrabevexFinish", true)[0];
+			Assert.Equal("Concluir", concluir.Text);
+			Assert.Contains("Operação realizada com sucesso", Assert.Single(RegistroTeste.Responder(delegate { tela.FormCompon.Finish_Click(concluir, null); })));
+			string[] linhas = File.ReadAllLines(Path.Combine(tools, "RC6_1.rem"));
+			Assert.Equal(3, linhas.Length);
+			// the occurrence chosen (01 - Remessa) and the batch's document
+			Assert.Contains("01RC6-1", linhas[1]);
+			Assert.Contains("RC6_1", Convert.ToString(pb.ExecuteQuery("select descricaohistorico from historicosdocumentosreceber h join documentosreceber d on " +
+				"d.autoid = h.documentoreceberhistorico where d.numerodocumento = 'RC6-1'").Rows[0][0]));
 		}
 
 		[Fact]

@@ -1,4 +1,9 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
 using Brabevex.Client.Context;
+using Brabevex.Client.Requesting;
+using Brabevex.Compression;
 
 namespace Brabevex.Client.Component.Compounds.Forms
 {
@@ -7,6 +12,8 @@ namespace Brabevex.Client.Component.Compounds.Forms
 	/// </summary>
 	public class BrabevexParameterForm : BrabevexDataForm
 	{
+		private LinkLabel brabevexFnshCtrl = null;
+
 		public BrabevexParameterForm(BrabevexThreadContext thread) : base(thread)
 		{
 			brabevexTp = BRABEVEX_FORM_TYPE.PARAMETER;
@@ -18,7 +25,10 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			base.Prepare(activationInfo, container, returnedInfo);
 			// opened on no set (a menu row), it mounts its own as an action screen does: the custom lists exist before the screen fills them
 			if (activationInfo.ObjectSet == null)
+			{
 				MountObjTable(true);
+				MountFinishControl();
+			}
 			if (activationInfo.Events != null && activationInfo.Events.ContainsValue("New"))
 				NewHandler(null, null);
 			else if (activationInfo.Events != null && activationInfo.Events.ContainsValue("Load") && brabevexObjs.CurrentIndex >= 0)
@@ -29,6 +39,78 @@ namespace Brabevex.Client.Component.Compounds.Forms
 					brabevexObjs.CurrentObject.Edit();
 				FillHandler(false);
 			}
+		}
+
+		/// <summary>
+		/// Opened from a menu row, the screen runs as an action screen does: its "Concluir", where the action screens have theirs, sends
+		/// the parameters typed to the screen's server (IBrabevexProcessSv.Process).
+		/// </summary>
+		private void MountFinishControl()
+		{
+			if (brabevexFnshCtrl != null)
+				return;
+			brabevexFnshCtrl = new LinkLabel();
+			brabevexFnshCtrl.Name = "btnBrabevexFinish";
+			brabevexFnshCtrl.BackColor = System.Drawing.Color.Transparent;
+			brabevexFnshCtrl.Font = new System.Drawing.Font("Comic Sans MS", 8.25F);
+			brabevexFnshCtrl.Location = new System.Drawing.Point(722, 617);
+			brabevexFnshCtrl.Size = new System.Drawing.Size(76, 30);
+			brabevexFnshCtrl.ImageList = Thread.Presentation.ImageList;
+			brabevexFnshCtrl.ImageIndex = 6;
+			brabevexFnshCtrl.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			brabevexFnshCtrl.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			brabevexFnshCtrl.LinkBehavior = LinkBehavior.HoverUnderline;
+			brabevexFnshCtrl.Text = Thread.Presentation.GetLocDescription("BrabevexFinish.Text");
+			if (Thread.Presentation.SkinLoaded)
+				brabevexFnshCtrl.LinkColor = Thread.Presentation.ACButtonForeColor;
+			if (GenForm.BrabevexTipCtrl != null)
+				GenForm.BrabevexTipCtrl.SetToolTip(brabevexFnshCtrl, Thread.Presentation.GetLocDescription("BrabevexFinish.ToolTip"));
+			brabevexFnshCtrl.LinkClicked += Finish_Click;
+			BrabevexActionForm.WholeButton(brabevexFnshCtrl);
+			GenForm.FormControls.Add(brabevexFnshCtrl);
+			brabevexFnshCtrl.BringToFront();
+		}
+
+		/// <summary>Runs the screen's server process on the parameters typed, as an action screen's Execute does, and says it ran
+		/// (BrabevexCl 50), or shows the refusal.</summary>
+		public void Finish_Click(object sender, LinkLabelLinkClickedEventArgs e)
+		{
+			Cursor.Current = Cursors.WaitCursor;
+			Thread.Exception.Clear();
+			Thread.ExceptionSet.Clear();
+			try
+			{
+				CompleteObject(true);
+				DataSet paramSet = Thread.FilterBroker.MountSet(brabevexObjs.BrabevexObjectsSet, brabevexObjs.ObjectType.BrabevexTypeSet, true);
+				string[] rqInfo = new string[] { GenForm.BrabevexFormLabelCtrl.Text, "3", "" };
+				DataSet resultSet;
+				if (Thread.Session.Application.UseRemoteServerTiers)
+					using (localhost1.BrabevexCBroker cBroker = BrabevexRequestBroker.GetWsCProvider(Thread))
+						resultSet = BrabevexCompressionBroker.UnZipDataSet(cBroker.Process(BrabevexCompressionBroker.ZipDataSet(paramSet), rqInfo,
+							brabevexObjs.ObjectType.FrmPvdInfo, Thread.Session.Passivate()));
+				else
+					using (Brabevex.Reflection.IBrabevexBoundaryBroker formProvider = BrabevexRequestBroker.GetFormEventBroker(Thread))
+						resultSet = formProvider.Process(paramSet, rqInfo, brabevexObjs.ObjectType.FrmPvdInfo);
+				if (Thread.NoExceptionsInReturnedInfo(Thread.Session.Activate(resultSet), false, true))
+				{
+					Thread.Exception.Raise("BrabevexCl", 50);
+					Thread.Presentation.ShowMessage(Thread.Exception.Description, Thread.Exception.DescCompl, Thread.Exception.Comment, false);
+					Thread.Exception.Clear();
+					return;
+				}
+			}
+			catch (Exception exc)
+			{
+				if (Thread.Exception.Number <= 0)
+					Thread.Exception.Raise("BrabevexCl", 36, "[" + brabevexSvPvd.FullName + "] " + exc.Message, exc);
+			}
+			finally
+			{
+				Cursor.Current = Cursors.Default;
+			}
+			if (Thread.Exception.Number <= 0)
+				Thread.Exception.Raise("BrabevexCl", 36, brabevexSvPvd.FullName);
+			Thread.Presentation.ShowException();
 		}
 
 		/// <summary>The parameter screen this component drives (its generic and data form).</summary>
