@@ -301,7 +301,7 @@ namespace Brabevex.Server.Boundary
 		/// The server class of a screen that is a kind: the class pvdInfo ([1] assembly, [2] namespace, [3] class)
 		/// names, or its "Sv" twin (namespace + "Sv", class + "Sv"); null when the screen has none.
 		/// </summary>
-		private static Type ServerType(string[] pvdInfo, Type kind)
+		internal static Type ServerType(string[] pvdInfo, Type kind)
 		{
 			if (pvdInfo == null || pvdInfo.Length < 4 || (pvdInfo[3] ?? "").Length == 0) return null;
 			string ns = pvdInfo[2] ?? "", cls = pvdInfo[3];

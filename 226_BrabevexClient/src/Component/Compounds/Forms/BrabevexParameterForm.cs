@@ -27,7 +27,10 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			if (activationInfo.ObjectSet == null)
 			{
 				MountObjTable(true);
-				MountFinishControl();
+				// its Concluir only where its server has a process to run
+				if (Brabevex.Server.Boundary.BrabevexBoundaryBroker.ServerType(brabevexObjs.ObjectType.FrmPvdInfo,
+					typeof(Brabevex.Server.Boundary.IBrabevexProcessSv)) != null)
+					MountFinishControl();
 			}
 			if (activationInfo.Events != null && activationInfo.Events.ContainsValue("New"))
 				NewHandler(null, null);
