@@ -208,17 +208,27 @@ namespace SGE.Tests
 		private ClientThread Cadastrar(BrabevexPersistenceBroker pb)
 		{
 			empresa = "U" + new Random().Next(1000, 9999);
-			PelsaZa.OfficeManager.Entidade.Pais pais = Novo(new PelsaZa.OfficeManager.Entidade.Pais(pb), p => { p.Codigo = "1058"; p.Nome = "Brasil"; });
+			PelsaZa.OfficeManager.Entidade.Pais pais = Novo(new PelsaZa.OfficeManager.Entidade.Pais(pb), p => { p.Codigo = "1058"; p.Nome = "Brasil"; p.CodigoBACEN = "1058"; });
 			PelsaZa.OfficeManager.Entidade.Estado estado = Novo(new PelsaZa.OfficeManager.Entidade.Estado(pb), e => { e.Sigla = "MG"; e.PaisEstado = pais; });
-			Func<string, PelsaZa.OfficeManager.Entidade.Pessoa> pessoa = nome => Novo(new PelsaZa.OfficeManager.Entidade.Pessoa(pb), p => { p.Nome = nome; p.RazaoSocial = nome; p.Tipo = "J";
-				p.EnderecoPessoa = Novo(new PelsaZa.OfficeManager.Entidade.Endereco(pb), e => { e.Logradouro = "Rua A"; e.EstadoEndereco = estado; e.PaisEndereco = pais; }); });
-			Empresa dona = Novo(new Empresa(pb), e => { e.Codigo = empresa; e.Pessoa = pessoa("Empresa " + empresa); });
+			PelsaZa.OfficeManager.Entidade.Municipio cidade = Novo(new PelsaZa.OfficeManager.Entidade.Municipio(pb), m => { m.Nome = "Belo Horizonte"; m.CodigoIBGE = "3106200"; m.EstadoMunicipio = estado; });
+			Func<string, string, PelsaZa.OfficeManager.Entidade.Pessoa> pessoa = (nome, cnp) => Novo(new PelsaZa.OfficeManager.Entidade.Pessoa(pb), p => { p.Nome = nome; p.RazaoSocial = nome;
+				p.CNP = cnp; p.Tipo = cnp.Length == 14 ? "J" : "F"; p.InscrEstadual = "0012345"; p.Email = "a@b.c";
+				p.EnderecoPessoa = Novo(new PelsaZa.OfficeManager.Entidade.Endereco(pb), e => { e.Logradouro = "Rua A"; e.Numero = 10; e.Bairro = "Centro"; e.CEP = "30110000";
+					e.Cidade = cidade; e.EstadoEndereco = estado; e.PaisEndereco = pais; }); });
+			EmpresaContabil contabil = Novo(new EmpresaContabil(pb), c => { c.Codigo = empresa; c.Contador = pessoa("Contador " + empresa, "12345678909"); c.CrcContador = "MG-1234"; });
+			Empresa dona = Novo(new Empresa(pb), e => { e.Codigo = empresa; e.Pessoa = pessoa("Empresa " + empresa, "11222333000181"); e.EmpresaContabil = contabil;
+				e.NaturezaPessoaJuridica = "00"; e.TipoAtividadePreponderante = 2; e.CodigoReceitaPisPadrao = Novo(new CodigoReceitaPISCOFINS(pb), c => c.Codigo = "6912");
+				e.CodigoReceitaCofinsPadrao = Novo(new CodigoReceitaPISCOFINS(pb), c => c.Codigo = "5856"); });
+			Novo(new PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade.ConfiguracaoEscritaFiscal(pb), c => c.Empresa = dona);
 			ConfiguracaoNotasFiscais configuracao = Novo(new ConfiguracaoNotasFiscais(pb), c => c.EmpresaConfiguracao = dona);
 			serie = Novo(new SerieNotaFiscal(pb), s => { s.Serie = "1"; s.ConfiguracaoNotaFiscal = configuracao; s.EntradaSaida = "S"; });
 			Novo(new CFOp(pb), c => { c.Codigo = empresa; c.Descricao = "Venda"; c.Tipo = "S"; });
-			Novo(new TipoOperacaoNF(pb), t => { t.Codigo = empresa; t.Descricao = "Venda"; t.EntradaSaida = "S"; t.FinalidadeEmissao = 1; });
-			cliente = Novo(new Cliente(pb), c => { c.PessoaCliente = pessoa("Cliente " + empresa); c.EmpresaCliente = dona; c.CodigoCliente = 39; });
-			material = Novo(new Material(pb), m => { m.Codigo = empresa; m.Descricao = "Chapa " + empresa;
+			Novo(new TipoOperacaoNF(pb), t => { t.Codigo = empresa; t.Descricao = "Venda"; t.EntradaSaida = "S"; t.FinalidadeEmissao = 1;
+				t.CaracterizaVenda = "S"; t.TipoDocumentoEF = Novo(new ModeloDocumentoFiscal(pb), m => m.Codigo = "55"); t.AliquotaPIS = 0.0165m; t.AliquotaCOFINS = 0.076m;
+				t.SituacaoTributariaPIS = new SituacaoTributariaPIS(pb) { Codigo = "01" }; t.SituacaoTributariaPIS.Load();
+				t.SituacaoTributariaCOFINS = new SituacaoTributariaCOFINS(pb) { Codigo = "01" }; t.SituacaoTributariaCOFINS.Load(); });
+			cliente = Novo(new Cliente(pb), c => { c.PessoaCliente = pessoa("Cliente " + empresa, "99888777000166"); c.EmpresaCliente = dona; c.CodigoCliente = 39; });
+			material = Novo(new Material(pb), m => { m.Codigo = empresa; m.Descricao = "Chapa " + empresa; m.TipoItem = "04";
 				m.ClassificacaoFiscalMaterial = Novo(new ClassificacaoFiscal(pb), f => { f.CodigoFiscal = "7308.90.10"; f.Descricao = "Chapas"; }); });
 			ClientThread thread = Logado();
 			thread.Session.CustomValue["EmpresaCorrente"] = empresa;
@@ -229,7 +239,8 @@ namespace SGE.Tests
 		private void Descadastrar(BrabevexPersistenceBroker pb)
 		{
 			if (cliente != null)
-				pb.ExecuteNonQuery("delete from itensnfsproduto where nfsitem in (select autoid from notasfiscaissaida where clientenota = @p0);" +
+				pb.ExecuteNonQuery("delete from relacoesperiodospiscofinsnfss where nfs in (select autoid from notasfiscaissaida where clientenota = @p0);" +
+					" delete from itensnfsproduto where nfsitem in (select autoid from notasfiscaissaida where clientenota = @p0);" +
 					" delete from notasfiscaissaida where clientenota = @p0", cliente.AutoId);
 			for (int i = criados.Count - 1; i >= 0; i--)
 				criados[i].Delete();
@@ -250,13 +261,16 @@ namespace SGE.Tests
 		}
 
 		/// <summary>Issue 39: a product line typed with its material (no description, no NCM) keeps the material's description and NCM, as an
-		/// entry line does: the PIS/COFINS file's record 0200 reads them.</summary>
+		/// entry line does; Processar Periodo Pis Cofins (menu 557) for the invoice's month then completes and record 0200 carries them.</summary>
 		[Fact]
 		public void AProductLineTypedWithItsMaterialKeepsTheMaterialsDescriptionAndNcm()
 		{
 			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
 			{
 				ClientThread thread = Cadastrar(pb);
+				Unidade unidade = Novo(new Unidade(pb), u => { u.Codigo = "UN"; u.Descricao = "Unidade"; });
+				SituacaoTributariaA cstA = Novo(new SituacaoTributariaA(pb), c => c.Codigo = "0");
+				SituacaoTributariaB cstB = Novo(new SituacaoTributariaB(pb), c => c.Codigo = "00");
 				IFrmBrabevex aberto = null;
 				ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaidaUniversal"), ref aberto, "", 564, thread); });
 				FrmNotaFiscalSaidaUniversal frm = Assert.IsType<FrmNotaFiscalSaidaUniversal>(aberto);
@@ -274,7 +288,9 @@ namespace SGE.Tests
 					{
 						if (!(f is FrmItemNFSProdutoUniversal))
 							return false;
-						foreach (string digitado in new[] { "MaterialItem=" + empresa, "Quantidade=10", "ValorUnitario=85", "ValorTotal=850,00", "CFOPItem=" + empresa })
+						foreach (string digitado in new[] { "MaterialItem=" + empresa, "Quantidade=10", "UnidadeItem=" + unidade.EKey, "ValorUnitario=85", "ValorTotal=850,00", "CFOPItem=" + empresa,
+							"SituacaoTributariaItemA=" + cstA.EKey, "SituacaoTributariaItemB=" + cstB.EKey, "BaseCalculoICMS=850,00", "AliquotaICMS=18", "ValorICMS=153,00",
+							"SituacaoTributariaPIS=01", "AliquotaPIS=1,65", "SituacaoTributariaCOFINS=01", "AliquotaCOFINS=7,6" })
 							Digitar(f, digitado);
 						((FrmItemNFSProdutoUniversal)f).btnBrabevexClose_Click(null, EventArgs.Empty);
 						return true;
@@ -286,6 +302,23 @@ namespace SGE.Tests
 					Assert.True(outras.TrueForAll(t => !t.Contains("[Brabevex")), string.Join(" | ", outras));
 					Assert.Equal(material.Descricao, linha["descricaomaterial"]);
 					Assert.Equal(material.ClassificacaoFiscalMaterial.AutoId, Convert.ToInt32(linha["classificacaofiscalitem"]));
+
+					DateTime emissao = Convert.ToDateTime(pb.ExecuteQuery("select dataemissao from notasfiscaissaida where clientenota = @p0", cliente.AutoId).Rows[0][0]);
+					PeriodoApuracaoPISCOFINS periodo = Novo(new PeriodoApuracaoPISCOFINS(pb), p => { p.DataInicial = new DateTime(emissao.Year, emissao.Month, 1);
+						p.DataFinal = p.DataInicial.AddMonths(1).AddDays(-1); p.EmpresaApuradora = serie.ConfiguracaoNotaFiscal.EmpresaConfiguracao; p.IncidenciaTributaria = 1;
+						p.MetodoApropriacao = 1; p.TipoContribuicao = 1; });
+					IFrmBrabevex acao = null;
+					ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.NotasFiscais.Fronteira", "ActProcessarPeriodoPisCofins"), ref acao, "", 557, thread); });
+					ActProcessarPeriodoPisCofins tela = Assert.IsType<ActProcessarPeriodoPisCofins>(acao);
+					tela.Show();
+					foreach (string digitado in new[] { "Periodo=" + periodo.AutoId, "ProcessarOuDesprocessar=Processar", "TipoEscrituracao=Original" })
+						Digitar(tela, digitado);
+					List<string> janelas = Responder(delegate { tela.btnBrabevexFinish_LinkClicked(null, null); });
+					tela.Close();
+					// the only window is the one that saves the file, offered under the company's and period's name
+					Assert.True(janelas.Count == 1 && janelas[0].Contains("EFD_PISCOFINS_" + empresa + "_"), string.Join(" | ", janelas));
+					string arquivo = Convert.ToString(thread.Session.CustomValue["Arquivo"]);
+					Assert.Contains("|0200|" + empresa + "|" + material.Descricao + "|||UN|04|73089010|", arquivo);
 				}
 				finally
 				{
