@@ -2673,7 +2673,8 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 		{
 			if (dsPedido.Pedido.Count == 0 && ds.Pedido.Count > 0)
 				dsPedido.Pedido.ImportRow(ds.Pedido[0]);
-			int numero = ds.Pedido.Count > 0 ? ds.Pedido[0].AutoId : 0;
+			// the line refers to the order by its key (the data set's AutoId holds the order's number, which its messages show)
+			int pedido = Utilidades.ObterValorCampoInteiro(componDgPedidosNota.GetExpandEntryForm().FormCompon, "PedidoFaturado");
 			bool alterado = false;
 			if (ds.ItemProduto.Rows.Count > 0)
 			{
@@ -2693,7 +2694,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 					Utilidades.PreencherCampoFormulario(form, "AliquotaICMS", item["AliquotaICMS"]);
 					Utilidades.PreencherCampoFormulario(form, "AliquotaIPI", item["AliquotaIPI"]);
 					if (form.Compons.ContainsKey("PedidoOrigem"))
-						Utilidades.PreencherCampoFormulario(form, "PedidoOrigem", numero);
+						Utilidades.PreencherCampoFormulario(form, "PedidoOrigem", pedido);
 					if (!Utilidades.CampoNulo(componCfopNota))
 						Utilidades.PreencherCampoFormulario(form, "CFOPItem", componCfopNota.EKValue, true);
 					form.CloseHandler(null, null);
@@ -2717,6 +2718,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 					Utilidades.PreencherCampoFormulario(form, "ValorUnitario", item["PrecoUnitario"]);
 					Utilidades.PreencherCampoFormulario(form, "ValorTotal", Math.Round(quantidade * Convert.ToDecimal(item["PrecoUnitario"]), 2));
 					Utilidades.PreencherCampoFormulario(form, "AliquotaISS", item["AliquotaISS"]);
+					Utilidades.PreencherCampoFormulario(form, "PedidoOrigem", pedido);
 					form.CloseHandler(null, null);
 					alterado = true;
 				}

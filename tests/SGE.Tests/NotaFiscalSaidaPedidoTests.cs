@@ -204,8 +204,8 @@ namespace SGE.Tests
 			Assert.False(e.Cancel, controle + " = " + texto);
 		}
 
-		/// <summary>Opens the screen from its menu and types a new invoice's header for a client that has an order (number = its key) of 10 x 3,50;
-		/// then runs the step and closes the screen.</summary>
+		/// <summary>Opens the screen from its menu and types a new invoice's header for a client that has an order (numbered apart from its key)
+		/// of 10 x 3,50; then runs the step (given the order's number) and closes the screen.</summary>
 		private static void NotaDigitada(Action<FrmNotaFiscalSaidaPedido, ClientThread, int> passo)
 		{
 			string codigo = "N" + Unico().Substring(0, 6), curto = codigo.Substring(1, 4);
@@ -235,7 +235,7 @@ namespace SGE.Tests
 					m.ClassificacaoFiscalMaterial = Novo(new ClassificacaoFiscal(pb), f => { f.CodigoFiscal = codigo; f.Descricao = "Chapas"; }); });
 				Pedido pedido = Novo(new Pedido(pb), p => { p.ClientePedido = comprador; p.EmpresaPedido = empresa; p.CondicaoPagamentoPedido = avista;
 					p.AgenteComercialPedido = Novo(new AgenteComercial(pb), a => a.Codigo = curto); });
-				pedido.Numero = pedidoId = pedido.AutoId;
+				pedido.Numero = pedidoId = pedido.AutoId + 1000000;
 				pedido.Update(true);
 				Novo(new ItemPedidoProduto(pb), it => { it.PedidoItem = pedido; it.ProdutoItem = chapa; it.QtdFaturada = 10m; it.SituacaoFaturamentoItemPedido = "P";
 					it.PrecoUnitario = 3.5m; it.UnidadeItem = Novo(new Unidade(pb), u => { u.Codigo = curto.Substring(0, 3); u.Descricao = "Peça"; }); });
@@ -411,6 +411,32 @@ namespace SGE.Tests
 							" delete from notasfiscaissaida where autoid in " + nota, codigo);
 					}
 				}
+			});
+		}
+
+		/// <summary>The invoice of an order whose number is not its key, saved from the screen: its line refers to the order (before, it kept
+		/// the order's number as the order: "Falha ao ler os registros", "Pedidos: no row with AutoId = ..." on the reload).</summary>
+		[Fact]
+		public void TheLineOfAnOrdersInvoiceRefersToTheOrder()
+		{
+			NotaDigitada(delegate(FrmNotaFiscalSaidaPedido frm, ClientThread thread, int pedido)
+			{
+				ComPedidoEModelo(frm, pedido);
+				List<string> mensagens = ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				string codigo = Convert.ToString(((Brabevex.Client.Component.Atomics.BrabevexEditableComponent)frm.FormCompon.Compons["EmpresaNota"]).EKValue);
+				string nota = "(select autoid from notasfiscaissaida where empresanota = (select autoid from empresas where codigo = @p0))";
+				using (BrabevexPersistenceBroker pb = Pb())
+					try
+					{
+						Assert.DoesNotContain(mensagens, m => m.Contains("Falha"));
+						Assert.Equal(pb.ExecuteQuery("select autoid from pedidos where numero = @p0", pedido).Rows[0][0],
+							pb.ExecuteQuery("select pedidoorigem from itensnfsproduto where nfsitem = " + nota, codigo).Rows[0][0]);
+					}
+					finally
+					{
+						pb.ExecuteNonQuery("delete from itensnfsproduto where nfsitem in " + nota + "; delete from pedidosnotafiscalsaida where nfs in " + nota + ";" +
+							" delete from notasfiscaissaida where autoid in " + nota, codigo);
+					}
 			});
 		}
 	}
