@@ -638,7 +638,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                         // Identifiers are the 1-based grid position, so a deleted row leaves a gap
                         // in the numbering.
                         row["ItemIdentificador"] = Convert.ToString((i + 1));
-                        row["ItemCodigo"] = frmMaterial.GetFieldValue("MaterialItem");
+                        row["ItemCodigo"] = Utilidades.ObterChaveAcessoCampoFormulario(frmMaterial, "MaterialItem");
                         row["ItemDescricao"] = frmMaterial.GetFieldValue("DescricaoMaterial").ToString().ToUpper();
                         row["ItemUnidade"] = ((BrabevexEditableComponent)(BrabevexField)frmMaterial.Compons["UnidadeItem"]).PFValue;
                         row["ItemQuantidade"] = frmMaterial.GetFieldValue("Quantidade");
@@ -678,7 +678,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                         DataRow row = table.NewRow();
 
                         row["ItemIdentificador"] = Convert.ToString(i + 1);
-                        row["ItemCodigo"] = frmServico.GetFieldValue("ServicoItem");
+                        row["ItemCodigo"] = Utilidades.ObterChaveAcessoCampoFormulario(frmServico, "ServicoItem");
                         // The description comes from the service lookup's display value rather
                         // than a separate description field.
                         row["ItemDescricao"] = ((BrabevexEditableComponent)(BrabevexField)frmServico.Compons["ServicoItem"]).PFValue.ToUpper();

@@ -2686,7 +2686,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 						continue;
 					form.NewHandler(null, null);
 					Utilidades.PreencherCampoFormulario(form, "MaterialItem", item["ProdutoEKey"], true);
-					Utilidades.PreencherCampoFormulario(form, "DescricaoMaterial", item["ProdutoAbreviatura"]);
+					Utilidades.PreencherCampoFormulario(form, "DescricaoMaterial", Utilidades.ObterApresentacaoCampoFormulario(form, "MaterialItem"));
 					Utilidades.PreencherCampoFormulario(form, "UnidadeItem", item["UnidadeEKey"], true);
 					Utilidades.PreencherCampoFormulario(form, "Quantidade", quantidade);
 					Utilidades.PreencherCampoFormulario(form, "ValorUnitario", item["PrecoUnitario"]);

@@ -439,5 +439,31 @@ namespace SGE.Tests
 					}
 			});
 		}
+
+		/// <summary>The print preview of an order's invoice, as its save shows it: the item is the material's code and description (before, its
+		/// internal id and the empty abbreviation the order import typed as the description).</summary>
+		[Fact]
+		public void TheSavesPreviewShowsTheMaterialsCodeAndDescription()
+		{
+			NotaDigitada(delegate(FrmNotaFiscalSaidaPedido frm, ClientThread thread, int pedido)
+			{
+				ComPedidoEModelo(frm, pedido);
+				DataTable itens = null;
+				Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); }, form =>
+				{
+					if (form.GetType().Name == "RptVisualizacaoNFSEmissao" && itens == null)
+						itens = UtilidadesGn.XMLParaDataSet(Convert.ToString(((System.Collections.Hashtable)thread.Session.CustomValue)["FrmNotaFiscalSaida*XMLDataSet"])).Tables["Itens"];
+					return false;
+				});
+				string codigo = Convert.ToString(((Brabevex.Client.Component.Atomics.BrabevexEditableComponent)frm.FormCompon.Compons["EmpresaNota"]).EKValue);
+				string nota = "(select autoid from notasfiscaissaida where empresanota = (select autoid from empresas where codigo = @p0))";
+				using (BrabevexPersistenceBroker pb = Pb())
+					pb.ExecuteNonQuery("delete from itensnfsproduto where nfsitem in " + nota + "; delete from pedidosnotafiscalsaida where nfs in " + nota + ";" +
+						" delete from notasfiscaissaida where autoid in " + nota, codigo);
+				DataRow item = Assert.Single(itens.Select());
+				Assert.Equal(codigo, Convert.ToString(item["ItemCodigo"]));
+				Assert.Equal(("Chapa " + codigo).ToUpper(), Convert.ToString(item["ItemDescricao"]));
+			});
+		}
 	}
 }
