@@ -39,6 +39,27 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 			return BrabevexTypeDef.Of(typeof(NotaFiscalSaida));
 		}
 
+		/// <summary>The save records in the lines of the orders the invoice's lines refer to (before the save and after it) the quantity their
+		/// invoices not cancelled hold, of the line's product or service (QuantidadeFaturadaNF, which the orders' pending quantities read).</summary>
+		public override int UpdateObjectTree(DataSet objTree, DataRow rootNode, DataRow parentNode, BrabevexPersistentObject parentObj,
+			Brabevex.Event.TELOSOBJECT_EVENT_TYPE parentEventType, object parentPK, BrabevexHashTable processedNodes,
+			out Brabevex.Event.TELOSOBJECT_EVENT_TYPE rootEventType, out object rootPK, out string rootPKProp, ref object customPar)
+		{
+			const string PEDIDOS = "select pedidoorigem from itensnfsproduto where nfsitem = @p0 and pedidoorigem is not null"
+				+ " union select pedidoorigem from itensnfsservico where nfsitem = @p0 and pedidoorigem is not null";
+			DataTable pedidos = brabevexPb.ExecuteQuery(PEDIDOS, Inteiro(rootNode[BrabevexPersistentObject.AutoId_Name]));
+			int salvos = base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
+				out rootEventType, out rootPK, out rootPKProp, ref customPar);
+			pedidos.Merge(brabevexPb.ExecuteQuery(PEDIDOS, Inteiro(rootPK)));
+			foreach (DataRow pedido in pedidos.Rows)
+				brabevexPb.ExecuteNonQuery("update itenspedidoproduto i set quantidadefaturadanf = (select coalesce(sum(n.quantidade), 0) from itensnfsproduto n"
+					+ " join notasfiscaissaida f on f.autoid = n.nfsitem where n.pedidoorigem = i.pedidoitem and n.materialitem = i.produtoitem and f.cancelada is not true)"
+					+ " where i.pedidoitem = @p0; update itenspedidoservico i set quantidadefaturadanf = (select coalesce(sum(n.quantidade), 0) from itensnfsservico n"
+					+ " join notasfiscaissaida f on f.autoid = n.nfsitem where n.pedidoorigem = i.pedidoitem and n.servicoitem = i.servicoitem and f.cancelada is not true)"
+					+ " where i.pedidoitem = @p0", pedido[0]);
+			return salvos;
+		}
+
 		/// <summary>Data of the print preview: next number of the series, issuer, recipient, carrier and re-dispatcher.</summary>
 		internal string ObterParametrosPreVisualizacao(string identificadores)
 		{

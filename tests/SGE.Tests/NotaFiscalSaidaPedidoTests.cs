@@ -423,19 +423,16 @@ namespace SGE.Tests
 			{
 				ComPedidoEModelo(frm, pedido);
 				List<string> mensagens = ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
-				string codigo = Convert.ToString(((Brabevex.Client.Component.Atomics.BrabevexEditableComponent)frm.FormCompon.Compons["EmpresaNota"]).EKValue);
-				string nota = "(select autoid from notasfiscaissaida where empresanota = (select autoid from empresas where codigo = @p0))";
 				using (BrabevexPersistenceBroker pb = Pb())
 					try
 					{
 						Assert.DoesNotContain(mensagens, m => m.Contains("Falha"));
 						Assert.Equal(pb.ExecuteQuery("select autoid from pedidos where numero = @p0", pedido).Rows[0][0],
-							pb.ExecuteQuery("select pedidoorigem from itensnfsproduto where nfsitem = " + nota, codigo).Rows[0][0]);
+							pb.ExecuteQuery("select pedidoorigem from itensnfsproduto where nfsitem in " + NOTAS, Empresa(frm)).Rows[0][0]);
 					}
 					finally
 					{
-						pb.ExecuteNonQuery("delete from itensnfsproduto where nfsitem in " + nota + "; delete from pedidosnotafiscalsaida where nfs in " + nota + ";" +
-							" delete from notasfiscaissaida where autoid in " + nota, codigo);
+						ApagarNotas(pb, frm);
 					}
 			});
 		}
@@ -455,15 +452,49 @@ namespace SGE.Tests
 						itens = UtilidadesGn.XMLParaDataSet(Convert.ToString(((System.Collections.Hashtable)thread.Session.CustomValue)["FrmNotaFiscalSaida*XMLDataSet"])).Tables["Itens"];
 					return false;
 				});
-				string codigo = Convert.ToString(((Brabevex.Client.Component.Atomics.BrabevexEditableComponent)frm.FormCompon.Compons["EmpresaNota"]).EKValue);
-				string nota = "(select autoid from notasfiscaissaida where empresanota = (select autoid from empresas where codigo = @p0))";
 				using (BrabevexPersistenceBroker pb = Pb())
-					pb.ExecuteNonQuery("delete from itensnfsproduto where nfsitem in " + nota + "; delete from pedidosnotafiscalsaida where nfs in " + nota + ";" +
-						" delete from notasfiscaissaida where autoid in " + nota, codigo);
+					ApagarNotas(pb, frm);
 				DataRow item = Assert.Single(itens.Select());
-				Assert.Equal(codigo, Convert.ToString(item["ItemCodigo"]));
-				Assert.Equal(("Chapa " + codigo).ToUpper(), Convert.ToString(item["ItemDescricao"]));
+				Assert.Equal(Empresa(frm), Convert.ToString(item["ItemCodigo"]));
+				Assert.Equal(("Chapa " + Empresa(frm)).ToUpper(), Convert.ToString(item["ItemDescricao"]));
 			});
+		}
+
+		/// <summary>The invoice of an order saved from the screen records the quantity it invoices in the order's line, so the order is no longer
+		/// pending (before, nothing wrote it: the order could be invoiced again).</summary>
+		[Fact]
+		public void TheInvoicesSaveRecordsTheQuantityInvoicedInTheOrdersLine()
+		{
+			NotaDigitada(delegate(FrmNotaFiscalSaidaPedido frm, ClientThread thread, int pedido)
+			{
+				ComPedidoEModelo(frm, pedido);
+				ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				using (BrabevexPersistenceBroker pb = Pb())
+					try
+					{
+						Assert.Equal(10m, Convert.ToDecimal(pb.ExecuteQuery("select quantidadefaturadanf from itenspedidoproduto where pedidoitem in"
+							+ " (select autoid from pedidos where numero = @p0)", pedido).Rows[0][0]));
+						Assert.True(new PelsaZa.SGE.Vendas.ControleSv.ControlePedido(pb).PedidoEncerrado(pedido));
+					}
+					finally
+					{
+						ApagarNotas(pb, frm);
+					}
+			});
+		}
+
+		/// <summary>The invoices of the screen's company (a subquery on @p0, the company's code).</summary>
+		private const string NOTAS = "(select autoid from notasfiscaissaida where empresanota = (select autoid from empresas where codigo = @p0))";
+
+		private static string Empresa(FrmNotaFiscalSaidaPedido frm)
+		{
+			return Convert.ToString(((Brabevex.Client.Component.Atomics.BrabevexEditableComponent)frm.FormCompon.Compons["EmpresaNota"]).EKValue);
+		}
+
+		private static void ApagarNotas(BrabevexPersistenceBroker pb, FrmNotaFiscalSaidaPedido frm)
+		{
+			pb.ExecuteNonQuery("delete from itensnfsproduto where nfsitem in " + NOTAS + "; delete from pedidosnotafiscalsaida where nfs in " + NOTAS + ";" +
+				" delete from notasfiscaissaida where autoid in " + NOTAS, Empresa(frm));
 		}
 	}
 }
