@@ -436,6 +436,27 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>A document issued by Emissão de Documento (situação E) is listed by the bank documents' search from its menu (before, the
+		/// search's Situação list knew only L and C: "[BrabevexCl,12] Situacao: ?E" and nothing listed).</summary>
+		[Fact]
+		public void AnIssuedDocumentIsListedByTheSearch()
+		{
+			int id = Convert.ToInt32(pb.ExecuteQuery("insert into documentosbancos (numero, situacao, valor, filtroempresa) values (@p0, 'L', 10, " +
+				"(select codigo from empresas where codigo is not null order by autoid limit 1)) returning autoid", codigo).Rows[0][0]);
+			new PelsaZa.SGE.Financeiro.Bancos.FronteiraSv.ActEmissaoDocumentoBancosSv(pb).Emitir(id);
+			List<string> mensagens = null;
+			string grade = null;
+			IFrmBrabevex aberta = null;
+			ResponderBusca(() => BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.Bancos.Fronteira", "FrmDocumentoBancos"), ref aberta, "", 1200, Logado()), busca =>
+			{
+				Digitar(busca, "cpoNumero", codigo);
+				mensagens = Responder(() => ((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick(), form => form == busca);
+				grade = Textos(busca.Controls.Find("dgBrabevexObjs", true)[0]);
+			});
+			Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+			Assert.Contains(codigo, grade);
+		}
+
 		[Fact]
 		public void TheResultsBlockDateTheDocumentChecksIsTheOneTheImportRecorded()
 		{
