@@ -931,10 +931,10 @@ insert into brabevex_message (module, number, text) values ('c-ApuracaoFronteira
 insert into sistemas (codigo, descricao, ativo)
   select v.codigo, v.descricao, true from (values ('FS', 'Faturamento de saída'), ('CR', 'Contas a receber')) v(codigo, descricao)
   where not exists (select 1 from sistemas s where s.codigo = v.codigo);
--- ==== escrita9 (session 4, issues 9/10): 093's rows on free mnNNNN handlers of 224 (3965/3966 had none: they showed and opened nothing); 071's item screen beside 124's ====
+-- ==== escrita9 (session 4, issues 9/10): 093's rows on free mnNNNN handlers of 224 (3965/3966 had none: they showed and opened nothing);
+-- 071's FrmItemNFSProdutoEF has no row: it is a row form of the output invoice (its invoice field is required and hidden) ====
 update brabevex_level set code = 2689 where code = 3965;
 update brabevex_level set code = 2690 where code = 3966;
-INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2691, 1447, 'Item NFS Produto EF', 2, 'SGE', 'PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira', 'FrmItemNFSProdutoEF', '');
 -- item types of the SPED table (record 0200, TIPO_ITEM) that 071's required TipoItem list and 049's services listing (TiposItem) read
 insert into tipositem (codigo, nome) select v.c, v.n from (values ('00', 'Mercadoria para Revenda'), ('01', 'Matéria-prima'), ('02', 'Embalagem'),
   ('03', 'Produto em Processo'), ('04', 'Produto Acabado'), ('05', 'Subproduto'), ('06', 'Produto Intermediário'), ('07', 'Material de Uso e Consumo'),

@@ -43,7 +43,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade
 		public const string SituacaoTributaria_Name = "SituacaoTributaria";
 		public const string TipoItem_Name = "TipoItem";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ItensNFEProdutoEF");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ItensNFEProdutoEF").Key(AutoId_Name);
 
 		public ItemNFEProdutoEF(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

@@ -46,7 +46,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade
 		public const string AliquotaISSQN_Name = "AliquotaISSQN";
 		public const string ValorISSQN_Name = "ValorISSQN";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ItensNFSProdutoEF");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ItensNFSProdutoEF").Key(AutoId_Name);
 
 		public ItemNFSProdutoEF(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

@@ -398,6 +398,31 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>Menu 499's search lists two items of one product (before, the items declared no key: the search's type table was keyed by
+		/// the product code, "Falha ao ler os registros").</summary>
+		[Fact]
+		public void TheItemSearchListsTwoItemsOfOneProduct()
+		{
+			NfeEF nota = Novo(new NfeEF(pb), n => { n.FiltroEmpresa = empresa; n.Serie = "1"; n.Numero = 90078; });
+			for (short i = 1; i <= 2; i++)
+			{
+				short item = i;
+				Novo(new ItemNFEProdutoEF(pb), it => { it.NFEItem = nota; it.ItemEF = item; it.Codigo = "FS9GUSA"; it.Descricao = "Ferro-gusa FS9"; it.ValorTotal = 10m; });
+			}
+			ClientThread thread = Logado();
+			List<string> mensagens = null;
+			ListView grade = null;
+			IFrmBrabevex aberta = null;
+			ResponderBusca(() => BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira", "FrmItemNFEProdutoEF"), ref aberta, "", 499, thread), busca =>
+			{
+				RegistroTeste.Digitar(busca, "Codigo=FS9GUSA");
+				mensagens = Responder(() => ((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick(), form => form == busca);
+				grade = (ListView)busca.Controls.Find("dgBrabevexObjs", true)[0];
+			});
+			Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+			Assert.Equal(2, grade.Items.Count);
+		}
+
 		[Fact]
 		public void RptControleProducaoEstoqueOpensWithTheTypesOfEachGridAndTakesTheSelectedOnes()
 		{

@@ -113,6 +113,17 @@ namespace SGE.Tests
 			Assert.Equal("Pagamento", janela.Menu.MenuItems[0].MenuItems[0].Text);
 		}
 
+		/// <summary>Escrita Fiscal's Cadastros offers 124's item register (499) and no row of 071's FrmItemNFSProdutoEF, a row form of the
+		/// output invoice (its invoice field required and hidden: from its row no new item could be saved).</summary>
+		[Fact]
+		public void TheFiscalRegistersOfferNoRowForm()
+		{
+			IBrabevexMain sge = Entrar("admin", "admin");
+			Assert.Equal("FrmItemNFEProdutoEF", ((BrabevexMenu)sge.Options["mn:499"]).Provider.ClassName);
+			foreach (object opcao in sge.Options.Values)
+				Assert.False(opcao is BrabevexMenu && ((BrabevexMenu)opcao).Provider.ClassName == "FrmItemNFSProdutoEF");
+		}
+
 		[Fact]
 		public void PasswordChangeIsStoredAndTheNewPasswordLogsIn()
 		{

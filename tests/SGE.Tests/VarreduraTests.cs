@@ -46,7 +46,7 @@ namespace SGE.Tests
 		}
 
 		/// <summary>
-		/// 071's item screen (menu 2691) after New: its required item type list (TipoItem, table tipositem) offers the SPED types, and the
+		/// 071's item screen (a row form of the output invoice, opened by its class) after New: its required item type list (TipoItem, table tipositem) offers the SPED types, and the
 		/// one chosen is taken by its code.
 		/// </summary>
 		[Fact]
