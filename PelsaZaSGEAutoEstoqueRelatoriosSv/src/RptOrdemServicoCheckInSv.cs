@@ -11,7 +11,8 @@ using PelsaZa.OfficeManager.ControleSv;
 
 namespace PelsaZa.SGE.AutoEstoque.RelatoriosSv
 {
-	/// <summary>Server side of RptOrdemServicoCheckIn: the service order of the vehicle check-in handed over (filter CheckIn), table "OrdemServico".</summary>
+	/// <summary>Server side of RptOrdemServicoCheckIn: the service order of the vehicle check-in handed over (filter CheckIn), table "OrdemServico"
+	/// (its Total: the services' and the collection service's), and its services, table "Servicos".</summary>
 	public class RptOrdemServicoCheckInSv : BrabevexControlSv, IBrabevexProcessSv
 	{
 		public const string LAYOUT = "RptOrdemServicoCheckIn.rpt";
@@ -33,6 +34,21 @@ namespace PelsaZa.SGE.AutoEstoque.RelatoriosSv
 				"Conferente", RelatorioLinha.Texto(c.Conferente), "ServicoColeta", c.OcorrenciaServicoColeta ? c.ValorServicoColeta.ToString("N2") : "",
 				"Observacao", c.Observacao);
 			set.Tables[0].TableName = "OrdemServico";
+			DataTable servicos = set.Tables.Add("Servicos");
+			foreach (string coluna in new string[] { "Servico", "Executante", "Quantidade", "ValorUnitario", "ValorTotal", "Situacao" })
+				servicos.Columns.Add(coluna, typeof(string));
+			decimal total = c.OcorrenciaServicoColeta ? c.ValorServicoColeta : 0m;
+			ServicosExecutadosVeiculo executados = new ServicosExecutadosVeiculo(brabevexPb);
+			executados.BrabevexFilterBy(0, "", 0, ServicoExecutadoVeiculo.CheckIn_Name, "=", id, 0);
+			executados.LoadSet();
+			foreach (ServicoExecutadoVeiculo s in executados)
+			{
+				servicos.Rows.Add(RelatorioLinha.Texto(s.ServicoExecutado), RelatorioLinha.Texto(s.Executante), s.Quantidade.ToString("N2"),
+					s.ValorUnitario.ToString("N2"), s.ValorTotal.ToString("N2"), s.Situacao);
+				total += s.ValorTotal;
+			}
+			set.Tables[0].Columns.Add("Total", typeof(string));
+			set.Tables[0].Rows[0]["Total"] = total.ToString("N2");
 			return set;
 		}
 	}

@@ -276,6 +276,55 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>A check-in opened from menu 618 prints its service order (action Imprimir Ordem de Serviço) with its services and their total
+		/// (before, its header only).</summary>
+		[Fact]
+		public void TheServiceOrderPrintListsTheServicesAndTheirTotal()
+		{
+			pb.ExecuteNonQuery("insert into servicosexecutadosveiculo (checkin, servicoexecutado, quantidade, valorunitario, valortotal) select c.autoid, s.autoid, 2, 12.5, 25" +
+				" from checkinsveiculoconcessionaria c join vagasestacionamento v on v.autoid = c.vaga, servicospadronizados s where v.codigo = 'A16V2' and s.codigo = 'A16S1';" +
+				" update checkinsveiculoconcessionaria set ocorrenciaservicocoleta = true, valorservicocoleta = 10 where vaga in (select autoid from vagasestacionamento where codigo = 'A16V2')");
+			string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "sge-a16-" + Guid.NewGuid().ToString("N"));
+			System.IO.Directory.CreateDirectory(pasta);
+			string visto = System.IO.Path.Combine(pasta, "visto.txt"), visor = System.IO.Path.Combine(pasta, "visor");
+			System.IO.File.WriteAllText(visor, "#!/bin/sh\necho \"$1\" > \"" + visto + "\"\n");
+			System.Diagnostics.Process.Start("chmod", "+x \"" + visor + "\"").WaitForExit();
+			string antes = Environment.GetEnvironmentVariable("MONO_HELP_VIEWER");
+			Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", visor);
+			ClientApp app = new ClientApp();
+			app.FullOnlineRptExpPath = new ServerApp().FullOnlineRptExpPath;
+			ClientThread thread = new ClientThread(new ClientSession(app));
+			thread.Presentation.LoadStaticSkin(new FrmPrincipal());
+			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
+			thread.OpenSession("admin", "admin", "");
+			thread.Session.CustomValue["EmpresaCorrente"] = "A16EMP";
+			FrmCheckInVeiculoConcessionaria tela = (FrmCheckInVeiculoConcessionaria)AbrirNaBusca(thread, "PelsaZa.SGE.AutoEstoque.Fronteira", "FrmCheckInVeiculoConcessionaria", 618, "VeiculoEntrante=A16CHASSI");
+			try
+			{
+				tela.Show();
+				List<string> mensagens = RegistroTeste.Responder(delegate { tela.FormCompon.GenericAction_Click(new Button { Tag = tela.FormCompon.Actions[0] }, EventArgs.Empty); }, form =>
+				{
+					if (!(form is PelsaZa.SGE.AutoEstoque.Relatorios.RptOrdemServicoCheckIn))
+						return false;
+					((PelsaZa.SGE.AutoEstoque.Relatorios.RptOrdemServicoCheckIn)form).FormCompon.Visualize_Click(null, null);
+					form.DialogResult = DialogResult.Cancel;
+					return true;
+				});
+				for (int i = 0; i < 50 && !System.IO.File.Exists(visto); i++)
+					System.Threading.Thread.Sleep(100);
+				Assert.True(System.IO.File.Exists(visto), string.Join(" | ", mensagens) + " " + thread.Exception.FullDescription);
+				string html = System.IO.File.ReadAllText(System.IO.File.ReadAllText(visto).Trim().Trim('"'));
+				Assert.Contains("Lavagem", html);
+				Assert.Contains(35m.ToString("N2"), html);
+			}
+			finally
+			{
+				tela.Close();
+				Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", antes);
+				System.IO.Directory.Delete(pasta, true);
+			}
+		}
+
 		[Fact]
 		public void TheMapListsNoSpotOfAnotherCompany()
 		{
