@@ -776,7 +776,8 @@ namespace SGE.Tests
 			}
 		}
 
-		/// <summary>222's "Enviar por E-mail" mails the report's document to the recipient typed, through 063's ControleEmail on the configured port (stubs/Smtp).</summary>
+		/// <summary>222's "Enviar por E-mail" mails the report's document to the recipient typed, through 063's ControleEmail on the configured port (stubs/Smtp),
+		/// its accented body kept as sent.</summary>
 		[Fact]
 		public void RptResumoGeralNotasFiscaisCarvaoSendsTheReportByEmail()
 		{
@@ -799,6 +800,7 @@ namespace SGE.Tests
 				string mensagem = File.ReadAllText(Assert.Single(Directory.GetFiles(pasta, "*.eml")));
 				Assert.Contains("X-Envelope-To: fornecedor@h18f.com.br", mensagem);
 				Assert.Contains("RptResumoGeralNotasFiscaisCarvao_", mensagem);
+				Assert.Contains("notas fiscais de carvão em anexo", mensagem); // the body as sent (UTF-8, 8 bit; kept as ASCII it read "carv??o")
 			}
 			Directory.Delete(pasta, true);
 		}

@@ -10,8 +10,10 @@ namespace SmtpStandIn {
 	/// <summary>
 	/// Speaks the plain SMTP a client needs (HELO/EHLO, MAIL, RCPT, DATA, RSET, NOOP, QUIT; no TLS, no AUTH) and writes each
 	/// message's data, dot-unstuffed, to Folder/NNNNNN.eml, with the envelope as X-Envelope-From / X-Envelope-To lines on top.
+	/// The lines are read and written as Latin-1, one character a byte, so an 8-bit body keeps the bytes it was sent in.
 	/// </summary>
 	public class SmtpServer : IDisposable {
+		private static readonly Encoding Bytes = Encoding.GetEncoding("iso-8859-1");
 		private readonly TcpListener listener;
 		private int count;
 
@@ -39,7 +41,7 @@ namespace SmtpStandIn {
 		private void Serve(TcpClient client) {
 			using (client)
 			using (NetworkStream stream = client.GetStream())
-			using (StreamReader reader = new StreamReader(stream, Encoding.ASCII))
+			using (StreamReader reader = new StreamReader(stream, Bytes, false))
 			using (StreamWriter writer = new StreamWriter(stream, Encoding.ASCII) { NewLine = "\r\n", AutoFlush = true }) {
 				writer.WriteLine("220 127.0.0.1 SMTP stand-in");
 				StringBuilder envelope = new StringBuilder();
@@ -60,7 +62,7 @@ namespace SmtpStandIn {
 						while ((line = reader.ReadLine()) != null && line != ".")
 							data.Append(line.StartsWith(".") ? line.Substring(1) : line).Append("\r\n");
 						string name = Path.Combine(Folder, Interlocked.Increment(ref count).ToString("000000") + ".eml");
-						File.WriteAllText(name, data.ToString(), Encoding.ASCII);
+						File.WriteAllText(name, data.ToString(), Bytes);
 						writer.WriteLine("250 OK kept as " + Path.GetFileName(name));
 					} else if (verb == "RSET" || verb == "NOOP")
 						writer.WriteLine("250 OK");
