@@ -455,6 +455,7 @@ namespace SGE.Tests
 				using (BrabevexPersistenceBroker pb = Pb())
 					ApagarNotas(pb, frm);
 				DataRow item = Assert.Single(itens.Select());
+				// NotaDigitada codes the material as the company
 				Assert.Equal(Empresa(frm), Convert.ToString(item["ItemCodigo"]));
 				Assert.Equal(("Chapa " + Empresa(frm)).ToUpper(), Convert.ToString(item["ItemDescricao"]));
 			});
