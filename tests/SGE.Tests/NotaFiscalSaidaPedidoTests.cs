@@ -204,8 +204,8 @@ namespace SGE.Tests
 			Assert.False(e.Cancel, controle + " = " + texto);
 		}
 
-		/// <summary>Opens the screen from its menu and types a new invoice's header for a client that has an order (number = its key) of 10 x 3,50;
-		/// then runs the step and closes the screen.</summary>
+		/// <summary>Opens the screen from its menu and types a new invoice's header for a client that has an order (numbered apart from its key)
+		/// of 10 x 3,50; then runs the step (given the order's number) and closes the screen.</summary>
 		private static void NotaDigitada(Action<FrmNotaFiscalSaidaPedido, ClientThread, int> passo)
 		{
 			string codigo = "N" + Unico().Substring(0, 6), curto = codigo.Substring(1, 4);
@@ -235,7 +235,7 @@ namespace SGE.Tests
 					m.ClassificacaoFiscalMaterial = Novo(new ClassificacaoFiscal(pb), f => { f.CodigoFiscal = codigo; f.Descricao = "Chapas"; }); });
 				Pedido pedido = Novo(new Pedido(pb), p => { p.ClientePedido = comprador; p.EmpresaPedido = empresa; p.CondicaoPagamentoPedido = avista;
 					p.AgenteComercialPedido = Novo(new AgenteComercial(pb), a => a.Codigo = curto); });
-				pedido.Numero = pedidoId = pedido.AutoId;
+				pedido.Numero = pedidoId = pedido.AutoId + 1000000;
 				pedido.Update(true);
 				Novo(new ItemPedidoProduto(pb), it => { it.PedidoItem = pedido; it.ProdutoItem = chapa; it.QtdFaturada = 10m; it.SituacaoFaturamentoItemPedido = "P";
 					it.PrecoUnitario = 3.5m; it.UnidadeItem = Novo(new Unidade(pb), u => { u.Codigo = curto.Substring(0, 3); u.Descricao = "Peça"; }); });
@@ -412,6 +412,90 @@ namespace SGE.Tests
 					}
 				}
 			});
+		}
+
+		/// <summary>The invoice of an order whose number is not its key, saved from the screen: its line refers to the order (before, it kept
+		/// the order's number as the order: "Falha ao ler os registros", "Pedidos: no row with AutoId = ..." on the reload).</summary>
+		[Fact]
+		public void TheLineOfAnOrdersInvoiceRefersToTheOrder()
+		{
+			NotaDigitada(delegate(FrmNotaFiscalSaidaPedido frm, ClientThread thread, int pedido)
+			{
+				ComPedidoEModelo(frm, pedido);
+				List<string> mensagens = ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				using (BrabevexPersistenceBroker pb = Pb())
+					try
+					{
+						Assert.DoesNotContain(mensagens, m => m.Contains("Falha"));
+						Assert.Equal(pb.ExecuteQuery("select autoid from pedidos where numero = @p0", pedido).Rows[0][0],
+							pb.ExecuteQuery("select pedidoorigem from itensnfsproduto where nfsitem in " + NOTAS, Empresa(frm)).Rows[0][0]);
+					}
+					finally
+					{
+						ApagarNotas(pb, frm);
+					}
+			});
+		}
+
+		/// <summary>The print preview of an order's invoice, as its save shows it: the item is the material's code and description (before, its
+		/// internal id and the empty abbreviation the order import typed as the description).</summary>
+		[Fact]
+		public void TheSavesPreviewShowsTheMaterialsCodeAndDescription()
+		{
+			NotaDigitada(delegate(FrmNotaFiscalSaidaPedido frm, ClientThread thread, int pedido)
+			{
+				ComPedidoEModelo(frm, pedido);
+				DataTable itens = null;
+				Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); }, form =>
+				{
+					if (form.GetType().Name == "RptVisualizacaoNFSEmissao" && itens == null)
+						itens = UtilidadesGn.XMLParaDataSet(Convert.ToString(((System.Collections.Hashtable)thread.Session.CustomValue)["FrmNotaFiscalSaida*XMLDataSet"])).Tables["Itens"];
+					return false;
+				});
+				using (BrabevexPersistenceBroker pb = Pb())
+					ApagarNotas(pb, frm);
+				DataRow item = Assert.Single(itens.Select());
+				// NotaDigitada codes the material as the company
+				Assert.Equal(Empresa(frm), Convert.ToString(item["ItemCodigo"]));
+				Assert.Equal(("Chapa " + Empresa(frm)).ToUpper(), Convert.ToString(item["ItemDescricao"]));
+			});
+		}
+
+		/// <summary>The invoice of an order saved from the screen records the quantity it invoices in the order's line, so the order is no longer
+		/// pending (before, nothing wrote it: the order could be invoiced again).</summary>
+		[Fact]
+		public void TheInvoicesSaveRecordsTheQuantityInvoicedInTheOrdersLine()
+		{
+			NotaDigitada(delegate(FrmNotaFiscalSaidaPedido frm, ClientThread thread, int pedido)
+			{
+				ComPedidoEModelo(frm, pedido);
+				ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				using (BrabevexPersistenceBroker pb = Pb())
+					try
+					{
+						Assert.Equal(10m, Convert.ToDecimal(pb.ExecuteQuery("select quantidadefaturadanf from itenspedidoproduto where pedidoitem in"
+							+ " (select autoid from pedidos where numero = @p0)", pedido).Rows[0][0]));
+						Assert.True(new PelsaZa.SGE.Vendas.ControleSv.ControlePedido(pb).PedidoEncerrado(pedido));
+					}
+					finally
+					{
+						ApagarNotas(pb, frm);
+					}
+			});
+		}
+
+		/// <summary>The invoices of the screen's company (a subquery on @p0, the company's code).</summary>
+		private const string NOTAS = "(select autoid from notasfiscaissaida where empresanota = (select autoid from empresas where codigo = @p0))";
+
+		private static string Empresa(FrmNotaFiscalSaidaPedido frm)
+		{
+			return Convert.ToString(((Brabevex.Client.Component.Atomics.BrabevexEditableComponent)frm.FormCompon.Compons["EmpresaNota"]).EKValue);
+		}
+
+		private static void ApagarNotas(BrabevexPersistenceBroker pb, FrmNotaFiscalSaidaPedido frm)
+		{
+			pb.ExecuteNonQuery("delete from itensnfsproduto where nfsitem in " + NOTAS + "; delete from pedidosnotafiscalsaida where nfs in " + NOTAS + ";" +
+				" delete from notasfiscaissaida where autoid in " + NOTAS, Empresa(frm));
 		}
 	}
 }
