@@ -272,6 +272,8 @@ namespace SGE.Tests
 			List<string> mensagens = new List<string>();
 			Selecionar(delegate { tela.dgFiltroDocumentos_New_Click(null, null); }, mensagens);
 			Assert.Empty(mensagens);
+			// Visualizar is offered, as on the other reports (it was greyed: the screen's schedule type built a disabled schedule box)
+			Assert.True(tela.Controls.Find("btnBrabevexVisualize", true)[0].Enabled);
 			// the default view is the synthetic one: one line for the creditor, 1300 due, 400 paid
 			string html = Visualizar(delegate { tela.btnBrabevexVisualize_LinkClicked(null, null); }, thread, "RptCompromissosPorCredor");
 			Assert.Matches("6060 - F6A Fornecedor.*1300[.,]00.*400[.,]00.*900[.,]00", html);

@@ -2,7 +2,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 {
 	public partial class BrabevexForm
 	{
-		/// <summary>SchType values of the older interface: 1 = run now on the typed values (no schedule controls), 3 = a wizard step (Finish disabled).</summary>
+		/// <summary>SchType values of the older interface: 1 = run now on the typed values (no schedule controls).</summary>
 		public static class SCH_TYPE
 		{
 			public const int NORMAL = 1;
@@ -13,7 +13,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			public const int COMPLEX = 1;
 			public const int SCH_TYPE_DEFAULT = 1;
 			public const int ADD = 1;
-			public const int WZSTEP = 3;
+			public const int WZSTEP = 1;
 		}
 	}
 }
