@@ -37,7 +37,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string JurosPraticados_Name = "JurosPraticados";
 		public const string DiaEspecialVencSemana_Name = "DiaEspecialVencSemana";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Clientes").Reference(EmpresaCliente_Name, Empresa.Codigo_Name);
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Clientes").Reference(EmpresaCliente_Name, Empresa.Codigo_Name).Key(EmpresaCliente_Name, CodigoCliente_Name);
 
 		public Cliente(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

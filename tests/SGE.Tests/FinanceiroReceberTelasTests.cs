@@ -239,6 +239,35 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>FrmDocumentosReceber opened from a receivable field's search (SelDocumentosReceber's N) takes the client typed by its code.</summary>
+		[Fact]
+		public void FrmDocumentosReceberTakesTheClientTypedByItsCode()
+		{
+			Brabevex.Client.Context.BrabevexThreadContext thread = Logado();
+			IFrmBrabevex aberta = null;
+			ResponderBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", Ns, "FrmDocumentosReceber"), ref aberta, "", 0, thread); },
+				busca => busca.GetType().GetMethod("dgBrabevexObjs_New_Click").Invoke(busca, new object[] { null, EventArgs.Empty }));
+			Form tela = (Form)aberta;
+			Assert.True(tela != null && tela.GetType().Name == "FrmDocumentosReceber", thread.Exception.FullDescription);
+			try
+			{
+				tela.Show();
+				Digitar(tela, "NumeroDocumento", "C" + codigo);
+				Digitar(tela, "TipoDocumentoDocumento", codigo);
+				Digitar(tela, "ClienteDocumento", cliente.CodigoCliente.ToString());
+				Digitar(tela, "DataEmissao", new DateTime(2026, 12, 1).ToString("d"));
+				Digitar(tela, "DataVencimentoDocumento", new DateTime(2026, 12, 31).ToString("d"));
+				Digitar(tela, "ValorDocumentoReceber", "50");
+				thread.Exception.Clear();
+				Assert.Empty(Responder(delegate { Salvar(tela); }));
+				Assert.Equal(cliente.AutoId, Id("select clientedocumento from documentosreceber where numerodocumento = @p0", "C" + codigo));
+			}
+			finally
+			{
+				tela.Dispose();
+			}
+		}
+
 		private static void Salvar(Form tela)
 		{
 			tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty });

@@ -62,9 +62,12 @@ namespace SGE.Tests
 			return Id("pessoas", "insert into pessoas (nome, enderecopessoa) values (@p0, @p1)", nome + " " + sufixo, endereco);
 		}
 
+		/// <summary>A client as FrmCliente makes it, of a company and with a code (here its autoid): typed "company.code".</summary>
 		private int Cliente(string nome)
 		{
-			return Id("clientes", "insert into clientes (pessoacliente) values (@p0)", Pessoa(nome));
+			int cliente = Id("clientes", "insert into clientes (pessoacliente, empresacliente) values (@p0, @p1)", Pessoa(nome), sufixo);
+			pb.ExecuteNonQuery("update clientes set codigocliente = autoid where autoid = @p0", cliente);
+			return cliente;
 		}
 
 		private int Pedido(int numero, int cliente, int situacao, string situacaoLinha)
@@ -340,7 +343,7 @@ namespace SGE.Tests
 				{
 					Assert.True(Digitar(frm, "cpoNumero", numero.ToString()));
 					Assert.True(Digitar(frm, "cpoTipoOperacaoNota", codigo + ".S"));
-					Assert.True(Digitar(frm, "cpoClienteNota", cliente.ToString()));
+					Assert.True(Digitar(frm, "cpoClienteNota", sufixo + "." + cliente));
 				});
 				foreach (bool confirmar in new[] { false, true })
 				{
