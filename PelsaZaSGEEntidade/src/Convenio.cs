@@ -10,7 +10,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string NumConvenio_Name = "NumConvenio";
 		public const string Descricao_Name = "Descricao";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Convenios");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Convenios").Key(NumConvenio_Name);
 
 		public Convenio(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

@@ -436,6 +436,66 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>110 from its menu row: a bordereau's Convênio typed by its number (777) is saved and still shows that number, not its internal id.</summary>
+		[Fact]
+		public void ABordereauKeepsTheConventionNumberTypedAfterSaving()
+		{
+			DataTable primeira = pb.ExecuteQuery("select codigo from empresas where codigo is not null order by autoid limit 1");
+			Empresa empresa = new Empresa(pb);
+			if (primeira.Rows.Count > 0)
+			{
+				empresa.Codigo = Convert.ToString(primeira.Rows[0][0]);
+				empresa.Load();
+			}
+			else
+				Novo(empresa, e => { e.Codigo = codigo; });
+			string numero = codigo.Substring(1);
+			ContaCaixa conta = Novo(new ContaCaixa(pb), c => { c.Codigo = codigo.Substring(2); c.Descricao = "Caixa"; c.EmpresaContaCaixa = empresa; });
+			TipoDocumentoBancario bordero = Novo(new TipoDocumentoBancario(pb), t => { t.Codigo = numero; t.Documento = "BD"; t.Movimento = "D"; t.Descricao = "Borderô"; });
+			Convenio convenio = Novo(new Convenio(pb), c => { c.NumConvenio = numero; c.Descricao = "Convênio " + codigo; });
+			Natureza natureza = Novo(new Natureza(pb), n => { n.Estrutura = numero; n.CodigoReduzido = Convert.ToInt32(numero); n.Descricao = "Pagamentos"; n.Tipo = "D"; });
+			ClientThread thread = Logado();
+			IFrmBrabevex opened = null;
+			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.Bancos.Fronteira", "FrmDocumentoBancos"), ref opened, "", 1200, thread); });
+			FrmDocumentoBancos frm = Assert.IsType<FrmDocumentoBancos>(opened);
+			try
+			{
+				frm.Show();
+				frm.btnBrabevexNew_Click(null, EventArgs.Empty);
+				List<string> avisos = ResponderFechandoBusca(delegate
+				{
+					Digitar(frm, "cpoContaCaixaDocumento", conta.Codigo);
+					Digitar(frm, "cpoTipo", numero);
+					Digitar(frm, "cpoNatureza", numero);
+					Digitar(frm, "cpoNumero", codigo);
+					Digitar(frm, "cpoData", DateTime.Today.ToString("dd/MM/yyyy"));
+					Digitar(frm, "cpoDataLancamento", DateTime.Today.ToString("dd/MM/yyyy"));
+					Digitar(frm, "cpoValor", "150,00");
+					Digitar(frm, "cpoHistorico", "Borderô");
+					Escolher(frm, "cpoSituacao", "Lan");
+					Escolher(frm, "cpoOperacao", "Outra");
+					Escolher(frm, "cpoTipoServicoBordero", "Crédito em Conta Corrente do");
+					Digitar(frm, "cpoConvenio", numero);
+				});
+				Assert.True(avisos.Count == 0, string.Join(" | ", avisos));
+				thread.Exception.Clear();
+				avisos = ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				Assert.True(avisos.Count == 0, string.Join(" | ", avisos));
+				Assert.Equal(convenio.AutoId, Convert.ToInt32(pb.ExecuteQuery("select convenio from documentosbancos where numero = @p0", codigo).Rows[0][0]));
+				Assert.Equal(numero, frm.Controls.Find("cpoConvenio", true)[0].Text);
+			}
+			finally
+			{
+				frm.Close();
+				pb.ExecuteNonQuery("delete from documentosbancos where tipo = @p0", bordero.AutoId);
+				pb.ExecuteNonQuery("delete from tiposdocumentobancario where autoid = @p0", bordero.AutoId);
+				pb.ExecuteNonQuery("delete from naturezas where autoid = @p0", natureza.AutoId);
+				pb.ExecuteNonQuery("delete from convenios where autoid = @p0", convenio.AutoId);
+				pb.ExecuteNonQuery("delete from contascaixas where autoid = @p0", conta.AutoId);
+				pb.ExecuteNonQuery("delete from empresas where autoid = @p0 and codigo = @p1", empresa.AutoId, codigo);
+			}
+		}
+
 		[Fact]
 		public void TheResultsBlockDateTheDocumentChecksIsTheOneTheImportRecorded()
 		{

@@ -95,8 +95,8 @@ namespace SGE.Tests
 			Assert.Equal(convenio, Convert.ToInt32(((DataRow)Assert.Single(Buscar("Convenio", Tela(Bancos, "SelConvenio", "frm:1867"), "NumConvenio", "B7B1234").Rows))["AutoId"]));
 			Assert.Equal(bandeira, Convert.ToInt32(((DataRow)Assert.Single(Buscar("BandeiraCartao", Tela(Carteira, "SelBandeiraCartao", "frm:4530"), "Descricao", "Bandeira B7").Rows))["AutoId"]));
 
-			// FrmDocumentoBancos types the convention by its number (AutoNum) and the brand by its code
-			DataSet typed = boundary.LoadTypeObject(Convert.ToString(convenio), new string[] { "", "e-SGE", "PelsaZa.SGE.Entidade", "Convenio" });
+			// FrmDocumentoBancos types the convention by its number and the brand by its code
+			DataSet typed = boundary.LoadTypeObject("B7B1234", new string[] { "", "e-SGE", "PelsaZa.SGE.Entidade", "Convenio" });
 			NoException(typed);
 			Assert.Equal(convenio, Convert.ToInt32(((DataRow)Assert.Single(typed.Tables[0].Rows))["PK"]));
 			typed = boundary.LoadTypeObject("B7BVI", new string[] { "", "e-SGE", "PelsaZa.SGE.Entidade", "BandeiraCartao" });
