@@ -19,7 +19,8 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.RelatorioSv
 	/// Server side of RptGerarFluxoCaixa: the cash flow of the period for the companies of the chosen scope. Forecast ("P"): the open
 	/// balance of the payables' commitments (PseudoCompromisso: to pay less paid — its recorded total, else its payments not cancelled — less the discount when asked) and of the receivables
 	/// (PseudoDocumentoReceber: competence less received) on their forecast date, else their due date. Realized ("R"): the bank
-	/// documents not cancelled, credits in and debits out. Each document goes to its nature (NT) or, split by its result pre-entries
+	/// documents not cancelled, credits in and debits out; as 052's ControleRelatorio groups them, a payment's (operation 3) paid instalments
+	/// each by the nature of the document it pays, a receipt's (6) by its receivable's, the others by their type's. Each document goes to its nature (NT) or, split by its result pre-entries
 	/// (PseudoPreLancamentoApuracao), to their result centres (CR). Table "Result": Data, Grupo, Documento (analytic only), Entradas,
 	/// Saidas and Saldo, the running balance from SaldoInicial. Operation BuscarSaldoAtual2053: the day's closing balance of the
 	/// company's active cash accounts.
@@ -229,8 +230,13 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.RelatorioSv
 		{
 			StringBuilder sql = new StringBuilder("select d.autoid as \"IdDocumento\", coalesce(t.codigo, '') as \"Tipo\", coalesce(d.valor, 0) as \"ValorCompetencia\", " +
 				"d.datalancamento as \"DataEmissao\", coalesce(d.numero, '') as \"Numero\", coalesce(d.historico, '') as \"Observacao\", " +
-				"case when d.operacao = 2 then case when d.documentoorigem is null then 'D' else 'C' end else coalesce(t.movimento, 'C') end as movimento, " + GRUPOS +
-				" from documentosbancos d left join tiposdocumentobancario t on t.autoid = d.tipo left join naturezas n on n.autoid = t.naturezatipodocumento" +
+				"case when d.operacao = 2 then case when d.documentoorigem is null then 'D' else 'C' end else coalesce(t.movimento, 'C') end as movimento, " +
+				"coalesce(pg.valorapagar, d.valor, 0) as valorrealizado, " + GRUPOS +
+				" from documentosbancos d left join tiposdocumentobancario t on t.autoid = d.tipo" +
+				" left join pagamentos pg on d.operacao = 3 and pg.documentobc = d.autoid and coalesce(pg.pago, false) and not coalesce(pg.cancelado, false)" +
+				" left join compromissos c on c.autoid = pg.compromissopagamento left join documentos dp on dp.autoid = c.documentocompromisso" +
+				" left join recebimentos r on d.operacao = 6 and r.autoid = d.docrecebimento left join documentosreceber dr on dr.autoid = r.documentoreceberrecebimento" +
+				" left join naturezas n on n.autoid = coalesce(dp.naturezadocumento, dr.naturezadocumentosreceber, t.naturezatipodocumento)" +
 				" left join prelancsbcapuracao a on a.documentoapuracao = d.autoid left join centrosresultados cr on cr.autoid = a.centroapuracao" +
 				" where coalesce(d.situacao, '') <> 'C' and d.datalancamento >= @p0 and d.datalancamento < @p1");
 			List<object> valores = new List<object> { ini, fim.AddDays(1) };
@@ -239,7 +245,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.RelatorioSv
 			{
 				Registro dados = new Registro(brabevexPb, row);
 				PseudoDocumentoReceber documento = new PseudoDocumentoReceber(dados);
-				decimal valor = documento.ValorCompetencia * (Convert.ToString(row["movimento"]) == "D" ? -1 : 1);
+				decimal valor = Convert.ToDecimal(row["valorrealizado"]) * (Convert.ToString(row["movimento"]) == "D" ? -1 : 1);
 				Item(itens, dados, documento, documento.DataEmissao, documento.Numero + " " + documento.Observacao, valor, row);
 			}
 		}

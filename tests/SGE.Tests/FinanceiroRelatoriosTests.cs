@@ -13,6 +13,7 @@ using PelsaZa.SGE.Financeiro.ContasPagar.Relatorio;
 using PelsaZa.SGE.Financeiro.ContasPagar.RelatorioSv;
 using PelsaZa.SGE.Financeiro.ContasReceber.Relatorio;
 using PelsaZa.SGE.Financeiro.ContasReceber.RelatorioSv;
+using PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio;
 using Brabevex.Client.Component.Compounds.Forms;
 using Xunit;
 using ClientApp = Brabevex.Client.Context.BrabevexApplicationContext;
@@ -82,6 +83,8 @@ namespace SGE.Tests
 				"(select autoid from documentos where numerodocumento like 'R77-%'); delete from documentos where numerodocumento like 'R77-%';" +
 				"delete from credores where codigo = 7707; delete from pessoas where nome = 'R77 Fornecedor'; delete from categoriascredores where codigo = 'R7';" +
 				"delete from tiposdocumentos where codigo in ('R7A', 'R7N'); delete from empresas where codigo = 'R77'");
+			pb.ExecuteNonQuery("delete from documentosbancos where filtroempresa = 'R77'; delete from tiposdocumentobancario where codigo = 'R7P';" +
+				"delete from naturezas where estrutura = 'R77.1'");
 		}
 
 		public void Dispose()
@@ -173,6 +176,28 @@ namespace SGE.Tests
 			Assert.Contains("<td>R77-L1</td><td>R77AG</td><td>R77 dinheiro</td><td>R77 Cliente</td><td>R7N</td><td>R77-DR1</td>", html);
 			// the return (no inflow) is left out
 			Assert.DoesNotContain("R77-L2", html);
+		}
+
+		[Fact]
+		public void GerarFluxoCaixaRealizedByNatureGroupsAPaymentUnderTheNatureOfTheDocumentItPays()
+		{
+			// R77-N (of nature R77.1) paid on 05/02/2024 by a bank document whose type has no nature
+			pb.ExecuteNonQuery("insert into naturezas (estrutura, descricao, tipo) values ('R77.1', 'R77 Fornecedores', 'D');" +
+				"update documentos set naturezadocumento = (select autoid from naturezas where estrutura = 'R77.1') where numerodocumento = 'R77-N';" +
+				"insert into tiposdocumentobancario (codigo, documento, movimento, descricao) values ('R7P', 'PG', 'D', 'R77 pagamento');" +
+				"insert into documentosbancos (tipo, numero, valor, data, datalancamento, operacao, situacao, filtroempresa) select autoid, 'R77-P', 300, " +
+				"'2024-02-05', '2024-02-05', 3, 'L', 'R77' from tiposdocumentobancario where codigo = 'R7P';" +
+				"update pagamentos set pago = true, documentobc = (select autoid from documentosbancos where numero = 'R77-P') where compromissopagamento in " +
+				"(select c.autoid from compromissos c join documentos d on d.autoid = c.documentocompromisso where d.numerodocumento = 'R77-N')");
+			ClientThread thread;
+			// as the menu entry 592 (Fluxo de Caixa > Relatórios > Gerar Fluxo Caixa) opens it: Realizado, grouped by Natureza
+			RptGerarFluxoCaixa tela = Abrir<RptGerarFluxoCaixa>("PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio", 592, out thread);
+			((BrabevexField)tela.FormCompon.Compons["TipoVisao"]).Validate("Realizado");
+			((BrabevexField)tela.FormCompon.Compons["DataInicial"]).Validate(new DateTime(2024, 2, 1).ToString("d"));
+			((BrabevexField)tela.FormCompon.Compons["DataFinal"]).Validate(new DateTime(2024, 2, 29).ToString("d"));
+			((BrabevexField)tela.FormCompon.Compons["Agrupamento"]).Validate("Natureza");
+			string html = Visualizar(tela.FormCompon, thread, "RptGerarFluxoCaixa");
+			Assert.Matches("<td>R77.1 R77 Fornecedores</td><td></td><td>0[.,]?0*</td><td>300[.,]?0*</td>", html);
 		}
 
 		// ---- the report's rules (RptSaldoAdiantamentosSv) ----
