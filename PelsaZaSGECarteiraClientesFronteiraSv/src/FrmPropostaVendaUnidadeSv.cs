@@ -47,6 +47,9 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 			DataTable grupos = objTree.Tables[typeof(GrupoRecebimento).Name];
 			if (grupos != null && !grupos.Columns.Contains("StatusRecebimento"))
 				grupos.Columns.Add("StatusRecebimento", typeof(string));
+			// a group typed in the grid is an original one, substitution 1 (117 requires it and shows no field for it)
+			if (grupos != null && grupos.Columns.Contains(GrupoRecebimento.SequencialSubstituicao_Name))
+				grupos.Columns[GrupoRecebimento.SequencialSubstituicao_Name].ExtendedProperties["DValue"] = 1;
 			foreach (string tabela in new string[] { TYPE_MODELO, TYPE_STATUS })
 			{
 				types[tabela] = "";

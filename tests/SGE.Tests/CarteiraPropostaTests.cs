@@ -1,15 +1,21 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
+using Brabevex.Client.Component;
+using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
 using Brabevex.Flow;
 using Brabevex.Server.Boundary;
 using Brabevex.Server.Context;
+using Brabevex.Reflection;
 using Brabevex.Server.Persistence;
 using PelsaZa.SGE.CarteiraClientes.FronteiraSv;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Enumeracoes;
 using Xunit;
+using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
@@ -157,6 +163,65 @@ namespace SGE.Tests
 		{
 			dados.ExecuteNonQuery("delete from propostasvendasunidades where unidadevendida in (select autoid from unidadesempreendimento where codigo = 'C147B');"
 				+ " delete from unidadesempreendimento where codigo = 'C147B'; delete from empresas where codigo = 'C147B'");
+		}
+
+		/// <summary>147 from its menu row: a receipt group typed in the Recebimentos grid's row form (N) is taken by the grid and saved with the proposal.</summary>
+		[Fact]
+		public void GrupoDigitadoNaGradeDeRecebimentosESalvoComAProposta()
+		{
+			using (BrabevexPersistenceBroker dados = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				const string DA_UNIDADE = " from propostasvendasunidades where unidadevendida in (select autoid from unidadesempreendimento where codigo = 'G147U')";
+				dados.ExecuteNonQuery("insert into tiposseriesrecebimentos (codigo, descricao, periodicidade) values ('G147', 'Entrada G147', 0);" +
+					"insert into empreendimentos (codigo, nome) values ('G147', 'G147 Residencial'); insert into unidadesempreendimento (codigo, empreendimento, valortabela) " +
+					"select 'G147U', autoid, 19000 from empreendimentos where codigo = 'G147'; insert into agentescomerciais (codigo, descricao) values ('G147', 'G147 Corretor');" +
+					"insert into situacoespropostasvendas (codigo, descricao) select 'AB', 'G147 Aberta' where not exists (select 1 from situacoespropostasvendas where codigo = 'AB')");
+				Form tela = null;
+				try
+				{
+					IFrmBrabevex aberta = null;
+					ResponderBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE",
+						"PelsaZa.SGE.CarteiraClientes.Fronteira", "FrmPropostaVendaUnidade"), ref aberta, "", 758, Logado()); },
+						busca => busca.GetType().GetMethod("dgBrabevexObjs_New_Click").Invoke(busca, new object[] { null, EventArgs.Empty }));
+					tela = (Form)aberta;
+					tela.Show();
+					Responder(delegate { Digitar(tela, "UnidadeVendida=G147U"); }, null, DialogResult.Yes);
+					foreach (string digitado in new string[] { "TipoOperacao=Outras", "CorretorComissionado=G147", "ValorTotalUnidades=19000", "ValorVenda=19000" })
+						Digitar(tela, digitado);
+					List<string> linha = new List<string>();
+					List<string> mensagens = Responder(delegate { tela.GetType().GetMethod("dgRecebimentos_New_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }, grupo =>
+					{
+						if (grupo.GetType().Name != "FrmGrupoRecebimento")
+							return false;
+						linha.AddRange(Responder(delegate
+						{
+							foreach (string digitado in new string[] { "Descricao=Entrada", "TipoSerie=G147", "ValorPrincipal=19000", "QuantidadeParcelas=1",
+								"DataPrimeiroVencimento=" + new DateTime(2031, 1, 10).ToString("d"), "PercentualDesconto=0", "PercentualMultaAtraso=2", "PercentualJurosDiaAtraso=0" })
+								Digitar(grupo, digitado);
+							grupo.GetType().GetMethod("btnBrabevexClose_Click").Invoke(grupo, new object[] { null, EventArgs.Empty });
+						}, outra => outra == grupo));
+						if (grupo.Visible)
+							grupo.Dispose();
+						return true;
+					});
+					Assert.True(mensagens.Count == 0 && linha.Count == 0, string.Join(" | ", mensagens) + " || " + string.Join(" | ", linha));
+					Assert.Single(((ListView)tela.Controls.Find("dgRecebimentos", true)[0]).Items);
+					mensagens = Responder(delegate { tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); });
+					Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+					DataRow salvo = Assert.Single(dados.ExecuteQuery("select descricao, valorprincipal, sequencialsubstituicao from gruposrecebimentos where proposta in (select autoid" + DA_UNIDADE + ")").Rows.Cast<DataRow>());
+					Assert.Equal("Entrada", salvo[0]);
+					Assert.Equal(19000m, Convert.ToDecimal(salvo[1]));
+					Assert.Equal(1, Convert.ToInt32(salvo[2]));
+				}
+				finally
+				{
+					if (tela != null)
+						tela.Close();
+					dados.ExecuteNonQuery("delete from gruposrecebimentos where proposta in (select autoid" + DA_UNIDADE + "); delete" + DA_UNIDADE + ";" +
+						"delete from unidadesempreendimento where codigo = 'G147U'; delete from empreendimentos where codigo = 'G147'; delete from agentescomerciais where codigo = 'G147';" +
+						"delete from situacoespropostasvendas where descricao = 'G147 Aberta'; delete from tiposseriesrecebimentos where codigo = 'G147'");
+				}
+			}
 		}
 
 		[Fact]
