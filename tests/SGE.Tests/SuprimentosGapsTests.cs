@@ -19,8 +19,8 @@ using static SGE.Tests.RegistroTeste;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 16's screens that no part held (sup16, session 6), opened from their menu rows as a user does: SelItemOrdemCompra,
-	/// SelColetaPrecoFornecedor and 100's item detail forms. Rows are coded "SG16..." and deleted after. Needs the database of db/setup.sh.
+	/// Issue 16's screens that no part held (sup16, session 6), opened as a user does: SelItemOrdemCompra (as 158's line field opens it),
+	/// SelColetaPrecoFornecedor and 100's item detail forms from their menu rows. Rows are coded "SG16..." and deleted after. Needs the database of db/setup.sh.
 	/// </summary>
 	public class SuprimentosGapsTests : IDisposable
 	{
@@ -96,11 +96,14 @@ namespace SGE.Tests
 		}
 
 		[Fact]
-		public void FrmItemOrdemCompraFromItsMenuSearchesTheLinesByMaterialAndLoadsTheOneChosen()
+		public void FrmItemOrdemCompraOpenedAloneSearchesTheLinesByMaterialAndLoadsTheOneChosen()
 		{
 			ClientThread thread = Logado();
 			List<string> achadas = null, mensagens = new List<string>();
-			FrmItemOrdemCompra frm = AbrirMenu<FrmItemOrdemCompra>(thread, 623, form =>
+			IFrmBrabevex aberta = null;
+			// as 158's purchase-order line field opens it (its ExpandProvider)
+			mensagens.AddRange(Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "FrmItemOrdemCompra",
+				"PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira", "FrmItemOrdemCompra", "", "frm:1265", "Item de Ordem de Compra"), ref aberta, "", 0, thread); }, form =>
 			{
 				SelItemOrdemCompra sel = form as SelItemOrdemCompra;
 				if (sel == null)
@@ -110,7 +113,8 @@ namespace SGE.Tests
 				achadas = Linhas(sel);
 				sel.dgBrabevexObjs_Select_Click(null, EventArgs.Empty);
 				return true;
-			}, mensagens);
+			}));
+			FrmItemOrdemCompra frm = Assert.IsType<FrmItemOrdemCompra>(aberta);
 			try
 			{
 				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));

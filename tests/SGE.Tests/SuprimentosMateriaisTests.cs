@@ -245,18 +245,17 @@ namespace SGE.Tests
 			Assert.Equal((short)0, sv.ObterTempoTransporteMaterial(fornecedor, -1));
 		}
 
-		/// <summary>From the menu the line screen opens (after its search SelItemOrdemCompra, left with no choice);
-		/// a line is created from its purchase order's screen, so with no line loaded the save is refused and nothing is written.</summary>
+		/// <summary>Controle de Materiais' menu opens the purchase orders (FrmOrdemCompra) and no purchase-order line screen alone: the line is
+		/// its order's row form (new, edit and delete read the order hosting it; from a menu row N failed with "Erro desconhecido").</summary>
 		[Fact]
-		public void FrmItemOrdemCompraOpensFromItsMenuAndRefusesToSaveWithNoLine()
+		public void TheMaterialsMenuOpensThePurchaseOrdersAndNoLineScreenAlone()
 		{
-			var tela = AbrirTela<PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira.FrmItemOrdemCompra>(MATERIAIS, "FrmItemOrdemCompra", 623, form => form is PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira.SelItemOrdemCompra);
-			Assert.Equal("Item de Ordem de Compra", tela.Text);
-			object antes = pb.ExecuteQuery("select count(*) from itensordenscompra").Rows[0][0];
-			List<string> mensagens = Responder(delegate { tela.btnBrabevexSave_Click(null, null); });
-			Assert.Single(mensagens);
-			Assert.True(mensagens[0].Contains("Nenhum registro selecionado"), mensagens[0]);
-			Assert.Equal(antes, pb.ExecuteQuery("select count(*) from itensordenscompra").Rows[0][0]);
+			using (BrabevexBoundaryBroker boundary = Boundary())
+			{
+				DataTable menu = boundary.ProcessOperation(null, new string[] { "Brabevex", "0", "Level" }, null).Tables["Level"];
+				Assert.Empty(menu.Select("ClassName = 'FrmItemOrdemCompra'"));
+				Assert.Single(menu.Select("ClassName = 'FrmOrdemCompra'"));
+			}
 		}
 
 		// ---- 141: workshop service orders ----
