@@ -704,5 +704,45 @@ namespace SGE.Tests
 				pb.ExecuteNonQuery("delete from documentosbancos where autoid = @p0", documento.AutoId);
 			}
 		}
+
+		/// <summary>
+		/// 162 FrmTipoConta opened from its search (menu 209), moved with the record buttons to the next type and deleted (Excluir,
+		/// confirmed): the type is gone and the search that comes back answers (it came back greyed on top of a locked program).
+		/// </summary>
+		[Fact]
+		public void AnAccountTypeReachedWithTheRecordButtonsIsDeletedAndTheSearchComesBackUsable()
+		{
+			string letras = new string(codigo.Substring(1, 2).Select(c => (char)('K' + c - '0')).ToArray());
+			pb.ExecuteNonQuery("insert into tiposconta (codigo, descricao) values (@p0, @p1), (@p2, @p3)", letras + "A", "Tipo " + codigo + " 1", letras + "B", "Tipo " + codigo + " 2");
+			try
+			{
+				PelsaZa.SGE.Financeiro.Bancos.Fronteira.FrmTipoConta frm = Assert.IsType<PelsaZa.SGE.Financeiro.Bancos.Fronteira.FrmTipoConta>(
+					RegistroTeste.AbrirNaBusca(RegistroTeste.Logado(), NS, "FrmTipoConta", 209, "Descricao=Tipo " + codigo + "%"));
+				using (frm)
+				{
+					frm.Show();
+					frm.BrabevexNextCtrl.PerformClick();
+					Assert.Equal(letras + "B", frm.Controls.Find("cpoCodigo", true)[0].Text);
+					bool buscaHabilitada = false;
+					Assert.Empty(RegistroTeste.Responder(delegate { frm.BrabevexDeleteCtrl.PerformClick(); }, f =>
+					{
+						if (f is Brabevex.Client.Presentation.Forms.IFrmBrabevexSearch)
+						{
+							buscaHabilitada = f.Enabled;
+							f.GetType().GetMethod("btnBrabevexClose_Click").Invoke(f, new object[] { null, EventArgs.Empty });
+						}
+						else
+							f.DialogResult = System.Windows.Forms.DialogResult.Yes;
+						return true;
+					}));
+					Assert.Empty(pb.ExecuteQuery("select 1 from tiposconta where codigo = @p0", letras + "B").Rows);
+					Assert.True(buscaHabilitada, "the search came back disabled");
+				}
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from tiposconta where descricao like @p0", "Tipo " + codigo + " %");
+			}
+		}
 	}
 }

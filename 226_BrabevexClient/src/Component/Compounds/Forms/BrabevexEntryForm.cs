@@ -689,6 +689,11 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				try
 				{
 					searchCompon.Text = "";
+					// Mono's ShowDialog disables every open form, the dialog itself too when the record buttons
+					// showed and hid it: it is enabled again as soon as its dialog runs.
+					Form searchWindow = searchCompon as Form;
+					if (searchWindow != null && searchWindow.IsHandleCreated)
+						searchWindow.BeginInvoke(new MethodInvoker(delegate { searchWindow.Enabled = true; }));
                     DialogResult result = searchCompon.ShowDialog();
 					// Retry means the dialog was left without a selection. The parent row info is
 					// then kept, and the parent table is set only when none is held yet.
