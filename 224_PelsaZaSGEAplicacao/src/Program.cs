@@ -65,7 +65,22 @@ namespace PelsaZa.SGE.Aplicacao
 				}
 			}
 
+			Application.ThreadException += new System.Threading.ThreadExceptionEventHandler(Aplicacao_ThreadException);
 			Application.Run(janela);
+			Application.ThreadException -= new System.Threading.ThreadExceptionEventHandler(Aplicacao_ThreadException);
+		}
+
+		/// <summary>
+		/// An exception that leaves a screen's event handler (a server refusal that the form component raised and threw, or an error)
+		/// is shown, once, and the program goes on: under Mono one that nothing takes ends the program.
+		/// </summary>
+		private static void Aplicacao_ThreadException(object sender, System.Threading.ThreadExceptionEventArgs e)
+		{
+			if (thread.Exception.Number <= 0 || thread.Exception.WasShowed && e.Exception != thread.Exception.SException)
+			{
+				thread.Exception.Raise(e.Exception);
+			}
+			thread.Presentation.ShowException();
 		}
 
 		private static void Entrar_Click(object sender, EventArgs e)

@@ -152,5 +152,64 @@ namespace SGE.Tests
 			Assert.Contains("Falha inesperada", mensagens[0]);
 			Assert.Contains("PelsaZa.SGE.Fronteira.FrmAusente", thread.Exception.FullDescription);
 		}
+
+		/// <summary>
+		/// A refusal that leaves a click handler is shown and the program goes on: in the window of Program.Main, logged in as admin, menu
+		/// row 365 opens 200's Imprimir Duplicata and "Imprimir Matricial" is clicked (through Mono's message dispatch, as a user's click)
+		/// with no document listed; its handler runs the operation outside its try, so the server's refusal leaves the click (under Mono
+		/// that ended the program).
+		/// </summary>
+		[Fact]
+		public void ARefusalThatLeavesAClickHandlerIsShownAndTheProgramGoesOn()
+		{
+			System.Globalization.CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+			List<string> mensagens = new List<string>();
+			bool telaAberta = false;
+			Exception falha = null;
+			Timer passo = new Timer { Interval = 100 };
+			passo.Tick += delegate
+			{
+				passo.Stop();
+				FrmPrincipal principal = System.Linq.Enumerable.First(System.Linq.Enumerable.OfType<FrmPrincipal>(Application.OpenForms), f => f.Visible);
+				try
+				{
+					principal.LoginUserCtrl.Text = "admin";
+					principal.LoginPwdCtrl.Text = "admin";
+					principal.LoginCtrl.PerformClick();
+					((MenuItem)((BrabevexMenu)principal.Aplicacao.Options["mn:365"]).MenuControl).PerformClick();
+					Form tela = System.Linq.Enumerable.Single(principal.MdiChildren, f => f.GetType().Name == "RptImprimirDuplicata");
+					Control matricial = tela.Controls.Find("btnImprimeMatricial", true)[0];
+					// the mouse's press and release on the link, as the window system hands them to it
+					Assembly winForms = typeof(Control).Assembly;
+					Type msg = winForms.GetType("System.Windows.Forms.Msg");
+					MethodInfo enviar = winForms.GetType("System.Windows.Forms.XplatUI").GetMethod("SendMessage", BindingFlags.Static | BindingFlags.NonPublic, null,
+						new Type[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+					mensagens = Responder(delegate
+					{
+						enviar.Invoke(null, new object[] { matricial.Handle, Enum.ToObject(msg, 0x0201), (IntPtr)1, (IntPtr)((15 << 16) | 5) });
+						enviar.Invoke(null, new object[] { matricial.Handle, Enum.ToObject(msg, 0x0202), IntPtr.Zero, (IntPtr)((15 << 16) | 5) });
+					});
+					telaAberta = !tela.IsDisposed && tela.Visible && principal.Visible;
+				}
+				catch (Exception e)
+				{
+					falha = e;
+				}
+				principal.Close();
+			};
+			passo.Start();
+			try
+			{
+				Program.Main();
+			}
+			finally
+			{
+				passo.Dispose();
+				System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+			}
+			Assert.Null(falha);
+			Assert.Contains("Inclua na lista os documentos a receber das duplicatas", Assert.Single(mensagens));
+			Assert.True(telaAberta, "the program ended");
+		}
 	}
 }
