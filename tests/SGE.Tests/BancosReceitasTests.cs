@@ -253,5 +253,49 @@ namespace SGE.Tests
 				}
 			}
 		}
+
+		/// <summary>
+		/// 020 ActImplantarAplicacaoExistente from its menu row (202) for a company without the bank configuration: the refusal is shown and
+		/// nothing of the operation stays (the investment and its daily movements, written before the refusal, stayed).
+		/// </summary>
+		[Fact]
+		public void AnInvestmentRefusedForWantOfTheBankConfigurationLeavesNothingWritten()
+		{
+			string empresa = "I" + codigo.Substring(3);
+			pb.ExecuteNonQuery("insert into empresas (codigo) values (@p0);" +
+				"insert into contascaixas (codigo, empresacontacaixa, descricao, tipo, desativada) values ('CC', @p0, 'Conta', 'CT', false), ('AF', @p0, 'Aplicações', 'CT', false);" +
+				"insert into modalidadesaplicacoes (codigo, descricao, utilizafaixadeducao) values (@p1, 'CDB', 'N');" +
+				"insert into moedas (codigo, nome, tipomoeda, diariomensal) values (@p0, 'CDI', 'I', 'D');" +
+				"insert into cotacoes (codigo, datacotacao, valormedio) select m.autoid, d, 0.05 from moedas m, generate_series('2024-03-01'::timestamp, '2024-03-08', '1 day') d where m.codigo = @p0",
+				empresa, empresa.Substring(2));
+			try
+			{
+				thread.Session.CustomValue["EmpresaCorrente"] = empresa;
+				IFrmBrabevex aberta = null;
+				BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.Bancos.Fronteira", "ActImplantarAplicacaoExistente"), ref aberta, "", 202, thread);
+				using (Form acao = Assert.IsAssignableFrom<Form>(aberta))
+				{
+					acao.Show();
+					foreach (string digitado in new string[] { "Codigo=1", "ContaBancariaOrigem=" + empresa + ".CC", "ContaBancaria=" + empresa + ".AF", "Modalidade=" + empresa.Substring(2),
+						"DataAplicacao=01/03/2024", "DataImplantacao=08/03/2024", "DataVencimento=03/03/2025", "ValorAplicado=10000", "IndiceRedimento=" + empresa })
+						RegistroTeste.Digitar(acao, digitado);
+					RegistroTeste.Responder(delegate { acao.GetType().GetMethod("dgResgatesEfetuados_New_Click").Invoke(acao, new object[] { null, EventArgs.Empty }); }, par =>
+					{
+						RegistroTeste.Digitar(par, "DataResgate=05/03/2024");
+						RegistroTeste.Digitar(par, "ValorResgate=1500");
+						return Fechar(par);
+					});
+					List<string> mensagens = RegistroTeste.Responder(delegate { acao.GetType().GetMethod("btnBrabevexFinish_LinkClicked").Invoke(acao, new object[] { null, null }); });
+					Assert.Contains("A empresa corrente não tem configuração de bancos", Assert.Single(mensagens));
+				}
+				Assert.Empty(pb.ExecuteQuery("select 1 from aplicacoesfinanceiras where empresa = @p0", empresa).Rows);
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from movimentosaplicacoes where aplicacao in (select autoid from aplicacoesfinanceiras where empresa = @p0); delete from aplicacoesfinanceiras where empresa = @p0;" +
+					"delete from cotacoes where codigo in (select autoid from moedas where codigo = @p0); delete from moedas where codigo = @p0; delete from modalidadesaplicacoes where codigo = @p1;" +
+					"delete from contascaixas where empresacontacaixa = @p0; delete from empresas where codigo = @p0", empresa, empresa.Substring(2));
+			}
+		}
 	}
 }

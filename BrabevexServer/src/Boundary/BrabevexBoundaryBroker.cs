@@ -177,6 +177,22 @@ namespace Brabevex.Server.Boundary
 			return true;
 		}
 
+		/// <summary>
+		/// Runs a screen's operation in one transaction, kept only when the operation ends without refusal (an exception set in its
+		/// answer) or error (thrown: Serve rolls back).
+		/// </summary>
+		private DataSet Operation(Request operation)
+		{
+			Pb.BeginTransaction();
+			BrabevexTransaction transaction = Pb.Transaction;
+			DataSet retSet = operation();
+			if (Brabevex.BrabevexExceptionSet.GetRow(retSet) != null)
+				transaction.RollBack();
+			else if (transaction.IsOpen)
+				transaction.Commit();
+			return retSet;
+		}
+
 		#endregion
 
 		#region Session
@@ -534,7 +550,7 @@ namespace Brabevex.Server.Boundary
 					}
 				}
 				using (BrabevexDataEntrySv form = FormServer(pvdInfo, ""))
-					return form.ProcessOperation(Info(objInfo, 2), parameters);
+					return Operation(delegate { return form.ProcessOperation(Info(objInfo, 2), parameters); });
 			});
 		}
 
@@ -561,7 +577,7 @@ namespace Brabevex.Server.Boundary
 				IBrabevexProcessSv server = (IBrabevexProcessSv)Activator.CreateInstance(type, Pb);
 				try
 				{
-					result = server.Process(filterSet, objInfo, ref layout);
+					result = Operation(delegate { return server.Process(filterSet, objInfo, ref layout); });
 				}
 				finally
 				{

@@ -8,8 +8,8 @@ namespace Brabevex.Server.Persistence
 {
 	/// <summary>
 	/// The server's way to the database (PostgreSQL through Npgsql): one connection and at most one transaction for a
-	/// thread. Persistent objects and collections run their statements through it; a closed connection is opened on the
-	/// first statement, and without BeginTransaction each statement commits by itself.
+	/// thread (one begun inside it is a savepoint of it). Persistent objects and collections run their statements through
+	/// it; a closed connection is opened on the first statement, and without BeginTransaction each statement commits by itself.
 	/// </summary>
 	public class BrabevexPersistenceBroker : IDisposable
 	{
@@ -40,28 +40,34 @@ namespace Brabevex.Server.Persistence
 				brabevexConnection.Open();
 		}
 
+		/// <summary>Begins a transaction; inside one that is open (an operation's, which the boundary runs in one), a savepoint of it.</summary>
 		public void BeginTransaction()
 		{
-			if (brabevexTransaction != null && brabevexTransaction.IsOpen)
-				throw new InvalidOperationException("A transaction is already open on this persistence broker.");
-			CloseTransaction();
+			while (brabevexTransaction != null && !brabevexTransaction.IsOpen)
+				CloseTransaction();
+			if (brabevexTransaction != null)
+			{
+				brabevexTransaction = new BrabevexTransaction(brabevexTransaction);
+				return;
+			}
 			OpenConnection();
 			brabevexTransaction = new BrabevexTransaction(brabevexConnection.BeginTransaction());
 		}
 
-		/// <summary>Ends the transaction; what was neither committed nor rolled back is rolled back.</summary>
+		/// <summary>Ends the transaction (back to the one it is a savepoint of); what was neither committed nor rolled back is rolled back.</summary>
 		public void CloseTransaction()
 		{
 			if (brabevexTransaction != null)
 			{
 				brabevexTransaction.Close();
-				brabevexTransaction = null;
+				brabevexTransaction = brabevexTransaction.Outer;
 			}
 		}
 
 		public void CloseConnection()
 		{
-			CloseTransaction();
+			while (brabevexTransaction != null)
+				CloseTransaction();
 			if (brabevexConnection != null)
 			{
 				brabevexConnection.Dispose();

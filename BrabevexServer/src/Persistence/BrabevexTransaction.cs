@@ -3,40 +3,65 @@ using Npgsql;
 namespace Brabevex.Server.Persistence
 {
 	/// <summary>
-	/// A database transaction opened by BrabevexPersistenceBroker.BeginTransaction.
+	/// A database transaction opened by BrabevexPersistenceBroker.BeginTransaction; one begun while another is open is a savepoint
+	/// of it (its commit keeps what was done since, its rollback undoes only that).
 	/// </summary>
 	public class BrabevexTransaction
 	{
 		private NpgsqlTransaction brabevexTx;
+		private readonly string brabevexSavepoint;
+		private readonly int brabevexLevel;
 		private bool brabevexEnded;
+		private readonly BrabevexTransaction brabevexOuter;
 
 		internal BrabevexTransaction(NpgsqlTransaction tx)
 		{
 			brabevexTx = tx;
 		}
 
-		internal NpgsqlTransaction NpgsqlTransaction
+		internal BrabevexTransaction(BrabevexTransaction outer)
 		{
-			get { return brabevexEnded ? null : brabevexTx; }
+			brabevexOuter = outer;
+			brabevexTx = outer.brabevexTx;
+			brabevexLevel = outer.brabevexLevel + 1;
+			brabevexSavepoint = "brabevex" + brabevexLevel;
+			brabevexTx.Save(brabevexSavepoint);
 		}
 
-		/// <summary>True until Commit or RollBack.</summary>
+		/// <summary>The transaction this one is a savepoint of; null for a database transaction.</summary>
+		internal BrabevexTransaction Outer
+		{
+			get { return brabevexOuter; }
+		}
+
+		internal NpgsqlTransaction NpgsqlTransaction
+		{
+			get { return IsOpen ? brabevexTx : null; }
+		}
+
+		/// <summary>True until Commit or RollBack (of this one or of the one it is a savepoint of).</summary>
 		public bool IsOpen
 		{
-			get { return !brabevexEnded; }
+			get { return !brabevexEnded && (brabevexOuter == null || brabevexOuter.IsOpen); }
 		}
 
 		public void Commit()
 		{
-			brabevexTx.Commit();
+			if (brabevexOuter == null)
+				brabevexTx.Commit();
+			else
+				brabevexTx.Release(brabevexSavepoint);
 			brabevexEnded = true;
 		}
 
 		public void RollBack()
 		{
-			if (brabevexEnded)
+			if (!IsOpen)
 				return;
-			brabevexTx.Rollback();
+			if (brabevexOuter == null)
+				brabevexTx.Rollback();
+			else
+				brabevexTx.Rollback(brabevexSavepoint);
 			brabevexEnded = true;
 		}
 
@@ -45,13 +70,14 @@ namespace Brabevex.Server.Persistence
 		{
 			try
 			{
-				if (!brabevexEnded && brabevexTx.Connection != null)
-					brabevexTx.Rollback();
+				if (IsOpen && brabevexTx.Connection != null)
+					RollBack();
 			}
 			finally
 			{
 				brabevexEnded = true;
-				brabevexTx.Dispose();
+				if (brabevexOuter == null)
+					brabevexTx.Dispose();
 			}
 		}
 	}
