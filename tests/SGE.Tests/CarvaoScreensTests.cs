@@ -797,10 +797,11 @@ namespace SGE.Tests
 				{
 					pb.ExecuteNonQuery("delete from configuracoesemail where emailremetente = 'carvao@h18f.com.br'");
 				}
-				string mensagem = File.ReadAllText(Assert.Single(Directory.GetFiles(pasta, "*.eml")));
+				// the mail's body is in the program's charset (Encoding.Default: Latin-1 under the README's locale), its bytes kept as sent
+				string mensagem = File.ReadAllText(Assert.Single(Directory.GetFiles(pasta, "*.eml")), System.Text.Encoding.Default);
 				Assert.Contains("X-Envelope-To: fornecedor@h18f.com.br", mensagem);
 				Assert.Contains("RptResumoGeralNotasFiscaisCarvao_", mensagem);
-				Assert.Contains("notas fiscais de carvão em anexo", mensagem); // the body as sent (UTF-8, 8 bit; kept as ASCII it read "carv??o")
+				Assert.Contains("notas fiscais de carvão em anexo", mensagem); // kept as ASCII it read "carv??o"
 			}
 			Directory.Delete(pasta, true);
 		}
