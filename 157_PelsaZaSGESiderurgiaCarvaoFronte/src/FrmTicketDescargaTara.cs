@@ -21,7 +21,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
     /// componBrabevexFrm is created in the constructor outside InitializeComponent, so the designer
     /// container does not own it and it has to be disposed here by hand.
     /// </summary>
-    protected override void Dispose(bool disposing)
+    protected override void DisposeBrabevex(bool disposing)
     {
       if (disposing && componBrabevexFrm != null)
       {
@@ -37,7 +37,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
       {
         components.Dispose();
       }
-      base.Dispose(disposing);
+      base.DisposeBrabevex(disposing);
     }
 
     /// <summary>

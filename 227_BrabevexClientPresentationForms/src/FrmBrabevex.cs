@@ -387,8 +387,17 @@ namespace Brabevex.Client.Presentation.Forms
 		/// </summary>
 		public virtual void Dispose()
 		{
+			DisposeBrabevex(true);
 			brabevexThread = null;
 			base.Dispose();
+		}
+
+		/// <summary>
+		/// A screen's own release (another version's screens override it), run by Dispose above and not as the
+		/// window closes: the screen's close handler still uses what it releases after closing the window.
+		/// </summary>
+		protected virtual void DisposeBrabevex(bool disposing)
+		{
 		}
 		#endregion		
 	}

@@ -802,7 +802,7 @@ namespace SGE.Tests
 		}
 
 		/// <summary>157 from its menu on a ticket weighed in (31000) and measured (85 m³, moisture 10%): Editar, the scale's tare (12400) read,
-		/// Gravar: the ticket keeps its net weight (18600) and its density (18600 less the water, per m³).</summary>
+		/// Gravar: the ticket keeps its net weight (18600) and its density (18600 less the water, per m³); Fechar closes the screen.</summary>
 		[Fact]
 		public void FrmTicketDescargaTaraSavesTheNetWeightAndDensityOfTheTareRead()
 		{
@@ -835,6 +835,8 @@ namespace SGE.Tests
 					DataRow lido = pb.ExecuteQuery("select tara, pesoliquido, densidadeumida from tickets where autoid = @p0", ids[0]).Rows[0];
 					Assert.Equal(new decimal[] { 12400m, 18600m, 196.94m }, new decimal[] { Convert.ToDecimal(lido["tara"]), Convert.ToDecimal(lido["pesoliquido"]), Convert.ToDecimal(lido["densidadeumida"]) });
 				}
+				mensagens = Responder(() => tela.GetType().GetMethod("btnBrabevexClose_Click").Invoke(tela, new object[] { null, EventArgs.Empty }));
+				Assert.True(mensagens.Count == 0 && tela.IsDisposed, string.Join(" | ", mensagens));
 			}
 			finally
 			{
