@@ -3,7 +3,7 @@ using PelsaZa.SGE.Siderurgia.Carvao.Fronteira;
 
 namespace PelsaZa.OfficeManager.Fronteira
 {
-	/// <summary>Register of the addresses (frm:1127; a person's address and the tickets' origin address open it): street, number, district, CEP, city and state.</summary>
+	/// <summary>Register of the addresses (frm:1127; a person's address and the tickets' origin address open it): street, number, district, CEP, city, state and country.</summary>
 	public class FrmEndereco : FrmCadastroCarvao
 	{
 		public FrmEndereco(Brabevex.Client.Context.BrabevexThreadContext thread) : base(thread, "Endereço")
@@ -15,6 +15,7 @@ namespace PelsaZa.OfficeManager.Fronteira
 			Campo<BrabevexText>("CEP", "CEP", false, "BrabevexString", "v,9");
 			Objeto("Cidade", "Cidade", false, "BrabevexWord", "v,10", "PelsaZa.OfficeManager.Entidade", "Municipio", "PelsaZa.OfficeManager.Fronteira", "SelMunicipio", "FrmMunicipio", "1125");
 			Objeto("EstadoEndereco", "UF", false, "BrabevexWord", "v,2", "PelsaZa.OfficeManager.Entidade", "Estado", "PelsaZa.OfficeManager.Fronteira", "SelEstado", "FrmEstado", "1123");
+			Objeto("PaisEndereco", "País", false, "BrabevexWord", "v,10", "PelsaZa.OfficeManager.Entidade", "Pais", "PelsaZa.OfficeManager.Fronteira", "SelPais", "FrmPais", "1121");
 			Concluir("PelsaZa.OfficeManager.Fronteira", "SelEndereco", "1127", "Endereço", "PelsaZa.OfficeManager.Entidade.Endereco", logradouro);
 		}
 	}

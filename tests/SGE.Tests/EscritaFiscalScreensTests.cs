@@ -58,9 +58,9 @@ namespace SGE.Tests
 			session.CustomValue["EmpresaCorrente"] = EMPRESA;
 			pb = new BrabevexPersistenceBroker(new ServerThread(session));
 			pb.OpenConnection();
-			Pais brasil = Novo(new Pais(pb), p => { p.Codigo = "BR"; p.Nome = "BRASIL"; p.CodigoBACEN = "1058"; });
+			Pais brasil = Novo(new Pais(pb), p => { p.Codigo = "FS9BR"; p.Nome = "BRASIL"; p.CodigoBACEN = "1058"; });
 			Estado mg = Novo(new Estado(pb), e => { e.Sigla = "MG"; e.Nome = "Minas Gerais"; e.PaisEstado = brasil; });
-			Municipio cidade = Novo(new Municipio(pb), m => { m.Nome = "Sete Lagoas"; m.CodigoIBGE = "3167202"; m.EstadoMunicipio = mg; });
+			Municipio cidade = Novo(new Municipio(pb), m => { m.Codigo = "FS9SL"; m.Nome = "Sete Lagoas"; m.CodigoIBGE = "3167202"; m.EstadoMunicipio = mg; });
 			Endereco endereco = Novo(new Endereco(pb), e => { e.Logradouro = "Rua do Gusa"; e.Numero = 9; e.Bairro = "Centro"; e.Complemento = ""; e.CEP = "35700000";
 				e.Cidade = cidade; e.EstadoEndereco = mg; e.PaisEndereco = brasil; });
 			Pessoa pessoa = Novo(new Pessoa(pb), p => { p.Nome = "Exportadora FS9"; p.RazaoSocial = "Exportadora FS9 Ltda"; p.Tipo = "J"; p.CNP = "11222333000181";
@@ -534,16 +534,36 @@ namespace SGE.Tests
 		{
 			periodo.Processado = true;
 			periodo.Update();
-			Endereco endereco = empresa.Pessoa.EnderecoPessoa;
-			endereco.Logradouro = "Rua 1º de Maio";
-			endereco.Update();
+			// the company's address typed in FrmEndereco (a person's address field opens it; here its search's Novo), with its country
+			IFrmBrabevex aberta = null;
+			ClientThread usuario = Logado();
+			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.OfficeManager.Fronteira", "FrmEndereco"), ref aberta, "", 0, usuario); },
+				busca => busca is IFrmBrabevexSearch && (busca.GetType().GetMethod("dgBrabevexObjs_New_Click").Invoke(busca, new object[] { null, EventArgs.Empty }) == null));
+			Form endereco = (Form)aberta;
+			try
+			{
+				endereco.Show();
+				foreach (string campo in new string[] { "Logradouro=Rua 1º de Maio", "Numero=9", "CEP=35700000", "Cidade=FS9SL", "EstadoEndereco=MG", "PaisEndereco=FS9BR" })
+					RegistroTeste.Digitar(endereco, campo);
+				List<string> mensagens = Responder(delegate { endereco.GetType().GetMethod("btnBrabevexSave_Click").Invoke(endereco, new object[] { null, EventArgs.Empty }); });
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+				Endereco digitado = new Endereco(pb);
+				digitado.Load(Convert.ToInt32(((BrabevexField)((IFrmBrabevexDataEntry)endereco).FormCompon.Compons["AutoId"]).PKValue));
+				criados.Add(digitado);
+				empresa.Pessoa.EnderecoPessoa = digitado;
+				empresa.Pessoa.Update();
+			}
+			finally
+			{
+				endereco.Dispose();
+			}
 			NfsEF nota = Novo(new NfsEF(pb), n => { n.FiltroEmpresa = empresa; n.ClienteNota = empresa.Pessoa; n.Numero = 90002; n.DataEmissao = new DateTime(2031, 11, 10); });
 			Novo(new PeriodoNFS(pb), p => { p.PeriodoConsiderado = periodo; p.NFS = nota; });
 			ClientThread thread;
 			ActGeracaoArquivoIN86 tela = AbrirTela<ActGeracaoArquivoIN86>("PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira", 489, out thread);
 			Digitar(tela.FormCompon, "PeriodoFiscal", "11/2031");
 			Digitar(tela.FormCompon, "AtoDeclaratorioExecutivo", "15");
-			Responder(delegate { tela.btnBrabevexFinish_LinkClicked(null, null); }, form =>
+			List<string> respostas = Responder(delegate { tela.btnBrabevexFinish_LinkClicked(null, null); }, form =>
 			{
 				// the folder dialog (the form of Mono's FolderBrowserDialog): the test's folder, OK
 				FolderBrowserDialog dialogo = form.GetType().GetField("owner", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(form) as FolderBrowserDialog;
@@ -553,9 +573,11 @@ namespace SGE.Tests
 				form.DialogResult = DialogResult.OK;
 				return true;
 			});
+			Assert.True(File.Exists(pasta + "FS9_112031_4_9_1.txt"), string.Join(" | ", respostas));
 			string participantes = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(File.ReadAllBytes(pasta + "FS9_112031_4_9_1.txt"));
 			Assert.StartsWith("01012005", participantes);
 			Assert.Contains("Rua 1º de Maio 9", participantes);
+			Assert.Contains("11222333000181", participantes);
 		}
 	}
 }
