@@ -6,16 +6,17 @@ using Brabevex.Reflection;
 
 namespace PelsaZa.OfficeManager.Fronteira
 {
-	/// <summary>Register of the countries (frm:1121; the country fields of the funnel screens expand it): code and name.</summary>
+	/// <summary>Register of the countries (frm:1121; the country fields of the funnel screens expand it): code, name and the BACEN code
+	/// (the NF-e, SPED and IN86 files write it; 1058 is Brazil).</summary>
 	public class FrmPais : Brabevex.Client.Presentation.Forms.FrmBrabevexDetailEntry, Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry,
 		Brabevex.Client.Presentation.Forms.IFrmBrabevexData, Brabevex.Client.Presentation.Forms.IFrmBrabevex, System.IDisposable, Brabevex.Client.Presentation.Forms.IFrmBrabevexNet
 	{
 		private const string FORM_VERSION = "1";
 		private BrabevexAutoNum componAutoId;
-		private BrabevexText componCodigo, componNome;
+		private BrabevexText componCodigo, componNome, componCodigoBACEN;
 		private Panel cpoBrabevexRoot;
-		private Label lblCodigo, lblNome;
-		private TextBox cpoCodigo, cpoNome;
+		private Label lblCodigo, lblNome, lblCodigoBACEN;
+		private TextBox cpoCodigo, cpoNome, cpoCodigoBACEN;
 
 		public FrmPais(Brabevex.Client.Context.BrabevexThreadContext thread) : base(thread)
 		{
@@ -33,7 +34,9 @@ namespace PelsaZa.OfficeManager.Fronteira
 			cpoCodigo = new TextBox { Name = "cpoCodigo", Location = new Point(10, 27), Size = new Size(90, 21), TabIndex = 2 };
 			lblNome = new Label { Name = "lblNome", Text = "Nome", Location = new Point(110, 10), Size = new Size(400, 17) };
 			cpoNome = new TextBox { Name = "cpoNome", Location = new Point(110, 27), Size = new Size(400, 21), TabIndex = 3 };
-			cpoBrabevexRoot.Controls.AddRange(new Control[] { lblCodigo, cpoCodigo, lblNome, cpoNome });
+			lblCodigoBACEN = new Label { Name = "lblCodigoBACEN", Text = "Código BACEN", Location = new Point(10, 58), Size = new Size(90, 17) };
+			cpoCodigoBACEN = new TextBox { Name = "cpoCodigoBACEN", Location = new Point(10, 75), Size = new Size(90, 21), TabIndex = 4 };
+			cpoBrabevexRoot.Controls.AddRange(new Control[] { lblCodigo, cpoCodigo, lblNome, cpoNome, lblCodigoBACEN, cpoCodigoBACEN });
 			Controls.Add(cpoBrabevexRoot);
 			Name = "FrmPais";
 			Text = "País";
@@ -50,6 +53,8 @@ namespace PelsaZa.OfficeManager.Fronteira
 			componAutoId.Visible = false;
 			componCodigo = Campo("Codigo", lblCodigo, cpoCodigo, "v,10");
 			componNome = Campo("Nome", lblNome, cpoNome, "v,60");
+			componCodigoBACEN = Campo("CodigoBACEN", lblCodigoBACEN, cpoCodigoBACEN, "v,5");
+			componCodigoBACEN.Required = false;
 			componBrabevexFrm.Form = this;
 			componBrabevexFrm.DescLineCompons[0] = componCodigo;
 			componBrabevexFrm.DescLineCompons[1] = componNome;

@@ -534,16 +534,36 @@ namespace SGE.Tests
 		{
 			periodo.Processado = true;
 			periodo.Update();
-			// the company's address typed in FrmEndereco (a person's address field opens it; here its search's Novo), with its country
+			// the company's country typed in FrmPais with its BACEN code (1058: the participant is written with its CNPJ), and its address
+			// typed in FrmEndereco (a person's address field opens it; here their searches' Novo)
 			IFrmBrabevex aberta = null;
 			ClientThread usuario = Logado();
+			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.OfficeManager.Fronteira", "FrmPais"), ref aberta, "", 0, usuario); },
+				busca => busca is IFrmBrabevexSearch && (busca.GetType().GetMethod("dgBrabevexObjs_New_Click").Invoke(busca, new object[] { null, EventArgs.Empty }) == null));
+			Form pais = (Form)aberta;
+			try
+			{
+				pais.Show();
+				foreach (string campo in new string[] { "Codigo=FS9B2", "Nome=BRASIL", "CodigoBACEN=1058" })
+					RegistroTeste.Digitar(pais, campo);
+				List<string> avisos = Responder(delegate { pais.GetType().GetMethod("btnBrabevexSave_Click").Invoke(pais, new object[] { null, EventArgs.Empty }); });
+				Assert.True(avisos.Count == 0, string.Join(" | ", avisos));
+				Pais digitado = new Pais(pb);
+				digitado.Load(Convert.ToInt32(((BrabevexField)((IFrmBrabevexDataEntry)pais).FormCompon.Compons["AutoId"]).PKValue));
+				criados.Add(digitado);
+			}
+			finally
+			{
+				pais.Dispose();
+			}
+			aberta = null;
 			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.OfficeManager.Fronteira", "FrmEndereco"), ref aberta, "", 0, usuario); },
 				busca => busca is IFrmBrabevexSearch && (busca.GetType().GetMethod("dgBrabevexObjs_New_Click").Invoke(busca, new object[] { null, EventArgs.Empty }) == null));
 			Form endereco = (Form)aberta;
 			try
 			{
 				endereco.Show();
-				foreach (string campo in new string[] { "Logradouro=Rua 1º de Maio", "Numero=9", "CEP=35700000", "Cidade=FS9SL", "EstadoEndereco=MG", "PaisEndereco=FS9BR" })
+				foreach (string campo in new string[] { "Logradouro=Rua 1º de Maio", "Numero=9", "CEP=35700000", "Cidade=FS9SL", "EstadoEndereco=MG", "PaisEndereco=FS9B2" })
 					RegistroTeste.Digitar(endereco, campo);
 				List<string> mensagens = Responder(delegate { endereco.GetType().GetMethod("btnBrabevexSave_Click").Invoke(endereco, new object[] { null, EventArgs.Empty }); });
 				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
