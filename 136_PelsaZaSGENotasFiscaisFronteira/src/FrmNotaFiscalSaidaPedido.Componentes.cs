@@ -2668,7 +2668,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				componNatureza.Validate(natureza);
 		}
 
-		/// <summary>Adds the order's pending lines to the products and services grids (through their item forms) and keeps the first order as the invoice's reference (the caller records the order as imported).</summary>
+		/// <summary>Adds the order's pending lines (what its invoices do not yet hold) to the products and services grids (through their item forms) and keeps the first order as the invoice's reference (the caller records the order as imported).</summary>
 		private void AdicionarItensPedidoNota(PelsaZa.SGE.Vendas.DefinicoesGn.PedidoDataset ds, bool faturadoParcial)
 		{
 			if (dsPedido.Pedido.Count == 0 && ds.Pedido.Count > 0)
@@ -2681,7 +2681,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				BrabevexEntryForm form = componDgProdutos.GetExpandEntryForm().FormCompon;
 				foreach (System.Data.DataRow item in ds.ItemProduto.Rows)
 				{
-					decimal quantidade = Convert.ToDecimal(item["Quantidade"]) - (faturadoParcial ? Convert.ToDecimal(item["QuantidadeFaturada"]) : 0);
+					decimal quantidade = Convert.ToDecimal(item["Quantidade"]) - Convert.ToDecimal(item["QuantidadeFaturada"]);
 					if (quantidade <= 0)
 						continue;
 					form.NewHandler(null, null);
@@ -2708,7 +2708,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				BrabevexEntryForm form = componDgServicos.GetExpandEntryForm().FormCompon;
 				foreach (System.Data.DataRow item in ds.ItemServico.Rows)
 				{
-					decimal quantidade = Convert.ToDecimal(item["Quantidade"]) - (faturadoParcial ? Convert.ToDecimal(item["QuantidadeFaturada"]) : 0);
+					decimal quantidade = Convert.ToDecimal(item["Quantidade"]) - Convert.ToDecimal(item["QuantidadeFaturada"]);
 					if (quantidade <= 0)
 						continue;
 					form.NewHandler(null, null);

@@ -476,6 +476,27 @@ namespace SGE.Tests
 						Assert.Equal(10m, Convert.ToDecimal(pb.ExecuteQuery("select quantidadefaturadanf from itenspedidoproduto where pedidoitem in"
 							+ " (select autoid from pedidos where numero = @p0)", pedido).Rows[0][0]));
 						Assert.True(new PelsaZa.SGE.Vendas.ControleSv.ControlePedido(pb).PedidoEncerrado(pedido));
+						// a second invoice of the order, typed as the first from the menu, gets none of its lines (before, all of them again)
+						IFrmBrabevex aberta = null;
+						ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaidaPedido"), ref aberta, "", 561, thread); });
+						FrmNotaFiscalSaidaPedido outra = Assert.IsType<FrmNotaFiscalSaidaPedido>(aberta);
+						try
+						{
+							outra.Show();
+							ResponderFechandoBusca(delegate
+							{
+								outra.btnBrabevexNew_Click(null, EventArgs.Empty);
+								Digitar(outra, "cpoNumero", "1002");
+								foreach (string campo in new[] { "cpoTipoOperacaoNota", "cpoDataEmissao", "cpoClienteNota", "cpoCfopNota", "cpoCondicaoPagamentoNota" })
+									Digitar(outra, campo, frm.Controls.Find(campo, true)[0].Text);
+							});
+							ComPedidoEModelo(outra, pedido);
+							Assert.Empty(((ListView)outra.Controls.Find("dgProdutos", true)[0]).Items);
+						}
+						finally
+						{
+							ResponderFechandoBusca(delegate { outra.Close(); }, DialogResult.Yes);
+						}
 					}
 					finally
 					{
