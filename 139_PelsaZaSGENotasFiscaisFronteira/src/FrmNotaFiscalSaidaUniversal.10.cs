@@ -219,19 +219,22 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
         }
 
         /// <summary>
-        /// Returns an empty table instead of null when the row has no "BrabevexObj_Lg" value or it
-        /// holds another type, so callers can read it without checks.
+        /// The row's values: its columns, with what its "BrabevexObj_Lg" log holds typed since over them (a row read
+        /// from the server or saved has no log), so callers can read it without checks.
         /// </summary>
         private BrabevexHashTable Get(BrabevexDataObject obj)
         {
             //Inicializar a variavel de obj
             object data = obj.BrabevexRowView.Row["BrabevexObj_Lg"];
+            BrabevexHashTable valores = new BrabevexHashTable();
+            foreach (System.Data.DataColumn coluna in obj.BrabevexRowView.Row.Table.Columns)
+                if (!coluna.ColumnName.StartsWith("BrabevexObj_") && obj.BrabevexRowView.Row[coluna] != DBNull.Value)
+                    valores[coluna.ColumnName] = obj.BrabevexRowView.Row[coluna];
 
-            //Se não existir retorna vazio
-            if (data == null || data == DBNull.Value || !(data is BrabevexHashTable))
-                return new BrabevexHashTable();
-
-            return (BrabevexHashTable)(obj.BrabevexRowView.Row["BrabevexObj_Lg"]);
+            if (data is BrabevexHashTable)
+                foreach (DictionaryEntry valor in (BrabevexHashTable)data)
+                    valores[valor.Key] = valor.Value;
+            return valores;
         }
         #endregion ================================================================================== MÉTODOS PERSONALIZADOS END
 

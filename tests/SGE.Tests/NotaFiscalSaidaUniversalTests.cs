@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Brabevex.Client.Component;
 using Brabevex.Client.Presentation.Forms;
@@ -336,9 +337,11 @@ namespace SGE.Tests
 			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
 			{
 				ClientThread thread = Cadastrar(pb);
-				pb.ExecuteNonQuery("insert into notasfiscaissaida (numero, serie, clientenota, empresanota, tipooperacaonota, dataemissao, valortotalnota)" +
-					" select 9001, @p0, @p1, autoid, (select autoid from tiposoperacoesnf where codigo = @p2), @p3, 0 from empresas where codigo = @p2",
-					serie.AutoId, cliente.AutoId, empresa, DateTime.Today);
+				pb.ExecuteNonQuery("insert into notasfiscaissaida (numero, serie, clientenota, empresanota, tipooperacaonota, dataemissao, valortotalnota, valortotalprodutos, basecalculopis, valortotalpis," +
+					" basecalculocofins, valortotalcofins) select 9001, @p0, @p1, autoid, (select autoid from tiposoperacoesnf where codigo = @p2), @p3, 850, 850, 850, 14.02, 850, 64.6" +
+					" from empresas where codigo = @p2; insert into itensnfsproduto (nfsitem, materialitem, quantidade, valorunitario, valortotal, basecalculopis, aliquotapis, valorpis," +
+					" basecalculocofins, aliquotacofins, valorcofins) select autoid, @p4, 10, 85, 850, 850, 0.0165, 14.02, 850, 0.076, 64.6 from notasfiscaissaida where clientenota = @p1",
+					serie.AutoId, cliente.AutoId, empresa, DateTime.Today, material.AutoId);
 				FrmNotaFiscalSaidaUniversal frm = (FrmNotaFiscalSaidaUniversal)AbrirNaBusca(thread, "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaidaUniversal", 564,
 					"ClienteNota=" + cliente.AutoId);
 				try
@@ -353,6 +356,9 @@ namespace SGE.Tests
 					List<string> outras = Gravar(frm);
 					Assert.True(outras.TrueForAll(t => !t.Contains("[Brabevex")), string.Join(" | ", outras));
 					Assert.Equal("Alterada", pb.ExecuteQuery("select observacoes from notasfiscaissaida where clientenota = @p0", cliente.AutoId).Rows[0][0]);
+					// its line's and its own PIS/COFINS as they were (before, the save took the line as worth 0: both 0,00)
+					Assert.Equal(new object[] { 14.02m, 64.6m, 14.02m, 64.6m }, pb.ExecuteQuery("select i.valorpis, i.valorcofins, n.valortotalpis, n.valortotalcofins from itensnfsproduto i" +
+						" join notasfiscaissaida n on n.autoid = i.nfsitem where n.clientenota = @p0", cliente.AutoId).Rows[0].ItemArray.Select(v => (object)Convert.ToDecimal(v)).ToArray());
 				}
 				finally
 				{
