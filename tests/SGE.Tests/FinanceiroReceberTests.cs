@@ -413,7 +413,7 @@ namespace SGE.Tests
 			Assert.Equal(1, Id("select count(*) from borderosremessas where filtroempresa = 'RC6'"));
 		}
 
-		/// <summary>Bordero Remessa from its menu row (356): batch 1 chosen, Concluir writes its remittance file (RC6_1.rem) into its bank's
+		/// <summary>Bordero Remessa from its menu row (356): batch 1 typed as the screen opens, Concluir writes its remittance file (RC6_1.rem) into its bank's
 		/// remittance folder through 045's builder, with the batch's document, and notes the file in the document's history.</summary>
 		[Fact]
 		public void BorderoRemessaConcluirWritesTheBatchsRemittanceFile()
@@ -431,7 +431,8 @@ namespace SGE.Tests
 			ClientThread thread;
 			var tela = Abrir<PelsaZa.SGE.Financeiro.ContasReceber.Fronteira.ParBorderoRemessa>("PelsaZa.SGE.Financeiro.ContasReceber.Fronteira", 356, out thread);
 			List<string> mensagens = new List<string>();
-			Fechando(mensagens, delegate { tela.btnBrabevexNew_Click(null, EventArgs.Empty); });
+			// shown as the menu shows it, the batch typed at once, with no Novo first (it was refused while no parameters were begun)
+			Fechando(mensagens, delegate { tela.Show(); });
 			RegistroTeste.Digitar(tela, "Bordero=" + Id("select autoid from borderosremessas where filtroempresa = 'RC6'"));
 			Assert.Equal("RC6.RC6AG1", tela.Controls.Find("cpoAgenteRecebedorBordero", true)[0].Text);
 			LinkLabel concluir = (LinkLabel)tela.Controls.Find("btnBrabevexFinish", true)[0];

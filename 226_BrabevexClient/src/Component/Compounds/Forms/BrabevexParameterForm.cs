@@ -30,7 +30,12 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				// its Concluir only where its server has a process to run
 				if (Brabevex.Server.Boundary.BrabevexBoundaryBroker.ServerType(brabevexObjs.ObjectType.FrmPvdInfo,
 					typeof(Brabevex.Server.Boundary.IBrabevexProcessSv)) != null)
+				{
 					MountFinishControl();
+					// and, as an action screen, it is shown with its parameters' object begun (its Novo), so what is typed first is taken
+					if (GenForm is Form && NewHandler != null)
+						((Form)GenForm).Load += delegate { if (brabevexObjs.CurrentIndex < 0) NewHandler(null, null); };
+				}
 			}
 			if (activationInfo.Events != null && activationInfo.Events.ContainsValue("New"))
 				NewHandler(null, null);
