@@ -426,6 +426,19 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>Faturamento's Lançamentos open the output invoices' lines to rewrite (ActAlterarNFSSemProcessar) and no line screen alone: 176
+		/// ParItemNFSProdutoSemProcessar is that screen's grid row form (no entity, no server of its own: from a menu row it said "Classe servidora não encontrada").</summary>
+		[Fact]
+		public void TheInvoicingMenuOpensTheInvoiceLinesToRewriteAndNoLineScreenAlone()
+		{
+			using (BrabevexBoundaryBroker boundary = Boundary())
+			{
+				DataTable menu = boundary.ProcessOperation(null, new string[] { "Brabevex", "0", "Level" }, null).Tables["Level"];
+				Assert.Empty(menu.Select("ClassName = 'ParItemNFSProdutoSemProcessar'"));
+				Assert.Single(menu.Select("ClassName = 'ActAlterarNFSSemProcessar'"));
+			}
+		}
+
 		[Fact]
 		public void ActEmitirNFSPedidoTicketRefusesAnInvoicedTicketAndPassesAPendingOrdersTicket()
 		{
