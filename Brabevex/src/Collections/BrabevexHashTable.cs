@@ -24,11 +24,11 @@ namespace Brabevex.Collections
 			Dispose(false);
 		}
 
-		/// <summary>Empties the table; with disposeValues, first disposes the values that are disposable.</summary>
+		/// <summary>Empties the table; with disposeValues, first disposes the values that are disposable (one may take itself out of the table).</summary>
 		public void Dispose(bool disposeValues)
 		{
 			if (disposeValues)
-				foreach (object value in Values)
+				foreach (object value in new ArrayList(Values))
 				{
 					IDisposable disposable = value as IDisposable;
 					if (disposable != null && !object.ReferenceEquals(disposable, this))

@@ -62,6 +62,9 @@ namespace Brabevex.Client.Component.Compounds.Forms
 
 		public override void Dispose()
 		{
+			// a disposed form (a row form or search, with the form that opened it) is no longer open: the log off must not close it
+			if (brabevexActivationInfo != null && brabevexActivationInfo.StackSeq >= 0)
+				Thread.Presentation.RemoveActivatedForm(this);
 			foreach (BrabevexActivatedForm child in brabevexChildForms.Values)
 				child.Dispose();
 			brabevexChildForms.Clear();
