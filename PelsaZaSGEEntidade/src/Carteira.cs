@@ -25,7 +25,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string PrazoProtesto_Name = "PrazoProtesto";
 		public const string ConvenioHead_Name = "ConvenioHead";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Carteiras");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("Carteiras").Key(NumeroCarteira_Name, BancoCarteira_Name, Variacao_Name);
 
 		public Carteira(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

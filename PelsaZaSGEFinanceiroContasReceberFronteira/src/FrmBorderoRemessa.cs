@@ -10,7 +10,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 		{
 			BrabevexText numero = Campo<BrabevexText>("NumeroBordero", "Número", true, "BrabevexWord", "v,10");
 			BrabevexDate data = Campo<BrabevexDate>("DataBordero", "Data", true, "BrabevexDate", "");
-			Objeto("CarteiraBordero", "Carteira", false, "BrabevexAutoNum", "", "PelsaZa.SGE.Entidade", "Carteira",
+			Objeto("CarteiraBordero", "Carteira", false, "BrabevexWord", "v,18", "PelsaZa.SGE.Entidade", "Carteira",
 				"PelsaZa.SGE.Financeiro.ContasReceber.Fronteira", "SelCarteira", "FrmCarteira", "1711");
 			Objeto("AgenteRecebedor", "Agente Recebedor", false, "BrabevexWord", "v,30", "PelsaZa.SGE.Entidade", "AgenteRecebedor",
 				"PelsaZa.SGE.Financeiro.ContasReceber.Fronteira", "SelAgenteRecebedor", "FrmAgenteRecebedor", "485");

@@ -123,7 +123,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.FronteiraSv
 			return true;
 		}
 
-		/// <summary>The key text of the first portfolio of the bank of the agent's account ("" when none).</summary>
+		/// <summary>The key text of the first portfolio of the bank of the agent's account, as its field takes it typed ("" when none).</summary>
 		public string RetornarCarteiraPadrao(int idAgente)
 		{
 			ContaCaixa conta = Conta(idAgente);
@@ -134,7 +134,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.FronteiraSv
 			carteiras.BrabevexFilterBy(Carteira.BancoCarteira_Name, banco);
 			carteiras.BrabevexSortBy(Carteira.AutoId_Name);
 			carteiras.LoadSet(false, 1);
-			return carteiras.HasObjects ? Convert.ToString(carteiras.CurrentObject.GetSProperty(BrabevexTypeDef.Of(typeof(Carteira)).EKColumn)) : "";
+			return carteiras.HasObjects ? TypedEKey(carteiras.CurrentObject) : "";
 		}
 
 		/// <summary>The next batch number of the current company (its highest numeric one plus 1).</summary>

@@ -67,9 +67,9 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.FronteiraSv
 				"*" + Chave(bordero.CarteiraBordero);
 		}
 
-		private static string Chave(BrabevexPersistentObject objeto)
+		private string Chave(BrabevexPersistentObject objeto)
 		{
-			return objeto == null ? "" : Convert.ToString(objeto.GetSProperty(BrabevexTypeDef.Of(objeto.GetType()).EKColumn));
+			return objeto == null ? "" : TypedEKey(objeto);
 		}
 	}
 }

@@ -390,7 +390,7 @@ namespace SGE.Tests
 			Assert.Equal("True", Convert.ToString(Operacao("ActBordero", "VerificarContaAgente692", "idagente", ag1)));
 			Assert.Equal("False", Convert.ToString(Operacao("ActBordero", "VerificarContaAgente692", "idagente", ag2)));
 			Assert.Equal(0.0033m, Convert.ToDecimal(Operacao("ActBordero", "RetornaTaxaJuros767", "idAgente", ag1)));
-			Assert.Equal(k1.ToString(), Convert.ToString(Operacao("ActBordero", "RetornaCarteiraPadrao768", "idAgente", ag1)));
+			Assert.Equal("RC6K1.R6B.", Convert.ToString(Operacao("ActBordero", "RetornaCarteiraPadrao768", "idAgente", ag1)));
 			Assert.Equal("", Convert.ToString(Operacao("ActBordero", "RetornaCarteiraPadrao768", "idAgente", ag2)));
 			Assert.Equal("1", Convert.ToString(Operacao("ActBordero", "RetornaNumeroAutomatico1666")));
 			// Finish with RC6-1 and RC6-2 checked
@@ -405,12 +405,43 @@ namespace SGE.Tests
 			Assert.Equal(new object[] { "1", "EB", ag1 }, linhas.Rows[0].ItemArray);
 			Assert.Equal("2", Convert.ToString(Operacao("ActBordero", "RetornaNumeroAutomatico1666")));
 			// the batch's agent, date and portfolio, as ParBorderoRemessa fills them in
-			Assert.Equal("RC6AG1*03/06/2024*" + k1, Convert.ToString(Operacao("ParBorderoRemessa", "RecuperarAgenteRecebedor2521", "idBordero",
+			Assert.Equal("RC6.RC6AG1*03/06/2024*RC6K1.R6B.", Convert.ToString(Operacao("ParBorderoRemessa", "RecuperarAgenteRecebedor2521", "idBordero",
 				Id("select autoid from borderosremessas where filtroempresa = 'RC6'"))));
 			// a document already in a batch is refused and nothing is created
 			Assert.IsType<InvalidOperationException>(Operacao("ActBordero", "InsereBordero689", "idAgenteRecebedor", ag1, "JurosDiarios", 0m, "dtBordero",
 				new DateTime(2024, 6, 4), "idCarteira", k1, "idsdocumentos", docs.ToString(), "idTipoRecebimento", 0, "observacao", ""));
 			Assert.Equal(1, Id("select count(*) from borderosremessas where filtroempresa = 'RC6'"));
+		}
+
+		/// <summary>Bordero from its menu row (301): the agent's bank's portfolio is proposed by its key (number.bank.variation, none here), another is typed by
+		/// its number and Gerar Borderô makes the batch with it (the field showed the portfolio's internal id and refused its number).</summary>
+		[Fact]
+		public void BorderoTakesThePortfolioTypedByItsNumber()
+		{
+			pb.ExecuteNonQuery("update bancos set numero = '906' where numero = 'R6B'; update carteiras set variacao = '027' where numerocarteira = 'RC6K2'");
+			ClientThread thread;
+			var tela = Abrir<PelsaZa.SGE.Financeiro.ContasReceber.Fronteira.ActBordero>("PelsaZa.SGE.Financeiro.ContasReceber.Fronteira", 301, out thread);
+			List<string> mensagens = new List<string>();
+			Fechando(mensagens, delegate { tela.Show(); });
+			RegistroTeste.Digitar(tela, "AgenteRecebedor=RC6AG1");
+			Control carteira = tela.Controls.Find("cpoCarteiraBordero", true)[0];
+			Assert.Equal("RC6K1.906.", carteira.Text);
+			RegistroTeste.Digitar(tela, "CarteiraBordero=RC6K2");
+			Assert.Equal("RC6K2.906.027", carteira.Text);
+			RegistroTeste.Digitar(tela, "DataBordero=" + new DateTime(2024, 6, 3).ToString("d"));
+			Assert.Empty(RegistroTeste.Responder(delegate { tela.dgDocumentos_New_Click(null, null); }, form =>
+			{
+				PelsaZa.SGE.Financeiro.ContasReceber.Fronteira.ActDocumentosBordero selecao = form as PelsaZa.SGE.Financeiro.ContasReceber.Fronteira.ActDocumentosBordero;
+				if (selecao == null)
+					return false;
+				selecao.btnPesquisar_Click(null, null);
+				foreach (ListViewItem item in ((ListView)selecao.Controls.Find("dgDocumentos", true)[0]).Items)
+					item.Checked = item.SubItems[3].Text == "RC6-1";
+				selecao.btnBrabevexFinish_LinkClicked(null, null);
+				return true;
+			}));
+			Assert.Contains("Bordero Gerado com Sucesso!", string.Join(" | ", RegistroTeste.Responder(delegate { tela.btnBrabevexFinish_LinkClicked(null, null); })));
+			Assert.Equal(Id("select autoid from carteiras where numerocarteira = 'RC6K2'"), Id("select carteirabordero from borderosremessas where filtroempresa = 'RC6'"));
 		}
 
 		/// <summary>Bordero Remessa from its menu row (356): batch 1 typed as the screen opens, Concluir writes its remittance file (RC6_1.rem) into its bank's

@@ -636,20 +636,9 @@ namespace Brabevex.Server.Forms
 			if (typeTable == null || (!canOverride && typeTable.Rows.Find(pk) != null))
 				return;
 			BrabevexTypeDef def = BrabevexTypeDef.Of(obj.GetType());
-			object ekValue = obj.GetSProperty(def.EKColumn);
-			BrabevexTypeDef.Column ekColumn = def.FindColumn(def.EKColumn);
-			// A key whose code is a reference (e.g. an asset's control point) shows the referenced object's code, as it is typed.
-			if (ekColumn != null && ekColumn.Reference != null && ekValue != null && ekValue != DBNull.Value)
-			{
-				BrabevexPersistentObject target = BrabevexTypeDef.Of(ekColumn.Reference).NewObject(brabevexPb);
-				if (target.Exists(ekValue, false))
-					ekValue = target.GetSProperty(BrabevexTypeDef.Of(ekColumn.Reference).EKColumn);
-			}
-			string ek = Convert.ToString(ekValue, CultureInfo.InvariantCulture);
+			string ek = TypedEKey(obj);
 			if (ek.Length == 0)
 				ek = Convert.ToString(pk, CultureInfo.InvariantCulture);
-			else
-				ek = TypedKey(obj, def, ek);
 			string pf = def.PFColumn == null ? "" : Convert.ToString(obj.GetSProperty(def.PFColumn));
 			// An entity with no description of its own (a supplier, client, driver, company) is described by its person's.
 			if (def.PFColumn == null)
@@ -674,25 +663,44 @@ namespace Brabevex.Server.Forms
 			BrabevexType.AddObject(typeTable, pk, ek, ek, pf, permissions, canOverride, brabevexThread);
 		}
 
+		/// <summary>The object's code as its field shows it and takes it typed (the EK of its type table row); "" when it has none.</summary>
+		protected string TypedEKey(BrabevexPersistentObject obj)
+		{
+			BrabevexTypeDef def = BrabevexTypeDef.Of(obj.GetType());
+			object ekValue = obj.GetSProperty(def.EKColumn);
+			BrabevexTypeDef.Column ekColumn = def.FindColumn(def.EKColumn);
+			// A key whose code is a reference (e.g. an asset's control point) shows the referenced object's code, as it is typed.
+			if (ekColumn != null && ekColumn.Reference != null && ekValue != null && ekValue != DBNull.Value)
+			{
+				BrabevexPersistentObject target = BrabevexTypeDef.Of(ekColumn.Reference).NewObject(brabevexPb);
+				if (target.Exists(ekValue, false))
+					ekValue = target.GetSProperty(BrabevexTypeDef.Of(ekColumn.Reference).EKColumn);
+			}
+			string ek = Convert.ToString(ekValue, CultureInfo.InvariantCulture);
+			return ek.Length == 0 ? ek : TypedKey(obj, def, ek);
+		}
+
 		/// <summary>
-		/// The code of an object whose key is codes of objects it references (by autoid, each keyed by one code, or by that code), and its own
-		/// last (an agency: "&lt;bank number&gt;.&lt;agency&gt;", a supplier: "&lt;company&gt;.&lt;code&gt;"), as its field takes it typed; a key led by its own code, the whole access key
-		/// (an operation type: "&lt;code&gt;.&lt;E/S&gt;"); else ek.
+		/// The code of an object whose key is codes of objects it references (by autoid, each keyed by one code, or by that code, also kept in a column
+		/// of its own: a batch's company), and its own last (an agency: "&lt;bank number&gt;.&lt;agency&gt;", a supplier: "&lt;company&gt;.&lt;code&gt;"), as its field takes
+		/// it typed; a key led by its own code, its columns so and as they are (an operation type: "&lt;code&gt;.&lt;E/S&gt;", a portfolio:
+		/// "&lt;number&gt;.&lt;bank number&gt;.&lt;variation&gt;"); else ek.
 		/// </summary>
 		private string TypedKey(BrabevexPersistentObject obj, BrabevexTypeDef def, string ek)
 		{
 			string[] key = obj.Def.KeyColumns;
-			if (key != null && key.Length > 1 && key[0] == def.EKColumn)
-				return obj.EKey;
-			if (key == null || key.Length < 2 || key[key.Length - 1] != def.EKColumn)
+			bool ledByCode = key != null && key.Length > 1 && key[0] == def.EKColumn;
+			if (!ledByCode && (key == null || key.Length < 2 || key[key.Length - 1] != def.EKColumn))
 				return ek;
 			string[] codes = new string[key.Length];
-			for (int i = 0; i < key.Length - 1; i++)
+			for (int i = 0; i < key.Length; i++)
 			{
 				BrabevexTypeDef.Column col = def.FindColumn(key[i]);
-				object value = obj.GetSProperty(key[i]);
-				// a reference kept by the target's code (a supplier's company) holds that code itself: "EMP.code"
-				if (col != null && col.Reference != null && value != null && obj.Def.ReferenceTarget(key[i]) == BrabevexTypeDef.Of(col.Reference).EKColumn)
+				object value = key[i] == def.EKColumn ? ek : obj.GetSProperty(key[i]);
+				// its own code; a column of its own in a key led by that code (an operation type's E/S, a portfolio's variation, empty when it has none)
+				// or kept as a company's code (a batch's company: "EMP.number"); a reference kept by the target's code (a supplier's company: "EMP.code")
+				if (key[i] == def.EKColumn || (col != null && col.Reference == null && (ledByCode || obj.Def.ReferenceTarget(key[i]) != BrabevexPersistentObject.AutoId_Name))
+					|| (col != null && col.Reference != null && value != null && obj.Def.ReferenceTarget(key[i]) == BrabevexTypeDef.Of(col.Reference).EKColumn))
 				{
 					codes[i] = Convert.ToString(value, CultureInfo.InvariantCulture);
 					continue;
@@ -704,7 +712,6 @@ namespace Brabevex.Server.Forms
 					return ek;
 				codes[i] = Convert.ToString(target.GetSProperty(BrabevexTypeDef.Of(col.Reference).EKColumn), CultureInfo.InvariantCulture);
 			}
-			codes[key.Length - 1] = ek;
 			return string.Join(".", codes);
 		}
 

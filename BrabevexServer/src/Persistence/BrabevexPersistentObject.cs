@@ -352,7 +352,11 @@ namespace Brabevex.Server.Persistence
 					}
 				}
 				values.Add(value);
-				where.Append(i == 0 ? "" : " and ").Append(BrabevexSqlBuilder.Quote(cols[i])).Append(" = @p" + i);
+				// an empty text part is a column with no value (a portfolio with no variation)
+				string column = BrabevexSqlBuilder.Quote(cols[i]);
+				if ("".Equals(value))
+					column = "coalesce(" + column + ", '')";
+				where.Append(i == 0 ? "" : " and ").Append(column).Append(" = @p" + i);
 			}
 			Find(new KeyValuePair<string, List<object>>(where.ToString(), values), false);
 		}
