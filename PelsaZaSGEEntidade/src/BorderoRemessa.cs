@@ -14,7 +14,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string JurosDiarios_Name = "JurosDiarios";
 		public const string DataBordero_Name = "DataBordero";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("BorderosRemessas");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("BorderosRemessas").Reference(FiltroEmpresa_Name, Empresa.Codigo_Name).Key(FiltroEmpresa_Name, NumeroBordero_Name);
 
 		public BorderoRemessa(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

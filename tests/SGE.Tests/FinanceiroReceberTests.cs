@@ -77,7 +77,7 @@ namespace SGE.Tests
 		{
 			pb.ExecuteNonQuery("delete from historicosdocumentosreceber where documentoreceberhistorico in (select autoid from documentosreceber where " +
 				"empresadocumento = 'RC6'); delete from utilitarioscontasreceber where filtroempresa = 'RC6';" +
-				"delete from borderosremessas where filtroempresa = 'RC6'; delete from carteiras where numerocarteira like 'RC6K%';" +
+				"delete from borderosremessas where filtroempresa like 'RC6%'; delete from carteiras where numerocarteira like 'RC6K%';" +
 				"update agentesrecebedores set contaagente = null where codigo like 'RC6AG%'; delete from contascaixas where codigo = 'RC6CC';" +
 				"delete from agencias where numero = 'RC6' and descricao = 'RC6 agência'; delete from bancos where descricao = 'RC6 banco'");
 			pb.ExecuteNonQuery("delete from recebimentos where filtroempresa = 'RC6'; delete from prelancscrapuracao where filtroempresa = 'RC6';" +
@@ -444,7 +444,7 @@ namespace SGE.Tests
 			Assert.Equal(Id("select autoid from carteiras where numerocarteira = 'RC6K2'"), Id("select carteirabordero from borderosremessas where filtroempresa = 'RC6'"));
 		}
 
-		/// <summary>Bordero Remessa from its menu row (356): batch 1 typed as the screen opens, Concluir writes its remittance file (RC6_1.rem) into its bank's
+		/// <summary>Bordero Remessa from its menu row (356): batch 1 of the company typed as the screen opens (company.number), Concluir writes its remittance file (RC6_1.rem) into its bank's
 		/// remittance folder through 045's builder, with the batch's document, and notes the file in the document's history.</summary>
 		[Fact]
 		public void BorderoRemessaConcluirWritesTheBatchsRemittanceFile()
@@ -456,6 +456,7 @@ namespace SGE.Tests
 				"autoid from municipios where nome = 'RC6 Cidade'; update pessoas set enderecopessoa = (select autoid from enderecos where logradouro = 'RC6 Rua') " +
 				"where nome like 'RC6 %'; update pessoas set cnp = '11222333000181' where nome = 'RC6 Empresa'; update pessoas set cnp = '44555666000199' where nome = 'RC6 Cliente';" +
 				"update bancos set numero = '001', caminhoremessa = @p0 where numero = 'R6B'; insert into utilitarioscontasreceber (filtroempresa) values ('RC6');" +
+				"insert into borderosremessas (numerobordero, filtroempresa) values ('1', 'RC6X');" +
 				"insert into borderosremessas (numerobordero, filtroempresa, carteirabordero, agenterecebedor, databordero) select '1', 'RC6', k.autoid, a.autoid, " +
 				"'2024-06-03' from carteiras k, agentesrecebedores a where k.numerocarteira = 'RC6K1' and a.codigo = 'RC6AG1';" +
 				"update documentosreceber set filtrobordero = (select autoid from borderosremessas where filtroempresa = 'RC6') where numerodocumento = 'RC6-1'", tools);
@@ -464,7 +465,9 @@ namespace SGE.Tests
 			List<string> mensagens = new List<string>();
 			// shown as the menu shows it, the batch typed at once, with no Novo first (it was refused while no parameters were begun)
 			Fechando(mensagens, delegate { tela.Show(); });
-			RegistroTeste.Digitar(tela, "Bordero=" + Id("select autoid from borderosremessas where filtroempresa = 'RC6'"));
+			// company RC6's batch 1 (another company has a batch 1 too)
+			RegistroTeste.Digitar(tela, "Bordero=RC6.1");
+			Assert.Equal("RC6.1", tela.Controls.Find("cpoBordero", true)[0].Text);
 			Assert.Equal("RC6.RC6AG1", tela.Controls.Find("cpoAgenteRecebedorBordero", true)[0].Text);
 			LinkLabel concluir = (LinkLabel)tela.Controls.Find("btnBrabevexFinish", true)[0];
 			Assert.Equal("Concluir", concluir.Text);
