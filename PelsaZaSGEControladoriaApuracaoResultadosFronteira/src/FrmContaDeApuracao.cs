@@ -12,7 +12,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira
 			BrabevexText descricao = Campo<BrabevexText>("Descricao", "Descrição", true, "BrabevexString", "v,60");
 			Campo<BrabevexNum>("CodigoReduzido", "Código Reduzido", false, "BrabevexNatural", "v,9");
 			Campo<BrabevexText>("TipoDetalheTotalizador", "Detalhe (D) / Totalizador (T)", false, "BrabevexAlpha", "v,1");
-			Objeto("ContaPai", "Conta Pai", false, "BrabevexAutoNum", "", "PelsaZa.SGE.Entidade", "ContaDeApuracao",
+			Objeto("ContaPai", "Conta Pai", false, "BrabevexNatural", "v,9", "PelsaZa.SGE.Entidade", "ContaDeApuracao",
 				"PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira", "SelContaDeApuracao", "FrmContaDeApuracao", "2207");
 			Objeto("NaturezaConta", "Natureza", false, "BrabevexAutoNum", "", "PelsaZa.SGE.Entidade", "Natureza",
 				"PelsaZa.SGE.Fronteira", "SelNatureza", "FrmNatureza", "1062");

@@ -17,7 +17,7 @@ namespace PelsaZa.SGE.Entidade
 		public const string GrupoResultado_Name = "GrupoResultado";
 		public const string NaturezaConta_Name = "NaturezaConta";
 
-		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ContasDeApuracao");
+		private static readonly BrabevexPersistentDef def = new BrabevexPersistentDef("ContasDeApuracao").Key(FiltroPlanoContas_Name, CodigoReduzido_Name);
 
 		public ContaDeApuracao(BrabevexPersistenceBroker pb) : base(pb) { }
 		public static BrabevexPersistentDef MetaDef(BrabevexThreadContext thread) { return def; }

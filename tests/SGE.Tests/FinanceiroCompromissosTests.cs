@@ -245,6 +245,23 @@ namespace SGE.Tests
 			Assert.DoesNotContain("F6A-3", html);
 		}
 
+		/// <summary>Agenda Pagamentos from its menu row (276), by account: the account typed by its reduced code keeps only its part (the field took
+		/// the account's internal id and refused its code).</summary>
+		[Fact]
+		public void AgendaPagamentosTakesTheAccountTypedByItsCode()
+		{
+			pb.ExecuteNonQuery("update contasdeapuracao set codigoreduzido = 6069, filtroplanocontas = 'F6A' where estrutura = 'F6A.9'");
+			ClientThread thread;
+			RptAgendaPagamentos tela = Abrir<RptAgendaPagamentos>(276, out thread);
+			List<string> mensagens = new List<string>();
+			Selecionar(delegate { tela.dgFiltroDocumentos_New_Click(null, null); }, mensagens);
+			((Brabevex.Client.Component.Atomics.BrabevexAppObject)tela.FormCompon.Compons["Visao"]).Validate("Analítica por Conta de Apuração");
+			RegistroTeste.Digitar(tela, "ContaApuracao=6069");
+			string html = Visualizar(delegate { tela.btnBrabevexVisualize_LinkClicked(null, null); }, thread, "RptAgendaPagamentos");
+			Assert.Matches("F6A.9 F6A Conta.*F6N F6A-1.*600[.,]00", html);
+			Assert.DoesNotContain("F6A-3", html);
+		}
+
 		[Fact]
 		public void PagamentosCentroResultadoTypeAddedGoesIntoItsGrid()
 		{
