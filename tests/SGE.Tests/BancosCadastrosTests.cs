@@ -259,6 +259,41 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>Fechar on a bank just begun with the search's N asks whether to save it (not a refusal of its empty required fields): Não
+		/// closes the screen; Sim, with the Número missing, is refused and keeps the screen with what was typed.</summary>
+		[Fact]
+		public void FrmBancoFromItsMenuRowClosesANewBankAnsweredNoAndKeepsOneWhoseSaveIsRefused()
+		{
+			ClientThread thread = Logado();
+			Func<FrmBanco> novo = delegate
+			{
+				IFrmBrabevex opened = null;
+				ResponderBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", NS, "FrmBanco"), ref opened, "", 1132, thread); },
+					sel => ((SelBanco)sel).dgBrabevexObjs_New_Click(null, EventArgs.Empty));
+				FrmBanco aberta = Assert.IsType<FrmBanco>(opened);
+				aberta.Show();
+				return aberta;
+			};
+			FrmBanco frm = novo();
+			try
+			{
+				List<string> mensagens = Responder(delegate { frm.btnBrabevexClose_Click(null, EventArgs.Empty); }, null, DialogResult.No);
+				Assert.True(mensagens.Count == 1 && thread.Exception.Description.Contains("Deseja salvar") && frm.IsDisposed, string.Join(" | ", mensagens));
+
+				frm = novo();
+				Assert.True(Digitar(frm, "Descricao", "Banco B7C"));
+				mensagens = Responder(delegate { frm.btnBrabevexClose_Click(null, EventArgs.Empty); }, null, DialogResult.Yes);
+				Assert.True(mensagens.Exists(m => m.Contains("Número")) && !frm.IsDisposed && frm.Visible, string.Join(" | ", mensagens));
+				mensagens = Responder(delegate { frm.btnBrabevexClose_Click(null, EventArgs.Empty); }, null, DialogResult.No);
+				Assert.True(mensagens.Count == 1 && frm.IsDisposed, string.Join(" | ", mensagens));
+				Assert.Empty(pb.ExecuteQuery("select 1 from bancos where descricao = 'Banco B7C'").Rows);
+			}
+			finally
+			{
+				frm.Dispose();
+			}
+		}
+
 		[Fact]
 		public void EachNewRegisterHasAMenuRowUnderTheBankRegistersThatTheApplicationHandles()
 		{

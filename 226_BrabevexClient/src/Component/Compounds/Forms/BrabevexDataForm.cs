@@ -1654,8 +1654,9 @@ namespace Brabevex.Client.Component.Compounds.Forms
 		public override void ClosePre(out DialogResult result, out bool dispose)
 		{
 			// The focused field may not have committed its value yet when focus left the form, so
-			// it is completed before the close checks.
-			CompleteObject(true); // may be there is not OnMoveFocus, because focus was lost from form
+			// it is completed before the close checks. A top object's required fields are left to the
+			// save the close offers (CloseObjectUpdating); a child's row goes back to its master complete.
+			CompleteObject(brabevexObjs != null && brabevexObjs.ObjectType.ObjectLevel > 0); // may be there is not OnMoveFocus, because focus was lost from form
 			base.ClosePre(out result, out dispose); //checks allowed state and sets result
 		}
 

@@ -422,6 +422,8 @@ namespace Brabevex.Client.Component.Compounds.Forms
                                         break;
                                     default:
                                         SaveHandler((brabevexDataForm as FrmBrabevexDataEntry).BrabevexSaveCtrl, null);
+                                        // a refused save (the screen's handler showed why) keeps the screen with what was typed
+                                        tempResult = brabevexObjs.CurrentEvent != tempEvent;
                                         break;
                                 } // Endswitch
 							}
