@@ -41,6 +41,10 @@ namespace PelsaZa.SGE.AutoEstoque.FronteiraSv
 					throw new InvalidOperationException(brabevexThread.Exception.FullDescription);
 				}
 			}
+			// the screen shows the order's number (its description line) but takes none typed: a new check-in gets the next one
+			if (evento == (int)TELOSOBJECT_EVENT_TYPE.TELOSINSERT && rootNode.Table.Columns.Contains(CheckInVeiculoConcessionaria.NumeroOrdemServico_Name)
+				&& Convert.ToString(rootNode[CheckInVeiculoConcessionaria.NumeroOrdemServico_Name]).Trim().Length == 0)
+				rootNode[CheckInVeiculoConcessionaria.NumeroOrdemServico_Name] = Escalar("select coalesce(max(numeroordemservico), 0) + 1 from checkinsveiculoconcessionaria");
 			return base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
 				out rootEventType, out rootPK, out rootPKProp, ref customPar);
 		}

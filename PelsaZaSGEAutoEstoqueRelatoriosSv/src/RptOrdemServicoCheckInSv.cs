@@ -30,7 +30,7 @@ namespace PelsaZa.SGE.AutoEstoque.RelatoriosSv
 			c.Load(id);
 			DataSet set = RelatorioLinha.Tabela("RptOrdemServicoCheckIn",
 				"NumeroOrdemServico", c.NumeroOrdemServico, "Veiculo", RelatorioLinha.Texto(c.VeiculoEntrante),
-				"Entrada", RelatorioLinha.Momento(c.DataEntrada, c.HoraEntrada), "Vaga", RelatorioLinha.Texto(c.Vaga),
+				"Entrada", RelatorioLinha.Momento(c.DataEntrada, c.HoraEntrada), "Vaga", c.Vaga == null ? "" : c.Vaga.Descricao.Length == 0 ? c.Vaga.Codigo : c.Vaga.Codigo + " - " + c.Vaga.Descricao,
 				"Conferente", RelatorioLinha.Texto(c.Conferente), "ServicoColeta", c.OcorrenciaServicoColeta ? c.ValorServicoColeta.ToString("N2") : "",
 				"Observacao", c.Observacao);
 			set.Tables[0].TableName = "OrdemServico";

@@ -276,14 +276,12 @@ namespace SGE.Tests
 			}
 		}
 
-		/// <summary>A check-in opened from menu 618 prints its service order (action Imprimir Ordem de Serviço) with its services and their total
-		/// (before, its header only).</summary>
+		/// <summary>A check-in saved from menu 618 prints its service order (action Imprimir Ordem de Serviço) with the order's number, given
+		/// at the save, its spot by code and description, its services and their total (before, number 0, the spot's key "company.code",
+		/// the header only).</summary>
 		[Fact]
 		public void TheServiceOrderPrintListsTheServicesAndTheirTotal()
 		{
-			pb.ExecuteNonQuery("insert into servicosexecutadosveiculo (checkin, servicoexecutado, quantidade, valorunitario, valortotal) select c.autoid, s.autoid, 2, 12.5, 25" +
-				" from checkinsveiculoconcessionaria c join vagasestacionamento v on v.autoid = c.vaga, servicospadronizados s where v.codigo = 'A16V2' and s.codigo = 'A16S1';" +
-				" update checkinsveiculoconcessionaria set ocorrenciaservicocoleta = true, valorservicocoleta = 10 where vaga in (select autoid from vagasestacionamento where codigo = 'A16V2')");
 			string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "sge-a16-" + Guid.NewGuid().ToString("N"));
 			System.IO.Directory.CreateDirectory(pasta);
 			string visto = System.IO.Path.Combine(pasta, "visto.txt"), visor = System.IO.Path.Combine(pasta, "visor");
@@ -291,17 +289,20 @@ namespace SGE.Tests
 			System.Diagnostics.Process.Start("chmod", "+x \"" + visor + "\"").WaitForExit();
 			string antes = Environment.GetEnvironmentVariable("MONO_HELP_VIEWER");
 			Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", visor);
-			ClientApp app = new ClientApp();
-			app.FullOnlineRptExpPath = new ServerApp().FullOnlineRptExpPath;
-			ClientThread thread = new ClientThread(new ClientSession(app));
-			thread.Presentation.LoadStaticSkin(new FrmPrincipal());
-			thread.Presentation.GetInfo(1, "SGE", "PelsaZa.SGE.Aplicacao", "pt-BR", "1.0");
-			thread.OpenSession("admin", "admin", "");
-			thread.Session.CustomValue["EmpresaCorrente"] = "A16EMP";
-			FrmCheckInVeiculoConcessionaria tela = (FrmCheckInVeiculoConcessionaria)AbrirNaBusca(thread, "PelsaZa.SGE.AutoEstoque.Fronteira", "FrmCheckInVeiculoConcessionaria", 618, "VeiculoEntrante=A16CHASSI");
+			FrmCheckInVeiculoConcessionaria tela = NovoCheckIn();
 			try
 			{
-				tela.Show();
+				Assert.Empty(Responder(null, delegate
+				{
+					((BrabevexUserObject)tela.FormCompon.Compons["VeiculoEntrante"]).Validate("A16CHASSI");
+					((BrabevexUserObject)tela.FormCompon.Compons["Vaga"]).Validate("A16EMP.A16V1");
+					tela.btnBrabevexSave_Click(null, null);
+				}));
+				int numero = Convert.ToInt32(pb.ExecuteQuery("select c.numeroordemservico from checkinsveiculoconcessionaria c join vagasestacionamento v on v.autoid = c.vaga where v.codigo = 'A16V1'").Rows[0][0]);
+				Assert.True(numero > 0 && numero == Convert.ToInt32(pb.ExecuteQuery("select max(numeroordemservico) from checkinsveiculoconcessionaria").Rows[0][0]), numero.ToString());
+				pb.ExecuteNonQuery("insert into servicosexecutadosveiculo (checkin, servicoexecutado, quantidade, valorunitario, valortotal) select c.autoid, s.autoid, 2, 12.5, 25" +
+					" from checkinsveiculoconcessionaria c join vagasestacionamento v on v.autoid = c.vaga, servicospadronizados s where v.codigo = 'A16V1' and s.codigo = 'A16S1';" +
+					" update checkinsveiculoconcessionaria set ocorrenciaservicocoleta = true, valorservicocoleta = 10 where vaga in (select autoid from vagasestacionamento where codigo = 'A16V1')");
 				List<string> mensagens = RegistroTeste.Responder(delegate { tela.FormCompon.GenericAction_Click(new Button { Tag = tela.FormCompon.Actions[0] }, EventArgs.Empty); }, form =>
 				{
 					if (!(form is PelsaZa.SGE.AutoEstoque.Relatorios.RptOrdemServicoCheckIn))
@@ -312,8 +313,10 @@ namespace SGE.Tests
 				});
 				for (int i = 0; i < 50 && !System.IO.File.Exists(visto); i++)
 					System.Threading.Thread.Sleep(100);
-				Assert.True(System.IO.File.Exists(visto), string.Join(" | ", mensagens) + " " + thread.Exception.FullDescription);
+				Assert.True(System.IO.File.Exists(visto), string.Join(" | ", mensagens));
 				string html = System.IO.File.ReadAllText(System.IO.File.ReadAllText(visto).Trim().Trim('"'));
+				Assert.Contains("<td>" + numero + "</td>", html);
+				Assert.Contains("<td>A16V1 - Vaga livre</td>", html);
 				Assert.Contains("Lavagem", html);
 				Assert.Contains(35m.ToString("N2"), html);
 			}
