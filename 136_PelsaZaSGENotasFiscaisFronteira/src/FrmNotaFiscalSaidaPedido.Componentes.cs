@@ -2248,13 +2248,17 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				Inicializar();
 				pedidosImportados.Clear();
 				dsPedido.Pedido.Clear();
+				// the defaults' validations (freight 0 and its ICMS) total no grid still holding the invoice shown before
+				flagNovaNota = true;
 				componBrabevexFrm.CreateNewObjectPre();
 				componBrabevexFrm.CreateNewObject();
 				componBrabevexFrm.CreateNewObjectPos();
+				flagNovaNota = false;
 				ReiniciarMemorizacaoValores();
 			}
 			catch (Exception ex)
 			{
+				flagNovaNota = false;
 				if (Thread.Exception.Number == 0)
 					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
 				Thread.Presentation.ShowException();

@@ -505,6 +505,27 @@ namespace SGE.Tests
 			});
 		}
 
+		/// <summary>Novo with a saved order's invoice shown opens a new invoice (before, the defaults' freight validation totalled the products
+		/// grid still holding the saved invoice's line: "Erro desconhecido", [BrabevexCl,36] Object reference not set).</summary>
+		[Fact]
+		public void NovoWithASavedInvoiceShownOpensANewInvoice()
+		{
+			NotaDigitada(delegate(FrmNotaFiscalSaidaPedido frm, ClientThread thread, int pedido)
+			{
+				ComPedidoEModelo(frm, pedido);
+				ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				using (BrabevexPersistenceBroker pb = Pb())
+					try
+					{
+						Assert.Empty(ResponderFechandoBusca(delegate { frm.btnBrabevexNew_Click(null, EventArgs.Empty); }));
+					}
+					finally
+					{
+						ApagarNotas(pb, frm);
+					}
+			});
+		}
+
 		/// <summary>The invoices of the screen's company (a subquery on @p0, the company's code).</summary>
 		private const string NOTAS = "(select autoid from notasfiscaissaida where empresanota = (select autoid from empresas where codigo = @p0))";
 
