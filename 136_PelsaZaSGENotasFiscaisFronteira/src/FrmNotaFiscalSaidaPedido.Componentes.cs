@@ -2697,6 +2697,13 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 					Utilidades.PreencherCampoFormulario(form, "ValorTotal", Math.Round(quantidade * Convert.ToDecimal(item["PrecoUnitario"]), 2));
 					Utilidades.PreencherCampoFormulario(form, "AliquotaICMS", item["AliquotaICMS"]);
 					Utilidades.PreencherCampoFormulario(form, "AliquotaIPI", item["AliquotaIPI"]);
+					// PIS/COFINS rates are the order line's (fractions, typed as percentages); the tax situations the operation type's, as 139 takes them on its import of lines
+					Utilidades.PreencherCampoFormulario(form, "AliquotaPIS", Convert.ToDecimal(item["AliquotaPIS"]) * 100, true);
+					Utilidades.PreencherCampoFormulario(form, "AliquotaCOFINS", Convert.ToDecimal(item["AliquotaCOFINS"]) * 100, true);
+					if (infTipoOperacao != null)
+						foreach (string[] situacao in new string[][] { new string[] { "SituacaoTributariaItemA", "SituacaoTributariaA" }, new string[] { "SituacaoTributariaItemB", "SituacaoTributariaB" },
+							new string[] { "SituacaoTributariaPIS", "SituacaoTributariaPIS" }, new string[] { "SituacaoTributariaCOFINS", "SituacaoTributariaCOFINS" } })
+							Utilidades.PreencherCampoFormulario(form, situacao[0], infTipoOperacao[situacao[1]], true);
 					if (form.Compons.ContainsKey("PedidoOrigem"))
 						Utilidades.PreencherCampoFormulario(form, "PedidoOrigem", pedido);
 					if (!Utilidades.CampoNulo(componCfopNota))

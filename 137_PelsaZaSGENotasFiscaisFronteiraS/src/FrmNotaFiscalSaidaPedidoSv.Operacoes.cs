@@ -40,7 +40,8 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 		}
 
 		/// <summary>The save records in the lines of the orders the invoice's lines refer to (before the save and after it) the quantity their
-		/// invoices not cancelled hold, of the line's product or service (QuantidadeFaturadaNF, which the orders' pending quantities read).</summary>
+		/// invoices not cancelled hold, of the line's product or service (QuantidadeFaturadaNF, which the orders' pending quantities read);
+		/// a product line naming a material takes the material's description and NCM when it has none (as the entry invoice's lines do).</summary>
 		public override int UpdateObjectTree(DataSet objTree, DataRow rootNode, DataRow parentNode, BrabevexPersistentObject parentObj,
 			Brabevex.Event.TELOSOBJECT_EVENT_TYPE parentEventType, object parentPK, BrabevexHashTable processedNodes,
 			out Brabevex.Event.TELOSOBJECT_EVENT_TYPE rootEventType, out object rootPK, out string rootPKProp, ref object customPar)
@@ -50,6 +51,21 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 			DataTable pedidos = brabevexPb.ExecuteQuery(PEDIDOS, Inteiro(rootNode[BrabevexPersistentObject.AutoId_Name]));
 			int salvos = base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
 				out rootEventType, out rootPK, out rootPKProp, ref customPar);
+			if (Inteiro(rootPK) > 0 && rootEventType != Brabevex.Event.TELOSOBJECT_EVENT_TYPE.TELOSDELETE)
+			{
+				NotaFiscalSaida nota = new NotaFiscalSaida(brabevexPb);
+				nota.Load(Inteiro(rootPK));
+				foreach (ItemNFSProduto item in nota.NotaFiscalDoItem)
+					if (item.MaterialItem != null && (item.DescricaoMaterial.Length == 0 || item.ClassificacaoFiscalItem == null))
+					{
+						item.Edit();
+						if (item.DescricaoMaterial.Length == 0)
+							item.DescricaoMaterial = item.MaterialItem.Descricao;
+						if (item.ClassificacaoFiscalItem == null)
+							item.ClassificacaoFiscalItem = item.MaterialItem.ClassificacaoFiscalMaterial;
+						item.Update();
+					}
+			}
 			pedidos.Merge(brabevexPb.ExecuteQuery(PEDIDOS, Inteiro(rootPK)));
 			foreach (DataRow pedido in pedidos.Rows)
 				brabevexPb.ExecuteNonQuery("update itenspedidoproduto i set quantidadefaturadanf = (select coalesce(sum(n.quantidade), 0) from itensnfsproduto n"

@@ -206,22 +206,25 @@ namespace SGE.Tests
 
 		/// <summary>Opens the screen from its menu and types a new invoice's header for a client that has an order (numbered apart from its key)
 		/// of 10 x 3,50; then runs the step (given the order's number) and closes the screen.</summary>
-		private static void NotaDigitada(Action<FrmNotaFiscalSaidaPedido, ClientThread, int> passo)
+		private static void NotaDigitada(Action<FrmNotaFiscalSaidaPedido, ClientThread, int> passo, Action<BrabevexPersistenceBroker, Empresa, TipoOperacaoNF, Material> completar = null)
 		{
 			string codigo = "N" + Unico().Substring(0, 6), curto = codigo.Substring(1, 4);
 			int cliente, serieId, pedidoId;
 			using (BrabevexPersistenceBroker pb = Pb())
 			{
-				Pais pais = Novo(new Pais(pb), p => { p.Codigo = curto; p.Nome = "País " + codigo; });
+				Pais pais = Novo(new Pais(pb), p => { p.Codigo = curto; p.Nome = "País " + codigo; p.CodigoBACEN = "1058"; });
 				Estado estado = Novo(new Estado(pb), e => { e.Sigla = codigo.Substring(1, 2); e.PaisEstado = pais; });
 				Novo(new IcmsPorEstado(pb), i => { i.EstadoOrigem = estado; i.EstadoDestino = estado; i.ICMS = 18m; });
-				Func<string, Pessoa> pessoa = nome => Novo(new Pessoa(pb), p => { p.Nome = nome; p.RazaoSocial = nome; p.Tipo = "J";
-					p.EnderecoPessoa = Novo(new Endereco(pb), e => { e.Logradouro = "Rua A"; e.EstadoEndereco = estado; e.PaisEndereco = pais; }); });
-				Empresa empresa = Novo(new Empresa(pb), e => { e.Codigo = codigo; e.Pessoa = pessoa("Empresa " + codigo); });
+				Municipio cidade = Novo(new Municipio(pb), m => { m.Nome = "Cidade " + codigo; m.CodigoIBGE = "3106200"; m.EstadoMunicipio = estado; });
+				Func<string, string, Pessoa> pessoa = (nome, cnp) => Novo(new Pessoa(pb), p => { p.Nome = nome; p.RazaoSocial = nome; p.Tipo = "J"; p.CNP = cnp; p.InscrEstadual = "0012345";
+					p.EnderecoPessoa = Novo(new Endereco(pb), e => { e.Logradouro = "Rua A"; e.Numero = 10; e.Bairro = "Centro"; e.CEP = "30110000"; e.Cidade = cidade; e.EstadoEndereco = estado;
+						e.PaisEndereco = pais; }); });
+				Empresa empresa = Novo(new Empresa(pb), e => { e.Codigo = codigo; e.Pessoa = pessoa("Empresa " + codigo, "11222333000181"); });
 				ConfiguracaoNotasFiscais config = Novo(new ConfiguracaoNotasFiscais(pb), c => { c.EmpresaConfiguracao = empresa; c.ConfiguracaoAbasNFS = "TUDO"; });
 				Novo(new UtilitariosContasReceber(pb), u => u.FiltroEmpresa = codigo);
 				Almoxarifado deposito = Novo(new Almoxarifado(pb), a => { a.EmpresaAlmoxarifado = empresa; a.Codigo = "01"; a.Descricao = "Expedição"; });
 				CondicaoPagamento avista = Novo(new CondicaoPagamento(pb), c => { c.Codigo = curto; c.Descricao = "À vista"; });
+				Novo(new ParcelaCondicaoPagamento(pb), p => { p.CondicaoParcela = avista; p.NumeroDias = 0; });
 				Novo(new ConfiguracaoVendas(pb), c => { c.EmpresaConfiguracao = empresa; c.AlmoxarifadoPadrao = deposito; c.CondicaoPagamentoAVista = avista; });
 				SerieNotaFiscal serie = Novo(new SerieNotaFiscal(pb), s => { s.Serie = "1"; s.ConfiguracaoNotaFiscal = config; s.EntradaSaida = "S"; });
 				serieId = serie.AutoId;
@@ -229,7 +232,7 @@ namespace SGE.Tests
 				TipoOperacaoNF tipo = Novo(new TipoOperacaoNF(pb), t => { t.Codigo = curto; t.Descricao = "Venda"; t.EntradaSaida = "S"; t.CaracterizaVenda = "N";
 					t.FinalidadeEmissao = 1; t.SeriePadrao = serie; });
 				Novo(new CFOPossivel(pb), c => { c.TipoOperacaoRelacao = tipo; c.CFOPRelacao = cfop; });
-				Cliente comprador = Novo(new Cliente(pb), c => { c.PessoaCliente = pessoa("Cliente " + codigo); c.EmpresaCliente = empresa; c.CodigoCliente = 77; });
+				Cliente comprador = Novo(new Cliente(pb), c => { c.PessoaCliente = pessoa("Cliente " + codigo, "99888777000166"); c.EmpresaCliente = empresa; c.CodigoCliente = 77; });
 				cliente = comprador.AutoId;
 				Material chapa = Novo(new Material(pb), m => { m.Codigo = codigo; m.Descricao = "Chapa " + codigo;
 					m.ClassificacaoFiscalMaterial = Novo(new ClassificacaoFiscal(pb), f => { f.CodigoFiscal = codigo; f.Descricao = "Chapas"; }); });
@@ -238,7 +241,10 @@ namespace SGE.Tests
 				pedido.Numero = pedidoId = pedido.AutoId + 1000000;
 				pedido.Update(true);
 				Novo(new ItemPedidoProduto(pb), it => { it.PedidoItem = pedido; it.ProdutoItem = chapa; it.QtdFaturada = 10m; it.SituacaoFaturamentoItemPedido = "P";
+					it.AliquotaPIS = 0.0165m; it.AliquotaCOFINS = 0.076m;
 					it.PrecoUnitario = 3.5m; it.UnidadeItem = Novo(new Unidade(pb), u => { u.Codigo = curto.Substring(0, 3); u.Descricao = "Peça"; }); });
+				if (completar != null)
+					completar(pb, empresa, tipo, chapa);
 			}
 			ClientThread thread = new ClientThread(new ClientSession(new ClientApp()));
 			thread.Presentation.LoadStaticSkin(new PelsaZa.SGE.Aplicacao.FrmPrincipal());
@@ -524,6 +530,75 @@ namespace SGE.Tests
 						ApagarNotas(pb, frm);
 					}
 			});
+		}
+
+		/// <summary>An order's invoice (model 55) saved from the screen gives its line the material's description and NCM, the operation type's
+		/// PIS/COFINS situations and the order line's rates, so Processar Periodo Pis Cofins (menu 557) for its month completes with the file's save
+		/// window alone, record 0200 with the material's description and C170 with the line's PIS/COFINS (before, "Falha inesperada no servidor").</summary>
+		[Fact]
+		public void TheLineOfAnOrdersInvoiceGoesIntoThePisCofinsFile()
+		{
+			ModeloDocumentoFiscal nfe = null;
+			int empresaId = 0;
+			NotaDigitada(delegate(FrmNotaFiscalSaidaPedido frm, ClientThread thread, int pedido)
+			{
+				ComPedidoEModelo(frm, pedido);
+				RegistroTeste.Digitar(frm, "ModeloDocumento=55");
+				ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				PeriodoApuracaoPISCOFINS periodo;
+				using (BrabevexPersistenceBroker pb = Pb())
+				{
+					Empresa dona = new Empresa(pb);
+					dona.Load(empresaId);
+					periodo = Novo(new PeriodoApuracaoPISCOFINS(pb), p => { p.DataInicial = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+						p.DataFinal = p.DataInicial.AddMonths(1).AddDays(-1); p.EmpresaApuradora = dona; p.IncidenciaTributaria = 1; p.MetodoApropriacao = 1; p.TipoContribuicao = 1; });
+				}
+				try
+				{
+					IFrmBrabevex acao = null;
+					ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.NotasFiscais.Fronteira", "ActProcessarPeriodoPisCofins"), ref acao, "", 557, thread); });
+					ActProcessarPeriodoPisCofins tela = Assert.IsType<ActProcessarPeriodoPisCofins>(acao);
+					tela.Show();
+					foreach (string digitado in new[] { "Periodo=" + periodo.AutoId, "ProcessarOuDesprocessar=Processar", "TipoEscrituracao=Original" })
+						RegistroTeste.Digitar(tela, digitado);
+					List<string> janelas = Responder(delegate { tela.btnBrabevexFinish_LinkClicked(null, null); });
+					tela.Close();
+					Assert.True(janelas.Count == 1 && janelas[0].Contains("EFD_PISCOFINS_"), string.Join(" | ", janelas));
+					string arquivo = Convert.ToString(thread.Session.CustomValue["Arquivo"]);
+					Assert.Contains("|0200|" + Empresa(frm) + "|Chapa " + Empresa(frm) + "|", arquivo);
+					// C170's PIS and COFINS: situation, base, the order line's rate and value
+					Assert.Contains("|01|35,00|1,65|||0,58|01|35,00|7,60|||2,66|", arquivo);
+				}
+				finally
+				{
+					using (BrabevexPersistenceBroker pb = Pb())
+					{
+						pb.ExecuteNonQuery("delete from relacoesperiodospiscofinsnfss where nfs in " + NOTAS, Empresa(frm));
+						ApagarNotas(pb, frm);
+						periodo.Delete();
+					}
+				}
+			}, delegate(BrabevexPersistenceBroker pb, Empresa empresa, TipoOperacaoNF tipo, Material chapa)
+			{
+				empresaId = empresa.AutoId;
+				empresa.EmpresaContabil = Novo(new EmpresaContabil(pb), c => { c.Codigo = empresa.Codigo; c.Contador = Novo(new Pessoa(pb), q => { q.Nome = "Contador"; q.RazaoSocial = "Contador";
+					q.CNP = "12345678909"; q.Tipo = "F"; q.EnderecoPessoa = empresa.Pessoa.EnderecoPessoa; }); c.CrcContador = "MG-1234"; });
+				empresa.NaturezaPessoaJuridica = "00"; empresa.TipoAtividadePreponderante = 2;
+				empresa.CodigoReceitaPisPadrao = Novo(new CodigoReceitaPISCOFINS(pb), c => c.Codigo = "6912");
+				empresa.CodigoReceitaCofinsPadrao = Novo(new CodigoReceitaPISCOFINS(pb), c => c.Codigo = "5856");
+				empresa.Update(true);
+				Novo(new PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade.ConfiguracaoEscritaFiscal(pb), c => c.Empresa = empresa);
+				nfe = Novo(new ModeloDocumentoFiscal(pb), m => m.Codigo = "55");
+				tipo.AliquotaPIS = 0.0165m; tipo.AliquotaCOFINS = 0.076m; tipo.CaracterizaVenda = "S";
+				tipo.SituacaoTributariaPIS = new SituacaoTributariaPIS(pb) { Codigo = "01" }; tipo.SituacaoTributariaPIS.Load();
+				tipo.SituacaoTributariaCOFINS = new SituacaoTributariaCOFINS(pb) { Codigo = "01" }; tipo.SituacaoTributariaCOFINS.Load();
+				tipo.SituacaoTributariaA = Novo(new SituacaoTributariaA(pb), c => c.Codigo = "0");
+				tipo.SituacaoTributariaTabB = Novo(new SituacaoTributariaB(pb), c => c.Codigo = "00");
+				tipo.Update(true);
+				chapa.TipoItem = "04"; chapa.Update(true);
+			});
+			using (BrabevexPersistenceBroker pb = Pb())
+				pb.ExecuteNonQuery("delete from modelosdocumentofiscal where autoid = @p0", nfe.AutoId);
 		}
 
 		/// <summary>The invoices of the screen's company (a subquery on @p0, the company's code).</summary>
