@@ -52,20 +52,7 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 			int salvos = base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
 				out rootEventType, out rootPK, out rootPKProp, ref customPar);
 			if (Inteiro(rootPK) > 0 && rootEventType != Brabevex.Event.TELOSOBJECT_EVENT_TYPE.TELOSDELETE)
-			{
-				NotaFiscalSaida nota = new NotaFiscalSaida(brabevexPb);
-				nota.Load(Inteiro(rootPK));
-				foreach (ItemNFSProduto item in nota.NotaFiscalDoItem)
-					if (item.MaterialItem != null && (item.DescricaoMaterial.Length == 0 || item.ClassificacaoFiscalItem == null))
-					{
-						item.Edit();
-						if (item.DescricaoMaterial.Length == 0)
-							item.DescricaoMaterial = item.MaterialItem.Descricao;
-						if (item.ClassificacaoFiscalItem == null)
-							item.ClassificacaoFiscalItem = item.MaterialItem.ClassificacaoFiscalMaterial;
-						item.Update();
-					}
-			}
+				FrmNotaFiscalSaidaUniversalSv.CompletarItensPeloMaterial(brabevexPb, Inteiro(rootPK));
 			pedidos.Merge(brabevexPb.ExecuteQuery(PEDIDOS, Inteiro(rootPK)));
 			foreach (DataRow pedido in pedidos.Rows)
 				brabevexPb.ExecuteNonQuery("update itenspedidoproduto i set quantidadefaturadanf = (select coalesce(sum(n.quantidade), 0) from itensnfsproduto n"

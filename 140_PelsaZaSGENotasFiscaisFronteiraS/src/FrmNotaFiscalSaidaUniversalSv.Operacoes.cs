@@ -57,10 +57,17 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 			bool exclusao = (TELOSOBJECT_EVENT_TYPE)Convert.ToInt32(rootNode["BrabevexObj_Ev"]) == TELOSOBJECT_EVENT_TYPE.TELOSDELETE;
 			int salvos = base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
 				out rootEventType, out rootPK, out rootPKProp, ref customPar);
-			if (exclusao || rootPK == null || Convert.ToInt32(rootPK) <= 0)
-				return salvos;
-			NotaFiscalSaida nota = new NotaFiscalSaida(brabevexPb);
-			nota.Load(Convert.ToInt32(rootPK));
+			if (!exclusao && rootPK != null && Convert.ToInt32(rootPK) > 0)
+				CompletarItensPeloMaterial(brabevexPb, Convert.ToInt32(rootPK));
+			return salvos;
+		}
+
+		/// <summary>The saved output invoice's product lines naming a material take the material's description and NCM where they have
+		/// none (as the entry invoice's lines do); 137's save calls it too.</summary>
+		internal static void CompletarItensPeloMaterial(BrabevexPersistenceBroker pb, int idNota)
+		{
+			NotaFiscalSaida nota = new NotaFiscalSaida(pb);
+			nota.Load(idNota);
 			foreach (ItemNFSProduto item in nota.NotaFiscalDoItem)
 				if (item.MaterialItem != null && (item.DescricaoMaterial.Length == 0 || item.ClassificacaoFiscalItem == null))
 				{
@@ -71,7 +78,6 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 						item.ClassificacaoFiscalItem = item.MaterialItem.ClassificacaoFiscalMaterial;
 					item.Update();
 				}
-			return salvos;
 		}
 
 		/// <summary>Quantity of each material (by key) on the product lines of the invoices.</summary>

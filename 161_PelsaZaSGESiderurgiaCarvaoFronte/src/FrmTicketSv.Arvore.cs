@@ -29,9 +29,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 			TELOSOBJECT_EVENT_TYPE parentEventType, object parentPK, BrabevexHashTable processedNodes,
 			out TELOSOBJECT_EVENT_TYPE rootEventType, out object rootPK, out string rootPKProp, ref object customPar)
 		{
-			if (Convert.ToInt32(rootNode["BrabevexObj_Ev"]) == (int)TELOSOBJECT_EVENT_TYPE.TELOSINSERT && rootNode.Table.Columns.Contains(Ticket.Numero_Name)
-				&& (rootNode[Ticket.Numero_Name] == DBNull.Value || Convert.ToInt32(rootNode[Ticket.Numero_Name]) <= 0))
-				rootNode[Ticket.Numero_Name] = new FrmTicketPortariaEntradaSv(brabevexPb).ProximoNumero(rootNode.Table.Columns.Contains(Ticket.EmpresaTicket_Name) ? rootNode[Ticket.EmpresaTicket_Name] : null);
+			new FrmTicketPortariaEntradaSv(brabevexPb).NumerarNovo(rootNode);
 			int result = base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
 				out rootEventType, out rootPK, out rootPKProp, ref customPar);
 			if (rootPK != null && rootEventType != TELOSOBJECT_EVENT_TYPE.TELOSDELETE && rootNode.Table.Columns.Contains("NFF2Numero"))

@@ -31,11 +31,17 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 			TELOSOBJECT_EVENT_TYPE parentEventType, object parentPK, BrabevexHashTable processedNodes,
 			out TELOSOBJECT_EVENT_TYPE rootEventType, out object rootPK, out string rootPKProp, ref object customPar)
 		{
+			NumerarNovo(rootNode);
+			return base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
+				out rootEventType, out rootPK, out rootPKProp, ref customPar);
+		}
+
+		/// <summary>A new ticket saved without a number gets the next one of its company (the gate's entry, the scale's voucher and 161's ticket).</summary>
+		public void NumerarNovo(DataRow rootNode)
+		{
 			if (Convert.ToInt32(rootNode["BrabevexObj_Ev"]) == (int)TELOSOBJECT_EVENT_TYPE.TELOSINSERT && rootNode.Table.Columns.Contains(Ticket.Numero_Name)
 				&& (rootNode[Ticket.Numero_Name] == DBNull.Value || Convert.ToInt32(rootNode[Ticket.Numero_Name]) <= 0))
 				rootNode[Ticket.Numero_Name] = ProximoNumero(rootNode.Table.Columns.Contains(Ticket.EmpresaTicket_Name) ? rootNode[Ticket.EmpresaTicket_Name] : null);
-			return base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
-				out rootEventType, out rootPK, out rootPKProp, ref customPar);
 		}
 
 		/// <summary>The number of a new ticket: one more than the highest of its company (of all tickets when no company is given).</summary>

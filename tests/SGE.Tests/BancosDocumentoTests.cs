@@ -371,10 +371,9 @@ namespace SGE.Tests
 			}
 		}
 
-		[Fact]
-		public void FrmDocumentoBancosFromItsMenuRefusesAnEmptySituationAndSavesTheDocumentTyped()
+		/// <summary>The session's current company (the first one; made with the test's code when there is none), as a user's own.</summary>
+		private Empresa EmpresaDaSessao()
 		{
-			// the account is of the session's current company (the first one; made when there is none), as a user's own account is
 			DataTable primeira = pb.ExecuteQuery("select codigo from empresas where codigo is not null order by autoid limit 1");
 			Empresa empresa = new Empresa(pb);
 			if (primeira.Rows.Count > 0)
@@ -384,6 +383,14 @@ namespace SGE.Tests
 			}
 			else
 				Novo(empresa, e => { e.Codigo = codigo; });
+			return empresa;
+		}
+
+		[Fact]
+		public void FrmDocumentoBancosFromItsMenuRefusesAnEmptySituationAndSavesTheDocumentTyped()
+		{
+			// the account is of the session's current company (the first one; made when there is none), as a user's own account is
+			Empresa empresa = EmpresaDaSessao();
 			ContaCaixa conta = Novo(new ContaCaixa(pb), c => { c.Codigo = codigo.Substring(2); c.Descricao = "Caixa"; c.EmpresaContaCaixa = empresa; });
 			string curto = codigo.Substring(1);
 			Natureza natureza = Novo(new Natureza(pb), n => { n.Estrutura = curto; n.CodigoReduzido = Convert.ToInt32(curto); n.Descricao = "Receitas"; n.Tipo = "C"; });
@@ -461,15 +468,7 @@ namespace SGE.Tests
 		[Fact]
 		public void ABordereauKeepsTheConventionNumberTypedAfterSaving()
 		{
-			DataTable primeira = pb.ExecuteQuery("select codigo from empresas where codigo is not null order by autoid limit 1");
-			Empresa empresa = new Empresa(pb);
-			if (primeira.Rows.Count > 0)
-			{
-				empresa.Codigo = Convert.ToString(primeira.Rows[0][0]);
-				empresa.Load();
-			}
-			else
-				Novo(empresa, e => { e.Codigo = codigo; });
+			Empresa empresa = EmpresaDaSessao();
 			string numero = codigo.Substring(1);
 			ContaCaixa conta = Novo(new ContaCaixa(pb), c => { c.Codigo = codigo.Substring(2); c.Descricao = "Caixa"; c.EmpresaContaCaixa = empresa; });
 			TipoDocumentoBancario bordero = Novo(new TipoDocumentoBancario(pb), t => { t.Codigo = numero; t.Documento = "BD"; t.Movimento = "D"; t.Descricao = "Borderô"; });
