@@ -11,11 +11,13 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 {
 	/// <summary>
 	/// Server side of SelNotaFiscalSaida: the search over the output invoices, with the grid column ARLancada (the invoice has
-	/// its result pre-entries, apuração).
+	/// its result pre-entries, apuração); its field Pedido (no column of the invoice) keeps the invoices with a product or service
+	/// line of that order.
 	/// </summary>
 	public class SelNotaFiscalSaidaSv : BrabevexDataEntrySv
 	{
 		private const string AR_LANCADA = "ARLancada";
+		private const string PEDIDO = "Pedido";
 
 		public SelNotaFiscalSaidaSv(BrabevexPersistenceBroker pb) : base(pb, typeof(NotaFiscalSaida).FullName) { }
 
@@ -40,8 +42,17 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 			if (table != null)
 				foreach (DataRow row in table.Rows)
 					antes.Add(row);
-			base.FillObjectTree(objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
-			if (table == null || !table.Columns.Contains(AR_LANCADA))
+			List<int> doPedido = NotasDoPedido(ref filters);
+			bool porPedido = doPedido != null;
+			base.FillObjectTree(objTree, filters, sorts, editMode, porPedido ? (short)0 : topLimit, useLike, porPedido ? (short)0 : bookmark, types, ref customPar);
+			if (table == null)
+				return;
+			int achadas = 0;
+			foreach (DataRow row in table.Select())
+				if (porPedido && !antes.Contains(row) && (!doPedido.Contains(Convert.ToInt32(row[BrabevexPersistentObject.AutoId_Name]))
+					|| achadas++ < bookmark || (topLimit > 0 && achadas > bookmark + topLimit)))
+					table.Rows.Remove(row);
+			if (!table.Columns.Contains(AR_LANCADA))
 				return;
 			foreach (DataRow row in table.Rows)
 				if (!antes.Contains(row) && row.RowState != DataRowState.Deleted)
@@ -50,6 +61,35 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 						Convert.ToInt32(row[BrabevexPersistentObject.AutoId_Name])).Rows.Count > 0;
 					row.AcceptChanges();
 				}
+		}
+
+		/// <summary>The invoices with a line of the order of field Pedido (taken out of a copy of filters); null when none is typed.</summary>
+		private List<int> NotasDoPedido(ref DataSet filters)
+		{
+			if (filters == null || !filters.Tables.Contains("BrabevexField"))
+				return null;
+			List<int> notas = null;
+			filters = filters.Copy();
+			foreach (DataRow field in filters.Tables["BrabevexField"].Select())
+			{
+				if ((Text(field, "Source").Length > 0 ? Text(field, "Source") : Text(field, "Field")) != PEDIDO)
+					continue;
+				if (Text(field, "PK").Length > 0)
+				{
+					notas = new List<int>();
+					foreach (DataRow row in brabevexPb.ExecuteQuery("select nfsitem from itensnfsproduto where pedidoorigem = @p0"
+						+ " union select nfsitem from itensnfsservico where pedidoorigem = @p0", Convert.ToInt32(field["PK"])).Rows)
+						if (row[0] != DBNull.Value)
+							notas.Add(Convert.ToInt32(row[0]));
+				}
+				field.Delete();
+			}
+			return notas;
+		}
+
+		private static string Text(DataRow row, string column)
+		{
+			return row.Table.Columns.Contains(column) ? Convert.ToString(row[column]) : "";
 		}
 	}
 }
