@@ -21,7 +21,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 	/// </summary>
 	public class ActMudancaPlanoCarteiraSv : BrabevexDataEntrySv, IBrabevexProcessSv
 	{
-		private const string RECEBIDA = "(d.dataquitacao is not null or coalesce(d.totalprincipalrecebido, 0) >= coalesce(d.totalareceber, 0) + coalesce(d.totalareceberrenegociado, 0))";
+		private const string RECEBIDA = "(coalesce(d.totalprincipalrecebido, 0) >= coalesce(d.totalareceber, 0) + coalesce(d.totalareceberrenegociado, 0))";
 
 		public ActMudancaPlanoCarteiraSv(BrabevexPersistenceBroker pb) : base(pb) { }
 
@@ -105,6 +105,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 					documento.DataEmissao = dataReferencia;
 					documento.DataVencimentoDocumento = p.Data;
 					documento.DataPrevista = p.Data;
+					documento.DataQuitacao = p.Data;
 					documento.ValorDocumentoReceber = p.ValorParcelaComLegadoAlteracaoPlano;
 					documento.TotalaReceber = p.ValorParcelaComLegadoAlteracaoPlano;
 					documento.Update();

@@ -12,7 +12,8 @@ using PelsaZa.SGE.Entidade;
 namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 {
 	/// <summary>
-	/// Server side of ActRenegociacaoVencimento: moves a receivable document's forecast date (DataPrevista) to the new date typed and
+	/// Server side of ActRenegociacaoVencimento: moves a receivable document's forecast date (DataPrevista, and DataQuitacao, the date 034
+	/// names "Data de Quitação, ou Data Prevista" and that 045's remittance writes as its due date) to the new date typed and
 	/// adds the late interest and fine the screen computed (unless waived) to its renegotiated amount. The charges come from the current
 	/// company's ConfiguracaoCarteiraClientes; operations give the document's values, the charges, its remittance (bordero) link.
 	/// </summary>
@@ -46,11 +47,12 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 			return BrabevexRemoteMethod.MountReturnedSet(valor, brabevexThread);
 		}
 
-		/// <summary>The document's current value and dates (VALORATUAL, DATAVENCIMENTO, DATAPREVISTA) as a BrabevexHashTable text; a settled document is refused.</summary>
+		/// <summary>The document's current value and dates (VALORATUAL, DATAVENCIMENTO, DATAPREVISTA) as a BrabevexHashTable text; a document that owes
+		/// nothing more is refused.</summary>
 		public string ValidacaoStatusDocumento(int idDocumento)
 		{
 			DocumentosReceber documento = Documento(idDocumento);
-			if (documento.DataQuitacao > DateTime.MinValue || ValorAtual(documento) <= 0m)
+			if (ValorAtual(documento) <= 0m)
 				throw new InvalidOperationException("O documento " + documento.NumeroDocumento + " já está quitado.");
 			BrabevexHashTable valores = new BrabevexHashTable();
 			valores["VALORATUAL"] = ValorAtual(documento);
@@ -100,6 +102,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 			ValidacaoStatusDocumento(idDocumento);
 			documento.Edit();
 			documento.DataPrevista = novaPrevisao;
+			documento.DataQuitacao = novaPrevisao;
 			documento.TotalaReceberRenegociado = documento.TotalaReceberRenegociado + juros + multa;
 			documento.Update();
 			DataTable tabela = new DataTable("Resultado");

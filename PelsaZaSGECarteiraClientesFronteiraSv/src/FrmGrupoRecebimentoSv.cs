@@ -60,7 +60,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 		/// <summary>PD while no instalment of the group is received, RC when all are, RP in between (null when the code is not registered).</summary>
 		public StatusDocumentosReceber StatusRecebimento(int idGrupoRecebimento)
 		{
-			DataRow contagem = brabevexPb.ExecuteQuery("select count(*), count(*) filter (where d.dataquitacao is not null or coalesce(d.totalprincipalrecebido, 0)"
+			DataRow contagem = brabevexPb.ExecuteQuery("select count(*), count(*) filter (where coalesce(d.totalprincipalrecebido, 0)"
 				+ " >= coalesce(d.totalareceber, 0) + coalesce(d.totalareceberrenegociado, 0)) from parcelasgruposrecebimentos p join documentosreceber d"
 				+ " on d.autoid = p.documentorecebercorrespondente where p.gruporecebimentoorigem = @p0", idGrupoRecebimento).Rows[0];
 			long total = Convert.ToInt64(contagem[0]), recebidas = Convert.ToInt64(contagem[1]);
@@ -116,11 +116,11 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 			return tipo.Periodicidade;
 		}
 
-		/// <summary>QuantidadeParcelasRecebidas: the group's instalments whose receivable is settled or wholly received (BrabevexHashTable text).</summary>
+		/// <summary>QuantidadeParcelasRecebidas: the group's instalments whose receivable is wholly received (BrabevexHashTable text).</summary>
 		public string InformacaoRecebimentos(int idGrupoRecebimento)
 		{
 			DataTable contagem = brabevexPb.ExecuteQuery("select count(*) from parcelasgruposrecebimentos p join documentosreceber d on "
-				+ "d.autoid = p.documentorecebercorrespondente where p.gruporecebimentoorigem = @p0 and (d.dataquitacao is not null or "
+				+ "d.autoid = p.documentorecebercorrespondente where p.gruporecebimentoorigem = @p0 and ("
 				+ "coalesce(d.totalprincipalrecebido, 0) >= coalesce(d.totalareceber, 0) + coalesce(d.totalareceberrenegociado, 0))", idGrupoRecebimento);
 			BrabevexHashTable valores = new BrabevexHashTable();
 			valores["QuantidadeParcelasRecebidas"] = Convert.ToInt32(contagem.Rows[0][0]);

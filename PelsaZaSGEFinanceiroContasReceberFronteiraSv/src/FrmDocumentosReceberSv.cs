@@ -14,13 +14,14 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.FronteiraSv
 	/// <summary>
 	/// Server side of FrmDocumentosReceber (frm:487): refuses a value, discount or due date that cannot be and a number already used for the
 	/// type in the company; keeps the company, the amount to receive (value - discount), what was received and the status, and the client's
-	/// current account; a receivable with receipts is not deleted.
+	/// current account; DataQuitacao (the due date 045's remittance writes) takes the due date typed, as 049 sets it; a receivable with receipts
+	/// is not deleted.
 	/// </summary>
 	public class FrmDocumentosReceberSv : BrabevexDataEntrySv
 	{
 		public const string PACKAGE = "FrmDocumentosReceberSv";
 		private static readonly string[] Mantidos = { DocumentosReceber.TotalPrincipalRecebido_Name, DocumentosReceber.TotalRecebido_Name,
-			DocumentosReceber.TotalaReceberRenegociado_Name, DocumentosReceber.StatusDocumento_Name, DocumentosReceber.EmpresaDocumento_Name };
+			DocumentosReceber.TotalaReceberRenegociado_Name, DocumentosReceber.StatusDocumento_Name, DocumentosReceber.EmpresaDocumento_Name, DocumentosReceber.DataQuitacao_Name };
 
 		public FrmDocumentosReceberSv(BrabevexPersistenceBroker pb) : base(pb, typeof(DocumentosReceber).FullName) { }
 
@@ -74,6 +75,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.FronteiraSv
 				pendente.Load();
 				row[DocumentosReceber.StatusDocumento_Name] = pendente.AutoId;
 				row[DocumentosReceber.TotalPrincipalRecebido_Name] = row[DocumentosReceber.TotalRecebido_Name] = row[DocumentosReceber.TotalaReceberRenegociado_Name] = 0m;
+				row[DocumentosReceber.DataQuitacao_Name] = row[DocumentosReceber.DataVencimentoDocumento_Name];
 			}
 			else
 			{
@@ -81,6 +83,9 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.FronteiraSv
 				atual.Load(id);
 				foreach (string coluna in Mantidos)
 					row[coluna] = atual.GetSProperty(coluna) ?? DBNull.Value;
+				// a due date changed by hand moves DataQuitacao with it (or gives an empty one); otherwise it stays (a renegotiated one too)
+				if (!row[DocumentosReceber.DataVencimentoDocumento_Name].Equals(atual.DataVencimentoDocumento) || atual.DataQuitacao == DateTime.MinValue)
+					row[DocumentosReceber.DataQuitacao_Name] = row[DocumentosReceber.DataVencimentoDocumento_Name];
 				if (valor - desconto + atual.TotalaReceberRenegociado < atual.TotalPrincipalRecebido)
 					Recusar(5, atual.TotalPrincipalRecebido.ToString("N2", new CultureInfo("pt-BR")));
 			}

@@ -144,6 +144,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.RelatorioSv
 			return lista;
 		}
 
+		/// <summary>Receivables issued up to dataEmissaoFinal, less those wholly received before naoLiquidadosAntesDe (DataQuitacao is a due date).</summary>
 		public List<DocumentoReceber> ObterDocumentosReceber(DateTime dataEmissaoFinal, OpcoesInclusaoExclusao incluirOuExcluirNaturezas, List<int> filtroIdNaturezas,
 			List<string> filtroCodigosEmpresas, DateTime naoLiquidadosAntesDe)
 		{
@@ -151,7 +152,9 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.RelatorioSv
 				"t.codigo as tipocodigo, coalesce(t.adiantamentotipodocumento, false) as adiantamento, coalesce(t.gerarfluxocaixa, false) as gerarfluxo, " +
 				"coalesce(p.razaosocial, p.nome) as cliente from documentosreceber d left join tiposdocumentos t on t.autoid = d.tipodocumentodocumento " +
 				"left join clientes c on c.autoid = d.clientedocumento left join pessoas p on p.autoid = c.pessoacliente " +
-				"where d.dataemissao < @p0 and (d.dataquitacao is null or d.dataquitacao >= @p1) " +
+				"where d.dataemissao < @p0 and (coalesce(d.totalprincipalrecebido, 0) = 0 or coalesce(d.totalprincipalrecebido, 0) < coalesce(d.totalareceber, 0) + " +
+				"coalesce(d.totalareceberrenegociado, 0) or exists (select 1 from recebimentos r join documentosbaixas b on b.autoid = r.documentobaixarecebimento " +
+				"where r.documentoreceberrecebimento = d.autoid and b.datarecebimento >= @p1)) " +
 				"and (cardinality(@p2::varchar[]) = 0 or d.empresadocumento = any(@p2))" +
 				FiltroIds("d.naturezadocumentosreceber", incluirOuExcluirNaturezas, filtroIdNaturezas, "@p3") + " order by d.dataemissao, d.autoid",
 				dataEmissaoFinal.Date.AddDays(1), naoLiquidadosAntesDe.Date, Empresas(filtroCodigosEmpresas), Ids(filtroIdNaturezas));

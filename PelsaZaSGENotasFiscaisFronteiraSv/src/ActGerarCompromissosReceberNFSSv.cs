@@ -106,6 +106,7 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 				documento.StatusDocumento = pendente;
 				documento.DataEmissao = nota.DataEmissao;
 				documento.DataVencimentoDocumento = datas[i];
+				documento.DataQuitacao = datas[i];
 				documento.ValorDocumentoReceber = (decimal)parcelas[datas[i]];
 				documento.TotalaReceber = documento.ValorDocumentoReceber;
 				documento.Update();

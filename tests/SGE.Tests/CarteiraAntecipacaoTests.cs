@@ -199,7 +199,7 @@ namespace SGE.Tests
 			GrupoRecebimento grupo = Grupo("1", 1000m, 1000m);
 			FrmGrupoRecebimentoSv sv117 = new FrmGrupoRecebimentoSv(pb);
 			Assert.Equal("PD", sv117.StatusRecebimento(grupo.AutoId).Codigo);
-			pb.ExecuteNonQuery("update documentosreceber set dataquitacao = '2030-03-10' where numerodocumento = '1820-1'");
+			pb.ExecuteNonQuery("update documentosreceber set totalprincipalrecebido = totalareceber where numerodocumento = '1820-1'");
 			Assert.Equal("RP", sv117.StatusRecebimento(grupo.AutoId).Codigo);
 			pb.ExecuteNonQuery("update documentosreceber set totalprincipalrecebido = totalareceber where numerodocumento = '1820-2'");
 			Assert.Equal("RC", sv117.StatusRecebimento(grupo.AutoId).Codigo);

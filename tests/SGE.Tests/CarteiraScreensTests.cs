@@ -534,7 +534,8 @@ namespace SGE.Tests
 					pb.ExecuteNonQuery("insert into empresas (codigo) values ('C034'); insert into configuracoescarteirasclientes (empresaconfigurada, " +
 						"percentualjurosdia, percentualmultaatraso, diascarenciajuros, diascarenciamulta, diasrenegociacaosemencargos, usuariosdispensaencargos) " +
 						"values ('C034', 0.001, 0.02, 3, 5, 2, 'gerente, admin'); insert into documentosreceber (numerodocumento, empresadocumento, " +
-						"datavencimentodocumento, totalareceber, totalareceberrenegociado, totalprincipalrecebido) values ('C034-1', 'C034', '2024-05-10', 800, 0, 300)");
+						"datavencimentodocumento, dataquitacao, totalareceber, totalareceberrenegociado, totalprincipalrecebido) values ('C034-1', 'C034', '2024-05-10', " +
+						"'2024-05-10', 800, 0, 300)");
 					int id = Convert.ToInt32(pb.ExecuteQuery("select autoid from documentosreceber where numerodocumento = 'C034-1'").Rows[0][0]);
 					ActRenegociacaoVencimentoSv sv = new ActRenegociacaoVencimentoSv(pb);
 					Brabevex.Collections.BrabevexHashTable valores = new Brabevex.Collections.BrabevexHashTable();
@@ -554,8 +555,9 @@ namespace SGE.Tests
 
 					DataRow feito = sv.Renegociar(id, new DateTime(2024, 6, 20), 20.5m, 10m).Tables["Resultado"].Rows[0];
 					Assert.Equal(530.5m, Convert.ToDecimal(feito["ValorAtual"]));
-					DataRow doc = pb.ExecuteQuery("select dataprevista, totalareceberrenegociado from documentosreceber where autoid = " + id).Rows[0];
+					DataRow doc = pb.ExecuteQuery("select dataprevista, totalareceberrenegociado, dataquitacao from documentosreceber where autoid = " + id).Rows[0];
 					Assert.Equal(new DateTime(2024, 6, 20), Convert.ToDateTime(doc[0]));
+					Assert.Equal(new DateTime(2024, 6, 20), Convert.ToDateTime(doc[2]));
 					Assert.Throws<ArgumentException>(() => sv.Renegociar(id, DateTime.MinValue, 0m, 0m));
 					pb.ExecuteNonQuery("update documentosreceber set totalprincipalrecebido = 830.5 where autoid = " + id);
 					Assert.Throws<InvalidOperationException>(() => sv.ValidacaoStatusDocumento(id));
@@ -686,7 +688,7 @@ namespace SGE.Tests
 						"insert into tiposseriesrecebimentos (codigo, descricao) values ('T149', 'Mensal'); insert into gruposrecebimentos (proposta, tiposerie, " +
 						"descricao, quantidadeparcelas, valorprincipal, substituido) select p.autoid, t.autoid, 'C149', 3, 300, false from propostasvendasunidades p, " +
 						"tiposseriesrecebimentos t where p.contratonumero = 149 and t.codigo = 'T149'; insert into documentosreceber (numerodocumento, totalareceber, " +
-						"dataquitacao, statusdocumento) select 'C149-' || n, 100, case when n = 1 then date '2024-02-10' end, (select autoid from statusdocumentosreceber " +
+						"totalprincipalrecebido, statusdocumento) select 'C149-' || n, 100, case when n = 1 then 100 else 0 end, (select autoid from statusdocumentosreceber " +
 						"where codigo = 'PD') from generate_series(1, 3) n; insert into parcelasgruposrecebimentos (gruporecebimentoorigem, documentorecebercorrespondente, " +
 						"numeroparcelagrupo) select g.autoid, d.autoid, cast(substr(d.numerodocumento, 6) as integer) from gruposrecebimentos g, documentosreceber d " +
 						"where g.descricao = 'C149' and d.numerodocumento like 'C149-%'");
@@ -791,8 +793,9 @@ namespace SGE.Tests
 						"insert into tiposseriesrecebimentos (codigo, descricao, periodicidade) values ('T028', 'Mensal', 1); insert into gruposrecebimentos " +
 						"(proposta, tiposerie, descricao, sequencial, quantidadeparcelas, valorprincipal, valorparcelas, substituido) select p.autoid, t.autoid, 'C028', 1, 3, " +
 						"300, 100, false from propostasvendasunidades p, tiposseriesrecebimentos t where p.contratonumero = 28 and t.codigo = 'T028';" +
-						"insert into documentosreceber (numerodocumento, totalareceber, datavencimentodocumento, dataquitacao) select 'C028-' || n, 100, " +
-						"date '2024-01-10' + (n - 1) * interval '1 month', case when n = 1 then date '2024-01-10' end from generate_series(1, 3) n;" +
+						"insert into documentosreceber (numerodocumento, totalareceber, datavencimentodocumento, totalprincipalrecebido) select 'C028-' || n, 100, " +
+						"date '2024-01-10' + (n - 1) * interval '1 month', case when n = 1 then 100 else 0 end from generate_series(1, 3) n;" +
+						"update documentosreceber set dataquitacao = datavencimentodocumento where numerodocumento like 'C028-%';" +
 						"insert into parcelasgruposrecebimentos (gruporecebimentoorigem, documentorecebercorrespondente, numeroparcelagrupo, valorprincipal) " +
 						"select g.autoid, d.autoid, cast(substr(d.numerodocumento, 6) as integer), 100 from gruposrecebimentos g, documentosreceber d " +
 						"where g.descricao = 'C028' and d.numerodocumento like 'C028-%'; insert into modelosrecebimentos (descricao, ativo, sistemaamortizacao) " +

@@ -80,7 +80,8 @@ namespace SGE.Tests
 				"delete from borderosremessas where filtroempresa like 'RC6%'; delete from carteiras where numerocarteira like 'RC6K%';" +
 				"update agentesrecebedores set contaagente = null where codigo like 'RC6AG%'; delete from contascaixas where codigo = 'RC6CC';" +
 				"delete from agencias where numero = 'RC6' and descricao = 'RC6 agência'; delete from bancos where descricao = 'RC6 banco'");
-			pb.ExecuteNonQuery("delete from recebimentos where filtroempresa = 'RC6'; delete from prelancscrapuracao where filtroempresa = 'RC6';" +
+			pb.ExecuteNonQuery("delete from movimentosccclientes where clientemovimento in (select autoid from clientes where codigocliente = 7606);" +
+				"delete from recebimentos where filtroempresa = 'RC6'; delete from prelancscrapuracao where filtroempresa = 'RC6';" +
 				"delete from documentosbaixas where empresabaixa = 'RC6'; delete from documentosreceber where empresadocumento = 'RC6';" +
 				"delete from clientes where codigocliente = 7606; delete from agentesrecebedores where codigo like 'RC6AG%';" +
 				"delete from agentescomerciais where codigo like 'RC6V%'; delete from tiposdocumentos where codigo in ('RC6D', 'RC6E', 'RC6A');" +
@@ -449,6 +450,46 @@ namespace SGE.Tests
 		[Fact]
 		public void BorderoRemessaConcluirWritesTheBatchsRemittanceFile()
 		{
+			string[] linhas = Remeter("RC6-1");
+			Assert.Equal(3, linhas.Length);
+			// the occurrence chosen (01 - Remessa) and the batch's document
+			Assert.Contains("01RC6-1", linhas[1]);
+			Assert.Contains("RC6_1", Convert.ToString(pb.ExecuteQuery("select descricaohistorico from historicosdocumentosreceber h join documentosreceber d on " +
+				"d.autoid = h.documentoreceberhistorico where d.numerodocumento = 'RC6-1'").Rows[0][0]));
+		}
+
+		/// <summary>Bordero Remessa (356) writes the due dates of two receivables typed on FrmDocumentosReceber (both were written 010101: the
+		/// receivables typed carried no DataQuitacao, the date 045 writes).</summary>
+		[Fact]
+		public void BorderoRemessaWritesTheDueDatesOfReceivablesTypedOnTheirScreen()
+		{
+			ClientThread thread = RegistroTeste.Logado();
+			thread.Session.CustomValue["EmpresaCorrente"] = "RC6";
+			foreach (object[] digitado in new[] { new object[] { "RC6-T1", new DateTime(2024, 7, 15) }, new object[] { "RC6-T2", new DateTime(2024, 8, 20) } })
+			{
+				IFrmBrabevex aberta = null;
+				RegistroTeste.ResponderBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.ContasReceber.Fronteira",
+					"FrmDocumentosReceber"), ref aberta, "", 0, thread); }, busca => busca.GetType().GetMethod("dgBrabevexObjs_New_Click").Invoke(busca, new object[] { null, EventArgs.Empty }));
+				using (Form tela = (Form)aberta)
+				{
+					tela.Show();
+					foreach (string campo in new[] { "NumeroDocumento=" + digitado[0], "TipoDocumentoDocumento=RC6D", "ClienteDocumento=7606",
+						"DataEmissao=" + new DateTime(2024, 6, 1).ToString("d"), "DataVencimentoDocumento=" + ((DateTime)digitado[1]).ToString("d"), "ValorDocumentoReceber=80" })
+						RegistroTeste.Digitar(tela, campo);
+					Assert.Empty(RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }));
+				}
+			}
+			string[] linhas = Remeter("RC6-T1", "RC6-T2");
+			Assert.Contains("RC6-T1", linhas[1]);
+			Assert.Contains("150724", linhas[1]);
+			Assert.Contains("RC6-T2", linhas[2]);
+			Assert.Contains("200824", linhas[2]);
+		}
+
+		/// <summary>Company RC6's batch 1 (with documentos, at Banco do Brasil, 001, the bank whose file layout 045 writes), sent from Bordero Remessa's menu row (356);
+		/// the lines of its file.</summary>
+		private string[] Remeter(params string[] documentos)
+		{
 			Directory.CreateDirectory(tools);
 			// Banco do Brasil (001), the bank whose file layout 045 writes
 			pb.ExecuteNonQuery("insert into estados (sigla, nome) values ('R6', 'RC6 estado'); insert into municipios (nome, estadomunicipio) select 'RC6 Cidade', autoid " +
@@ -459,7 +500,7 @@ namespace SGE.Tests
 				"insert into borderosremessas (numerobordero, filtroempresa) values ('1', 'RC6X');" +
 				"insert into borderosremessas (numerobordero, filtroempresa, carteirabordero, agenterecebedor, databordero) select '1', 'RC6', k.autoid, a.autoid, " +
 				"'2024-06-03' from carteiras k, agentesrecebedores a where k.numerocarteira = 'RC6K1' and a.codigo = 'RC6AG1';" +
-				"update documentosreceber set filtrobordero = (select autoid from borderosremessas where filtroempresa = 'RC6') where numerodocumento = 'RC6-1'", tools);
+				"update documentosreceber set filtrobordero = (select autoid from borderosremessas where filtroempresa = 'RC6') where numerodocumento = any(@p1)", tools, documentos);
 			ClientThread thread;
 			var tela = Abrir<PelsaZa.SGE.Financeiro.ContasReceber.Fronteira.ParBorderoRemessa>("PelsaZa.SGE.Financeiro.ContasReceber.Fronteira", 356, out thread);
 			List<string> mensagens = new List<string>();
@@ -472,12 +513,7 @@ namespace SGE.Tests
 			LinkLabel concluir = (LinkLabel)tela.Controls.Find("btnBrabevexFinish", true)[0];
 			Assert.Equal("Concluir", concluir.Text);
 			Assert.Contains("Operação realizada com sucesso", Assert.Single(RegistroTeste.Responder(delegate { tela.FormCompon.Finish_Click(concluir, null); })));
-			string[] linhas = File.ReadAllLines(Path.Combine(tools, "RC6_1.rem"));
-			Assert.Equal(3, linhas.Length);
-			// the occurrence chosen (01 - Remessa) and the batch's document
-			Assert.Contains("01RC6-1", linhas[1]);
-			Assert.Contains("RC6_1", Convert.ToString(pb.ExecuteQuery("select descricaohistorico from historicosdocumentosreceber h join documentosreceber d on " +
-				"d.autoid = h.documentoreceberhistorico where d.numerodocumento = 'RC6-1'").Rows[0][0]));
+			return File.ReadAllLines(Path.Combine(tools, "RC6_1.rem"));
 		}
 
 		[Fact]
