@@ -500,7 +500,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                                 // Called after validation so that the customer is only filled in
                                 // from an order that was accepted.
                                 this.PreencherCliente();
-                                this.AdicionarItensPedidoNota(dsNovoPedido, faturadoParcial);
+                                this.AdicionarItensPedidoNota(dsNovoPedido, faturadoParcial, pedidoFaturado);
 
                                 valorTotalDescontoComercial += dsNovoPedido.Pedido[0].ValorDesconto;
                                 valorFrete += dsNovoPedido.Pedido[0].ValorFrete;

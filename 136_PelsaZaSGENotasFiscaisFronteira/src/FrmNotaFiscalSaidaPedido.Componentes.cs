@@ -2673,12 +2673,11 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 		}
 
 		/// <summary>Adds the order's pending lines (what its invoices do not yet hold) to the products and services grids (through their item forms) and keeps the first order as the invoice's reference (the caller records the order as imported).</summary>
-		private void AdicionarItensPedidoNota(PelsaZa.SGE.Vendas.DefinicoesGn.PedidoDataset ds, bool faturadoParcial)
+		private void AdicionarItensPedidoNota(PelsaZa.SGE.Vendas.DefinicoesGn.PedidoDataset ds, bool faturadoParcial, int pedido)
 		{
 			if (dsPedido.Pedido.Count == 0 && ds.Pedido.Count > 0)
 				dsPedido.Pedido.ImportRow(ds.Pedido[0]);
-			// the line refers to the order by its key (the data set's AutoId holds the order's number, which its messages show)
-			int pedido = Utilidades.ObterValorCampoInteiro(componDgPedidosNota.GetExpandEntryForm().FormCompon, "PedidoFaturado");
+			// the line refers to the order by its key, which the caller's loop holds for its row of the orders grid (the data set's AutoId holds the order's number, which its messages show)
 			bool alterado = false;
 			if (ds.ItemProduto.Rows.Count > 0)
 			{

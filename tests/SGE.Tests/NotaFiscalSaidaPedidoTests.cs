@@ -511,6 +511,39 @@ namespace SGE.Tests
 			});
 		}
 
+		/// <summary>An invoice of two orders typed in its orders grid, the second (6 x 2.000) after the first came in: each line refers to its own
+		/// order and each order's line records what it invoices (before, the second's line kept the first order: 16 of 10, the second pending).</summary>
+		[Fact]
+		public void EachLineOfAnInvoiceOfTwoOrdersRefersToItsOwnOrder()
+		{
+			NotaDigitada(delegate(FrmNotaFiscalSaidaPedido frm, ClientThread thread, int pedido)
+			{
+				int segundo = pedido + 500000;
+				using (BrabevexPersistenceBroker pb = Pb())
+					pb.ExecuteNonQuery("with p as (insert into pedidos (numero, clientepedido, empresapedido, condicaopagamentopedido, agentecomercialpedido) select @p1, clientepedido,"
+						+ " empresapedido, condicaopagamentopedido, agentecomercialpedido from pedidos where numero = @p0 returning autoid) insert into itenspedidoproduto (pedidoitem,"
+						+ " produtoitem, unidadeitem, qtdfaturada, situacaofaturamentoitempedido, precounitario, aliquotapis, aliquotacofins) select p.autoid, produtoitem, unidadeitem, 6,"
+						+ " 'P', 2000, 0, 0 from p, itenspedidoproduto where pedidoitem = (select autoid from pedidos where numero = @p0)", pedido, segundo);
+				ComPedidoEModelo(frm, pedido);
+				ComPedidoEModelo(frm, segundo);
+				ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				using (BrabevexPersistenceBroker pb = Pb())
+					try
+					{
+						string linhas = string.Join(" ", pb.ExecuteQuery("select p.numero || ':' || round(n.quantidade) from itensnfsproduto n join pedidos p on p.autoid = n.pedidoorigem"
+							+ " where nfsitem in " + NOTAS + " order by 1", Empresa(frm)).Select().Select(r => r[0]));
+						string faturados = string.Join(" ", pb.ExecuteQuery("select p.numero || ':' || round(i.quantidadefaturadanf) from itenspedidoproduto i join pedidos p"
+							+ " on p.autoid = i.pedidoitem where p.numero in (@p0, @p1) order by 1", pedido, segundo).Select().Select(r => r[0]));
+						Assert.Equal(pedido + ":10 " + segundo + ":6", linhas);
+						Assert.Equal(linhas, faturados);
+					}
+					finally
+					{
+						ApagarNotas(pb, frm);
+					}
+			});
+		}
+
 		/// <summary>Novo with a saved order's invoice shown opens a new invoice (before, the defaults' freight validation totalled the products
 		/// grid still holding the saved invoice's line: "Erro desconhecido", [BrabevexCl,36] Object reference not set).</summary>
 		[Fact]
