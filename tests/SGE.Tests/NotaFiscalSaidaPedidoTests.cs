@@ -209,7 +209,8 @@ namespace SGE.Tests
 		private static void NotaDigitada(Action<FrmNotaFiscalSaidaPedido, ClientThread, int> passo, Action<BrabevexPersistenceBroker, Empresa, TipoOperacaoNF, Material> completar = null)
 		{
 			string codigo = "N" + Unico().Substring(0, 6), curto = codigo.Substring(1, 4);
-			int cliente, serieId, pedidoId;
+			int serieId, pedidoId;
+			string cliente;
 			using (BrabevexPersistenceBroker pb = Pb())
 			{
 				Pais pais = Novo(new Pais(pb), p => { p.Codigo = curto; p.Nome = "País " + codigo; p.CodigoBACEN = "1058"; });
@@ -233,7 +234,7 @@ namespace SGE.Tests
 					t.FinalidadeEmissao = 1; t.SeriePadrao = serie; });
 				Novo(new CFOPossivel(pb), c => { c.TipoOperacaoRelacao = tipo; c.CFOPRelacao = cfop; });
 				Cliente comprador = Novo(new Cliente(pb), c => { c.PessoaCliente = pessoa("Cliente " + codigo, "99888777000166"); c.EmpresaCliente = empresa; c.CodigoCliente = 77; });
-				cliente = comprador.AutoId;
+				cliente = comprador.EKey;
 				Material chapa = Novo(new Material(pb), m => { m.Codigo = codigo; m.Descricao = "Chapa " + codigo;
 					m.ClassificacaoFiscalMaterial = Novo(new ClassificacaoFiscal(pb), f => { f.CodigoFiscal = codigo; f.Descricao = "Chapas"; }); });
 				Pedido pedido = Novo(new Pedido(pb), p => { p.ClientePedido = comprador; p.EmpresaPedido = empresa; p.CondicaoPagamentoPedido = avista;
@@ -263,7 +264,7 @@ namespace SGE.Tests
 					Digitar(frm, "cpoNumero", "1001");
 					Digitar(frm, "cpoTipoOperacaoNota", curto);
 					Digitar(frm, "cpoDataEmissao", DateTime.Today.ToShortDateString());
-					Digitar(frm, "cpoClienteNota", Convert.ToString(cliente));
+					Digitar(frm, "cpoClienteNota", cliente);
 					Digitar(frm, "cpoCfopNota", curto);
 					Digitar(frm, "cpoCondicaoPagamentoNota", curto);
 				});
