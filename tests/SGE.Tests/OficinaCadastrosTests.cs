@@ -221,5 +221,41 @@ namespace SGE.Tests
 				}
 			}
 		}
+
+		/// <summary>Contrato (menu 1239): its search typed by the contract's type (Tipo, the column TipoContrato) opens that type's contract; Recuperar
+		/// ended in [BrabevexSv,46] Contrato.Tipo.</summary>
+		[Fact]
+		public void TheContractSearchTypedByTypeOpensThatTypesContract()
+		{
+			using (Brabevex.Server.Persistence.BrabevexPersistenceBroker pb = new Brabevex.Server.Persistence.BrabevexPersistenceBroker(
+				Brabevex.Server.Boundary.BrabevexBoundaryBroker.MountThread(null)))
+			{
+				pb.ExecuteNonQuery("insert into empresas (codigo) select 'OC7' where not exists (select 1 from empresas where codigo = 'OC7');" +
+					"insert into tiposcontrato (codigo, descricao) values (@p0, @p0), (@p1, @p1); insert into contratos (filtroempresa, tipocontrato, ativo, observacao)" +
+					" select e.autoid, t.autoid, true, t.codigo from empresas e, tiposcontrato t where e.codigo = 'OC7' and t.codigo in (@p0, @p1)", "TA" + marca, "TB" + marca);
+				string contrato = Convert.ToString(pb.ExecuteQuery("select autoid from contratos where observacao = @p0", "TB" + marca).Rows[0][0]);
+				Brabevex.Client.Context.BrabevexThreadContext thread = Logado();
+				thread.Session.CustomValue["EmpresaCorrente"] = "OC7";
+				Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
+				List<string> mensagens = new List<string>();
+				mensagens.AddRange(RegistroTeste.ResponderBusca(delegate { Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE",
+					"PelsaZa.SGE.Servicos.CtrlServicos.Fronteira", "FrmContrato"), ref aberta, "", 1239, thread); }, sel =>
+				{
+					RegistroTeste.Digitar(sel, "Tipo=TB" + marca);
+					mensagens.AddRange(RegistroTeste.Responder(delegate { ((Button)sel.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick(); }));
+				}));
+				Form frm = (Form)aberta;
+				try
+				{
+					Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+					Assert.Equal(contrato, frm.Controls.Find("cpoAutoID", true)[0].Text);
+				}
+				finally
+				{
+					if (frm != null)
+						frm.Dispose();
+				}
+			}
+		}
 	}
 }
