@@ -636,8 +636,8 @@ namespace SGE.Tests
 			}
 		}
 
-		/// <summary>The cells SelLoteProducao (menu 1167) lists for the box typed; a single match opens on FrmLoteProducao (its number is listed).</summary>
-		private static List<string> LotesDoPeriodo(string codigo, string digitado)
+		/// <summary>The cells SelLoteProducao (menu 1167) lists for the boxes typed; a single match opens on FrmLoteProducao (its number is listed).</summary>
+		private static List<string> LotesDoPeriodo(string codigo, params string[] digitados)
 		{
 			ClientThread thread = Logado(codigo);
 			IFrmBrabevex opened = null;
@@ -647,7 +647,8 @@ namespace SGE.Tests
 			try
 			{
 				sel.Show();
-				RegistroTeste.Digitar(sel, digitado);
+				foreach (string digitado in digitados)
+					RegistroTeste.Digitar(sel, digitado);
 				List<string> mensagens = RegistroTeste.Responder(() => ((Button)sel.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick(), lote =>
 				{
 					if (!(lote is FrmLoteProducao))
@@ -680,6 +681,20 @@ namespace SGE.Tests
 				"(@p0, 'P2" + sufixo + "', '2091-03-10', 'T15'), (@p0, 'P3" + sufixo + "', '2091-03-11 15:00', 'T15')", codigo);
 			Assert.Equal(new[] { "P2" + sufixo, "P3" + sufixo }, LotesDoPeriodo(codigo, "DataAberturaInicial=10/03/2091").FindAll(l => l.EndsWith(sufixo)).ToArray());
 			Assert.Equal(new[] { "P1" + sufixo, "P2" + sufixo }, LotesDoPeriodo(codigo, "DataAberturaFinal=10/03/2091").FindAll(l => l.EndsWith(sufixo)).ToArray());
+		}
+
+		/// <summary>126's search with both bounds of a period typed lists the lots between them: the two boxes share their column (DataAbertura,
+		/// DataFechamento) and only the one typed last reached the server.</summary>
+		[Fact]
+		public void SelLoteProducaoListsTheLotsBetweenBothBoundsTyped()
+		{
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+			pb.ExecuteNonQuery("insert into empresas (codigo) select 'T15' where not exists (select 1 from empresas where codigo is not null)");
+			string codigo = Convert.ToString(pb.ExecuteQuery("select codigo from empresas where codigo is not null order by autoid limit 1").Rows[0][0]);
+			pb.ExecuteNonQuery("insert into lotesproducao (empresalote, numerolote, dataabertura, datafechamento, observacaolote) values (@p0, 'B1" + sufixo + "', '2092-01-10', '2092-01-20', 'T15'), " +
+				"(@p0, 'B2" + sufixo + "', '2092-03-10', '2092-04-02', 'T15'), (@p0, 'B3" + sufixo + "', '2092-03-11 15:00', '2092-05-01', 'T15'), (@p0, 'B4" + sufixo + "', '2092-06-01', '2092-07-01', 'T15')", codigo);
+			Assert.Equal(new[] { "B2" + sufixo, "B3" + sufixo }, LotesDoPeriodo(codigo, "DataAberturaInicial=10/03/2092", "DataAberturaFinal=11/03/2092").FindAll(l => l.EndsWith(sufixo)).ToArray());
+			Assert.Equal(new[] { "B2" + sufixo, "B3" + sufixo }, LotesDoPeriodo(codigo, "DataFechamentoFinal=01/05/2092", "DataFechamentoInicial=01/02/2092").FindAll(l => l.EndsWith(sufixo)).ToArray());
 		}
 
 		/// <summary>153 from its menu (196) on a ticket whose vehicle type weighs in one stage: Alterar refuses by its own rule and the ticket stays shown.</summary>

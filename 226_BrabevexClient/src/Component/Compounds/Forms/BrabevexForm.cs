@@ -802,6 +802,40 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				brabevexObjs.CurrentObject.BrabevexRowView.EndEdit();
 			if (validate && brabevexTp != BRABEVEX_FORM_TYPE.SEARCH)
 				brabevexObjs.CurrentObject.Validate(rowEvent, this);
+			if (brabevexTp == BRABEVEX_FORM_TYPE.SEARCH)
+				LogRanges(brabevexObjs.CurrentObject.BrabevexRowView.Row);
+		}
+
+		/// <summary>
+		/// A search's range (fields sharing a source: a period's first and last day) is logged under each field's name, a column
+		/// of the criteria, in place of the shared source, where the log keeps only the field left last: the filter then holds
+		/// every bound typed, each named by its field (the server reads DataAberturaInicial as DataAbertura from that day on).
+		/// </summary>
+		private void LogRanges(DataRow row)
+		{
+			BrabevexHashTable log = BrabevexDataRow.GetLog(row);
+			BrabevexHashTable logDef = BrabevexDataRow.GetLd(row);
+			if (log == null || logDef == null)
+				return;
+			Hashtable sources = new Hashtable();
+			foreach (BrabevexField field in Fields())
+				if (field.SourceName.Length > 0)
+					sources[field.SourceName] = sources.Contains(field.SourceName);
+			foreach (BrabevexField field in Fields())
+			{
+				if (field.SourceName.Length == 0 || !(bool)sources[field.SourceName])
+					continue;
+				log.Remove(field.SourceName);
+				logDef.Remove(field.SourceName);
+				if (Convert.ToString(field.brabevexValuePK).Length == 0)
+				{
+					log.Remove(field.Name);
+					continue;
+				}
+				BrabevexDataTable.AddDataCol(field.Name, field.Label, false, false, "", false, row.Table);
+				log[field.Name] = field.brabevexValuePK;
+				BrabevexRowLogDef.SetItem(field.Name, field.Name, field.Label, logDef);
+			}
 		}
 
 		private IEnumerable Fields()
