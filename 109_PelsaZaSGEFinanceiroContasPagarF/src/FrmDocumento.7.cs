@@ -44,7 +44,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                     if (Utilidades.ModoEdicao(FormCompon))
                         _totalApuracaoNotaFiscal = ObterTotalApuracaoNFAssociada(Utilidades.ObterValorCampoInteiro(componAutoId));
                     else
-                        _totalApuracaoNotaFiscal = 0;
+                        _totalApuracaoNotaFiscal = 0m;
                 }
 
                 // Non-null here: either the lookup above or a previous set has filled it. If a

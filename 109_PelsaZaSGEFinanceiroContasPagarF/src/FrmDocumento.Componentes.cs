@@ -861,7 +861,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			this.componDgApuracaoContaApuracao.DataLength = 9;
 			this.componDgApuracaoContaApuracao.PfLength = 30;
 			this.componDgApuracaoContaApuracao.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexNatural", "v,9", "");
-			this.componDgApuracaoContaApuracao.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "Conta", "", "");
+			this.componDgApuracaoContaApuracao.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "ContaDeApuracao", "", "");
 			this.componDgApuracaoCentroApuracao = new Brabevex.Client.Component.Atomics.BrabevexUserObjectColumn();
 			this.componDgApuracaoCentroApuracao.Name = "CentroApuracao";
 			this.componDgApuracaoCentroApuracao.SourceName = "CentroApuracao";

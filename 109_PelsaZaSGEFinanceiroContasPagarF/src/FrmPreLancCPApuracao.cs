@@ -136,11 +136,11 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			this.componContaApuracao.EKControl = this.cpoContaApuracao;
 			this.componContaApuracao.Required = true;
 			this.componContaApuracao.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexNatural", "v,9", "");
-			this.componContaApuracao.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "Conta", "", "");
+			this.componContaApuracao.ServerProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "ContaDeApuracao", "", "");
 			this.componContaApuracao.PFControl = this.lblContaApuracaoPF;
 			this.componContaApuracao.SearchControl = this.btnContaApuracao;
-			this.componContaApuracao.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmConta", "PelsaZa.SGE.Fronteira", "SelConta", "", "frm:605", "Conta");
-			this.componContaApuracao.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmConta", "PelsaZa.SGE.Fronteira", "FrmConta", "", "frm:605", "Conta");
+			this.componContaApuracao.SearchProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmContaDeApuracao", "PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira", "SelContaDeApuracao", "", "frm:2207", "Conta de Apuração");
+			this.componContaApuracao.ExpandProvider = new Brabevex.Reflection.BrabevexProviderInfo("", "FrmContaDeApuracao", "PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira", "FrmContaDeApuracao", "", "frm:2207", "Conta de Apuração");
 			this.componContaApuracao.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoContaApuracao_Validating);
 			this.componContaApuracao.GotFocusHandler = new System.EventHandler(this.cpoContaApuracao_GotFocus);
 

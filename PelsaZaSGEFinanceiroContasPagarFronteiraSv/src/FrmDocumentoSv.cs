@@ -256,7 +256,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
 				linha.Observacao = Convert.ToString(nota[6]);
 				ds.Documento.Rows.Add(linha);
 				foreach (DataRow apuracao in brabevexPb.ExecuteQuery("select coalesce(a.centroapuracao, 0), coalesce(c.codigoreduzido, 0), coalesce(a.historico, ''),"
-					+ " coalesce(a.valor, 0) from prelancsnfeapuracao a left join contas c on c.autoid = a.contaapuracao where a.documentoapuracao = @p0", linha.AutoId).Rows)
+					+ " coalesce(a.valor, 0) from prelancsnfeapuracao a left join contasdeapuracao c on c.autoid = a.contaapuracao where a.documentoapuracao = @p0", linha.AutoId).Rows)
 					ds.PreLancCPApuracao.Rows.Add(linha.AutoId, Convert.ToString(apuracao[0]), Convert.ToString(apuracao[1]), Convert.ToString(apuracao[2]), Convert.ToDecimal(apuracao[3]));
 			}
 			return ds;

@@ -113,7 +113,7 @@ namespace SGE.Tests
 
 		// ---- the reports as a user runs them: menu, commitments chosen in the selection, Visualize ----
 
-		private T Abrir<T>(int menu, out ClientThread thread) where T : class
+		private T Abrir<T>(int menu, out ClientThread thread, string ns = "PelsaZa.SGE.Financeiro.ContasPagar.Relatorio") where T : class
 		{
 			ClientApp app = new ClientApp();
 			app.FullOnlineRptExpPath = new ServerApp().FullOnlineRptExpPath;
@@ -123,7 +123,7 @@ namespace SGE.Tests
 			thread.OpenSession("admin", "admin", "");
 			thread.Session.CustomValue["EmpresaCorrente"] = "F6A";
 			IFrmBrabevex frm = null;
-			BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.ContasPagar.Relatorio", typeof(T).Name), ref frm, "", menu, thread);
+			BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", ns, typeof(T).Name), ref frm, "", menu, thread);
 			Assert.True(frm is T, "[" + thread.Exception.Package + "," + thread.Exception.Number + "] " + thread.Exception.FullDescription);
 			return frm as T;
 		}
@@ -260,6 +260,69 @@ namespace SGE.Tests
 			string html = Visualizar(delegate { tela.btnBrabevexVisualize_LinkClicked(null, null); }, thread, "RptAgendaPagamentos");
 			Assert.Matches("F6A.9 F6A Conta.*F6N F6A-1.*600[.,]00", html);
 			Assert.DoesNotContain("F6A-3", html);
+		}
+
+		/// <summary>Contas a Pagar > Cadastros > Documento (2293) with the company's payables/results link on: a new payable of 1.000,00 apportioned
+		/// 600/400 on its Apuração tab to two result accounts typed by their codes is saved (the tab and Gravar ended in "Specified cast is not
+		/// valid", and the row took an accounting account: 3101 was "Código não encontrado"); Agenda Pagamentos (276) by 3101 keeps 600,00.</summary>
+		[Fact]
+		public void APayableApportionedToResultAccountsOnItsApuracaoTabIsKeptByAgendaPagamentos()
+		{
+			pb.ExecuteNonQuery("update tiposdocumentos set gerarapuracao = true where codigo = 'F6N'; insert into sistemas (codigo, descricao, ativo) values ('CP', 'F6A pagar', true);" +
+				"insert into interfacessistemas (sistema1, sistema2, filtroempresa, ativa) select a.autoid, b.autoid, 'F6A', true from sistemas a, sistemas b where a.codigo = 'AR' and b.descricao = 'F6A pagar';" +
+				"insert into contasdeapuracao (estrutura, descricao, codigoreduzido, filtroplanocontas) values ('F6A.31', 'F6A Receita', 3101, 'F6A'), ('F6A.32', 'F6A Outra', 3102, 'F6A');" +
+				"insert into condicoespagamento (codigo, fora) values ('F6C', ''); insert into parcelascondicaopagamento (condicaoparcela, numerodias, percentual) select autoid, 30, 1 from condicoespagamento where codigo = 'F6C';" +
+				"insert into naturezas (codigoreduzido, estrutura, descricao) values (96060, 'F6A.N', 'F6A natureza')");
+			try
+			{
+				ClientThread thread = null;
+				FrmDocumento frm = null;
+				Assert.Empty(ResponderFechandoBusca(() => frm = Abrir<FrmDocumento>(2293, out thread, "PelsaZa.SGE.Financeiro.ContasPagar.Fronteira")));
+				frm.Show();
+				string centro = Convert.ToString(pb.ExecuteQuery("select autoid from centrosresultados where estrutura = 'F6A.1'").Rows[0][0]);
+				List<string> mensagens = ResponderFechandoBusca(delegate
+				{
+					frm.btnBrabevexNew_Click(null, EventArgs.Empty);
+					foreach (string digitado in new[] { "CredorDocumento=F6A.6060", "TipoDocDocumento=F6N", "NumeroDocumento=F6A-4", "NaturezaDocumento=96060",
+						"DataEmissao=" + new DateTime(2024, 5, 2).ToString("d"), "ValorDocumento=1000", "CondicaoPgtoDocumento=F6C" })
+						RegistroTeste.Digitar(frm, digitado);
+					((TabControl)frm.Controls.Find("cpoTabDocumento", true)[0]).SelectedTab = (TabPage)frm.Controls.Find("cpoTabApuracao", true)[0];
+				});
+				foreach (string[] linha in new[] { new[] { "3101", "600" }, new[] { "3102", "400" } })
+					mensagens.AddRange(Responder(() => frm.dgApuracao_New_Click(null, EventArgs.Empty), row =>
+					{
+						if (row.Name != "FrmPreLancCPApuracao")
+							return false;
+						try
+						{
+							RegistroTeste.Digitar(row, "ContaApuracao=" + linha[0]);
+							RegistroTeste.Digitar(row, "CentroApuracao=" + centro);
+							RegistroTeste.Digitar(row, "Valor=" + linha[1]);
+						}
+						finally
+						{
+							Responder(() => row.GetType().GetMethod("btnBrabevexClose_Click").Invoke(row, new object[] { null, EventArgs.Empty }));
+						}
+						return true;
+					}));
+				mensagens.AddRange(ResponderFechandoBusca(() => frm.btnBrabevexSave_Click(null, EventArgs.Empty)));
+				frm.Close();
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+				RptAgendaPagamentos tela = Abrir<RptAgendaPagamentos>(276, out thread);
+				Selecionar(delegate { tela.dgFiltroDocumentos_New_Click(null, null); }, mensagens);
+				((Brabevex.Client.Component.Atomics.BrabevexAppObject)tela.FormCompon.Compons["Visao"]).Validate("Analítica por Conta de Apuração");
+				RegistroTeste.Digitar(tela, "ContaApuracao=3101");
+				string html = Visualizar(delegate { tela.btnBrabevexVisualize_LinkClicked(null, null); }, thread, "RptAgendaPagamentos");
+				Assert.Matches("F6A.31 F6A Receita.*F6N F6A-4.*600[.,]00", html);
+				Assert.DoesNotMatch("F6A-1|400[.,]00", html);
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from prelancscpapuracao where documentoapuracao in (select autoid from documentos where numerodocumento = 'F6A-4');" +
+					"delete from historicosdocumentos where documentohistorico in (select autoid from documentos where numerodocumento = 'F6A-4');" +
+					"delete from interfacessistemas where filtroempresa = 'F6A'; delete from sistemas where descricao = 'F6A pagar'; delete from naturezas where estrutura = 'F6A.N';" +
+					"delete from parcelascondicaopagamento where condicaoparcela in (select autoid from condicoespagamento where codigo = 'F6C'); delete from condicoespagamento where codigo = 'F6C'");
+			}
 		}
 
 		[Fact]
