@@ -927,7 +927,7 @@ insert into brabevex_message (module, number, text) values ('c-ApuracaoFronteira
 -- ==== end ctb8 (032) ====
 -- ==== vendas11 (session 4): systems the output invoices' interface checks name (ControleSistema.InterfaceEstaAtiva "FS" with "CT"/"AR"/"CR") ====
 insert into sistemas (codigo, descricao, ativo)
-  select v.codigo, v.descricao, true from (values ('FS', 'Faturamento de saída'), ('CR', 'Contas a receber')) v(codigo, descricao)
+  select v.codigo, v.descricao, true from (values ('FS', 'Faturamento de saída'), ('CR', 'Contas a receber'), ('CP', 'Contas a pagar')) v(codigo, descricao)
   where not exists (select 1 from sistemas s where s.codigo = v.codigo);
 -- ==== escrita9 (session 4, issues 9/10): 093's rows on free mnNNNN handlers of 224 (3965/3966 had none: they showed and opened nothing);
 -- 071's FrmItemNFSProdutoEF has no row: it is a row form of the output invoice (its invoice field is required and hidden) ====

@@ -268,8 +268,8 @@ namespace SGE.Tests
 		[Fact]
 		public void APayableApportionedToResultAccountsOnItsApuracaoTabIsKeptByAgendaPagamentos()
 		{
-			pb.ExecuteNonQuery("update tiposdocumentos set gerarapuracao = true where codigo = 'F6N'; insert into sistemas (codigo, descricao, ativo) values ('CP', 'F6A pagar', true);" +
-				"insert into interfacessistemas (sistema1, sistema2, filtroempresa, ativa) select a.autoid, b.autoid, 'F6A', true from sistemas a, sistemas b where a.codigo = 'AR' and b.descricao = 'F6A pagar';" +
+			pb.ExecuteNonQuery("update tiposdocumentos set gerarapuracao = true where codigo = 'F6N';" +
+				"insert into interfacessistemas (sistema1, sistema2, filtroempresa, ativa) select a.autoid, b.autoid, 'F6A', true from sistemas a, sistemas b where a.codigo = 'AR' and b.codigo = 'CP';" +
 				"insert into contasdeapuracao (estrutura, descricao, codigoreduzido, filtroplanocontas) values ('F6A.31', 'F6A Receita', 3101, 'F6A'), ('F6A.32', 'F6A Outra', 3102, 'F6A');" +
 				"insert into condicoespagamento (codigo, fora) values ('F6C', ''); insert into parcelascondicaopagamento (condicaoparcela, numerodias, percentual) select autoid, 30, 1 from condicoespagamento where codigo = 'F6C';" +
 				"insert into naturezas (codigoreduzido, estrutura, descricao) values (96060, 'F6A.N', 'F6A natureza')");
@@ -320,7 +320,7 @@ namespace SGE.Tests
 			{
 				pb.ExecuteNonQuery("delete from prelancscpapuracao where documentoapuracao in (select autoid from documentos where numerodocumento = 'F6A-4');" +
 					"delete from historicosdocumentos where documentohistorico in (select autoid from documentos where numerodocumento = 'F6A-4');" +
-					"delete from interfacessistemas where filtroempresa = 'F6A'; delete from sistemas where descricao = 'F6A pagar'; delete from naturezas where estrutura = 'F6A.N';" +
+					"delete from interfacessistemas where filtroempresa = 'F6A'; delete from naturezas where estrutura = 'F6A.N';" +
 					"delete from parcelascondicaopagamento where condicaoparcela in (select autoid from condicoespagamento where codigo = 'F6C'); delete from condicoespagamento where codigo = 'F6C'");
 			}
 		}

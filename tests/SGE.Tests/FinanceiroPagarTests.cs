@@ -775,9 +775,8 @@ namespace SGE.Tests
 		public void TheDocumentsResultsInterfaceIsTheOneBetweenPayablesAndTheResults()
 		{
 			pb.Thread.Session.CustomValue["EmpresaCorrente"] = "P10";
-			pb.ExecuteNonQuery("insert into sistemas (codigo, descricao, ativo) values ('CP', 'P10 pagar', true);" +
-				"insert into interfacessistemas (sistema1, sistema2, filtroempresa, ativa) select a.autoid, b.autoid, 'P10', true from sistemas a, sistemas b " +
-				"where a.codigo = 'AR' and b.descricao = 'P10 pagar'");
+			pb.ExecuteNonQuery("insert into interfacessistemas (sistema1, sistema2, filtroempresa, ativa) select a.autoid, b.autoid, 'P10', true from sistemas a, sistemas b " +
+				"where a.codigo = 'AR' and b.codigo = 'CP'");
 			try
 			{
 				DataSet ret = new FrmDocumentoSv(pb).ProcessOperation("InterfaceApuracaoAtiva965",
@@ -786,7 +785,7 @@ namespace SGE.Tests
 			}
 			finally
 			{
-				pb.ExecuteNonQuery("delete from interfacessistemas where filtroempresa = 'P10'; delete from sistemas where descricao = 'P10 pagar'");
+				pb.ExecuteNonQuery("delete from interfacessistemas where filtroempresa = 'P10'");
 			}
 		}
 	}
