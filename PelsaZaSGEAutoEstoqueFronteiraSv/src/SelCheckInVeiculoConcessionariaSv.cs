@@ -32,30 +32,12 @@ namespace PelsaZa.SGE.AutoEstoque.FronteiraSv
 						field.Delete();
 					}
 			}
-			if (cliente == null)
-			{
-				base.FillObjectTree(objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
-				return;
-			}
-			DataTable table = objTree.Tables[brabevexTableName];
-			List<DataRow> antes = new List<DataRow>();
-			foreach (DataRow row in table.Rows)
-				antes.Add(row);
-			base.FillObjectTree(objTree, filters, sorts, editMode, 0, useLike, 0, types, ref customPar);
-			List<int> ids = new List<int>();
-			foreach (DataRow row in brabevexPb.ExecuteQuery("select c.autoid from checkinsveiculoconcessionaria c join veiculosconcessionaria v"
-				+ " on v.autoid = c.veiculoentrante where v.concessionaria = @p0", Convert.ToInt32(cliente)).Rows)
-				ids.Add(Convert.ToInt32(row[0]));
-			int achados = 0;
-			foreach (DataRow row in table.Select())
-				if (!antes.Contains(row) && (!ids.Contains(Convert.ToInt32(row[BrabevexPersistentObject.AutoId_Name]))
-					|| achados++ < bookmark || (topLimit > 0 && achados > bookmark + topLimit)))
-					table.Rows.Remove(row);
-		}
-
-		private static string Text(DataRow row, string column)
-		{
-			return row.Table.Columns.Contains(column) ? Convert.ToString(row[column]) : "";
+			List<int> ids = cliente == null ? null : new List<int>();
+			if (ids != null)
+				foreach (DataRow row in brabevexPb.ExecuteQuery("select c.autoid from checkinsveiculoconcessionaria c join veiculosconcessionaria v"
+					+ " on v.autoid = c.veiculoentrante where v.concessionaria = @p0", Convert.ToInt32(cliente)).Rows)
+					ids.Add(Convert.ToInt32(row[0]));
+			FillObjectTree(ids, objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
 		}
 	}
 }

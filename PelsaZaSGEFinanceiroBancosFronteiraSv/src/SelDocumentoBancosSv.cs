@@ -71,12 +71,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.FronteiraSv
 			}
 			ControleEmpresa controle = new ControleEmpresa(brabevexPb);
 			Empresa corrente = controle.EmpresaCorrente;
-			if (conciliacao.Length == 0 && corrente == null)
-			{
-				base.FillObjectTree(objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
-				MarcarApuracao(objTree.Tables[brabevexTableName]);
-				return;
-			}
+			HashSet<int> ids = conciliacao.Length == 0 && corrente == null ? null : new HashSet<int>();
 			List<string> empresas = new List<string>();
 			if (corrente != null)
 			{
@@ -84,22 +79,12 @@ namespace PelsaZa.SGE.Financeiro.Bancos.FronteiraSv
 				if (matrizFilial && corrente.EmpresaPai != null)
 					empresas.Add(corrente.EmpresaPai.Codigo);
 			}
-			DataTable permitidos = brabevexPb.ExecuteQuery("select autoid from documentosbancos where (@p0 = '' or (dataconciliacao is null) = (@p0 = 'T'))"
-				+ " and (cardinality(@p1) = 0 or filtroempresa = any(@p1))", conciliacao, empresas.ToArray());
-			HashSet<int> ids = new HashSet<int>();
-			foreach (DataRow row in permitidos.Rows)
-				ids.Add(Convert.ToInt32(row[0]));
-			DataTable table = objTree.Tables[brabevexTableName];
-			List<DataRow> antes = new List<DataRow>();
-			foreach (DataRow row in table.Rows)
-				antes.Add(row);
-			base.FillObjectTree(objTree, filters, sorts, editMode, 0, useLike, 0, types, ref customPar);
-			int achados = 0;
-			foreach (DataRow row in table.Select())
-				if (!antes.Contains(row) && (!ids.Contains(Convert.ToInt32(row[BrabevexPersistentObject.AutoId_Name]))
-					|| achados++ < bookmark || (topLimit > 0 && achados > bookmark + topLimit)))
-					table.Rows.Remove(row);
-			MarcarApuracao(table);
+			if (ids != null)
+				foreach (DataRow row in brabevexPb.ExecuteQuery("select autoid from documentosbancos where (@p0 = '' or (dataconciliacao is null) = (@p0 = 'T'))"
+					+ " and (cardinality(@p1) = 0 or filtroempresa = any(@p1))", conciliacao, empresas.ToArray()).Rows)
+					ids.Add(Convert.ToInt32(row[0]));
+			FillObjectTree(ids, objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
+			MarcarApuracao(objTree.Tables[brabevexTableName]);
 		}
 
 		public override void MountObjectTree(DataSet objTree, BrabevexHashTable types, BrabevexHashTable forms, BrabevexHashTable links, ref object customPar)

@@ -92,24 +92,11 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
 					}
 				}
 			}
-			if (where.Length == 0)
-			{
-				base.FillObjectTree(objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
-				return;
-			}
-			DataTable table = objTree.Tables[brabevexTableName];
-			List<DataRow> held = new List<DataRow>();
-			foreach (DataRow row in table.Rows)
-				held.Add(row);
-			base.FillObjectTree(objTree, filters, sorts, editMode, 0, useLike, 0, types, ref customPar);
-			List<int> ids = new List<int>();
-			foreach (DataRow row in brabevexPb.ExecuteQuery("select d.autoid from documentos d where true" + where, valores.ToArray()).Rows)
-				ids.Add(Convert.ToInt32(row[0]));
-			int found = 0;
-			foreach (DataRow row in table.Select())
-				if (!held.Contains(row) && (!ids.Contains(Convert.ToInt32(row[BrabevexPersistentObject.AutoId_Name]))
-					|| found++ < bookmark || (topLimit > 0 && found > bookmark + topLimit)))
-					table.Rows.Remove(row);
+			List<int> ids = where.Length == 0 ? null : new List<int>();
+			if (ids != null)
+				foreach (DataRow row in brabevexPb.ExecuteQuery("select d.autoid from documentos d where true" + where, valores.ToArray()).Rows)
+					ids.Add(Convert.ToInt32(row[0]));
+			FillObjectTree(ids, objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
 		}
 
 		public override DataSet ProcessOperation(string methodName, DataSet parameters)
@@ -134,11 +121,6 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
 			documento.Update();
 			HistoricoDocumento.RegistrarOcorrencia(documento, "Documento cancelado.", brabevexPb);
 			return true;
-		}
-
-		private static string Text(DataRow row, string column)
-		{
-			return row.Table.Columns.Contains(column) ? Convert.ToString(row[column]) : "";
 		}
 	}
 }

@@ -35,32 +35,17 @@ namespace PelsaZa.SGE.FronteiraSv
 						field.Delete();
 					}
 			}
-			if (string.IsNullOrEmpty(nome))
+			List<int> ids = null;
+			if (!string.IsNullOrEmpty(nome))
 			{
-				base.FillObjectTree(objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
-				return;
+				Motoristas motoristas = new Motoristas(brabevexPb);
+				new ControleMotorista(brabevexPb).FiltrarPesquisaMotoristas(motoristas, nome);
+				motoristas.LoadSet();
+				ids = new List<int>();
+				foreach (Motorista motorista in motoristas)
+					ids.Add(motorista.AutoId);
 			}
-			DataTable table = objTree.Tables[brabevexTableName];
-			List<DataRow> held = new List<DataRow>();
-			foreach (DataRow row in table.Rows)
-				held.Add(row);
-			base.FillObjectTree(objTree, filters, sorts, editMode, 0, useLike, 0, types, ref customPar);
-			Motoristas motoristas = new Motoristas(brabevexPb);
-			new ControleMotorista(brabevexPb).FiltrarPesquisaMotoristas(motoristas, nome);
-			motoristas.LoadSet();
-			List<int> ids = new List<int>();
-			foreach (Motorista motorista in motoristas)
-				ids.Add(motorista.AutoId);
-			int found = 0;
-			foreach (DataRow row in table.Select())
-				if (!held.Contains(row) && (!ids.Contains(Convert.ToInt32(row[BrabevexPersistentObject.AutoId_Name]))
-					|| found++ < bookmark || (topLimit > 0 && found > bookmark + topLimit)))
-					table.Rows.Remove(row);
-		}
-
-		private static string Text(DataRow row, string column)
-		{
-			return row.Table.Columns.Contains(column) ? Convert.ToString(row[column]) : "";
+			FillObjectTree(ids, objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
 		}
 	}
 }

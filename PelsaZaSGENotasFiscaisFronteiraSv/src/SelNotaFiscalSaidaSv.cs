@@ -43,16 +43,8 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 				foreach (DataRow row in table.Rows)
 					antes.Add(row);
 			List<int> doPedido = NotasDoPedido(ref filters);
-			bool porPedido = doPedido != null;
-			base.FillObjectTree(objTree, filters, sorts, editMode, porPedido ? (short)0 : topLimit, useLike, porPedido ? (short)0 : bookmark, types, ref customPar);
-			if (table == null)
-				return;
-			int achadas = 0;
-			foreach (DataRow row in table.Select())
-				if (porPedido && !antes.Contains(row) && (!doPedido.Contains(Convert.ToInt32(row[BrabevexPersistentObject.AutoId_Name]))
-					|| achadas++ < bookmark || (topLimit > 0 && achadas > bookmark + topLimit)))
-					table.Rows.Remove(row);
-			if (!table.Columns.Contains(AR_LANCADA))
+			FillObjectTree(doPedido, objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
+			if (table == null || !table.Columns.Contains(AR_LANCADA))
 				return;
 			foreach (DataRow row in table.Rows)
 				if (!antes.Contains(row) && row.RowState != DataRowState.Deleted)
@@ -85,11 +77,6 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 				field.Delete();
 			}
 			return notas;
-		}
-
-		private static string Text(DataRow row, string column)
-		{
-			return row.Table.Columns.Contains(column) ? Convert.ToString(row[column]) : "";
 		}
 	}
 }

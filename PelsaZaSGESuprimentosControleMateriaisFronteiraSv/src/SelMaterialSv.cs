@@ -42,22 +42,9 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.FronteiraSv
 					field.Delete();
 				}
 			}
-			DataTable table = objTree.Tables[brabevexTableName];
-			List<DataRow> held = new List<DataRow>();
-			foreach (DataRow row in table.Rows)
-				held.Add(row);
-			bool filtrar = texto.Length > 0 || interessantes;
-			base.FillObjectTree(objTree, filters, sorts, editMode, filtrar ? (short)0 : topLimit, useLike, filtrar ? (short)0 : bookmark, types, ref customPar);
-			if (filtrar)
-			{
-				List<int> ids = Selecionados(texto, interessantes);
-				int found = 0;
-				foreach (DataRow row in table.Select())
-					if (!held.Contains(row) && (!ids.Contains(Convert.ToInt32(row[BrabevexPersistentObject.AutoId_Name]))
-						|| found++ < bookmark || (topLimit > 0 && found > bookmark + topLimit)))
-						table.Rows.Remove(row);
-			}
-			PreencherCodigoFiscal(table);
+			List<int> ids = texto.Length > 0 || interessantes ? Selecionados(texto, interessantes) : null;
+			FillObjectTree(ids, objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
+			PreencherCodigoFiscal(objTree.Tables[brabevexTableName]);
 		}
 
 		/// <summary>Ids of the materials whose abbreviation, description or model holds texto and, when asked, of the groups of interest.</summary>
@@ -89,11 +76,6 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.FronteiraSv
 						Convert.ToInt32(row[Material.ClassificacaoFiscalMaterial_Name]));
 					row[CODIGO_FISCAL] = codigo.Rows.Count > 0 ? codigo.Rows[0][0] : DBNull.Value;
 				}
-		}
-
-		private static string Text(DataRow row, string column)
-		{
-			return row.Table.Columns.Contains(column) ? Convert.ToString(row[column]) : "";
 		}
 	}
 }

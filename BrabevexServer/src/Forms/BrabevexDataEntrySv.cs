@@ -487,13 +487,27 @@ namespace Brabevex.Server.Forms
 		public virtual void FillObjectTree(DataSet objTree, DataSet filters, string[] sorts, bool editMode, short topLimit,
 			bool useLike, short bookmark, BrabevexHashTable types, ref object customPar)
 		{
+			FillObjectTree(null, objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
+		}
+
+		/// <summary>
+		/// The search of FillObjectTree. Given ids (a server's own filter, on what is no column of the entity), it reads unpaged and keeps,
+		/// of the rows it adds, those whose AutoId is in ids: topLimit of them (all when not positive) after the first bookmark ones.
+		/// </summary>
+		protected void FillObjectTree(ICollection<int> ids, DataSet objTree, DataSet filters, string[] sorts, bool editMode, short topLimit,
+			bool useLike, short bookmark, BrabevexHashTable types, ref object customPar)
+		{
 			BrabevexTypeDef entity = brabevexTypeDef.EntityDef;
 			BrabevexPersistentCollection objs = entity.NewCollection(brabevexPb);
 			Dictionary<string, BrabevexPersistentObject> refs = new Dictionary<string, BrabevexPersistentObject>();
+			DataTable table = objTree.Tables[brabevexTableName];
+			List<DataRow> held = new List<DataRow>();
+			if (ids != null && table != null)
+				foreach (DataRow row in table.Rows)
+					held.Add(row);
 			try
 			{
-				FilterObjects(filters, sorts, editMode, topLimit, useLike, bookmark, objs, ref customPar);
-				DataTable table = objTree.Tables[brabevexTableName];
+				FilterObjects(filters, sorts, editMode, ids == null ? topLimit : (short)0, useLike, ids == null ? bookmark : (short)0, objs, ref customPar);
 				DataTable typeTable = objTree.Tables[TYPE_PREFIX + brabevexTableName];
 				List<int> keys = new List<int>();
 				while (!objs.IsAfterLast)
@@ -520,6 +534,13 @@ namespace Brabevex.Server.Forms
 			{
 				objs.Dispose();
 			}
+			if (ids == null || table == null)
+				return;
+			int found = 0;
+			foreach (DataRow row in table.Select())
+				if (!held.Contains(row) && (!ids.Contains(Convert.ToInt32(row[BrabevexPersistentObject.AutoId_Name]))
+					|| found++ < bookmark || (topLimit > 0 && found > bookmark + topLimit)))
+					table.Rows.Remove(row);
 		}
 
 		/// <summary>Adds obj's row (and type rows) to table unless there; false when it was there.</summary>
@@ -794,7 +815,7 @@ namespace Brabevex.Server.Forms
 			return rows;
 		}
 
-		private static string Text(DataRow row, string column)
+		protected static string Text(DataRow row, string column)
 		{
 			return row.Table.Columns.Contains(column) ? Convert.ToString(row[column]) : "";
 		}
