@@ -68,7 +68,7 @@ namespace SGE.Tests
 				+ " / " + Textos(busca.Controls.Find("dgBrabevexObjs", true)[0]);
 		}
 
-		/// <summary>Menu 211's invoice search, Pedido typed: the invoices with a product or service line of that order.</summary>
+		/// <summary>Menu 211's invoice search, Pedido typed: the invoices (of the session's company, the first) with a product or service line of that order.</summary>
 		[Fact]
 		public void TheInvoiceSearchByOrderListsTheInvoicesWithLinesOfTheOrder()
 		{
@@ -77,7 +77,8 @@ namespace SGE.Tests
 			int outro = Id("pedidos", "insert into pedidos (numero, clientepedido) values (@p0, @p1)", numero + 1, cliente);
 			int[] notas = new int[3];
 			for (int i = 0; i < 3; i++)
-				notas[i] = Id("notasfiscaissaida", "insert into notasfiscaissaida (numero, clientenota, dataemissao) values (@p0, @p1, now())", numero + i, cliente);
+				notas[i] = Id("notasfiscaissaida", "insert into notasfiscaissaida (numero, clientenota, dataemissao, empresanota)"
+					+ " values (@p0, @p1, now(), (select min(autoid) from empresas where codigo is not null))", numero + i, cliente);
 			Id("itensnfsproduto", "insert into itensnfsproduto (nfsitem, pedidoorigem) values (@p0, @p1)", notas[0], pedido);
 			Id("itensnfsservico", "insert into itensnfsservico (nfsitem, pedidoorigem) values (@p0, @p1)", notas[1], pedido);
 			Id("itensnfsproduto", "insert into itensnfsproduto (nfsitem, pedidoorigem) values (@p0, @p1)", notas[2], outro);
