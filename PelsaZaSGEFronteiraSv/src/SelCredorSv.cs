@@ -60,10 +60,5 @@ namespace PelsaZa.SGE.FronteiraSv
 			for (int i = 0; i < linhas.Count; i++)
 				linhas[i][RAZAO_SOCIAL] = razoes[pessoas[i]];
 		}
-
-		private static string Text(DataRow row, string column)
-		{
-			return row.Table.Columns.Contains(column) ? Convert.ToString(row[column]) : "";
-		}
 	}
 }

@@ -80,10 +80,5 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 					return Convert.ToInt32(row["AutoId"]);
 			return BrabevexFilter.CreateMainRow(filters);
 		}
-
-		private static string Text(DataRow row, string column)
-		{
-			return row.Table.Columns.Contains(column) ? Convert.ToString(row[column]) : "";
-		}
 	}
 }

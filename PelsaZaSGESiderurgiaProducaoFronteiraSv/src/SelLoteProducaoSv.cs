@@ -63,10 +63,5 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 			}
 			return filters;
 		}
-
-		private static string Text(DataRow row, string column)
-		{
-			return row.Table.Columns.Contains(column) ? Convert.ToString(row[column]) : "";
-		}
 	}
 }
