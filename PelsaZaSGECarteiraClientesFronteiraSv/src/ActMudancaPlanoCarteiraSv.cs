@@ -21,7 +21,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 	/// </summary>
 	public class ActMudancaPlanoCarteiraSv : BrabevexDataEntrySv, IBrabevexProcessSv
 	{
-		private const string RECEBIDA = "(coalesce(d.totalprincipalrecebido, 0) >= coalesce(d.totalareceber, 0) + coalesce(d.totalareceberrenegociado, 0))";
+		private const string RECEBIDA = FrmRenegociacaoPropostaVendaSv.RECEBIDA;
 
 		public ActMudancaPlanoCarteiraSv(BrabevexPersistenceBroker pb) : base(pb) { }
 

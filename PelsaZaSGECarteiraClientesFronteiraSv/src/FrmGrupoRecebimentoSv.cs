@@ -60,8 +60,8 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 		/// <summary>PD while no instalment of the group is received, RC when all are, RP in between (null when the code is not registered).</summary>
 		public StatusDocumentosReceber StatusRecebimento(int idGrupoRecebimento)
 		{
-			DataRow contagem = brabevexPb.ExecuteQuery("select count(*), count(*) filter (where coalesce(d.totalprincipalrecebido, 0)"
-				+ " >= coalesce(d.totalareceber, 0) + coalesce(d.totalareceberrenegociado, 0)) from parcelasgruposrecebimentos p join documentosreceber d"
+			DataRow contagem = brabevexPb.ExecuteQuery("select count(*), count(*) filter (where " + FrmRenegociacaoPropostaVendaSv.RECEBIDA
+				+ ") from parcelasgruposrecebimentos p join documentosreceber d"
 				+ " on d.autoid = p.documentorecebercorrespondente where p.gruporecebimentoorigem = @p0", idGrupoRecebimento).Rows[0];
 			long total = Convert.ToInt64(contagem[0]), recebidas = Convert.ToInt64(contagem[1]);
 			StatusDocumentosReceber status = new StatusDocumentosReceber(brabevexPb);
@@ -120,8 +120,8 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 		public string InformacaoRecebimentos(int idGrupoRecebimento)
 		{
 			DataTable contagem = brabevexPb.ExecuteQuery("select count(*) from parcelasgruposrecebimentos p join documentosreceber d on "
-				+ "d.autoid = p.documentorecebercorrespondente where p.gruporecebimentoorigem = @p0 and ("
-				+ "coalesce(d.totalprincipalrecebido, 0) >= coalesce(d.totalareceber, 0) + coalesce(d.totalareceberrenegociado, 0))", idGrupoRecebimento);
+				+ "d.autoid = p.documentorecebercorrespondente where p.gruporecebimentoorigem = @p0 and "
+				+ FrmRenegociacaoPropostaVendaSv.RECEBIDA, idGrupoRecebimento);
 			BrabevexHashTable valores = new BrabevexHashTable();
 			valores["QuantidadeParcelasRecebidas"] = Convert.ToInt32(contagem.Rows[0][0]);
 			return valores.ToString();

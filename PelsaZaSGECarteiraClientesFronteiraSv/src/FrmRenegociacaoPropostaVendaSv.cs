@@ -20,7 +20,8 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 		public const string STATUS_PENDENTE = "PD", STATUS_PARCIAL = "RP", STATUS_RECEBIDO = "RC";
 		private const string TYPE_STATUS = TYPE_PREFIX + "PelsaZa.SGE.Entidade.StatusDocumentosReceber";
 
-		private const string RECEBIDA = "(coalesce(d.totalprincipalrecebido, 0) >= coalesce(d.totalareceber, 0) + coalesce(d.totalareceberrenegociado, 0))";
+		/// <summary>A receivable (alias d) wholly received: what it owes is received.</summary>
+		internal const string RECEBIDA = "(coalesce(d.totalprincipalrecebido, 0) >= coalesce(d.totalareceber, 0) + coalesce(d.totalareceberrenegociado, 0))";
 
 		public FrmRenegociacaoPropostaVendaSv(BrabevexPersistenceBroker pb) : base(pb, "PelsaZa.SGE.Entidade.PropostaVendaUnidade")
 		{
