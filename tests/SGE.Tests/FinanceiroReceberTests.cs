@@ -479,11 +479,10 @@ namespace SGE.Tests
 					Assert.Empty(RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }));
 				}
 			}
+			// the file sets no order of its detail lines: each receivable's line is found by its number
 			string[] linhas = Remeter("RC6-T1", "RC6-T2");
-			Assert.Contains("RC6-T1", linhas[1]);
-			Assert.Contains("150724", linhas[1]);
-			Assert.Contains("RC6-T2", linhas[2]);
-			Assert.Contains("200824", linhas[2]);
+			Assert.Contains("150724", Assert.Single(linhas, l => l.Contains("RC6-T1")));
+			Assert.Contains("200824", Assert.Single(linhas, l => l.Contains("RC6-T2")));
 		}
 
 		/// <summary>Company RC6's batch 1 (with documentos, at Banco do Brasil, 001, the bank whose file layout 045 writes), sent from Bordero Remessa's menu row (356);
