@@ -82,6 +82,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 			if (documento.FiltroBordero == null)
 				return false;
 			documento.Edit();
+			documento.AlterarStatusParaPendente();
 			documento.FiltroBordero = null;
 			documento.Update();
 			return true;

@@ -30,7 +30,7 @@ namespace SGE.Tests
 			"delete from faixasapolices where codigo = 'C12F'; delete from modeloscontratosvendasimobiliarias where codigo = 'C12K';" +
 			"delete from parcelasgruposrecebimentos where gruporecebimentoorigem in (select autoid from gruposrecebimentos where descricao like 'C12%');" +
 			"delete from gruposrecebimentos where descricao like 'C12%'; delete from propostasvendasunidades where contratonumero = 91202;" +
-			"delete from documentosreceber where empresadocumento = 'C12'; delete from tiposdocumentos where codigo = 'C1D'";
+			"delete from documentosreceber where empresadocumento = 'C12'; delete from tiposdocumentos where codigo = 'C1D'; delete from borderosremessas where filtroempresa = 'C12'";
 		private readonly BrabevexPersistenceBroker pb;
 
 		public CarteiraCadastrosTests()
@@ -120,6 +120,31 @@ namespace SGE.Tests
 				"'2027-01-10', 1000, 1000 from tiposdocumentos where codigo = 'C1D'");
 			Assert.Equal(new DateTime(2027, 1, 10), DateTime.Parse(Digitar("PelsaZa.SGE.CarteiraClientes.Fronteira", "ActRenegociacaoVencimento", "Documento", "C12.C1D.C121.1", "cpoDataVencimento")));
 			Assert.Null(Digitar("PelsaZa.SGE.CarteiraClientes.Fronteira", "ActRenegociacaoVencimento", "Documento", "C12.C1D.C121.2", "cpoDataVencimento"));
+		}
+
+		/// <summary>Renegociação Vencimento (menu 311) on a document in a bordero, Yes to taking it out: the document leaves the bordero and is pending
+		/// again (it stayed 'Em borderô').</summary>
+		[Fact]
+		public void ARenegociacaoDeVencimentoTiraODocumentoDoBorderoEOTornaPendente()
+		{
+			pb.ExecuteNonQuery("insert into tiposdocumentos (codigo, descricao) values ('C1D', 'Duplicata C12'); insert into borderosremessas (numerobordero, filtroempresa) " +
+				"values ('C12B', 'C12'); insert into documentosreceber (empresadocumento, tipodocumentodocumento, numerodocumento, serie, datavencimentodocumento, " +
+				"valordocumentoreceber, totalareceber, statusdocumento, filtrobordero) select 'C12', t.autoid, 'C121', '1', '2027-01-10', 1000, 1000, s.autoid, b.autoid " +
+				"from tiposdocumentos t, statusdocumentosreceber s, borderosremessas b where t.codigo = 'C1D' and s.codigo = 'EB' and b.numerobordero = 'C12B'");
+			ClientThread thread = Logado();
+			IFrmBrabevex aberta = null;
+			BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.CarteiraClientes.Fronteira", "ActRenegociacaoVencimento"), ref aberta, "", 311, thread);
+			using (Form tela = (Form)aberta)
+			{
+				tela.Show();
+				RegistroTeste.Digitar(tela, "Documento=C12.C1D.C121.1");
+				RegistroTeste.Digitar(tela, "NovaPrevisao=" + new DateTime(2027, 2, 10).ToString("d"));
+				Responder(delegate { tela.GetType().GetMethod("btnBrabevexFinish_LinkClicked").Invoke(tela, new object[] { null, null }); }, null, DialogResult.Yes);
+			}
+			System.Data.DataRow doc = pb.ExecuteQuery("select s.codigo, d.filtrobordero from documentosreceber d join statusdocumentosreceber s on s.autoid = d.statusdocumento " +
+				"where d.numerodocumento = 'C121' and d.empresadocumento = 'C12'").Rows[0];
+			Assert.Equal("PD", doc[0]);
+			Assert.Equal(DBNull.Value, doc[1]);
 		}
 
 		[Fact]
