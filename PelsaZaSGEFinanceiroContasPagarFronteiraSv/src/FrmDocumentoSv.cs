@@ -41,8 +41,9 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
 				objSet.Tables.Add(new SituacaoCompromisso().MountTypeTable(tableId));
 		}
 
-		/// <summary>Company on a new document; after the save, the instalments are generated for a new document and
-		/// regenerated when issue date, value, discount or payment condition changed (refused once one is paid).</summary>
+		/// <summary>Company on a new document; after the save, its apportionment rows take its company (041's results imports join them on it),
+		/// and the instalments are generated for a new document and regenerated when issue date, value, discount or payment condition changed
+		/// (refused once one is paid).</summary>
 		public override int UpdateObjectTree(DataSet objTree, DataRow rootNode, DataRow parentNode, BrabevexPersistentObject parentObj,
 			TELOSOBJECT_EVENT_TYPE parentEventType, object parentPK, BrabevexHashTable processedNodes,
 			out TELOSOBJECT_EVENT_TYPE rootEventType, out object rootPK, out string rootPKProp, ref object customPar)
@@ -67,6 +68,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
 			}
 			int result = base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
 				out rootEventType, out rootPK, out rootPKProp, ref customPar);
+			brabevexPb.ExecuteNonQuery("update prelancscpapuracao set filtroempresa = d.filtroempresa from documentos d where d.autoid = prelancscpapuracao.documentoapuracao and d.autoid = @p0", rootPK);
 			if (regerar && rootPK != null && rootPK != DBNull.Value)
 				GerarCompromissos(Convert.ToInt32(rootPK));
 			return result;

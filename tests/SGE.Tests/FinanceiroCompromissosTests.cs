@@ -264,9 +264,10 @@ namespace SGE.Tests
 
 		/// <summary>Contas a Pagar > Cadastros > Documento (2293) with the company's payables/results link on: a new payable of 1.000,00 apportioned
 		/// 600/400 on its Apuração tab to two result accounts typed by their codes is saved (the tab and Gravar ended in "Specified cast is not
-		/// valid", and the row took an accounting account: 3101 was "Código não encontrado"); Agenda Pagamentos (276) by 3101 keeps 600,00.</summary>
+		/// valid", and the row took an accounting account: 3101 was "Código não encontrado"); Agenda Pagamentos (276) by 3101 keeps 600,00, and
+		/// Importacao De Apuracao (75) for its receipt date makes the two result entries (the rows had no company: the import brought none).</summary>
 		[Fact]
-		public void APayableApportionedToResultAccountsOnItsApuracaoTabIsKeptByAgendaPagamentos()
+		public void APayableApportionedToResultAccountsOnItsApuracaoTabIsKeptByAgendaPagamentosAndImported()
 		{
 			pb.ExecuteNonQuery("update tiposdocumentos set gerarapuracao = true where codigo = 'F6N';" +
 				"insert into interfacessistemas (sistema1, sistema2, filtroempresa, ativa) select a.autoid, b.autoid, 'F6A', true from sistemas a, sistemas b where a.codigo = 'AR' and b.codigo = 'CP';" +
@@ -284,7 +285,7 @@ namespace SGE.Tests
 				{
 					frm.btnBrabevexNew_Click(null, EventArgs.Empty);
 					foreach (string digitado in new[] { "CredorDocumento=F6A.6060", "TipoDocDocumento=F6N", "NumeroDocumento=F6A-4", "NaturezaDocumento=96060",
-						"DataEmissao=" + new DateTime(2024, 5, 2).ToString("d"), "ValorDocumento=1000", "CondicaoPgtoDocumento=F6C" })
+						"DataEmissao=" + new DateTime(2024, 5, 2).ToString("d"), "DataRecebimentoDocto=" + new DateTime(2024, 5, 2).ToString("d"), "ValorDocumento=1000", "CondicaoPgtoDocumento=F6C" })
 						RegistroTeste.Digitar(frm, digitado);
 					((TabControl)frm.Controls.Find("cpoTabDocumento", true)[0]).SelectedTab = (TabPage)frm.Controls.Find("cpoTabApuracao", true)[0];
 				});
@@ -315,10 +316,20 @@ namespace SGE.Tests
 				string html = Visualizar(delegate { tela.btnBrabevexVisualize_LinkClicked(null, null); }, thread, "RptAgendaPagamentos");
 				Assert.Matches("F6A.31 F6A Receita.*F6N F6A-4.*600[.,]00", html);
 				Assert.DoesNotMatch("F6A-1|400[.,]00", html);
+				PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira.ActImportacaoDeApuracao importacao = null;
+				Assert.Empty(Responder(() => importacao = Abrir<PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira.ActImportacaoDeApuracao>(75, out thread,
+					"PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira")));
+				RegistroTeste.Digitar(importacao, "DataInicial=" + new DateTime(2024, 5, 1).ToString("d"));
+				RegistroTeste.Digitar(importacao, "DataFinal=" + new DateTime(2024, 5, 5).ToString("d"));
+				Responder(() => importacao.btnBrabevexFinish_LinkClicked(null, null));
+				Assert.True(thread.Exception.Number == 0, thread.Exception.FullDescription);
+				Assert.Equal(new[] { "3101 600.00", "3102 400.00" }, Coluna(pb.ExecuteQuery("select c.codigoreduzido || ' ' || round(l.valorcompetencia, 2) as l " +
+					"from lancamentosdeapuracao l join contasdeapuracao c on c.autoid = l.contalancamento where l.filtroempresa = 'F6A' order by 1"), "l"));
 			}
 			finally
 			{
-				pb.ExecuteNonQuery("delete from prelancscpapuracao where documentoapuracao in (select autoid from documentos where numerodocumento = 'F6A-4');" +
+				pb.ExecuteNonQuery("delete from lancamentosdeapuracao where filtroempresa = 'F6A'; delete from informacoesimportacao where empresainfimportacao = 'F6A';" +
+					"delete from prelancscpapuracao where documentoapuracao in (select autoid from documentos where numerodocumento = 'F6A-4');" +
 					"delete from historicosdocumentos where documentohistorico in (select autoid from documentos where numerodocumento = 'F6A-4');" +
 					"delete from interfacessistemas where filtroempresa = 'F6A'; delete from naturezas where estrutura = 'F6A.N';" +
 					"delete from parcelascondicaopagamento where condicaoparcela in (select autoid from condicoespagamento where codigo = 'F6C'); delete from condicoespagamento where codigo = 'F6C'");
