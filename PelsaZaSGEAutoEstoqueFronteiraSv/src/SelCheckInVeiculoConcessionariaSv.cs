@@ -10,7 +10,7 @@ namespace PelsaZa.SGE.AutoEstoque.FronteiraSv
 {
 	/// <summary>
 	/// Server side of SelCheckInVeiculoConcessionaria: the generic search over the check-ins, whose field Concessionaria (labelled Cliente, no
-	/// column of the check-in) keeps the check-ins of the vehicles of that client (veiculosconcessionaria.concessionaria).
+	/// column of the check-in) keeps the check-ins of the vehicles of that client's person (veiculosconcessionaria.concessionaria = clientes.pessoacliente).
 	/// </summary>
 	public class SelCheckInVeiculoConcessionariaSv : BrabevexDataEntrySv
 	{
@@ -35,7 +35,7 @@ namespace PelsaZa.SGE.AutoEstoque.FronteiraSv
 			List<int> ids = cliente == null ? null : new List<int>();
 			if (ids != null)
 				foreach (DataRow row in brabevexPb.ExecuteQuery("select c.autoid from checkinsveiculoconcessionaria c join veiculosconcessionaria v"
-					+ " on v.autoid = c.veiculoentrante where v.concessionaria = @p0", Convert.ToInt32(cliente)).Rows)
+					+ " on v.autoid = c.veiculoentrante join clientes k on k.pessoacliente = v.concessionaria where k.autoid = @p0", Convert.ToInt32(cliente)).Rows)
 					ids.Add(Convert.ToInt32(row[0]));
 			FillObjectTree(ids, objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);
 		}

@@ -88,13 +88,17 @@ namespace SGE.Tests
 			Assert.DoesNotContain("BrabevexSv", lista);
 		}
 
-		/// <summary>Menu 626's check-in search, Cliente typed: the check-ins of the vehicles of that client (dealer).</summary>
+		/// <summary>Menu 626's check-in search, Cliente typed: the check-ins of the vehicles of that client's person (a vehicle's concessionaria is a
+		/// Pessoa, as FrmVeiculoConcessionaria saves it), whose id is not the client's.</summary>
 		[Fact]
 		public void TheCheckInSearchByClientListsTheCheckInsOfTheClientsVehicles()
 		{
+			Id("pessoas", "insert into pessoas (nome) values (@p0)", "Pessoa " + sufixo);
 			int cliente = Cliente(), numero = new Random().Next(100000000, 999999999);
-			int[] veiculos = { Id("veiculosconcessionaria", "insert into veiculosconcessionaria (chassi, concessionaria) values (@p0, @p1)", "B49A" + sufixo, cliente),
-				Id("veiculosconcessionaria", "insert into veiculosconcessionaria (chassi, concessionaria) values (@p0, @p1)", "B49B" + sufixo, Cliente()) };
+			int pessoa = Convert.ToInt32(pb.ExecuteQuery("select pessoacliente from clientes where autoid = @p0", cliente).Rows[0][0]);
+			Assert.NotEqual(cliente, pessoa);
+			string veiculo = "insert into veiculosconcessionaria (chassi, concessionaria) values (@p0, (select pessoacliente from clientes where autoid = @p1))";
+			int[] veiculos = { Id("veiculosconcessionaria", veiculo, "B49A" + sufixo, cliente), Id("veiculosconcessionaria", veiculo, "B49B" + sufixo, Cliente()) };
 			for (int i = 0; i < 3; i++)
 				Id("checkinsveiculoconcessionaria", "insert into checkinsveiculoconcessionaria (numeroordemservico, veiculoentrante, aberto) values (@p0, @p1, true)",
 					numero + i, veiculos[i / 2]);
