@@ -144,7 +144,8 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.RelatorioSv
 			return lista;
 		}
 
-		/// <summary>Receivables issued up to dataEmissaoFinal, less those wholly received before naoLiquidadosAntesDe (DataQuitacao is a due date).</summary>
+		/// <summary>Receivables issued up to dataEmissaoFinal, less those wholly received before naoLiquidadosAntesDe (DataQuitacao is a due date)
+		/// and those cancelled (status C).</summary>
 		public List<DocumentoReceber> ObterDocumentosReceber(DateTime dataEmissaoFinal, OpcoesInclusaoExclusao incluirOuExcluirNaturezas, List<int> filtroIdNaturezas,
 			List<string> filtroCodigosEmpresas, DateTime naoLiquidadosAntesDe)
 		{
@@ -156,8 +157,9 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.RelatorioSv
 				"coalesce(d.totalareceberrenegociado, 0) or exists (select 1 from recebimentos r join documentosbaixas b on b.autoid = r.documentobaixarecebimento " +
 				"where r.documentoreceberrecebimento = d.autoid and b.datarecebimento >= @p1)) " +
 				"and (cardinality(@p2::varchar[]) = 0 or d.empresadocumento = any(@p2))" +
+				" and not exists (select 1 from statusdocumentosreceber s where s.autoid = d.statusdocumento and s.codigo = @p4)" +
 				FiltroIds("d.naturezadocumentosreceber", incluirOuExcluirNaturezas, filtroIdNaturezas, "@p3") + " order by d.dataemissao, d.autoid",
-				dataEmissaoFinal.Date.AddDays(1), naoLiquidadosAntesDe.Date, Empresas(filtroCodigosEmpresas), Ids(filtroIdNaturezas));
+				dataEmissaoFinal.Date.AddDays(1), naoLiquidadosAntesDe.Date, Empresas(filtroCodigosEmpresas), Ids(filtroIdNaturezas), "C");
 			Dictionary<int, DocumentoReceber> documentos = new Dictionary<int, DocumentoReceber>();
 			List<DocumentoReceber> lista = new List<DocumentoReceber>();
 			foreach (DataRow r in tabela.Rows)

@@ -202,6 +202,47 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>593 from its menu: a receivable cancelled (status C, as Mudança Plano Carteira leaves it) is not in the balance to receive
+		/// before the period, a pending one is.</summary>
+		[Fact]
+		public void RptMovimentoFinanceiroFromItsMenuLeavesACancelledReceivableOutOfTheBalanceToReceive()
+		{
+			string curto = codigo.Substring(1);
+			string empresa = Convert.ToString(pb.ExecuteQuery("select codigo from empresas where codigo is not null order by autoid limit 1").Rows[0][0]);
+			int tipo = Convert.ToInt32(pb.ExecuteQuery("insert into tiposdocumentobancario (codigo, documento, descricao, movimento) values (@p0, 'DP', 'Depósito', 'C') returning autoid", curto).Rows[0][0]);
+			int transferencia = Convert.ToInt32(pb.ExecuteQuery("insert into naturezas (estrutura, descricao, tipo, codigoreduzido) values (@p0, 'Transferências', 'C', @p1::integer) returning autoid", codigo, curto).Rows[0][0]);
+			int natureza = Convert.ToInt32(pb.ExecuteQuery("insert into naturezas (estrutura, descricao, tipo) values (@p0, 'A receber', 'C') returning autoid", codigo + "D").Rows[0][0]);
+			pb.ExecuteNonQuery("insert into documentosreceber (numerodocumento, dataemissao, totalareceber, empresadocumento, naturezadocumentosreceber, statusdocumento) " +
+				"select @p0, '2026-11-10', v.valor, @p1, @p2, s.autoid from (values (300, 'PD'), (700, 'C')) v(valor, status) join statusdocumentosreceber s on s.codigo = v.status",
+				codigo, empresa, natureza);
+			Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", "/bin/true");
+			IFrmBrabevex aberta = null;
+			BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio", "RptMovimentoFinanceiro"), ref aberta, "", 593, thread);
+			Form rpt = Assert.IsAssignableFrom<Form>(aberta);
+			try
+			{
+				rpt.Show();
+				foreach (string digitado in new string[] { "DataReferencia=01/12/2026", "DataFim=31/12/2026", "DataMesAnterior=30/11/2026", "DocumentoRAF=" + curto,
+					"DocumentoIR=" + curto, "NaturezaEntradaTransf=" + curto, "NaturezaSaidaTransf=" + curto, "Nivel=1" })
+					RegistroTeste.Digitar(rpt, digitado);
+				DateTime antes = DateTime.Now.AddSeconds(-1);
+				Assert.Empty(RegistroTeste.Responder(delegate { rpt.GetType().GetMethod("btnBrabevexVisualize_LinkClicked").Invoke(rpt, new object[] { null, null }); }));
+				string pagina = "";
+				foreach (string f in System.IO.Directory.GetFiles(pb.Thread.Session.Application.FullOnlineRptExpPath, "RptMovimentoFinanceiro_*.html"))
+					if (System.IO.File.GetLastWriteTime(f) >= antes)
+						pagina = System.IO.File.ReadAllText(f);
+				// DocumentosPrevistos: the nature's balance before the period (SaldoAnterior) is the pending 300 alone
+				Assert.Matches(codigo + "D - A receber</td><td>300[.,]0*</td>", pagina);
+			}
+			finally
+			{
+				rpt.Dispose();
+				pb.ExecuteNonQuery("delete from documentosreceber where numerodocumento = @p0", codigo);
+				pb.ExecuteNonQuery("delete from tiposdocumentobancario where autoid = @p0", tipo);
+				pb.ExecuteNonQuery("delete from naturezas where autoid in (@p0, @p1)", transferencia, natureza);
+			}
+		}
+
 		[Fact]
 		public void APaymentAlreadyMadeCountsInWhatItsCommitmentPaidAsFrmPagamentoBCShowsIt()
 		{
