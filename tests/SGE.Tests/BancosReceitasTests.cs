@@ -178,15 +178,9 @@ namespace SGE.Tests
 			int tipo = Convert.ToInt32(pb.ExecuteQuery("insert into tiposdocumentobancario (codigo, documento, descricao, movimento) values (@p0, 'DP', 'Depósito', 'C') returning autoid", curto).Rows[0][0]);
 			int natureza = Convert.ToInt32(pb.ExecuteQuery("insert into naturezas (estrutura, descricao, tipo, codigoreduzido) values (@p0, 'Transferências', 'C', @p1::integer) returning autoid", codigo, curto).Rows[0][0]);
 			pb.ExecuteNonQuery("insert into documentosbancos (numero, operacao, tipo, data, datalancamento, valor, contacaixadocumento, filtroempresa, situacao) values (@p0, 4, @p1, '2026-12-02', '2026-12-02', 90, @p2, @p3, 'L')", codigo, tipo, conta, empresa);
-			IFrmBrabevex aberta = null;
-			BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio", "RptMovimentoFinanceiro"), ref aberta, "", 0, thread);
-			Form rpt = Assert.IsAssignableFrom<Form>(aberta);
+			Form rpt = MovimentoFinanceiro(curto);
 			try
 			{
-				rpt.Show();
-				foreach (string digitado in new string[] { "DataReferencia=01/12/2026", "DataFim=31/12/2026", "DataMesAnterior=30/11/2026", "DocumentoRAF=" + curto,
-					"DocumentoIR=" + curto, "NaturezaEntradaTransf=" + curto, "NaturezaSaidaTransf=" + curto })
-					RegistroTeste.Digitar(rpt, digitado);
 				List<string> caixas = new List<string>();
 				RegistroTeste.Responder(delegate { rpt.GetType().GetMethod("btnBrabevexVisualize_LinkClicked").Invoke(rpt, new object[] { null, null }); },
 					caixa => { caixas.Add(caixa.GetType().Name); caixa.DialogResult = DialogResult.Cancel; return true; });
@@ -215,16 +209,11 @@ namespace SGE.Tests
 			pb.ExecuteNonQuery("insert into documentosreceber (numerodocumento, dataemissao, totalareceber, empresadocumento, naturezadocumentosreceber, statusdocumento) " +
 				"select @p0, '2026-11-10', v.valor, @p1, @p2, s.autoid from (values (300, 'PD'), (700, 'C')) v(valor, status) join statusdocumentosreceber s on s.codigo = v.status",
 				codigo, empresa, natureza);
+			string viewer = Environment.GetEnvironmentVariable("MONO_HELP_VIEWER");
 			Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", "/bin/true");
-			IFrmBrabevex aberta = null;
-			BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio", "RptMovimentoFinanceiro"), ref aberta, "", 593, thread);
-			Form rpt = Assert.IsAssignableFrom<Form>(aberta);
+			Form rpt = MovimentoFinanceiro(curto, "Nivel=1");
 			try
 			{
-				rpt.Show();
-				foreach (string digitado in new string[] { "DataReferencia=01/12/2026", "DataFim=31/12/2026", "DataMesAnterior=30/11/2026", "DocumentoRAF=" + curto,
-					"DocumentoIR=" + curto, "NaturezaEntradaTransf=" + curto, "NaturezaSaidaTransf=" + curto, "Nivel=1" })
-					RegistroTeste.Digitar(rpt, digitado);
 				DateTime antes = DateTime.Now.AddSeconds(-1);
 				Assert.Empty(RegistroTeste.Responder(delegate { rpt.GetType().GetMethod("btnBrabevexVisualize_LinkClicked").Invoke(rpt, new object[] { null, null }); }));
 				string pagina = "";
@@ -237,10 +226,24 @@ namespace SGE.Tests
 			finally
 			{
 				rpt.Dispose();
+				Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
 				pb.ExecuteNonQuery("delete from documentosreceber where numerodocumento = @p0", codigo);
 				pb.ExecuteNonQuery("delete from tiposdocumentobancario where autoid = @p0", tipo);
 				pb.ExecuteNonQuery("delete from naturezas where autoid in (@p0, @p1)", transferencia, natureza);
 			}
+		}
+
+		/// <summary>Movimento Financeiro (593) opened from its menu row, December 2026 and the test's transfer codes typed, then what is given.</summary>
+		private Form MovimentoFinanceiro(string curto, params string[] mais)
+		{
+			IFrmBrabevex aberta = null;
+			BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio", "RptMovimentoFinanceiro"), ref aberta, "", 593, thread);
+			Form rpt = Assert.IsAssignableFrom<Form>(aberta);
+			rpt.Show();
+			foreach (string digitado in new string[] { "DataReferencia=01/12/2026", "DataFim=31/12/2026", "DataMesAnterior=30/11/2026", "DocumentoRAF=" + curto,
+				"DocumentoIR=" + curto, "NaturezaEntradaTransf=" + curto, "NaturezaSaidaTransf=" + curto }.Concat(mais))
+				RegistroTeste.Digitar(rpt, digitado);
+			return rpt;
 		}
 
 		[Fact]
