@@ -69,6 +69,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
 			int result = base.UpdateObjectTree(objTree, rootNode, parentNode, parentObj, parentEventType, parentPK, processedNodes,
 				out rootEventType, out rootPK, out rootPKProp, ref customPar);
 			brabevexPb.ExecuteNonQuery("update prelancscpapuracao set filtroempresa = d.filtroempresa from documentos d where d.autoid = prelancscpapuracao.documentoapuracao and d.autoid = @p0", rootPK);
+			brabevexPb.ExecuteNonQuery("update documentos set totallancadoapuracao = (select sum(valor) from prelancscpapuracao where documentoapuracao = @p0) where autoid = @p0", rootPK);
 			if (regerar && rootPK != null && rootPK != DBNull.Value)
 				GerarCompromissos(Convert.ToInt32(rootPK));
 			return result;
