@@ -6,7 +6,7 @@ using PelsaZa.SGE.Siderurgia.Carvao.Fronteira;
 namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 {
 	/// <summary>
-	/// Documento a receber (frm:487; the receivable fields of 001, 034, 110, 111 and 175 open it): number, type, client, dates and value.
+	/// Documento a receber (frm:487; the receivable fields of 001, 034, 110, 111 and 175 open it): number, type, client, nature, dates and value.
 	/// Its company, amount to receive and status are kept by FrmDocumentosReceberSv; what was received comes from its receipts (FrmRecebimento).
 	/// </summary>
 	public class FrmDocumentosReceber : FrmCadastroCarvao
@@ -24,6 +24,8 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 				"PelsaZa.SGE.Fronteira", "SelAgenteComercial", "FrmAgenteComercial", "495");
 			Objeto("FiltroAgenteRecebedor", "Agente Recebedor", false, "BrabevexWord", "v,10", "PelsaZa.SGE.Entidade", "AgenteRecebedor",
 				"PelsaZa.SGE.Financeiro.ContasReceber.Fronteira", "SelAgenteRecebedor", "FrmAgenteRecebedor", "485");
+			Objeto("NaturezaDocumentosReceber", "Natureza", true, "BrabevexNatural", "v,6", "PelsaZa.SGE.Entidade", "Natureza",
+				"PelsaZa.SGE.Fronteira", "SelNatureza", "FrmNatureza", "1062");
 			Campo<BrabevexDate>("DataEmissao", "Data de Emissão", true, "BrabevexDate", "");
 			Campo<BrabevexDate>("DataVencimentoDocumento", "Vencimento", true, "BrabevexDate", "");
 			Campo<BrabevexNum>("ValorDocumentoReceber", "Valor do Documento", true, "BrabevexCurrency", "");

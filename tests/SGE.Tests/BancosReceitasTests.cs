@@ -178,7 +178,7 @@ namespace SGE.Tests
 			int tipo = Convert.ToInt32(pb.ExecuteQuery("insert into tiposdocumentobancario (codigo, documento, descricao, movimento) values (@p0, 'DP', 'Depósito', 'C') returning autoid", curto).Rows[0][0]);
 			int natureza = Convert.ToInt32(pb.ExecuteQuery("insert into naturezas (estrutura, descricao, tipo, codigoreduzido) values (@p0, 'Transferências', 'C', @p1::integer) returning autoid", codigo, curto).Rows[0][0]);
 			pb.ExecuteNonQuery("insert into documentosbancos (numero, operacao, tipo, data, datalancamento, valor, contacaixadocumento, filtroempresa, situacao) values (@p0, 4, @p1, '2026-12-02', '2026-12-02', 90, @p2, @p3, 'L')", codigo, tipo, conta, empresa);
-			Form rpt = MovimentoFinanceiro(curto);
+			Form rpt = MovimentoFinanceiro(thread, curto);
 			try
 			{
 				List<string> caixas = new List<string>();
@@ -211,7 +211,7 @@ namespace SGE.Tests
 				codigo, empresa, natureza);
 			string viewer = Environment.GetEnvironmentVariable("MONO_HELP_VIEWER");
 			Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", "/bin/true");
-			Form rpt = MovimentoFinanceiro(curto, "Nivel=1");
+			Form rpt = MovimentoFinanceiro(thread, curto, "Nivel=1");
 			try
 			{
 				DateTime antes = DateTime.Now.AddSeconds(-1);
@@ -234,7 +234,7 @@ namespace SGE.Tests
 		}
 
 		/// <summary>Movimento Financeiro (593) opened from its menu row, December 2026 and the test's transfer codes typed, then what is given.</summary>
-		private Form MovimentoFinanceiro(string curto, params string[] mais)
+		internal static Form MovimentoFinanceiro(ClientThread thread, string curto, params string[] mais)
 		{
 			IFrmBrabevex aberta = null;
 			BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio", "RptMovimentoFinanceiro"), ref aberta, "", 593, thread);

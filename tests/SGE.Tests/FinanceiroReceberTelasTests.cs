@@ -239,16 +239,22 @@ namespace SGE.Tests
 			}
 		}
 
-		/// <summary>FrmDocumentosReceber opened from a receivable field's search (SelDocumentosReceber's N) takes the client typed by its code.</summary>
+		/// <summary>FrmDocumentosReceber opened from a receivable field's search (SelDocumentosReceber's N) refuses a receivable without its nature
+		/// and takes the client typed by its code; Movimento Financeiro (593) over its month then gives the report with the receivable under its nature.</summary>
 		[Fact]
-		public void FrmDocumentosReceberTakesTheClientTypedByItsCode()
+		public void FrmDocumentosReceberTakesTheClientTypedByItsCodeAndItsNatureThatMovimentoFinanceiroReports()
 		{
+			string curto = "7" + codigo.Substring(2), natureza = "8" + codigo.Substring(2);
+			pb.ExecuteNonQuery("insert into naturezas (estrutura, descricao, tipo, codigoreduzido) values (@p0 || 'T', 'Transferências', 'C', @p1::integer), " +
+				"(@p0 || 'N', 'A receber', 'C', @p3::integer); insert into tiposdocumentobancario (codigo, documento, descricao, movimento) values (@p1, 'DP', 'Depósito', 'C'); " +
+				"update tiposdocumentos set gerarfluxocaixa = true where autoid = @p2", codigo, curto, tipoDoc.AutoId, natureza);
 			Brabevex.Client.Context.BrabevexThreadContext thread = Logado();
 			IFrmBrabevex aberta = null;
 			ResponderBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", Ns, "FrmDocumentosReceber"), ref aberta, "", 0, thread); },
 				busca => busca.GetType().GetMethod("dgBrabevexObjs_New_Click").Invoke(busca, new object[] { null, EventArgs.Empty }));
-			Form tela = (Form)aberta;
+			Form tela = (Form)aberta, rpt = null;
 			Assert.True(tela != null && tela.GetType().Name == "FrmDocumentosReceber", thread.Exception.FullDescription);
+			string viewer = Environment.GetEnvironmentVariable("MONO_HELP_VIEWER");
 			try
 			{
 				tela.Show();
@@ -258,13 +264,27 @@ namespace SGE.Tests
 				Digitar(tela, "DataEmissao", new DateTime(2026, 12, 1).ToString("d"));
 				Digitar(tela, "DataVencimentoDocumento", new DateTime(2026, 12, 31).ToString("d"));
 				Digitar(tela, "ValorDocumentoReceber", "50");
+				Assert.Contains(Responder(delegate { Salvar(tela); }), m => m.Contains("Campo obrigatório não preenchido") && m.Contains("Natureza"));
+				Digitar(tela, "NaturezaDocumentosReceber", natureza);
 				thread.Exception.Clear();
 				Assert.Empty(Responder(delegate { Salvar(tela); }));
 				Assert.Equal(cliente.AutoId, Id("select clientedocumento from documentosreceber where numerodocumento = @p0", "C" + codigo));
+				Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", "/bin/true");
+				rpt = BancosReceitasTests.MovimentoFinanceiro(thread, curto);
+				DateTime antes = DateTime.Now.AddSeconds(-1);
+				Assert.Empty(Responder(delegate { rpt.GetType().GetMethod("btnBrabevexVisualize_LinkClicked").Invoke(rpt, new object[] { null, null }); }));
+				string pagina = "";
+				foreach (string f in System.IO.Directory.GetFiles(pb.Thread.Session.Application.FullOnlineRptExpPath, "RptMovimentoFinanceiro_*.html"))
+					if (System.IO.File.GetLastWriteTime(f) >= antes)
+						pagina = System.IO.File.ReadAllText(f);
+				Assert.Contains(codigo + "N - A receber", pagina);
 			}
 			finally
 			{
 				tela.Dispose();
+				rpt?.Dispose();
+				Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
+				pb.ExecuteNonQuery("delete from tiposdocumentobancario where codigo = @p1; delete from naturezas where estrutura in (@p0 || 'T', @p0 || 'N')", codigo, curto);
 			}
 		}
 

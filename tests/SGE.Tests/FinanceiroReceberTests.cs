@@ -44,7 +44,7 @@ namespace SGE.Tests
 			pb.ExecuteNonQuery("insert into pessoas (nome, tipo) values ('RC6 Empresa', 'J'), ('RC6 Cliente', 'J');" +
 				"insert into empresas (codigo, pessoa) select 'RC6', autoid from pessoas where nome = 'RC6 Empresa';" +
 				"insert into clientes (codigocliente, pessoacliente, empresacliente) select 7606, autoid, 'RC6' from pessoas where nome = 'RC6 Cliente';" +
-				"insert into naturezas (estrutura, descricao, apelido) values ('RC6', 'RC6 natureza', 'RC6NAT');" +
+				"insert into naturezas (estrutura, descricao, apelido, codigoreduzido) values ('RC6', 'RC6 natureza', 'RC6NAT', 7606);" +
 				"insert into agentesrecebedores (codigo, descricao, empresaagrecebedor) values ('RC6AG1', 'RC6 banco 1', 'RC6'), ('RC6AG2', 'RC6 banco 2', 'RC6');" +
 				"insert into agentescomerciais (codigo, descricao) values ('RC6V1', 'RC6 vendedor 1'), ('RC6V2', 'RC6 vendedor 2');" +
 				"insert into tiposdocumentos (codigo, descricao) values ('RC6D', 'RC6 duplicata'), ('RC6E', 'RC6 boleto');" +
@@ -473,7 +473,7 @@ namespace SGE.Tests
 				using (Form tela = (Form)aberta)
 				{
 					tela.Show();
-					foreach (string campo in new[] { "NumeroDocumento=" + digitado[0], "TipoDocumentoDocumento=RC6D", "ClienteDocumento=7606",
+					foreach (string campo in new[] { "NumeroDocumento=" + digitado[0], "TipoDocumentoDocumento=RC6D", "ClienteDocumento=7606", "NaturezaDocumentosReceber=7606",
 						"DataEmissao=" + new DateTime(2024, 6, 1).ToString("d"), "DataVencimentoDocumento=" + ((DateTime)digitado[1]).ToString("d"), "ValorDocumentoReceber=80" })
 						RegistroTeste.Digitar(tela, campo);
 					Assert.Empty(RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }));
