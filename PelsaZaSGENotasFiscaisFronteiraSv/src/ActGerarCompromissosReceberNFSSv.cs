@@ -100,6 +100,7 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 				documento.Serie = nota.Serie != null ? nota.Serie.Serie : "";
 				documento.TipoDocumentoDocumento = tipo;
 				documento.ClienteDocumento = nota.ClienteNota;
+				documento.NaturezaDocumentosReceber = nota.Natureza ?? nota.ClienteNota.NaturezaCliente;
 				documento.EmpresaDocumento = nota.EmpresaNota != null ? nota.EmpresaNota.Codigo : null;
 				documento.AgenteComercialDocumento = nota.AgenteComercialNota;
 				documento.FiltroAgenteRecebedor = agente;

@@ -51,18 +51,20 @@ namespace SGE.Tests
 			return obj;
 		}
 
-		/// <summary>An output invoice of 100,00 (one line of 4 x 25,00) of a client, with a payment condition of 30/60 days (half each).</summary>
+		/// <summary>An output invoice of 100,00 (one line of 4 x 25,00) of a client, with a payment condition of 30/60 days (half each);
+		/// the invoice and the client have each their nature.</summary>
 		private void Nota()
 		{
 			Empresa empresa = Novo(new Empresa(pb), e => { e.Codigo = codigo; e.Pessoa = Novo(new Pessoa(pb), p => { p.Nome = "Empresa " + codigo; p.Tipo = "J"; }); });
-			Cliente cliente = Novo(new Cliente(pb), c => { c.EmpresaCliente = empresa; c.CodigoCliente = 51;
+			Func<string, Natureza> natureza = d => Novo(new Natureza(pb), n => { n.Estrutura = codigo + d; n.Descricao = d; n.Tipo = "C"; });
+			Cliente cliente = Novo(new Cliente(pb), c => { c.EmpresaCliente = empresa; c.CodigoCliente = 51; c.NaturezaCliente = natureza("C");
 				c.PessoaCliente = Novo(new Pessoa(pb), p => { p.Nome = "Cliente " + codigo; p.RazaoSocial = "Cliente " + codigo; p.CNP = "11222333000181"; p.Tipo = "J"; }); });
 			condicao = Novo(new CondicaoPagamento(pb), c => { c.Codigo = codigo; c.Descricao = "30/60"; });
 			foreach (int dias in new[] { 30, 60 })
 				Novo(new ParcelaCondicaoPagamento(pb), p => { p.CondicaoParcela = condicao; p.NumeroDias = dias; p.Percentual = 0.5m; });
 			tipo = Novo(new TipoDocumento(pb), t => { t.Codigo = codigo.Substring(0, 3); t.Descricao = "Duplicata " + codigo; });
 			nota = Novo(new NotaFiscalSaida(pb), n => { n.Numero = 700000 + new Random().Next(99999); n.DataEmissao = new DateTime(2031, 5, 10); n.ValorTotalNota = 100m;
-				n.ClienteNota = cliente; n.EmpresaNota = empresa; n.CondicaoPagamentoNota = condicao; });
+				n.ClienteNota = cliente; n.EmpresaNota = empresa; n.CondicaoPagamentoNota = condicao; n.Natureza = natureza("N"); });
 			Novo(new ItemNFSProduto(pb), i => { i.NFSItem = nota; i.DescricaoMaterial = "Chapa " + codigo; i.Quantidade = 4m; i.ValorUnitario = 25m; i.ValorTotal = 100m; });
 		}
 
@@ -77,7 +79,7 @@ namespace SGE.Tests
 
 		private DataTable Documentos()
 		{
-			return pb.ExecuteQuery("select d.numerodocumento, d.datavencimentodocumento, d.valordocumentoreceber, d.totalareceber, s.codigo as status, d.tipodocumentodocumento " +
+			return pb.ExecuteQuery("select d.numerodocumento, d.datavencimentodocumento, d.valordocumentoreceber, d.totalareceber, s.codigo as status, d.tipodocumentodocumento, d.naturezadocumentosreceber " +
 				"from documentosrecebernfs n join documentosreceber d on d.autoid = n.docreceber left join statusdocumentosreceber s on s.autoid = d.statusdocumento " +
 				"where n.nfsorigem = @p0 order by d.datavencimentodocumento", nota.AutoId);
 		}
@@ -139,7 +141,8 @@ namespace SGE.Tests
 			Assert.Contains("não encontrada", erro.Message);
 		}
 
-		/// <summary>The receivables action as a user runs it alone: the invoice's number typed, its type and condition, Processar creates and shows the documents.</summary>
+		/// <summary>The receivables action as a user runs it alone: the invoice's number typed, its type and condition, Processar creates and shows the documents,
+		/// of the invoice's nature, else of its client's (as Movimento Financeiro needs every receivable to have one).</summary>
 		[Fact]
 		public void TheReceivablesActionTypedAloneCreatesTheInvoicesDocuments()
 		{
@@ -162,6 +165,11 @@ namespace SGE.Tests
 				DataTable docs = Documentos();
 				Assert.Equal(2, docs.Rows.Count);
 				Assert.Equal(nota.Numero + "/2", docs.Rows[1]["numerodocumento"]);
+				Assert.All(docs.Rows.Cast<DataRow>(), r => Assert.Equal<object>(nota.Natureza.AutoId, r["naturezadocumentosreceber"]));
+				// made again of an invoice without nature: its client's
+				pb.ExecuteNonQuery("update notasfiscaissaida set natureza = null where autoid = @p0", nota.AutoId);
+				Responder(delegate { Clicar(frm); });
+				Assert.Equal(new object[] { nota.ClienteNota.NaturezaCliente.AutoId, nota.ClienteNota.NaturezaCliente.AutoId }, Documentos().Rows.Cast<DataRow>().Select(r => r["naturezadocumentosreceber"]));
 			}
 			finally
 			{
