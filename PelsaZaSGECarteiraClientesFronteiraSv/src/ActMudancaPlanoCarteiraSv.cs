@@ -67,6 +67,10 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 				if (novo.DataPrimeiroVencimento == DateTime.MinValue)
 					throw new InvalidOperationException("O grupo " + novo.Descricao + " do modelo não tem data de primeiro vencimento.");
 			StatusDocumentosReceber pendente = Status("PD"), cancelado = Status("C");
+			// the new receivables take the type, nature and agent of the substituted ones (as 043's AntecipadorParcelas does)
+			DocumentosReceber substituido = new DocumentosReceber(brabevexPb);
+			substituido.Load(Convert.ToInt32(brabevexPb.ExecuteQuery("select documentorecebercorrespondente from parcelasgruposrecebimentos where gruporecebimentoorigem = any(@p0)"
+				+ " and documentorecebercorrespondente is not null order by numeroparcelagrupo limit 1", idGrupos).Rows[0][0]));
 			int substituicao = 2;
 			foreach (int id in idGrupos)
 			{
@@ -101,6 +105,9 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 					documento.NumeroDocumento = proposta.ContratoNumero.ToString("0") + "-" + grupo.Sequencial + "-" + n;
 					documento.EmpresaDocumento = proposta.EmpresaProponente == null ? "" : proposta.EmpresaProponente.Codigo;
 					documento.ClienteDocumento = proposta.ClienteProposta;
+					documento.TipoDocumentoDocumento = substituido.TipoDocumentoDocumento;
+					documento.NaturezaDocumentosReceber = substituido.NaturezaDocumentosReceber;
+					documento.AgenteComercialDocumento = substituido.AgenteComercialDocumento;
 					documento.StatusDocumento = pendente;
 					documento.DataEmissao = dataReferencia;
 					documento.DataVencimentoDocumento = p.Data;

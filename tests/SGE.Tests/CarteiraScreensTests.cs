@@ -772,19 +772,24 @@ namespace SGE.Tests
 
 		private static void LimparMudancaPlano(BrabevexPersistenceBroker pb)
 		{
-			pb.ExecuteNonQuery("delete from parcelasgruposrecebimentos where gruporecebimentoorigem in (select autoid from gruposrecebimentos where descricao = 'C028');" +
-				"delete from gruposrecebimentos where descricao = 'C028'; delete from documentosreceber where numerodocumento like 'C028-%';" +
-				"delete from propostasvendasunidades where contratonumero = 28; delete from gruposrecebimentospadroes where descricao = 'C028 Novo';" +
-				"delete from modelosrecebimentos where descricao = 'C028'; delete from tiposseriesrecebimentos where codigo = 'T028';" +
-				"delete from unidadesempreendimento where codigo = 'U028'");
+			pb.ExecuteNonQuery("with pg as (delete from parcelasgruposrecebimentos where gruporecebimentoorigem in (select g.autoid from gruposrecebimentos g join " +
+				"propostasvendasunidades p on p.autoid = g.proposta where p.contratonumero = 28) returning documentorecebercorrespondente) delete from documentosreceber " +
+				"where autoid in (select documentorecebercorrespondente from pg) or numerodocumento like 'C028-%'; delete from gruposrecebimentos where proposta in " +
+				"(select autoid from propostasvendasunidades where contratonumero = 28); delete from propostasvendasunidades where contratonumero = 28;" +
+				"delete from gruposrecebimentospadroes where descricao = 'C028 Novo'; delete from modelosrecebimentos where descricao = 'C028'; delete from tiposseriesrecebimentos " +
+				"where codigo = 'T028'; delete from unidadesempreendimento where codigo = 'U028'; delete from tiposdocumentos where codigo = 'C028'; delete from naturezas " +
+				"where estrutura like 'C028_'; delete from agentescomerciais where codigo = 'C028'; delete from tiposdocumentobancario where codigo = '28028'");
 		}
 
+		/// <summary>The groups and the simulated plan of a proposal; from its menu row (303) the plan processed: the new receivables take the type, nature and agent of the replaced ones, and
+		/// Movimento Financeiro (593) of the next month gives the report with them in the balance before the period.</summary>
 		[Fact]
 		public void ActMudancaPlanoCarteiraListsTheGroupsAndSimulatesTheNewPlan()
 		{
 			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
 			{
 				LimparMudancaPlano(pb);
+				string viewer = Environment.GetEnvironmentVariable("MONO_HELP_VIEWER");
 				try
 				{
 					// a group of 3 instalments of 100, the first received; the model's one group pays the balance in 2
@@ -793,13 +798,18 @@ namespace SGE.Tests
 						"insert into tiposseriesrecebimentos (codigo, descricao, periodicidade) values ('T028', 'Mensal', 1); insert into gruposrecebimentos " +
 						"(proposta, tiposerie, descricao, sequencial, quantidadeparcelas, valorprincipal, valorparcelas, substituido) select p.autoid, t.autoid, 'C028', 1, 3, " +
 						"300, 100, false from propostasvendasunidades p, tiposseriesrecebimentos t where p.contratonumero = 28 and t.codigo = 'T028';" +
-						"insert into documentosreceber (numerodocumento, totalareceber, datavencimentodocumento, totalprincipalrecebido) select 'C028-' || n, 100, " +
-						"date '2024-01-10' + (n - 1) * interval '1 month', case when n = 1 then 100 else 0 end from generate_series(1, 3) n;" +
+						"insert into tiposdocumentos (codigo, descricao, gerarfluxocaixa) values ('C028', 'Contrato', true); insert into naturezas (estrutura, descricao, tipo, " +
+						"codigoreduzido) values ('C028D', 'A receber', 'C', null), ('C028T', 'Transferências', 'C', 28028); insert into agentescomerciais (codigo, descricao) " +
+						"values ('C028', 'Corretor'); insert into tiposdocumentobancario (codigo, documento, descricao, movimento) values ('28028', 'DP', 'Depósito', 'C');" +
+						"insert into documentosreceber (numerodocumento, totalareceber, datavencimentodocumento, totalprincipalrecebido, tipodocumentodocumento, " +
+						"naturezadocumentosreceber, agentecomercialdocumento) select 'C028-' || n, 100, date '2024-01-10' + (n - 1) * interval '1 month', case when n = 1 " +
+						"then 100 else 0 end, t.autoid, d.autoid, a.autoid from generate_series(1, 3) n, tiposdocumentos t, naturezas d, agentescomerciais a where " +
+						"t.codigo = 'C028' and d.estrutura = 'C028D' and a.codigo = 'C028';" +
 						"update documentosreceber set dataquitacao = datavencimentodocumento where numerodocumento like 'C028-%';" +
 						"insert into parcelasgruposrecebimentos (gruporecebimentoorigem, documentorecebercorrespondente, numeroparcelagrupo, valorprincipal) " +
 						"select g.autoid, d.autoid, cast(substr(d.numerodocumento, 6) as integer), 100 from gruposrecebimentos g, documentosreceber d " +
-						"where g.descricao = 'C028' and d.numerodocumento like 'C028-%'; insert into modelosrecebimentos (descricao, ativo, sistemaamortizacao) " +
-						"values ('C028', true, '0'); insert into gruposrecebimentospadroes (modelo, sequencial, descricao, tiposerie, quantidadeparcelas, " +
+						"where g.descricao = 'C028' and d.numerodocumento like 'C028-%'; insert into modelosrecebimentos (codigo, descricao, ativo, sistemaamortizacao) " +
+						"values ('C028', 'C028', true, '0'); insert into gruposrecebimentospadroes (modelo, sequencial, descricao, tiposerie, quantidadeparcelas, " +
 						"dataprimeirovencimento) select m.autoid, 1, 'C028 Novo', t.autoid, 2, '2024-03-10' from modelosrecebimentos m, tiposseriesrecebimentos t " +
 						"where m.descricao = 'C028' and t.codigo = 'T028'");
 					int proposta = Convert.ToInt32(pb.ExecuteQuery("select autoid from propostasvendasunidades where contratonumero = 28").Rows[0][0]);
@@ -815,9 +825,49 @@ namespace SGE.Tests
 					Assert.Equal(2, plano.Tables["Parcelas"].Rows.Count);
 					Assert.Equal(200m, plano.Tables["Parcelas"].Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["ValorPrincipal"])));
 					Assert.Throws<ArgumentException>(() => sv.Simular(new int[0], new DateTime(2024, 2, 20), modelo, null));
+
+					Brabevex.Client.Context.BrabevexThreadContext thread = RegistroTeste.Logado();
+					Brabevex.Client.Presentation.Forms.IFrmBrabevex frm = null;
+					Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.CarteiraClientes.Fronteira",
+						"ActMudancaPlanoCarteira"), ref frm, "", 303, thread);
+					using (System.Windows.Forms.Form tela = (System.Windows.Forms.Form)frm)
+					{
+						tela.Show();
+						RegistroTeste.Digitar(tela, "PropostaRenegociada=28");
+						RegistroTeste.Digitar(tela, "Modelo=C028");
+						Assert.Empty(RegistroTeste.Responder(delegate { ((System.Windows.Forms.ListView)tela.Controls.Find("dgGruposRenegociaveis", true)[0]).Items[0].Checked = true; }));
+						Assert.Contains("Operação realizada com sucesso", Assert.Single(RegistroTeste.Responder(delegate {
+							tela.GetType().GetMethod("btnBrabevexFinish_LinkClicked").Invoke(tela, new object[] { null, null }); })));
+					}
+					DateTime inicio = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1), antes = DateTime.Now.AddSeconds(-1);
+					frm = null;
+					Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio",
+						"RptMovimentoFinanceiro"), ref frm, "", 593, thread);
+					using (System.Windows.Forms.Form rpt = (System.Windows.Forms.Form)frm)
+					{
+						rpt.Show();
+						foreach (string digitado in new string[] { "DataReferencia=" + inicio.ToString("d"), "DataFim=" + inicio.AddMonths(1).AddDays(-1).ToString("d"),
+							"DataMesAnterior=" + inicio.AddDays(-1).ToString("d"), "DocumentoRAF=28028", "DocumentoIR=28028", "NaturezaEntradaTransf=28028",
+							"NaturezaSaidaTransf=28028", "Nivel=1" })
+							RegistroTeste.Digitar(rpt, digitado);
+						Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", "/bin/true");
+						Assert.Empty(RegistroTeste.Responder(delegate { rpt.GetType().GetMethod("btnBrabevexVisualize_LinkClicked").Invoke(rpt, new object[] { null, null }); }));
+					}
+					string pagina = "";
+					foreach (string f in System.IO.Directory.GetFiles(pb.Thread.Session.Application.FullOnlineRptExpPath, "RptMovimentoFinanceiro_*.html"))
+						if (System.IO.File.GetLastWriteTime(f) >= antes)
+							pagina = System.IO.File.ReadAllText(f);
+					// DocumentosPrevistos: the new receivables (issued today) are the nature's balance before the period
+					Assert.Matches("C028D - A receber</td><td>200[.,]0*</td>", pagina);
+					Assert.Equal(new object[] { "C028/C028D/C028", "C028/C028D/C028" }, pb.ExecuteQuery("select t.codigo || '/' || n.estrutura || '/' || a.codigo from " +
+						"parcelasgruposrecebimentos pg join gruposrecebimentos g on g.autoid = pg.gruporecebimentoorigem join documentosreceber d on d.autoid = " +
+						"pg.documentorecebercorrespondente left join tiposdocumentos t on t.autoid = d.tipodocumentodocumento left join naturezas n on n.autoid = " +
+						"d.naturezadocumentosreceber left join agentescomerciais a on a.autoid = d.agentecomercialdocumento where g.proposta = @p0 and g.descricao <> 'C028' " +
+						"order by pg.numeroparcelagrupo", proposta).Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
 				}
 				finally
 				{
+					Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
 					LimparMudancaPlano(pb);
 				}
 			}
