@@ -233,6 +233,76 @@ namespace SGE.Tests
 			}
 		}
 
+		private int Id(string sql, params object[] valores)
+		{
+			return Convert.ToInt32(pb.ExecuteQuery(sql + " returning autoid", valores).Rows[0][0]);
+		}
+
+		/// <summary>362 from its menu gathers a contract's pending instalments into one new receivable; 593 from its menu shows it under the
+		/// nature of the instalments' receivables (the balance to receive before the period).</summary>
+		[Fact]
+		public void AnAnticipationFromItsMenuKeepsTheNatureUnderWhichRptMovimentoFinanceiroShowsIt()
+		{
+			string curto = codigo.Substring(1);
+			int empresa = Convert.ToInt32(pb.ExecuteQuery("select autoid from empresas where codigo is not null order by autoid limit 1").Rows[0][0]);
+			int tipo = Id("insert into tiposdocumentobancario (codigo, documento, descricao, movimento) values (@p0, 'DP', 'Depósito', 'C')", curto);
+			int transferencia = Id("insert into naturezas (estrutura, descricao, tipo, codigoreduzido) values (@p0, 'Transferências', 'C', @p1::integer)", codigo, curto);
+			int natureza = Id("insert into naturezas (estrutura, descricao, tipo) values (@p0, 'Vendas', 'C')", codigo + "V");
+			int empreendimento = Id("insert into empreendimentos (nome, empresaempreendedora) values (@p0, @p1)", codigo, empresa);
+			int unidade = Id("insert into unidadesempreendimento (empreendimento, identificacao) values (@p0, 'L01')", empreendimento);
+			int proposta = Id("insert into propostasvendasunidades (empresaproponente, unidadevendida, valorvenda, contratonumero, numero, propostacontratada) " +
+				"values (@p0, @p1, 100000, @p2::integer, @p2::integer, true)", empresa, unidade, curto);
+			int serie = Id("insert into tiposseriesrecebimentos (codigo, periodicidade, financiamento) values (@p0, 1, true)", curto);
+			int grupo = Id("insert into gruposrecebimentos (proposta, sequencial, tiposerie, tipoamortizacao, quantidadeparcelas, valorprincipal, valorparcelas, " +
+				"databasereajuste, dataprimeirovencimento) values (@p0, 1, @p1, '1', 2, 2000, 1000, '2026-11-10', '2027-01-10')", proposta, serie);
+			// two pending instalments of 1000 (January and February 2027), issued in November 2026 under the nature
+			pb.ExecuteNonQuery("with d as (insert into documentosreceber (numerodocumento, empresadocumento, statusdocumento, dataemissao, datavencimentodocumento, " +
+				"valordocumentoreceber, totalareceber, naturezadocumentosreceber) select @p0 || '-' || n, e.codigo, s.autoid, '2026-11-01', date '2026-12-10' + n * interval '1 month', " +
+				"1000, 1000, @p2 from generate_series(1, 2) n, empresas e, statusdocumentosreceber s where e.autoid = @p1 and s.codigo = 'PD' returning autoid, numerodocumento, datavencimentodocumento) " +
+				"insert into parcelasgruposrecebimentos (gruporecebimentoorigem, numeroparcelagrupo, dataprevista, valorprincipal, documentorecebercorrespondente) " +
+				"select @p3, split_part(numerodocumento, '-', 2)::integer, datavencimentodocumento, 1000, autoid from d", codigo, empresa, natureza, grupo);
+			string viewer = Environment.GetEnvironmentVariable("MONO_HELP_VIEWER");
+			Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", "/bin/true");
+			IFrmBrabevex aberta = null;
+			Form rpt = null;
+			try
+			{
+				BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.CarteiraClientes.Fronteira", "RptAnteciparParcelasCarteira"), ref aberta, "", 362, thread);
+				using (Form tela = Assert.IsAssignableFrom<Form>(aberta))
+				{
+					tela.Show();
+					foreach (string digitado in new string[] { "DataNegociacao=20/11/2026", "DataVencimento=01/12/2026", "PropostaContratada=" + curto, "MarcarTodas=true" })
+						RegistroTeste.Digitar(tela, digitado);
+					Assert.Equal(new string[] { "Antecipar Parcelas OK" },
+						RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexPrint_LinkClicked").Invoke(tela, new object[] { null, null }); }));
+				}
+				rpt = MovimentoFinanceiro(curto, "Nivel=1");
+				DateTime antes = DateTime.Now.AddSeconds(-1);
+				Assert.Empty(RegistroTeste.Responder(delegate { rpt.GetType().GetMethod("btnBrabevexVisualize_LinkClicked").Invoke(rpt, new object[] { null, null }); }));
+				string pagina = "";
+				foreach (string f in System.IO.Directory.GetFiles(pb.Thread.Session.Application.FullOnlineRptExpPath, "RptMovimentoFinanceiro_*.html"))
+					if (System.IO.File.GetLastWriteTime(f) >= antes)
+						pagina = System.IO.File.ReadAllText(f);
+				// the new receivable (issued on 20/11, both instalments cancelled) is the nature's balance before December
+				Assert.Matches(codigo + "V - Vendas</td><td>2000[.,]0*</td>", pagina);
+			}
+			finally
+			{
+				if (rpt != null)
+					rpt.Dispose();
+				Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
+				pb.ExecuteNonQuery("delete from parcelasgruposrecebimentos where gruporecebimentoorigem = @p0", grupo);
+				pb.ExecuteNonQuery("delete from documentosreceber where numerodocumento like @p0 or numerodocumento like @p1", codigo + "-%", curto + "-A%");
+				pb.ExecuteNonQuery("delete from gruposrecebimentos where autoid = @p0", grupo);
+				pb.ExecuteNonQuery("delete from tiposseriesrecebimentos where autoid = @p0", serie);
+				pb.ExecuteNonQuery("delete from propostasvendasunidades where autoid = @p0", proposta);
+				pb.ExecuteNonQuery("delete from unidadesempreendimento where autoid = @p0", unidade);
+				pb.ExecuteNonQuery("delete from empreendimentos where autoid = @p0", empreendimento);
+				pb.ExecuteNonQuery("delete from tiposdocumentobancario where autoid = @p0", tipo);
+				pb.ExecuteNonQuery("delete from naturezas where autoid in (@p0, @p1)", transferencia, natureza);
+			}
+		}
+
 		/// <summary>Movimento Financeiro (593) opened from its menu row, December 2026 and the test's transfer codes typed, then what is given.</summary>
 		private Form MovimentoFinanceiro(string curto, params string[] mais)
 		{

@@ -100,6 +100,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.AntecipacaoParcelas
 			documento.ClienteDocumento = original.ClienteDocumento;
 			documento.EmpresaDocumento = original.EmpresaDocumento;
 			documento.AgenteComercialDocumento = original.AgenteComercialDocumento;
+			documento.NaturezaDocumentosReceber = original.NaturezaDocumentosReceber;
 			documento.StatusDocumento = pendente;
 			documento.DataEmissao = DataNegociacao;
 			documento.DataVencimentoDocumento = NovaDataVencimento;
