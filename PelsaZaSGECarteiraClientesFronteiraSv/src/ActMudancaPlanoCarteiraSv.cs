@@ -69,8 +69,9 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 			StatusDocumentosReceber pendente = Status("PD"), cancelado = Status("C");
 			// the new receivables take the type, nature and agent of the substituted ones (as 043's AntecipadorParcelas does)
 			DocumentosReceber substituido = new DocumentosReceber(brabevexPb);
-			substituido.Load(Convert.ToInt32(brabevexPb.ExecuteQuery("select documentorecebercorrespondente from parcelasgruposrecebimentos where gruporecebimentoorigem = any(@p0)"
-				+ " and documentorecebercorrespondente is not null order by numeroparcelagrupo limit 1", idGrupos).Rows[0][0]));
+			foreach (DataRow linha in brabevexPb.ExecuteQuery("select documentorecebercorrespondente from parcelasgruposrecebimentos where gruporecebimentoorigem = any(@p0)"
+				+ " and documentorecebercorrespondente is not null order by numeroparcelagrupo limit 1", idGrupos).Rows)
+				substituido.Load(Convert.ToInt32(linha[0]));
 			int substituicao = 2;
 			foreach (int id in idGrupos)
 			{

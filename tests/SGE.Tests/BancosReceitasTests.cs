@@ -178,7 +178,7 @@ namespace SGE.Tests
 			int tipo = Convert.ToInt32(pb.ExecuteQuery("insert into tiposdocumentobancario (codigo, documento, descricao, movimento) values (@p0, 'DP', 'Depósito', 'C') returning autoid", curto).Rows[0][0]);
 			int natureza = Convert.ToInt32(pb.ExecuteQuery("insert into naturezas (estrutura, descricao, tipo, codigoreduzido) values (@p0, 'Transferências', 'C', @p1::integer) returning autoid", codigo, curto).Rows[0][0]);
 			pb.ExecuteNonQuery("insert into documentosbancos (numero, operacao, tipo, data, datalancamento, valor, contacaixadocumento, filtroempresa, situacao) values (@p0, 4, @p1, '2026-12-02', '2026-12-02', 90, @p2, @p3, 'L')", codigo, tipo, conta, empresa);
-			Form rpt = MovimentoFinanceiro(thread, curto);
+			Form rpt = MovimentoFinanceiro(thread, new DateTime(2026, 12, 1), curto);
 			try
 			{
 				List<string> caixas = new List<string>();
@@ -209,24 +209,16 @@ namespace SGE.Tests
 			pb.ExecuteNonQuery("insert into documentosreceber (numerodocumento, dataemissao, totalareceber, empresadocumento, naturezadocumentosreceber, statusdocumento) " +
 				"select @p0, '2026-11-10', v.valor, @p1, @p2, s.autoid from (values (300, 'PD'), (700, 'C')) v(valor, status) join statusdocumentosreceber s on s.codigo = v.status",
 				codigo, empresa, natureza);
-			string viewer = Environment.GetEnvironmentVariable("MONO_HELP_VIEWER");
-			Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", "/bin/true");
-			Form rpt = MovimentoFinanceiro(thread, curto, "Nivel=1");
+			Form rpt = MovimentoFinanceiro(thread, new DateTime(2026, 12, 1), curto, "Nivel=1");
 			try
 			{
-				DateTime antes = DateTime.Now.AddSeconds(-1);
-				Assert.Empty(RegistroTeste.Responder(delegate { rpt.GetType().GetMethod("btnBrabevexVisualize_LinkClicked").Invoke(rpt, new object[] { null, null }); }));
-				string pagina = "";
-				foreach (string f in System.IO.Directory.GetFiles(pb.Thread.Session.Application.FullOnlineRptExpPath, "RptMovimentoFinanceiro_*.html"))
-					if (System.IO.File.GetLastWriteTime(f) >= antes)
-						pagina = System.IO.File.ReadAllText(f);
+				string pagina = PaginaMovimentoFinanceiro(pb, rpt);
 				// DocumentosPrevistos: the nature's balance before the period (SaldoAnterior) is the pending 300 alone
 				Assert.Matches(codigo + "D - A receber</td><td>300[.,]0*</td>", pagina);
 			}
 			finally
 			{
 				rpt.Dispose();
-				Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
 				pb.ExecuteNonQuery("delete from documentosreceber where numerodocumento = @p0", codigo);
 				pb.ExecuteNonQuery("delete from tiposdocumentobancario where autoid = @p0", tipo);
 				pb.ExecuteNonQuery("delete from naturezas where autoid in (@p0, @p1)", transferencia, natureza);
@@ -261,8 +253,6 @@ namespace SGE.Tests
 				"1000, 1000, @p2 from generate_series(1, 2) n, empresas e, statusdocumentosreceber s where e.autoid = @p1 and s.codigo = 'PD' returning autoid, numerodocumento, datavencimentodocumento) " +
 				"insert into parcelasgruposrecebimentos (gruporecebimentoorigem, numeroparcelagrupo, dataprevista, valorprincipal, documentorecebercorrespondente) " +
 				"select @p3, split_part(numerodocumento, '-', 2)::integer, datavencimentodocumento, 1000, autoid from d", codigo, empresa, natureza, grupo);
-			string viewer = Environment.GetEnvironmentVariable("MONO_HELP_VIEWER");
-			Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", "/bin/true");
 			IFrmBrabevex aberta = null;
 			Form rpt = null;
 			try
@@ -276,13 +266,8 @@ namespace SGE.Tests
 					Assert.Equal(new string[] { "Antecipar Parcelas OK" },
 						RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexPrint_LinkClicked").Invoke(tela, new object[] { null, null }); }));
 				}
-				rpt = MovimentoFinanceiro(curto, "Nivel=1");
-				DateTime antes = DateTime.Now.AddSeconds(-1);
-				Assert.Empty(RegistroTeste.Responder(delegate { rpt.GetType().GetMethod("btnBrabevexVisualize_LinkClicked").Invoke(rpt, new object[] { null, null }); }));
-				string pagina = "";
-				foreach (string f in System.IO.Directory.GetFiles(pb.Thread.Session.Application.FullOnlineRptExpPath, "RptMovimentoFinanceiro_*.html"))
-					if (System.IO.File.GetLastWriteTime(f) >= antes)
-						pagina = System.IO.File.ReadAllText(f);
+				rpt = MovimentoFinanceiro(thread, new DateTime(2026, 12, 1), curto, "Nivel=1");
+				string pagina = PaginaMovimentoFinanceiro(pb, rpt);
 				// the new receivable (issued on 20/11, both instalments cancelled) is the nature's balance before December
 				Assert.Matches(codigo + "V - Vendas</td><td>2000[.,]0*</td>", pagina);
 			}
@@ -290,7 +275,6 @@ namespace SGE.Tests
 			{
 				if (rpt != null)
 					rpt.Dispose();
-				Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
 				pb.ExecuteNonQuery("delete from parcelasgruposrecebimentos where gruporecebimentoorigem = @p0", grupo);
 				pb.ExecuteNonQuery("delete from documentosreceber where numerodocumento like @p0 or numerodocumento like @p1", codigo + "-%", curto + "-A%");
 				pb.ExecuteNonQuery("delete from gruposrecebimentos where autoid = @p0", grupo);
@@ -303,17 +287,38 @@ namespace SGE.Tests
 			}
 		}
 
-		/// <summary>Movimento Financeiro (593) opened from its menu row, December 2026 and the test's transfer codes typed, then what is given.</summary>
-		internal static Form MovimentoFinanceiro(ClientThread thread, string curto, params string[] mais)
+		/// <summary>Movimento Financeiro (593) opened from its menu row, the month from inicio and the test's transfer codes typed, then what is given.</summary>
+		internal static Form MovimentoFinanceiro(ClientThread thread, DateTime inicio, string curto, params string[] mais)
 		{
 			IFrmBrabevex aberta = null;
 			BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio", "RptMovimentoFinanceiro"), ref aberta, "", 593, thread);
 			Form rpt = Assert.IsAssignableFrom<Form>(aberta);
 			rpt.Show();
-			foreach (string digitado in new string[] { "DataReferencia=01/12/2026", "DataFim=31/12/2026", "DataMesAnterior=30/11/2026", "DocumentoRAF=" + curto,
+			foreach (string digitado in new string[] { "DataReferencia=" + inicio.ToString("d"), "DataFim=" + inicio.AddMonths(1).AddDays(-1).ToString("d"),
+				"DataMesAnterior=" + inicio.AddDays(-1).ToString("d"), "DocumentoRAF=" + curto,
 				"DocumentoIR=" + curto, "NaturezaEntradaTransf=" + curto, "NaturezaSaidaTransf=" + curto }.Concat(mais))
 				RegistroTeste.Digitar(rpt, digitado);
 			return rpt;
+		}
+
+		/// <summary>593's Visualizar with no message box, and the page it wrote.</summary>
+		internal static string PaginaMovimentoFinanceiro(BrabevexPersistenceBroker pb, Form rpt)
+		{
+			string viewer = Environment.GetEnvironmentVariable("MONO_HELP_VIEWER"), pagina = "";
+			DateTime antes = DateTime.Now.AddSeconds(-1);
+			Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", "/bin/true");
+			try
+			{
+				Assert.Empty(RegistroTeste.Responder(delegate { rpt.GetType().GetMethod("btnBrabevexVisualize_LinkClicked").Invoke(rpt, new object[] { null, null }); }));
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
+			}
+			foreach (string f in System.IO.Directory.GetFiles(pb.Thread.Session.Application.FullOnlineRptExpPath, "RptMovimentoFinanceiro_*.html"))
+				if (System.IO.File.GetLastWriteTime(f) >= antes)
+					pagina = System.IO.File.ReadAllText(f);
+			return pagina;
 		}
 
 		[Fact]

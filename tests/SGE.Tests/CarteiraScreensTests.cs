@@ -789,7 +789,6 @@ namespace SGE.Tests
 			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
 			{
 				LimparMudancaPlano(pb);
-				string viewer = Environment.GetEnvironmentVariable("MONO_HELP_VIEWER");
 				try
 				{
 					// a group of 3 instalments of 100, the first received; the model's one group pays the balance in 2
@@ -839,24 +838,9 @@ namespace SGE.Tests
 						Assert.Contains("Operação realizada com sucesso", Assert.Single(RegistroTeste.Responder(delegate {
 							tela.GetType().GetMethod("btnBrabevexFinish_LinkClicked").Invoke(tela, new object[] { null, null }); })));
 					}
-					DateTime inicio = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1), antes = DateTime.Now.AddSeconds(-1);
-					frm = null;
-					Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio",
-						"RptMovimentoFinanceiro"), ref frm, "", 593, thread);
-					using (System.Windows.Forms.Form rpt = (System.Windows.Forms.Form)frm)
-					{
-						rpt.Show();
-						foreach (string digitado in new string[] { "DataReferencia=" + inicio.ToString("d"), "DataFim=" + inicio.AddMonths(1).AddDays(-1).ToString("d"),
-							"DataMesAnterior=" + inicio.AddDays(-1).ToString("d"), "DocumentoRAF=28028", "DocumentoIR=28028", "NaturezaEntradaTransf=28028",
-							"NaturezaSaidaTransf=28028", "Nivel=1" })
-							RegistroTeste.Digitar(rpt, digitado);
-						Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", "/bin/true");
-						Assert.Empty(RegistroTeste.Responder(delegate { rpt.GetType().GetMethod("btnBrabevexVisualize_LinkClicked").Invoke(rpt, new object[] { null, null }); }));
-					}
-					string pagina = "";
-					foreach (string f in System.IO.Directory.GetFiles(pb.Thread.Session.Application.FullOnlineRptExpPath, "RptMovimentoFinanceiro_*.html"))
-						if (System.IO.File.GetLastWriteTime(f) >= antes)
-							pagina = System.IO.File.ReadAllText(f);
+					string pagina;
+					using (System.Windows.Forms.Form rpt = BancosReceitasTests.MovimentoFinanceiro(thread, DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1), "28028", "Nivel=1"))
+						pagina = BancosReceitasTests.PaginaMovimentoFinanceiro(pb, rpt);
 					// DocumentosPrevistos: the new receivables (issued today) are the nature's balance before the period
 					Assert.Matches("C028D - A receber</td><td>200[.,]0*</td>", pagina);
 					Assert.Equal(new object[] { "C028/C028D/C028", "C028/C028D/C028" }, pb.ExecuteQuery("select t.codigo || '/' || n.estrutura || '/' || a.codigo from " +
@@ -867,7 +851,6 @@ namespace SGE.Tests
 				}
 				finally
 				{
-					Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
 					LimparMudancaPlano(pb);
 				}
 			}

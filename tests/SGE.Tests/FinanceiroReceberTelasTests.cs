@@ -254,7 +254,6 @@ namespace SGE.Tests
 				busca => busca.GetType().GetMethod("dgBrabevexObjs_New_Click").Invoke(busca, new object[] { null, EventArgs.Empty }));
 			Form tela = (Form)aberta, rpt = null;
 			Assert.True(tela != null && tela.GetType().Name == "FrmDocumentosReceber", thread.Exception.FullDescription);
-			string viewer = Environment.GetEnvironmentVariable("MONO_HELP_VIEWER");
 			try
 			{
 				tela.Show();
@@ -269,21 +268,14 @@ namespace SGE.Tests
 				thread.Exception.Clear();
 				Assert.Empty(Responder(delegate { Salvar(tela); }));
 				Assert.Equal(cliente.AutoId, Id("select clientedocumento from documentosreceber where numerodocumento = @p0", "C" + codigo));
-				Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", "/bin/true");
-				rpt = BancosReceitasTests.MovimentoFinanceiro(thread, curto);
-				DateTime antes = DateTime.Now.AddSeconds(-1);
-				Assert.Empty(Responder(delegate { rpt.GetType().GetMethod("btnBrabevexVisualize_LinkClicked").Invoke(rpt, new object[] { null, null }); }));
-				string pagina = "";
-				foreach (string f in System.IO.Directory.GetFiles(pb.Thread.Session.Application.FullOnlineRptExpPath, "RptMovimentoFinanceiro_*.html"))
-					if (System.IO.File.GetLastWriteTime(f) >= antes)
-						pagina = System.IO.File.ReadAllText(f);
+				rpt = BancosReceitasTests.MovimentoFinanceiro(thread, new DateTime(2026, 12, 1), curto);
+				string pagina = BancosReceitasTests.PaginaMovimentoFinanceiro(pb, rpt);
 				Assert.Contains(codigo + "N - A receber", pagina);
 			}
 			finally
 			{
 				tela.Dispose();
 				rpt?.Dispose();
-				Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
 				pb.ExecuteNonQuery("delete from tiposdocumentobancario where codigo = @p1; delete from naturezas where estrutura in (@p0 || 'T', @p0 || 'N')", codigo, curto);
 			}
 		}
