@@ -793,7 +793,8 @@ namespace SGE.Tests
 				{
 					// a group of 3 instalments of 100, the first received; the model's one group pays the balance in 2
 					pb.ExecuteNonQuery("insert into unidadesempreendimento (codigo) values ('U028'); insert into propostasvendasunidades (numero, contratonumero, contratodata, valorvenda, " +
-						"unidadevendida) select 28, 28, '2024-01-01', 300, autoid from unidadesempreendimento where codigo = 'U028';" +
+						"unidadevendida, empresaproponente) select 28, 28, '2024-01-01', 300, autoid, (select autoid from empresas where codigo is not null order by autoid limit 1) " +
+						"from unidadesempreendimento where codigo = 'U028';" +
 						"insert into tiposseriesrecebimentos (codigo, descricao, periodicidade) values ('T028', 'Mensal', 1); insert into gruposrecebimentos " +
 						"(proposta, tiposerie, descricao, sequencial, quantidadeparcelas, valorprincipal, valorparcelas, substituido) select p.autoid, t.autoid, 'C028', 1, 3, " +
 						"300, 100, false from propostasvendasunidades p, tiposseriesrecebimentos t where p.contratonumero = 28 and t.codigo = 'T028';" +
