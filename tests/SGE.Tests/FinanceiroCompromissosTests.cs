@@ -265,7 +265,8 @@ namespace SGE.Tests
 		/// <summary>Contas a Pagar > Cadastros > Documento (2293) with the company's payables/results link on: a new payable of 1.000,00 apportioned
 		/// 600/400 on its Apuração tab to two result accounts typed by their codes is saved (the tab and Gravar ended in "Specified cast is not
 		/// valid", and the row took an accounting account: 3101 was "Código não encontrado"); Agenda Pagamentos (276) by 3101 keeps 600,00, and
-		/// Importacao De Apuracao (75) for its receipt date makes the two result entries (the rows had no company: the import brought none).</summary>
+		/// Importacao De Apuracao (75) for its receipt date makes the two result entries (the rows had no company: the import brought none), and
+		/// for its due date the two forecast-cash entries of 600,00 and 400,00 (they were 0,00).</summary>
 		[Fact]
 		public void APayableApportionedToResultAccountsOnItsApuracaoTabIsKeptByAgendaPagamentosAndImported()
 		{
@@ -316,15 +317,13 @@ namespace SGE.Tests
 				string html = Visualizar(delegate { tela.btnBrabevexVisualize_LinkClicked(null, null); }, thread, "RptAgendaPagamentos");
 				Assert.Matches("F6A.31 F6A Receita.*F6N F6A-4.*600[.,]00", html);
 				Assert.DoesNotMatch("F6A-1|400[.,]00", html);
-				PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira.ActImportacaoDeApuracao importacao = null;
-				Assert.Empty(Responder(() => importacao = Abrir<PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira.ActImportacaoDeApuracao>(75, out thread,
-					"PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira")));
-				RegistroTeste.Digitar(importacao, "DataInicial=" + new DateTime(2024, 5, 1).ToString("d"));
-				RegistroTeste.Digitar(importacao, "DataFinal=" + new DateTime(2024, 5, 5).ToString("d"));
-				Responder(() => importacao.btnBrabevexFinish_LinkClicked(null, null));
-				Assert.True(thread.Exception.Number == 0, thread.Exception.FullDescription);
+				ImportarApuracao(new DateTime(2024, 5, 1), new DateTime(2024, 5, 5));
 				Assert.Equal(new[] { "3101 600.00", "3102 400.00" }, Coluna(pb.ExecuteQuery("select c.codigoreduzido || ' ' || round(l.valorcompetencia, 2) as l " +
 					"from lancamentosdeapuracao l join contasdeapuracao c on c.autoid = l.contalancamento where l.filtroempresa = 'F6A' order by 1"), "l"));
+				// over the commitment's due date (01/06) each row's share of the 1.000,00 to pay is forecast (0,00 and 0%: the document's apportioned
+				// total, which the share is taken from, was never stored)
+				ImportarApuracao(new DateTime(2024, 6, 1), new DateTime(2024, 6, 30));
+				Assert.Equal(new[] { "3101 01/06 600.00 0.60", "3102 01/06 400.00 0.40" }, Lancamentos("FrmCompromisso", "valorcaixaprevisto"));
 			}
 			finally
 			{
@@ -334,6 +333,27 @@ namespace SGE.Tests
 					"delete from interfacessistemas where filtroempresa = 'F6A'; delete from naturezas where estrutura = 'F6A.N';" +
 					"delete from parcelascondicaopagamento where condicaoparcela in (select autoid from condicoespagamento where codigo = 'F6C'); delete from condicoespagamento where codigo = 'F6C'");
 			}
+		}
+
+		/// <summary>Importacao De Apuracao from its menu row (75) over the period typed.</summary>
+		private void ImportarApuracao(DateTime inicial, DateTime final)
+		{
+			ClientThread thread = null;
+			PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira.ActImportacaoDeApuracao importacao = null;
+			Assert.Empty(Responder(() => importacao = Abrir<PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira.ActImportacaoDeApuracao>(75, out thread,
+				"PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira")));
+			RegistroTeste.Digitar(importacao, "DataInicial=" + inicial.ToString("d"));
+			RegistroTeste.Digitar(importacao, "DataFinal=" + final.ToString("d"));
+			Responder(() => importacao.btnBrabevexFinish_LinkClicked(null, null));
+			Assert.True(thread.Exception.Number == 0, thread.Exception.FullDescription);
+		}
+
+		/// <summary>Company F6A's result entries of the origin screen: account, day, the amount of the column and the share of the document.</summary>
+		private List<string> Lancamentos(string formulario, string valor)
+		{
+			return Coluna(pb.ExecuteQuery("select c.codigoreduzido || ' ' || to_char(l.data, 'DD/MM') || ' ' || round(l." + valor + ", 2) || ' ' || " +
+				"round(l.porcentagemdototal, 2) as l from lancamentosdeapuracao l join contasdeapuracao c on c.autoid = l.contalancamento " +
+				"where l.filtroempresa = 'F6A' and l.nomeformulario = @p0 order by 1", formulario), "l");
 		}
 
 		[Fact]
