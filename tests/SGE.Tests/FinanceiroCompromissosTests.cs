@@ -266,7 +266,8 @@ namespace SGE.Tests
 		/// 600/400 on its Apuração tab to two result accounts typed by their codes is saved (the tab and Gravar ended in "Specified cast is not
 		/// valid", and the row took an accounting account: 3101 was "Código não encontrado"); Agenda Pagamentos (276) by 3101 keeps 600,00, and
 		/// Importacao De Apuracao (75) for its receipt date makes the two result entries (the rows had no company: the import brought none), and
-		/// for its due date the two forecast-cash entries of 600,00 and 400,00 (they were 0,00).</summary>
+		/// once it is paid on screens (Autorizar Compromissos, Documento Bancos), for its due date and payment the two forecast-cash entries of
+		/// 600,00 and 400,00 (they were 0,00) and the two realised-cash ones (there were none).</summary>
 		[Fact]
 		public void APayableApportionedToResultAccountsOnItsApuracaoTabIsKeptByAgendaPagamentosAndImported()
 		{
@@ -274,7 +275,9 @@ namespace SGE.Tests
 				"insert into interfacessistemas (sistema1, sistema2, filtroempresa, ativa) select a.autoid, b.autoid, 'F6A', true from sistemas a, sistemas b where a.codigo = 'AR' and b.codigo = 'CP';" +
 				"insert into contasdeapuracao (estrutura, descricao, codigoreduzido, filtroplanocontas) values ('F6A.31', 'F6A Receita', 3101, 'F6A'), ('F6A.32', 'F6A Outra', 3102, 'F6A');" +
 				"insert into condicoespagamento (codigo, fora) values ('F6C', ''); insert into parcelascondicaopagamento (condicaoparcela, numerodias, percentual) select autoid, 30, 1 from condicoespagamento where codigo = 'F6C';" +
-				"insert into naturezas (codigoreduzido, estrutura, descricao) values (96060, 'F6A.N', 'F6A natureza')");
+				"insert into naturezas (codigoreduzido, estrutura, descricao, tipo) values (96060, 'F6A.N', 'F6A natureza', 'D');" +
+				"insert into contascaixas (codigo, descricao, empresacontacaixa) values ('F6A', 'F6A Caixa', 'F6A');" +
+				"insert into tiposdocumentobancario (codigo, documento, movimento, descricao) values ('F6P', 'PG', 'D', 'F6A pagamento')");
 			try
 			{
 				ClientThread thread = null;
@@ -320,16 +323,57 @@ namespace SGE.Tests
 				ImportarApuracao(new DateTime(2024, 5, 1), new DateTime(2024, 5, 5));
 				Assert.Equal(new[] { "3101 600.00", "3102 400.00" }, Coluna(pb.ExecuteQuery("select c.codigoreduzido || ' ' || round(l.valorcompetencia, 2) as l " +
 					"from lancamentosdeapuracao l join contasdeapuracao c on c.autoid = l.contalancamento where l.filtroempresa = 'F6A' order by 1"), "l"));
+				// paid on 03/06: Autorizar Compromissos (263) authorises it (its box, then the search left empty), a Documento Bancos (1200) of
+				// operation Pagamento pays it
+				ActAutorizarCompromissos autorizar = Abrir<ActAutorizarCompromissos>(263, out thread, "PelsaZa.SGE.Financeiro.ContasPagar.Fronteira");
+				RegistroTeste.Digitar(autorizar, "NumeroDocumento=F6A-4");
+				mensagens.AddRange(Responder(() => autorizar.btnPesquisar_Click(null, EventArgs.Empty)));
+				Assert.Single(((ListView)autorizar.Controls.Find("dgCompromissos", true)[0]).Items);
+				List<string> autorizados = Responder(() => autorizar.Autorizar_LinkClicked(null, null));
+				Assert.True(autorizados.Count == 2 && thread.Exception.Number == 0, string.Join(" | ", autorizados) + thread.Exception.FullDescription);
+				autorizar.Close();
+				PelsaZa.SGE.Financeiro.Bancos.Fronteira.FrmDocumentoBancos banco = null;
+				mensagens.AddRange(ResponderFechandoBusca(() => banco = Abrir<PelsaZa.SGE.Financeiro.Bancos.Fronteira.FrmDocumentoBancos>(1200, out thread,
+					"PelsaZa.SGE.Financeiro.Bancos.Fronteira")));
+				banco.Show();
+				mensagens.AddRange(ResponderFechandoBusca(delegate
+				{
+					banco.btnBrabevexNew_Click(null, EventArgs.Empty);
+					foreach (string digitado in new[] { "ContaCaixaDocumento=F6A", "Tipo=F6P", "Natureza=96060", "Numero=F6A-P", "Historico=F6A-4",
+						"Data=" + new DateTime(2024, 6, 3).ToString("d"), "DataLancamento=" + new DateTime(2024, 6, 3).ToString("d") })
+						RegistroTeste.Digitar(banco, digitado);
+					Escolher(banco, "Situacao", "Lan");
+					Escolher(banco, "Operacao", "Pag");
+				}));
+				mensagens.AddRange(Responder(() => banco.dgPagamentos_New_Click(null, EventArgs.Empty), form =>
+				{
+					ActSelecaoCompromissos selecao = form as ActSelecaoCompromissos;
+					if (selecao == null)
+						return false;
+					selecao.btnPesquisar_Click(null, null);
+					foreach (ListViewItem item in ((ListView)selecao.Controls.Find("dgCompromissos", true)[0]).Items)
+						item.Checked = true;
+					selecao.Selecionar_LinkClicked(null, null);
+					return true;
+				}));
+				mensagens.AddRange(ResponderFechandoBusca(() => banco.btnBrabevexSave_Click(null, EventArgs.Empty)));
+				banco.Close();
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
 				// over the commitment's due date (01/06) each row's share of the 1.000,00 to pay is forecast (0,00 and 0%: the document's apportioned
 				// total, which the share is taken from, was never stored)
 				ImportarApuracao(new DateTime(2024, 6, 1), new DateTime(2024, 6, 30));
 				Assert.Equal(new[] { "3101 01/06 600.00 0.60", "3102 01/06 400.00 0.40" }, Lancamentos("FrmCompromisso", "valorcaixaprevisto"));
+				// and the payment's share is realised on its day (there was none: the query of paid payments asked for "tipo is null and egresso")
+				Assert.Equal(new[] { "3101 03/06 600.00 0.60", "3102 03/06 400.00 0.40" }, Lancamentos("FrmPagamento", "valorcaixarealizado"));
 			}
 			finally
 			{
 				pb.ExecuteNonQuery("delete from lancamentosdeapuracao where filtroempresa = 'F6A'; delete from informacoesimportacao where empresainfimportacao = 'F6A';" +
 					"delete from prelancscpapuracao where documentoapuracao in (select autoid from documentos where numerodocumento = 'F6A-4');" +
 					"delete from historicosdocumentos where documentohistorico in (select autoid from documentos where numerodocumento = 'F6A-4');" +
+					"delete from pagamentos where documentobc in (select autoid from documentosbancos where numero = 'F6A-P'); delete from documentosbancos where numero = 'F6A-P';" +
+					"delete from autorizacoescompromissos where compromissoautorizacao in (select c.autoid from compromissos c join documentos d on d.autoid = c.documentocompromisso " +
+					"where d.numerodocumento = 'F6A-4'); delete from contascaixas where codigo = 'F6A'; delete from tiposdocumentobancario where codigo = 'F6P';" +
 					"delete from interfacessistemas where filtroempresa = 'F6A'; delete from naturezas where estrutura = 'F6A.N';" +
 					"delete from parcelascondicaopagamento where condicaoparcela in (select autoid from condicoespagamento where codigo = 'F6C'); delete from condicoespagamento where codigo = 'F6C'");
 			}
@@ -346,6 +390,17 @@ namespace SGE.Tests
 			RegistroTeste.Digitar(importacao, "DataFinal=" + final.ToString("d"));
 			Responder(() => importacao.btnBrabevexFinish_LinkClicked(null, null));
 			Assert.True(thread.Exception.Number == 0, thread.Exception.FullDescription);
+		}
+
+		/// <summary>Picks in the list box cpoCampo the first item starting with texto, as a user does.</summary>
+		private static void Escolher(Form tela, string campo, string texto)
+		{
+			ComboBox lista = (ComboBox)tela.Controls.Find("cpo" + campo, true)[0];
+			tela.GetType().GetMethod("cpo" + campo + "_GotFocus").Invoke(tela, new object[] { lista, EventArgs.Empty });
+			lista.SelectedIndex = lista.FindString(texto);
+			System.ComponentModel.CancelEventArgs e = new System.ComponentModel.CancelEventArgs();
+			tela.GetType().GetMethod("cpo" + campo + "_Validating").Invoke(tela, new object[] { lista, e });
+			Assert.False(e.Cancel, campo + " = " + texto);
 		}
 
 		/// <summary>Company F6A's result entries of the origin screen: account, day, the amount of the column and the share of the document.</summary>

@@ -24,6 +24,9 @@ namespace Brabevex.Server.Persistence
 
 		internal class FilterItem
 		{
+			private static long last;
+			/// <summary>Order in which the code added the filter, across collections: a query's filters are written in it.</summary>
+			public readonly long Seq = System.Threading.Interlocked.Increment(ref last);
 			public string Logic, Column, Operator, Raw, InList, SubColumn;
 			public int Open, Close;
 			public object Value;

@@ -7,8 +7,9 @@ namespace Brabevex.Server.Persistence.Sql
 {
 	/// <summary>
 	/// Writes the parameterised SELECT of a persistent collection: its filters, the collections joined to it (their
-	/// filters in the join's ON clause, in the WHERE for a LEFT join, so they still restrict the rows as its callers
-	/// (041, 053, 056, 061) expect; their selects and sorts added to the query), subqueries, grouping and order.
+	/// filters in the WHERE with the collection's own, in the order the code added them, so they still restrict the rows
+	/// of a LEFT join as its callers (041, 053, 056, 061) expect; a RIGHT_JOIN's in its ON clause; their selects and sorts
+	/// added to the query), subqueries, grouping and order.
 	/// Identifiers are written lower case and quoted; values always go as parameters @p0, @p1...
 	/// </summary>
 	internal class BrabevexSqlBuilder
@@ -20,7 +21,7 @@ namespace Brabevex.Server.Persistence.Sql
 		private Dictionary<string, int> tablesUsed = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
 		private readonly Dictionary<BrabevexPersistentCollection, string> aliases = new Dictionary<BrabevexPersistentCollection, string>();
 		private bool aggregated;
-		private List<string> leftWheres = new List<string>();
+		private List<KeyValuePair<string, BrabevexPersistentCollection.FilterItem>> wheres = new List<KeyValuePair<string, BrabevexPersistentCollection.FilterItem>>();
 
 		public List<object> Values
 		{
@@ -52,11 +53,13 @@ namespace Brabevex.Server.Persistence.Sql
 		public string Build(BrabevexPersistentCollection coll, bool firstOnly, bool keyOnly, string keyColumn = null)
 		{
 			Dictionary<string, int> outerTables = tablesUsed;
-			List<string> outerLeftWheres = leftWheres;
-			leftWheres = new List<string>();
+			List<KeyValuePair<string, BrabevexPersistentCollection.FilterItem>> outerWheres = wheres;
+			wheres = new List<KeyValuePair<string, BrabevexPersistentCollection.FilterItem>>();
 			if (firstOnly || keyOnly)
 				tablesUsed = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
 			string alias = Alias(coll);
+			foreach (BrabevexPersistentCollection.FilterItem f in coll.filters)
+				wheres.Add(new KeyValuePair<string, BrabevexPersistentCollection.FilterItem>(alias, f));
 			List<BrabevexPersistentCollection.SelectItem> selects = new List<BrabevexPersistentCollection.SelectItem>();
 			List<string> selectSql = new List<string>();
 			List<BrabevexPersistentCollection.SortItem> sorts = new List<BrabevexPersistentCollection.SortItem>();
@@ -68,9 +71,7 @@ namespace Brabevex.Server.Persistence.Sql
 			Joins(coll, alias, from, selects, selectSql, sorts, sortSql, groups, deferred);
 			foreach (KeyValuePair<int, string> d in deferred)
 				groups[d.Key] = Quote(OwnerAlias(coll, d.Value) ?? alias) + "." + Quote(d.Value);
-			string where = Where(coll, alias, coll.filters);
-			foreach (string w in leftWheres)
-				where = (where.Length > 0 ? "(" + where + ") and " : "") + "(" + w + ")";
+			string where = Where(wheres);
 			if (coll.added.Count > 0)
 			{
 				List<string> ids = new List<string>();
@@ -122,7 +123,7 @@ namespace Brabevex.Server.Persistence.Sql
 			if (!firstOnly && !keyOnly)
 				aggregated = hasAggregate || groups.Count > 0;
 			tablesUsed = outerTables;
-			leftWheres = outerLeftWheres;
+			wheres = outerWheres;
 			return sql.ToString();
 		}
 
@@ -193,11 +194,11 @@ namespace Brabevex.Server.Persistence.Sql
 				string kind = j.JoinType == BRABEVEX_JOIN_TYPE.LEFT || j.JoinType == BRABEVEX_JOIN_TYPE.RIGHT_JOIN ? "left join" : "inner join";
 				from.Append(" ").Append(kind).Append(" ").Append(Table(j.Other, otherAlias)).Append(" on ")
 					.Append(Qualify(alias, j.ThisColumn, coll)).Append(" ").Append(Operator(j.Operator)).Append(" ").Append(Qualify(otherAlias, j.OtherColumn, j.Other));
-				string on = Where(j.Other, otherAlias, j.Other.filters);
-				if (on.Length > 0 && j.JoinType == BRABEVEX_JOIN_TYPE.LEFT)
-					leftWheres.Add(on);
-				else if (on.Length > 0)
-					from.Append(" and (").Append(on).Append(")");
+				if (j.JoinType != BRABEVEX_JOIN_TYPE.RIGHT_JOIN)
+					foreach (BrabevexPersistentCollection.FilterItem f in j.Other.filters)
+						wheres.Add(new KeyValuePair<string, BrabevexPersistentCollection.FilterItem>(otherAlias, f));
+				else if (j.Other.filters.Count > 0)
+					from.Append(" and (").Append(Where(j.Other, otherAlias, j.Other.filters)).Append(")");
 				if (j.Other.selectAll)
 				{
 					selects.Add(new BrabevexPersistentCollection.SelectItem { Expression = "*" });
@@ -226,6 +227,31 @@ namespace Brabevex.Server.Persistence.Sql
 					return deeper;
 			}
 			return null;
+		}
+
+		/// <summary>
+		/// The WHERE of a query's filters and its joined collections' (alias, filter), in the order the code added them, each run of one
+		/// collection's filters in parentheses: a run inside a parenthesis that filters before it opened is joined to them by its first
+		/// filter's logic (041: "(pagamentos.tipo is null", then "or tipospagamento.egresso = true)"), any other by "and", as each
+		/// collection's filters stand apart.
+		/// </summary>
+		private string Where(List<KeyValuePair<string, BrabevexPersistentCollection.FilterItem>> filters)
+		{
+			filters.Sort((a, b) => a.Value.Seq != b.Value.Seq ? a.Value.Seq.CompareTo(b.Value.Seq) : string.CompareOrdinal(a.Key, b.Key));
+			StringBuilder sql = new StringBuilder();
+			int open = 0;
+			for (int i = 0, n; i < filters.Count; i += n)
+			{
+				List<BrabevexPersistentCollection.FilterItem> run = new List<BrabevexPersistentCollection.FilterItem>();
+				for (n = 0; i + n < filters.Count && filters[i + n].Key == filters[i].Key; n++)
+					run.Add(filters[i + n].Value);
+				if (sql.Length > 0)
+					sql.Append(open > 0 && string.Equals(run[0].Logic, "OR", StringComparison.OrdinalIgnoreCase) ? " or " : " and ");
+				sql.Append('(').Append(Where(null, filters[i].Key, run)).Append(')');
+				foreach (BrabevexPersistentCollection.FilterItem f in run)
+					open += Math.Max(0, f.Open) + (f.InList != null ? 1 : 0) - Math.Max(0, f.Close);
+			}
+			return sql.ToString();
 		}
 
 		private string Where(BrabevexPersistentCollection coll, string alias, List<BrabevexPersistentCollection.FilterItem> filters)
