@@ -632,7 +632,7 @@ namespace SGE.Tests
 				chapa.TipoItem = "04"; chapa.Update(true);
 			});
 			using (BrabevexPersistenceBroker pb = Pb())
-				pb.ExecuteNonQuery("delete from modelosdocumentofiscal where autoid = @p0", nfe.AutoId);
+				pb.ExecuteNonQuery("delete from modelosdocumentofiscal where autoid = @p0; delete from configuracoesescritafiscal where empresa = @p1", nfe.AutoId, empresaId);
 		}
 
 		/// <summary>The invoices of the screen's company (a subquery on @p0, the company's code).</summary>
