@@ -41,7 +41,8 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.FronteiraSv
 				objSet.Tables.Add(new SituacaoCompromisso().MountTypeTable(tableId));
 		}
 
-		/// <summary>Company on a new document; after the save, its apportionment rows take its company (041's results imports join them on it),
+		/// <summary>Company on a new document; after the save, its apportionment rows take its company and it takes their total (041's results
+		/// imports join them on the company and take each row's share of that total),
 		/// and the instalments are generated for a new document and regenerated when issue date, value, discount or payment condition changed
 		/// (refused once one is paid).</summary>
 		public override int UpdateObjectTree(DataSet objTree, DataRow rootNode, DataRow parentNode, BrabevexPersistentObject parentObj,

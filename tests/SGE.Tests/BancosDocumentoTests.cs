@@ -340,16 +340,6 @@ namespace SGE.Tests
 			Assert.False(e.Cancel, control + " = " + text);
 		}
 
-		private static void Escolher(Form frm, string control, string item)
-		{
-			ComboBox box = (ComboBox)frm.Controls.Find(control, true)[0];
-			Invoke(frm, control + "_GotFocus", box, EventArgs.Empty);
-			box.SelectedIndex = box.FindString(item);
-			CancelEventArgs e = new CancelEventArgs();
-			Invoke(frm, control + "_Validating", box, e);
-			Assert.False(e.Cancel, control + " = " + item);
-		}
-
 		[Fact]
 		public void AReadDocumentShowsItsReturnedAdvanceByTheReceivablesNumber()
 		{
@@ -417,8 +407,8 @@ namespace SGE.Tests
 					Digitar(frm, "cpoDataLancamento", DateTime.Today.ToString("dd/MM/yyyy"));
 					Digitar(frm, "cpoValor", "150,00");
 					Digitar(frm, "cpoHistorico", "Depósito pela tela" + new string('.', 300)); // the history box (BrabevexText) takes any length
-					Escolher(frm, "cpoSituacao", "Lan");
-					Escolher(frm, "cpoOperacao", "Outra");
+					RegistroTeste.Escolher(frm, "cpoSituacao", "Lan");
+					RegistroTeste.Escolher(frm, "cpoOperacao", "Outra");
 				});
 				Assert.True(avisos.Count == 0, string.Join(" | ", avisos));
 				thread.Exception.Clear();
@@ -492,9 +482,9 @@ namespace SGE.Tests
 					Digitar(frm, "cpoDataLancamento", DateTime.Today.ToString("dd/MM/yyyy"));
 					Digitar(frm, "cpoValor", "150,00");
 					Digitar(frm, "cpoHistorico", "Borderô");
-					Escolher(frm, "cpoSituacao", "Lan");
-					Escolher(frm, "cpoOperacao", "Outra");
-					Escolher(frm, "cpoTipoServicoBordero", "Crédito em Conta Corrente do");
+					RegistroTeste.Escolher(frm, "cpoSituacao", "Lan");
+					RegistroTeste.Escolher(frm, "cpoOperacao", "Outra");
+					RegistroTeste.Escolher(frm, "cpoTipoServicoBordero", "Crédito em Conta Corrente do");
 					Digitar(frm, "cpoConvenio", numero);
 				});
 				Assert.True(avisos.Count == 0, string.Join(" | ", avisos));

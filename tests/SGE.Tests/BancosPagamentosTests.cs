@@ -195,16 +195,6 @@ namespace SGE.Tests
 			form.GetType().GetMethod(handler).Invoke(form, new object[] { sender, e });
 		}
 
-		private static void Escolher(Form frm, string control, string item)
-		{
-			ComboBox box = (ComboBox)frm.Controls.Find(control, true)[0];
-			Invoke(frm, control + "_GotFocus", box, EventArgs.Empty);
-			box.SelectedIndex = box.FindString(item);
-			CancelEventArgs e = new CancelEventArgs();
-			Invoke(frm, control + "_Validating", box, e);
-			Assert.False(e.Cancel, control + " = " + item);
-		}
-
 		[Fact]
 		public void ACommitmentChosenInThePickerReachesThePaymentsGrid()
 		{
@@ -217,7 +207,7 @@ namespace SGE.Tests
 			{
 				frm.Show();
 				frm.btnBrabevexNew_Click(null, EventArgs.Empty);
-				Escolher(frm, "cpoOperacao", "Pag");
+				RegistroTeste.Escolher(frm, "cpoOperacao", "Pag");
 				List<string> listados = new List<string>(), janelas = new List<string>();
 				using (Timer timer = new Timer { Interval = 200 })
 				{

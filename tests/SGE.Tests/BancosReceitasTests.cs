@@ -203,9 +203,9 @@ namespace SGE.Tests
 		{
 			string curto = codigo.Substring(1);
 			string empresa = Convert.ToString(pb.ExecuteQuery("select codigo from empresas where codigo is not null order by autoid limit 1").Rows[0][0]);
-			int tipo = Convert.ToInt32(pb.ExecuteQuery("insert into tiposdocumentobancario (codigo, documento, descricao, movimento) values (@p0, 'DP', 'Depósito', 'C') returning autoid", curto).Rows[0][0]);
-			int transferencia = Convert.ToInt32(pb.ExecuteQuery("insert into naturezas (estrutura, descricao, tipo, codigoreduzido) values (@p0, 'Transferências', 'C', @p1::integer) returning autoid", codigo, curto).Rows[0][0]);
-			int natureza = Convert.ToInt32(pb.ExecuteQuery("insert into naturezas (estrutura, descricao, tipo) values (@p0, 'A receber', 'C') returning autoid", codigo + "D").Rows[0][0]);
+			int tipo = Id("insert into tiposdocumentobancario (codigo, documento, descricao, movimento) values (@p0, 'DP', 'Depósito', 'C')", curto);
+			int transferencia = Id("insert into naturezas (estrutura, descricao, tipo, codigoreduzido) values (@p0, 'Transferências', 'C', @p1::integer)", codigo, curto);
+			int natureza = Id("insert into naturezas (estrutura, descricao, tipo) values (@p0, 'A receber', 'C')", codigo + "D");
 			pb.ExecuteNonQuery("insert into documentosreceber (numerodocumento, dataemissao, totalareceber, empresadocumento, naturezadocumentosreceber, statusdocumento) " +
 				"select @p0, '2026-11-10', v.valor, @p1, @p2, s.autoid from (values (300, 'PD'), (700, 'C')) v(valor, status) join statusdocumentosreceber s on s.codigo = v.status",
 				codigo, empresa, natureza);

@@ -342,8 +342,8 @@ namespace SGE.Tests
 					foreach (string digitado in new[] { "ContaCaixaDocumento=F6A", "Tipo=F6P", "Natureza=96060", "Numero=F6A-P", "Historico=F6A-4",
 						"Data=" + new DateTime(2024, 6, 3).ToString("d"), "DataLancamento=" + new DateTime(2024, 6, 3).ToString("d") })
 						RegistroTeste.Digitar(banco, digitado);
-					Escolher(banco, "Situacao", "Lan");
-					Escolher(banco, "Operacao", "Pag");
+					RegistroTeste.Escolher(banco, "cpoSituacao", "Lan");
+					RegistroTeste.Escolher(banco, "cpoOperacao", "Pag");
 				}));
 				mensagens.AddRange(Responder(() => banco.dgPagamentos_New_Click(null, EventArgs.Empty), form =>
 				{
@@ -390,17 +390,6 @@ namespace SGE.Tests
 			RegistroTeste.Digitar(importacao, "DataFinal=" + final.ToString("d"));
 			Responder(() => importacao.btnBrabevexFinish_LinkClicked(null, null));
 			Assert.True(thread.Exception.Number == 0, thread.Exception.FullDescription);
-		}
-
-		/// <summary>Picks in the list box cpoCampo the first item starting with texto, as a user does.</summary>
-		private static void Escolher(Form tela, string campo, string texto)
-		{
-			ComboBox lista = (ComboBox)tela.Controls.Find("cpo" + campo, true)[0];
-			tela.GetType().GetMethod("cpo" + campo + "_GotFocus").Invoke(tela, new object[] { lista, EventArgs.Empty });
-			lista.SelectedIndex = lista.FindString(texto);
-			System.ComponentModel.CancelEventArgs e = new System.ComponentModel.CancelEventArgs();
-			tela.GetType().GetMethod("cpo" + campo + "_Validating").Invoke(tela, new object[] { lista, e });
-			Assert.False(e.Cancel, campo + " = " + texto);
 		}
 
 		/// <summary>Company F6A's result entries of the origin screen: account, day, the amount of the column and the share of the document.</summary>

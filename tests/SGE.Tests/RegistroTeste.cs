@@ -136,6 +136,17 @@ namespace SGE.Tests
 			Assert.False(e.Cancel, tela.Name + " refuses " + digitado);
 		}
 
+		/// <summary>Picks in the list box control the first item starting with item, as a user does (its GotFocus fills the list).</summary>
+		internal static void Escolher(Form frm, string control, string item)
+		{
+			ComboBox box = (ComboBox)frm.Controls.Find(control, true)[0];
+			frm.GetType().GetMethod(control + "_GotFocus").Invoke(frm, new object[] { box, EventArgs.Empty });
+			box.SelectedIndex = box.FindString(item);
+			CancelEventArgs e = new CancelEventArgs();
+			frm.GetType().GetMethod(control + "_Validating").Invoke(frm, new object[] { box, e });
+			Assert.False(e.Cancel, control + " = " + item);
+		}
+
 		/// <summary>Runs action; each modal form goes to tratar (true: handled, once each), any other gets resposta and its texts are returned.</summary>
 		internal static List<string> Responder(Action action, Func<Form, bool> tratar = null, DialogResult resposta = DialogResult.Cancel)
 		{

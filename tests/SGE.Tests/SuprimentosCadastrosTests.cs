@@ -83,21 +83,11 @@ namespace SGE.Tests
 			Assert.False(e.Cancel, control + " = " + text);
 		}
 
-		private static void Escolher(Form frm, string control, string item)
-		{
-			ComboBox box = (ComboBox)frm.Controls.Find(control, true)[0];
-			Invoke(frm, control + "_GotFocus", box, EventArgs.Empty);
-			box.SelectedIndex = box.FindString(item);
-			CancelEventArgs e = new CancelEventArgs();
-			Invoke(frm, control + "_Validating", box, e);
-			Assert.False(e.Cancel, control + " = " + item);
-		}
-
 		private void PreencherOrdem(FrmOrdemServicoManutencao frm)
 		{
 			frm.btnBrabevexNew_Click(null, EventArgs.Empty);
 			Digitar(frm, "cpoAplicacao", "SC16A");
-			Escolher(frm, "cpoSituacaoOS", "Aberta");
+			RegistroTeste.Escolher(frm, "cpoSituacaoOS", "Aberta");
 			Digitar(frm, "cpoSetorSolicitante", "SC16S");
 		}
 

@@ -237,7 +237,7 @@ namespace Brabevex.Server.Persistence.Sql
 		/// </summary>
 		private string Where(List<KeyValuePair<string, BrabevexPersistentCollection.FilterItem>> filters)
 		{
-			filters.Sort((a, b) => a.Value.Seq != b.Value.Seq ? a.Value.Seq.CompareTo(b.Value.Seq) : string.CompareOrdinal(a.Key, b.Key));
+			filters.Sort((a, b) => a.Value.Seq.CompareTo(b.Value.Seq));
 			StringBuilder sql = new StringBuilder();
 			int open = 0;
 			for (int i = 0, n; i < filters.Count; i += n)
