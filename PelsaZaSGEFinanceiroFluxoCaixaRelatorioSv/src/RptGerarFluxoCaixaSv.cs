@@ -17,7 +17,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.RelatorioSv
 {
 	/// <summary>
 	/// Server side of RptGerarFluxoCaixa: the cash flow of the period for the companies of the chosen scope. Forecast ("P"): the open
-	/// balance of the payables' commitments (PseudoCompromisso: to pay less paid — its recorded total, else its payments not cancelled — less the discount when asked) and of the receivables
+	/// balance of the payables' commitments (PseudoCompromisso: to pay less paid — its recorded total, else its payments not cancelled — less the discount when asked) and of the receivables not cancelled
 	/// (PseudoDocumentoReceber: competence less received) on their forecast date, else their due date. Realized ("R"): the bank
 	/// documents not cancelled, credits in and debits out; as 052's ControleRelatorio groups them, a payment's (operation 3) paid instalments
 	/// each by the nature of the document it pays, a receipt's (6) by its receivable's, the others by their type's. Each document goes to its nature (NT) or, split by its result pre-entries
@@ -211,8 +211,9 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.RelatorioSv
 				" left join naturezas n on n.autoid = d.naturezadocumentosreceber left join prelancscrapuracao a on a.documentoapuracao = d.autoid" +
 				" left join centrosresultados cr on cr.autoid = a.centroapuracao" +
 				" where coalesce(t.gerarfluxocaixa, true) and coalesce(d.dataprevista, d.datavencimentodocumento) >= @p0" +
-				" and coalesce(d.dataprevista, d.datavencimentodocumento) < @p1");
-			List<object> valores = new List<object> { ini, fim.AddDays(1) };
+				" and coalesce(d.dataprevista, d.datavencimentodocumento) < @p1" +
+				" and not exists (select 1 from statusdocumentosreceber s where s.autoid = d.statusdocumento and s.codigo = @p2)");
+			List<object> valores = new List<object> { ini, fim.AddDays(1), "C" };
 			Filtros(sql, valores, "d.empresadocumento", empresas, "d.tipodocumentodocumento", tipos, "d.clientedocumento", cliente);
 			foreach (DataRow row in brabevexPb.ExecuteQuery(sql.Append(" order by d.autoid, a.autoid").ToString(), valores.ToArray()).Rows)
 			{

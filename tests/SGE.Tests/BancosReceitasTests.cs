@@ -212,7 +212,7 @@ namespace SGE.Tests
 			Form rpt = MovimentoFinanceiro(thread, new DateTime(2026, 12, 1), curto, "Nivel=1");
 			try
 			{
-				string pagina = PaginaMovimentoFinanceiro(pb, rpt);
+				string pagina = PaginaRelatorio(pb, rpt);
 				// DocumentosPrevistos: the nature's balance before the period (SaldoAnterior) is the pending 300 alone
 				Assert.Matches(codigo + "D - A receber</td><td>300[.,]0*</td>", pagina);
 			}
@@ -231,11 +231,12 @@ namespace SGE.Tests
 		}
 
 		/// <summary>362 from its menu gathers a contract's pending instalments into one new receivable; 593 from its menu shows it under the
-		/// nature of the instalments' receivables (the balance to receive before the period).</summary>
+		/// nature of the instalments' receivables (the balance to receive before the period); Gerar Fluxo Caixa (592) forecasts it, and not the cancelled instalments.</summary>
 		[Fact]
 		public void AnAnticipationFromItsMenuKeepsTheNatureUnderWhichRptMovimentoFinanceiroShowsIt()
 		{
 			string curto = codigo.Substring(1);
+			DateTime mes = DateTime.Today.AddDays(1 - DateTime.Today.Day);
 			int empresa = Convert.ToInt32(pb.ExecuteQuery("select autoid from empresas where codigo is not null order by autoid limit 1").Rows[0][0]);
 			int tipo = Id("insert into tiposdocumentobancario (codigo, documento, descricao, movimento) values (@p0, 'DP', 'Depósito', 'C')", curto);
 			int transferencia = Id("insert into naturezas (estrutura, descricao, tipo, codigoreduzido) values (@p0, 'Transferências', 'C', @p1::integer)", codigo, curto);
@@ -246,13 +247,13 @@ namespace SGE.Tests
 				"values (@p0, @p1, 100000, @p2::integer, @p2::integer, true)", empresa, unidade, curto);
 			int serie = Id("insert into tiposseriesrecebimentos (codigo, periodicidade, financiamento) values (@p0, 1, true)", curto);
 			int grupo = Id("insert into gruposrecebimentos (proposta, sequencial, tiposerie, tipoamortizacao, quantidadeparcelas, valorprincipal, valorparcelas, " +
-				"databasereajuste, dataprimeirovencimento) values (@p0, 1, @p1, '1', 2, 2000, 1000, '2026-11-10', '2027-01-10')", proposta, serie);
-			// two pending instalments of 1000 (January and February 2027), issued in November 2026 under the nature
+				"databasereajuste, dataprimeirovencimento) values (@p0, 1, @p1, '1', 2, 2000, 1000, @p2, @p3)", proposta, serie, mes.AddDays(-21), mes.AddMonths(1).AddDays(9));
+			// two pending instalments of 1000 (on the 10th of the next two months), issued last month under the nature
 			pb.ExecuteNonQuery("with d as (insert into documentosreceber (numerodocumento, empresadocumento, statusdocumento, dataemissao, datavencimentodocumento, " +
-				"valordocumentoreceber, totalareceber, naturezadocumentosreceber) select @p0 || '-' || n, e.codigo, s.autoid, '2026-11-01', date '2026-12-10' + n * interval '1 month', " +
+				"valordocumentoreceber, totalareceber, naturezadocumentosreceber) select @p0 || '-' || n, e.codigo, s.autoid, @p4, @p5::date + n * interval '1 month', " +
 				"1000, 1000, @p2 from generate_series(1, 2) n, empresas e, statusdocumentosreceber s where e.autoid = @p1 and s.codigo = 'PD' returning autoid, numerodocumento, datavencimentodocumento) " +
 				"insert into parcelasgruposrecebimentos (gruporecebimentoorigem, numeroparcelagrupo, dataprevista, valorprincipal, documentorecebercorrespondente) " +
-				"select @p3, split_part(numerodocumento, '-', 2)::integer, datavencimentodocumento, 1000, autoid from d", codigo, empresa, natureza, grupo);
+				"select @p3, split_part(numerodocumento, '-', 2)::integer, datavencimentodocumento, 1000, autoid from d", codigo, empresa, natureza, grupo, mes.AddMonths(-1), mes.AddDays(9));
 			IFrmBrabevex aberta = null;
 			Form rpt = null;
 			try
@@ -261,15 +262,26 @@ namespace SGE.Tests
 				using (Form tela = Assert.IsAssignableFrom<Form>(aberta))
 				{
 					tela.Show();
-					foreach (string digitado in new string[] { "DataNegociacao=20/11/2026", "DataVencimento=01/12/2026", "PropostaContratada=" + curto, "MarcarTodas=true" })
+					foreach (string digitado in new string[] { "DataNegociacao=" + mes.AddDays(-11).ToString("d"), "DataVencimento=" + mes.AddMonths(1).AddDays(-1).ToString("d"), "PropostaContratada=" + curto, "MarcarTodas=true" })
 						RegistroTeste.Digitar(tela, digitado);
 					Assert.Equal(new string[] { "Antecipar Parcelas OK" },
 						RegistroTeste.Responder(delegate { tela.GetType().GetMethod("btnBrabevexPrint_LinkClicked").Invoke(tela, new object[] { null, null }); }));
 				}
-				rpt = MovimentoFinanceiro(thread, new DateTime(2026, 12, 1), curto, "Nivel=1");
-				string pagina = PaginaMovimentoFinanceiro(pb, rpt);
-				// the new receivable (issued on 20/11, both instalments cancelled) is the nature's balance before December
+				rpt = MovimentoFinanceiro(thread, mes, curto, "Nivel=1");
+				string pagina = PaginaRelatorio(pb, rpt);
+				// the new receivable (issued last month, due at the end of this one, both instalments cancelled) is the nature's balance before this month
 				Assert.Matches(codigo + "V - Vendas</td><td>2000[.,]0*</td>", pagina);
+				rpt.Dispose();
+				// Gerar Fluxo Caixa (592), Previsto by document: the new receivable once, the cancelled instalments not at all
+				BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio", "RptGerarFluxoCaixa"), ref aberta, "", 592, thread);
+				rpt = Assert.IsAssignableFrom<Form>(aberta);
+				rpt.Show();
+				foreach (string digitado in new string[] { "TipoVisao=Previsto", "DataInicial=" + DateTime.Today.ToString("d"), "DataFinal=" + mes.AddMonths(3).AddDays(-1).ToString("d"), "Analitico=true" })
+					RegistroTeste.Digitar(rpt, digitado);
+				pagina = PaginaRelatorio(pb, rpt);
+				Assert.Single(System.Text.RegularExpressions.Regex.Matches(pagina, curto + "-A001-002"));
+				Assert.DoesNotMatch(codigo + "-[12]", pagina);
+				Assert.Equal(mes.AddMonths(1).AddDays(-1), pb.ExecuteQuery("select dataquitacao from documentosreceber where numerodocumento like @p0", curto + "-A%").Rows[0][0]);
 			}
 			finally
 			{
@@ -301,21 +313,22 @@ namespace SGE.Tests
 			return rpt;
 		}
 
-		/// <summary>593's Visualizar with no message box, and the page it wrote.</summary>
-		internal static string PaginaMovimentoFinanceiro(BrabevexPersistenceBroker pb, Form rpt)
+		/// <summary>The report screen's Visualizar link clicked with no message box, and the page it wrote.</summary>
+		internal static string PaginaRelatorio(BrabevexPersistenceBroker pb, Form rpt)
 		{
 			string viewer = Environment.GetEnvironmentVariable("MONO_HELP_VIEWER"), pagina = "";
 			DateTime antes = DateTime.Now.AddSeconds(-1);
 			Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", "/bin/true");
 			try
 			{
-				Assert.Empty(RegistroTeste.Responder(delegate { rpt.GetType().GetMethod("btnBrabevexVisualize_LinkClicked").Invoke(rpt, new object[] { null, null }); }));
+				Assert.Empty(RegistroTeste.Responder(delegate { typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+					.Invoke(rpt.Controls.Find("btnBrabevexVisualize", true)[0], new object[] { new LinkLabelLinkClickedEventArgs(null) }); }));
 			}
 			finally
 			{
 				Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
 			}
-			foreach (string f in System.IO.Directory.GetFiles(pb.Thread.Session.Application.FullOnlineRptExpPath, "RptMovimentoFinanceiro_*.html"))
+			foreach (string f in System.IO.Directory.GetFiles(pb.Thread.Session.Application.FullOnlineRptExpPath, rpt.GetType().Name + "_*.html"))
 				if (System.IO.File.GetLastWriteTime(f) >= antes)
 					pagina = System.IO.File.ReadAllText(f);
 			return pagina;

@@ -841,7 +841,7 @@ namespace SGE.Tests
 					}
 					string pagina;
 					using (System.Windows.Forms.Form rpt = BancosReceitasTests.MovimentoFinanceiro(thread, DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1), "28028", "Nivel=1"))
-						pagina = BancosReceitasTests.PaginaMovimentoFinanceiro(pb, rpt);
+						pagina = BancosReceitasTests.PaginaRelatorio(pb, rpt);
 					// DocumentosPrevistos: the new receivables (issued today) are the nature's balance before the period
 					Assert.Matches("C028D - A receber</td><td>200[.,]0*</td>", pagina);
 					Assert.Equal(new object[] { "C028/C028D/C028", "C028/C028D/C028" }, pb.ExecuteQuery("select t.codigo || '/' || n.estrutura || '/' || a.codigo from " +

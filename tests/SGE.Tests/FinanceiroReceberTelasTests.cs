@@ -269,7 +269,7 @@ namespace SGE.Tests
 				Assert.Empty(Responder(delegate { Salvar(tela); }));
 				Assert.Equal(cliente.AutoId, Id("select clientedocumento from documentosreceber where numerodocumento = @p0", "C" + codigo));
 				rpt = BancosReceitasTests.MovimentoFinanceiro(thread, new DateTime(2026, 12, 1), curto);
-				string pagina = BancosReceitasTests.PaginaMovimentoFinanceiro(pb, rpt);
+				string pagina = BancosReceitasTests.PaginaRelatorio(pb, rpt);
 				Assert.Contains(codigo + "N - A receber", pagina);
 			}
 			finally

@@ -104,6 +104,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.AntecipacaoParcelas
 			documento.StatusDocumento = pendente;
 			documento.DataEmissao = DataNegociacao;
 			documento.DataVencimentoDocumento = NovaDataVencimento;
+			documento.DataQuitacao = NovaDataVencimento;
 			documento.ValorDocumentoReceber = decimal.Round(valorPresente, 2);
 			documento.Desconto = calculadora.DescontoPremioTotal;
 			documento.TotalaReceber = documento.ValorDocumentoReceber - documento.Desconto;
