@@ -359,11 +359,11 @@ namespace SGE.Tests
 				mensagens.AddRange(ResponderFechandoBusca(() => banco.btnBrabevexSave_Click(null, EventArgs.Empty)));
 				banco.Close();
 				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
-				// over the commitment's due date (01/06) each row's share of the 1.000,00 to pay is forecast (0,00 and 0%: the document's apportioned
-				// total, which the share is taken from, was never stored)
+				// over the commitment's due date (01/06) each row's share of the 1.000,00 to pay is forecast (the share of the document's apportioned
+				// total, which its save stores)
 				ImportarApuracao(new DateTime(2024, 6, 1), new DateTime(2024, 6, 30));
 				Assert.Equal(new[] { "3101 01/06 600.00 0.60", "3102 01/06 400.00 0.40" }, Lancamentos("FrmCompromisso", "valorcaixaprevisto"));
-				// and the payment's share is realised on its day (there was none: the query of paid payments asked for "tipo is null and egresso")
+				// and the payment's share is realised on its day (the paid-payments query takes a payment of no type or of an outgoing one)
 				Assert.Equal(new[] { "3101 03/06 600.00 0.60", "3102 03/06 400.00 0.40" }, Lancamentos("FrmPagamento", "valorcaixarealizado"));
 			}
 			finally
