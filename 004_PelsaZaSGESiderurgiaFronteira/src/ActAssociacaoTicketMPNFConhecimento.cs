@@ -61,15 +61,26 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 
         public void btnRecuperar_Click(object sender, EventArgs e)
         {
-            Utilidades.CancelarItensGrid(this.componDgTickets);
-            // The grid is cleared before the query so a reload never appends to tickets from an
-            // earlier range. Both dates are Required, but Convert.ToDateTime still throws here if
-            // a date was never validated, and nothing in this handler catches it.
-            string hash = RecuperarTicketsMP(Convert.ToDateTime(this.componDataInicial.PKValue), Convert.ToDateTime(this.componDataFim.PKValue));
-            // The server result is stored in the hidden Hash field first because EfetuarLeitura
-            // reads it back through componHash.EKValue rather than taking it as an argument.
-            this.componHash.Validate(hash);
-            this.EfetuarLeitura();
+            try
+            {
+                Utilidades.CancelarItensGrid(this.componDgTickets);
+                // The grid is cleared before the query so a reload never appends to tickets from an
+                // earlier range. Both dates are Required, but Convert.ToDateTime still throws here if
+                // a date was never validated; the catch below reports it.
+                string hash = RecuperarTicketsMP(Convert.ToDateTime(this.componDataInicial.PKValue), Convert.ToDateTime(this.componDataFim.PKValue));
+                // The server result is stored in the hidden Hash field first because EfetuarLeitura
+                // reads it back through componHash.EKValue rather than taking it as an argument.
+                this.componHash.Validate(hash);
+                this.EfetuarLeitura();
+            }
+            catch (Exception exception)
+            {
+                if (this.Thread.Exception.Number == 0)
+                {
+                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                }
+                this.Thread.Presentation.ShowException();
+            }
         }
 
 
@@ -748,21 +759,37 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
         /// <summary>
         /// This sends the date range to the server operation RecuperarTicketsMP1981 and returns its
         /// single returned value as a string. The caller treats that string as a serialized
-        /// BrabevexHashTable of tickets. The returned classset is not disposed here.
+        /// BrabevexHashTable of tickets. The returned classset is disposed before returning.
         /// </summary>
         public string RecuperarTicketsMP(DateTime datainicial, DateTime datafim)
         {
             BrabevexHashTable table = new BrabevexHashTable(2);
-            table["datainicial"] = datainicial;
-            table["datafim"] = datafim;
-            DataSet paramClasset = this.componBrabevexFrm.Thread.RMDataBroker.MountParametersSet(table);
-            DataSet classset = this.componBrabevexFrm.ProcessOperation("RecuperarTicketsMP1981", paramClasset);
-            string hash = Convert.ToString(this.componBrabevexFrm.Thread.RMDataBroker.GetReturnedValue(classset));            
-            table.Dispose();
-            table = null;
-            paramClasset.Dispose();
-            paramClasset = null;
-            return hash;
+            DataSet paramClasset = null;
+            DataSet classset = null;
+            try
+            {
+                table["datainicial"] = datainicial;
+                table["datafim"] = datafim;
+                paramClasset = this.componBrabevexFrm.Thread.RMDataBroker.MountParametersSet(table);
+                classset = this.componBrabevexFrm.ProcessOperation("RecuperarTicketsMP1981", paramClasset);
+                string hash = Convert.ToString(this.componBrabevexFrm.Thread.RMDataBroker.GetReturnedValue(classset));
+                return hash;
+            }
+            finally
+            {
+                if (classset != null)
+                {
+                    classset.Dispose();
+                    classset = null;
+                }
+                table.Dispose();
+                table = null;
+                if (paramClasset != null)
+                {
+                    paramClasset.Dispose();
+                    paramClasset = null;
+                }
+            }
         }
         /// <summary>
         /// This rebuilds the grid from the Hash field: one new row per table entry, with its Ticket
