@@ -904,6 +904,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
                     if (Thread.Session.CustomValue.ContainsKey("AddBordero"))
                     {
                         cpoDataBordero.Text = DateTime.Now.ToShortDateString();
+                        componDataBordero.Validate(cpoDataBordero.Text);
                     }
                     
                     // Checked separately because the date field may never have been validated on
