@@ -544,6 +544,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			// Convert.ToString gives an empty string for a null return value, so validation always
 			// receives a string.
 			string pesagem = System.Convert.ToString(this.FormCompon.Thread.RMDataBroker.GetReturnedValue(dsTableSchemaResult));
+			if (dsTableSchemaResult != null) { dsTableSchemaResult.Dispose(); dsTableSchemaResult = null; }
 
             // The parameter objects are released by hand because nothing else holds them. This
             // happens only on success; an exception above skips it.
