@@ -700,6 +700,9 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			}
 			finally
 			{
+				// The saved field values are put back on every path, including when Execute or
+				// printing throws.
+				RemoverCamposSerializadosThread();
 				// The result DataSet is disposed on every path, including when Execute or printing
 				// throws.
 				if (dataSetResult!=null)
