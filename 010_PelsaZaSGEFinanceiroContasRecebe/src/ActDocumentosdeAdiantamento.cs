@@ -700,8 +700,19 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
         #region trocar
         public void btnbtn_RecuperarAdiantamentos_Click(object sender, System.EventArgs e)
         {
-            dgGridDocumentosAdiantamento.Items.Clear();
-            PegarValores();
+            try
+                {
+                    dgGridDocumentosAdiantamento.Items.Clear();
+                    PegarValores();
+                }
+            catch(Exception excpt)
+                {
+                    if(Thread.Exception.Number == 0)
+                        {
+                            Thread.Exception.Raise("BrabevexCl", 36, excpt.Message, excpt);
+                        }
+                    Thread.Presentation.ShowException();
+                }
         }
         #endregion
 
@@ -1064,9 +1075,10 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
         #region Métodos sem lógica de negócio
         private void ActDocumentosdeAdiantamento_Activated(object sender, EventArgs e)
         {
-            // Runs on every activation, not just the first. If the caller passed ClienteDocumento
-            // in the activation info, the customer filter is validated again each time the form is
-            // activated. The cast assumes CustomValue is a Hashtable; null would throw.
+            // Runs on the first activation only. If the caller passed ClienteDocumento
+            // in the activation info, the customer filter is validated with it on that
+            // activation. The cast assumes CustomValue is a Hashtable; null would throw.
+            this.Activated -= new EventHandler(ActDocumentosdeAdiantamento_Activated);
             if(((Hashtable)this.FormCompon.Container.ActivationInfo.CustomValue).ContainsKey("ClienteDocumento"))
                 this.componClienteDocumento.Validate(
                     ((Hashtable)this.FormCompon.Container.ActivationInfo.CustomValue)["ClienteDocumento"].ToString());
@@ -1138,7 +1150,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
                 tipoDocumento = Convert.ToInt32(this.componTipoDocumentoDocumento.PKValue);
 
             // Convert.ToDateTime parses with the current culture and throws on text it cannot
-            // read. That exception is not caught here, so it escapes the Recuperar click handler.
+            // read. That exception is not caught here; the Recuperar click handler reports it.
             if(!this.cpoDataInicial.Text.Equals(""))
                 dataInicial = Convert.ToDateTime(this.cpoDataInicial.Text);
 
@@ -1169,6 +1181,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
                     MessageBox.Show("Nenhum registro Recuperado", "Contas a Receber", MessageBoxButtons.OK,
                                     MessageBoxIcon.Information);
                 }
+            dst.Dispose();
         }
         #endregion
         
