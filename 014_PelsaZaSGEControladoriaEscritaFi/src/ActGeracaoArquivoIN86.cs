@@ -426,6 +426,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
     {
       DataSet dataSet = null;
       bool showResults = true;
+      bool arquivosGerados = false;
       bool forceClose, forceRefresh;
       try
       {
@@ -434,11 +435,11 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
 
         // Asked only after ExecutePre and Execute return, so the folder dialog opens once the
         // server has produced the files. If the user cancels, the path is an empty string, nothing
-        // is written, and the closing message still shows an empty location.
+        // is written, and no closing message is shown.
         string caminhoSaida = ObterCaminhoMaquinaLocal();
         // The server hands the generated files back through the session's CustomValue, which is
         // cast to a Hashtable. If the key is absent, no file is written, but the result display
-        // and the closing message still run.
+        // still runs.
         if(((System.Collections.Hashtable)this.Thread.Session.CustomValue).ContainsKey("InfoArquivoRemessa"))
         {
           // The entry is XML text turned into a DataSet. Its first table carries one row per file,
@@ -464,6 +465,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
               {
                 writer.Write(row["Arquivo"]);
               }
+              arquivosGerados = true;
             }
           }          
         }
@@ -474,9 +476,11 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
         }
 
         componBrabevexFrm.ExecutePos();
-        // This message is shown whenever execution does not throw, including when no file was
-        // written.
-        MessageBox.Show("Os arquivos foram gerados em: " + caminhoSaida);
+        // This message is shown only when at least one file was written.
+        if (arquivosGerados)
+        {
+          MessageBox.Show("Os arquivos foram gerados em: " + caminhoSaida);
+        }
       }
       catch (Exception e1)
       {
@@ -837,20 +841,22 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
 
     /// <summary>
     /// Returns the chosen folder, or String.Empty if the dialog is not confirmed with OK. The
-    /// dialog is owned by this form and is not disposed.
+    /// dialog is disposed before this method returns.
     /// </summary>
     private string ObterCaminhoMaquinaLocal()
     {
-      FolderBrowserDialog browser = new FolderBrowserDialog();
-      DialogResult result = browser.ShowDialog(this);
-
-      String caminho = String.Empty;
-      if(result == DialogResult.OK)
+      using (FolderBrowserDialog browser = new FolderBrowserDialog())
       {
-        caminho = browser.SelectedPath;
-      }
+        DialogResult result = browser.ShowDialog(this);
 
-      return caminho;
+        String caminho = String.Empty;
+        if(result == DialogResult.OK)
+        {
+          caminho = browser.SelectedPath;
+        }
+
+        return caminho;
+      }
     }
   }
 }
