@@ -736,20 +736,38 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 		private string ObterParametrosNotaFiscal(int idNota)
 		{
 			BrabevexHashTable hash = new BrabevexHashTable(1);
-			hash["idNota"] = idNota;
+			DataSet paramSet = null;
+			DataSet resultSet = null;
+			string response;
 
-			DataSet paramSet = this.componBrabevexFrm.Thread.RMDataBroker.MountParametersSet(hash);
-			DataSet resultSet = this.componBrabevexFrm.ProcessOperation("ObterParametrosNotaFiscal2088", paramSet);
+			try
+			{
+				hash["idNota"] = idNota;
 
-			// Convert.ToString turns a null returned value into an empty string, so the caller
-			// always receives a string.
-			string response = Convert.ToString(this.componBrabevexFrm.Thread.RMDataBroker.GetReturnedValue(resultSet));
+				paramSet = this.componBrabevexFrm.Thread.RMDataBroker.MountParametersSet(hash);
+				resultSet = this.componBrabevexFrm.ProcessOperation("ObterParametrosNotaFiscal2088", paramSet);
 
-			hash.Dispose();
-			hash = null;
+				// Convert.ToString turns a null returned value into an empty string, so the caller
+				// always receives a string.
+				response = Convert.ToString(this.componBrabevexFrm.Thread.RMDataBroker.GetReturnedValue(resultSet));
+			}
+			finally
+			{
+				if (resultSet != null)
+				{
+					resultSet.Dispose();
+					resultSet = null;
+				}
 
-			paramSet.Dispose();
-			paramSet = null;
+				hash.Dispose();
+				hash = null;
+
+				if (paramSet != null)
+				{
+					paramSet.Dispose();
+					paramSet = null;
+				}
+			}
 
 			return response;
 		}
@@ -888,7 +906,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
 					if (ehSCAN)
 					{
-						this.componFormaEmissaoNFe.Validate("SCAN");
+						this.componFormaEmissaoNFe.Validate("Contingência SCAN");
 					}
 					else if (possuiContingencia)
 					{
