@@ -2005,6 +2005,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
                         frmLista.AdicionarMensagem(row["Mensagem"].ToString(), "Documento Contas Receber gerado/regerado com sucesso. Número " + row["Numero"].ToString(), false);
                     }
                     frmLista.ShowDialog();
+                    frmLista.Dispose();
                 }
             }
 			catch (Exception exception)
@@ -2087,12 +2088,11 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
                 {
                     System.Data.DataSet dsLista = UtilidadesGn.XMLParaDataSet(((System.Collections.Hashtable)Thread.CustomValue)["ListaContratos"].ToString());
                     ((System.Collections.Hashtable)Thread.CustomValue).Remove("ListaContratos");
-                    // dtContratos is replaced whenever a list arrives, even an empty one. In that
-                    // case the grid still shows the earlier rows while dtContratos holds no rows,
-                    // so processing would send an empty list.
-                    this.dtContratos = dsLista.Tables[0];
-                    if (dtContratos.Rows.Count > 0)
+                    // dtContratos and the grid are replaced only when the list holds rows, so an
+                    // empty list keeps the earlier selection both on screen and for processing.
+                    if (dsLista.Tables[0].Rows.Count > 0)
                     {
+                        this.dtContratos = dsLista.Tables[0];
                         // The grid is rebuilt from the new rows instead of appended to, so each
                         // selection replaces the previous one.
                         this.dgContratos.Items.Clear();
