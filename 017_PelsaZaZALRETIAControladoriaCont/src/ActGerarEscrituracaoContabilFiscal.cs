@@ -585,7 +585,8 @@ namespace PelsaZa.ZALRETIA.Controladoria.Contabilidade.Fronteira
 		/// <summary>Solicidar ao usuário o caminho do  arquivo.</summary>
 		private string SolicitarCaminhoArquivoAoUsuario(string mesAno)
 		{
-			var diag = new SaveFileDialog();
+			using (var diag = new SaveFileDialog())
+			{
             diag.Filter = "*.TXT|*.TXT";
 			// The suggested name is built from the session's current company and the returned
 			// MesAno. With EmpresaCorrente 7 and MesAno "AB", the name is "ECF_7_AB.txt". The
@@ -600,6 +601,7 @@ namespace PelsaZa.ZALRETIA.Controladoria.Contabilidade.Fronteira
 				return string.Empty;
 
 			return diag.FileName;
+			}
 		}
 		
 		/// <summary>Salvar o arquivo de remessa.</summary>
@@ -634,9 +636,11 @@ namespace PelsaZa.ZALRETIA.Controladoria.Contabilidade.Fronteira
 		{
 			// Each row of the returned table becomes one message in the error dialog, which is
 			// shown modally over this form.
-			var itensConsistir = new cz.ListaMensagens2(this.Text, "Erros durante a geração do arquivo de remessa:");
-			itensConsistir.DefinirMensagens(log);
-			itensConsistir.ShowDialog(this);
+			using (var itensConsistir = new cz.ListaMensagens2(this.Text, "Erros durante a geração do arquivo de remessa:"))
+			{
+				itensConsistir.DefinirMensagens(log);
+				itensConsistir.ShowDialog(this);
+			}
 		}
 		
 		/// <summary>Preencher a grade de dados com os responsáveis legais. </summary>
