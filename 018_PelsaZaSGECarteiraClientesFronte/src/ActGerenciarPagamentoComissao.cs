@@ -590,7 +590,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			componDataPagamento.EKControl = this.cpoDataPagamento;
 			componDataPagamento.ValidatingHandler = new CancelEventHandler(this.cpoDataPagamento_Validating);
 			componDataPagamento.GotFocusHandler = new System.EventHandler(this.cpoDataPagamento_GotFocus);
-			componDataPagamento.Required = false;
+			componDataPagamento.Required = true;
 			componDataPagamento.ClientProviders[0] = new BrabevexProviderInfo(@"", @"Brabevex", @"Brabevex.Primitive", @"BrabevexDate", @"", @"");
 			#endregion
 			#region Component BrabevexBrabevexFrm
