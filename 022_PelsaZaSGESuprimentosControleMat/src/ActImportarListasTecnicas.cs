@@ -677,16 +677,18 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
          
          try
          {
-            OpenFileDialog dialog = new OpenFileDialog();
-            // Only .csv files are listed.
-            dialog.Filter = "*.csv|*.csv";
-            
-            if (dialog.ShowDialog(this) == DialogResult.OK)
+            using (OpenFileDialog dialog = new OpenFileDialog())
             {
-               // Passes the chosen path through the component's validation, the same path typed
-               // text takes in cpoArquivoPlanilha_Validating, so the component value and the
-               // textbox stay in step.
-               this.componArquivoPlanilha.Validate(dialog.FileName);
+               // Only .csv files are listed.
+               dialog.Filter = "*.csv|*.csv";
+               
+               if (dialog.ShowDialog(this) == DialogResult.OK)
+               {
+                  // Passes the chosen path through the component's validation, the same path typed
+                  // text takes in cpoArquivoPlanilha_Validating, so the component value and the
+                  // textbox stay in step.
+                  this.componArquivoPlanilha.Validate(dialog.FileName);
+               }
             }
          }
          catch (Exception ex)
@@ -1196,9 +1198,10 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
             sortDictionary.Add(Encoding.Default.WebName, Encoding.Default.WebName);
          }
 
-         // The preselected entry is the UTF-7 web name. The keys and the displayed texts are the
-         // same WebName strings.
-         PelsaZa.OfficeManager.ControleCl.Utilidades.MontarDropDownList(ref this.componEncoding, sortDictionary, Encoding.UTF7.WebName);
+         // The preselected entry is the machine's code page (Encoding.Default), the one a
+         // spreadsheet saves its .csv in, so accents and "+" are read as written. The keys and the
+         // displayed texts are the same WebName strings.
+         PelsaZa.OfficeManager.ControleCl.Utilidades.MontarDropDownList(ref this.componEncoding, sortDictionary, Encoding.Default.WebName);
       }
 
       private string LerArquivo()
