@@ -126,10 +126,12 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				componBrabevexFrm.ExecutePre();
 				componBrabevexFrm.Execute(out actionResult, out requestFormFinish, out brabevexResultDataSet);
 				
-				// Both conditions are needed: brabevexResultDataSet stays null unless Execute fills
+				// Each check is needed: brabevexResultDataSet stays null unless Execute fills
 				// it, and Rows[0] assumes "Retorno" has at least one row.
 				if(requestFormFinish
-				   && (brabevexResultDataSet.Tables.Contains("Retorno")))
+				   && brabevexResultDataSet != null
+				   && (brabevexResultDataSet.Tables.Contains("Retorno"))
+				   && brabevexResultDataSet.Tables["Retorno"].Rows.Count > 0)
 				{
 					ListaMensagens msgs = new ListaMensagens("","");
 					msgs.AdicionarMensagem(brabevexResultDataSet.Tables["Retorno"].Rows[0]["Retorno"].ToString(), "",false);
