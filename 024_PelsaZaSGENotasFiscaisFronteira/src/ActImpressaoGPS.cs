@@ -663,6 +663,8 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			   return;
 		   }
 
+		   try
+		   {
 		   string resultado = this.RecuperaNotasFiscais(this.cpoCodigoImposto.Text,
 			   this.cpoDataInicial.Text.Equals("") ? DateTime.MinValue : Convert.ToDateTime(this.componDataInicial.PKValue),
 			   this.cpoDataFinal.Text.Equals("") ? DateTime.MinValue : Convert.ToDateTime(this.componDataFinal.PKValue),
@@ -674,6 +676,15 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 					   (typeof(NotaFiscalEntradaDataset), resultado, true);
 
 		   PopularGridResultados(dataset);
+		   }
+		   catch(Exception excp)
+		   {
+			   if(Thread.Exception.Number == 0)
+			   {
+				   Thread.Exception.Raise("BrabevexCl", 36,  excp.Message, excp);
+			   }
+			   Thread.Presentation.ShowException();
+		   }
 	   }
 
 	   public void btnBrabevexClearCtrls_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
