@@ -365,8 +365,8 @@ public class ActManad : FrmBrabevexAction, IFrmBrabevexAction, IFrmBrabevex, IFr
     }
 
     public void cpoExercicio_Validating(object sender, System.ComponentModel.CancelEventArgs e) {
+      String exercicio = "";
       try {
-          String exercicio = "";
           if (this.cpoExercicio.Text != "") {
               exercicio = this.cpoExercicio.Text;
               // The field holds only a year, so it is padded to 1 January of that year before the
@@ -386,6 +386,9 @@ public class ActManad : FrmBrabevexAction, IFrmBrabevexAction, IFrmBrabevex, IFr
       catch {
         // Any failure from padding or validation keeps focus in the field instead of letting an
         // invalid year through.
+        if (exercicio != "") {
+            this.cpoExercicio.Text = exercicio;
+        }
         e.Cancel = true;
       }
     }
@@ -416,13 +419,14 @@ public class ActManad : FrmBrabevexAction, IFrmBrabevexAction, IFrmBrabevex, IFr
     /// nothing".
     /// </summary>
     private string ObterCaminhoMaquinaLocal() {
-      FolderBrowserDialog dlg = new FolderBrowserDialog();
+      using (FolderBrowserDialog dlg = new FolderBrowserDialog()) {
       DialogResult resultado = dlg.ShowDialog(this);
       if (resultado == DialogResult.OK) {
         return dlg.SelectedPath;
       }
       else {
         return String.Empty;
+      }
       }
     }
 
