@@ -569,6 +569,10 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios {
 			parameters = null;
 			parametersSet.Dispose();
 			parametersSet = null;
+			if (resultSet != null) {
+				resultSet.Dispose();
+				resultSet = null;
+			}
 			return ret;
 		}
 		
