@@ -783,6 +783,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
 					}
 					else {
                         Thread.Presentation.ShowException();
+                        blockExecution = true;
                     }
 					
 					if (blockExecution) {
@@ -914,9 +915,10 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
         private void ExibirLogErros() {
             string xmlErros = this.Thread.Session.CustomValue[RETORNO_LOG_ERROS] as string;
             DataSet dsErros = UtilidadesGn.XMLParaDataSet(xmlErros);
-            ListaMensagens fListaMensagens = new ListaMensagens("Erros durante a geração do arquivo de remessa:", this.Text);
-            fListaMensagens.CarregarDataTable(dsErros.Tables[0]);
-            fListaMensagens.ShowDialog(this);
+            using (ListaMensagens fListaMensagens = new ListaMensagens("Erros durante a geração do arquivo de remessa:", this.Text)) {
+                fListaMensagens.CarregarDataTable(dsErros.Tables[0]);
+                fListaMensagens.ShowDialog(this);
+            }
         }
 
         #endregion CodeGen
@@ -966,7 +968,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
         /// </summary>
         private void SalvarArquivoRemessa() {
             string arquivo = (string)Thread.Session.CustomValue[RETORNO_ARQUIVO];
-		    SaveFileDialog dlgSalvar = new SaveFileDialog();
+		    using (SaveFileDialog dlgSalvar = new SaveFileDialog()) {
             dlgSalvar.Filter = "*.TXT|*.TXT";
             // The default name is built from the current company and the period returned by the
             // process. For example, company 12 and "012024" give EFD_PISCOFINS_12_012024.txt.
@@ -994,6 +996,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
                     Thread.Exception.Raise("OfficeManager", 6, "O sistema não tem permissão para gravar o arquivo.");
                     throw;
                 }
+		    }
 		    }
         }
 
