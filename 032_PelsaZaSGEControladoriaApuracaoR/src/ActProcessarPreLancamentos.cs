@@ -626,7 +626,19 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira
 				// leaves the panel showing whatever it held before.
 				if (!this.cpoPeriodo.Text.Equals(""))
 				{
-					this.AtualizarInformacoesPeriodo();
+					try
+					{
+						this.AtualizarInformacoesPeriodo();
+					}
+					catch (Exception exc)
+					{
+						if (this.Thread.Exception.Number == 0)
+						{
+							this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+						}
+						Thread.Presentation.ShowException();
+						throw;
+					}
 				}
 			}
 			catch{ e.Cancel = true; }
