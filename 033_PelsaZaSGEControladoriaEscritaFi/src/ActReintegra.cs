@@ -544,7 +544,8 @@ namespace  PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira {
 				// afterwards.
 				componBrabevexFrm.ExecutePre();
 				componBrabevexFrm.Execute(out fullMessage, out errorOccur, out data);
-				// The execution result is shown only when no error was reported.
+				// Execute's second out is its success flag (named errorOccur here): a failed run
+				// shows its result (the error); a successful one skips it and saves the files.
 				if(errorOccur)	refresh = false;
 				if(refresh) {
 					componBrabevexFrm.ShowExecutionResult(fullMessage, errorOccur, data);
@@ -758,7 +759,7 @@ namespace  PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira {
 		/// a suggestion, and the user may change it or cancel.
 		/// </summary>
 		private void SalvarArquivo(string nomeSugerido, string conteudo) {
-			System.Windows.Forms.SaveFileDialog saveDialog = new System.Windows.Forms.SaveFileDialog();
+			using (System.Windows.Forms.SaveFileDialog saveDialog = new System.Windows.Forms.SaveFileDialog()) {
 
 			saveDialog.FileName = nomeSugerido;
 			saveDialog.DefaultExt = ".txt";
@@ -775,6 +776,7 @@ namespace  PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira {
 				using(StreamWriter arquivo = new System.IO.StreamWriter(saveDialog.FileName)) {
 					arquivo.Write(conteudo);
 				}
+			}
 			}
 		}
 
