@@ -834,6 +834,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			}
 			else
 			{
+				this.componJuros.Validate(0);
 				d = 0m;
 			}
 			// The penalty has its own threshold, nrodiasm, separate from the interest threshold.
@@ -844,6 +845,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			}
 			else
 			{
+				this.componMulta.Validate(0);
 				d2 = 0m;
 			}
 			// Both charges and the amount are added before rounding, and the total is then rounded
@@ -954,9 +956,13 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 		{
 			if (this.cpoNGerarMultaJuros.Checked)
 			{
-				// A denied approval stores false in the component even though the checkbox itself
-				// stays checked.
-				this.componNGerarMultaJuros.Validate(this.ChamarTelaAutenticacao());
+				// A denied approval stores false in the component and unchecks the checkbox.
+				bool aprovado = this.ChamarTelaAutenticacao();
+				this.componNGerarMultaJuros.Validate(aprovado);
+				if (!aprovado)
+				{
+					this.cpoNGerarMultaJuros.Checked = false;
+				}
 				return;
 			}
 			this.CalcularValores();
@@ -986,7 +992,12 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 		{
 			if (this.cpoParzerarmultajuro.Checked)
 			{
-				this.componParzerarmultajuro.Validate(this.ChamarTelaAutenticacaoZerarMulta());
+				bool aprovado = this.ChamarTelaAutenticacaoZerarMulta();
+				this.componParzerarmultajuro.Validate(aprovado);
+				if (!aprovado)
+				{
+					this.cpoParzerarmultajuro.Checked = false;
+				}
 				return;
 			}
 			this.CalcularValores();
