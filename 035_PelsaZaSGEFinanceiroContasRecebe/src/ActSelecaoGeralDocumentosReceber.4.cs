@@ -51,14 +51,13 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
         /// <summary>
         /// Refreshes documents first. The receipts and settlement lists are reloaded only while
         /// they have no checked rows, so a selection the user already made there is not replaced.
-        /// When the receipts list has no items at all, neither dependent list is refreshed.
+        /// When the documents list comes back with no items, neither dependent list is refreshed.
         /// </summary>
         public void btnRecuperarDoc_Click(System.Object sender, System.EventArgs e)
         {
             RecuperarDocumentos();
-            // This guard tests the receipts grid's item count, not the documents grid, even though
-            // the documents were the list just refreshed.
-            if (dgFiltroRecebimentoReceber.Items.Count != 0)
+            // This guard tests the item count of the documents grid, the list just refreshed.
+            if (dgFiltroDocumento.Items.Count != 0)
             {
                 if (dgFiltroRecebimentoReceber.CheckedItems.Count == 0)
                 {
