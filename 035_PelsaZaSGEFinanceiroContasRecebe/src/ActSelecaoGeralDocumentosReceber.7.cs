@@ -521,8 +521,9 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
 		private void btnLimparDoc_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			dgFiltroDocumento.Items.Clear();
-			// Clearing the documents list does not raise ItemCheck, so the finish button keeps the
-			// visibility it had.
+			// Clearing the documents list does not raise ItemCheck, so the finish button is hidden
+			// here, as nothing is left ticked.
+			btnBrabevexFinish.Visible = false;
 			this.cpoMarcarTodosDoc.Checked = false;
 		}
 		#endregion
