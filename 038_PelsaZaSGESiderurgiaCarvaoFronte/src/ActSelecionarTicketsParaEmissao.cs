@@ -66,6 +66,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 		private System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(ActSelecionarTicketsParaEmissao));
 		private Brabevex.Collections.BrabevexHashTable filtros = null;
 		private PelsaZa.OfficeManager.ControleCl.ManipuladorListView manipuladorGrid = null;
+		private ColumnHeader[] colunasTickets = null;
 		/// <summary>
 		/// <para>Este construtor requer a thread na qual a interface será inicializada.</para>
 		/// <para><tag value="public" /> </para>
@@ -271,6 +272,11 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			// This replaces designer columns with the ticket layout. For PCP, Recuperar swaps in
 			// the notes layout instead.
 			MontarGridTickets(this.dgTicketsEncontrados);
+			this.colunasTickets = new ColumnHeader[this.dgTicketsEncontrados.Columns.Count];
+			for (int i = 0; i < this.colunasTickets.Length; i++)
+			{
+				this.colunasTickets[i] = (ColumnHeader)this.dgTicketsEncontrados.Columns[i].Clone();
+			}
 			MontarDropDownListSelecionarTicketsPara();
 		}
 		
@@ -761,6 +767,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 					// Items are cleared only after the filter is built, so an exception while
 					// building the filter leaves the previous results in the grid.
 					this.dgTicketsEncontrados.Items.Clear();
+					RestaurarGridTickets(this.dgTicketsEncontrados);
 					resultado = Recuperar(this.filtros.ToString());
 				}
 				else
@@ -1465,6 +1472,15 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			// This column has zero width, so the billing id stays out of view. The code reads the
 			// id from the DataRow in each item's Tag, not from this column.
 			grid.Columns.Add("AutoId Faturamento", 0, HorizontalAlignment.Right);
+			grid.CheckBoxes = true;
+		}
+		private void RestaurarGridTickets(ListView grid)
+		{
+			grid.Columns.Clear();
+			foreach (ColumnHeader coluna in this.colunasTickets)
+			{
+				grid.Columns.Add((ColumnHeader)coluna.Clone());
+			}
 			grid.CheckBoxes = true;
 		}
 		private void PopularGridResultado(DataSet resultado)
