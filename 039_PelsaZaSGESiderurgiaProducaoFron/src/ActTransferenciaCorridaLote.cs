@@ -706,7 +706,8 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			try
 			{
 				// The lot balance is reloaded before the list is refilled, so the limit checked at
-				// Process matches what the screen shows.
+				// Process matches what the screen shows. Lot 0 is read by the server as the current
+				// company's unclassified lot, the one the heats leave, not the lot typed.
 				this.componSaldoLote.Validate(LeSaldoDoLote(0));
 			
 				//Limpa o grid para receber novo retorno da faixa
@@ -751,11 +752,16 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 
 				// Zera a totalização de Corridas a Retirar em um novo preenchimento
 				valortotal = 0;
+				this.btnQuantidadeTotal.Text = PREFIXO_TOTAL + valortotal.ToString() + " (TON)";
                     
 			}
-			catch
+			catch (System.Exception exception)
 			{
 				//Exceção do Framework
+				if (this.Thread.Exception.Number == 0)
+				{
+					this.Thread.Exception.Raise( "BrabevexCl", 36, exception.Message, exception );
+				}
 				this.Thread.Presentation.ShowException();
 			}
 		}
