@@ -237,11 +237,11 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv.AplicacaoFinanceiraSv {
 				if(AplicacaoRendeFinalMes())
 					diaRendimento = DateTime.DaysInMonth( dataRendimento.Year, dataRendimento.Month );
 				else if(AplicacaoTemRendimentoMensal())
-					diaRendimento = aplicacao.DiaMensalRendimento;
+					diaRendimento = Math.Min( aplicacao.DiaMensalRendimento, DateTime.DaysInMonth( dataRendimento.Year, dataRendimento.Month ) );
 				else
 					diaRendimento = dataRendimento.Day;
 				// A DiaMensalRendimento beyond the month's length (for example 30 in February)
-				// makes this constructor throw.
+				// is taken as the month's last day.
 				DateTime dataRendimentoMovimentoMes = new DateTime(dataRendimento.Year, dataRendimento.Month, diaRendimento);
 				dataRendimentoMovimentoMes = ObterDataRendimentoUtil( dataRendimentoMovimentoMes );
 				return ( dataRendimento == dataRendimentoMovimentoMes );
