@@ -158,9 +158,9 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv.AplicacaoFinanceiraSv
         {
             List<int> docsGerados = new List<int>();
 
-            // The yield document posts the calculated yield without ValorAjuste, so it can differ
-            // from the final yield stored on the movement.
-            int idDocRendimento = this.CriarDocumento(new Financeiro.Bancos.ControleSv.AplicacaoFinanceiraSv.ControleAplicacaoDocumentoBancos.ControladorDocumentoRendimento(brabevexPb, this.aplicacao), this.ValorRendimento);
+            // The yield document posts the calculated yield plus ValorAjuste, matching the final
+            // yield stored on the movement.
+            int idDocRendimento = this.CriarDocumento(new Financeiro.Bancos.ControleSv.AplicacaoFinanceiraSv.ControleAplicacaoDocumentoBancos.ControladorDocumentoRendimento(brabevexPb, this.aplicacao), this.ValorRendimento + this.ValorAjuste);
             docsGerados.Add(idDocRendimento);
 
             // The retroactive readjustment gets its own yield document, and only when it is
@@ -195,8 +195,10 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv.AplicacaoFinanceiraSv
             {
                 movimentoAtual.Edit();
                 // The cached ValorRendimento is bypassed here so the edit always uses a fresh
-                // calculation.
+                // calculation, taken while the day's yield is zeroed; it is then cached so the
+                // documents post the same yield as the movement.
                 decimal valorRendimento = this.ObterValorRendimento();
+                this._valorRendimento = valorRendimento;
 
                 movimentoAtual.ValorRendimentoCalculado = valorRendimento;
                 movimentoAtual.ValorAjuste = this.ValorAjuste;
@@ -233,9 +235,18 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv.AplicacaoFinanceiraSv
 
                 movimentoDoDia.Update(true);
             }
-            // When no movement exists for the day, a new unsaved MovimentoAplicacao is returned
-            // without CreateNew, and Editar then works on that object.
-            return (movimentos.CurrentObject == null) ? new MovimentoAplicacao(brabevexPb) : movimentos.CurrentObject;
+            // When no movement exists for the day, a new MovimentoAplicacao is created for the
+            // application and date, and Editar then fills and saves that object.
+            if (movimentos.CurrentObject == null)
+            {
+                MovimentoAplicacao novoMovimento = new MovimentoAplicacao(brabevexPb);
+                novoMovimento.CreateNew();
+                novoMovimento.Aplicacao = this.aplicacao;
+                novoMovimento.DataMovimento = this.DataMovimento;
+                novoMovimento.TipoMovimento = "AT";
+                return novoMovimento;
+            }
+            return movimentos.CurrentObject;
         }
 
         /// <summary>
