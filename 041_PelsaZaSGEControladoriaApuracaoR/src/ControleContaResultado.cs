@@ -356,9 +356,9 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv
         {
             PelsaZa.SGE.Entidade.ContaDeApuracao conta = new PelsaZa.SGE.Entidade.ContaDeApuracao(this.brabevexPb);
             conta.AutoId = IdConta;
-            // This creates a fresh plan controller and uses EKey as the plan filter, while the
-            // other methods use Descricao.
-            conta.FiltroPlanoContas = new ControlePlanoContasApuracao(this.brabevexPb).PlanoContasCorrente.EKey;
+            // This creates a fresh plan controller and uses Descricao as the plan filter, like
+            // the other methods.
+            conta.FiltroPlanoContas = new ControlePlanoContasApuracao(this.brabevexPb).PlanoContasCorrente.Descricao;
             conta.Load();
 
             return conta.TipoDetalheTotalizador.Equals("D");
