@@ -112,6 +112,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv {
 
 		private void IniciarEsquemaDadosTransformados() {
 			dadosTransformados							= new DataTable("Result");
+			colsCentros.Clear();
 			colContaEstrutura							= dadosTransformados.Columns.Add("ContaEstrutura",	typeof(string));
 			colContaCodigo								= dadosTransformados.Columns.Add("ContaCodigo",		typeof(int));
 			colContaDescricao							= dadosTransformados.Columns.Add("ContaDescricao",	typeof(string));
