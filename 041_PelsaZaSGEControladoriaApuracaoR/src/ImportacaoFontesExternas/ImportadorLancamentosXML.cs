@@ -83,8 +83,10 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoFont
 					// is read.
 					reader.XmlResolver = null;
 
-					while ( reader.Read() )
+					bool avancou = false;
+					while ( avancou || reader.Read() )
 					{
+						avancou = false;
 						switch ( reader.NodeType )
 						{
 							case XmlNodeType.Element:
@@ -105,8 +107,9 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoFont
 								{
 									TagLancamento tag = (TagLancamento)Enum.Parse( typeof( TagLancamento ), reader.Name );
 									// ReadElementString moves past the child's end tag, so the
-									// next Read lands on the following sibling.
+									// loop handles the node it lands on without another Read.
 									pl.Atribuir( tag, reader.ReadElementString() );
+									avancou = true;
 								}
 								break;
 
