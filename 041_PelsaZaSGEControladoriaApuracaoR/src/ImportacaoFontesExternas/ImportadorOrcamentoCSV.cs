@@ -93,7 +93,8 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoFont
 				tipoLinhaAtual = TipoLinha.Inutil;
 			else if ( cursorLinha[INDICE_COLUNA_CODIGO_EXTERNO].StartsWith( "Cod." ) )
 				tipoLinhaAtual = TipoLinha.Cabecalho;
-			else if ( cursorLinha[INDICE_COLUNA_CODIGO_EXTERNO].Trim().Length > 0 &&
+			else if ( cursorLinha.Length > INDICE_COLUNA_CODIGO_EXTERNO + 2 &&
+				      cursorLinha[INDICE_COLUNA_CODIGO_EXTERNO].Trim().Length > 0 &&
 				      cursorLinha[INDICE_COLUNA_CODIGO_EXTERNO + 1].Trim().Length > 0 &&
 				      cursorLinha[INDICE_COLUNA_CODIGO_EXTERNO + 2].Trim().Length > 0 )
 				tipoLinhaAtual = TipoLinha.Valores;
@@ -251,11 +252,11 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoFont
 			// becomes day, month and year.
 			String[] partesData = regex.Split( dataCandidata.Trim() );
 
-			if ( partesData != null && partesData.Length > 1 )
+			if ( partesData != null && partesData.Length > 1 && Array.IndexOf( partesData, string.Empty ) < 0 )
 			{
 				if ( partesData.Length == 2 )
 				{
-					// Non-numeric parts throw here instead of returning false.
+					// Parts too long for an int throw here instead of returning false.
 					mes = Convert.ToInt32( partesData[ 0 ] );
 					ano = Convert.ToInt32( partesData[ 1 ] );
 				}
