@@ -153,10 +153,15 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoPreL
             DocumentosRecebidos docs = new DocumentosRecebidos(this.brabevexPb);
             docs.FilterByStatusDocumento(filtroStatusDocs);
             // The contract filter carries no conditions of its own, so this keeps documents that
-            // have any portfolio service origin; no company filter is applied on this path.
+            // have any portfolio service origin; the company filter is applied below.
             docs.FilterByServicoOrigemCarteira(contratacao);
             docs.FilterByDataQuitacao(">=", DataInicial);
             docs.FilterByDataQuitacao("<=", DataFinal);
+            docs.BrabevexFilterBy(0, "", 0,
+                               DocumentosReceber.EmpresaDocumento_Name, "=",
+                               BRABEVEX_JOIN_TYPE.INNERJOIN,
+                               FiltroEmpresas,
+                               PelsaZa.SGE.Entidade.Empresa.Codigo_Name, 0);
             docs.LoadSet();
 
             foreach (DocumentosReceber docReceber in docs)
