@@ -73,6 +73,8 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoPreL
         {
             if (preLancs.HasObjects)
             {
+                Brabevex.Collections.BrabevexHashTable paresDestaPassagem =
+                    new Brabevex.Collections.BrabevexHashTable();
                 preLancs.MoveFirst();
                 //Revisa os pré-lançamentos filtrados pelo Documento.
                 foreach (PreLancCPApuracao preLanc in preLancs)
@@ -86,12 +88,20 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoPreL
                     decimal porcentagem = ObterPorcentagem(preLanc.Valor, totalApurado);
 
                     int idPagamento = Convert.ToInt32(preLanc.GetSProperty(ALIAS_IDPAGAMENTO));
-                    // Checked before posting so each pair is posted at most once per run; the left
-                    // joins to complementary charges can return the same pair on several rows. The
-                    // pair is memorized even when the payment is then skipped for using an
-                    // advance.
-                    if (ParJaFoi(idPagamento, preLanc.AutoId) || EhBaixaComAdiantamento(idPagamento))
+                    // Checked before posting so each pair's main entry is posted at most once per
+                    // run; the left joins to complementary charges can return the same pair on
+                    // several rows, and each such row still posts its own charge. The pair is
+                    // memorized even when the payment is then skipped for using an advance.
+                    string chavePar = idPagamento + "+" + preLanc.AutoId;
+                    bool parJaFoi = ParJaFoi(idPagamento, preLanc.AutoId);
+                    if ((parJaFoi && !paresDestaPassagem.ContainsKey(chavePar)) || (!parJaFoi && EhBaixaComAdiantamento(idPagamento)))
                         continue;
+                    if (parJaFoi)
+                    {
+                        ImportarLancamentosComplementares(preLanc, porcentagem);
+                        continue;
+                    }
+                    paresDestaPassagem.Add(chavePar, 0);
                     
                     // Posted value is the payment's original value times the share, rounded to 2
                     // places: 1000.00 at a share of 0.3333 gives 333.30.
@@ -189,7 +199,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoPreL
 
             preLancs.BrabevexFilterBy(0, "", 0,
                 MontarExpressaoFiltroData(), 0);
-            // Only payments marked as paid pass here. The replacement query has no such filter.
+            // Only payments marked as paid pass here, as in the replacement query.
             docs.FilterByCancelado(false);
             pagtos.FilterByCancelado(false);
             pagtos.FilterByPago(true);
@@ -324,6 +334,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoPreL
                 MontarExpressaoFiltroData(), 0);
             docs.FilterByCancelado(false);
             pagtos.FilterByCancelado(false);
+            pagtos.FilterByPago(true);
 
             preLancs.BrabevexFilterBy(0, "",
                 0, PreLancCPApuracao.FiltroEmpresa_Name,
