@@ -169,9 +169,9 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoPreL
                     if (preLctos.HasObjects) preLctos.MoveFirst();
                     foreach (BrabevexPersistentObject preLcto in preLctos)
                     {
-                        // The amount is split against the pre-entry total, while the percentage
-                        // comes from this pre-entry's own value.
-                        decimal valor = ObterValorRateado(complementar.ValorLancamento, totalPreLctos);
+                        // The amount and the percentage both come from this pre-entry's own
+                        // value.
+                        decimal valor = ObterValorRateado(complementar.ValorLancamento, preLcto.LerDecimal(PreLancCRApuracao.Valor_Name));
                         decimal porcentagem = ObterPorcentagem(preLcto.LerDecimal(PreLancCRApuracao.Valor_Name), totalPreLctos);
                         EfetuarLancamentoApuracao(rec.DocumentoBaixaRecebimento.DataCredito,
                             preLcto.LerInt(PreLancCRApuracao.CentroApuracao_Name), contaPadrao, rec.AutoId,
