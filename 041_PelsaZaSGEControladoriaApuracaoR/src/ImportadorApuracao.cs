@@ -166,10 +166,11 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv
 		protected void ReiniciarControleRateio(BrabevexPersistentCollection preLctos)
 		{
 			decimal somTotal = 0;
+			int quantidade = 0;
 			
 			if (preLctos != null && preLctos.HasObjects)
 			{
-				controleRateio_quantidadePreLctos = preLctos.ObjectsCount;
+				quantidade = preLctos.ObjectsCount;
 				if (preLctos.HasObjects)
 				{
 					preLctos.MoveFirst();
@@ -180,6 +181,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv
 			}
 
 			ReiniciarControleRateio(somTotal);
+			controleRateio_quantidadePreLctos = quantidade;
 		}
 
 		#endregion
