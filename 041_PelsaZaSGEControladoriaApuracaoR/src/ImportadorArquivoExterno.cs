@@ -44,9 +44,9 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv
 		// Método protegido para registrar um erro
 		protected void RegistrarErro(bool tipo, string msg, string detalhe, Exception ex)
 		{
-			// Every row is flagged as an error whatever the first argument holds.
+			// The row is flagged as an error according to the first argument.
 			ErrosProcessamento.DadosRow dr = erros.Dados.NewDadosRow();
-			dr.EhErro = true;
+			dr.EhErro = tipo;
 			dr.Mensagem = msg;
 			dr.Detalhe = detalhe;
 			erros.Dados.AddDadosRow(dr);
