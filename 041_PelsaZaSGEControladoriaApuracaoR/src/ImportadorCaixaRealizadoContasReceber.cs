@@ -79,9 +79,9 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv
 
                         foreach (PreLancCRApuracao prelancamento in preReceberRateado)
                         {
-                            // Uses valorTotalRateado as the weight for every pre-entry, unlike the
-                            // principal loop, which uses each pre-entry's own value.
-                            decimal valor = this.ObterValorRateado(comp.ValorLancamento, valorTotalRateado);                            
+                            // Uses each pre-entry's own value as the weight, like the principal
+                            // loop.
+                            decimal valor = this.ObterValorRateado(comp.ValorLancamento, prelancamento.Valor);                            
                             decimal porcPreLancamento = this.ObterPorcentagem(prelancamento.Valor, valorTotalRateado);
 
                             String tipoCDC = (String)comp.GetSProperty(ALIAS_DESCRICAOTIPOCDC);
