@@ -88,7 +88,9 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv {
 					// With no resolver, external entities and DTDs are not fetched while reading.
 					textReader.XmlResolver = null;
 
-					while (textReader.Read()) {
+					bool avancar = true;
+					while (!avancar || textReader.Read()) {
+						avancar = true;
 						switch (textReader.NodeType) {
 							case XmlNodeType.Element:
 								if (textReader.Name.Equals("LancamentosApuracao")) {
@@ -100,8 +102,9 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv {
 								} else if (Enum.IsDefined(typeof(TagLancamento), textReader.Name)) {
 									TagLancamento tag = (TagLancamento)Enum.Parse(typeof(TagLancamento), textReader.Name);
 									// ReadElementString moves past the end tag, so the reader is
-									// already on the next node when the loop calls Read again.
+									// already on the next node and the loop handles it without Read.
 									pseudoLancamento.Atribuir(tag, textReader.ReadElementString());
+									avancar = false;
 								}
 								break;
 							case XmlNodeType.EndElement:
@@ -157,10 +160,11 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv {
 				}
 			}
 
-			// The lock check uses only the earliest date; if Raise does not throw, the import goes
-			// on.
+			// The lock check uses only the earliest date; a hit stops the import.
 			if (menorData <= dataBloqueio) {
-				this.Thread.Exception.Raise("OfficeManager", (short)Brabevex.SgbdExceptions.SGBDExceptions.UserNotAllowOperation, string.Format("Lançamento bloqueado pela data limite da apuração - Data do lançamento: {0} - Data limite: {1}", menorData.ToShortDateString(), dataBloqueio.ToShortDateString()));
+				string mensagemBloqueio = string.Format("Lançamento bloqueado pela data limite da apuração - Data do lançamento: {0} - Data limite: {1}", menorData.ToShortDateString(), dataBloqueio.ToShortDateString());
+				this.Thread.Exception.Raise("OfficeManager", (short)Brabevex.SgbdExceptions.SGBDExceptions.UserNotAllowOperation, mensagemBloqueio);
+				throw new InvalidOperationException(mensagemBloqueio);
 			}
 
 			bool sucesso = true;
