@@ -31,6 +31,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv
 
         public override void Importar()
         {
+            this.listaIdJaForam.Clear();
             DocumentosRecebidos docs = this.ObterDocumentos();
             foreach (DocumentosReceber doc in docs)
             {
