@@ -156,6 +156,8 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.Relatorios
 
             tabPrincipal = DefinirEsquemaTabelaPrincipal();
             tabAnalitica = DefinirEsquemaTabelaAnalitica();
+            mapeamentoLinhas.Clear();
+            linkEntreTabelas = 0;
 
             PopularTotalizacoes();
             return Entregar();
@@ -340,8 +342,9 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.Relatorios
 
                 if (EhUltimoNivelCriterio(totalizacao))
                 {
-                    newRow["Referencia"] = ++linkEntreTabelas;
-                    PopularDetalhes(totalizacao.Lancamentos, linkEntreTabelas);
+                    if ((int)newRow["Referencia"] == 0)
+                        newRow["Referencia"] = ++linkEntreTabelas;
+                    PopularDetalhes(totalizacao.Lancamentos, (int)newRow["Referencia"]);
                 }
             }
         }
