@@ -177,9 +177,9 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.Totalizacao
         /// <returns>True caso o período contenha o dia informado;</returns>
         public Boolean Contem(DateTime data)
         {
-            // Both ends are inclusive. The argument keeps its time of day, so on the final day
-            // only midnight counts as contained.
-            return DataInicial <= data && DataFinal >= data;
+            // Both ends are inclusive. The argument's time of day is dropped, so the final day
+            // counts whole.
+            return DataInicial <= data.Date && DataFinal >= data.Date;
         }
 
         #region IComparable<Periodo> Members
