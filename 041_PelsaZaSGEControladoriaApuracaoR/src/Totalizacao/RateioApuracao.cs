@@ -57,9 +57,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.Totalizacao
             contasDestinos.Add(conta);
             centrosDestinos.Add(centro);
             percentuaisDestinos.Add(percentual);
-            // Keeps a 0 placeholder per destination before any Ratear call. The next Ratear call
-            // clears it.
-            valoresUltimoRateio.Add(0);
+            // The results of the latest Ratear call are not changed here.
         }
 
         /// <summary>
@@ -153,7 +151,9 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.Totalizacao
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            int hashConta = ContaOrigem == null ? 0 : ContaOrigem.GetHashCode();
+            int hashCentro = CentroOrigem == null ? 0 : CentroOrigem.GetHashCode();
+            return unchecked(hashConta * 31 + hashCentro);
         }
 
         #endregion
