@@ -36,6 +36,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
             // cheque would otherwise leak into this one.
             linhas.Clear();
             numerolinhas = 0;
+            extenso2 = "";
             int quebraPag = 0;
 
             DocumentoBancos _documento = null;
@@ -97,7 +98,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
                             null,
                             ref cheque,
                             "",
-                            0,
+                            posicao.Linha,
                             fase,
                             cabecalho);
                     }
@@ -325,10 +326,9 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
                                    + " - " + pagamento.CompromissoPagamento.DocumentoCompromisso.TipoDocDocumento.Descricao + " - "
                                    + pagamento.CompromissoPagamento.DocumentoCompromisso.TipoDocDocumento.Codigo + " - " +
                                    pagamento.ValorAPagar.ToString("C"));
-                                totalComPG++;
 
                                 if (_comPG.Length > 72)
-                                    _comPG.Substring(0, 72);
+                                    _comPG = _comPG.Substring(0, 72);
 
                                 _comPG += "\n  ";
                                 _compromisso += _comPG;
@@ -343,7 +343,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
                                        pagamento.ValorAPagar.ToString("C"));
 
                                 if (_comPG.Length > 72)
-                                    _comPG.Substring(0, 72);
+                                    _comPG = _comPG.Substring(0, 72);
 
                                 _comPG += "\n  ";
                                 _compromisso += _comPG;
@@ -364,7 +364,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
                                    pagamento.ValorAPagar.ToString("C"));
 
                                 if (_comPG.Length > 72)
-                                    _comPG.Substring(0, 72);
+                                    _comPG = _comPG.Substring(0, 72);
 
                                 _comPG += "\n  ";
                                 _compromisso += _comPG;
@@ -378,7 +378,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
                                        pagamento.ValorAPagar.ToString("C"));
 
                                 if (_comPG.Length > 72)
-                                    _comPG.Substring(0, 72);
+                                    _comPG = _comPG.Substring(0, 72);
 
                                 _comPG += "\n  ";
                                 _compromisso += _comPG;
@@ -397,7 +397,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
                                    pagamento.ValorAPagar.ToString("C"));
 
                                 if (_comPG.Length > 72)
-                                    _comPG.Substring(0, 72);
+                                    _comPG = _comPG.Substring(0, 72);
 
                                 _comPG += "\n  ";
                                 _compromisso += _comPG;
@@ -410,7 +410,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
                                        pagamento.ValorAPagar.ToString("C"));
 
                                 if (_comPG.Length > 72)
-                                    _comPG.Substring(0, 72);
+                                    _comPG = _comPG.Substring(0, 72);
 
                                 _comPG += "\n";
                                 _compromisso += _comPG;
@@ -543,6 +543,8 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
                                 tempLinha.Insert(Convert.ToInt32(colunaIncial), _historico);
                                 linhas.Add(numero_linha++.ToString(), tempLinha);
                             }
+                            if (numerolinhas < numero_linha - 1)
+                                numerolinhas = (short)(numero_linha - 1);
                         }
                         break;
                     }
@@ -599,14 +601,14 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
                         if (_costas.Length > size)
                         {
                             int posicaoQuebra = PosicaoQuebra(_costas, size);
-                            _costas.Insert(posicaoQuebra, "\n");
+                            _costas = _costas.Insert(posicaoQuebra, "\n");
                         }
                         _costas += " - " + ((Pagamento)_pagamento).CompromissoPagamento.DocumentoCompromisso.TipoDocDocumento.Descricao;
                         _costas += " -  " + ((Pagamento)_pagamento).CompromissoPagamento.DocumentoCompromisso.NumeroDocumento;
                         if (_costas.Length > size)
                         {
                             int posicaoQuebra = PosicaoQuebra(_costas, size);
-                            _costas.Insert(posicaoQuebra, "\n");
+                            _costas = _costas.Insert(posicaoQuebra, "\n");
                         }
                         decimal _valor2 = ((Pagamento)_pagamento).CompromissoPagamento.DocumentoCompromisso.ValorDocumento;
                         _costas += " - " + _valor2.ToString("C");
