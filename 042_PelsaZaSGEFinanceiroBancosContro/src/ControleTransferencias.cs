@@ -174,9 +174,9 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv {
         /// </summary>
         private void MontarUltimoDiaMovimentado(DataTable dtControleTransferencia, ContasCaixas contasCaixas) {
             DateTime hoje = DateTime.Now.Date;
-            // Despite the variable name, this is simply the calendar day before today, whether or
-            // not it was a working day.
+            // The last working day before today, skipping weekends and holidays.
             DateTime ultimoDiaUtil = hoje.AddDays(-1);
+            while (!EDiaUtil(ultimoDiaUtil)) ultimoDiaUtil = ultimoDiaUtil.AddDays(-1);
 
             DataRow linhaCabecalhoUltimoDia = dtControleTransferencia.NewRow();
             PreencherValor(linhaCabecalhoUltimoDia, DBNull.Value);
