@@ -130,8 +130,8 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
 			int tipoCodigoBarra;
 			string valorRetornado = string.Empty;
 
-			// This throws if the first character is not a digit. The digit 8 marks the
-			// 48-character layout, which is padded rather than reordered.
+			// This throws if the first character is not a digit. The digit 8 marks a
+			// utility barcode, which is not reordered.
 			tipoCodigoBarra = Convert.ToInt32(codigoBarra.Substring(0, 1));
 
 			// A 47-digit typed line is rearranged into the 44-digit barcode order. The order is
@@ -151,13 +151,13 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
 			}
 			else if(codigoBarra.Length == 48)
 			{
-				return codigoBarra.ToString();
+				return codigoBarra.Substring(0, 11) + codigoBarra.Substring(12, 11) + codigoBarra.Substring(24, 11) + codigoBarra.Substring(36, 11);
 			}
 			else if(codigoBarra.Length == 44)
 			{
 				if (tipoCodigoBarra == 8) 
 				{
-					return codigoBarra.InsereEspacosDireita(48);
+					return codigoBarra.InsereEspacosDireita(44);
 				} 
 				else 
 				{
@@ -567,9 +567,8 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
 		/// <returns>Data situação do bordero</returns>
 		protected string RecuperarData(DateTime data)
 		{
-			// This depends on the current culture's short date using "/" in day/month/year order.
-			// Under another culture the fields come out in a different order or do not split.
-			string[] dataSplit = data.ToShortDateString().Split(new Char[] {'/'}, 3);
+			// The date is written with an invariant day/month/year pattern before it is split.
+			string[] dataSplit = data.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture).Split(new Char[] {'/'}, 3);
 
 			return dataSplit[0].ToString().InsereZeroEsquerda(2) + dataSplit[1].ToString().InsereZeroEsquerda(2) + dataSplit[2].ToString();
 		}
@@ -1007,7 +1006,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
 			detalheOPagamento.Append("               ");
 
 			detalheOPagamento.Append(pagamento.AutoID.ToString().InsereEspacosDireita(20));	// 18, J
-			detalheOPagamento.Append(ManipuladorString.InsereEspacosDireita("                     ", 21));	// 19, J
+			detalheOPagamento.Append(ManipuladorString.InsereEspacosDireita("                     ", 25));	// 19, J
 			detalheOPagamento.Append(ManipuladorString.InsereEspacosDireita("               ", 15));	// 20, D
 			detalheOPagamento.Append(ManipuladorString.InsereEspacosDireita("          ", 10));	// 21, DOC
 
@@ -1598,6 +1597,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
 					// Além de Cabecalho do arquivo (1), Cabeçalho do Lote (1), Trailler do Lote (1) e Trailler do Arquivo (1).
 					
 					Pagamento pagamento = new Pagamento(this.brabevexPb);
+					bool erroSegmentoA = false;
 
 					// Every line after the batch header and before the last two is treated as a
 					// detail line. That is the count minus 4: file header, batch header, batch
@@ -1619,14 +1619,20 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
 							{
 								ocorrencias = leituraLinha.Substring(230, 10).Trim();
 								chaveIdentificacao = string.Empty;
+								erroSegmentoA = false;
 								if (documento.TipoServicoBordero == 4 || documento.TipoServicoBordero == 5) // Pagamento
 								{
 									// In payment batches (service 4 or 5) the payment AutoID sits
-									// at offset 182 of the J segment. In other batches it sits at
-									// offset 73 of the A segment. These are the same positions
-									// where DetalheJPagamento and DetalheADebitoCredito write
-									// pagamento.AutoID.
+									// at offset 182 of the J segment. In debit batches (service 22)
+									// it sits at offset 170 of the O segment, and in other batches
+									// at offset 73 of the A segment. These are the same positions
+									// where DetalheJPagamento, DetalheOPagamento and
+									// DetalheADebitoCredito write pagamento.AutoID.
 									chaveIdentificacao = leituraLinha.Substring(182, 20).Trim();
+								}
+								else if (documento.TipoServicoBordero == 22) // Débitos em Conta
+								{
+									chaveIdentificacao = leituraLinha.Substring(170, 20).Trim();
 								}
 								else
 								{
@@ -1656,6 +1662,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
 								{
                                     bool erro = false;
                                     object[] retornoCriarOcorrenciaDetalhe = this.CriarOcorrenciaDetalhe(pagamento, ocorrencias, out erro);
+                                    erroSegmentoA = erro;
                                     dataTable.Rows.Add(retornoCriarOcorrenciaDetalhe);
                                     
 									if (erro)
@@ -1724,11 +1731,14 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
                         }
                         else 
 						{
+							if (!erroSegmentoA)
+							{
 							string resultado = "Os pagamentos foram realizados com sucesso!";
 							this.CriarHistoricoBordero(idDocumento, resultado);
-							// In this reader any B segment adds a success row and a history entry,
-							// no matter what occurrences it carries.
+							// In this reader a B segment adds a success row and a history entry
+							// unless the A segment before it carried a rejection.
 							dataTable.Rows.Add(new object[] { resultado, string.Empty, false });
+							}
 						}
 					}
 
