@@ -163,9 +163,9 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv {
                 codigoBanco = codigoBarra.Substring(0, 3);
                 if (codigoBanco == "237") //Banco do Bradesco
                 {
-                    agencia = codigoBarra.Substring(4, 4);
+                    agencia = codigoBarra.Length == 44 ? codigoBarra.Substring(19, 4) : codigoBarra.Substring(4, 4);
                     digitoAgencia = CompilarDigitoVerificadorAgenciaConta(agencia);
-                    conta = codigoBarra.Substring(23, 7);
+                    conta = codigoBarra.Length == 44 ? codigoBarra.Substring(36, 7) : codigoBarra.Substring(23, 7);
                     digitoConta = CompilarDigitoVerificadorAgenciaConta(conta);
                 }
             }
@@ -424,7 +424,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv {
             string agenciaCodigo = "";
             if (codigoBarra.Length == 44)
             {
-                compCodigoBarra = codigoBarra.Substring(18, 25);
+                compCodigoBarra = codigoBarra.Substring(19, 25);
                 agenciaCodigo = codigoBarra.Substring(4, 1);
             }
             else if (codigoBarra.Length == 47)
@@ -455,7 +455,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv {
         {
             int valorDigito;
             int lenght = valor.Length;
-            int auxiliar = 7;
+            int auxiliar = 6;
             int somaMultiplicacao = 0;
             int multiplicador = 0;
             for (int i = lenght; i > 0; i--)
@@ -686,11 +686,11 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv {
                             DateTime vencPag = new DateTime(Convert.ToInt32(pagVencimento.Substring(0, 4)),
                                                             Convert.ToInt32(pagVencimento.Substring(4, 2)),
                                                             Convert.ToInt32(pagVencimento.Substring(6, 2)));
-                            // Positions 194 to 203 are the ten decimal digits written from
-                            // valorPagDec in RegistroTransacao, and they are read here as cents.
-                            // The layout is 165 + 8 + 8 + 8 + 1 + 4 = 194, so "0000012345" is
-                            // shown as 123.45.
-                            decimal valorDec = Convert.ToDecimal(linha.Substring(194, 10)) / 100;
+                            // Positions 204 to 218 are the fifteen digits of the payment amount
+                            // written from pagamento.ValorAPagar in RegistroTransacao, and they are
+                            // read here as cents. The layout is 165 + 8 + 8 + 8 + 1 + 4 + 10 = 204,
+                            // so "000000000012345" is shown as 123.45.
+                            decimal valorDec = Convert.ToDecimal(linha.Substring(204, 15)) / 100;
 
                             strHistorico += "Identificação do Compromisso: " + Environment.NewLine;
                             strHistorico += "- Credor: '" + cred + "'" + Environment.NewLine;
