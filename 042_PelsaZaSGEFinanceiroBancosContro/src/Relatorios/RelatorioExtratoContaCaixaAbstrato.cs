@@ -99,10 +99,9 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv.Relatorios
             foreach(ContaCaixa conta in contas)
             {
                 // The balance is read with DateTime.MaxValue, so it covers every movement
-                // regardless of the report period. saldoConta is not reset between accounts, so
-                // each account row carries the sum read so far; for balances of 100 and then 50,
-                // the rows show 100 and 150.
-                saldoConta += ObterSaldoConta(conta, DateTime.MaxValue);            
+                // regardless of the report period. saldoConta is overwritten for each account, so
+                // each account row carries that account's own balance.
+                saldoConta = ObterSaldoConta(conta, DateTime.MaxValue);            
                 
                 PopularConta(conta, saldoConta);
                 
