@@ -280,7 +280,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
         }
 
         /// <summary>
-        /// Strips formatting, rejects values longer than tamanho, requires a leading digit, then
+        /// Strips formatting, rejects values longer than tamanho, requires every character to be a digit, then
         /// left-pads with zeros to exactly tamanho. For example, "123" with width 5 gives "00123".
         /// </summary>
         private String ValidarCampoNumerico(String campo, int tamanho)
@@ -290,7 +290,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
             if (campo.Length > 0)
                 campo = OfficeManager.ControleGn.ManipuladorString.RetornaTextoSemFormatacao(campo);
 
-            Regex objAlphaNumericPattern = new Regex(@"\b\d");
+            Regex objAlphaNumericPattern = new Regex(@"^\d+\z");
             // Length is checked after formatting is stripped, so "12.345-6" counts as 7 digits,
             // not 8 characters.
             if (campo.Length > tamanho)
@@ -298,8 +298,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
                 this.Thread.Exception.Raise("c-BancosSv", 17, "Tamanho do campo inválido:" + campo.Length);
                 throw new Exception(this.Thread.Exception.FullDescription);
             }
-            // The pattern only requires a digit at a word start somewhere in the value. It does
-            // not require every character to be a digit.
+            // The pattern requires every character of the value to be a digit.
             if (!objAlphaNumericPattern.IsMatch(campo))
             {
                 this.Thread.Exception.Raise("c-BancosSv", 17, "Este campo não pode ter caracteres diferentes de números.");
