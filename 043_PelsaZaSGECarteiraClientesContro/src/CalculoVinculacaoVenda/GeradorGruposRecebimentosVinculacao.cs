@@ -197,9 +197,9 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.CalculoVinculacaoVenda
 		{
 			DataRow row = PopularDadosComuns(grupoPadrao);
 			row[GrupoRecebimento.ValorPrincipal_Name]        = valorPrincipal;
-			// Percentage of the sale price, rounded to 2 places before multiplying by 100; e.g.
-			// 3333.33 of 10000.00 gives 0.33, so 33.00.
-			row[GrupoRecebimento.PercentualPrecoVenda_Name]  = 100.0M * Razao(valorPrincipal, CalculoVinculacao.ValorVenda);
+			// Percentage of the sale price, rounded to 2 places after multiplying by 100; e.g.
+			// 3333.33 of 10000.00 gives 33.33.
+			row[GrupoRecebimento.PercentualPrecoVenda_Name]  = CalculoVinculacao.ValorVenda > 0 ? Decimal.Round(100.0M * valorPrincipal / CalculoVinculacao.ValorVenda, 2) : 0;
 			row[GrupoRecebimento.ValorParcelas_Name]         = valorParcelas;
 			// When interest is built into the price, the group shows a zero monthly rate so the
 			// interest is not charged twice; otherwise the rate is stored as a percent with 6
@@ -270,7 +270,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.CalculoVinculacaoVenda
 
 		/// <summary>
 		/// Sets the last row's percentage to 100 minus the sum of the others, so rounding leftovers
-		/// fall on it; e.g. 33.00 + 33.00 makes the last 34.00.
+		/// fall on it; e.g. 33.33 + 33.33 makes the last 33.34.
 		/// </summary>
 		private void CorrigirDiferencaArredondamentoPercentuaisPrecoVenda()
 		{
