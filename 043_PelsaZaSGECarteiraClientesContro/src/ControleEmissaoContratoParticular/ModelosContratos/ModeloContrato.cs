@@ -68,9 +68,6 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.ControleEmissaoContratoParticu
         /// <returns>Dataset que deve ser associado ao relatório.</returns>        
         internal DS.DataSet ObterDataSetContrato(BrabevexPersistenceBroker brabevexPb, PropostaVendaUnidade proposta, BrabevexHashTable documentPars)
         {
-            // Cleared before building, so after this call DocumentName is empty; callers must read
-            // it first.
-            documentName = "";
             controleDados = new ControleDadosImpressaoContratoParticular(brabevexPb, proposta);
             // The dataset name "Result" is what the report receives; the table names come from the
             // data control methods.
