@@ -184,14 +184,15 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
         }
 
         /// <summary>
-        /// Keeps the text that follows the first Environment.NewLine, starting one character past
-        /// the position where that sequence begins. With no line break IndexOf returns -1 and the
+        /// Keeps the text that follows the first Environment.NewLine, starting right after that
+        /// whole sequence. With no line break IndexOf returns -1 and the
         /// whole text is kept unchanged.
         /// </summary>
         private void RetirarLinhaConfiguracao(string textoOriginal)
         {
             int indiceFimPrimeiraLinha = textoOriginal.IndexOf(System.Environment.NewLine);
-            string textoNovo = textoOriginal.Substring(indiceFimPrimeiraLinha + 1, textoOriginal.Length - indiceFimPrimeiraLinha -1);
+            int indiceInicioTexto = indiceFimPrimeiraLinha < 0 ? 0 : indiceFimPrimeiraLinha + System.Environment.NewLine.Length;
+            string textoNovo = textoOriginal.Substring(indiceInicioTexto, textoOriginal.Length - indiceInicioTexto);
             Texto.Texto = textoNovo;
         }
 
