@@ -459,10 +459,10 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
 				if (contemOfertaInedita)
 					this.PopularDadosComissao(dados, agenteCoordenador, idAgente, PropostaVendaUnidade.CoordenadorComissionado_Name, percentualCoordenador);
 
-				if (contemEntradaIneditaRelevante)
+				if (contemEntradaIneditaRelevante && this.ParticipacaoRelevante(PropostaVendaUnidade.CoordenadorComissionado_Name, idAgente))
 					this.PopularDadosEntrada(dados, idAgente, percentualCoordenador);
 
-				if (contemSinalInedito)
+				if (contemSinalInedito && this.ParticipacaoRelevante(PropostaVendaUnidade.CoordenadorComissionado_Name, idAgente))
 					this.PopularDadosSinal(dados, idAgente, percentualCoordenador);
 			}
 
@@ -473,10 +473,10 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
 				if (contemOfertaInedita)
 					this.PopularDadosComissao(dados, agenteCorretor, idAgente, PropostaVendaUnidade.CorretorComissionado_Name, percentualCorretor);
 
-				if (contemEntradaIneditaRelevante)
+				if (contemEntradaIneditaRelevante && this.ParticipacaoRelevante(PropostaVendaUnidade.CorretorComissionado_Name, idAgente))
 					this.PopularDadosEntrada(dados, idAgente, percentualCorretor);
 
-				if (contemSinalInedito)
+				if (contemSinalInedito && this.ParticipacaoRelevante(PropostaVendaUnidade.CorretorComissionado_Name, idAgente))
 					this.PopularDadosSinal(dados, idAgente, percentualCorretor);
 			}
 
@@ -487,10 +487,10 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
 				if (contemOfertaInedita)
 					this.PopularDadosComissao(dados, agenteCorretora, idAgente, PropostaVendaUnidade.CorretoraComissionada_Name, percentualCorretora);
 
-				if (contemEntradaIneditaRelevante)
+				if (contemEntradaIneditaRelevante && this.ParticipacaoRelevante(PropostaVendaUnidade.CorretoraComissionada_Name, idAgente))
 					this.PopularDadosEntrada(dados, idAgente, percentualCorretora);
 
-				if (contemSinalInedito)
+				if (contemSinalInedito && this.ParticipacaoRelevante(PropostaVendaUnidade.CorretoraComissionada_Name, idAgente))
 					this.PopularDadosSinal(dados, idAgente, percentualCorretora);
 			}
 
@@ -504,10 +504,10 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
 				if (contemOfertaInedita)
 					this.PopularDadosComissao(dados, agenteEmpreendimento, 0, "AgenteEmpreendimento", percentualEmpreendimento);
 
-				if (contemEntradaIneditaRelevante)
+				if (contemEntradaIneditaRelevante && this.ParticipacaoRelevante("AgenteEmpreendimento", idAgente))
 					this.PopularDadosEntrada(dados, idAgente, percentualEmpreendimento);
 
-				if (contemSinalInedito)
+				if (contemSinalInedito && this.ParticipacaoRelevante("AgenteEmpreendimento", idAgente))
 					this.PopularDadosSinal(dados, idAgente, percentualEmpreendimento);
 			}
 
@@ -518,10 +518,10 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
 				if (contemOfertaInedita)
 					this.PopularDadosComissao(dados, agenteOutro1, idAgente, PropostaVendaUnidade.OutroComissionado1_Name, percentualOutro1);
 
-				if (contemEntradaIneditaRelevante)
+				if (contemEntradaIneditaRelevante && this.ParticipacaoRelevante(PropostaVendaUnidade.OutroComissionado1_Name, idAgente))
 					this.PopularDadosEntrada(dados, idAgente, percentualOutro1);
 
-				if (contemSinalInedito)
+				if (contemSinalInedito && this.ParticipacaoRelevante(PropostaVendaUnidade.OutroComissionado1_Name, idAgente))
 					this.PopularDadosSinal(dados, idAgente, percentualOutro1);
 			}
 
@@ -531,10 +531,10 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
 				if (contemOfertaInedita)
 					this.PopularDadosComissao(dados, agenteOutro2, idAgente, PropostaVendaUnidade.OutroComissionado2_Name, percentualOutro2);
 
-				if (contemEntradaIneditaRelevante)
+				if (contemEntradaIneditaRelevante && this.ParticipacaoRelevante(PropostaVendaUnidade.OutroComissionado2_Name, idAgente))
 					this.PopularDadosEntrada(dados, idAgente, percentualOutro2);
 
-				if (contemSinalInedito)
+				if (contemSinalInedito && this.ParticipacaoRelevante(PropostaVendaUnidade.OutroComissionado2_Name, idAgente))
 					this.PopularDadosSinal(dados, idAgente, percentualOutro2);
 			}
 		}
@@ -659,7 +659,17 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
 		{
 			Object id = d.GetSProperty(COLUNA_OFERTA_ID);
 
-			return this.HelperIneditismo(this._listaIdOfertasIncluidas, id);
+			if (id == null || id == DBNull.Value)
+				return false;
+
+			String chave = id.ToString() + "|" + Convert.ToString(d.GetSProperty(COLUNA_UNIDADE));
+
+			if (this._listaIdOfertasIncluidas.Contains(chave))
+				return false;
+
+			this._listaIdOfertasIncluidas.Add(chave);
+
+			return true;
 		}
 
 		private Boolean ContemSinalInedito(BrabevexPersistentObject d)
