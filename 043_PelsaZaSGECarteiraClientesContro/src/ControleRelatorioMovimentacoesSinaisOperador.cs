@@ -37,6 +37,8 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
         
         private DataTable dtable = new DataTable();
         private Hashtable hashTotalUnidadePorOperador = new Hashtable();
+        private string meioPagamentoFiltro;
+        private string horaFinalFiltro;
 
         public ControleRelatorioMovimentacoesSinaisOperador(BrabevexPersistenceBroker brabevexPb) : base(brabevexPb)
         {
@@ -48,6 +50,12 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
                                                          DateTime dataFinalRegistro, string horaFinalRegistro)
         {
             Responsaveis operadores = ObterOperadores(operador, meioPagamento, dataInicialRegistro, horaInicialRegistro, dataFinalRegistro, horaFinalRegistro);
+            if (dataInicialRegistro > DateTime.MinValue && !string.IsNullOrEmpty(horaInicialRegistro))
+                dataInicialRegistro = new ManipuladorData(dataInicialRegistro).InserirHora(horaInicialRegistro);
+            if (dataFinalRegistro > DateTime.MinValue && !string.IsNullOrEmpty(horaFinalRegistro))
+                dataFinalRegistro = new ManipuladorData(dataFinalRegistro).InserirHora(horaFinalRegistro);
+            meioPagamentoFiltro = meioPagamento;
+            horaFinalFiltro = horaFinalRegistro;
 
             // The table is rebuilt on each call, but hashTotalUnidadePorOperador is not cleared,
             // so a repeated call on the same instance adds the same operator key again and throws.
@@ -169,17 +177,21 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
             
             SinaisUnidadesEmpreendimentos sinaisUnidades = new SinaisUnidadesEmpreendimentos(brabevexPb);
             sinaisUnidades.FilterByBrabevexRgUs(usuario.Code);
-            // This query repeats the period filter with the dates as adjusted by the caller, but
-            // the payment method filter is not repeated.
+            sinaisUnidades.FilterByPropostaContratada(new PropostasVendasUnidades(brabevexPb));
+            if (meioPagamentoFiltro != string.Empty)
+                sinaisUnidades.FilterByMeioPagamento(meioPagamentoFiltro);
+            // This query repeats the period, payment method and contracted proposal filters of the
+            // operator query, with the dates as adjusted by the caller.
             if (dataInicial > DateTime.MinValue)
                 sinaisUnidades.FilterByBrabevexRgDt(">=", dataInicial);
             if (dataFinal > DateTime.MinValue)
             {
-                // Moves the end to midnight of the next day, e.g. 14:00 becomes 24:00 that day;
-                // minutes and seconds are kept, so 14:30 becomes 00:30 next day, and the bound is
-                // inclusive.
-                dataFinal = dataFinal.AddHours(24 - dataFinal.Hour);
-                sinaisUnidades.FilterByBrabevexRgDt("<=", dataFinal);
+                // With an end time the bound is that exact moment; otherwise it is below the next
+                // midnight, as in the operator query.
+                if (!string.IsNullOrEmpty(horaFinalFiltro))
+                    sinaisUnidades.FilterByBrabevexRgDt("<=", dataFinal);
+                else
+                    sinaisUnidades.FilterByBrabevexRgDt("<", dataFinal.AddDays(1));
             }
 
             UnidadesEmpreendimento unidades = new UnidadesEmpreendimento(brabevexPb);
@@ -222,7 +234,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
                 }
 
                 // At most one payment column is filled per record; codes or card types that match
-                // no branch leave every column at zero, and Outros is never set here.
+                // no other branch go to Outros.
                 PreencherValorSinal(dr, sinal);
                 listRow.Add(dr);
 
@@ -256,6 +268,8 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
                 dr[BOLETO] = valorRateado;
             else if (sinal.MeioPagamento == "PR")
                 dr[PROMISSORIA] = valorRateado;
+            else
+                dr[OUTROS] = valorRateado;
         }
 
         private void TotalizarListRow(List<DataRow> listRow)
