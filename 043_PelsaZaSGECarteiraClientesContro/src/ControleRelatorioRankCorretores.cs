@@ -29,8 +29,8 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
         }
         private OpcoesOrdenacao _ordenacao = OpcoesOrdenacao.Quantidade;
         /// <summary>
-        /// The table is a field and columns are added on every call, so a second call to
-        /// ObterRelatorio on the same instance would add the same columns again.
+        /// The table is a field and is created anew on every call, so each call to
+        /// ObterRelatorio on the same instance starts from an empty table.
         /// </summary>
         private DataTable dtDados = new DataTable("Table1");
 
@@ -111,6 +111,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
 
         private void DefinirDataTableRankCorretores()
         {
+            dtDados = new DataTable("Table1");
             dtDados.Columns.Add(POSICAO, typeof(int));
             dtDados.Columns.Add(CORRETOR_CODIGO, typeof(string));
             dtDados.Columns.Add(CORRETOR_NOME, typeof(string));
