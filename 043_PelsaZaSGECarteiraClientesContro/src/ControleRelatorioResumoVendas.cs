@@ -199,6 +199,10 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
                 });
             }
 
+            // The contract total is taken before any regrouping, so it is the real number of
+            // contracts. Regrouping keeps the value sum.
+            var somatorioQtdContratos = dtDados.Rows.Count > 0 ? Convert.ToDecimal(dtDados.Compute(string.Format("Sum({0})", COLUNA_QTD_CONTRATOS), String.Empty)) : 0m;
+
             // For grouping by client, rows come back one per client, so they are regrouped by
             // contract count to give how many clients hold each number of contracts.
             if (this.codigoConcentracao.Equals("2"))
@@ -206,11 +210,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
                 TotalizarDataTableConcentracaoCliente();
             }
 
-            // Totals are taken after any regrouping. Regrouping keeps the value sum, but the
-            // contract total becomes the sum of distinct contract counts rather than the contract
-            // total per client.
-            var somatorioValorTotalUnidades = Convert.ToDecimal(dtDados.Compute(string.Format("Sum({0})", COLUNA_VALOR_TOTAL), String.Empty));
-            var somatorioQtdContratos = Convert.ToDecimal(dtDados.Compute(string.Format("Sum({0})", COLUNA_QTD_CONTRATOS), String.Empty));
+            var somatorioValorTotalUnidades = dtDados.Rows.Count > 0 ? Convert.ToDecimal(dtDados.Compute(string.Format("Sum({0})", COLUNA_VALOR_TOTAL), String.Empty)) : 0m;
 
             var ordenacao = "QuantidadeContratos DESC";
             SortDataTable(ordenacao);
@@ -278,6 +278,10 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
                 row[COLUNA_PERCENTUAL_VALOR_TOTAL] = percentualValorTotalUnidades;
 
                 var qtdContratos = UtilidadesSv.LerDecimal(row, COLUNA_QTD_CONTRATOS);
+                if (this.codigoConcentracao.Equals("2"))
+                {
+                    qtdContratos = qtdContratos * UtilidadesSv.LerDecimal(row, COLUNA_QTD_CLIENTES);
+                }
                 var percentualQtdContratos = CalcularPercentual(qtdContratos, somatorioQtdContratos);
                 row[COLUNA_PERCENTUAL_CONTRATOS] = percentualQtdContratos;
             }
