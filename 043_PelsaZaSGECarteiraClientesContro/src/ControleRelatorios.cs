@@ -637,9 +637,9 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
                 // Example: three rows of 33.33 leave 33.34 for the last.
                 if (tempMdTable.Rows.Count == i + 1)
                 {
-                    // A table with a single row has nothing accumulated, so it takes its computed
-                    // value directly. The sum dictionary would not yet hold its stage.
-                    if (tempMdTable.Rows.Count == 1)
+                    // A row whose stage has nothing accumulated, such as the only row of a table,
+                    // takes its computed value directly. The sum dictionary would not yet hold its stage.
+                    if (tempMdTable.Rows.Count == 1 || !percentualCalculadoUnidadeDetalheQtde.ContainsKey(objIdEtapaPercental))
                     {
                         newRowDetalhe["PercQtde"] = percQtdeCalculado;
                     }
@@ -666,9 +666,11 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
                 if (tempMdTable.Rows.Count == i + 1)
                 {
                     // The final area share is 100 minus what was handed out, but only when
-                    // something was handed out. Otherwise it is 0, including for a single-row
-                    // table.
-                    if ((percentualCalculadoUnidadeDetalheArea[objIdEtapaPercental] > 0 || tempMdTable.Rows.Count == 1) && (percentualCalculadoUnidadeDetalheArea[objIdEtapaPercental] > 0))
+                    // something was handed out. A stage with nothing accumulated takes its
+                    // computed value. Otherwise it is 0.
+                    if (!percentualCalculadoUnidadeDetalheArea.ContainsKey(objIdEtapaPercental))
+                        newRowDetalhe["PercArea"] = percAreaCalculada;
+                    else if ((percentualCalculadoUnidadeDetalheArea[objIdEtapaPercental] > 0 || tempMdTable.Rows.Count == 1) && (percentualCalculadoUnidadeDetalheArea[objIdEtapaPercental] > 0))
                         newRowDetalhe["PercArea"] = 100m - percentualCalculadoUnidadeDetalheArea[objIdEtapaPercental];
                     else
                         newRowDetalhe["PercArea"] = 0;
@@ -685,7 +687,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
 
                 if (tempMdTable.Rows.Count == i + 1)
                 {
-                    if (tempMdTable.Rows.Count == 1)
+                    if (tempMdTable.Rows.Count == 1 || !percentualCalculadoUnidadeDetalheValor.ContainsKey(objIdEtapaPercental))
                     {
                         newRowDetalhe["PercTotal"] = percValorCalculado;
                     }
@@ -747,7 +749,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
                 if (dtTotal.Rows.Count == i + 1)
                 {
                     // The last totals row takes 100 minus the earlier shares. A lone row therefore
-                    // gets 100 for quantity and value, while for area (668) a lone row gets 0.
+                    // gets 100 for quantity and value, and for area when any area was counted.
                     if (somaQtdePercentualTotalizador > 0 || dtTotal.Rows.Count == 1)
                         newRowTotais["PercQtdeTotalizador"] = 100m - somaQtdePercentualTotalizador;
                     else
@@ -764,7 +766,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
 
                 if (dtTotal.Rows.Count == i + 1)
                 {
-                    if (somaAreaPercentualTotalizador > 0)
+                    if (somaAreaPercentualTotalizador > 0 || (dtTotal.Rows.Count == 1 && countAreaSelecionadas != 0))
                         newRowTotais["PercAreaTotalizador"] = 100m - somaAreaPercentualTotalizador;
                     else
                         newRowTotais["PercAreaTotalizador"] = 0;
@@ -963,11 +965,11 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
                    SetDate(dataRowNovo, "ValidadeCartao", stateMachine);
                  
                    // Only the last installment takes the rounding leftover. Continuing the
-                   // example: round(33.3333 + 0.00333, 2) = 33.34, so the rows are 33.33, 33.33
+                   // example: 100.00 - 2 × 33.33 = 33.34, so the rows are 33.33, 33.33
                    // and 33.34, which total 100.00. Giving the leftover to every row, or to none,
                    // would make the printed total drift by a cent or more.
                    if (tmpQtd == quantidadeVezes - 1 )
-                       dataRowNovo["Valor"] = Math.Round(Convert.ToDecimal(stateMachine.GetSProperty("ValorRateado")) / quantidadeVezes + decimalTmp, 2);
+                       dataRowNovo["Valor"] = Convert.ToDecimal(stateMachine.GetSProperty("ValorRateado")) - Math.Round(Convert.ToDecimal(stateMachine.GetSProperty("ValorRateado")) / quantidadeVezes, 2) * (quantidadeVezes - 1);
                    else
                        dataRowNovo["Valor"] = Math.Round(Convert.ToDecimal(stateMachine.GetSProperty("ValorRateado")) / quantidadeVezes, 2);
 
