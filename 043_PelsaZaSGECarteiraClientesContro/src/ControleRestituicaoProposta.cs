@@ -49,7 +49,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
                     // a negative refund. Rounding happens once, on the final value only, so the
                     // partial sums keep full precision.
                     decimal valorRest = ValorPago - ValorAbatido;
-                    _valorRestituido = decimal.Round(valorRest, 3);
+                    _valorRestituido = decimal.Round(valorRest, 2);
                 }
                 return Convert.ToDecimal(_valorRestituido);
             }
