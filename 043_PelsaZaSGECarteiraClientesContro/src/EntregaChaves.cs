@@ -25,8 +25,8 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
 
         #region Propriedades
         /// <summary>
-        /// Only ever set to true here; a later denied request does not reset it, so check
-        /// MotivoNaoPermissao or use a fresh instance.
+        /// Reset to false at the start of each request and set to true only when every check
+        /// passes.
         /// </summary>
         private bool _permitido = false;
         /// <summary>Flag que indica se essa entrega de chave é permitida ou não.</summary>
@@ -88,6 +88,8 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
         /// <summary>Verifica se a entrega é permitida ou não.</summary>
         private void PedirPermissao()
         {
+            Permitido = false;
+
             // Fails with ArgumentNullException before any date comparison if no unit was given.
             CrivoParametrosSuficientes();
 
