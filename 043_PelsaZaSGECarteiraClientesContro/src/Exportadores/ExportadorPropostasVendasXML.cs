@@ -96,11 +96,16 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Exportadores
         #region Métodos
 
         /// <summary>
-        /// Reset starts a new document but leaves the tracking lists and the error log untouched.
-        /// Items already tracked are therefore skipped in the new document.
+        /// Reset starts a new document and clears the tracking lists but leaves the error log untouched.
+        /// Items exported before the Reset are therefore written again in the new document.
         /// </summary>
         public void Reset()
         {
+            trackEmpreendimentos.Clear();
+            trackQuadras.Clear();
+            trackUnidades.Clear();
+            trackCorretores.Clear();
+            trackClientes.Clear();
             XmlExportacao = new XmlDocument();
             XmlExportacao.AppendChild(XmlExportacao.CreateXmlDeclaration("1.0", "utf-8", null));
             XmlElement root = XmlExportacao.CreateElement("BribeNexCarteiraClientes");
@@ -531,12 +536,12 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Exportadores
 
         private bool Inedito(AgenteComercial corretor)
         {
-            return !trackCorretores.ContainsKey(corretor.CredorAgenteComercial.PessoaCredor.CNP);
+            return !trackCorretores.ContainsKey(CriterioTrack(corretor.CredorAgenteComercial.PessoaCredor));
         }
 
         private void Track(AgenteComercial corretor, XmlElement elementCorretor)
         {
-            trackCorretores.Add(corretor.CredorAgenteComercial.PessoaCredor.CNP, elementCorretor);
+            trackCorretores.Add(CriterioTrack(corretor.CredorAgenteComercial.PessoaCredor), elementCorretor);
         }
 
         private XmlElement CriarElementoCorretor(AgenteComercial corretor)
@@ -1330,8 +1335,8 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Exportadores
 
         private void RemoverCorretor(Pessoa pessoaCliente)
         {
-            RemoverCorretor(pessoaCliente.CNP);
-            if (pessoaCliente.Conjuge != null) RemoverCorretor(pessoaCliente.Conjuge.CNP);
+            RemoverCorretor(CriterioTrack(pessoaCliente));
+            if (pessoaCliente.Conjuge != null) RemoverCorretor(CriterioTrack(pessoaCliente.Conjuge));
         }
 
         private void RemoverCorretor(string cnp)
