@@ -648,9 +648,9 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Financiamento {
                 DetalhamentoGrupoRecebimento novo = detalhe;
                 pesosPrincipal[j++] = novo.GrupoGerado.ValorPrincipal;
             }
-            decimal[] rateioCorrecao = UtilidadesGn.Ratear(totalCorrecaoDessaAlteracaoPlano,
+            decimal[] rateioCorrecao = UtilidadesGn.Ratear(totalCorrecaoDessaAlteracaoPlano + totalCorrecao,
                 pesosPrincipal);
-            decimal[] rateioJuros = UtilidadesGn.Ratear(totalJurosDessaAlteracaoPlano,
+            decimal[] rateioJuros = UtilidadesGn.Ratear(totalJurosDessaAlteracaoPlano + totalJuros,
                 pesosPrincipal);
             // Late interest and late fine from the old parcels have no separate field on the new
             // parcels; they are added to the plan-change fine and interest below.
