@@ -538,7 +538,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Financiamento
                 {
                     // Caso a data retroagida ainda não esgotou o conjunto de índices informados e não achou o mês pesquisado, 
                     // tenta o mês anterior, pois é possível que a data informada está antes do primeiro índice informado.
-                    resultado = ObterIndiceCorrecaoAnteriorMaisRecente(mesAnoRelativoIndice.AddMonths(-1));
+                    resultado = ObterIndiceCorrecaoAnteriorMaisRecente(mesAnoAplicacao.AddMonths(-1));
                 }
             }
 
