@@ -152,9 +152,9 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
         {
             get
             {
-                // The format "hh" is the 12-hour clock, and DateTime.Today always carries the time
-                // 00:00:00. The time part of the name is therefore always "120000".
-                return string.Format("DIMOB_{0}_{1}", empresaDeclarante.Pessoa.CNP, DateTime.Today.ToString("yyyyMMddhhmmss"));
+                // The format "HH" is the 24-hour clock, and DateTime.Now carries the current time,
+                // so the time part of the name follows the moment of generation.
+                return string.Format("DIMOB_{0}_{1}", empresaDeclarante.Pessoa.CNP, DateTime.Now.ToString("yyyyMMddHHmmss"));
             }
         }
 
