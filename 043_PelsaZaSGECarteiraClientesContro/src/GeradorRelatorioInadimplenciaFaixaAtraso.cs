@@ -22,8 +22,8 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
         public enum OpcoesDataBase { DATA_PREVISTA = 0, DATA_VENCIMENTO = 1};
         public enum OpcoesTipoSerie { INTERMEDIACOES = 0, OUTROS = 1, TODOS = 2 };
         /// <summary>
-        /// This is the number of band columns in the summary. Bands beyond this count have no
-        /// column.
+        /// This is the minimum number of band columns in the summary. Each band beyond this count
+        /// gets a column of its own.
         /// </summary>
         public const int NUMERO_COLUNAS_FAIXAS = 8;
 
@@ -833,8 +833,8 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
 
         /// <summary>
         /// Builds one row per phase code, holding a count and a value per band plus overall totals.
-        /// A band at list index i lands in column Faixa(i + 1), and only NUMERO_COLUNAS_FAIXAS such
-        /// columns exist.
+        /// A band at list index i lands in column Faixa(i + 1), and at least NUMERO_COLUNAS_FAIXAS
+        /// such columns exist, with one more for each extra band.
         /// </summary>
         private DataSet Sintetizar(DataSet analitico)
         {
@@ -888,7 +888,9 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
             t.Columns.Add("Total", typeof(Int32)).DefaultValue = 0;
             t.Columns.Add("TotalValorReceber", typeof(Decimal)).DefaultValue = 0m;
 
-            for (int i = 1; i <= NUMERO_COLUNAS_FAIXAS; i++)
+            int numeroColunas = Math.Max(NUMERO_COLUNAS_FAIXAS, Faixas != null ? Faixas.Count : 0);
+
+            for (int i = 1; i <= numeroColunas; i++)
             {
                 t.Columns.Add(DefinirNomeColunaFaixa(i), typeof(Int32)).DefaultValue = 0;
 
