@@ -74,6 +74,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
         #endregion
 
         private List<int> memorizadorComplementos = new List<int>();
+        private Dictionary<int, int> primeiroComplementoPorRecebimento = new Dictionary<int, int>();
 
         private ConfiguracaoCarteiraClientes config;
         private UtilitariosContasReceber configContasReceber;
@@ -170,6 +171,9 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
         /// <returns>O resultado a ser utilizado para alimentar o DataSource do recibo.</returns>
         public DataSet Gerar()
         {
+            this.tab = DefinirEsquemaTabela();
+            memorizadorComplementos.Clear();
+            primeiroComplementoPorRecebimento.Clear();
             // variaveis auxiliares
             ControleEmpresa empSv = new ControleEmpresa(this.brabevexPb);
             Empresa empresaCorrente = empSv.EmpresaCorrente;
@@ -266,8 +270,8 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
                 PopularTabela(dadosRecebimento);
             }
 
-            // The same tab instance is added on every call. Because a DataTable can belong to only
-            // one DataSet, a second call to Gerar on this object throws.
+            // A new tab instance is built at the start of every call. Because a DataTable can belong
+            // to only one DataSet, each call adds its own table.
             DataSet results = new DataSet();
             results.Tables.Add(tab);
             return results;
@@ -371,10 +375,14 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
                 + LerDecimal(row, "ValorComplementarMultaAtrasoAlteracaoPlano")   // NOSONAR
                 + LerDecimal(row, "ValorComplementarJurosAtrasoAlteracaoPlano")); // NOSONAR
 
-            // EstornoValor is never added to the result table, so LerDecimal finds no such column
-            // on the row and returns 0. ValorTotalEstornado therefore keeps its default of 0, and
-            // ValorRecebido equals RecebimentoValor.
-            var valorTotalEstornado = LerDecimal(row, "ValorTotalEstornado") + LerDecimal(row, "EstornoValor");
+            // EstornoValor is read from the joined object row. The join on complementary entries
+            // repeats each estorno once per entry, so it is counted only on the rows of the
+            // receipt's first complementary entry.
+            object idComplementoEstorno = dadosRecebimento.GetSProperty("IdLancamentoComplementar");
+            int idRecebimentoEstorno = (int)dadosRecebimento.GetSProperty("IdRecebimento");
+            if (idComplementoEstorno != null && !primeiroComplementoPorRecebimento.ContainsKey(idRecebimentoEstorno)) primeiroComplementoPorRecebimento[idRecebimentoEstorno] = (int)idComplementoEstorno;
+            var valorEstorno = (idComplementoEstorno == null || primeiroComplementoPorRecebimento[idRecebimentoEstorno] == (int)idComplementoEstorno) ? LerDecimal(dadosRecebimento.BrabevexObjectRow, "EstornoValor") : 0m;
+            var valorTotalEstornado = LerDecimal(row, "ValorTotalEstornado") + valorEstorno;
             var valorRecebido = LerDecimal(row, "RecebimentoValor") - valorTotalEstornado;
             // Residual means due minus received. Example: 1010 due and 1000 received leave 10. An
             // overpayment gives a negative value.
