@@ -186,9 +186,11 @@ order by dadosParte1.Ano, dadosParte1.Mes";
             //complementando as informações retornadas pelo sql para permitir joins/compute
             ds.Tables["Result"].Columns.Add("MesAno", typeof(DateTime));
             foreach (DataRow dr in ds.Tables["Result"].Rows) {
-                // Ano and Mes come from SQL year() and month() as int, so this unboxing cast
-                // holds. Day 1 gives a month key; for example, 2023 and 7 become 2023-07-01.
-                dr["MesAno"] = new DateTime((int)dr["Ano"], (int)dr["Mes"], 1);
+                // Ano and Mes come from SQL year() and month() as int, or null when the date
+                // column is empty, which leaves MesAno null. Day 1 gives a month key; for
+                // example, 2023 and 7 become 2023-07-01.
+                if (dr["Ano"] != DBNull.Value && dr["Mes"] != DBNull.Value)
+                    dr["MesAno"] = new DateTime((int)dr["Ano"], (int)dr["Mes"], 1);
 
                 // This overwrites the base columns in place with the corrected values, so
                 // consumers read one set of names. The _Corrigido columns are left as they are.
