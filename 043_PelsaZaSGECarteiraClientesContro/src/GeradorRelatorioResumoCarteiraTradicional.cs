@@ -237,11 +237,11 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
         }
 
         /// <summary>
-        /// DATA_REAL buckets by settlement date. Any other option buckets by due date.
+        /// DATA_PREVISTA buckets by the planned settlement date. Any other option buckets by due date.
         /// </summary>
         DateTime ObterDataConformeOpcaoUsuario(DocumentosReceber dadosDocumento)
         {
-            return this.DataBase == OpcoesDataBase.DATA_REAL
+            return this.DataBase == OpcoesDataBase.DATA_PREVISTA
                     ? dadosDocumento.DataQuitacao
                     : dadosDocumento.DataVencimentoDocumento;
         }
