@@ -357,14 +357,13 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
                 row["ValorTotalComplementar"] = ((decimal)row["ValorTotalComplementar"]) + valorComplementar;
             }
 
-            // These values are read from the source row, not from the table row, so
-            // ValorTotalComplementar here is what the query returned and not the running total
-            // built above.
-            var valorComplementarOuRenegociacaoAntesRecebimento = UtilidadesSv.LerDecimal(dadosParcela.BrabevexObjectRow, "ValorTotalComplementar") + 
+            // ValorTotalComplementar is read from the table row, so it is the running total
+            // built above; the renegotiation value is read from the source row.
+            var valorComplementarOuRenegociacaoAntesRecebimento = UtilidadesSv.LerDecimal(row, "ValorTotalComplementar") + 
                 UtilidadesSv.LerDecimal(dadosParcela.BrabevexObjectRow, "TotalRenegociacaoAntesRecebimento");
 
             var valorAReceber = UtilidadesSv.LerDecimal(row, "DocumentoValorPrincipal") + valorComplementarOuRenegociacaoAntesRecebimento;
-            var valorEstornado = UtilidadesSv.LerDecimal(row, "ValorTotalEstornado") + UtilidadesSv.LerDecimal(row, "EstornoValor");
+            var valorEstornado = UtilidadesSv.LerDecimal(row, "ValorTotalEstornado") + UtilidadesSv.LerDecimal(dadosParcela.BrabevexObjectRow, "EstornoValor");
             // Example: receipt of 1000 with a reversal of 100 gives 900 received.
             var valorRecebido = UtilidadesSv.LerDecimal(row, "RecebimentoValor") - valorEstornado;
             var valorPrincipalRecebido = UtilidadesSv.LerDecimal(row, "RecebimentoValorPrincipal");
