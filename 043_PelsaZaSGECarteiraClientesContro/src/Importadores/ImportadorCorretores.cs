@@ -81,7 +81,8 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Importadores
 			credores.SelectCodigo();
 			credores.LoadSet();
 
-			this._primeiroCodigoDisponivelCredor = credores.CurrentObject.Codigo;
+			// With no creditor yet for the company, codes start at 1.
+			this._primeiroCodigoDisponivelCredor = credores.CurrentObject != null ? credores.CurrentObject.Codigo : 1;
 		}
 		#endregion
 
