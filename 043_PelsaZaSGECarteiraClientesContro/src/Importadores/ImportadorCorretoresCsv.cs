@@ -69,12 +69,16 @@ namespace  PelsaZa.SGE.CarteiraClientes.ControleSv.Importadores
 		{
 			try
 			{
-				// A CsvValueException thrown while reading any cell drops the whole row: nothing
-				// is added to the list, and the loop in Importar still advances to the next line.
+				// A CsvValueException or FormatException thrown while reading any cell drops the whole
+				// row: nothing is added to the list, and the loop in Importar still advances to the next line.
 				ConjuntoEntidadesImportacaoCorretores conjunto = LerDados();
 				ListaEntidadesImportadas.Add(conjunto);
 			}
 			catch(CsvValueException exp)
+			{
+				RegistrarErro(exp);
+			}
+			catch(FormatException exp)
 			{
 				RegistrarErro(exp);
 			}
@@ -407,19 +411,20 @@ namespace  PelsaZa.SGE.CarteiraClientes.ControleSv.Importadores
 		private int LerCelulaComoInt()
 		{
 			string valor = LerCelulaComoString();
-			// An empty cell maps to 0, which LerDados treats as "no number". A non-numeric value
-			// throws FormatException, not CsvValueException, so it is not caught per row and
-			// aborts the import.
+			// An empty or non-numeric cell maps to 0, which LerDados treats as "no number".
 			if(valor == string.Empty)
 				return 0;
-			return Convert.ToInt32(valor);
+			int numero;
+			if(!int.TryParse(valor, out numero))
+				return 0;
+			return numero;
 		}
 
 		private DateTime LerCelulaComoData()
 		{
 			string valor = LerCelulaComoString();
-			// There is no empty check, so a blank birth date cell throws and aborts the whole
-			// import rather than being reported for the row.
+			// There is no empty check, so a blank birth date cell throws FormatException, which
+			// drops the row and is reported for it.
 			return Convert.ToDateTime(valor);
 		}
 
