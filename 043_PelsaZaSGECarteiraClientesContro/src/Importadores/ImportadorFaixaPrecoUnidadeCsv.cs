@@ -103,11 +103,13 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Importadores
 
         /// <summary>
         /// Clears earlier results and rewinds the reader, so calling Importar again on the same
-        /// instance starts over. The range cache and FaixaPrecos list are not cleared here.
+        /// instance starts over. The range cache and FaixaPrecos list are cleared here as well.
         /// </summary>
         private void ReniciarEstado()
         {
             UnidadesGeradas.Clear();
+            hashFaixaPrecoDaUnidade.Clear();
+            FaixaPrecos.Clear();
             Reader.Restart();
             // Read again on each run so that new codes follow the ranges already stored.
             _sequencialFaixa = ObterAutoIdUltimaFaixaCadastrada();
