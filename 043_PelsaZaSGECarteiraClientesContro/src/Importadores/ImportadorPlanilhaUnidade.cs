@@ -511,7 +511,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Importadores
                     // makes Convert.ToDecimal throw a FormatException.
                     string[] valoresArea = strDimensao.Split(new char[] { ' ' }, 2);
                     areaDimensao = Convert.ToDecimal(valoresArea[0].Trim());
-                    textoInformadoDimensao = string.Format("{0}: {1}{2}", nomeDimensao, strDimensao, Environment.NewLine);
+                    textoInformadoDimensao += string.Format("{0}: {1}{2}", nomeDimensao, strDimensao, Environment.NewLine);
                 }
             }
             return areaDimensao;
