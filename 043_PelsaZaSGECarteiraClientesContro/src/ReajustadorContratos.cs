@@ -77,7 +77,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
             get
             {
                 DataSet result = new DataSet();
-                result.Tables.Add(log);
+                result.Tables.Add(log.Copy());
                 return result;
             }
         }
@@ -148,14 +148,14 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
                     "reajustes anteriores para regularizar o contrato antes de aplicar este reajuste." +
                     string.Format(
                         "{0}{0}Contrato: {1}{0}Último reajuste do contrato: {2:MMM/yyyy}" +
-                        "{0}Data de início de reajuste: {3}{0:dd/MMM/yyyy}" +
-                        "Este processamento: {4:MMM/yyyy}",
+                        "{0}Data de início de reajuste: {3:dd/MMM/yyyy}" +
+                        "{0}Este processamento: {4:MMM/yyyy}",
                         Environment.NewLine, propostaContratada.ContratoNumero,
                         propostaContratada.MesAnoUltimoReajuste,
                         grupo.DataInicioReajuste, mesAnoReajuste));
 
-                // Raised after the installments of that group have already been processed in
-                // Reajustar, so their changes are not rolled back here.
+                // Raised before any installment of the contract is processed in Reajustar, so
+                // nothing has been changed yet.
                 throw new Exception(Thread.Exception.FullDescription);
             }
         }
@@ -269,6 +269,9 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
             {
                 grupos.MoveFirst();
                 foreach (GrupoRecebimento grupo in grupos)
+                    CrivoUltimoReajuste(proposta, grupo, parceladores[grupo.AutoId]);
+                grupos.MoveFirst();
+                foreach (GrupoRecebimento grupo in grupos)
                 {
                     // Every group here was loaded into the dictionary by RefazerCalculoParcelas,
                     // so the lookup by AutoId does not miss.
@@ -277,7 +280,6 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
                     {
                         ReajustarParcela(parcelador, iParcela + 1, grupo);
                     }
-                    CrivoUltimoReajuste(proposta, grupo, parcelador);
                 }
             }
 
@@ -370,10 +372,10 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
                                 //  juros e as correções para execução no final do exercício
                                 if (precisaEditarReajuste)
                                     GerarLancamentoComplementarCorrecao(
-                                        parcela.DocumentoReceberCorrespondente, valorCorrecao);
+                                        parcela.DocumentoReceberCorrespondente, valorCorrecao - parcela.ValorReajuste);
                                 if (precisaEditarJuros)
                                     GerarLancamentoComplementarJuros(
-                                        parcela.DocumentoReceberCorrespondente, valorJuros);
+                                        parcela.DocumentoReceberCorrespondente, valorJuros - parcela.ValorJuros);
 
                                 parcela.Edit();
                                 parcela.ValorReajuste = valorCorrecao;
