@@ -37,9 +37,8 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Relatorios
 
         private DataTable dtInformacoesProposta = null;
         /// <summary>
-        /// This field is held on the instance and never reset, and the table is also created only
-        /// once, in the constructor. A second call on the same instance therefore adds the columns
-        /// again and keeps counting from the old value.
+        /// This field is held on the instance and is reset, together with a new table, at the
+        /// start of each report, so every call begins counting from zero with fresh columns.
         /// </summary>
         private int sequencial = 0;
 
@@ -55,6 +54,8 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Relatorios
 
             // The columns must exist before filling, because the rows are added by column
             // position.
+            this.dtInformacoesProposta = new DataTable();
+            this.sequencial = 0;
             this.DefinirDataTable();
             this.PreencherDataTable(dadosProposta);
 
@@ -251,7 +252,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Relatorios
                     descricao = "Credito";
                     break;
                 case "D":
-                    descricao = "Débito:";
+                    descricao = "Débito";
                     break;
             }
             return descricao;
