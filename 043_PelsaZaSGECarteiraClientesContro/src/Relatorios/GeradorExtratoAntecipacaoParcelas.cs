@@ -144,7 +144,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Relatorios
                     {
                         // The prepayment calculator is chosen by the group's amortisation type, so
                         // each contract is discounted under its own scheme.
-                        AntecipadorParcelas ap = FabricaAntecipadorParcelas.Fabricar(this.brabevexPb, grupoFin.TipoAmortizacao);
+                        AntecipadorParcelas ap = FabricaAntecipadorParcelas.Fabricar(this.brabevexPb, grupo.TipoAmortizacao);
                         ap.PropostaContratada = grupo.Proposta;
                         ap.GrupoParcelas = grupo;
                         ap.ParcelaInicial = parcelaInicial;
