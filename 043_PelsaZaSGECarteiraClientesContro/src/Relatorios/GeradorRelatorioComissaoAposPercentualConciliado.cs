@@ -212,7 +212,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Relatorios
 			unidadesEmpreendimento.SelectAutoId( ALIAS_UNIDADE_ID );
 			unidadesEmpreendimento.SelectCodigo( ALIAS_UNIDADE );
 			this.SelecionarValorComissaoConformeParticipacao( propostas );
-			// Sorts by contract, then by conciliation date from newest to oldest.
+			// Sorts by contract, then by conciliation date from oldest to newest.
 			propostas.SortByAutoId( false, 1 );
 			conciliacoes.SortByDataConciliacao( false, 2 );
 		}
@@ -361,8 +361,8 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Relatorios
 				{
 					dataDeComissionamento = row.LerDateTime( ALIAS_DATA_COMISSIONAMENTO );
 					// Keeps the earliest conciliation date that reached the reference.
-					// Conciliations arrive newest first within a contract, so a later, older one
-					// can move the date back.
+					// Conciliations arrive oldest first within a contract, so the first one to
+					// reach the reference sets the date.
 					if ( dataDeComissionamento == DateTime.MinValue || dataConciliacao < dataDeComissionamento ) dataDeComissionamento = dataConciliacao;
 					// The full commission is written, not added, so a contract pays at most one
 					// commission value in the period, however many conciliations pass.
