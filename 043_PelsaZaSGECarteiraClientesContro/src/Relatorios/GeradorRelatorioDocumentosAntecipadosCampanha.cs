@@ -211,14 +211,13 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Relatorios
 
         /// <summary>
         /// Period filter on the situation date: the write-off credit date when present, otherwise
-        /// the settlement date of the prepayment. Both ends must be set, or no filter is added.
+        /// the settlement date of the prepayment. No filter is added when neither end is set.
         /// </summary>
         private void FilterByPeriodoSituacao(DocumentosRecebidos documentosAntecipacao)
         {
-            if (this.FiltroDataInicialSituacao > DateTime.MinValue && this.FiltroDataFinalSituacao > DateTime.MinValue)
+            if (this.FiltroDataInicialSituacao > DateTime.MinValue || this.FiltroDataFinalSituacao > DateTime.MinValue)
             {
-                // Fallback bounds to 1900-01-01 and 9999-01-01 apply only if one end is unset,
-                // which the check above already prevents.
+                // Fallback bounds to 1900-01-01 and 9999-01-01 apply when one end is unset.
                 DateTime dataInicial = this.FiltroDataInicialSituacao > DateTime.MinValue ? this.FiltroDataInicialSituacao : new DateTime(1900, 1, 1);
                 DateTime dataFinal = this.FiltroDataFinalSituacao > DateTime.MinValue ? this.FiltroDataFinalSituacao : new DateTime(9999, 1, 1);
                 // Raw SQL with the table names inserted at run time; "1" is appended to the
