@@ -262,7 +262,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Sinal
         {
             if (DataVencimentoCheque == DateTime.MinValue || 
                 String.IsNullOrEmpty(Agencia) || String.IsNullOrEmpty(Conta) || 
-                String.IsNullOrEmpty(NumeroChequeCartao) || DataEmissaoCheque == DateTime.MinValue || ValorCheque == 0)
+                Banco == null || String.IsNullOrEmpty(NumeroChequeCartao) || DataEmissaoCheque == DateTime.MinValue || ValorCheque == 0)
             {
                 Thread.Exception.Raise("OfficeManager", 2, "Para o meio de pagamento com cheque, é obrigatório informar: banco, agência, conta, número do cheque, data de emissão, valor do cheque.");
                 throw new Exception(Thread.Exception.FullDescription);
@@ -363,8 +363,8 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Sinal
 
         private void CrivoProspeccaoEnderecoCompleto()
         {
-            bool bairroOk = (ProspeccaoComprador.EnderecoBairro != null || ProspeccaoComprador.EnderecoBairro != String.Empty);
-            bool logradouroOk = (ProspeccaoComprador.EnderecoLogradouro != null || ProspeccaoComprador.EnderecoLogradouro != String.Empty);
+            bool bairroOk = (ProspeccaoComprador.EnderecoBairro != null && ProspeccaoComprador.EnderecoBairro != String.Empty);
+            bool logradouroOk = (ProspeccaoComprador.EnderecoLogradouro != null && ProspeccaoComprador.EnderecoLogradouro != String.Empty);
             bool municipioOk = ProspeccaoComprador.EnderecoMunicipio != null;
             bool enderecoOk = (bairroOk && logradouroOk) && municipioOk;
 
@@ -405,7 +405,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Sinal
                 documento.AgenciaCliente = this.Agencia;
                 documento.ContaCliente = this.Conta;
                 documento.DataEmissaoCheque = this.DataEmissaoCheque;
-                documento.DataVecimento = this.DataVencimentoCheque;
+                documento.DataVecimento = this.DataVencimentoCheque != DateTime.MinValue ? this.DataVencimentoCheque : this.DataVencimento;
                 documento.DataVencimentoCheque = this.DataVencimentoCheque;
                 documento.NumeroChequeCartao = this.NumeroChequeCartao;
                 documento.NomeTitularChequeCartao = this.NomeTitularChequeCartao;
