@@ -125,7 +125,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Sinal
                 string msgErro =
                     "O valor do sinal está incoerente com os rateios por unidade. " +
                     string.Format(
-                        "{0}{0}Valor do sinal: {1:C} ({1:0,0000}){0}Total rateado: {2:C} ({2:0,0000})",
+                        "{0}{0}Valor do sinal: {1:C} ({1:0.0000}){0}Total rateado: {2:C} ({2:0.0000})",
                         Environment.NewLine, ValorSinal, totalRateado);
                 Thread.Exception.Raise(
                     "OfficeManager",
