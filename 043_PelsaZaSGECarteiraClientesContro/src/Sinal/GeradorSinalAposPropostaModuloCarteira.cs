@@ -35,11 +35,11 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Sinal
                 // Fails when there is no proposal or related prospect, when the proposal sold a
                 // different unit, or when the proposal's prospect differs from the buyer's.
                 if (Proposta == null || Proposta.ProspeccaoRelacionada == null || Proposta.UnidadeVendida.AutoId != u.AutoId ||
-                    Proposta.ProspeccaoRelacionada.AutoId != ProspeccaoComprador.AutoId)
+                    (ProspeccaoComprador != null && Proposta.ProspeccaoRelacionada.AutoId != ProspeccaoComprador.AutoId))
                 {
                     sb.Append("Uma unidade reservada deve ter a mesma prospecção do sinal." +
-                              "A unidade selecionada possui a prospecção: " + u.ProspeccaoReserva.Nome +
-                              " E o recebimento do sinal está sendo feito com a prospecção: " + ProspeccaoComprador.Nome);
+                              "A unidade selecionada possui a prospecção: " + (u.ProspeccaoReserva != null ? u.ProspeccaoReserva.Nome : "") +
+                              " E o recebimento do sinal está sendo feito com a prospecção: " + (ProspeccaoComprador != null ? ProspeccaoComprador.Nome : ""));
                     erro = true;
                 }
                 // Only units whose status is in the sale process may take a deposit.
