@@ -279,10 +279,9 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.ControleSv
         public String PESOSAIDAAUTOMATICO { get { return ticket.PesoSaidaAutomatico ? PESAGEM_AUTOMATICA : PESAGEM_MANUAL; } }
 
         /// <summary>
-        /// No null check here or on the vehicle dimension properties, so these require the ticket
-        /// to have a plate.
+        /// Prints empty when the ticket has no plate, as do the vehicle dimension properties.
         /// </summary>
-        public String PLACA { get { return ticket.PlacaVeiculo.Placa; } }
+        public String PLACA { get { return ticket.PlacaVeiculo == null ? String.Empty : ticket.PlacaVeiculo.Placa; } }
 
         public String PORTEIROENTRADA { get { return ticket.PorteiroEntrada == null ? string.Empty : ticket.PorteiroEntrada.PsFormat(); } }
 
@@ -311,11 +310,11 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.ControleSv
         /// </summary>
         public String UMIDADE { get { return (ticket.Umidade * 100.0m).ToString("0.00"); } }
 
-        public String VEICULOALTURA { get { return ticket.PlacaVeiculo.Altura > 0 ? ticket.PlacaVeiculo.Altura.ToString(FORMATO_METRAGEM) : String.Empty; } }
+        public String VEICULOALTURA { get { return ticket.PlacaVeiculo != null && ticket.PlacaVeiculo.Altura > 0 ? ticket.PlacaVeiculo.Altura.ToString(FORMATO_METRAGEM) : String.Empty; } }
 
-        public String VEICULOCOMPRIMENTO { get { return ticket.PlacaVeiculo.Comprimento > 0 ? ticket.PlacaVeiculo.Comprimento.ToString(FORMATO_METRAGEM) : string.Empty; } }
+        public String VEICULOCOMPRIMENTO { get { return ticket.PlacaVeiculo != null && ticket.PlacaVeiculo.Comprimento > 0 ? ticket.PlacaVeiculo.Comprimento.ToString(FORMATO_METRAGEM) : string.Empty; } }
 
-        public String VEICULOLARGURA { get { return ticket.PlacaVeiculo.Largura > 0 ? ticket.PlacaVeiculo.Largura.ToString(FORMATO_METRAGEM) : string.Empty; } }
+        public String VEICULOLARGURA { get { return ticket.PlacaVeiculo != null && ticket.PlacaVeiculo.Largura > 0 ? ticket.PlacaVeiculo.Largura.ToString(FORMATO_METRAGEM) : string.Empty; } }
 
 		public String CODIGOTIPOVEICULO { get { return ticket.TipoVeiculoPresente != null ? ticket.TipoVeiculoPresente.Codigo : String.Empty; } }
 
