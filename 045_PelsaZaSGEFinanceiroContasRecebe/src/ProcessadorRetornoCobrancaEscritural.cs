@@ -74,9 +74,9 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv.CobrancaEscritural
 
             if (ocorrenciasNaoParametrizadas.Count > 0)
             {
-                // The bank name is taken from the first configured occurrence, so an empty
-                // OcorrenciasRetorno list would fail here instead of producing the message.
-                Log.ReportarErro(String.Format("O banco {0} não possui as seguintes ocorrências encontradas no arquivo de retorno: {1}", Parametros.OcorrenciasRetorno[0].BancoOcorrencia.PsFormat(), ApresentarConteudoLista(ocorrenciasNaoParametrizadas)));
+                // The bank name is taken from the first configured occurrence, or from the
+                // receiving agent's bank number when no occurrence is configured.
+                Log.ReportarErro(String.Format("O banco {0} não possui as seguintes ocorrências encontradas no arquivo de retorno: {1}", Parametros.OcorrenciasRetorno.Count > 0 ? Parametros.OcorrenciasRetorno[0].BancoOcorrencia.PsFormat() : Parametros.Agente.ContaAgente.AgenciaConta.BancoAgencia.Numero.ToString(), ApresentarConteudoLista(ocorrenciasNaoParametrizadas)));
                 return;
             }
 
