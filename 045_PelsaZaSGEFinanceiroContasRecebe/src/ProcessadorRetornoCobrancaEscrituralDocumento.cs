@@ -344,7 +344,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv.CobrancaEscritural
             if (this.RegistroRetorno.OutrosCreditos > 0.0M)
             {
                 this.GerarHistorico("Multa Recebida: ", this.RegistroRetorno.OutrosCreditos);
-                this.GerarOuAtualizarLancamentoComplementar(this.Parametros.Config.MultaCobrancaEscritural, this.RegistroRetorno.OutrosCreditos);
+                this.GerarOuAtualizarLancamentoComplementar(this.ObterTipoComplementarMultaCobrancaEscritural(), this.RegistroRetorno.OutrosCreditos);
             }
         }
 
@@ -353,7 +353,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv.CobrancaEscritural
             if(this.RegistroRetorno.Desconto > 0.0M)
             {
                 this.GerarHistorico("Desconto Concedido: ", this.RegistroRetorno.Desconto);
-                this.GerarOuAtualizarLancamentoComplementar(this.Parametros.Config.DescontoCobrancaEscritural, this.RegistroRetorno.Desconto);
+                this.GerarOuAtualizarLancamentoComplementar(this.ObterTipoComplementarDescontoCobrancaEscritural(), this.RegistroRetorno.Desconto);
             }
 
         }
@@ -473,6 +473,26 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv.CobrancaEscritural
             if(tipo == null)
             {
                 throw new ExcecaoParametrosInsuficientesCobrancaEscritural("Tipo complementar de juros de cobrança escritural na configuração do contas a receber."); 
+            }
+            return tipo;
+        }
+
+        private TipoCDComplementar ObterTipoComplementarMultaCobrancaEscritural()
+        {
+            TipoCDComplementar tipo = this.Parametros.Config.MultaCobrancaEscritural;
+            if(tipo == null)
+            {
+                throw new ExcecaoParametrosInsuficientesCobrancaEscritural("Tipo complementar de multa de cobrança escritural na configuração do contas a receber."); 
+            }
+            return tipo;
+        }
+
+        private TipoCDComplementar ObterTipoComplementarDescontoCobrancaEscritural()
+        {
+            TipoCDComplementar tipo = this.Parametros.Config.DescontoCobrancaEscritural;
+            if(tipo == null)
+            {
+                throw new ExcecaoParametrosInsuficientesCobrancaEscritural("Tipo complementar de desconto de cobrança escritural na configuração do contas a receber."); 
             }
             return tipo;
         }
