@@ -99,9 +99,9 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv.CobrancaEscritural
 				// A trimmed value shorter than numeroCasas gives a negative index here and Insert
 				// throws ArgumentOutOfRangeException, not the parsing exception.
 				textoValor = textoValor.Insert(textoValor.Length - numeroCasas, ",");
-				// TryParse uses the current culture, so the inserted comma only reads as the
-				// decimal separator where the culture uses a comma.
-				if (Decimal.TryParse(textoValor, out valor) == false)
+				// TryParse uses a culture whose decimal separator is a comma, so the inserted
+				// comma reads as the decimal separator whatever the current culture is.
+				if (Decimal.TryParse(textoValor, NumberStyles.Number, new CultureInfo("pt-BR"), out valor) == false)
 				{
 					throw new ExcecaoParsingArquivoCobrancaEscritural("Não foi possível interpretar um valor decimal.", textoValor, this.linha, zeroBasedIndex + 1);
 				}
