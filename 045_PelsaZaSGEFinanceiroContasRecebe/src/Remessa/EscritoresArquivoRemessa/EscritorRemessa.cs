@@ -175,6 +175,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv.CobrancaEscritural.Rem
 		{
 			// The value is written without a separator with two implied decimals: 123.45 at width
 			// 13 gives "0000000012345".
+			valor = Math.Round(valor, 2);
 			int casasDecimais = ObterCasasDecimais(valor);
 			// The whole part must fit an int, or Convert throws OverflowException.
 			int parteInteira = Convert.ToInt32(Math.Truncate(valor));
