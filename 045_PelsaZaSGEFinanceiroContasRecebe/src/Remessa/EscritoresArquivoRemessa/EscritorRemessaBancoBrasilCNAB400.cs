@@ -46,9 +46,9 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv.CobrancaEscritural.Rem
 			sbDetalhe.Append(FormatarNumeroTexto(detalhe.NumeroConta, 9));
 			sbDetalhe.Append(FormatarTexto(detalhe.NumeroConvenioCedente, 7));
 			sbDetalhe.Append(FormatarTexto(detalhe.CodigoControleEmpresa, 25, false));// pode ter espaços. Deve ser único por carteira.
-			// The numeric value is written through FormatarValor, which adds two zero places; a
+			// The numeric value is written zero-padded to 17 digits; a
 			// non-numeric value is written as 0.
-			sbDetalhe.Append(FormatarValor(TratarNossoNumeroBB(detalhe.NossoNumero), 17));
+			sbDetalhe.Append(FormatarNumeroTexto(TratarNossoNumeroBB(detalhe.NossoNumero), 17));
 			sbDetalhe.Append(ManipuladorString.Repetir('0', 2));
 			sbDetalhe.Append(ManipuladorString.Repetir('0', 2));
 			sbDetalhe.Append(ManipuladorString.InsereBranco(3));
