@@ -24,14 +24,14 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
         {
             if (conta == null)
             {
-                // The message is passed as the first argument, so here it lands in the
-                // parameter-name slot and "conta" becomes the message.
-                throw new ArgumentNullException("Parâmetro não pode ser nulo.", "conta");
+                // The parameter name is passed as the first argument and the message as the
+                // second.
+                throw new ArgumentNullException("conta", "Parâmetro não pode ser nulo.");
             }
 
             if (grupo == null)
             {
-                throw new ArgumentNullException("Parâmetro não pode ser nulo.", "grupo");
+                throw new ArgumentNullException("grupo", "Parâmetro não pode ser nulo.");
             }
 
             return ContaPertenceGrupo(conta.Estrutura, grupo.Estrutura);
