@@ -812,13 +812,13 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                         {
                             complementos = "";
                             listaComplementos = ctdb.ComplementoHistorico.Split(';');
-                            // The loop runs from 0 to (needed - stored), inclusive. It copies
+                            // The loop runs from 0 to needed - 1. It copies
                             // existing entries and pads the rest with " " (a single space). For
                             // example, with needed 3 and stored 1 ("x"), it runs for cont 0..2 and
                             // builds "x; ; ;". After the last ';' is removed this is "x; ; ". When
-                            // stored is greater than needed, the upper bound is negative, the loop
-                            // never runs, and complementos stays "".
-                            for (int cont = 0; cont <= numComplementosNecessarios - numComplementosHistorico; cont++)
+                            // stored is greater than needed, only the first needed entries are
+                            // kept.
+                            for (int cont = 0; cont < numComplementosNecessarios; cont++)
                             {
                                 if (cont < listaComplementos.Length)
                                     complementos += listaComplementos[cont] + ";";
@@ -830,10 +830,9 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                             if (!complementos.Equals(""))
                                 complementos = complementos.Remove(complementos.Length - 1, 1);
                         }
-                        // The record is edited only when the rebuilt list equals the stored text.
-                        // When the counts already match, complementos is still "", so the
-                        // comparison is made against "".
-                        result = complementos.Equals(ctdb.ComplementoHistorico);
+                        // The record is edited only when the counts differ and the rebuilt list
+                        // differs from the stored text.
+                        result = numComplementosNecessarios != numComplementosHistorico && !complementos.Equals(ctdb.ComplementoHistorico);
                         if (result)
                         {
                             ctdb.Edit();
@@ -1071,8 +1070,8 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                         listaComplementos = contacliente.ComplementoApropriacao.Split(';');
                         // The two branches pad in opposite directions. When there are fewer
                         // entries than needed, the list is grown as in the other checks. When
-                        // there are more, the loop copies (stored - needed + 1) entries from the
-                        // front. For example, with stored 4 and needed 2, it copies the first 3
+                        // there are more, the loop copies the first needed entries from the
+                        // front. For example, with stored 4 and needed 2, it copies the first 2
                         // entries.
                         if (numComplementosHistorico < numComplementosNecessarios)
                             for (int cont = 0; cont <= numComplementosNecessarios - numComplementosHistorico; cont++)
@@ -1083,7 +1082,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                                     complementos +=" ;";
                             }
                         else if (numComplementosHistorico > numComplementosNecessarios)
-                            for (int cont = 0; cont <= numComplementosHistorico - numComplementosNecessarios; cont++)
+                            for (int cont = 0; cont < numComplementosNecessarios; cont++)
                             {
                                 if (cont < listaComplementos.Length)
                                     complementos += listaComplementos[cont] + ";";
@@ -1093,10 +1092,9 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                         if (!complementos.Equals(""))
                             complementos = complementos.Remove(complementos.Length - 1, 1);
                     }
-                    // resultApropriacao is always true at this point. Every client with an
-                    // appropriation template gets ComplementoApropriacao assigned from
-                    // complementos. When the counts already match, complementos is "".
-                    resultApropriacao = true;
+                    // resultApropriacao is true only when the counts differ. Then
+                    // ComplementoApropriacao is assigned from complementos.
+                    resultApropriacao = numComplementosNecessarios != numComplementosHistorico;
                     if (resultApropriacao)
                     {
                         contacliente.Edit();
