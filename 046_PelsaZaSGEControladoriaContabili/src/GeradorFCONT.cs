@@ -1457,11 +1457,11 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                 sb.Append(PIPE);
                 contBloco9++;
                 contReg9900++;
+                sb.Append(System.Environment.NewLine);
             }
 
             if (contRegJ100 > 0)
             {
-                sb.Append(System.Environment.NewLine);
                 sb.Append(PIPE);
                 sb.Append("9900");
                 sb.Append(PIPE);
@@ -1649,7 +1649,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
             //retirando o último node. Caso a conta seja de nivel 1
             //o código de aglutinação será a propria conta
 
-            string estrutura = "";
+            string estrutura = pEstrutura;
             bool i = true;
 
             while (i)
@@ -1928,7 +1928,11 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                 foreach (DateTime dataEncerramento in encerramentoCollection)
                 {
                     sw.WriteLine(Registro_I350(dataEncerramento));
-                    sw.WriteLine(Registro_I355(dataEncerramento));
+                    string registro355 = Registro_I355(dataEncerramento);
+                    if (registro355 != null && registro355 != String.Empty)
+                    {
+                        sw.WriteLine(registro355);
+                    }
                 }
             }
 
@@ -1942,7 +1946,11 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                 foreach (DateTime dataEncerramento in encerramentoCollection)
                 {
                     sw.WriteLine(Registro_J005(dataInicialAux2, dataEncerramento));
-                    sw.WriteLine(Registro_J100(dataInicialAux2, dataEncerramento));
+                    string registro100 = Registro_J100(dataInicialAux2, dataEncerramento);
+                    if (registro100 != null && registro100 != String.Empty)
+                    {
+                        sw.WriteLine(registro100);
+                    }
                     string registro150 = Registro_J150(dataEncerramento);
 
                     // J150 can come back empty when every value is zero. Writing it anyway would
