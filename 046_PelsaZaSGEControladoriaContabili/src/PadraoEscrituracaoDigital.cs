@@ -806,6 +806,10 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
             {
                 int interval = NumeroOrderm.ToUpper().Equals("MACETETRIMESTRAL") ? 3 : 12;
                 StringBuilder strBalancetes = new StringBuilder();
+                int contRegI155Salvo = contRegI155;
+                int contBlocoISalvo = contBlocoI;
+                RelatorioInformativoECD relatorioSalvo = this._RelatorioInformativo;
+                this._RelatorioInformativo = new RelatorioInformativoECD(DataInicial.ToString("MM/yyyy"), this.EmpresaCorrente.Pessoa.Nome);
 
                 for (DateTime dtCursor = DataInicial; dtCursor <= DataFinal;)
                 {
@@ -827,6 +831,11 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                     dtCursor = dtCursor.AddMonths(interval);
                 }
 
+                contRegI155 = contRegI155Salvo;
+                contBlocoI = contBlocoISalvo;
+                this._RelatorioInformativo = relatorioSalvo;
+
+                Directory.CreateDirectory(this.ObterDiretorioGeracaoArquivo());
                 using (StreamWriter outfile = new StreamWriter(Path.Combine(this.ObterDiretorioGeracaoArquivo(), $"{NumeroOrderm}.txt")))
                 {
                     outfile.Write(strBalancetes.ToString());
@@ -1120,7 +1129,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                     _strLine.Append(GerarIdentificadorLancamento(item[Lancamento.FiltroEmpresaNormal_Name], item[Lote.Identificador_Name], item[Lancamento.Numero_Name]));
                     _strLine.Append(Pipe);
                     _strLine.Append(Pipe);
-                    _strLine.Append(ManipuladorString.FormatarSemAcentuacao(item[ItemLancamento.HistoricoCompilado_Name].ToString().ToString().Replace(@"\t", " ").Replace(Environment.NewLine, " ").Trim()));
+                    _strLine.Append(ManipuladorString.FormatarSemAcentuacao(item[ItemLancamento.HistoricoCompilado_Name].ToString().ToString().Replace("\t", " ").Replace(Environment.NewLine, " ").Trim()));
                     _strLine.Append(Pipe);
                     _strLine.Append(Pipe);
 
@@ -1148,7 +1157,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                     _strLine.Append(GerarIdentificadorLancamento(item[Lancamento.FiltroEmpresaNormal_Name], item[Lote.Identificador_Name], item[Lancamento.Numero_Name]));
                     _strLine.Append(Pipe);
                     _strLine.Append(Pipe);
-                    _strLine.Append(ManipuladorString.FormatarSemAcentuacao(item[ItemLancamento.HistoricoCompilado_Name].ToString().ToString().Replace(@"\t", " ").Replace(Environment.NewLine, " ").Trim()));
+                    _strLine.Append(ManipuladorString.FormatarSemAcentuacao(item[ItemLancamento.HistoricoCompilado_Name].ToString().ToString().Replace("\t", " ").Replace(Environment.NewLine, " ").Trim()));
                     _strLine.Append(Pipe);
                     _strLine.Append(Pipe);
                     _strLine.Append(Environment.NewLine);
@@ -1181,7 +1190,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                     _strLine.Append(GerarIdentificadorLancamento(item[Lancamento.FiltroEmpresaNormal_Name], item[Lote.Identificador_Name], item[Lancamento.Numero_Name]));
                     _strLine.Append(Pipe);
                     _strLine.Append(Pipe);
-                    _strLine.Append(ManipuladorString.FormatarSemAcentuacao(item[ItemLancamento.HistoricoCompilado_Name].ToString().Replace(@"\t", " ").Replace(Environment.NewLine, " ").Trim()));
+                    _strLine.Append(ManipuladorString.FormatarSemAcentuacao(item[ItemLancamento.HistoricoCompilado_Name].ToString().Replace("\t", " ").Replace(Environment.NewLine, " ").Trim()));
                     _strLine.Append(Pipe);
                     _strLine.Append(Pipe);
                     _strLine.Append(Environment.NewLine);
