@@ -353,10 +353,9 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
 			decimal saldoAnterior,saldoAtual,debitos,creditos;
 			StringBuilder sb = new StringBuilder();
 			
-			// This loop takes one pass per calendar month, stepping from dtInicial's day. With
-			// dtInicial on 15/01, each month's range starts on the 15th rather than the 1st, while
-			// dataFinal is still the month's last day.
-			for (DateTime mes = dtInicial; mes <= dtFinal; mes = mes.AddMonths(1))
+			// This loop takes one pass per calendar month, starting from the 1st of dtInicial's
+			// month. Each month's range runs from the 1st to the month's last day.
+			for (DateTime mes = new DateTime(dtInicial.Year, dtInicial.Month, 1); mes <= dtFinal; mes = mes.AddMonths(1))
 			{
 				DateTime dataInicial = mes;
 				DateTime dataFinal = new DateTime(mes.Year, mes.Month, DateTime.DaysInMonth(mes.Year, mes.Month));
@@ -898,7 +897,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
         {
 			if(c.TipoDetalheTotalizador.Equals("T"))
 			{
-				return 1;
+				return c.Estrutura.Split('.').Length;
 			}
 			else
 			{
