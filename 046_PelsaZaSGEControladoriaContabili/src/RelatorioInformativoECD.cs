@@ -158,9 +158,9 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
             vHMTL.Append("RELATÓRIO DA GERACAO DOS ARQUIVOS MAGNETICOS (SPED) - NOVAPONTE SOFTWARE");
             vHMTL.Append("</title></HEAD>");
             vHMTL.Append("<body style=\"FONT-SIZE: " + sngTam + "px; FONT-FAMILY: 'Courier New'\">");
-            vHMTL.Append("<TABLE style=\"FONT-SIZE: " + sngTam + "px; FONT-FAMILY: 'Courier New' id=\"Table1\" cellSpacing=\"2\" cellPadding=\"2\" border=\"0\">");
+            vHMTL.Append("<TABLE style=\"FONT-SIZE: " + sngTam + "px; FONT-FAMILY: 'Courier New'\" id=\"Table1\" cellSpacing=\"2\" cellPadding=\"2\" border=\"0\">");
             vHMTL.Append("<TR><TD  colSpan=\"8\">");
-            vHMTL.Append("<TABLE style=\"FONT-SIZE: " + sngTam + "px; FONT-FAMILY: 'Courier New' id=\"Table1\" cellSpacing=\"1\" cellPadding=\"1\" width=\"100%\" border=\"1\">");
+            vHMTL.Append("<TABLE style=\"FONT-SIZE: " + sngTam + "px; FONT-FAMILY: 'Courier New'\" id=\"Table1\" cellSpacing=\"1\" cellPadding=\"1\" width=\"100%\" border=\"1\">");
             // Company and fiscal year are written into the markup as they are, without HTML
             // encoding.
             vHMTL.Append("<TR><TD colSpan=\"8\">" + this.Empresa + "</TD></TR>");
@@ -171,7 +171,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
 
             vHMTL.Append("<TR><TD colSpan=\"8\"><STRONG>TOTAL DOS LANCAMENTOS GERADOS</STRONG></TD></TR>");
             vHMTL.Append("<TR><TD colSpan=\"8\">");
-            vHMTL.Append("<TABLE style=\"FONT-SIZE: " + sngTam + "px; FONT-FAMILY: 'Courier New' id=\"Table2\" cellSpacing=\"1\" cellPadding=\"1\" border=\"0\">");
+            vHMTL.Append("<TABLE style=\"FONT-SIZE: " + sngTam + "px; FONT-FAMILY: 'Courier New'\" id=\"Table2\" cellSpacing=\"1\" cellPadding=\"1\" border=\"0\">");
             vHMTL.Append("<TR><TD>Total Débitos:</TD>");
             // The "N" format follows the current culture and gives two decimals with group
             // separators; for example, 1234.5 shows as "1,234.50" under en-US.
