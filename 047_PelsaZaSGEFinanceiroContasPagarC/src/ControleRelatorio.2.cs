@@ -227,7 +227,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.ControleSv
 																						 dataInicialPagamentoAdiantamento,
 																						 dataFinalPagamentoAdiantamento);
 			// Credits must be accumulated before any debit so each key starts from the advance
-			// value. Each loaded payment row adds its own AdValor to the key.
+			// value. Only the first loaded payment row of each advance adds its AdValor to the key.
 			AcumularSaldosAdiantamentos(hashSaldoAdiantamento, "AdValor", pagamentosAdiantamentos, true);
 
 			// Refunds and settlements are cut off at the final advance-payment date, not at the
@@ -374,7 +374,10 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.ControleSv
 			Contas contaBaixa = new Contas(this.brabevexPb);
 			contaCaixaBaixa.FilterByContaContabil(BRABEVEX_JOIN_TYPE.RIGHT_JOIN, contaBaixa);
 
-			documentoBaixa.FilterByData("<=", dataReferencia);
+			if (dataReferencia > DateTime.MinValue)
+			{
+				documentoBaixa.FilterByData("<=", dataReferencia);
+			}
 
 			compromissosAdiantamentos.SelectDocumentoCompromisso("DebAdAutoId");
 			contaBaixa.SelectCodigoReduzido("DebContaCaixa");
@@ -436,8 +439,8 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.ControleSv
 		}
 
 		/// <summary>
-		/// Adds valor to the balance of the advance identified in obj when credito is true, and
-		/// subtracts it otherwise. A missing key starts at zero.
+		/// Adds valor to the balance of the advance identified in obj when credito is true and the
+		/// advance has no balance yet, and subtracts it otherwise. A missing key starts at zero.
 		/// </summary>
 		private void AcumularSaldoAdiantamento(Hashtable hashSaldosAdiantamentos,
 											   decimal valor,
@@ -447,6 +450,11 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.ControleSv
 			decimal saldo = 0;
 			// Rows without an advance id all accumulate under key 0.
 			int id = IdentificarAdiantamento(obj);
+
+			if (credito && hashSaldosAdiantamentos.ContainsKey(id))
+			{
+				return;
+			}
 
 			if (hashSaldosAdiantamentos.ContainsKey(id))
 			{
@@ -590,8 +598,10 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.ControleSv
 
 						// Debit rows are also hidden when their advance has no positive balance,
 						// which keeps both tables in step.
-						if ((! soAdiantamentosComSaldo) ||
-							(soAdiantamentosComSaldo && (saldo > 0)))
+						if (((! soAdiantamentosComSaldo) ||
+							(soAdiantamentosComSaldo && (saldo > 0))) &&
+							!(tab.Columns.Contains("AdSaldo") &&
+							  (tab.Select("AdAutoId = " + IdentificarAdiantamento(obj).ToString()).Length > 0)))
 						{
 							tab.Rows.Add(dr);
 						}
