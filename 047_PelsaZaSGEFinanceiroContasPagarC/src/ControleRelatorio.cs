@@ -173,6 +173,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.ControleSv
                         // branches from printing it a second time for each relation below.
                         ht2.Add(compromisso.AutoId);
                         tbResult.Rows.Add(newRow);
+                        continue;
                     }
 
                     foreach (DocumentoFaturaCP documentoFatura in documentosFatura2)
