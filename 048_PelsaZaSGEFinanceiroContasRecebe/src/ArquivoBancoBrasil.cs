@@ -163,11 +163,10 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 			string valorDesconto = "0000000000000";
 			string valorIOF = "0000000000000";
 			string valorAbatimento = "0000000000000";
-			// A CNP of length 12 is coded "01" and any other length "02".
-			string codigoInscricaoPagador = documento.ClienteDocumento.PessoaCliente.CNP.Length == 12 ? "01" : "02";
-			// Here the CNP is taken as stored, while the first field uses the version with
-			// formatting removed.
-			string cnpjPagador = documento.ClienteDocumento.PessoaCliente.CNP;
+			// A CNP of 11 digits without formatting is coded "01" and any other length "02".
+			string codigoInscricaoPagador = cnpj.Length == 11 ? "01" : "02";
+			// Here the CNP is taken with formatting removed, as in the first field.
+			string cnpjPagador = ManipuladorString.RetornaTextoSemFormatacao(documento.ClienteDocumento.PessoaCliente.CNP);
 			string nomePessoaPagador = documento.ClienteDocumento.PessoaCliente.Nome;
 			if (nomePessoaPagador.Length > 37)
 			{
@@ -220,10 +219,10 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 			if (enderecoPagador.Length > 52)
 			{
 				enderecoPagador = enderecoPagador.Substring(0, 52);
-				if (convenioLider.Length == 7)
-				{
-					enderecoPagador = enderecoPagador.Substring(0, 40);
-				}
+			}
+			if (convenioLider.Length == 7 && enderecoPagador.Length > 40)
+			{
+				enderecoPagador = enderecoPagador.Substring(0, 40);
 			}
 			if (cidadePagador.Length > 15)
 			{
