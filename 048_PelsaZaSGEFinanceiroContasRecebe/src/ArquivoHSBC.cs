@@ -120,9 +120,9 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 
             string chaveNFE = "0000000000000";
             string reservadoCNAB = "0000000000000";
-            // Payer inscription type is chosen only by the raw length of CNP: exactly 12
-            // characters gives "01", any other length gives "02".
-            string tipoInscricaoSacado = (documento.ClienteDocumento.PessoaCliente.CNP.Length == 12 ? "01" : "02");
+            // Payer inscription type is chosen only by the digit count of CNP without formatting:
+            // exactly 11 digits gives "01", any other count gives "02".
+            string tipoInscricaoSacado = (ManipuladorString.RetornaTextoSemFormatacao(documento.ClienteDocumento.PessoaCliente.CNP).Length == 11 ? "01" : "02");
             string cnpSacado = documento.ClienteDocumento.PessoaCliente.CNP;
             string razaoSacado = documento.ClienteDocumento.PessoaCliente.Nome;
             if (razaoSacado.Length > 40) razaoSacado = razaoSacado.Substring(0, 40);
