@@ -40,6 +40,8 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 			// is used, and a non-numeric value makes Convert.ToInt32 throw.
 			if (sq.Equals(String.Empty) == false)
 				sqatual = Convert.ToInt32(sq) + 1;
+			if (sqatual > 999)
+				sqatual = 1;
 
 			// The builder's maximum capacity is 400, so appending past 400 characters throws
 			// instead of producing a longer line. The fixed fields here add up to 394 characters,
@@ -57,8 +59,8 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 			headerLine.Append(ManipuladorString.InsereBranco(4));
 			headerLine.Append(dtgravacao);
 			headerLine.Append(ManipuladorString.InsereBranco(291));
-			// The "000" format pads only up to three digits. From file 1000 on, the number takes
-			// four characters and the line grows by one.
+			// The "000" format pads to three digits. After file 999 the number starts again at 1,
+			// so it always takes three characters.
 			headerLine.Append(sqatual.ToString("000"));
 			headerLine.Append("000001");
 			return headerLine.ToString();
@@ -100,9 +102,9 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 			// lines up with the implied decimals.
 			valor = Decimal.Round(valor, 2);
 
-			// The decimal separator comes from the current culture. Removing ',' turns 1234.50
-			// into "1234,50" and then "123450", an amount in cents with an implied two decimals.
-			String valorTitulo = ManipuladorString.Remover(valor.ToString(), new char[] { ',' });
+			// The decimal separator comes from the current culture. Removing ',' and '.' turns 1234.50
+			// into "123450", an amount in cents with an implied two decimals.
+			String valorTitulo = ManipuladorString.Remover(valor.ToString(), new char[] { ',', '.' });
 			String codigoBanco = bordero.CarteiraBordero.BancoCarteira.Numero;
 			String especieTitulo = bordero.CarteiraBordero.Especie;
 
@@ -131,7 +133,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 				// example, 1000.00 × 0.0033 = 3.30, which becomes "330". When the customer is not
 				// charged interest, the field stays empty and is zero-filled to 13 digits below.
 				valorJuros = Convert.ToString(Math.Round(valor*bordero.JurosDiarios,2));
-				valorJuros = ManipuladorString.Remover(valorJuros, new char[] { ',' });
+				valorJuros = ManipuladorString.Remover(valorJuros, new char[] { ',', '.' });
 			}
 
 			String moedaTitulo = "000000";
@@ -139,10 +141,10 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 			String segundoDesconto = "0000000000000";
 			String terceiroDesconto = "0000000000000";
 
-			// A document number of exactly 12 characters is coded as "01". Every other length,
-			// including a formatted number, is coded as "02".
-			String tipoSacado = documento.ClienteDocumento.PessoaCliente.CNP.Length == 12 ? "01" : "02";
-			String cpfCnpjSacado = documento.ClienteDocumento.PessoaCliente.CNP;
+			// A document number of 11 digits, once formatting is removed, is coded as "01". Every
+			// other length is coded as "02".
+			String tipoSacado = ManipuladorString.RetornaTextoSemFormatacao(documento.ClienteDocumento.PessoaCliente.CNP).Length == 11 ? "01" : "02";
+			String cpfCnpjSacado = ManipuladorString.RetornaTextoSemFormatacao(documento.ClienteDocumento.PessoaCliente.CNP);
 			String nomeSacado = documento.ClienteDocumento.PessoaCliente.Nome;
 
 			// The name is cut to 37 characters and then space-padded to the 40-character field.
@@ -240,7 +242,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 			corpoLine.Append(ManipuladorString.InsereBranco(2));
 			corpoLine.Append(ManipuladorString.InsereZeroEsquerda(cepSacado, 8));
 			corpoLine.Append(ManipuladorString.InsereEspacosDireita(ManipuladorString.FormatarSemAcentuacao(cidadeSacado.ToUpper()), 15));
-			corpoLine.Append(estadoSacado);
+			corpoLine.Append(ManipuladorString.InsereEspacosDireita(estadoSacado, 2));
 			corpoLine.Append(ManipuladorString.InsereEspacosDireita(ManipuladorString.FormatarSemAcentuacao(numNFS), 30));
 			corpoLine.Append(ManipuladorString.InsereBranco(7));
 			corpoLine.Append(codigoBanco);
