@@ -35,7 +35,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
         DateTime dataInicial = DateTime.MaxValue;
         /// <summary>
         /// Closing balance of the latest stored entry before dataInicial. Persistir starts its
-        /// running total from it. It stays at its last value when no earlier entry exists.
+        /// running total from it. It is zero when no earlier entry exists.
         /// </summary>
         decimal saldoAnterior = 0;
 
@@ -895,6 +895,10 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
                 {
                     this.saldoAnterior = movimentosAnteriores.CurrentObject.SaldoPosterior;
                 }
+                else
+                {
+                    this.saldoAnterior = 0;
+                }
             }
         }
 
@@ -925,7 +929,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
                 MovimentoCCCliente aux = (MovimentoCCCliente)movimentos[i];
                 // The match is by id for stored entries, or by reference for entries not yet
                 // saved, whose ids can coincide.
-                if (aux.AutoId == movimento.AutoId || aux == movimento)
+                if (aux == movimento || (movimento.BrabevexUpdatingMode != BRABEVEX_RS_UPDATING_MODE.BRABEVEX_UPDATING_MODE_INSERTING && aux.AutoId == movimento.AutoId))
                 {
                     movimentos.RemoveAt(i);
                     // The entry is kept in a separate list so Persistir can delete it after
