@@ -97,6 +97,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 					}
 					if(docRecebimento.HasObjects)
 					{
+						bool somaPrincipalIngresso = false;
 						foreach(Recebimento Recebimento1 in docRecebimento)
 						{
 							// Rows are looked up by document AutoId, so each document gets a
@@ -201,6 +202,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 								{
 									if(ocorrencias.CurrentObject.TipoRecebimentoOcorrencia.Ingresso)
 									{
+										somaPrincipalIngresso = true;
 										dt[24] = Recebimento1.ValorPrincRecebidoRecebimento;
 									}
 									else
@@ -242,7 +244,8 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 								dr1.BeginEdit();
 								dr1[15] = Convert.ToDecimal(dr1[15]) + Recebimento1.ValorRecebidoRecebimento;
 								dr1[16] = Convert.ToDecimal(dr1[16]) + Recebimento1.ValorPrincRecebidoRecebimento;
-								dr1[24] = Convert.ToDecimal(dr1[24]) + Recebimento1.ValorPrincRecebidoRecebimento;
+								if(somaPrincipalIngresso)
+									dr1[24] = Convert.ToDecimal(dr1[24]) + Recebimento1.ValorPrincRecebidoRecebimento;
 								dr1.EndEdit();
 							}
 						}
