@@ -98,8 +98,8 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
             foreach (Recebimento parRecebimento in parRecebtos)
             {
                 // Recebimentos for one advance are folded into a single row keyed by the advance
-                // AutoId; only the first occurrence builds the row, later ones only add to
-                // ValorLiquidado.
+                // AutoId; only the first occurrence builds the row, later ones add to
+                // ValorLiquidado and recompute ValorRestante.
                 DataRow DR = DT.Rows.Find(parRecebimento.DocumentoReceberRecebimento.AutoId);
                 
                 if (DR == null)
@@ -162,8 +162,8 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
                     // re-presented 50 gives ValorUtilizado 450.
                     DR["ValorUtilizado"] = val - reap;
                     
-                    // Computed from the first receipt only, before any later receipts for the same
-                    // advance are added in the else branch.
+                    // Computed from the first receipt here and recomputed in the else branch as
+                    // later receipts for the same advance are added.
                     DR["ValorRestante"] = Convert.ToDecimal(DR["ValorLiquidado"]) - Convert.ToDecimal(DR["ValorUtilizado"]);
 
                     DocumentosReceberDocumentoBancos parDocumentosReceberDocumentoBanco = new DocumentosReceberDocumentoBancos(this.brabevexPb);
@@ -171,28 +171,25 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
                     parDocumentosReceberDocumentoBanco.LoadSet();
                     DR["Devolucao"] = parDocumentosReceberDocumentoBanco.HasObjects;
 
-                    // With MostraSomenteSaldos an advance with zero or negative remaining balance
-                    // is left out of the report and of the detail tables.
-                    if (MostraSomenteSaldos)
-                    {
-                        if (Convert.ToDecimal(DR["ValorRestante"]) > 0) DT.Rows.Add(DR);
-                    }
-                    else
-                    {
-                        DT.Rows.Add(DR);
-                    }
+                    DT.Rows.Add(DR);
                 }
                 else
                 {
-                    // Only ValorLiquidado grows here; ValorRestante was fixed from the first
-                    // receipt, and a row dropped by MostraSomenteSaldos is not in DT, so a later
-                    // receipt for that advance builds a fresh row. Example: receipts of 300 and
-                    // 200 give ValorLiquidado 500 while ValorRestante still reflects 300 minus
+                    // ValorLiquidado grows here and ValorRestante follows it. Example: receipts of
+                    // 300 and 200 give ValorLiquidado 500 and ValorRestante 500 minus
                     // ValorUtilizado.
                     DR["ValorLiquidado"] = Convert.ToDecimal(DR["ValorLiquidado"]) + parRecebimento.ValorPrincRecebidoRecebimento;
+                    DR["ValorRestante"] = Convert.ToDecimal(DR["ValorLiquidado"]) - Convert.ToDecimal(DR["ValorUtilizado"]);
                 }
 
             } // Fim região
+
+            // With MostraSomenteSaldos an advance with zero or negative remaining balance
+            // is left out of the report and of the detail tables.
+            if (MostraSomenteSaldos)
+            {
+                foreach (DataRow DRS in DT.Select("ValorRestante <= 0")) DT.Rows.Remove(DRS);
+            }
 
             // Only trel "A" fills the Docs and Devolucoes tables; any other value returns them
             // empty. trel must not be null or Equals throws.
@@ -245,8 +242,8 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
                         objDocBaixas.FilterByDataRecebimento("<=", dataref);    
                     }
 
-                    // objRecebimentos is reused below as the filter for the operation 7 bank
-                    // documents, so those refund lines follow the same date window.
+                    // The operation 7 bank documents below use the advance's own receipts in
+                    // the same date window.
                     objRecebimentos.FilterByDocumentoBaixaRecebimento(objDocBaixas);
 
                     RelacoesRecebimentosAdiantamentos objRelacoesRecebimentosAdiantamentos = new RelacoesRecebimentosAdiantamentos(this.brabevexPb);
@@ -276,7 +273,10 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 
                     DocumentosBancos objMovDevolucao = new DocumentosBancos(this.brabevexPb);
                     objMovDevolucao.FilterByOperacao(7);// Documento de Devolução 
-                    objMovDevolucao.FilterByDocRecebimento(objRecebimentos);
+                    Recebimentos objRecebimentosDevolucao = new Recebimentos(this.brabevexPb);
+                    objRecebimentosDevolucao.FilterByDocumentoBaixaRecebimento(objDocBaixas);
+                    objRecebimentosDevolucao.FilterByDocumentoReceberRecebimento(objDocumentosAdiantamentos);
+                    objMovDevolucao.FilterByDocRecebimento(objRecebimentosDevolucao);
                     objMovDevolucao.LoadSet();
 
                     foreach (DocumentoBancos DocBanco in objMovDevolucao)
@@ -285,7 +285,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 
 
                         // Keyed by the advance of the receipt that the bank document points to,
-                        // which can differ from the current advance row.
+                        // which is the current advance row.
                         DRV["AutoIdAd"] = DocBanco.DocRecebimento.DocumentoReceberRecebimento.AutoId;
                         DRV["Empresa"] = DocBanco.FiltroEmpresa;
                         DRV["TipoDoc"] = DocBanco.Tipo.Codigo;
@@ -294,7 +294,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
                         DRV["DataEmissao"] = DocBanco.Data;
                         // Stored negated so these lines subtract in the Devolucoes total, matching
                         // how re-presentations reduce ValorUtilizado.
-                        DRV["ValorDevolucao"] = DocBanco.ValorReapresentado * -1;
+                        DRV["ValorDevolucao"] = DocBanco.Valor * -1;
 
                         Dev.Rows.Add(DRV);
                     }
