@@ -280,10 +280,10 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
                     row["NumeroCobranca"] = cliente.PessoaCliente.EnderecoPessoa.Numero.ToString();
                     row["ComplementoCobranca"] = cliente.PessoaCliente.EnderecoPessoa.Complemento;
                     row["BairroCobranca"] = cliente.PessoaCliente.EnderecoPessoa.Bairro;
-                    // Unlike the full layout, this checks Nome and Sigla for null rather than
+                    // Unlike the full layout, this also checks Nome and Sigla for null, besides
                     // Cidade and EstadoEndereco themselves.
-                    row["CidadeCobranca"] = (cliente.PessoaCliente.EnderecoPessoa.Cidade.Nome != null ? cliente.PessoaCliente.EnderecoPessoa.Cidade.Nome : "");
-                    row["EstadoCobranca"] = (cliente.PessoaCliente.EnderecoPessoa.EstadoEndereco.Sigla != null ? cliente.PessoaCliente.EnderecoPessoa.EstadoEndereco.Sigla : "");
+                    row["CidadeCobranca"] = (cliente.PessoaCliente.EnderecoPessoa.Cidade != null && cliente.PessoaCliente.EnderecoPessoa.Cidade.Nome != null ? cliente.PessoaCliente.EnderecoPessoa.Cidade.Nome : "");
+                    row["EstadoCobranca"] = (cliente.PessoaCliente.EnderecoPessoa.EstadoEndereco != null && cliente.PessoaCliente.EnderecoPessoa.EstadoEndereco.Sigla != null ? cliente.PessoaCliente.EnderecoPessoa.EstadoEndereco.Sigla : "");
 
                     dataTable.Rows.Add(row);
                 }
@@ -394,10 +394,9 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
                         dataTable2.Rows.Add(row2);
                     }
 
-                    // These checks guard EnderecoPessoa but still dereference Cidade and
-                    // EstadoEndereco directly.
-                    row["CidadePessoa"] = (cliente.PessoaCliente.EnderecoPessoa != null ? cliente.PessoaCliente.EnderecoPessoa.Cidade.Nome : "");
-                    row["EstadoPessoa"] = (cliente.PessoaCliente.EnderecoPessoa != null ? cliente.PessoaCliente.EnderecoPessoa.EstadoEndereco.Sigla : "");
+                    // These checks guard EnderecoPessoa as well as Cidade and EstadoEndereco.
+                    row["CidadePessoa"] = (cliente.PessoaCliente.EnderecoPessoa != null && cliente.PessoaCliente.EnderecoPessoa.Cidade != null ? cliente.PessoaCliente.EnderecoPessoa.Cidade.Nome : "");
+                    row["EstadoPessoa"] = (cliente.PessoaCliente.EnderecoPessoa != null && cliente.PessoaCliente.EnderecoPessoa.EstadoEndereco != null ? cliente.PessoaCliente.EnderecoPessoa.EstadoEndereco.Sigla : "");
 
                     // Only the first kind of phone requested by the flag arguments is listed, and
                     // only when the person has a phone collection.
