@@ -359,13 +359,29 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
                     linhaRetorno[27] = "";
                     foreach (PreLancCRApuracao item in prelancApuracao)
                     {
-                        if (linhaRetorno[27].ToString().IndexOf(item.CentroApuracao.Descricao) == -1)
+                        if ((linhaRetorno[27].ToString() + " * ").IndexOf(" * " + item.CentroApuracao.Descricao + " * ") == -1)
                         {
                             linhaRetorno[27] += " * " + item.CentroApuracao.Descricao;
                         }
                     }
 
+                    decimal totalRenovado = 0;
+                    foreach (Renegociacao renegociacao in doc.RenegociacaoDocumento)
+                    {
+                        foreach (LancamentoComplRenegociacao lancamentoC in renegociacao.RenegociacaoLancamento)
+                        {
+                            if (lancamentoC.TipoCDRenegociacao.CreditoDebito == "C")
+                            {
+                                totalRenovado += lancamentoC.ValorNegociado;
+                            }
+                            else
+                            {
+                                totalRenovado -= lancamentoC.ValorNegociado;
+                            }
+                        }
+                    }
 
+                    linhaRetorno[28] = totalRenovado;
 
                     tabelaRetorno.Rows.Add(linhaRetorno);
                 }
