@@ -422,13 +422,15 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 				LancamentoComplementar lanc_compl = new LancamentoComplementar(this.brabevexPb);
 				decimal valor = 0;
 				// Each Verificar call also writes a history entry when its value is above zero.
-				// They run again further down, so a document gets two entries for each of
-				// interest, fine and discount.
-				if (VerificarJurosMora(documento))
+				// Each runs once here and its result is reused further down.
+				bool temJuros = VerificarJurosMora(documento);
+				bool temMulta = VerificarOutrosCreditos(documento);
+				bool temDesconto = VerificarDesconto(documento);
+				if (temJuros)
 					valor -= Convert.ToDecimal(this.tabela.Rows[acsess]["Juros"]);
-				if (VerificarOutrosCreditos(documento))
+				if (temMulta)
 					valor -= Convert.ToDecimal(this.tabela.Rows[acsess]["Multa"]);
-				if (VerificarDesconto(documento))
+				if (temDesconto)
 					valor += Convert.ToDecimal(this.tabela.Rows[acsess]["Desconto"]);
 				// Principal received is the amount paid minus interest and fine, plus the
 				// discount. For example, paid 105,00 with juros 3,00, multa 2,00 and desconto 0
@@ -438,7 +440,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 
 				ControleContaCorrenteAgenteComercial conta_ag = new ControleContaCorrenteAgenteComercial(this.brabevexPb);
 				conta_ag.GerarMovimento(recebimento);
-				if(VerificarJurosMora(documento))
+				if(temJuros)
 				{
 					lanc_compl.CreateNew();
 					lanc_compl.FiltroEmpresa = recebimento.FiltroEmpresa;
@@ -447,7 +449,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 					lanc_compl.TipoCDLancamento = util.JurosCobrancaEscritural;
 					lanc_compl.Update();
 				}
-				if (VerificarOutrosCreditos(documento))
+				if (temMulta)
 				{
 					lanc_compl.Clear();
 					lanc_compl.CreateNew();
@@ -457,7 +459,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 					lanc_compl.TipoCDLancamento = util.MultaCobrancaEscritural;
 					lanc_compl.Update();
 				}
-				if (VerificarDesconto(documento))
+				if (temDesconto)
 				{
 					lanc_compl.Clear();
 					lanc_compl.CreateNew();
