@@ -27,8 +27,10 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
 			ConfiguracoesServicos listaPadrao=new ConfiguracoesServicos(this.brabevexPb);
 			listaPadrao.LoadSet();
 			
-			// Assumes a configuration row exists; with none loaded CurrentObject has nothing to
-			// return.
+			// With no configuration row loaded there is no pattern, so an empty one is
+			// returned.
+			if(listaPadrao.ObjectsCount==0)
+				return string.Empty;
 			return listaPadrao.CurrentObject.PadraoEstrutura;
 		}
 
