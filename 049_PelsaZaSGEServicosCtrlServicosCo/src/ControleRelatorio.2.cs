@@ -284,7 +284,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                         drServico["Codigo"] = servicoOS.Servico.Codigo;
                         drServico["OS"] = servicoOS.OS.AutoID;
                         drServico["Valor"] = servicoOS.ValorTotal;
-                        drServico["Responsavel"] = servicoOS.Responsavel.Codigo;
+                        drServico["Responsavel"] = servicoOS.Responsavel != null ? servicoOS.Responsavel.Codigo : "";
                         // A service item without its own date shows the order's service date
                         // instead.
                         drServico[COLUNA_DATA] = (servicoOS.Data == DateTime.MinValue ? servicoOS.OS.DataHoraAtendimento : servicoOS.Data);
@@ -314,7 +314,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                         ApontadosOS apontados = new ApontadosOS(brabevexPb);
                         apontados.FilterBySolicitacaoOS(servicoOS.OS);
                         apontados.LoadSet();
-                        if ((bool)material == true)
+                        if ((bool)material == true && dtSolicitacoes.Select("OS=" + servicoOS.OS.AutoID.ToString()).Length == 0)
                         {
                             foreach (ApontadoOS apontado in apontados)
                             {
@@ -378,7 +378,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                             // The client is reloaded by id to reach the person and address data
                             // used for the address columns.
                             tmpCliente.Load(servicoOS.OS.ClienteOS.AutoId);
-                            drSolicitacoes["Bairro"] = tmpCliente.PessoaCliente.EnderecoPessoa.Bairro;
+                            drSolicitacoes["Bairro"] = tmpCliente.PessoaCliente != null ? tmpCliente.PessoaCliente.EnderecoPessoa.Bairro : "";
                             drSolicitacoes["RazaoSocial"] = tmpCliente.PessoaCliente != null ? tmpCliente.PessoaCliente.Nome : "";
                             drSolicitacoes["Complemento"] = tmpCliente.PessoaCliente != null ? tmpCliente.PessoaCliente.EnderecoPessoa.Complemento : "";
                             drSolicitacoes["Cidade"] = tmpCliente.PessoaCliente != null ? tmpCliente.PessoaCliente.EnderecoPessoa.Cidade.Nome : "";
