@@ -80,7 +80,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                 // which are int.
                 if ((Int16)diapagamento != 0)
                 {
-                    contratos.FilterByDiaPagamentoMensal((int)diapagamento);
+                    contratos.FilterByDiaPagamentoMensal(Convert.ToInt32(diapagamento));
                 }
 
                 if ((int)tipoestabelecimento != 0)
@@ -104,7 +104,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
 
                 // DateTime(1,1,1) is the "no date" marker, so only a real date adds a lower bound.
                 if (!data.Equals(new DateTime(1, 1, 1)))
-                    contratos.FilterByDataInicio(">=", Convert.ToDateTime(periodoinicio).AddHours(23).AddMinutes(59).AddSeconds(59));
+                    contratos.FilterByDataInicio(">=", Convert.ToDateTime(periodoinicio));
 
                 data = Convert.ToDateTime(periodofim);
 
