@@ -385,6 +385,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
 
             foreach (SGE.Servicos.CtrlServicos.Entidade.ValorServico serv in servicos)
             {
+                vlrUnit = 0;
                 tmpServOS.Clear();
                 tmpServOS.FilterByOS(os);
                 tmpServOS.FilterByServico(serv.Servico);
@@ -399,8 +400,8 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                         {
                             totServ += sq.ValorTotal;
                             // Keeps the unit price of the last billable line seen; if no line of
-                            // this service is billable, the price from an earlier service in the
-                            // loop is reused for the allowance deduction.
+                            // this service is billable, the price stays zero and no allowance is
+                            // deducted for it.
                             vlrUnit = sq.ValorServico;
                         }
                 // Subtracts the allowance once per contracted service: with 10 billable units at
