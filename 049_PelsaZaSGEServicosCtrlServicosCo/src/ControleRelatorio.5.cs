@@ -91,6 +91,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
             listaOSnaofaturaveis = new Hashtable();
             listaOSfaturaveis = new Hashtable();
             decimal qtd = 0;
+            Hashtable _qtdporos = new Hashtable();
             // Groups the service lines by service AutoID and fills three lookup tables that the
             // caller reads afterwards. listaservicosquantidades sums the quantity per service,
             // listaOSfaturaveis holds the OSs kept so far, and listaOSnaofaturaveis holds the OSs
@@ -113,6 +114,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                         _hash.Add(_servicos.CurrentObject.Servico.AutoID, _servicoos);
                         listaservicosquantidades.Add(_servicos.CurrentObject.Servico.AutoID, _servicos.CurrentObject.Quantidade);
                         qtd = _servicos.CurrentObject.Quantidade;
+                        RegistrarQtdOS(_qtdporos, _servicos.CurrentObject.OS.AutoID, _servicos.CurrentObject.Servico.AutoID, _servicos.CurrentObject.Quantidade);
                     }
                     else
                     {
@@ -124,12 +126,17 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                             qtd = (decimal)listaservicosquantidades[_servicos.CurrentObject.Servico.AutoID];
                             qtd = qtd + _servicos.CurrentObject.Quantidade;
                             listaservicosquantidades[_servicos.CurrentObject.Servico.AutoID] = qtd;
+                            RegistrarQtdOS(_qtdporos, _servicos.CurrentObject.OS.AutoID, _servicos.CurrentObject.Servico.AutoID, _servicos.CurrentObject.Quantidade);
                         }
                         else
                         {
                             // A price that differs from the first kept line makes the whole OS not
                             // billable. Quantities that this OS already added to other services
-                            // are not taken back out.
+                            // are taken back out.
+                            Hashtable _porservico = (Hashtable)_qtdporos[_servicos.CurrentObject.OS.AutoID];
+                            if (_porservico != null)
+                                foreach (DictionaryEntry _item in _porservico)
+                                    listaservicosquantidades[_item.Key] = (decimal)listaservicosquantidades[_item.Key] - (decimal)_item.Value;
                             listaOSnaofaturaveis.Add(_servicos.CurrentObject.OS.AutoID, null);
                             listaOSfaturaveis.Remove(_servicos.CurrentObject.OS.AutoID);
                         }
@@ -150,6 +157,17 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
 
             return _hash;
         }
+
+        private void RegistrarQtdOS(Hashtable _qtdporos, object _os, object _servico, decimal _quantidade)
+        {
+            Hashtable _porservico = (Hashtable)_qtdporos[_os];
+            if (_porservico == null)
+            {
+                _porservico = new Hashtable();
+                _qtdporos[_os] = _porservico;
+            }
+            _porservico[_servico] = (_porservico.ContainsKey(_servico) ? (decimal)_porservico[_servico] : 0) + _quantidade;
+        }
         #endregion
 
         #region Calcular Valor de Outros(Ajustes Com Data Inicial Ou Data Final Extra)
@@ -166,12 +184,12 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
             _solicitacoes.FilterByStatus("E");
             _solicitacoes.FilterByDataHoraAtendimento(">=", _ajuste.Data);
             _solicitacoes.FilterByDataHoraAtendimento("<=", _ajuste.DataFinal);
-            // DateTime(1,1,1) marks an empty period bound. periodofim is used as given here,
-            // without being moved to the end of the day.
+            // DateTime(1,1,1) marks an empty period bound. periodofim is moved to the end of the
+            // day.
             if ((DateTime)periodoinicio != new DateTime(1, 1, 1))
                 _solicitacoes.FilterByDataHoraAtendimento(">=", (DateTime)periodoinicio);
             if ((DateTime)periodofim != new DateTime(1, 1, 1))
-                _solicitacoes.FilterByDataHoraAtendimento("<=", (DateTime)periodofim);
+                _solicitacoes.FilterByDataHoraAtendimento("<=", Ultima_Hora((DateTime)periodofim));
 
             ServicosOS _servicosos = new ServicosOS(brabevexPb);
             _servicosos.FilterByOS(_solicitacoes);
