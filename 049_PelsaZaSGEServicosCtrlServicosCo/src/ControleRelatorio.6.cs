@@ -77,6 +77,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
             foreach (Documento _docsPg in _docsPagar)
             {
                 VPago = 0;
+                bool devolucaoIncluida = false;
                 _compais.Clear();
                 _compais.FilterByDataFechamentoMedicao(_cronograma);
                 _compais.FilterByDocumentoCompromisso(_docsPg);
@@ -109,7 +110,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                             }
                         }
                     }
-                    VBoleto += (_compromissos.TotalPagar + VPago);
+                    VBoleto += _compromissos.TotalPagar;
                 }
 
 
@@ -123,12 +124,12 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                 {
                     _compais.MoveFirst();
                 }
-                // Share of the document total that falls in this closing. VBoleto adds the running
-                // VPago once per compromisso. For example, compromissos of 100 and 200 with a
-                // credit of 10 on the first give 110 + 210 = 320, and on a document total of 1000
-                // that is 0.32. A document total of zero makes the decimal division throw
+                // Share of the document total that falls in this closing. VPago is added once to
+                // the sum of the compromissos. For example, compromissos of 100 and 200 with a
+                // credit of 10 on the first give 100 + 200 + 10 = 310, and on a document total of 1000
+                // that is 0.31. A document total of zero makes the decimal division throw
                 // DivideByZeroException.
-                decimal porcentual = (VBoleto / _docsPg.Total);
+                decimal porcentual = ((VBoleto + VPago) / _docsPg.Total);
                 if (((int)centro) != 0)
                 {
                     // Adds the centre filter again on top of the document filter set above.
@@ -188,9 +189,9 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                         {
                             drRelatorio.BeginEdit();
                             decimal vlfinal = Convert.ToDecimal(drRelatorio[DefinicaoTabelas.COLUNA_VALOR]);
-                            // A row that already exists adds the raw pre-entry value plus VPago.
-                            // Only a newly created row is scaled by porcentual.
-                            vlfinal += (_prelancamento.Valor + VPago);
+                            // A row that already exists adds the pre-entry value scaled by
+                            // porcentual, as a newly created row does.
+                            vlfinal += (_prelancamento.Valor * porcentual);
                             drRelatorio[DefinicaoTabelas.COLUNA_VALOR] = (decimal)vlfinal;
                         }
                         drRelatorio[DefinicaoTabelas.COLUNA_OBSERVACAO] = _docsPg.ObsComplementar;
@@ -269,10 +270,11 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                             // Refunds are negated so they subtract from the report totals.
                             _valorDevolucao = -1 * _valorDevolucao;
 
-                            // A refund row is added only when the advance has bank documents. It
-                            // uses the first one for the code and payment date.
-                            if (_compAdiant.HasObjects)
+                            // A refund row is added only when the advance has bank documents, once
+                            // per document. It uses the first one for the code and payment date.
+                            if (_compAdiant.HasObjects && !devolucaoIncluida)
                             {
+                                devolucaoIncluida = true;
                                 _compAdiant.MoveFirst();
                                 _preDocumento.LoadSet();
 
@@ -280,7 +282,10 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                                 drRelatorio[DefinicaoTabelas.COLUNA_CODIGO] = _compAdiant.CurrentObject.AutoId;
                                 drRelatorio[DefinicaoTabelas.COLUNA_CENTRO_RESULTADO] = RecuperarDescricaoEstrutura(_preDocumento.CurrentObject.CentroApuracao.AutoId) + " - " + _preDocumento.CurrentObject.CentroApuracao.Descricao;
                                 drRelatorio[DefinicaoTabelas.COLUNA_VALOR] = _valorDevolucao;
-                                drRelatorio[DefinicaoTabelas.COLUNA_CREDOR] = _docsPg.CredorDocumento.PessoaCredor.Nome;
+                                drRelatorio[DefinicaoTabelas.COLUNA_CREDOR] = _docsPg.CredorDocumento.AutoId;
+                                drRelatorio["NomeCredor"] = _docsPg.CredorDocumento.PessoaCredor.Nome;
+                                drRelatorio["ContaApuracao"] = _prelancamento.PreLancCPServicosApuracao.ContaApuracao.AutoId;
+                                drRelatorio["TipoDocumento"] = _docsPg.TipoDocDocumento.Codigo;
                                 drRelatorio[DefinicaoTabelas.COLUNA_FECHAMENTO] = _compais.CurrentObject.DataFechamentoMedicao.DataVencimentoCliente;
                                 drRelatorio[DefinicaoTabelas.COLUNA_OBSERVACAO] = _docsPg.ObsComplementar;
                                 drRelatorio[DefinicaoTabelas.COLUNA_PAGAMENTO] = _compAdiant.CurrentObject.Documento.Data;
