@@ -255,7 +255,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
 				dRowDeslocamento["Codigo"] = x.Servico.Codigo;
 				dRowDeslocamento["OS"] = x.OS.AutoID;
 				dRowDeslocamento["Valor"] = x.ValorServico;
-				dRowDeslocamento["Responsavel"] = x.Responsavel.Codigo;
+				dRowDeslocamento["Responsavel"] = x.Responsavel != null ? x.Responsavel.Codigo : "";
 				dRowDeslocamento[COLUNA_DATA] = x.Data;
 				LocalServico ls = new LocalServico(brabevexPb);
 				ls.Load(x.Local);
@@ -270,7 +270,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
 				lstAtendOS.LoadSet();
 				// The materials of each order are loaded for every activity, even when materials
 				// are not requested; material must be a boxed bool.
-				if ((bool)material)
+				if ((bool)material && dtMaterial.Select("OS=" + x.OS.AutoID.ToString()).Length == 0)
 				{
 					foreach (ApontadoOS y in lstAtendOS)
 					{
@@ -287,11 +287,9 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
 
 				//OS's
 
-				if (((ArrayList)idsServicos).Count > 0)
 				{
-					// The lookup runs only when service ids were given; otherwise ldr stays null,
-					// so every activity row also adds an order row. With ids, an order already in
-					// the table is not added again, giving one order row per order.
+					// The lookup runs for every activity; an order already in the table is not
+					// added again, giving one order row per order.
 					ldr = dtResult.Select("OS=" + x.OS.AutoID.ToString());
 				}
 				if (ldr == null || ldr.Length == 0)
