@@ -535,7 +535,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
             CompromissosDocumentoBancos adiantamento =
                 new CompromissosDocumentoBancos(brabevexPb);
 
-            adiantamento.FilterByDocumento(BRABEVEX_JOIN_TYPE.INNER, devolucoes);
+            adiantamento.FilterByDocumento(BRABEVEX_JOIN_TYPE.OUTER, devolucoes);
 
             Compromissos compromissos =
                    new Compromissos(brabevexPb);
@@ -543,7 +543,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
             compromissos.FilterByDocumentoCompromisso(docs);
             compromissos.FilterByTipoApuracaoValorServicoDoc(BRABEVEX_JOIN_TYPE.INNER, tipoApuracoesDocumento);
             compromissos.BrabevexFilterBy((short)0, "", 0, Compromisso.AutoId_Name, "=", BRABEVEX_JOIN_TYPE.INNER, pagamentos, Pagamento.CompromissoPagamento_Name, 0);
-            compromissos.BrabevexFilterBy((short)0, "", 0, Compromisso.AutoId_Name, "=", BRABEVEX_JOIN_TYPE.INNER, adiantamento, CompromissoDocumentoBancos.CompromissoAdiantamento_Name, 0);
+            compromissos.BrabevexFilterBy((short)0, "", 0, Compromisso.AutoId_Name, "=", BRABEVEX_JOIN_TYPE.OUTER, adiantamento, CompromissoDocumentoBancos.CompromissoAdiantamento_Name, 0);
 
             CronogramasMedicoes cronogramasMedicoes =
                 new CronogramasMedicoes(brabevexPb);
@@ -744,12 +744,22 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                         }
 
                         // Refund lines copy the report row and have their own subgroup key, so a
-                        // second identical key would throw in Rows.Add.
+                        // later line with the same key is summed into the existing one.
                         if (pc.documento.adiantamento && pc.listaDevolucoes.Count > 0)
                         {
                             PseudoDevolucao pdev = (PseudoDevolucao)pc.listaDevolucoes[0];
 
-                            DataRow newRow = tab.NewRow();
+                            DataRow newRow =
+                                tab.Rows.Find(new object[3] { pppa.centro.idCentro, TIPO_DEVOLUCAO_ADIANTAMENTO, pd.idDocumento });
+
+                            if (newRow != null)
+                            {
+                                newRow["Valor"] = Convert.ToDecimal(newRow["Valor"]) - pc.TotalDevolucoes;
+                                newRow["ValorTaxa"] = Convert.ToDecimal(newRow["ValorTaxa"]) + taxaOriginal * -pc.TotalDevolucoes;
+                                continue;
+                            }
+
+                            newRow = tab.NewRow();
 
                             foreach (DataColumn column in tab.Columns)
                             {
