@@ -191,8 +191,8 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
         }
 
         /// <summary>
-        /// Sums only the component prices times quantities; a service with no components returns 0,
-        /// not its own stored price.
+        /// Sums the component prices times quantities; a service with no components returns its
+        /// own stored contract price.
         /// </summary>
         public decimal ObterPrecoServicoContratado(int autoID)
         {
@@ -205,6 +205,9 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                 new ComposicoesServicosPadroes(this.brabevexPb);
             _componentes.FilterByServicoPai(_servico);
             _componentes.LoadSet();
+
+            if (_componentes.IsAfterLast)
+                return _servico.ValorContrato;
 
             foreach (ComposicaoServicoPadrao componente in _componentes)
             {
