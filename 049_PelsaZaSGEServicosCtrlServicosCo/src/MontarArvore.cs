@@ -18,6 +18,13 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
         public MontarArvore(BrabevexPersistenceBroker brabevexPbk) : base(brabevexPbk)
         { }
 
+        private static bool ServicoJaIncluido(DataTable tabela, int autoID)
+        {
+            foreach (DataRow linha in tabela.Rows)
+                if (Convert.ToString(linha["ID"]) == autoID.ToString()) return true;
+            return false;
+        }
+
         /// <summary>
         /// Builds a data set with tables "Servicos" and "Insumos", linked parent-to-child by ID,
         /// holding the service autoID, every sub-service at every depth, and each one's materials.
@@ -88,6 +95,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
             foreach (ComposicaoServicoPadrao composicao in composicoesFilhos)
             {
                 DataRowCollection linhasServico_filho = dst_arvore.Tables[TABELA_SERVICOS].Rows;
+                bool jaIncluido = ServicoJaIncluido(dst_arvore.Tables[TABELA_SERVICOS], composicao.ServicoFilho.AutoID);
                 // Values go in column order ServicoPai, ID, Codigo, Descricao, Valor_com_Contrato,
                 // Valor_sem_Contrato, Quantidade; reordering the columns above breaks every row
                 // added here and in the recursion.
@@ -97,7 +105,8 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                 // The shared servicoPadrao is handed to the recursion and reloaded there, so it no
                 // longer holds the root service after this loop; the root's materials are
                 // therefore added before the loop.
-                dst_arvore = this.ObterArvore_servico(composicao.ServicoFilho.AutoID, dst_arvore, servicoPadrao);
+                if (!jaIncluido)
+                    dst_arvore = this.ObterArvore_servico(composicao.ServicoFilho.AutoID, dst_arvore, servicoPadrao);
             }
 
             return dst_arvore;
@@ -158,10 +167,12 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
             foreach (ComposicaoServicoPadrao composicao in composicoesFilhos)
             {
                 DataRowCollection linhasServico = ds.Tables[TABELA_SERVICOS].Rows;
+                bool jaIncluido = ServicoJaIncluido(ds.Tables[TABELA_SERVICOS], composicao.ServicoFilho.AutoID);
                 linhasServico.Add(new object[] {composicao.ServicoPai.AutoID, composicao.ServicoFilho.AutoID, composicao.ServicoFilho.Codigo, composicao.ServicoFilho.Descricao, 
                     composicao.ServicoFilho.ValorContrato.ToString("C"),composicao.ServicoFilho.ValorSemContrato.ToString("C"),composicao.Quantidade.ToString("f")});
 
-                ds = this.ObterArvore_servico(composicao.ServicoFilho.AutoID, ds, servico);
+                if (!jaIncluido)
+                    ds = this.ObterArvore_servico(composicao.ServicoFilho.AutoID, ds, servico);
             }
 
             // Reloads this method's own service into the shared object, because the recursive
