@@ -109,14 +109,14 @@ namespace PelsaZa.OfficeManager.ControleEntidadesSv
 			else if (msgBanco.IndexOf(SUBSTRING_RELACIONAMENTO_2008) > -1)
 			{
 				// Newer wording may quote with double or single quotes and include dots, as in
-				// schema-qualified names; only double quotes are trimmed, so single-quoted matches
-				// keep their quotes.
+				// schema-qualified names; both double and single quotes are trimmed from the
+				// matches.
 				Regex r = new Regex("[\"'][A-z\\.0-9_]+[\"']");
 				
 				MatchCollection collection = r.Matches(msgBanco);
 
-				string tabelaDependente = collection[2].Value.Trim(new char[] { '"' });
-				string colunaDependente = collection[3].Value.Trim(new char[] { '"' });
+				string tabelaDependente = collection[2].Value.Trim(new char[] { '"', '\'' });
+				string colunaDependente = collection[3].Value.Trim(new char[] { '"', '\'' });
 
 				erro = new ErroEntidade(
 					ControleErrosEntidades.ERRO_RELACIONAMENTO,
