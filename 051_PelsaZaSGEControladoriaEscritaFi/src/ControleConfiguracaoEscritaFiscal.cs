@@ -49,9 +49,9 @@ namespace	PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 			catch(Exception e)
 			{
 				e.ToString();
-				// The caught exception is discarded; the rethrown message comes from the thread's
-				// recorded exception description instead.
-				throw new Exception(this.Thread.Exception.FullDescription);
+				// The caught exception is kept as the inner exception; the rethrown message comes
+				// from the thread's recorded exception description.
+				throw new Exception(this.Thread.Exception.FullDescription, e);
 			}
 		}
 
