@@ -1547,9 +1547,9 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
         {
             get
             {
-                // Only line breaks are replaced here. A pipe in the observation text is not
-                // replaced.
-                return ObterSubstring255(Observacoes[indexObservacao].Texto.Replace(Environment.NewLine, " ").Trim());
+                // Line breaks and pipes are replaced with spaces, because a pipe would break the
+                // field layout.
+                return ObterSubstring255(Observacoes[indexObservacao].Texto.Replace(Environment.NewLine, " ").Replace("|", " ").Trim());
             }
         }
 
@@ -2146,7 +2146,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
                 linha.Append("|");
                 linha.Append(codigo);
                 linha.Append("|");
-                linha.Append(descricao);
+                linha.Append(ObterSubstring255(descricao));
                 linha.Append("|");
                 linha.Append(string.Empty);
                 linha.Append("|");
