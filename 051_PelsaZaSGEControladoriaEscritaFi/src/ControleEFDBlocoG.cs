@@ -152,7 +152,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 							// Gera a movimentação de baixa com o total dos créditos utilizados pelo bem.
 							movimentacaoBemPatrimonial = new MovimentacaoBemPatrimonial(
 								string.Format("{0}-{1}", credito.BemPatrimonialCiap.CodigoBem, credito.BemPatrimonialCiap.Adicional),
-								credito.BemPatrimonialCiap.DataCompra, 
+								this.periodoFiscal.DataFim, 
 								string.Empty,
 								TIPO_MOVIMENTACAO_BAIXA,
 								credito.SaldoIcms);
@@ -228,7 +228,10 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 							{
 								tipoMovimentacao		= "SI";
 								dataMovimentacao		= this.periodoFiscal.DataInicio;
-								this.saldoICMSInicial	+= baixaBemPatrimonial.BemBaixa.ValorICMS;
+								if (this.ListaIdBensUsados.Contains(baixaBemPatrimonial.BemBaixa.AutoId) == false)
+								{
+									this.saldoICMSInicial	+= baixaBemPatrimonial.BemBaixa.ValorICMS;
+								}
 							}
 
 							string codigoBemPatrimonial = string.Format("{0}-{1}", baixaBemPatrimonial.BemBaixa.CodigoBem, baixaBemPatrimonial.BemBaixa.Adicional);
