@@ -123,8 +123,8 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
                     if (tributacoesNfsTributadoIpi.HasObjects)
                     {
                         // Only the first loaded classification is read. A book column other than
-                        // BC, IS or OT leaves the class at its starting value, which here is "0"
-                        // and in the incoming loop is an empty string, one character shorter.
+                        // BC, IS or OT leaves the class at its starting value, which is "0" here
+                        // and in the incoming loop.
                         switch (tributacoesNfsTributadoIpi.CurrentObject.TributacaoTributada.ColunaLivroFiscal)
                         {
                             case "BC":
@@ -278,9 +278,9 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 
             foreach (ItemNFEProdutoEF itemNFEProdutoEF in itensNFEProdutoEFs)
             {
-                // These start empty rather than "0" as in the outgoing loop, so an unmatched
-                // classification writes nothing and the line is one character short.
-                string impostoIPI = String.Empty;
+                // The IPI class starts at "0" as in the outgoing loop, so an unmatched
+                // classification still writes one character and the line keeps its length.
+                string impostoIPI = "0";
                 string impostoICMS = String.Empty;
                 string cfiscalItem = String.Empty;
                 string listaServicoItem = "S";
