@@ -101,7 +101,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
                 }
                 else
                 {
-                    Cnpj = pessoa.CNP;
+                    Cnpj = pessoa.CNP.RetornaTextoSemFormatacao();
                     // Only the first two characters of the state abbreviation are taken, matching
                     // the two-character field.
                     Uf = pessoa.EnderecoPessoa.EstadoEndereco.Sigla.Substring(0, 2);
