@@ -567,6 +567,11 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
                 item["IdOutrosCreditosICMS"] = 0;
                 item["IdEstornosDebitosICMS"] = 0;
                 item["IdDeducoesICMS"] = 0;
+                totalOutrosDebitosICMS = 0;
+                totalEstornosCreditosICMS = 0;
+                totalOutrosCreditosICMS = 0;
+                totalEstornosDebitosICMS = 0;
+                totalDeducoesICMS = 0;
                 
                 AjustesApuracaoICMS.AjustesApuracaoICMSEnumerator AjustesApuracaoICMSBeanIter = itemPeriodoFiscalIter.AjustesApuracaoICMS.GetEnumerator();
                 
