@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 
 using Brabevex.Server;
@@ -129,17 +130,21 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
             decimal baseCalculo = new decimal(0);
             decimal valorImposto = new decimal(0);
 
+            HashSet<int> notasEntrada = new HashSet<int>();
             foreach (TributacaoNFE tributainte in tribEntradas)
             {
                 int fecharNota = 0;
-                // fecharNota is reset for every row, so an open invoice here always shows its
-                // accounting value in TributacaoBaseCalculo. The zero branch is never reached in
-                // this loop.
+                // fecharNota is set for every row, but only the first row of an open invoice shows
+                // its accounting value in TributacaoBaseCalculo. Later rows of that invoice show 0.
                 if (!this.LerBoolean(tributainte, "NFFechamento"))
                 {
                     fecharNota = 1;
                 }
                 int idNf = this.LerInteiro(tributainte, "NFAutoId");
+                if (fecharNota == 1 && !notasEntrada.Add(idNf))
+                {
+                    fecharNota = 2;
+                }
                 // The row is added to the table before its columns are filled. Later assignments
                 // still reach the stored row because DataRow is a reference.
                 DataRow dr = dt.NewRow();
@@ -181,6 +186,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 
             // Outgoing rows go into the same table as incoming ones; EhEntrada tells them apart.
             TributacoesNFS tribSaidas = this.ObterDadosSaidaTotaisTipoTributacaoICMSAnalitico(period, CurrConfEF.ICMS.AutoID, idTributacao);
+            HashSet<int> notasSaida = new HashSet<int>();
             foreach (TributacaoNFS tributasaida in tribSaidas)
             {
                 int fecharNota = 0;
@@ -189,6 +195,10 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
                     fecharNota = 1;
                 }
                 int idNf = this.LerInteiro(tributasaida, "NFAutoId");
+                if (fecharNota == 1 && !notasSaida.Add(idNf))
+                {
+                    fecharNota = 2;
+                }
                 DataRow dr = dt.NewRow();
                 dr["Numero"] = this.LerInteiro(tributasaida, "NFNumero");
                 dr["UF"] = this.LerString(tributasaida, "ClienteUF");
@@ -385,6 +395,8 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
                     fecharNota = 1;
                 }
 
+                baseCalculo = 0;
+                valorImposto = 0;
                 foreach (TributacaoNFE tribEnt in pnfe.NFE.Tributacoes)
                 {
                     // Only entries of the configured ICMS tax are listed; other taxes on the same
@@ -395,8 +407,8 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
                         // match the entry's treatment id exactly.
                         if (tribEnt.TributacaoTributada.AutoID == tributacaoValor || tributacaoValor == 0)
                         {
-                            baseCalculo = tribEnt.BaseCalculo;
-                            valorImposto = tribEnt.ValorImposto;
+                            baseCalculo = baseCalculo + tribEnt.BaseCalculo;
+                            valorImposto = valorImposto + tribEnt.ValorImposto;
                             DataRow drEnt = dtEntrada.NewRow();
                             dtEntrada.Rows.Add(drEnt);
 
@@ -427,8 +439,8 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
                     }
                 }
 
-                // baseCalculo and valorImposto are not reset per invoice. An invoice with no
-                // matching entry repeats the amounts of the last matching entry seen before it.
+                // baseCalculo and valorImposto are reset per invoice and hold the sum of its
+                // matching entries.
                 dr["BaseCalculo"] = baseCalculo;
                 dr["ValorImposto"] = valorImposto;
             }
