@@ -15,7 +15,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 	{
         public DataSet Teste( DateTime dataInicio, DateTime dataFinal, string tipoEntradaSaida )
         {
-            tipoEntradaSaida = "";
+            if (tipoEntradaSaida == null) tipoEntradaSaida = "";
             DataSet dataRetorno = new DataSet();
             NfeEFs nfesEF = new NfeEFs(brabevexPb);
             ModeloDocumentoFiscal modeloNFE = new ModeloDocumentoFiscal(brabevexPb);
@@ -56,14 +56,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
                     // The existing tax entries and item copies are deleted before anything is
                     // recreated, so running this again does not duplicate lines or add to the
                     // bases twice.
-                    foreach (TributacaoNFE tributacao in nota.Tributacoes)
-                    {
-                        tributacao.Delete();
-                    }
-                    foreach (ItemNFEProdutoEF itemEF in nota.ItensProduto)
-                    {
-                        itemEF.Delete();
-                    }
                     NotaFiscalEntrada notaa1 = new NotaFiscalEntrada(brabevexPb);
                     notaa1.Numero = nota.Numero;
                     notaa1.Fornecedor = nota.FornecedorNota;
@@ -73,6 +65,14 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
                     if (notaa1.Exists())
                     {
                         notaa1.Load();
+                        foreach (TributacaoNFE tributacao in nota.Tributacoes)
+                        {
+                            tributacao.Delete();
+                        }
+                        foreach (ItemNFEProdutoEF itemEF in nota.ItensProduto)
+                        {
+                            itemEF.Delete();
+                        }
                         decimal valorToral = 0;
                         short vvv = 1;
                         decimal tt = 0;
@@ -265,14 +265,6 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
                 }
                 if (!existeICMS || !existeIPI || (!existeICMS && !existeIPI))
                 {
-                    foreach (TributacaoNFS tributacao in nota.Tributacoes)
-                    {
-                        tributacao.Delete();
-                    }
-                    foreach (ItemNFSProdutoEF itemEF in nota.ItensProduto)
-                    {
-                        itemEF.Delete();
-                    }
                     NotaFiscalSaida notaa1 = new NotaFiscalSaida(brabevexPb);
                     notaa1.Numero = nota.Numero;
                     // The output series is looked up through the current company's invoice
@@ -290,6 +282,14 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
                     if (notaa1.Exists())
                     {
                         notaa1.Load();
+                        foreach (TributacaoNFS tributacao in nota.Tributacoes)
+                        {
+                            tributacao.Delete();
+                        }
+                        foreach (ItemNFSProdutoEF itemEF in nota.ItensProduto)
+                        {
+                            itemEF.Delete();
+                        }
                         // tott and tott1 hold the ICMS and IPI bases summed over the items. They
                         // are compared with the note total afterwards.
                         short vvv = 1;
@@ -472,6 +472,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
                             tribut.Aliquota = 0;
                             tribut.ValorImposto = 0;
                             tribut.ValorDestacado = 0;
+                            impostoICMS.Add(chaveICMS, tribut);
                             tott = notaa1.ValorTotalNota;
                         }
                         // An IPI remainder entry is built only while the summed IPI base is below
@@ -489,6 +490,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
                             tribut1.Aliquota = 0;
                             tribut1.ValorImposto = 0;
                             tribut1.ValorDestacado = 0;
+                            tribut1.Update();
                             tott1 = notaa1.ValorTotalNota;
                         }
                         // As for entries, only groups with a positive base are persisted.
