@@ -462,7 +462,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
                 // A state row is written only when the set has ended or the state check fails.
                 // Otherwise the sums keep growing, so consecutive invoices of the same state fold
                 // into one Total row.
-                if (!periodoNFS.IsAfterLast && periodoNFSIterador.NFS.ClienteNota.EnderecoPessoa.EstadoEndereco.Sigla.ToUpper().Equals(siglaAux.ToUpper()))
+                if (!periodoNFS.IsAfterLast && periodoNFS.CurrentObject.NFS.ClienteNota.EnderecoPessoa.EstadoEndereco.Sigla.ToUpper().Equals(siglaAux.ToUpper()))
                 {
                     periodoNFS.MovePrevious();
                     continue;
