@@ -39,7 +39,10 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 		/// </summary>
 		public int IndexOf(int id, string indicadorTipoOperacao)
 		{
-			return this.List.IndexOf(new InformacaoComplementar(id, indicadorTipoOperacao, null));
+			var numerador = InformacaoComplementar.numeradorAutomatico;
+			InformacaoComplementar probe = new InformacaoComplementar(id, indicadorTipoOperacao, null);
+			InformacaoComplementar.numeradorAutomatico = numerador;
+			return this.List.IndexOf(probe);
 		}
 		public InformacaoComplementar this[int index]
 		{
