@@ -36,7 +36,10 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 		/// </summary>
 		public int IndexOf(int id, string indicadorTipoOperacao)
 		{
-			return this.List.IndexOf(new Observacao(id, indicadorTipoOperacao, null));
+			var numeradorAnterior = Observacao.numeradorAutomatico;
+			int indice = this.List.IndexOf(new Observacao(id, indicadorTipoOperacao, null));
+			Observacao.numeradorAutomatico = numeradorAnterior;
+			return indice;
 		}
 		public Observacao this[int index]
 		{
