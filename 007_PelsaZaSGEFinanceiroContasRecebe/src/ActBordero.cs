@@ -1271,6 +1271,8 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
             ops = null;
             _params.Dispose();
             _params = null;
+            _returned.Dispose();
+            _returned = null;
 
             return result;
         }
@@ -1291,6 +1293,8 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
             ops = null;
             _params.Dispose();
             _params = null;
+            _returned.Dispose();
+            _returned = null;
 
             return result;
         }
@@ -1312,6 +1316,8 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
             ops = null;
             _params.Dispose();
             _params = null;
+            _returned.Dispose();
+            _returned = null;
 
             return result;
         }
@@ -1331,6 +1337,8 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
             ops = null;
             _params.Dispose();
             _params = null;
+            _returned.Dispose();
+            _returned = null;
 
             return result;
         }
@@ -1351,6 +1359,8 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
             ops = null;
             _params.Dispose();
             _params = null;
+            _returned.Dispose();
+            _returned = null;
 
             return result;
         }
@@ -1372,6 +1382,8 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
             ops = null;
             _params.Dispose();
             _params = null;
+            _returned.Dispose();
+            _returned = null;
 
             return result;
         }
