@@ -1057,14 +1057,16 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 
             DataSet returnedDataSet = this.componBrabevexFrm.ProcessOperation("VerificaAdiantamentoTipoDocumento242", parameters);
 
-            // Only GetReturnedValue is read from the result; the returned DataSet itself is not
-            // disposed here.
+            // Only GetReturnedValue is read from the result; the returned DataSet is then
+            // disposed.
             bool result = Convert.ToBoolean((this.componBrabevexFrm.Thread.RMDataBroker.GetReturnedValue(returnedDataSet)));
 
             paramHT.Dispose();
             paramHT = null;
             parameters.Dispose();
             parameters = null;
+            returnedDataSet.Dispose();
+            returnedDataSet = null;
 
             return result;
 
