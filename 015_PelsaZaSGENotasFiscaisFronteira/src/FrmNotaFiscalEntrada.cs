@@ -109,6 +109,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			DataSet retorno = componBrabevexFrm.ProcessOperation("ObterPreenchimento1601", Thread.RMDataBroker.MountParametersSet(pars));
 			BrabevexHashTable campos = new BrabevexHashTable();
 			campos.LoadString(Convert.ToString(Thread.RMDataBroker.GetReturnedValue(retorno)));
+			retorno.Dispose();
 			foreach (DictionaryEntry campo in campos)
 				((BrabevexField)componBrabevexFrm.Compons[Convert.ToString(campo.Key)]).Validate(campo.Value);
 		}
