@@ -525,6 +525,40 @@ namespace SGE.Tests
 			Assert.StartsWith("FS9_112031_", Convert.ToString(arquivos.Rows[0]["Path"]));
 		}
 
+		/// <summary>Escrita Fiscal > IN86 (menu 489), Processar with the folder dialog cancelled: no file is written, and no message says files were generated.</summary>
+		[Fact]
+		public void ActGeracaoArquivoIN86WithTheFolderDialogCancelledDoesNotSayTheFilesWereGenerated()
+		{
+			periodo.Processado = true;
+			periodo.Update();
+			ClientThread thread;
+			ActGeracaoArquivoIN86 tela = AbrirTela<ActGeracaoArquivoIN86>("PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira", 489, out thread);
+			Digitar(tela.FormCompon, "PeriodoFiscal", "11/2031");
+			Digitar(tela.FormCompon, "AtoDeclaratorioExecutivo", "15");
+			bool pastaPedida = false;
+			List<string> caixas = new List<string>();
+			List<string> respostas = Responder(delegate { tela.btnBrabevexFinish_LinkClicked(null, null); }, form =>
+			{
+				// Mono's message box draws its text, kept in a field of its own: read, then OK
+				System.Reflection.FieldInfo texto = form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+				if (texto != null)
+				{
+					caixas.Add(Convert.ToString(texto.GetValue(form)));
+					form.DialogResult = DialogResult.OK;
+					return true;
+				}
+				// the folder dialog (the form of Mono's FolderBrowserDialog): Cancel
+				if (!(form.GetType().GetField("owner", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(form) is FolderBrowserDialog))
+					return false;
+				pastaPedida = true;
+				form.DialogResult = DialogResult.Cancel;
+				return true;
+			});
+			Assert.True(pastaPedida, string.Join(" | ", respostas));
+			Assert.Empty(Directory.GetFiles(pasta));
+			Assert.DoesNotContain(caixas, c => c.Contains("Os arquivos foram gerados em"));
+		}
+
 		/// <summary>
 		/// Escrita Fiscal > IN86 (menu 489), Processar with a folder chosen: its files are written in the ANSI code page as on Windows (under
 		/// the README's Latin-1 LC_CTYPE): no byte-order mark, "º" in one byte (under a UTF-8 locale Mono wrote both, shifting the columns).
