@@ -193,6 +193,26 @@ namespace SGE.Tests
 			Assert.Equal("1", lidos["Serie"]);
 		}
 
+		/// <summary>A note of series 900-999 (SCAN) typed on the screen selects "Contingência SCAN" as its emission mode, without an error.</summary>
+		[Fact]
+		public void ANoteOfAScanSeriesTypedOnTheScreenSelectsTheScanMode()
+		{
+			nota.Serie = "900";
+			nota.Update();
+			ClientThread thread;
+			ActGerarArquivoEletronicoNFE tela = AbrirTela<ActGerarArquivoEletronicoNFE>("PelsaZa.SGE.NotasFiscais.Fronteira", 555, out thread);
+			try
+			{
+				Digitar((Form)(object)tela, "NotaFiscalEntrada=" + ChaveNota().Replace(".4321.1.", ".4321.900."));
+				Assert.Equal(nota.AutoId.ToString(), Convert.ToString(((BrabevexField)tela.FormCompon.Compons["NotaFiscalEntrada"]).PKValue));
+				Assert.Equal("3", Convert.ToString(((BrabevexField)tela.FormCompon.Compons["FormaEmissaoNFe"]).PKValue));
+			}
+			finally
+			{
+				((Form)(object)tela).Dispose();
+			}
+		}
+
 		[Fact]
 		public void EachLayoutVersionWritesItsVersionOverTheSameAccessKey()
 		{
