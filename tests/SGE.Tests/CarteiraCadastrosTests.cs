@@ -30,7 +30,8 @@ namespace SGE.Tests
 			"delete from faixasapolices where codigo = 'C12F'; delete from modeloscontratosvendasimobiliarias where codigo = 'C12K';" +
 			"delete from parcelasgruposrecebimentos where gruporecebimentoorigem in (select autoid from gruposrecebimentos where descricao like 'C12%');" +
 			"delete from gruposrecebimentos where descricao like 'C12%'; delete from propostasvendasunidades where contratonumero = 91202;" +
-			"delete from documentosreceber where empresadocumento = 'C12'; delete from tiposdocumentos where codigo = 'C1D'; delete from borderosremessas where filtroempresa = 'C12'";
+			"delete from documentosreceber where empresadocumento = 'C12'; delete from tiposdocumentos where codigo = 'C1D'; delete from borderosremessas where filtroempresa = 'C12';" +
+			"delete from configuracoescarteirasclientes where empresaconfigurada = 'C12'";
 		private readonly BrabevexPersistenceBroker pb;
 
 		public CarteiraCadastrosTests()
@@ -145,6 +146,37 @@ namespace SGE.Tests
 				"where d.numerodocumento = 'C121' and d.empresadocumento = 'C12'").Rows[0];
 			Assert.Equal("PD", doc[0]);
 			Assert.Equal(DBNull.Value, doc[1]);
+		}
+
+		/// <summary>Renegociação Vencimento (menu 311): a new date 40 days late, then one 3 days late (past the 2 days without charges but within the
+		/// 3 of interest and 5 of fine) zeroes the interest and fine shown, and the renegotiation stores no charges (it stored the 40 days' ones).</summary>
+		[Fact]
+		public void ARenegociacaoDeVencimentoZeraJurosEMultaDentroDasCarenciasEGravaSemEncargos()
+		{
+			pb.ExecuteNonQuery("insert into tiposdocumentos (codigo, descricao) values ('C1D', 'Duplicata C12'); insert into configuracoescarteirasclientes " +
+				"(empresaconfigurada, percentualjurosdia, percentualmultaatraso, diascarenciajuros, diascarenciamulta, diasrenegociacaosemencargos) values " +
+				"('C12', 0.001, 0.02, 3, 5, 2); insert into documentosreceber (empresadocumento, tipodocumentodocumento, numerodocumento, serie, " +
+				"datavencimentodocumento, valordocumentoreceber, totalareceber, totalareceberrenegociado) select 'C12', autoid, 'C121', '1', '2027-01-10', " +
+				"1000, 1000, 0 from tiposdocumentos where codigo = 'C1D'");
+			ClientThread thread = Logado();
+			((System.Collections.Hashtable)thread.Session.CustomValue)["EmpresaCorrente"] = "C12";
+			IFrmBrabevex aberta = null;
+			BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.CarteiraClientes.Fronteira", "ActRenegociacaoVencimento"), ref aberta, "", 311, thread);
+			using (Form tela = (Form)aberta)
+			{
+				tela.Show();
+				RegistroTeste.Digitar(tela, "Documento=C12.C1D.C121.1");
+				RegistroTeste.Digitar(tela, "NovaPrevisao=" + new DateTime(2027, 2, 19).ToString("d"));
+				Assert.Equal(40m, decimal.Parse(tela.Controls.Find("cpoJuros", true)[0].Text));
+				RegistroTeste.Digitar(tela, "NovaPrevisao=" + new DateTime(2027, 1, 13).ToString("d"));
+				Assert.Equal(0m, decimal.Parse(tela.Controls.Find("cpoJuros", true)[0].Text));
+				Assert.Equal(0m, decimal.Parse(tela.Controls.Find("cpoMulta", true)[0].Text));
+				Responder(delegate { tela.GetType().GetMethod("btnBrabevexFinish_LinkClicked").Invoke(tela, new object[] { null, null }); });
+			}
+			System.Data.DataRow doc = pb.ExecuteQuery("select dataprevista, totalareceberrenegociado from documentosreceber where numerodocumento = 'C121' " +
+				"and empresadocumento = 'C12'").Rows[0];
+			Assert.Equal(new DateTime(2027, 1, 13), Convert.ToDateTime(doc[0]));
+			Assert.Equal(0m, Convert.ToDecimal(doc[1]));
 		}
 
 		[Fact]
