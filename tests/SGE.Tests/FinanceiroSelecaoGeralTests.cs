@@ -286,6 +286,20 @@ namespace SGE.Tests
 			Assert.Empty(Campo<ListView>(sel, "dgFiltroDocumento").Items);
 		}
 
+		[Fact]
+		public void RecoveringTheDocumentsAlsoListsTheirReceiptsAndWriteOffs()
+		{
+			ClientThread thread = Login();
+			ActSelecaoGeralDocumentosReceber sel = Abrir<ActSelecaoGeralDocumentosReceber>(thread, "PelsaZa.SGE.Financeiro.ContasReceber.Relatorio", 0);
+			Campo<TextBox>(sel, "cpoNumeroDoc").Text = "";
+			List<string> modais = ComModais(() => sel.btnRecuperarDoc_Click(null, null), f => false);
+			Assert.Empty(modais);
+			Assert.Equal(new[] { "F6B-1", "F6B-2", "F6B-3" }, Itens(Campo<ListView>(sel, "dgFiltroDocumento"), 3).ToArray());
+			// with nothing ticked in them, the receipts and write-offs lists follow the documents just listed
+			Assert.Equal(new[] { "F6B-3" }, Itens(Campo<ListView>(sel, "dgFiltroRecebimentoReceber"), 2).ToArray());
+			Assert.Equal(new[] { "F6B-B1" }, Itens(Campo<ListView>(sel, "dgFiltroDocBaixa"), 2).ToArray());
+		}
+
 		// ---- the rules of the server twin (ActSelecaoGeralDocumentosReceberSv) ----
 
 		private ActSelecaoGeralDocumentosReceberSv Sv(string empresa)
