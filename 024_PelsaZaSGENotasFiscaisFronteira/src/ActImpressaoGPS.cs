@@ -1082,12 +1082,12 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			DataSet result = componBrabevexFrm.ProcessOperation("ProcessarDados1278", ds);
 			string returnedValue = System.Convert.ToString(componBrabevexFrm.Thread.RMDataBroker.GetReturnedValue(result));
 			
-			// The parameter table and set are disposed after the return value is extracted; the
-			// result set itself is not disposed here.
+			// The parameter table and sets are disposed after the return value is extracted.
 			methodPars.Dispose();
 			methodPars = null;
 			ds.Dispose();
 			ds = null;
+			if (result != null) result.Dispose();
 			
 			return returnedValue;
 		}
@@ -1110,6 +1110,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			methodPars = null;
 			ds.Dispose();
 			ds = null;
+			if (result != null) result.Dispose();
 			
 			return returnedValue;
 		}
