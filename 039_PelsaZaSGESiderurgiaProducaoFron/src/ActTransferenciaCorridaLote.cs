@@ -1125,6 +1125,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			Importacoes= null;
 			parameterSet.Dispose();
 			parameterSet=null;
+			if (returnedSet != null) returnedSet.Dispose();
 			return trueVar;
 		}
 
@@ -1150,6 +1151,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			componValues= null;
 			parameterSet.Dispose();
 			parameterSet=null;
+			if (returnedSet != null) returnedSet.Dispose();
 			
 			return trueVar;
 		
