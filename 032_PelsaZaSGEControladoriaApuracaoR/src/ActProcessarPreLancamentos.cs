@@ -843,7 +843,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira
 				// AtualizarInformacoesPeriodo expects to load.
 				string result = Convert.ToString(this.componBrabevexFrm.Thread.RMDataBroker.GetReturnedValue(d0));
 				hashTable.Dispose();hashTable=null;
-				b0.Dispose(); b0 = null;
+				b0.Dispose(); b0 = null; if (d0 != null) d0.Dispose();
 				return result;
 			} 			
 
