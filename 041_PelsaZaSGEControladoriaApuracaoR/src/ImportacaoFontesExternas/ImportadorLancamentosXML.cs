@@ -171,12 +171,13 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoFont
 			}
 
 			// Only the earliest date is checked against the block date; entries on or before the
-			// block date make the whole file blocked.
+			// block date make the whole file blocked, and the import stops.
 			if ( menorData <= dataBloqueio )
 			{
 				this.Thread.Exception.Raise( "OfficeManager", 6,
 					string.Format( "Lançamento bloqueado pela data limite da apuração - Data do lançamento: {0} - Data limite: {1}",
 						menorData.ToShortDateString(), dataBloqueio.ToShortDateString() ) );
+				throw new Exception( this.Thread.Exception.FullDescription );
 			}
 
 			bool commit = true;
