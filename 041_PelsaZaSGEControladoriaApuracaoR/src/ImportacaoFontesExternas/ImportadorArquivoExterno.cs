@@ -61,9 +61,9 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoFont
 		/// <param name="ex"></param>
 		protected void RegistrarErro( bool tipo, string msg, string detalhe, Exception ex )
 		{
-			// The row is always marked as an error whatever tipo holds.
+			// The row is marked as an error according to tipo.
 			ErrosProcessamento.DadosRow dr = erros.Dados.NewDadosRow();
-			dr.EhErro = true;
+			dr.EhErro = tipo;
 			dr.Mensagem = msg;
 			dr.Detalhe = detalhe;
 
