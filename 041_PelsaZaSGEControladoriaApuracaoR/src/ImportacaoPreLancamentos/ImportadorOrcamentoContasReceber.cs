@@ -18,8 +18,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoPreL
             get { return "FrmDocumentosReceber"; }
         }
         /// <summary>
-        /// This list is never cleared, so a document already posted by this instance is skipped if
-        /// Importar runs again.
+        /// Cleared at the start of each Importar run, so a second run posts its documents again.
         /// </summary>
         private System.Collections.ArrayList listaIdJaForam = new System.Collections.ArrayList();
 
@@ -28,6 +27,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoPreL
 
         public override void Importar()
         {
+            listaIdJaForam.Clear();
             DocumentosRecebidos documentos = ObterDocumentos();
             // The inner join with the pre-entries can return a document once per pre-entry, so
             // repeated documents are skipped.
