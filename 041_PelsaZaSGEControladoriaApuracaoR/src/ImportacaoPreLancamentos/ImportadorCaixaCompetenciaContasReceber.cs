@@ -15,8 +15,8 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoPreL
     public class ImportadorCaixaCompetenciaContasReceber : ImportadorApuracaoContasReceber
     {
         /// <summary>
-        /// Filled only by JaFoi; Importar never clears it, so a second run on the same instance
-        /// still reports earlier documents as already seen.
+        /// Filled by JaFoi and cleared at the start of each Importar run, so a second run on the
+        /// same instance posts its documents again.
         /// </summary>
         private ArrayList listaIdJaForam = new ArrayList();
 
@@ -26,6 +26,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoPreL
 
         public override void Importar()
         {
+            this.listaIdJaForam.Clear();
             // Documents and portfolio entries are imported in separate passes with separate date
             // fields: issue date for documents, contract or order date for the portfolio.
             this.ImportarPartindoDocumentos();
