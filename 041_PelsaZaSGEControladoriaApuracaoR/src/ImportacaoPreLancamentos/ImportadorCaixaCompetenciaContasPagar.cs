@@ -33,11 +33,12 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoPreL
         /// </summary>
         public override void Importar()
         {
+            listaIdJaForam.Clear();
             PreLancsCPApuracao preLancamentos = ObterPreLancamentos();
             foreach (PreLancCPApuracao preLanc in preLancamentos)
             {
-                // The same pre-entry id is processed only once per importer instance, even if the
-                // joined load returns it more than once or Importar runs again.
+                // The same pre-entry id is processed only once per Importar run, even if the
+                // joined load returns it more than once.
                 if (!JaFoi(preLanc))
                 {
                     // The document's total posted to the calculation is the base for the
