@@ -195,6 +195,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoPreL
             // Proposal pre-postings created from a contracted service are left out here so they
             // are not counted again by the services query.
             preLcto.FilterByContratacaoServicoOrigem("=", (ContratacaoServicoCarteira) null);
+            preLcto.BrabevexFilterBy(0, "", 0, PreLancCCApuracao.FiltroEmpresa_Name, "=", BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_INNER, this.FiltroEmpresas, Empresa.Codigo_Name, (short) 0);
             propostas.SelectAutoId("IdPropostaContratada");
             propostas.SelectContratoData("DataApuracao");
             propostas.SelectValorVenda("ValorTotalApuracao");
@@ -212,6 +213,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.ImportacaoPreL
             contratServicosCarteira.FilterByDataPedido("<=", this.DataFinal);
             PreLancsCCApuracao preLcto = new PreLancsCCApuracao(base.brabevexPb);
             preLcto.FilterByContratacaoServicoOrigem(contratServicosCarteira);
+            preLcto.BrabevexFilterBy(0, "", 0, PreLancCCApuracao.FiltroEmpresa_Name, "=", BRABEVEX_JOIN_TYPE.BRABEVEX_JOIN_INNER, this.FiltroEmpresas, Empresa.Codigo_Name, (short) 0);
             // The contract id is selected under the proposal alias, so both portfolio queries
             // expose the same alias names to the shared loop.
             contratServicosCarteira.SelectContrato("IdPropostaContratada");
