@@ -344,6 +344,22 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void RendimentoMensalNumDiaAlemDoFimDoMesCaiNoUltimoDia()
+		{
+			AplicacaoFinanceira aplicacao = NovaAplicacao(1000m);
+			Moeda mensal = Novo(new Moeda(pb), m => { m.Codigo = "IPCT"; m.TipoMoeda = "I"; m.DiarioMensal = "M"; });
+			aplicacao.Edit();
+			aplicacao.IndiceRedimento = mensal;
+			aplicacao.DiaMensalRendimento = 30;
+			aplicacao.AntecipaProrroga = "A";
+			aplicacao.Update();
+			ControleAplicacao controle = new ControleAplicacao(pb, aplicacao);
+
+			Assert.True(controle.AplicacaoTemRendimento(new DateTime(2024, 2, 29)));
+			Assert.False(controle.AplicacaoTemRendimento(new DateTime(2024, 2, 28)));
+		}
+
+		[Fact]
 		public void ComeCotasCobraQuinzePorCentoNoUltimoDiaUtilDoSemestre()
 		{
 			AplicacaoFinanceira aplicacao = AplicacaoComRendimentos();
