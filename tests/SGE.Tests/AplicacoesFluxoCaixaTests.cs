@@ -360,6 +360,27 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void DocumentoDeRendimentoLancaORendimentoComOAjuste()
+		{
+			AplicacaoFinanceira aplicacao = AplicacaoComRendimentos();
+			MovimentosAplicacoes at = Movimentos(aplicacao, "AT");
+			at.MoveNext();
+			MovimentoAplicacao dia5 = at.CurrentObject;
+			dia5.Edit();
+			dia5.ValorAjuste = 1m;
+			dia5.Update();
+
+			new ControleAtualizacaoAplicacao(pb).AtualizarAplicacao(aplicacao, new DateTime(2024, 3, 5), false, true);
+
+			at = Movimentos(aplicacao, "AT");
+			at.MoveNext();
+			Assert.Equal(1.50025m, at.CurrentObject.ValorRendimentoFinal);
+			DocumentoBancos rendimento = Documentos(contaAplicacao).Last();
+			Assert.Equal(tipoRendimento.AutoId, rendimento.Tipo.AutoId);
+			Assert.Equal(decimal.Round(1.50025m, 4), rendimento.Valor);
+		}
+
+		[Fact]
 		public void ComeCotasCobraQuinzePorCentoNoUltimoDiaUtilDoSemestre()
 		{
 			AplicacaoFinanceira aplicacao = AplicacaoComRendimentos();
