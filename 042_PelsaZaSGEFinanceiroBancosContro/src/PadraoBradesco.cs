@@ -72,11 +72,9 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv {
 
         private String RecuperarData(DateTime data)
         {
-            // This depends on the current culture printing the short date as day/month/year
-            // separated by '/'. Under another culture the split yields other parts, or fewer than
-            // three, and the field is wrong or an IndexOutOfRangeException is thrown. Day d, month
-            // m and year y come out as "yyyyMMdd".
-            string[] strData = (data.ToShortDateString()).Split(new char[] { '/' }, 3);
+            // The date is written with an invariant day/month/year pattern before it is split.
+            // Day d, month m and year y come out as "yyyyMMdd".
+            string[] strData = data.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture).Split(new char[] { '/' }, 3);
             return strData[2].ToString() +
                     ManipuladorString.InsereZeroEsquerda(strData[1].ToString(), 2) +
                    ManipuladorString.InsereZeroEsquerda(strData[0].ToString(), 2);
