@@ -214,8 +214,8 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
         }
 
         /// <summary>
-        /// Same rules as in segment A: formatting is stripped, the length is bounded, a leading
-        /// digit is required, and the value is zero-padded on the left to tamanho. Empty input is
+        /// Same rules as in segment A: formatting is stripped, the length is bounded, every
+        /// character must be a digit, and the value is zero-padded on the left to tamanho. Empty input is
         /// rejected.
         /// </summary>
         private string ValidarCampoNumerico(string campo, int tamanho)
@@ -223,7 +223,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
             if (campo.Length > 0)
                 campo = OfficeManager.ControleGn.ManipuladorString.RetornaTextoSemFormatacao(campo);
 
-            System.Text.RegularExpressions.Regex objAlphaNumericPattern = new System.Text.RegularExpressions.Regex(@"\b\d");
+            System.Text.RegularExpressions.Regex objAlphaNumericPattern = new System.Text.RegularExpressions.Regex(@"^\d+\z");
             if (campo.Length > tamanho)
             {
                 this.Thread.Exception.Raise("c-BancosSv", 17, "Tamanho do campo inválido:" + campo.Length);
