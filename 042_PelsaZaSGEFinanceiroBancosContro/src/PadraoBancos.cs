@@ -1861,6 +1861,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
 					int quantidadePagLote = this.ObterQuantidadePagamentosArquivo(caminho, loteAtual);
 					string chaveIdentificacao = string.Empty;
 					Pagamento pagamento = new Pagamento(base.brabevexPb);
+					bool erroSegmentoA = false;
 
 					// Each batch gets its own transaction. A failure rolls back only the current
 					// batch, and batches already committed stay committed.
@@ -1882,10 +1883,12 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
 								{
 									// Linha contém um registro de detalhe válido.
 									chaveIdentificacao = string.Empty;
+									erroSegmentoA = false;
 									// Batches of any service type can be mixed here. The key is
-									// taken from offset 182 (J layout), and offset 73 (A layout)
-									// is used when that field is blank.
-									chaveIdentificacao = leituraLinha.Substring(182, 20).Trim();
+									// taken from offset 170 for an O segment and from offset 182
+									// (J layout) otherwise, and offset 73 (A layout) is used when
+									// that field is blank.
+									chaveIdentificacao = leituraLinha.Substring(leituraLinha.Substring(13, 1).Equals("O") ? 170 : 182, 20).Trim();
 									if (chaveIdentificacao.Equals(string.Empty))
 									{
 										chaveIdentificacao = leituraLinha.Substring(73, 20).Trim();
@@ -1949,6 +1952,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
 									{
 										bool erro = false;
 										object[] retornoCriarOcorrenciaDetalhe = this.CriarOcorrenciaDetalhe(pagamento, ocorrenciasHeaderArquivo, out erro);
+										erroSegmentoA = erro;
 										dataTable.Rows.Add(retornoCriarOcorrenciaDetalhe);
 									
 										if (erro)
@@ -2006,7 +2010,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
 									}
 								}
 							}
-							else
+							else if (!erroSegmentoA)
 							{
 								string resultado = "Os pagamentos foram realizados com sucesso!";
 								dataTable.Rows.Add(new object[] { resultado, string.Empty, false });
