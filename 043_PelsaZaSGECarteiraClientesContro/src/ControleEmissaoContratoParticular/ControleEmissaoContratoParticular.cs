@@ -43,8 +43,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.ControleEmissaoContratoParticu
                 // whole print before anything is written to the proposal.
                 var modeloContrato = FabricaModeloContratoParticular.FabricarModeloContrato(codigoModeloImpressao);
                 modeloContrato.TextoEditavelSinal = textoEditavelSinal;
-                // Read before the dataset is built; ObterDataSetContrato clears the field, but the
-                // caller already holds the name set by the model's constructor.
+                // The name is set by the model's constructor and kept when the dataset is built.
                 documentName = modeloContrato.DocumentName;
                 DataSet ds = modeloContrato.ObterDataSetContrato(brabevexPb, proposta, documentPars);
                 // Runs only after the dataset was built without error, so a failed build never
