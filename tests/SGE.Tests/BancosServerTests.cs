@@ -147,6 +147,24 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void ExtratoDeVariasContasMostraOSaldoDeCadaConta()
+		{
+			ContaCaixa primeira = NovaConta("BK-E1"), segunda = NovaConta("BK-E2");
+			NovoDocumento(primeira, deposito, new DateTime(2024, 4, 1), 800m, 7);
+			NovoDocumento(segunda, deposito, new DateTime(2024, 4, 1), 300m, 7);
+
+			RelatorioExtratoContaCaixaProprio relatorio = new RelatorioExtratoContaCaixaProprio(pb);
+			relatorio.FiltroEmpresa = empresa;
+			relatorio.FiltroDataInicial = new DateTime(2024, 4, 1);
+			relatorio.FiltroDataFinal = new DateTime(2024, 4, 30);
+			DataTable contas = relatorio.Gerar().Tables["Result"];
+
+			Assert.Equal(2, contas.Rows.Count);
+			foreach (DataRow linha in contas.Rows)
+				Assert.Equal((int)linha["AutoId"] == primeira.AutoId ? 800m : 300m, Convert.ToDecimal(linha["SaldoGeral"]));
+		}
+
+		[Fact]
 		public void PreLancamentosDoDocumentoDeBancosDebitamACaixaECreditamOsPagamentos()
 		{
 			Conta contaBanco = Novo(new Conta(pb), c => c.CodigoReduzido = 9101);
