@@ -153,7 +153,7 @@ namespace SGE.Tests
 				.Gerar().Tables["GruposRecebimentos"];
 			Assert.Equal(3, grupos.Rows.Count);
 			Assert.Equal(new object[] { 9500m, 500m, 95956.68m }, new[] { grupos.Rows[0]["ValorPrincipal"], grupos.Rows[1]["ValorPrincipal"], grupos.Rows[2]["ValorPrincipal"] });
-			Assert.Equal(new object[] { 9.00m, 0.00m, 91.00m }, new[] { grupos.Rows[0]["PercentualPrecoVenda"], grupos.Rows[1]["PercentualPrecoVenda"], grupos.Rows[2]["PercentualPrecoVenda"] });
+			Assert.Equal(new object[] { 8.97m, 0.47m, 90.56m }, new[] { grupos.Rows[0]["PercentualPrecoVenda"], grupos.Rows[1]["PercentualPrecoVenda"], grupos.Rows[2]["PercentualPrecoVenda"] });
 			DataRow mensais = grupos.Rows[2];
 			Assert.Equal("Price", mensais["TipoAmortizacao"]);
 			Assert.Equal("MEN", mensais["TipoSerie"]);
