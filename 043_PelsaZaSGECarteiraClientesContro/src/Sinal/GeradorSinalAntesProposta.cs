@@ -150,10 +150,10 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Sinal
                 {
                     if (unidade.Situacao.Reservada)
                     {
-                        if (unidade.ProspeccaoReserva.AutoId != ProspeccaoComprador.AutoId)
+                        if (unidade.ProspeccaoReserva == null || unidade.ProspeccaoReserva.AutoId != ProspeccaoComprador.AutoId)
                         {
                             sb.Append("Uma unidade reservada deve ter a mesma prospecção do sinal." +
-                                "A unidade selecionada possui a prospecção: " + unidade.ProspeccaoReserva.Nome +
+                                "A unidade selecionada possui a prospecção: " + (unidade.ProspeccaoReserva != null ? unidade.ProspeccaoReserva.Nome : string.Empty) +
                                 " E o recebimento do sinal está sendo feito com a prospecção: " + ProspeccaoComprador.Nome);
                             erro = true;
 
@@ -162,8 +162,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Sinal
                     else if (unidade.Situacao.Negociada)
                     {
                         // A negotiated unit may have no reservation prospect, which counts as a
-                        // mismatch; the reserved branch above reads ProspeccaoReserva without this
-                        // null test.
+                        // mismatch, as in the reserved branch above.
                         if (unidade.ProspeccaoReserva == null || unidade.ProspeccaoReserva.AutoId != ProspeccaoComprador.AutoId)
                         {
                             sb.Append("Uma unidade negociada deve ter a mesma prospecção do sinal." +
