@@ -464,6 +464,14 @@ namespace SGE.Tests
 					Assert.Empty(sv.Gerar(empreendimento, 0, "V", new DateTime(2024, 2, 20), "I", "D", false).Tables["Propostas"].Rows);
 					Assert.NotEmpty(sv.Gerar(empreendimento, 0, "V", new DateTime(2024, 2, 20), "T", "S", false).Tables[0].Rows);
 					Assert.Throws<ArgumentException>(() => sv.Gerar(0, 0, "V", new DateTime(2024, 2, 20), "T", "S", false));
+					// with nine bands registered, the synthetic view gets a column for the ninth one (41+), where the 41 days late fall
+					pb.ExecuteNonQuery("delete from faixasatrasocarteira where descricao like 'C201 %'; insert into faixasatrasocarteira (descricao, " +
+						"numerodiasinicial, numerodiasfinal) values ('C201 1', 1, 5), ('C201 2', 6, 10), ('C201 3', 11, 15), ('C201 4', 16, 20), " +
+						"('C201 5', 21, 25), ('C201 6', 26, 30), ('C201 7', 31, 35), ('C201 8', 36, 40), ('C201 9', 41, 99999)");
+					DataRow sintetica = Assert.Single(sv.Gerar(empreendimento, 0, "V", new DateTime(2024, 2, 20), "T", "S", false).Tables[0].Rows.Cast<DataRow>());
+					Assert.Equal(1, Convert.ToInt32(sintetica["Faixa9"]));
+					Assert.Equal(1000m, Convert.ToDecimal(sintetica["Faixa9ValorReceber"]));
+					Assert.Equal(0, Convert.ToInt32(sintetica["Faixa8"]));
 				}
 				finally
 				{
