@@ -190,6 +190,19 @@ namespace SGE.Tests
 					// another role has no agent on this contract, so nothing is due to it
 					Assert.Empty(sv.Gerar("CoordenadorComissionado", 0, new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), "TD").Tables["Result"].Rows);
 					Assert.Throws<ArgumentException>(() => sv.Gerar("CorretorComissionado", 0, new DateTime(2024, 3, 31), new DateTime(2024, 3, 1), "TD"));
+					// an earlier 5000 (5%) conciliated on 10/02/2024 does not reach the reference: still commissioned on 12/03, nothing due in February
+					pb.ExecuteNonQuery("insert into documentosreceber (numerodocumento, clientedocumento, valordocumentoreceber, empresadocumento) select 'C184-0', " +
+						"autoid, 5000, 'C184' from clientes where codigocliente = 18401; insert into parcelasgruposrecebimentos (gruporecebimentoorigem, " +
+						"documentorecebercorrespondente, numeroparcelagrupo) select g.autoid, d.autoid, 2 from gruposrecebimentos g, documentosreceber d where " +
+						"g.descricao = 'C184' and d.numerodocumento = 'C184-0'; insert into documentosbaixas (numerodocumento, empresabaixa, datarecebimento) values " +
+						"('C184-L0', 'C184', '2024-02-08'); insert into recebimentos (documentoreceberrecebimento, documentobaixarecebimento, valorrecebidorecebimento, " +
+						"filtroempresa) select d.autoid, b.autoid, 5000, 'C184' from documentosreceber d, documentosbaixas b where d.numerodocumento = 'C184-0' and " +
+						"b.numerodocumento = 'C184-L0'; insert into documentosbancos (numero, docbaixa, dataconciliacao, valor, filtroempresa) select 'C184', autoid, " +
+						"'2024-02-10', 5000, 'C184' from documentosbaixas where numerodocumento = 'C184-L0'");
+					Assert.Empty(sv.Gerar("CorretorComissionado", 0, new DateTime(2024, 2, 1), new DateTime(2024, 2, 29), "TD").Tables["Result"].Rows);
+					DataRow marco = Assert.Single(sv.Gerar("CorretorComissionado", 0, new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), "NP").Tables["Result"].Rows.Cast<DataRow>());
+					Assert.Equal(new DateTime(2024, 3, 12), Convert.ToDateTime(marco["DataComissionamento"]));
+					Assert.Equal(3000m, Convert.ToDecimal(marco["ValorPagarPeriodo"]));
 				}
 				finally
 				{
