@@ -767,8 +767,8 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
             DateTime dtCorrente;
             // One I150 line is written per month, and the I155 balances for that month come right
             // after it. The first month starts on DataInicial's day, and each later month starts
-            // on the same day of the month.
-            for (dtCorrente = this.DataInicial; dtCorrente <= this.DataFinal; dtCorrente = dtCorrente.AddMonths(1))
+            // on its 1st.
+            for (dtCorrente = this.DataInicial; dtCorrente <= this.DataFinal; dtCorrente = new DateTime(dtCorrente.Year, dtCorrente.Month, 1).AddMonths(1))
             {
                 DateTime ultimaDataMes;
                 // Only the last month is cut at DataFinal. The other months end on their calendar
