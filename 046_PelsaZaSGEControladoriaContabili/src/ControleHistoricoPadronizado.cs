@@ -865,7 +865,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                     {
                         complementos = "";
                         listaComplementos = contaCredor.ComplementoApropriacao.Split(';');
-                        for (int cont = 0; cont <= numComplementosNecessarios - numComplementosHistorico; cont++)
+                        for (int cont = 0; cont < numComplementosNecessarios; cont++)
                         {
                             if (cont < listaComplementos.Length)
                                 complementos += listaComplementos[cont] + ";";
@@ -875,7 +875,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                         if (!complementos.Equals(""))
                             complementos = complementos.Remove(complementos.Length - 1, 1);
                     }
-                    resultApropriacao = complementos.Equals(contaCredor.ComplementoApropriacao);
+                    resultApropriacao = numComplementosNecessarios != numComplementosHistorico && !complementos.Equals(contaCredor.ComplementoApropriacao);
                     if (resultApropriacao)
                     {
                         contaCredor.Edit();
@@ -883,8 +883,8 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                     }
                 }
 
-                // Only the settlement side is checked here. complementos keeps the appropriation
-                // result unless the settlement counts differ.
+                // Only the settlement side is checked here. complementos is rebuilt when the
+                // settlement counts differ, and nothing is written otherwise.
                 if (contaCredor.HistoricoBaixa != null)
                 {
                     // The list is split before counting here. The same array is then reused by the
@@ -895,7 +895,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                     if (numComplementosNecessarios != numComplementosHistorico)
                     {
                         complementos = "";
-                        for (int cont = 0; cont <= numComplementosNecessarios - numComplementosHistorico; cont++)
+                        for (int cont = 0; cont < numComplementosNecessarios; cont++)
                         {
                             if (cont < listaComplementos.Length)
                                 complementos += listaComplementos[cont] + ";";
@@ -906,7 +906,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                         if (!complementos.Equals(""))
                             complementos = complementos.Remove(complementos.Length - 1, 1);
                     }
-                    resultBaixa =complementos.Equals(contaCredor.ComplementoBaixa) ;
+                    resultBaixa = numComplementosNecessarios != numComplementosHistorico && !complementos.Equals(contaCredor.ComplementoBaixa);
                     if (resultBaixa)
                     {
                         // Same single-Edit rule as for clients. When the appropriation side
@@ -948,7 +948,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                     {
                         complementos = "";
                         listaComplementos = ctcdempresa.Complemento.Split(';');
-                        for (int cont = 0; cont <= numComplementosNecessarios - numComplementosHistorico; cont++)
+                        for (int cont = 0; cont < numComplementosNecessarios; cont++)
                         {
                             if (cont < listaComplementos.Length)
                                 complementos += listaComplementos[cont] + ";";
@@ -958,7 +958,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                         if (!complementos.Equals(""))
                             complementos = complementos.Remove(complementos.Length - 1, 1);
                     }
-                    resultApropriacao = complementos.Equals(ctcdempresa.Complemento);
+                    resultApropriacao = numComplementosNecessarios != numComplementosHistorico && !complementos.Equals(ctcdempresa.Complemento);
                     if (resultApropriacao)
                     {
                         ctcdempresa.Edit();
@@ -976,7 +976,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                     if (numComplementosNecessarios != numComplementosHistorico)
                     {
                         complementos = "";
-                        for (int cont = 0; cont <= numComplementosNecessarios - numComplementosHistorico; cont++)
+                        for (int cont = 0; cont < numComplementosNecessarios; cont++)
                         {
                             if (cont < listaComplementos.Length)
                                 complementos += listaComplementos[cont] + ";";
@@ -987,9 +987,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                         if (!complementos.Equals(""))
                             complementos = complementos.Remove(complementos.Length - 1, 1);
                     }
-                    // When the CR counts match, complementos still holds the value left by the
-                    // appropriation side. The comparison uses that value.
-                    resultBaixa = complementos.Equals(ctcdempresa.ComplementoCR);
+                    resultBaixa = numComplementosNecessarios != numComplementosHistorico && !complementos.Equals(ctcdempresa.ComplementoCR);
                     if (resultBaixa)
                     {
                         if (!resultApropriacao)
@@ -1024,7 +1022,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                     {
                         complementos = "";
                         listaComplementos = cempresa.Complemento.Split(';');
-                        for (int cont = 0; cont <= numComplementosNecessarios - numComplementosHistorico; cont++)
+                        for (int cont = 0; cont < numComplementosNecessarios; cont++)
                         {
                             if (cont < listaComplementos.Length)
                                 complementos += listaComplementos[cont] + ";";
@@ -1034,7 +1032,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                         if (!complementos.Equals(""))
                             complementos = complementos.Remove(complementos.Length - 1, 1);
                     }
-                    result = complementos.Equals(cempresa.Complemento);
+                    result = numComplementosNecessarios != numComplementosHistorico && !complementos.Equals(cempresa.Complemento);
                     if (result)
                     {
                         cempresa.Edit();
@@ -1074,7 +1072,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                         // front. For example, with stored 4 and needed 2, it copies the first 2
                         // entries.
                         if (numComplementosHistorico < numComplementosNecessarios)
-                            for (int cont = 0; cont <= numComplementosNecessarios - numComplementosHistorico; cont++)
+                            for (int cont = 0; cont < numComplementosNecessarios; cont++)
                             {
                                 if (cont < listaComplementos.Length)
                                     complementos += listaComplementos[cont] + ";";
@@ -1110,7 +1108,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                     if (numComplementosNecessarios != numComplementosHistorico)
                     {
                         complementos = "";
-                        for (int cont = 0; cont <= numComplementosNecessarios - numComplementosHistorico; cont++)
+                        for (int cont = 0; cont < numComplementosNecessarios; cont++)
                         {
                             if (cont < listaComplementos.Length)
                                 complementos += listaComplementos[cont] + ";";
@@ -1121,9 +1119,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                         if (!complementos.Equals(""))
                             complementos = complementos.Remove(complementos.Length - 1, 1);
                     }
-                    // When the settlement counts match, complementos still holds the appropriation
-                    // result built above, so that value is compared with ComplementoBaixa.
-                    resultBaixa = complementos.Equals(contacliente.ComplementoBaixa);
+                    resultBaixa = numComplementosNecessarios != numComplementosHistorico && !complementos.Equals(contacliente.ComplementoBaixa);
                     if (resultBaixa)
                     {
                         // Edit is called only once per record. If the appropriation branch already
@@ -1163,7 +1159,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                     {
                         complementos = "";
                         listaComplementos = ctr.Complemento.Split(';');
-                        for (int cont = 0; cont <= numComplementosNecessarios - numComplementosHistorico; cont++)
+                        for (int cont = 0; cont < numComplementosNecessarios; cont++)
                         {
                             if (cont < listaComplementos.Length)
                                 complementos += listaComplementos[cont] + ";";
@@ -1173,9 +1169,9 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                         if (!complementos.Equals(""))
                             complementos = complementos.Remove(complementos.Length - 1, 1);
                     }
-                    // As in the other checks, the record is written only when the rebuilt list
-                    // equals the stored text.
-                    result = complementos.Equals(ctr.Complemento);
+                    // As in the other checks, the record is written only when the counts differ
+                    // and the rebuilt list differs from the stored text.
+                    result = numComplementosNecessarios != numComplementosHistorico && !complementos.Equals(ctr.Complemento);
                     if (result)
                     {
                         ctr.Edit();
@@ -1207,7 +1203,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                     {
                         complementos = "";
                         listaComplementos = cImposto.Complemento.Split(';');
-                        for (int cont = 0; cont <= numComplementosNecessarios - numComplementosHistorico; cont++)
+                        for (int cont = 0; cont < numComplementosNecessarios; cont++)
                         {
                             if (cont < listaComplementos.Length)
                                 complementos += listaComplementos[cont] + ";";
@@ -1217,7 +1213,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                         if (!complementos.Equals(""))
                             complementos = complementos.Remove(complementos.Length - 1, 1);
                     }
-                    resultApropriacao = complementos.Equals(cImposto.Complemento);
+                    resultApropriacao = numComplementosNecessarios != numComplementosHistorico && !complementos.Equals(cImposto.Complemento);
                     if (resultApropriacao)
                     {
                         cImposto.Edit();
@@ -1253,7 +1249,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                     {
                         complementos = "";
                         listaComplementos = cpif.Complemento.Split(';');
-                        for (int cont = 0; cont <= numComplementosNecessarios - numComplementosHistorico; cont++)
+                        for (int cont = 0; cont < numComplementosNecessarios; cont++)
                         {
                             if (cont < listaComplementos.Length)
                                 complementos += listaComplementos[cont] + ";";
@@ -1263,9 +1259,9 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                         if (!complementos.Equals(""))
                             complementos = complementos.Remove(complementos.Length - 1, 1);
                     }
-                    // Same rule as above: the record is saved only when the rebuilt list equals
-                    // what is stored.
-                    result = complementos.Equals(cpif.Complemento);
+                    // Same rule as above: the record is saved only when the counts differ and
+                    // the rebuilt list differs from what is stored.
+                    result = numComplementosNecessarios != numComplementosHistorico && !complementos.Equals(cpif.Complemento);
                     if (result)
                     {
                         cpif.Edit();
@@ -1296,7 +1292,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                     {
                         complementos = "";
                         listaComplementos = eh.Complemento.Split(';');
-                        for (int cont = 0; cont <= numComplementosNecessarios - numComplementosHistorico; cont++)
+                        for (int cont = 0; cont < numComplementosNecessarios; cont++)
                         {
                             if (cont < listaComplementos.Length)
                                 complementos += listaComplementos[cont] + ";";
@@ -1308,7 +1304,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
                     }
                     // Company history entries follow the same compare-then-write rule, with Edit,
                     // assignment and Update done on the enumerated instance.
-                    result = complementos.Equals(eh.Complemento);
+                    result = numComplementosNecessarios != numComplementosHistorico && !complementos.Equals(eh.Complemento);
                     if (result)
                     {
                         eh.Edit();
