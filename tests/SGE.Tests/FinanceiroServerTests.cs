@@ -382,6 +382,23 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void AdvanceBalanceReportCreditsAnAdvancePaidInTwoInstallmentsOnce()
+		{
+			Credor credor = NovoCredor(13, Novo(new CategoriaCredor(pb), k => k.Codigo = "FO"));
+			TipoDocumento ad = NovoTipoDocumento("AD", true), nf = NovoTipoDocumento("NF", false);
+			Documento adiantamento = NovoDocumento(credor, ad, "A3", new DateTime(2024, 1, 5), 1000m);
+			Compromisso primeira = NovoCompromisso(adiantamento, 1, 600m, new DateTime(2024, 1, 10));
+			NovoPagamento(primeira, new DateTime(2024, 1, 10), 600m);
+			NovoPagamento(NovoCompromisso(adiantamento, 2, 400m, new DateTime(2024, 1, 15)), new DateTime(2024, 1, 15), 400m);
+			NovoPagamento(NovoCompromisso(NovoDocumento(credor, nf, "N3", new DateTime(2024, 2, 1), 300m), 1, 300m, new DateTime(2024, 2, 5)), new DateTime(2024, 2, 5), 300m, primeira);
+
+			DataSet set = new PelsaZa.SGE.Financeiro.ContasPagar.ControleSv.ControleRelatorio(pb).RelatorioSaldoAdiantamentoOtimizado(credor.AutoId, 0, 0, DateTime.MinValue, new DateTime(2024, 12, 31), DateTime.MinValue, DateTime.MinValue, "C", false, false);
+			DataRow[] creditos = set.Tables[0].Select("AdAutoId = " + adiantamento.AutoId);
+			Assert.Single(creditos);
+			Assert.Equal(700m, creditos[0]["AdSaldo"]);
+		}
+
+		[Fact]
 		public void ReplacedDocumentsReportListsTheInvoiceAndTheDocumentsItReplaced()
 		{
 			Credor credor = NovoCredor(12);
