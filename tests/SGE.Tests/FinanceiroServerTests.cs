@@ -584,6 +584,37 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void ReturnFileAmountsAreReadWithImpliedCentsUnderAnEnglishCulture()
+		{
+			Cobranca c = MontarCobranca("");
+			TipoRecebimento cobranca = Novo(new TipoRecebimento(pb), t => { t.Codigo = "CE"; t.Descricao = "Cobrança escritural"; t.Ingresso = true; });
+			c.Config.Edit(); c.Config.CobrancaEscrituralPadrao = cobranca; c.Config.TipodeRecebimentoPadrao = cobranca; c.Config.Update();
+			OcorrenciaRetorno liquidacao = Novo(new OcorrenciaRetorno(pb), o => { o.BancoOcorrencia = c.Banco; o.CodigoOcorrencia = "06"; o.DescricaoOcorrenciaRetorno = "Liquidação"; o.Liquidacao = true; });
+
+			System.Globalization.CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+			ProcessadorRetornoCobrancaEscritural processador;
+			try
+			{
+				processador = Processador(c, ArquivoRetornoBB(c, "06", "0000000015000"), liquidacao);
+				processador.Processar();
+				processador.Persistir();
+			}
+			finally
+			{
+				System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+			}
+
+			Assert.True(processador.ProcessouAlgumRegistro, Texto(processador.Log.ObterDataSet()));
+			Recebimentos recebimentos = new Recebimentos(pb);
+			recebimentos.FilterByDocumentoReceberRecebimento(c.Documento);
+			recebimentos.LoadSet();
+			Assert.Single(recebimentos);
+			recebimentos.MoveFirst();
+			Assert.Equal(150m, recebimentos.CurrentObject.ValorRecebidoRecebimento);
+		}
+
+		[Fact]
 		public void ReturnFileWithAnOccurrenceTheBankLacksIsRefused()
 		{
 			Cobranca c = MontarCobranca("");
