@@ -109,10 +109,9 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
             // The open amount: total due, minus principal received, plus the renegotiated amount.
             // The same formula feeds the trailer sum.
             decimal total = documento.TotalaReceber - documento.TotalPrincipalRecebido + documento.TotalaReceberRenegociado;
-            // Removing ',' from the rounded value gives cents only when the current culture uses a
-            // comma decimal separator. Example: 123.5 becomes "123,50", then "12350". With a '.'
-            // separator the dot is kept.
-            string valorTitulo = ManipuladorString.Remover(Decimal.Round(total, 2).ToString(), ',');
+            // Removing the decimal separator (',' or '.') from the rounded value gives cents.
+            // Example: 123.5 becomes "123,50", then "12350".
+            string valorTitulo = ManipuladorString.Remover(Decimal.Round(total, 2).ToString(), ',', '.');
 
             string carteiraTipoDoc = bordero.CarteiraBordero.Especie;
             string etapaProvedor = bordero.CarteiraBordero.PrazoProtesto.ToString();
@@ -122,16 +121,16 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
             string juros = string.Empty;
             if (documento.ClienteDocumento.CobrarJuros)
             {
-                // Daily interest is total times JurosDiarios, rounded to 2 places, then the comma
-                // is removed. When CobrarJuros is false, juros stays empty and is zero-padded to
+                // Daily interest is total times JurosDiarios, rounded to 2 places, then the decimal
+                // separator is removed. When CobrarJuros is false, juros stays empty and is zero-padded to
                 // 12.
-                juros = ManipuladorString.Remover(Convert.ToString(Math.Round((total * bordero.JurosDiarios), 2)), ',');
+                juros = ManipuladorString.Remover(Convert.ToString(Math.Round((total * bordero.JurosDiarios), 2)), ',', '.');
             }
             string valorDesc1 = "0000000000000";
             string valorDesc2 = "0000000000000";
-            // Chooses the registration type only by the length of CNP, using 12 against anything
-            // else.
-            string codigoInscricao = documento.ClienteDocumento.PessoaCliente.CNP.Length == 12 ? "01" : "02";
+            // Chooses the registration type only by the length of CNP: 11 digits (CPF) against
+            // anything else.
+            string codigoInscricao = documento.ClienteDocumento.PessoaCliente.CNP.Length == 11 ? "01" : "02";
             string cpfCnpj = documento.ClienteDocumento.PessoaCliente.CNP;
             string nome = documento.ClienteDocumento.PessoaCliente.Nome;
             if (nome.Length > 40)
@@ -231,8 +230,8 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
             if (codigoInscricao == "01")
             {
                 // Splits CNP into the leading digits (zero-padded to 9), a fixed branch "000", and
-                // the last 2 characters as the check value. Example: "123456789012" gives
-                // "1234567890", "000", "12".
+                // the last 2 characters as the check value. Example: "12345678901" gives
+                // "123456789", "000", "01".
                 sb.Append(ManipuladorString.InsereZeroEsquerda(cpfCnpj.Substring(0, (cpfCnpj.Length - 2)), 9)); //Número inscrição
                 sb.Append("000"); //Filial inscrição 
                 sb.Append(ManipuladorString.InsereZeroEsquerda(cpfCnpj.Substring((cpfCnpj.Length - 2), 2), 2)); //Controle inscrição
@@ -276,8 +275,8 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
             // and a count of "000003".
             sb.Append((sequencial - 2).ToString("000000"));
             // Total of the open amounts in cents, zero-padded to 13. It follows the same
-            // culture-dependent comma removal as the detail values.
-            sb.Append(ManipuladorString.InsereZeroEsquerda(ManipuladorString.Remover(Decimal.Round(soma, 2).ToString(), ','), 13));
+            // separator removal as the detail values.
+            sb.Append(ManipuladorString.InsereZeroEsquerda(ManipuladorString.Remover(Decimal.Round(soma, 2).ToString(), ',', '.'), 13));
             // 1 + 6 + 13 + 374 + 6 = 400 characters.
             sb.Append(ManipuladorString.InsereBranco(374));
             sb.Append(sequencial.ToString("000000"));
