@@ -126,9 +126,9 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 			// Amount still open: total receivable less principal already received, plus the
 			// renegotiated amount.
 			decimal valorTitulo = documento.TotalaReceber - documento.TotalPrincipalRecebido + documento.TotalaReceberRenegociado;
-			// Only ',' is removed, so the implied-cents form depends on a comma decimal separator.
-			// For example "1234,56" becomes "123456". A '.' separator would stay in the text.
-			string strValorTitulo = ManipuladorString.Remover(decimal.Round(valorTitulo, 2).ToString(), new char[] { ',' });
+			// The decimal separator (',' or '.') is removed, giving the implied-cents form.
+			// For example "1234,56" becomes "123456".
+			string strValorTitulo = ManipuladorString.Remover(decimal.Round(valorTitulo, 2).ToString(), new char[] { ',', '.' });
 			string codigoCarteira = bordero.CarteiraBordero.BancoCarteira.Numero;
 			string especieTitulo = bordero.CarteiraBordero.Especie;
 			string instrucao1 = "";
@@ -157,7 +157,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 			// Without interest the field stays empty and is zero-filled to 13.
 			if (documento.ClienteDocumento.CobrarJuros)
 			{
-				valorMora = ManipuladorString.Remover(Convert.ToString(Math.Round(valorTitulo * bordero.JurosDiarios, 2)), new char[] { ',' });
+				valorMora = ManipuladorString.Remover(Convert.ToString(Math.Round(valorTitulo * bordero.JurosDiarios, 2)), new char[] { ',', '.' });
 			}
 			string prazoDesconto = "000000";
 			string valorDesconto = "0000000000000";
