@@ -82,10 +82,9 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
             // Open amount is the amount to receive minus principal already received, plus any
             // renegotiated amount.
             decimal valor = documento.TotalaReceber - documento.TotalPrincipalRecebido + documento.TotalaReceberRenegociado;
-            // The amount is written without a decimal separator by stripping the comma from the
-            // rounded value, so 1234.50 becomes "123450" under a culture that prints "1234,50".
-            // Under a culture using a point, the point would stay in the field.
-            string vlrTotal = ManipuladorString.Remover(Math.Round(valor, 2).ToString(), new char[] { ',' });
+            // The amount is written without a decimal separator by stripping the comma or point
+            // from the rounded value, so 1234.50 becomes "123450".
+            string vlrTotal = ManipuladorString.Remover(Math.Round(valor, 2).ToString(), new char[] { ',', '.' });
             string especieTitulo = bordero.CarteiraBordero.Especie;
             string diasProtesto = "";
             string diasDesconto = "";
@@ -115,7 +114,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
                 // Daily interest is the open amount times the bordero daily rate, rounded to 2
                 // places and written like the amount, e.g. 1000.00 * 0.0033 = 3.30 gives "330".
                 // When the client does not pay interest the field stays empty and is zero-filled.
-                valorJurosFormatado = ManipuladorString.Remover(Convert.ToString(Math.Round(valor * bordero.JurosDiarios, 2)), new char[] { ',' });
+                valorJurosFormatado = ManipuladorString.Remover(Convert.ToString(Math.Round(valor * bordero.JurosDiarios, 2)), new char[] { ',', '.' });
             }
 
             string chaveNFE = "0000000000000";
