@@ -224,13 +224,13 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 								dtCRApuracao.LoadSet();
 								// Cost centre descriptions are joined, each preceded by " * ", and
 								// a description already present in the text is skipped. For
-								// example, A, B, A gives " * A * B". The check is a substring
-								// test, so a description that is contained inside an earlier one
-								// is also skipped.
+								// example, A, B, A gives " * A * B". The check matches whole
+								// descriptions, so one contained inside an earlier one is still
+								// listed.
 								dt[27] = "";
 								foreach(PreLancCRApuracao preLancCRApuracao in dtCRApuracao)
 								{
-									if((dt[27].ToString().IndexOf(preLancCRApuracao.CentroApuracao.Descricao)) == -1)
+									if(((dt[27].ToString() + " * ").IndexOf(" * " + preLancCRApuracao.CentroApuracao.Descricao + " * ")) == -1)
 										dt[27] = (string)dt[27] + " * " + preLancCRApuracao.CentroApuracao.Descricao;
 								}
 								dt[28] = valorOutrasMovimentacoes;
@@ -266,6 +266,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 				docRecebimento.LoadSet();
 				if(docRecebimento.HasObjects)
 				{
+					System.Collections.Hashtable somaPrincipalIngresso = new System.Collections.Hashtable();
 					foreach(Recebimento Recebimento1 in docRecebimento)
 					{
 						DataRow dr1 = Retorno.Rows.Find(new object[] {Recebimento1.DocumentoReceberRecebimento.AutoId});
@@ -374,6 +375,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 							{
 								if(ocorrencias.CurrentObject.TipoRecebimentoOcorrencia.Ingresso)
 								{
+									somaPrincipalIngresso[Recebimento1.DocumentoReceberRecebimento.AutoId] = true;
 									dt[24] = Recebimento1.ValorPrincRecebidoRecebimento;
 								}
 								else
@@ -396,7 +398,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 							dt[27] = "";
 							foreach(PreLancCRApuracao preLancCRApuracao in dtCRApuracao)
 							{
-								if((dt[27].ToString().IndexOf(preLancCRApuracao.CentroApuracao.Descricao)) == -1)
+								if(((dt[27].ToString() + " * ").IndexOf(" * " + preLancCRApuracao.CentroApuracao.Descricao + " * ")) == -1)
 									dt[27] = (string)dt[27] + " * " + preLancCRApuracao.CentroApuracao.Descricao;
 							}
 							dt[28] = valorOutrasMovimentacoes;
@@ -408,7 +410,8 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 							dr1.BeginEdit();
 							dr1[15] = Convert.ToDecimal(dr1[15]) + Recebimento1.ValorRecebidoRecebimento;
 							dr1[16] = Convert.ToDecimal(dr1[16]) + Recebimento1.ValorPrincRecebidoRecebimento;
-							dr1[24] = Convert.ToDecimal(dr1[24]) + Recebimento1.ValorPrincRecebidoRecebimento;
+							if(somaPrincipalIngresso.ContainsKey(Recebimento1.DocumentoReceberRecebimento.AutoId))
+								dr1[24] = Convert.ToDecimal(dr1[24]) + Recebimento1.ValorPrincRecebidoRecebimento;
 							dr1.EndEdit();
 						}
 					}
