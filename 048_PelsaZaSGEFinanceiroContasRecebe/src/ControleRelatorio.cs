@@ -246,7 +246,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
                     linhaRetorno[27] = "";
                     foreach (PreLancCRApuracao item in prelancApuracao)
                     {
-                        if (linhaRetorno[27].ToString().IndexOf(item.CentroApuracao.Descricao) == -1)
+                        if ((linhaRetorno[27].ToString() + " * ").IndexOf(" * " + item.CentroApuracao.Descricao + " * ") == -1)
                         {
                             linhaRetorno[27] += " * " + item.CentroApuracao.Descricao;
                         }
