@@ -388,7 +388,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                             // The two detailed listing types show the client's name. Any other
                             // type shows the client code.
                             if (tipofiltro.ToString().Equals("Listagem Sintético") || tipofiltro.ToString().Equals("Listagem Analítico"))
-                                drSolicitacoes["Cliente"] = tmpCliente.PessoaCliente.Nome;
+                                drSolicitacoes["Cliente"] = tmpCliente.PessoaCliente != null ? tmpCliente.PessoaCliente.Nome : "";
                             else
                                 drSolicitacoes["Cliente"] = tmpCliente.CodigoCliente;
                             drSolicitacoes["Referencia"] = servicoOS.OS.Referencia;
@@ -411,7 +411,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                                     drSolicitacoes["Agrupamento"] = "Data Solicitação: " + servicoOS.OS.DataHoraSolicitacao.ToShortDateString();
                                     break;
                                 case "Responsavel":
-                                    drSolicitacoes["Agrupamento"] = "Responsavel: " + servicoOS.Responsavel.Nome;
+                                    drSolicitacoes["Agrupamento"] = "Responsavel: " + (servicoOS.Responsavel != null ? servicoOS.Responsavel.Nome : "");
                                     break;
                                 case "Data Atendimento":
                                     drSolicitacoes["Agrupamento"] = "Data Atendimento: " + (Convert.ToDateTime(servicoOS.Data).Equals(new DateTime(1, 1, 1)) ? "" : servicoOS.Data.ToShortDateString());
