@@ -339,7 +339,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                 local.Load(servicosOS.CurrentObject.Local);
                 Linha[COLUNA_LOCAL] = local.Nome;
 
-                Linha["Responsavel"] = servicosOS.CurrentObject.Responsavel.Codigo;
+                Linha["Responsavel"] = servicosOS.CurrentObject.Responsavel != null ? servicosOS.CurrentObject.Responsavel.Codigo : "";
                 Linha["ValorTotal"] = servicosOS.CurrentObject.ValorTotal;
 
 
