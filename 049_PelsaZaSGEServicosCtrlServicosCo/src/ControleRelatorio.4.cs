@@ -164,7 +164,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                         rowServicosOS["OS"] = s.OS.AutoID;
                         rowServicosOS[COLUNA_LOCAL] = s.Local;
                         rowServicosOS[PelsaZa.SGE.Servicos.CtrlServicos.DefinicoesGn.DefinicaoTabelas.COLUNA_VALOR] = s.ValorTotal;
-                        rowServicosOS["Responsavel"] = s.Responsavel.Codigo;
+                        rowServicosOS["Responsavel"] = s.Responsavel != null ? s.Responsavel.Codigo : "";
                         rowServicosOS[COLUNA_DATA] = s.Data;
                         rowServicosOS["ValorUnitario"] = s.ValorServico;
                         rowServicosOS.EndEdit();
