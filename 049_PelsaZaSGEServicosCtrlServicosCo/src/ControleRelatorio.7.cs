@@ -351,7 +351,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
 
 					#region Solicitante
 					cli.Load(x.OS.ClienteOS.AutoId);
-					dRow["Bairro"] = cli.PessoaCliente.EnderecoPessoa.Bairro;
+					dRow["Bairro"] = cli.PessoaCliente != null ? cli.PessoaCliente.EnderecoPessoa.Bairro : "";
 					dRow["RazaoSocial"] = cli.PessoaCliente != null ? cli.PessoaCliente.Nome : "";
 					dRow["Complemento"] = cli.PessoaCliente != null ? cli.PessoaCliente.EnderecoPessoa.Complemento : "";
 					dRow["Cidade"] = cli.PessoaCliente != null ? cli.PessoaCliente.EnderecoPessoa.Cidade.Nome : "";
@@ -362,7 +362,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
 					// client code.
 					if (tipofiltro.ToString().Equals("Listagem Sintético") || tipofiltro.ToString().Equals("Listagem Analítico"))
 					{
-						dRow["Cliente"] = cli.PessoaCliente.Nome;
+						dRow["Cliente"] = cli.PessoaCliente != null ? cli.PessoaCliente.Nome : "";
 					}
 					else
 					{
@@ -394,7 +394,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
 							dRow["Agrupamento"] = "Data Solicitação: " + x.OS.DataHoraSolicitacao.ToShortDateString();
 							break;
 						case "Responsavel":
-							dRow["Agrupamento"] = "Responsavel: " + x.Responsavel.Nome;
+							dRow["Agrupamento"] = "Responsavel: " + (x.Responsavel != null ? x.Responsavel.Nome : "");
 							break;
 						case "Data Atendimento":
 							// An activity without a date groups under an empty date.
