@@ -285,7 +285,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
         /// <summary>
         /// Groups the service lines by service id and sums the quantities per service. The first
         /// line of a service sets its unit price. An order holding that service at a different
-        /// price is moved to the non-billable list, and none of its later lines are counted.
+        /// price is moved to the non-billable list, and none of its lines are counted.
         /// </summary>
         private Hashtable CriarHashListServicos(ServicosOS _servicos)
         {
@@ -296,6 +296,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
             this.listaOSfaturaveis = new BrabevexHashTable();
 
             decimal quantidade = 0;
+            Hashtable qtdPorOS = new Hashtable(); //key OS --> (key serviço --> Quantidade)
 
             while (!_servicos.IsAfterLast)
             {
@@ -312,6 +313,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                         serv.Add(_servicos.CurrentObject.Servico.AutoID, servicoOS);
                         this.listaservicosquantidades.Add(_servicos.CurrentObject.Servico.AutoID, _servicos.CurrentObject.Quantidade);
                         quantidade = _servicos.CurrentObject.Quantidade;
+                        RegistrarQuantidadeOS(qtdPorOS, _servicos.CurrentObject.OS.AutoID, _servicos.CurrentObject.Servico.AutoID, _servicos.CurrentObject.Quantidade);
                     }
                     else
                     {
@@ -321,9 +323,15 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                             quantidade = (decimal)this.listaservicosquantidades[_servicos.CurrentObject.Servico.AutoID];
                             quantidade += _servicos.CurrentObject.Quantidade;
                             this.listaservicosquantidades[_servicos.CurrentObject.Servico.AutoID] = quantidade;
+                            RegistrarQuantidadeOS(qtdPorOS, _servicos.CurrentObject.OS.AutoID, _servicos.CurrentObject.Servico.AutoID, _servicos.CurrentObject.Quantidade);
                         }
                         else
                         {
+                            // Quantities this order already added are taken back out.
+                            Hashtable porServico = (Hashtable)qtdPorOS[_servicos.CurrentObject.OS.AutoID];
+                            if (porServico != null)
+                                foreach (DictionaryEntry item in porServico)
+                                    this.listaservicosquantidades[item.Key] = (decimal)this.listaservicosquantidades[item.Key] - (decimal)item.Value;
                             this.listaOSnaofaturaveis.Add(_servicos.CurrentObject.OS.AutoID, _servicos.CurrentObject.OS);
                             this.listaOSfaturaveis.Remove(_servicos.CurrentObject.OS.AutoID);
                         }
@@ -342,6 +350,17 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                 _servicos.MoveFirst();
             }
             return serv;
+        }
+
+        private void RegistrarQuantidadeOS(Hashtable qtdPorOS, object os, object servico, decimal quantidade)
+        {
+            Hashtable porServico = (Hashtable)qtdPorOS[os];
+            if (porServico == null)
+            {
+                porServico = new Hashtable();
+                qtdPorOS[os] = porServico;
+            }
+            porServico[servico] = (porServico.ContainsKey(servico) ? (decimal)porServico[servico] : 0) + quantidade;
         }
 
 
