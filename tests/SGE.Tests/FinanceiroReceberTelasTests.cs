@@ -173,6 +173,19 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void MovingAReceivablesIssueDateLaterKeepsTheClientsRunningBalanceStartingFromZero()
+		{
+			int a = NovoDocumento("A" + codigo, 100m, 0m);
+			int b = NovoDocumento("C" + codigo, 50m, 0m);
+			Assert.Null(Gravar("FrmDocumentosReceber", typeof(DocumentosReceber).FullName, b, "DataEmissao", new DateTime(2026, 11, 5)));
+			Assert.Null(Gravar("FrmDocumentosReceber", typeof(DocumentosReceber).FullName, b, "DataEmissao", new DateTime(2026, 12, 20)));
+			DataTable movs = pb.ExecuteQuery("select documentoreceberorigem, saldoanterior, saldoposterior from movimentosccclientes where clientemovimento = @p0 order by data", cliente.AutoId);
+			Assert.Equal(new[] { a, b }, new[] { Convert.ToInt32(movs.Rows[0][0]), Convert.ToInt32(movs.Rows[1][0]) });
+			Assert.Equal(new[] { 0m, -100m, -100m, -150m }, new[] { Convert.ToDecimal(movs.Rows[0][1]), Convert.ToDecimal(movs.Rows[0][2]),
+				Convert.ToDecimal(movs.Rows[1][1]), Convert.ToDecimal(movs.Rows[1][2]) });
+		}
+
+		[Fact]
 		public void AReceivableIsRefusedWithoutValueWithATooLargeDiscountADueDateBeforeIssueOrANumberInUse()
 		{
 			string numero = "N" + codigo;
