@@ -82,7 +82,7 @@ namespace	PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 			catch(Exception e)
 			{
 				e.ToString();
-				throw new Exception(this.Thread.Exception.FullDescription);
+				throw new Exception(this.Thread.Exception.FullDescription, e);
 			}
 		}
 
