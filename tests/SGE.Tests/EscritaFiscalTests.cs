@@ -74,7 +74,7 @@ namespace SGE.Tests
 		}
 
 		/// <summary>An outgoing and an incoming invoice of the period, one goods item each, with their ICMS taxation.</summary>
-		private void NovasNotas(PeriodoFiscal periodo)
+		private void NovasNotas(PeriodoFiscal periodo, string tipoNfe = "T", string cnpCliente = "99888777000166")
 		{
 			ModeloDocumentoFiscal mod = Novo(new ModeloDocumentoFiscal(pb), m => m.Codigo = "55");
 			CFOp cfopS = Novo(new CFOp(pb), c => { c.Codigo = "5102"; c.Tipo = "S"; });
@@ -87,7 +87,7 @@ namespace SGE.Tests
 				m.ClassificacaoFiscalMaterial = ncm; });
 			Tributacao tributada = Novo(new Tributacao(pb), t => { t.Codigo = "T"; t.Descricao = "Tributada"; t.CalculaImposto = "S"; t.ColunaLivroFiscal = "BC"; });
 
-			Pessoa cliente = NovaPessoa("Cliente 1", "99888777000166");
+			Pessoa cliente = NovaPessoa("Cliente 1", cnpCliente);
 			NfsEF nfs = Novo(new NfsEF(pb), n => { n.FiltroEmpresa = empresa; n.ClienteNota = cliente; n.ModeloDocumentoNFE = mod; n.TipoOperacao = venda;
 				n.SituacaoNota = "E"; n.Serie = "1"; n.Numero = 101; n.DataEmissao = new DateTime(2024, 1, 10); n.ValorContabil = 1000m; n.Especie = "NF";
 				n.IndicadorTipoFrete = "1"; n.QuantidadeVolumes = 2; n.PesoBruto = 10m; n.PesoLiquido = 9m; });
@@ -99,7 +99,7 @@ namespace SGE.Tests
 
 			Credor fornecedor = Novo(new Credor(pb), c => { c.Codigo = 7; c.EmpresaCredor = empresa; c.PessoaCredor = NovaPessoa("Fornecedor 7", "55444333000122"); });
 			NfeEF nfe = Novo(new NfeEF(pb), n => { n.FiltroEmpresa = empresa; n.FornecedorNota = fornecedor; n.ModeloDocumentoNFE = mod; n.TipoOperacao = compra;
-				n.TipoNfe = "T"; n.SituacaoNota = "E"; n.Serie = "2"; n.Numero = 55; n.DataEmissao = new DateTime(2024, 1, 5); n.DataEntrada = new DateTime(2024, 1, 6);
+				n.TipoNfe = tipoNfe; n.SituacaoNota = "E"; n.Serie = "2"; n.Numero = 55; n.DataEmissao = new DateTime(2024, 1, 5); n.DataEntrada = new DateTime(2024, 1, 6);
 				n.ValorContabil = 500m; n.Especie = "NF"; });
 			Novo(new ItemNFEProdutoEF(pb), i => { i.NFEItem = nfe; i.ItemEF = 1; i.MaterialItem = mat; i.Codigo = "M1"; i.Descricao = "Produto 1"; i.Unidade = un;
 				i.CFOPItem = cfopE; i.SituacaoTributaria = "000"; i.ClassificacaoFiscalItem = ncm; i.Quantidade = 5; i.ValorTotal = 500m; i.BaseCalculoICMS = 500m; i.AliquotaICMS = 18m; i.ValorICMS = 90m; });
@@ -141,6 +141,34 @@ namespace SGE.Tests
 
 			Assert.Equal(9, arquivos.Rows.Count);
 			Assert.Equal("EF1_012024_4_10_1.txt", arquivos.Rows[4]["Path"]);
+		}
+
+		[Fact]
+		public void IN86_ItemDeEntradaPropriaSemIPITemOTamanhoDoItemDeSaida()
+		{
+			PeriodoFiscal periodo = NovoPeriodo(true);
+			NovasNotas(periodo, tipoNfe: "P");
+
+			DataTable arquivos = new ControleIN86Builder(pb, periodo.AutoId).Gerar().Tables["InfoArquivoRemessa"];
+
+			// items of own invoices: the exit and the own entry, neither with an IPI classification (class "0")
+			string[] itens = Linhas((string)arquivos.Rows[1]["Arquivo"]);
+			Assert.Equal(2, itens.Length);
+			string saida = itens.Single(l => l.StartsWith("S")), entrada = itens.Single(l => l.StartsWith("E"));
+			Assert.Equal(saida.Length, entrada.Length);
+		}
+
+		[Fact]
+		public void IN86_ParticipanteComCNPJFormatadoTemSoOsDigitos()
+		{
+			PeriodoFiscal periodo = NovoPeriodo(true);
+			NovasNotas(periodo, cnpCliente: "99.888.777/0001-66");
+
+			DataTable arquivos = new ControleIN86Builder(pb, periodo.AutoId).Gerar().Tables["InfoArquivoRemessa"];
+
+			Assert.Equal("EF1_012024_4_9_1.txt", arquivos.Rows[4]["Path"]);
+			// date (8) and participant code (14), then the 14-character CNPJ
+			Assert.Contains(Linhas((string)arquivos.Rows[4]["Arquivo"]), l => l.Substring(22, 14) == "99888777000166");
 		}
 
 		[Fact]
