@@ -281,7 +281,7 @@ namespace SGE.Tests
 				thread.Exception.Clear();
 				Assert.Empty(Responder(delegate { Salvar(tela); }));
 				Assert.Equal(cliente.AutoId, Id("select clientedocumento from documentosreceber where numerodocumento = @p0", "C" + codigo));
-				rpt = BancosReceitasTests.MovimentoFinanceiro(thread, new DateTime(2026, 12, 1), curto);
+				rpt = BancosReceitasTests.MovimentoFinanceiro(thread, new DateTime(2026, 12, 1), curto, "Nivel=1");
 				string pagina = BancosReceitasTests.PaginaRelatorio(pb, rpt);
 				Assert.Contains(codigo + "N - A receber", pagina);
 			}
