@@ -648,13 +648,14 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 				datavencimento = linha.Substring(Convert.ToInt32(p07[0])-1,Convert.ToInt32(p07[1]));
 				datavencimento = datavencimento.Substring(0,2)+"/"+datavencimento.Substring(2,2)+"/"+datavencimento.Substring(4,2);
 			}
+			string separador = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
 			if (p08.Length > 1)
 			{
 				valordocumento = linha.Substring(Convert.ToInt32(p08[0])-1,Convert.ToInt32(p08[1]));
 				// The file holds amounts with two implied decimals. The current culture's decimal
 				// separator goes before the last two digits, e.g. "0000010550" becomes "00000105,50"
 				// under pt-BR, so Convert.ToDecimal, which reads with that culture, gets 105.50.
-				valordocumento = valordocumento.Substring(0,(valordocumento.Length - 2)) + System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + valordocumento.Substring((valordocumento.Length - 2), 2);
+				valordocumento = valordocumento.Substring(0,(valordocumento.Length - 2)) + separador + valordocumento.Substring((valordocumento.Length - 2), 2);
 			}
 			if (p10.Length > 1)
 			{
@@ -675,22 +676,22 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 			if (p15.Length > 1)
 			{
 				desconto = linha.Substring(Convert.ToInt32(p15[0])-1,Convert.ToInt32(p15[1]));
-				desconto = desconto.Substring(0,(desconto.Length - 2)) + System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + desconto.Substring((desconto.Length - 2), 2);
+				desconto = desconto.Substring(0,(desconto.Length - 2)) + separador + desconto.Substring((desconto.Length - 2), 2);
 			}
 			if (p17.Length > 1)
 			{
 				valorpago = linha.Substring(Convert.ToInt32(p17[0])-1,Convert.ToInt32(p17[1]));
-				valorpago = valorpago.Substring(0,(valorpago.Length - 2)) + System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + valorpago.Substring((valorpago.Length - 2), 2);
+				valorpago = valorpago.Substring(0,(valorpago.Length - 2)) + separador + valorpago.Substring((valorpago.Length - 2), 2);
 			}
 			if (p19.Length > 1)
 			{
 				jurosmora = linha.Substring(Convert.ToInt32(p19[0])-1,Convert.ToInt32(p19[1]));
-				jurosmora = jurosmora.Substring(0,(jurosmora.Length - 2)) + System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + jurosmora.Substring((jurosmora.Length - 2), 2);
+				jurosmora = jurosmora.Substring(0,(jurosmora.Length - 2)) + separador + jurosmora.Substring((jurosmora.Length - 2), 2);
 			}
 			if (p21.Length > 1)
 			{
 				outrosabat = linha.Substring(Convert.ToInt32(p21[0])-1,Convert.ToInt32(p21[1]));
-				outrosabat = outrosabat.Substring(0,(outrosabat.Length - 2)) + System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + outrosabat.Substring((outrosabat.Length - 2), 2);
+				outrosabat = outrosabat.Substring(0,(outrosabat.Length - 2)) + separador + outrosabat.Substring((outrosabat.Length - 2), 2);
 			}
 			if (p23.Length > 1)
 			{
@@ -699,7 +700,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 			if (p24.Length > 1)
 			{
 				outroscreditos = linha.Substring(Convert.ToInt32(p24[0])-1,Convert.ToInt32(p24[1]));
-				outroscreditos = outroscreditos.Substring(0,(outroscreditos.Length - 2)) + System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + outroscreditos.Substring((outroscreditos.Length - 2), 2);
+				outroscreditos = outroscreditos.Substring(0,(outroscreditos.Length - 2)) + separador + outroscreditos.Substring((outroscreditos.Length - 2), 2);
 			}
 		}
 
