@@ -313,7 +313,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                         serv.Add(_servicos.CurrentObject.Servico.AutoID, servicoOS);
                         this.listaservicosquantidades.Add(_servicos.CurrentObject.Servico.AutoID, _servicos.CurrentObject.Quantidade);
                         quantidade = _servicos.CurrentObject.Quantidade;
-                        RegistrarQuantidadeOS(qtdPorOS, _servicos.CurrentObject.OS.AutoID, _servicos.CurrentObject.Servico.AutoID, _servicos.CurrentObject.Quantidade);
+                        ControleRelatorio.RegistrarQtdOS(qtdPorOS, _servicos.CurrentObject.OS.AutoID, _servicos.CurrentObject.Servico.AutoID, _servicos.CurrentObject.Quantidade);
                     }
                     else
                     {
@@ -323,7 +323,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                             quantidade = (decimal)this.listaservicosquantidades[_servicos.CurrentObject.Servico.AutoID];
                             quantidade += _servicos.CurrentObject.Quantidade;
                             this.listaservicosquantidades[_servicos.CurrentObject.Servico.AutoID] = quantidade;
-                            RegistrarQuantidadeOS(qtdPorOS, _servicos.CurrentObject.OS.AutoID, _servicos.CurrentObject.Servico.AutoID, _servicos.CurrentObject.Quantidade);
+                            ControleRelatorio.RegistrarQtdOS(qtdPorOS, _servicos.CurrentObject.OS.AutoID, _servicos.CurrentObject.Servico.AutoID, _servicos.CurrentObject.Quantidade);
                         }
                         else
                         {
@@ -350,17 +350,6 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                 _servicos.MoveFirst();
             }
             return serv;
-        }
-
-        private void RegistrarQuantidadeOS(Hashtable qtdPorOS, object os, object servico, decimal quantidade)
-        {
-            Hashtable porServico = (Hashtable)qtdPorOS[os];
-            if (porServico == null)
-            {
-                porServico = new Hashtable();
-                qtdPorOS[os] = porServico;
-            }
-            porServico[servico] = (porServico.ContainsKey(servico) ? (decimal)porServico[servico] : 0) + quantidade;
         }
 
 

@@ -158,7 +158,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
             return _hash;
         }
 
-        private void RegistrarQtdOS(Hashtable _qtdporos, object _os, object _servico, decimal _quantidade)
+        internal static void RegistrarQtdOS(Hashtable _qtdporos, object _os, object _servico, decimal _quantidade)
         {
             Hashtable _porservico = (Hashtable)_qtdporos[_os];
             if (_porservico == null)
