@@ -93,8 +93,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
                 periodosNFS.LoadSet();
 
                 // These accumulators are shared by the type 50 and type 70 passes. They are zeroed
-                // after each type 50 record is emitted, but only set to zero once here before the
-                // type 70 loops.
+                // after each type 50 and type 70 record is emitted.
                 string cfop = "";
                 decimal aliq = 0;
                 decimal totalNota = 0;
@@ -175,7 +174,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
                                         // branches, so the foreach's own advance is not doubled.
                                         tributacoesNFE.MoveNext();
 
-                                        if (!tributacoesNFE.IsAfterLast && tribtb1.CFOPTributado.Codigo.Equals(cfop) && aliq == tribtb1.Aliquota)
+                                        if (!tributacoesNFE.IsAfterLast && tributacoesNFE.CurrentObject.CFOPTributado.Codigo.Equals(cfop) && aliq == tributacoesNFE.CurrentObject.Aliquota)
                                         {
                                             // The group is still open: restore the cursor and keep
                                             // accumulating.
@@ -270,7 +269,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 
                                         tributacoesNFS.MoveNext();
 
-                                        if (!tributacoesNFS.IsAfterLast && tribtb2.CFOPTributado.Codigo.Equals(cfop) && aliq == tribtb2.Aliquota)
+                                        if (!tributacoesNFS.IsAfterLast && tributacoesNFS.CurrentObject.CFOPTributado.Codigo.Equals(cfop) && aliq == tributacoesNFS.CurrentObject.Aliquota)
                                         {
                                             tributacoesNFS.MovePrevious();
                                         }
@@ -335,6 +334,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
                                 if (!tributacoesNFE.IsAfterLast)
                                 {
                                     cfop = tribtb3.CFOPTributado.Codigo;
+                                    aliq = tribtb3.Aliquota;
                                     // valorTotal takes the base of every IPI line. Only "IS" and
                                     // "OT" lines are split out into their own totals.
                                     valorTotal +=  tribtb3.BaseCalculo;
@@ -354,10 +354,9 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 
                                     tributacoesNFE.MoveNext();
 
-                                    // This grouping test reuses aliq, which in this pass is never
-                                    // set from the current line. It still holds whatever the
-                                    // earlier passes left in it.
-                                    if (!tributacoesNFE.IsAfterLast && tribtb3.CFOPTributado.Codigo.Equals(cfop) && aliq == tribtb3.Aliquota)
+                                    // This grouping test compares the next line's CFOP and rate
+                                    // with those of the current line.
+                                    if (!tributacoesNFE.IsAfterLast && tributacoesNFE.CurrentObject.CFOPTributado.Codigo.Equals(cfop) && aliq == tributacoesNFE.CurrentObject.Aliquota)
                                     {
                                         tributacoesNFE.MovePrevious();
                                     }
@@ -369,9 +368,10 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
                                                 Convert.ToDecimal(FormatarValor(valorIpi)), Convert.ToDecimal(FormatarValor(isentaNaoTribIpi)), Convert.ToDecimal(FormatarValor(outrasIpi))));
                                         // somaTipo51 feeds the "51" pair in record 90.
                                         somaTipo51++;
-                                        // valorTotal is not among the values cleared here, so it
-                                        // keeps adding up across groups and invoices in this pass.
+                                        // Every total is cleared here, so the next group starts
+                                        // from zero.
                                         cfop = "";
+                                        valorTotal = 0;
                                         valorIpi = 0;
                                         isentaNaoTribIpi = 0;
                                         outrasIpi = 0;
@@ -405,6 +405,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
                                 if (!tributacoesNFS.IsAfterLast)
                                 {
                                     cfop = tribts4.CFOPTributado.Codigo;
+                                    aliq = tribts4.Aliquota;
                                     valorTotal += tribts4.BaseCalculo;
                                     valorIpi += tribts4.ValorImposto;
 
@@ -421,7 +422,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 
                                     tributacoesNFS.MoveNext();
 
-                                    if (!tributacoesNFS.IsAfterLast && tribts4.CFOPTributado.Codigo.Equals(cfop) && aliq == tribts4.Aliquota)
+                                    if (!tributacoesNFS.IsAfterLast && tributacoesNFS.CurrentObject.CFOPTributado.Codigo.Equals(cfop) && aliq == tributacoesNFS.CurrentObject.Aliquota)
                                     {
                                         tributacoesNFS.MovePrevious();
                                     }
@@ -433,6 +434,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
                                                 Convert.ToDecimal(FormatarValor(valorIpi)), Convert.ToDecimal(FormatarValor(isentaNaoTribIpi)), Convert.ToDecimal(FormatarValor(outrasIpi))));
                                         somaTipo51++;
                                         cfop = "";
+                                        valorTotal = 0;
                                         valorIpi = 0;
                                         isentaNaoTribIpi = 0;
                                         outrasIpi = 0;
@@ -564,12 +566,15 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
                                         {
                                             tributacoesNFE.MovePrevious();
                                             // The ICMS value passed is the current line's own tax,
-                                            // not the running totalIcms. Accumulators are not
-                                            // cleared after a type 70 record, so later groups of
-                                            // the same run carry earlier sums.
+                                            // not the running totalIcms. Accumulators are cleared
+                                            // after each type 70 record.
                                             sw.WriteLine(RegistroTipo70NFE(periodoNFE4.NFE, Convert.ToDecimal(FormatarValor(baseIcms)), Convert.ToDecimal(FormatarValor(outras)), Convert.ToDecimal(FormatarValor(isentaNaoTrib)), Convert.ToDecimal(FormatarValor(tribte5.ValorImposto)), cfop));
                                             // somaTipo70 feeds the "70" pair in record 90.
                                             somaTipo70++;
+                                            baseIcms = 0;
+                                            totalIcms = 0;
+                                            isentaNaoTrib = 0;
+                                            outras = 0;
                                         }
                                     }
                                 }
@@ -634,6 +639,10 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
                                             tributacoesNFS.MovePrevious();
                                             sw.WriteLine(RegistroTipo70NFS(periodoNFS4.NFS, Convert.ToDecimal(FormatarValor(baseIcms)), Convert.ToDecimal(FormatarValor(outras)), Convert.ToDecimal(FormatarValor(isentaNaoTrib)), Convert.ToDecimal(FormatarValor(tribts6.ValorImposto)), cfop));
                                             somaTipo70++;
+                                            baseIcms = 0;
+                                            totalIcms = 0;
+                                            isentaNaoTrib = 0;
+                                            outras = 0;
                                         }
                                     }
                                 }// foreach
