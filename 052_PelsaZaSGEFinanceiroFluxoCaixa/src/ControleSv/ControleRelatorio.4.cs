@@ -36,10 +36,10 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.ControleSv
 					foreach(PreLancCRApuracao rl in pc){
 						if (rl.CentroApuracao.AutoId == idcentro){
 						    // The zero check only avoids dividing by zero. A zero-valued
-						    // apportionment row falls back to TotalaReceber * 100 as its
+						    // document total falls back to TotalaReceber * 100 as its
 						    // percentage.
-						    if(rl.Valor != 0){
-						        percentualPreLancApuracao = (doc.TotalaReceber * 100) / rl.Valor;
+						    if(doc.TotalaReceber != 0){
+						        percentualPreLancApuracao = (rl.Valor * 100) / doc.TotalaReceber;
 						    }else{
 						        percentualPreLancApuracao = doc.TotalaReceber * 100;
 						    }
