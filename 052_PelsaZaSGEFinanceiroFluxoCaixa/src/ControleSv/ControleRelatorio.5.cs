@@ -148,10 +148,10 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.ControleSv
 			listadocsrealizados.FilterByFiltroTipoRecebimento (tiporecebimentofiltro);
 			listadocsrealizados.FilterByTipoDocumentoDocumento(tipodocumentofluxo);
 			listadocsrealizados.SortByDataQuitacao(false);
-            // The lower bound takes dataini with any time it carries. The upper bound takes the
+            // The lower bound takes the date-only part of dataini. The upper bound takes the
             // date-only f. Together they select settlement dates from dataini through datafim,
             // inclusive.
-            listadocsrealizados.FilterByDataQuitacao(0, "", 1, ">=", dataini);
+            listadocsrealizados.FilterByDataQuitacao(0, "", 1, ">=", dataini.Date);
 			listadocsrealizados.FilterByDataQuitacao(0, "and", 0, "<=", f, 1);
 			listadocsrealizados.LoadSet();
 			// ---------------------------------------------------------------------
@@ -170,7 +170,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.ControleSv
 			docfiltro.LoadSet();
             			
 			previsaofluxo.FilterByDocumentoCompromisso(docfiltro);
-            previsaofluxo.FilterByDataPrevisao(0, "", 1, ">=", dataini);
+            previsaofluxo.FilterByDataPrevisao(0, "", 1, ">=", dataini.Date);
 			previsaofluxo.FilterByDataPrevisao(0, "and", 0, "<=", f, 1);
 			previsaofluxo.LoadSet();
             			
@@ -187,7 +187,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.ControleSv
 			
 			listadocbc.FilterByContaCaixaDocumento(contafluxos);
 			listadocbc.FilterByFiltroEmpresa(((Hashtable) base.Thread.Session.CustomValue)["EmpresaCorrente"].ToString());
-            listadocbc.FilterByDataLancamento(">=",dataini);
+            listadocbc.FilterByDataLancamento(">=",dataini.Date);
             listadocbc.FilterByDataLancamento("<=",f);
             listadocbc.FilterBySituacao("<>","C");
             listadocbc.LoadSet();
