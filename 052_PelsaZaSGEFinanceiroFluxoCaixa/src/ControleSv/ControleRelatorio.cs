@@ -351,10 +351,20 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.ControleSv
                         linha.TipoNatureza = "D";
                     }
 
+                    // Weekend amounts belong to the row of the following week, so the key is
+                    // chosen before the lookup and the current week's row is left untouched.
+                    DateTime dataChave = pData;
+                    int semanaChave = isemana;
+                    if (pData.DayOfWeek == DayOfWeek.Saturday || pData.DayOfWeek == DayOfWeek.Sunday)
+                    {
+                        dataChave = pData.AddDays(pData.DayOfWeek == DayOfWeek.Saturday ? 2 : 1);
+                        semanaChave = isemana + 1;
+                    }
+
                     linha.DescricaoNatureza = natureza.NaturezaTotalNatureza.Apelido;
-                    linha.Ano = Convert.ToInt16(pData.Year);
-                    linha.Mes = Convert.ToInt16(pData.Month);
-                    linha.Semana = Convert.ToInt16(isemana);
+                    linha.Ano = Convert.ToInt16(dataChave.Year);
+                    linha.Mes = Convert.ToInt16(dataChave.Month);
+                    linha.Semana = Convert.ToInt16(semanaChave);
 
                     // After CreateNew the key fields are filled in again below, shared with the
                     // Edit path, because the new record starts without them.
@@ -378,14 +388,14 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.ControleSv
                     }
 
                     linha.DescricaoNatureza = natureza.NaturezaTotalNatureza.Apelido;
-                    linha.Ano = Convert.ToInt16(pData.Year);
-                    linha.Mes = Convert.ToInt16(pData.Month);
-                    linha.Semana = Convert.ToInt16(isemana);
+                    linha.Ano = Convert.ToInt16(dataChave.Year);
+                    linha.Mes = Convert.ToInt16(dataChave.Month);
+                    linha.Semana = Convert.ToInt16(semanaChave);
 
                     switch (pData.DayOfWeek)
                     {
                         case DayOfWeek.Monday:
-                            linha.Segunda = natureza.Valor;
+                            linha.Segunda += natureza.Valor;
                             linha.DiaSegunda = Convert.ToInt16(pData.Day);
                             break;
                         case DayOfWeek.Tuesday:
@@ -406,28 +416,26 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.ControleSv
                             break;
                         case DayOfWeek.Saturday:
 
-                            // Saturday's value is not stored in Sabado. The row is re-keyed to the
-                            // following week (isemana + 1), using the year and month of the Monday
-                            // two days later, and the amount goes into Segunda. For example,
+                            // Saturday's value is not stored in Sabado. It is added to the row of
+                            // the following week (isemana + 1), keyed by the year and month of the
+                            // Monday two days later, in the Segunda column. For example,
                             // Saturday 30 May lands on the row of the week holding Monday 1 June.
                             // DiaSegunda is not set here.
                             DateTime dataProx = pData.AddDays(2);
                             linha.Ano = Convert.ToInt16(dataProx.Year);
                             linha.Mes = Convert.ToInt16(dataProx.Month);
                             linha.Semana = Convert.ToInt16(isemana + 1);
-                            linha.Segunda = natureza.Valor;
+                            linha.Segunda += natureza.Valor;
                             break;
                         case DayOfWeek.Sunday:
 
-                            // Sunday also adds two days and moves to week isemana + 1 in the
-                            // Segunda column. Two days after a Sunday is a Tuesday, not the
-                            // Monday. The month can therefore differ from the one used for
-                            // Saturday when a month ends on a Monday.
-                            DateTime dataProx2 = pData.AddDays(2);
+                            // Sunday adds one day to reach the Monday and also goes to week
+                            // isemana + 1 in the Segunda column.
+                            DateTime dataProx2 = pData.AddDays(1);
                             linha.Ano = Convert.ToInt16(dataProx2.Year);
                             linha.Mes = Convert.ToInt16(dataProx2.Month);
                             linha.Semana = Convert.ToInt16(isemana+1);
-                            linha.Segunda = natureza.Valor;
+                            linha.Segunda += natureza.Valor;
                             break;
                         default:
                             break;
