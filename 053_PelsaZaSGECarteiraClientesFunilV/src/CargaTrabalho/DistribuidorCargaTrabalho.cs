@@ -238,7 +238,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.CargaTrabalho
 						AdicionarAtividade(Papel.TECNICO_ENTREGA, Atividade.UNIDADE_AGENDADA_PARA_ENTREGA_AO_CLIENTE, funil);
 					break;
 				case "VC":
-					if (funil.AprovadoCliente)
+					if (!funil.AprovadoCliente)
 						AdicionarAtividade(Papel.TECNICO_ENTREGA, Atividade.VISTORIA_DE_CLIENTE_REPROVADA, funil);
 					break;
 			}
