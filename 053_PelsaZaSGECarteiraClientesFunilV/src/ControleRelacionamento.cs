@@ -230,12 +230,12 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv
 			}
 			else
 			{
-				// The proposal is used without a null check, so a non-exchange unit with no
-				// matching contracted proposal throws here.
+				// A non-exchange unit with no matching contracted proposal filters by id 0, so no
+				// client is found.
 				PropostaVendaUnidade proposta = ObterPropostaVendaUnidade( unidade, retirarContratosInvalidos );
 				
 				PropostasVendasUnidades propostas = new PropostasVendasUnidades( this.brabevexPb );
-				propostas.FilterByAutoId( proposta.AutoId );
+				propostas.FilterByAutoId( proposta != null ? proposta.AutoId : 0 );
 				
 				clientes.BrabevexFilterBy( 0, "", 0, Cliente.AutoId_Name, "=", BRABEVEX_JOIN_TYPE.JOIN_INNER, propostas, PropostaVendaUnidade.ClienteProposta_Name, 0 );
 			}
