@@ -42,11 +42,11 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.Importadores
             base.ReiniciarEstado();
             // The reader is rewound so every run reads the file from its first line.
             Reader.Restart();
+            linha = 1;
         }
         /// <summary>
         /// The count is raised before each row is read, so the first row is reported as line 2. It
-        /// is not reset by ReiniciarEstado, so a second Importar keeps counting from where the last
-        /// one stopped.
+        /// is reset by ReiniciarEstado, so every Importar counts from the start of the file.
         /// </summary>
         private int linha = 1;
         private void ImportarProximoContato()
