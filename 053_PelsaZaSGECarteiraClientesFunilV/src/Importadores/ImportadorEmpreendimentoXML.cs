@@ -638,12 +638,11 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.Importadores
 
         private decimal LerDecimal(XmlNode container, string tagName, bool obrigatorio)
         {
-            // The dot is replaced with a comma before parsing with the current culture. With a
-            // comma-decimal culture, "12.5" becomes "12,5" and parses as 12.5. With a dot-decimal
-            // culture, the comma is read as a group separator and the value becomes 125.
-            string str = LerString(container, tagName, obrigatorio).Replace('.', ',');
+            // The comma is replaced with a dot before parsing with the invariant culture, so both
+            // "12.5" and "12,5" parse as 12.5 whatever the server culture is.
+            string str = LerString(container, tagName, obrigatorio).Replace(',', '.');
             decimal d = 0;
-            if (!decimal.TryParse(str, out d))
+            if (!decimal.TryParse(str, NumberStyles.Number, CultureInfo.InvariantCulture, out d))
                 if (obrigatorio)
                 {
                     RegistrarLog(tagName, "Valor inválido onde era esperado um número decimal em " + container.Name, str);
