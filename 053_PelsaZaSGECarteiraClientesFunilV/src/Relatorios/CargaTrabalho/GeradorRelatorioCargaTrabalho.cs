@@ -648,9 +648,9 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.Relatorios.CargaTr
 
 			ObterDatasFasesEspecificas(cursorFunil, out dataFaseSolicitacaoAnalise, out dataFaseVisita, out dataFaseNegociacao);
 
-			cursorDataRow["AnaliseCreditoDataSolicitacao"] = dataFaseSolicitacaoAnalise;
-			cursorDataRow["DataVisitaLoja"] = dataFaseVisita;
-			cursorDataRow["NegociacaoData"] = dataFaseNegociacao;
+			cursorDataRow["AnaliseCreditoDataSolicitacao"] = Formatar(dataFaseSolicitacaoAnalise);
+			cursorDataRow["DataVisitaLoja"] = Formatar(dataFaseVisita);
+			cursorDataRow["NegociacaoData"] = Formatar(dataFaseNegociacao);
 		}
 
 		protected void PopularDiasCorridosDataFase(string codigoFase)
