@@ -331,13 +331,13 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.Relatorios.FunilVe
 
         /// <summary>
         /// A code absent from the mapping, or an empty code, gives an empty description. A null
-        /// code is not empty and reaches ContainsKey, which throws on a null key.
+        /// code is treated as empty and gives an empty description too.
         /// </summary>
         private String ObterDescricaoResultadoAnalise(string codigoResultadoAnalise)
         {
             string result = string.Empty;
 
-            if (codigoResultadoAnalise != string.Empty)
+            if (!string.IsNullOrEmpty(codigoResultadoAnalise))
             {
                 if (this.MapeamentoResultadosAnalisesCreditos != null)
                     if (this.MapeamentoResultadosAnalisesCreditos.ContainsKey(codigoResultadoAnalise))
