@@ -364,7 +364,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.Relatorios
 				var listaNova = new List<ItemRelatorioVisitaAgendadas>();
 				foreach (ItemRelatorioVisitaAgendadas item in listaItensFiltradosAgendamentos)
 				{
-					if (item.DataUltimoContato >= FiltroDataInicial && item.DataUltimoContato <= FiltroDataFinal)
+					if (item.DataUltimoContato >= FiltroDataInicial && item.DataUltimoContato < FiltroDataFinal.AddDays(1))
 						listaNova.Add(item);
 				}
 				listaItensFiltradosAgendamentos = listaNova;
