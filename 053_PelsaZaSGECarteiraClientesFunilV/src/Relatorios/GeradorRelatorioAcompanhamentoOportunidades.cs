@@ -290,7 +290,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.Relatorios
             // The join column carries an extra " AND registro.fase = fase.id" clause, so only the
             // phase record of the opportunity's current phase matches. DataEntradaFase is
             // therefore the date the opportunity entered the phase it is in now.
-            funis.BrabevexFilterBy(0, "=", 0, FunilVendaEmpreendimento.AutoId_Name, "=", BRABEVEX_JOIN_TYPE.INNER_JOIN, registrosFases, RegistroFaseFunilVenda.FunilVendaRegistro_Name + filtroFase, 0);
+            funis.BrabevexFilterBy(0, "=", 0, FunilVendaEmpreendimento.AutoId_Name, "=", BRABEVEX_JOIN_TYPE.LEFT_OUTER_JOIN, registrosFases, RegistroFaseFunilVenda.FunilVendaRegistro_Name + filtroFase, 0);
         }
 
 
