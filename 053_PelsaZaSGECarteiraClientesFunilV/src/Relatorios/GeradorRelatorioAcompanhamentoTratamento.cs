@@ -210,7 +210,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.Relatorios
                 responsaveis.FilterByAutoId(FiltroResponsavelAbertura.AutoId);
                 // Cases are matched to the opener by the opener's Codigo, the same kind of code
                 // that ObterNomeReponsavel receives for each row.
-                atendimentosRelacionamentos.FilterByBrabevexUpUs(FiltroResponsavelAbertura.Codigo);
+                atendimentosRelacionamentos.FilterByBrabevexRgUs(FiltroResponsavelAbertura.Codigo);
             }
 
             // Filters set after this call do not affect the returned collection.
