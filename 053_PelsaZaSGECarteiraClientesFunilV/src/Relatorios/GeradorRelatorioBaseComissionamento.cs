@@ -89,6 +89,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.Relatorios
         /// </summary>
         public DataSet Gerar()
         {
+            tab = new DataTable();
             DefinirEsquemaTabela();
             PropostasVendasUnidades colecaoProposta = ObterPropostasFiltradas();
             PreencherTabela(colecaoProposta);
