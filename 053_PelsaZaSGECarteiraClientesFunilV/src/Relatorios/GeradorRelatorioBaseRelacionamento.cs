@@ -353,9 +353,9 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.Relatorios
                 row["CPFCliente"] = MascararCPF(proposta.GetSProperty(Pessoa.CNP_Name));
                 row["NomeCliente"] = proposta.GetSProperty(PropostaVendaUnidade.ClienteProposta_Name);
                 row["DataVenda"] = ObterDataTratandoDataNula(proposta.GetSProperty(PropostaVendaUnidade.ContratoData_Name));
-                // The value goes into a Decimal column. A null stays null here, and a value that
+                // The value goes into a Decimal column. A null becomes DBNull.Value here, and a value that
                 // cannot be converted fails in the row assignment.
-                row["ValorVenda"] = proposta.GetSProperty(PropostaVendaUnidade.ValorVenda_Name);
+                row["ValorVenda"] = (object)proposta.GetSProperty(PropostaVendaUnidade.ValorVenda_Name) ?? DBNull.Value;
                 row["Loja"] = proposta.GetSProperty(FunilVendaEmpreendimento.Loja_Name);
                 row["Gerente"] = proposta.GetSProperty(PropostaVendaUnidade.CoordenadorComissionado_Name);
                 row["Corretor"] = proposta.GetSProperty(PropostaVendaUnidade.CorretorComissionado_Name);
