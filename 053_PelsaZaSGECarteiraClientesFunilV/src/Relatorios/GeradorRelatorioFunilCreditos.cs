@@ -146,7 +146,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.Relatorios
         // from the selected columns. Nothing is loaded again per funnel.
         fase.AutoId = OfficeManager.ControleSv.UtilidadesSv.LerInt( funil, "FaseId" );
         fase.Codigo = OfficeManager.ControleSv.UtilidadesSv.LerString( funil, "FaseCodigo" );
-        fase.Sequencial = (Int16)OfficeManager.ControleSv.UtilidadesSv.LerInt( funil, "FaseAtualSequencial" );
+        fase.Sequencial = (Int16)OfficeManager.ControleSv.UtilidadesSv.LerInt( funil, "FaseSequencial" );
         
         var empreendimento = new PelsaZa.SGE.Entidade.Empreendimento( this.brabevexPb );
         empreendimento.AutoId = OfficeManager.ControleSv.UtilidadesSv.LerInt( funil, "EmpreendimentoId" );
