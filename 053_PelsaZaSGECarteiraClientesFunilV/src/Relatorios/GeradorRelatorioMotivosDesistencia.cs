@@ -275,7 +275,8 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.Relatorios
                     row["DataUltimoContato"] = this.ObterDataUltimoContato(funil);
                     // ToShortDateString formats with the current thread culture, as does the last
                     // contact date.
-                    row["DataBase"] = Convert.ToDateTime(funil.GetSProperty("DataBaseFiltro")).ToShortDateString();
+                    if (FiltroDataBase == "C" || FiltroDataBase == "D")
+                        row["DataBase"] = Convert.ToDateTime(funil.GetSProperty("DataBaseFiltro")).ToShortDateString();
                     row["MotivoDesistencia"] = funil.GetSProperty(FunilVendaEmpreendimento.MotivoDesistencia_Name);
 
                     this.tab.Rows.Add(row);    
