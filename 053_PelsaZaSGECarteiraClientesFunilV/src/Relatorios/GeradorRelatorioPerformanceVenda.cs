@@ -77,6 +77,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.Relatorios
         {
             // As in the other report, the schema must be defined before rows are filled and the
             // table is delivered.
+            this.tab = new DataTable();
             this.DefinirEsquemaTabela();
             PropostasVendasUnidades dadosSelecionados = this.ObterContratosFiltrados();
             this.PreencherDados(dadosSelecionados);
