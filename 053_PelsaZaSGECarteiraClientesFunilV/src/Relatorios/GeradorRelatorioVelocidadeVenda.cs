@@ -255,7 +255,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.Relatorios
                 string nomeLoja = this.QuebrarLoja ? Convert.ToString(propostaComercial.GetSProperty(FunilVendaEmpreendimento.Loja_Name)) : "";
                 dr["Loja"] = nomeLoja;
                  //Totalizador de loja para cada faixa
-                AlimentarTotalizadorLoja(totalizadorLoja, nomeLoja);
+                AlimentarTotalizadorLoja(totalizadorLoja, nomeLoja + "|" + identificadorFaixa);
                 tab.Rows.Add(dr);
             }
 
@@ -264,9 +264,9 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.Relatorios
             {
                 string nomeLoja = Convert.ToString(dr["Loja"]);
                 int indentificadorFaixa = Convert.ToInt32(dr["IndentificadorFaixa"]);
-                // Every row has a key here, since each row's store name was counted in the loop
-                // above.
-                dr["TotalLoja"] = totalizadorLoja[nomeLoja];
+                // Every row has a key here, since each row's store name and band were counted in
+                // the loop above.
+                dr["TotalLoja"] = totalizadorLoja[nomeLoja + "|" + indentificadorFaixa];
             }
         }
 
