@@ -168,9 +168,9 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.Relatorios.NovoFun
             if (CarregarColuna("QuantidadeContatosExcetoPortaDentroFeirao"))
                 informacoes["QuantidadeContatosExcetoPortaDentroFeirao"] = (BrabevexPersistentCollection)geradorQuery.AnalisarContatos(GeradorQueries.TipoDesistencia.SomenteValidos, IdCanalPorta, IdCanalFeirao);
 
-            // Despite the name, only the walk-in channel is excluded here, not the fair channel.
+            // Both the walk-in channel and the fair channel are excluded here.
             if (CarregarColuna("QuantidadeContatosExcetoPortaDentroFeiraoInvalidos"))
-                informacoes["QuantidadeContatosExcetoPortaDentroFeiraoInvalidos"] = (BrabevexPersistentCollection)geradorQuery.AnalisarContatos(GeradorQueries.TipoDesistencia.SomenteInvalidos, IdCanalPorta);
+                informacoes["QuantidadeContatosExcetoPortaDentroFeiraoInvalidos"] = (BrabevexPersistentCollection)geradorQuery.AnalisarContatos(GeradorQueries.TipoDesistencia.SomenteInvalidos, IdCanalPorta, IdCanalFeirao);
 
             // Attendance counts come from the broker query when the perspective is Corretor and
             // from the attendant query for every other perspective.
