@@ -102,9 +102,9 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.ControleSv.MovimentoFinanceiro {
 
         private bool InteressaSecao(DocumentoBancario documento) {
             int idContaCaixa = (documento.ContaCaixaDocumento != null) ? documento.ContaCaixaDocumento.AutoId : 0;
-            // This line dereferences ContaCaixaDocumento without checking for null, even though
+            // This line rejects a document with no ContaCaixaDocumento, even though
             // idContaCaixa above allows for it.
-            bool interessa = documento.EhCredito && !documento.EhAplicacao && ! documento.ContaCaixaDocumento.Aplicacao && documento.ContaCaixaDocumento.GeraFluxoCaixa 
+            bool interessa = documento.EhCredito && !documento.EhAplicacao && documento.ContaCaixaDocumento != null && ! documento.ContaCaixaDocumento.Aplicacao && documento.ContaCaixaDocumento.GeraFluxoCaixa 
                 && documento.Operacao != (int)OperacaoContaCaixa.EstornoRendimento && InteressaSecao(documento.NaturezaMovimento) 
                 && Parametros.ConformeFiltroContaCaixa(idContaCaixa);
             // When the filter asks for it, both sides of a bank transfer pair are dropped, the one
