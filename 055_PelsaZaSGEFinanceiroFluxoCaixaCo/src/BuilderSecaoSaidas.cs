@@ -96,7 +96,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.ControleSv.MovimentoFinanceiro {
 
         private bool InteressaSecao(DocumentoBancario documento) {
             int idContaCaixa = (documento.ContaCaixaDocumento != null) ? documento.ContaCaixaDocumento.AutoId : 0;
-            bool interessa = !documento.EhCredito && !documento.EhAplicacao && !documento.ContaCaixaDocumento.Aplicacao && documento.ContaCaixaDocumento.GeraFluxoCaixa
+            bool interessa = !documento.EhCredito && !documento.EhAplicacao && documento.ContaCaixaDocumento != null && !documento.ContaCaixaDocumento.Aplicacao && documento.ContaCaixaDocumento.GeraFluxoCaixa
                 && documento.Operacao != (int)OperacaoContaCaixa.TarifaBancaria
                 && documento.Operacao != (int)OperacaoContaCaixa.EstornoRendimento && InteressaSecao(documento.NaturezaMovimento)
                 && Parametros.ConformeFiltroContaCaixa(idContaCaixa);
