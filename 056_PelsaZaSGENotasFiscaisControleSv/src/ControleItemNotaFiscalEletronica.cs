@@ -1127,8 +1127,8 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv
             // InformacoesAdicionais must not be null; Trim would throw.
             if (InformacoesAdicionais.Trim() != string.Empty)
             {
-                // The free text is limited to 500 characters before the tax text is appended, so
-                // the final text can be longer than 500.
+                // The free text is limited to 500 characters here and shortened further below when
+                // the tax text is appended, so the final text stays within 500.
                 infAdProdText = ManipuladorString.ObterSubstring(ManipuladorString.RemoverEspacosEntrePalavras(ManipuladorString.RemoverAcentuacao(InformacoesAdicionais).Trim()), 500);
             }
 
@@ -1147,10 +1147,11 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv
                     vTotTributos = ValorUnitario * PercentualAproximadoTributos;
                 }
 
-                if (infAdProdText != string.Empty) infAdProdText += " - ";
                 // "C" formats as currency using the current thread culture, so the symbol and
                 // separators depend on the machine's settings.
-                infAdProdText += "Valor aproximado dos tributos: " + vTotTributos.ToString("C");
+                string textoTributos = "Valor aproximado dos tributos: " + vTotTributos.ToString("C");
+                if (infAdProdText != string.Empty) infAdProdText = ManipuladorString.ObterSubstring(infAdProdText, 500 - textoTributos.Length - 3) + " - ";
+                infAdProdText += textoTributos;
             }
             
             if (infAdProdText != string.Empty)
