@@ -486,7 +486,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv
 		private XmlElement pICMSST()
 		{
 			XmlElement elementoPICMSST = xmlNFe.CreateElement("pICMSST");
-			elementoPICMSST.InnerText = ControleNotaFiscalEletronica.FormatarValor(AliquotaSubstituicaoTributaria);
+			elementoPICMSST.InnerText = ControleNotaFiscalEletronica.FormatarValor(AliquotaSubstituicaoTributaria * 100);
 			return elementoPICMSST;
 		}
 
