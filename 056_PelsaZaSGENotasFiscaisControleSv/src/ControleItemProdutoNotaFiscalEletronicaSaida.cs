@@ -278,8 +278,9 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv {
 				// Uses the material's own percentage when it is above zero. Otherwise it walks up
 				// the group chain and stops at the first group with a nonzero value, or at the
 				// top. The loop assigns the value before moving to the parent group, so the result
-				// is the value of the last group visited. MaterialItem must not be null here,
-				// unlike in CodigoProduto.
+				// is the value of the last group visited. With no material, as CodigoProduto
+				// allows, the result is 0.
+				if(ItemAtual.MaterialItem == null) return perc;
 				if(ItemAtual.MaterialItem.PercentualAproximadoTributos > 0) {
 					perc = ItemAtual.MaterialItem.PercentualAproximadoTributos;
 				} else {
@@ -295,6 +296,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv {
 				
 				// Same lookup as PercentualAproximadoTributos, but for the amount: the material's
 				// own value first, then the nearest group with a nonzero value.
+				if(ItemAtual.MaterialItem == null) return val;
 				if(ItemAtual.MaterialItem.ValorAproximadoTributos > 0) {
 					val = ItemAtual.MaterialItem.ValorAproximadoTributos;
 				} else {
