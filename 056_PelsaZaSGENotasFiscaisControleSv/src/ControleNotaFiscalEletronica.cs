@@ -355,9 +355,9 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv
 
             XmlElement cNF = xmlNFe.CreateElement("cNF");
             // Nine-digit zero padding followed by dropping the first character keeps the last
-            // eight digits of Numero, e.g. 123 gives "000000123" and then "00000123"; a Numero
-            // above 99999999 keeps only its lower eight digits.
-            cNF.InnerText = Numero.ToString("000000000");
+            // eight digits of CodigoNumerico, e.g. 123 gives "000000123" and then "00000123"; a
+            // CodigoNumerico above 99999999 keeps only its lower eight digits.
+            cNF.InnerText = CodigoNumerico.ToString("000000000");
             cNF.InnerText = cNF.InnerText.Substring(1);
 
             // Remove acentuacao e aspas
