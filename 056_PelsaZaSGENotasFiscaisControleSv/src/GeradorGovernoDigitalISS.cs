@@ -82,12 +82,12 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv
         }
 
         /// <summary>
-        /// Compares the raw municipal registration with "ISENTO" exactly, so any other case or
+        /// Compares the raw state registration with "ISENTO" exactly, so any other case or
         /// spacing yields "N".
         /// </summary>
         private string DeterminarIsencaoInscricaoEstadual(NotaFiscalEntrada nf)
         {
-            if (nf.Fornecedor.PessoaCredor.InscrMunicipal == "ISENTO")
+            if (nf.Fornecedor.PessoaCredor.InscrEstadual == "ISENTO")
                 return "S";
 
             return "N";
@@ -95,7 +95,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv
 
         private string DeterminarIsencaoInscricaoEstadual(NotaFiscalSaida nf)
         {
-            if (nf.ClienteNota.PessoaCliente.InscrMunicipal == "ISENTO")
+            if (nf.ClienteNota.PessoaCliente.InscrEstadual == "ISENTO")
                 return "S";
 
             return "N";
