@@ -86,18 +86,21 @@ namespace PelsaZa.OfficeManager.ControleCl
             catch (WebException ex)
             {
                 // A WebException without a response (no connection, timeout, DNS failure) leaves
-                // this null, so it reaches the true branch below.
+                // this null, so it is reported as offline below.
                 response = (HttpWebResponse)ex.Response;
-                // Only a 404 counts as offline; any other HTTP error, such as 401 or 500, still
-                // means the server answered.
-                if (response != null && response.StatusCode == HttpStatusCode.NotFound)
+                using (response)
                 {
-                    //At least the server is running but has no webpage available under the given uri
-                    return false;
-                }
-                else
-                {
-                    return true;
+                    // Besides a missing response, only a 404 counts as offline; any other HTTP
+                    // error, such as 401 or 500, still means the server answered.
+                    if (response == null || response.StatusCode == HttpStatusCode.NotFound)
+                    {
+                        //No server answered, or the server is running but has no webpage available under the given uri
+                        return false;
+                    }
+                    else
+                    {
+                        return true;
+                    }
                 }
             }
         }
@@ -110,23 +113,28 @@ namespace PelsaZa.OfficeManager.ControleCl
 
             try
             {
-                WebResponse response = request.GetResponse();
-                Stream stream = response.GetResponseStream();
+                using (WebResponse response = request.GetResponse())
+                {
+                    Stream stream = response.GetResponseStream();
 
-                if (stream.CanRead)
-                {
-                    imagemRecuperada.SizeMode = PictureBoxSizeMode.StretchImage;
-                    // A body that is not a decodable image throws here and is caught by the
-                    // general handler below.
-                    imagemRecuperada.Image =System.Drawing.Image.FromStream(stream);
-                    // Set only on success, so a later success clears an earlier error flag but
-                    // leaves the old message in place.
-                    this.ErroLeituraImagem = false;
-                }
-                else
-                {
-                    this.ErroLeituraImagem = true;
-                    this.MensagemErroLeitura = "Erro ao capturar imagen.";
+                    if (stream.CanRead)
+                    {
+                        imagemRecuperada.SizeMode = PictureBoxSizeMode.StretchImage;
+                        // A body that is not a decodable image throws here and is caught by the
+                        // general handler below.
+                        using (System.Drawing.Image imagemLida = System.Drawing.Image.FromStream(stream))
+                        {
+                            imagemRecuperada.Image = new Bitmap(imagemLida);
+                        }
+                        // Set only on success, so a later success clears an earlier error flag but
+                        // leaves the old message in place.
+                        this.ErroLeituraImagem = false;
+                    }
+                    else
+                    {
+                        this.ErroLeituraImagem = true;
+                        this.MensagemErroLeitura = "Erro ao capturar imagen.";
+                    }
                 }
             }
             catch (WebException ex)
