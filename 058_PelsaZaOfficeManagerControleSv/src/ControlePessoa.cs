@@ -84,7 +84,7 @@ namespace PelsaZa.OfficeManager.ControleSv
             }
             catch
             {
-                return false;
+                throw;
             }
         }
 
@@ -137,7 +137,7 @@ namespace PelsaZa.OfficeManager.ControleSv
             if (brabevexOfficeManager.CurrentObject.PermissaoIE)
             {
                 //Consistir CPF e IE Isento
-                if (strInscr.ToUpper().Substring(0, 1).Equals("P") ||
+                if (strInscr.ToUpper().StartsWith("P") ||
                     strInscr.ToUpper().Equals("ISENTO"))
                     return retInscr;
 
@@ -179,8 +179,8 @@ namespace PelsaZa.OfficeManager.ControleSv
                 string strInscr = this.RetornaSF(inscr);
 
                 int tam = strInscr.Length;
-                string ultimoDigito = strInscr.Substring(tam - 1, 1);
-                string restoInscr = strInscr.Substring(0, tam - 1);
+                string ultimoDigito = tam > 0 ? strInscr.Substring(tam - 1, 1) : "";
+                string restoInscr = tam > 0 ? strInscr.Substring(0, tam - 1) : "";
                 tam -= 1;
 
                 int retorno = 0;
