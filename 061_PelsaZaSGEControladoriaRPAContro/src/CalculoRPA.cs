@@ -239,10 +239,9 @@ namespace PelsaZa.SGE.Controladoria.RPA.ControleSv
 
 			valImposto.Update(true);
 
-			// The accumulator grows only when this difference is above 10.00. If it is 10.00 or
-			// less, the month total stays the same and a later RPA sees the whole amount again.
-			acumulado.ValorIRRetido += decimal.Round((valorImposto-acumulado.ValorIRRetido),2)<=10
-				? 0 : decimal.Round((valorImposto-acumulado.ValorIRRetido),2);
+			// The accumulator grows by the amount recorded for this RPA, so a later RPA of the
+			// month withholds only what is still missing.
+			acumulado.ValorIRRetido += valImposto.ValordoImposto;
 			acumulado.Update(true);
 
 			TabelasImpostos impostoIRRF = new TabelasImpostos(brabevexPb);
@@ -1175,11 +1174,11 @@ namespace PelsaZa.SGE.Controladoria.RPA.ControleSv
 								mesAno = InsereZeroEsquerda(doc.DataEmissao.Month.ToString(),2)+"/"+doc.DataEmissao.Year.ToString();
 							}
 
-							DataRow row = ds.Tables[0].Rows.Find(new object[3] {doc.CredorDocumento.PessoaCredor.AutoId.ToString(), imp.ImpostoFonte.Codigo, mesAno} );
+							DataRow row = ds.Tables[0].Rows.Find(new object[3] {doc.CredorDocumento.AutoId.ToString(), imp.ImpostoFonte.Codigo, mesAno} );
 							if (row==null)
 							{
 								DataRow newRow = dtDirF.NewRow();
-								newRow["Credor"] = doc.CredorDocumento.PessoaCredor.AutoId;
+								newRow["Credor"] = doc.CredorDocumento.AutoId;
 								newRow["Codigo"] = imp.ImpostoFonte.Codigo;
 								newRow["MesAno"] = mesAno;
 								newRow["RendBruto"] = 0;
@@ -1187,23 +1186,23 @@ namespace PelsaZa.SGE.Controladoria.RPA.ControleSv
 								newRow["Deducoes"] = 0;
 								dtDirF.Rows.Add(newRow);
 
-								row = ds.Tables[0].Rows.Find(new object[3] {doc.CredorDocumento.PessoaCredor.AutoId.ToString(), imp.ImpostoFonte.Codigo, mesAno} );
+								row = ds.Tables[0].Rows.Find(new object[3] {doc.CredorDocumento.AutoId.ToString(), imp.ImpostoFonte.Codigo, mesAno} );
 							}
 
 							row["RendBruto"] = Convert.ToDecimal(row["RendBruto"]) + doc.ValorDocumento;
 							row["IRRF"] = Convert.ToDecimal(row["IRRF"]) + imp.Valor;
 
-							DataRow drNivel = ds.Tables[1].Rows.Find(new object[1] {doc.CredorDocumento.PessoaCredor.AutoId.ToString()});
+							DataRow drNivel = ds.Tables[1].Rows.Find(new object[1] {doc.CredorDocumento.AutoId.ToString()});
 							if (drNivel==null)
 							{
 								DataRow newRow = dtDirfTotal.NewRow();
-								newRow["Credor"] = doc.CredorDocumento.PessoaCredor.AutoId;
+								newRow["Credor"] = doc.CredorDocumento.AutoId;
 								newRow["RendBruto"] = 0;
 								newRow["IRRF"] = 0;
 								newRow["TipoPessoa"] = doc.CredorDocumento.PessoaCredor.Tipo;
 								dtDirfTotal.Rows.Add(newRow);
 
-								drNivel = ds.Tables[1].Rows.Find(new object[1] {doc.CredorDocumento.PessoaCredor.AutoId.ToString()});
+								drNivel = ds.Tables[1].Rows.Find(new object[1] {doc.CredorDocumento.AutoId.ToString()});
 							}
 							drNivel["RendBruto"] = Convert.ToDecimal(drNivel["RendBruto"]) + doc.ValorDocumento;
 							drNivel["IRRF"] = Convert.ToDecimal(drNivel["IRRF"]) + imp.Valor;
@@ -1758,6 +1757,11 @@ namespace PelsaZa.SGE.Controladoria.RPA.ControleSv
 						prestadorServico["descricaoServico"] = "Frete "+ticketPA.Produto.Grupo.Descricao;
 						prestadorServico["contaContabil"] = 0;
 					}
+					// Tickets whose product group has no automatic-RPA parameters are skipped.
+					if (parametro == null)
+					{
+						continue;
+					}
 					prestadorServico["contaApuracao"] = 0;
 					prestadorServico["contaApuracao"] = 0;
 					prestadorServico["valorTotalServico"] = ((decimal)ticketPA.PesoLiquido/1000)*fretesVigentes.CurrentObject.Valor;
@@ -1929,6 +1933,8 @@ namespace PelsaZa.SGE.Controladoria.RPA.ControleSv
 
 			RPAsLancadas rpas = new RPAsLancadas(this.brabevexPb);
 			rpas.FilterByPeriodoProcessamentoRPA(periodoProcessamentoRPA);
+			// Processed from the highest AutoId down, so later RPAs are cancelled before earlier ones.
+			rpas.SortByAutoId(true);
 			rpas.LoadSet();
             foreach (RpaLancada rpa in rpas)
 			{
