@@ -150,8 +150,8 @@ namespace PelsaZa.SGE.Controladoria.RPA.ControleSv
         public int VerificaTipoDaPessoa(int parCredor)
         {
             Credor oCredor = new Credor(brabevexPb);
-            // Convert.ToInt16 throws OverflowException for a creditor id outside the Int16 range.
-            oCredor.AutoId = Convert.ToInt16(parCredor);
+            // The creditor id is assigned as given, without narrowing.
+            oCredor.AutoId = parCredor;
             oCredor.Load();
 
             Pessoa oPessoa = new Pessoa(brabevexPb);
