@@ -409,10 +409,9 @@ namespace PelsaZa.SGE.Controladoria.RPA.ControleSv
             RPAsLancadas colRPAsLancadas = new RPAsLancadas(brabevexPb);
             colRPAsLancadas.FilterByFiltroEmpresa(true, filtroEmpresa);
             colRPAsLancadas.FilterBySituacao("P");
-            // The "dd/MM/yyyy" text is parsed with the current culture. It yields 1 January and 31
-            // December only where the culture reads the day first.
-            DateTime dataInicial = Convert.ToDateTime("01/01/" + parAnoBase);
-            DateTime dataFinal = Convert.ToDateTime("31/12/" + parAnoBase);
+            // The base year runs from 1 January to 31 December.
+            DateTime dataInicial = new DateTime(parAnoBase, 1, 1);
+            DateTime dataFinal = new DateTime(parAnoBase, 12, 31);
             colRPAsLancadas.FilterByData(">=", dataInicial);
             colRPAsLancadas.FilterByData("<=", dataFinal);
 
@@ -478,11 +477,11 @@ namespace PelsaZa.SGE.Controladoria.RPA.ControleSv
                 {
                     // Only the configured IRRF, INSS withheld and SEST/SENAT taxes are summed. Any
                     // other tax on the RPA is ignored.
-                    if (valorImposto.Imposto.AutoId == configuracaoRPA.IRRF.AutoId)
+                    if (configuracaoRPA.IRRF != null && valorImposto.Imposto.AutoId == configuracaoRPA.IRRF.AutoId)
                             imposto_Renda += valorImposto.ValordoImposto;
-                    else if (valorImposto.Imposto.AutoId == configuracaoRPA.INSSRetido.AutoId)
+                    else if (configuracaoRPA.INSSRetido != null && valorImposto.Imposto.AutoId == configuracaoRPA.INSSRetido.AutoId)
                             inss_Retido += valorImposto.ValordoImposto;
-                    else if (valorImposto.Imposto.AutoId == configuracaoRPA.SESTSENAT.AutoId)
+                    else if (configuracaoRPA.SESTSENAT != null && valorImposto.Imposto.AutoId == configuracaoRPA.SESTSENAT.AutoId)
                             sestSenat_Retido += valorImposto.ValordoImposto;
                 }
 
