@@ -54,7 +54,10 @@ namespace PelsaZa.SGE.Controladoria.RPA.ControleSv
             get
             {
                 DataSet dados = new DataSet();
-                dados.Tables.Add( tabelaFolhaPgto );
+                if ( tabelaFolhaPgto != null )
+                {
+                    dados.Tables.Add( tabelaFolhaPgto.Copy() );
+                }
                 return dados;
             }
         }
@@ -249,6 +252,9 @@ namespace PelsaZa.SGE.Controladoria.RPA.ControleSv
 
             // The table is rebuilt on each call, so the report data holds only the latest run.
             tabelaFolhaPgto = DefinirEsquemaTabelaFolhaPagamento();
+            contadorPrestadoresSemCBO = 0;
+            contadorPrestadoresSemInscricao = 0;
+            arquivo = null;
 
             foreach ( ValorImposto valorImposto in valoresImpostos )
             {
@@ -290,7 +296,7 @@ namespace PelsaZa.SGE.Controladoria.RPA.ControleSv
                     credorAux[COLUNA_DATA_ADMISSAO]    = admissaoPrestador != null ? admissaoPrestador : DBNull.Value;
                     // The INSS number goes into the export column when present; otherwise the PIS
                     // number is used.
-                    credorAux[COLUNA_INSCRICAO_INSS]   = inssPrestador != null ? inssPrestador : pisPrestador;
+                    credorAux[COLUNA_INSCRICAO_INSS]   = inssPrestador != null && String.Empty != (string)inssPrestador ? inssPrestador : pisPrestador;
                     credorAux[COLUNA_NOME_CREDOR]      = valorImposto.GetSProperty( COLUNA_NOME_CREDOR );
                     // The totals start at zero so the sums below can cast the current cell to
                     // decimal.
