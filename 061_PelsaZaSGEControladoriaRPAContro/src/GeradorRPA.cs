@@ -358,6 +358,8 @@ namespace PelsaZa.SGE.Controladoria.RPA.ControleSv {
                     if (this.InterfaceApuracaoAtiva || this.InterfaceContabilAtiva) {
                         contaContabilGrupoNatureza = this.ctrlParametrosContabeis.ObterParametrosRPAAutomatica(ticketPA.Produto.Grupo);
                     }
+                    if (contaContabilGrupoNatureza == null)
+                        continue;
                     Decimal baseAcumulado = 0;
                     DataRow[] dataRows = dtRPA.Select("idGrupo = " + ticketPA.Produto.Grupo.AutoId + " and idPrestadorServico= " + ticketPA.Transportador.AutoId);
                     if (dataRows.Length > 0) {
