@@ -269,6 +269,8 @@ namespace PelsaZa.SGE.ControleCl
         #region Marcar aba
         private void MarcarAba(Boolean marcar)
         {
+            if (this.tabGridsLctos == null)
+                return;
             if (marcar)
                 this.tabGridsLctos.Text = "(*) " + this.nomeOriginalTab.ToUpper() + " (*)";
             else
@@ -314,6 +316,8 @@ namespace PelsaZa.SGE.ControleCl
         /// </summary>
         public void ControlarAbaContabilidade(Boolean exibir, Boolean habilitar, Boolean lancamentoOrigem)
         {
+            if (this.tabGridsLctos == null)
+                return;
             TabPage selTab = this.tabsContainer.SelectedTab;
             if (exibir)
             {
