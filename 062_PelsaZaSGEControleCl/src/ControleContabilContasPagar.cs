@@ -65,6 +65,11 @@ namespace PelsaZa.SGE.ControleCl
                 this.documentoContabilizadoOrigem = this.verificadorOrigem(idDocumento);
                 this.idUltimoDocumento = idDocumento;
             }
+            else if (idDocumento <= 0 || PelsaZa.OfficeManager.ControleCl.Utilidades.ModoCriacao(this.formOrigem))
+            {
+                this.documentoContabilizadoOrigem = false;
+                this.idUltimoDocumento = 0;
+            }
 
             this.DocumentoContabiliza = idTipo > 0 && idCredor > 0 && this.InterfaceContabilAtiva && !this.documentoContabilizadoOrigem && this.tipoDocumentoContabiliza && this.credorContabilizaApropriacao;
 
