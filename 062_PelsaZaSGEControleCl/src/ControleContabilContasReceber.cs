@@ -47,6 +47,11 @@ namespace PelsaZa.SGE.ControleCl
                 this.documentoContabilizadoOrigem = this.verificadorOrigem(idDocumento);
                 this.idUltimoDocumento = idDocumento;
             }
+            else if (idDocumento <= 0)
+            {
+                this.documentoContabilizadoOrigem = false;
+                this.idUltimoDocumento = 0;
+            }
 
             this.DocumentoContabiliza = idTipo > 0 && this.InterfaceContabilAtiva && this.tipoDocumentoContabiliza && !this.documentoContabilizadoOrigem;
 
