@@ -39,9 +39,9 @@ namespace PelsaZa.SGE.ControleCl
             {
                 // Converted to upper case before matching, so "abc-1234" passes as "ABC-1234".
                 placa = placa.ToUpper();
-                // The pattern is unanchored, so Match succeeds if any substring fits three
+                // The pattern is anchored, so Match succeeds only if the whole plate is three
                 // letters, a dash and three or four digits.
-                System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex("[A-Z]{3}-[0-9]{3}|[A-Z]{3}-[0-9]{4}");
+                System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex("^(?:[A-Z]{3}-[0-9]{3}|[A-Z]{3}-[0-9]{4})$");
                 if (regex.Match(placa).Success)
                     return placa;
             }
