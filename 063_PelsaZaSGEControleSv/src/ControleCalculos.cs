@@ -91,7 +91,7 @@ namespace PelsaZa.SGE.ControleSv
 					// Contribution is rate times base, floored at zero and capped by what remains
 					// of the limit after InssRecolhido. Example: rate 0.11, base 1000.00, limit
 					// 500, already paid 450 gives min(110, 50) = 50.
-					return Math.Round(Math.Min(Math.Max(Taxa * TotalBaseInss, 0), LimiteMaximo - InssRecolhido),4);	//Retorna o valor do imposto para o método												
+					return Math.Round(Math.Max(Math.Min(Taxa * TotalBaseInss, LimiteMaximo - InssRecolhido), 0),4);	//Retorna o valor do imposto para o método												
 				}
 
 				//Passa para o próximo
@@ -108,7 +108,8 @@ namespace PelsaZa.SGE.ControleSv
 
 			// Reached when the newest table's bands are exhausted before the end of the set, i.e.
 			// the base exceeds every band of that table but older rows remain.
-			return 0;
+			this.Thread.Exception.Raise(PACOTE_MENSAGENS_ERRO, 10);
+			throw new Exception(this.Thread.Exception.FullDescription);
 		}
 
 		/// <summary>
