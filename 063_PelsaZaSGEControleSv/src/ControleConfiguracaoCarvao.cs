@@ -68,6 +68,11 @@ namespace PelsaZa.SGE.ControleSv
             // The configuration is read from its related entities (material, units, stock
             // location, payment terms), so all of them are dereferenced here.
             ConfiguracaoCarvao conf = ObterConfiguracaoEmpresaCorrente();
+            if (conf == null)
+            {
+                Thread.Exception.Raise(PACOTE_MENSAGENS_ERRO, 6);
+                throw new Exception(Thread.Exception.FullDescription);
+            }
             ConfiguracaoCarvaoDataSet ds = new ConfiguracaoCarvaoDataSet();
             ConfiguracaoCarvaoDataSet.ConfiguracaoCarvaoRow row = ds.ConfiguracaoCarvao.NewConfiguracaoCarvaoRow();
 
@@ -96,6 +101,11 @@ namespace PelsaZa.SGE.ControleSv
         {
             BrabevexHashTable hash = new BrabevexHashTable();
             ConfiguracaoCarvao conf = ObterConfiguracaoEmpresaCorrente();
+            if (conf == null)
+            {
+                Thread.Exception.Raise(PACOTE_MENSAGENS_ERRO, 6);
+                throw new Exception(Thread.Exception.FullDescription);
+            }
 
             //Verificar se o operador é administrador da balança.
             ParametroInterno param = new ParametroInterno(brabevexPb);
@@ -124,7 +134,7 @@ namespace PelsaZa.SGE.ControleSv
                 int amostra = Convert.ToInt32(Thread.Session.CustomValue["BalancaCorrente"]);
                 balanca.Load(amostra);
                 hash.Add("PelsaZa.SGE.Siderurgia.ConfiguracaoCarvao.ProtocoloBalanca", balanca.ProtocoloBalanca);
-                if (conf.TimeOut > 0)
+                if (balanca.TimeOut > 0)
                     hash.Add("PelsaZa.SGE.Siderurgia.ConfiguracaoCarvao.TimeOut", balanca.TimeOut);
 
                 hash.Add("SugerirAuto", balanca.SugerirAuto);
@@ -221,6 +231,11 @@ namespace PelsaZa.SGE.ControleSv
         public BrabevexHashTable ObterParametrosNotasFiscais()
         {
             ConfiguracaoCarvao conf = ObterConfiguracaoEmpresaCorrente();
+            if (conf == null)
+            {
+                Thread.Exception.Raise(PACOTE_MENSAGENS_ERRO, 6);
+                throw new Exception(Thread.Exception.FullDescription);
+            }
             BrabevexHashTable hash = new BrabevexHashTable();
 
             // Parametrização para a geração de notas fiscais de entrada
