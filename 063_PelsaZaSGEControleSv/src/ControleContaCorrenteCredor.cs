@@ -178,7 +178,11 @@ namespace PelsaZa.SGE.ControleSv {
 		/// reversal requested for the 5th, reversal dated the 10th.
 		/// </summary>
 		private void EstornarMovimento(MovimentoCCCredor movimento, DateTime dataEstorno) {
-			if (movimento != null && movimento.ValorAuxiliar == 0.0M) {
+			if (movimento != null && !EhMovimentoCredor(movimento)) {
+				ControleContaCorrenteCredor ccCredorMovimentado = new ControleContaCorrenteCredor(brabevexPb, movimento.CredorMovimento);
+				ccCredorMovimentado.EstornarMovimento(movimento, dataEstorno);
+				ccCredorMovimentado.Persistir();
+			} else if (movimento != null && movimento.ValorAuxiliar == 0.0M) {
 				dataEstorno = dataEstorno < movimento.Data ? movimento.Data : dataEstorno;
 				MovimentoCCCredor movimentoEstorno = new MovimentoCCCredor(brabevexPb);
 				movimentoEstorno.CreateNew();
@@ -371,7 +375,6 @@ namespace PelsaZa.SGE.ControleSv {
 				movimento.Historico = String.Format( "Pagamento com {0} {1} de {2} {3}",
 					descTipoBanco,
 					numeroBanco,
-					pagamentoOrigem.NumeroDocumentoPagamento,
 					pagamentoOrigem.CompromissoPagamento.DocumentoCompromisso.TipoDocDocumento.Descricao,
 					pagamentoOrigem.CompromissoPagamento.DocumentoCompromisso.NumeroDocumento);
 				movimento.PagamentoOrigem = pagamentoOrigem;
@@ -520,6 +523,8 @@ namespace PelsaZa.SGE.ControleSv {
 				mcccAtrasados.LoadSet(false, 1);
 				if (mcccAtrasados.HasObjects) {
 					saldoAnterior = mcccAtrasados.CurrentObject.SaldoPosterior;
+				} else {
+					saldoAnterior = 0;
 				}
 			}
 		}
