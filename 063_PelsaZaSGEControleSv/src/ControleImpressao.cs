@@ -512,11 +512,8 @@ namespace PelsaZa.SGE.ControleSv
 						valor = proximoValor.Substring(0, tamanhoOriginalValor - tamanhoReal);
 						tamanhoReal++;
 					}
-					// If the cut point is already a space, one step is taken so that the space is
-					// dropped from the start of the next row.
-					if (tamanhoReal == 0)
-						tamanhoReal++;
-
+					// If the cut point is already a space, the space is dropped from the start of
+					// the next row.
 					proximoValor = proximoValor.Substring(tamanhoOriginalValor - tamanhoReal + 1);
 				}
 			}
@@ -758,6 +755,7 @@ namespace PelsaZa.SGE.ControleSv
 								break;
 							}
 						}
+						reader.Close();
 					}
 				}
 			}
