@@ -148,12 +148,12 @@ namespace PelsaZa.SGE.ControleSv
 					ItensLancamentos cItensLancamento = new ItensLancamentos(this.brabevexPb);
 					
 					//Filtra pela conta (débito e crédito) no itenslançamento
-					cItensLancamento.FilterByContaCredito(0, "", 0, "=", cConta, 0);
+					cItensLancamento.FilterByContaCredito(0, "", 1, "=", cConta, 0);
 					// Each account condition is paired by OR with a null account, so entry items
 					// with no account on that side also count as using the chart.
-					cItensLancamento.FilterByContaCredito(0, "OR", 0, "=", (Contas)null, 0);
-					cItensLancamento.FilterByContaDebito(0, "", 0, "=", cConta, 0);
-					cItensLancamento.FilterByContaDebito(0, "OR", 0, "=", (Contas)null, 0);
+					cItensLancamento.FilterByContaCredito(0, "OR", 0, "=", (Contas)null, 1);
+					cItensLancamento.FilterByContaDebito(0, "", 1, "=", cConta, 0);
+					cItensLancamento.FilterByContaDebito(0, "OR", 0, "=", (Contas)null, 1);
 					cItensLancamento.LoadSet();
 
 					// Any matching entry item blocks editing.
