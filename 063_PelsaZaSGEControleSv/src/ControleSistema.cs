@@ -193,7 +193,7 @@ namespace PelsaZa.SGE.ControleSv
             interfaces.FilterBySistema1(sistemas);
             interfaces.LoadSet();
 
-            codEmp = interfaces.CurrentObject.FiltroEmpresa;
+            codEmp = interfaces.HasObjects ? interfaces.CurrentObject.FiltroEmpresa : "";
 
             foreach (InterfaceSistemas interfaceSist in interfaces)
             {
