@@ -741,9 +741,12 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
             get
             {
                 List<ModeloRegistro> lista = new List<ModeloRegistro>();
-                // Only K200 children are written by PreencherFilhos. K230, K250, K270 and K280
-                // added here never appear in this record's output unless written elsewhere.
+                // K200, K230, K250, K270 and K280 children are written by PreencherFilhos.
                 lista.AddRange(RegistrosK200);
+                lista.AddRange(RegistrosK230);
+                lista.AddRange(RegistrosK250);
+                lista.AddRange(RegistrosK270);
+                lista.AddRange(RegistrosK280);
 
                 return lista.ToArray();
             }
