@@ -25,14 +25,17 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 
 		/// <summary>
 		/// The single child is the 0305 built in the constructor that takes a parent; the other
-		/// constructors leave it null, and a null child would break line counting and output.
+		/// constructors leave it null, and then no child is listed.
 		/// </summary>
 		public override ModeloRegistro[] Filhos
 		{
 			get
 			{
 				System.Collections.ArrayList filhos	= new System.Collections.ArrayList();
-				filhos.Add(RegistroFilho0305);
+				if( RegistroFilho0305 != null )
+				{
+					filhos.Add(RegistroFilho0305);
+				}
 				return	(ModeloRegistro[]) filhos.ToArray( typeof( ModeloRegistro ) );
 			}
 		}
