@@ -47,13 +47,13 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 			PreencherCampo( sb, CodigoRegistro );
 			PreencherCampo( sb, ValorServicoNaoTributado );
 			PreencherCampo( sb, BaseCalculoISSQN );
-			// These fields are left empty when greater than zero and written only when zero or
+			// These fields are written only when greater than zero and left empty when zero or
 			// negative.
-			PreencherCampo( sb, ValorISSQN, ( ValorISSQN > 0 ) );
-			PreencherCampo( sb, BaseCalculoIRRF, ( BaseCalculoIRRF > 0 ) );
-			PreencherCampo( sb, ValorIRRF, ( ValorIRRF > 0 ) );
-			PreencherCampo( sb, BaseCalculoPrevidenciaSocial, ( BaseCalculoPrevidenciaSocial > 0 ) );
-			PreencherCampo( sb, ValorPrevidenciaSocial, ( ValorPrevidenciaSocial > 0 ) );
+			PreencherCampo( sb, ValorISSQN, ( ValorISSQN <= 0 ) );
+			PreencherCampo( sb, BaseCalculoIRRF, ( BaseCalculoIRRF <= 0 ) );
+			PreencherCampo( sb, ValorIRRF, ( ValorIRRF <= 0 ) );
+			PreencherCampo( sb, BaseCalculoPrevidenciaSocial, ( BaseCalculoPrevidenciaSocial <= 0 ) );
+			PreencherCampo( sb, ValorPrevidenciaSocial, ( ValorPrevidenciaSocial <= 0 ) );
 			PreencherFim( sb );
 			return			sb.ToString();
 		}
