@@ -278,6 +278,8 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 
 			valor						= valor.Trim();
 			valor						= valor.Replace( System.Environment.NewLine, " " );
+			valor						= valor.Replace( "\r", " " );
+			valor						= valor.Replace( "\n", " " );
 			valor						= valor.Replace( SEPARADOR, " " );
 			valor						= valor.Replace( "\t", " " );
 			valor						= valor.Trim();
