@@ -33,7 +33,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 		}
 
 		/// <summary>
-		/// Adds the line counts of blocks 0, 1, C, D, E, G, H and block 9 itself; block 9's count
+		/// Adds the line counts of blocks 0, 1, B, C, D, E, G, H and block 9 itself; block 9's count
 		/// must already include this 9999 line for the total to match the file.
 		/// </summary>
 		public int QuantidadeTotalLinhasArquivo
@@ -43,13 +43,14 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 				// Needs the parent block and its builder set, otherwise this throws on access.
 				Bloco0 b0 = PaiBloco9.Builder.Bloco0;
 				Bloco1 b1 = PaiBloco9.Builder.Bloco1;
+				BlocoB bb = PaiBloco9.Builder.BlocoB;
 				BlocoC bc = PaiBloco9.Builder.BlocoC;
 				BlocoD bd = PaiBloco9.Builder.BlocoD;
 				BlocoE be = PaiBloco9.Builder.BlocoE;
 				BlocoG bg = PaiBloco9.Builder.BlocoG;
 				BlocoH bh = PaiBloco9.Builder.BlocoH;
 
-				return b0.QuantidadeLinhasBloco + b1.QuantidadeLinhasBloco +
+				return b0.QuantidadeLinhasBloco + b1.QuantidadeLinhasBloco + bb.QuantidadeLinhasBloco +
 					bc.QuantidadeLinhasBloco + bd.QuantidadeLinhasBloco +
 					be.QuantidadeLinhasBloco + bg.QuantidadeLinhasBloco +
 					bh.QuantidadeLinhasBloco + PaiBloco9.QuantidadeLinhasBloco;
