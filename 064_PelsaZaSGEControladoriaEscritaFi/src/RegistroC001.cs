@@ -48,13 +48,13 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
         }
 
         /// <summary>
-        /// Only C100 records count: a block with C500 records but no C100 still writes "1".
+        /// C100 and C500 records both count: a block with any of them writes "0".
         /// </summary>
         public string IndicadorMovimento
         {
             get
             {
-                if (this.listaRegistrosC100.Count > 0)
+                if (this.listaRegistrosC100.Count > 0 || this.listaRegistrosC500.Count > 0)
                     return "0";
                 else
                     return "1";
