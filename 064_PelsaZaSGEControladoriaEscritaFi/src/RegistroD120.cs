@@ -36,9 +36,9 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 
 		public override string ToString()
 		{
-			// Reads the parent situation; only 02 counts as cancelled here, although the parent
-			// D100 also treats 05 as cancelled.
-			bool cancelada = PaiD100.Situacao == "02";
+			// Reads the parent situation; 02 and 05 count as cancelled here, as in the parent
+			// D100.
+			bool cancelada = PaiD100.Situacao == "02" || PaiD100.Situacao == "05";
 			StringBuilder sb = new StringBuilder();
 			PreencherInicio( sb );
 
