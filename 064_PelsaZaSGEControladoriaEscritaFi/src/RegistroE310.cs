@@ -236,8 +236,8 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
             get
             {
                 decimal _outrosCreditos, _outrosDebitos, _debitosEspeciais, _deducoes;
-                // This total comes from the E311 ICMS pass, not from the FCP pass.
-                TotalizarAjustesICMS(out _outrosCreditos, out _outrosDebitos, out _debitosEspeciais, out _deducoes);
+                // This total comes from the FCP pass.
+                TotalizarAjustesFCP(out _outrosCreditos, out _outrosDebitos, out _debitosEspeciais, out _deducoes);
 
                 return _deducoes;
             }
@@ -275,8 +275,8 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
             get
             {
                 decimal _outrosCreditos, _outrosDebitos, _debitosEspeciais, _deducoes;
-                // This total comes from the E311 ICMS pass, not from the FCP pass.
-                TotalizarAjustesICMS(out _outrosCreditos, out _outrosDebitos, out _debitosEspeciais, out _deducoes);
+                // This total comes from the FCP pass.
+                TotalizarAjustesFCP(out _outrosCreditos, out _outrosDebitos, out _debitosEspeciais, out _deducoes);
 
                 return _debitosEspeciais;
             }
