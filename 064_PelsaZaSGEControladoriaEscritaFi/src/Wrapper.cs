@@ -554,11 +554,16 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
             else
             {
                 registro = new Registro0200(builder.Bloco0.R0001);
-                // Unlike the NF-e overload, this branch sets no code or type, and it reads the
-                // classification without a null check.
-                registro.NCM = item.ClassificacaoFiscalItem.CodigoFiscal;
+                // As in the NF-e overload, items without a material get type "09", and the NCM and
+                // genre are filled only when a fiscal classification exists.
+                registro.Codigo = item.Codigo;
                 registro.Descricao = ObterSubstring(item.Descricao, int.MaxValue);
-                registro.Genero = item.ClassificacaoFiscalItem.Genero;
+                registro.Tipo = "09";
+                if (item.ClassificacaoFiscalItem != null)
+                {
+                    registro.NCM = item.ClassificacaoFiscalItem.CodigoFiscal;
+                    registro.Genero = item.ClassificacaoFiscalItem.Genero;
+                }
                 if (item.Unidade != null)
                 {
                     registro.Unidade = item.Unidade.Codigo;
