@@ -255,6 +255,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
     public void Gerar()
     {
       sb.Remove(0, sb.Length);
+      LogErros.Rows.Clear();
 
       Bloco0.GerarRegistros(LogErros);
       BlocoA.GerarRegistros(LogErros);
