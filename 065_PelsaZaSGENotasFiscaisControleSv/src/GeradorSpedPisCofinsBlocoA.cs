@@ -552,9 +552,11 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
 				nfesExemporaneas.FilterByPeriodo(Builder.PeriodoApuracao);
 
 				NotasFiscaisEntrada notasExtemporaneasPisCofins = new NotasFiscaisEntrada(brabevexPb);
-				// Late notes are selected only by receipt date and by their link to the period.
-				// There is no company or status filter here, unlike the query above.
+				// Late notes are selected by receipt date and by their link to the period,
+				// with the same company and status filters as the query above.
 				notasExtemporaneasPisCofins.FilterByDataRecebimento(">", Registro1101.DATA_LIMITE_REGISTRO);
+				notasExtemporaneasPisCofins.FilterByEmpresaNota(EmpresaEmQuestao);
+				notasExtemporaneasPisCofins.FilterByStatusNota("!=", "C");
 				notasExtemporaneasPisCofins.FilterByModeloDocumento("=", null);
 				notasExtemporaneasPisCofins.BrabevexFilterBy(0, string.Empty, 0, NotaFiscalEntrada.AutoID_Name, "=", BRABEVEX_JOIN_TYPE.INNER_JOIN, nfesExemporaneas, NFEExtemporaneaPISCOFINS.NFE_Name, 0);
 				notasExtemporaneasPisCofins.LoadSet();
