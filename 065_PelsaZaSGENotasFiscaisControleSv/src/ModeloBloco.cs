@@ -895,7 +895,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
             registro.Descricao = item.DescricaoMaterial;
             registro.Genero = item.ClassificacaoFiscalItem.Genero;
             registro.Unidade = item.UnidadeCompra.Codigo;
-            registro.AliquotaICMS = item.MaterialItem.AliquotaICMS;
+            if (item.MaterialItem != null) registro.AliquotaICMS = item.MaterialItem.AliquotaICMS;
             return registro;
         }
 
@@ -917,7 +917,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
             registro.Descricao = item.DescricaoMaterial;
             registro.Genero = item.ClassificacaoFiscalItem.Genero;
             registro.Unidade = item.UnidadeItem.Codigo;
-            registro.AliquotaICMS = item.MaterialItem.AliquotaICMS;
+            if (item.MaterialItem != null) registro.AliquotaICMS = item.MaterialItem.AliquotaICMS;
             return registro;
         }
 
