@@ -281,6 +281,8 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
 				return string.Empty;
 			valor = valor.Trim()
 				.Replace( Environment.NewLine, string.Empty )
+				.Replace( "\r", string.Empty )
+				.Replace( "\n", string.Empty )
 				.Replace( SEPARADOR, " " )
 				.Replace( "\t", " " )
 				.Trim();
