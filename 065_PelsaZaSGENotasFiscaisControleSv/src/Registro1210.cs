@@ -15,7 +15,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
 		public string Participante;
 		public DateTime DataOperacao;
 		/// <summary>
-		/// ValorOperacao is stored but not written by ToString.
+		/// ValorOperacao is written by ToString after DataOperacao.
 		/// </summary>
 		public decimal ValorOperacao;
 		public decimal ValorBaseCalculoPIS;
@@ -49,6 +49,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
 			PreencherCampo(sb, this.CST_PIS);
 			PreencherCampo(sb, this.Participante);
 			PreencherCampo(sb, this.DataOperacao);
+			PreencherCampo(sb, this.ValorOperacao);
 			PreencherCampo(sb, this.ValorBaseCalculoPIS);
 			// The rate is written with plain PreencherCampo, not the percentage formatter.
 			PreencherCampo(sb, this.AliquotaPIS);
