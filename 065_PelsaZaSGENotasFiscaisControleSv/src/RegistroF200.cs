@@ -79,7 +79,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
 		}
 		
 		/// <summary>
-		/// Share received so far, rounded to 2 places. For example, (300 + 200) / 1000 = 0.50. A
+		/// Share received so far, rounded to 4 places. For example, (300 + 200) / 1000 = 0.50. A
 		/// total of zero or less gives 0 instead of dividing.
 		/// </summary>
 		public decimal PercentualRecebido
@@ -87,7 +87,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
 			get
 			{
 				const decimal ZERO = 0.0m;
-				return (this.ValorTotal > ZERO ? decimal.Round((this.ValorRecebidoAcumuladoAtePeriodoAnterior + this.ValorRecebidoPeriodo) / this.ValorTotal, 2) : 0.0m);
+				return (this.ValorTotal > ZERO ? decimal.Round((this.ValorRecebidoAcumuladoAtePeriodoAnterior + this.ValorRecebidoPeriodo) / this.ValorTotal, 4) : 0.0m);
 			}
 		}
 		public bool Automatizado = false;
