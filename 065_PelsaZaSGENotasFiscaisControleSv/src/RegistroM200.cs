@@ -336,8 +336,8 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
       }
 
       //valor de retenção na fonte aproveitado
-      var valorRetidoFontePeriodo = Math.Min(_saldoRetencao,
-          this.ValorTotalContribuicaoNaoCumulativaDevida);
+      var valorRetidoFontePeriodo = Math.Max(0.0M, Math.Min(_saldoRetencao,
+          this.ValorTotalContribuicaoNaoCumulativaDevida));
 
       //valor de retenção na fonte a aproveitar (distribuição por EXE e Mês)
       var saldoRetidoFonteParaAproveitamento = valorRetidoFontePeriodo;
