@@ -296,10 +296,12 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
 				ValorMaximoRetencao += reg1700.SaldoDisponivelParaEssePeriodo;
 			}
 
-			// The cap is the non-cumulative amount due, even when this is called for the
-			// cumulative regime.
+			// The cap is the amount due under the regime of the period.
 			decimal ValorRetencaoDeduzido =
-				Math.Min(ValorMaximoRetencao, this.ValorTotalContribuicaoNaoCumulativaDevida);
+				Math.Min(ValorMaximoRetencao,
+					this.PaiM001.PaiBlocoM.Builder.PeriodoApuracao.IncidenciaTributaria == (short)Enumeradores.RegimeContribuicao.Regime_Cumulativo
+						? this.ValorTotalContribuicaoCumulativo
+						: this.ValorTotalContribuicaoNaoCumulativaDevida);
 
 			decimal atualizarRetencao = ValorRetencaoDeduzido;
 			foreach(Registro1700 reg1700 in regs)
