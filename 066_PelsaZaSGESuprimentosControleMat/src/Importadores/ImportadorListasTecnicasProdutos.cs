@@ -57,7 +57,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.ControleSv.Importadores {
             // ParseLine reads the validity date only when given row 0, so this starting index
             // decides whether that row is read.
             if (Planilha.ContainsHeader)
-                linhaIndex = 1;
+                linhaIndex = 0;
             else
                 linhaIndex = 0;
 
