@@ -172,7 +172,7 @@ namespace PelsaZa.SGE.Siderurgia.TermoEletrica.ControleSv
 						row[VALOR_DIA] = componente.ValorDia;
 						// Turns the day's total into a rate per worked hour. For example, 440 over
 						// 22 worked hours gives 20.
-						row[MEDIA_DIA] = componente.ValorDia / horasTrabalhadasData;
+						row[MEDIA_DIA] = horasTrabalhadasData > 0 ? componente.ValorDia / horasTrabalhadasData : 0;
 						row[MEDIA_MES] = ObterMediaMesItemAvaliacao(componente.ItemAvaliacao.AutoId, data, horasTrabalhadasMes);
 						row[TOTALIZADO_MES] = ObterTotalizadoMes(componente.ItemAvaliacao.AutoId, data);
 						dt.Rows.Add(row);
@@ -190,7 +190,7 @@ namespace PelsaZa.SGE.Siderurgia.TermoEletrica.ControleSv
 						else
 						{
 							row[VALOR_DIA] = componente.ValorDia;
-							row[MEDIA_DIA] = componente.ValorDia / horasTrabalhadasData;
+							row[MEDIA_DIA] = horasTrabalhadasData > 0 ? componente.ValorDia / horasTrabalhadasData : 0;
 							row[MINIMO_DIA] = componente.ValorMinimoDia;
 							row[MAXIMO_DIA] = componente.ValorMaximoDia;
 							row[TOTALIZADO_MES] = ObterTotalizadoMes(componente.ItemAvaliacao.AutoId, data);
@@ -207,7 +207,7 @@ namespace PelsaZa.SGE.Siderurgia.TermoEletrica.ControleSv
 		}
 
 		/// <summary>
-		/// Starts from 24 hours and subtracts the length of every stoppage found in the range. For
+		/// Starts from 24 hours per day in the range and subtracts the length of every stoppage found in the range. For
 		/// example, stoppages of 1.5 h and 0.5 h leave 22.
 		/// </summary>
 		private decimal ObterHorasTrabalhadas(DateTime dia, bool mensal)
@@ -218,14 +218,14 @@ namespace PelsaZa.SGE.Siderurgia.TermoEletrica.ControleSv
 			{
 				// In monthly mode the range runs from the first day of the month up to and
 				// including the given day.
-				lancamentoDiario.FilterByData(">=", dia.Month + "/01/" + dia.Year);
+				lancamentoDiario.FilterByData(">=", dia.Year + "/" + dia.Month + "/01");
 				lancamentoDiario.FilterByData("<=", dia);
 			}
 			else
 				lancamentoDiario.FilterByData(dia);
 			paradasData.FilterByLancamentoDiario(lancamentoDiario);
 			paradasData.LoadSet();
-			double horasTrabalhadas = 24.0;
+			double horasTrabalhadas = mensal ? 24.0 * dia.Day : 24.0;
 			DateTime horaInicio = DateTime.MinValue;
 			DateTime horaFim = DateTime.MinValue;
 
@@ -276,7 +276,7 @@ namespace PelsaZa.SGE.Siderurgia.TermoEletrica.ControleSv
 					{
 						somatorio += componente.ValorDia;
 					}
-					return somatorio / horasTrabalhadasMes;
+					return horasTrabalhadasMes > 0 ? somatorio / horasTrabalhadasMes : 0;
 			}
 			return 0;
 		}
@@ -600,6 +600,10 @@ namespace PelsaZa.SGE.Siderurgia.TermoEletrica.ControleSv
 						vazaoTotalVaporCaldeira = Convert.ToDecimal(componente.GetSProperty(MEDIA_DIA));
 					else if (Convert.ToInt32(componente.GetSProperty("ItemAvaliacao")) == configuracao.VazaoVaporEquipamentosAux.AutoId)
 						vazaoVaporEquipamentoAux = Convert.ToDecimal(componente.GetSProperty(MEDIA_DIA));
+					else if (Convert.ToInt32(componente.GetSProperty("ItemAvaliacao")) == configuracao.PressaoEconomizador.AutoId)
+						pressaoEconomizador = Convert.ToDecimal(componente.GetSProperty(MEDIA_DIA));
+					else if (Convert.ToInt32(componente.GetSProperty("ItemAvaliacao")) == configuracao.TemperaturaEconomizador.AutoId)
+						temperaturaEconomizador = Convert.ToDecimal(componente.GetSProperty(MEDIA_DIA));
 					else if (Convert.ToInt32(componente.GetSProperty("ItemAvaliacao")) == configuracao.PressaoSuperaquecedor.AutoId)
 						pressaoSuperaquecedor = Convert.ToDecimal(componente.GetSProperty(MEDIA_DIA));
 					else if (Convert.ToInt32(componente.GetSProperty("ItemAvaliacao")) == configuracao.TemperaturaSuperaquecedor.AutoId)

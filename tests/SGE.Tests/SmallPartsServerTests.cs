@@ -237,7 +237,7 @@ namespace SGE.Tests
 			Assert.Equal(8800m, Dec(ar, "ValorDia"));
 			Assert.Equal(400m, Dec(ar, "MediaDia"));            // 8800 over 22 worked hours
 			Assert.Equal(12800m, Dec(ar, "TotalizadoMes"));
-			Assert.Equal(581.8182m, Dec(ar, "MediaMes"));        // 12800 over the month's 22 worked hours
+			Assert.Equal(53.7815m, Dec(ar, "MediaMes"));         // 12800 over the month's 238 worked hours (10 days less 2 h)
 
 			DataRow pressao = Linha(comp, "DescricaoItemAvaliacao", "Item PC");
 			Assert.Equal(45m, Dec(pressao, "MediaDia"));
@@ -272,7 +272,7 @@ namespace SGE.Tests
 		{
 			DataRow indices = RelatorioDoMes(10000).Tables["Result"].Select("CampoDescricao is null")[0];
 
-			// 9th: no boiler items (0); 10th: the stored GAF average 450 and the economiser read as 0 (enthalpy 600).
+			// 9th: no boiler items (0); 10th: the stored GAF average 450 and the economiser's 30 and 200 (enthalpy 600).
 			decimal esperado = (12000m * 100 + 12000m * 77.1m) / (450m * 800) * 100;
 			Assert.Equal(Math.Round(esperado, 2), Math.Round((decimal)indices["RendimentoCaldeiraMelhorDia"], 2));
 		}
