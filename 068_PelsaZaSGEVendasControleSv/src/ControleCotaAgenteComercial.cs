@@ -25,9 +25,10 @@ namespace PelsaZa.SGE.Vendas.ControleSv
             AgentesComerciais agentes = new AgentesComerciais(this.brabevexPb);
             agentes.FilterByEmpresaAgenteComercial(new SGE.ControleSv.ControleEmpresa(this.brabevexPb).EmpresaCorrente);
 
-            // Source quotas are filtered only by month, so quotas of every agent are copied.
+            // Source quotas are filtered by month and by the current company's agents.
             CotasMensaisAgenteComercial cotasOrigem = new CotasMensaisAgenteComercial(this.brabevexPb);
             cotasOrigem.FilterByMesCota(mesAnoOrigem);
+            cotasOrigem.FilterByAgenteComercialCota(agentes);
             cotasOrigem.LoadSet();
 
             CotaMensalAgenteComercial destino;
