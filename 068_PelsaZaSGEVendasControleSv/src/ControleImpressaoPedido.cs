@@ -277,13 +277,14 @@ namespace PelsaZa.SGE.Vendas.ControleSv
         {
             get
             {
-                // Empty text is cached when there are no items, so later reads do not query the
-                // items again.
+                // Without an override the current item's description is read each time, and empty
+                // text is returned when there are no items.
                 if (this._produtoDescricao == null)
                 {
-                    this._produtoDescricao = string.Empty;
+                    string descricao = string.Empty;
                     if (this.Produtos != null && !this.Produtos.IsAfterLast)
-                        this._produtoDescricao = this.Produtos.CurrentObject.ProdutoItem.Descricao;
+                        descricao = this.Produtos.CurrentObject.ProdutoItem.Descricao;
+                    return descricao;
                 }
                 return this._produtoDescricao.ToString();
             }
