@@ -127,19 +127,23 @@ namespace PelsaZa.SGE.Vendas.ControleSv
             // The pattern keeps only order numbers ending in "/" plus the current year, so
             // counters from earlier years are ignored.
             pedidos.FilterByNumeroString(string.Format("%/{0}", DateTime.Today.Year));
-            // The sort is on the string, so the first row has the highest three-digit prefix only
-            // while every prefix is exactly three digits.
+            // The sort is on the string, so every row is read and the highest numeric prefix is
+            // kept, whatever its number of digits.
             pedidos.SortByNumeroString(true);
-            pedidos.LoadSet(false, 1);
+            pedidos.LoadSet();
 
             int numeroPedidoAtual = 0;
 
-            if (pedidos.ObjectsCount > 0)
-                numeroPedidoAtual = Convert.ToInt32(pedidos.CurrentObject.NumeroString.Substring(0, 3));
+            foreach (Pedido pedido in pedidos)
+            {
+                int numero = Convert.ToInt32(pedido.NumeroString.Substring(0, pedido.NumeroString.IndexOf('/')));
+                if (numero > numeroPedidoAtual)
+                    numeroPedidoAtual = numero;
+            }
 
-            // When the highest used number is ahead of the counter, the next free one is returned,
+            // When the highest used number is at or ahead of the counter, the next free one is returned,
             // e.g. used 42 and counter 40 gives 43; otherwise the counter passed in is kept.
-            if (numeroPedidoAtual > numeradorAnualConfiguracao)
+            if (numeroPedidoAtual >= numeradorAnualConfiguracao)
                 numeradorAnualConfiguracao = numeroPedidoAtual + 1;
 
             return numeradorAnualConfiguracao;
@@ -194,9 +198,14 @@ namespace PelsaZa.SGE.Vendas.ControleSv
 
             DataRow row = null;
 
-            // ObterPedido returns null for an unknown number, and the next line reads p.Moeda
-            // without a check.
+            // ObterPedido returns null for an unknown number, which gives the two tables empty.
             Pedido p = ObterPedido(numPedido);
+            if (p == null)
+            {
+                dataSet.Tables.Add(Produtos);
+                dataSet.Tables.Add(Servicos);
+                return dataSet;
+            }
             // The factor stays 1 when the order has no currency or no rate exists for today, so
             // prices are then copied unchanged.
             decimal pecoConvertido = 1.00m;
