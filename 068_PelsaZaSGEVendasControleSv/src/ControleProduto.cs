@@ -53,7 +53,7 @@ namespace PelsaZa.SGE.Vendas.ControleSv
         {
             Material produto = new Material(brabevexPb);
             produto.Load(akProduto);
-            if (produto != null)
+            if (produto.Exists())
             {
                 return this.RecuperarDado(produto, new ControleEmpresa(this.brabevexPb).EmpresaCorrente.Codigo);
             }
@@ -107,9 +107,9 @@ namespace PelsaZa.SGE.Vendas.ControleSv
                         mp.Clear();
                         mp.FilterByGrupo(grupo);
                         mp.LoadSet();
-                        // The walk skips one level per step by taking the parent's parent, and
+                        // The walk moves up one level per step by taking the parent, and
                         // stops at the first group that has rows.
-                        grupo = grupo.GrupoPai.GrupoPai;
+                        grupo = grupo.GrupoPai;
                     }
                     if (!mp.HasObjects)
                     {
