@@ -206,6 +206,7 @@ namespace PelsaZa.SGE.Vendas.ControleSv
         private ItemPedidoProduto ImportarItem(InterfaceControlePedidosRepresentante.ItemPedidoRow itemImportacao, Pedido pedido)
         {
             ItemPedidoProduto i = new ItemPedidoProduto(this.brabevexPb);
+            i.CreateNew();
             i.PedidoItem = pedido;
             // Delivery date is the order date.
             i.DataEntrega = pedido.Data;
@@ -226,7 +227,6 @@ namespace PelsaZa.SGE.Vendas.ControleSv
             i.UnidadeItem = this.ObterUnidade(i.ProdutoItem);
             // Post-increment: the first item gets 1, the next 2, and so on.
             i.BrabevexCtrler = this.brabevexControler++;
-            i.CreateNew();
             i.Update(true);
             return i;
         }
@@ -281,12 +281,12 @@ namespace PelsaZa.SGE.Vendas.ControleSv
       private void ImportarTratamento(InterfaceControlePedidosRepresentante.TratamentoRow tratamentoImportacao, ItemPedidoProduto item)
       {
         AplicacaoTratamentoItemPedidoVenda t = new AplicacaoTratamentoItemPedidoVenda(this.brabevexPb);
+        t.CreateNew();
         t.ItemTratado = item;
         t.MaterialTratamento = this.ObterMaterial(tratamentoImportacao.Codigo, true);
         DadoComercialProduto dc = this.ObterDadosComerciais(t.MaterialTratamento);
         // Treatment price is the company's sale price for it, or 0 when it has no commercial data.
         t.Preco = dc == null ? 0 : dc.PrecoVenda;
-        t.CreateNew();
         t.Update();
       }
 
@@ -487,8 +487,8 @@ namespace PelsaZa.SGE.Vendas.ControleSv
             }
             foreach (InterfaceControlePedidosRepresentante.TratamentoRow t in item.GetTratamentoRows())
             {
-              // The Material object itself, not a description string, is stored here.
-              t["Descricao"] = this.ObterMaterial(t.Codigo, true);
+              // The treatment material's description is stored here.
+              t["Descricao"] = this.ObterMaterial(t.Codigo, true).Descricao;
             }
           }
           pedido["ClienteExclusivo"] = clienteExclusivo;
