@@ -150,8 +150,17 @@ namespace SELLANIA
                     //verifica se o arquivo atual é um .dll
                     if (PegaExtensaoArquivo(fileName).ToLower().Equals(".dll"))
                     {
+                        if (CasoEspecialServidor(fileName))
+                        {
+                            Svs(fileName, strDirAplicacao, dretorioBackup, false);
+                        }
+                        else if (CasoEspecialClienteServidor(fileName))
+                        {
+                            Cls(fileName, strDirAplicacao, dretorioBackup, false);
+                            Svs(fileName, strDirAplicacao, dretorioBackup, false);
+                        }
                         //verifica se o arquivo atual é dll do servidor ou um arquivo global
-                        if (RetornaTipoArquivo(fileName).Equals("Sv.dll") || (VerificaArquivosGlobais(fileName).Equals("e")))
+                        else if (RetornaTipoArquivo(fileName).Equals("Sv.dll") || (VerificaArquivosGlobais(fileName).Equals("e")))
                         {//valida se o arquivo é do servidor
                             // In backup mode the application folder is the source and the backup
                             // folder is the target. That is the reverse of the update phase.
@@ -168,9 +177,9 @@ namespace SELLANIA
                     }
                     else
                     {//caso negativo verifica qual é o tipo de extensão
-                        // Matched case-sensitively, unlike the .dll test above. ".RPT" or any
-                        // other extension is skipped silently.
-                        switch (PegaExtensaoArquivo(fileName))
+                        // Matched without case, like the .dll test above. Any other extension is
+                        // skipped silently.
+                        switch (PegaExtensaoArquivo(fileName).ToLower())
                         {
                             case ".rpt":
                                 Rpts(fileName, strDirAplicacao, dretorioBackup, false);
@@ -224,8 +233,8 @@ namespace SELLANIA
                     if( PegaExtensaoArquivo(fileName).ToLower().Equals(".dll") )
                     {
 
-                        // The special names are checked only in the update phase. During backup
-                        // they follow the suffix and first-letter rule instead.
+                        // The special names are checked before the suffix and first-letter rule,
+                        // in both the backup and the update phase.
                         if (CasoEspecialServidor(fileName))
                         {
                             Svs(fileName, strDiretorioPatch, strDirAplicacao, true);
@@ -254,7 +263,7 @@ namespace SELLANIA
                     }
                     else
                     {//caso negativo verifica qual é o tipo de extensão
-                        switch (PegaExtensaoArquivo(fileName))
+                        switch (PegaExtensaoArquivo(fileName).ToLower())
                         {
                             case ".rpt":
                                 Rpts(fileName, strDiretorioPatch, strDirAplicacao, true);
@@ -501,11 +510,12 @@ namespace SELLANIA
 
         public void AtualizarVersaoBanco(string strVersao, string Host)
         {
-            SqlConnection conn = new SqlConnection("user id=sa;password=<password>;data source=" + Host +";persist security info=False;initial catalog=bribenex");
-
+            using (SqlConnection conn = new SqlConnection("user id=sa;password=<password>;data source=" + Host +";persist security info=False;initial catalog=bribenex"))
+            {
             conn.Open();
 
-            SqlCommand comm = conn.CreateCommand();
+            using (SqlCommand comm = conn.CreateCommand())
+            {
 
             // Updates versaobase in every row when the table has any rows, otherwise inserts a
             // single row.
@@ -515,8 +525,10 @@ namespace SELLANIA
             comm.Parameters.Add("@versao", SqlDbType.VarChar, 10).Value = strVersao ?? "";
 
             comm.ExecuteNonQuery();
+            }
 
             conn.Close();
+            }
 
         }
         
