@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Threading.Tasks;
 
 namespace Start
 {
@@ -13,9 +14,10 @@ namespace Start
             StreamReader streamReader = StreamReader.Null;
             string message = "";
             bool processStatus = false;
+            Process start_ = null;
             try
             {
-                Process start_ = new Process();
+                start_ = new Process();
                 start_.StartInfo.FileName = exeName;
                 start_.StartInfo.Arguments = argsLine;
                 // Redirecting standard output requires the shell to be off.
@@ -32,11 +34,12 @@ namespace Start
                 else
                 {
                     // Seconds become milliseconds for WaitForExit, for example 30 gives 30000.
+                    Task<string> outputTask = start_.StandardOutput.ReadToEndAsync();
                     processStatus = start_.WaitForExit(timeoutSeconds * 1000 /*~1000 1Sec.*/);
                     if (true == processStatus)                                          //Terminou o programa chamado
                     {
                         streamReader = start_.StandardOutput;
-                        message = streamReader.ReadToEnd();
+                        message = outputTask.GetAwaiter().GetResult();
                     }
                     else                                                                //Tempo exedido e o programa chamado não finalizou.
                     {
@@ -52,6 +55,10 @@ namespace Start
             finally
             {
                 streamReader.Close();
+                if (start_ != null)
+                {
+                    start_.Dispose();
+                }
             }
             // The timeout message also gets the leading tab.
             return "\t" + message;
