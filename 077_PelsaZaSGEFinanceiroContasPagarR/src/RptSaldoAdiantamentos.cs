@@ -113,7 +113,7 @@
         }
         // This reaches Dispose(bool) below, which frees the designer container before the base
         // form cleans up.
-        base.Dispose(true);
+        Dispose(true);
       }
 	
 
