@@ -181,6 +181,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             this.cpoBrabevexRoot.TabIndex = 1;
             this.cpoBrabevexRoot.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.cpoBrabevexRoot.TabStop = false;
+            this.cpoBrabevexRoot.AutoScroll = true;
             // 
             // cpoTabs
             // 
