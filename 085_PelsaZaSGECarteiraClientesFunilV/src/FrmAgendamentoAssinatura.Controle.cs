@@ -464,15 +464,15 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			// Aba Agendamentos
 			ConfigurarAba(this.cpoTabAgendamentos, "cpoTabAgendamentos", "Agendamentos", 13);
 			ConfigurarRotulo(this.lblVinculoAcompanhante, "lblVinculoAcompanhante", "Motivo de Não Agendamento", CorOpcional, 10, 10, 163, 14);
-			ConfigurarCombo(this.cpoVinculoAcompanhante, "cpoVinculoAcompanhante", 10, 27, 745, 15, "Motivo de Não Agendamento");
+			ConfigurarCombo(this.cpoVinculoAcompanhante, "cpoVinculoAcompanhante", 10, 27, 298, 15, "Motivo de Não Agendamento");
 			ConfigurarRotuloGrade(this.lblAgendamentosAssinatura, "lblAgendamentosAssinatura", "Agendamentos Assinatura", 10, 53, 172, 16);
 			ConfigurarGrade(this.dgAgendamentosAssinatura, "dgAgendamentosAssinatura", 10, 70, 745, 90, 17);
 			ConfigurarRotuloGrade(this.lblAgendamentosRetornoAnalises, "lblAgendamentosRetornoAnalises", "Retorno Análises", 10, 165, 124, 23);
 			ConfigurarGrade(this.dgAgendamentosRetornoAnalises, "dgAgendamentosRetornoAnalises", 10, 182, 745, 90, 24);
 			ConfigurarRotuloGrade(this.lblAgendamentosVisitas, "lblAgendamentosVisitas", "Agendamentos Visitas", 10, 277, 151, 30);
 			ConfigurarGrade(this.dgAgendamentosVisitas, "dgAgendamentosVisitas", 10, 294, 745, 90, 31);
-			ConfigurarRotulo(this.lblMotivoDesistencia, "lblMotivoDesistencia", "Motivo da Desistência", CorOpcional, 10, 389, 131, 37);
-			ConfigurarCombo(this.cpoMotivoDesistencia, "cpoMotivoDesistencia", 10, 406, 440, 38, "Motivo declarado pelo corretor da desistência da compra.");
+			ConfigurarRotulo(this.lblMotivoDesistencia, "lblMotivoDesistencia", "Motivo da Desistência", CorOpcional, 315, 10, 131, 37);
+			ConfigurarCombo(this.cpoMotivoDesistencia, "cpoMotivoDesistencia", 315, 27, 440, 38, "Motivo declarado pelo corretor da desistência da compra.");
 			this.cpoTabAgendamentos.Controls.AddRange(new Control[] {
 				this.lblVinculoAcompanhante,
 				this.cpoVinculoAcompanhante,
@@ -867,10 +867,10 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				this.cpoTabVisita });
 
 			// Prospecção
-			ConfigurarRotulo(this.lblProspeccaoFunil, "lblProspeccaoFunil", "Prospecção", CorOpcional, 10, 523, 75, 214);
-			ConfigurarCampoTexto(this.cpoProspeccaoFunil, "cpoProspeccaoFunil", 10, 540, 151, 215, 20, HorizontalAlignment.Left, "Prospeccção do funil de venda.");
-			ConfigurarBotaoPesquisa(this.btnProspeccaoFunil, "btnProspeccaoFunil", 161, 540, 216, "ProspeccaoFunil");
-			ConfigurarRotuloPesquisa(this.lblProspeccaoFunilPF, "lblProspeccaoFunilPF", 182, 540, 454, 217);
+			ConfigurarRotulo(this.lblProspeccaoFunil, "lblProspeccaoFunil", "Prospecção", CorOpcional, 86, 10, 75, 214);
+			ConfigurarCampoTexto(this.cpoProspeccaoFunil, "cpoProspeccaoFunil", 86, 27, 151, 215, 20, HorizontalAlignment.Left, "Prospeccção do funil de venda.");
+			ConfigurarBotaoPesquisa(this.btnProspeccaoFunil, "btnProspeccaoFunil", 237, 27, 216, "ProspeccaoFunil");
+			ConfigurarRotuloPesquisa(this.lblProspeccaoFunilPF, "lblProspeccaoFunilPF", 258, 27, 454, 217);
 
 			this.cpoBrabevexRoot.Controls.AddRange(new Control[] {
 				this.lblNumero,
