@@ -515,10 +515,11 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira {
 
 					if (result == DialogResult.Yes)
 					{
-						// The boolean returned by GerarOsApontamento is not checked. The message
-						// follows any call that does not throw.
-						this.GerarOsApontamento(Utilidades.ObterValorCampoInteiro(componAutoId));						
-						MessageBox.Show(this, "Ordens de serviço geradas!", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);	
+						// The success message is shown only when GerarOsApontamento returns true.
+						if (this.GerarOsApontamento(Utilidades.ObterValorCampoInteiro(componAutoId)))
+							MessageBox.Show(this, "Ordens de serviço geradas!", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);	
+						else
+							MessageBox.Show(this, "Não foi possível gerar as ordens de serviço, mas o apontamento de controle foi salvo normalmente.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					}			
 
 
