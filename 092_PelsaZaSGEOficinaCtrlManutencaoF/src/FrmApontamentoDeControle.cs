@@ -740,7 +740,8 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
 					{
 						// AutoId is read after the save steps, so the operation receives the id of
 						// the record just stored.
-						GerarOsApontamento(Utilidades.ObterValorCampoInteiro(componAutoId));
+						if (!GerarOsApontamento(Utilidades.ObterValorCampoInteiro(componAutoId)))
+							throw new Exception("Não foi possível gerar as ordens de serviço.");
 
 						MessageBox.Show(this, "Ordens de serviço geradas!", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
 					}
