@@ -1734,7 +1734,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             // container object and by appointment type "SF". Rows of any other type are not
             // reached from here.
             componDgAssinaturaFormulario.ExpandFiltersDef[0] = new BrabevexFilterDef("FunilVenda", "", "=", BrabevexFilterDef.VALUE_TYPE.CONTAINER, null);	// Filtro da consulta a ser disparada na expansão
-            componDgAssinaturaFormulario.ExpandFiltersDef[1] = new BrabevexFilterDef("FunilVenda", "", "=", BrabevexFilterDef.VALUE_TYPE.CONTAINER, null);	// Filtro da consulta a ser disparada na expansão
+            componDgAssinaturaFormulario.ExpandFiltersDef[1] = new BrabevexFilterDef("FunilVenda", "AND", "=", BrabevexFilterDef.VALUE_TYPE.CONTAINER, null);	// Filtro da consulta a ser disparada na expansão
             componDgAssinaturaFormulario.ExpandFiltersDef[2] = new BrabevexFilterDef("TipoAgendamento", "AND", "=", BrabevexFilterDef.VALUE_TYPE.STRING, "SF");	// Filtro da consulta a ser disparada na expansão
             // The grid is read-only on this form. Rows can be opened through expansion but never
             // created, edited or deleted here.
