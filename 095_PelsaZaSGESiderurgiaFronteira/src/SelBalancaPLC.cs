@@ -715,22 +715,30 @@ public class SelBalancaPLC : FrmBrabevexSearch, IFrmBrabevexSearch, IFrmBrabevex
     }
   
     /// <summary>
-    /// Runs on every Activated event, not just the first, so each return to this form repeats the
-    /// server round trip and either searches again or starts another new entry. The branch depends
+    /// Runs on the first Activated event only, so returning to this form does not repeat the
+    /// server round trip or start another new entry. The branch depends
     /// only on the server answer, never on what the user typed into the constraint fields.
     /// </summary>
     private void SelBalancaPLC_Activated(object sender, System.EventArgs e) {
-      // A server call happens here each time the form comes to the front. If it throws, nothing in
-      // this handler catches it, unlike the button and grid handlers, which route errors through
-      // Thread.Exception and ShowException.
-      if(ExisteParametro()) {
-        FormCompon.Recover_Click(sender, e);
-      }
-      else {
-        // When the parameter is absent the grid's New handler is called directly. With
-        // ExpandOnDoubleClick set in the activation info, that returns a CREATE result to the
-        // caller instead of opening the FrmBalancaPLC detail form.
-        dgBrabevexObjs_New_Click(sender, e);
+      // The handler detaches itself before the server call. If the call throws, the error is
+      // routed through Thread.Exception and ShowException, as in the button and grid handlers.
+      this.Activated -= new System.EventHandler(this.SelBalancaPLC_Activated);
+      try {
+        if(ExisteParametro()) {
+          FormCompon.Recover_Click(sender, e);
+        }
+        else {
+          // When the parameter is absent the grid's New handler is called directly. With
+          // ExpandOnDoubleClick set in the activation info, that returns a CREATE result to the
+          // caller instead of opening the FrmBalancaPLC detail form.
+          dgBrabevexObjs_New_Click(sender, e);
+        }
+      } catch (Exception exc) {
+        if (Thread.Exception.Number == 0) {
+          Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        }
+
+        Thread.Presentation.ShowException();
       }
       
       return;
