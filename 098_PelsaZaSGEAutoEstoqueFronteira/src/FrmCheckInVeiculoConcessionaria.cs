@@ -816,6 +816,9 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
         SugerirVerificacoesDefault();
         ControlarHabilitacaoBotoes();
         ControlarObrigatoriedadeVistoriador();
+        // A new record cannot have a delivery request yet, so the collection-fee fields are editable.
+        componValorServicoColeta.Enabled = true;
+        componOcorrenciaServicoColeta.Enabled = true;
         // The inspector starts as the session user. With the vistoriador profile, the field is
         // also disabled in Prepare.
         SugerirVistoriador();        
