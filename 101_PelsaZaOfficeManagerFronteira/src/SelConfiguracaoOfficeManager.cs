@@ -22,7 +22,7 @@ namespace PelsaZa.OfficeManager.Fronteira
 	/// <summary>
 	/// Search window over the office module's settings record, built on the Brabevex search form. Grid
 	/// actions, field validation and close all go through componBrabevexFrm and componDgBrabevexObjs.
-	/// Every time the window is activated it either opens the existing record or starts a new one.
+	/// The first time the window is activated it either opens the existing record or starts a new one.
 	/// </summary>
 	public class SelConfiguracaoOfficeManager : FrmBrabevexSearch, Brabevex.Client.Presentation.Forms.IFrmBrabevexSearch, Brabevex.Client.Presentation.Forms.IFrmBrabevex, System.IDisposable, Brabevex.Client.Presentation.Forms.IFrmBrabevexNet
 	{
@@ -834,12 +834,14 @@ namespace PelsaZa.OfficeManager.Fronteira
 		#endregion
 
 		/// <summary>
-		/// Runs on every activation, including when the window regains focus, so the server is
-		/// queried and the record reopened each time. Errors from ExisteParametro are not caught
-		/// here.
+		/// Runs on the first activation only, so the server is queried and the record opened
+		/// once. Errors from ExisteParametro are shown through the framework.
 		/// </summary>
 		private void SelConfiguracaoOfficeManager_Activated(object sender, EventArgs e)
 		{
+			this.Activated -= new System.EventHandler(this.SelConfiguracaoOfficeManager_Activated);
+			try
+			{
 			if (ExisteParametro()) {
 				// The search has to load the grid before expanding, because expand acts on the
 				// grid's rows and is filtered by their AutoId.
@@ -849,6 +851,16 @@ namespace PelsaZa.OfficeManager.Fronteira
 				// With no record stored, the window goes straight to creating one. In picker mode
 				// this returns a remote insert instead.
 				this.dgBrabevexObjs_New_Click (sender, e);
+			}
+			}
+			catch (System.Exception exception)
+			{
+				if(this.Thread.Exception.Number == 0)
+				{
+					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+				}
+
+				this.Thread.Presentation.ShowException();
 			}
 		}
 
