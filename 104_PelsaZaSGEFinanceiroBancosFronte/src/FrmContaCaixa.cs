@@ -1475,10 +1475,11 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 				ObterPlanoContasCorrente();
 				componContaContabil.Search();
 			}
-			catch
+			catch(Exception ex)
 			{
-				// No generic error is raised here, so the message shown is whatever
-				// Thread.Exception last recorded.
+				// The generic error is raised only when nothing has been recorded yet.
+				if(Thread.Exception.Number == 0)
+					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);	
 				Thread.Presentation.ShowException();
 			}
 		}
