@@ -283,6 +283,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			// The previous code is captured before validation so it can be written back into the
 			// text box if the change is refused because the contract is already used in payables.
 			string crContratoOld = this.componCentroResultadoContrato.EKValue;
+			bool restaurarCentro = false;
 			int centroResultado = 0;
 			
 			// Clearing first lets the catch block tell apart errors raised here, which carry their
@@ -324,9 +325,9 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 							if(!VerificarContratoVersusCompromissos(contraAutoId , centroResultado))
 							{
 								Thread.Exception.Raise("OfficeManager", 6, "O contrato já foi usado em compromissos de contas a pagar, portanto não pode ter o centro de resultado alterado. O centro de resultado anterior será restaurado no campo.");
-								// The old code is restored in the text box before throwing so the
+								// The old code is restored in the text box by the catch block so the
 								// user sees which value was kept.
-								this.cpoCentroResultadoContrato.Text = crContratoOld;
+								restaurarCentro = true;
 								throw new Exception(Thread.Exception.FullDescription);
 							}
 						}
@@ -343,9 +344,13 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 				}
 				Thread.Presentation.ShowException();
 				
-				// The component is cleared and e.Cancel is set, so focus stays on the field until
-				// a valid cost center is entered.
+				// The component is cleared (or the previous code restored) and e.Cancel is set, so
+				// focus stays on the field until a valid cost center is entered.
 				Utilidades.LimparComponente(componCentroResultadoContrato);
+				if (restaurarCentro)
+				{
+					this.cpoCentroResultadoContrato.Text = crContratoOld;
+				}
 				
 				e.Cancel = true;
 				return;
@@ -879,7 +884,6 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 				{
 					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
 				}
-				Thread.Presentation.ShowException();
 				Thread.Presentation.ShowException();
 			}
 		}
