@@ -341,13 +341,16 @@ namespace PelsaZa.SGE.Fronteira {
         
         public void cpoCodigo_Validating(object sender, System.ComponentModel.CancelEventArgs e) {
             try {
-                // Clear the text before validating, so the code field always goes to the component
-                // as empty. The user never supplies a code.
-                this.cpoCodigo.Text = "";
+                // When the field shows the "(Auto)" placeholder, clear the text before validating,
+                // so the code goes to the component as empty. Any other code is validated as typed.
+                bool CodigoAuto = this.cpoCodigo.Text.Equals("(Auto)");
+                if (CodigoAuto)
+                    this.cpoCodigo.Text = "";
                 this.componCodigo.Validate(this.cpoCodigo.Text);
                 // Put the "(Auto)" placeholder back after validation, so the field shows the same
                 // text that btnBrabevexNew_Click writes for a new record.
-                this.cpoCodigo.Text = "(Auto)";
+                if (CodigoAuto)
+                    this.cpoCodigo.Text = "(Auto)";
             }
             catch {
                 e.Cancel = true;
