@@ -127,7 +127,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 
 					// On update with an auto-numbered type, the number is rechecked for the new
 					// creditor. The cast needs a type to be set here.
-					if(FormCompon.Objects.CurrentEvent == TELOSOBJECT_EVENT_TYPE.UPDATE_EVENT && VerificarTipoNumeracaoAutomatica((int)this.componTipoDocDocumento.PKValue))
+					if(FormCompon.Objects.CurrentEvent == TELOSOBJECT_EVENT_TYPE.UPDATE_EVENT && !this.cpoTipoDocDocumento.Text.Equals(string.Empty) && VerificarTipoNumeracaoAutomatica((int)this.componTipoDocDocumento.PKValue))
 					{
 						this.VerificarNumeracaoAutomatica(this.componCredorDocumento.ValueChanged);
 					}
@@ -545,7 +545,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 				//------------------------------------------------------------
 				if(!this.cpoTipoDocDocumento.Text.Equals(string.Empty))
 				{
-					if(FormCompon.Objects.CurrentEvent == TELOSOBJECT_EVENT_TYPE.UPDATE_EVENT)
+					if(FormCompon.Objects.CurrentEvent == TELOSOBJECT_EVENT_TYPE.UPDATE_EVENT && this.componTipoDocDocumento.ValueChanged)
 					{
 						// Leaving an advance type is refused. pkAnterior is 0 on insert or when no
 						// type was set, so the check only bites on updates of an existing advance
