@@ -411,18 +411,21 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 
 				for (int idxImposto = 0; idxImposto < efImpostos.Objects.Count; idxImposto++)
 				{
+					if (!Utilidades.ModoDelecao(efImpostos))
+					{
 					int impostoFonte = Utilidades.ObterValorCampoInteiro(efImpostos, "ImpostoFonte");
 					decimal valor = Utilidades.ObterValorCampoDecimal(efImpostos, "Valor");
 					totalImpostos += valor;
 					// A repeated tax source raises a registered error before throwing, so the
-					// message shown comes from Thread.Exception. Deleted rows are still read here,
-					// unlike ObterImpostosRetidos.
+					// message shown comes from Thread.Exception. Deleted rows are skipped here,
+					// as in ObterImpostosRetidos.
 					if (dadosImpostosRetidos.ContainsKey(impostoFonte))
                     {
 						Thread.Exception.Raise("F-SGE", 4, "Imposto retido duplicado no documento. Elimine a duplicação e tente novamente.");
 						throw new Exception(Thread.Exception.FullDescription);
 					}
 					dadosImpostosRetidos.Add(impostoFonte, valor);
+					}
 
 					efImpostos.MoveNextHandler(null, null);
 				}
