@@ -265,8 +265,10 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 if (cpoTabDocumento.TabPages.Contains(cpoTabApuracao))
                 {
                     // Remove a aba.
+                    bool flAbaSelecionada = (cpoTabDocumento.SelectedTab == cpoTabApuracao);
                     cpoTabDocumento.TabPages.Remove(cpoTabApuracao);
-                    cpoTabDocumento.SelectedTab = cpoTabApuracao;
+                    if (flAbaSelecionada)
+                        cpoTabDocumento.SelectedIndex = 0;
                 }
             }
         }
