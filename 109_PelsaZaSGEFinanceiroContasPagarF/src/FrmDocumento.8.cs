@@ -54,6 +54,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                     // The selected row is null when the user closes the list without choosing, and
                     // in that case nothing is imported.
                     var row = (DocumentoDataSet.DocumentoRow)frmDialogoSelecaoLista.ObterSelecionado();
+                    frmDialogoSelecaoLista.Dispose();
                     // Se houver uma nota selecionada, importa os dados.
                     if (row != null)
                     {
