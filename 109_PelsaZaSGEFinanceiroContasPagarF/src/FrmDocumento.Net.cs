@@ -343,6 +343,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
 			this.componDataVencimentoFinal.ValidatingHandler = new CancelEventHandler(this.cpoDataVencimentoFinal_Validating);
 			this.componDataVencimentoFinal.GotFocusHandler = new EventHandler(this.cpoDataVencimentoFinal_GotFocus);
 			this.componDataVencimentoFinal.Required = false;
+			this.componDataVencimentoFinal.Custom = true;
 			this.componDataVencimentoFinal.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexDate", "", "");
 			// 
 			// componDataRecebimentoInicial
@@ -1517,16 +1518,20 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
 						// The unboxing cast needs the AutoId cell to hold a boxed int. Any other
 						// type throws InvalidCastException, the catch below shows it, and no
 						// cancel request is sent.
-						CancelarDocumentos((int)this.componDgBrabevexObjs.GetColumnValue(this.componDgBrabevexObjsAutoId.Name));
-						// Only this row is marked "X" locally. The grid is not refilled, so the
-						// fixed subitem index must match the column layout mounted for this grid,
-						// or a different cell is overwritten.
-						this.dgBrabevexObjs.SelectedItems[0].SubItems[8].Text = "X";
-						Thread.Presentation.ShowMessage("Documento cancelado com sucesso!", "");
+						if (CancelarDocumentos((int)this.componDgBrabevexObjs.GetColumnValue(this.componDgBrabevexObjsAutoId.Name)))
+						{
+							// Only this row is marked "X" locally. The grid is not refilled, so the
+							// fixed subitem index must match the column layout mounted for this grid,
+							// or a different cell is overwritten.
+							this.dgBrabevexObjs.SelectedItems[0].SubItems[8].Text = "X";
+							Thread.Presentation.ShowMessage("Documento cancelado com sucesso!", "");
+						}
 					}
 				}
-				catch
+				catch(Exception exc)
 				{
+					if (Thread.Exception.Number == BrabevexExceptionConstants.NO_ERROR)
+						Thread.Exception.Raise("BrabevexCl", BrabevexExceptionConstants.NOT_HANDLED, exc.Message, exc);
 					Thread.Presentation.ShowException();
 				}
 			}
@@ -1616,26 +1621,34 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
 
 			// Capacity 1, because the operation receives a single parameter named "id".
 			BrabevexHashTable paramContainer = new BrabevexHashTable(1);
-			paramContainer["id"] = id;
+			DataSet dataSetOfParams = null;
+			DataSet operResult = null;
+			try {
+				paramContainer["id"] = id;
 
-			DataSet dataSetOfParams = this.componBrabevexFrm.Thread.RMDataBroker.MountParametersSet(paramContainer);
+				dataSetOfParams = this.componBrabevexFrm.Thread.RMDataBroker.MountParametersSet(paramContainer);
 
-			// Only the id travels to the server. The cancelling itself happens inside the
-			// "CancelarDocumentos301" operation.
-			DataSet operResult = this.componBrabevexFrm.ProcessOperation("CancelarDocumentos301", dataSetOfParams);
+				// Only the id travels to the server. The cancelling itself happens inside the
+				// "CancelarDocumentos301" operation.
+				operResult = this.componBrabevexFrm.ProcessOperation("CancelarDocumentos301", dataSetOfParams);
 
-			// Convert.ToBoolean returns false for a null return value and throws FormatException
-			// for text other than "True" or "False".
-			bool result = Convert.ToBoolean(this.componBrabevexFrm.Thread.RMDataBroker.GetReturnedValue(operResult));
+				// Convert.ToBoolean returns false for a null return value and throws FormatException
+				// for text other than "True" or "False".
+				bool result = Convert.ToBoolean(this.componBrabevexFrm.Thread.RMDataBroker.GetReturnedValue(operResult));
 
-			// These lines run only when every call above returns. If one throws, the exception
-			// propagates to the Delete handler's catch before reaching here.
-			paramContainer.Dispose();
-			paramContainer = null;
-			dataSetOfParams.Dispose();
-			dataSetOfParams = null;
-
-			return result;
+				return result;
+			} finally {
+				// These lines run whether or not a call above throws. An exception still
+				// propagates to the Delete handler's catch afterwards.
+				paramContainer.Dispose();
+				paramContainer = null;
+				if (dataSetOfParams != null)
+					dataSetOfParams.Dispose();
+				dataSetOfParams = null;
+				if (operResult != null)
+					operResult.Dispose();
+				operResult = null;
+			}
 		}
 
 		private void SelDocumento_Activated(object sender, EventArgs e)
