@@ -163,9 +163,6 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
-				// ShowException is called twice here, so the same error is presented a second
-				// time.
-				Thread.Presentation.ShowException();
 			}
 		}
 		
@@ -217,21 +214,36 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			try
 			{
 				// "ActAutorizarCompromissos" on the thread and "RemoverParcial" on the session are
-				// set only for the duration of PreencherGridPagamento. If it throws, the removal
-				// lines are skipped and both keys stay set for later calls.
+				// set only for the duration of PreencherGridPagamento. They are removed in a
+				// finally block, even if it throws.
+				bool adicionouAct = false;
+				bool adicionouRemover = false;
 				if (!((Hashtable)Thread.CustomValue).ContainsKey("ActAutorizarCompromissos"))
 				{
 					((Hashtable)Thread.CustomValue).Add("ActAutorizarCompromissos", true);
+					adicionouAct = true;
 				}
 				if (!((Hashtable)Thread.Session.CustomValue).ContainsKey("RemoverParcial"))
 				{
 					((Hashtable)Thread.Session.CustomValue).Add("RemoverParcial", true);
+					adicionouRemover = true;
 				}
-				// Keys that were already present before this call are still removed afterwards, so
-				// the method does not restore an earlier state.
-				PreencherGridPagamento(sender, e);
-				((Hashtable)Thread.Session.CustomValue).Remove("RemoverParcial");
-				((Hashtable)Thread.CustomValue).Remove("ActAutorizarCompromissos");
+				// Only keys added by this call are removed afterwards, so an earlier state is kept.
+				try
+				{
+					PreencherGridPagamento(sender, e);
+				}
+				finally
+				{
+					if (adicionouRemover)
+					{
+						((Hashtable)Thread.Session.CustomValue).Remove("RemoverParcial");
+					}
+					if (adicionouAct)
+					{
+						((Hashtable)Thread.CustomValue).Remove("ActAutorizarCompromissos");
+					}
+				}
 			}
 			catch(Exception exc)
 			{
