@@ -1006,10 +1006,10 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
             if (diaRet == DialogResult.Yes)
             {
                 // The returned text is kept in ret. An empty result counts as "front not printed"
-                // in the final check of this method.
+                // and ends the process just below.
                 ret = ImprimirFrenteCheque();
             }
-            else if (diaRet == DialogResult.Cancel
+            if (diaRet == DialogResult.Cancel
                 || diaRet == DialogResult.Yes && string.IsNullOrEmpty(ret))//o Usuario apertou sim, mas cancelou a impressão na mensagem do sistema
             {
                 AvisarCancelamentoImpressao();
