@@ -62,6 +62,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
             if ((automationReturn.Substring(0, 6).Equals("<ERRO>") != true)) {
                 System.IO.StringReader commandString = new System.IO.StringReader(automationReturn);
                 global::System.Drawing.Font printFont = new System.Drawing.Font("Courier New", 10f);
+                System.Drawing.StringFormat formatoLinha = new System.Drawing.StringFormat();
                 float yPos = 0;
                 int i = 0;
                 // PageBounds is in hundredths of an inch, so dividing by 0.4 gives a line budget
@@ -77,7 +78,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
                     // Each line sits one font height below the previous one, starting at the top
                     // edge with no margin.
                     yPos = (i * printFont.GetHeight(e.Graphics));
-                    e.Graphics.DrawString(line, printFont, System.Drawing.Brushes.Black, 0, yPos, new System.Drawing.StringFormat());
+                    e.Graphics.DrawString(line, printFont, System.Drawing.Brushes.Black, 0, yPos, formatoLinha);
                     i = (i + 1);
                 }
                 while ((i < linesPerPage));
@@ -85,11 +86,13 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
                 // this only spends time.
                 while ((i < linesPerPage)) {
                     yPos = (i * printFont.GetHeight(e.Graphics));
-                    e.Graphics.DrawString("", printFont, System.Drawing.Brushes.Black, 0, yPos, new System.Drawing.StringFormat());
+                    e.Graphics.DrawString("", printFont, System.Drawing.Brushes.Black, 0, yPos, formatoLinha);
                     i = (i + 1);
                 }
                 // The whole document is drawn on a single page; any text beyond linesPerPage is
                 // dropped.
+                formatoLinha.Dispose();
+                printFont.Dispose();
                 e.HasMorePages = false;
             }
             else {
@@ -121,9 +124,12 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
                 if ((nomes.Length > 1)) {
                     global::PelsaZa.OfficeManager.ControleCl.FrmSelecionarItens frmSelecionarItens = new global::PelsaZa.OfficeManager.ControleCl.FrmSelecionarItens(nomes);
                     frmSelecionarItens.Text = "Selecionar Modelo";
-                    // If the dialog returns an empty array, nomes[0] below throws; with no models
-                    // at all the same index fails.
+                    // If the dialog returns an empty array (no model chosen), printing is
+                    // skipped.
                     nomes = frmSelecionarItens.Mostrar();
+                    if ((nomes.Length == 0)) {
+                        return string.Empty;
+                    }
                 }
                 foreach (System.Data.DataRow dr in dsModelos.Tables[0].Rows) {
                     // The first row whose name matches wins, so duplicate names always resolve to
@@ -226,9 +232,8 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
             impressora.PutText(("\u001BC" 
                             + ((char)(linhas)).ToString()));
             if (usarFonteNegrito) {
-                // ESC ! followed by a zero byte sends master-select mode 0.
-                impressora.PutText(("\u001B!" 
-                                + ('\0').ToString()));
+                // ESC E turns on emphasized (bold) printing.
+                impressora.PutText("\u001BE");
             }
             if (usarFonteCondensada) {
                 impressora.PutText("\u001BM");
