@@ -452,8 +452,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
                     string texto = "";
 
                     // The notes text is cut to its first 175 characters and appended to the
-                    // current description field. This happens as a side effect, before the caller
-                    // applies its own 400-character limit.
+                    // returned description, so the caller's 400-character limit also covers it.
                     if (obterObsDocumento.Length > 175)
                     {
                         texto = obterObsDocumento.Substring(0, 175);
@@ -463,7 +462,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
                         texto = obterObsDocumento;
                     }
 
-                    componHistorico.Validate(cpoHistorico.Text + texto);
+                    historico += texto;
                 }
                 return historico;
             }
