@@ -395,7 +395,14 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
         {
             if (interfaceContabilAtiva && cpoListaContas.SelectedIndex >= 0)
             {
-                componContaContabil.Validate(((PelsaZa.OfficeManager.ControleCl.ItemComboBox)cpoListaContas.SelectedItem).ValorInterno);
+                if (cpoListaContas.SelectedItem is PelsaZa.OfficeManager.ControleCl.ItemComboBox)
+                {
+                    componContaContabil.Validate(((PelsaZa.OfficeManager.ControleCl.ItemComboBox)cpoListaContas.SelectedItem).ValorInterno);
+                }
+                else
+                {
+                    componContaContabil.Validate("");
+                }
                 // Only a real change sets mudancaInterfereContabilidade, and that flag is what
                 // makes the lock-date check in CrivoDataLimiteContabilidade apply.
                 if (componContaContabil.ValueChanged)
@@ -494,7 +501,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 
                 // An empty date becomes DateTime.MaxValue, which never falls on or before the lock
                 // date.
-                DateTime dataLancamento = cpoData.Text.Trim() != "" ? Convert.ToDateTime(componDataLancamento.PKValue) : DateTime.MaxValue;
+                DateTime dataLancamento = cpoData.Text.Trim() != "" ? Convert.ToDateTime(componData.PKValue) : DateTime.MaxValue;
 
                 //Somente desabilitar ao mudar alguma conta, data, valor contábil
                 if (mudancaInterfereContabilidade && dataLancamento <= dataLimiteContabilidade)
@@ -717,11 +724,10 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
                 {
                     foreach (System.Data.DataRow dr in dtCompromissos.Rows)
                     {
-                        // DataPrevisao is compared with DateTime.Now, which includes the time of
-                        // day. A prediction date of today at 00:00 therefore counts as earlier
-                        // than now.
+                        // DataPrevisao is compared by date only with DateTime.Today, so a
+                        // prediction date of today does not count as earlier.
                         if (!CompromissoJaAdicionado((int)dr["CompromissoPagamento"])
-                            && Convert.ToDateTime(dr["DataPrevisao"]) < DateTime.Now)
+                            && Convert.ToDateTime(dr["DataPrevisao"]).Date < DateTime.Today)
                         {
                             form.AdicionarMensagem("O compromisso: " + dr["CompromissoDescricao"].ToString() + " possui data de previsão inferior a data de hoje.", "", false);
                         }
