@@ -1146,10 +1146,10 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
     {
       try
       {
-        // The flag returned by ValidarExclusao is not inspected. Only an exception from the server
-        // operation stops the flow before TratarExclusao runs.
-        this.ValidarExclusao((int) this.componDgBrabevexObjs.GetColumnValue("AutoId"));
-        this.TratarExclusao(sender, e);
+        // TratarExclusao runs only when ValidarExclusao returns true. An exception from the server
+        // operation also stops the flow.
+        if (this.ValidarExclusao((int) this.componDgBrabevexObjs.GetColumnValue("AutoId")))
+          this.TratarExclusao(sender, e);
       }
       catch (Exception ex)
       {
@@ -1271,8 +1271,8 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
     }
 
     /// <summary>
-    /// Cancels the document on the server and returns the text it sends back; TratarExclusao writes
-    /// that text into the row. A null reply becomes an empty string.
+    /// Cancels the document on the server and returns the text it sends back. A null reply becomes
+    /// an empty string.
     /// </summary>
     private string CancelarDocumento(int idDocumento)
     {
@@ -1362,14 +1362,14 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
         // Any answer but Yes leaves the document untouched and shows no message.
         if (MessageBox.Show("Deseja realmente cancelar este documento?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
           return;
-        // Writes into fixed sub-item positions 3 and 9 of the selected row. These indexes are tied
-        // to the order in which the grid mounts its columns, so adding, removing or reordering
+        // Writes into fixed sub-item position 8 (Situacao, after the grid's two system columns) of the
+        // selected row. This index is tied to the order in which the grid mounts its columns, so adding, removing or reordering
         // columns moves what gets overwritten. SelectedItems[0] needs a selected row, and Prepare
         // turns multi-select off so there is at most one.
-        this.dgBrabevexObjs.SelectedItems[0].SubItems[3].Text = this.CancelarDocumento((int) this.componDgBrabevexObjs.GetColumnValue("AutoId"));
+        this.CancelarDocumento((int) this.componDgBrabevexObjs.GetColumnValue("AutoId"));
         // The row is patched locally rather than refilled, so the list shows the new state without
         // another search.
-        this.dgBrabevexObjs.SelectedItems[0].SubItems[9].Text = "Cancelado";
+        this.dgBrabevexObjs.SelectedItems[0].SubItems[8].Text = "Cancelado";
         this.Thread.Presentation.ShowMessage("Documento cancelado com sucesso!", "");
       }
       else
