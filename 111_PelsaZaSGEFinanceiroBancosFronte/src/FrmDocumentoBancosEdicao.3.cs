@@ -213,6 +213,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
                     // Uses a message code of its own rather than the generic one raised in the
                     // catch block below.
                     Thread.Exception.Raise("DocumentoBancosCl", 7);
+                    Thread.Presentation.ShowException();
                     return;
                 }
 				componBrabevexFrm.EditObjectPre();
