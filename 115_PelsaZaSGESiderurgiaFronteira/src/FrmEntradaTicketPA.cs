@@ -1631,9 +1631,9 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				this.componNumeroTicketGusa.Visible = false;
 				this.componLote.Validate("");
 			}
-			// This calls the lot Validating handler directly with null sender and args rather than
-			// waiting for focus to leave the field.
-			this.componLote.ValidatingHandler(null, null);
+			// This calls the lot Validating handler directly with a null sender and fresh args
+			// rather than waiting for focus to leave the field.
+			this.componLote.ValidatingHandler(null, new CancelEventArgs());
 		}
 
 		/// <summary>
@@ -1789,7 +1789,11 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			}
 			else if (num4 > 0)
 			{
-				VerificaCodigoFreteValido(num4, num, num2, num3);
+				if (!VerificaCodigoFreteValido(num4, num, num2, num3))
+				{
+					Thread.Exception.Raise("TicketPACl", 30, "");
+					throw new Exception(Thread.Exception.FullDescription);
+				}
 			}
 		}
 
