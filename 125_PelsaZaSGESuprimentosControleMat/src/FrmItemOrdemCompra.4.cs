@@ -257,9 +257,9 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 					// observação
 					if( itemObservacao != null && !itemObservacao.Equals(string.Empty))
 					{
-						// When the observation is empty, blank lines are put in front of the
-						// imported text.
-						itemObservacao = ( cpoObservacao.Text.Equals(string.Empty) ? "\r\n\r\n" : "" ) + itemObservacao;
+						// The imported text is appended to the existing observation, separated
+						// from it by blank lines.
+						itemObservacao = cpoObservacao.Text + ( cpoObservacao.Text.Equals(string.Empty) ? "" : "\r\n\r\n" ) + itemObservacao;
 						componObservacao.Validate(itemObservacao);
 					}
 							
