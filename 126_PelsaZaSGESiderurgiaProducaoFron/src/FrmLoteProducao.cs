@@ -3846,6 +3846,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
                 if (retorno == "No")
                 {
                     cpoDadosMedia.Hide();
+                    cpoGrupoDadosLote.TabPages.Remove(cpoDadosMedia);
                     cpoDadosLoteProducao.Enabled = false;
                     componLotePA.Validate(false);
                     cpoPesoMaximo.Text = "0";
@@ -3855,6 +3856,10 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
                 {
                     componLotePA.Validate(true);
                     cpoDadosLoteProducao.Enabled = true;
+                    if (cpoGrupoDadosLote.TabPages.Contains(cpoDadosMedia) == false)
+                    {
+                        cpoGrupoDadosLote.TabPages.Insert(1, cpoDadosMedia);
+                    }
                     cpoDadosMedia.Show();
                 }
 
