@@ -507,6 +507,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
       if (((System.Collections.Hashtable)(Thread.Session).CustomValue).ContainsKey("PesagemCorrida"))
       {
           this.cpoLotePA.Checked = true;
+          this.cpoStatusLote.Checked = true;
           // Validate feeds the values straight into the components used for the search, instead of
           // waiting for a focus change to fire Validating.
           this.componStatusLote.Validate(true);
