@@ -216,7 +216,7 @@ namespace PelsaZa.SGE.Fronteira
 			componDgBrabevexObjsTransportador.Container = componDgBrabevexObjs;
 			componDgBrabevexObjsTransportador.Label = "Transportador Padrão";
 			componDgBrabevexObjsTransportador.DataAlign = BrabevexEditableComponent.DATA_ALIGN.LEFT;
-			componDgBrabevexObjsTransportador.DataLength = 9;
+			componDgBrabevexObjsTransportador.DataLength = 17;
 			componDgBrabevexObjsTransportador.PfLength = 50;
 			componDgBrabevexObjsTransportador.PfType = 1;
 			// Forca a propriedade para não obrigar a informacao
