@@ -266,6 +266,8 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
 				try
 				{
+					itemForm.MoveFirstHandler(null, null);
+
 					for(int linha = 0; linha < gridItens.Objects.Count; linha++)
 					{
 						if(!Utilidades.ModoDelecao(itemForm))
@@ -417,7 +419,8 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
 				for(int linha = 0; linha < linhas; linha++)			
 				{
-					valor += Convert.ToDecimal(itemForm.GetFieldValue("ValorTotal"));
+					if(!Utilidades.ModoDelecao(itemForm))
+						valor += Convert.ToDecimal(itemForm.GetFieldValue("ValorTotal"));
 
 					itemForm.MoveNextHandler(null, null);
 				}
@@ -435,7 +438,8 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
 				for(int linha = 0; linha < linhas; linha++)			
 				{
-					valor += Convert.ToDecimal(servicoForm.GetFieldValue("ValorTotal"));
+					if(!Utilidades.ModoDelecao(servicoForm))
+						valor += Convert.ToDecimal(servicoForm.GetFieldValue("ValorTotal"));
 
 					servicoForm.MoveNextHandler(null, null);
 				}
