@@ -135,9 +135,13 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
                 // Clearing the field discards the loaded operation data. Code that tests
                 // infTipoOperacao for null, such as ValidarInsercaoProdutos, then treats the
                 // operation as not chosen.
-                this.infTipoOperacao.Dispose();
+                if (this.infTipoOperacao != null) {
+                    this.infTipoOperacao.Dispose();
+                }
                 this.infTipoOperacao = null;
-                this.cfosPossiveis.Dispose();
+                if (this.cfosPossiveis != null) {
+                    this.cfosPossiveis.Dispose();
+                }
                 this.cfosPossiveis = null;
             }
             // valida os campos CST COFINS É CST PIS
