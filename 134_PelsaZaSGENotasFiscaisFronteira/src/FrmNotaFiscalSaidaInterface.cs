@@ -487,8 +487,11 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             // company chooser value.
             IFrmEmpresa _iFrmEmpresa = ( IFrmEmpresa )this.componEmpresaNota.GetValue();
 
-            this.componEnderecoEntrega.CustomMethodSideClass.LocalCustomMethodOnLoad.MethodName = "EnderecoAdicionalInscricaoPorEmpresa";
-            this.componEnderecoEntrega.CustomMethodSideClass.Add_PosInicio( _iFrmEmpresa.GetId() );
+            if( _iFrmEmpresa != null )
+            {
+                this.componEnderecoEntrega.CustomMethodSideClass.LocalCustomMethodOnLoad.MethodName = "EnderecoAdicionalInscricaoPorEmpresa";
+                this.componEnderecoEntrega.CustomMethodSideClass.Add_PosInicio( _iFrmEmpresa.GetId() );
+            }
 
             this.componEnderecoEntrega.ButtonSideClassClick();
             #endregion
@@ -512,8 +515,11 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 		{
             #region Regras e pontos de extensão do Brabevex
             // Contractors are listed per selected company.
-            this.componEmpreiteiro.CustomMethodSideClass.LocalCustomMethodOnLoad.MethodName = "EmpreiteirosPorAcesso";
-            this.componEmpreiteiro.CustomMethodSideClass.Add_PosInicio( ( ( IFrmEmpresa )this.componEmpresaNota.GetValue() ).GetId() );
+            if( this.componEmpresaNota.GetValue() != null )
+            {
+                this.componEmpreiteiro.CustomMethodSideClass.LocalCustomMethodOnLoad.MethodName = "EmpreiteirosPorAcesso";
+                this.componEmpreiteiro.CustomMethodSideClass.Add_PosInicio( ( ( IFrmEmpresa )this.componEmpresaNota.GetValue() ).GetId() );
+            }
             this.componEmpreiteiro.ButtonSideClassClick();
             #endregion
 		}
@@ -523,8 +529,11 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             #region Regras e pontos de extensão do Brabevex
             IFrmEmpresa _iFrmEmpresa = ( IFrmEmpresa )this.componEmpresaNota.GetValue();
 
-            this.componColeta.CustomMethodSideClass.LocalCustomMethodOnLoad.MethodName = "EnderecoAdicionalInscricaoPorEmpresa";
-            this.componColeta.CustomMethodSideClass.Add_PosInicio( _iFrmEmpresa.GetId() );
+            if( _iFrmEmpresa != null )
+            {
+                this.componColeta.CustomMethodSideClass.LocalCustomMethodOnLoad.MethodName = "EnderecoAdicionalInscricaoPorEmpresa";
+                this.componColeta.CustomMethodSideClass.Add_PosInicio( _iFrmEmpresa.GetId() );
+            }
 
             this.componColeta.ButtonSideClassClick();
             #endregion
@@ -535,8 +544,11 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             #region Regras e pontos de extensão do Brabevex
             IFrmEmpresa _iFrmEmpresa = ( IFrmEmpresa )this.componEmpresaNota.GetValue();
 
-            this.componEntrega.CustomMethodSideClass.LocalCustomMethodOnLoad.MethodName = "EnderecoAdicionalInscricaoPorEmpresa";
-            this.componEntrega.CustomMethodSideClass.Add_PosInicio( _iFrmEmpresa.GetId() );
+            if( _iFrmEmpresa != null )
+            {
+                this.componEntrega.CustomMethodSideClass.LocalCustomMethodOnLoad.MethodName = "EnderecoAdicionalInscricaoPorEmpresa";
+                this.componEntrega.CustomMethodSideClass.Add_PosInicio( _iFrmEmpresa.GetId() );
+            }
 
             this.componEntrega.ButtonSideClassClick();
             #endregion
