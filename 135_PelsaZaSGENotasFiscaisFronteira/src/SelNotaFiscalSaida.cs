@@ -1260,9 +1260,9 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                     this.PreencherCampo(formItemNF, "AliquotaICMS", item.AliquotaICMS * 100M, false, 2);
                     this.PreencherCampo(formItemNF, "AliquotaIPI", item.AliquotaIPI * 100M, false, 2);
                     this.PreencherCampo(formItemNF, "BaseCalculoICMS", item.BaseCalculoICMS, false, 2);
-                    // The NCM key is read from the top-level reply rather than from the per-item
-                    // table, so every item receives the same value.
-                    this.PreencherCampo(formItemNF, "ClassificacaoFiscalItem", chavesAcesso["NCMEKey"], false);
+                    // The NCM key is read from the per-item table, so each item receives its own
+                    // value.
+                    this.PreencherCampo(formItemNF, "ClassificacaoFiscalItem", table["NCMEKey"], false);
                     this.PreencherCampo(formItemNF, "Quantidade", item.Quantidade, false, 3);
                     this.PreencherCampo(formItemNF, "QuantidadeUnidadeEstoque", item.Quantidade, false, 3);
                     this.PreencherCampo(formItemNF, "ValorICMS", item.ValorICMS, false, 2);
@@ -1412,11 +1412,10 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             // falls back to 1, so the base-percentage field shows 100. Example: base 800 and
             // services 1000 give 0.8.
             decimal baseCalculo = (valorServicos > 0M) ? decimal.Round((decimal)(impostoBaseCalculo / valorServicos), 4) : 1M;
-            // This multiplies the base by the ratio, rounded to cents. Continuing the example, 800
-            // * 0.8 = 640.00.
-            decimal decimal5 = decimal.Round((decimal)(impostoBaseCalculo * baseCalculo), 2);
+            // This is the calculation base, rounded to cents. Continuing the example, 800.00.
+            decimal decimal5 = decimal.Round(impostoBaseCalculo, 2);
             // The rate is the withheld amount over the adjusted base, rounded to 4 places, and 0
-            // when that base is zero. Example: 40 / 640 = 0.0625, which is stored as 6.25 in
+            // when that base is zero. Example: 40 / 800 = 0.05, which is stored as 5 in
             // "Percentual" and 80 in "PercentualBaseCalculo".
             decimal num4 = (decimal5 > 0M) ? decimal.Round((decimal)(impostoRetidoValor / decimal5), 4) : 0M;
             // NewHandler opens a fresh row in the tax item form before its fields are set. Each
