@@ -299,6 +299,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 						continue;
 					}
 					contaDebito = Utilidades.ObterValorCampoInteiro(ef, "ContaDebito");
+					ef.MoveNextHandler(null, null);
 				}
 			}
 			return contaDebito;
