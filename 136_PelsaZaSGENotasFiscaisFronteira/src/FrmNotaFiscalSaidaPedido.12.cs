@@ -360,10 +360,11 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                                 pesoLiquidoCarvao += Convert.ToDecimal(data.BrabevexRowView["PesoLiquido"]);
                                 pesoBrutoCarvao += Convert.ToDecimal(data.BrabevexRowView["PesoBruto"]);
                             }
-                            // Only the first ticket row in the Fire_Gridding_Validate state is
-                            // read; the break stops the loop, so the weights come from that single
-                            // row and not from a sum over every ticket.
-                            break;
+                            // Outside ticket emission mode only the first ticket row in the
+                            // Fire_Gridding_Validate state is read; in ticket emission mode the
+                            // weights are summed over every validated ticket.
+                            if (!this.modoEmissaoPedidoTicket)
+                                break;
                         }
                     }
 
