@@ -814,7 +814,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                 // The tax total labels are refreshed after the tax tab state is set.
                 AtualizarRotulosTotaisApuracao();
 
-                if (!Utilidades.ModoCriacao(FormCompon) || !Utilidades.ModoEdicao(FormCompon))
+                if (!Utilidades.ModoCriacao(FormCompon) && !Utilidades.ModoEdicao(FormCompon))
                 {
                     this.ControlarHabilitacaoNotaMae();
                 }
