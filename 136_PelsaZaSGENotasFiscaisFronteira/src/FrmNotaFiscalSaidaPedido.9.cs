@@ -305,9 +305,9 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 					if (!prche)
 					{
 						pedidosImportados.Remove(somatot);
-						// Hashtable.Add throws on a duplicate key. This happens if two selected
-						// rows carry the same order id and neither has an unselected sibling.
-						itensMarcados.Add(somatot,"");
+						// The indexer is used because two selected rows may carry the same
+						// order id, and setting an existing key does not throw.
+						itensMarcados[somatot] = "";
 						
 						PedidoDataset.PedidoRow pdr = null;
 						
