@@ -176,7 +176,7 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
             // it is not, the string has one field fewer, so the caller must accept both lengths.
             if (utilitariosContasReceber.SugerirNaturezaContasReceber == true)
             {
-                retorno = retorno + ";" + cliente.NaturezaCliente.EKey;
+                retorno = retorno + ";" + (cliente.NaturezaCliente != null ? cliente.NaturezaCliente.EKey : "null");
             }
             return retorno;
         }
