@@ -386,6 +386,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                 if (valoresTotalItensProduto.Length > 0)
                 {
                     var formItem = componDgProdutos.GetExpandEntryForm().FormCompon;
+                    formItem.MoveFirstHandler(null, null);
 
                     // Walks the product grid row by row through its expanded entry form. Each pass
                     // ends with MoveNextHandler so the form points at the next row when the loop
@@ -416,11 +417,13 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                         // loop counter.
                         formItem.MoveNextHandler(null, null);
                     }
+                    formItem.CloseHandler(null, null);
                 }
 
                 if (valoresTotalItensServico.Length > 0)
                 {
                     var formItem = componDgServicos.GetExpandEntryForm().FormCompon;
+                    formItem.MoveFirstHandler(null, null);
 
                     for (var indice = 0; indice < componDgServicos.Objects.Count; indice++)
                     {
@@ -446,6 +449,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                         }
                         formItem.MoveNextHandler(null, null);
                     }
+                    formItem.CloseHandler(null, null);
                 }
 
                 // Header totals are sums of the already rounded per-item values, rounded again to
