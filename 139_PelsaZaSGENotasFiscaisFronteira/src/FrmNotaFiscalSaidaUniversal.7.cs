@@ -181,10 +181,16 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                             Utilidades.PreencherCampoFormulario(formServ, "PercentualDesconto", PercentualDescontoSuframa * 100, true);
                         }
 
+                        decimal valorPIS = Math.Round(aliquotaPIS * basePIS, 2);
+                        decimal valorCOFINS = Math.Round(aliquotaCOFINS * baseCOFINS, 2);
+
                         Utilidades.PreencherCampoFormulario(formServ, "BaseCalculoCOFINS", baseCOFINS);
                         Utilidades.PreencherCampoFormulario(formServ, "BaseCalculoPIS", basePIS);
                         Utilidades.PreencherCampoFormulario(formServ, "AliquotaCOFINS", aliquotaCOFINS * 100, true);
                         Utilidades.PreencherCampoFormulario(formServ, "AliquotaPIS", aliquotaPIS * 100, true);
+
+                        Utilidades.PreencherCampoFormulario(formServ, "ValorPIS", valorPIS);
+                        Utilidades.PreencherCampoFormulario(formServ, "ValorCOFINS", valorCOFINS);
 
                         // The service tax situation codes are replaced only when forced.
                         if (forcarCST)
