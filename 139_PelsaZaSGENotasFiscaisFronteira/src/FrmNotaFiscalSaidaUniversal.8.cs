@@ -247,9 +247,9 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             }
             else
             {
-                // The replacement runs before ToUpper, so only the uppercase token "CARVAO" is
-                // renamed to "TICKET". A lowercase entry is uppercased afterwards but not renamed.
-                textoConfiguracao = textoConfiguracao.Replace("CARVAO", "TICKET");
+                // The text is uppercased before the replacement, so "CARVAO" in any case is
+                // renamed to "TICKET".
+                textoConfiguracao = textoConfiguracao.ToUpper().Replace("CARVAO", "TICKET");
 
                 string textoConfiguracaoTratado = textoConfiguracao.ToUpper().Trim();
                 // Entries are not trimmed one by one, so "A; B" yields " B". That gives the lookup
