@@ -182,11 +182,13 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 
                             updateCount++;
                         } else {
-                            // With no changed values on the root, the invoice is loaded only so
-                            // the child forms get a parent object, and updateCount is not
+                            // With no changed values on the root, the invoice is loaded so the
+                            // child forms get a parent object and its agent commission entry is
+                            // removed before GerarMovimento rebuilds it, and updateCount is not
                             // increased. The children must then produce at least one update, or
                             // the check at the end raises an error.
                             LoadObject(nFS, rootPK, false);
+                            new ControleContaCorrenteAgenteComercial(brabevexPb).ExcluirMovimento(nFS);
                         }
 
                         // One filter is reused for every child collection. Its link filters are
@@ -199,12 +201,15 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
                         DataView detailView = GetChildRows("PedidoDaNFS", filter, objTree);
                         if ((detailView.Count > 0)) {
                             BrabevexDataEntrySv pedidoNFSDataForm = GetDataEntrySvProvider(new BrabevexProviderInfo("", "FrmPedidoNotaFiscalSaidaSv", "PelsaZa.SGE.NotasFiscais.FronteiraSv", "FrmPedidoNotaFiscalSaidaSv", "", "frm:1691", ""), "Pedidos", ActivationInfo);
-                            foreach (DataRowView rowView in detailView) {
-                                DataRow detailNode = rowView.Row;
-                                updateCount = (updateCount + pedidoNFSDataForm.UpdateObjectTree(objTree, detailNode, rootNode, nFS, rootEventType, rootPK, processedNodes, out childEventType, out tmpObj, out tmpStr, ref externCustomPar));
+                            try {
+                                foreach (DataRowView rowView in detailView) {
+                                    DataRow detailNode = rowView.Row;
+                                    updateCount = (updateCount + pedidoNFSDataForm.UpdateObjectTree(objTree, detailNode, rootNode, nFS, rootEventType, rootPK, processedNodes, out childEventType, out tmpObj, out tmpStr, ref externCustomPar));
+                                }
+                            } finally {
+                                ((BrabevexObject) pedidoNFSDataForm).Dispose();
+                                pedidoNFSDataForm = null;
                             }
-                            ((BrabevexObject) pedidoNFSDataForm).Dispose();
-                            pedidoNFSDataForm = null;
                         }
                         detailView.Dispose();
                         detailView = null;
