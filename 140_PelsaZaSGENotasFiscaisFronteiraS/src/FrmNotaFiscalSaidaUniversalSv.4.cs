@@ -1225,7 +1225,7 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv {
             // =======================
             // *** ONDE FILTRA ***
             // =======================
-            objs.LoadSet(editMode, Convert.ToInt16((bookmark + topLimit)));
+            objs.LoadSet(editMode, Convert.ToInt16(((topLimit == 0) ? 0 : (bookmark + topLimit))));
             // Skips the first bookmark objects already read. Together with the load size this
             // yields one page. For example, bookmark 20 and topLimit 10 load 30 objects and keep
             // the last 10.
