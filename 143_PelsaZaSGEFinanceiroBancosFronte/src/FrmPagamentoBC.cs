@@ -1040,6 +1040,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 		public void btnBrabevexClose_Click(object sender, System.EventArgs e) {
 			System.Windows.Forms.DialogResult fResult = System.Windows.Forms.DialogResult.None;
 			bool bValidate = false;
+			ultimo = (Button)sender;
 			
 			try {
 				//
@@ -1965,7 +1966,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 		private void ValidarPagamento(){
 			// This only warns the user. It does not throw, so navigation and closing still go
 			// ahead when the total is zero or negative.
-			if((Decimal)this.componValorAPagar.PKValue <= 0)
+			if(Utilidades.ObterValorCampoDecimal(this.componValorAPagar) <= 0)
 			{
 				System.Windows.Forms.MessageBox.Show("O valor a pagar deve ser maior que zero.", "ATENÇÃO", MessageBoxButtons.OK, MessageBoxIcon.Information);
 			}
