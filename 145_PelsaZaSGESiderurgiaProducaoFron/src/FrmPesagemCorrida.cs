@@ -1344,7 +1344,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 						}
 						catch
 						{
-							throw new Exception(e.ToString());
+							throw;
 						}
 					}
 					else
@@ -1477,7 +1477,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 						}
 						catch
 						{
-							throw new Exception(e.ToString());
+							throw;
 						}
 					}
 					else
