@@ -1041,6 +1041,8 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             htbArgument = null;
             dstArguments.Dispose();
             dstArguments = null;
+            dstProcOperation.Dispose();
+            dstProcOperation = null;
 
             return teste;
         }
