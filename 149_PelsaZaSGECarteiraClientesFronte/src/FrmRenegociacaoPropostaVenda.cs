@@ -581,6 +581,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
             this.componContratoDataDistrato.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoContratoDataDistrato_Validating);
             this.componContratoDataDistrato.GotFocusHandler = new System.EventHandler(this.cpoContratoDataDistrato_GotFocus);
             this.componContratoDataDistrato.Required = false;
+            this.componContratoDataDistrato.Enabled = false;
             this.componContratoDataDistrato.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexDate", "", "");
             // 
             // componContratoDataEncerramento
@@ -593,6 +594,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
             this.componContratoDataEncerramento.ValidatingHandler = new System.ComponentModel.CancelEventHandler(this.cpoContratoDataEncerramento_Validating);
             this.componContratoDataEncerramento.GotFocusHandler = new System.EventHandler(this.cpoContratoDataEncerramento_GotFocus);
             this.componContratoDataEncerramento.Required = false;
+            this.componContratoDataEncerramento.Enabled = false;
             this.componContratoDataEncerramento.ClientProviders[0] = new Brabevex.Reflection.BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexDate", "", "");
             // 
             // componBrabevexFrm
@@ -1268,12 +1270,13 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
                 // Fields such as CobrarTaxaBoleto, DiasCarenciaJuros or TaxaJurosMensal are not
                 // grid columns and exist only there.
                 dgRecebimentosExpandEntryForm = componDgRecebimentos.GetExpandEntryForm().FormCompon;
+                try {
                 // Starts at the first record. The loop relies on exactly one MoveNext per pass, so
                 // pass i reads record i.
                 dgRecebimentosExpandEntryForm.MoveFirstHandler(null, null);
-                // The loop count comes from the grid's object list while the cursor moves through
-                // the expanded form, so both must hold the same groups in the same order.
-                for (int iRow = 0; (iRow < componDgRecebimentos.Objects.Count); iRow++) {
+                // The loop count comes from the expanded form's own object list, so the cursor
+                // never runs past its last record.
+                for (int iRow = 0; (iRow < dgRecebimentosExpandEntryForm.Objects.Count); iRow++) {
                     // Groups in deletion mode produce no row but still advance the cursor. For
                     // example, three groups with the second being deleted yield rows for the first
                     // and third only.
@@ -1311,10 +1314,12 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
                     // with iRow.
                     dgRecebimentosExpandEntryForm.MoveNextHandler(null, null);
                 }
-                // The expanded form is opened only for this read and is closed before the data is
-                // published. This is not in a finally block, so an exception during the loop skips
-                // it.
-                dgRecebimentosExpandEntryForm.CloseHandler(null, null);
+                }
+                finally {
+                    // The expanded form is opened only for this read and is closed before the data is
+                    // published, even when an exception occurs during the loop.
+                    dgRecebimentosExpandEntryForm.CloseHandler(null, null);
+                }
             }
             System.Data.DataSet result = new DataSet();
             // A DataTable can belong to only one DataSet, and Tables.Add throws if it already
