@@ -3092,7 +3092,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			this.lblProspeccaoFunil.Font = new Font("Comic Sans MS", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
 			this.lblProspeccaoFunil.BackColor = Color.FromArgb(0, 255, 255, 255);
 			this.lblProspeccaoFunil.ForeColor = Color.FromArgb(255, 70, 130, 180);
-			this.lblProspeccaoFunil.Location = new Point(10, 523);
+			this.lblProspeccaoFunil.Location = new Point(86, 10);
 			this.lblProspeccaoFunil.Size = new Size(75, 17);
 			this.lblProspeccaoFunil.TabIndex = 198;
 			this.lblProspeccaoFunil.TextAlign = ContentAlignment.MiddleLeft;
@@ -3104,7 +3104,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			this.cpoProspeccaoFunil.Font = new Font("Comic Sans MS", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
 			this.cpoProspeccaoFunil.BackColor = Color.FromArgb(255, 255, 255, 255);
 			this.cpoProspeccaoFunil.ForeColor = Color.FromArgb(255, 0, 0, 0);
-			this.cpoProspeccaoFunil.Location = new Point(10, 540);
+			this.cpoProspeccaoFunil.Location = new Point(86, 27);
 			this.cpoProspeccaoFunil.Size = new Size(151, 21);
 			this.cpoProspeccaoFunil.TabIndex = 199;
 			this.cpoProspeccaoFunil.MaxLength = 20;
@@ -3120,7 +3120,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			this.btnProspeccaoFunil.Font = new Font("Comic Sans MS", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
 			this.btnProspeccaoFunil.BackColor = Color.FromArgb(0, 0, 0, 0);
 			this.btnProspeccaoFunil.ForeColor = Color.FromArgb(0, 0, 0, 0);
-			this.btnProspeccaoFunil.Location = new Point(161, 540);
+			this.btnProspeccaoFunil.Location = new Point(237, 27);
 			this.btnProspeccaoFunil.Size = new Size(21, 21);
 			this.btnProspeccaoFunil.TabIndex = 200;
 			this.btnProspeccaoFunil.FlatStyle = FlatStyle.Standard;
@@ -3137,7 +3137,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			this.lblProspeccaoFunilPF.Font = new Font("Comic Sans MS", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
 			this.lblProspeccaoFunilPF.BackColor = Color.FromArgb(0, 255, 255, 255);
 			this.lblProspeccaoFunilPF.ForeColor = Color.FromArgb(255, 128, 128, 128);
-			this.lblProspeccaoFunilPF.Location = new Point(182, 540);
+			this.lblProspeccaoFunilPF.Location = new Point(258, 27);
 			this.lblProspeccaoFunilPF.Size = new Size(454, 21);
 			this.lblProspeccaoFunilPF.TabIndex = 201;
 			this.lblProspeccaoFunilPF.TextAlign = ContentAlignment.MiddleLeft;
