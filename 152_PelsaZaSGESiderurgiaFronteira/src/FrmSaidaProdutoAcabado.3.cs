@@ -198,6 +198,8 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			}
 		}
 
+		private Font fontePesoLiquidoEdicao;
+
 		public void btnBrabevexEdit_Click(object sender, EventArgs e)
 		{
 			try
@@ -243,7 +245,11 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				// The net weight display is restyled in red at a larger size while a record is
 				// being edited.
 				cpoPesoLiquido.ForeColor = Color.Red;
-				cpoPesoLiquido.Font = new Font("Comic Sans MS", 16f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+				if (fontePesoLiquidoEdicao == null)
+				{
+					fontePesoLiquidoEdicao = new Font("Comic Sans MS", 16f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+				}
+				cpoPesoLiquido.Font = fontePesoLiquidoEdicao;
 				DesabilitarLupaBrabevex();
 			}
 			catch (Exception ex)
