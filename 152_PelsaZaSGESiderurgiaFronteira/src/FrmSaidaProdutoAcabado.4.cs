@@ -31,15 +31,17 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 
 				// Zero tare is rejected here. Checking it only at gross entry would not be enough,
 				// because net weight would then equal gross.
-				if (Convert.ToDecimal(cpoTara.Text) == 0)
+				if (cpoTara.Text.Equals("") || Convert.ToDecimal(cpoTara.Text) == 0)
 				{
 					this.Thread.Exception.Raise(PACOTE_MENSAGENS_ERRO, 6, "Talvez o erro seja também por Tara = 0. Não é permitido Tara igual a Zero.");
+					this.Thread.Presentation.ShowException();
+					this.Thread.Exception.Clear();
 					throw new System.Exception(this.Thread.Exception.FullDescription);
 				}
 			}
 			catch
 			{
-				// Any validation or zero-tare failure only cancels the event, which keeps focus in
+				// Any validation or zero-tare failure cancels the event, which keeps focus in
 				// the tare field.
 				e.Cancel = true;
 			}
@@ -648,6 +650,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 						}
 						this.Thread.Presentation.ShowException();
 						this.componPesoBruto1.Validate(statusAnterior);
+						this.componPesoBruto.Validate(statusAnterior);
 						e.Cancel = true;
 
 						return;
@@ -664,9 +667,10 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				// Every failure that is not a net-calculation error ends here. That includes the
 				// tare-above-gross error. The error is reported as an invalid gross and the gross
 				// field is cleared.
-				Thread.Exception.Raise(PACOTE_MENSAGENS_ERRO, 6, "Bruto inválido: " + this.cpoPesoBruto.Text);
+				Thread.Exception.Raise(PACOTE_MENSAGENS_ERRO, 6, "Bruto inválido: " + this.cpoPesoBruto1.Text);
 				Thread.Presentation.ShowException();
 				this.componPesoBruto1.Validate(string.Empty);
+				this.componPesoBruto.Validate(string.Empty);
 				e.Cancel = true;
 			}
 		}
