@@ -286,9 +286,11 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 
                 // validação do peso bruto
                 CancelEventArgs validatingEvent = new CancelEventArgs();
-                // The gross weight is checked with the automatic flag forced to false. Whatever
-                // this does to the local CancelEventArgs is not read before the save goes ahead.
+                // The gross weight is checked with the automatic flag forced to false. When the
+                // check cancels the local CancelEventArgs, the save does not go ahead.
                 ValidarPesoBruto(validatingEvent, false);
+                if (validatingEvent.Cancel)
+                    return;
 
                 // Filled by SaveObjectPre and handed to SaveObjectPos, so the Pos step knows
                 // whether the save was an insert or an update.
