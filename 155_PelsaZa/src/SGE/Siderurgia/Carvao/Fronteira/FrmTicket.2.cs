@@ -393,9 +393,10 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             object EKAnterior = componNFF2BaseCalculoICMS.EKValue;
             try
             {
-                // Unlike the first-invoice handler, this one does not recalculate the grid totals
-                // after a change.
+                // Like the first-invoice handler, this one recalculates the grid totals after a
+                // change.
                 ctrlTicket.ValidarNFFBaseCalculoICMS(true);
+                AtualizarTotaisCustosNaGrid();
             }
             catch (Exception Ex)
             {
