@@ -193,6 +193,8 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             }
             else
             {
+                this.AtualizarTotalFornecedor();
+                this.AtualizarTotalTransportador();
                 this.AtualizarTotalPagamento();
             }
             this.AtualizarCustoCarvao();
