@@ -460,12 +460,13 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 		/// leaves the ticket untouched.
 		/// </summary>
 		private void ImportarNFeFornecedor(bool segunda) {
-			OpenFileDialog dlgArquivo = new OpenFileDialog();
+			using (OpenFileDialog dlgArquivo = new OpenFileDialog()) {
 			dlgArquivo.Filter = "XML|*.xml";
 			dlgArquivo.Multiselect = false;
 			DialogResult result = dlgArquivo.ShowDialog(this);
 			if (result == DialogResult.OK) {
 				ctrlTicket.ImportarNFeFornecedor(dlgArquivo.FileName, segunda);
+			}
 			}
 
 		}
