@@ -470,6 +470,9 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch
             {
                 Thread.Presentation.ShowException();
+                compon.Validate(ultimoValor);
+
+                e.Cancel = true;
             }
         }
 
