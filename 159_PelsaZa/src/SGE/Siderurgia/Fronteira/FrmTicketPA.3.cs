@@ -203,7 +203,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				this.btnBalanceiroSaida.Enabled = false;
 				// In edit or expansion mode, every lookup button except the lot is always
 				// disabled.
-				this.btnLote.Enabled = (Utilidades.ObterValorCampoInteiro(this.componPesoBruto) <= 0);
+				this.btnLote.Enabled = (Utilidades.ObterValorCampoInteiro(this.componPesoBruto) > 0);
 				this.btnUsuarioCancelamento.Enabled = false;
 			}
 		}
@@ -296,7 +296,11 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			}
             else if (idCodigoFrete > 0)
             {
-                VerificaCodigoFreteValido(idCodigoFrete, idCliente, idProduto, idTransportador);
+                if (!VerificaCodigoFreteValido(idCodigoFrete, idCliente, idProduto, idTransportador))
+                {
+                    Thread.Exception.Raise("OfficeManager", 6, "Código de frete inválido.");
+                    throw new System.Exception(Thread.Exception.FullDescription);
+                }
             }
 		}
 
