@@ -1122,7 +1122,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
       this.lblInscricaoProdutorRural.Font = new System.Drawing.Font("Comic Sans MS", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
       this.lblInscricaoProdutorRural.BackColor = System.Drawing.Color.FromArgb(0, 255, 255, 255);
       this.lblInscricaoProdutorRural.ForeColor = System.Drawing.Color.FromArgb(255, 70, 130, 180);
-      this.lblInscricaoProdutorRural.Location = new System.Drawing.Point(10, 523);
+      this.lblInscricaoProdutorRural.Location = new System.Drawing.Point(486, 96);
       this.lblInscricaoProdutorRural.Size = new System.Drawing.Size(159, 17);
       this.lblInscricaoProdutorRural.TabIndex = 71;
       this.lblInscricaoProdutorRural.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -1134,7 +1134,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
       this.cpoInscricaoProdutorRural.Font = new System.Drawing.Font("Comic Sans MS", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
       this.cpoInscricaoProdutorRural.BackColor = System.Drawing.Color.FromArgb(255, 255, 255, 255);
       this.cpoInscricaoProdutorRural.ForeColor = System.Drawing.Color.FromArgb(255, 0, 0, 0);
-      this.cpoInscricaoProdutorRural.Location = new System.Drawing.Point(10, 540);
+      this.cpoInscricaoProdutorRural.Location = new System.Drawing.Point(486, 113);
       this.cpoInscricaoProdutorRural.Size = new System.Drawing.Size(151, 21);
       this.cpoInscricaoProdutorRural.TabIndex = 72;
       this.cpoInscricaoProdutorRural.MaxLength = 20;
@@ -1151,7 +1151,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
       this.lblEnderecoOrigem.Font = new System.Drawing.Font("Comic Sans MS", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
       this.lblEnderecoOrigem.BackColor = System.Drawing.Color.FromArgb(0, 255, 255, 255);
       this.lblEnderecoOrigem.ForeColor = System.Drawing.Color.FromArgb(255, 70, 130, 180);
-      this.lblEnderecoOrigem.Location = new System.Drawing.Point(176, 523);
+      this.lblEnderecoOrigem.Location = new System.Drawing.Point(361, 139);
       this.lblEnderecoOrigem.Size = new System.Drawing.Size(175, 17);
       this.lblEnderecoOrigem.TabIndex = 73;
       this.lblEnderecoOrigem.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -1163,7 +1163,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
       this.cpoEnderecoOrigem.Font = new System.Drawing.Font("Comic Sans MS", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
       this.cpoEnderecoOrigem.BackColor = System.Drawing.Color.FromArgb(255, 255, 255, 255);
       this.cpoEnderecoOrigem.ForeColor = System.Drawing.Color.FromArgb(255, 0, 0, 0);
-      this.cpoEnderecoOrigem.Location = new System.Drawing.Point(176, 540);
+      this.cpoEnderecoOrigem.Location = new System.Drawing.Point(361, 156);
       this.cpoEnderecoOrigem.Size = new System.Drawing.Size(76, 21);
       this.cpoEnderecoOrigem.TabIndex = 74;
       this.cpoEnderecoOrigem.MaxLength = 9;
@@ -1179,7 +1179,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
       this.btnEnderecoOrigem.Font = new System.Drawing.Font("Comic Sans MS", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
       this.btnEnderecoOrigem.BackColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
       this.btnEnderecoOrigem.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0, 0);
-      this.btnEnderecoOrigem.Location = new System.Drawing.Point(252, 540);
+      this.btnEnderecoOrigem.Location = new System.Drawing.Point(437, 156);
       this.btnEnderecoOrigem.Size = new System.Drawing.Size(21, 21);
       this.btnEnderecoOrigem.TabIndex = 75;
       this.btnEnderecoOrigem.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
@@ -1196,8 +1196,8 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
       this.lblEnderecoOrigemPF.Font = new System.Drawing.Font("Comic Sans MS", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
       this.lblEnderecoOrigemPF.BackColor = System.Drawing.Color.FromArgb(0, 255, 255, 255);
       this.lblEnderecoOrigemPF.ForeColor = System.Drawing.Color.FromArgb(255, 128, 128, 128);
-      this.lblEnderecoOrigemPF.Location = new System.Drawing.Point(273, 540);
-      this.lblEnderecoOrigemPF.Size = new System.Drawing.Size(358, 21);
+      this.lblEnderecoOrigemPF.Location = new System.Drawing.Point(458, 156);
+      this.lblEnderecoOrigemPF.Size = new System.Drawing.Size(325, 21);
       this.lblEnderecoOrigemPF.TabIndex = 76;
       this.lblEnderecoOrigemPF.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
       this.lblEnderecoOrigemPF.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
