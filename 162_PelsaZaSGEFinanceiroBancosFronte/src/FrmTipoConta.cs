@@ -691,12 +691,16 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
                 tabela.Add("01 - Conta Corrente", "01");
                 tabela.Add("02 - Conta Poupança", "02");
 
-                // With no selection, the field keeps whatever value it already had.
+                // With no selection, the field is cleared.
                 if (!this.cpoClassificacaoFiscalTipo.Text.Equals(string.Empty))
                 {
                     // This must run after SaveObjectPre and before SaveObjectOnServer. Otherwise
                     // the combo choice would not be part of the saved object.
                     this.componClassificacaoConta.Validate(tabela[this.cpoClassificacaoFiscalTipo.Text]);
+                }
+                else
+                {
+                    this.componClassificacaoConta.Validate(string.Empty);
                 }
 
 				this.componBrabevexFrm.SaveObjectOnServer();
