@@ -144,7 +144,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 		#region Dispose
 		/// <summary>
 		/// Releases the entry form component first and clears the field so a second call does not
-		/// dispose it again. The base call then reaches Dispose(bool).
+		/// dispose it again. The call then reaches this class's Dispose(bool).
 		/// </summary>
 		public override void Dispose()
 		{
@@ -153,7 +153,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				this.componBrabevexFrm.Dispose();
 				componBrabevexFrm = null;
 			}
-			base.Dispose( true );
+			Dispose( true );
 		}
 		#endregion
 
