@@ -507,8 +507,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
                     //sincronizar
                     componCorretorComissionadoCopia.Validate(componCorretorComissionado.EKValue);
                     // The copy field is synchronised with the new key before the active-broker
-                    // check. If that check throws, the copy already holds the rejected broker,
-                    // while only this field is cleared below.
+                    // check. If that check throws, both fields are cleared below.
                     CrivoCorretorAtivo();
                     // The coordinator is filled only after the broker passed the active check. An
                     // inactive broker never leads to a coordinator being filled.
@@ -527,6 +526,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
                 // The field is emptied so that an invalid or inactive broker cannot stay in it.
                 // e.Cancel then keeps focus here for a new entry.
                 PelsaZa.OfficeManager.ControleCl.Utilidades.LimparComponente(componCorretorComissionado);
+                PelsaZa.OfficeManager.ControleCl.Utilidades.LimparComponente(componCorretorComissionadoCopia);
 
                 e.Cancel = true;
             }
