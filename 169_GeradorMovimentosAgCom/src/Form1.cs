@@ -267,7 +267,7 @@ namespace GeradorMovimentosAgCom
 				// then the exception is rethrown. Because this runs from a UI click,
 				// Application_ThreadException shows it.
 				persistence.Transaction.RollBack();
-				throw(ex);
+				throw;
 			}
 			finally
 			{
