@@ -744,7 +744,10 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv {
                 foreach (SGE.Entidade.Pagamento pagamento in documento.ListaPagamentos) {
                     if (razao.Trim() != string.Empty) razao += ", ";
 
-                    razao += pagamento.CompromissoPagamento.DocumentoCompromisso.CredorDocumento.PessoaCredor.RazaoSocial;
+                    if (pagamento.CompromissoAdiantamento != null)
+                        razao += pagamento.CompromissoAdiantamento.DocumentoCompromisso.CredorDocumento.PessoaCredor.RazaoSocial;
+                    else if (pagamento.CompromissoPagamento != null)
+                        razao += pagamento.CompromissoPagamento.DocumentoCompromisso.CredorDocumento.PessoaCredor.RazaoSocial;
                 }
             }
 
