@@ -26,7 +26,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv {
 			: base( brabevexPb, pseudoComplemento ) {
 			// With no document given, the payment's commitment document is used; a document passed
 			// explicitly wins over the one reachable through pgto.
-			this.documento = ( documento == null && pgto != null ) ? pgto.CompromissoPagamento.DocumentoCompromisso : documento;
+			this.documento = ( documento == null && pgto != null && pgto.CompromissoPagamento != null ) ? pgto.CompromissoPagamento.DocumentoCompromisso : documento;
 			this.pgto = pgto;
 			// Construction fails unless a persistent document is resolved, so every getter below
 			// can read documento without a null check.
