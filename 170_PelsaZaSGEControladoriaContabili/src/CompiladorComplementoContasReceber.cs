@@ -181,6 +181,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv {
 				// When advances were used, their issue dates are comma-joined. Otherwise the
 				// write-off's document date is used, then the receivable's issue date.
 				if ( this.adiantamentosUtilizados.HasObjects ) {
+					retorno = String.Empty;
 					this.adiantamentosUtilizados.MoveFirst();
 					Boolean prim = true;
 					foreach ( RelacaoRecebimentoAdiantamento rel in this.adiantamentosUtilizados ) {
@@ -414,12 +415,13 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv {
 			// overrides the document's note.
 			if ( this.recebimento != null ) {
 				if ( this.adiantamentosUtilizados.HasObjects ) {
+					retorno = String.Empty;
 					this.adiantamentosUtilizados.MoveFirst();
 					Boolean prim = true;
 					foreach ( RelacaoRecebimentoAdiantamento rel in this.adiantamentosUtilizados ) {
 						if ( ! prim )
 							retorno += ", ";
-						retorno = rel.AdiantamentoUtilizado.ObsComplementar;
+						retorno += rel.AdiantamentoUtilizado.ObsComplementar;
 						prim = false;
 					}
 				}
