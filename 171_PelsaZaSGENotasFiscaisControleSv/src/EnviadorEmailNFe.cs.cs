@@ -65,9 +65,11 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.NFe
             // Validation runs before the client and message are built, so a missing configuration
             // or invoice fails with a clear message rather than a null reference.
             this.CrivoParametrizacao();
-            var smtpClient = this.PrepararClienteSmtp();
-            var mensagem = this.PrepararMensagem();
-            smtpClient.Send(mensagem);
+            using (var smtpClient = this.PrepararClienteSmtp())
+            using (var mensagem = this.PrepararMensagem())
+            {
+                smtpClient.Send(mensagem);
+            }
         }
 
         #region Processos
@@ -162,7 +164,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.NFe
 
         private string MontarAssuntoEmail()
         {
-            return String.Format("Nota Fiscal Eletrônica {0}-{1} {2} pela emitida em {3:dd/MM/yyyy}",
+            return String.Format("Nota Fiscal Eletrônica {0}-{1} emitida pela {2} em {3:dd/MM/yyyy}",
                                                                                           this.NFe.Numero,
                                                                                           this.NFe.Serie,
                                                                                           this.NFe.EmitenteRazaoSocial,
