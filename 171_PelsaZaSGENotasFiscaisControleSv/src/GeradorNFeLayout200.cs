@@ -1016,9 +1016,9 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.NFe
 			
 			XmlElement obsCont = this.obsCont();
 
-			// infAdic is returned only when there is text or an observation. A null return tells
-			// infNFE to omit the group.
-			if (infCpl != string.Empty || obsCont != null)
+			// infAdic is returned only when there is text, an observation or a referenced
+			// process. A null return tells infNFE to omit the group.
+			if (infCpl != string.Empty || obsCont != null || FonteDados.ProcessosReferenciados != null)
 			{
 				XmlElement infAdic = XmlNFe.CreateElement ("infAdic");
 				
@@ -1028,9 +1028,14 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.NFe
 					infCplElement.InnerText = infCpl;
 				
 					infAdic.AppendChild (infCplElement);
+				}
+				
+				if (obsCont != null)
+				{
+					infAdic.AppendChild (obsCont);
+				}
 
-                    // procRef elements are written only when infCpl is present, so referenced
-                    // processes are dropped from a note that has no complementary text.
+                    // procRef elements follow infCpl and obsCont, as the schema order requires.
                     if (FonteDados.ProcessosReferenciados != null)
                     {
                         while (FonteDados.ProcessosReferenciados.Proximo())
@@ -1048,14 +1053,8 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.NFe
                             infAdic.AppendChild(procRef);
                         }
                     }
-				}
 				
-				if (obsCont != null)
-				{
-					infAdic.AppendChild (obsCont);
-				}
-				
-				return infAdic;
+				return infAdic.HasChildNodes ? infAdic : null;
 			}
 
 			return null;
@@ -1076,9 +1075,9 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.NFe
 				FonteDados.Produtos.AntesPrimeiro();
                 while (FonteDados.Produtos.Proximo())
                 {
-                    // This cast assumes every item of an outbound source is a product item. A
-                    // service item in the cursor throws InvalidCastException.
-                    if (((UnwrapperItemProdutoNFeBribeNexSaida)FonteDados.Produtos).EhCFOPExportacao())
+                    // Only product items are checked for an export CFOP; service items are skipped.
+                    UnwrapperItemProdutoNFeBribeNexSaida itemProduto = FonteDados.Produtos as UnwrapperItemProdutoNFeBribeNexSaida;
+                    if (itemProduto != null && itemProduto.EhCFOPExportacao())
                     {
                         exportacao = true;
                         break;
@@ -2230,9 +2229,8 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.NFe
 				else
 					if (fonteDadosItem.PercentualAproximadoTributos > 0)
 					{
-						// The percentage is applied to the unit price and not to the item total,
-						// e.g. 10.00 x 0.18 -> 1.80 whatever the quantity.
-						valorAproximadoPorTributos = fonteDadosItem.ValorUnitarioComercial * fonteDadosItem.PercentualAproximadoTributos;
+						// The percentage is applied to the item total, e.g. 20.00 x 0.18 -> 3.60.
+						valorAproximadoPorTributos = fonteDadosItem.ValorProdutos * fonteDadosItem.PercentualAproximadoTributos;
 					}
 				
 				if (infAdProd != string.Empty)
