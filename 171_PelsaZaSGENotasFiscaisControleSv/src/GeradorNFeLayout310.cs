@@ -306,9 +306,9 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.NFe
             {
                 while (FonteDados.NotasReferenciadas.Proximo())
                 {
-                    // Each referenced note becomes its own NFref node, in cursor order, appended
-                    // after all other ide children.
-                    nodeIde.AppendChild(NFref(FonteDados.NotasReferenciadas));
+                    // Each referenced note becomes its own NFref node, in cursor order, placed
+                    // right after cMunFG and before tpImp.
+                    nodeIde.InsertBefore(NFref(FonteDados.NotasReferenciadas), nodeFormatoImpressaoDANFE);
                 }
             }
 
@@ -319,7 +319,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.NFe
                 {
                     // The cross-referenced notes are appended after the plain referenced notes, so
                     // the NFref nodes from both lists appear in that fixed order.
-                    nodeIde.AppendChild(NFref(FonteDados.NotasReferenciadasCruzadas));
+                    nodeIde.InsertBefore(NFref(FonteDados.NotasReferenciadasCruzadas), nodeFormatoImpressaoDANFE);
                 }
             }
 
@@ -1023,6 +1023,13 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.NFe
             {
                 // ISSQN is written only for service items and comes after COFINS.
                 nodeImposto.AppendChild(ISSQN(fonteDadosItem));
+            }
+
+            if (fonteDadosItem.ValorFcpDestino > 0 ||
+                fonteDadosItem.ValorIcmsDestino > 0 ||
+                fonteDadosItem.ValorIcmsRemetente > 0)
+            {
+                nodeImposto.AppendChild(ICMSUFDest(fonteDadosItem));
             }
 
             return nodeImposto;
