@@ -558,7 +558,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 
                                         tributacoesNFE.MoveNext();
 
-                                        if (!tributacoesNFE.IsAfterLast && tribte5.CFOPTributado.Codigo.Equals(cfop) && aliq == tribte5.Aliquota)
+                                        if (!tributacoesNFE.IsAfterLast && tributacoesNFE.CurrentObject.CFOPTributado.Codigo.Equals(cfop) && aliq == tributacoesNFE.CurrentObject.Aliquota)
                                         {
                                             tributacoesNFE.MovePrevious();
                                         }
@@ -630,7 +630,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
                                         
                                         tributacoesNFS.MoveNext();
 
-                                        if (!tributacoesNFS.IsAfterLast && tribts6.CFOPTributado.Codigo.Equals(cfop) && aliq == tribts6.Aliquota)
+                                        if (!tributacoesNFS.IsAfterLast && tributacoesNFS.CurrentObject.CFOPTributado.Codigo.Equals(cfop) && aliq == tributacoesNFS.CurrentObject.Aliquota)
                                         {
                                             tributacoesNFS.MovePrevious();
                                         }
