@@ -794,9 +794,9 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv
         private XmlElement pICMSST()
         {
             XmlElement pICMSSTElement = xmlNFe.CreateElement("pICMSST");
-            // Unlike pICMS, the ST rate and the pRedBC reduction are written without multiplying
-            // by 100, so these properties must already be percentages.
-            pICMSSTElement.InnerText = ControleNotaFiscalEletronica.FormatarValor(AliquotaSubstituicaoTributaria);
+            // Like pICMS, the ST rate is stored as a fraction and written as a percentage; the
+            // pRedBC reduction is written as it is.
+            pICMSSTElement.InnerText = ControleNotaFiscalEletronica.FormatarValor(AliquotaSubstituicaoTributaria * 100);
             return pICMSSTElement;
         }
 
