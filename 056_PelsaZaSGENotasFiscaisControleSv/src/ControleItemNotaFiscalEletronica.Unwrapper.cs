@@ -3,7 +3,7 @@ using PelsaZa.SGE.NotasFiscais.ControleSv.NFe;
 
 namespace PelsaZa.SGE.NotasFiscais.ControleSv
 {
-	/// <summary>The item controller as the data source of the NF-e layouts (part 171). The ICMS, PIS and COFINS rates, kept as fractions,
+	/// <summary>The item controller as the data source of the NF-e layouts (part 171). The ICMS, ICMS ST, PIS and COFINS rates, kept as fractions,
 	/// go to the layouts as percentages (171 writes them as they come; the IPI rate it scales itself).</summary>
 	public abstract partial class ControleItemNotaFiscalEletronica : UnwrapperItemNFe
 	{
@@ -33,7 +33,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv
 		decimal UnwrapperItemNFe.AliquotaIPI { get { return AliquotaIPI; } }
 		decimal UnwrapperItemNFe.AliquotaISSQN { get { return AliquotaISSQN; } }
 		decimal UnwrapperItemNFe.AliquotaPIS { get { return AliquotaPIS * 100; } }
-		decimal UnwrapperItemNFe.AliquotaSubstituicaoTributaria { get { return AliquotaSubstituicaoTributaria; } }
+		decimal UnwrapperItemNFe.AliquotaSubstituicaoTributaria { get { return AliquotaSubstituicaoTributaria * 100; } }
 		decimal UnwrapperItemNFe.BaseCalculoCOFINS { get { return BaseCalculoCOFINS; } }
 		decimal UnwrapperItemNFe.BaseCalculoICMS { get { return BaseCalculoICMS; } }
 		decimal UnwrapperItemNFe.BaseCalculoIPI { get { return BaseCalculoIPI; } }
