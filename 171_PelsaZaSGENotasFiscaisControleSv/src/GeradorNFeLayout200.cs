@@ -2233,10 +2233,11 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.NFe
 						valorAproximadoPorTributos = fonteDadosItem.ValorProdutos * fonteDadosItem.PercentualAproximadoTributos;
 					}
 				
+				string textoTributos = "Valor aproximado dos tributos: " + valorAproximadoPorTributos.ToString ("C");
 				if (infAdProd != string.Empty)
-					infAdProd += " - ";
+					infAdProd = ManipuladorString.ObterSubstring (infAdProd, 500 - textoTributos.Length - 3) + " - ";
 				
-				infAdProd += "Valor aproximado dos tributos: " + valorAproximadoPorTributos.ToString ("C");
+				infAdProd += textoTributos;
 			}
 			
 			if (infAdProd != string.Empty)
