@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
@@ -48,6 +49,7 @@ namespace SGE.Tests
 		private readonly TipoOperacaoNF exportacao;
 		private readonly GrupoMateriais grupo;
 		private readonly Material produto;
+		private readonly ImpostoEF icms;
 
 		public EscritaFiscalScreensTests()
 		{
@@ -67,7 +69,7 @@ namespace SGE.Tests
 				p.InscrEstadual = "0012345670011"; p.EnderecoPessoa = endereco; });
 			Novo(new Telefone(pb), t => { t.PessoaTelefone = pessoa; t.DDD = 31; t.Numero = "3771-0009"; t.Contato = "Fiscal FS9"; });
 			empresa = Novo(new Empresa(pb), e => { e.Codigo = EMPRESA; e.Pessoa = pessoa; });
-			ImpostoEF icms = Novo(new ImpostoEF(pb), i => i.Descricao = "ICMS");
+			icms = Novo(new ImpostoEF(pb), i => i.Descricao = "ICMS");
 			ImpostoEF ipi = Novo(new ImpostoEF(pb), i => i.Descricao = "IPI");
 			Novo(new ConfiguracaoEscritaFiscal(pb), c => { c.Empresa = empresa; c.ICMS = icms; c.IPI = ipi; c.Perfil = "A"; c.IndicadorTipoAtividade = "1";
 				c.CaminhoGeracaoArq = pasta; c.EspeciePadraoNFS = "NF"; });
@@ -244,6 +246,30 @@ namespace SGE.Tests
 			DataRow arquivo = UtilidadesGn.XMLParaDataSet(Convert.ToString(pb.Thread.Session.CustomValue[RptGeracaoArquivoSv.RETORNO_ARQUIVO])).Tables[0].Rows[0];
 			Assert.Equal("SINTEGRA_112031.txt", arquivo["Path"]);
 			Assert.True(File.Exists(pasta + arquivo["Path"]));
+		}
+
+		/// <summary>An outgoing invoice taxed under two CFOPs gives one type 50 record per CFOP, each with its own base.</summary>
+		[Fact]
+		public void RptGeracaoArquivoWritesOneType50RecordPerCfopOfAnInvoice()
+		{
+			ModeloDocumentoFiscal modelo = Novo(new ModeloDocumentoFiscal(pb), m => m.Codigo = "55");
+			Tributacao tributada = Novo(new Tributacao(pb), t => { t.Codigo = "FS9T"; t.Descricao = "Tributada FS9"; t.CalculaImposto = "S"; t.ColunaLivroFiscal = "BC"; });
+			NfsEF nota = Novo(new NfsEF(pb), n => { n.FiltroEmpresa = empresa; n.ClienteNota = empresa.Pessoa; n.ModeloDocumentoNFE = modelo; n.SituacaoNota = "E"; n.Serie = "1";
+				n.Numero = 90003; n.DataEmissao = new DateTime(2031, 11, 12); n.ValorContabil = 1500m; });
+			foreach (string codigo in new[] { "5101", "5102" })
+			{
+				CFOp cfop = Novo(new CFOp(pb), c => { c.Codigo = codigo; c.Tipo = "S"; });
+				decimal baseCalculo = codigo == "5101" ? 1000m : 500m;
+				Novo(new TributacaoNFS(pb), t => { t.NFSTributada = nota; t.ImpostoTributado = icms; t.TributacaoTributada = tributada; t.CFOPTributado = cfop;
+					t.Aliquota = 18m; t.BaseCalculo = baseCalculo; t.ValorImposto = baseCalculo * 0.18m; t.ValorDestacado = baseCalculo * 0.18m; });
+			}
+			Novo(new PeriodoNFS(pb), p => { p.PeriodoConsiderado = periodo; p.NFS = nota; });
+			ClientThread thread;
+			AbrirTela<PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio.RptGeracaoArquivo>("PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio", 505, out thread);
+			DataTable registros = new RptGeracaoArquivoSv(pb).Gerar(periodo.AutoId, "S", 0, 0, 0, 3m, 1m, 3m).Tables["Registros"];
+			// after 50, the counterpart's CNPJ (14), IE (14), date (8), UF (2), model (2), series (3) and number (6): the CFOP (4), the issuer (1), the base (13, in cents)
+			string[] tipo50 = registros.Select("Tipo = '50'").Select(r => Convert.ToString(r["Linha"]).Substring(51, 18)).ToArray();
+			Assert.Equal(new[] { "5101P0000000100000", "5102P0000000050000" }, tipo50);
 		}
 
 		[Fact]
