@@ -400,6 +400,19 @@ namespace SGE.Tests
 			Assert.Equal(0, semCorretor.QuantidadeAgendamentosVisitasPorAtendentes);
 		}
 
+		/// <summary>At the customer's inspection (phase VC) the delivery technician gets "inspection rejected" for the unit the customer did not approve only.</summary>
+		[Fact]
+		public void VistoriaReprovadaPeloClienteVaiParaOTecnicoDeEntrega()
+		{
+			DistribuidorCargaTrabalho distribuidor = new DistribuidorCargaTrabalho();
+			FunilVendaEmpreendimento reprovado = Funil("VC", f => f.AprovadoCliente = false);
+			distribuidor.DistribuirAtividades(reprovado);
+			distribuidor.DistribuirAtividades(Funil("VC", f => f.AprovadoCliente = true));
+
+			CargaTrabalhoAtividade vistoria = distribuidor.ObterCargaTrabalho(Papel.TECNICO_ENTREGA).ObterCargaTrabalho(Atividade.VISTORIA_DE_CLIENTE_REPROVADA);
+			Assert.Equal(reprovado.AutoId, Assert.Single(vistoria.Funis).AutoId);
+		}
+
 		[Fact]
 		public void FunilDesistidoNaoGeraAtividadesEFunilSemFaseERecusado()
 		{
