@@ -154,6 +154,28 @@ namespace SGE.Tests
 			Assert.Equal(0, doc.GetElementsByTagName("cobr").Count);
 		}
 
+		/// <summary>A note longer than infAdProd's 500 characters and the item's approximate tax: the text is cut so the tax still fits.</summary>
+		[Fact]
+		public void InfAdProdComObservacaoLongaETributosFicaEm500Caracteres()
+		{
+			NotaFiscalSaida nota = NovaNotaSaida(31);
+			nota.Edit();
+			nota.ObservacaoNotasFilhas = new string('x', 600);
+			nota.Update();
+			ItensNFSProduto itens = new ItensNFSProduto(pb);
+			itens.FilterByNFSItem(nota);
+			itens.LoadSet();
+			Material material = itens.CurrentObject.MaterialItem;
+			material.Edit();
+			material.ValorAproximadoTributos = 50m;
+			material.Update();
+
+			string infAdProd = Texto(Xml(new ControleNotaFiscalEletronicaSaida(pb, nota.AutoId, 1).Gerar()), "infAdProd");
+
+			Assert.EndsWith("x - Valor aproximado dos tributos: " + 50m.ToString("C"), infAdProd);
+			Assert.Equal(500, infAdProd.Length);
+		}
+
 		[Fact]
 		public void NotaComplementarReferenciaAChaveDaNotaOriginal()
 		{
