@@ -549,8 +549,8 @@ namespace PelsaZa.SGE.Controladoria.RPA.ControleSv
             }
 
             //Obtem os documentos do ano de referencia
-            DateTime dataInicial = Convert.ToDateTime("01/01/" + parAnoBase);
-            DateTime dataFinal = Convert.ToDateTime("31/12/" + parAnoBase);
+            DateTime dataInicial = new DateTime(parAnoBase, 1, 1);
+            DateTime dataFinal = new DateTime(parAnoBase, 12, 31);
             documentos.FilterByDataEmissao(">=", dataInicial);
             documentos.FilterByDataEmissao("<=", dataFinal);
 
