@@ -1026,10 +1026,8 @@ namespace PelsaZa.SGE.Controladoria.RPA.ControleSv
 				dtDirfTotal.PrimaryKey = new DataColumn[1] { dtDirfTotal.Columns["Credor"] };
 				ds.Tables.Add(dtDirF);
 				ds.Tables.Add(dtDirfTotal);
-				// The date is built as "dd/MM/yyyy" text, so parsing it depends on a culture that
-				// reads day first.
-				DateTime dataInicio = Convert.ToDateTime("01/01/"+parRPA);
-				DateTime dataFinal = Convert.ToDateTime("31/12/"+parRPA);
+				DateTime dataInicio = new DateTime(Convert.ToInt32(parRPA), 1, 1);
+				DateTime dataFinal = new DateTime(Convert.ToInt32(parRPA), 12, 31);
 
 				#region Trata os RPAs
 				RPAsLancadas rpas = new RPAsLancadas(this.brabevexPb);
@@ -1940,7 +1938,7 @@ namespace PelsaZa.SGE.Controladoria.RPA.ControleSv
 			{
 				// First day of the payment month. Adding one month gives the exclusive upper limit
 				// of that month.
-				DateTime fimMCV = Convert.ToDateTime("1/"+rpa.DataPagamento.Month+"/"+rpa.DataPagamento.Year);
+				DateTime fimMCV = new DateTime(rpa.DataPagamento.Year, rpa.DataPagamento.Month, 1);
 				RPAsLancadas listaRPA = new RPAsLancadas(this.brabevexPb);
 				listaRPA.FilterByDataPagamento(">=",rpa.DataPagamento);
 				listaRPA.FilterByDataPagamento("<",fimMCV.AddMonths(1));
