@@ -84,9 +84,9 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.NFe
 			cUF.InnerText = FonteDados.EmitenteCodigoUF;
 			
 			XmlElement cNF = XmlNFe.CreateElement("cNF");
-			cNF.InnerText = FonteDados.Numero.ToString("000000000");
+			cNF.InnerText = FonteDados.CodigoNumerico.ToString("000000000");
 			// Nine-digit zero padding then dropping the first digit keeps only the low eight
-			// digits of the number, e.g. 123 -> "000000123" -> "00000123", and 123456789 ->
+			// digits of the numeric code, e.g. 123 -> "000000123" -> "00000123", and 123456789 ->
 			// "23456789". A number of ten or more digits is not padded, so the result is longer
 			// than eight characters.
 			cNF.InnerText = cNF.InnerText.Substring (1);
