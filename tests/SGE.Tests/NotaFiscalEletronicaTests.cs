@@ -11,6 +11,7 @@ using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.NotasFiscais.ControleSv;
 using PelsaZa.SGE.NotasFiscais.ControleSv.NFe;
 using PelsaZa.SGE.NotasFiscais.DefinicoesGn;
+using PelsaZa.SGE.NotasFiscais.FronteiraSv;
 using Xunit;
 
 namespace SGE.Tests
@@ -112,6 +113,14 @@ namespace SGE.Tests
 			return doc;
 		}
 
+		/// <summary>The file of the invoice in the 2.00 layout, as the NF-e screen's server generates it.</summary>
+		private XmlDocument Layout200(NotaFiscalSaida nota)
+		{
+			XmlDocument doc = new XmlDocument();
+			doc.LoadXml(Convert.ToString(new ActGerarArquivoEletronicoNFSSv(pb).Gerar(nota.AutoId, 1, DateTime.MinValue, "", "VERSAO_200", false).Tables["Arquivo"].Rows[0]["Arquivo"]));
+			return doc;
+		}
+
 		private static string Texto(XmlDocument doc, string tag)
 		{
 			XmlNodeList nos = doc.GetElementsByTagName(tag);
@@ -174,6 +183,22 @@ namespace SGE.Tests
 
 			Assert.EndsWith("x - Valor aproximado dos tributos: " + 50m.ToString("C"), infAdProd);
 			Assert.Equal(500, infAdProd.Length);
+		}
+
+		[Fact]
+		public void CnfDaNotaEOCodigoNumericoDaChaveDeAcesso()
+		{
+			NotaFiscalSaida nota = NovaNotaSaida(123);
+
+			XmlDocument doc = Xml(new ControleNotaFiscalEletronicaSaida(pb, nota.AutoId, 1).Gerar());
+			XmlDocument layout200 = Layout200(nota);
+
+			// The key: cUF(2) AAMM(4) CNPJ(14) mod(2) serie(3) nNF(9) tpEmis(1), then cNF(8) and cDV.
+			foreach (XmlDocument xml in new[] { doc, layout200 })
+			{
+				string chave = ((XmlElement)xml.GetElementsByTagName("infNFe")[0]).GetAttribute("Id").Substring(3);
+				Assert.Equal(chave.Substring(35, 8), Texto(xml, "cNF"));
+			}
 		}
 
 		[Fact]
