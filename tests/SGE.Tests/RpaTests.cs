@@ -252,6 +252,21 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void EachRpaOfTheMonthWithholdsOnlyTheIrStillDue()
+		{
+			Credor prestador = NovoPrestador(12, "Ivo Bento", "782510", "");
+			RpaLancada primeiro = Calcular(NovoRpa(prestador, "1", new DateTime(2024, 11, 5), 5000m));
+			RpaLancada segundo = Calcular(NovoRpa(prestador, "2", new DateTime(2024, 11, 15), 10m));
+			RpaLancada terceiro = Calcular(NovoRpa(prestador, "3", new DateTime(2024, 11, 25), 100m));
+
+			// IR of the month after each RPA: (5000 - 550) * 0.225 - 662.77 = 338.48, (5010 - 551.10) * 0.225 - 662.77 = 340.48,
+			// (5110 - 562.10) * 0.225 - 662.77 = 360.51; each RPA withholds what the month still owes.
+			Assert.Equal(338.48m, Impostos(primeiro)["IRRF"]);
+			Assert.Equal(2.00m, Impostos(segundo)["IRRF"]);
+			Assert.Equal(20.03m, Impostos(terceiro)["IRRF"]);
+		}
+
+		[Fact]
 		public void IrrfOfTenOrLessIsNotWithheld()
 		{
 			Credor prestador = NovoPrestador(7, "Rui Costa", "782510", "");
