@@ -202,6 +202,25 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void ItemSemMaterialSaiNaNFeComOCodigoDoCfop()
+		{
+			NotaFiscalSaida nota = NovaNotaSaida(124);
+			ItensNFSProduto itens = new ItensNFSProduto(pb);
+			itens.FilterByNFSItem(nota);
+			itens.LoadSet();
+			ItemNFSProduto item = (ItemNFSProduto)itens.CurrentObject;
+			item.Edit();
+			item.MaterialItem = null;
+			item.Update();
+
+			XmlDocument doc = Layout200(nota);
+
+			XmlElement det = (XmlElement)doc.GetElementsByTagName("det")[0];
+			Assert.Equal("CFOP5101", det["prod"]["cProd"].InnerText);
+			Assert.Equal("Ferro gusa", det["prod"]["xProd"].InnerText);
+		}
+
+		[Fact]
 		public void NotaComplementarReferenciaAChaveDaNotaOriginal()
 		{
 			NotaFiscalSaida original = NovaNotaSaida(20);
