@@ -289,6 +289,32 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void CancellingAPeriodCancelsEachOfItsRpas()
+		{
+			Credor prestador = NovoPrestador(13, "Noé Faria", "782510", "");
+			PeriodoProcessamentoRPA periodo = Novo(new PeriodoProcessamentoRPA(pb), p => { p.DataInicio = new DateTime(2024, 12, 1); p.DataFinal = new DateTime(2024, 12, 31);
+				p.DataPGT = new DateTime(2024, 12, 31); });
+			List<RpaLancada> rpas = new List<RpaLancada>();
+			foreach (string numero in new[] { "1", "2" })
+			{
+				RpaLancada rpa = NovoRpa(prestador, numero, new DateTime(2024, 12, 31), 1000m);
+				rpa.Edit();
+				rpa.PeriodoProcessamentoRPA = periodo;
+				rpa.Update();
+				rpas.Add(Calcular(rpa));
+			}
+
+			new CalculoRPA(pb).cancelarRpaAutomatica(periodo.AutoId);
+
+			foreach (RpaLancada rpa in rpas)
+			{
+				rpa.Load(rpa.AutoId);
+				Assert.Equal("C", rpa.Situacao);
+				Assert.Null(rpa.PeriodoProcessamentoRPA);
+			}
+		}
+
+		[Fact]
 		public void CalculoWithoutRpaSettingsIsRefused()
 		{
 			Credor prestador = NovoPrestador(9, "Sem Config", "782510", "");
