@@ -318,8 +318,8 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
     }
 
     /// <summary>
-    /// Withholding used is capped at the non-cumulative contribution due, even when it is deducted
-    /// on the cumulative side. It is spread over the 1300 records in their given order. Example:
+    /// Withholding used is capped at the contribution due under the period's incidence (the
+    /// cumulative total for incidence 2). It is spread over the 1300 records in their given order. Example:
     /// balances 10 and 40 against 25 due give 10 then 15, and 25 is returned. Each call adds to
     /// ValorRetencaoDeduzida.
     /// </summary>
@@ -337,7 +337,9 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
 
       //valor de retenção na fonte aproveitado
       var valorRetidoFontePeriodo = Math.Max(0.0M, Math.Min(_saldoRetencao,
-          this.ValorTotalContribuicaoNaoCumulativaDevida));
+          PaiM001.PaiBlocoM.Builder.PeriodoApuracao.IncidenciaTributaria == 2
+            ? this.ValorTotalContribuicaoCumulativo
+            : this.ValorTotalContribuicaoNaoCumulativaDevida));
 
       //valor de retenção na fonte a aproveitar (distribuição por EXE e Mês)
       var saldoRetidoFonteParaAproveitamento = valorRetidoFontePeriodo;
