@@ -188,6 +188,35 @@ namespace SGE.Tests
 			Assert.Equal("|9900|C170|1|", registros("9900").Single(l => l.Contains("|C170|")));
 		}
 
+		/// <summary>A cumulative period deducts its withholding from the cumulative contribution (COFINS 3% and PIS 0.65% of 1000).</summary>
+		[Fact]
+		public void PeriodoCumulativoDeduzARetencaoDaContribuicaoCumulativa()
+		{
+			PeriodoApuracaoPISCOFINS periodo = NovoPeriodo(new DateTime(2015, 3, 1), false);
+			periodo.Edit();
+			periodo.IncidenciaTributaria = 2;
+			periodo.Update();
+			new ProcessadorPeriodoApuracaoPisCofins(pb, periodo).Processar();
+			BuilderSpedPisCofins builder = new BuilderSpedPisCofins(pb, periodo, "0", "", "");
+			RegistroM600 m600 = builder.BlocoM.M001.M600;
+			RegistroM200 m200 = builder.BlocoM.M001.M200;
+			m600.RegistrarContribuicaoCOFINS("01", 1000m, 1000m, 0.03m, "", "PC1", false);
+			m200.RegistrarContribuicaoPIS("01", 1000m, 1000m, 0.0065m, "", "PC1", false);
+			Registro1700 retencaoCofins = new Registro1700(builder.Bloco1.R1001, "01", periodo.DataInicial);
+			retencaoCofins.SaldoDisponivelParaEssePeriodo = 10m;
+			builder.Bloco1.R1001.AdicionarRegistro1700(retencaoCofins);
+			Registro1300 retencaoPis = new Registro1300(builder.Bloco1.R1001, "01", periodo.DataInicial);
+			retencaoPis.SaldoDisponivelParaEssePeriodo = 2m;
+			builder.Bloco1.R1001.AdicionarRegistro1300(retencaoPis);
+
+			Assert.Equal(30m, m600.ValorTotalContribuicaoCumulativo);
+			Assert.Equal(10m, m600.ValorRetidoFonteCumulativoDeduzido);
+			Assert.Equal(20m, m600.ValorContribuicaoCumulativoRecolher);
+			Assert.Equal(6.5m, m200.ValorTotalContribuicaoCumulativo);
+			Assert.Equal(2m, m200.ValorRetidoFonteCumulativoDeduzido);
+			Assert.Equal(4.5m, m200.ValorContribuicaoCumulativoRecolher);
+		}
+
 		[Fact]
 		public void ModelosDoBlocoCEDoBlocoD()
 		{
