@@ -56,6 +56,27 @@ namespace ListagemDeArquivos.Tests {
 		}
 
 		[Fact]
+		public void AtualizarCopiaExtensaoEmMaiusculasEGuardaACopiaDoBin() {
+			File.WriteAllText(Path.Combine(patch, "Extra.RPT"), "novo Extra.RPT");
+			File.WriteAllText(Path.Combine(patch, "T-OfficeManager.dll"), "novo T-OfficeManager.dll");
+			File.WriteAllText(Path.Combine(instalacao, "T-OfficeManager.dll"), "antigo raiz");
+			File.WriteAllText(Path.Combine(instalacao, "bin/T-OfficeManager.dll"), "antigo bin");
+
+			try {
+				Clicar("Atualizar_Click");
+
+				Assert.Equal("novo Extra.RPT", File.ReadAllText(Path.Combine(instalacao, "bin/rpt/Extra.RPT")));
+				Assert.Equal("novo T-OfficeManager.dll", File.ReadAllText(Path.Combine(instalacao, "bin/T-OfficeManager.dll")));
+				string backup = Directory.GetDirectories(Path.Combine(raiz, "backup", versao)).Single();
+				Assert.Equal("antigo bin", File.ReadAllText(Path.Combine(backup, "bin/T-OfficeManager.dll")));
+			}
+			finally {
+				if (Directory.Exists(Path.Combine(raiz, "backup", versao)))
+					Directory.Delete(Path.Combine(raiz, "backup", versao), true);
+			}
+		}
+
+		[Fact]
 		public void BancoMarcadoSemHostRecusa() {
 			Campo<CheckBox>("ckbAtualizar").Checked = true;
 			Texto("txthost", "");
