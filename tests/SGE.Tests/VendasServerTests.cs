@@ -183,6 +183,17 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void NumeroStringPedido_PulaONumeroSeguinteJaUsado()
+		{
+			NovaConfiguracao(c => c.NumeradorAnualPedido = 6);
+			int ano = DateTime.Today.Year;
+			Pedido usado = NovoPedido(705, null, null, DateTime.Today);
+			usado.Edit(); usado.NumeroString = "007/" + ano; usado.Update();
+
+			Assert.Equal("008/" + ano, new ControlePedido(pb).ObterNumeroStringPedido());
+		}
+
+		[Fact]
 		public void NumeroStringPedido_RecomecaNoPrimeiroPedidoDoAno()
 		{
 			NovaConfiguracao(c => c.NumeradorAnualPedido = 90);
