@@ -337,6 +337,22 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void CopiarCotas_SoCopiaAsCotasDosAgentesDaEmpresaCorrente()
+		{
+			Empresa outra = Novo(new Empresa(pb), e => { e.Codigo = "VD2"; e.Pessoa = NovaPessoa("Empresa VD2"); });
+			AgenteComercial deOutra = Novo(new AgenteComercial(pb), a => { a.Codigo = "AGX"; a.EmpresaAgenteComercial = outra; });
+			Novo(new CotaMensalAgenteComercial(pb), c => { c.AgenteComercialCota = deOutra; c.Grupo = grupo; c.MesCota = new DateTime(2024, 3, 1); c.Cota = 100m; });
+
+			new ControleCotaAgenteComercial(pb).CopiarCotas(new DateTime(2024, 3, 1), new DateTime(2024, 5, 1));
+
+			CotasMensaisAgenteComercial copiadas = new CotasMensaisAgenteComercial(pb);
+			copiadas.FilterByAgenteComercialCota(deOutra);
+			copiadas.FilterByMesCota(new DateTime(2024, 5, 1));
+			copiadas.LoadSet();
+			Assert.False(copiadas.HasObjects);
+		}
+
+		[Fact]
 		public void ComissaoAgente_CreditosSomamEDebitosSubtraem()
 		{
 			AgenteComercial agente = Novo(new AgenteComercial(pb), a => { a.Codigo = "AG"; a.EmpresaAgenteComercial = empresa; });
