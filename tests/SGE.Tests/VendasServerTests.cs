@@ -391,6 +391,19 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void ValorTabelaPreco_ProdutoSemMarkupNumGrupoSemPai()
+		{
+			DadoComercialProduto dcp = NovoDadoComercial(NovoProduto("T2"), 100m, 2m);
+			CategoriaCliente atacado = Novo(new CategoriaCliente(pb), c => c.Codigo = "AT");
+			CategoriaCliente varejo = Novo(new CategoriaCliente(pb), c => c.Codigo = "VR");
+			NovaConfiguracao(c => c.CategoriaClienteAtacadista = atacado);
+			Cliente cliente = NovoCliente(0m);
+			cliente.Edit(); cliente.CategoriaClienteCliente = varejo; cliente.Update();
+
+			Assert.Equal(200m, new ControleProduto(pb).ValorTabelaPreco(dcp, 0, 0, cliente.AutoId, null));
+		}
+
+		[Fact]
 		public void CalculaValorIndexador_PesaCadaParcelaPeloSeuIndexador()
 		{
 			CondicaoPagamento condicao = Novo(new CondicaoPagamento(pb), c => c.Codigo = "2X");
