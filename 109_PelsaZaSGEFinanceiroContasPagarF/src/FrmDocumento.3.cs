@@ -534,7 +534,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 				//ALTERADO PARA UM TIPO DE DOCUMENTO COMPOSTO POR NUMERACAO AUTOMATICA,
 				//GARANTINDO QUE A SEQUENCIA FIQUE CORRETA
 				//------------------------------------------------------------
-				if(FormCompon.Objects.CurrentEvent == TELOSOBJECT_EVENT_TYPE.UPDATE_EVENT && TipoDocumentoAnterior != this.cpoTipoDocDocumento.Text && VerificarTipoNumeracaoAutomatica((int)this.componTipoDocDocumento.PKValue))
+				if(FormCompon.Objects.CurrentEvent == TELOSOBJECT_EVENT_TYPE.UPDATE_EVENT && TipoDocumentoAnterior != this.cpoTipoDocDocumento.Text && !this.cpoTipoDocDocumento.Text.Equals(string.Empty) && VerificarTipoNumeracaoAutomatica((int)this.componTipoDocDocumento.PKValue))
 				{
 					MessageBox.Show("O Documento não pode ser modificado para um tipo de Numeração Automática");
 					// TipoDocumentoAnterior is compared against the text, not the key. If they
