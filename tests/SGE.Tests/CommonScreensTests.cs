@@ -498,6 +498,44 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>FrmCredor: a saved creditor edited, with the user passing through its code field, keeps its code.</summary>
+		[Fact]
+		public void FrmCredorKeepsTheCodeOfACreditorEditedThroughItsCodeField()
+		{
+			int pessoaCnp = PessoaComCnp("11222333000181");
+			ClientThread thread = Logado();
+			IFrmBrabevex opened = null;
+			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "FrmCredor", "PelsaZa.SGE.Fronteira", "FrmCredor", "", "frm:275", "Credor"), ref opened, "", 0, thread); });
+			FrmCredor frm = Assert.IsType<FrmCredor>(opened);
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				try
+				{
+					frm.Show();
+					frm.btnBrabevexNew_Click(null, EventArgs.Empty);
+					Digitar(frm, "cpoPessoaCredor", Convert.ToString(pessoaCnp));
+					Assert.Empty(ResponderFechandoBusca(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); }));
+					object codigo = pb.ExecuteQuery("select codigo from credores where pessoacredor = @p0", pessoaCnp).Rows[0][0];
+					List<string> mensagens = ResponderFechandoBusca(delegate
+					{
+						frm.btnBrabevexEdit_Click(null, EventArgs.Empty);
+						Digitar(frm, "cpoCodigo", frm.Controls.Find("cpoCodigo", true)[0].Text);
+						Digitar(frm, "cpoObservacoes", "Fornece carvão");
+						frm.btnBrabevexSave_Click(null, EventArgs.Empty);
+					});
+					Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+					DataRow salvo = pb.ExecuteQuery("select codigo, observacoes from credores where pessoacredor = @p0", pessoaCnp).Rows[0];
+					Assert.Equal("Fornece carvão", salvo["observacoes"]);
+					Assert.Equal(codigo, salvo["codigo"]);
+				}
+				finally
+				{
+					frm.Close();
+					pb.ExecuteNonQuery("delete from credores where pessoacredor = @p0", pessoaCnp);
+				}
+			}
+		}
+
 		[Fact]
 		public void FrmCredorSvAdmitsAsCreditorOnlyAPersonWithCnp()
 		{
