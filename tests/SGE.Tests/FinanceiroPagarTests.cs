@@ -713,6 +713,30 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>109: a document of an advance type is edited, its type left as it is, without the refusal of a change of type (f-ContasPagar 48).</summary>
+		[Fact]
+		public void FrmDocumentoEditsAnAdvanceDocumentWhoseTypeIsLeftAsItIs()
+		{
+			pb.ExecuteNonQuery("update tiposdocumentos set adiantamentotipodocumento = true where codigo = 'P1O'");
+			ClientThread thread = Logado();
+			thread.Session.CustomValue["EmpresaCorrente"] = "P10";
+			Form frm = AbrirNaBusca(thread, "PelsaZa.SGE.Financeiro.ContasPagar.Fronteira", "FrmDocumento", 2293, "NumeroDocumento=P10-2");
+			try
+			{
+				frm.Show();
+				List<string> mensagens = ResponderFechandoBusca(delegate
+				{
+					((FrmDocumento)frm).btnBrabevexEdit_Click(frm.Controls.Find("btnBrabevexEdit", true)[0], EventArgs.Empty);
+					Digitar(frm, "cpoTipoDocDocumento", "P1O");
+				});
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens.ToArray()));
+			}
+			finally
+			{
+				frm.Close();
+			}
+		}
+
 		/// <summary>
 		/// Menu 2294 (SelDocumento): a document begun by New, with its value typed, undone and closed, leaves the search able to begin
 		/// the next one (the undo took the new row out of the search's set: "Nenhum registro selecionado").
