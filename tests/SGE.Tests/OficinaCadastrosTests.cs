@@ -257,5 +257,60 @@ namespace SGE.Tests
 				}
 			}
 		}
+
+		/// <summary>Contrato (menu 1239): the result centre of a contract that payables already apportioned to is not changed; the field shows
+		/// the previous centre again, as the refusal says.</summary>
+		[Fact]
+		public void AContractsCentreUsedByPayablesIsRefusedAndThePreviousOneShownAgain()
+		{
+			string c = "CR" + marca;
+			using (Brabevex.Server.Persistence.BrabevexPersistenceBroker pb = new Brabevex.Server.Persistence.BrabevexPersistenceBroker(
+				Brabevex.Server.Boundary.BrabevexBoundaryBroker.MountThread(null)))
+			{
+				pb.ExecuteNonQuery("insert into empresas (codigo) values (@p0); insert into tiposcontrato (codigo, descricao) values (@p0, @p0);" +
+					"insert into centrosresultados (estrutura, descricao) values (@p1, @p1), (@p2, @p2);" +
+					"insert into contratos (filtroempresa, tipocontrato, ativo, observacao, centroresultadocontrato) select e.autoid, t.autoid, true, @p0, r.autoid" +
+					" from empresas e, tiposcontrato t, centrosresultados r where e.codigo = @p0 and t.codigo = @p0 and r.estrutura = @p1;" +
+					"insert into prelancscpapuracao (centroapuracao, valor) select autoid, 10 from centrosresultados where estrutura = @p1", c, c + ".1", c + ".2");
+				try
+				{
+					string anterior = Convert.ToString(pb.ExecuteQuery("select autoid from centrosresultados where estrutura = @p0", c + ".1").Rows[0][0]);
+					string outro = Convert.ToString(pb.ExecuteQuery("select autoid from centrosresultados where estrutura = @p0", c + ".2").Rows[0][0]);
+					Brabevex.Client.Context.BrabevexThreadContext thread = Logado();
+					thread.Session.CustomValue["EmpresaCorrente"] = c;
+					Brabevex.Client.Presentation.Forms.IFrmBrabevex aberta = null;
+					RegistroTeste.ResponderBusca(delegate { Brabevex.Client.Component.BrabevexMenuThread.PrepareForm(new Brabevex.Reflection.BrabevexProviderInfo("", "SGE",
+						"PelsaZa.SGE.Servicos.CtrlServicos.Fronteira", "FrmContrato"), ref aberta, "", 1239, thread); }, sel =>
+					{
+						RegistroTeste.Digitar(sel, "Tipo=" + c);
+						RegistroTeste.Responder(delegate { ((Button)sel.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick(); });
+					});
+					var frm = Assert.IsType<PelsaZa.SGE.Servicos.CtrlServicos.Fronteira.FrmContrato>(aberta);
+					try
+					{
+						frm.Show();
+						Assert.Empty(Responder(delegate { frm.btnBrabevexEdit_Click(null, EventArgs.Empty); }));
+						Control campo = frm.Controls.Find("cpoCentroResultadoContrato", true)[0];
+						Assert.Equal(anterior, campo.Text);
+						campo.Text = outro;
+						System.ComponentModel.CancelEventArgs e = new System.ComponentModel.CancelEventArgs();
+						List<string> mensagens = Responder(delegate { frm.cpoCentroResultadoContrato_Validating(campo, e); });
+						Assert.True(e.Cancel);
+						Assert.Contains(mensagens, m => m.Contains("centro de resultado anterior"));
+						Assert.Equal(anterior, campo.Text);
+					}
+					finally
+					{
+						frm.Dispose();
+					}
+				}
+				finally
+				{
+					pb.ExecuteNonQuery("delete from prelancscpapuracao where centroapuracao in (select autoid from centrosresultados where estrutura like @p0);" +
+						"delete from contratos where observacao = @p1; delete from centrosresultados where estrutura like @p0; delete from tiposcontrato where codigo = @p1;" +
+						"delete from empresas where codigo = @p1", c + ".%", c);
+				}
+			}
+		}
 	}
 }
