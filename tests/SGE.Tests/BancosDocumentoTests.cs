@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Brabevex.Client.Component;
 using Brabevex.Client.Presentation.Forms;
@@ -452,6 +453,40 @@ namespace SGE.Tests
 			});
 			Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
 			Assert.Contains(codigo, grade);
+		}
+
+		/// <summary>The bank documents' search from its menu: deleting a cheque's row cancels the cheque (kept for its number), and the row then
+		/// shows it cancelled in its Situação column, every other cell as it was.</summary>
+		[Fact]
+		public void ACancelledChequeShowsItsSituationInItsSearchRow()
+		{
+			TipoDocumentoBancario cheque = Novo(new TipoDocumentoBancario(pb), t => { t.Codigo = codigo; t.Documento = "CH"; t.Movimento = "D"; t.Descricao = "Cheque"; });
+			pb.ExecuteNonQuery("insert into documentosbancos (numero, situacao, valor, tipo, data, historico, filtroempresa) values (@p0, 'L', 10, @p1, @p2, 'Aluguel', " +
+				"(select codigo from empresas where codigo is not null order by autoid limit 1))", codigo, cheque.AutoId, new DateTime(2026, 5, 4));
+			List<string> mensagens = null;
+			string[] antes = null, depois = null;
+			int situacao = -1;
+			IFrmBrabevex aberta = null;
+			ResponderBusca(() => BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Financeiro.Bancos.Fronteira", "FrmDocumentoBancos"), ref aberta, "", 1200, Logado()), busca =>
+			{
+				Digitar(busca, "cpoNumero", codigo);
+				Responder(() => ((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick(), form => form == busca);
+				ListView grade = (ListView)busca.Controls.Find("dgBrabevexObjs", true)[0];
+				ListViewItem linha = Assert.Single(grade.Items.Cast<ListViewItem>());
+				linha.Selected = true;
+				situacao = grade.Columns.Cast<ColumnHeader>().ToList().FindIndex(c => c.Text == "Situação");
+				antes = linha.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text).ToArray();
+				mensagens = Responder(() => Invoke(busca, "dgBrabevexObjs_Delete_Click", null, EventArgs.Empty), form => form == busca, DialogResult.Yes);
+				depois = linha.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text).ToArray();
+				Invoke(busca, "btnBrabevexClose_Click", null, EventArgs.Empty);
+			});
+			Assert.Equal("C", pb.ExecuteQuery("select situacao from documentosbancos where numero = @p0", codigo).Rows[0][0]);
+			Assert.Contains(mensagens, m => m.Contains("Documento cancelado com sucesso"));
+			Assert.True(situacao > 1);
+			Assert.Equal("Cancelado", depois[situacao]);
+			for (int i = 0; i < antes.Length; i++)
+				if (i != situacao)
+					Assert.Equal(antes[i], depois[i]);
 		}
 
 		/// <summary>110 from its menu row: a bordereau's Convênio typed by its number (777) is saved and still shows that number, not its internal id.</summary>
