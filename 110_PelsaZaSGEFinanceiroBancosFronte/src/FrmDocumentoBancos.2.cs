@@ -486,7 +486,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 					DateTime dataLimiteContabilidade = ObterDataLimiteContabilidade();
 					// With no date, DateTime.MaxValue makes the lock comparison false, so an
 					// undated document is never treated as locked.
-					DateTime dataDocumento = cpoData.Text.Trim() != "" ? Convert.ToDateTime(componDataLancamento.PKValue) : DateTime.MaxValue;
+					DateTime dataDocumento = cpoData.Text.Trim() != "" ? Convert.ToDateTime(componData.PKValue) : DateTime.MaxValue;
 
 					// When the document falls in a locked accounting period, the document tabs are
 					// blocked and an error is shown, but editing still goes ahead below.
