@@ -138,7 +138,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				// Validate sets the component value and ValidatingHandler runs its dependent
 				// lookups, as if the user had typed the key.
 				this.componAdiantamentoReapresentado.Validate(this.cpoAdiantamentoReapresentado.Text);
-				this.componAdiantamentoReapresentado.ValidatingHandler(null, null);
+				this.componAdiantamentoReapresentado.ValidatingHandler(null, new CancelEventArgs());
 				
 				((BrabevexHashTable)this.Thread.CustomValue).Remove("DocumentosAdiantamento");
 			}
