@@ -43,7 +43,11 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
                 }
                 else if (codigoFreteAtual > 0)
                 {
-                    VerificaCodigoFreteValido(codigoFreteAtual, clienteAtual, produtoAtual, transportadorAtual);
+                    if (!VerificaCodigoFreteValido(codigoFreteAtual, clienteAtual, produtoAtual, transportadorAtual))
+                    {
+                        Thread.Exception.Raise(PACOTE_MENSAGENS_ERRO, 30, "");
+                        throw new Exception(Thread.Exception.FullDescription);
+                    }
                 }
             }
         }
