@@ -170,6 +170,45 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>115 from its menu: a freight code typed that is not of the lot's product (the server's check says it is not valid) is refused
+		/// with its text and cleared, not kept for the save.</summary>
+		[Fact]
+		public void FrmEntradaTicketPARefusesAFreightCodeOfAnotherProduct()
+		{
+			string marca = "F" + new Random().Next(1000, 9999);
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null))) {
+				pb.ExecuteNonQuery("insert into empresas (codigo) select 'R15' where not exists (select 1 from empresas where codigo is not null);" +
+					"insert into configuracoescarvao (empresaconfigurada) select e.autoid from (select min(autoid) as autoid from empresas where codigo is not null) e " +
+					"where not exists (select 1 from configuracoescarvao where empresaconfigurada = e.autoid)");
+				pb.ExecuteNonQuery("insert into materiais (codigo, descricao) values (@p0, 'Gusa'), (@p1, 'Escória');" +
+					"insert into lotesproducao (numerolote, empresalote, materiallote, lotepa, statuslote) select @p0, (select codigo from empresas where codigo is not null order by autoid limit 1), " +
+					"(select autoid from materiais where codigo = @p0), true, true;" +
+					"insert into tabelasfretes (codigo, produto) select @p0, autoid from materiais where codigo = @p1", marca, marca + "E");
+			}
+			ClientThread thread = Logado();
+			IFrmBrabevex aberta = null;
+			RegistroTeste.ResponderFechandoBusca(() => BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.Siderurgia.Fronteira", "FrmEntradaTicketPA"), ref aberta, "", 153, thread));
+			Form tela = (Form)aberta;
+			try {
+				tela.Show();
+				RegistroTeste.Responder(() => tela.GetType().GetMethod("btnBrabevexNew_Click").Invoke(tela, new object[] { null, EventArgs.Empty }));
+				List<string> mensagens = new List<string>();
+				foreach (string[] caso in new[] { new[] { "Lote", marca }, new[] { "CodigoFrete", marca } }) {
+					Control caixa = tela.Controls.Find("cpo" + caso[0], true)[0];
+					caixa.Text = caso[1];
+					mensagens.AddRange(RegistroTeste.Responder(() => tela.GetType().GetMethod("cpo" + caso[0] + "_Validating").Invoke(tela, new object[] { caixa, new System.ComponentModel.CancelEventArgs() })));
+				}
+				Assert.Equal(marca, tela.Controls.Find("cpoProduto", true)[0].Text);
+				Assert.Contains(mensagens, m => m.Contains("Código de frete inválido"));
+				Assert.Equal("", tela.Controls.Find("cpoCodigoFrete", true)[0].Text);
+			}
+			finally {
+				tela.Dispose();
+				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+					pb.ExecuteNonQuery("delete from tabelasfretes where codigo = @p0; delete from lotesproducao where numerolote = @p0; delete from materiais where codigo in (@p0, @p1)", marca, marca + "E");
+			}
+		}
+
 		/// <summary>005 refuses a cancelled ticket with its own message (package OfficeManager), not as an unexpected server fault; 004, 008 and 039's servers alike.</summary>
 		[Fact]
 		public void ActAssociacaoTicketPAConhecimentoRefusesACancelledTicketWithItsOwnMessage()
