@@ -489,6 +489,28 @@ namespace SGE.Tests
 					Assert.Equal(antes[i], depois[i]);
 		}
 
+		/// <summary>111 (FrmDocumentoBancosEdicao) from its menu row on a cancelled document: Alterar says the document is cancelled and stays out of edit.</summary>
+		[Fact]
+		public void AlterarOnACancelledDocumentSaysItIsCancelled()
+		{
+			pb.ExecuteNonQuery("insert into documentosbancos (numero, situacao, valor, historico, filtroempresa) values (@p0, 'C', 10, 'Cancelado', " +
+				"(select codigo from empresas where codigo is not null order by autoid limit 1))", codigo);
+			ClientThread thread = Logado();
+			Form tela = AbrirNaBusca(thread, "PelsaZa.SGE.Financeiro.Bancos.Fronteira", "FrmDocumentoBancosEdicao", 203, "Numero=" + codigo);
+			try
+			{
+				Assert.NotNull(tela);
+				tela.Show();
+				List<string> mensagens = Responder(() => Invoke(tela, "btnBrabevexEdit_Click", null, EventArgs.Empty));
+				Assert.Contains(mensagens, m => m.Contains("O documento está cancelado"));
+			}
+			finally
+			{
+				if (tela != null)
+					tela.Dispose();
+			}
+		}
+
 		/// <summary>110 from its menu row: a bordereau's Convênio typed by its number (777) is saved and still shows that number, not its internal id.</summary>
 		[Fact]
 		public void ABordereauKeepsTheConventionNumberTypedAfterSaving()
