@@ -1405,7 +1405,7 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 			}
 			
 			// Determina o carregamento dos dados
-			objs.LoadSet(editMode, System.Convert.ToInt16((bookmark + topLimit)));
+			objs.LoadSet(editMode, System.Convert.ToInt16(((topLimit == 0) ? 0 : (bookmark + topLimit))));
 			
 			// Adiana os dados
 			BrabevexForwardBookmark(objs, bookmark);
