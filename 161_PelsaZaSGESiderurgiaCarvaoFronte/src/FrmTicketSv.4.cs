@@ -897,7 +897,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
             // The sum of the two shorts is computed as an int, and Convert.ToInt16 throws an
             // OverflowException above 32767. For example, 30000 + 5000 fails before any row is
             // loaded.
-            objs.LoadSet(editMode, Convert.ToInt16(bookmark + (short)topLimit));
+            objs.LoadSet(editMode, Convert.ToInt16((topLimit == 0) ? 0 : (bookmark + (short)topLimit)));
 
             // Goto a valid bookmark if needed
             this.BrabevexForwardBookmark(objs, bookmark);
