@@ -428,7 +428,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.FronteiraSv {
             // are loaded too and can then be skipped by BrabevexForwardBookmark. For example,
             // bookmark 40 and topLimit 20 load 60 rows, of which the first 40 are passed over. The
             // sum is an int, and Convert.ToInt16 throws OverflowException if it exceeds 32767.
-            objs.LoadSet(editMode, System.Convert.ToInt16((bookmark + topLimit)));
+            objs.LoadSet(editMode, System.Convert.ToInt16(((topLimit == 0) ? 0 : (bookmark + topLimit))));
             // This must follow LoadSet, because it moves past rows that LoadSet has already
             // brought in.
             this.BrabevexForwardBookmark(objs, bookmark);
