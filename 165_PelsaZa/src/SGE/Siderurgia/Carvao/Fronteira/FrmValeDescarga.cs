@@ -645,11 +645,8 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 			}
 		}
 
-		/// <summary>
-		/// Unlike the other validators, a failure here is only shown. The event is not cancelled
-		/// and the previous value is not restored.
-		/// </summary>
 		private void ValidarMedida(CancelEventArgs e, BrabevexNum compon) {
+			object lastCPOValue = compon.EKValue;
 			try {
 				// Pré-validação do campo
 				try {
@@ -674,6 +671,8 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 				}
 			} catch {
 				Thread.Presentation.ShowException();
+				compon.Validate(lastCPOValue);
+				e.Cancel = true;
 			}
 		}
 		/// <summary>
