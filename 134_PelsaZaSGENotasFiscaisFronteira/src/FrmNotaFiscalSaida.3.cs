@@ -41,14 +41,13 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
 				preLancamentoContabilForm.MoveFirstHandler(null, null);
 
-				// Returns the debit account of the first row not marked for deletion. It returns 0
+				// Returns the first debit account of the rows not marked for deletion. It returns 0
 				// when the grid is empty.
 				for(int indice = 0; indice < preLancamentoContabilForm.Objects.Count && contaDebito == 0; indice++)
 				{
-					if(Utilidades.ModoDelecao(preLancamentoContabilForm))
-						preLancamentoContabilForm.MoveNextHandler(null, null);
-					else
+					if(!Utilidades.ModoDelecao(preLancamentoContabilForm))
 						contaDebito = Utilidades.ObterValorCampoInteiro(preLancamentoContabilForm, "ContaDebito");
+					preLancamentoContabilForm.MoveNextHandler(null, null);
 				}
 			}
 			
