@@ -316,15 +316,13 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			{
 				BrabevexEntryForm efPreLancamentos = componDgPreLancamentosContabeis.GetExpandEntryForm().FormCompon;
 				efPreLancamentos.MoveFirstHandler(null, null);
-				// The loop stops at the first non-deleted row, so only that row's debit account is
-				// returned. 0 means the grid is empty or every row is deleted.
+				// The loop stops at the first non-deleted row with a debit account, so only that
+				// account is returned. 0 means the grid is empty or no such row exists.
 				for (int idxGridPreLanc = 0; idxGridPreLanc < efPreLancamentos.Objects.Count && retorno==0; idxGridPreLanc++)
 				{
-					// The cursor advances only past deleted rows, so a found row stays current.
-					if (Utilidades.ModoDelecao(efPreLancamentos))
-						efPreLancamentos.MoveNextHandler(null, null);
-					else
+					if (!Utilidades.ModoDelecao(efPreLancamentos))
 						retorno = Utilidades.ObterValorCampoInteiro(efPreLancamentos, "ContaDebito");
+					efPreLancamentos.MoveNextHandler(null, null);
 				}
 			}
 			return retorno;
