@@ -423,7 +423,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
 
             // The configuration may still use the name CARVAO for the tab now named TICKET. It is
             // rewritten before splitting so that both names resolve to the cpoTabTICKET page.
-            config = config.Replace("CARVAO", "TICKET");
+            config = config.ToUpper().Replace("CARVAO", "TICKET");
             string[] abasParaExibir = config.ToUpper().Trim().Split(';');
 
             // caso apenas a aba de controle de empreiteiros esteja configurada, exibe todas as abas
