@@ -473,6 +473,17 @@ namespace SGE.Tests
 			Assert.Equal(-1m, Convert.ToDecimal(Valor("ObterICMSClienteEmpresa622", "idCliente", -4)));
 		}
 
+		/// <summary>A company that suggests the receivables' nature: a client with no nature of its own still gives the screen its data,
+		/// the nature's place written "null" (it ended in a null reference, and the client's data never reached the invoice).</summary>
+		[Fact]
+		public void TheClientsDataComeWithoutANatureWhenTheCompanySuggestsTheReceivablesNature()
+		{
+			Novo(new UtilitariosContasReceber(pb), u => { u.FiltroEmpresa = "VF1"; u.SugerirNaturezaContasReceber = true; });
+			string[] campos = Convert.ToString(Valor("ObterInformacoesCliente712", "idCliente", NovoCliente(minas).AutoId)).Split(';');
+			Assert.Equal(10, campos.Length);
+			Assert.Equal("null", campos[9]);
+		}
+
 		[Fact]
 		public void SelHistoricoPedidoFindsTheOrdersHistoryByTheDateTyped()
 		{
