@@ -190,6 +190,54 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>FrmPagamentoBC on a payment with nothing to pay: its Fechar warns that the value must be above zero and closes (the Closing
+		/// handler read the button clicked only after the close, so it never warned); a new payment discarded on Fechar still closes.</summary>
+		[Fact]
+		public void ClosingAPaymentWithNothingToPayWarnsThatTheValueMustBeAboveZero()
+		{
+			Compromisso compromisso = new Compromisso(pb);
+			compromisso.Load(Convert.ToInt32(pb.ExecuteQuery("select c.autoid from compromissos c join documentos d on d.autoid = c.documentocompromisso where d.numerodocumento = 'B7B-1'").Rows[0][0]));
+			Pagamento pagamento = new Pagamento(pb);
+			pagamento.CreateNew(); pagamento.CompromissoPagamento = compromisso; pagamento.ValorOriginal = 0m; pagamento.ValorAPagar = 0m; pagamento.Data = DateTime.Today; pagamento.Update();
+			ClientThread thread = Logado();
+			FrmPagamentoBC frm = null;
+			try
+			{
+				for (int vez = 0; vez < 2; vez++)
+				{
+					BrabevexActivationInfo ativacao = new BrabevexActivationInfo(0, 0);
+					ativacao.AssemblyName = "SGE";
+					ativacao.NameSpace = "PelsaZa.SGE.Financeiro.Bancos.Fronteira";
+					ativacao.ClassName = "FrmPagamentoBC";
+					DataSet filtro = BrabevexFilter.MountSet();
+					BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filtro), "AutoId", pagamento.AutoId, filtro);
+					ativacao.Filters = filtro;
+					ativacao.Events = new BrabevexHashTable(1);
+					ativacao.Events[0] = "Load";
+					BrabevexForm.GetInitInfo(ativacao, thread);
+					frm = new FrmPagamentoBC(thread);
+					FrmPagamentoBC aberto = frm;
+					Responder(delegate { aberto.Prepare(ativacao, null, new Brabevex.Client.Component.Compounds.Forms.BrabevexReturnedInfo()); aberto.Show(); });
+					if (vez == 0)
+					{
+						List<string> janelas = Responder(delegate { aberto.BrabevexCloseCtrl.PerformClick(); });
+						Assert.True(janelas.Exists(j => j.Contains("ATENÇÃO")), string.Join(" | ", janelas));
+					}
+					else
+					{
+						Responder(delegate { aberto.btnBrabevexNew_Click(null, EventArgs.Empty); });
+						RegistroTeste.Responder(delegate { aberto.BrabevexCloseCtrl.PerformClick(); }, null, DialogResult.No);
+					}
+					Assert.True(aberto.IsDisposed, "FrmPagamentoBC stays open");
+				}
+			}
+			finally
+			{
+				if (frm != null)
+					frm.Dispose();
+			}
+		}
+
 		private static void Invoke(object form, string handler, object sender, EventArgs e)
 		{
 			form.GetType().GetMethod(handler).Invoke(form, new object[] { sender, e });
