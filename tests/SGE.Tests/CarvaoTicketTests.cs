@@ -352,6 +352,37 @@ namespace SGE.Tests
 			tela.Dispose();
 		}
 
+		/// <summary>157 (menu 411), a new unloading: a negative height typed after a good one is refused with its message and the height typed
+		/// before is kept (the refused measure stayed, the field was left, and it fed the volume).</summary>
+		[Fact]
+		public void FrmTicketDescargaTaraRefusesANegativeMeasureAndKeepsTheOneBefore()
+		{
+			List<string> mensagens = new List<string>();
+			System.Windows.Forms.Form tela = (System.Windows.Forms.Form)AbrirTela("FrmTicketDescargaTara", 411, mensagens);
+			try
+			{
+				Comdialogos(mensagens, () =>
+				{
+					tela.GetType().GetMethod("btnBrabevexNew_Click").Invoke(tela, new object[] { null, EventArgs.Empty });
+					Digitar(tela, "AlturaMedida", "2");
+				});
+				mensagens.Clear();
+				CancelEventArgs e = new CancelEventArgs();
+				Comdialogos(mensagens, () =>
+				{
+					((System.Windows.Forms.TextBox)Campo(tela, "cpoAlturaMedida")).Text = "-1";
+					tela.GetType().GetMethod("cpoAlturaMedida_Validating").Invoke(tela, new object[] { null, e });
+				});
+				Assert.True(e.Cancel);
+				Assert.NotEmpty(mensagens);
+				Assert.Equal(2m, Convert.ToDecimal(((Brabevex.Client.Component.Atomics.BrabevexField)Campo(tela, "componAlturaMedida")).PKValue));
+			}
+			finally
+			{
+				tela.Dispose();
+			}
+		}
+
 		private const string PLC_CABECALHO = "PLC;DataEntrada;HoraEntrada;DataSaida;HoraSaida;Peso;Metragem\n";
 
 		/// <summary>ActImportarPLCDescarga's job: the PLC file's discharges of the current company's charcoal PLCs, in file order.</summary>
