@@ -383,6 +383,37 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>FrmTicket (menu 1748), a new ticket with no additional costs: the volume (10) and the price (100) typed make the invoice's
+		/// value (1000), and the supplier's total follows it (it stayed 0, as the supplier's payable made from it).</summary>
+		[Fact]
+		public void FrmTicketsSupplierTotalFollowsTheInvoiceValueOfATicketWithoutCosts()
+		{
+			List<string> mensagens = new List<string>();
+			System.Windows.Forms.Form tela = (System.Windows.Forms.Form)AbrirTela("FrmTicket", 1748, mensagens);
+			try
+			{
+				tela.Show();
+				Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm form = (Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm)Campo(tela, "componBrabevexFrm");
+				mensagens.Clear();
+				Comdialogos(mensagens, () =>
+				{
+					form.NewHandler(null, null);
+					foreach (string[] digitado in new string[][] { new string[] { "VolumeNota", "10" }, new string[] { "PrecoUnitarioNota", "100" } })
+					{
+						((System.Windows.Forms.TextBox)Campo(tela, "cpo" + digitado[0])).Text = digitado[1];
+						tela.GetType().GetMethod("cpo" + digitado[0] + "_Validating").Invoke(tela, new object[] { null, new CancelEventArgs() });
+					}
+				});
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+				Assert.Equal(1000m, Convert.ToDecimal(((Brabevex.Client.Component.Atomics.BrabevexField)Campo(tela, "componValorTotalNota")).PKValue));
+				Assert.Equal(1000m, Convert.ToDecimal(((Brabevex.Client.Component.Atomics.BrabevexField)Campo(tela, "componTotalFornecedor")).PKValue));
+			}
+			finally
+			{
+				tela.Dispose();
+			}
+		}
+
 		private const string PLC_CABECALHO = "PLC;DataEntrada;HoraEntrada;DataSaida;HoraSaida;Peso;Metragem\n";
 
 		/// <summary>ActImportarPLCDescarga's job: the PLC file's discharges of the current company's charcoal PLCs, in file order.</summary>
