@@ -575,6 +575,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
                 Thread.Presentation.ShowException();
 
                 PelsaZa.OfficeManager.ControleCl.Utilidades.LimparComponente(componCorretorComissionadoCopia);
+                PelsaZa.OfficeManager.ControleCl.Utilidades.LimparComponente(componCorretorComissionado);
 
                 e.Cancel = true;
             }
