@@ -275,13 +275,13 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.NFe
                 ide.AppendChild(xJust);
             }
 
-            // Plain and cross references are both emitted as NFref, plain ones first; a null list
-            // is skipped, an empty one adds nothing.
+            // Plain and cross references are both emitted as NFref, plain ones first, right after
+            // cMunFG and before tpImp; a null list is skipped, an empty one adds nothing.
             if (FonteDados.NotasReferenciadas != null)
             {
                 while (FonteDados.NotasReferenciadas.Proximo())
                 {
-                    ide.AppendChild(NFref(FonteDados.NotasReferenciadas));
+                    ide.InsertBefore(NFref(FonteDados.NotasReferenciadas), tpImp);
                 }
             }
 
@@ -289,7 +289,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.NFe
             {
                 while (FonteDados.NotasReferenciadasCruzadas.Proximo())
                 {
-                    ide.AppendChild(NFref(FonteDados.NotasReferenciadasCruzadas));
+                    ide.InsertBefore(NFref(FonteDados.NotasReferenciadasCruzadas), tpImp);
                 }
             }
             return ide;
