@@ -1141,10 +1141,8 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv
                 }
                 else if (PercentualAproximadoTributos > 0)
                 {
-                    // Unlike ValorTotalAproximadoTributosItem, this figure is per unit and is not
-                    // multiplied by quantity. Example: unit 10 × 0.3 = 3.00, while the total for
-                    // quantity 2 is 6.00.
-                    vTotTributos = ValorUnitario * PercentualAproximadoTributos;
+                    // The percentage is applied to the item total, e.g. 20.00 × 0.3 = 6.00.
+                    vTotTributos = ValorProdutos * PercentualAproximadoTributos;
                 }
 
                 // "C" formats as currency using the current thread culture, so the symbol and
