@@ -87,6 +87,42 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>159 on a ticket of product P, in Alterar: the product's own freight code typed is kept, another product's is refused and
+		/// cleared (the server's verdict was discarded and the invalid code was accepted).</summary>
+		[Fact]
+		public void TicketPARefusesTheFreightCodeOfAnotherProduct()
+		{
+			pb.ExecuteNonQuery("insert into materiais (codigo, descricao) values ('T5B-P', 'T5B Gusa'), ('T5B-Q', 'T5B Escoria');" +
+				"insert into tabelasfretes (codigo, produto) select 'T5BF' || substr(codigo, 5), autoid from materiais where codigo in ('T5B-P', 'T5B-Q');" +
+				"insert into ticketspas (empresaticket, numero, dataentrada, alarmado, pesobruto, pesoliquido, tara, produto) select e.autoid, 915151, '2026-01-10', false, 30000, 30000, 15000, m.autoid" +
+				" from empresas e, materiais m where e.codigo = 'T5B' and m.codigo = 'T5B-P'");
+			Form frm = null;
+			try
+			{
+				System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+				ClientThread thread = Logado();
+				thread.Session.CustomValue["EmpresaCorrente"] = "T5B";
+				frm = AbrirNaBusca(thread, "PelsaZa.SGE.Siderurgia.Fronteira", "FrmTicketPA", 0, "Numero=915151");
+				List<string> caixas = RegistroTeste.Responder(() => frm.GetType().GetMethod("btnBrabevexEdit_Click").Invoke(frm, new object[] { null, EventArgs.Empty }));
+				Assert.True(caixas.Count == 0, string.Join(" | ", caixas));
+				Digitar(frm, "CodigoFrete=T5BFP");
+				Control frete = frm.Controls.Find("cpoCodigoFrete", true)[0];
+				frete.Text = "T5BFQ";
+				CancelEventArgs saida = new CancelEventArgs();
+				caixas = RegistroTeste.Responder(() => typeof(Control).GetMethod("OnValidating", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+					.Invoke(frete, new object[] { saida }));
+				Assert.True(saida.Cancel, "T5BFQ accepted on a ticket of T5B-P");
+				Assert.Contains("frete", string.Join(" ", caixas));
+				Assert.Equal("", frete.Text);
+			}
+			finally
+			{
+				if (frm != null)
+					frm.Close();
+				pb.ExecuteNonQuery("delete from ticketspas where numero = 915151; delete from tabelasfretes where codigo in ('T5BFP', 'T5BFQ'); delete from materiais where codigo in ('T5B-P', 'T5B-Q')");
+			}
+		}
+
 		/// <summary>Runs action while a timer answers its modal boxes (noting their texts); a search screen is handed to busca.</summary>
 		private static List<string> Responder(Action action, Action<Form> busca)
 		{
