@@ -705,6 +705,36 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>162 FrmTipoConta on a type classified "01 - Conta Corrente": Alterar, the empty entry chosen in the classification list and
+		/// Gravar clear the stored classification (the hidden field kept the old code).</summary>
+		[Fact]
+		public void AnAccountTypesClassificationIsClearedByChoosingTheEmptyEntry()
+		{
+			string letras = new string(codigo.Substring(1, 2).Select(c => (char)('K' + c - '0')).ToArray()) + "C";
+			pb.ExecuteNonQuery("insert into tiposconta (codigo, descricao, mutuo, mutuocomfilhas, aplicacao, garantida, gerarfluxo, classificacaoconta) " +
+				"values (@p0, @p1, false, false, false, false, false, '01')", letras, "Tipo " + codigo);
+			try
+			{
+				PelsaZa.SGE.Financeiro.Bancos.Fronteira.FrmTipoConta frm = Assert.IsType<PelsaZa.SGE.Financeiro.Bancos.Fronteira.FrmTipoConta>(
+					RegistroTeste.AbrirNaBusca(RegistroTeste.Logado(), NS, "FrmTipoConta", 209, "Descricao=Tipo " + codigo));
+				using (frm)
+				{
+					frm.Show();
+					System.Windows.Forms.ComboBox lista = (System.Windows.Forms.ComboBox)frm.Controls.Find("cpoClassificacaoFiscalTipo", true)[0];
+					Assert.Equal("01 - Conta Corrente", lista.Text);
+					Assert.Empty(RegistroTeste.Responder(() => frm.GetType().GetMethod("btnBrabevexEdit_Click").Invoke(frm, new object[] { null, EventArgs.Empty })));
+					lista.SelectedIndex = 0;
+					Assert.Equal("", lista.Text);
+					Assert.Empty(RegistroTeste.Responder(() => frm.GetType().GetMethod("btnBrabevexSave_Click").Invoke(frm, new object[] { null, EventArgs.Empty })));
+					Assert.Equal("", Convert.ToString(pb.ExecuteQuery("select classificacaoconta from tiposconta where codigo = @p0", letras).Rows[0][0]));
+				}
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from tiposconta where codigo = @p0", letras);
+			}
+		}
+
 		/// <summary>
 		/// 162 FrmTipoConta opened from its search (menu 209), moved with the record buttons to the next type and deleted (Excluir,
 		/// confirmed): the type is gone and the search that comes back answers (it came back greyed on top of a locked program).
