@@ -233,6 +233,26 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>An invoice that references another: in the 3.10 and 4.00 layouts its NFref comes right after cMunFG and before tpImp, as the
+		/// layout orders ide (it came after verProc, and the file failed the schema).</summary>
+		[Fact]
+		public void TheReferencedNoteFollowsCMunFGInLayouts310And400()
+		{
+			string chave = new ChaveAcessoNFe("31", new DateTime(2031, 3, 1), "11222333000181", "55", "1", 4320, "1", 4320).ToString();
+			NotaFiscalEntrada original = Novo(new NotaFiscalEntrada(pb), n => { n.EmpresaNota = empresa; n.Fornecedor = fornecedor; n.Numero = 4320; n.Serie = "1";
+				n.TipoNFE = "P"; n.DataEmissao = new DateTime(2031, 3, 1); n.ChaveAcessoNFe = chave; });
+			Novo(new NotaFiscalEntradaReferencia(pb), r => { r.NotaFiscalComplementar = nota; r.NotaFiscalReferencia = original; });
+			ActGerarArquivoEletronicoNFESv sv = new ActGerarArquivoEletronicoNFESv(pb);
+			foreach (string versao in new[] { "VERSAO_310", "VERSAO_400" })
+			{
+				XmlDocument doc = new XmlDocument();
+				doc.LoadXml(Convert.ToString(sv.Gerar(nota.AutoId, 1, DateTime.MinValue, "", versao).Tables["Arquivo"].Rows[0]["Arquivo"]));
+				XmlNode referencia = Assert.Single(doc.GetElementsByTagName("NFref").Cast<XmlNode>());
+				Assert.Equal(chave, referencia.InnerText);
+				Assert.Equal(versao + " cMunFG tpImp", versao + " " + referencia.PreviousSibling.Name + " " + referencia.NextSibling?.Name);
+			}
+		}
+
 		[Fact]
 		public void NfsItemScreenRefusesChangesInAProcessedPeriodAndFillsTheMaterialsDescription()
 		{
