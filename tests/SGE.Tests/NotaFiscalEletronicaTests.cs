@@ -237,6 +237,23 @@ namespace SGE.Tests
 			Assert.Equal(original.ChaveAcessoNFe, refs[0].InnerText);
 		}
 
+		/// <summary>Um item de 10 x 100,00 cujo material tem 18% de tributos aproximados: o seu infAdProd dá 180,00, o tributo do total do item, na
+		/// NF-e da 056 e no arquivo dos leiautes da 171 (dava 18,00, o do preço unitário).</summary>
+		[Fact]
+		public void OTributoAproximadoDoItemEDoSeuTotal()
+		{
+			NotaFiscalSaida nota = NovaNotaSaida(40);
+			pb.ExecuteNonQuery("update materiais set percentualaproximadotributos = 0.18 where codigo = 'GUSA01'");
+
+			XmlDocument doc = Xml(new ControleNotaFiscalEletronicaSaida(pb, nota.AutoId, 1).Gerar());
+			XmlDocument arquivo = new XmlDocument();
+			arquivo.LoadXml(Convert.ToString(new PelsaZa.SGE.NotasFiscais.FronteiraSv.ActGerarArquivoEletronicoNFSSv(pb).Gerar(nota.AutoId, 1, DateTime.MinValue, "", "VERSAO_400", false)
+				.Tables["Arquivo"].Rows[0]["Arquivo"]));
+
+			Assert.EndsWith("tributos: R$ 180,00", Texto(doc, "infAdProd"));
+			Assert.EndsWith("tributos: R$ 180,00", Texto(arquivo, "infAdProd"));
+		}
+
 		[Fact]
 		public void HomologacaoTrocaDestinatarioPeloDeTeste()
 		{
