@@ -190,7 +190,8 @@ namespace PelsaZa.SGE.ControleSv
 				throw new Exception(this.Thread.Exception.FullDescription);
 			}
 
-			return "0@0@0";
+			this.Thread.Exception.Raise(PACOTE_MENSAGENS_ERRO, 11);
+			throw new Exception(this.Thread.Exception.FullDescription);
 		}
 	}
 }
