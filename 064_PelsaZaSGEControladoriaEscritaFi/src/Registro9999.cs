@@ -33,7 +33,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 		}
 
 		/// <summary>
-		/// Adds the line counts of blocks 0, 1, B, C, D, E, G, H and block 9 itself; block 9's count
+		/// Adds the line counts of blocks 0, 1, B, C, D, E, G, H, K and block 9 itself; block 9's count
 		/// must already include this 9999 line for the total to match the file.
 		/// </summary>
 		public int QuantidadeTotalLinhasArquivo
@@ -49,11 +49,12 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 				BlocoE be = PaiBloco9.Builder.BlocoE;
 				BlocoG bg = PaiBloco9.Builder.BlocoG;
 				BlocoH bh = PaiBloco9.Builder.BlocoH;
+				BlocoK bk = PaiBloco9.Builder.BlocoK;
 
 				return b0.QuantidadeLinhasBloco + b1.QuantidadeLinhasBloco + bb.QuantidadeLinhasBloco +
 					bc.QuantidadeLinhasBloco + bd.QuantidadeLinhasBloco +
 					be.QuantidadeLinhasBloco + bg.QuantidadeLinhasBloco +
-					bh.QuantidadeLinhasBloco + PaiBloco9.QuantidadeLinhasBloco;
+					bh.QuantidadeLinhasBloco + bk.QuantidadeLinhasBloco + PaiBloco9.QuantidadeLinhasBloco;
 			}
 		}
 		#endregion
