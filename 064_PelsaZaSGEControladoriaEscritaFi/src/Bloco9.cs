@@ -74,6 +74,11 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal {
 			// Bloco-1
 			AdicionarRegistroComFilhos(listaTodosRegistros, this.Builder.Bloco1.RegistroAbertura);
 			AdicionarRegistroComFilhos(listaTodosRegistros, this.Builder.Bloco1.RegistroEncerramento);
+			// Bloco-B
+			if (this.Builder.BlocoB.PrecisaGerarBlocoB()) {
+				AdicionarRegistroComFilhos(listaTodosRegistros, this.Builder.BlocoB.B001);
+				AdicionarRegistroComFilhos(listaTodosRegistros, this.Builder.BlocoB.B990);
+			}
 			// Bloco-C
 			AdicionarRegistroComFilhos(listaTodosRegistros, this.Builder.BlocoC.C001);
 			AdicionarRegistroComFilhos(listaTodosRegistros, this.Builder.BlocoC.C990);
@@ -93,6 +98,12 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal {
 			// BLOCO H
 			AdicionarRegistroComFilhos(listaTodosRegistros, this.Builder.BlocoH.H001);
 			AdicionarRegistroComFilhos(listaTodosRegistros, this.Builder.BlocoH.H990);
+
+			// BLOCO K
+			if (this.Builder.BlocoK.PrecisaGerarBlocoK()) {
+				AdicionarRegistroComFilhos(listaTodosRegistros, this.Builder.BlocoK.K001);
+				AdicionarRegistroComFilhos(listaTodosRegistros, this.Builder.BlocoK.K990);
+			}
 
 			// Contabilizar registros a partir da lista geral
 			SortedList contadorTodosRegistros = new SortedList();
