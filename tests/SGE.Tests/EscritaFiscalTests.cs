@@ -202,6 +202,23 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void SpedFiscal_Versao13ContaAsLinhasDosBlocosBeK()
+		{
+			PeriodoFiscal periodo = NovoPeriodo(true);
+			NovasNotas(periodo);
+
+			BuilderSpedFiscal builder = new BuilderSpedFiscal(pb, periodo, 13, "0", DateTime.MinValue);
+			string[] linhas = Linhas(builder.Gerar());
+
+			// from version 13 the file carries blocks B and K, and the totals count their lines
+			Assert.Contains("|B001|1|", linhas);
+			Assert.Contains("|K001|1|", linhas);
+			Assert.Contains("|9900|B001|1|", linhas);
+			Assert.Contains("|9900|K990|1|", linhas);
+			Assert.Equal("|9999|" + linhas.Length + "|", linhas[linhas.Length - 1]);
+		}
+
+		[Fact]
 		public void EFDBloco9_TotalizaOsRegistrosDosBlocos()
 		{
 			ControleEFD.registrosBloco0.Clear();
