@@ -45,9 +45,9 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal {
 		#endregion Construtores
 		#region Métodos de Negócio
 		public override string ToString() {
-			// Situation "02" on the parent marks a cancelled document; freight type, vehicle and
-			// vehicle state are written differently through the cancelado flag.
-			bool cancelado = (this.PaiD100.Situacao == "02");
+			// Situations "02" and "05" on the parent mark a cancelled document, as in D100; freight
+			// type, vehicle and vehicle state are written differently through the cancelado flag.
+			bool cancelado = (this.PaiD100.Situacao == "02" || this.PaiD100.Situacao == "05");
 		
 			System.Text.StringBuilder sb = new System.Text.StringBuilder();
 			
