@@ -297,11 +297,11 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
 			}
 
 			// The cap is the amount due under the regime of the period.
-			decimal ValorRetencaoDeduzido =
+			decimal ValorRetencaoDeduzido = Math.Max(0.0m,
 				Math.Min(ValorMaximoRetencao,
 					this.PaiM001.PaiBlocoM.Builder.PeriodoApuracao.IncidenciaTributaria == (short)Enumeradores.RegimeContribuicao.Regime_Cumulativo
 						? this.ValorTotalContribuicaoCumulativo
-						: this.ValorTotalContribuicaoNaoCumulativaDevida);
+						: this.ValorTotalContribuicaoNaoCumulativaDevida));
 
 			decimal atualizarRetencao = ValorRetencaoDeduzido;
 			foreach(Registro1700 reg1700 in regs)
