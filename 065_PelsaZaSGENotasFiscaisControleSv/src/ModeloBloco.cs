@@ -591,7 +591,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
             // happens before the replacements and the final trim, so the result can be shorter
             // than maxLength but never longer.
             if (valor == null) return string.Empty;
-            else return ManipuladorString.ObterSubstring(valor, maxLength).Trim().Replace(Environment.NewLine, string.Empty).Replace("|", " ").Replace("\t", " ").Trim();
+            else return ManipuladorString.ObterSubstring(valor, maxLength).Trim().Replace(Environment.NewLine, string.Empty).Replace("\r", string.Empty).Replace("\n", string.Empty).Replace("|", " ").Replace("\t", " ").Trim();
         }
 
         /// <summary>
