@@ -218,6 +218,31 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void NotaExtemporaneaSaiSoNoA010DaSuaEmpresa()
+		{
+			PeriodoApuracaoPISCOFINS periodo = NovoPeriodo(new DateTime(2015, 3, 1), false);
+			Novo(new Empresa(pb), e => { e.Codigo = "PC2"; e.Pessoa = NovaPessoa("Filial PC2", "11222333000262"); e.EmpresaPai = empresa; e.Filial = true; });
+			NotaFiscalEntrada servico = NovaNFE(8, new DateTime(2014, 12, 10), "00");
+			servico.Edit();
+			servico.ModeloDocumento = null;
+			servico.Update();
+			new ProcessadorPeriodoApuracaoPisCofins(pb, periodo).Processar();
+			Novo(new NFEExtemporaneaPISCOFINS(pb), x => { x.Periodo = periodo; x.NFE = servico; });
+
+			BuilderSpedPisCofins builder = new BuilderSpedPisCofins(pb, periodo, "0", "", "");
+			System.Globalization.CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+			try { builder.Gerar(); }
+			finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; }
+			string[] linhas = builder.ConteudoArquivoRemessa.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+
+			// the head office's late service note is listed once, under the head office's A010 only
+			Assert.Single(linhas.Where(l => l.StartsWith("|A010|")));
+			Assert.Single(linhas.Where(l => l.StartsWith("|A100|")));
+			Assert.Contains("|A010|11222333000181|", linhas);
+		}
+
+		[Fact]
 		public void ModelosDoBlocoCEDoBlocoD()
 		{
 			Assert.True(GeradorSpedPisCofinsBlocoC.InteressaParaC100("55", null));
