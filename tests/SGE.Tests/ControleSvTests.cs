@@ -116,6 +116,25 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void ContaCorrenteCredorChainsAnEarlierDocumentFromZero()
+		{
+			Credor credor = NovoCredor(8);
+			TipoDocumento nota = NovoTipoDocumento(false);
+			ControleContaCorrenteCredor cc = new ControleContaCorrenteCredor(pb, credor);
+			cc.GerarMovimentoDocumentoPagar(NovoDocumento(credor, nota, "1", new DateTime(2024, 5, 10), 100m));
+			cc.Persistir();
+			cc.GerarMovimentoDocumentoPagar(NovoDocumento(credor, nota, "2", new DateTime(2024, 5, 20), 50m));
+			cc.Persistir();
+
+			// a document dated before every entry opens the account: its balance starts at zero
+			cc.GerarMovimentoDocumentoPagar(NovoDocumento(credor, nota, "3", new DateTime(2024, 5, 1), 30m));
+			cc.Persistir();
+
+			MovimentoCCCredor[] movs = Movimentos(credor);
+			Assert.Equal(new[] { 0m, 30m, 130m, 180m }, new[] { movs[0].SaldoAnterior, movs[0].SaldoPosterior, movs[1].SaldoPosterior, movs[2].SaldoPosterior });
+		}
+
+		[Fact]
 		public void ContaCorrenteCredorReversesADocumentNoEarlierThanItsDate()
 		{
 			Credor credor = NovoCredor(2);
