@@ -267,6 +267,25 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void AnIrBaseAboveEveryBandOfTheTableInForceIsRefused()
+		{
+			// a newer IRRF table whose last band stops at 10000; the 2024 table stays as the older one
+			DateTime vigencia = new DateTime(2024, 9, 1);
+			decimal[,] faixas = { { 2259.20m, 0m, 0m }, { 2826.65m, 0.075m, 169.44m }, { 3751.05m, 0.15m, 381.44m }, { 4664.68m, 0.225m, 662.77m }, { 10000m, 0.275m, 896.00m } };
+			for (int i = 0; i < faixas.GetLength(0); i++)
+			{
+				int f = i;
+				Novo(new TabelaIRRF(pb), t => { t.DataInicioVigencia = vigencia; t.LimiteMaximo = faixas[f, 0]; t.Percentual = faixas[f, 1]; t.ValorADeduzir = faixas[f, 2]; });
+			}
+			Credor prestador = NovoPrestador(9, "Caio Reis", "782510", "");
+			RpaLancada rpa = NovoRpa(prestador, "1", new DateTime(2024, 9, 10), 20000m);
+
+			// the IR base (20000 less the INSS withheld) is above the last band: refused, not calculated with no IRRF
+			Assert.ThrowsAny<Exception>(() => new CalculoRPA(pb).GeraCalculoRpa(rpa.AutoId, 0));
+			Assert.Contains("Não foi possível calcular o IRRF", pb.Thread.Exception.FullDescription);
+		}
+
+		[Fact]
 		public void IrrfOfTenOrLessIsNotWithheld()
 		{
 			Credor prestador = NovoPrestador(7, "Rui Costa", "782510", "");
