@@ -219,6 +219,33 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void SpedFiscal_ItemDeSaidaSemMaterialNemClassificacaoEntraNo0200()
+		{
+			PeriodoFiscal periodo = NovoPeriodo(true);
+			NovasNotas(periodo);
+			NfssEF notas = new NfssEF(pb);
+			notas.FilterByFiltroEmpresa(empresa);
+			ItensNFSProdutoEF itens = new ItensNFSProdutoEF(pb);
+			itens.FilterByNFSItem(notas);
+			itens.LoadSet();
+			Assert.Single(itens);
+			foreach (ItemNFSProdutoEF item in itens)
+			{
+				item.Edit();
+				item.MaterialItem = null;
+				item.ClassificacaoFiscalItem = null;
+				item.Codigo = "S1";
+				item.Update();
+			}
+
+			string[] linhas = Linhas(new BuilderSpedFiscal(pb, periodo, 9, "0", DateTime.MinValue).Gerar());
+
+			// an item typed on the invoice, with no material, is registered as "other" (09) under its own code
+			string[] campos = linhas.Single(l => l.StartsWith("|0200|S1|")).Split('|');
+			Assert.Equal("09", campos[7]);
+		}
+
+		[Fact]
 		public void EFDBloco9_TotalizaOsRegistrosDosBlocos()
 		{
 			ControleEFD.registrosBloco0.Clear();
