@@ -218,6 +218,34 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void ItemDeEntradaSemMaterialNaoInterrompeOArquivo()
+		{
+			PeriodoApuracaoPISCOFINS periodo = NovoPeriodo(new DateTime(2015, 3, 1), false);
+			NotaFiscalEntrada nota = NovaNFE(9, new DateTime(2015, 3, 10), "55");
+			NovoItem(nota);
+			ItensNFEProduto itens = new ItensNFEProduto(pb);
+			itens.FilterByNFEItem(nota);
+			itens.LoadSet();
+			foreach (ItemNFEProduto item in itens)
+			{
+				item.Edit();
+				item.MaterialItem = null;
+				item.Update();
+			}
+			new ProcessadorPeriodoApuracaoPisCofins(pb, periodo).Processar();
+
+			BuilderSpedPisCofins builder = new BuilderSpedPisCofins(pb, periodo, "0", "", "");
+			System.Globalization.CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+			try { builder.Gerar(); }
+			finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; }
+			string[] linhas = builder.ConteudoArquivoRemessa.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+
+			// an item typed on the invoice, with no material, still gives its C170
+			Assert.Single(linhas.Where(l => l.StartsWith("|C170|")));
+		}
+
+		[Fact]
 		public void NotaExtemporaneaSaiSoNoA010DaSuaEmpresa()
 		{
 			PeriodoApuracaoPISCOFINS periodo = NovoPeriodo(new DateTime(2015, 3, 1), false);
