@@ -62,17 +62,27 @@ namespace PelsaZa.SGE.ControleSv
             return ObterConfiguracaoEmpresa(((BrabevexHashTable)Thread.Session.CustomValue)["EmpresaCorrente"].ToString());
         }
 
-
-        public ConfiguracaoCarvaoDataSet ObterDadosConfiguracaoCarvao()
+        /// <summary>
+        /// The current company's configuration for the readers that need one: its absence is
+        /// refused under error 6.
+        /// </summary>
+        private ConfiguracaoCarvao ObterConfiguracaoExistenteEmpresaCorrente()
         {
-            // The configuration is read from its related entities (material, units, stock
-            // location, payment terms), so all of them are dereferenced here.
             ConfiguracaoCarvao conf = ObterConfiguracaoEmpresaCorrente();
             if (conf == null)
             {
                 Thread.Exception.Raise(PACOTE_MENSAGENS_ERRO, 6);
                 throw new Exception(Thread.Exception.FullDescription);
             }
+            return conf;
+        }
+
+
+        public ConfiguracaoCarvaoDataSet ObterDadosConfiguracaoCarvao()
+        {
+            // The configuration is read from its related entities (material, units, stock
+            // location, payment terms), so all of them are dereferenced here.
+            ConfiguracaoCarvao conf = ObterConfiguracaoExistenteEmpresaCorrente();
             ConfiguracaoCarvaoDataSet ds = new ConfiguracaoCarvaoDataSet();
             ConfiguracaoCarvaoDataSet.ConfiguracaoCarvaoRow row = ds.ConfiguracaoCarvao.NewConfiguracaoCarvaoRow();
 
@@ -100,12 +110,7 @@ namespace PelsaZa.SGE.ControleSv
         public BrabevexHashTable ObterParametrosConfiguracaoBalanca()
         {
             BrabevexHashTable hash = new BrabevexHashTable();
-            ConfiguracaoCarvao conf = ObterConfiguracaoEmpresaCorrente();
-            if (conf == null)
-            {
-                Thread.Exception.Raise(PACOTE_MENSAGENS_ERRO, 6);
-                throw new Exception(Thread.Exception.FullDescription);
-            }
+            ConfiguracaoCarvao conf = ObterConfiguracaoExistenteEmpresaCorrente();
 
             //Verificar se o operador é administrador da balança.
             ParametroInterno param = new ParametroInterno(brabevexPb);
@@ -230,12 +235,7 @@ namespace PelsaZa.SGE.ControleSv
 
         public BrabevexHashTable ObterParametrosNotasFiscais()
         {
-            ConfiguracaoCarvao conf = ObterConfiguracaoEmpresaCorrente();
-            if (conf == null)
-            {
-                Thread.Exception.Raise(PACOTE_MENSAGENS_ERRO, 6);
-                throw new Exception(Thread.Exception.FullDescription);
-            }
+            ConfiguracaoCarvao conf = ObterConfiguracaoExistenteEmpresaCorrente();
             BrabevexHashTable hash = new BrabevexHashTable();
 
             // Parametrização para a geração de notas fiscais de entrada

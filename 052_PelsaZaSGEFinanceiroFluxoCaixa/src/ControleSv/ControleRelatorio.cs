@@ -417,24 +417,16 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.ControleSv
                         case DayOfWeek.Saturday:
 
                             // Saturday's value is not stored in Sabado. It is added to the row of
-                            // the following week (isemana + 1), keyed by the year and month of the
-                            // Monday two days later, in the Segunda column. For example,
+                            // the following week (isemana + 1), keyed above by the year and month of
+                            // the Monday two days later, in the Segunda column. For example,
                             // Saturday 30 May lands on the row of the week holding Monday 1 June.
                             // DiaSegunda is not set here.
-                            DateTime dataProx = pData.AddDays(2);
-                            linha.Ano = Convert.ToInt16(dataProx.Year);
-                            linha.Mes = Convert.ToInt16(dataProx.Month);
-                            linha.Semana = Convert.ToInt16(isemana + 1);
                             linha.Segunda += natureza.Valor;
                             break;
                         case DayOfWeek.Sunday:
 
-                            // Sunday adds one day to reach the Monday and also goes to week
-                            // isemana + 1 in the Segunda column.
-                            DateTime dataProx2 = pData.AddDays(1);
-                            linha.Ano = Convert.ToInt16(dataProx2.Year);
-                            linha.Mes = Convert.ToInt16(dataProx2.Month);
-                            linha.Semana = Convert.ToInt16(isemana+1);
+                            // Sunday's Monday is one day later; it also goes to week isemana + 1
+                            // in the Segunda column.
                             linha.Segunda += natureza.Valor;
                             break;
                         default:

@@ -53,13 +53,9 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.ControleSv.Importadores {
             // Fails before any row is read if the spreadsheet or repository is missing.
             CrivoParametrizacao();
 
-            int linhaIndex;
-            // ParseLine reads the validity date only when given row 0, so this starting index
-            // decides whether that row is read.
-            if (Planilha.ContainsHeader)
-                linhaIndex = 0;
-            else
-                linhaIndex = 0;
+            // ParseLine reads the validity date only when given row 0, so the reading starts
+            // there, with or without a header.
+            int linhaIndex = 0;
 
             while (linhaIndex < Planilha.NumberOfLines) {
                 // A failing row is recorded in Erros and the loop goes on, so one bad row never
