@@ -327,8 +327,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
                                    + pagamento.CompromissoPagamento.DocumentoCompromisso.TipoDocDocumento.Codigo + " - " +
                                    pagamento.ValorAPagar.ToString("C"));
 
-                                if (_comPG.Length > 72)
-                                    _comPG = _comPG.Substring(0, 72);
+                                _comPG = _comPG.ObterSubstring(72);
 
                                 _comPG += "\n  ";
                                 _compromisso += _comPG;
@@ -342,8 +341,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
                                        + pagamento.CompromissoPagamento.DocumentoCompromisso.TipoDocDocumento.Codigo + " - " +
                                        pagamento.ValorAPagar.ToString("C"));
 
-                                if (_comPG.Length > 72)
-                                    _comPG = _comPG.Substring(0, 72);
+                                _comPG = _comPG.ObterSubstring(72);
 
                                 _comPG += "\n  ";
                                 _compromisso += _comPG;
@@ -363,8 +361,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
                                    + pagamento.CompromissoPagamento.DocumentoCompromisso.TipoDocDocumento.Codigo + " - " +
                                    pagamento.ValorAPagar.ToString("C"));
 
-                                if (_comPG.Length > 72)
-                                    _comPG = _comPG.Substring(0, 72);
+                                _comPG = _comPG.ObterSubstring(72);
 
                                 _comPG += "\n  ";
                                 _compromisso += _comPG;
@@ -377,8 +374,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
                                        + pagamento.CompromissoPagamento.DocumentoCompromisso.TipoDocDocumento.Codigo + " - " +
                                        pagamento.ValorAPagar.ToString("C"));
 
-                                if (_comPG.Length > 72)
-                                    _comPG = _comPG.Substring(0, 72);
+                                _comPG = _comPG.ObterSubstring(72);
 
                                 _comPG += "\n  ";
                                 _compromisso += _comPG;
@@ -396,8 +392,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
                                    + pagamento.CompromissoPagamento.DocumentoCompromisso.TipoDocDocumento.Codigo + " - " +
                                    pagamento.ValorAPagar.ToString("C"));
 
-                                if (_comPG.Length > 72)
-                                    _comPG = _comPG.Substring(0, 72);
+                                _comPG = _comPG.ObterSubstring(72);
 
                                 _comPG += "\n  ";
                                 _compromisso += _comPG;
@@ -409,8 +404,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
                                        + pagamento.CompromissoPagamento.DocumentoCompromisso.TipoDocDocumento.Codigo + " - " +
                                        pagamento.ValorAPagar.ToString("C"));
 
-                                if (_comPG.Length > 72)
-                                    _comPG = _comPG.Substring(0, 72);
+                                _comPG = _comPG.ObterSubstring(72);
 
                                 _comPG += "\n";
                                 _compromisso += _comPG;

@@ -567,10 +567,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
 		/// <returns>Data situação do bordero</returns>
 		protected string RecuperarData(DateTime data)
 		{
-			// The date is written with an invariant day/month/year pattern before it is split.
-			string[] dataSplit = data.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture).Split(new Char[] {'/'}, 3);
-
-			return dataSplit[0].ToString().InsereZeroEsquerda(2) + dataSplit[1].ToString().InsereZeroEsquerda(2) + dataSplit[2].ToString();
+			return data.ToString("ddMMyyyy", CultureInfo.InvariantCulture);
 		}
 		/// <summary>
 		/// Recuperar hora atual formatada hhmmss.

@@ -72,12 +72,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv {
 
         private String RecuperarData(DateTime data)
         {
-            // The date is written with an invariant day/month/year pattern before it is split.
-            // Day d, month m and year y come out as "yyyyMMdd".
-            string[] strData = data.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture).Split(new char[] { '/' }, 3);
-            return strData[2].ToString() +
-                    ManipuladorString.InsereZeroEsquerda(strData[1].ToString(), 2) +
-                   ManipuladorString.InsereZeroEsquerda(strData[0].ToString(), 2);
+            return data.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture);
         }
 
         private String RegistroTransacao(Pagamento pagamento, DocumentoBancos docBancos, int sequencialLote)

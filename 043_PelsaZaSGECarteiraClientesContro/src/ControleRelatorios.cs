@@ -925,17 +925,11 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
                long tmpQtd;
                //Preenchendo variavel data com a data do sinal
                dataVencimentoConfiguracao = Convert.ToDateTime(stateMachine.GetSProperty("DataSinal"));
-               decimal decimalTmp = 0;
 
                for (tmpQtd = 0; tmpQtd < quantidadeVezes; tmpQtd++)
                {
 
                    dataRowNovo = dtRelatorioSinais.NewRow();
-                   // Splits the sinal value evenly across its installments. decimalTmp is the part
-                   // the two-decimal rounding drops from each share. Example: 100.00 over 3 gives
-                   // 33.3333…, which rounds to 33.33, so decimalTmp is 0.00333… and the three rows
-                   // must still add up to 100.00.
-                   decimalTmp = Convert.ToDecimal(stateMachine.GetSProperty("ValorRateado")) / quantidadeVezes - Math.Round(Convert.ToDecimal(stateMachine.GetSProperty("ValorRateado")) / quantidadeVezes, 2);
 
                    dataRowNovo["CodigoEmpreendimento"] = Convert.ToString(stateMachine.GetSProperty("CodigoEmpreendimento"));
                    dataRowNovo["NomeEmpreendimento"] = Convert.ToString(stateMachine.GetSProperty("NomeEmpreendimento"));

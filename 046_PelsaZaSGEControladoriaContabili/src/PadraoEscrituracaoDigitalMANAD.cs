@@ -895,14 +895,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
 		
         private int ObterNivelContaAnalitica(Conta c)
         {
-			if(c.TipoDetalheTotalizador.Equals("T"))
-			{
-				return c.Estrutura.Split('.').Length;
-			}
-			else
-			{
-				return c.Estrutura.Split('.').Length;
-			}
+			return c.Estrutura.Split('.').Length;
 		}
 		
         			

@@ -165,8 +165,6 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 			string valorAbatimento = "0000000000000";
 			// A CNP of 11 digits without formatting is coded "01" and any other length "02".
 			string codigoInscricaoPagador = cnpj.Length == 11 ? "01" : "02";
-			// Here the CNP is taken with formatting removed, as in the first field.
-			string cnpjPagador = ManipuladorString.RetornaTextoSemFormatacao(documento.ClienteDocumento.PessoaCliente.CNP);
 			string nomePessoaPagador = documento.ClienteDocumento.PessoaCliente.Nome;
 			if (nomePessoaPagador.Length > 37)
 			{
@@ -325,7 +323,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
 			linha.Append(ManipuladorString.InsereZeroEsquerda(valorIOF, 13));
 			linha.Append(ManipuladorString.InsereZeroEsquerda(valorAbatimento, 13));
 			linha.Append(ManipuladorString.InsereZeroEsquerda(codigoInscricaoPagador, 2));
-			linha.Append(ManipuladorString.InsereZeroEsquerda(cnpjPagador, 14));
+			linha.Append(ManipuladorString.InsereZeroEsquerda(cnpj, 14));
 			linha.Append(ManipuladorString.InsereEspacosDireita(ManipuladorString.FormatarSemAcentuacao(nomePessoaPagador.ToUpper()),37));
 			linha.Append(ManipuladorString.InsereBranco(3));
 			if (convenioLider.Length != 7)

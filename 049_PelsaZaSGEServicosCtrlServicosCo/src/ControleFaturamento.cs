@@ -328,10 +328,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                         else
                         {
                             // Quantities this order already added are taken back out.
-                            Hashtable porServico = (Hashtable)qtdPorOS[_servicos.CurrentObject.OS.AutoID];
-                            if (porServico != null)
-                                foreach (DictionaryEntry item in porServico)
-                                    this.listaservicosquantidades[item.Key] = (decimal)this.listaservicosquantidades[item.Key] - (decimal)item.Value;
+                            ControleRelatorio.RetirarQtdOS(qtdPorOS, _servicos.CurrentObject.OS.AutoID, this.listaservicosquantidades);
                             this.listaOSnaofaturaveis.Add(_servicos.CurrentObject.OS.AutoID, _servicos.CurrentObject.OS);
                             this.listaOSfaturaveis.Remove(_servicos.CurrentObject.OS.AutoID);
                         }

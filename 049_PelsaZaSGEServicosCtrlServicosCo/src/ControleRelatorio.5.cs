@@ -133,10 +133,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                             // A price that differs from the first kept line makes the whole OS not
                             // billable. Quantities that this OS already added to other services
                             // are taken back out.
-                            Hashtable _porservico = (Hashtable)_qtdporos[_servicos.CurrentObject.OS.AutoID];
-                            if (_porservico != null)
-                                foreach (DictionaryEntry _item in _porservico)
-                                    listaservicosquantidades[_item.Key] = (decimal)listaservicosquantidades[_item.Key] - (decimal)_item.Value;
+                            RetirarQtdOS(_qtdporos, _servicos.CurrentObject.OS.AutoID, listaservicosquantidades);
                             listaOSnaofaturaveis.Add(_servicos.CurrentObject.OS.AutoID, null);
                             listaOSfaturaveis.Remove(_servicos.CurrentObject.OS.AutoID);
                         }
@@ -167,6 +164,14 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                 _qtdporos[_os] = _porservico;
             }
             _porservico[_servico] = (_porservico.ContainsKey(_servico) ? (decimal)_porservico[_servico] : 0) + _quantidade;
+        }
+
+        internal static void RetirarQtdOS(Hashtable _qtdporos, object _os, Hashtable _quantidades)
+        {
+            Hashtable _porservico = (Hashtable)_qtdporos[_os];
+            if (_porservico != null)
+                foreach (DictionaryEntry _item in _porservico)
+                    _quantidades[_item.Key] = (decimal)_quantidades[_item.Key] - (decimal)_item.Value;
         }
         #endregion
 

@@ -199,7 +199,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.CalculoVinculacaoVenda
 			row[GrupoRecebimento.ValorPrincipal_Name]        = valorPrincipal;
 			// Percentage of the sale price, rounded to 2 places after multiplying by 100; e.g.
 			// 3333.33 of 10000.00 gives 33.33.
-			row[GrupoRecebimento.PercentualPrecoVenda_Name]  = CalculoVinculacao.ValorVenda > 0 ? Decimal.Round(100.0M * valorPrincipal / CalculoVinculacao.ValorVenda, 2) : 0;
+			row[GrupoRecebimento.PercentualPrecoVenda_Name]  = Razao(100.0M * valorPrincipal, CalculoVinculacao.ValorVenda);
 			row[GrupoRecebimento.ValorParcelas_Name]         = valorParcelas;
 			// When interest is built into the price, the group shows a zero monthly rate so the
 			// interest is not charged twice; otherwise the rate is stored as a percent with 6
