@@ -366,6 +366,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 				// A new object starts as a send ("01"), the same default Prepare puts in the
 				// drop-down.
 				componOcorrenciaGeracao.Validate("01 - Remessa");
+				SincronizarOcorrencia();
 				componBrabevexFrm.CreateNewObjectPos();
 				#endregion
 			}
