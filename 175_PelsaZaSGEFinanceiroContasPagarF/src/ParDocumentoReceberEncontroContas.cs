@@ -67,7 +67,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			}
 			// This calls the protected overload with true, so the designer components container is
 			// also released.
-			base.Dispose(true);
+			Dispose(true);
 		}
 
 		private void ConfigureComponentHandler()
