@@ -512,6 +512,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
         }
         public void btnBrabevexVisualize_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            Thread.Exception.Clear();
             try
             {
                 short parcelaInicial;
@@ -1159,6 +1160,8 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
             // The grid is emptied first, so incomplete inputs leave an empty list and zeroed
             // totals instead of rows from an older selection.
             LimparGrid();
+            AtualizarValoresContrato();
+            AtualizarValoresAntecipacao();
             int idGrupo = Utilidades.ObterValorCampoInteiro(componGrupo);
             DateTime dataVencimento = Utilidades.ObterValorCampoData(componDataVencimento);
             DateTime dataNegociacao = Utilidades.ObterValorCampoData(componDataNegociacao);
