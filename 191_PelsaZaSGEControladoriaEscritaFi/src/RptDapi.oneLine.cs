@@ -909,11 +909,12 @@ public class RptDapi : Brabevex.Client.Presentation.Forms.FrmBrabevexReport, Bra
             }
 		}
 
-		// Warnings returned by processing are shown whether or not a file was written. Nothing
-		// here removes this key from the session.
+		// Warnings returned by processing are shown whether or not a file was written. The key
+		// is removed once shown, so a later run shows only its own warnings.
 		if (this.Thread.Session.CustomValue.ContainsKey("DETALHAMENTOS"))
 		{
 			MessageBox.Show(Convert.ToString(this.Thread.Session.CustomValue["DETALHAMENTOS"]), "DAPI - IMPORTANTE", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+			this.Thread.Session.CustomValue.Remove("DETALHAMENTOS");
 		}
 
 
