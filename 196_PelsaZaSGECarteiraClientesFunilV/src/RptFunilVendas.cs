@@ -81,7 +81,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Relatorios
 				componBrabevexFrm = null;
 			}
 
-			base.Dispose(true);
+			Dispose(true);
 		}
 
 		protected override void Dispose(bool disposing)
