@@ -1478,9 +1478,16 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
                 {
                     // The StreamWriter overwrites any existing file of the same name. The using
                     // block flushes and closes the file before the method returns.
-                    using (StreamWriter txtArquivo = new StreamWriter(pathCompleto))
+                    try
                     {
-                        txtArquivo.Write(arquivoRemessa.Tables[0].Rows[0]["Arquivo"]);
+                        using (StreamWriter txtArquivo = new StreamWriter(pathCompleto))
+                        {
+                            txtArquivo.Write(arquivoRemessa.Tables[0].Rows[0]["Arquivo"]);
+                        }
+                    }
+                    catch (System.Exception ex)
+                    {
+                        MessageBox.Show(String.Format("O arquivo remessa não foi criado na máquina LOCAL. {0}", ex.Message), "SINTEGRA", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 else
@@ -2248,11 +2255,12 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 		/// </summary>
 		private string ObterCaminhoMaquinaLocal()
 		{
-			FolderBrowserDialog fd = new FolderBrowserDialog();
+			using (FolderBrowserDialog fd = new FolderBrowserDialog())
+			{
+				DialogResult result = fd.ShowDialog(this);
 
-			DialogResult result = fd.ShowDialog(this);
-
-			return (result == DialogResult.OK) ? fd.SelectedPath : String.Empty;
+				return (result == DialogResult.OK) ? fd.SelectedPath : String.Empty;
+			}
 		}
 
 		#endregion
