@@ -1862,9 +1862,9 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			{
 				this.componDataFinal.Validate(this.cpoDataFinal.Text);
 
-				if (cpoDataFinal.Text != "" && cpoDataInicial.Text != "")
+				if (cpoDataFinal.Text != "")
 				{
-				if (System.Convert.ToDateTime(cpoDataFinal.Text) < System.Convert.ToDateTime(cpoDataInicial.Text))
+				if (cpoDataInicial.Text != "" && System.Convert.ToDateTime(cpoDataFinal.Text) < System.Convert.ToDateTime(cpoDataInicial.Text))
 					{	
 						this.Thread.Presentation.ShowMessage("A Data Final nao pode ser Menor que a Data Inicial!", "Informe outra data Final!", "", true);
 						e.Cancel = true;
