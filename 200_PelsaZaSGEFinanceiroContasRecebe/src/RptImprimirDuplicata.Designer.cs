@@ -670,7 +670,8 @@ this.ResumeLayout( false );
 		private void btnImprimeMatricial_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 
-			GerarRetorno();
+			if(!GerarRetorno())
+				return;
 			ImprimeDuplicata();
 
 			try
@@ -679,7 +680,7 @@ this.ResumeLayout( false );
 
 				string strArquivo = (string)((System.Collections.Hashtable)Thread.Session.CustomValue)["DOCUMENTOIMPRESSAO"];
 
-                string tipoImpressao = ((System.Collections.Hashtable)Thread.Session.CustomValue)["MODOIMPRESSAO"].ToString();
+                string tipoImpressao = System.Convert.ToString(((System.Collections.Hashtable)Thread.Session.CustomValue)["MODOIMPRESSAO"]);
 
                 string impressora = (string)((System.Collections.Hashtable)Thread.Session.CustomValue)["NOMEIMPRESSORA"];
 
