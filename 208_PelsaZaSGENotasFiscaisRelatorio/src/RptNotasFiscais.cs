@@ -64,7 +64,7 @@ namespace PelsaZa.SGE.NotasFiscais.Relatorio
         // it again.
         componBrabevexFrm = null;
       }
-      base.Dispose(true);
+      Dispose(true);
     }
 
     /// <summary>
