@@ -1819,6 +1819,9 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
 				case "Data Ocorrencia":
 					casted="O";
 					break;
+				case "Data Prevista":
+					casted="P";
+					break;
 				default: 
 					casted="V";
 					break;
