@@ -99,7 +99,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
 			
 			// Passes true so the overridden Dispose(bool) below also releases the designer
 			// components container.
-			base.Dispose( true );
+			Dispose( true );
 		}
 
 		// Component definitions	
