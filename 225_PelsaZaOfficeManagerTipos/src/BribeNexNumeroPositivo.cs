@@ -6,7 +6,7 @@ using System;
 namespace PelsaZa.OfficeManager.Tipos
 {
 	/// <summary>
-	/// Defaults come from BribeNexNumero; the three-argument constructor never calls Prepare.
+	/// Defaults come from BribeNexNumero; the three-argument constructor passes prepareUse on to it.
 	/// </summary>
 	public class BribeNexNumeroPositivo:BribeNexNumero
 	{
@@ -20,7 +20,7 @@ namespace PelsaZa.OfficeManager.Tipos
 		/// uma instância do Type.
 		/// </summary>
 		public BribeNexNumeroPositivo(string compl, bool prepareUse, BrabevexThreadContext thread) :
-			base(compl, false, thread) 
+			base(compl, prepareUse, thread) 
 		{
 		}
 
