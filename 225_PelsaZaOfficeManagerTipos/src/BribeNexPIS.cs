@@ -56,14 +56,14 @@ return (string)res;
 		/// Retorna se a chave passada é de um valor de ID válido
 		/// </summary>
 		public override bool Exists(object keyValue) {
-			// A failed base check is overwritten below by the ValidarPIS result.
+			// A failed base check is combined below with the ValidarPIS result.
 			bool retorno = true;
 			if(!base.Exists(keyValue))
 			{
 				retorno = false;
 			}
 			int digito;
-			retorno = ValidarPIS((string)keyValue, out digito);
+			retorno = ValidarPIS((string)keyValue, out digito) && retorno;
 			// digito is only set on a check-digit mismatch; a wrong length or empty input returns
 			// false without raising.
 			if(digito != -1)
@@ -97,7 +97,7 @@ return (string)res;
 			{
 				//A formatação desejada é #.###.###.###-# Para isso crio uma máscara com a formatação desejada e substituo
 				//os # por 0 para o formatador do C# reconhecer os números. 
-				return Convert.ToInt64(numero).ToString(@"0\.000\.000\.000-0");
+				return Convert.ToInt64(Regex.Replace(numero, @"[^0-9]", string.Empty)).ToString(@"0\.000\.000\.000-0");
 			}
 			else
 			{
