@@ -229,7 +229,7 @@ namespace Brabevex.Client.Component.Atomics {
 			if (CanChangeFiltered) {
 				Fill(pk, ek, ekPF, pf);
 				this.TabStop = false;
-				this.Enabled = false;
+				brabevexEnabled = false;
 			
 				brabevexFiltered = true;
 				this.Disable();
@@ -352,6 +352,8 @@ namespace Brabevex.Client.Component.Atomics {
 				// Enabled is restored before TabStop because CanChangeTabStop needs Enabled to be
 				// true.
 				this.Enabled = !brabevexDsgnDisabled;
+				if (brabevexEnabled)
+					this.Enable();
 				this.TabStop = true;
 			}
 		}
