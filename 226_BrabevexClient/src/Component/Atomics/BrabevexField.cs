@@ -1364,11 +1364,11 @@ namespace Brabevex.Client.Component.Atomics
             if (GenEKControl != null)
             {
                 // Save the last active control, update the EK value and raise validating handler sendo the sender
-                GotFocusHandler(null, null);
+                GotFocusHandler(GenEKControl, EventArgs.Empty);
 
                 // Chama o m?todo de atualiza‡Ćo do valor da change do campo
                 SetEKControlValue(vl);
-                ValidatingHandler(null, null);
+                ValidatingHandler(GenEKControl, new CancelEventArgs());
             }
             else
             {
