@@ -149,9 +149,9 @@ namespace Brabevex.Client.Component.Atomics
 
 			if(vl != null)
 			{
-				// The default value is converted to a date, so a default that cannot be read as a
-				// date throws here.
-				SetValueHandler(Convert.ToDateTime(vl));
+				// The default value is converted to a boolean, so a default that cannot be read as a
+				// boolean throws here.
+				SetValueHandler(Convert.ToBoolean(vl));
 			}
 			else if(Required)
 			{
