@@ -629,18 +629,28 @@ namespace Brabevex.Client.Component.Atomics
                             // The remote broker is given 30 * 1000 = 30000 ms.
                             Brabevex.Client.localhost.BrabevexSBroker sBroker = BrabevexRequestBroker.GetWsSProvider(30 * 1000, Thread);
 
-                            filters = Brabevex.Compression.BrabevexCompressionBroker.UnZipDataSet(sBroker.LoadTypeObject(Convert.ToString(vl), assParameters, Thread.Session.Passivate()));
-
-                            sBroker.Dispose();
+                            try
+                            {
+                                filters = Brabevex.Compression.BrabevexCompressionBroker.UnZipDataSet(sBroker.LoadTypeObject(Convert.ToString(vl), assParameters, Thread.Session.Passivate()));
+                            }
+                            finally
+                            {
+                                sBroker.Dispose();
+                            }
                             sBroker = null;
                         }
                         else
                         {
                             IBrabevexBoundaryBroker tsDbBroker = BrabevexRequestBroker.GetFormEventBroker(Thread);
 
-                            filters = tsDbBroker.LoadTypeObject(Convert.ToString(vl), assParameters);
-
-                            ((IDisposable)tsDbBroker).Dispose();
+                            try
+                            {
+                                filters = tsDbBroker.LoadTypeObject(Convert.ToString(vl), assParameters);
+                            }
+                            finally
+                            {
+                                ((IDisposable)tsDbBroker).Dispose();
+                            }
                             tsDbBroker = null;
                         }
 
