@@ -111,6 +111,10 @@ namespace Brabevex.Client.Component.Atomics
 					throw new BrabevexModelingException(Thread);
 				}
 			}
+			catch(BrabevexModelingException)
+			{
+				throw;
+			}
 			catch
 			{
 				Thread.Exception.Raise("BrabevexCl", 5, "[" + brabevexName + ", ServerProvider]");
