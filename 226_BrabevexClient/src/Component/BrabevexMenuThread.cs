@@ -173,8 +173,16 @@ namespace Brabevex.Client.Component
 					// ***************************************************************************************
 					frm.Prepare(actInfo, null, null);
 				}
-				catch
+				catch (Exception e)
 				{
+					if (thread.Exception.Number <= 0)
+					{
+						thread.Exception.Raise(
+							"BrabevexCl",
+							3,
+							"[" + pvdDef.FullName + "] " + e.Message,
+							new BrabevexUnknownException(e.Message, e));
+					}
 					ok = false;
 				}
 			}
