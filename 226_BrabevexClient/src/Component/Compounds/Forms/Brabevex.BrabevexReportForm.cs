@@ -294,9 +294,14 @@ namespace Brabevex.Client.Component.Compounds.Forms
 					}
 					success = this.Thread.NoExceptionsInReturnedInfo(returnedInfo, true, true);
 				}
-				catch 
+				catch (Exception auxEx)
 				{
 					success = false;						
+					if (this.Thread.Exception.Number <= 0)
+					{
+						auxEx = new BrabevexUnknownException(auxEx.Message, auxEx);
+						this.Thread.Exception.Raise("BrabevexCl", 36, auxEx.Message, auxEx);
+					}
 				}
 				// On success the report named in the returned set is opened for preview, and the
 				// returned set is disposed only afterwards because the name is read from it.
@@ -403,9 +408,14 @@ namespace Brabevex.Client.Component.Compounds.Forms
 						success = this.Thread.NoExceptionsInReturnedInfo(returnedInfo, true, true);
 					}
 				}
-				catch 
+				catch (Exception auxEx)
 				{
 					success = false;						
+					if (this.Thread.Exception.Number <= 0)
+					{
+						auxEx = new BrabevexUnknownException(auxEx.Message, auxEx);
+						this.Thread.Exception.Raise("BrabevexCl", 36, auxEx.Message, auxEx);
+					}
 				}
 				activationArs = null;
 			}
@@ -506,9 +516,14 @@ namespace Brabevex.Client.Component.Compounds.Forms
 						success = this.Thread.NoExceptionsInReturnedInfo(returnedInfo, true, true);
 					}
 				}
-				catch 
+				catch (Exception auxEx)
 				{
 					success = false;						
+					if (this.Thread.Exception.Number <= 0)
+					{
+						auxEx = new BrabevexUnknownException(auxEx.Message, auxEx);
+						this.Thread.Exception.Raise("BrabevexCl", 36, auxEx.Message, auxEx);
+					}
 				}
 				if (success)
 				{
