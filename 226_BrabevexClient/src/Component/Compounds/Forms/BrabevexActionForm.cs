@@ -290,19 +290,31 @@ namespace Brabevex.Client.Component.Compounds.Forms
 						if (Thread.Session.Application.UseRemoteServerTiers)
 						{
                             localhost1.BrabevexCBroker cBroker = Requesting.BrabevexRequestBroker.GetWsCProvider(Thread);
-                            resultSet = BrabevexCompressionBroker.UnZipDataSet(cBroker.Process(BrabevexCompressionBroker.ZipDataSet(paramSet), tRqInfo, brabevexObjs.ObjectType.FrmPvdInfo, Thread.Session.Passivate()));
-                            cBroker.Dispose();
-                            cBroker = null;
+                            try
+                            {
+                                resultSet = BrabevexCompressionBroker.UnZipDataSet(cBroker.Process(BrabevexCompressionBroker.ZipDataSet(paramSet), tRqInfo, brabevexObjs.ObjectType.FrmPvdInfo, Thread.Session.Passivate()));
+                            }
+                            finally
+                            {
+                                cBroker.Dispose();
+                                cBroker = null;
+                            }
 						}
 						else
 						{
 							Brabevex.Reflection.IBrabevexBoundaryBroker formProvider = Requesting.BrabevexRequestBroker.GetFormEventBroker(Thread);
-							resultSet = formProvider.Process(
-								paramSet,
-								tRqInfo, 
-								brabevexObjs.ObjectType.FrmPvdInfo);
-							formProvider.Dispose();
-							formProvider = null;
+							try
+							{
+								resultSet = formProvider.Process(
+									paramSet,
+									tRqInfo, 
+									brabevexObjs.ObjectType.FrmPvdInfo);
+							}
+							finally
+							{
+								formProvider.Dispose();
+								formProvider = null;
+							}
 						}
 
 						resultSet = Thread.Session.Activate(resultSet);
@@ -533,6 +545,11 @@ namespace Brabevex.Client.Component.Compounds.Forms
 					thread.Exception.Raise("BrabevexCl", 36, innerExc.Message, innerExc);
 				}
 				withSuccess = false;
+				if(brabevexForm != null)
+				{
+					brabevexForm.Dispose();
+					brabevexForm = null;
+				}
 			}
 			Cursor.Current = Cursors.Default;
 
