@@ -211,6 +211,8 @@ namespace SGE.Tests
 		public void AfterARefusedSaveTheCreditDebitGridsNewOpensItsRowForm()
 		{
 			int criada = ConfiguracaoDaEmpresa();
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+				pb.ExecuteNonQuery("insert into tiposcdcomplementar (codigo, creditodebito) values (@p0, 'D')", "H13C");
 			ClientThread thread = Logado();
 			IFrmBrabevex aberto = null;
 			ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaida"), ref aberto, "", 211, thread); });
@@ -224,6 +226,7 @@ namespace SGE.Tests
 				{
 					if (!(f is FrmCreditoDebitoComplementarNFS))
 						return false;
+					Digitar(f, "CreditoDebitoComplementar=H13C");
 					Digitar(f, "TipoCreditoDebito=Débito");
 					Digitar(f, "Valor=4,5");
 					f.DialogResult = DialogResult.OK;
@@ -236,7 +239,7 @@ namespace SGE.Tests
 			{
 				ResponderFechandoBusca(delegate { frm.Close(); }, DialogResult.No);
 				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
-					pb.ExecuteNonQuery("delete from configuracoesnotasfiscais where autoid = @p0", criada);
+					pb.ExecuteNonQuery("delete from configuracoesnotasfiscais where autoid = @p0; delete from tiposcdcomplementar where codigo = @p1", criada, "H13C");
 			}
 		}
 
@@ -290,8 +293,9 @@ namespace SGE.Tests
 			int criada = ConfiguracaoDaEmpresa(), numero = new Random().Next(100000000, 999999999), id;
 			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
 				id = Convert.ToInt32(pb.ExecuteQuery("with n as (insert into notasfiscaissaida (numero, dataemissao, empresanota) select @p0, @p1, autoid from empresas where codigo is not null" +
-					" order by autoid limit 1 returning autoid) insert into itensnfsservico (nfsitem, quantidade, valorunitario, valortotal) select autoid, 1, 10, 10 from n returning nfsitem",
-					numero, new DateTime(2031, 5, 9)).Rows[0][0]);
+					" order by autoid limit 1 returning autoid), s as (insert into servicospadronizados (codigo) values (@p2) returning autoid)" +
+					" insert into itensnfsservico (nfsitem, servicoitem, quantidade, valorunitario, valortotal) select n.autoid, s.autoid, 1, 10, 10 from n, s returning nfsitem",
+					numero, new DateTime(2031, 5, 9), "H15S").Rows[0][0]);
 			ClientThread thread = Logado();
 			Form nota = AbrirNaBusca(thread, "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaida", 211, "Numero=" + numero);
 			try
@@ -308,7 +312,8 @@ namespace SGE.Tests
 			{
 				ResponderFechandoBusca(delegate { nota.Close(); }, DialogResult.Yes);
 				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
-					pb.ExecuteNonQuery("delete from itensnfsservico where nfsitem = @p0; delete from notasfiscaissaida where autoid = @p0; delete from configuracoesnotasfiscais where autoid = @p1", id, criada);
+					pb.ExecuteNonQuery("delete from itensnfsservico where nfsitem = @p0; delete from notasfiscaissaida where autoid = @p0; delete from configuracoesnotasfiscais where autoid = @p1;" +
+						" delete from servicospadronizados where codigo = @p2", id, criada, "H15S");
 			}
 		}
 

@@ -434,9 +434,9 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			}
 			catch
 			{
-				// Package "BrabevexCl" with number 39 is not shown to the user. Because the test
-				// uses &&, any error with either that package or number 39 is also kept silent.
-				if(Thread.Exception.Package != "BrabevexCl" &&
+				// Package "BrabevexCl" with number 39 is not shown to the user. Every other error
+				// is shown.
+				if(Thread.Exception.Package != "BrabevexCl" ||
 					Thread.Exception.Number != 39)
 				{
 					Thread.Presentation.ShowException();
@@ -472,7 +472,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			}
 			catch
 			{
-				if(Thread.Exception.Package != "BrabevexCl" &&
+				if(Thread.Exception.Package != "BrabevexCl" ||
 					Thread.Exception.Number != 39)
 				{
 					Thread.Presentation.ShowException();
@@ -508,7 +508,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			}
 			catch
 			{
-				if(Thread.Exception.Package != "BrabevexCl" &&
+				if(Thread.Exception.Package != "BrabevexCl" ||
 					Thread.Exception.Number != 39)
 				{
 					Thread.Presentation.ShowException();
@@ -544,7 +544,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			}
 			catch
 			{
-				if(Thread.Exception.Package != "BrabevexCl" &&
+				if(Thread.Exception.Package != "BrabevexCl" ||
 					Thread.Exception.Number != 39)
 				{
 					Thread.Presentation.ShowException();
@@ -773,7 +773,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			brabevexGenForm.BrabevexFormLabelCtrl.Visible = false;
 
 			nLevels = brabevexActivationInfo.TitlesStack.Count;
-			// Buttons left from an earlier call are taken off the bar and forgotten. As a result,
+			// Buttons left from an earlier call are taken off the bar and disposed. As a result,
 			// AjustTitle always creates fresh buttons in the later loop.
 			if(brabevexTitles != null)
 			{
@@ -787,6 +787,8 @@ namespace Brabevex.Client.Component.Compounds.Forms
 					titleEnu.MoveNext();
 					title = titleEnu.Value as Button;
 					brabevexDataForm.BrabevexTools2Ctrl.Controls.Remove(title);
+					title.Font.Dispose();
+					title.Dispose();
 				}
 				brabevexTitles.Clear();
 				titleEnu = null;
