@@ -729,7 +729,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			}
 			// When the search form asks to close its caller, no record is loaded and no event is
 			// replayed. The request is passed upward through IndCloseThis after error handling.
-			if (!searchForm.ReturnedInfo.IndCloseCaller)
+			if (searchForm != null && !searchForm.ReturnedInfo.IndCloseCaller)
 			{
 				Cursor.Current = Cursors.WaitCursor;
 				if (success)
@@ -1711,9 +1711,15 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				{
 					BrabevexSBroker remFunc = BrabevexRequestBroker.GetWsSProvider(
                         90000, Thread);
-					rtopicsSet = BrabevexCompressionBroker.UnZipDataSet(
-						remFunc.GetRTopics(formName, Thread.Session.Passivate()));
-					remFunc.Dispose();
+					try
+					{
+						rtopicsSet = BrabevexCompressionBroker.UnZipDataSet(
+							remFunc.GetRTopics(formName, Thread.Session.Passivate()));
+					}
+					finally
+					{
+						remFunc.Dispose();
+					}
 					remFunc = null;
 				}
 				else 
