@@ -57,6 +57,8 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			SelectedObject_PF = "";
 			// -1 means no row was selected.
 			SelectedObject_RowIndex = -1;			
+			SelectedObject_Row = null;
+			SelectedObject_Table = null;
 			SelectedObject_TableRowsCount = 0;
 			// -1 is outside the named event values and marks that no event has happened yet.
 			LastEvent = (TELOSOBJECT_EVENT_TYPE)(-1);
