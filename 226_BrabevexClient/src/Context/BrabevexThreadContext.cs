@@ -68,13 +68,6 @@ namespace Brabevex.Client.Context {
             }
         }
 
-        /// <summary>
-        /// The destructor that is called by the garbage collector
-        /// </summary>
-        ~BrabevexThreadContext() {
-            this.Dispose();
-        }
-
         #endregion
 
         #region Properties
@@ -135,8 +128,12 @@ namespace Brabevex.Client.Context {
 
                 if (sessionCtx.Application.UseRemoteServerTiers) {
                     localhost1.BrabevexCBroker wsCProvider = BrabevexRequestBroker.GetWsCProvider(this);
-                    retSet = BrabevexCompressionBroker.UnZipDataSet(wsCProvider.Login(sessionCtx.Passivate()));
-                    wsCProvider.Dispose();
+                    try {
+                        retSet = BrabevexCompressionBroker.UnZipDataSet(wsCProvider.Login(sessionCtx.Passivate()));
+                    }
+                    finally {
+                        wsCProvider.Dispose();
+                    }
                     wsCProvider = null;
                 }
                 else{                   
@@ -374,8 +371,12 @@ namespace Brabevex.Client.Context {
                 try {
                     if (this.Session.Application.UseRemoteServerTiers) {
                         localhost1.BrabevexCBroker wsCProvider = BrabevexRequestBroker.GetWsCProvider(this);
-                        retSet = BrabevexCompressionBroker.UnZipDataSet(wsCProvider.ChangeUserPwd(pwdNew, this.Session.Passivate()));
-                        wsCProvider.Dispose();
+                        try {
+                            retSet = BrabevexCompressionBroker.UnZipDataSet(wsCProvider.ChangeUserPwd(pwdNew, this.Session.Passivate()));
+                        }
+                        finally {
+                            wsCProvider.Dispose();
+                        }
                         wsCProvider = null;
                     }
                     else {
