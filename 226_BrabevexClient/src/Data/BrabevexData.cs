@@ -30,10 +30,12 @@ namespace Brabevex.Client.Data
 		protected internal void RefreshObjRow()
 		{
 			if ((brabevexItems != null)) {
-				// A negative index passes this check and makes the view indexer throw; when the
-				// view is empty or the index is too large the previous row is kept.
-				if (brabevexItems.Count > 0 && brabevexRowIndex < brabevexItems.Count) {
+				// Only an index inside the view selects a row; otherwise the current row is
+				// cleared.
+				if (brabevexItems.Count > 0 && brabevexRowIndex >= 0 && brabevexRowIndex < brabevexItems.Count) {
 					brabevexObjRow = brabevexItems[brabevexRowIndex];
+				} else {
+					brabevexObjRow = null;
 				}
 			}
 		}
