@@ -74,7 +74,7 @@ namespace Brabevex.Client.Data
     /// </summary>
     internal void Clear()
     {
-      if (brabevexObjRow != null)
+      if (brabevexObjSet != null)
       {
         try
         {
