@@ -247,6 +247,7 @@ namespace Brabevex.Client.Data
 				if( filterDef.Ctrl != null )
 				{
 					strCtrl = filterDef.Ctrl;
+					strSource = "";
 					// Source comes from the editable component bound to the same control name,
 					// when the target list has one.
 					if( targetCompons != null && targetCompons.Contains ( strCtrl ) )
