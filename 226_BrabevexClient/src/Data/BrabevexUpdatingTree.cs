@@ -896,17 +896,29 @@ namespace Brabevex.Client.Data
 			if (thread.Session.Application.UseRemoteServerTiers)
 			{
 				BrabevexCBroker broker = BrabevexRequestBroker.GetWsCProvider(thread);
-				// Remote calls zip the data sets and the reply and pass the passivated session;
-				// local calls send them directly.
-				retRes = BrabevexCompressionBroker.UnZipDataSet(broker.UpdateObjectTree(BrabevexCompressionBroker.ZipDataSet(tsunamiSet), objectsInfo, frmPvdInfo, typeStr, BrabevexCompressionBroker.ZipDataSet(adPars), thread.Session.Passivate()));
-				broker.Dispose();
+				try
+				{
+					// Remote calls zip the data sets and the reply and pass the passivated session;
+					// local calls send them directly.
+					retRes = BrabevexCompressionBroker.UnZipDataSet(broker.UpdateObjectTree(BrabevexCompressionBroker.ZipDataSet(tsunamiSet), objectsInfo, frmPvdInfo, typeStr, BrabevexCompressionBroker.ZipDataSet(adPars), thread.Session.Passivate()));
+				}
+				finally
+				{
+					broker.Dispose();
+				}
 				broker = null;
 			}
 			else
 			{
 				IBrabevexBoundaryBroker broker = BrabevexRequestBroker.GetFormEventBroker(thread);
-				retRes = broker.UpdateObjectTree(tsunamiSet, objectsInfo, frmPvdInfo, typeStr, adPars);
-				((IDisposable)broker).Dispose();
+				try
+				{
+					retRes = broker.UpdateObjectTree(tsunamiSet, objectsInfo, frmPvdInfo, typeStr, adPars);
+				}
+				finally
+				{
+					((IDisposable)broker).Dispose();
+				}
 				broker = null;
 			}
 			retRes = thread.Session.Activate(retRes);
