@@ -364,6 +364,11 @@ namespace Brabevex.Client.Presentation
 					}
 					catch(Exception ex)
 					{
+						if(boundaryBroker != null)
+						{
+							boundaryBroker.Dispose();
+							boundaryBroker = null;
+						}
 						// When proxy authentication is required, authenticate and get a new provider
 						if( Brabevex.Context.BrabevexProxyContext.GetHttpStatus(ex) == (int)System.Net.HttpStatusCode.ProxyAuthenticationRequired )
 						{
@@ -1420,7 +1425,7 @@ namespace Brabevex.Client.Presentation
 		{
 			if( (ContainerHLevelIndex == 0) && (ContainerLevelIndex == 0) )
 			{
-				int x = FirstFormLocation.X + 4 + brabevexGenMainForm.Location.X;
+				int x = FirstFormLocation.X + 4;
 				int y = FirstFormLocation.Y + 4;
 
 				return new Point(x, y);
@@ -1553,6 +1558,7 @@ namespace Brabevex.Client.Presentation
 		{
 			FrmBrabevexTree treeFrm = new FrmBrabevexTree(propVlsTree, root);
 			treeFrm.ShowDialog();
+			treeFrm.Dispose();
 		}
 
 		public void ShowRTopics(DataSet rSet)
@@ -1744,7 +1750,7 @@ namespace Brabevex.Client.Presentation
 
 						if(rownSource["OpenSession"] != System.DBNull.Value)
 						{
-							brabevexFrameLoginImg = BrabevexImage.Deserialize(Convert.ToString(rownSource["FrameLogin"]));
+							brabevexLoginImg = BrabevexImage.Deserialize(Convert.ToString(rownSource["OpenSession"]));
 						}
 					}
 					rs = null;
@@ -2489,7 +2495,11 @@ namespace Brabevex.Client.Presentation
 		{
 			if(brabevexDEFrmBtnStyle == ContentAlignment.MiddleRight || brabevexDEFrmBtnStyle == ContentAlignment.BottomRight || brabevexDEFrmBtnStyle == ContentAlignment.BottomLeft)
 			{
-				btn.Size = new System.Drawing.Size(Convert.ToInt32((Graphics.FromImage(new Bitmap(10, 10))).MeasureString(btn.Text.Replace("&", ""), btn.Font, 150).Width) + 30, 30);
+				using(Bitmap bmp = new Bitmap(10, 10))
+				using(Graphics g = Graphics.FromImage(bmp))
+				{
+					btn.Size = new System.Drawing.Size(Convert.ToInt32(g.MeasureString(btn.Text.Replace("&", ""), btn.Font, 150).Width) + 30, 30);
+				}
 
 				btn.ImageAlign = ContentAlignment.MiddleLeft;
 				btn.TextAlign = ContentAlignment.MiddleRight;
