@@ -108,8 +108,9 @@ namespace Brabevex.Client.Presentation.Forms
 				this.Printers.DisplayMember = "Printer";
 				this.Printers.ValueMember = "Printer";
 				this.Printers.EndUpdate();
-				// Throws if the bound table has no rows, since index zero must exist.
-				this.Printers.SelectedIndex = 0;
+				// The first printer is preselected only when the bound table has rows.
+				if(this.Printers.Items.Count > 0)
+					this.Printers.SelectedIndex = 0;
 			}
 		}
 		private void Printers_DoubleClick(object sender, System.EventArgs e)
