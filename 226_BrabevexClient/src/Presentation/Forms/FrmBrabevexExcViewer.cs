@@ -249,28 +249,36 @@ namespace Brabevex.Client.Presentation.Forms
 				{
 					// Resolve a referência remota
 					Brabevex.Client.localhost1.BrabevexCBroker wsProvider = BrabevexRequestBroker.GetWsCProvider(brabevexThread);
-
-					// Marca os dados do authenticator para o RPC
-					returnSet = BrabevexCompressionBroker.UnZipDataSet(wsProvider.ShowException(BrabevexCompressionBroker.ZipDataSet(this.brabevexSet),
-													shInfo, 
-													brabevexThread.Session.Passivate()));
-
-					// Libera os recursos do serviço
-					wsProvider.Dispose();
-					wsProvider = null;
+					try
+					{
+						// Marca os dados do authenticator para o RPC
+						returnSet = BrabevexCompressionBroker.UnZipDataSet(wsProvider.ShowException(BrabevexCompressionBroker.ZipDataSet(this.brabevexSet),
+														shInfo, 
+														brabevexThread.Session.Passivate()));
+					}
+					finally
+					{
+						// Libera os recursos do serviço
+						wsProvider.Dispose();
+						wsProvider = null;
+					}
 				}
 				else
 				{
 					// Resolve a referência local
 					IBrabevexBoundaryBroker blr = BrabevexRequestBroker.GetFormEventBroker(brabevexThread);
-
-					// Marca os dados do authenticator para o RPC
-					returnSet = blr.ShowException(this.brabevexSet, 
-																shInfo);
-
-					// Libera os recursos do serviço
-					blr.Dispose();
-					blr = null;
+					try
+					{
+						// Marca os dados do authenticator para o RPC
+						returnSet = blr.ShowException(this.brabevexSet, 
+																	shInfo);
+					}
+					finally
+					{
+						// Libera os recursos do serviço
+						blr.Dispose();
+						blr = null;
+					}
 				}
 
 				// Ativa a sessão
