@@ -81,11 +81,11 @@ namespace Brabevex.Client.Presentation.Forms.Controls
 			column = new ColumnHeader();
 			column.TextAlign = HorizontalAlignment.Left;
 			column.Text = "";
-			// A fixed 20-pixel leading column acts as a row header; it is counted in totalWidth
+			// A leading column of RowHeaderWidth pixels acts as a row header; it is counted in totalWidth
 			// right away, as the line below shows.
-			column.Width = 20;
+			column.Width = RowHeaderWidth;
 			control.Columns.Add(column);
-			totalWidth += 20;
+			totalWidth += RowHeaderWidth;
 
 			// Columnas del Grid
 			foreach(BrabevexGridColumn gridColumn in Controls)
@@ -105,7 +105,7 @@ namespace Brabevex.Client.Presentation.Forms.Controls
 				column = new ColumnHeader();
 				column.TextAlign = HorizontalAlignment.Left;
 				column.Text = "";
-				// Example: a width of 400 with columns of 150 and 100 gives 400 - (20 + 150 + 100)
+				// Example: a width of 400 with a row header of 20 and columns of 150 and 100 gives 400 - (20 + 150 + 100)
 				// = 130 for the filler.
 				column.Width = control.Width - totalWidth;
 				control.Columns.Add(column);
@@ -136,8 +136,8 @@ namespace Brabevex.Client.Presentation.Forms.Controls
 			base.UnMarshall(ctrlRow, objSet);
 
 			// Convert.ToInt32 throws if the RowHeaderWidth column is missing or cannot be
-			// converted, and DBNull throws InvalidCastException. The value read here is not used
-			// in the column setup above.
+			// converted, and DBNull throws InvalidCastException. The value read here sets the
+			// width of the row header column above.
 			RowHeaderWidth = Convert.ToInt32(ctrlRow["RowHeaderWidth"]);
 		}
 	}
