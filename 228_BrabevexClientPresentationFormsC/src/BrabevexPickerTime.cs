@@ -62,9 +62,9 @@ namespace Brabevex.Client.Presentation.Forms.Controls
 			// The base date-time configuration runs first; only the format string is changed here.
 			base.ConfigureNetControl(control, ref tabIndex, formType, formTip, formImages, handlers);
 
-			// "hh" is the 12-hour clock, so 14:05:09 shows as 02:05:09 with no AM or PM marker.
+			// "HH" is the 24-hour clock, so 14:05:09 shows as 14:05:09.
 			// The format only takes effect when the picker's Format is Custom.
-			control.CustomFormat = "hh:mm:ss";
+			control.CustomFormat = "HH:mm:ss";
 		}
 
 	}
