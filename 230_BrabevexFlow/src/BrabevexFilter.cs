@@ -441,7 +441,7 @@ namespace Brabevex.Flow
 
 					dtoSet.Tables.Add (result);
 				}
-				catch {}
+				catch { result = null; }
 			}
 			return result;
 		}
@@ -475,7 +475,7 @@ namespace Brabevex.Flow
 
 					dtoTable.Rows.Add (newDtoRow);
 				}
-				catch {}
+				catch { newDtoRow = null; }
 			}
 
 			return newDtoRow;
