@@ -25,7 +25,7 @@ namespace Brabevex.Flow
 			{
 				return reportServer + reportName;
 			}
-			return "";
+			return reportName;
 		}
 
 		/// <summary>
