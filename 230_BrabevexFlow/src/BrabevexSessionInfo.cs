@@ -397,7 +397,7 @@ namespace Brabevex.Flow
 			DataRow dataRow;
 			if (loginInfo != null)
 			{
-				if (loginInfo.Tables.Contains("BrabevexLogin"))
+				if (loginInfo.Tables.Contains("BrabevexLogin") && loginInfo.Tables["BrabevexLogin"].Rows.Count > 0)
 				{
 					session = thread.Session;
 					dataRow = loginInfo.Tables["BrabevexLogin"].Rows[0];
