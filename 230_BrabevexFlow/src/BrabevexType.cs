@@ -326,7 +326,10 @@ namespace Brabevex.Flow
 					brabevex_objRow["EK"] = ek;
 					brabevex_objRow["EK_PF"] = ekPF;
 					brabevex_objRow["PF"] = pf;
-					brabevex_objRow["BrabevexObj_Pm"] = permissions;
+					if (permissions != null)
+					{
+						brabevex_objRow["BrabevexObj_Pm"] = permissions;
+					}
 				}
 				brabevex_objRow = null;
 			}
