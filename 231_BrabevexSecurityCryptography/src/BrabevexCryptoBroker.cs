@@ -51,10 +51,10 @@ namespace Brabevex.Security.Cryptography
 		/// Generates a unique private and public key
 		/// </summary>
 		public void GenerateKeys()
-		{ desCrypto.GenerateIV();
+		{ lock (desCrypto) { desCrypto.GenerateIV();
 			aPublicKey = System.Convert.ToBase64String(desCrypto.IV);
 		  desCrypto.GenerateKey();
-			aPrivateKey = System.Convert.ToBase64String(desCrypto.Key); }
+			aPrivateKey = System.Convert.ToBase64String(desCrypto.Key); } }
 
 		/// <summary>
 		/// Encodes a value in ASCII using the stored keys
@@ -74,9 +74,9 @@ namespace Brabevex.Security.Cryptography
 
 			byteValue = System.Text.Encoding.ASCII.GetBytes(encValue);		// Convert the encValue
 
-			try { desCrypto.Key = System.Convert.FromBase64String(privateKey);	// Set Private Key
-				  desCrypto.IV = System.Convert.FromBase64String(publicKey);	// Set Public Key
-					encValue = System.Convert.ToBase64String(desCrypto.CreateEncryptor().TransformFinalBlock(byteValue, 0, byteValue.Length)); }
+			try { byte[] keyBytes = System.Convert.FromBase64String(privateKey);	// Set Private Key
+				  byte[] ivBytes = System.Convert.FromBase64String(publicKey);	// Set Public Key
+					encValue = System.Convert.ToBase64String(desCrypto.CreateEncryptor(keyBytes, ivBytes).TransformFinalBlock(byteValue, 0, byteValue.Length)); }
 																							// Encrypt the encValue
 
 			catch { this.Thread.Exception.Raise("BrabevexGn", 42);
@@ -102,9 +102,9 @@ namespace Brabevex.Security.Cryptography
 
 			byteValue = System.Convert.FromBase64String(decValue);			// Convert the decValue
 
-			try { desCrypto.Key = System.Convert.FromBase64String(privateKey);	// Set Private Key
-				  desCrypto.IV = System.Convert.FromBase64String(publicKey);	// Set Public Key
-				decValue = System.Text.Encoding.ASCII.GetString(desCrypto.CreateDecryptor().TransformFinalBlock(byteValue, 0, byteValue.Length)); }
+			try { byte[] keyBytes = System.Convert.FromBase64String(privateKey);	// Set Private Key
+				  byte[] ivBytes = System.Convert.FromBase64String(publicKey);	// Set Public Key
+				decValue = System.Text.Encoding.ASCII.GetString(desCrypto.CreateDecryptor(keyBytes, ivBytes).TransformFinalBlock(byteValue, 0, byteValue.Length)); }
 																							// Decrypt the decValue
 
 			catch { this.Thread.Exception.Raise("BrabevexGn", 42);
