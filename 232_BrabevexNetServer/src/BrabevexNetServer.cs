@@ -53,19 +53,24 @@ namespace BrabevexNetServer
 			DataSet dstValues;
 
 			BrabevexResource telRes = new BrabevexResource(sessionCulture);
-			dstValues = telRes.GetValuesSet(resName);
-
-			string compZipSet = BrabevexCompressionBroker.ZipDataSet(dstValues);
-			if(dstValues != null)
+			try
 			{
-				dstValues.Dispose();
-				dstValues = null;
-			} // if
+				dstValues = telRes.GetValuesSet(resName);
 
-			telRes.Dispose();
-			telRes = null;
+				string compZipSet = BrabevexCompressionBroker.ZipDataSet(dstValues);
+				if(dstValues != null)
+				{
+					dstValues.Dispose();
+					dstValues = null;
+				} // if
 
-			return compZipSet;
+				return compZipSet;
+			} // Try
+			finally
+			{
+				telRes.Dispose();
+				telRes = null;
+			} // finally
 		}
 	}
 
@@ -408,6 +413,10 @@ namespace BrabevexNetServer
 					} // if 
 					dstValues = brabevexThread.ExceptionSet.Fill();
 				} // if
+				else
+				{
+					throw;
+				} // else
 			} // catch
 			compressedSet = BrabevexCompressionBroker.ZipDataSet(dstValues);
 			if(dstValues != null)
