@@ -97,7 +97,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			}
 
 
-			base.Dispose(true);
+			Dispose(true);
 		}
 
 		//---------------------------------------------------------------

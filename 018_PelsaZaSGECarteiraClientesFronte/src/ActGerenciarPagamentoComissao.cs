@@ -87,7 +87,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 				this.componBrabevexFrm.Dispose();
 				this.componBrabevexFrm = null;
 			}
-			base.Dispose(true);
+			Dispose(true);
 		}
 
 		/// <summary>

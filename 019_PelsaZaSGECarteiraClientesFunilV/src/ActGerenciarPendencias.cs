@@ -120,7 +120,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				componBrabevexFrm.Dispose();
 				componBrabevexFrm = null;
 			}
-			base.Dispose(true);
+			Dispose(true);
 		}
 
 		protected override void Dispose(bool disposing)

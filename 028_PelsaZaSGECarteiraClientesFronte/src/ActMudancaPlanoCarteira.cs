@@ -60,7 +60,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 				componBrabevexFrm.Dispose();
 				componBrabevexFrm = null;
 			}
-			base.Dispose(true);
+			Dispose(true);
 		}
 
 		#endregion

@@ -152,7 +152,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 				this.componBrabevexFrm.Dispose();
 				this.componBrabevexFrm = null;
 			}
-			base.Dispose(true);
+			Dispose(true);
 		}
 
 		private void ConfigureComponentHandler()

@@ -105,7 +105,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
                 this.componBrabevexFrm = null;
             }
             // Dispose the Master Form
-            base.Dispose(true);
+            Dispose(true);
         }
 
         private void ConfigureComponentHandler()

@@ -110,7 +110,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
 
             // This always passes true, so the components container is disposed through the
             // override below.
-            base.Dispose(true);
+            Dispose(true);
         }
 
         /// <summary>

@@ -243,7 +243,7 @@ namespace PelsaZa.SGE.NotasFiscais.Relatorio
         {
             if (this.componBrabevexFrm != null) { this.componBrabevexFrm.Dispose(); this.componBrabevexFrm = null; }
 
-            base.Dispose(true);
+            Dispose(true);
         }
 
         #endregion

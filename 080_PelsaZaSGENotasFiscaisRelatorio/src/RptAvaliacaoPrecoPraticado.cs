@@ -102,7 +102,7 @@ namespace PelsaZa.SGE.NotasFiscais.Relatorio
                 componBrabevexFrm.Dispose();
                 componBrabevexFrm   = null;
             }
-            base.Dispose(true);
+            Dispose(true);
         }
         /// <summary>
         /// Creates the Brabevex components and binds each one to its WinForms control. Required is

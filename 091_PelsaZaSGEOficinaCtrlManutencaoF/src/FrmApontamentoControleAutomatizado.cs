@@ -93,7 +93,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira {
 				componBrabevexFrm.Dispose();
 				componBrabevexFrm = null;
 			}
-			base.Dispose( true );
+			Dispose( true );
 		}
 		/// <summary>
 		/// Each component links an entity field (SourceName) to its label, input and search button.

@@ -61,7 +61,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
 				this.componBrabevexFrm.Dispose();
 				this.componBrabevexFrm = null;
 			}
-			base.Dispose(true);
+			Dispose(true);
 		}
 		#endregion
 

@@ -115,7 +115,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				componBrabevexFrm.Dispose();
 				componBrabevexFrm = null;
 			}
-			base.Dispose(true);
+			Dispose(true);
 		}
 		
 		// Class constructor runtine per se

@@ -141,7 +141,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			}
 
 			// Calling Dispose(true) also runs the designer override, which disposes components.
-			base.Dispose(true);
+			Dispose(true);
 		}
 
 		private void ConfigureComponentHandler() {

@@ -154,7 +154,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			// The call with true runs the Dispose(bool) override, which also disposes the designer
 			// container.
-			base.Dispose(true);
+			Dispose(true);
 		}
 		#endregion
 

@@ -1415,7 +1415,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 
 		/// <summary>
 		/// Disposes the form component once and sets it to null, so a second call skips it.
-		/// base.Dispose(true) then reaches the Dispose(bool) override below.
+		/// Dispose(true) then reaches the Dispose(bool) override below.
 		/// </summary>
 		public override void Dispose()
 		{
@@ -1424,7 +1424,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 				componBrabevexFrm.Dispose();
 				componBrabevexFrm = null;
 			}
-			base.Dispose(true);	
+			Dispose(true);	
 		}
 
 		/// <summary>

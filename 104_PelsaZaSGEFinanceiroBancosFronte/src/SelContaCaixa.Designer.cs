@@ -123,7 +123,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 				componBrabevexFrm.Dispose();
 				componBrabevexFrm = null;
 			}
-			base.Dispose(true);
+			Dispose(true);
 		}
 		
 		private void ConfigureComponentHandler()

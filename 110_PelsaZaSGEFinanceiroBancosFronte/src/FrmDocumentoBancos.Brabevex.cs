@@ -405,7 +405,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 				this.componBrabevexFrm = null;
 			}
 
-			base.Dispose(true);
+			Dispose(true);
 		}
 	}
 }

@@ -48,7 +48,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 		}
 
 		/// <summary>
-		/// Releases the entry form first, then calls base Dispose(true), which reaches the
+		/// Releases the entry form first, then calls Dispose(true), which reaches the
 		/// protected override that disposes components. Setting the field to null makes a second
 		/// call skip the entry form.
 		/// </summary>
@@ -59,7 +59,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				componBrabevexFrm.Dispose();
 				componBrabevexFrm = null;
 			}
-			base.Dispose(true);
+			Dispose(true);
 		}
 
 		/// <summary>
@@ -1802,7 +1802,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
-			// Runs from the public Dispose through base Dispose(true); it frees the designer
+			// Runs from the public Dispose through Dispose(true); it frees the designer
 			// components.
 			if (disposing && components != null)
 			{

@@ -100,7 +100,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 				componBrabevexFrm = null;
 			}
 			// Runs on every call, including repeat calls where componBrabevexFrm is already null.
-			base.Dispose( true );			
+			Dispose( true );			
 		}
 		#endregion
 

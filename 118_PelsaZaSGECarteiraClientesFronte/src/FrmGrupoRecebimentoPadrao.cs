@@ -129,7 +129,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 	
 	
 	/// <summary>
-	/// Releases componBrabevexFrm once and nulls it, so a second call skips it. base.Dispose(true)
+	/// Releases componBrabevexFrm once and nulls it, so a second call skips it. Dispose(true)
 	/// then reaches the Dispose(bool) override below, which releases the designer container.
 	/// </summary>
 	public override void Dispose()
@@ -139,7 +139,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			this.componBrabevexFrm = null;
 		}
 		
-		base.Dispose(true);
+		Dispose(true);
 	}
 	/// <summary>
 	/// Binds each field component to its control, label, validation and focus handlers, and value

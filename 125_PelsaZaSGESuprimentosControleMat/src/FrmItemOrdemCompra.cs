@@ -179,7 +179,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 		#region Init
 		/// <summary>
 		/// Disposes componBrabevexFrm and then the form itself. Nulling the field makes a repeated
-		/// call skip the entry form, so it is disposed at most once, while base.Dispose(true) still
+		/// call skip the entry form, so it is disposed at most once, while Dispose(true) still
 		/// runs on every call.
 		/// </summary>
 		public override void Dispose()
@@ -192,7 +192,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 
 			// Passing true takes the Windows Forms path for an explicit Dispose, which also
 			// releases the form's managed members, not just its handle.
-			base.Dispose(true);
+			Dispose(true);
 		}
 		#endregion
 	}

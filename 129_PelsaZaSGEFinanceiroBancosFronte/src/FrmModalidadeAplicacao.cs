@@ -76,7 +76,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			}
 			// This reaches the Dispose(bool) override below, which releases the designer
 			// components container.
-			base.Dispose(true);
+			Dispose(true);
 		}
 		#endregion
 	

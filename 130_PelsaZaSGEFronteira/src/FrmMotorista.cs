@@ -98,7 +98,7 @@ namespace PelsaZa.SGE.Fronteira
 		}
 		/// <summary>
 		/// The entry component is released first and the field set to null, so a second call skips
-		/// it; base.Dispose(true) then reaches the Dispose(bool) override below, which frees the
+		/// it; Dispose(true) then reaches the Dispose(bool) override below, which frees the
 		/// designer components.
 		/// </summary>
 		public override void Dispose()
@@ -108,7 +108,7 @@ namespace PelsaZa.SGE.Fronteira
 				componBrabevexFrm.Dispose();
 				componBrabevexFrm = null;
 			}
-			base.Dispose(true);
+			Dispose(true);
 		}
 		/// <summary>
 		/// Binds every atomic component to its label, edit control, data name and type providers,

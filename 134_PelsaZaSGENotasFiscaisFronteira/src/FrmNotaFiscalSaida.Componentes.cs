@@ -730,7 +730,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				componBrabevexFrm.Dispose();
 				componBrabevexFrm = null;
 			}
-			base.Dispose(true);
+			Dispose(true);
 		}
 
 		/// <summary>Plain layout of the declared controls, container by container, each field a label over its box.</summary>

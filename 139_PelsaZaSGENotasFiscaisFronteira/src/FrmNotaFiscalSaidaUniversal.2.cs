@@ -88,7 +88,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             }
             // Base disposal runs after the helper is released, with true to also dispose managed
             // controls.
-            base.Dispose(true);
+            Dispose(true);
         }
     }
 }

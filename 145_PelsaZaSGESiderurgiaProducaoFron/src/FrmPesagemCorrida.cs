@@ -195,7 +195,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			}
 			// Passing true also reaches Dispose(bool) below, which releases the designer
 			// components.
-			base.Dispose(true);
+			Dispose(true);
 			# endregion
 		}
 

@@ -186,7 +186,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 				componBrabevexFrm = null;
 			}
 
-			base.Dispose(true);  // Dispose designer's components.
+			Dispose(true);  // Dispose designer's components.
 		}
 
 

@@ -487,7 +487,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
       }
       // The entry form is released before the base tears down the form itself. Passing true
       // selects the managed-disposal path of the protected Dispose(bool) overload.
-      base.Dispose(true);
+      Dispose(true);
     }
   }
 }

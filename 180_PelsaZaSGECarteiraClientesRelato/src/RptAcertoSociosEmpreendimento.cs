@@ -74,7 +74,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios {
                 componBrabevexFrm.Dispose();
                 componBrabevexFrm = null;
             }
-            base.Dispose(true);
+            Dispose(true);
         }
         
         /// <summary>

@@ -90,7 +90,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
             // The report component is disposed and cleared first, so a second call skips it
             // instead of disposing it twice.
             if (componBrabevexFrm != null) { componBrabevexFrm.Dispose(); componBrabevexFrm = null; }
-            base.Dispose(true);
+            Dispose(true);
         }
 
         private void ConfigureComponentHandler()

@@ -133,7 +133,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio {
         this.componBrabevexFrm.Dispose();
         this.componBrabevexFrm=null;
       }	 
-      base.Dispose(true);
+      Dispose(true);
     }
 
 		#region Métodos 

@@ -242,7 +242,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				componBrabevexFrm = null;
 			}
 			// Always calls the base with true, so managed components are released as well.
-			base.Dispose(true);
+			Dispose(true);
 		}
 		#endregion
 	}

@@ -243,7 +243,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				}
                 // Passing true makes the base form release its managed resources, including its
                 // controls.
-                base.Dispose(true);
+                Dispose(true);
             }
             catch (Exception Excecao)
             {

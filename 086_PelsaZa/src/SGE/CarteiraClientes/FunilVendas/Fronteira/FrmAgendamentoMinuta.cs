@@ -295,7 +295,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			}
 			// Passes true to the base disposal, the disposing path that also releases managed
 			// resources.
-			base.Dispose(true);
+			Dispose(true);
 		}
 
 		#endregion

@@ -161,7 +161,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
 				 componBrabevexFrm.Dispose();
 				 componBrabevexFrm = null;
 			}
-			base.Dispose( true );
+			Dispose( true );
 		}
 	}
 }

@@ -152,7 +152,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
       }
       
       // Passing true asks the base class to release its managed resources as well.
-      base.Dispose(true);
+      Dispose(true);
     }
     
 }

@@ -271,7 +271,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
         // twice.
         componBrabevexFrm = null;
       }
-      base.Dispose( true );
+      Dispose( true );
     }
   }
 }

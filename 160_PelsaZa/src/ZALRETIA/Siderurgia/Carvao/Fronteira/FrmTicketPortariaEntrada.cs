@@ -159,7 +159,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             // Nulling the field means a repeated Dispose call skips the entry form instead of
             // disposing it twice.
             if (componBrabevexFrm != null) { componBrabevexFrm.Dispose(); componBrabevexFrm = null; }
-            base.Dispose(true);
+            Dispose(true);
         }
 
         /// <summary>

@@ -277,7 +277,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 		#region System.Dispose
 		public override void Dispose()
 		{
-			// componBrabevexFrm is disposed before base.Dispose(true) and then set to null. A second
+			// componBrabevexFrm is disposed before Dispose(true) and then set to null. A second
 			// Dispose call therefore skips it instead of disposing it again. FormCompon returns
 			// null from then on.
 			if (componBrabevexFrm != null)
@@ -286,7 +286,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				componBrabevexFrm	= null;
 			}
 
-			base.Dispose(true);
+			Dispose(true);
 		}
 		#endregion
 	}
