@@ -1266,6 +1266,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
     /// </summary>
     private void Pesquisar()
     {
+      Thread.Exception.Clear();
       try
       {
         BrabevexHashTable hashPesq = new BrabevexHashTable();
@@ -1352,6 +1353,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 
     private void Processar()
     {
+      Thread.Exception.Clear();
       try
       {
         string relatoPendencia = cpoRelatoPendencia.Text;

@@ -178,6 +178,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
         }
 
         private void IniciarProcessoInversaoProponente() {
+            Thread.Exception.Clear();
             try {
                 System.Collections.ArrayList pessoas = Utilidades.ObterDadosGrid(this.componDgGridProponentes, "PessoaProponente", EDITABLE_COMPON_VALUE_TYPE.Str);
                 System.Collections.ArrayList ids = Utilidades.ObterDadosGrid(this.componDgGridProponentes, "AutoId", EDITABLE_COMPON_VALUE_TYPE.Int);

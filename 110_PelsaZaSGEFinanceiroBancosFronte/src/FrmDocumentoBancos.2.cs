@@ -182,6 +182,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 		public void btnComprovanteSangria_Click(object sender, EventArgs e) {}
 
 		public void btnConciliar_Click(object sender, EventArgs e) {
+			Thread.Exception.Clear();
 			try{
 				// The reconciliation checks run before the generic action, so a failing check
 				// aborts before any reconciliation is saved.

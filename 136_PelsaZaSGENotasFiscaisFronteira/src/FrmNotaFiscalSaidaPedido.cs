@@ -274,6 +274,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
         public void btnVerInfoCancelamento_Click(object sender, EventArgs e)
         {
+            Thread.Exception.Clear();
             try
             {
                 String strMensagem;

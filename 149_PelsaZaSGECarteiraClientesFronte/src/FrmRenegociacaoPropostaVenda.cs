@@ -854,6 +854,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
         /// opened, failed or was closed.
         /// </summary>
         public void btnVisualizarParcelas_Click(object sender, System.EventArgs e) {
+            Thread.Exception.Clear();
             try {
                 // Runs before CallActionForm, so the dataset is already in componBrabevexFrm's
                 // ActivationInfo.CustomValue when the report form is opened against

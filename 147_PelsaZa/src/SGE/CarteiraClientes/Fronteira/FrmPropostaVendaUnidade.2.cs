@@ -135,6 +135,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 
         public void btnParcelasPropostaVendaContratada_Click(object sender, EventArgs e)
         {
+            Thread.Exception.Clear();
             
             try
             {
