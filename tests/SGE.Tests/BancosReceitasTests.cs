@@ -299,6 +299,45 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>362: a contract's instalments listed, then its group emptied: the list empties and the contract's totals are zeroed, not kept.</summary>
+		[Fact]
+		public void AnAnticipationWhoseGroupIsEmptiedZeroesTheContractsTotals()
+		{
+			string curto = codigo.Substring(1);
+			DateTime vencimento = DateTime.Today.AddMonths(2);
+			int empresa = Convert.ToInt32(pb.ExecuteQuery("select autoid from empresas where codigo is not null order by autoid limit 1").Rows[0][0]);
+			int empreendimento = Id("insert into empreendimentos (nome, empresaempreendedora) values (@p0, @p1)", codigo, empresa);
+			int unidade = Id("insert into unidadesempreendimento (empreendimento, identificacao) values (@p0, 'L01')", empreendimento);
+			int proposta = Id("insert into propostasvendasunidades (empresaproponente, unidadevendida, valorvenda, contratonumero, numero, propostacontratada) " +
+				"values (@p0, @p1, 100000, @p2::integer, @p2::integer, true)", empresa, unidade, curto);
+			int serie = Id("insert into tiposseriesrecebimentos (codigo, periodicidade, financiamento) values (@p0, 1, true)", curto);
+			int grupo = Id("insert into gruposrecebimentos (proposta, sequencial, tiposerie, tipoamortizacao, quantidadeparcelas, valorprincipal, valorparcelas, " +
+				"databasereajuste, dataprimeirovencimento) values (@p0, 1, @p1, '1', 1, 1000, 1000, @p2, @p2)", proposta, serie, vencimento);
+			pb.ExecuteNonQuery("with d as (insert into documentosreceber (numerodocumento, empresadocumento, statusdocumento, datavencimentodocumento, valordocumentoreceber, " +
+				"totalareceber) select @p0, e.codigo, s.autoid, @p2, 1000, 1000 from empresas e, statusdocumentosreceber s where e.autoid = @p1 and s.codigo = 'PD' returning autoid) " +
+				"insert into parcelasgruposrecebimentos (gruporecebimentoorigem, numeroparcelagrupo, dataprevista, valorprincipal, documentorecebercorrespondente) " +
+				"select @p3, 1, @p2, 1000, autoid from d", codigo, empresa, vencimento, grupo);
+			IFrmBrabevex aberta = null;
+			try
+			{
+				BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.CarteiraClientes.Fronteira", "RptAnteciparParcelasCarteira"), ref aberta, "", 362, thread);
+				using (Form tela = Assert.IsAssignableFrom<Form>(aberta))
+				{
+					tela.Show();
+					foreach (string digitado in new string[] { "DataVencimento=" + DateTime.Today.AddMonths(1).ToString("d"), "PropostaContratada=" + curto, "Grupo=" })
+						RegistroTeste.Digitar(tela, digitado);
+					Assert.Empty(Campo<ListView>(tela, "dgParcelasAVencer").Items);
+					Assert.Equal(0m, decimal.Parse(Campo<TextBox>(tela, "cpoSaldoDevedorContrato").Text));
+				}
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from parcelasgruposrecebimentos where gruporecebimentoorigem = @p0; delete from documentosreceber where numerodocumento = @p1; " +
+					"delete from gruposrecebimentos where autoid = @p0; delete from tiposseriesrecebimentos where autoid = @p2; delete from propostasvendasunidades where autoid = @p3; " +
+					"delete from unidadesempreendimento where autoid = @p4; delete from empreendimentos where autoid = @p5", grupo, codigo, serie, proposta, unidade, empreendimento);
+			}
+		}
+
 		/// <summary>Movimento Financeiro (593) opened from its menu row, the month from inicio and the test's transfer codes typed, then what is given.</summary>
 		internal static Form MovimentoFinanceiro(ClientThread thread, DateTime inicio, string curto, params string[] mais)
 		{
