@@ -200,6 +200,20 @@ namespace SGE.Tests
 			Assert.Matches("<td>R77.1 R77 Fornecedores</td><td></td><td>0[.,]?0*</td><td>300[.,]?0*</td>", html);
 		}
 
+		[Fact]
+		public void GerarFluxoCaixaRealizedRefusesAnEndDateAfterTodayTypedBeforeTheStartDate()
+		{
+			ClientThread thread;
+			RptGerarFluxoCaixa tela = Abrir<RptGerarFluxoCaixa>("PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio", 592, out thread);
+			((BrabevexField)tela.FormCompon.Compons["TipoVisao"]).Validate("Realizado");
+			Control final = tela.Controls.Find("cpoDataFinal", true)[0];
+			final.Text = DateTime.Today.AddDays(1).ToString("d");
+			System.ComponentModel.CancelEventArgs e = new System.ComponentModel.CancelEventArgs();
+			List<string> mensagens = RegistroTeste.Responder(() => tela.cpoDataFinal_Validating(final, e));
+			Assert.True(e.Cancel);
+			Assert.Contains("Maior que a Data de Hoje", Assert.Single(mensagens));
+		}
+
 		// ---- the report's rules (RptSaldoAdiantamentosSv) ----
 
 		private RptSaldoAdiantamentosSv Sv(string empresa)
