@@ -896,9 +896,16 @@ public class RptDapi : Brabevex.Client.Presentation.Forms.FrmBrabevexReport, Bra
             {
                 // StreamWriter(path) creates the file or overwrites an existing one with the same
                 // name. It writes UTF-8, and the using block closes the file even if Write throws.
-                using (StreamWriter outfile = new StreamWriter(novoCamArqVirtual))
+                try
                 {
-                    outfile.Write(infoArq.Tables[0].Rows[0]["Arquivo"]);
+                    using (StreamWriter outfile = new StreamWriter(novoCamArqVirtual))
+                    {
+                        outfile.Write(infoArq.Tables[0].Rows[0]["Arquivo"]);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(string.Format("O arquivo remessa não foi criado na máquina LOCAL. {0}", ex.Message), "DAPI", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             else
@@ -1033,16 +1040,18 @@ public class RptDapi : Brabevex.Client.Presentation.Forms.FrmBrabevexReport, Bra
     /// </summary>
     private string ObterCaminhoMaquinaLocal()
     {
-        var folderBrowserDialog1 = new FolderBrowserDialog();
-        DialogResult result = folderBrowserDialog1.ShowDialog(this);
+        using (var folderBrowserDialog1 = new FolderBrowserDialog())
+        {
+            DialogResult result = folderBrowserDialog1.ShowDialog(this);
 
-        if (result == DialogResult.OK)
-        {
-            return folderBrowserDialog1.SelectedPath;
-        }
-        else
-        {
-            return string.Empty;
+            if (result == DialogResult.OK)
+            {
+                return folderBrowserDialog1.SelectedPath;
+            }
+            else
+            {
+                return string.Empty;
+            }
         }
     }
   } /*RptDapi*/
