@@ -184,6 +184,22 @@ namespace SGE.Tests
 				Assert.Equal(42, Convert.ToInt32(field["PK"]));
 			}
 		}
+
+		[Fact]
+		public void AnExpandFilterWithNoGridColumnFiltersOnItsOwnField()
+		{
+			// A child grid's expand filters (FrmVinculacaoVendaUnidade's Recebimentos: Proposta, then Substituido) on its columns
+			Brabevex.Client.Component.Atomics.BrabevexText proposta = new Brabevex.Client.Component.Atomics.BrabevexText();
+			proposta.SourceName = "PropostaVenda";
+			Brabevex.Collections.BrabevexHashTable colunas = new Brabevex.Collections.BrabevexHashTable();
+			colunas["Proposta"] = proposta;
+			BrabevexFiltersDef defs = new BrabevexFiltersDef(2);
+			defs[0] = new BrabevexFilterDef("Proposta", "", "=", BrabevexFilterDef.VALUE_TYPE.CONSTANT, "7");
+			defs[1] = new BrabevexFilterDef("Substituido", "", "=", BrabevexFilterDef.VALUE_TYPE.VALUE_TYPE_EXPRESSION, "false");
+			ClientThread thread = new ClientThread(new Brabevex.Client.Context.BrabevexSessionContext(new Brabevex.Client.Context.BrabevexApplicationContext()));
+			DataTable campos = thread.FilterBroker.MountSetByDef(defs, colunas, null, null, false, false, null, colunas).Tables["BrabevexField"];
+			Assert.Equal(" AND Substituido = 'false'", BrabevexFilter.GetSql(campos.Rows[1], 1));
+		}
 			// ---- FrmMotorista as a user runs it: the menu opens it (its search first), New, Save ----
 
 		private static void Invoke(object form, string handler, object sender, EventArgs e)
