@@ -125,6 +125,14 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void AGridsRowFormOpensBesideTheLeftPanelOfTheMainWindow()
+		{
+			// the form a first-level screen's grid expands (BrabevexGrid: VerticalExpandLocation), main window at x 100
+			janela.Location = new System.Drawing.Point(100, 20);
+			Assert.Equal(100 + thread.Presentation.MainLeftPanelWidth + 4, thread.Presentation.VerticalExpandLocation(0, 0, janela.Location).X);
+		}
+
+		[Fact]
 		public void PasswordChangeIsStoredAndTheNewPasswordLogsIn()
 		{
 			Entrar(usuario, "velha");
