@@ -256,6 +256,17 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void VisualizeSaysSoWhenTheWebTierCannotBeReached()
+		{
+			ClientThread thread;
+			RptListagemMateriais tela = AbrirTela(out thread);
+			thread.Session.Application.UseRemoteServerTiers = true;
+			thread.Session.Application.FullEventProcessingPath = "http://127.0.0.1:9/";
+			List<string> mensagens = Responder(delegate { tela.FormCompon.Visualize_Click(null, null); }, "");
+			Assert.Contains("[BrabevexCl,36]", Assert.Single(mensagens));
+		}
+
+		[Fact]
 		public void PrintSpoolsTheDocumentOnTheChosenPrinterAndSaveWritesTheChosenFormat()
 		{
 			string spooled = Path.Combine(tools, "lp.txt");
