@@ -1056,6 +1056,32 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>FrmPessoa's phone row form (FrmTelefone): its Next on a new phone with Número empty says the field is required.</summary>
+		[Fact]
+		public void ThePhoneRowFormsNextSaysARequiredFieldIsEmpty()
+		{
+			Form tela = NovaPessoa("Pessoa Fone " + Guid.NewGuid().ToString("N").Substring(0, 8));
+			List<string> mensagens = null;
+			try
+			{
+				Responder(delegate { ((Brabevex.Client.Component.Compounds.BrabevexGrid)((FrmBrabevexDetailEntry)tela).FormCompon.CompoundCompons["Telefones"]).NewHandler(null, EventArgs.Empty); }, linha =>
+				{
+					if (linha.Name != "FrmTelefone")
+						return false;
+					RegistroTeste.Digitar(linha, "DDD=31");
+					mensagens = Responder(((Button)linha.Controls.Find("btnBrabevexNext", true)[0]).PerformClick, f => f == linha);
+					RegistroTeste.Digitar(linha, "Numero=3771-0042");
+					Responder(delegate { linha.GetType().GetMethod("btnBrabevexClose_Click").Invoke(linha, new object[] { null, EventArgs.Empty }); });
+					return true;
+				});
+			}
+			finally
+			{
+				tela.Dispose();
+			}
+			Assert.Contains("[BrabevexCl,29] Número", Assert.Single(mensagens));
+		}
+
 		/// <summary>FrmPessoa from its menu row (2187) through its search's New, with the name typed.</summary>
 		private static Form NovaPessoa(string nome)
 		{
