@@ -394,7 +394,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 		public override void Dispose()
 		{
 			// Dispose may be called more than once. After the first call the field is null, so
-			// later calls skip straight to base.Dispose(true).
+			// later calls skip straight to Dispose(true).
 			if(this.componBrabevexFrm != null)
 			{
 				// The entry form is released before the base class disposes the window's own
@@ -407,7 +407,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			//
 			// Finalize super.
 			//
-			base.Dispose(true);
+			Dispose(true);
 		}
     }
 }

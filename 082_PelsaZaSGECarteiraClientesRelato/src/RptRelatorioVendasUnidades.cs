@@ -105,7 +105,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
 			}
 			// This passes true so the designer components container is also released through the
 			// override below.
-			base.Dispose(true);
+			Dispose(true);
 		}
 
 		private void ConfigureComponentHandler()

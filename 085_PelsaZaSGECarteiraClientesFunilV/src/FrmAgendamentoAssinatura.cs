@@ -420,7 +420,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
         public override void Dispose()
         {
             // The null check together with the reset to null below means a second Dispose call
-            // skips the entry form. base.Dispose(true) still runs on every call.
+            // skips the entry form. Dispose(true) still runs on every call.
             if (componBrabevexFrm != null)
             {
                 componBrabevexFrm.Dispose();
@@ -429,7 +429,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             
             // Calls the protected Dispose(bool) overload with true, so the base class runs its
             // disposing path for managed resources.
-            base.Dispose(true);
+            Dispose(true);
         }
 
         #endregion

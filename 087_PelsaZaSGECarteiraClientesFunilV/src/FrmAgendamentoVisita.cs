@@ -317,7 +317,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			}
 			// Runs on every path, including a repeated call, so base cleanup does not depend on
 			// componBrabevexFrm. Passing true releases managed resources as well.
-			base.Dispose(true);
+			Dispose(true);
 		}
 		#endregion
 	}

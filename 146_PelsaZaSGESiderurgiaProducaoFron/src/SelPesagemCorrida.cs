@@ -112,8 +112,8 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
         this.componBrabevexFrm.Dispose();
         this.componBrabevexFrm = null;
       }
-      // Runs the designer-container cleanup in Dispose(bool) through the base class.
-      base.Dispose(true);
+      // Runs the designer-container cleanup in this class's Dispose(bool).
+      Dispose(true);
     }
 
     /// <summary>

@@ -149,7 +149,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 	  public override void Dispose()
 	  {
 		  // The field is cleared after disposal, so a second call to Dispose skips it and only
-		  // base.Dispose(true) runs again.
+		  // Dispose(true) runs again.
 		  if (componBrabevexFrm != null) // BrabevexPreCompile
 		  {
 			  componBrabevexFrm.Dispose();
@@ -158,7 +158,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 
 		  // The base form is disposed even when componBrabevexFrm is already null, so every call
 		  // still reaches the base cleanup.
-		  base.Dispose(true);
+		  Dispose(true);
 	  }
 
 	  #endregion

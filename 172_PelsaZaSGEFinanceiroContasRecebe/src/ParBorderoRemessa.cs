@@ -95,7 +95,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 				componBrabevexFrm.Dispose();
 				componBrabevexFrm = null;
 			}
-			base.Dispose(true);
+			Dispose(true);
 		}
 
 		#region Configúração da estrutura do form

@@ -129,8 +129,8 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 				componBrabevexFrm = null;
 			}
 
-			// Call Dispose on your base class
-			base.Dispose(true);
+			// Call Dispose(bool), which ends in the base class
+			Dispose(true);
 		}
 
 

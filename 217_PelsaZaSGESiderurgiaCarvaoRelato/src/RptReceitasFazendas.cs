@@ -75,7 +75,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
 			}
 
 			// Passing true makes the Dispose(bool) override release the designer components.
-			base.Dispose(true);
+			Dispose(true);
 		}
 	
 		#endregion

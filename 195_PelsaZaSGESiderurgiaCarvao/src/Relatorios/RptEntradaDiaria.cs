@@ -224,7 +224,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
 
 			// Passing true marks this as an explicit dispose rather than finalization, so managed
 			// resources may be released here.
-			base.Dispose(true);
+			Dispose(true);
 		}
 
 		#endregion

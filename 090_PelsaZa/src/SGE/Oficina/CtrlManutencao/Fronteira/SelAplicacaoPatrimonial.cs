@@ -129,7 +129,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
 								this.componBrabevexFrm = null;
 						}
 						
-						base.Dispose(true);
+						Dispose(true);
 				}
 
 				/// <summary>

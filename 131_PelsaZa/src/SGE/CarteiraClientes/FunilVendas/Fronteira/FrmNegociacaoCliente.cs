@@ -392,7 +392,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             if (componBrabevexFrm != null)
             {
                 // The entry component is released while the form's controls still exist, before
-                // base.Dispose(true) tears them down.
+                // Dispose(true) tears them down.
                 this.componBrabevexFrm.Dispose();
                 // Nulling the field makes a second call to Dispose skip this block, so the entry
                 // component is released only once.
@@ -400,7 +400,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             }
             // Passing true follows the Dispose(bool) pattern of Windows Forms: managed resources,
             // including the designer's components container, are released as well.
-            base.Dispose(true);
+            Dispose(true);
         }
 		
 	}
