@@ -145,6 +145,24 @@ namespace SGE.Tests
 			return texto.Trim();
 		}
 
+		/// <summary>FrmPagamentoBC loaded on the payment and shown, as the payments grid opens it; janelas: what its opening showed.</summary>
+		private static FrmPagamentoBC AbrirPagamento(ClientThread thread, Pagamento pagamento, out List<string> janelas)
+		{
+			BrabevexActivationInfo ativacao = new BrabevexActivationInfo(0, 0);
+			ativacao.AssemblyName = "SGE";
+			ativacao.NameSpace = "PelsaZa.SGE.Financeiro.Bancos.Fronteira";
+			ativacao.ClassName = "FrmPagamentoBC";
+			DataSet filtro = BrabevexFilter.MountSet();
+			BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filtro), "AutoId", pagamento.AutoId, filtro);
+			ativacao.Filters = filtro;
+			ativacao.Events = new BrabevexHashTable(1);
+			ativacao.Events[0] = "Load";
+			BrabevexForm.GetInitInfo(ativacao, thread);
+			FrmPagamentoBC frm = new FrmPagamentoBC(thread);
+			janelas = Responder(delegate { frm.Prepare(ativacao, null, new Brabevex.Client.Component.Compounds.Forms.BrabevexReturnedInfo()); frm.Show(); });
+			return frm;
+		}
+
 		[Fact]
 		public void APaymentWithComplementaryRowsOpensTheFormOfANewCreditOrDebit()
 		{
@@ -160,19 +178,9 @@ namespace SGE.Tests
 			FrmPagamentoBC frm = null;
 			try
 			{
-				BrabevexActivationInfo ativacao = new BrabevexActivationInfo(0, 0);
-				ativacao.AssemblyName = "SGE";
-				ativacao.NameSpace = "PelsaZa.SGE.Financeiro.Bancos.Fronteira";
-				ativacao.ClassName = "FrmPagamentoBC";
-				DataSet filtro = BrabevexFilter.MountSet();
-				BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filtro), "AutoId", pagamento.AutoId, filtro);
-				ativacao.Filters = filtro;
-				ativacao.Events = new BrabevexHashTable(1);
-				ativacao.Events[0] = "Load";
-				BrabevexForm.GetInitInfo(ativacao, thread);
-				frm = new FrmPagamentoBC(thread);
+				List<string> janelas;
+				frm = AbrirPagamento(thread, pagamento, out janelas);
 				FrmPagamentoBC aberto = frm;
-				List<string> janelas = Responder(delegate { aberto.Prepare(ativacao, null, new Brabevex.Client.Component.Compounds.Forms.BrabevexReturnedInfo()); aberto.Show(); });
 				Assert.True(janelas.Count == 0, string.Join(" | ", janelas));
 				Assert.Single(((ListView)frm.Controls.Find("dgCDComplementar", true)[0]).Items);
 				janelas = Responder(delegate { aberto.btnBrabevexEdit_Click(null, EventArgs.Empty); });
@@ -205,22 +213,12 @@ namespace SGE.Tests
 			{
 				for (int vez = 0; vez < 2; vez++)
 				{
-					BrabevexActivationInfo ativacao = new BrabevexActivationInfo(0, 0);
-					ativacao.AssemblyName = "SGE";
-					ativacao.NameSpace = "PelsaZa.SGE.Financeiro.Bancos.Fronteira";
-					ativacao.ClassName = "FrmPagamentoBC";
-					DataSet filtro = BrabevexFilter.MountSet();
-					BrabevexFilter.CreateSimpleField(BrabevexFilter.CreateMainRow(filtro), "AutoId", pagamento.AutoId, filtro);
-					ativacao.Filters = filtro;
-					ativacao.Events = new BrabevexHashTable(1);
-					ativacao.Events[0] = "Load";
-					BrabevexForm.GetInitInfo(ativacao, thread);
-					frm = new FrmPagamentoBC(thread);
+					List<string> janelas;
+					frm = AbrirPagamento(thread, pagamento, out janelas);
 					FrmPagamentoBC aberto = frm;
-					Responder(delegate { aberto.Prepare(ativacao, null, new Brabevex.Client.Component.Compounds.Forms.BrabevexReturnedInfo()); aberto.Show(); });
 					if (vez == 0)
 					{
-						List<string> janelas = Responder(delegate { aberto.BrabevexCloseCtrl.PerformClick(); });
+						janelas = Responder(delegate { aberto.BrabevexCloseCtrl.PerformClick(); });
 						Assert.True(janelas.Exists(j => j.Contains("ATENÇÃO")), string.Join(" | ", janelas));
 					}
 					else

@@ -148,6 +148,16 @@ namespace SGE.Tests
 			Assert.Contains("processar o periodo", pb.Thread.Exception.FullDescription);
 		}
 
+		/// <summary>Builds the file under pt-BR, as the program builds it: its lines.</summary>
+		private static string[] Gerar(BuilderSpedPisCofins builder)
+		{
+			System.Globalization.CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+			try { builder.Gerar(); }
+			finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; }
+			return builder.ConteudoArquivoRemessa.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+		}
+
 		[Fact]
 		public void GerarArquivoDoPeriodoComUmaNFe()
 		{
@@ -156,11 +166,7 @@ namespace SGE.Tests
 			new ProcessadorPeriodoApuracaoPisCofins(pb, periodo).Processar();
 
 			BuilderSpedPisCofins builder = new BuilderSpedPisCofins(pb, periodo, "0", "", "");
-			System.Globalization.CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
-			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
-			try { builder.Gerar(); }
-			finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; }
-			string[] linhas = builder.ConteudoArquivoRemessa.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+			string[] linhas = Gerar(builder);
 			Func<string, string[]> registros = codigo => linhas.Where(l => l.StartsWith("|" + codigo + "|")).ToArray();
 
 			Assert.StartsWith("|0000|", linhas[0]);
@@ -235,11 +241,7 @@ namespace SGE.Tests
 			new ProcessadorPeriodoApuracaoPisCofins(pb, periodo).Processar();
 
 			BuilderSpedPisCofins builder = new BuilderSpedPisCofins(pb, periodo, "0", "", "");
-			System.Globalization.CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
-			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
-			try { builder.Gerar(); }
-			finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; }
-			string[] linhas = builder.ConteudoArquivoRemessa.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+			string[] linhas = Gerar(builder);
 
 			// an item typed on the invoice, with no material, still gives its C170
 			Assert.Single(linhas.Where(l => l.StartsWith("|C170|")));
@@ -258,11 +260,7 @@ namespace SGE.Tests
 			Novo(new NFEExtemporaneaPISCOFINS(pb), x => { x.Periodo = periodo; x.NFE = servico; });
 
 			BuilderSpedPisCofins builder = new BuilderSpedPisCofins(pb, periodo, "0", "", "");
-			System.Globalization.CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
-			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
-			try { builder.Gerar(); }
-			finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; }
-			string[] linhas = builder.ConteudoArquivoRemessa.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+			string[] linhas = Gerar(builder);
 
 			// the head office's late service note is listed once, under the head office's A010 only
 			Assert.Single(linhas.Where(l => l.StartsWith("|A010|")));
