@@ -31,7 +31,7 @@ namespace SGE.Tests
 		}
 	}
 
-	/// <summary>Part 232's services hosted by 232_BrabevexNetServer/run-xsp.sh on a port of their own, for the tests of one class.</summary>
+	/// <summary>The web tier's services hosted by BrabevexNetServer/run-xsp.sh on a port of their own, for the tests of one class.</summary>
 	public sealed class NetServerHost : IDisposable
 	{
 		public const int Port = 8097;
@@ -41,7 +41,7 @@ namespace SGE.Tests
 		{
 			if (!File.Exists("/usr/bin/xsp4"))
 				return;
-			ProcessStartInfo start = new ProcessStartInfo("setsid", "sh 232_BrabevexNetServer/run-xsp.sh " + Port);
+			ProcessStartInfo start = new ProcessStartInfo("setsid", "sh BrabevexNetServer/run-xsp.sh " + Port);
 			start.WorkingDirectory = RepoDir();
 			start.UseShellExecute = false;
 			start.EnvironmentVariables["SITE"] = Path.Combine(Path.GetTempPath(), "sge-netserver-test");
