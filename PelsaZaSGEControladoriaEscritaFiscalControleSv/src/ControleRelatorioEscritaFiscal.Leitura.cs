@@ -10,7 +10,7 @@ using PelsaZa.SGE.Entidade;
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
 {
 	/// <summary>
-	/// The entry side of the analytic ICMS totals report (the exit side is in ControleRelatorioEscritaFiscal.4.cs),
+	/// The entry side of the analytic ICMS totals report (the exit side is in ControleRelatorioEscritaFiscal.TotaisICMSAnalitico.cs),
 	/// its result table, and the readers of the aliased columns those queries select.
 	/// </summary>
 	public partial class ControleRelatorioEscritaFiscal : BrabevexControlSv

@@ -11,7 +11,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 	/// <summary>
 	/// FrmTicketSv's type (in no piece): the generic form over Ticket with the grids of FrmTicket as its child collections, the weighings
 	/// of the unloading, the additional costs and the alarms (the relations its MountObjectTree names); the other pieces' generated tree
-	/// (.2 fill, .3 save, .4 filter) are another version's and stay out, so the generic fill, save and filter of the form run
+	/// (FillObjectTree, UpdateObjectTree, FilterObjects) are another version's and stay out, so the generic fill, save and filter of the form run
 	/// (a new ticket numbered on save); the two supplier invoices' fields are tree columns read and saved with the ticket.
 	/// </summary>
 	public partial class FrmTicketSv
