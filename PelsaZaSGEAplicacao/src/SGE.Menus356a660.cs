@@ -20,16 +20,16 @@ namespace PelsaZa.SGE.Aplicacao
             // two clicks never share one. The using block disposes it when the block ends, whether
             // Open returns or throws. There is no catch here, so an exception from the lookup or
             // from Open reaches whatever raised Click.
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadSegurancaAcesso = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
                 // The as cast gives null instead of throwing when the entry under "mn:356" is not
                 // a BrabevexMenu, so Menu can be null when Open runs. What happens for a key that was
                 // never registered depends on the brabevexOptions indexer and is not handled here.
-                brabevexMenuThreadSegurancaAcesso.Menu = brabevexOptions["mn:356"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Menu = brabevexOptions["mn:356"] as Brabevex.Client.Component.BrabevexMenu;
                 // Open is passed only Thread, so the Menu assigned above is the only thing on this
                 // object that links the call to option 356. Menu must therefore be set before
                 // Open. Dispose runs only after Open returns.
-                brabevexMenuThreadSegurancaAcesso.Open(Thread);
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -40,10 +40,10 @@ namespace PelsaZa.SGE.Aplicacao
         {
             // Only the key chooses the option. The variable name lives inside this block alone, so
             // renaming it changes nothing.
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadSegurancaAcessoAdministrador = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadSegurancaAcessoAdministrador.Menu = brabevexOptions["mn:357"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadSegurancaAcessoAdministrador.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:357"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -51,10 +51,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn362_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadConNo = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadConNo.Menu = brabevexOptions["mn:362"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadConNo.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:362"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -62,10 +62,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn363_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadConMenuPrincipal = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadConMenuPrincipal.Menu = brabevexOptions["mn:363"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadConMenuPrincipal.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:363"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -73,10 +73,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn364_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadConCodigoPostal = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadConCodigoPostal.Menu = brabevexOptions["mn:364"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadConCodigoPostal.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:364"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -84,10 +84,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn365_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadConTipoComunicacao = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadConTipoComunicacao.Menu = brabevexOptions["mn:365"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadConTipoComunicacao.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:365"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -95,10 +95,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn366_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadConDocumentacao = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadConDocumentacao.Menu = brabevexOptions["mn:366"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadConDocumentacao.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:366"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -106,10 +106,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn367_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadConEPOCAActuacao = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadConEPOCAActuacao.Menu = brabevexOptions["mn:367"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadConEPOCAActuacao.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:367"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -117,10 +117,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn373_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadImporTabelasPlanetEdu = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadImporTabelasPlanetEdu.Menu = brabevexOptions["mn:373"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadImporTabelasPlanetEdu.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:373"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -128,10 +128,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn374_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadImporPermissoesMenu = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadImporPermissoesMenu.Menu = brabevexOptions["mn:374"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadImporPermissoesMenu.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:374"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -139,10 +139,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn375_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadImporPermissoesAcao = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadImporPermissoesAcao.Menu = brabevexOptions["mn:375"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadImporPermissoesAcao.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:375"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -150,10 +150,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn383_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadListagemDadosControlo = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadListagemDadosControlo.Menu = brabevexOptions["mn:383"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadListagemDadosControlo.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:383"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -161,10 +161,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn393_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadSegurancaPassword = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadSegurancaPassword.Menu = brabevexOptions["mn:393"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadSegurancaPassword.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:393"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -172,10 +172,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn395_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadSegurancaUtilizadores = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadSegurancaUtilizadores.Menu = brabevexOptions["mn:395"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadSegurancaUtilizadores.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:395"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -183,10 +183,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn396_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadSegurancaPermissoes = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadSegurancaPermissoes.Menu = brabevexOptions["mn:396"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadSegurancaPermissoes.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:396"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -194,10 +194,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn399_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadSegurancaWindowsOwner = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadSegurancaWindowsOwner.Menu = brabevexOptions["mn:399"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadSegurancaWindowsOwner.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:399"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -206,10 +206,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn404_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeralPessoas = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeralPessoas.Menu = brabevexOptions["mn:404"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeralPessoas.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:404"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -217,10 +217,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn406_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeralPessoasIntegracaoPlanetWeb = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeralPessoasIntegracaoPlanetWeb.Menu = brabevexOptions["mn:406"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeralPessoasIntegracaoPlanetWeb.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:406"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -228,10 +228,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn408_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeralPessoasPermitirEditarPerfilPlanetWeb = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeralPessoasPermitirEditarPerfilPlanetWeb.Menu = brabevexOptions["mn:408"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeralPessoasPermitirEditarPerfilPlanetWeb.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:408"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -239,10 +239,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn409_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeralPessoasAvisosPlanetWeb = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeralPessoasAvisosPlanetWeb.Menu = brabevexOptions["mn:409"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeralPessoasAvisosPlanetWeb.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:409"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -250,10 +250,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn411_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeralPessoasAlunosUEs = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeralPessoasAlunosUEs.Menu = brabevexOptions["mn:411"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeralPessoasAlunosUEs.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:411"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -261,10 +261,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn417_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeralPreferenciasRetroProjecao = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeralPreferenciasRetroProjecao.Menu = brabevexOptions["mn:417"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeralPreferenciasRetroProjecao.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:417"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -272,10 +272,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn422_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_edu = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_edu.Menu = brabevexOptions["mn:422"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_edu.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:422"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -283,10 +283,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn433_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_conSidebar = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_conSidebar.Menu = brabevexOptions["mn:433"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_conSidebar.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:433"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -294,10 +294,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn437_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_Cursos = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_Cursos.Menu = brabevexOptions["mn:437"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_Cursos.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:437"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -305,10 +305,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn438_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_Disciplinas = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_Disciplinas.Menu = brabevexOptions["mn:438"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_Disciplinas.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:438"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -316,10 +316,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn439_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_Turmas = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_Turmas.Menu = brabevexOptions["mn:439"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_Turmas.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:439"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -327,10 +327,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn440_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_AlunosDasTurmas = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_AlunosDasTurmas.Menu = brabevexOptions["mn:440"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_AlunosDasTurmas.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:440"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -339,10 +339,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn444_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_Pessoas = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_Pessoas.Menu = brabevexOptions["mn:444"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_Pessoas.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:444"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -350,10 +350,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn445_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_Responsaveis = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_Responsaveis.Menu = brabevexOptions["mn:445"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_Responsaveis.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:445"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -361,10 +361,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn447_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_HorarioDirectoresTurma = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_HorarioDirectoresTurma.Menu = brabevexOptions["mn:447"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_HorarioDirectoresTurma.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:447"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -372,10 +372,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn448_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_RegistaUaposAulasDoCarro = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_RegistaUaposAulasDoCarro.Menu = brabevexOptions["mn:448"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_RegistaUaposAulasDoCarro.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:448"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -383,10 +383,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn449_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_Instrutores = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_Instrutores.Menu = brabevexOptions["mn:449"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_Instrutores.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:449"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -394,10 +394,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn454_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_ConEpoca = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_ConEpoca.Menu = brabevexOptions["mn:454"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_ConEpoca.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:454"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -405,10 +405,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn467_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_BaseDeDados = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_BaseDeDados.Menu = brabevexOptions["mn:467"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_BaseDeDados.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:467"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -416,10 +416,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn484_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_desempregadosinscritos = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_desempregadosinscritos.Menu = brabevexOptions["mn:484"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_desempregadosinscritos.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:484"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -427,10 +427,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn486_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_UFCD = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_UFCD.Menu = brabevexOptions["mn:486"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_UFCD.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:486"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -438,10 +438,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn487_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_avaliacoes = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_avaliacoes.Menu = brabevexOptions["mn:487"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_avaliacoes.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:487"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -449,10 +449,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn488_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_Directores = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_Directores.Menu = brabevexOptions["mn:488"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_Directores.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:488"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -461,10 +461,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn489_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_desempregados = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_desempregados.Menu = brabevexOptions["mn:489"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_desempregados.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:489"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -472,10 +472,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn492_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_telefonemas = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_telefonemas.Menu = brabevexOptions["mn:492"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_telefonemas.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:492"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -484,10 +484,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn494_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_EpocaActuacao = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_EpocaActuacao.Menu = brabevexOptions["mn:494"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_EpocaActuacao.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:494"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -495,10 +495,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn499_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_licencas = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_licencas.Menu = brabevexOptions["mn:499"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_licencas.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:499"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -507,10 +507,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn500_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_curso = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_curso.Menu = brabevexOptions["mn:500"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_curso.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:500"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -518,10 +518,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn502_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_disciplinaturmaregente = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_disciplinaturmaregente.Menu = brabevexOptions["mn:502"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_disciplinaturmaregente.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:502"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -529,10 +529,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn505_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_Localidades = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_Localidades.Menu = brabevexOptions["mn:505"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_Localidades.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:505"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -540,10 +540,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn506_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_PessoaNaoLeitivo = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_PessoaNaoLeitivo.Menu = brabevexOptions["mn:506"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_PessoaNaoLeitivo.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:506"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -551,10 +551,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn508_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_controloAssidualPessoaNaoLeitivo = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_controloAssidualPessoaNaoLeitivo.Menu = brabevexOptions["mn:508"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_controloAssidualPessoaNaoLeitivo.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:508"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -562,10 +562,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn510_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_ProtocoloEDu = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_ProtocoloEDu.Menu = brabevexOptions["mn:510"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_ProtocoloEDu.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:510"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -573,10 +573,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn511_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_Email = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_Email.Menu = brabevexOptions["mn:511"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_Email.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:511"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -584,10 +584,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn512_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_telemovel = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_telemovel.Menu = brabevexOptions["mn:512"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_telemovel.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:512"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -595,10 +595,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn513_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_controloDadosAdministrativos = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_controloDadosAdministrativos.Menu = brabevexOptions["mn:513"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_controloDadosAdministrativos.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:513"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -606,10 +606,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn519_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_geral_edu_curso = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_geral_edu_curso.Menu = brabevexOptions["mn:519"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_geral_edu_curso.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:519"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -617,10 +617,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn546_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_RecibosServicos = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_RecibosServicos.Menu = brabevexOptions["mn:546"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_RecibosServicos.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:546"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -628,10 +628,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn554_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_AssiduidadePedagogica = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_AssiduidadePedagogica.Menu = brabevexOptions["mn:554"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_AssiduidadePedagogica.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:554"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -639,10 +639,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn555_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_AssiduidadeFuncional = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_AssiduidadeFuncional.Menu = brabevexOptions["mn:555"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_AssiduidadeFuncional.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:555"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -650,10 +650,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn556_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_ConCarro = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_ConCarro.Menu = brabevexOptions["mn:556"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_ConCarro.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:556"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -661,10 +661,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn557_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_conManutencao = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_conManutencao.Menu = brabevexOptions["mn:557"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_conManutencao.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:557"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -672,10 +672,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn558_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_conRefeicaoMenu = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_conRefeicaoMenu.Menu = brabevexOptions["mn:558"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_conRefeicaoMenu.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:558"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -683,10 +683,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn560_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_EncarregadosEducacao = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_EncarregadosEducacao.Menu = brabevexOptions["mn:560"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_EncarregadosEducacao.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:560"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -694,10 +694,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn561_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_RegistoExclusoes = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_RegistoExclusoes.Menu = brabevexOptions["mn:561"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_RegistoExclusoes.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:561"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -705,10 +705,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn564_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_RegistoCursosCartao = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_RegistoCursosCartao.Menu = brabevexOptions["mn:564"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_RegistoCursosCartao.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:564"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -716,10 +716,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn565_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_AlunosPAP = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_AlunosPAP.Menu = brabevexOptions["mn:565"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_AlunosPAP.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:565"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -727,10 +727,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn567_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_PreferenciasIpPortaUDP = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_PreferenciasIpPortaUDP.Menu = brabevexOptions["mn:567"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_PreferenciasIpPortaUDP.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:567"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -738,10 +738,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn570_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_Leccionadas = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_Leccionadas.Menu = brabevexOptions["mn:570"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_Leccionadas.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:570"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -749,10 +749,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn571_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_PPTemplate = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_PPTemplate.Menu = brabevexOptions["mn:571"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_PPTemplate.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:571"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -760,10 +760,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn580_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_RegistoDescargaPessoa = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_RegistoDescargaPessoa.Menu = brabevexOptions["mn:580"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_RegistoDescargaPessoa.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:580"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -771,10 +771,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn589_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_limpezasalalimpezastecnicos = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_limpezasalalimpezastecnicos.Menu = brabevexOptions["mn:589"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_limpezasalalimpezastecnicos.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:589"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -782,10 +782,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn590_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_conRFID = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_conRFID.Menu = brabevexOptions["mn:590"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_conRFID.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:590"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -793,10 +793,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn592_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_PreferenciasSMS = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_PreferenciasSMS.Menu = brabevexOptions["mn:592"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_PreferenciasSMS.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:592"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -804,10 +804,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn593_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_RecibosManutencao = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_RecibosManutencao.Menu = brabevexOptions["mn:593"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_RecibosManutencao.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:593"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -815,10 +815,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn594_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_conPreenchimentoFichaInscricaoAnulaSubstituiNota = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_conPreenchimentoFichaInscricaoAnulaSubstituiNota.Menu = brabevexOptions["mn:594"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_conPreenchimentoFichaInscricaoAnulaSubstituiNota.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:594"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -826,10 +826,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn613_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_conAlunosConcluidoras = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_conAlunosConcluidoras.Menu = brabevexOptions["mn:613"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_conAlunosConcluidoras.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:613"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -837,10 +837,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn615_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_conSalaRotunda = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_conSalaRotunda.Menu = brabevexOptions["mn:615"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_conSalaRotunda.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:615"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -848,10 +848,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn617_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_Funcionarios = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_Funcionarios.Menu = brabevexOptions["mn:617"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_Funcionarios.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:617"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -859,10 +859,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn618_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_CarrosAulaCarro = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_CarrosAulaCarro.Menu = brabevexOptions["mn:618"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_CarrosAulaCarro.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:618"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -870,10 +870,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn621_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_ConGeracaoNumeroProcessos = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_ConGeracaoNumeroProcessos.Menu = brabevexOptions["mn:621"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_ConGeracaoNumeroProcessos.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:621"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -881,10 +881,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn623_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_conPessoasSerAutorizadasRecolherAlunos = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_conPessoasSerAutorizadasRecolherAlunos.Menu = brabevexOptions["mn:623"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_conPessoasSerAutorizadasRecolherAlunos.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:623"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -892,10 +892,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn625_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_conFuncionariosSerContactados = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_conFuncionariosSerContactados.Menu = brabevexOptions["mn:625"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_conFuncionariosSerContactados.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:625"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -903,10 +903,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn626_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_registostaefgstaeb = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_registostaefgstaeb.Menu = brabevexOptions["mn:626"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_registostaefgstaeb.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:626"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -914,10 +914,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn627_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_registosnsjriso = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_registosnsjriso.Menu = brabevexOptions["mn:627"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_registosnsjriso.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:627"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -925,10 +925,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn628_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_registostcpnsj = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_registostcpnsj.Menu = brabevexOptions["mn:628"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_registostcpnsj.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:628"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -936,10 +936,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn629_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_pessoasalunotutorescomensinoprofissional = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_pessoasalunotutorescomensinoprofissional.Menu = brabevexOptions["mn:629"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_pessoasalunotutorescomensinoprofissional.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:629"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -947,10 +947,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn639_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_concaraluno = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_concaraluno.Menu = brabevexOptions["mn:639"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_concaraluno.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:639"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -958,10 +958,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn641_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_conTarjetiano = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_conTarjetiano.Menu = brabevexOptions["mn:641"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_conTarjetiano.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:641"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -969,10 +969,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn643_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_conFichaIndividualRematricula = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_conFichaIndividualRematricula.Menu = brabevexOptions["mn:643"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_conFichaIndividualRematricula.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:643"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -980,10 +980,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn651_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_LER1011_ReligiaoMatematicaEDVisitas = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_LER1011_ReligiaoMatematicaEDVisitas.Menu = brabevexOptions["mn:651"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_LER1011_ReligiaoMatematicaEDVisitas.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:651"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -991,10 +991,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn656_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_LER1011_ListagemReligiaoComInformaoNsj = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_LER1011_ListagemReligiaoComInformaoNsj.Menu = brabevexOptions["mn:656"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_LER1011_ListagemReligiaoComInformaoNsj.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:656"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -1002,10 +1002,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn658_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_LER1011_ListagemMatematicaComInformaoNsj = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_LER1011_ListagemMatematicaComInformaoNsj.Menu = brabevexOptions["mn:658"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_LER1011_ListagemMatematicaComInformaoNsj.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:658"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
         /// <summary>
@@ -1013,10 +1013,10 @@ namespace PelsaZa.SGE.Aplicacao
         /// </summary>
         public void mn660_Click(object sender, EventArgs e)
         {
-            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThreadGeral_LER1011_ListagensDeEnvioDeEmailPorSexo = new Brabevex.Client.Component.BrabevexMenuThread())
+            using (Brabevex.Client.Component.BrabevexMenuThread brabevexMenuThread = new Brabevex.Client.Component.BrabevexMenuThread())
             {
-                brabevexMenuThreadGeral_LER1011_ListagensDeEnvioDeEmailPorSexo.Menu = brabevexOptions["mn:660"] as Brabevex.Client.Component.BrabevexMenu;
-                brabevexMenuThreadGeral_LER1011_ListagensDeEnvioDeEmailPorSexo.Open(Thread);
+                brabevexMenuThread.Menu = brabevexOptions["mn:660"] as Brabevex.Client.Component.BrabevexMenu;
+                brabevexMenuThread.Open(Thread);
             }
         }
     }
