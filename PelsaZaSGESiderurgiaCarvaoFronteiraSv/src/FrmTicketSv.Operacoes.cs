@@ -374,7 +374,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
                     parametrosGeracao = new PelsaZa.SGE.Siderurgia.Carvao.ControleSv.GeradorNotasFiscaisCarvao.Parametros();
                     //feito devido aos transportadores com credito de icms que pegam todos os tickers abertos e
                     //fecham no dia para gerar as notas dealgumas empresas not eSerie 1 tem que conter no parametro
-                    if (this.Parametro(ticket.EmpresaTicket))
+                    if (this.RecebeNFEFornecedorNaDataAtual(ticket.EmpresaTicket))
                         parametrosGeracao.dataRecebimentoNFEFornecedor = DateTime.Today;
                     else
                         parametrosGeracao.dataRecebimentoNFEFornecedor = ticket.DataFechamento;
@@ -393,7 +393,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
         /// True only when a ParametrosInternos row exists for the company's code with this
         /// parameter name and a value of "1". Any other value, or no row, gives false.
         /// </summary>
-        private bool Parametro(PelsaZa.SGE.Entidade.Empresa empresa)
+        private bool RecebeNFEFornecedorNaDataAtual(PelsaZa.SGE.Entidade.Empresa empresa)
         {
             PelsaZa.OfficeManager.Entidade.ParametrosInternos param = new PelsaZa.OfficeManager.Entidade.ParametrosInternos(this.brabevexPb);
             param.FilterByFiltroEmpresa(empresa.Codigo);
