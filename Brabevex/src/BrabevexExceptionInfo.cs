@@ -1,4 +1,5 @@
 using System;
+using Brabevex.Client;
 
 namespace Brabevex
 {
@@ -36,7 +37,7 @@ namespace Brabevex
 		/// <summary>Raises the unexpected error (BrabevexCl 36) with the exception's message.</summary>
 		public void Raise(System.Exception exc)
 		{
-			Raise("BrabevexCl", 36, exc.Message, exc);
+			Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 		}
 
 		public void Raise(string package, long number, string descCompl, System.Exception exc)

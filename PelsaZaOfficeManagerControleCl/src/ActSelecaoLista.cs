@@ -7,6 +7,7 @@ using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
 using PelsaZa.OfficeManager.ControleGn;
+using Brabevex.Client;
 
 namespace PelsaZa.OfficeManager.ControleCl
 {
@@ -159,7 +160,7 @@ namespace PelsaZa.OfficeManager.ControleCl
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -177,7 +178,7 @@ namespace PelsaZa.OfficeManager.ControleCl
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -193,7 +194,7 @@ namespace PelsaZa.OfficeManager.ControleCl
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}

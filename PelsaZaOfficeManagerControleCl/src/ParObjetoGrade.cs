@@ -6,6 +6,7 @@ using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
+using Brabevex.Client;
 
 namespace PelsaZa.OfficeManager.ControleCl
 {
@@ -219,7 +220,7 @@ namespace PelsaZa.OfficeManager.ControleCl
 		private void Falha(Exception ex)
 		{
 			if (Thread.Exception.Number == 0)
-				Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			Thread.Presentation.ShowException();
 		}
 	}

@@ -11,6 +11,7 @@ using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
+using Brabevex.Client;
 
 namespace PelsaZa.OfficeManager.Fronteira {
 	public class FrmConfiguracaoOfficeManager : FrmBrabevexDataEntry, IFrmBrabevexDataEntry, IFrmBrabevexData, IFrmBrabevex, IDisposable, IFrmBrabevexNet {
@@ -257,7 +258,7 @@ namespace PelsaZa.OfficeManager.Fronteira {
 				// A new error is raised only when none is recorded yet, so an earlier and more
 				// specific error is not overwritten. The recorded error is shown in either case.
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exp.Message, exp);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exp.Message, exp);
 				
 				Thread.Presentation.ShowException();
 			}
@@ -281,7 +282,7 @@ namespace PelsaZa.OfficeManager.Fronteira {
 			}
 			catch(Exception exp) {
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exp.Message, exp);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exp.Message, exp);
 				
 				Thread.Presentation.ShowException();
 			}
@@ -300,7 +301,7 @@ namespace PelsaZa.OfficeManager.Fronteira {
 			}
 			catch(Exception exp) {
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exp.Message, exp);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exp.Message, exp);
 				
 				Thread.Presentation.ShowException();
 			}
@@ -319,7 +320,7 @@ namespace PelsaZa.OfficeManager.Fronteira {
 			}
 			catch(Exception exp) {
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exp.Message, exp);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exp.Message, exp);
 				
 				Thread.Presentation.ShowException();
 			}
@@ -347,7 +348,7 @@ namespace PelsaZa.OfficeManager.Fronteira {
 			}
 			catch(Exception exp) {
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exp.Message, exp);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exp.Message, exp);
 				
 				Thread.Presentation.ShowException();
 			}
@@ -376,7 +377,7 @@ namespace PelsaZa.OfficeManager.Fronteira {
 			}
 			catch(Exception exp) {
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exp.Message, exp);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exp.Message, exp);
 				
 				Thread.Presentation.ShowException();
 			}
@@ -388,7 +389,7 @@ namespace PelsaZa.OfficeManager.Fronteira {
 			}
 			catch(Exception exp) {
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exp.Message, exp);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exp.Message, exp);
 					
 				Thread.Presentation.ShowException();
 			}
@@ -414,7 +415,7 @@ namespace PelsaZa.OfficeManager.Fronteira {
 			}
 			catch(Exception exp) {
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exp.Message, exp);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exp.Message, exp);
 				
 				Thread.Presentation.ShowException();
 			}
@@ -472,7 +473,7 @@ namespace PelsaZa.OfficeManager.Fronteira {
 			}
 			catch(Exception exp) {
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exp.Message, exp);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exp.Message, exp);
 					
 				Thread.Presentation.ShowException();
 			}
@@ -496,7 +497,7 @@ namespace PelsaZa.OfficeManager.Fronteira {
 			}
 			catch(Exception exp) {
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exp.Message, exp);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exp.Message, exp);
 
 				Thread.Presentation.ShowException();
 			}

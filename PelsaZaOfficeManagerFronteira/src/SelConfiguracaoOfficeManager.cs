@@ -490,7 +490,7 @@ namespace PelsaZa.OfficeManager.Fronteira
 				// below.
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 
 				// Errors are shown to the user here and not rethrown, so the window stays open.
@@ -584,7 +584,7 @@ namespace PelsaZa.OfficeManager.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -605,7 +605,7 @@ namespace PelsaZa.OfficeManager.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -636,7 +636,7 @@ namespace PelsaZa.OfficeManager.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -660,7 +660,7 @@ namespace PelsaZa.OfficeManager.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -690,7 +690,7 @@ namespace PelsaZa.OfficeManager.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -723,7 +723,7 @@ namespace PelsaZa.OfficeManager.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -756,7 +756,7 @@ namespace PelsaZa.OfficeManager.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -776,7 +776,7 @@ namespace PelsaZa.OfficeManager.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -797,7 +797,7 @@ namespace PelsaZa.OfficeManager.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -857,7 +857,7 @@ namespace PelsaZa.OfficeManager.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 
 				this.Thread.Presentation.ShowException();

@@ -674,7 +674,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       } 
       catch(Exception excpt) {
         if(this.Thread.Exception.Number == 0)
-          this.Thread.Exception.Raise("BrabevexCl", 36, excpt.Message);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excpt.Message);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -701,7 +701,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       } 
       catch(Exception excpt) {
         if(this.Thread.Exception.Number == 0)
-          this.Thread.Exception.Raise("BrabevexCl", 36, excpt.Message);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excpt.Message);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -712,7 +712,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       } 
       catch(Exception excpt) {
         if(this.Thread.Exception.Number == 0)
-          this.Thread.Exception.Raise("BrabevexCl", 36, excpt.Message);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excpt.Message);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -732,7 +732,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       } 
       catch(Exception excpt) {
         if(this.Thread.Exception.Number == 0)
-          this.Thread.Exception.Raise("BrabevexCl", 36,excpt.Message, excpt);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,excpt.Message, excpt);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -749,7 +749,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       } 
       catch(Exception excpt) {
         if(this.Thread.Exception.Number == 0)
-          this.Thread.Exception.Raise("BrabevexCl", 36, excpt.Message, excpt);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excpt.Message, excpt);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -762,7 +762,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       } 
       catch(Exception excpt) {
         if(this.Thread.Exception.Number == 0)
-          this.Thread.Exception.Raise("BrabevexCl", 36,excpt.Message, excpt);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,excpt.Message, excpt);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -788,7 +788,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       }
       catch(Exception excpt) {
         if(this.Thread.Exception.Number == 0)
-          this.Thread.Exception.Raise("BrabevexCl", 36,excpt.Message, excpt);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,excpt.Message, excpt);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -825,7 +825,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       } 
       catch(Exception excpt) {
         if(this.Thread.Exception.Number == 0)
-          this.Thread.Exception.Raise("BrabevexCl", 36,excpt.Message, excpt);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,excpt.Message, excpt);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -853,7 +853,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       } 
       catch(Exception excpt) {
         if(this.Thread.Exception.Number == 0)
-          this.Thread.Exception.Raise("BrabevexCl", 36,excpt.Message, excpt);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,excpt.Message, excpt);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -864,7 +864,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       } 
       catch(Exception excpt) {
         if(this.Thread.Exception.Number == 0)
-          this.Thread.Exception.Raise("BrabevexCl", 36,excpt.Message, excpt);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,excpt.Message, excpt);
         this.Thread.Presentation.ShowException();
       }	
     }
@@ -885,7 +885,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       } 
       catch(Exception excpt) {
         if(this.Thread.Exception.Number == 0)
-          this.Thread.Exception.Raise("BrabevexCl", 36,excpt.Message, excpt);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,excpt.Message, excpt);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -1115,7 +1115,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       catch (System.Exception excpt) {
         Thread.Exception.WasShowed = false;
         if(Thread.Exception.Number == 0) 
-          Thread.Exception.Raise("BrabevexCl", 36,excpt.Message);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,excpt.Message);
         Thread.Presentation.ShowException();
         // Clear the rejected vehicle code so it is not kept as the field value. e.Cancel then
         // holds the focus in the field.
@@ -1136,7 +1136,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       } 
       catch(Exception excpt) {
         if(this.Thread.Exception.Number == 0)
-          this.Thread.Exception.Raise("BrabevexCl", 36,excpt.Message, excpt);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,excpt.Message, excpt);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -1149,7 +1149,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       } 
       catch(Exception excpt) {
         if(this.Thread.Exception.Number == 0)
-          this.Thread.Exception.Raise("BrabevexCl", 36,excpt.Message, excpt);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,excpt.Message, excpt);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -1170,7 +1170,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       } 
       catch(Exception excpt) {
         if(this.Thread.Exception.Number == 0)
-          this.Thread.Exception.Raise("BrabevexCl", 36,excpt.Message, excpt);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,excpt.Message, excpt);
         this.Thread.Presentation.ShowException();
       }
       return lvItem;
@@ -1184,7 +1184,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       } 
       catch(Exception excpt) {
         if(this.Thread.Exception.Number == 0)
-          this.Thread.Exception.Raise("BrabevexCl", 36, excpt.Message, excpt);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excpt.Message, excpt);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -1199,7 +1199,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       } 
       catch(Exception excpt) {
         if(this.Thread.Exception.Number == 0)
-          this.Thread.Exception.Raise("BrabevexCl", 36,excpt.Message, excpt);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,excpt.Message, excpt);
         this.Thread.Presentation.ShowException();
       } 
       finally {
@@ -1259,7 +1259,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       }
       catch(Exception excpt) {
         if(Thread.Exception.Number == 0) 
-          Thread.Exception.Raise("BrabevexCl", 36, excpt.Message);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excpt.Message);
         Thread.Presentation.ShowException();
       }
     }
@@ -1272,7 +1272,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       } 
       catch(Exception excpt) {
         if(this.Thread.Exception.Number == 0)
-          this.Thread.Exception.Raise("BrabevexCl", 36,excpt.Message, excpt);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,excpt.Message, excpt);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -1287,7 +1287,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       } 
       catch(Exception excpt) {
         if(this.Thread.Exception.Number == 0)
-          this.Thread.Exception.Raise("BrabevexCl", 36,excpt.Message, excpt);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,excpt.Message, excpt);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -1300,7 +1300,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       } 
       catch(Exception excpt) {
         if(this.Thread.Exception.Number == 0)
-          this.Thread.Exception.Raise("BrabevexCl", 36,excpt.Message, excpt);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,excpt.Message, excpt);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -1317,7 +1317,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       } 
       catch(Exception excpt) {
         if(this.Thread.Exception.Number == 0)
-          this.Thread.Exception.Raise("BrabevexCl", 36,excpt.Message, excpt);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,excpt.Message, excpt);
         this.Thread.Presentation.ShowException();
       }
       return lvItem;
@@ -1334,7 +1334,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       } 
       catch(Exception excpt) {
         if(this.Thread.Exception.Number == 0)
-          this.Thread.Exception.Raise("BrabevexCl", 36, excpt.Message, excpt);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excpt.Message, excpt);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -1348,7 +1348,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       } 
       catch(Exception excpt) {
         if(this.Thread.Exception.Number == 0)
-          this.Thread.Exception.Raise("BrabevexCl", 36,excpt.Message, excpt);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,excpt.Message, excpt);
         this.Thread.Presentation.ShowException();
       } 
       finally {
@@ -1366,7 +1366,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       } 
       catch(Exception excpt) {
         if(this.Thread.Exception.Number == 0)
-          this.Thread.Exception.Raise("BrabevexCl", 36, excpt.Message, excpt);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excpt.Message, excpt);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -1379,7 +1379,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       } 
       catch(Exception excpt) {
         if(this.Thread.Exception.Number == 0)
-          this.Thread.Exception.Raise("BrabevexCl", 36, excpt.Message, excpt);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excpt.Message, excpt);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -1397,7 +1397,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       } 
       catch(Exception excpt) {
         if(this.Thread.Exception.Number == 0)
-          this.Thread.Exception.Raise("BrabevexCl", 36,excpt.Message, excpt);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,excpt.Message, excpt);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -1412,7 +1412,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira {
       } 
       catch(Exception excpt) {
         if(this.Thread.Exception.Number == 0)
-          this.Thread.Exception.Raise("BrabevexCl", 36,excpt.Message, excpt);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,excpt.Message, excpt);
         this.Thread.Presentation.ShowException();
       }
     }

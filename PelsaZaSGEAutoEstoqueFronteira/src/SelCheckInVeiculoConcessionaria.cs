@@ -12,6 +12,7 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
+using Brabevex.Client;
 
 #region Class
 
@@ -894,7 +895,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira
 				// number and message, and whichever one is pending is then shown. The exception
 				// never leaves the handler, and every handler below repeats this pattern.
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				this.Thread.Presentation.ShowException();
 			}
 		}
@@ -937,7 +938,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira
 			catch(Exception exc) 
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				this.Thread.Presentation.ShowException();
 			}
 		}
@@ -956,7 +957,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira
 			catch(Exception exc)
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				this.Thread.Presentation.ShowException();
 			}
 		}
@@ -986,7 +987,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira
 			catch(Exception exc) 
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				this.Thread.Presentation.ShowException();
 			}
 			return item;
@@ -1013,7 +1014,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira
 			catch(Exception exc) 
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				this.Thread.Presentation.ShowException();
 			}
 		}
@@ -1041,7 +1042,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira
 			catch(Exception exc) 
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				this.Thread.Presentation.ShowException();
 			}
 		}
@@ -1070,7 +1071,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira
 			catch(Exception exc) 
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				this.Thread.Presentation.ShowException();
 			}
 			finally { Cursor.Current = Cursors.Default; }
@@ -1099,7 +1100,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira
 			catch(Exception exc) 
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				this.Thread.Presentation.ShowException();
 			}
 		}
@@ -1119,7 +1120,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira
 			catch(Exception exc) 
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				this.Thread.Presentation.ShowException();
 			}
 		}
@@ -1159,7 +1160,7 @@ namespace PelsaZa.SGE.AutoEstoque.Fronteira
 			catch(Exception exc) 
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				this.Thread.Presentation.ShowException();
 			}
 		}

@@ -679,7 +679,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			    // An error that the framework already raised keeps its number. Only an error not
 			    // yet raised is wrapped as BrabevexCl 36, so the original code is not overwritten
 			    // before it is shown.
-			    if (this.Thread.Exception.Number == 0) {this.Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);}
+			    if (this.Thread.Exception.Number == 0) {this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);}
 			    this.Thread.Presentation.ShowException();
             }
 		}
@@ -711,7 +711,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
             }
             catch (Exception error)
             {
-			    if (this.Thread.Exception.Number == 0) {this.Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);}
+			    if (this.Thread.Exception.Number == 0) {this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);}
 			    this.Thread.Presentation.ShowException();
             }
             finally
@@ -871,7 +871,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			} 
 			catch (Exception error) 
 			{
-				if (this.Thread.Exception.Number == 0) {this.Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);}
+				if (this.Thread.Exception.Number == 0) {this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);}
 				this.Thread.Presentation.ShowException();
 			}
 		}
@@ -886,7 +886,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			}
 			catch (Exception error)
 			{
-				if (this.Thread.Exception.Number == 0){this.Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);}
+				if (this.Thread.Exception.Number == 0){this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);}
 				this.Thread.Presentation.ShowException();
 			}
 		}
@@ -905,7 +905,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			}
 			catch (Exception error)
 			{
-				if (this.Thread.Exception.Number == 0){this.Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);}
+				if (this.Thread.Exception.Number == 0){this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);}
 				this.Thread.Presentation.ShowException();
 			}
 			return item;
@@ -925,7 +925,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			}
             catch (Exception error)
             {
-			    if (this.Thread.Exception.Number == 0) {this.Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);}
+			    if (this.Thread.Exception.Number == 0) {this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);}
 			    this.Thread.Presentation.ShowException();
             }
             finally
@@ -945,7 +945,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			}
             catch (Exception error)
             {
-			    if (this.Thread.Exception.Number == 0) {this.Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);}
+			    if (this.Thread.Exception.Number == 0) {this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);}
 			    this.Thread.Presentation.ShowException();
             }
 		}
@@ -961,7 +961,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			}
             catch (Exception error)
             {
-			    if (this.Thread.Exception.Number == 0) {this.Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);}
+			    if (this.Thread.Exception.Number == 0) {this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);}
 			    this.Thread.Presentation.ShowException();
             }
 		}
@@ -979,7 +979,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
             }
             catch (Exception error)
             {
-			    if (this.Thread.Exception.Number == 0) {this.Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);}
+			    if (this.Thread.Exception.Number == 0) {this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);}
 			    this.Thread.Presentation.ShowException();
             }
 		}

@@ -148,7 +148,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 				// The generic error is raised only when nothing more specific was raised.
 				// Thread.Exception.Clear() at the start makes zero mean "no earlier error".
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				}
 				Thread.Presentation.ShowException();
 				// The invalid value is cleared, and Cancel keeps focus in the field so the user
@@ -186,7 +186,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 			} catch (Exception ex) {
 				Thread.Exception.WasShowed = false;
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				}
 				Thread.Presentation.ShowException();
 				Utilidades.LimparComponente(componModelo);
@@ -229,7 +229,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 			} catch (Exception ex) {
 				Thread.Exception.WasShowed = false;
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				}
 				Thread.Presentation.ShowException();
 				Utilidades.LimparComponente(componDataReferencia);
@@ -291,7 +291,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 				componBrabevexFrm.ClosePos();
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -328,7 +328,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 					}
 				} catch (Exception ex) {
 					if (Thread.Exception.Number == 0)  {
-						Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 					}
 					Thread.Presentation.ShowException();
 				}
@@ -362,7 +362,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 				componDgGruposRenegociaveis.MountColumnsPos();
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0)  {
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -379,7 +379,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 				componDgGruposRenegociaveis.MountRowPos(item);
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -397,7 +397,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 				this.TotalizarParametrizacao();
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -410,7 +410,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 				componDgParametrizacao.MountColumnsPos();
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0)  {
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -427,7 +427,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 				componDgParametrizacao.MountRowPos(item);
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -446,7 +446,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 				componDgParametrizacao.ExpandObjectPos();
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			} finally {
@@ -465,7 +465,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 				componDgParametrizacao.UndoObjectEventPos(eventUndone);
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -483,7 +483,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 				componDgSimulacao.MountColumnsPos();
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0)  {
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -500,7 +500,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 				componDgSimulacao.MountRowPos(item);
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -517,7 +517,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 				componDgSituacaoAtual.MountColumnsPos();
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0)  {
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -534,7 +534,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 				componDgSituacaoAtual.MountRowPos(item);
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -555,7 +555,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 				this.AtualizarSimulacao(true);
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				}
 				// Set after any raise, so the error is shown even when it was shown before.
 				Thread.Exception.WasShowed = false;
@@ -574,7 +574,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 				componBrabevexFrm.FillObjectPos(refreshing);
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -747,7 +747,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 				this.AtualizarSimulacao(false);
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				}
 				Thread.Exception.WasShowed = false;
 				Thread.Presentation.ShowException();

@@ -338,7 +338,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 				// unclassified one is wrapped with code 36.
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -393,7 +393,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -624,7 +624,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 			}

@@ -10,6 +10,7 @@ using Brabevex.Client.Component.Atomics;
 using Brabevex.Collections;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Event;
+using Brabevex.Client;
 using BrabevexThreadContext = Brabevex.Client.Context.BrabevexThreadContext;
 
 namespace PelsaZa.SGE.CarteiraClientes.Fronteira
@@ -143,7 +144,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 				// more precise message set deeper in the call is kept rather than overwritten by
 				// the generic one.
 				if (((BrabevexThreadContext) Thread).Exception.Number == 0)
-					((BrabevexThreadContext) Thread).Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					((BrabevexThreadContext) Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -168,7 +169,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			catch(Exception exception)
 			{
 				if (((BrabevexThreadContext) Thread).Exception.Number == 0)
-					((BrabevexThreadContext) Thread).Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					((BrabevexThreadContext) Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -209,7 +210,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			catch(Exception exception)
 			{
 				if (((BrabevexThreadContext) Thread).Exception.Number == 0)
-					((BrabevexThreadContext) Thread).Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					((BrabevexThreadContext) Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -259,7 +260,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			catch(Exception exception)
 			{
 				if (((BrabevexThreadContext) Thread).Exception.Number == 0)
-					((BrabevexThreadContext) Thread).Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					((BrabevexThreadContext) Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -321,7 +322,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			catch(Exception exception)
 			{
 				if (((BrabevexThreadContext) Thread).Exception.Number == 0)
-					((BrabevexThreadContext) Thread).Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					((BrabevexThreadContext) Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -363,7 +364,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			catch (Exception exception)
 			{
 				if (((BrabevexThreadContext) Thread).Exception.Number == 0)
-					((BrabevexThreadContext) Thread).Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					((BrabevexThreadContext) Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -382,7 +383,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			catch(Exception exception)
 			{
 				if (((BrabevexThreadContext) Thread).Exception.Number == 0)
-					((BrabevexThreadContext) Thread).Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					((BrabevexThreadContext) Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -424,7 +425,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			catch(Exception exception)
 			{
 				if (((BrabevexThreadContext) Thread).Exception.Number == 0)
-					((BrabevexThreadContext) Thread).Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					((BrabevexThreadContext) Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -500,7 +501,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 				// error object was shown before.
 				Thread.Exception.WasShowed = false;
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message);
 				Thread.Presentation.ShowException();
 				// The invalid entry is cleared and focus kept in the field, so a rejected value
 				// never stays in the component.
@@ -824,7 +825,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			catch(Exception exception)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message);
 				Thread.Presentation.ShowException();
 				PelsaZa.OfficeManager.ControleCl.Utilidades.LimparComponente(componQuantidadeParcelas);
 				e.Cancel = true;
@@ -1069,7 +1070,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			catch(Exception exception)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message);
 				Thread.Presentation.ShowException();
 				PelsaZa.OfficeManager.ControleCl.Utilidades.LimparComponente(componValorPrincipal);
 				e.Cancel = true;
@@ -1086,7 +1087,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			catch(Exception exception)
 			{
 				if (((BrabevexThreadContext) Thread).Exception.Number == 0)
-					((BrabevexThreadContext) Thread).Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					((BrabevexThreadContext) Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1111,7 +1112,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			catch (Exception exception)
 			{
 				if (((BrabevexThreadContext) Thread).Exception.Number == 0)
-					((BrabevexThreadContext) Thread).Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					((BrabevexThreadContext) Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}

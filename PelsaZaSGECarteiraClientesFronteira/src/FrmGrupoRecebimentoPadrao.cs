@@ -513,7 +513,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 	            // error number is set yet, so a more specific error raised inside the framework
 	            // call is what gets shown.
 	            if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				
 				Thread.Presentation.ShowException();
         	}				
@@ -539,7 +539,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
         	catch (System.Exception ex)
         	{
 	            if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				
 				Thread.Presentation.ShowException();
         	}				
@@ -561,7 +561,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
         	catch (System.Exception ex)
         	{
 	            if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				
 				Thread.Presentation.ShowException();
         	}   
@@ -578,7 +578,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
         	catch (System.Exception ex)
         	{
 	            if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				
 				Thread.Presentation.ShowException();
         	}   		
@@ -611,7 +611,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
         	catch (System.Exception ex)
         	{
 	            if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				
 				Thread.Presentation.ShowException();
         	}   
@@ -644,7 +644,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
         	catch (System.Exception ex)
         	{
 	            if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				
 				Thread.Presentation.ShowException();
         	}   
@@ -659,7 +659,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
         	catch (System.Exception ex)
         	{
 	            if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				
 				Thread.Presentation.ShowException();
         	}
@@ -687,7 +687,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
         	catch (System.Exception ex)
         	{
 	            if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				
 				Thread.Presentation.ShowException();
         	}    
@@ -991,7 +991,7 @@ private object cpoSequencial_GetDValue() {
 		// framework already raised is kept. The second Raise then adds the explanation, with the
 		// full description of that error appended.
 		if(this.Thread.Exception.Number == 0)
-			this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+			this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 
 		this.Thread.Exception.Raise("OfficeManager", 3, "O sistema tentou sugerir o sequencial do grupo de recebimento, mas não obteve sucesso. Você pode informar o sequencial manualmente e continuar. Ocorreu o seguinte: " + this.Thread.Exception.FullDescription);
 		Thread.Presentation.ShowException();
@@ -1091,7 +1091,7 @@ private object cpoSequencial_GetDValue() {
         	catch(System.Exception ex)
         	{
 	            if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				
 				Thread.Presentation.ShowException();
         	}
@@ -1111,7 +1111,7 @@ private object cpoSequencial_GetDValue() {
         	catch (System.Exception ex)
         	{
 	            if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				
 				Thread.Presentation.ShowException();
         	}    

@@ -522,7 +522,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
                 }
                 this.Thread.Exception.WasShowed = false;
                 this.Thread.Presentation.ShowException();
@@ -572,7 +572,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 				}
 			} catch(Exception exception) {
 				if(this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();					
 			}
@@ -587,7 +587,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 				componBrabevexFrm.ClosePos();
 			} catch(Exception exception) {
 				if(this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();					
 			}
@@ -600,7 +600,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 				componBrabevexFrm.DeleteObjectPos();
 			} catch(Exception exception) {
 				if(this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();					
 			}
@@ -613,7 +613,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 				componBrabevexFrm.EditObjectPos();
 			} catch(Exception exception) {
 				if(this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();					
 			}
@@ -635,7 +635,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 				componBrabevexFrm.CreateNewObjectPos();
 			} catch(Exception exception) {
 				if(this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();					
 			}
@@ -656,7 +656,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 				componBrabevexFrm.SaveObjectPos(savedEvent);
 			} catch(Exception exception) {
 				if(this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();					
 			}
@@ -667,7 +667,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 				componBrabevexFrm.SearchObject();					
 			} catch(Exception exception) {
 				if(this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();					
 			}
@@ -685,7 +685,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 				componBrabevexFrm.UndoObjectEventPos(savedEvent);
 			} catch(Exception exception) {
 				if(this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();					
 			}
@@ -779,7 +779,7 @@ return true ;
 			} catch(Exception exception) {
 				Thread.Exception.WasShowed = false;
 				if(Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message);
 				}
 				Thread.Presentation.ShowException();
 				Utilidades.LimparComponente(componDataPrimeiroVencimento);
@@ -1057,7 +1057,7 @@ return false ;
 				componBrabevexFrm.SetDescLine(descLine);
 			} catch(Exception exception) {
 				if(this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();					
 			}
@@ -1070,7 +1070,7 @@ return false ;
 				componBrabevexFrm.FillObjectPos(refreshing);
 			} catch(Exception exception) {
 				if(this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();					
 			}

@@ -681,7 +681,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 				// otherwise this one is wrapped as BrabevexCl error 36. The same rule applies in
 				// every handler below.
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				// Showing the error ends the handler; nothing is rethrown to Windows Forms.
 				Thread.Presentation.ShowException();
 			}
@@ -704,7 +704,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -722,7 +722,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -742,7 +742,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -769,7 +769,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -796,7 +796,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -812,7 +812,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -836,7 +836,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1084,7 +1084,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			}
 			catch(Exception ex) 
 			{
-				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1098,7 +1098,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			}
 			catch(Exception ex)
 			{
-				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1119,7 +1119,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			}
 			catch(Exception ex)
 			{
-				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 			// Returns the row even if MountRowPos threw after it was built.
@@ -1140,7 +1140,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			}
 			catch(Exception ex)
 			{
-				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1155,7 +1155,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			}
 			catch(Exception ex)
 			{
-				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1175,7 +1175,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			}
 			catch(Exception ex)
 			{
-				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 			finally
@@ -1193,7 +1193,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			}
 			catch(Exception ex)
 			{
-				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1212,7 +1212,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			}
 			catch(Exception ex)
 			{
-				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1230,7 +1230,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			catch(Exception ex)
 			{			
 				if(Thread.Exception.Number == 0) 
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1251,7 +1251,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			catch(Exception ex) 
 			{
 				if(Thread.Exception.Number == 0) 
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}

@@ -21,6 +21,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 
     using PelsaZa.OfficeManager.ControleCl;
     using PelsaZa.SGE;
+    using Brabevex.Client;
 
     public partial class FrmPropostaVendaUnidade : FrmBrabevexDataEntry, IFrmBrabevexDataEntry, IFrmBrabevexData, IFrmBrabevex, IDisposable, IFrmBrabevexNet
 
@@ -230,7 +231,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -262,7 +263,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
 
                 Thread.Presentation.ShowException();
@@ -283,7 +284,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
 
                 Thread.Presentation.ShowException();
@@ -312,7 +313,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
 
                 Thread.Presentation.ShowException();
@@ -365,7 +366,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
 
                 Thread.Presentation.ShowException();
@@ -426,7 +427,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
 
                 Thread.Presentation.ShowException();
@@ -445,7 +446,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
 
                 Thread.Presentation.ShowException();
@@ -476,7 +477,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
 
                 Thread.Presentation.ShowException();
@@ -1060,7 +1061,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
                 }
                 Thread.Presentation.ShowException();
                 // On failure the field is emptied as well as focus kept, so an invalid discount
@@ -1225,7 +1226,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
                 }
                 Thread.Presentation.ShowException();
                 Utilidades.LimparComponente(componDescontoPercAdministrativo);

@@ -89,7 +89,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
       // The generic code 36 is used only when nothing more specific was raised, that is when
       // Number is still 0.
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, ex_.Message);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex_.Message);
       Thread.Presentation.ShowException();
       // The rejected value is cleared and focus is kept, so the field is empty rather than holding
       // an invalid model.
@@ -192,7 +192,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 }
       } catch(Exception ex_) {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, ex_.Message);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex_.Message);
       Thread.Presentation.ShowException();
       PelsaZa.OfficeManager.ControleCl.Utilidades.LimparComponente(componPropostaContratada); e.Cancel = true; }
     }
@@ -210,7 +210,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 }
       } catch(Exception ex_) {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, ex_.Message);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex_.Message);
       Thread.Presentation.ShowException();
       // Clearing the prospect also clears the unit data, because the unit check above depends on
       // the prospect.
@@ -327,7 +327,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 }
       } catch(Exception ex_) {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, ex_.Message);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex_.Message);
       // Here WasShowed is reset after the error code is settled, so the message for this unit is
       // shown even if an earlier error was already marked as shown.
       Thread.Exception.WasShowed = false;
@@ -358,7 +358,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
 }
       } catch(Exception ex_) {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, ex_.Message);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex_.Message);
       Thread.Presentation.ShowException();
       PelsaZa.OfficeManager.ControleCl.Utilidades.LimparComponente(componValorTotalUnidades); e.Cancel = true; }
     }
@@ -380,7 +380,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
       componDgCedentes.FillPos(refreshing);
       } catch(Exception ex_) {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, ex_.Message, ex_);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex_.Message, ex_);
       Thread.Presentation.ShowException();
       }
     }
@@ -391,7 +391,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
       componDgCedentes.MountColumnsPos();
       } catch(Exception ex_) {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, ex_.Message, ex_);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex_.Message, ex_);
       Thread.Presentation.ShowException();
       }
     }
@@ -408,7 +408,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
       componDgCedentes.MountRowPos(result);
       } catch(Exception ex_) {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, ex_.Message, ex_);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex_.Message, ex_);
       Thread.Presentation.ShowException();
       }
       return result;
@@ -423,7 +423,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
       componDgCedentes.ExpandObjectPos();
       } catch(Exception ex_) {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, ex_.Message, ex_);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex_.Message, ex_);
       Thread.Presentation.ShowException();
       } finally {
       System.Windows.Forms.Cursor.Current = Cursors.Default;
@@ -437,7 +437,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
       componDgCedentes.UndoObjectEventPos(undoOpers);
       } catch(Exception ex_) {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, ex_.Message, ex_);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex_.Message, ex_);
       Thread.Presentation.ShowException();
       }
     }
@@ -449,7 +449,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
       componDgOcorrencias.FillPos(refreshing);
       } catch(Exception ex_) {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, ex_.Message, ex_);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex_.Message, ex_);
       Thread.Presentation.ShowException();
       }
     }
@@ -460,7 +460,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
       componDgOcorrencias.MountColumnsPos();
       } catch(Exception ex_) {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, ex_.Message, ex_);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex_.Message, ex_);
       Thread.Presentation.ShowException();
       }
     }
@@ -474,7 +474,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
       componDgOcorrencias.MountRowPos(result);
       } catch(Exception ex_) {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, ex_.Message, ex_);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex_.Message, ex_);
       Thread.Presentation.ShowException();
       }
       return result;
@@ -487,7 +487,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
       componDgOcorrencias.DeleteObjectPos(operationCount);
       } catch(Exception ex_) {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, ex_.Message, ex_);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex_.Message, ex_);
       Thread.Presentation.ShowException();
       }
     }
@@ -498,7 +498,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
       componDgOcorrencias.EditObjectPos();
       } catch(Exception ex_) {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, ex_.Message, ex_);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex_.Message, ex_);
       Thread.Presentation.ShowException();
       }
     }
@@ -510,7 +510,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
       componDgOcorrencias.ExpandObjectPos();
       } catch(Exception ex_) {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, ex_.Message, ex_);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex_.Message, ex_);
       Thread.Presentation.ShowException();
       } finally {
       System.Windows.Forms.Cursor.Current = Cursors.Default;
@@ -523,7 +523,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
       componDgOcorrencias.CreateNewObjectPos();
       } catch(Exception ex_) {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, ex_.Message, ex_);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex_.Message, ex_);
       Thread.Presentation.ShowException();
       }
     }
@@ -534,7 +534,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
       componDgOcorrencias.UndoObjectEventPos(undoOpers);
       } catch(Exception ex_) {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, ex_.Message, ex_);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex_.Message, ex_);
       Thread.Presentation.ShowException();
       }
     }

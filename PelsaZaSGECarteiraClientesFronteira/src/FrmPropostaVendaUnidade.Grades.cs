@@ -10,6 +10,7 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
 using Brabevex.Context;
 using Brabevex.Event;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 {
@@ -35,7 +36,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 				// raised keeps its own number and message.
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				// The error is shown to the user and swallowed. Callers continue as if the call
 				// returned normally, with any ref flags left as they were when the exception was
@@ -56,7 +57,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -81,7 +82,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -102,7 +103,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -120,7 +121,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -140,7 +141,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -162,7 +163,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -180,7 +181,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -199,7 +200,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -217,7 +218,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -238,7 +239,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -269,7 +270,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -287,7 +288,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -306,7 +307,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -337,7 +338,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -365,7 +366,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -384,7 +385,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -402,7 +403,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -423,7 +424,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -442,7 +443,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -460,7 +461,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -479,7 +480,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -501,7 +502,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -519,7 +520,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -538,7 +539,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -556,7 +557,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -577,7 +578,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -597,7 +598,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -619,7 +620,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -636,7 +637,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -658,7 +659,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}

@@ -14,6 +14,7 @@ using Brabevex.Client.Presentation.Forms;
 using PelsaZa.SGE.CarteiraClientes.ControleCl;
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 {
@@ -424,7 +425,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 				// The flag is reset so the error is shown even if it was already displayed.
 				Thread.Exception.WasShowed = false;
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, err.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, err.Message);
 				Thread.Presentation.ShowException();
 
 				Utilidades.LimparComponente(comissionado);
@@ -462,7 +463,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 			{
 				Thread.Exception.WasShowed = false;
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, err.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, err.Message);
 				Thread.Presentation.ShowException();
 
 				Utilidades.LimparComponente(descontoComissionado);

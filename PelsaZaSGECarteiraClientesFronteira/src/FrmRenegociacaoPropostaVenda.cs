@@ -701,7 +701,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
                 // the framework keeps its own number and message. ShowException runs in both
                 // cases. The other handlers follow the same rule.
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -719,7 +719,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
             }
             catch (System.Exception exc) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -735,7 +735,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
             }
             catch (System.Exception exc) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -749,7 +749,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
             }
             catch (System.Exception exc) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -772,7 +772,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
             }
             catch (System.Exception exc) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -807,7 +807,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
             }
             catch (System.Exception exc) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -819,7 +819,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
             }
             catch (System.Exception exc) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -839,7 +839,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
             }
             catch (System.Exception exc) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -1050,7 +1050,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
             }
             catch (System.Exception exc) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -1064,7 +1064,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
             }
             catch (System.Exception exc) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -1083,7 +1083,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
             }
             catch (System.Exception exc) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -1099,7 +1099,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
             }
             catch (System.Exception exc) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -1113,7 +1113,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
             }
             catch (System.Exception exc) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -1130,7 +1130,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
             }
             catch (System.Exception exc) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -1147,7 +1147,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
             }
             catch (System.Exception exc) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -1162,7 +1162,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
             }
             catch (System.Exception exc) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -1177,7 +1177,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
             }
             catch (System.Exception exc) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -1191,7 +1191,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira {
             }
             catch (System.Exception exc) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }

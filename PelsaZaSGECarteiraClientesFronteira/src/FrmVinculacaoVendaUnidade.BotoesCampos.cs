@@ -12,6 +12,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
     using Brabevex.Event;
     using Brabevex.Client.Component.Compounds;
     using PelsaZa.OfficeManager.ControleCl;
+    using Brabevex.Client;
 
     public partial class FrmVinculacaoVendaUnidade : FrmBrabevexDataEntry, IFrmBrabevexDataEntry, IFrmBrabevexData, IFrmBrabevex, IDisposable, IFrmBrabevexNet
     {
@@ -129,7 +130,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
                 // The generic BrabevexCl 36 error is raised only when nothing is recorded yet. A more
                 // specific error raised further down is kept and shown as is.
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
         }
@@ -152,7 +153,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
             catch (Exception exc)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
         }
@@ -170,7 +171,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
             catch (Exception exc)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
         }
@@ -191,7 +192,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
             catch (Exception exc)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
         }
@@ -221,7 +222,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
             catch (Exception exc)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
         }
@@ -256,7 +257,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
             catch (Exception exc)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
         }
@@ -270,7 +271,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
             catch (Exception exc)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
         }
@@ -296,7 +297,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
             catch (Exception exc)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
         }
@@ -520,7 +521,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
                 // exception object was already shown once.
                 Thread.Exception.WasShowed = false;
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message);
                 Thread.Presentation.ShowException();
 
                 // The field is emptied so that an invalid or inactive broker cannot stay in it.
@@ -571,7 +572,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
             {
                 Thread.Exception.WasShowed = false;
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message);
                 Thread.Presentation.ShowException();
 
                 PelsaZa.OfficeManager.ControleCl.Utilidades.LimparComponente(componCorretorComissionadoCopia);
@@ -677,7 +678,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
             {
                 Thread.Exception.WasShowed = false;
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message);
                 Thread.Presentation.ShowException();
 
                 // A rejected date is wiped from the field, not left for the user to change. The
@@ -778,7 +779,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
             {
                 Thread.Exception.WasShowed = false;
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message);
                 Thread.Presentation.ShowException();
 
                 PelsaZa.OfficeManager.ControleCl.Utilidades.LimparComponente(componFormulario);
@@ -836,7 +837,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
             {
                 Thread.Exception.WasShowed = false;
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message);
                 Thread.Presentation.ShowException();
 
                 // On failure the model field is emptied. The financing data filled by an earlier

@@ -17,6 +17,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
   using Brabevex.Client.Presentation.Forms;
   using Brabevex;
   using Brabevex.Collections;
+  using Brabevex.Client;
 
   /// <summary>
   /// Brabevex Client <see cref="SelPropostaVendaUnidade">SelPropostaVendaUnidade</see>.
@@ -608,7 +609,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
         // user. Every handler below uses this rule.
         if (Thread.Exception.Number == ((int) 0))
         {
-          Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);
         }
         Thread.Presentation.ShowException();
       }            
@@ -806,7 +807,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
       {
         if (Thread.Exception.Number == (int)0)
         {
-          Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
         }
         Thread.Presentation.ShowException();
       }
@@ -825,7 +826,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
       {
         if (Thread.Exception.Number == (int)0)
         {
-          Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
         }
         Thread.Presentation.ShowException();
       }
@@ -851,7 +852,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
       {
         if (Thread.Exception.Number == ((int)0))
         {
-          Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
         }
         Thread.Presentation.ShowException();
       }
@@ -874,7 +875,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
       {
         if (Thread.Exception.Number == ((int)0))
         {
-          Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);
         }
         Thread.Presentation.ShowException();
       }
@@ -898,7 +899,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
       {
         if (Thread.Exception.Number == ((int)0))
         {
-          Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);
         }
         Thread.Presentation.ShowException();
       }
@@ -926,7 +927,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
       {
         if (Thread.Exception.Number == ((int)0))
         {
-          Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);
         }
         Thread.Presentation.ShowException();
       }
@@ -974,7 +975,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
       {
         if (Thread.Exception.Number == ((int) 0))
         {
-          Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);
         }
         Thread.Presentation.ShowException();
       }
@@ -990,7 +991,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
       {
         if (Thread.Exception.Number == ((int) 0))
         {
-          Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);
         }
         Thread.Presentation.ShowException();
       }
@@ -1009,7 +1010,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
       {
         if (Thread.Exception.Number == (int)0)
         {
-          Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
         }
         Thread.Presentation.ShowException();
       }

@@ -1041,7 +1041,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				// overwritten.
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1061,7 +1061,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1084,7 +1084,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1107,7 +1107,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1125,7 +1125,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1160,7 +1160,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			} 
@@ -1189,7 +1189,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}		
@@ -1293,7 +1293,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
         Thread.Exception.WasShowed = false;
         if (Thread.Exception.Number == 0)
         {
-          Thread.Exception.Raise("BrabevexCl", 36, e.Message);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message);
         }
         Thread.Presentation.ShowException();
       }
@@ -1394,7 +1394,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
         Thread.Exception.WasShowed = false;
         if (Thread.Exception.Number == 0)
         {
-          Thread.Exception.Raise("BrabevexCl", 36, e.Message);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message);
         }
         Thread.Presentation.ShowException();
       }
@@ -1414,7 +1414,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
       {
         if (Thread.Exception.Number == 0)
         {
-          Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
         }
         Thread.Presentation.ShowException();
       }

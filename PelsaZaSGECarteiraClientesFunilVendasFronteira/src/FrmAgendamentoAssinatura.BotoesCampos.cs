@@ -3,6 +3,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Resources;
+using Brabevex.Client;
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {
 	public partial class FrmAgendamentoAssinatura : Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry, Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry
@@ -138,7 +139,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				// this form follow the same pattern.
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -162,7 +163,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -184,7 +185,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -211,7 +212,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -247,7 +248,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -306,7 +307,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -323,7 +324,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -352,7 +353,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				this.Thread.Presentation.ShowException();
 			}

@@ -11,6 +11,7 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
 using Brabevex.Context;
 using Brabevex.Event;
+using Brabevex.Client;
 
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
@@ -647,7 +648,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				// an earlier layer already raised its own error, which is shown as is instead of
 				// being overwritten.
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				// The error is shown and not rethrown, so whatever invoked this handler continues
 				// as if the step had ended normally.
 				Thread.Presentation.ShowException();
@@ -672,7 +673,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			}
 			catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -704,7 +705,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			}
 			catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			return lvItem;
@@ -725,7 +726,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			}
 			catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -745,7 +746,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			}
 			catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -770,7 +771,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			}
 			catch (Exception ex)		{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			finally {
@@ -812,7 +813,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			}
 			catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -832,7 +833,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			}
 			catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -859,7 +860,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			}
 			catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -878,7 +879,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			}
 			catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -906,7 +907,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			}
 			catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			return lvItem;
@@ -931,7 +932,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			}
 			catch (Exception ex)		{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			finally {
@@ -954,7 +955,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			}
 			catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -981,7 +982,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			}
 			catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1000,7 +1001,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			}
 			catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1028,7 +1029,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			}
 			catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			return lvItem;
@@ -1053,7 +1054,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			}
 			catch (Exception ex)		{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			finally {
@@ -1076,7 +1077,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			}
 			catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1103,7 +1104,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			}
 			catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}

@@ -41,7 +41,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
       {
         // An error is raised only if none is recorded yet, so an earlier, more specific error is
         // the one shown.
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }
@@ -59,7 +59,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
       }
       catch (Exception ex)
       {
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }
@@ -84,7 +84,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
       }
       catch (Exception ex)
       {
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }
@@ -103,7 +103,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
       }
       catch (Exception ex)
       {
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
       // Returns null when mounting fails after the error is shown.
@@ -123,7 +123,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
       }
       catch (Exception ex)
       {
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
       finally
@@ -142,7 +142,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
       }
       catch (Exception ex)
       {
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }

@@ -9,6 +9,7 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Event;
 using Brabevex.Client.Presentation.Forms;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {
@@ -897,7 +898,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 // number and text. Anything else is recorded as BrabevexCl 36 with the exception
                 // message and inner exception. The handler then shows the error and does not
                 // rethrow, so the event never propagates out of the form.
-                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
                 Thread.Presentation.ShowException();
             }
         }
@@ -916,7 +917,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             }
             catch (Exception exception)
             {
-                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 Thread.Presentation.ShowException();
             }
         }
@@ -944,7 +945,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             }
             catch (Exception exception)
             {
-                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 Thread.Presentation.ShowException();
             }
         }
@@ -968,7 +969,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             }
             catch (Exception exception)
             {
-                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 Thread.Presentation.ShowException();
             }
         }
@@ -1013,7 +1014,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             }
             catch (Exception exception)
             {
-                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 Thread.Presentation.ShowException();
             }
         }
@@ -1032,7 +1033,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             }
             catch (Exception exception)
             {
-                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 Thread.Presentation.ShowException();
             }
         }
@@ -1075,7 +1076,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             }
             catch (Exception exception)
             {
-                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 Thread.Presentation.ShowException();
             }
         }
@@ -1092,7 +1093,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             }
             catch (Exception exception)
             {
-                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 Thread.Presentation.ShowException();
             }
         }

@@ -11,6 +11,7 @@ using System.Resources;
 using System.Threading;
 using System.Windows.Forms;
 using PelsaZa.OfficeManager.ControleCl;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {
@@ -113,7 +114,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 // shown as is. Every button handler here follows this pattern.
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -134,7 +135,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -153,7 +154,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -178,7 +179,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -204,7 +205,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -251,7 +252,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {                
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -266,7 +267,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -289,7 +290,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -588,7 +589,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 Thread.Exception.WasShowed = false;
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message);
                 }
                 this.Thread.Presentation.ShowException();
                 // The postal code is cleared and the event cancelled, so focus stays in the field.
@@ -674,7 +675,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 Thread.Exception.WasShowed = false;
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message);
                 }
                 this.Thread.Presentation.ShowException();
                 PelsaZa.OfficeManager.ControleCl.Utilidades.LimparComponente(this.componEnderecoMunicipio);
@@ -848,7 +849,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 Thread.Exception.WasShowed = false;
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message);
                 }
                 this.Thread.Presentation.ShowException();
                 PelsaZa.OfficeManager.ControleCl.Utilidades.LimparComponente(this.componNaturalidade);

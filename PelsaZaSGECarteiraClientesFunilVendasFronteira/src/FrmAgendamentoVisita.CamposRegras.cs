@@ -12,6 +12,7 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
 using Brabevex.Context;
 using Brabevex.Event;
+using Brabevex.Client;
 
 #endregion
 
@@ -417,7 +418,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 // when SugerirEmpreendimento fails without raising. A more specific error is never
                 // overwritten.
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 
                 // Exibicao do erro substituido
                 Thread.Presentation.ShowException();
@@ -495,7 +496,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 // caller never sees the exception. The grid and form handlers below use the same
                 // pattern.
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -514,7 +515,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -544,7 +545,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -564,7 +565,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -589,7 +590,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -627,7 +628,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -648,7 +649,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -671,7 +672,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -690,7 +691,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
                 Thread.Presentation.ShowException();
             }

@@ -10,6 +10,7 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Collections;
 using Brabevex.Event;
 using Brabevex.Reflection;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {
@@ -786,7 +787,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 		private void Falha(Exception ex)
 		{
 			if (Thread.Exception.Number == 0)
-				Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			Thread.Presentation.ShowException();
 		}
 

@@ -1,3 +1,4 @@
+using Brabevex.Client;
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {
     public partial class FrmAnaliseCredito : Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry
@@ -464,7 +465,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 // itself is not passed.
                 if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
                 {
-                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message);
+                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
                 }
                 Thread.Presentation.ShowException();
                 // The unit is cleared only after the message has been shown, so the error can
@@ -631,7 +632,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 // its own message.
                 if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
                 {
-                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -653,7 +654,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
                 {
-                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -680,7 +681,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
                 {
-                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -704,7 +705,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
                 {
-                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -728,7 +729,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
                 {
-                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -751,7 +752,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
                 {
-                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -769,7 +770,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
                 {
-                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -792,7 +793,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
                 {
-                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -814,7 +815,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
                 {
-                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -836,7 +837,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
                 {
-                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -858,7 +859,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
                 {
-                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -883,7 +884,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
                 {
-                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -902,7 +903,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
                 {
-                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -923,7 +924,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
                 {
-                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -950,7 +951,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
                 {
-                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    ((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }

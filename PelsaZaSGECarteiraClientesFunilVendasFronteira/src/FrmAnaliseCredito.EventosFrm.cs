@@ -6,6 +6,7 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Context;
 using Brabevex.Event;
 using PelsaZa.OfficeManager.ControleCl;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {
@@ -82,7 +83,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 // its number. The same pattern repeats in every button handler below.
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -100,7 +101,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -122,7 +123,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -158,7 +159,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -176,7 +177,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -209,7 +210,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -225,7 +226,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -259,7 +260,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -606,7 +607,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 {
                     // Unlike the button handlers, the inner exception is not passed on here, only
                     // its message.
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
                 }
                 Thread.Presentation.ShowException();
                 // The rejected value is cleared before the event is cancelled, so focus stays in
@@ -686,7 +687,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 Thread.Exception.WasShowed = false;
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
                 }
                 Thread.Presentation.ShowException();
                 Utilidades.LimparComponente(componEnderecoMunicipio);
@@ -1003,7 +1004,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 Thread.Exception.WasShowed = false;
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
                 }
                 Thread.Presentation.ShowException();
                 Utilidades.LimparComponente(componNaturalidade);

@@ -209,7 +209,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
                 // to show.
                 Thread.Exception.WasShowed = false;
                 if (Thread.Exception.Number == 0) {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
                 }
                 Thread.Presentation.ShowException();
             }

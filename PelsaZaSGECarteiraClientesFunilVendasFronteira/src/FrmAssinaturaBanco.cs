@@ -174,7 +174,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             	// code, with the original exception kept as the inner error. Every button handler
             	// with a body in this form handles errors the same way.
             	if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
                 // This runs in both cases, so the user sees either the component's own pending
                 // error or the one raised just above.
                 Thread.Presentation.ShowException();
@@ -207,7 +207,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception error)
             {
             	if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
                 Thread.Presentation.ShowException();
             }
         }
@@ -232,7 +232,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception error)
             {
             	if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
                 Thread.Presentation.ShowException();
             }
         }
@@ -266,7 +266,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception error)
             {
             	if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
                 Thread.Presentation.ShowException();
             }
         }
@@ -317,7 +317,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception error)
             {
             	if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
                 Thread.Presentation.ShowException();
             }
         }
@@ -363,7 +363,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception error)
             {
             	if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
                 Thread.Presentation.ShowException();
             }
         }
@@ -383,7 +383,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception error)
             {
             	if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
                 Thread.Presentation.ShowException();
             }
         }
@@ -419,7 +419,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception error)
             {
             	if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
                 Thread.Presentation.ShowException();
             }
         }

@@ -15,6 +15,7 @@ using Brabevex.Event;
 using Brabevex.Reflection;
 
 using PelsaZa.OfficeManager.ControleCl;
+using Brabevex.Client;
 
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
@@ -2033,7 +2034,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 					// when none is pending is the caught exception wrapped as BrabevexCl error 36, so
 					// an earlier, more specific error is not overwritten. ShowException then
 					// displays whichever error is current.
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				// Apresentação da exceção
 				Thread.Presentation.ShowException();
@@ -2067,7 +2068,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				{
 					// Same rule as in btnBrabevexAdSearch_Click: the exception is wrapped only when
 					// no error is pending, then shown.
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				// Apresentação da exceção
 				Thread.Presentation.ShowException();
@@ -2096,7 +2097,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				{
 					// Wraps only when no error is pending, then shows it; a failed pre-event stops
 					// the delete before DeleteObject runs.
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				// Apresentação da exceção
 				Thread.Presentation.ShowException();
@@ -2137,7 +2138,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				{
 					// Wraps only when no error is pending. A failure in any edit step also skips
 					// the registration date and time stamp.
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				// Apresentação da exceção
 				Thread.Presentation.ShowException();
@@ -2193,7 +2194,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				{
 					// Wraps only when no error is pending, then shows it; a failed pre-event stops
 					// creation before CreateNewObject runs.
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				// Apresentação da exceção
 				Thread.Presentation.ShowException();
@@ -2267,7 +2268,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				if (Thread.Exception.Number == 0)
 				{
 					// Wraps only when no error is pending, then shows it.
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				// Apresentação da exceção
 				Thread.Presentation.ShowException();
@@ -2289,7 +2290,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				if (Thread.Exception.Number == 0)
 				{
 					// Wraps only when no error is pending, then shows it.
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				// Apresentação da exceção
 				Thread.Presentation.ShowException();
@@ -2334,7 +2335,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				if (Thread.Exception.Number == 0)
 				{
 					// Wraps only when no error is pending, then shows it.
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				// Apresentação da exceção
 				Thread.Presentation.ShowException();
@@ -2926,7 +2927,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 {
                     // Wraps only when no error is pending, then shows it; the grid keeps whatever
                     // rows it had before the failed step.
-                    Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 // Apresentação da exceção
                 Thread.Presentation.ShowException();
@@ -2958,7 +2959,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 if (Thread.Exception.Number == 0)
                 {
                     // Wraps only when no error is pending, then shows it.
-                    Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 // Apresentação da exceção
                 Thread.Presentation.ShowException();
@@ -3002,7 +3003,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 {
                     // Wraps only when no error is pending, then shows it; row stays null in that
                     // case.
-                    Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 // Apresentação da exceção
                 Thread.Presentation.ShowException();
@@ -3041,7 +3042,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 {
                     // Wraps only when no error is pending, then shows it; the finally block still
                     // restores the cursor.
-                    Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 // Apresentação da exceção
                 Thread.Presentation.ShowException();
@@ -3078,7 +3079,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 if (Thread.Exception.Number == 0)
                 {
                     // Wraps only when no error is pending, then shows it.
-                    Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 // Apresentação da exceção
                 Thread.Presentation.ShowException();
@@ -3101,7 +3102,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				{
 					// Wraps only when no error is pending, then shows it; the description line
 					// keeps its previous text.
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				// Apresentação da exceção
 				Thread.Presentation.ShowException();
@@ -3132,7 +3133,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				{
 					// Wraps only when no error is pending, then shows it. A failed fill step also
 					// skips the history tab check.
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				// Apresentação da exceção
 				Thread.Presentation.ShowException();

@@ -4,6 +4,7 @@ using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {
@@ -2506,7 +2507,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 		private void Falha(System.Exception ex)
 		{
 			if (Thread.Exception.Number == 0)
-				Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			Thread.Presentation.ShowException();
 		}
 	}

@@ -13,6 +13,7 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Compounds.Forms;
 
 using PelsaZa.OfficeManager.ControleCl;
+using Brabevex.Client;
 
 #endregion
 
@@ -242,7 +243,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				// registered with its own number is kept as is and shown instead. Either way the
 				// exception stops here and is not rethrown.
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -275,7 +276,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch(Exception exception)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -307,7 +308,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch(Exception exception)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -337,7 +338,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch(Exception exception)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -394,7 +395,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch(Exception exception)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -445,7 +446,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch(Exception exception)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -466,7 +467,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch(Exception exception)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -509,7 +510,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch(Exception exception)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}

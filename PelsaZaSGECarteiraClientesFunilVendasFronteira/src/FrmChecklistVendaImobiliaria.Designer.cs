@@ -1,3 +1,4 @@
+using Brabevex.Client;
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {
     partial class FrmChecklistVendaImobiliaria
@@ -281,7 +282,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exceptionInfo.Message, exceptionInfo);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exceptionInfo.Message, exceptionInfo);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -298,7 +299,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exceptionInfo.Message, exceptionInfo);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exceptionInfo.Message, exceptionInfo);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -318,7 +319,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exceptionInfo.Message, exceptionInfo);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exceptionInfo.Message, exceptionInfo);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -337,7 +338,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exceptionInfo.Message, exceptionInfo);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exceptionInfo.Message, exceptionInfo);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -358,7 +359,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exceptionInfo.Message, exceptionInfo);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exceptionInfo.Message, exceptionInfo);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -379,7 +380,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exceptionInfo.Message, exceptionInfo);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exceptionInfo.Message, exceptionInfo);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -396,7 +397,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exceptionInfo.Message, exceptionInfo);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exceptionInfo.Message, exceptionInfo);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -416,7 +417,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exceptionInfo.Message, exceptionInfo);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exceptionInfo.Message, exceptionInfo);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -435,7 +436,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exceptionInfo.Message, exceptionInfo);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exceptionInfo.Message, exceptionInfo);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -456,7 +457,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exceptionInfo.Message, exceptionInfo);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exceptionInfo.Message, exceptionInfo);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -480,7 +481,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exceptionInfo.Message, exceptionInfo);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exceptionInfo.Message, exceptionInfo);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -505,7 +506,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exceptionInfo.Message, exceptionInfo);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exceptionInfo.Message, exceptionInfo);
                 }
                 this.Thread.Presentation.ShowException();
             }

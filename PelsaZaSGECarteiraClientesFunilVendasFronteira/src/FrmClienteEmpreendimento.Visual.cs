@@ -195,7 +195,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 // recorded, that one is kept and this exception's message is not added. Every
                 // command handler below uses this same guard.
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 
                 // This runs whether or not Raise ran above. The message shown is whichever error
                 // the thread holds, which is the earlier one when Number was already non-zero.
@@ -228,7 +228,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception exception)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 
                 Thread.Presentation.ShowException();
             }
@@ -252,7 +252,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception exception)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 
                 Thread.Presentation.ShowException();
             }
@@ -275,7 +275,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception exception)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 
                 Thread.Presentation.ShowException();
             }
@@ -321,7 +321,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception exception)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 
                 Thread.Presentation.ShowException();
             }
@@ -366,7 +366,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception exception)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 
                 Thread.Presentation.ShowException();
             }
@@ -386,7 +386,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception exception)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 
                 Thread.Presentation.ShowException();
             }
@@ -422,7 +422,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception exception)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 
                 Thread.Presentation.ShowException();
             }

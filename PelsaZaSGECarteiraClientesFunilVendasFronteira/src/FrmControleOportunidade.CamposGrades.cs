@@ -13,6 +13,7 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
+using Brabevex.Client;
 
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
@@ -646,7 +647,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 						// The original exception is kept as the inner exception, and its message
 						// is passed through. "BrabevexCl" and 36 are passed exactly as they appear in
 						// every handler in this form.
-						Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 					}
 					// ShowException runs in both cases, so the user sees either the error raised
 					// here or the one a component raised earlier.
@@ -670,7 +671,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				{
 					if (Thread.Exception.Number == 0)
 					{
-						Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 					}
 					Thread.Presentation.ShowException();
 				}
@@ -699,7 +700,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				{
 					if (Thread.Exception.Number == 0)
 					{
-						Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 					}
 					Thread.Presentation.ShowException();
 				}
@@ -722,7 +723,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				{
 					if (Thread.Exception.Number == 0)
 					{
-						Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 					}
 					Thread.Presentation.ShowException();
 				}
@@ -743,7 +744,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				{
 					if (Thread.Exception.Number == 0)
 					{
-						Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 					}
 					Thread.Presentation.ShowException();
 				}
@@ -766,7 +767,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				{
 					if (Thread.Exception.Number == 0)
 					{
-						Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 					}
 					Thread.Presentation.ShowException();
 				}
@@ -792,7 +793,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				{
 					if (Thread.Exception.Number == 0)
 					{
-						Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 					}
 					Thread.Presentation.ShowException();
 				}
@@ -813,7 +814,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				{
 					if (Thread.Exception.Number == 0)
 					{
-						Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 					}
 					Thread.Presentation.ShowException();
 				}
@@ -836,7 +837,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				{
 					if (Thread.Exception.Number == 0)
 					{
-						Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 					}
 					Thread.Presentation.ShowException();
 				}
@@ -854,7 +855,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				{
 					if (Thread.Exception.Number == 0)
 					{
-						Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 					}
 					Thread.Presentation.ShowException();
 				}
@@ -878,7 +879,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				{
 					if (Thread.Exception.Number == 0)
 					{
-						Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 					}
 					Thread.Presentation.ShowException();
 				}
@@ -901,7 +902,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				{
 					if (Thread.Exception.Number == 0)
 					{
-						Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 					}
 					Thread.Presentation.ShowException();
 				}
@@ -926,7 +927,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				{
 					if (Thread.Exception.Number == 0)
 					{
-						Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 					}
 					Thread.Presentation.ShowException();
 				}
@@ -948,7 +949,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				{
 					if (Thread.Exception.Number == 0)
 					{
-						Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 					}
 					Thread.Presentation.ShowException();
 				}
@@ -966,7 +967,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				{
 					if (Thread.Exception.Number == 0)
 					{
-						Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 					}
 					Thread.Presentation.ShowException();
 				}
@@ -990,7 +991,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				{
 					if (Thread.Exception.Number == 0)
 					{
-						Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 					}
 					Thread.Presentation.ShowException();
 				}
@@ -1013,7 +1014,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				{
 					if (Thread.Exception.Number == 0)
 					{
-						Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 					}
 					Thread.Presentation.ShowException();
 				}
@@ -1038,7 +1039,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				{
 					if (Thread.Exception.Number == 0)
 					{
-						Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 					}
 					Thread.Presentation.ShowException();
 				}
@@ -1061,7 +1062,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				{
 					if (Thread.Exception.Number == 0)
 					{
-						Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 					}
 					Thread.Presentation.ShowException();
 				}
@@ -1083,7 +1084,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				{
 					if (Thread.Exception.Number == 0)
 					{
-						Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 					}
 					Thread.Presentation.ShowException();
 				}

@@ -38,7 +38,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				// Only wraps the exception when the thread context holds no error number yet. An
 				// error already recorded deeper down keeps its own number instead of being
 				// replaced by this generic one. ShowException then reports whatever is recorded.
-				if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+				if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 			return brabevexGridLine;
@@ -55,7 +55,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			}
 			catch (System.Exception objException)
 			{
-				if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, objException.Message, objException);
+				if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, objException.Message, objException);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -69,7 +69,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			}
 			catch (System.Exception exception)
 			{
-				if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+				if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -86,7 +86,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			}
 			catch (System.Exception exception)
 			{
-				if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+				if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 			finally
@@ -104,7 +104,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			}
 			catch (System.Exception exception)
 			{
-				if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+				if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -120,7 +120,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			}
 			catch (System.Exception objException)
 			{
-				if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, objException.Message, objException);
+				if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, objException.Message, objException);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -135,7 +135,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			}
 			catch (System.Exception exception)
 			{
-				if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+				if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -151,7 +151,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			}
 			catch (System.Exception objException)
 			{
-				if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, objException.Message, objException);
+				if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, objException.Message, objException);
 				Thread.Presentation.ShowException();
 			}
 		}

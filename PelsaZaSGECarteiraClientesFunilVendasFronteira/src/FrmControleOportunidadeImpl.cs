@@ -13,6 +13,7 @@
     using Brabevex.Client.Component.Compounds.Forms;
     using Brabevex.Client.Presentation.Forms;
     using Brabevex.Client.Context;
+    using Brabevex.Client;
     
    
 #endregion
@@ -129,7 +130,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				// so the user always sees whatever error is current on the thread.
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -153,7 +154,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -174,7 +175,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -194,7 +195,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -220,7 +221,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -248,7 +249,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -267,7 +268,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -292,7 +293,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}

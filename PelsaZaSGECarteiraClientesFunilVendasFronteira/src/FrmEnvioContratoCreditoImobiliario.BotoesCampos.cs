@@ -7,6 +7,7 @@ using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms; 
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {
@@ -153,7 +154,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
               // error is kept instead of being replaced by this wrapper, and the recorded error is
               // the one shown.
               if (Thread.Exception.Number == 0)
-                Thread.Exception.Raise("BrabevexCl", 36, e2.Message, e2);
+                Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e2.Message, e2);
               Thread.Presentation.ShowException();
             }
           }
@@ -176,7 +177,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception e2)
             {
               if (Thread.Exception.Number == 0)
-                Thread.Exception.Raise("BrabevexCl", 36, e2.Message, e2);
+                Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e2.Message, e2);
               Thread.Presentation.ShowException();
             }
           }
@@ -196,7 +197,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception e2)
             {
               if (Thread.Exception.Number == 0)
-                Thread.Exception.Raise("BrabevexCl", 36, e2.Message, e2);
+                Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e2.Message, e2);
               Thread.Presentation.ShowException();
             }
           }
@@ -224,7 +225,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception e2)
             {
               if (Thread.Exception.Number == 0)
-                Thread.Exception.Raise("BrabevexCl", 36, e2.Message, e2);
+                Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e2.Message, e2);
               Thread.Presentation.ShowException();
             }
           }
@@ -262,7 +263,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception e2)
             {
               if (Thread.Exception.Number == 0)
-                Thread.Exception.Raise("BrabevexCl", 36, e2.Message, e2);
+                Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e2.Message, e2);
               Thread.Presentation.ShowException();
             }
           }
@@ -295,7 +296,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception e2)
             {
               if (Thread.Exception.Number == 0)
-                Thread.Exception.Raise("BrabevexCl", 36, e2.Message, e2);
+                Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e2.Message, e2);
               Thread.Presentation.ShowException();
             }
           }
@@ -312,7 +313,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception e2)
             {
               if (Thread.Exception.Number == 0)
-                Thread.Exception.Raise("BrabevexCl", 36, e2.Message, e2);
+                Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e2.Message, e2);
               Thread.Presentation.ShowException();
             }
           }
@@ -339,7 +340,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception e2)
             {
               if (Thread.Exception.Number == 0)
-                Thread.Exception.Raise("BrabevexCl", 36, e2.Message, e2);
+                Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e2.Message, e2);
               Thread.Presentation.ShowException();
             }
           }

@@ -10,6 +10,7 @@ using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Collections;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {
@@ -53,7 +54,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 // number already set by the failing call is kept rather than replaced by this
                 // generic one. ShowException then displays whatever is recorded. The same rule
                 // applies in every catch block in this form.
-                if(Thread.Exception.Number == 0) {Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);}
+                if(Thread.Exception.Number == 0) {Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);}
                 Thread.Presentation.ShowException();
             }
         }
@@ -66,7 +67,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 componDgAgendamentoMinuta.MountColumns(ref hasAppCols);
                 componDgAgendamentoMinuta.MountColumnsPos();
             } catch (System.Exception exception) {
-                if(Thread.Exception.Number == 0) {Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);}
+                if(Thread.Exception.Number == 0) {Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);}
                 Thread.Presentation.ShowException();
             }
         }
@@ -82,7 +83,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 newItem = componDgAgendamentoMinuta.MountRow(objRow, statusRow, properties, rowIndex);
                 componDgAgendamentoMinuta.MountRowPos(newItem);
             } catch (System.Exception exception) {
-                if(Thread.Exception.Number == 0) {Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);}
+                if(Thread.Exception.Number == 0) {Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);}
                 Thread.Presentation.ShowException();
             }
             // Returns null when any step throws, after the error has been shown. Callers must cope
@@ -101,7 +102,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 componDgAgendamentoMinuta.ExpandObject();
                 componDgAgendamentoMinuta.ExpandObjectPos();
             }catch (System.Exception exception){
-                if(Thread.Exception.Number == 0) {Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);}
+                if(Thread.Exception.Number == 0) {Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);}
                 Thread.Presentation.ShowException();
             }finally {Cursor.Current = Cursors.Default;}
         }
@@ -114,7 +115,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 int row = componDgAgendamentoMinuta.UndoObjectEvent();
                 componDgAgendamentoMinuta.UndoObjectEventPos(row);
             } catch (System.Exception exception) {
-                if(Thread.Exception.Number == 0) {Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);}
+                if(Thread.Exception.Number == 0) {Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);}
                 Thread.Presentation.ShowException();
             }
         }
@@ -130,7 +131,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 componDgAssinaturaFormulario.Fill(refreshing, modifiedOrNewRowColor, ref hasModifiedRows);
                 componDgAssinaturaFormulario.FillPos(refreshing);
             } catch (System.Exception exception) {
-                if(Thread.Exception.Number == 0) {Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);}
+                if(Thread.Exception.Number == 0) {Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);}
                 Thread.Presentation.ShowException();
             }
         }
@@ -141,7 +142,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 componDgAssinaturaFormulario.MountColumns(ref hasAppCols);
                 componDgAssinaturaFormulario.MountColumnsPos();
             } catch (System.Exception exception) {
-                if(Thread.Exception.Number == 0) {Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);}
+                if(Thread.Exception.Number == 0) {Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);}
                 Thread.Presentation.ShowException();
             }
         }
@@ -158,7 +159,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 newItem = componDgAssinaturaFormulario.MountRow(objRow, statusRow, properties, rowIndex);
                 componDgAssinaturaFormulario.MountRowPos(newItem);
             } catch (System.Exception exception) {
-                if(Thread.Exception.Number == 0) {Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);}
+                if(Thread.Exception.Number == 0) {Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);}
                 Thread.Presentation.ShowException();
             }
             return newItem;
@@ -174,7 +175,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 componDgAssinaturaFormulario.ExpandObject();
                 componDgAssinaturaFormulario.ExpandObjectPos();
             }catch (System.Exception exception){
-                if(Thread.Exception.Number == 0) {Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);}
+                if(Thread.Exception.Number == 0) {Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);}
                 Thread.Presentation.ShowException();
             }finally {Cursor.Current = Cursors.Default;}
         }
@@ -186,7 +187,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 int row = componDgAssinaturaFormulario.UndoObjectEvent();
                 componDgAssinaturaFormulario.UndoObjectEventPos(row);
             } catch (System.Exception exception) {
-                if(Thread.Exception.Number == 0) {Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);}
+                if(Thread.Exception.Number == 0) {Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);}
                 Thread.Presentation.ShowException();
             }
         }
@@ -360,7 +361,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 componBrabevexFrm.FillObject(refreshing);
                 componBrabevexFrm.FillObjectPos(refreshing);
             } catch (System.Exception exception) {
-                if(Thread.Exception.Number == 0) {Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);}
+                if(Thread.Exception.Number == 0) {Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);}
                 Thread.Presentation.ShowException();
             }
         }
@@ -373,7 +374,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 String currentlyDisplayedStatus = componBrabevexFrm.GetDescLine();
                 componBrabevexFrm.SetDescLine(currentlyDisplayedStatus);
             } catch (System.Exception exception) {
-                if(Thread.Exception.Number == 0) {Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);}
+                if(Thread.Exception.Number == 0) {Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);}
                 Thread.Presentation.ShowException();
             }
         }

@@ -9,6 +9,7 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Context;
 using Brabevex.Event;
 using Brabevex.Collections;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {
@@ -580,7 +581,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 // already raised its own error, which is kept rather than replaced by this generic
                 // one. The generic one carries the caught message and inner exception.
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, _ex.Message, _ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, _ex.Message, _ex);
 
                 // Shows whichever error is now current. The exception is not rethrown, so the grid
                 // callback always returns normally.
@@ -601,7 +602,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception _ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, _ex.Message, _ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, _ex.Message, _ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -629,7 +630,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception _ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, _ex.Message, _ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, _ex.Message, _ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -653,7 +654,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception _ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, _ex.Message, _ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, _ex.Message, _ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -672,7 +673,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception _ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, _ex.Message, _ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, _ex.Message, _ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -692,7 +693,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception _ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, _ex.Message, _ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, _ex.Message, _ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -717,7 +718,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception _ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, _ex.Message, _ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, _ex.Message, _ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -736,7 +737,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception _ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, _ex.Message, _ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, _ex.Message, _ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -761,7 +762,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 // Same error rule as the other callbacks: a pending error is kept, and a new one
                 // is raised only when none exists.
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, _ex.Message, _ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, _ex.Message, _ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -778,7 +779,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception _ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, _ex.Message, _ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, _ex.Message, _ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -802,7 +803,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception _ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, _ex.Message, _ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, _ex.Message, _ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -826,7 +827,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception _ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, _ex.Message, _ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, _ex.Message, _ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -848,7 +849,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception _ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, _ex.Message, _ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, _ex.Message, _ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -871,7 +872,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception _ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, _ex.Message, _ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, _ex.Message, _ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -888,7 +889,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception _ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, _ex.Message, _ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, _ex.Message, _ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -912,7 +913,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception _ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, _ex.Message, _ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, _ex.Message, _ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -936,7 +937,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception _ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, _ex.Message, _ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, _ex.Message, _ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -958,7 +959,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception _ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, _ex.Message, _ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, _ex.Message, _ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -981,7 +982,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception _ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, _ex.Message, _ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, _ex.Message, _ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -998,7 +999,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception _ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, _ex.Message, _ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, _ex.Message, _ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -1022,7 +1023,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception _ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, _ex.Message, _ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, _ex.Message, _ex);
 
                 Thread.Presentation.ShowException();
             }
@@ -1046,7 +1047,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (Exception _ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, _ex.Message, _ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, _ex.Message, _ex);
 
                 Thread.Presentation.ShowException();
             }

@@ -42,7 +42,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				// wrapped under the generic BrabevexCl code with the original as inner exception.
 				if(((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 
 				// The error is shown to the user and not rethrown, so the caller goes on as if the
@@ -67,7 +67,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if(((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 
 				Thread.Presentation.ShowException();
@@ -102,7 +102,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if(((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 
 				Thread.Presentation.ShowException();
@@ -126,7 +126,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if(((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 
 				Thread.Presentation.ShowException();
@@ -155,7 +155,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if(((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 
 				Thread.Presentation.ShowException();
@@ -180,7 +180,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if(((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 
 				Thread.Presentation.ShowException();
@@ -205,7 +205,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if(((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 
 				Thread.Presentation.ShowException();
@@ -228,7 +228,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if(((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 
 				Thread.Presentation.ShowException();
@@ -252,7 +252,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 
 				Thread.Presentation.ShowException();
@@ -278,7 +278,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 
 				Thread.Presentation.ShowException();
@@ -299,7 +299,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if(((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 
 				Thread.Presentation.ShowException();
@@ -323,7 +323,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 
 				Thread.Presentation.ShowException();
@@ -892,7 +892,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 
 				Thread.Presentation.ShowException();
@@ -913,7 +913,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 
 				Thread.Presentation.ShowException();
@@ -939,7 +939,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 
 				Thread.Presentation.ShowException();
@@ -964,7 +964,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 
 				Thread.Presentation.ShowException();
@@ -988,7 +988,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 
 				Thread.Presentation.ShowException();

@@ -106,7 +106,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -126,7 +126,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -144,7 +144,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -172,7 +172,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -202,7 +202,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -266,7 +266,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -282,7 +282,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -305,7 +305,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -692,7 +692,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				this.Thread.Exception.WasShowed = false;
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message);
 				}
 				this.Thread.Presentation.ShowException();
 				OfficeManager.ControleCl.Utilidades.LimparComponente(componEnderecoCEP);
@@ -781,7 +781,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				this.Thread.Exception.WasShowed = false;
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message);
 				}
 				this.Thread.Presentation.ShowException();
 				OfficeManager.ControleCl.Utilidades.LimparComponente(componEnderecoMunicipio);
@@ -990,7 +990,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				this.Thread.Exception.WasShowed = false;
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message);
 				}
 				this.Thread.Presentation.ShowException();
 				OfficeManager.ControleCl.Utilidades.LimparComponente(componNaturalidade);

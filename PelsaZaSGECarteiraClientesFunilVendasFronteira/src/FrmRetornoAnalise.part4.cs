@@ -8,6 +8,7 @@ using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Collections;
 using Brabevex.Event;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {
@@ -513,7 +514,7 @@ public partial class FrmRetornoAnalise
          // carrying the exception message.
          if (Thread.Exception.Number == 0)
          {
-            Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
          }        
          Thread.Presentation.ShowException();
          // The rejected value is wiped and focus is kept in the field, so an invalid result never
@@ -755,7 +756,7 @@ public partial class FrmRetornoAnalise
          {
             // This is reached when SugerirEmpreendimento fails, because no specific error was
             // raised for it. Even then the unit field is cleared and focus is held.
-            Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
          }
          Thread.Presentation.ShowException();
          PelsaZa.OfficeManager.ControleCl.Utilidades.LimparComponente((BrabevexField)componUnidade);
@@ -981,7 +982,7 @@ public partial class FrmRetornoAnalise
          // partial fill.
          if (Thread.Exception.Number == 0)
          {
-            Thread.Exception.Raise("BrabevexCl", 36,
+            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                e.Message, e);
          }
 
@@ -1007,7 +1008,7 @@ public partial class FrmRetornoAnalise
       {
          if (Thread.Exception.Number == 0)
          {
-            Thread.Exception.Raise("BrabevexCl", 36,
+            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                e.Message, e);
          }
 
@@ -1042,7 +1043,7 @@ public partial class FrmRetornoAnalise
       {
          if (Thread.Exception.Number == 0)
          {
-            Thread.Exception.Raise("BrabevexCl", 36, 
+            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, 
                e.Message, e);
          }
          
@@ -1069,7 +1070,7 @@ public partial class FrmRetornoAnalise
          if (Thread.Exception.Number == 0)
          {
             // Only an unclassified failure becomes the generic error.
-            Thread.Exception.Raise("BrabevexCl", 36,
+            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                ex.Message, ex);
          }
 
@@ -1093,7 +1094,7 @@ public partial class FrmRetornoAnalise
       {
          if (Thread.Exception.Number == 0)
          {
-            Thread.Exception.Raise("BrabevexCl", 36,
+            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                ex.Message, ex);
          }
 
@@ -1119,7 +1120,7 @@ public partial class FrmRetornoAnalise
       {
          if (Thread.Exception.Number == 0)
          {
-            Thread.Exception.Raise("BrabevexCl", 36,
+            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                ex.Message, ex);
          }
          
@@ -1161,7 +1162,7 @@ public partial class FrmRetornoAnalise
          {
             // An error raised by ValidarResultadoAnaliseCredito keeps its own number. Anything
             // else is wrapped as the generic error.
-            Thread.Exception.Raise("BrabevexCl", 36,
+            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                ex.Message, ex);
          }
 
@@ -1184,7 +1185,7 @@ public partial class FrmRetornoAnalise
       {
          if (Thread.Exception.Number == 0)
          {
-            Thread.Exception.Raise("BrabevexCl", 36,
+            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                ex.Message, ex);
          }
          
@@ -1214,7 +1215,7 @@ public partial class FrmRetornoAnalise
          // Only an unclassified failure becomes the generic error. It is shown and swallowed here.
          if (Thread.Exception.Number == 0)
          {
-            Thread.Exception.Raise("BrabevexCl", 36,
+            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                e.Message, e);
          }
 
@@ -1239,7 +1240,7 @@ public partial class FrmRetornoAnalise
       {
          if (Thread.Exception.Number == 0)
          {
-            Thread.Exception.Raise("BrabevexCl", 36,
+            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                e.Message, e);
          }
 
@@ -1272,7 +1273,7 @@ public partial class FrmRetornoAnalise
       {
          if (Thread.Exception.Number == 0)
          {
-            Thread.Exception.Raise("BrabevexCl", 36, 
+            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, 
                e.Message, e);
          }
          

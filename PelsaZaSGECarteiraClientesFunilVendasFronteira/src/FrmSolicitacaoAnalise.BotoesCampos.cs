@@ -13,6 +13,7 @@ using Brabevex.Client.Presentation.Forms;
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas;
 using PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {
@@ -133,7 +134,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 // specific error already raised is kept. ShowException runs in both cases.
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -155,7 +156,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -175,7 +176,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -208,7 +209,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -247,7 +248,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -292,7 +293,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -308,7 +309,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -338,7 +339,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -735,7 +736,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 {
                     // Unlike the button handlers, the inner exception is not attached to the
                     // raised error here, only its message.
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
                 }
                 this.Thread.Presentation.ShowException();
                 // Clears the CEP component and cancels validation, so focus stays on an empty
@@ -831,7 +832,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 this.Thread.Exception.WasShowed = false;
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
                 }
                 this.Thread.Presentation.ShowException();
                 PelsaZa.OfficeManager.ControleCl.Utilidades.LimparComponente(this.componEnderecoMunicipio);
@@ -1045,7 +1046,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 this.Thread.Exception.WasShowed = false;
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
                 }
                 this.Thread.Presentation.ShowException();
                 PelsaZa.OfficeManager.ControleCl.Utilidades.LimparComponente(this.componNaturalidade);

@@ -395,7 +395,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				// then wraps the exception text, and a specific error is never overwritten.
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				}
 				this.Thread.Presentation.ShowException();
 
@@ -511,7 +511,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				// is shown as is, otherwise a generic one wraps the exception.
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -529,7 +529,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -557,7 +557,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -580,7 +580,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -604,7 +604,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -625,7 +625,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -643,7 +643,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -667,7 +667,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -687,7 +687,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -705,7 +705,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -724,7 +724,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -746,7 +746,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -764,7 +764,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -784,7 +784,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -809,7 +809,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}

@@ -118,7 +118,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 // such as an exception thrown by SugerirEmpreendimento.
                 if(this.Thread.Exception.Number==0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl",36,Exc.Message);
+                    this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,Exc.Message);
                 }
                 this.Thread.Presentation.ShowException();
                 // The rejected unit is cleared, so a value that failed validation is not kept in
@@ -167,7 +167,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 // generic code 36 is raised only when nothing was recorded.
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, Exc.Message, Exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Exc.Message, Exc);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -185,7 +185,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, Exc.Message, Exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Exc.Message, Exc);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -213,7 +213,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, Exc.Message, Exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Exc.Message, Exc);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -232,7 +232,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, Exc.Message, Exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Exc.Message, Exc);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -253,7 +253,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, Exc.Message, Exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Exc.Message, Exc);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -288,7 +288,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, Exc.Message, Exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Exc.Message, Exc);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -308,7 +308,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, Exc.Message, Exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Exc.Message, Exc);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -335,7 +335,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, Exc.Message, Exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Exc.Message, Exc);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -360,7 +360,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, Exc.Message, Exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Exc.Message, Exc);
                 }
                 this.Thread.Presentation.ShowException();
             }

@@ -1,3 +1,4 @@
+using Brabevex.Client;
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {
 	public partial class FrmVistoriaLiberacaoUnidadeImobil
@@ -1309,7 +1310,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 		private void Falha(System.Exception ex)
 		{
 			if (Thread.Exception.Number == 0)
-				Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			Thread.Presentation.ShowException();
 		}
 	}

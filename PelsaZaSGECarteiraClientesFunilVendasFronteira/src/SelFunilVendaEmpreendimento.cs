@@ -16,6 +16,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
   using Brabevex.Client.Component.Compounds;
   using Brabevex.Client.Component.Compounds.Forms;
   using Brabevex.Client.Context;
+  using Brabevex.Client;
 
   // Bind imported Types
   using BrabevexObject             = Brabevex.BrabevexObject;
@@ -737,7 +738,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
         // Number == 0 means nothing was raised yet. A generic 0x24 "BrabevexCl" error wrapping the
         // .NET exception is raised only then, so an error already raised deeper in the call keeps
         // its own source and number.
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", (int)0x24, ex.Message, ex);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }
@@ -870,7 +871,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
         // WasShowed is reset so ShowException displays this error even if an earlier one was
         // already shown.
         Thread.Exception.WasShowed = false;
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", (int)0x24, ex.Message);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
         Thread.Presentation.ShowException();
         // After a rejected value, the phase component is cleared. e.Cancel then keeps focus in the
         // combo so the user must pick again.
@@ -975,7 +976,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
       catch (Exception ex2) {
         // Same rule as the other handlers: a framework error already raised during the fill is
         // kept, and only an unraised failure is wrapped as 0x24.
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", (int)0x24, ex2.Message, ex2);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex2.Message, ex2);
         Thread.Presentation.ShowException();
       }
     }
@@ -990,7 +991,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
         componDgBrabevexObjs.MountColumnsPos();
       }
       catch (Exception ex3) {
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", (int)0x24, ex3.Message, ex3);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex3.Message, ex3);
         Thread.Presentation.ShowException();
       }
     }
@@ -1013,7 +1014,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
         componDgBrabevexObjs.MountRowPos(row4);
       }
       catch (Exception ex3) {
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", (int)0x24, ex3.Message, ex3);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex3.Message, ex3);
         Thread.Presentation.ShowException();
       }
       return row4;
@@ -1029,7 +1030,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
         componDgBrabevexObjs.DeleteObjectPos(rowDeletedIndex);
       }
       catch (Exception ex1) {
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", (int)0x24, ex1.Message, ex1);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex1.Message, ex1);
         Thread.Presentation.ShowException();
       }
     }
@@ -1047,7 +1048,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
         componDgBrabevexObjs.EditObjectPos();
       }
       catch (Exception ex1) {
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", (int)0x24, ex1.Message, ex1);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex1.Message, ex1);
         Thread.Presentation.ShowException();
       }
     }
@@ -1067,7 +1068,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
         componDgBrabevexObjs.ExpandObjectPos();
       }
       catch (Exception ex2) {
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", (int)0x24, ex2.Message, ex2);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex2.Message, ex2);
         Thread.Presentation.ShowException();
       }
       finally {
@@ -1087,7 +1088,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
         componDgBrabevexObjs.CreateNewObjectPos();
       }
       catch (Exception ex1) {
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", (int)0x24, ex1.Message, ex1);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex1.Message, ex1);
         Thread.Presentation.ShowException();
       }
     }
@@ -1098,7 +1099,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
         componDgBrabevexObjs.ReturnResult();
       }
       catch (Exception ex) {
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", (int)0x24, ex.Message, ex);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }
@@ -1112,7 +1113,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira {
         componBrabevexFrm.FillObjectPos(refreshing);
       }
       catch (Exception ex2) {
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", (int)0x24, ex2.Message, ex2);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex2.Message, ex2);
         Thread.Presentation.ShowException();
       }
     }

@@ -14,6 +14,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 	using Brabevex.Client.Component.Compounds;
 	using Brabevex.Client.Component.Compounds.Forms;
 	using Brabevex.Client.Presentation.Forms;
+	using Brabevex.Client;
 
 	/// <summary>
 	/// Search screen over the sales funnel records. The grid lists the records matching the filter
@@ -548,7 +549,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 // shown. Every handler below follows the same pattern.
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -709,7 +710,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
                 }
                 this.Thread.Presentation.ShowException(); 
             }
@@ -732,7 +733,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -762,7 +763,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -787,7 +788,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -819,7 +820,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -854,7 +855,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -890,7 +891,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -912,7 +913,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -937,7 +938,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
                 }
                 this.Thread.Presentation.ShowException();
             }

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Resources;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Relatorios
 {
@@ -833,7 +834,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Relatorios
 				// recorded, so a more precise message from the Brabevex layer is kept.
 				if (this.Thread.Exception.Number == 0)
 					this.Thread.Exception.Raise("BrabevexCl", 
-						36, Exc.Message, Exc);
+						ErrorCode.Unexpected, Exc.Message, Exc);
 	
 				this.Thread.Presentation.ShowException();
 			}
@@ -937,7 +938,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Relatorios
 				// one was already shown in this thread context.
 				Thread.Exception.WasShowed = false;
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, Exc.Message);	
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Exc.Message);	
 				Thread.Presentation.ShowException();
 				// The field is cleared and e.Cancel keeps focus on it. The user must re-enter a
 				// valid broker or leave the field empty.
@@ -1027,7 +1028,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Relatorios
 			{
 				Thread.Exception.WasShowed = false;
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, Exc.Message);	
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Exc.Message);	
 				Thread.Presentation.ShowException();
 				// As with the broker, an invalid store is reported, the store field is cleared and
 				// focus stays on it. The store may also have been filled in from the broker
@@ -1137,7 +1138,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Relatorios
 			{
 				Thread.Exception.WasShowed = false;
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, Exc.Message);	
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Exc.Message);	
 				Thread.Presentation.ShowException();
 				// A failed view leaves the view field cleared. Since the view is Required, a value
 				// must be picked again before the report can run.
@@ -1167,7 +1168,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Relatorios
 			{
 				if (this.Thread.Exception.Number == 0)
 					this.Thread.Exception.Raise("BrabevexCl", 
-						36, Exc.Message, Exc);
+						ErrorCode.Unexpected, Exc.Message, Exc);
 			
 				this.Thread.Presentation.ShowException();
 			}

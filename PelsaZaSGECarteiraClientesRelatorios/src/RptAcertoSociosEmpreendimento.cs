@@ -399,7 +399,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios {
                 // A new error is raised only when none is recorded yet (Number 0), so an earlier,
                 // more specific error is not overwritten. The current one is then shown.
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, e3.Message, e3);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e3.Message, e3);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -611,7 +611,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios {
             }
             catch (Exception e3) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, e3.Message, e3);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e3.Message, e3);
                 }
                 this.Thread.Presentation.ShowException();
             }

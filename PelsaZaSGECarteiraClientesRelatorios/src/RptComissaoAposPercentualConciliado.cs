@@ -254,7 +254,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
 				// being shown.
 				if (Thread.Exception.Number == 0)
 				{
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message , ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message , ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -386,7 +386,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
 			{
 				if (Thread.Exception.Number == 0)
 				{
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message , ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message , ex);
 				}
 				Thread.Presentation.ShowException();
 			}

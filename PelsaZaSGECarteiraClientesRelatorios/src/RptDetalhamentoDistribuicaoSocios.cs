@@ -11,6 +11,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
     using Brabevex.Client.Presentation.Forms;
     using Brabevex.Client.Context;
     using Brabevex.Reflection;
+    using Brabevex.Client;
 
     /// <summary>
     /// Uma instância desta classe representa o objeto visual RptDetalhamentoDistribuicaoSocios do Brabevex.
@@ -295,7 +296,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
                 // Either way it is shown to the user.
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -320,7 +321,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
                 // precedence, and the exception is shown in every case.
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }

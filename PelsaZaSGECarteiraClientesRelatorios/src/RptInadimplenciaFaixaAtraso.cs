@@ -804,7 +804,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
                     // framework already raised keeps its own number and text; the generic
                     // "BrabevexCl" 36 wraps only exceptions that arrive unrecorded.
                     if (Thread.Exception.Number == 0) {
-                        Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);
+                        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);
                     }
                     // The error is always shown to the user and never rethrown, so closing the
                     // form or filling the report never propagates an exception to the caller.
@@ -941,7 +941,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
                 catch (Exception e1)
                 {
                     if (Thread.Exception.Number == 0) {
-                        Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);
+                        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);
                     }
                     Thread.Presentation.ShowException();
                 }

@@ -427,7 +427,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
 				// the framework is shown unchanged.
 				if((Thread as BrabevexThreadContext).Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				// Errors are shown rather than rethrown, so a failing fill leaves the form open.
 				Thread.Presentation.ShowException();
@@ -453,7 +453,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
 			{
 				if((Thread as BrabevexThreadContext).Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -477,7 +477,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
 			{
 				if((Thread as BrabevexThreadContext).Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -509,7 +509,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
 			{
 				if((Thread as BrabevexThreadContext).Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -537,7 +537,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
 			{
 				if((Thread as BrabevexThreadContext).Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -564,7 +564,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
 			{
 				if((Thread as BrabevexThreadContext).Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -591,7 +591,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
 			{
 				if((Thread as BrabevexThreadContext).Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -616,7 +616,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
 			{
 				if((Thread as BrabevexThreadContext).Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -640,7 +640,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
 			{
 				if((Thread as BrabevexThreadContext).Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -669,7 +669,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
 			{
 				if((Thread as BrabevexThreadContext).Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -696,7 +696,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
 			{
 				if((Thread as BrabevexThreadContext).Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -723,7 +723,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
 			{
 				if((Thread as BrabevexThreadContext).Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -748,7 +748,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
 			{
 				if((Thread as BrabevexThreadContext).Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -779,7 +779,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
 			{
 				if((Thread as BrabevexThreadContext).Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}

@@ -433,7 +433,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
 				// Gera exceção de presentation da plataforma Brabevex.
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -682,7 +682,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
 				// Gera exceção de presentation da plataforma Brabevex.
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 
 				this.Thread.Presentation.ShowException();

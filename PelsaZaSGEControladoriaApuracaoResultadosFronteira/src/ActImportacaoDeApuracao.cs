@@ -654,7 +654,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira {
       }
       catch (Exception ex) {
         if (Thread.Exception.Number == 0) {
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         }
         Thread.Presentation.ShowException();
       }
@@ -703,7 +703,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira {
         // already raised keeps its own package and number instead of being overwritten by the
         // generic BrabevexCl 36.
         if (Thread.Exception.Number == 0) {
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         }
         Thread.Presentation.ShowException();
       }
@@ -836,7 +836,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira {
       }
       catch (Exception ex) {
         if (Thread.Exception.Number == 0) {
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         }
         Thread.Presentation.ShowException();
       }

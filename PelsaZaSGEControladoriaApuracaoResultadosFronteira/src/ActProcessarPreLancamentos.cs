@@ -20,6 +20,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira
 	
 	using PelsaZa.OfficeManager.ControleCl;
 	using PelsaZa.SGE.Controladoria.ApuracaoResultados.Entidade;
+	using Brabevex.Client;
 
 	/// <summary>
 	/// Summary description for ActProcessarPreLancamentos.
@@ -634,7 +635,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira
 					{
 						if (this.Thread.Exception.Number == 0)
 						{
-							this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+							this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 						}
 						Thread.Presentation.ShowException();
 						throw;
@@ -737,7 +738,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira
 				// overwritten before it is shown.
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);   			
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);   			
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -820,7 +821,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira
 				{
 					if (this.Thread.Exception.Number == 0)
 					{
-						this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);   			
+						this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);   			
 					}
 					Thread.Presentation.ShowException();
 				}
@@ -924,7 +925,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira
 				// then shown.
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}

@@ -1269,7 +1269,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira
 				// error recorded deeper in the framework keeps its own code and message instead of
 				// being overwritten by the generic one.
 				if (Thread.Exception.Number == 0) 
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1324,7 +1324,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira
 					// Same rule as on close: keep any exception already recorded by the framework,
 					// otherwise wrap this one before showing it.
 					if (Thread.Exception.Number == 0) 
-						Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+						Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 					Thread.Presentation.ShowException();
 				}
 			}
@@ -1829,7 +1829,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira
 				// Same rule as the other handlers: an exception already recorded by the framework
 				// is kept rather than replaced.
 				if (Thread.Exception.Number == 0) 
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}

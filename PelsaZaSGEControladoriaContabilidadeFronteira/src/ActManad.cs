@@ -16,6 +16,7 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Context;
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira {
 /// <summary>
@@ -260,7 +261,7 @@ public class ActManad : FrmBrabevexAction, IFrmBrabevexAction, IFrmBrabevex, IFr
         // An exception already raised by the framework keeps its own number; the generic error 36
         // is raised only when none is pending, so the original message is not overwritten.
         if (Thread.Exception.Number == 0) { // não usar a GetUserException
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         }
         Thread.Presentation.ShowException();
       }
@@ -342,7 +343,7 @@ public class ActManad : FrmBrabevexAction, IFrmBrabevexAction, IFrmBrabevex, IFr
       }      
       catch (Exception ex) {
         if (Thread.Exception.Number == 0) {
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         }
         Thread.Presentation.ShowException();
       } finally {
@@ -405,7 +406,7 @@ public class ActManad : FrmBrabevexAction, IFrmBrabevexAction, IFrmBrabevex, IFr
       {
         if (Thread.Exception.Number == 0)
         {
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         }
         Thread.Presentation.ShowException();
       }

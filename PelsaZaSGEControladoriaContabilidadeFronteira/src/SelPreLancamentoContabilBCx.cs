@@ -10,6 +10,7 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira
 {
@@ -313,7 +314,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira
 		private void Falha(Exception ex)
 		{
 			if (Thread.Exception.Number == 0)
-				Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			Thread.Presentation.ShowException();
 		}
 	}

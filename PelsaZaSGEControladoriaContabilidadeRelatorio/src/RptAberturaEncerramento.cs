@@ -14,6 +14,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Relatorio
     using Brabevex.Client.Component.Compounds;
     using Brabevex.Client.Component.Compounds.Forms;
     using Brabevex.Client.Presentation.Forms;
+    using Brabevex.Client;
     /// <summary>
     /// Representação da tela de emissão de termos de abertura e encerramento.
     /// 
@@ -238,7 +239,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Relatorio
                 // The generic error 36 is raised only when nothing was recorded yet. A specific
                 // error raised further down is shown as is instead of being overwritten.
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
         }
@@ -414,7 +415,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Relatorio
                 // Keeps an error already recorded by the fill stages. Error 36 is used only as a
                 // fallback.
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
         }

@@ -13,6 +13,7 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Reflection;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
 {
@@ -417,7 +418,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       {
         if (Thread.Exception.Number == 0)
         {
-          Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);
         }
         Thread.Presentation.ShowException();
       }
@@ -486,7 +487,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       {
         if (Thread.Exception.Number == 0)
         {
-          Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);
         }
         Thread.Presentation.ShowException();
       }
@@ -562,7 +563,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       {
         if (Thread.Exception.Number == 0)
         {
-          Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
         }
         Thread.Presentation.ShowException();
       }

@@ -1,3 +1,4 @@
+using Brabevex.Client;
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
 {
   public class ActProcessarPeriodo : Brabevex.Client.Presentation.Forms.FrmBrabevexAction, Brabevex.Client.Presentation.Forms.IFrmBrabevexAction, Brabevex.Client.Presentation.Forms.IFrmBrabevex, System.IDisposable, Brabevex.Client.Presentation.Forms.IFrmBrabevexNet
@@ -412,7 +413,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       {
         // *** trata e exibe a exceção
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }
@@ -456,7 +457,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       {
 		// *** captura exceção e trata
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
       finally
@@ -506,7 +507,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       {
         // *** trata e exibe a exceção
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }
@@ -528,7 +529,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       {
         // *** trata e exibe a exceção
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }
@@ -555,7 +556,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       {
         // *** trata e exibe a exceção
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
       
@@ -580,7 +581,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       {
         // *** trata e exibe a exceção
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
       finally
@@ -607,7 +608,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       {
         // *** trata e exibe a exceção
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }
@@ -629,7 +630,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       {
         // *** trata e exibe a exceção
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }
@@ -656,7 +657,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
       {
         // *** trata e exibe a exceção
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }

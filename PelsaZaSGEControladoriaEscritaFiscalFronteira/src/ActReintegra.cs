@@ -525,7 +525,7 @@ namespace  PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira {
 				// Raises a generic client error only when nothing is recorded yet, so an error
 				// already set by the framework is shown unchanged.
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message,ex);			
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message,ex);			
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -560,7 +560,7 @@ namespace  PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira {
 				// Same rule as on close: an error already on the thread takes precedence over the
 				// caught exception.
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message,ex);			
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message,ex);			
 				Thread.Presentation.ShowException();
 			}
 			finally{
@@ -709,7 +709,7 @@ namespace  PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira {
 			catch(Exception ex) {				
 				// Same rule as on close: an error already recorded on the thread is kept.
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message,ex);			
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message,ex);			
 				Thread.Presentation.ShowException();
 			}
 		}

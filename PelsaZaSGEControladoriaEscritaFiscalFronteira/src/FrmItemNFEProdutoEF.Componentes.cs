@@ -1,6 +1,7 @@
 using System;
 using Brabevex.Event;
 using Brabevex.Reflection;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
 {
@@ -1114,7 +1115,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
 		private void ShowFailure(Exception ex)
 		{
 			if (Thread.Exception.Number == 0)
-				Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			Thread.Presentation.ShowException();
 		}
 

@@ -58,7 +58,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
 				        // user.
 				        if (this.Thread.Exception.Number == 0)
 				        {
-				            Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				        }
 				        this.Thread.Presentation.ShowException();
 				    }
@@ -101,7 +101,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
 				    {
 				        if (this.Thread.Exception.Number == 0)
 				        {
-				            Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				        }
 				        this.Thread.Presentation.ShowException();
 				    }
@@ -122,7 +122,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
 				    {
 				        if (this.Thread.Exception.Number == 0)
 				        {
-				            Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				        }
 				        this.Thread.Presentation.ShowException();
 				    }
@@ -180,7 +180,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
 				        // instead of replacing it with the generic one.
 				        if (this.Thread.Exception.Number == 0)
 				        {
-				            Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				        }
 
 				        // If creation fails, the fields are cleared and the save, search and undo
@@ -232,7 +232,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
 				    {
 				        if (this.Thread.Exception.Number == 0)
 				        {
-				            Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				        }
 				        this.Thread.Presentation.ShowException();
 				    }
@@ -791,7 +791,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
 				    {
 				        if (this.Thread.Exception.Number == 0)
 				        {
-				            Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				        }
 				        this.Thread.Presentation.ShowException();
 				    }
@@ -810,7 +810,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
 				    {
 				        if (this.Thread.Exception.Number == 0)
 				        {
-				            Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				        }
 				        this.Thread.Presentation.ShowException();
 				    }

@@ -18,6 +18,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
     using Brabevex.Client.Component.Compounds.Forms;
     using Brabevex.Client.Presentation;
     using Brabevex.Client.Presentation.Forms;
+    using Brabevex.Client;
 
     #region Class SelItemNFSProdutoEF
     public class SelItemNFSProdutoEF : FrmBrabevexSearch, IFrmBrabevexSearch, IFrmBrabevex, IDisposable, IFrmBrabevexNet
@@ -844,7 +845,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
                 // the recorded error is then shown to the user.
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }                
                 Thread.Presentation.ShowException();
             }
@@ -1004,7 +1005,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -1027,7 +1028,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -1055,7 +1056,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }                
                 Thread.Presentation.ShowException();
             }
@@ -1080,7 +1081,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -1113,7 +1114,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -1148,7 +1149,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -1184,7 +1185,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -1204,7 +1205,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -1228,7 +1229,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }

@@ -761,7 +761,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 				// an unrecorded one is raised as BrabevexCl 36 with this message. The first error is
 				// what the user sees.
 				if (((BrabevexThreadContext)this.Thread).Exception.Number == 0)
-					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1041,7 +1041,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			}
 			catch (Exception exc)
 			{if (((BrabevexThreadContext)this.Thread).Exception.Number == 0)
-					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 			finally
@@ -1083,7 +1083,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			}
 			catch (Exception exc)
 			{if (((BrabevexThreadContext)this.Thread).Exception.Number == 0)
-					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1117,7 +1117,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			catch (Exception exc)
 			{
 				if (((BrabevexThreadContext)this.Thread).Exception.Number == 0)
-					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1160,7 +1160,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			catch ( Exception exc)
 			{
 				if (((BrabevexThreadContext)this.Thread).Exception.Number == 0)
-					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 			return row;
@@ -1203,7 +1203,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			catch (Exception exc)
 			{
 				if (((BrabevexThreadContext)this.Thread).Exception.Number == 0)
-					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1242,7 +1242,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			}
 			catch (Exception exc)
 			{if (((BrabevexThreadContext)this.Thread).Exception.Number == 0)
-					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 			finally
@@ -1284,7 +1284,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			}
 			catch (Exception exc)
 			{if (((BrabevexThreadContext)this.Thread).Exception.Number == 0)
-					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1318,7 +1318,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			catch (Exception exc)
 			{
 				if (((BrabevexThreadContext)this.Thread).Exception.Number == 0)
-					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1359,7 +1359,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			catch ( Exception exc)
 			{
 				if (((BrabevexThreadContext)this.Thread).Exception.Number == 0)
-					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 			return row;
@@ -1400,7 +1400,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			catch (Exception exc)
 			{
 				if (((BrabevexThreadContext)this.Thread).Exception.Number == 0)
-					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1516,7 +1516,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			}
 			catch (Exception exc)
 			{if (((BrabevexThreadContext)this.Thread).Exception.Number == 0)
-					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 			finally
@@ -1558,7 +1558,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			}
 			catch (Exception exc)
 			{if (((BrabevexThreadContext)this.Thread).Exception.Number == 0)
-					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1592,7 +1592,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			catch (Exception exc)
 			{
 				if (((BrabevexThreadContext)this.Thread).Exception.Number == 0)
-					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1633,7 +1633,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			catch ( Exception exc)
 			{
 				if (((BrabevexThreadContext)this.Thread).Exception.Number == 0)
-					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 			return row;
@@ -1674,7 +1674,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			catch (Exception exc)
 			{
 				if (((BrabevexThreadContext)this.Thread).Exception.Number == 0)
-					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1713,7 +1713,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			}
 			catch (Exception exc)
 			{if (((BrabevexThreadContext)this.Thread).Exception.Number == 0)
-					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 			finally
@@ -1755,7 +1755,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			}
 			catch (Exception exc)
 			{if (((BrabevexThreadContext)this.Thread).Exception.Number == 0)
-					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1789,7 +1789,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			catch (Exception exc)
 			{
 				if (((BrabevexThreadContext)this.Thread).Exception.Number == 0)
-					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1830,7 +1830,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			catch ( Exception exc)
 			{
 				if (((BrabevexThreadContext)this.Thread).Exception.Number == 0)
-					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 			return row;
@@ -1871,7 +1871,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			catch (Exception exc)
 			{
 				if (((BrabevexThreadContext)this.Thread).Exception.Number == 0)
-					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1951,7 +1951,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			catch (Exception exc)
 			{
 				if (((BrabevexThreadContext)this.Thread).Exception.Number == 0)
-					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					((BrabevexThreadContext)this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 		}

@@ -846,7 +846,7 @@ public class RptDapi : Brabevex.Client.Presentation.Forms.FrmBrabevexReport, Bra
 			// an error raised deeper in the framework instead of overwriting it with this generic
 			// one.
 			if (Thread.Exception.Number == 0) {
-				Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex); }
+				Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex); }
 
 			Thread.Presentation.ShowException();  }
 	} /*btnBrabevexClose_Click*/
@@ -1029,7 +1029,7 @@ public class RptDapi : Brabevex.Client.Presentation.Forms.FrmBrabevexReport, Bra
 			// Same rule as in btnBrabevexClose_Click: an exception already recorded on the thread
 			// takes priority over this generic one.
 			if (Thread.Exception.Number == 0) {
-				Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex); }
+				Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex); }
 
 			Thread.Presentation.ShowException(); }
 	} /*brabevexObject_Fill*/

@@ -1418,7 +1418,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 				// one.
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 
 				Thread.Presentation.ShowException();
@@ -1790,7 +1790,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				}
 
 				Thread.Presentation.ShowException();
@@ -1814,7 +1814,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				}
 
 				Thread.Presentation.ShowException();
@@ -1846,7 +1846,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				}
 
 				Thread.Presentation.ShowException();
@@ -1904,7 +1904,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				}
 
 				Thread.Presentation.ShowException();
@@ -1928,7 +1928,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				}
 
 				Thread.Presentation.ShowException();
@@ -1958,7 +1958,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				}
 
 				Thread.Presentation.ShowException();
@@ -1981,7 +1981,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);
 				}
 
 				Thread.Presentation.ShowException();
@@ -2005,7 +2005,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);
 				}
 
 				Thread.Presentation.ShowException();
@@ -2026,7 +2026,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 
 				Thread.Presentation.ShowException();
@@ -2052,7 +2052,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				}
 
 				Thread.Presentation.ShowException();
@@ -2076,7 +2076,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				}
 
 				Thread.Presentation.ShowException();
@@ -2106,7 +2106,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				}
 
 				Thread.Presentation.ShowException();
@@ -2158,7 +2158,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				}
 
 				Thread.Presentation.ShowException();

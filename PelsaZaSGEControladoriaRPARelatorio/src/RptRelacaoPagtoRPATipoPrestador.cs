@@ -423,7 +423,7 @@ namespace PelsaZa.SGE.Controladoria.RPA.Relatorio {
 				// specific error is not overwritten by this generic one. Either way the recorded
 				// error is then shown.
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -554,7 +554,7 @@ namespace PelsaZa.SGE.Controladoria.RPA.Relatorio {
 				componBrabevexFrm.FillObjectPos(refreshing);
 			} catch (Exception exc) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}

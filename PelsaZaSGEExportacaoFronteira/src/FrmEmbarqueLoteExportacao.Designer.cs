@@ -1,3 +1,4 @@
+using Brabevex.Client;
 namespace PelsaZa.SGE.Exportacao.Fronteira
 {
     #region Brabevex.Browser.NetCodeGenerator
@@ -1364,7 +1365,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -1390,7 +1391,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -1412,7 +1413,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -1434,7 +1435,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -1456,7 +1457,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -1480,7 +1481,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -1506,7 +1507,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -1528,7 +1529,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -1550,7 +1551,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -1572,7 +1573,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -1596,7 +1597,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -1622,7 +1623,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -1646,7 +1647,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -1672,7 +1673,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -1694,7 +1695,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -1716,7 +1717,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -1738,7 +1739,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -1762,7 +1763,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -1788,7 +1789,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -1810,7 +1811,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -1832,7 +1833,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -1854,7 +1855,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -1918,7 +1919,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
 				}
 				
 				Thread.Presentation.ShowException();
@@ -1944,7 +1945,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
 				}
 				
 				Thread.Presentation.ShowException();
@@ -1967,7 +1968,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
 				}
 				
 				Thread.Presentation.ShowException();
@@ -1991,7 +1992,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
 				}
 				
 				Thread.Presentation.ShowException();
@@ -2039,7 +2040,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
 				}
 				
 				Thread.Presentation.ShowException();
@@ -2080,7 +2081,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
 				}
 				
 				Thread.Presentation.ShowException();
@@ -2101,7 +2102,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
 				}
 				
 				Thread.Presentation.ShowException();
@@ -2134,7 +2135,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
 				}
 				
 				Thread.Presentation.ShowException();
@@ -2209,7 +2210,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message);
                 }
 
                 Thread.Presentation.ShowException();
@@ -2392,7 +2393,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message);
                 }
 
                 Thread.Presentation.ShowException();
@@ -2450,7 +2451,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message);
                 }
 
                 Thread.Presentation.ShowException();
@@ -2533,7 +2534,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message);
                 }
 
                 Thread.Presentation.ShowException();
@@ -2608,7 +2609,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message);
                 }
 
                 Thread.Presentation.ShowException();
@@ -2900,7 +2901,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
                 
                 Thread.Presentation.ShowException();
@@ -2923,7 +2924,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -2950,7 +2951,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -2977,7 +2978,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
                 
                 Thread.Presentation.ShowException();
@@ -3000,7 +3001,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -3027,7 +3028,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -3054,7 +3055,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
                 
                 Thread.Presentation.ShowException();
@@ -3077,7 +3078,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -3104,7 +3105,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -3131,7 +3132,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
                 
                 Thread.Presentation.ShowException();
@@ -3154,7 +3155,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -3181,7 +3182,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -3208,7 +3209,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
                 
                 Thread.Presentation.ShowException();
@@ -3231,7 +3232,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -3258,7 +3259,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -3286,7 +3287,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                 }
 				
                 Thread.Presentation.ShowException();
@@ -3328,7 +3329,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira
              {
                  if (Thread.Exception.Number == 0)
                  {
-                     Thread.Exception.Raise("BrabevexCl", 36, theException.Message, theException);
+                     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, theException.Message, theException);
                  }
 				
                  Thread.Presentation.ShowException();

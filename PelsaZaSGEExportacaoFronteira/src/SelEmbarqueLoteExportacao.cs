@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Context;
+using Brabevex.Client;
 namespace PelsaZa.SGE.Exportacao.Fronteira {
 	/// <summary>
 	/// Descrição resumida do Formulário <see cref="SelEmbarqueLoteExportacao"/>.
@@ -679,7 +680,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira {
 				// An exception is raised only if none is recorded yet, so an error number set
 				// deeper in the call is kept rather than replaced. It is shown in either case.
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl",36, ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected, ex.Message,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -701,7 +702,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira {
 			}
 			catch (Exception ex) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl",36, ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected, ex.Message,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -721,7 +722,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira {
 			}
 			catch (Exception ex) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl",36, ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected, ex.Message,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -743,7 +744,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira {
 			}
 			catch (Exception ex) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl",36, ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected, ex.Message,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -766,7 +767,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira {
 			}
 			catch (Exception ex) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl",36, ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected, ex.Message,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -779,7 +780,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira {
 			}
 			catch (Exception ex) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl",36, ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected, ex.Message,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -799,7 +800,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira {
 			}
 			catch (Exception ex) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl",36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -814,7 +815,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira {
 			}
 			catch (Exception ex) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl",36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -831,7 +832,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira {
 			}
 			catch (Exception ex) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl",36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -852,7 +853,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira {
 			}
 			catch (Exception e) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl",36, e.Message,e);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected, e.Message,e);
 				}
 				Thread.Presentation.ShowException();
 			}

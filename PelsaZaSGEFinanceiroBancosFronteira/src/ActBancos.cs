@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 {
@@ -107,7 +108,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 				componBrabevexFrm.ClosePos();
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -127,7 +128,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 				componBrabevexFrm.ExecutePos();
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -140,7 +141,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 				componBrabevexFrm.FillObjectPos(refreshing);
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}

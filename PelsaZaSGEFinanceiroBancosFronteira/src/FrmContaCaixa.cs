@@ -1479,7 +1479,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			{
 				// The generic error is raised only when nothing has been recorded yet.
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);	
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);	
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1508,7 +1508,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 				// already raised deeper down keeps its own number and message when ShowException
 				// displays it. Every handler below uses the same pattern.
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);	
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);	
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1528,7 +1528,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);	
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);	
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1544,7 +1544,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);	
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);	
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1575,7 +1575,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);	
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);	
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1615,7 +1615,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 				catch(Exception ex)
 				{
 					if(Thread.Exception.Number == 0)
-						Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);	
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);	
 					Thread.Presentation.ShowException();
 				}
 			}
@@ -1661,7 +1661,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 				catch(Exception ex)
 				{
 					if(Thread.Exception.Number == 0)
-						Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);	
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);	
 					Thread.Presentation.ShowException();	
 				}
 			}
@@ -1684,7 +1684,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);	
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);	
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1707,7 +1707,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);	
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);	
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -2071,7 +2071,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);	
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);	
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -2087,7 +2087,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);	
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);	
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -2109,7 +2109,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);	
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);	
 				Thread.Presentation.ShowException();
 			}
 
@@ -2130,7 +2130,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);	
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);	
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -2146,7 +2146,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);	
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);	
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -2165,7 +2165,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);	
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);	
 				Thread.Presentation.ShowException();
 			}
 			finally
@@ -2185,7 +2185,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);	
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);	
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -2202,7 +2202,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);	
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);	
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -2219,7 +2219,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);	
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);	
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -2235,7 +2235,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);	
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);	
 				Thread.Presentation.ShowException();
 			}
 		}

@@ -16,6 +16,7 @@ using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.OfficeManager.DefinicoesGn;
 using Brabevex.Client.Context;
+using Brabevex.Client;
 using BrabevexThreadContext = Brabevex.Client.Context.BrabevexThreadContext;
 
 namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
@@ -196,7 +197,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				this.Thread.Exception.WasShowed = false;
 				
 				if(this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl",36,ex.Message);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -407,7 +408,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				}
 			} catch (System.Exception ex) {
 				if(this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -443,7 +444,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				}
 			} catch (System.Exception ex) {
 				if(this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -471,7 +472,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 
 			} catch (System.Exception ex) {
 				if(this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl",36,ex.Message);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -583,7 +584,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 			
 			} catch (System.Exception ex) {
 				if(this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}

@@ -6,6 +6,7 @@ using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Data;
 using Brabevex.Collections;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 {
@@ -635,7 +636,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
             catch (Exception ex)
             {
                 this.Thread.Exception.WasShowed = false;
-                this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+                this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
                 this.Thread.Presentation.ShowException();
             }
             finally

@@ -13,6 +13,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
   using Brabevex.Collections;
   using Brabevex.Event;
   using Brabevex.Reflection;
+  using Brabevex.Client;
 
   public partial class FrmDocumentoBancos
   {
@@ -81,7 +82,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
       // A nonzero Number means an error has already been raised further down. It is kept, so the
       // more specific error is what gets shown.
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -98,7 +99,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -120,7 +121,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -139,7 +140,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -156,7 +157,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -178,7 +179,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -208,7 +209,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -225,7 +226,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -243,7 +244,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -260,7 +261,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -282,7 +283,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -301,7 +302,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -318,7 +319,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -337,7 +338,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -366,7 +367,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -383,7 +384,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -401,7 +402,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -418,7 +419,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -440,7 +441,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -461,7 +462,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -482,7 +483,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -517,7 +518,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -534,7 +535,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -556,7 +557,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -581,7 +582,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -598,7 +599,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -617,7 +618,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -685,7 +686,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -703,7 +704,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -720,7 +721,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -742,7 +743,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -767,7 +768,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -792,7 +793,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -853,7 +854,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -871,7 +872,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }
@@ -888,7 +889,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
     catch (Exception exc)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
       Thread.Presentation.ShowException();
     }

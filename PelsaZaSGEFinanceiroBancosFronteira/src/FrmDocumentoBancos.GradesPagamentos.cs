@@ -48,7 +48,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 				// more specific error is kept instead of being overwritten by this generic one.
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -81,7 +81,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -99,7 +99,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -124,7 +124,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -160,7 +160,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -178,7 +178,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -199,7 +199,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -249,7 +249,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -267,7 +267,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -286,7 +286,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -304,7 +304,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -329,7 +329,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -350,7 +350,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -369,7 +369,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -399,7 +399,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				// Pass exc as inner exception is skipped only in dgPagamentos_New_Click's handler;
 				// here the original exception is kept so ShowException can report its cause.
@@ -419,7 +419,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -436,7 +436,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -531,7 +531,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}

@@ -13,6 +13,7 @@ using Brabevex.Context;
 using Brabevex.Event;
 using Brabevex.Reflection;
 using Brabevex.Security;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 {
@@ -68,7 +69,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			    // generic one. A code that is already set is kept as raised.
 			    if (Thread.Exception.Number == 0)
 			    {
-			        Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+			        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 			    }
 			    Thread.Presentation.ShowException();
 			}
@@ -281,7 +282,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -308,7 +309,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -336,7 +337,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -570,7 +571,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
                 Thread.Exception.WasShowed = false;
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, excpt.Message);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excpt.Message);
                 }
 
                 Thread.Presentation.ShowException();
@@ -615,7 +616,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
                 Thread.Exception.WasShowed = false;
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, excpt.Message);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excpt.Message);
                 }
 
                 Thread.Presentation.ShowException();

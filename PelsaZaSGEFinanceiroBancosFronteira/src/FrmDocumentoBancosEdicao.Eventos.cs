@@ -157,7 +157,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 				// That way a more specific error already raised further down the call is kept and
 				// shown instead of being overwritten.
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);				
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);				
 				Thread.Presentation.ShowException();
 			}}
 		#endregion
@@ -177,7 +177,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);				
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);				
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -196,7 +196,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);				
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);				
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -226,7 +226,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);				
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);				
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -260,7 +260,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);				
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);				
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -293,7 +293,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
             catch (Exception exc)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
 		}
@@ -309,7 +309,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);				
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);				
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -335,7 +335,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
             catch (Exception exc)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
 		}
@@ -699,7 +699,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);				
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);				
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -718,7 +718,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);				
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);				
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -743,7 +743,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);				
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);				
 				Thread.Presentation.ShowException();
 			}
 			return newRow;
@@ -761,7 +761,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);				
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);				
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -776,7 +776,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);				
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);				
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -794,7 +794,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);				
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);				
 				Thread.Presentation.ShowException();
 			}
 			finally
@@ -813,7 +813,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);				
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);				
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -830,7 +830,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);				
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);				
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -852,7 +852,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);				
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);				
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -867,7 +867,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);				
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);				
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -887,7 +887,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);				
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);				
 				Thread.Presentation.ShowException();
 			}
 			return newRow;
@@ -904,7 +904,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);				
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);				
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -919,7 +919,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);				
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);				
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -936,7 +936,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);				
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);				
 				Thread.Presentation.ShowException();
 			}
 			finally
@@ -955,7 +955,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);				
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);				
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -971,7 +971,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);				
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);				
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -992,7 +992,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);				
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);				
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1007,7 +1007,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);				
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);				
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1029,7 +1029,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);				
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);				
 				Thread.Presentation.ShowException();
 			}
 			return newRow;
@@ -1047,7 +1047,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);				
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);				
 				Thread.Presentation.ShowException();
 			}
 			finally
@@ -1067,7 +1067,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch(Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);				
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);				
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1090,7 +1090,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
             catch (Exception exc)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
         }

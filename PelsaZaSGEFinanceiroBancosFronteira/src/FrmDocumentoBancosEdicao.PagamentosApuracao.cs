@@ -10,6 +10,7 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
 using Brabevex.Context;
 using Brabevex.Event;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 {
@@ -35,7 +36,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch (System.Exception e)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				Thread.Presentation.ShowException();
 			}
 		} //dgDocumentosReceber_MountColumns()
@@ -63,7 +64,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch (System.Exception e)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				Thread.Presentation.ShowException();
 			}
 
@@ -87,7 +88,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch (System.Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 			finally { Cursor.Current = Cursors.Default; }
@@ -109,7 +110,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch (System.Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 		} //dgDocumentosReceber_Undo_Click()
@@ -131,7 +132,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch (System.Exception e)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				Thread.Presentation.ShowException();
 			}
 		} //dgPagamentos_Fill()
@@ -151,7 +152,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch (System.Exception e)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				Thread.Presentation.ShowException();
 			}
 		} //dgPagamentos_MountColumns()
@@ -179,7 +180,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch (System.Exception e)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				Thread.Presentation.ShowException();
 			}
 
@@ -203,7 +204,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch (System.Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 			finally { Cursor.Current = Cursors.Default; }
@@ -225,7 +226,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch (System.Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 		} //dgPagamentos_Undo_Click()
@@ -247,7 +248,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch (System.Exception e)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				Thread.Presentation.ShowException();
 			}
 		} //dgPagamentosEstornados_Fill()
@@ -267,7 +268,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch (System.Exception e)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				Thread.Presentation.ShowException();
 			}
 		} //dgPagamentosEstornados_MountColumns()
@@ -295,7 +296,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch (System.Exception e)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				Thread.Presentation.ShowException();
 			}
 
@@ -319,7 +320,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch (System.Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 			finally { Cursor.Current = Cursors.Default; }
@@ -341,7 +342,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch (System.Exception exc)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
 			}
 		} //dgPagamentosEstornados_Undo_Click()
@@ -359,7 +360,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch (System.Exception e)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				Thread.Presentation.ShowException();
 			}
 		} //brabevexDescLine_Refresh()
@@ -379,7 +380,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			catch (System.Exception e)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				Thread.Presentation.ShowException();
 			}
 		} //brabevexObject_Fill()

@@ -12,6 +12,7 @@ using Brabevex.Event;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
+using Brabevex.Client;
 
 
 
@@ -258,7 +259,7 @@ this.componBrabevexFrm.CloseHandler = new System.EventHandler(this.btnBrabevexCl
 				// The generic BrabevexCl error is raised only when nothing more specific was
 				// recorded, so a framework error that was already set reaches ShowException
 				// untouched.
-				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, excp.Message, excp);
+				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excp.Message, excp);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -280,7 +281,7 @@ this.componBrabevexFrm.CloseHandler = new System.EventHandler(this.btnBrabevexCl
 			}
 			catch(Exception excp)
 			{
-				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, excp.Message, excp);
+				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excp.Message, excp);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -301,7 +302,7 @@ this.componBrabevexFrm.CloseHandler = new System.EventHandler(this.btnBrabevexCl
 			}
 			catch(Exception excp)
 			{
-				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, excp.Message, excp);
+				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excp.Message, excp);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -320,7 +321,7 @@ this.componBrabevexFrm.CloseHandler = new System.EventHandler(this.btnBrabevexCl
 			}
 			catch(Exception excp)
 			{
-				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, excp.Message, excp);
+				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excp.Message, excp);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -363,7 +364,7 @@ this.componBrabevexFrm.CloseHandler = new System.EventHandler(this.btnBrabevexCl
 			}
 			catch(Exception excp)
 			{
-				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, excp.Message, excp);
+				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excp.Message, excp);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -401,7 +402,7 @@ this.componBrabevexFrm.CloseHandler = new System.EventHandler(this.btnBrabevexCl
 			}
 			catch(Exception excp)
 			{
-				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, excp.Message, excp);
+				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excp.Message, excp);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -418,7 +419,7 @@ this.componBrabevexFrm.CloseHandler = new System.EventHandler(this.btnBrabevexCl
 			}
 			catch(Exception excp)
 			{
-				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, excp.Message, excp);
+				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excp.Message, excp);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -448,7 +449,7 @@ this.componBrabevexFrm.CloseHandler = new System.EventHandler(this.btnBrabevexCl
 			}
 			catch(Exception excp)
 			{
-				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, excp.Message, excp);
+				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excp.Message, excp);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -571,7 +572,7 @@ this.componBrabevexFrm.CloseHandler = new System.EventHandler(this.btnBrabevexCl
 				// The shown flag is reset before ShowException, so the error recorded above is
 				// presented to the user.
 				Thread.Exception.WasShowed = false;
-				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, excp.Message);
+				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excp.Message);
 				Thread.Presentation.ShowException();
 				// On failure the component is cleared and validation is cancelled. Focus stays on
 				// the field with an empty value, not the rejected one.
@@ -668,7 +669,7 @@ this.componBrabevexFrm.CloseHandler = new System.EventHandler(this.btnBrabevexCl
 			catch(Exception excp)
 			{
 				Thread.Exception.WasShowed = false;
-				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, excp.Message);
+				if(Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excp.Message);
 				Thread.Presentation.ShowException();
 				// A failed validation empties the option. Because the component is Required, a
 				// save cannot go through until a valid choice is made.
@@ -692,7 +693,7 @@ this.componBrabevexFrm.CloseHandler = new System.EventHandler(this.btnBrabevexCl
 			}
  			catch(Exception excp)
 			{
-				if(this.Thread.Exception.Number == 0) this.Thread.Exception.Raise("BrabevexCl", 36, excp.Message, excp);
+				if(this.Thread.Exception.Number == 0) this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excp.Message, excp);
 				this.Thread.Presentation.ShowException();
 			}
 		}
@@ -711,7 +712,7 @@ this.componBrabevexFrm.CloseHandler = new System.EventHandler(this.btnBrabevexCl
 			}
 			catch(Exception excp)
 			{
-				if(this.Thread.Exception.Number == 0) this.Thread.Exception.Raise("BrabevexCl", 36, excp.Message, excp);
+				if(this.Thread.Exception.Number == 0) this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excp.Message, excp);
 				this.Thread.Presentation.ShowException();
 			}
 		}

@@ -1031,7 +1031,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				// An exception the framework has already recorded keeps its own number. Only
 				// unrecorded ones are wrapped under code 36.
 				if (this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -1061,7 +1061,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				this.componBrabevexFrm.ClosePos();
 			} catch(Exception exc) {
 				if (this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				this.Thread.Presentation.ShowException();
 			} finally {
@@ -1094,7 +1094,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 
 			} catch(Exception exc) {
 				if (this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -1133,7 +1133,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				TratarEdicaoCampos();
 			} catch(Exception exc) {
 				if (this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -1200,7 +1200,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				((Brabevex.Client.Component.Compounds.Forms.BrabevexDataForm)this.componBrabevexFrm).CreateNewObjectPos();
 			} catch(Exception exc) {
 				if (this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -1269,7 +1269,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				
 			} catch(Exception exc) {
 				if (this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -1279,7 +1279,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				this.componBrabevexFrm.SearchObject();
 			} catch(Exception exc) {
 				if (this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -1311,7 +1311,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				((Brabevex.Client.Component.Compounds.Forms.BrabevexDataForm)this.componBrabevexFrm).UndoObjectEventPos(eEventType);
 			} catch(Exception exc) {
 				if (this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				this.Thread.Presentation.ShowException();
 			} finally {
@@ -1547,7 +1547,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				this.componDgCDComplementar.FillPos(refreshing);
 			} catch(Exception exc) {
 				if (this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				this.Thread.Presentation.ShowException();
 			}	
@@ -1571,7 +1571,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				this.componDgCDComplementar.MountColumnsPos();
 			} catch(Exception exc) {
 				if (this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				this.Thread.Presentation.ShowException();
 			}	
@@ -1599,7 +1599,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				this.componDgCDComplementar.MountRowPos(item);
 			} catch(Exception exc) {
 				if (this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -1623,7 +1623,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				this.componDgCDComplementar.DeleteObjectPos(iCount);
 			} catch(Exception exc) {
 				if (this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -1647,7 +1647,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				this.componDgCDComplementar.CreateNewObjectPos();
 			} catch(Exception exc) {
 				if (this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -1668,7 +1668,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				this.componBrabevexFrm.SetDescLine(strPFValue);
 			} catch(Exception exc) {
 				if (this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -1709,7 +1709,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				}
 			} catch(Exception exc) {
 				if (this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -1954,7 +1954,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				if (form.Thread.Exception.Number == 0) 
 				{
 					// Unlike the other handlers, this one does not pass the inner exception.
-					form.Thread.Exception.Raise("BrabevexCl", 36, exc.Message);
+					form.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message);
 				}
 				form.Thread.Presentation.ShowException();
 			}

@@ -12,6 +12,7 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Collections;
 using Brabevex.Reflection;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 {
@@ -561,7 +562,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 				// exception is wrapped here, so the original error is the one shown.
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -584,7 +585,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -602,7 +603,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -624,7 +625,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -658,7 +659,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -714,7 +715,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -730,7 +731,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -759,7 +760,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -924,7 +925,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -947,7 +948,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}

@@ -162,7 +162,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 				// with no number set yet is raised as BrabevexCl 36 with the original message, and
 				// either way the presentation shows it.
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -188,7 +188,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 			}
 			catch (Exception error) {
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -215,7 +215,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 			}
 			catch (Exception error) {
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -265,7 +265,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 			}
 			catch (Exception error) {
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -282,7 +282,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 			}
 			catch (Exception error) {
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
 				Thread.Presentation.ShowException();
 			}
 		}

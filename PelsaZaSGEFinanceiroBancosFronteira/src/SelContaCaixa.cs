@@ -17,6 +17,7 @@ using Brabevex.Event;
 using PelsaZa.SGE.Fronteira;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Enumeracoes;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 {
@@ -44,7 +45,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
         // Raise only when no error is recorded yet, so a more specific error set deeper in the
         // call keeps its number and message. ShowException then displays whichever error is
         // recorded. The same pattern appears in every handler below.
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, fault.Message, fault);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, fault.Message, fault);
         Thread.Presentation.ShowException();
 			} 
 		}
@@ -249,7 +250,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			}
 			catch (Exception fault) 
 			{
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, fault.Message, fault);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, fault.Message, fault);
         Thread.Presentation.ShowException();
 			} 
 		}
@@ -263,7 +264,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			}
 			catch (Exception fault) 
 			{
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, fault.Message, fault);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, fault.Message, fault);
         Thread.Presentation.ShowException();
 			} 
 		}
@@ -291,7 +292,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			}
 			catch (Exception fault) 
 			{
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, fault.Message, fault);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, fault.Message, fault);
         Thread.Presentation.ShowException();
 			} 
 			
@@ -312,7 +313,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			}
 			catch (Exception fault) 
 			{
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, fault.Message, fault);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, fault.Message, fault);
         Thread.Presentation.ShowException();
 			} 
 		}
@@ -331,7 +332,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			}
 			catch (Exception fault) 
 			{
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, fault.Message, fault);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, fault.Message, fault);
         Thread.Presentation.ShowException();
 			} 
 		}
@@ -349,7 +350,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			}
 			catch (Exception fault) 
 			{
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, fault.Message, fault);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, fault.Message, fault);
         Thread.Presentation.ShowException();
 			} 		
 		}
@@ -371,7 +372,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			}
 			catch (Exception fault) 
 			{
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, fault.Message, fault);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, fault.Message, fault);
         Thread.Presentation.ShowException();
 			}
 			finally 
@@ -390,7 +391,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			}
 			catch (Exception fault) 
 			{
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, fault.Message, fault);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, fault.Message, fault);
         Thread.Presentation.ShowException();
 			} 
 		}
@@ -406,7 +407,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			}
 			catch (Exception fault) 
 			{
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, fault.Message, fault);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, fault.Message, fault);
         Thread.Presentation.ShowException();
 			} 
 		}

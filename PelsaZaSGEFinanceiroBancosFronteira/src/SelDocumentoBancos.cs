@@ -17,6 +17,7 @@ using PelsaZa;
 using PelsaZa.SGE;
 using PelsaZa.OfficeManager;
 using PelsaZa.OfficeManager.ControleCl;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 {
@@ -752,7 +753,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
         // yet. An error already raised by the framework keeps its own code and text. In both cases
         // the error is shown to the user and not rethrown, as in the other handlers here.
         if (((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Number == 0)
-          ((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          ((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -1097,7 +1098,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
       catch (Exception ex)
       {
         if (((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Number == 0)
-          ((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          ((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -1113,7 +1114,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
       catch (Exception ex)
       {
         if (((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Number == 0)
-          ((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          ((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -1136,7 +1137,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
       catch (Exception ex)
       {
         if (((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Number == 0)
-          ((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          ((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         this.Thread.Presentation.ShowException();
       }
       return dgItem;
@@ -1154,7 +1155,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
       catch (Exception ex)
       {
         if (((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Number == 0)
-          ((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", 36, ex.Message);
+          ((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -1175,7 +1176,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
       catch (Exception ex)
       {
         if (((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Number == 0)
-          ((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          ((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -1200,7 +1201,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
         catch (Exception ex)
         {
           if (((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Number == 0)
-            ((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+            ((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
           this.Thread.Presentation.ShowException();
         }
       }
@@ -1231,7 +1232,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
       catch (Exception ex)
       {
         if (((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Number == 0)
-          ((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          ((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -1245,7 +1246,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
       catch (Exception ex)
       {
         if (((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Number == 0)
-          ((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          ((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -1265,7 +1266,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
       catch (Exception ex)
       {
         if (((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Number == 0)
-          ((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          ((Brabevex.Context.BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         this.Thread.Presentation.ShowException();
       }
     }

@@ -7,6 +7,7 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
 using PelsaZa.SGE.Financeiro.Bancos.Fronteira;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Financeiro.Bancos.Relatorio
 {
@@ -105,7 +106,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Relatorio
 				componBrabevexFrm.ClosePos();
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -118,7 +119,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Relatorio
 				componBrabevexFrm.FillObjectPos(refreshing);
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}

@@ -12,6 +12,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Relatorio
 	using Brabevex.Client.Component.Compounds.Forms;
 	using Brabevex.Client.Presentation;
 	using Brabevex.Client.Presentation.Forms;
+	using Brabevex.Client;
 
 	public partial class RptEmissaoRecibo : FrmBrabevexReport, IFrmBrabevexReport
 	{
@@ -847,7 +848,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Relatorio
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				}
 
 				Thread.Presentation.ShowException();
@@ -900,7 +901,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Relatorio
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 
 				Thread.Presentation.ShowException();

@@ -652,7 +652,7 @@ public class RptListagemDocumentos : Brabevex.Client.Presentation.Forms.FrmBrabe
 			// overwritten. The same pattern is used by every handler below.
 			if (this.Thread.Exception.Number == 0)
 			{
-				this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			}
 		
 			Thread.Presentation.ShowException();
@@ -1142,7 +1142,7 @@ public class RptListagemDocumentos : Brabevex.Client.Presentation.Forms.FrmBrabe
 		{
 			if (this.Thread.Exception.Number == 0)
 			{
-				this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			}
 		
 			Thread.Presentation.ShowException();
@@ -1162,7 +1162,7 @@ public class RptListagemDocumentos : Brabevex.Client.Presentation.Forms.FrmBrabe
 		{
 			if (this.Thread.Exception.Number == 0)
 			{
-				this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			}
 		
 			Thread.Presentation.ShowException();
@@ -1191,7 +1191,7 @@ public class RptListagemDocumentos : Brabevex.Client.Presentation.Forms.FrmBrabe
 		{
 			if (this.Thread.Exception.Number == 0)
 			{
-				this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			}
 		
 			Thread.Presentation.ShowException();
@@ -1217,7 +1217,7 @@ public class RptListagemDocumentos : Brabevex.Client.Presentation.Forms.FrmBrabe
 		{
 			if (this.Thread.Exception.Number == 0)
 			{
-				this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			}
 		
 			Thread.Presentation.ShowException();
@@ -1241,7 +1241,7 @@ public class RptListagemDocumentos : Brabevex.Client.Presentation.Forms.FrmBrabe
 		{
 			if (this.Thread.Exception.Number == 0)
 			{
-				this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			}
 		
 			Thread.Presentation.ShowException();
@@ -1265,7 +1265,7 @@ public class RptListagemDocumentos : Brabevex.Client.Presentation.Forms.FrmBrabe
 		{
 			if (this.Thread.Exception.Number == 0)
 			{
-				this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			}
 		
 			Thread.Presentation.ShowException();
@@ -1287,7 +1287,7 @@ public class RptListagemDocumentos : Brabevex.Client.Presentation.Forms.FrmBrabe
 		{
 			if (this.Thread.Exception.Number == 0)
 			{
-				this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			}
 		
 			Thread.Presentation.ShowException();
@@ -1307,7 +1307,7 @@ public class RptListagemDocumentos : Brabevex.Client.Presentation.Forms.FrmBrabe
 		{
 			if (this.Thread.Exception.Number == 0)
 			{
-				this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			}
 		
 			Thread.Presentation.ShowException();
@@ -1332,7 +1332,7 @@ public class RptListagemDocumentos : Brabevex.Client.Presentation.Forms.FrmBrabe
 		{
 			if (this.Thread.Exception.Number == 0)
 			{
-				this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			}
 		
 			Thread.Presentation.ShowException();
@@ -1355,7 +1355,7 @@ public class RptListagemDocumentos : Brabevex.Client.Presentation.Forms.FrmBrabe
 		{
 			if (this.Thread.Exception.Number == 0)
 			{
-				this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			}
 		
 			Thread.Presentation.ShowException();
@@ -1379,7 +1379,7 @@ public class RptListagemDocumentos : Brabevex.Client.Presentation.Forms.FrmBrabe
 		{
 			if (this.Thread.Exception.Number == 0)
 			{
-				this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			}
 		
 			Thread.Presentation.ShowException();
@@ -1399,7 +1399,7 @@ public class RptListagemDocumentos : Brabevex.Client.Presentation.Forms.FrmBrabe
 		{
 			if (this.Thread.Exception.Number == 0)
 			{
-				this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			}
 		
 			Thread.Presentation.ShowException();
@@ -1423,7 +1423,7 @@ public class RptListagemDocumentos : Brabevex.Client.Presentation.Forms.FrmBrabe
 		{
 			if (this.Thread.Exception.Number == 0)
 			{
-				this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			}
 		
 			Thread.Presentation.ShowException();

@@ -12,6 +12,7 @@ using Brabevex.Reflection;
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.SGE.Financeiro.ContasPagar.ControleCl;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 {
@@ -299,7 +300,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -335,7 +336,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -354,7 +355,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -391,7 +392,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}

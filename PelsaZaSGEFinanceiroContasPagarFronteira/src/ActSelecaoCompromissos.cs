@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Collections;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 {
@@ -52,7 +53,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}

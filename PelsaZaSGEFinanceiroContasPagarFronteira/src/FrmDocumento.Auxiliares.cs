@@ -22,6 +22,7 @@ using System.Windows.Forms;
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.SGE.ControleCl;
+using Brabevex.Client;
 
 #endregion
 namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
@@ -153,7 +154,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 				// A generic closing error is raised only when no error is already pending, so an
 				// earlier, more specific message is kept.
 				if (thread.Exception.Number==0)
-					thread.Exception.Raise("BrabevexCl", 36, e.Message);
+					thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message);
 
 				thread.Presentation.ShowException();
 			}

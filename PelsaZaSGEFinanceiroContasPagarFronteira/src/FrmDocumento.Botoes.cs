@@ -11,6 +11,7 @@ using Brabevex.Event;
 using Brabevex.Reflection;
 
 using PelsaZa.SGE.ControleCl;
+using Brabevex.Client;
 
 
 
@@ -128,7 +129,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 // A generic error is raised only when nothing is recorded yet, so a specific error
                 // raised earlier in the try block keeps its own number and text when shown.
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
         }
@@ -162,7 +163,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
             catch (Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
                
             }
@@ -374,7 +375,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
             catch (Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
         }
@@ -433,7 +434,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
             catch (Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
         }
@@ -602,7 +603,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
             catch (Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
         }
@@ -616,7 +617,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
             catch (Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
         }
@@ -673,7 +674,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
             catch (Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
         }
@@ -721,7 +722,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
             catch (Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
                 Thread.Presentation.ShowException();
             }
         }

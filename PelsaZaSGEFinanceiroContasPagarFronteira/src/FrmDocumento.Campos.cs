@@ -15,6 +15,7 @@ using Microsoft.Win32;
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.SGE.ControleCl;
 using System.Windows.Forms;
+using Brabevex.Client;
 
 
 namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
@@ -65,7 +66,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				Thread.Presentation.ShowException();
 				Utilidades.LimparComponente(componCondicaoPgtoDocumento);
 				e.Cancel = true;
@@ -176,7 +177,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				Thread.Presentation.ShowException();
 				componCredorDocumento.Clear();
 				e.Cancel = true;
@@ -222,7 +223,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				Thread.Presentation.ShowException();
 				Utilidades.LimparComponente(componDataEmissao);
 				e.Cancel = true;
@@ -716,7 +717,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 				// Keeps an error code already raised by Brabevex. The generic code 36 is used only
 				// when no error number is set.
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -741,7 +742,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -773,7 +774,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 
@@ -800,7 +801,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -830,7 +831,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -862,7 +863,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			finally
@@ -894,7 +895,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -918,7 +919,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -945,7 +946,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -970,7 +971,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1001,7 +1002,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 
@@ -1028,7 +1029,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch(Exception ex)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}

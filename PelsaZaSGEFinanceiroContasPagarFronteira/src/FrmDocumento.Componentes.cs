@@ -1,3 +1,4 @@
+using Brabevex.Client;
 namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 {
 	public partial class FrmDocumento
@@ -1092,7 +1093,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}

@@ -50,7 +50,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 // unnumbered failures are wrapped with code 0x24, so the original cause is not
                 // overwritten.
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -64,7 +64,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 this.componDgGridCompromissos.MountColumnsPos();
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -81,7 +81,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 this.componDgGridCompromissos.MountRowPos(lviItem);
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -95,7 +95,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 this.componDgGridCompromissos.EditObjectPos();
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -128,7 +128,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 }
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             } finally {
@@ -143,7 +143,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 this.componDgGridCompromissos.UndoObjectEventPos(index);
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -158,7 +158,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 this.componDgHistorico.FillPos(refreshing);
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -172,7 +172,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 this.componDgHistorico.MountColumnsPos();
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -189,7 +189,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 this.componDgHistorico.MountRowPos(lviItem);
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -219,7 +219,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 this.componDgImpostos.DisableExpand = false;
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -233,7 +233,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 this.componDgImpostos.MountColumnsPos();
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -250,7 +250,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 this.componDgImpostos.MountRowPos(lviItem);
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -269,7 +269,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 this.PreencherTotal();
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -286,7 +286,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 this.componDgImpostos.EditObjectPos();
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -342,7 +342,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 this.componDgImpostos.DisableExpand = false;
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             } finally {
@@ -378,7 +378,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 this.componDgImpostos.CreateNewObjectPos();
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -395,7 +395,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 PreencherTotal();
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -415,7 +415,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 }
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -429,7 +429,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 this.componDgPreLancamentosContabeis.MountColumnsPos();
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -446,7 +446,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 this.componDgPreLancamentosContabeis.MountRowPos(lviItem);
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -460,7 +460,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 this.componDgPreLancamentosContabeis.DeleteObjectPos(index);
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -473,7 +473,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 this.componDgPreLancamentosContabeis.EditObjectPos();
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -487,7 +487,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 this.componDgPreLancamentosContabeis.ExpandObjectPos();
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             } finally {
@@ -502,7 +502,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 this.componDgPreLancamentosContabeis.CreateNewObjectPos();
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -515,7 +515,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 this.componDgPreLancamentosContabeis.UndoObjectEventPos(index);
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -527,7 +527,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 this.componBrabevexFrm.SetDescLine(descLine);
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -588,7 +588,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
                 this.componDgImpostos.DisableExpand = false;
             } catch (Exception ex) {
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, ex.Message, ex);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 this.Thread.Presentation.ShowException();
             }

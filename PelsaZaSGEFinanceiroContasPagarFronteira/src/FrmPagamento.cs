@@ -1,3 +1,4 @@
+using Brabevex.Client;
 namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
     
     public partial class FrmPagamento : Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry, Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry, Brabevex.Client.Presentation.Forms.IFrmBrabevexData, Brabevex.Client.Presentation.Forms.IFrmBrabevex, System.IDisposable, Brabevex.Client.Presentation.Forms.IFrmBrabevexNet {
@@ -792,7 +793,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
                 // thread. This keeps the more specific error that a framework step may already
                 // have raised, and that error is the one shown.
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, applicationException.Message, applicationException);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, applicationException.Message, applicationException);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -810,7 +811,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             }
             catch (System.Exception applicationException1) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, applicationException1.Message, applicationException1);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, applicationException1.Message, applicationException1);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -862,7 +863,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             }
             catch (System.Exception applicationException) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, applicationException.Message, applicationException);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, applicationException.Message, applicationException);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -876,7 +877,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             }
             catch (System.Exception applicationException) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, applicationException.Message, applicationException);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, applicationException.Message, applicationException);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -899,7 +900,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             }
             catch (System.Exception applicationException2) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, applicationException2.Message, applicationException2);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, applicationException2.Message, applicationException2);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -923,7 +924,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             }
             catch (System.Exception applicationException1) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, applicationException1.Message, applicationException1);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, applicationException1.Message, applicationException1);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -935,7 +936,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             }
             catch (System.Exception applicationException) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, applicationException.Message, applicationException);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, applicationException.Message, applicationException);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -956,7 +957,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             }
             catch (System.Exception applicationException1) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, applicationException1.Message, applicationException1);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, applicationException1.Message, applicationException1);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -1166,7 +1167,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             }
             catch (System.Exception applicationException) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, applicationException.Message, applicationException);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, applicationException.Message, applicationException);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -1180,7 +1181,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             }
             catch (System.Exception applicationException) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, applicationException.Message, applicationException);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, applicationException.Message, applicationException);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -1203,7 +1204,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             }
             catch (System.Exception applicationException) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, applicationException.Message, applicationException);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, applicationException.Message, applicationException);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -1220,7 +1221,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             }
             catch (System.Exception applicationException) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, applicationException.Message, applicationException);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, applicationException.Message, applicationException);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -1234,7 +1235,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             }
             catch (System.Exception applicationException) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, applicationException.Message, applicationException);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, applicationException.Message, applicationException);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -1252,7 +1253,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
                 }
                 catch (System.Exception applicationException) {
                     if ((this.Thread.Exception.Number == 0)) {
-                        this.Thread.Exception.Raise("BrabevexCl", 36, applicationException.Message, applicationException);
+                        this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, applicationException.Message, applicationException);
                     }
                     this.Thread.Presentation.ShowException();
                 }
@@ -1270,7 +1271,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             }
             catch (System.Exception applicationException) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, applicationException.Message, applicationException);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, applicationException.Message, applicationException);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -1286,7 +1287,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             }
             catch (System.Exception applicationException) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, applicationException.Message, applicationException);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, applicationException.Message, applicationException);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -1301,7 +1302,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             }
             catch (System.Exception applicationException) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, applicationException.Message, applicationException);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, applicationException.Message, applicationException);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -1315,7 +1316,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             }
             catch (System.Exception applicationException) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, applicationException.Message, applicationException);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, applicationException.Message, applicationException);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -1336,7 +1337,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             }
             catch (System.Exception applicationException) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, applicationException.Message, applicationException);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, applicationException.Message, applicationException);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -1353,7 +1354,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
                 }
                 catch (System.Exception applicationException) {
                     if ((this.Thread.Exception.Number == 0)) {
-                        this.Thread.Exception.Raise("BrabevexCl", 36, applicationException.Message, applicationException);
+                        this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, applicationException.Message, applicationException);
                     }
                     this.Thread.Presentation.ShowException();
                 }
@@ -1371,7 +1372,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             }
             catch (System.Exception applicationException) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, applicationException.Message, applicationException);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, applicationException.Message, applicationException);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -1387,7 +1388,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             }
             catch (System.Exception applicationException) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, applicationException.Message, applicationException);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, applicationException.Message, applicationException);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -1405,7 +1406,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
             }
             catch (System.Exception applicationException) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, applicationException.Message, applicationException);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, applicationException.Message, applicationException);
                 }
                 this.Thread.Presentation.ShowException();
             }

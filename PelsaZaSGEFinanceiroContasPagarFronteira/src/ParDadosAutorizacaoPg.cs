@@ -843,7 +843,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 				// A new exception is raised only when none is pending, so a more specific error
 				// raised further in keeps its number and text.
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 
 				this.Thread.Presentation.ShowException();
 				
@@ -871,7 +871,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch (System.Exception exception)
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 
 				this.Thread.Presentation.ShowException();
 				
@@ -900,7 +900,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch (System.Exception exception)
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 
 				this.Thread.Presentation.ShowException();
 				
@@ -1177,7 +1177,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch (System.Exception exception)
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 
 				this.Thread.Presentation.ShowException();
 				
@@ -1196,7 +1196,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch (System.Exception exception)
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 
 				this.Thread.Presentation.ShowException();
 				

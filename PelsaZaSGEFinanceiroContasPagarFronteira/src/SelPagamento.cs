@@ -14,6 +14,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 	using Brabevex.Client.Component.Atomics;
 	using Brabevex.Client.Component.Compounds;
 	using Brabevex.Client.Component.Compounds.Forms;	
+	using Brabevex.Client;
 	
 	/// <summary>
 	/// Summary description for SelPagamento.
@@ -444,7 +445,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 				// raised keeps its own number and message. Either way it is shown to the user, not
 				// rethrown.
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, E.Message, E);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, E.Message, E);
 				
 				Thread.Presentation.ShowException();
 			}
@@ -515,7 +516,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch(Exception E)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, E.Message, E);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, E.Message, E);
 				
 				Thread.Presentation.ShowException();
 			}
@@ -534,7 +535,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch(Exception E)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, E.Message, E);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, E.Message, E);
 
 				Thread.Presentation.ShowException();
 			}
@@ -563,7 +564,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch(Exception E)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, E.Message, E);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, E.Message, E);
 
 				Thread.Presentation.ShowException();
 			}
@@ -584,7 +585,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch(Exception E)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, E.Message, E);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, E.Message, E);
 				
 				Thread.Presentation.ShowException();
 			}
@@ -608,7 +609,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch(Exception E)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, E.Message, E);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, E.Message, E);
 				
 				Thread.Presentation.ShowException();
 			}
@@ -633,7 +634,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch(Exception E)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, E.Message, E);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, E.Message, E);
 				
 				Thread.Presentation.ShowException();
 			}
@@ -661,7 +662,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch(Exception E)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, E.Message, E);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, E.Message, E);
 				
 				Thread.Presentation.ShowException();
 			}
@@ -679,7 +680,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch(Exception E)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, E.Message, E);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, E.Message, E);
 				
 				Thread.Presentation.ShowException();
 			}
@@ -696,7 +697,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			catch(Exception E)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, E.Message, E);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, E.Message, E);
 				
 				Thread.Presentation.ShowException();
 			}          

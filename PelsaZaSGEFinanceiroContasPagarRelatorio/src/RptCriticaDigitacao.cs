@@ -12,6 +12,7 @@ using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 using PelsaZa.OfficeManager.ControleCl;
+using Brabevex.Client;
 namespace PelsaZa.SGE.Financeiro.ContasPagar.Relatorio
 {
 public class RptCriticaDigitacao : FrmBrabevexReport, IFrmBrabevexReport, IFrmBrabevex, IDisposable, IFrmBrabevexNet
@@ -680,7 +681,7 @@ public class RptCriticaDigitacao : FrmBrabevexReport, IFrmBrabevexReport, IFrmBr
       // Raises a new framework exception only when none is pending, so a more specific one raised
       // deeper in the call keeps its number and message before ShowException displays it.
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
       Thread.Presentation.ShowException();
     } //catch   
   }
@@ -700,7 +701,7 @@ public class RptCriticaDigitacao : FrmBrabevexReport, IFrmBrabevexReport, IFrmBr
     catch(Exception exception)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
       Thread.Presentation.ShowException();
     } //catch
   }
@@ -724,7 +725,7 @@ public class RptCriticaDigitacao : FrmBrabevexReport, IFrmBrabevexReport, IFrmBr
     catch(Exception exception)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
       Thread.Presentation.ShowException();
     } //catch
     return(lisvItem);
@@ -743,7 +744,7 @@ public class RptCriticaDigitacao : FrmBrabevexReport, IFrmBrabevexReport, IFrmBr
     catch(Exception exception)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
       Thread.Presentation.ShowException();
     } //catch
     finally
@@ -762,7 +763,7 @@ public class RptCriticaDigitacao : FrmBrabevexReport, IFrmBrabevexReport, IFrmBr
     catch(Exception exception)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
       Thread.Presentation.ShowException();
     } //catch
   }
@@ -779,7 +780,7 @@ public class RptCriticaDigitacao : FrmBrabevexReport, IFrmBrabevexReport, IFrmBr
     catch(Exception exception)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
       Thread.Presentation.ShowException();
     } //catch
   }
@@ -799,7 +800,7 @@ public class RptCriticaDigitacao : FrmBrabevexReport, IFrmBrabevexReport, IFrmBr
     catch(Exception exception)
     {
       if (Thread.Exception.Number == 0)
-        Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
       Thread.Presentation.ShowException();
     } //catch
   }
@@ -1273,7 +1274,7 @@ public class RptCriticaDigitacao : FrmBrabevexReport, IFrmBrabevexReport, IFrmBr
     catch (Exception exc)
     {
       if (this.Thread.Exception.Number == 0)
-        this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
       this.Thread.Presentation.ShowException ();
     }
   }

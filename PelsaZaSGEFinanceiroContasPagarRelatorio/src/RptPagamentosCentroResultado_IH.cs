@@ -13,6 +13,7 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Financeiro.ContasPagar.Relatorio
 {
@@ -387,7 +388,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Relatorio
 					// (Number 0) is this one raised as BrabevexCl 36. In both cases it is then shown,
 					// so the handler never rethrows.
 					if (Thread.Exception.Number == 0)
-						Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
 					Thread.Presentation.ShowException();
 				}
@@ -404,7 +405,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Relatorio
 				catch (Exception ex) 
 				{
 					if (Thread.Exception.Number == 0)
-						Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
 					Thread.Presentation.ShowException();
 				}
@@ -429,7 +430,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Relatorio
 				catch (Exception ex) 
 				{
 					if (Thread.Exception.Number == 0)
-						Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
 					Thread.Presentation.ShowException();
 				}
@@ -453,7 +454,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Relatorio
 				catch (Exception ex) 
 				{
 					if (Thread.Exception.Number == 0)
-						Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
 					Thread.Presentation.ShowException();
 				}
@@ -487,7 +488,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Relatorio
 				catch (Exception ex) 
 				{
 					if (Thread.Exception.Number == 0)
-						Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
 					Thread.Presentation.ShowException();
 				}

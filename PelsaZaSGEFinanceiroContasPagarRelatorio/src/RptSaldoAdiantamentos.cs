@@ -10,6 +10,7 @@
     using System.ComponentModel;
     using System.Drawing;
     using System;
+    using Brabevex.Client;
 
     /// Public Class RptSaldoAdiantamentos - Report of presentation type BrabevexReportForm
     public class RptSaldoAdiantamentos : FrmBrabevexReport, IFrmBrabevexReport, IFrmBrabevex, IDisposable, IFrmBrabevexNet {		
@@ -1193,7 +1194,7 @@
           // earlier and more specific error is not overwritten. The recorded error is shown in
           // either case.
           if (Thread.Exception.Number == 0) {
-            Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
           }
           // The exception is shown and not rethrown, so a failed fill leaves the form open.
           Thread.Presentation.ShowException();
@@ -1214,7 +1215,7 @@
           componBrabevexFrm.ClosePos();
         } catch (Exception ex) {
           if (Thread.Exception.Number == 0) {
-            Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
           }
           Thread.Presentation.ShowException();
         }

@@ -562,7 +562,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 				// earlier, more specific error number is kept. Either way, the recorded exception
 				// is shown.
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		} //btnBrabevexClose_Click
@@ -611,7 +611,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 				// This follows the same rule as closing: the error is raised only if the thread
 				// has no exception number yet.
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 			finally
@@ -760,7 +760,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 				// This follows the same error rule as the other handlers: an existing exception
 				// number takes precedence.
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		} // brabevexObject_Fill 

@@ -872,7 +872,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
                 // An exception already raised on the thread keeps its own number. Only unnumbered
                 // failures are wrapped as "BrabevexCl" 36.
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 
                 Thread.Presentation.ShowException();
             }
@@ -1158,7 +1158,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
             catch (Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 
                 Thread.Presentation.ShowException();
             }
@@ -1175,7 +1175,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
             catch (Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 
                 Thread.Presentation.ShowException();
             }
@@ -1197,7 +1197,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
             catch (Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 
                 Thread.Presentation.ShowException();
             }
@@ -1234,7 +1234,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
             catch (Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 
                 Thread.Presentation.ShowException();
             }

@@ -709,7 +709,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
                 {
                     if(Thread.Exception.Number == 0)
                         {
-                            Thread.Exception.Raise("BrabevexCl", 36, excpt.Message, excpt);
+                            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excpt.Message, excpt);
                         }
                     Thread.Presentation.ShowException();
                 }
@@ -875,7 +875,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
                     // keeps its own number.
                     if(Thread.Exception.Number == 0)
                         {
-                            Thread.Exception.Raise("BrabevexCl", 36, excpt.Message, excpt);
+                            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excpt.Message, excpt);
                         }
                     Thread.Presentation.ShowException();
                 }
@@ -906,7 +906,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
                 {
                     if(Thread.Exception.Number == 0)
                         {
-                            Thread.Exception.Raise("BrabevexCl", 36, excpt.Message, excpt);
+                            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excpt.Message, excpt);
                         }
                     Thread.Presentation.ShowException();
                 }
@@ -925,7 +925,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
                 {
                     if(Thread.Exception.Number == 0)
                         {
-                            Thread.Exception.Raise("BrabevexCl", 36, excpt.Message, excpt);
+                            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excpt.Message, excpt);
                         }
                     Thread.Presentation.ShowException();
                 }
@@ -944,7 +944,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
                 {
                     if(Thread.Exception.Number == 0)
                         {
-                            Thread.Exception.Raise("BrabevexCl", 36, excpt.Message, excpt);
+                            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excpt.Message, excpt);
                         }
                     Thread.Presentation.ShowException();
                 }
@@ -965,7 +965,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
                 {
                     if(Thread.Exception.Number == 0)
                         {
-                            Thread.Exception.Raise("BrabevexCl", 36, excpt.Message, excpt);
+                            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excpt.Message, excpt);
                         }
                     Thread.Presentation.ShowException();
                 }
@@ -991,7 +991,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
                 {
                     if(Thread.Exception.Number == 0)
                         {
-                            Thread.Exception.Raise("BrabevexCl", 36, excpt.Message, excpt);
+                            Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excpt.Message, excpt);
                         }
                     Thread.Presentation.ShowException();
                 }

@@ -334,7 +334,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 				// Raise the generic "BrabevexCl" 36 only if nothing more specific was recorded. An
 				// earlier error number takes precedence over the wrapped exception.
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);
 				Thread.Presentation.ShowException();
 				#endregion
 			}
@@ -374,7 +374,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 			{
 				#region ' Tratamento de exceção'
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);
 				Thread.Presentation.ShowException();
 				#endregion
 			}
@@ -414,7 +414,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 			{
 				#region ' Tratamento de exceção'
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);
 				Thread.Presentation.ShowException();
 				#endregion
 			}
@@ -549,7 +549,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 				// already shown.
 				Thread.Exception.WasShowed = false;
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, e1.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message);
 				Thread.Presentation.ShowException();
 				// Clears the drop-down after a failure and cancels the focus change, so an invalid
 				// action is never left selected.
@@ -590,7 +590,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 			{
 				#region ' Tratamento de exceção'
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);
 				Thread.Presentation.ShowException();
 				#endregion
 			}
@@ -611,7 +611,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 			{
 				#region ' Tratamento de exceção'
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);
 				Thread.Presentation.ShowException();
 				#endregion
 			}

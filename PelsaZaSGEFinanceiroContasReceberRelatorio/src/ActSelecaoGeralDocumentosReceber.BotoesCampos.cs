@@ -6,6 +6,7 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Context;
 using PelsaZa.OfficeManager.ControleCl;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
 {
@@ -158,7 +159,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
 			catch (Exception lexcException)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36, lexcException.Message, lexcException);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected, lexcException.Message, lexcException);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -199,7 +200,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
 				// Only framework errors that have not already been raised get wrapped as BrabevexCl
 				// 36. An exception already raised keeps its own number and is shown as it is.
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36, lexcException.Message, lexcException);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected, lexcException.Message, lexcException);
 				Thread.Presentation.ShowException();
 			}
 			finally
@@ -920,7 +921,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
 			catch (Exception lexcException)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36, lexcException.Message, lexcException);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected, lexcException.Message, lexcException);
 				Thread.Presentation.ShowException();
 			}
             

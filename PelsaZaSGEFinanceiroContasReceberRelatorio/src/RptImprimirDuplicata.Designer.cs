@@ -536,7 +536,7 @@ this.ResumeLayout( false );
             }catch(System.Exception excp){
                 if(Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, excp.Message, excp);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excp.Message, excp);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -704,7 +704,7 @@ this.ResumeLayout( false );
 			}
 			catch(System.Exception Exc)
 			{
-				Thread.Exception.Raise("BrabevexCl", 36, Exc.Message);
+				Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Exc.Message);
 				Thread.Presentation.ShowException();
 			}
 			finally

@@ -12,6 +12,7 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation;
 using Brabevex.Client.Context;
 using PelsaZa.OfficeManager.ControleCl;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
 	public class RptRecebimentoPorAgenteComercial:FrmBrabevexReport, IFrmBrabevexReport, IFrmBrabevex, IDisposable, IFrmBrabevexNet{
@@ -1454,7 +1455,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
 				// raised by the framework is not overwritten. The recorded error is shown in
 				// either case.
 				if(Thread.Exception.Number == 0){ 
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1670,7 +1671,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
 				componDgAgentesComercias.FillPos(refreshing);
 			} catch (Exception exc){
 				if(Thread.Exception.Number == 0){
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1682,7 +1683,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
 				componDgAgentesComercias.MountColumnsPos();
 			} catch (Exception exc){
 				if(Thread.Exception.Number == 0){
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1699,7 +1700,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
 				componDgAgentesComercias.MountRowPos(viewItem);
 			} catch (Exception exc){
 				if(Thread.Exception.Number == 0){
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1714,7 +1715,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
 				componDgAgentesComercias.ExpandObjectPos();
 			} catch (Exception exc){
 				if(Thread.Exception.Number == 0){
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			} finally {
@@ -1728,7 +1729,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
 				componDgAgentesComercias.CreateNewObjectPos();
 			} catch (Exception exc){
 				if(Thread.Exception.Number == 0){
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1742,7 +1743,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
 				componDgAgentesComercias.UndoObjectEventPos(hasFormUpdatedObj);
 			} catch (Exception exc){
 				if(Thread.Exception.Number == 0){
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1758,7 +1759,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio{
 				((BrabevexForm)this.componBrabevexFrm).FillObjectPos(refreshing);
 			} catch (Exception exc){
 				if(Thread.Exception.Number == 0){
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}

@@ -16,6 +16,7 @@ using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Compounds.Forms;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
 {
@@ -1479,7 +1480,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
         // The exception is raised only when no Brabevex exception is already recorded, so an earlier,
         // more specific error is not overwritten. In both cases it is then shown to the user.
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);
 
         Thread.Presentation.ShowException();
       }
@@ -1788,7 +1789,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
       catch (Exception e1)
       {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);
 
         Thread.Presentation.ShowException();
       }
@@ -1808,7 +1809,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
       catch (Exception e1)
       {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);
 
         Thread.Presentation.ShowException();
       }
@@ -1834,7 +1835,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
       catch (Exception e1)
       {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);
 
         Thread.Presentation.ShowException();
       }
@@ -1856,7 +1857,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
       catch (Exception e1)
       {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);
 
         Thread.Presentation.ShowException();
       }
@@ -1877,7 +1878,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
       catch (Exception e1)
       {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);
 
         Thread.Presentation.ShowException();
       }
@@ -1895,7 +1896,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
       catch (Exception e1)
       {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);
 
         Thread.Presentation.ShowException();
       }
@@ -1916,7 +1917,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
       catch (Exception e1)
       {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);
 
         Thread.Presentation.ShowException();
       }

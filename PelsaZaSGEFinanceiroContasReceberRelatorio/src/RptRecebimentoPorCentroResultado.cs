@@ -15,6 +15,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
     using System.Resources;
     using System.Windows.Forms;
     using Brabevex.Client.Presentation;
+    using Brabevex.Client;
     public class RptRecebimentoPorCentroResultado : FrmBrabevexReport, IFrmBrabevexReport
     {
         #region Fields
@@ -1230,7 +1231,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
                 // one.
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -1440,7 +1441,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -1458,7 +1459,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -1481,7 +1482,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -1505,7 +1506,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
                 {
                     if (Thread.Exception.Number == 0)
                     {
-                        Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                     }
                     Thread.Presentation.ShowException();
                 }
@@ -1528,7 +1529,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -1548,7 +1549,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -1568,7 +1569,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }

@@ -9,6 +9,7 @@ using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
+using Brabevex.Client;
  
 namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio {
 	/// <summary>
@@ -1013,7 +1014,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio {
 					// Raised only when no framework exception is pending. An error that the
 					// framework has already recorded keeps its own number and is not overwritten
 					// with the generic one.
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				// Shown in both cases, so a failed close is reported to the user instead of
 				// propagating out of the event.
@@ -1147,7 +1148,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Relatorio {
 				if (Thread.Exception.Number == 0) {
 					// Same rule as in closing: only an exception not already raised is wrapped as
 					// the generic client error.
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}

@@ -8,6 +8,7 @@ using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
 using PelsaZa.OfficeManager.ControleGn;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Fronteira
 {
@@ -190,7 +191,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Fronteira
 		private void Falha(Exception ex)
 		{
 			if (Thread.Exception.Number == 0)
-				Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			Thread.Presentation.ShowException();
 		}
 

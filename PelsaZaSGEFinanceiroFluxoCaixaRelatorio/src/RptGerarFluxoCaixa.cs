@@ -1675,7 +1675,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 				// so a more specific earlier error is the one shown.
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 				return;
@@ -2185,7 +2185,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 				return;
@@ -2204,7 +2204,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 				return;
@@ -2231,7 +2231,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 				return (null);
@@ -2255,7 +2255,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 				return;
@@ -2278,7 +2278,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 				return;
@@ -2300,7 +2300,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 				return;
@@ -2321,7 +2321,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 				return;
@@ -2340,7 +2340,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 				return;
@@ -2363,7 +2363,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 				return (null);
@@ -2384,7 +2384,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 				return;
@@ -2407,7 +2407,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 				return;
@@ -2426,7 +2426,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 				return;
@@ -2447,7 +2447,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 				return;
@@ -2466,7 +2466,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 				return;
@@ -2489,7 +2489,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 				return (null);
@@ -2510,7 +2510,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 				return;
@@ -2533,7 +2533,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 				return;
@@ -2552,7 +2552,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 				return;
@@ -2573,7 +2573,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 				return;
@@ -2592,7 +2592,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 				return;
@@ -2615,7 +2615,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 				return (null);
@@ -2636,7 +2636,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 				return;
@@ -2659,7 +2659,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 				return;
@@ -2678,7 +2678,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 				return;
@@ -2697,7 +2697,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 				return;
@@ -2747,7 +2747,7 @@ return returnValue;
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 			}

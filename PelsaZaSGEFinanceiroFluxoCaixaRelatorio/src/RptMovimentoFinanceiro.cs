@@ -577,7 +577,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio {
         // An exception is raised only if none is already recorded on the thread, so an earlier and
         // more specific error is kept for ShowException.
         if (this.Thread.Exception.Number==0)
-          this.Thread.Exception.Raise("BrabevexCl",36,e2.Message,e2);
+          this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,e2.Message,e2);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -749,7 +749,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio {
       }
       catch (Exception e) {
         if (this.Thread.Exception.Number==0)
-          this.Thread.Exception.Raise("BrabevexCl",36,e.Message,e);
+          this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,e.Message,e);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -761,7 +761,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio {
       }
       catch (Exception e) {
         if (this.Thread.Exception.Number==0)
-          this.Thread.Exception.Raise("BrabevexCl",36,e.Message,e);
+          this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,e.Message,e);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -779,7 +779,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio {
       }
       catch (Exception e) {
         if (this.Thread.Exception.Number==0)
-          this.Thread.Exception.Raise("BrabevexCl",36,e.Message,e);
+          this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,e.Message,e);
         this.Thread.Presentation.ShowException();
       }
       return rowItem;
@@ -794,7 +794,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio {
 			}
 			catch (Exception e2) {
 				if (this.Thread.Exception.Number==0)
-					this.Thread.Exception.Raise("BrabevexCl",36,e2.Message,e2);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,e2.Message,e2);
 				this.Thread.Presentation.ShowException();
 			}
 			finally {
@@ -809,7 +809,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio {
       }
       catch (Exception e2) {
         if (this.Thread.Exception.Number==0)
-          this.Thread.Exception.Raise("BrabevexCl",36,e2.Message,e2);
+          this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,e2.Message,e2);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -822,7 +822,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio {
       }
       catch (Exception e2) {
         if (this.Thread.Exception.Number==0)
-          this.Thread.Exception.Raise("BrabevexCl",36,e2.Message,e2);
+          this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,e2.Message,e2);
         this.Thread.Presentation.ShowException();
       }
     }	
@@ -840,7 +840,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio {
       }
       catch (Exception e) {
         if (this.Thread.Exception.Number==0)
-          this.Thread.Exception.Raise("BrabevexCl",36,e.Message,e);
+          this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,e.Message,e);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -852,7 +852,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio {
       }
       catch (Exception e) {
         if (this.Thread.Exception.Number==0)
-          this.Thread.Exception.Raise("BrabevexCl",36,e.Message,e);
+          this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,e.Message,e);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -867,7 +867,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio {
       }
       catch (Exception e) {
         if (this.Thread.Exception.Number==0)
-          this.Thread.Exception.Raise("BrabevexCl",36,e.Message,e);
+          this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,e.Message,e);
         this.Thread.Presentation.ShowException();
       }
       return rowItem;
@@ -881,7 +881,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio {
 			}
 			catch (Exception e2) {
 				if (this.Thread.Exception.Number==0)
-					this.Thread.Exception.Raise("BrabevexCl",36,e2.Message,e2);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,e2.Message,e2);
 				this.Thread.Presentation.ShowException();
 			}
 			finally {
@@ -896,7 +896,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio {
       }
       catch (Exception e2) {
         if (this.Thread.Exception.Number==0)
-          this.Thread.Exception.Raise("BrabevexCl",36,e2.Message,e2);
+          this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,e2.Message,e2);
         this.Thread.Presentation.ShowException();
       }
     }
@@ -908,7 +908,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio {
       }
       catch (Exception e2) {
         if (this.Thread.Exception.Number==0)
-          this.Thread.Exception.Raise("BrabevexCl",36,e2.Message,e2);
+          this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,e2.Message,e2);
         this.Thread.Presentation.ShowException();
       }
     }	
@@ -923,7 +923,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Relatorio {
       }
       catch (Exception e) {
         if (this.Thread.Exception.Number==0)
-          this.Thread.Exception.Raise("BrabevexCl",36,e.Message,e);
+          this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,e.Message,e);
         this.Thread.Presentation.ShowException();
       }
     }

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Brabevex;
 using Brabevex.Client.Presentation.Forms;
 using PelsaZa.OfficeManager.ControleCl;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Fronteira {
     public partial class FrmCredor : global::Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry, global::Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry {
@@ -61,7 +62,7 @@ namespace PelsaZa.SGE.Fronteira {
                 // Raise a generic error only when no error is already pending on the thread. An
                 // error raised inside the Brabevex calls keeps its own number and text.
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, Exc.Message, Exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Exc.Message, Exc);
                 this.Thread.Presentation.ShowException();
             }
         }
@@ -78,7 +79,7 @@ namespace PelsaZa.SGE.Fronteira {
             }
             catch (System.Exception Exc) {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, Exc.Message, Exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Exc.Message, Exc);
                 this.Thread.Presentation.ShowException();
             }
         }
@@ -93,7 +94,7 @@ namespace PelsaZa.SGE.Fronteira {
             }
             catch (System.Exception Exc) {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, Exc.Message, Exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Exc.Message, Exc);
                 this.Thread.Presentation.ShowException();
             }
         }
@@ -107,7 +108,7 @@ namespace PelsaZa.SGE.Fronteira {
             }
             catch (System.Exception Exc) {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, Exc.Message, Exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Exc.Message, Exc);
                 this.Thread.Presentation.ShowException();
             }
         }
@@ -135,7 +136,7 @@ namespace PelsaZa.SGE.Fronteira {
             }
             catch (System.Exception Exc) {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, Exc.Message, Exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Exc.Message, Exc);
                 this.Thread.Presentation.ShowException();
             }
         }
@@ -157,7 +158,7 @@ namespace PelsaZa.SGE.Fronteira {
             }
             catch (System.Exception Exc) {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, Exc.Message, Exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Exc.Message, Exc);
                 this.Thread.Presentation.ShowException();
             }
         }
@@ -167,7 +168,7 @@ namespace PelsaZa.SGE.Fronteira {
             }
             catch (System.Exception Exc) {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, Exc.Message, Exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Exc.Message, Exc);
                 this.Thread.Presentation.ShowException();
             }
         }
@@ -184,7 +185,7 @@ namespace PelsaZa.SGE.Fronteira {
             }
             catch (System.Exception Exc) {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, Exc.Message, Exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Exc.Message, Exc);
                 this.Thread.Presentation.ShowException();
             }
         }

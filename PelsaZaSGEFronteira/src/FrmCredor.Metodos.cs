@@ -8,6 +8,7 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
 using Brabevex.Event;
+using Brabevex.Client;
 namespace PelsaZa.SGE.Fronteira
 {
 	public partial class FrmCredor : FrmBrabevexDataEntry, IFrmBrabevexDataEntry, IFrmBrabevexData, IFrmBrabevex, IDisposable, IFrmBrabevexNet
@@ -36,7 +37,7 @@ namespace PelsaZa.SGE.Fronteira
             {
                 //	Cria exceção a partir do erro ocorrido.
                 if (Thread.Exception.Number == 0)
-                   Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                   Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 //	Apresenta mensagem de erro.
                 Thread.Presentation.ShowException();
             }
@@ -56,7 +57,7 @@ namespace PelsaZa.SGE.Fronteira
             {
                 //	Cria exceção a partir do erro ocorrido.
                 if (Thread.Exception.Number == 0)
-                   Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+                   Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
                 //	Apresenta mensagem de erro.
                 Thread.Presentation.ShowException();
             }
@@ -81,7 +82,7 @@ namespace PelsaZa.SGE.Fronteira
             {
                 //	Cria exceção a partir do erro ocorrido.
                 if (Thread.Exception.Number == 0)
-                   Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+                   Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
                 //	Apresenta mensagem de erro.
                 Thread.Presentation.ShowException();
             }

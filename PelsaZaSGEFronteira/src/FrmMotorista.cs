@@ -366,7 +366,7 @@ namespace PelsaZa.SGE.Fronteira
 				// being overwritten; every handler below uses this same pattern.
 				if ( Thread.Exception.Number == 0 )
 				{
-					Thread.Exception.Raise("BrabevexCl",36 ,ex.Message ,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected ,ex.Message ,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -387,7 +387,7 @@ namespace PelsaZa.SGE.Fronteira
 			{
 				if ( Thread.Exception.Number == 0 )
 				{
-					Thread.Exception.Raise("BrabevexCl",36 ,ex.Message ,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected ,ex.Message ,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -404,7 +404,7 @@ namespace PelsaZa.SGE.Fronteira
 			{
 				if ( Thread.Exception.Number == 0 )
 				{
-					Thread.Exception.Raise("BrabevexCl",36 ,ex.Message ,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected ,ex.Message ,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -421,7 +421,7 @@ namespace PelsaZa.SGE.Fronteira
 			{
 				if ( Thread.Exception.Number == 0 )
 				{
-					Thread.Exception.Raise("BrabevexCl",36 ,ex.Message ,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected ,ex.Message ,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -447,7 +447,7 @@ namespace PelsaZa.SGE.Fronteira
 			{
 				if ( Thread.Exception.Number == 0 )
 				{
-					Thread.Exception.Raise("BrabevexCl",36 ,ex.Message ,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected ,ex.Message ,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -474,7 +474,7 @@ namespace PelsaZa.SGE.Fronteira
 			{
 				if ( Thread.Exception.Number == 0 )
 				{
-					Thread.Exception.Raise("BrabevexCl",36 ,ex.Message ,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected ,ex.Message ,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -489,7 +489,7 @@ namespace PelsaZa.SGE.Fronteira
 			{
 				if ( Thread.Exception.Number == 0 )
 				{
-					Thread.Exception.Raise("BrabevexCl",36 ,ex.Message ,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected ,ex.Message ,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -512,7 +512,7 @@ namespace PelsaZa.SGE.Fronteira
 			{
 				if ( Thread.Exception.Number == 0 )
 				{
-					Thread.Exception.Raise("BrabevexCl",36 ,ex.Message ,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected ,ex.Message ,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -681,7 +681,7 @@ namespace PelsaZa.SGE.Fronteira
 			{
 				if ( Thread.Exception.Number == 0 )
 				{
-					Thread.Exception.Raise("BrabevexCl",36 ,ex.Message ,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected ,ex.Message ,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -702,7 +702,7 @@ namespace PelsaZa.SGE.Fronteira
 			{
 				if ( Thread.Exception.Number == 0 )
 				{
-					Thread.Exception.Raise("BrabevexCl",36 ,ex.Message ,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected ,ex.Message ,ex);
 				}
 				Thread.Presentation.ShowException();
 			}

@@ -18,6 +18,7 @@ using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Atomics;
 
 using PelsaZa.OfficeManager.ControleCl;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Fronteira 
 { 
@@ -354,7 +355,7 @@ namespace PelsaZa.SGE.Fronteira
 				// already raised inside the framework call is then the one the user sees, not
 				// overwritten. Every handler below follows the same rule.
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);	// Erro inesperado
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);	// Erro inesperado
 				Thread.Presentation.ShowException();	// Mostrar erro ao usuário
 			}
 		}
@@ -446,7 +447,7 @@ namespace PelsaZa.SGE.Fronteira
 			catch (System.Exception e)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);	// Erro inesperado
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);	// Erro inesperado
 				Thread.Presentation.ShowException();	// Mostrar erro ao usuário
 			}
 		}
@@ -462,7 +463,7 @@ namespace PelsaZa.SGE.Fronteira
 			catch (System.Exception e)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);	// Erro inesperado
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);	// Erro inesperado
 				Thread.Presentation.ShowException();	// Mostrar erro ao usuário
 			}
 		}
@@ -490,7 +491,7 @@ namespace PelsaZa.SGE.Fronteira
 			catch (System.Exception e)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);	// Erro inesperado
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);	// Erro inesperado
 				Thread.Presentation.ShowException();	// Mostrar erro ao usuário
 			}
 			return row;
@@ -507,7 +508,7 @@ namespace PelsaZa.SGE.Fronteira
 			catch (System.Exception e1)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);	// Erro inesperado
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);	// Erro inesperado
 				Thread.Presentation.ShowException();	// Mostrar erro ao usuário
 			}
 		}
@@ -529,7 +530,7 @@ namespace PelsaZa.SGE.Fronteira
 			catch (System.Exception e1)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);	// Erro inesperado
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);	// Erro inesperado
 				Thread.Presentation.ShowException();	// Mostrar erro ao usuário
 			}
 		}
@@ -554,7 +555,7 @@ namespace PelsaZa.SGE.Fronteira
 			catch (System.Exception e1) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);	// Erro inesperado
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);	// Erro inesperado
 				Thread.Presentation.ShowException();	// Mostrar erro ao usuário
 			}
 			finally 
@@ -579,7 +580,7 @@ namespace PelsaZa.SGE.Fronteira
 			catch (System.Exception e1)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);	// Erro inesperado
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);	// Erro inesperado
 				Thread.Presentation.ShowException();	// Mostrar erro ao usuário
 			}
 		}
@@ -595,7 +596,7 @@ namespace PelsaZa.SGE.Fronteira
 			catch (System.Exception e1)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);	// Erro inesperado
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);	// Erro inesperado
 				Thread.Presentation.ShowException();	// Mostrar erro ao usuário
 			}
 		}
@@ -611,7 +612,7 @@ namespace PelsaZa.SGE.Fronteira
 			catch (System.Exception e1) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, e1.Message, e1);	// Erro inesperado
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e1.Message, e1);	// Erro inesperado
 				Thread.Presentation.ShowException();	// Mostrar erro ao usuário
 			}
 		}

@@ -11,6 +11,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
     using System.Data;
     using Brabevex.Collections;
     using Brabevex.Event;
+    using Brabevex.Client;
     
     
     public class ActAlterarNFESemProcessar : Brabevex.Client.Presentation.Forms.FrmBrabevexAction, Brabevex.Client.Presentation.Forms.IFrmBrabevexAction, Brabevex.Client.Presentation.Forms.IFrmBrabevex, System.IDisposable, Brabevex.Client.Presentation.Forms.IFrmBrabevexNet {
@@ -557,7 +558,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
             }
             catch (System.Exception exn) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exn.Message, exn);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exn.Message, exn);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -582,7 +583,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
             }
             catch (System.Exception exn) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exn.Message, exn);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exn.Message, exn);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -710,7 +711,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
             }
             catch (System.Exception exn) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exn.Message);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exn.Message);
                 }
                 // Forces the message to show even if this exception was displayed before.
                 this.Thread.Exception.WasShowed = false;
@@ -729,7 +730,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
             }
             catch (System.Exception exn) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exn.Message, exn);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exn.Message, exn);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -743,7 +744,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
             }
             catch (System.Exception exn) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exn.Message, exn);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exn.Message, exn);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -763,7 +764,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
             }
             catch (System.Exception exn) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exn.Message, exn);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exn.Message, exn);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -783,7 +784,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
             }
             catch (System.Exception exn) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exn.Message, exn);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exn.Message, exn);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -800,7 +801,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
             }
             catch (System.Exception exn) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exn.Message, exn);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exn.Message, exn);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -815,7 +816,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
             }
             catch (System.Exception exn) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exn.Message, exn);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exn.Message, exn);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -829,7 +830,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
             }
             catch (System.Exception exn) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exn.Message, exn);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exn.Message, exn);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -846,7 +847,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
             }
             catch (System.Exception exn) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exn.Message, exn);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exn.Message, exn);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -862,7 +863,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
             }
             catch (System.Exception exn) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exn.Message, exn);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exn.Message, exn);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -879,7 +880,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
             }
             catch (System.Exception exn) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exn.Message, exn);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exn.Message, exn);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -893,7 +894,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
             }
             catch (System.Exception exn) {
                 if ((this.Thread.Exception.Number == 0)) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exn.Message, exn);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exn.Message, exn);
                 }
                 this.Thread.Presentation.ShowException();
             }

@@ -18,6 +18,7 @@ using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {
@@ -957,7 +958,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				// recorded on the thread. An earlier, more detailed error is therefore kept and
 				// shown.
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, brabevexErr.Message, brabevexErr);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, brabevexErr.Message, brabevexErr);
 				this.Thread.Presentation.ShowException();
 			}
 		}
@@ -985,7 +986,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception brabevexErr)
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, brabevexErr.Message, brabevexErr);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, brabevexErr.Message, brabevexErr);
 				this.Thread.Presentation.ShowException();
 			}
 			finally
@@ -1077,7 +1078,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception brabevexErr)
 			{
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, brabevexErr.Message);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, brabevexErr.Message);
 
                 Thread.Presentation.ShowException();
                 // Clears the note field after the error is shown, so a rejected or unloadable note
@@ -1103,7 +1104,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception brabevexErr) 
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, brabevexErr.Message, brabevexErr);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, brabevexErr.Message, brabevexErr);
 				this.Thread.Presentation.ShowException();
 			}  
 		}
@@ -1118,7 +1119,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception brabevexErr) 
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, brabevexErr.Message, brabevexErr);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, brabevexErr.Message, brabevexErr);
 				this.Thread.Presentation.ShowException();
 			}  
 		}
@@ -1140,7 +1141,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception brabevexErr) 
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, brabevexErr.Message, brabevexErr);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, brabevexErr.Message, brabevexErr);
 				this.Thread.Presentation.ShowException();
 			}  
 			return result;
@@ -1163,7 +1164,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception brabevexErr)
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, brabevexErr.Message, brabevexErr);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, brabevexErr.Message, brabevexErr);
 				this.Thread.Presentation.ShowException();
 			}
 			finally
@@ -1186,7 +1187,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception brabevexErr)
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, brabevexErr.Message, brabevexErr);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, brabevexErr.Message, brabevexErr);
 				this.Thread.Presentation.ShowException();
 			}
 		}
@@ -1205,7 +1206,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception brabevexErr) 
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, brabevexErr.Message, brabevexErr);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, brabevexErr.Message, brabevexErr);
 				this.Thread.Presentation.ShowException();
 			}  
 		}
@@ -1220,7 +1221,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception brabevexErr) 
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, brabevexErr.Message, brabevexErr);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, brabevexErr.Message, brabevexErr);
 				this.Thread.Presentation.ShowException();
 			}  
 		}
@@ -1241,7 +1242,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception brabevexErr) 
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, brabevexErr.Message, brabevexErr);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, brabevexErr.Message, brabevexErr);
 				this.Thread.Presentation.ShowException();
 			}  
 			return result;
@@ -1260,7 +1261,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception brabevexErr)
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, brabevexErr.Message, brabevexErr);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, brabevexErr.Message, brabevexErr);
 				this.Thread.Presentation.ShowException();
 			}
 			finally
@@ -1279,7 +1280,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception brabevexErr)
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, brabevexErr.Message, brabevexErr);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, brabevexErr.Message, brabevexErr);
 				this.Thread.Presentation.ShowException();
 			}
 		}
@@ -1299,7 +1300,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception brabevexErr)
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, brabevexErr.Message, brabevexErr);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, brabevexErr.Message, brabevexErr);
 				this.Thread.Presentation.ShowException();
 			}
 		}

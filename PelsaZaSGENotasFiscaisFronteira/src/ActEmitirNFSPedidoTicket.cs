@@ -231,7 +231,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				// Same rule as the finish handler: an exception already recorded on the thread is
 				// not overwritten before it is shown.
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, er.Message, er);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, er.Message, er);
 				this.Thread.Presentation.ShowException();
 			}
 		}
@@ -285,7 +285,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				// 0). An error the framework already reported keeps its own number, and anything
 				// else is wrapped under number 36 before being shown.
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, er.Message, er);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, er.Message, er);
 				this.Thread.Presentation.ShowException();
 			}
 			finally
@@ -365,7 +365,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				// Same rule as the finish handler: an exception already recorded on the thread is
 				// not overwritten before it is shown.
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, er.Message, er);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, er.Message, er);
 				this.Thread.Presentation.ShowException();
 			}
 		}

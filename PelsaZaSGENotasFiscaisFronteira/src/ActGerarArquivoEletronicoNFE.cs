@@ -313,7 +313,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				// showing it.
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -460,7 +460,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -691,7 +691,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -722,7 +722,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 
 				this.Thread.Presentation.ShowException();

@@ -12,6 +12,7 @@ using Brabevex.Client.Component.Compounds.Forms;
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.SGE.NotasFiscais.DefinicoesGn;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {
@@ -681,7 +682,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 		   {
 			   if(Thread.Exception.Number == 0)
 			   {
-				   Thread.Exception.Raise("BrabevexCl", 36,  excp.Message, excp);
+				   Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,  excp.Message, excp);
 			   }
 			   Thread.Presentation.ShowException();
 		   }
@@ -714,7 +715,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			 // is only for exceptions it did not raise itself.
 			 if (Thread.Exception.Number == 0)
 			 {
-				Thread.Exception.Raise("BrabevexCl", 36,  excp.Message, excp);
+				Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,  excp.Message, excp);
 			 }	 	
 			 Thread.Presentation.ShowException();
 		  }
@@ -798,7 +799,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				// shown.
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36,  excp.Message, excp);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,  excp.Message, excp);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -899,7 +900,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36,  excp.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,  excp.Message);
 				}
 				Thread.Presentation.ShowException();
 				// On any failure the component is cleared and focus is held, so a half-prefixed
@@ -996,7 +997,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36,  excp.Message, excp);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,  excp.Message, excp);
 				}	 	
 				Thread.Presentation.ShowException();
 			}
@@ -1014,7 +1015,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36,  excp.Message, excp);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,  excp.Message, excp);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1039,7 +1040,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, excp.Message, excp);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excp.Message, excp);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1058,7 +1059,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				  if (Thread.Exception.Number == 0)
 				  {
-					Thread.Exception.Raise("BrabevexCl", 36,  excp.Message, excp);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,  excp.Message, excp);
 				  }
 				  Thread.Presentation.ShowException();
 			}

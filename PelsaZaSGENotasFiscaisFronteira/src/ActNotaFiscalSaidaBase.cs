@@ -10,6 +10,7 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Reflection;
 using PelsaZa.OfficeManager.ControleCl;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {
@@ -133,7 +134,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 		private void Mostrar(Exception exception)
 		{
 			if (Thread.Exception.Number == 0)
-				Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+				Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 			Thread.Presentation.ShowException();
 		}
 

@@ -11,6 +11,7 @@ using Brabevex.Reflection;
 
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira {
 	public class ActProcessarPeriodoPisCofins : FrmBrabevexAction, IFrmBrabevexAction, IFrmBrabevex, IDisposable, IFrmBrabevexNet {
@@ -736,7 +737,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
 				// rather than replaced by the generic code 36. The original exception is passed
 				// along as the inner cause.
 				if(this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, excep.Message, excep);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excep.Message, excep);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -795,7 +796,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
 					// Same rule as on close: a specific error raised during execution or saving
 					// takes precedence over the generic code 36.
 					if(this.Thread.Exception.Number == 0) {
-						this.Thread.Exception.Raise("BrabevexCl", 36, excep.Message, excep);
+						this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excep.Message, excep);
 					}
 					this.Thread.Presentation.ShowException();
 				}
@@ -900,7 +901,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
 			catch(Exception excep) {
 				// Same rule as on close and finish: a specific error already raised is kept.
 				if(this.Thread.Exception.Number == 0) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, excep.Message, excep);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excep.Message, excep);
 				}
 				this.Thread.Presentation.ShowException();
 			}

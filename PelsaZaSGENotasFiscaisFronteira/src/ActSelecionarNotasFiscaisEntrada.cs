@@ -776,7 +776,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				{
 					// Unlike most handlers here, this raise does not pass the original exception
 					// along.
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -794,7 +794,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -814,7 +814,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -836,7 +836,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -858,7 +858,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (Thread.Exception.Number == 0) 
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -877,7 +877,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -901,7 +901,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -920,7 +920,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -940,7 +940,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -962,7 +962,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message);
 				}
 				Thread.Presentation.ShowException();
 			}

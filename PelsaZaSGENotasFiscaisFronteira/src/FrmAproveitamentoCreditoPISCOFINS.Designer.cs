@@ -679,7 +679,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch(System.Exception ex){
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex); 
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex); 
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -695,7 +695,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch(System.Exception ex){
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex); 
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex); 
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -712,7 +712,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch(System.Exception ex){
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex); 
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex); 
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -728,7 +728,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch(System.Exception ex){
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex); 
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex); 
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -744,7 +744,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch(System.Exception ex){
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex); 
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex); 
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -761,7 +761,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch(System.Exception ex){
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex); 
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex); 
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -775,7 +775,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch(System.Exception ex){
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex); 
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex); 
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -796,7 +796,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch(System.Exception ex){
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex); 
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex); 
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -843,7 +843,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch(System.Exception ex){
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex); 
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex); 
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -859,7 +859,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch(System.Exception ex){
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex); 
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex); 
 				}
 				Thread.Presentation.ShowException();
 			}

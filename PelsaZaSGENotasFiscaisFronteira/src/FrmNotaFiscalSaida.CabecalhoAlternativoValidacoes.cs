@@ -10,6 +10,7 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Data;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Context;
+using Brabevex.Client;
 using OficinaUtilidades = PelsaZa.OfficeManager.ControleCl.Utilidades;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
@@ -643,7 +644,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                 {
                     // Exceptions that arrive without a raised number get a generic message
                     // carrying the exception text.
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
                 }
                 
                 this.Thread.Presentation.ShowException(); 

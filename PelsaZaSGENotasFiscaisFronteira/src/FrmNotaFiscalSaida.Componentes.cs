@@ -13,6 +13,7 @@ using Brabevex.Collections;
 using Brabevex.Event;
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.SGE.NotasFiscais.DefinicoesGn;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {
@@ -5410,7 +5411,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 		private void Mostrar(Exception ex)
 		{
 			if (Thread.Exception.Number == 0)
-				Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			Thread.Presentation.ShowException();
 		}
 

@@ -336,7 +336,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             // code so that ShowException has something to display. An exception already raised
             // keeps its own message.
             if (Thread.Exception.Number == 0)
-               Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
             Thread.Presentation.ShowException();
          }
       }
@@ -357,7 +357,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch(Exception ex)
          {
             if (Thread.Exception.Number == 0)
-               Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
             Thread.Presentation.ShowException();
          }
       }
@@ -373,7 +373,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch(Exception ex)
          {
             if (Thread.Exception.Number == 0)
-               Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
             Thread.Presentation.ShowException();
          }
       }
@@ -389,7 +389,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch(Exception ex)
          {
             if (Thread.Exception.Number == 0)
-               Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
             Thread.Presentation.ShowException();
          }
       }
@@ -417,7 +417,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch(Exception ex)
          {
             if (Thread.Exception.Number == 0)
-               Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
             Thread.Presentation.ShowException();
          }
       }
@@ -444,7 +444,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch(Exception ex)
          {
             if (Thread.Exception.Number == 0)
-               Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
             Thread.Presentation.ShowException();
          }
       }
@@ -458,7 +458,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch(Exception ex)
          {
             if (Thread.Exception.Number == 0)
-               Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
             Thread.Presentation.ShowException();
          }
       }
@@ -481,7 +481,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch(Exception ex)
          {
             if (Thread.Exception.Number == 0)
-               Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
             Thread.Presentation.ShowException();
          }
       }
@@ -545,7 +545,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch(Exception ex)
          {
             if (Thread.Exception.Number == 0)
-               Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+               Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
             Thread.Presentation.ShowException();
             // A contractor that failed validation is cleared rather than left half-entered.
             Utilidades.LimparComponente(componEmpreiteiro);
@@ -759,7 +759,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch(Exception ex)
          {
             if (Thread.Exception.Number == 0)
-               Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
             Thread.Presentation.ShowException();
          }
       }
@@ -775,7 +775,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch(Exception ex)
          {
             if (Thread.Exception.Number == 0)
-               Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
             Thread.Presentation.ShowException();
          }
       }
@@ -909,7 +909,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          }
          catch (Exception ex)
          {
-            if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+            if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
             Thread.Presentation.ShowException();
             // The field is cleared on any failure, so no invalid or negative value stays in it.
             // e.Cancel keeps focus in the field.

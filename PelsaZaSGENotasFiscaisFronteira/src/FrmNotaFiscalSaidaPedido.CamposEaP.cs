@@ -9,6 +9,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
     using System.Collections;
     using System.ComponentModel;
     using System.Windows.Forms;
+    using Brabevex.Client;
     
     
     public partial class FrmNotaFiscalSaidaPedido : FrmBrabevexDataEntry {
@@ -75,7 +76,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
             }
             catch (System.Exception ex) {
                 if (Thread.Exception.Number == 0) {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
                 }
                 Thread.Presentation.ShowException();
                 // The rejected contractor is cleared so an invalid value cannot stay on screen

@@ -15,6 +15,7 @@ using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Context;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {
@@ -90,7 +91,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				// Raises the generic error only when the rule validation did not already record
 				// one.
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 
 				Thread.Presentation.ShowException();
 
@@ -245,7 +246,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 						}
 						catch (Exception ex)
 						{
-							Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+							Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 							Thread.Presentation.ShowException();
 						}
 
@@ -335,7 +336,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 
 				Thread.Presentation.ShowException();
 
@@ -523,7 +524,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 							break;
 						default:
 							if (Thread.Exception.Number == 0)
-								Thread.Exception.Raise("BrabevexCl", 36, efe.Message, efe);
+								Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, efe.Message, efe);
 							break;
 					}
 
@@ -635,7 +636,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				// Adds the generic error only when nothing more specific was raised. The Clear at
 				// the start of the method makes Number reflect only this validation.
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 
 				Thread.Presentation.ShowException();
 
@@ -702,7 +703,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 						}
 						catch (Exception ex)
 						{
-							Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+							Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 							Thread.Presentation.ShowException();
 						}
 				}
@@ -772,7 +773,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 					}
 					catch (Exception ex)
 					{
-						Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 						Thread.Presentation.ShowException();
 					}
 
@@ -837,7 +838,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 						}
 						catch (Exception ex)
 						{
-							Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+							Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 							Thread.Presentation.ShowException();
 						}
 
@@ -1070,7 +1071,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 					}
 					catch (Exception ex)
 					{
-						Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 						Thread.Presentation.ShowException();
 					}
 				}

@@ -18,6 +18,7 @@ using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.SGE.Vendas.DefinicoesGn;
 using PelsaZa.SGE.NotasFiscais.DefinicoesGn;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {
@@ -40,7 +41,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                 // Raise a generic error only when none is recorded yet. This keeps a more specific
                 // error raised deeper in the call chain.
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
                 // Every handler reports failures through the presentation layer instead of letting
                 // them reach the form, so a failing grid action does not close the screen.
@@ -62,7 +63,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             catch (System.Exception except)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
                 Thread.Presentation.ShowException();
             }
@@ -89,7 +90,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                 this.PreencherNotasFiscaisReferenciadas(notas);
             } catch (Exception ex) {
                 if(this.Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
                 this.Thread.Presentation.ShowException();
             }
         }
@@ -109,7 +110,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -140,7 +141,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -159,7 +160,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -186,7 +187,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -240,7 +241,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -266,7 +267,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -323,7 +324,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                     // Failures here are caught locally so the order that was already created is
                     // not treated as a failed creation.
                     if (this.Thread.Exception.Number == 0)
-                        this.Thread.Exception.Raise("BrabevexCl", 36, fail.Message);
+                        this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, fail.Message);
                     // Reset WasShowed so this error is displayed even if an earlier error in the
                     // same session was already shown.
                     this.Thread.Exception.WasShowed = false;
@@ -332,7 +333,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
 			} catch (System.Exception except) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -369,7 +370,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -390,7 +391,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -409,7 +410,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -434,7 +435,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -455,7 +456,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -474,7 +475,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -495,7 +496,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -518,7 +519,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -537,7 +538,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -557,7 +558,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -576,7 +577,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -601,7 +602,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -622,7 +623,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -641,7 +642,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -662,7 +663,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -685,7 +686,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -704,7 +705,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -725,7 +726,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -744,7 +745,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -769,7 +770,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -790,7 +791,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -809,7 +810,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -830,7 +831,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -853,7 +854,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -872,7 +873,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -899,7 +900,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -918,7 +919,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -943,7 +944,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -964,7 +965,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -983,7 +984,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -1010,7 +1011,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}
@@ -1038,7 +1039,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (System.Exception except)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
 
 				Thread.Presentation.ShowException();
 			}

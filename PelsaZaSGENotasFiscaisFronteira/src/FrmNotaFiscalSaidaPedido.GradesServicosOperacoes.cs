@@ -12,6 +12,7 @@ using Brabevex.Client.Presentation.Forms;
 
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.SGE.ControleCl;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {
@@ -42,7 +43,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				// succeeded.
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl",36,_Except.Message,_Except);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,_Except.Message,_Except);
 				}
 
 				// This shows whatever error is pending, whether it was raised just now or earlier.
@@ -77,7 +78,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl",36,_Except.Message,_Except);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,_Except.Message,_Except);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -115,7 +116,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl",36,_Except.Message,_Except);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,_Except.Message,_Except);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -148,7 +149,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl",36,_Except.Message,_Except);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,_Except.Message,_Except);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -177,7 +178,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl",36,_Except.Message,_Except);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,_Except.Message,_Except);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -210,7 +211,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl",36,_Except.Message,_Except);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,_Except.Message,_Except);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -244,7 +245,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl",36,_Except.Message,_Except);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,_Except.Message,_Except);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -275,7 +276,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl",36,_Except.Message,_Except);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,_Except.Message,_Except);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -310,7 +311,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl",36,_Except.Message,_Except);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,_Except.Message,_Except);
 				}
 				
 				this.Thread.Presentation.ShowException();
@@ -338,7 +339,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl",36,_Except.Message,_Except);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,_Except.Message,_Except);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -372,7 +373,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl",36,_Except.Message,_Except);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,_Except.Message,_Except);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -403,7 +404,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl",36,_Except.Message,_Except);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,_Except.Message,_Except);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -432,7 +433,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl",36,_Except.Message,_Except);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,_Except.Message,_Except);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -463,7 +464,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl",36,_Except.Message,_Except);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,_Except.Message,_Except);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -496,7 +497,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl",36,_Except.Message,_Except);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,_Except.Message,_Except);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -527,7 +528,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl",36,_Except.Message,_Except);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,_Except.Message,_Except);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -555,7 +556,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl",36,_Except.Message,_Except);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,_Except.Message,_Except);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -589,7 +590,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl",36,_Except.Message,_Except);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,_Except.Message,_Except);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -620,7 +621,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl",36,_Except.Message,_Except);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,_Except.Message,_Except);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -649,7 +650,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl",36,_Except.Message,_Except);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,_Except.Message,_Except);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -680,7 +681,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl",36,_Except.Message,_Except);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,_Except.Message,_Except);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -713,7 +714,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl",36,_Except.Message,_Except);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,_Except.Message,_Except);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -742,7 +743,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl",36,_Except.Message,_Except);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,_Except.Message,_Except);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -769,7 +770,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl",36,_Except.Message,_Except);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,_Except.Message,_Except);
 				}
 
 				this.Thread.Presentation.ShowException();
@@ -823,7 +824,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if(this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl",36,_Except.Message,_Except);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,_Except.Message,_Except);
 				}
 
 				this.Thread.Presentation.ShowException();

@@ -16,6 +16,7 @@ using PelsaZa.OfficeManager.ControleGn;
 using System.ComponentModel;
 using Brabevex.Client.Component.Atomics;
 using System.Data;
+using Brabevex.Client;
 #region System_Comercial_PelsaZa
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {
@@ -246,7 +247,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                 //o serviço do brabevex internamente captura as exceções para evitar quedas dos aplicativos
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, erro.Message);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, erro.Message);
                 }
 
                 this.Thread.Presentation.ShowException();

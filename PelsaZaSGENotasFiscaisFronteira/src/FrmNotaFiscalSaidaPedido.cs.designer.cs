@@ -7,6 +7,7 @@ using Brabevex.Client.Component;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Context;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {
@@ -27,7 +28,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 					} 
 					catch (Exception ex) 
 					{
-						Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 						Thread.Presentation.ShowException();
 					}
 				}
@@ -76,7 +77,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 					} 
 					catch (Exception ex) 
 					{
-						Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 						Thread.Presentation.ShowException();
 					}
 				}
@@ -99,7 +100,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -114,7 +115,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -132,7 +133,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			return row;
@@ -148,7 +149,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -166,7 +167,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -185,7 +186,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			finally 
@@ -207,7 +208,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -222,7 +223,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -239,7 +240,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -254,7 +255,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -272,7 +273,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			return row;
@@ -288,7 +289,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -303,7 +304,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -319,7 +320,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			finally 
@@ -338,7 +339,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -353,7 +354,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -374,7 +375,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 					} 
 					catch (Exception ex) 
 					{
-						Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 						Thread.Presentation.ShowException();
 					}
 				}
@@ -382,7 +383,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -397,7 +398,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -415,7 +416,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			return row;
@@ -431,7 +432,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -447,7 +448,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -464,7 +465,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			finally 
@@ -484,7 +485,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -499,7 +500,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -517,7 +518,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -532,7 +533,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -550,7 +551,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			return row;
@@ -566,7 +567,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -581,7 +582,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -597,7 +598,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			finally 
@@ -616,7 +617,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -631,7 +632,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -648,7 +649,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -663,7 +664,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -681,7 +682,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			return row;
@@ -697,7 +698,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -712,7 +713,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -728,7 +729,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			finally 
@@ -747,7 +748,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -762,7 +763,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -779,7 +780,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -794,7 +795,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -812,7 +813,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			return row;
@@ -828,7 +829,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}

@@ -1,3 +1,4 @@
+using Brabevex.Client;
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {
     public partial class FrmNotaFiscalSaidaUniversal
@@ -326,7 +327,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                 this.Thread.Exception.WasShowed = false;
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
                 }
                 this.Thread.Presentation.ShowException();
                 PelsaZa.OfficeManager.ControleCl.Utilidades.LimparComponente(this.componNotaFiscalEntradaNota);
@@ -363,7 +364,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                 this.Thread.Exception.WasShowed = false;
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
                 }
                 this.Thread.Presentation.ShowException();
 
@@ -440,7 +441,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                 this.Thread.Exception.WasShowed = false;
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
                 }
                 this.Thread.Presentation.ShowException();
 
@@ -495,7 +496,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                 this.Thread.Exception.WasShowed = false;
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
                 }
                 this.Thread.Presentation.ShowException();
 
@@ -645,7 +646,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                 this.Thread.Exception.WasShowed = false;
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
                 }
                 this.Thread.Presentation.ShowException();
 
@@ -683,7 +684,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                 this.Thread.Exception.WasShowed = false;
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
                 }
                 this.Thread.Presentation.ShowException();
 
@@ -811,7 +812,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                 this.Thread.Exception.WasShowed = false;
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
                 }
                 this.Thread.Presentation.ShowException();
 
@@ -921,7 +922,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
                 }
                 this.Thread.Presentation.ShowException();
 

@@ -45,7 +45,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             // exception the framework has already raised keeps its own number and message instead
             // of being overwritten. ShowException runs in both cases.
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             // The exception is not rethrown, so this handler always returns normally to the form's
             // event loop.
@@ -74,7 +74,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -98,7 +98,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -124,7 +124,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -154,7 +154,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -177,7 +177,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -203,7 +203,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -226,7 +226,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -253,7 +253,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -279,7 +279,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -301,7 +301,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -326,7 +326,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -353,7 +353,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -376,7 +376,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -401,7 +401,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -424,7 +424,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -450,7 +450,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -476,7 +476,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -498,7 +498,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -523,7 +523,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -550,7 +550,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -573,7 +573,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -603,7 +603,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -626,7 +626,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -652,7 +652,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -682,7 +682,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -707,7 +707,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -733,7 +733,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -763,7 +763,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -786,7 +786,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -810,7 +810,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -833,7 +833,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -859,7 +859,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -885,7 +885,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -907,7 +907,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -932,7 +932,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -959,7 +959,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -982,7 +982,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -1010,7 +1010,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -1032,7 +1032,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -1058,7 +1058,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -1087,7 +1087,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -1113,7 +1113,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -1138,7 +1138,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -1168,7 +1168,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -1192,7 +1192,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -1221,7 +1221,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }
@@ -1244,7 +1244,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
          catch (Exception ex)
          {
             if (this.Thread.Exception.Number == 0)
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
             this.Thread.Presentation.ShowException();
          }

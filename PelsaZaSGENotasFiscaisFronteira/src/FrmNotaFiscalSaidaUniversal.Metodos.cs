@@ -11,6 +11,7 @@ using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.SGE.ControleCl;
 using PelsaZa.SGE.NotasFiscais.DefinicoesGn;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {
@@ -276,7 +277,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				Thread.Presentation.ShowException();
 				Utilidades.LimparComponente(campo);
 				e.Cancel = true;
@@ -382,7 +383,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}

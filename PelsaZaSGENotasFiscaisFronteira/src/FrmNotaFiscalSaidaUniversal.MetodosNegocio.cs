@@ -1,5 +1,6 @@
 using System;
 using Brabevex.Collections;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {
@@ -26,7 +27,7 @@ public System.Windows.Forms.ListViewItem dgVeiculos_MountRow(System.Data.DataRow
         // raised inside the component is kept and shown.
         if (this.Thread.Exception.Number == 0)
         {
-            this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+            this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         }
         this.Thread.Presentation.ShowException();
     }
@@ -46,7 +47,7 @@ public void dgVeiculos_Delete_Click(object sender, System.EventArgs e)
     {
         if (this.Thread.Exception.Number == 0)
         {
-            this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+            this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         }
         this.Thread.Presentation.ShowException();
     }
@@ -64,7 +65,7 @@ public void dgVeiculos_Edit_Click(object sender, System.EventArgs e)
     {
         if (this.Thread.Exception.Number == 0)
         {
-            this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+            this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         }
         this.Thread.Presentation.ShowException();
     }
@@ -87,7 +88,7 @@ public void dgVeiculos_Expand_Click(object sender, System.EventArgs e)
         {
             if (this.Thread.Exception.Number == 0)
             {
-                this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
             }
             this.Thread.Presentation.ShowException();
         }
@@ -110,7 +111,7 @@ public void dgVeiculos_New_Click(object sender, System.EventArgs e)
     {
         if (this.Thread.Exception.Number == 0)
         {
-            this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+            this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         }
         this.Thread.Presentation.ShowException();
     }
@@ -129,7 +130,7 @@ public void dgVeiculos_Undo_Click(object sender, System.EventArgs e)
     {
         if (this.Thread.Exception.Number == 0)
         {
-            this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+            this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         }
         this.Thread.Presentation.ShowException();
     }
@@ -147,7 +148,7 @@ public void brabevexDescLine_Refresh()
     {
         if (this.Thread.Exception.Number == 0)
         {
-            this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+            this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         }
         this.Thread.Presentation.ShowException();
     }
@@ -180,7 +181,7 @@ public void brabevexObject_Fill(bool refreshing)
     {
         if (this.Thread.Exception.Number == 0)
         {
-            this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+            this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         }
         this.Thread.Presentation.ShowException();
     }

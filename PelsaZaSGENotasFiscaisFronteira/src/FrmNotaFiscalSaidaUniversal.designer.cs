@@ -2,6 +2,7 @@ using System;
 using PelsaZa.OfficeManager.ControleCl;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Presentation.Forms;
+using Brabevex.Client;
 
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
@@ -61,7 +62,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				Thread.Exception.WasShowed = false;
 
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 
 				Thread.Presentation.ShowException();
 				Utilidades.LimparComponente(componCfopNota);
@@ -129,7 +130,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				Thread.Exception.WasShowed = false;
 
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 
 				Thread.Presentation.ShowException();
 				Utilidades.LimparComponente(componClienteNota);
@@ -379,7 +380,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				Thread.Exception.WasShowed = false;
 
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 
 				Thread.Presentation.ShowException();
 				Utilidades.LimparComponente(componDespesas);
@@ -417,7 +418,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				Thread.Exception.WasShowed = false;
 
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 
 				Thread.Presentation.ShowException();
 				Utilidades.LimparComponente(componDestinatario);
@@ -503,7 +504,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 
 				Thread.Presentation.ShowException();
 				Utilidades.LimparComponente(componEmpreiteiro);
@@ -651,7 +652,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				Thread.Exception.WasShowed = false;
 
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 
 				Thread.Presentation.ShowException();
 				Utilidades.LimparComponente(componEmpresaDestino);
@@ -773,7 +774,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				Thread.Exception.WasShowed = false;
 
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 
 				Thread.Presentation.ShowException();
 				Utilidades.LimparComponente(componFornecedorNFE);

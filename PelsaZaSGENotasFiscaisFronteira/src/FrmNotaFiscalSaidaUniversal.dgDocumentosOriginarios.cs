@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using Brabevex.Event;
 using Brabevex.Context;
 using Brabevex.Security;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {
@@ -35,7 +36,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				// generic one.
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				// The error is shown here and not rethrown, so the grid caller carries on as if
 				// the step had ended.
@@ -59,7 +60,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -89,7 +90,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -110,7 +111,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -130,7 +131,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -150,7 +151,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -176,7 +177,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -196,7 +197,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -222,7 +223,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -240,7 +241,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -261,7 +262,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -282,7 +283,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -300,7 +301,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -321,7 +322,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -343,7 +344,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -363,7 +364,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -390,7 +391,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -408,7 +409,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -429,7 +430,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -448,7 +449,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -466,7 +467,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -485,7 +486,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -507,7 +508,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -525,7 +526,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -548,7 +549,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -566,7 +567,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -587,7 +588,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -606,7 +607,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -624,7 +625,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -643,7 +644,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -665,7 +666,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -683,7 +684,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -706,7 +707,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -724,7 +725,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -745,7 +746,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -764,7 +765,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -782,7 +783,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -801,7 +802,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -834,7 +835,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                     // The inner exception is not passed, and Thread.Exception is not cleared
                     // beforehand, so an error still pending from an earlier action keeps its
                     // number and is the one shown.
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -852,7 +853,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -875,7 +876,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -893,7 +894,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -918,7 +919,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -937,7 +938,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -956,7 +957,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -992,7 +993,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				{
 					// Only the message is raised here, without the inner exception, so the
 					// original stack is not carried along.
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message);	
 				}
                 // Resets the shown flag so ShowException presents this error even if the same
                 // exception object was already displayed once.
@@ -1013,7 +1014,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -1035,7 +1036,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -1057,7 +1058,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0) 
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);	
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);	
 				}
 				this.Thread.Presentation.ShowException();
 			}

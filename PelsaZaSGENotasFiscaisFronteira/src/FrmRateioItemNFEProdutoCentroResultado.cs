@@ -419,7 +419,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                 // recorded, so a message set deeper down is not overwritten. The same pattern is
                 // used in every handler below.
                 if(this.Thread.Exception.Number == 0)
-                     this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                     this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 this.Thread.Presentation.ShowException();
             }
         }
@@ -450,7 +450,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             catch (Exception exc)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 this.Thread.Presentation.ShowException();
             }
         }
@@ -477,7 +477,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             catch (Exception exc)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 this.Thread.Presentation.ShowException();
             }
         }
@@ -512,7 +512,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             catch (Exception exc)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 this.Thread.Presentation.ShowException();
             }
         }
@@ -611,7 +611,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             catch (Exception exc)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 this.Thread.Presentation.ShowException();
             }
         }
@@ -689,7 +689,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             catch (Exception exc)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 this.Thread.Presentation.ShowException();
             }
         }
@@ -715,7 +715,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             catch (Exception exc)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 this.Thread.Presentation.ShowException();
             }
         }
@@ -768,7 +768,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             catch (Exception exc)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 this.Thread.Presentation.ShowException();
             }
         }
@@ -875,7 +875,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             catch (Exception ex)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
                 this.Thread.Presentation.ShowException();
 
                 // Clearing the component after a failure means a rejected center is never left in
@@ -966,7 +966,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             catch (Exception exc)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 this.Thread.Presentation.ShowException();
             }
         }
@@ -991,7 +991,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             catch (Exception exc)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 this.Thread.Presentation.ShowException();
             }
         }

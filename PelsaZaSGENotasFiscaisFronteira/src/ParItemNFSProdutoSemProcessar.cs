@@ -12,6 +12,7 @@ using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 
 using Brabevex.Client.Presentation.Forms;
+using Brabevex.Client;
 // ---- Criado pela ferramenta de geração de código ----
 namespace PelsaZa.SGE.NotasFiscais.Fronteira {
   ///<summary>
@@ -1100,7 +1101,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
         // already registered is not replaced by the generic "BrabevexCl" 36 wrapper. The exception is
         // shown either way.
         if(Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 
         Thread.Presentation.ShowException();
       }
@@ -1132,7 +1133,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
         // As in the close handler, an error that is already recorded takes precedence over the
         // wrapped exception.
         if(Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 
         Thread.Presentation.ShowException();
       }
@@ -1164,7 +1165,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
       catch (Exception exception) {
         // This keeps an existing recorded error and otherwise wraps this exception, then shows it.
         if(Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 
         Thread.Presentation.ShowException();
       }
@@ -1322,7 +1323,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
         ((BrabevexDataForm)this.componBrabevexFrm).SetDescLine(descLine);
       } catch (Exception exception) {
         if(Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 
         Thread.Presentation.ShowException();
       }
@@ -1343,7 +1344,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
         // An existing recorded error is not overwritten, and the exception is then shown to the
         // user.
         if(Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 
         Thread.Presentation.ShowException();
       }

@@ -12,6 +12,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
   using Brabevex.Client.Component.Compounds;
   using Brabevex.Client.Component.Atomics;  
   using Brabevex.Client.Component.Compounds.Forms;
+  using Brabevex.Client;
   public class SelNotaFiscalEntradaReferencia : FrmBrabevexSearch, IFrmBrabevexSearch, IFrmBrabevex, IFrmBrabevexNet
     {
       #region Boilerplate Members
@@ -561,7 +562,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 					// exception is wrapped as "BrabevexCl" 36; an error already raised deeper keeps
 					// its own number and text before being shown.
 					if (Thread.Exception.Number == 0)
-						Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 					Thread.Presentation.ShowException();
 				}
 			}
@@ -645,7 +646,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             catch(Exception exc)
             {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
             }
         }
@@ -664,7 +665,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             catch(Exception exc)
             {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
             }
         }
@@ -686,7 +687,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             catch(Exception exc )
             {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
             }
             
@@ -711,7 +712,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             catch(Exception exc)
             {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
             }
 #endregion
@@ -738,7 +739,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             catch(Exception exc)
             {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
             }
         }
@@ -766,7 +767,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             catch(Exception exc)
             {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
             }
             finally
@@ -796,7 +797,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             catch(Exception exc)
             {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
             }
         }
@@ -813,7 +814,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             catch(Exception exc)
             {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
             }
         }
@@ -832,7 +833,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             catch(Exception exc)
             {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				Thread.Presentation.ShowException();
             }
         }

@@ -468,7 +468,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                 // error raised earlier keeps its own code.
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -663,7 +663,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -681,7 +681,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -705,7 +705,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -724,7 +724,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -753,7 +753,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -783,7 +783,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -815,7 +815,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -831,7 +831,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -849,7 +849,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }

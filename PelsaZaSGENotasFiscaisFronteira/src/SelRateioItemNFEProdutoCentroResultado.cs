@@ -13,6 +13,7 @@ using Brabevex.Collections;
 using Brabevex.Client.Context;
 using System.Resources;
 using System.ComponentModel;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {
@@ -573,7 +574,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				// message. ShowException then displays it, and the exception never reaches Windows
 				// Forms. Every handler below repeats this pattern.
 				if(this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				this.Thread.Presentation.ShowException();
 			}
 		}
@@ -637,7 +638,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				this.componDgBrabevexObjs.FillPos(refreshing);
 			} catch (Exception exception) {
 				if(this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				this.Thread.Presentation.ShowException();
 			}
 		}
@@ -651,7 +652,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				this.componDgBrabevexObjs.MountColumnsPos();
 			} catch (Exception exception) {
 				if(this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				this.Thread.Presentation.ShowException();
 			}
 		}
@@ -670,7 +671,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				this.componDgBrabevexObjs.MountRowPos(listViewItem1);
 			} catch (Exception exception) {
 				if(this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				this.Thread.Presentation.ShowException();
 			}
 			return listViewItem1;
@@ -685,7 +686,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				this.componDgBrabevexObjs.DeleteObjectPos(count);
 			} catch (Exception exception) {
 				if(this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				this.Thread.Presentation.ShowException();
 			} 
 		}
@@ -705,7 +706,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				this.componDgBrabevexObjs.EditObjectPos();
 			} catch (Exception exception) {
 				if(this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				this.Thread.Presentation.ShowException();
 			} 
 		}
@@ -722,7 +723,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				this.componDgBrabevexObjs.ExpandObjectPos();
 			} catch (Exception exception) {
 				if(this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				this.Thread.Presentation.ShowException();
 			} finally {
 				System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
@@ -739,7 +740,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				this.componDgBrabevexObjs.CreateNewObjectPos();
 			} catch (Exception exception) {
 				if(this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				this.Thread.Presentation.ShowException();
 			}
 		}
@@ -751,7 +752,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				this.componDgBrabevexObjs.ReturnResult();
 			} catch (Exception exception) {
 				if(this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				this.Thread.Presentation.ShowException();
 			} 
 		}
@@ -766,7 +767,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 				this.componBrabevexFrm.FillObjectPos(refreshing);
 			} catch (Exception exception) {
 				if(this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				this.Thread.Presentation.ShowException();
 			}
 		}

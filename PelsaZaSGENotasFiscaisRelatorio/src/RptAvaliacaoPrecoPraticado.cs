@@ -27,6 +27,7 @@ using Brabevex.Client.Presentation.Forms;
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Fronteira;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.NotasFiscais.Relatorio
 {
@@ -401,7 +402,7 @@ namespace PelsaZa.SGE.NotasFiscais.Relatorio
                 // one is wrapped as BrabevexCl 36 before it is shown. The same pattern is used in
                 // every handler below.
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
         }
@@ -552,7 +553,7 @@ namespace PelsaZa.SGE.NotasFiscais.Relatorio
             catch(Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
         }
@@ -567,7 +568,7 @@ namespace PelsaZa.SGE.NotasFiscais.Relatorio
             catch(Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
         }
@@ -587,7 +588,7 @@ namespace PelsaZa.SGE.NotasFiscais.Relatorio
             catch(Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
             return lvItem;
@@ -606,7 +607,7 @@ namespace PelsaZa.SGE.NotasFiscais.Relatorio
             catch(Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
             finally
@@ -625,7 +626,7 @@ namespace PelsaZa.SGE.NotasFiscais.Relatorio
             catch(Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
         }
@@ -642,7 +643,7 @@ namespace PelsaZa.SGE.NotasFiscais.Relatorio
             catch(Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
         }
@@ -658,7 +659,7 @@ namespace PelsaZa.SGE.NotasFiscais.Relatorio
             catch(Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
         }
@@ -673,7 +674,7 @@ namespace PelsaZa.SGE.NotasFiscais.Relatorio
             catch(Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
         }
@@ -695,7 +696,7 @@ namespace PelsaZa.SGE.NotasFiscais.Relatorio
             catch(Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
             return lvItem;
@@ -712,7 +713,7 @@ namespace PelsaZa.SGE.NotasFiscais.Relatorio
             catch(Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
             finally
@@ -731,7 +732,7 @@ namespace PelsaZa.SGE.NotasFiscais.Relatorio
             catch(Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
         }
@@ -746,7 +747,7 @@ namespace PelsaZa.SGE.NotasFiscais.Relatorio
             catch(Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
         }
@@ -761,7 +762,7 @@ namespace PelsaZa.SGE.NotasFiscais.Relatorio
             catch(Exception ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
         }

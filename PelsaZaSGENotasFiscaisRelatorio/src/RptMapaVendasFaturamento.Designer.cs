@@ -8,6 +8,7 @@ using Brabevex.Client.Context;
 using Brabevex.Collections;
 using System.Drawing;
 using System.Collections.Generic;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.NotasFiscais.Relatorio
 {
@@ -758,7 +759,7 @@ namespace PelsaZa.SGE.NotasFiscais.Relatorio
             catch (Exception e)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 
                 Thread.Presentation.ShowException();
             }
@@ -787,7 +788,7 @@ namespace PelsaZa.SGE.NotasFiscais.Relatorio
             catch (Exception exc)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 
                 Thread.Presentation.ShowException();
             }

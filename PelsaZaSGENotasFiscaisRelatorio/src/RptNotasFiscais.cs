@@ -15,6 +15,7 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Component.Atomics;
 
 using PelsaZa.OfficeManager.ControleCl;
+using Brabevex.Client;
 
 #endregion Diretivas
 
@@ -591,7 +592,7 @@ namespace PelsaZa.SGE.NotasFiscais.Relatorio
         // further down keeps its own number and is not overwritten. The error is shown either way,
         // and the fill stops at the failed stage.
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
         Thread.Presentation.ShowException();
       }
     }//brabevexObject_Fill
@@ -658,7 +659,7 @@ namespace PelsaZa.SGE.NotasFiscais.Relatorio
       {
         // As in fill, an error that is already pending is kept, and the error is shown either way.
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
         Thread.Presentation.ShowException();
       }
     }

@@ -7,6 +7,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira {
     using Brabevex.Client.Component.Compounds;
     using Brabevex.Client.Component.Compounds.Forms;
     using Brabevex.Client.Presentation.Forms;
+    using Brabevex.Client;
     
     
     /// <summary>
@@ -32,7 +33,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira {
                 // number. ShowException runs in both cases.
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
 
                 Thread.Presentation.ShowException();
@@ -55,7 +56,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira {
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
 
                 Thread.Presentation.ShowException();
@@ -75,7 +76,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira {
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
 
                 Thread.Presentation.ShowException();
@@ -102,7 +103,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira {
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
 
                 Thread.Presentation.ShowException();
@@ -123,7 +124,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira {
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
 
                 Thread.Presentation.ShowException();
@@ -150,7 +151,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira {
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
 
                 Thread.Presentation.ShowException();
@@ -170,7 +171,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira {
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
 
                 Thread.Presentation.ShowException();
@@ -187,7 +188,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira {
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
 
                 Thread.Presentation.ShowException();
@@ -221,7 +222,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira {
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
 
                 Thread.Presentation.ShowException();
@@ -260,7 +261,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira {
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
 
                 Thread.Presentation.ShowException();
@@ -287,7 +288,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira {
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
 
                 Thread.Presentation.ShowException();
@@ -305,7 +306,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira {
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
 
                 Thread.Presentation.ShowException();
@@ -327,7 +328,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira {
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
 
                 Thread.Presentation.ShowException();

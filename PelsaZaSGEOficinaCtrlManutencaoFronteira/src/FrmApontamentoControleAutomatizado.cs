@@ -406,7 +406,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira {
 				// (Number is 0). A more specific error raised deeper in the framework is kept and
 				// shown instead. The same pattern is used in every handler below.
 				if (Thread.Exception.Number==0)
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);			
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);			
 				Thread.Presentation.ShowException();
 			}		
 		}
@@ -428,7 +428,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira {
 				componBrabevexFrm.ClosePos();
 			} catch (Exception exception){
 				if (Thread.Exception.Number==0)
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);			
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);			
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -439,7 +439,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira {
 				componBrabevexFrm.DeleteObjectPos();
 			} catch (Exception exception){
 				if (Thread.Exception.Number==0)
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);			
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);			
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -450,7 +450,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira {
 				componBrabevexFrm.EditObjectPos();
 			} catch (Exception exception){
 				if (Thread.Exception.Number==0)
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);			
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);			
 				Thread.Presentation.ShowException();
 			}		
 		}
@@ -490,7 +490,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira {
 				cpoAplicacao.Focus();
 			} catch  (Exception exception) {
 				if (Thread.Exception.Number==0)
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);			
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);			
 				Thread.Presentation.ShowException();
 			}
 		}      
@@ -539,7 +539,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira {
 				} catch (System.Exception e2) {
 					/*Erro de Gerar OS*/
 					if (Thread.Exception.Number==0)
-						Thread.Exception.Raise("BrabevexCl", 36, e2.Message, e2);			
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e2.Message, e2);			
 					// The first Raise only records the original error when nothing was recorded
 					// yet. This second Raise then adds FullDescription, so the user sees both the
 					// schedule failure and its cause.
@@ -553,7 +553,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira {
 				
 			} catch (Exception exception){
 				if (Thread.Exception.Number==0)
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);			
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);			
 				Thread.Presentation.ShowException();
 			}		
 		}	
@@ -562,7 +562,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira {
 				componBrabevexFrm.SearchObject();
 			} catch (Exception exception) {
 				if (Thread.Exception.Number==0)
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);			
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);			
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -581,7 +581,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira {
 				}
 		    } catch  (Exception  exception) {
 		        if (Thread.Exception.Number==0)
-		            Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);			
+		            Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);			
 		        Thread.Presentation.ShowException();
 		    }
 		}
@@ -778,7 +778,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira {
 				componBrabevexFrm.SetDescLine(desc);	
 			} catch (Exception exception){
 				if (Thread.Exception.Number==0)
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);			
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);			
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -789,7 +789,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira {
 				componBrabevexFrm.FillObjectPos(refreshing);
 			} catch (Exception exception){
 				if (Thread.Exception.Number==0)
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);			
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);			
 				Thread.Presentation.ShowException();
 			}		
 		}

@@ -5,6 +5,7 @@ using PelsaZa.OfficeManager.ControleCl;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Event;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
 {
@@ -151,7 +152,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
       }
       catch (Exception exception)
       {
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
         Thread.Presentation.ShowException();
       }
     }
@@ -170,7 +171,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
       }
       catch (Exception exception)
       {
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
         Thread.Presentation.ShowException();
       }
     }
@@ -185,7 +186,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
       }
       catch (Exception exception)
       {
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
         Thread.Presentation.ShowException();
       }
     }
@@ -207,7 +208,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
       }
       catch (Exception exception)
       {
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
         Thread.Presentation.ShowException();
       }
     }
@@ -238,7 +239,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
       }
       catch (Exception exception)
       {
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
         Thread.Presentation.ShowException();
       }
     }
@@ -268,7 +269,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
       }
       catch (Exception exception)
       {
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
         Thread.Presentation.ShowException();
       }
     }
@@ -281,7 +282,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
       }
       catch (Exception exception)
       {
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
         Thread.Presentation.ShowException();
       }
     }
@@ -304,7 +305,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
       }
       catch (Exception exception)
       {
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
         Thread.Presentation.ShowException();
       }
     }
@@ -360,7 +361,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
       }
       catch (Exception exception)
       {
-        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, exception.Message);
+        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message);
         Thread.Presentation.ShowException();
         // On any failure the equipment field is emptied and focus is kept on it by cancelling the
         // validation.

@@ -97,7 +97,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
                 // either case.
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -119,7 +119,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -147,7 +147,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
                 return item;
@@ -170,7 +170,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -188,7 +188,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -213,7 +213,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
                 {
                     if (this.Thread.Exception.Number == 0)
                     {
-                        this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                        this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                     }
                     this.Thread.Presentation.ShowException();
                 }
@@ -236,7 +236,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -258,7 +258,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -280,7 +280,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -301,7 +301,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -326,7 +326,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
                 return item;
@@ -349,7 +349,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -367,7 +367,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -391,7 +391,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
                 {
                     if (this.Thread.Exception.Number == 0)
                     {
-                        this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                        this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                     }
                     this.Thread.Presentation.ShowException();
                 }
@@ -414,7 +414,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -435,7 +435,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -457,7 +457,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -475,7 +475,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -500,7 +500,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
                 return item;
@@ -522,7 +522,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -540,7 +540,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -564,7 +564,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
                 {
                     if (this.Thread.Exception.Number == 0)
                     {
-                        this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                        this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                     }
                     this.Thread.Presentation.ShowException();
                 }
@@ -587,7 +587,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -608,7 +608,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -628,7 +628,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -658,7 +658,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             {
                 if (this.Thread.Exception.Number == 0)
                 {
-                    this.Thread.Exception.Raise("BrabevexCl", 0x24, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }

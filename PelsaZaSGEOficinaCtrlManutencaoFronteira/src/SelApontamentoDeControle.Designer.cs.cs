@@ -698,7 +698,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
 				// own number and message instead of being replaced by this wrapper, and
 				// ShowException shows whichever is current. Every handler below follows the same
 				// rule.
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, Err.Message, Err);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Err.Message, Err);
 				Thread.Presentation.ShowException();
 			}
 
@@ -741,7 +741,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
 				componDgBrabevexObjs.FillPos(refreshing);
 
 			} catch (Exception Err) {
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, Err.Message, Err);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Err.Message, Err);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -762,7 +762,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
 				componDgBrabevexObjs.MountColumnsPos();
 			
 			} catch (Exception Err) {
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, Err.Message, Err);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Err.Message, Err);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -787,7 +787,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
 
 			} catch (Exception Err) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, Err.Message, Err);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Err.Message, Err);
 				Thread.Presentation.ShowException();
 			}
 
@@ -813,7 +813,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
 				int rows = componDgBrabevexObjs.DeleteObject();
 				componDgBrabevexObjs.DeleteObjectPos(rows);
 			} catch (Exception Err) {
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, Err.Message, Err);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Err.Message, Err);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -838,7 +838,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
 					componDgBrabevexObjs.EditObject();
 				componDgBrabevexObjs.EditObjectPos();
 			} catch (Exception Err) {
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, Err.Message, Err);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Err.Message, Err);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -867,7 +867,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
 				componDgBrabevexObjs.ExpandObjectPos();
 
 			} catch (Exception Err) {
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, Err.Message, Err);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Err.Message, Err);
 				Thread.Presentation.ShowException();
 			} finally {
 				Cursor.Current = Cursors.Default;
@@ -896,7 +896,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
 				componDgBrabevexObjs.CreateNewObjectPos();
 
 			} catch (Exception Err) {
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, Err.Message, Err);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Err.Message, Err);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -916,7 +916,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
 				componDgBrabevexObjs.ReturnResult();
 
 			} catch (Exception Err) {
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, Err.Message, Err);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Err.Message, Err);
 				Thread.Presentation.ShowException();
 			}
 
@@ -938,7 +938,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
 				componBrabevexFrm.FillObjectPos(refreshing);
 
 			} catch (Exception Err) {
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, Err.Message, Err);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Err.Message, Err);
 				Thread.Presentation.ShowException();
 			}
 		}

@@ -16,6 +16,7 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Event;
 using Brabevex.Collections;
 using Brabevex.Security;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
 {
@@ -1010,7 +1011,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
     {
       if (this.Thread.Exception.Number == 0)
       {
-        this.Thread.Exception.Raise("BrabevexCl", 36, E.Message, E);
+        this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, E.Message, E);
       }
       this.Thread.Presentation.ShowException();
     }
@@ -1247,7 +1248,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
     {
       if (this.Thread.Exception.Number == 0)
       {
-        this.Thread.Exception.Raise("BrabevexCl", 36, E.Message, E);
+        this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, E.Message, E);
       }
       this.Thread.Presentation.ShowException();
     }
@@ -1268,7 +1269,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
     {
       if (this.Thread.Exception.Number == 0)
       {
-        this.Thread.Exception.Raise("BrabevexCl", 36, E.Message, E);
+        this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, E.Message, E);
       }
       this.Thread.Presentation.ShowException();
     }
@@ -1294,7 +1295,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
     {
       if (this.Thread.Exception.Number == 0)
       {
-        this.Thread.Exception.Raise("BrabevexCl", 36, E.Message, E);
+        this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, E.Message, E);
       }
       this.Thread.Presentation.ShowException();
     }
@@ -1317,7 +1318,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
     {
       if (this.Thread.Exception.Number == 0)
       {
-        this.Thread.Exception.Raise("BrabevexCl", 36, E.Message, E);
+        this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, E.Message, E);
       }
       this.Thread.Presentation.ShowException();
     }
@@ -1345,7 +1346,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
     {
       if (this.Thread.Exception.Number == 0)
       {
-        this.Thread.Exception.Raise("BrabevexCl", 36, E.Message, E);
+        this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, E.Message, E);
       }
       this.Thread.Presentation.ShowException();
     }
@@ -1374,7 +1375,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
     {
       if (this.Thread.Exception.Number == 0)
       {
-        this.Thread.Exception.Raise("BrabevexCl", 36, E.Message, E);
+        this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, E.Message, E);
       }
       this.Thread.Presentation.ShowException();
     }
@@ -1406,7 +1407,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
     {
       if (this.Thread.Exception.Number == 0)
       {
-        this.Thread.Exception.Raise("BrabevexCl", 36, E.Message, E);
+        this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, E.Message, E);
       }
       this.Thread.Presentation.ShowException();
     }
@@ -1425,7 +1426,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
     {
       if (this.Thread.Exception.Number == 0)
       {
-        this.Thread.Exception.Raise("BrabevexCl", 36, E.Message, E);
+        this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, E.Message, E);
       }
       this.Thread.Presentation.ShowException();
     }
@@ -1446,7 +1447,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
     {
       if (this.Thread.Exception.Number == 0)
       {
-        this.Thread.Exception.Raise("BrabevexCl", 36, E.Message, E);
+        this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, E.Message, E);
       }
       this.Thread.Presentation.ShowException();
     }

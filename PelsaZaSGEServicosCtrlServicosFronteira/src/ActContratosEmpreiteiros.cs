@@ -638,7 +638,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 				// raised by the component keeps its number.
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -685,7 +685,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 					// recorded error is the one shown.
 					if (Thread.Exception.Number == 0)
 					{
-						Thread.Exception.Raise("BrabevexCl", 36, fatalError.Message);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, fatalError.Message);
 					}
 					Thread.Presentation.ShowException();
 				}
@@ -694,7 +694,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -877,7 +877,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}

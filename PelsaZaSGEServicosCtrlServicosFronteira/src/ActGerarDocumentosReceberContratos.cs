@@ -1855,7 +1855,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 				// The generic exception is raised only when the thread has no pending error. This
 				// keeps a more specific error that the component already raised.
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				this.Thread.Presentation.ShowException();
 			}
 		}
@@ -1874,7 +1874,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			catch(Exception exception)
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				this.Thread.Presentation.ShowException();
 			}
 		}
@@ -1895,7 +1895,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			catch(Exception exception)
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				this.Thread.Presentation.ShowException();
 			}
 			// If mounting fails, null is returned to the grid after the error is shown.
@@ -1934,7 +1934,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			catch (Exception exception)
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				this.Thread.Presentation.ShowException();
 			}
 
@@ -2011,7 +2011,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			catch (Exception exception)
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				this.Thread.Presentation.ShowException();
 			}
 			finally
@@ -2045,7 +2045,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			catch (Exception exception)
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				this.Thread.Presentation.ShowException();
 			}
 		}

@@ -55,7 +55,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 				// is raised only then so a specific error is never replaced.
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -78,7 +78,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -96,7 +96,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -114,7 +114,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -145,7 +145,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -182,7 +182,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -199,7 +199,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -231,7 +231,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -340,7 +340,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 				// specific messages are never overwritten by the generic one.
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				}
 				Thread.Presentation.ShowException();
 				
@@ -719,7 +719,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -737,7 +737,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -762,7 +762,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -783,7 +783,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -811,7 +811,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -836,7 +836,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -882,7 +882,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -903,7 +903,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -923,7 +923,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -941,7 +941,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -964,7 +964,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -984,7 +984,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1002,7 +1002,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1022,7 +1022,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				}
 				Thread.Presentation.ShowException();
 			}

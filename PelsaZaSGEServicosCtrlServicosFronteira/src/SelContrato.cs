@@ -849,7 +849,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira {
         // Wraps the exception only when none is already recorded on the thread (Number is 0). This
         // keeps a more specific error raised deeper down from being replaced by the generic one.
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
         Thread.Presentation.ShowException();
       }
     }
@@ -973,7 +973,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira {
         this.componDgBrabevexObjs.FillPos(refreshing);
       } catch (Exception exception) {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
         Thread.Presentation.ShowException();
       }
     }
@@ -984,7 +984,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira {
         this.componDgBrabevexObjs.MountColumnsPos();
       } catch (Exception exception) {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
         Thread.Presentation.ShowException();
       }
     }
@@ -1004,7 +1004,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira {
         this.componDgBrabevexObjs.MountRowPos(listItem);
       } catch (Exception exception) {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
         Thread.Presentation.ShowException();
       }
       return listItem;
@@ -1017,7 +1017,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira {
         this.componDgBrabevexObjs.DeleteObjectPos(numObjs);
       } catch (Exception exception) {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
         Thread.Presentation.ShowException();
       }
     }
@@ -1033,7 +1033,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira {
         this.componDgBrabevexObjs.EditObjectPos();
       } catch (Exception exception) {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
         Thread.Presentation.ShowException();
       }
     }
@@ -1050,7 +1050,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira {
         this.componDgBrabevexObjs.ExpandObjectPos();
       } catch (Exception exception) {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
         Thread.Presentation.ShowException();
       } finally {
         // Restores the cursor even when expansion throws. Otherwise the wait cursor would stay on.
@@ -1069,7 +1069,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira {
         this.componDgBrabevexObjs.CreateNewObjectPos();
       } catch (Exception exception) {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
         Thread.Presentation.ShowException();
       }
     }
@@ -1082,7 +1082,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira {
         this.componDgBrabevexObjs.ReturnResult();
       } catch (Exception exception) {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
         Thread.Presentation.ShowException();
       }
     }
@@ -1098,7 +1098,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira {
         this.componBrabevexFrm.FillObjectPos(refreshing);
       } catch (Exception exception) {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
         Thread.Presentation.ShowException();
       }
     }

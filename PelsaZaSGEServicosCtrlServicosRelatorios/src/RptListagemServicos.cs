@@ -11,6 +11,7 @@ using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
+using Brabevex.Client;
 
 
 namespace  PelsaZa.SGE.Servicos.CtrlServicos.Relatorios
@@ -289,7 +290,7 @@ namespace  PelsaZa.SGE.Servicos.CtrlServicos.Relatorios
 		    {
 		        // An error number already recorded on the thread is kept; only when none is set is
 		        // this exception raised under the "BrabevexCl" code 36.
-		        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+		        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
     		    Thread.Presentation.ShowException();
 		    }
         }
@@ -326,7 +327,7 @@ namespace  PelsaZa.SGE.Servicos.CtrlServicos.Relatorios
 		    {
 		        // As in closing, an existing thread error takes precedence over the caught
 		        // exception before it is shown.
-		        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+		        if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
     		    Thread.Presentation.ShowException();
 		    }
         }

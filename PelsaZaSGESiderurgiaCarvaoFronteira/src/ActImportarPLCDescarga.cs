@@ -10,6 +10,7 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Reflection;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 {
@@ -121,7 +122,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				componBrabevexFrm.ClosePos();
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -133,7 +134,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				componBrabevexFrm.ExecutePre();
 				string arquivo = cpoArquivo.Text.Trim();
 				if (arquivo.Length > 0 && !File.Exists(arquivo)) {
-					Thread.Exception.Raise("BrabevexCl", 36, "Arquivo não encontrado: " + arquivo);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, "Arquivo não encontrado: " + arquivo);
 					Thread.Presentation.ShowException();
 					return;
 				}
@@ -151,7 +152,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				componBrabevexFrm.CloseHandler(null, null);
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -172,7 +173,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				componBrabevexFrm.FillObjectPos(refreshing);
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}

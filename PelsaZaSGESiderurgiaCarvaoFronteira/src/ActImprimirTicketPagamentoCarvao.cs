@@ -409,7 +409,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             {
                 // The same guard appears in every handler. It wraps the exception under "BrabevexCl"
                 // only if nothing was raised before, so the original message is kept.
-                if (Thread.Exception.Number == 0) { Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc); }
+                if (Thread.Exception.Number == 0) { Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc); }
                 Thread.Presentation.ShowException();
             }
             return;
@@ -460,7 +460,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
                 {
                     // An error is raised only when none is already pending (Number 0), so an
                     // earlier, more specific error is the one shown.
-                    if (Thread.Exception.Number == 0) { Thread.Exception.Raise("BrabevexCl", 36, ""); }
+                    if (Thread.Exception.Number == 0) { Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ""); }
                     Thread.Presentation.ShowException();
                 }
                 if (receivingData) { this.componBrabevexFrm.ShowExecutionResult(formQueryClose, operationExecErrors, returnedDataSet); }
@@ -468,7 +468,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             }
             catch (System.Exception exc)
             {
-                if (Thread.Exception.Number == 0) { Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc); }
+                if (Thread.Exception.Number == 0) { Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc); }
                 Thread.Presentation.ShowException();
             }
             finally
@@ -521,7 +521,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             }
             catch (System.Exception exc)
             {
-                if (Thread.Exception.Number == 0) { Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc); }
+                if (Thread.Exception.Number == 0) { Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc); }
                 Thread.Presentation.ShowException();
             }
             return;
@@ -537,7 +537,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             }
             catch (System.Exception exc)
             {
-                if (Thread.Exception.Number == 0) { Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc); }
+                if (Thread.Exception.Number == 0) { Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc); }
                 Thread.Presentation.ShowException();
             }
             return;
@@ -560,7 +560,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             }
             catch (System.Exception exc)
             {
-                if (Thread.Exception.Number == 0) { Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc); }
+                if (Thread.Exception.Number == 0) { Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc); }
                 Thread.Presentation.ShowException();
             }
             return row;
@@ -579,7 +579,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             }
             catch (System.Exception exc)
             {
-                if (Thread.Exception.Number == 0) { Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc); }
+                if (Thread.Exception.Number == 0) { Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc); }
                 Thread.Presentation.ShowException();
             }
             finally
@@ -599,7 +599,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             }
             catch (System.Exception exc)
             {
-                if (Thread.Exception.Number == 0) { Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc); }
+                if (Thread.Exception.Number == 0) { Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc); }
                 Thread.Presentation.ShowException();
             }
             return;
@@ -617,7 +617,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             }
             catch (System.Exception exc)
             {
-                if (Thread.Exception.Number == 0) { Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc); }
+                if (Thread.Exception.Number == 0) { Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc); }
                 Thread.Presentation.ShowException();
             }
             return;
@@ -637,7 +637,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             }
             catch (Exception exc)
             {
-                if (Thread.Exception.Number == 0) { Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc); }
+                if (Thread.Exception.Number == 0) { Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc); }
                 Thread.Presentation.ShowException();
             }
             return;

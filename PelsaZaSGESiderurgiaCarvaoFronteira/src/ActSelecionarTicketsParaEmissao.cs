@@ -836,7 +836,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -1116,7 +1116,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -1140,7 +1140,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -1173,7 +1173,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -1197,7 +1197,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}

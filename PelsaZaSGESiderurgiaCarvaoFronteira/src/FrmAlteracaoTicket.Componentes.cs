@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Brabevex.Collections;
 using Brabevex.Event;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 {
@@ -879,7 +880,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 		private void Falha(Exception exception)
 		{
 			if (Thread.Exception.Number == 0)
-				Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+				Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 			Thread.Presentation.ShowException();
 		}
 	}

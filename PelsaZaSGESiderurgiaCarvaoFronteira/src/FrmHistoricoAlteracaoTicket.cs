@@ -18,6 +18,7 @@ using Brabevex.Client.Presentation.Forms;
 using PelsaZa.SGE.Entidade;
 using PelsaZa.SGE.Fronteira;
 using PelsaZa.SGE.Siderurgia.Entidade;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 	/// <summary>
@@ -478,7 +479,7 @@ public void btnBrabevexAdSearch_Click(object sender, System.EventArgs e) {
 		// already raised keeps its own number and message, and in both cases it is then shown to
 		// the user. The same pattern repeats in every handler below.
 		if (Thread.Exception.Number == 0) {
-			Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+			Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			}
 			Thread.Presentation.ShowException();
 	}
@@ -494,7 +495,7 @@ public void btnBrabevexClose_Click(object sender, System.EventArgs e) {
 				componBrabevexFrm.ClosePos();
 	} catch (System.Exception ex) {
 		if (Thread.Exception.Number == 0) {
-			Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+			Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			}
 			Thread.Presentation.ShowException();
 	}
@@ -508,7 +509,7 @@ public void btnBrabevexDelete_Click(object sender, System.EventArgs e) {
 				componBrabevexFrm.DeleteObjectPos();
 	} catch (System.Exception ex) {
 		if (Thread.Exception.Number == 0) {
-			Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+			Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			}
 			Thread.Presentation.ShowException();
 	}
@@ -520,7 +521,7 @@ public void btnBrabevexEdit_Click(object sender, System.EventArgs e) {
 				componBrabevexFrm.EditObjectPos();
 	} catch (System.Exception ex) {
 		if (Thread.Exception.Number == 0) {
-			Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+			Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			}
 			Thread.Presentation.ShowException();
 	}
@@ -538,7 +539,7 @@ public void btnBrabevexNew_Click(object sender, System.EventArgs e) {
 				componBrabevexFrm.CreateNewObjectPos();
 	} catch (System.Exception ex) {
 		if (Thread.Exception.Number == 0) {
-			Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+			Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			}
 			Thread.Presentation.ShowException();
 	}
@@ -557,7 +558,7 @@ public void btnBrabevexSave_Click(object sender, System.EventArgs e) {
 				componBrabevexFrm.SaveObjectPos(savedEvent);
 	} catch (System.Exception ex) {
 		if (Thread.Exception.Number == 0) {
-			Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+			Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			}
 			Thread.Presentation.ShowException();
 	}
@@ -567,7 +568,7 @@ public void btnBrabevexSearch_Click(object sender, System.EventArgs e) {
 				componBrabevexFrm.SearchObject();
 	} catch (System.Exception ex) {
 		if (Thread.Exception.Number == 0) {
-			Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+			Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			}
 			Thread.Presentation.ShowException();
 	}
@@ -584,7 +585,7 @@ public void btnBrabevexUndo_Click(object sender, System.EventArgs e) {
 				componBrabevexFrm.UndoObjectEventPos(savedEvent);
 	} catch (System.Exception ex) {
 		if (Thread.Exception.Number == 0) {
-			Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+			Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			}
 			Thread.Presentation.ShowException();
 	}
@@ -642,7 +643,7 @@ public void brabevexDescLine_Refresh() {
 				componBrabevexFrm.SetDescLine(descLine);
 	} catch (System.Exception ex) {
 		if (Thread.Exception.Number == 0) {
-			Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+			Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			}
 			Thread.Presentation.ShowException();
 	}
@@ -656,7 +657,7 @@ public void brabevexObject_Fill(bool refreshing) {
 				componBrabevexFrm.FillObjectPos(refreshing);
 	} catch (System.Exception ex) {
 		if (Thread.Exception.Number == 0) {
-			Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+			Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			}
 			Thread.Presentation.ShowException();
 	}

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Presentation.Forms;
+using Brabevex.Client;
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 {
     public partial class FrmTicket : Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry
@@ -368,7 +369,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
                 // replace that message. Only an unregistered failure is wrapped, under the generic
                 // code.
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, Ex.Message, Ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Ex.Message, Ex);
                 // Shows whichever error is now registered, either the controller's own or the
                 // wrapped one.
                 Thread.Presentation.ShowException();
@@ -401,7 +402,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch (Exception Ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, Ex.Message, Ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Ex.Message, Ex);
                 Thread.Presentation.ShowException();
                 componNFF2BaseCalculoICMS.Validate(EKAnterior);
                 e.Cancel = true;
@@ -444,7 +445,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch (Exception Ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, Ex.Message, Ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Ex.Message, Ex);
                 Thread.Presentation.ShowException();
                 componNFF2DataEmissao.Validate(EKAnterior);
                 e.Cancel = true;
@@ -487,7 +488,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch (Exception Ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, Ex.Message, Ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Ex.Message, Ex);
                 Thread.Presentation.ShowException();
                 componNFF2Frete.Validate(EKAnterior);
                 e.Cancel = true;
@@ -514,7 +515,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch (Exception Ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, Ex.Message, Ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Ex.Message, Ex);
                 Thread.Presentation.ShowException();
                 componNFF2Numero.Validate(EKAnterior);
                 e.Cancel = true;
@@ -539,7 +540,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch (Exception Ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, Ex.Message, Ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Ex.Message, Ex);
                 Thread.Presentation.ShowException();
                 componNFF2PesoBruto.Validate(EKAnterior);
                 e.Cancel = true;
@@ -583,7 +584,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch (Exception Ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, Ex.Message, Ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Ex.Message, Ex);
                 Thread.Presentation.ShowException();
                 componNFF2PrecoUnitario.Validate(EKAnterior);
                 e.Cancel = true;
@@ -625,7 +626,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch (Exception Ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, Ex.Message, Ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Ex.Message, Ex);
                 Thread.Presentation.ShowException();
                 componNFF2Tara.Validate(EKAnterior);
                 e.Cancel = true;
@@ -653,7 +654,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch (Exception Ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, Ex.Message, Ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Ex.Message, Ex);
                 Thread.Presentation.ShowException();
                 componNFF2ValorICMS.Validate(EKAnterior);
                 e.Cancel = true;
@@ -677,7 +678,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch (Exception Ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, Ex.Message, Ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Ex.Message, Ex);
                 Thread.Presentation.ShowException();
                 componNFF2ValorTotal.Validate(EKAnterior);
                 e.Cancel = true;
@@ -701,7 +702,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch (Exception Ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, Ex.Message, Ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Ex.Message, Ex);
                 Thread.Presentation.ShowException();
                 componNFF2Volume.Validate(EKAnterior);
                 e.Cancel = true;
@@ -728,7 +729,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch (Exception Ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, Ex.Message, Ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Ex.Message, Ex);
                 Thread.Presentation.ShowException();
                 componNFFAliquotaICMS.Validate(EKAnterior);
                 e.Cancel = true;
@@ -755,7 +756,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch (Exception Ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, Ex.Message, Ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Ex.Message, Ex);
                 Thread.Presentation.ShowException();
                 componNFFBaseCalculoICMS.Validate(EKAnterior);
                 e.Cancel = true;
@@ -797,7 +798,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch (Exception Ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, Ex.Message, Ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Ex.Message, Ex);
                 Thread.Presentation.ShowException();
                 componNFFDataEmissao.Validate(EKAnterior);
                 e.Cancel = true;
@@ -839,7 +840,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch (Exception Ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, Ex.Message, Ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Ex.Message, Ex);
                 Thread.Presentation.ShowException();
                 componNFFFrete.Validate(EKAnterior);
                 e.Cancel = true;
@@ -865,7 +866,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch (Exception Ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, Ex.Message, Ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Ex.Message, Ex);
                 Thread.Presentation.ShowException();
                 componNFFNumero.Validate(EKAnterior);
                 e.Cancel = true;
@@ -889,7 +890,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch (Exception Ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, Ex.Message, Ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Ex.Message, Ex);
                 Thread.Presentation.ShowException();
                 componNFFPesoBruto.Validate(EKAnterior);
                 e.Cancel = true;
@@ -931,7 +932,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch (Exception Ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, Ex.Message, Ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Ex.Message, Ex);
                 Thread.Presentation.ShowException();
                 componNFFPrecoUnitario.Validate(EKAnterior);
                 e.Cancel = true;
@@ -973,7 +974,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch (Exception Ex)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36, Ex.Message, Ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, Ex.Message, Ex);
                 Thread.Presentation.ShowException();
                 componNFFTara.Validate(EKAnterior);
                 e.Cancel = true;

@@ -14,6 +14,7 @@ using Brabevex.Collections;
 using Brabevex.Client.Presentation.Forms;
 using System.Threading;
 using PelsaZa.OfficeManager.ControleCl;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 {
@@ -50,7 +51,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				// Seta o objeto de exceção.
 				if (this.Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36,
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
 							tiException.Message, tiException);
 				}
 				// Devolve a exceção.
@@ -80,7 +81,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				// Seta o objeto de exceção.
 				if (this.Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36,
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
 							tiException.Message, tiException);
 				}
 				// Devolve a exceção.
@@ -110,7 +111,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				// Seta o objeto de exceção.
 				if (this.Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36,
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
 							tiException.Message, tiException);
 				}
 				// Devolve a exceção.
@@ -195,7 +196,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				// Seta o objeto de exceção.
 				if (this.Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36,
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
 							tiException.Message, tiException);
 				}
 				// Devolve a exceção.
@@ -634,7 +635,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				// Seta o objeto de exceção.
 				if (this.Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36,
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
 							tiException.Message, tiException);
 				}
 				// Devolve a exceção.
@@ -790,7 +791,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				{
 					// Here the field is cleared instead of the previous value being restored, as
 					// the other numeric handlers do.
-					Thread.Exception.Raise("BrabevexCl", 36, tiException.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, tiException.Message);
 				}
 				// Devolve a exceção.
 				this.Thread.Presentation.ShowException();
@@ -979,7 +980,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				// Seta o objeto de exceção.
 				// ---------------------------------------------------------
 				if (this.Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, tiException.Message, tiException);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, tiException.Message, tiException);
 
 				// ---------------------------------------------------------
 				// Devolve a exceção.
@@ -1009,7 +1010,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				// Seta o objeto de exceção.
 				// ---------------------------------------------------------
 				if (this.Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, tiException.Message, tiException);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, tiException.Message, tiException);
 
 				// ---------------------------------------------------------
 				// Devolve a exceção.
@@ -1044,7 +1045,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				// Seta o objeto de exceção.
 				// ---------------------------------------------------------
 				if (this.Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, tiException.Message, tiException);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, tiException.Message, tiException);
 
 				// ---------------------------------------------------------
 				// Devolve a exceção.
@@ -1094,7 +1095,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				// Seta o objeto de exceção.
 				// ---------------------------------------------------------
 				if (this.Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, tiException.Message, tiException);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, tiException.Message, tiException);
 
 				// ---------------------------------------------------------
 				// Devolve a exceção.
@@ -1119,7 +1120,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				// Seta o objeto de exceção.
 				// ---------------------------------------------------------
 				if (this.Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, tiException.Message, tiException);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, tiException.Message, tiException);
 
 				// ---------------------------------------------------------
 				// Devolve a exceção.

@@ -12,6 +12,7 @@ using Brabevex.Client.Component;
 using Brabevex.Event;
 using Brabevex.Reflection;
 using PelsaZa.SGE.Siderurgia.Carvao.ControleCl;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 {
@@ -124,7 +125,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				calculo();
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -178,7 +179,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				componBrabevexFrm.CreateNewObjectPos();
 			} catch (Exception exception) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -190,7 +191,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				componBrabevexFrm.EditObjectPos();
 			} catch (Exception exception) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -202,7 +203,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				componBrabevexFrm.DeleteObjectPos();
 			} catch (Exception exception) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -215,7 +216,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				componBrabevexFrm.SaveObjectPos(eventType);
 			} catch (Exception exception) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -228,7 +229,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				componBrabevexFrm.UndoObjectEventPos(eventType);
 			} catch (Exception exception) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -238,7 +239,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				componBrabevexFrm.SearchObject();
 			} catch (Exception exception) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -251,7 +252,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 					componBrabevexFrm.AdRecoverObjects();
 			} catch (Exception exception) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -265,7 +266,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				componBrabevexFrm.ClosePos();
 			} catch (Exception exception) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -287,7 +288,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				componSituacao.Validate(CHAVE_DROPDOWNLIST_SITUACAO_PRONTOPRAFATURAR);
 			} catch (Exception exception) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 				return;
 			}
@@ -311,7 +312,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			} catch (Exception exception) {
 				Thread.Exception.WasShowed = false;
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, null, null, null);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, null, null, null);
 				Thread.Presentation.ShowException();
 			}
 		}

@@ -6,6 +6,7 @@ using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Collections;
 using Brabevex.Event;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 {
@@ -29,7 +30,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
                 // message is raised only when nothing is pending.
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 // Showing the error ends the handling here, so the exception never reaches the
                 // list control. lvItem stays null when any step fails.
@@ -63,7 +64,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -89,7 +90,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -124,7 +125,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
                 {
                     if (Thread.Exception.Number == 0)
                     {
-                        Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                     }
                     Thread.Presentation.ShowException();
                 }
@@ -155,7 +156,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -183,7 +184,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -204,7 +205,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -224,7 +225,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -247,7 +248,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -269,7 +270,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -293,7 +294,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }

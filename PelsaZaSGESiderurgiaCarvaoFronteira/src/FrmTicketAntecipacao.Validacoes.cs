@@ -126,7 +126,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				// A generic error is raised only when nothing is recorded on the thread yet, so a
 				// specific message from the ticket controller is shown instead of being replaced.
 				if (Thread.Exception.Number == 0){
-					Thread.Exception.Raise("BrabevexCl", 36, excep.Message, excep);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excep.Message, excep);
 				}
 				Thread.Presentation.ShowException();
 				// The previous value is restored before cancelling, so the ticket never holds the
@@ -145,7 +145,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				ctrlTicket.ValidarNFFValorTotal(false);	
 			} catch (Exception excep){
 				if (Thread.Exception.Number == 0){
-					Thread.Exception.Raise("BrabevexCl", 36, excep.Message, excep);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excep.Message, excep);
 				}
 				Thread.Presentation.ShowException();
 				componNFFValorTotal.Validate(valorAntigo);
@@ -202,7 +202,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				ctrlTicket.ValidarGuiaSegunda();	
 			} catch (Exception excep){
 				if (Thread.Exception.Number == 0){
-					Thread.Exception.Raise("BrabevexCl", 36, excep.Message, excep);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excep.Message, excep);
 				}
 				Thread.Presentation.ShowException();
 				componSegundaGuia.Validate(valorAntigo);
@@ -223,7 +223,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				ctrlTicket.ValidarNumeroAPEF();	
 			} catch (Exception excep){
 				if (Thread.Exception.Number == 0){
-					Thread.Exception.Raise("BrabevexCl", 36, excep.Message, excep);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excep.Message, excep);
 				}
 				Thread.Presentation.ShowException();
 				componNumeroAPEF.Validate(valorAntigo);
@@ -247,7 +247,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				}
 				catch(Exception excep){
 					if (Thread.Exception.Number == 0){
-						Thread.Exception.Raise("BrabevexCl", 36, excep.Message, excep);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excep.Message, excep);
 					}
 					Thread.Presentation.ShowException();
 				}
@@ -270,7 +270,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			}
 			catch(Exception excep){
 				if (Thread.Exception.Number == 0){
-					Thread.Exception.Raise("BrabevexCl", 36, excep.Message, excep);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excep.Message, excep);
 				}
 				Thread.Presentation.ShowException();
 			}

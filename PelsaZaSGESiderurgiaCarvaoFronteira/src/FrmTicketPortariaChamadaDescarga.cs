@@ -15,6 +15,7 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
 using Brabevex.Event;
 using Brabevex.Reflection;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 {
@@ -2085,7 +2086,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				// its own code, and anything else is reported under code 36 with the original
 				// message. The error is shown to the user and not rethrown.
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -2110,7 +2111,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -2128,7 +2129,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -2150,7 +2151,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -2180,7 +2181,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -2210,7 +2211,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -2224,7 +2225,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -2250,7 +2251,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -2627,7 +2628,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -2645,7 +2646,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -2670,7 +2671,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 			return resultItem;
@@ -2694,7 +2695,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				catch (System.Exception ex)
 				{
 					if (Thread.Exception.Number == 0)
-						Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+						Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 					Thread.Presentation.ShowException();
 				}
 			}
@@ -2718,7 +2719,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -2734,7 +2735,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -2752,7 +2753,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}

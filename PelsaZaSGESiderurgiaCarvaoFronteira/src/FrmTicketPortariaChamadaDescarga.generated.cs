@@ -649,7 +649,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				// exception wrapped as BrabevexCl 36 before being displayed.
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -676,7 +676,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -706,7 +706,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -737,7 +737,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -753,7 +753,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -775,7 +775,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -798,7 +798,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -816,7 +816,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -839,7 +839,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -864,7 +864,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}

@@ -13,6 +13,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
  using PelsaZa.OfficeManager.ControleCl;
  using PelsaZa.OfficeManager.ControleGn;
  using PelsaZa.SGE.Siderurgia.DefinicoesGn;
+ using Brabevex.Client;
 
 /// <summary>
 /// Tela p/ inclusão dos dados de entrada de um ticket.
@@ -133,7 +134,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
     if (Thread.Exception.Number == 0)
     {
      // Garante que exceptions nao haustivamente tratadas serão exibidas.
-     Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
     }
     Thread.Presentation.ShowException();
     Utilidades.LimparComponente(componFornecedorCarvao);
@@ -177,7 +178,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
     if (Thread.Exception.Number == 0)
     {
      // Garante que exceptions nao haustivamente tratadas serão exibidas.
-     Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
     } 
     Thread.Presentation.ShowException();
     Utilidades.LimparComponente(componPlacaVeiculo);

@@ -19,6 +19,7 @@ using PelsaZa.SGE.Siderurgia.ControleCl;
 using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
 using PelsaZa.OfficeManager.Entidade;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 {
@@ -628,7 +629,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				// tratamento de exceção
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -651,7 +652,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				// tratamento de exceção
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -668,7 +669,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				// tratamento de exceção
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -711,7 +712,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				// tratamento de exceção
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -751,7 +752,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				// tratamento de exceção
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -820,7 +821,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				// tratamento de exceção
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -835,7 +836,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				// tratamento de exceção
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -862,7 +863,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				// tratamento de exceção
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1060,7 +1061,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				// tratamento de exceção
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1166,7 +1167,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				// tratamento de exceção
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1183,7 +1184,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				// tratamento de exceção
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}

@@ -9,6 +9,7 @@ using Brabevex;
 using Brabevex.Collections;
 using Brabevex.Event;
 using PelsaZa.OfficeManager.ControleCl;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 {
@@ -47,7 +48,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				componBrabevexFrm.CreateNewObjectPos();
 			} catch (Exception exception) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -60,7 +61,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				TratarMetragemAutomatica();
 			} catch (Exception exception) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -72,7 +73,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				componBrabevexFrm.DeleteObjectPos();
 			} catch (Exception exception) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -85,7 +86,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				componBrabevexFrm.SaveObjectPos(eventType);
 			} catch (Exception exception) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -98,7 +99,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				componBrabevexFrm.UndoObjectEventPos(eventType);
 			} catch (Exception exception) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -108,7 +109,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				componBrabevexFrm.SearchObject();
 			} catch (Exception exception) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -121,7 +122,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 					componBrabevexFrm.AdRecoverObjects();
 			} catch (Exception exception) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -135,7 +136,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				componBrabevexFrm.ClosePos();
 			} catch (Exception exception) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -158,7 +159,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				}
 			} catch (Exception exception) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}

@@ -160,7 +160,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 			} catch (Exception exception) {
 				if (Thread.Exception.Number == 0) {
 					// Por transparęncia administra a exceçăo, somente se o objeto n„o administrou.
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				// Shown whether the error was raised here or already recorded by the component.
 				Thread.Presentation.ShowException();
@@ -176,7 +176,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 			} catch (Exception exception) {
 				if (Thread.Exception.Number == 0) {
 					// Por transparęncia administra a exceçăo, somente se o objeto n„o administrou.
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -200,7 +200,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 			} catch (Exception exception) {
 				if (Thread.Exception.Number == 0) {
 					// Por transparęncia administra a exceçăo, somente se o objeto n„o administrou.
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -222,7 +222,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 			} catch (Exception exception) {
 				if (Thread.Exception.Number == 0) {
 					// Por transparęncia administra a exceçăo, somente se o objeto n„o administrou.
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -237,7 +237,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 			} catch (Exception exception) {
 				if (Thread.Exception.Number == 0) {
 					// Por transparęncia administra a exceçăo, somente se o objeto n„o administrou.
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -260,7 +260,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 			} catch (Exception exception) {
 				if (Thread.Exception.Number == 0) {
 					// Por transparęncia administra a exceçăo, somente se o objeto n„o administrou.
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}

@@ -379,7 +379,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 			catch(System.Exception ex){
 				// An error is raised only if none is pending yet, so a more specific error raised
 				// deeper in the call is the one shown.
-				if(Thread.Exception.Number == 0 ) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if(Thread.Exception.Number == 0 ) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -402,7 +402,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 				componBrabevexFrm.CreateNewObjectPos();
 			}
 			catch(System.Exception ex){
-				if(Thread.Exception.Number == 0 ) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if(Thread.Exception.Number == 0 ) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -426,7 +426,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 				componBrabevexFrm.UndoObjectEventPos(eventType);
 			}
 			catch(System.Exception ex){
-				if(Thread.Exception.Number == 0 ) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if(Thread.Exception.Number == 0 ) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -476,7 +476,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 				componBrabevexFrm.SetDescLine(descLine);
 			}
 			catch(System.Exception ex){
-				if(Thread.Exception.Number == 0 ) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if(Thread.Exception.Number == 0 ) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -488,7 +488,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 				componBrabevexFrm.FillObjectPos(refreshing);
 			}
 			catch(System.Exception ex){
-				if(Thread.Exception.Number == 0 ) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if(Thread.Exception.Number == 0 ) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}

@@ -453,7 +453,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios {
 				// An error already raised in the thread's exception state is kept as it is; only
 				// an unregistered exception is wrapped as BrabevexCl 36 before it is shown.
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex); 
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex); 
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -479,7 +479,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios {
 			}
 			catch (Exception ex) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -543,7 +543,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios {
 			}
 			catch (Exception ex) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}

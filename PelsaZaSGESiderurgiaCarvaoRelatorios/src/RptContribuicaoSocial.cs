@@ -359,7 +359,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
                 // is wrapped under "BrabevexCl" number 36 before it is shown, so the first error's
                 // details are not overwritten.
                 if (Thread.Exception.Number == 0) {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -571,7 +571,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
                 // As in the close handler, the generic wrapper is raised only when no thread
                 // exception number is set yet, and the error is then shown to the user either way.
                 if (Thread.Exception.Number == 0) {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }

@@ -1498,7 +1498,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
 				// Raises the generic error only when none is already pending, so a more specific
 				// close error is not overwritten.
 				if ( Thread.Exception.Number == 0 )
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc );
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc );
 				Thread.Presentation.ShowException();
 			}
 
@@ -1885,7 +1885,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
 			catch(Exception exc)
 			{
 				if ( Thread.Exception.Number == 0 )
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc );
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc );
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -2031,7 +2031,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
 				// Raises a generic framework error only when no specific error is already pending,
 				// so an error set by the server or by a component is shown unchanged.
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message);
 				Thread.Presentation.ShowException();
 			}
 		}

@@ -10,6 +10,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
     using Brabevex.Client.Component.Compounds.Forms;
     using Brabevex.Client.Context;
     using Brabevex.Client.Presentation.Forms;
+    using Brabevex.Client;
 
     /// <summary>
     /// Listagem de tickets.
@@ -362,7 +363,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
                     // number already set by a deeper layer is kept. The exception window is shown
                     // in either case.
                     if (Thread.Exception.Number == 0)
-                        Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+                        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
                     Thread.Presentation.ShowException();
                 }
             }
@@ -912,7 +913,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
                                     // Just as in Fill, a new exception is raised only when none
                                     // has been recorded yet.
                                     if (Thread.Exception.Number == 0)
-                                        Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                                        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
                                     // Mostra a janela de exceção do BrabevexPresentation
                                     Thread.Presentation.ShowException();

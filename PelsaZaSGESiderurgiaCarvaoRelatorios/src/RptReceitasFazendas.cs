@@ -279,7 +279,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
 				// An exception is raised only when none is pending. A number already set by the
 				// framework is kept, and this generic code 36 does not overwrite it.
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				
 				// The error is shown to the user and not rethrown, so a failed close leaves the
 				// form open.
@@ -422,7 +422,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios
 				// As in the close handler, any exception number the framework has already set is
 				// kept.
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				
 				Thread.Presentation.ShowException();
 			}

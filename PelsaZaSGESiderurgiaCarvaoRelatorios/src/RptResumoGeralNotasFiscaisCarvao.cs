@@ -1375,7 +1375,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios {
                 // steps, so the more specific message wins. The exception is then always shown and
                 // not rethrown.
                 if (Thread.Exception.Number == 0) {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -1574,7 +1574,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios {
                 }
             } catch (Exception ex) {
                 if (Thread.Exception.Number == 0) {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
                 }
                 Thread.Presentation.ShowException();
                 // A failed supplier is cleared and e.Cancel holds focus, so the report never runs
@@ -1655,7 +1655,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios {
                 }
             } catch (Exception ex) {
                 if (Thread.Exception.Number == 0) {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
                 }
                 Thread.Presentation.ShowException();
                 // On any failure the ticket field is emptied and focus is kept on it, so a
@@ -1712,7 +1712,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Relatorios {
                 componBrabevexFrm.FillObjectPos(refreshing);
             } catch (Exception ex) {
                 if (Thread.Exception.Number == 0) {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }

@@ -587,7 +587,7 @@
 						// then is it shown.
 						if (Thread.Exception.Number == 0) 
 						{
-							Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+							Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 						}
 						Thread.Presentation.ShowException();
 					}
@@ -633,7 +633,7 @@
 						// than replaced by this generic one.
 						if (Thread.Exception.Number == 0) 
 						{	
-							Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+							Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 						}
 						Thread.Presentation.ShowException();
 					}
@@ -799,7 +799,7 @@
 						// raised with the generic code before being shown.
 						if (Thread.Exception.Number == 0) 
 						{
-							Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+							Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 						}
 						Thread.Presentation.ShowException();
 					}

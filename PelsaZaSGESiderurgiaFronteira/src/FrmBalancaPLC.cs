@@ -21,6 +21,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 	using PelsaZa.SGE;
 	using PelsaZa.SGE.Fronteira;
 	using PelsaZa.SGE.Siderurgia.Entidade;
+	using Brabevex.Client;
 	
 	public class FrmBalancaPLC : FrmBrabevexDataEntry, IFrmBrabevexDataEntry
 	{
@@ -493,7 +494,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				// specific error already raised further down is kept instead of being replaced by
 				// the generic one. ShowException still runs either way.
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, oEx.Message, oEx);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, oEx.Message, oEx);
 					
 				Thread.Presentation.ShowException();
 			}
@@ -519,7 +520,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception oEx)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, oEx.Message, oEx);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, oEx.Message, oEx);
 					
 				Thread.Presentation.ShowException();
 			}
@@ -541,7 +542,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception oEx)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, oEx.Message, oEx);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, oEx.Message, oEx);
 					
 				Thread.Presentation.ShowException();
 			}
@@ -561,7 +562,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception oEx)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, oEx.Message, oEx);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, oEx.Message, oEx);
 					
 				Thread.Presentation.ShowException();
 			}
@@ -606,7 +607,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception oEx)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, oEx.Message, oEx);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, oEx.Message, oEx);
 					
 				Thread.Presentation.ShowException();
 			}
@@ -647,7 +648,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception oEx)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, oEx.Message, oEx);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, oEx.Message, oEx);
 					
 				Thread.Presentation.ShowException();
 			}
@@ -666,7 +667,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception oEx)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, oEx.Message, oEx);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, oEx.Message, oEx);
 					
 				Thread.Presentation.ShowException();
 			}
@@ -699,7 +700,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception oEx)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, oEx.Message, oEx);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, oEx.Message, oEx);
 					
 				Thread.Presentation.ShowException();
 			}
@@ -756,7 +757,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception oEx)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, oEx.Message, oEx);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, oEx.Message, oEx);
 					
 				Thread.Presentation.ShowException();
 			}
@@ -778,7 +779,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception oEx)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, oEx.Message, oEx);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, oEx.Message, oEx);
 					
 				Thread.Presentation.ShowException();
 			}
@@ -804,7 +805,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception oEx)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, oEx.Message, oEx);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, oEx.Message, oEx);
 					
 				Thread.Presentation.ShowException();
 			}
@@ -831,7 +832,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception oEx)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, oEx.Message, oEx);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, oEx.Message, oEx);
 					
 				Thread.Presentation.ShowException();
 			}
@@ -852,7 +853,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception oEx)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, oEx.Message, oEx);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, oEx.Message, oEx);
 					
 				Thread.Presentation.ShowException();
 			}
@@ -878,7 +879,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				catch (Exception oEx)
 				{
 					if (Thread.Exception.Number == 0)
-						Thread.Exception.Raise("BrabevexCl", 36, oEx.Message, oEx);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, oEx.Message, oEx);
 					
 					Thread.Presentation.ShowException();
 				}
@@ -906,7 +907,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception oEx)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, oEx.Message, oEx);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, oEx.Message, oEx);
 					
 				Thread.Presentation.ShowException();
 			}
@@ -929,7 +930,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception oEx)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, oEx.Message, oEx);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, oEx.Message, oEx);
 					
 				Thread.Presentation.ShowException();
 			}
@@ -951,7 +952,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception oEx)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, oEx.Message, oEx);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, oEx.Message, oEx);
 					
 				Thread.Presentation.ShowException();
 			}
@@ -973,7 +974,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception oEx)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, oEx.Message, oEx);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, oEx.Message, oEx);
 					
 				Thread.Presentation.ShowException();
 			}

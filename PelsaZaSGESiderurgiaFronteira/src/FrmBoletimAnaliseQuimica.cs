@@ -590,7 +590,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				// handler below repeats this pattern.
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -615,7 +615,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -636,7 +636,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -666,7 +666,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -699,7 +699,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -730,7 +730,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -749,7 +749,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -777,7 +777,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -991,7 +991,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1012,7 +1012,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1038,7 +1038,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1060,7 +1060,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1083,7 +1083,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1106,7 +1106,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1128,7 +1128,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1149,7 +1149,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}

@@ -9,6 +9,7 @@ using System.Resources;
 using Brabevex.Client.Context;
 using Brabevex.Event;
 using Brabevex.Reflection;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Siderurgia.Fronteira
 {
@@ -636,7 +637,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
                 // All handlers share this pattern. An error that Brabevex has already registered
                 // (non-zero Number) is shown as it is. Any other exception is first wrapped as
                 // BrabevexCl error 36, so the presentation layer always has an error to display.
-                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
         }
@@ -655,7 +656,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
             }
             catch (Exception ex)
             {
-                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
         }
@@ -672,7 +673,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
             }
             catch (Exception ex)
             {
-                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
         }
@@ -687,7 +688,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
             }
             catch (Exception ex)
             {
-                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
         }
@@ -717,7 +718,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
             }
             catch (Exception ex)
             {
-                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
         }
@@ -745,7 +746,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
             }
             catch (Exception ex)
             {
-                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
         }
@@ -758,7 +759,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
             }
             catch (Exception ex)
             {
-                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
         }
@@ -780,7 +781,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
             }
             catch (Exception ex)
             {
-                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
         }
@@ -906,7 +907,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
             }
             catch (Exception ex)
             {
-                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
         }
@@ -924,7 +925,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
             }
             catch (Exception ex)
             {
-                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 Thread.Presentation.ShowException();
             }
         }

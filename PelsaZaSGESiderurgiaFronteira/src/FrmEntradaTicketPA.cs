@@ -532,7 +532,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				// earlier in the same action.
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -552,7 +552,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -570,7 +570,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -595,7 +595,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -632,7 +632,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -678,7 +678,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -694,7 +694,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -723,7 +723,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -804,7 +804,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				}
 				Thread.Presentation.ShowException();
 				PelsaZa.OfficeManager.ControleCl.Utilidades.LimparComponente(this.componCliente);
@@ -840,7 +840,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				}
 				Thread.Presentation.ShowException();
 				PelsaZa.OfficeManager.ControleCl.Utilidades.LimparComponente(this.componCodigoFrete);
@@ -976,7 +976,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				}
 				Thread.Presentation.ShowException();
 				PelsaZa.OfficeManager.ControleCl.Utilidades.LimparComponente(this.componLote);
@@ -1143,7 +1143,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				}
 				Thread.Presentation.ShowException();
 				PelsaZa.OfficeManager.ControleCl.Utilidades.LimparComponente(this.componProduto);
@@ -1251,7 +1251,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				}
 				Thread.Presentation.ShowException();
 				PelsaZa.OfficeManager.ControleCl.Utilidades.LimparComponente(this.componTransportador);
@@ -1300,7 +1300,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1322,7 +1322,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}

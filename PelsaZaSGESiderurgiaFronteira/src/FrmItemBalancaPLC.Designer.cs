@@ -11,6 +11,7 @@ namespace  PelsaZa.SGE.Siderurgia.Fronteira {
   using Brabevex.Client.Component.Compounds.Forms;
   using System.Resources;
 	using Brabevex.Reflection;
+	using Brabevex.Client;
 
   public  class FrmItemBalancaPLC : FrmBrabevexDataEntry, IFrmBrabevexDataEntry, IFrmBrabevexData, IFrmBrabevex, IDisposable, IFrmBrabevexNet {
     private System.Windows.Forms.Panel cpoBrabevexRoot;
@@ -429,7 +430,7 @@ namespace  PelsaZa.SGE.Siderurgia.Fronteira {
       }
       catch(Exception excp) {
     		if(Thread.Exception.Number == 0)
-    			Thread.Exception.Raise("BrabevexCl", 36, excp.Message, excp);
+    			Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excp.Message, excp);
         Thread.Presentation.ShowException();
       }
     }
@@ -444,7 +445,7 @@ namespace  PelsaZa.SGE.Siderurgia.Fronteira {
       }
       catch(Exception excp) {
     		if(Thread.Exception.Number == 0)
-    			Thread.Exception.Raise("BrabevexCl", 36, excp.Message, excp);
+    			Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excp.Message, excp);
         Thread.Presentation.ShowException();
       }
     }
@@ -457,7 +458,7 @@ namespace  PelsaZa.SGE.Siderurgia.Fronteira {
       }
       catch(Exception excp) {
     		if(Thread.Exception.Number == 0)
-    			Thread.Exception.Raise("BrabevexCl", 36, excp.Message, excp);
+    			Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excp.Message, excp);
         Thread.Presentation.ShowException();
       }
     }
@@ -470,7 +471,7 @@ namespace  PelsaZa.SGE.Siderurgia.Fronteira {
       }
       catch(Exception excp) {
     		if(Thread.Exception.Number == 0)
-    			Thread.Exception.Raise("BrabevexCl", 36, excp.Message, excp);
+    			Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excp.Message, excp);
         Thread.Presentation.ShowException();
       }
     }
@@ -489,7 +490,7 @@ namespace  PelsaZa.SGE.Siderurgia.Fronteira {
       }
       catch(Exception excp) {
     		if(Thread.Exception.Number == 0)
-    			Thread.Exception.Raise("BrabevexCl", 36, excp.Message, excp);
+    			Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excp.Message, excp);
         Thread.Presentation.ShowException();
       }
     }
@@ -507,7 +508,7 @@ namespace  PelsaZa.SGE.Siderurgia.Fronteira {
       }
       catch(Exception excp) {
     		if(Thread.Exception.Number == 0)
-    			Thread.Exception.Raise("BrabevexCl", 36, excp.Message, excp);
+    			Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excp.Message, excp);
         Thread.Presentation.ShowException();
       }
     }
@@ -518,7 +519,7 @@ namespace  PelsaZa.SGE.Siderurgia.Fronteira {
       }
       catch(Exception excp) {
     		if(Thread.Exception.Number == 0)
-    			Thread.Exception.Raise("BrabevexCl", 36, excp.Message, excp);
+    			Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excp.Message, excp);
         Thread.Presentation.ShowException();
       }
     }
@@ -535,7 +536,7 @@ namespace  PelsaZa.SGE.Siderurgia.Fronteira {
       }
       catch(Exception excp) {
     		if(Thread.Exception.Number == 0)
-    			Thread.Exception.Raise("BrabevexCl", 36, excp.Message, excp);
+    			Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excp.Message, excp);
         Thread.Presentation.ShowException();
       }
     }
@@ -608,7 +609,7 @@ namespace  PelsaZa.SGE.Siderurgia.Fronteira {
       }
       catch(Exception excp) {
     		if(Thread.Exception.Number == 0)
-    			Thread.Exception.Raise("BrabevexCl", 36, excp.Message, excp);
+    			Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excp.Message, excp);
         Thread.Presentation.ShowException();
       }
     }
@@ -621,7 +622,7 @@ namespace  PelsaZa.SGE.Siderurgia.Fronteira {
       }
       catch(Exception excp) {
     		if(Thread.Exception.Number == 0)
-    			Thread.Exception.Raise("BrabevexCl", 36, excp.Message, excp);
+    			Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excp.Message, excp);
         Thread.Presentation.ShowException();
       }
     }

@@ -238,7 +238,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (System.Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36 , ex.Message, ex );
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected , ex.Message, ex );
 				Thread.Presentation.ShowException();
 			}
 			/*<code_inibe element="btnBrabevexEdit" event="OnClick"/>*/
@@ -274,7 +274,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36 , ex.Message, ex );
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected , ex.Message, ex );
 				Thread.Presentation.ShowException();
 			}
 			/*<code_inibe element="btnBrabevexNew" event="OnClick"/>*/
@@ -334,7 +334,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36 , ex.Message, ex );
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected , ex.Message, ex );
 				Thread.Presentation.ShowException();
 			}
 			/*<code_inibe element="btnBrabevexSave" event="OnClick"/>*/
@@ -350,7 +350,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36 , ex.Message, ex );
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected , ex.Message, ex );
 				Thread.Presentation.ShowException();
 			}
 			/*<code_inibe element="btnBrabevexSearch" event="OnClick"/>*/
@@ -381,7 +381,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception ex) 
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36 , ex.Message, ex );
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected , ex.Message, ex );
 				Thread.Presentation.ShowException();
 			}
 			/*<code_inibe element="btnBrabevexUndo" event="OnClick"/>*/

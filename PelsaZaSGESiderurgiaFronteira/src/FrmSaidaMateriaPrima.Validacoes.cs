@@ -12,6 +12,7 @@ using PelsaZa.OfficeManager.ControleCl;
 using PelsaZa.OfficeManager.ControleGn;
 
 using PelsaZa.SGE.Siderurgia.ControleCl;
+using Brabevex.Client;
 
 /// <summary>
 /// SGE.Siderurgia.Fronteira
@@ -45,7 +46,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
                 // raised deeper in the call keeps its message.
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -69,7 +70,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -92,7 +93,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
                 }
                 Thread.Presentation.ShowException();
             }

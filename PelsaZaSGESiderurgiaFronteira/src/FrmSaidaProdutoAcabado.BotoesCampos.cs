@@ -156,7 +156,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				// Every handler below follows this rule.
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -174,7 +174,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -192,7 +192,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -256,7 +256,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -293,7 +293,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -363,7 +363,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -379,7 +379,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -409,7 +409,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -500,7 +500,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				}
 				Thread.Presentation.ShowException();
 				// On failure the field is cleared and the focus change is cancelled, so a rejected
@@ -538,7 +538,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				}
 				Thread.Presentation.ShowException();
 				Utilidades.LimparComponente((BrabevexField)componCodigoFrete);
@@ -692,7 +692,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				}
 				Thread.Presentation.ShowException();
 				Utilidades.LimparComponente((BrabevexField)componLote);
@@ -864,7 +864,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				((BrabevexThreadContext)Thread).Exception.WasShowed = false;
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				}
 				Thread.Presentation.ShowException();
 				Utilidades.LimparComponente((BrabevexField)componPesoLiquido);
@@ -961,7 +961,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				}
 				Thread.Presentation.ShowException();
 				Utilidades.LimparComponente((BrabevexField)componProduto);

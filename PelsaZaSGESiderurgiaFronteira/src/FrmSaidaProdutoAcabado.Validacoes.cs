@@ -140,7 +140,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				}
 
 				Thread.Presentation.ShowException();
@@ -184,7 +184,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -202,7 +202,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -225,7 +225,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -242,7 +242,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -262,7 +262,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}

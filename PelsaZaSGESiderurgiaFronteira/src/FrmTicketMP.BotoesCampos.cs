@@ -106,7 +106,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
 				// nothing has been raised yet, so an error already set deeper in the call (Number
 				// nonzero) keeps its own text when shown.
 				if ((this.Thread.Exception.Number == 0)) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -124,7 +124,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
 			}
 			catch (System.Exception exception) {
 				if ((this.Thread.Exception.Number == 0)) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -138,7 +138,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
 			}
 			catch (System.Exception exception) {
 				if ((this.Thread.Exception.Number == 0)) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -186,7 +186,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
 			}
 			catch (System.Exception exception) {
 				if ((this.Thread.Exception.Number == 0)) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -209,7 +209,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
 			}
 			catch (System.Exception exception) {
 				if ((this.Thread.Exception.Number == 0)) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -239,7 +239,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
 			}
 			catch (System.Exception exception) {
 				if ((this.Thread.Exception.Number == 0)) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -251,7 +251,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
 			}
 			catch (System.Exception exception) {
 				if ((this.Thread.Exception.Number == 0)) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -271,7 +271,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
 			}
 			catch (System.Exception exception) {
 				if ((this.Thread.Exception.Number == 0)) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -827,7 +827,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
 			}
 			catch (System.Exception exception) {
 				if ((this.Thread.Exception.Number == 0)) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -845,7 +845,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
 			}
 			catch (System.Exception exception) {
 				if ((this.Thread.Exception.Number == 0)) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -868,7 +868,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
 			}
 			catch (System.Exception exception) {
 				if ((this.Thread.Exception.Number == 0)) {
-					this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				this.Thread.Presentation.ShowException();
 			}

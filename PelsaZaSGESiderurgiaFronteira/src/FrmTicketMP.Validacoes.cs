@@ -22,7 +22,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
 				// Raise only when nothing is pending, so a more specific error already raised
 				// deeper in the call is what gets shown.
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				this.Thread.Presentation.ShowException();
 			}
 		}
@@ -34,7 +34,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
 				componBrabevexFrm.FillObjectPos(refreshing);
 			} catch (Exception e) {
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				this.Thread.Presentation.ShowException();
 			}
 		}

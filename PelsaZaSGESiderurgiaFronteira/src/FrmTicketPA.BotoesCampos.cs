@@ -13,6 +13,7 @@ using Brabevex.Event;
 using Brabevex.Metadata;
 using PelsaZa.OfficeManager.ControleCl;
 using System.Threading;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Siderurgia.Fronteira
 {
@@ -152,7 +153,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				if (Thread.Exception.Number == 0)
 				{
 					Thread.Exception.Raise("BrabevexCl",
-					  36,
+					  ErrorCode.Unexpected,
 					  ex.Message,
 					  ex);
 				}
@@ -179,7 +180,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				if (Thread.Exception.Number == 0)
 				{
 					Thread.Exception.Raise("BrabevexCl",
-					  36,
+					  ErrorCode.Unexpected,
 					  ex.Message,
 					  ex);
 				}
@@ -205,7 +206,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				if (Thread.Exception.Number == 0)
 				{
 					Thread.Exception.Raise("BrabevexCl",
-					  36,
+					  ErrorCode.Unexpected,
 					  ex.Message,
 					  ex);
 				}
@@ -245,7 +246,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				if (Thread.Exception.Number == 0)
 				{
 					Thread.Exception.Raise("BrabevexCl",
-					  36,
+					  ErrorCode.Unexpected,
 					  ex.Message,
 					  ex);
 				}
@@ -290,7 +291,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				if (Thread.Exception.Number == 0)
 				{
 					Thread.Exception.Raise("BrabevexCl",
-					  36,
+					  ErrorCode.Unexpected,
 					  ex.Message,
 					  ex);
 				}
@@ -344,7 +345,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				if (Thread.Exception.Number == 0)
 				{
 					Thread.Exception.Raise("BrabevexCl",
-					  36,
+					  ErrorCode.Unexpected,
 					  ex.Message,
 					  ex);
 				}
@@ -368,7 +369,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				if (Thread.Exception.Number == 0)
 				{
 					Thread.Exception.Raise("BrabevexCl",
-					  36,
+					  ErrorCode.Unexpected,
 					  ex.Message,
 					  ex);
 				}
@@ -403,7 +404,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				if (Thread.Exception.Number == 0)
 				{
 					Thread.Exception.Raise("BrabevexCl",
-					  36,
+					  ErrorCode.Unexpected,
 					  ex.Message,
 					  ex);
 				}
@@ -555,7 +556,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				// The flag is cleared before ShowException because the error raised in this
 				// handler is new.
 				Thread.Exception.WasShowed = false;
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				Thread.Presentation.ShowException();
 				//Limpa campos
 				Utilidades.LimparComponente(componCliente);
@@ -600,7 +601,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception ex)
 			{
 				Thread.Exception.WasShowed = false;
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				Thread.Presentation.ShowException();
 				//Limpa campos
 				Utilidades.LimparComponente(componCodigoFrete);
@@ -769,7 +770,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception ex)
 			{
 				Thread.Exception.WasShowed = false;
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				Thread.Presentation.ShowException();
 				//Limpa campos
 				Utilidades.LimparComponente(componLote);
@@ -1255,7 +1256,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception ex)
 			{
 				Thread.Exception.WasShowed = false;
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				Thread.Presentation.ShowException();
 				//Limpa campos
 				Utilidades.LimparComponente(componTransportador);
@@ -1328,7 +1329,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				if (Thread.Exception.Number == 0)
 				{
 					Thread.Exception.Raise("BrabevexCl",
-					  36,
+					  ErrorCode.Unexpected,
 					  ex.Message,
 					  ex);
 				}
@@ -1354,7 +1355,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				if (Thread.Exception.Number == 0)
 				{
 					Thread.Exception.Raise("BrabevexCl",
-					  36,
+					  ErrorCode.Unexpected,
 					  ex.Message,
 					  ex);
 				}

@@ -40,7 +40,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				// Raises only when no error is recorded yet, so an earlier and more specific error
 				// is kept for display.
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exceptionHandle.Message, exceptionHandle);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exceptionHandle.Message, exceptionHandle);
 				this.Thread.Presentation.ShowException();
 			}
 			//End IV0001-G0HRCQHQ3R1Y4-002
@@ -62,7 +62,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (System.Exception exceptionHandle)
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exceptionHandle.Message, exceptionHandle);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exceptionHandle.Message, exceptionHandle);
 				this.Thread.Presentation.ShowException();
 			}
 			//End IV0001-G0HRCQHQ3R1Y4-004
@@ -84,7 +84,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (System.Exception exceptionHandle)
 			{
 				if (this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, exceptionHandle.Message, exceptionHandle);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exceptionHandle.Message, exceptionHandle);
 				this.Thread.Presentation.ShowException();
 			}
 			//End IV0001-G0HRCQHQ3R1Y4-006

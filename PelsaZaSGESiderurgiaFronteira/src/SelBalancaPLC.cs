@@ -450,7 +450,7 @@ public class SelBalancaPLC : FrmBrabevexSearch, IFrmBrabevexSearch, IFrmBrabevex
       // is. Only exceptions that bypassed it are wrapped as "BrabevexCl" 36, so the first, more
       // specific error is never overwritten. The same pattern is used in every handler below.
       if (Thread.Exception.Number == 0) {
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
       }
 
       Thread.Presentation.ShowException();
@@ -501,7 +501,7 @@ public class SelBalancaPLC : FrmBrabevexSearch, IFrmBrabevexSearch, IFrmBrabevex
       componDgBrabevexObjs.FillPos(refreshing);
     } catch (Exception e) {
       if (Thread.Exception.Number == 0) {
-        Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
       }
 
       Thread.Presentation.ShowException();
@@ -519,7 +519,7 @@ public class SelBalancaPLC : FrmBrabevexSearch, IFrmBrabevexSearch, IFrmBrabevex
       componDgBrabevexObjs.MountColumnsPos();
     } catch (Exception e) {
       if (Thread.Exception.Number == 0) {
-        Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
       }
 
       Thread.Presentation.ShowException();
@@ -543,7 +543,7 @@ public class SelBalancaPLC : FrmBrabevexSearch, IFrmBrabevexSearch, IFrmBrabevex
       componDgBrabevexObjs.MountRowPos(row);
     } catch (Exception exc) {
       if (Thread.Exception.Number == 0) {
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
       }
 
       Thread.Presentation.ShowException();
@@ -565,7 +565,7 @@ public class SelBalancaPLC : FrmBrabevexSearch, IFrmBrabevexSearch, IFrmBrabevex
       componDgBrabevexObjs.DeleteObjectPos(nResult);
     } catch (Exception exc) {
       if (Thread.Exception.Number == 0) {
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
       }
 
       Thread.Presentation.ShowException();
@@ -591,7 +591,7 @@ public class SelBalancaPLC : FrmBrabevexSearch, IFrmBrabevexSearch, IFrmBrabevex
       componDgBrabevexObjs.EditObjectPos();
     } catch (Exception exc) {
       if (Thread.Exception.Number == 0) {
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
       }
 
       Thread.Presentation.ShowException();
@@ -619,7 +619,7 @@ public class SelBalancaPLC : FrmBrabevexSearch, IFrmBrabevexSearch, IFrmBrabevex
       componDgBrabevexObjs.ExpandObjectPos();
     } catch (Exception exc) {
       if (Thread.Exception.Number == 0) {
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
       }
 
       Thread.Presentation.ShowException();
@@ -646,7 +646,7 @@ public class SelBalancaPLC : FrmBrabevexSearch, IFrmBrabevexSearch, IFrmBrabevex
       componDgBrabevexObjs.CreateNewObjectPos();
     } catch (Exception exc) {
       if (Thread.Exception.Number == 0) {
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
       }
 
       Thread.Presentation.ShowException();
@@ -662,7 +662,7 @@ public class SelBalancaPLC : FrmBrabevexSearch, IFrmBrabevexSearch, IFrmBrabevex
       componDgBrabevexObjs.ReturnResult();
     } catch (Exception exc) {
       if (Thread.Exception.Number == 0) {
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
       }
 
       Thread.Presentation.ShowException();
@@ -678,7 +678,7 @@ public class SelBalancaPLC : FrmBrabevexSearch, IFrmBrabevexSearch, IFrmBrabevex
       componBrabevexFrm.FillObjectPos(refreshing);
     } catch (Exception exc) {
       if (Thread.Exception.Number == 0) {
-        Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
       }
 
       Thread.Presentation.ShowException();
@@ -735,7 +735,7 @@ public class SelBalancaPLC : FrmBrabevexSearch, IFrmBrabevexSearch, IFrmBrabevex
         }
       } catch (Exception exc) {
         if (Thread.Exception.Number == 0) {
-          Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
         }
 
         Thread.Presentation.ShowException();

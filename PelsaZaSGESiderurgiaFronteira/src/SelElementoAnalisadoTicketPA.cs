@@ -20,6 +20,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
     using Brabevex.Client.Component.Compounds.Forms;
     using Brabevex.Client.Presentation;
     using Brabevex.Client.Presentation.Forms;
+    using Brabevex.Client;
 
     /// <summary>
     /// Search form for analysed chemical elements of finished-product tickets. All filtering, grid
@@ -535,7 +536,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
                 // The exception is raised only when none is already pending on the thread, so an
                 // earlier and more specific error is kept. An error is always shown.
                 if (Thread.Exception.Number == 0) {
-                    Thread.Exception.Raise("BrabevexCl", 36, e2.Message, e2);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e2.Message, e2);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -598,7 +599,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
 
             } catch (Exception e) {
                 if (Thread.Exception.Number == 0) {
-                    Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -614,7 +615,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
 
             } catch (Exception e) {
                 if (Thread.Exception.Number == 0) {
-                    Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -640,7 +641,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
 
             } catch (Exception e) {
                 if (Thread.Exception.Number == 0) {
-                    Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -660,7 +661,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
 
             } catch (Exception e2) {
                 if (Thread.Exception.Number == 0) {
-                    Thread.Exception.Raise("BrabevexCl", 36, e2.Message, e2);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e2.Message, e2);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -684,7 +685,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
 
             } catch (Exception e2) {
                 if (Thread.Exception.Number == 0) {
-                    Thread.Exception.Raise("BrabevexCl", 36, e2.Message, e2);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e2.Message, e2);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -711,7 +712,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
 
             } catch (System.Exception e2) {
                 if (Thread.Exception.Number == 0) {
-                    Thread.Exception.Raise("BrabevexCl", 36, e2.Message, e2);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e2.Message, e2);
                 }
                 Thread.Presentation.ShowException();
             } finally {
@@ -737,7 +738,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
 
             } catch (Exception e2) {
                 if (Thread.Exception.Number == 0) {
-                    Thread.Exception.Raise("BrabevexCl", 36, e2.Message, e2);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e2.Message, e2);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -752,7 +753,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
 
             } catch (Exception e2) {
                 if (Thread.Exception.Number == 0) {
-                    Thread.Exception.Raise("BrabevexCl", 36, e2.Message, e2);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e2.Message, e2);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -771,7 +772,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira {
                 componBrabevexFrm.FillObjectPos(refreshing);
             } catch (Exception e) {
                 if (Thread.Exception.Number == 0) {
-                    Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
                 }
                 Thread.Presentation.ShowException();
             }

@@ -18,6 +18,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 	using Brabevex.Client.Component.Compounds;
 	using Brabevex.Client.Component.Compounds.Forms;
 	using Brabevex.Client.Presentation.Forms;
+	using Brabevex.Client;
 
 	public class SelItemBalancaPLC : FrmBrabevexSearch, IFrmBrabevexSearch, IFrmBrabevex, IDisposable, IFrmBrabevexNet
 	{
@@ -449,7 +450,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				// both cases.
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				// Always shows the error, and never rethrows it, so a failed close leaves the form
 				// open with the message displayed.
@@ -524,7 +525,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -542,7 +543,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -570,7 +571,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -591,7 +592,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -618,7 +619,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -650,7 +651,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				{
 					if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 					{
-						((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+						((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 					}
 					Thread.Presentation.ShowException();
 				}
@@ -682,7 +683,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -699,7 +700,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -722,7 +723,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
 				{
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}

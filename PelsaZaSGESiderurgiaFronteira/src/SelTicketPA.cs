@@ -15,6 +15,7 @@ using Brabevex.Reflection;
 
 using Brabevex.Event;
 using Brabevex.Collections;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Siderurgia.Fronteira
 { 
@@ -752,7 +753,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				// below.
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, e_0.Message, e_0);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e_0.Message, e_0);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -997,7 +998,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1014,7 +1015,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1037,7 +1038,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1057,7 +1058,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, e_0.Message, e_0);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e_0.Message, e_0);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1084,7 +1085,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, e_0.Message, e_0);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e_0.Message, e_0);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1116,7 +1117,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				{
 					if (Thread.Exception.Number == 0)
 					{
-						Thread.Exception.Raise("BrabevexCl", 36, e_0.Message, e_0);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e_0.Message, e_0);
 					}
 					Thread.Presentation.ShowException();
 				}
@@ -1147,7 +1148,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, e_0.Message, e_0);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e_0.Message, e_0);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1164,7 +1165,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, e_0.Message, e_0);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e_0.Message, e_0);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1181,7 +1182,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				}
 				Thread.Presentation.ShowException();
 			}

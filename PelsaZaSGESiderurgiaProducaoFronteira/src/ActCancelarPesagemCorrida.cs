@@ -1,3 +1,4 @@
+using Brabevex.Client;
 namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 {
 	public class ActCancelarPesagemCorrida : Brabevex.Client.Presentation.Forms.FrmBrabevexAction, Brabevex.Client.Presentation.Forms.IFrmBrabevexAction, Brabevex.Client.Presentation.Forms.IFrmBrabevex, System.IDisposable, Brabevex.Client.Presentation.Forms.IFrmBrabevexNet
@@ -406,7 +407,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 				// Only an unraised exception is wrapped, with code 36, so the shown error is not
 				// overwritten.
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);
 
 				Thread.Presentation.ShowException();
 			}
@@ -441,7 +442,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 				// Same rule as in close: keep an error that was already raised, and wrap only a
 				// new one.
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);
 
 				Thread.Presentation.ShowException();
 			}
@@ -523,7 +524,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 				// Same rule as in close and finish: a raised error is kept, an unraised exception
 				// is wrapped before it is shown.
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);
 
 				Thread.Presentation.ShowException();
 			}

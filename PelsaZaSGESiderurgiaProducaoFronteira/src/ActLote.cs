@@ -8,6 +8,7 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Reflection;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 {
@@ -161,7 +162,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 				componBrabevexFrm.ClosePos();
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -182,7 +183,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 				componBrabevexFrm.ExecutePos();
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -195,7 +196,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 				componBrabevexFrm.FillObjectPos(refreshing);
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}

@@ -8,6 +8,7 @@ using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Collections;
 using Brabevex.Reflection;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 {
@@ -49,7 +50,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 				Listar(pesagens.Tables.Count > 0 ? pesagens.Tables[0] : null, true);
 			} catch (Exception ex) {
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}

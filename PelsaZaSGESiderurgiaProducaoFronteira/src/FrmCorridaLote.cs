@@ -607,7 +607,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
                 // both cases the recorded error is shown to the user.
                 if ((Thread.Exception.Number == 0))
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -635,7 +635,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             {
                 if ((Thread.Exception.Number == 0))
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -656,7 +656,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             {
                 if ((Thread.Exception.Number == 0))
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -677,7 +677,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             {
                 if ((Thread.Exception.Number == 0))
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -704,7 +704,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             {
                 if ((Thread.Exception.Number == 0))
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -723,7 +723,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             {
                 if ((Thread.Exception.Number == 0))
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -751,7 +751,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             {
                 if ((Thread.Exception.Number == 0))
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -777,7 +777,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             {
                 if ((Thread.Exception.Number == 0))
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -950,7 +950,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             {
                 if ((Thread.Exception.Number == 0))
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -978,7 +978,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira {
             {
                 if ((Thread.Exception.Number == 0))
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }

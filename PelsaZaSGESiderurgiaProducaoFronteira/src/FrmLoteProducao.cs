@@ -19,6 +19,7 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 
 using PelsaZa.OfficeManager.ControleCl;
+using Brabevex.Client;
 #endregion
 
 namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
@@ -2785,7 +2786,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
                 // raised inside the component is kept. Every handler below follows this rule.
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
                 }
 
                 Thread.Presentation.ShowException();
@@ -2811,7 +2812,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
                 }
 
                 Thread.Presentation.ShowException();
@@ -2843,7 +2844,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
                 }
 
                 Thread.Presentation.ShowException();
@@ -2872,7 +2873,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
                 }
 
                 Thread.Presentation.ShowException();
@@ -2899,7 +2900,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
                 }
 
                 Thread.Presentation.ShowException();
@@ -2929,7 +2930,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
                 }
 
                 Thread.Presentation.ShowException();
@@ -2960,7 +2961,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
                 }
 
                 Thread.Presentation.ShowException();
@@ -2987,7 +2988,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
                 }
 
                 Thread.Presentation.ShowException();
@@ -3015,7 +3016,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
                 }
 
                 Thread.Presentation.ShowException();
@@ -3041,7 +3042,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
                 }
 
                 Thread.Presentation.ShowException();
@@ -3072,7 +3073,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
                 }
 
                 Thread.Presentation.ShowException();
@@ -3102,7 +3103,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
                 }
 
                 Thread.Presentation.ShowException();
@@ -3128,7 +3129,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
                 }
 
                 Thread.Presentation.ShowException();
@@ -3159,7 +3160,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
                 }
 
                 Thread.Presentation.ShowException();
@@ -3188,7 +3189,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
                 }
 
                 Thread.Presentation.ShowException();
@@ -3217,7 +3218,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
                 }
 
                 Thread.Presentation.ShowException();
@@ -3248,7 +3249,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
                 }
 
                 Thread.Presentation.ShowException();
@@ -3275,7 +3276,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             {
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except);
                 }
 
                 Thread.Presentation.ShowException();
@@ -3305,7 +3306,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             {
                 if ( Thread.Exception.Number == 0 ) 
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except );
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except );
                 }
 
                 Thread.Presentation.ShowException();
@@ -3339,7 +3340,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             {
                 if ( Thread.Exception.Number == 0 ) 
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except );
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except );
                 }
 
                 Thread.Presentation.ShowException();
@@ -3371,7 +3372,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             {
                 if ( Thread.Exception.Number == 0 ) 
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except );
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except );
                 }
 
                 Thread.Presentation.ShowException();
@@ -3398,7 +3399,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             {
                 if ( Thread.Exception.Number == 0 ) 
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except );
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except );
                 }
 
                 Thread.Presentation.ShowException();
@@ -3425,7 +3426,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             {
                 if ( Thread.Exception.Number == 0 )
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except );
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except );
                 }
 
                 Thread.Presentation.ShowException();
@@ -3456,7 +3457,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             {
                 if ( Thread.Exception.Number == 0 ) 
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except );
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except );
                 }
 
                 Thread.Presentation.ShowException();
@@ -3474,7 +3475,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             {
                 if (Thread.Exception.Number == 0) 
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, except.Message, except );
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except );
                 }
 
                 Thread.Presentation.ShowException();
@@ -3502,7 +3503,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             {
                 if ( Thread.Exception.Number == 0 ) 
                 {
-	                Thread.Exception.Raise("BrabevexCl", 36, except.Message, except );
+	                Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except );
                 }
 
 	            Thread.Presentation.ShowException();
@@ -3875,7 +3876,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             {
                 if (Thread.Exception.Number == 0) 
                 {
-	                Thread.Exception.Raise("BrabevexCl", 36, except.Message, except );
+	                Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except );
                 }
 
 	            Thread.Presentation.ShowException();
@@ -3906,7 +3907,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
             {
                 if (Thread.Exception.Number == 0) 
                 {
-	                Thread.Exception.Raise("BrabevexCl", 36, except.Message, except );
+	                Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, except.Message, except );
                 }
 
 	            Thread.Presentation.ShowException();

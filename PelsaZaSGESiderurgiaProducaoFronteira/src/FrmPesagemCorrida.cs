@@ -1368,7 +1368,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 				// error raised deeper keeps its own code and message.
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1409,7 +1409,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1434,7 +1434,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1498,7 +1498,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 				}
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1518,7 +1518,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1556,7 +1556,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1588,7 +1588,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1606,7 +1606,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1635,7 +1635,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -2041,7 +2041,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -2060,7 +2060,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -2084,7 +2084,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -2110,7 +2110,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -2134,7 +2134,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -2152,7 +2152,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -2171,7 +2171,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				}
 				Thread.Presentation.ShowException();
 			}

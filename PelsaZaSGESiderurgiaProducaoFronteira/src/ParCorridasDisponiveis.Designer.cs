@@ -323,7 +323,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -349,7 +349,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -376,7 +376,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -444,7 +444,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -461,7 +461,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}

@@ -14,6 +14,7 @@ using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
+using Brabevex.Client;
 namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 {
  public class SelLoteProducao : FrmBrabevexSearch,IFrmBrabevexSearch,IFrmBrabevexNet
@@ -1009,7 +1010,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
     // 0), so an error raised deeper in the call keeps its own code. The error is shown in both
     // cases.
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
     Thread.Presentation.ShowException();
    }
   }
@@ -1030,7 +1031,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
    }
    catch (Exception exception) {
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
     Thread.Presentation.ShowException();
    }
   }
@@ -1042,7 +1043,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
    }
    catch (Exception exception) {
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
     Thread.Presentation.ShowException();
    }
   }
@@ -1060,7 +1061,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
    }
    catch (Exception exception) {
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
     Thread.Presentation.ShowException();
    }
    return newItem;
@@ -1074,7 +1075,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
    }
    catch (Exception exception) {
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
     Thread.Presentation.ShowException();
    }
   }
@@ -1091,7 +1092,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
    }
    catch (Exception exception) {
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
     Thread.Presentation.ShowException();
    }
   }
@@ -1112,7 +1113,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
     }
     catch (Exception exception) {
      if (Thread.Exception.Number == 0)
-      Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+      Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
      Thread.Presentation.ShowException();
     }
    }
@@ -1133,7 +1134,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
    }
    catch (Exception exception) {
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
     Thread.Presentation.ShowException();
    }
   }
@@ -1146,7 +1147,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
    }
    catch (Exception exception) {
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
     Thread.Presentation.ShowException();
    }
   }
@@ -1162,7 +1163,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
    }
    catch (Exception exception) {
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
     Thread.Presentation.ShowException();
    }
   }

@@ -15,6 +15,7 @@ using Brabevex.Client.Component;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 {
@@ -564,7 +565,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
         // not overwritten. The same pattern appears in every handler below.
         if (this.Thread.Exception.Number == 0) 
         {
-          this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
         }
         this.Thread.Presentation.ShowException();
       }
@@ -741,7 +742,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
       }
       catch (Exception exception)
       {
-        if (this.Thread.Exception.Number == 0) { this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception); }
+        if (this.Thread.Exception.Number == 0) { this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception); }
         this.Thread.Presentation.ShowException();
       }
     }
@@ -756,7 +757,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
       }
       catch (Exception exception)
       {
-        if (this.Thread.Exception.Number == 0) { this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception); }
+        if (this.Thread.Exception.Number == 0) { this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception); }
         this.Thread.Presentation.ShowException();
       }
     }
@@ -779,7 +780,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
       }
       catch (Exception exception)
       {
-        if (this.Thread.Exception.Number == 0) { this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception); }
+        if (this.Thread.Exception.Number == 0) { this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception); }
         this.Thread.Presentation.ShowException();
       }
       
@@ -824,7 +825,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
       }
       catch (Exception exception)
       {
-        if (this.Thread.Exception.Number == 0) { this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception); }
+        if (this.Thread.Exception.Number == 0) { this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception); }
         this.Thread.Presentation.ShowException();
       }
       finally
@@ -853,7 +854,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
       }
       catch (Exception exception)
       {
-        if (this.Thread.Exception.Number == 0) { this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception); }
+        if (this.Thread.Exception.Number == 0) { this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception); }
         this.Thread.Presentation.ShowException();
       }
     }
@@ -866,7 +867,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
       }
       catch (Exception exception)
       {
-        if (this.Thread.Exception.Number == 0) { this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception); }
+        if (this.Thread.Exception.Number == 0) { this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception); }
         this.Thread.Presentation.ShowException();
       }
     }
@@ -884,7 +885,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
       }
       catch (Exception exception)
       {
-        if (this.Thread.Exception.Number == 0) { this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception); }
+        if (this.Thread.Exception.Number == 0) { this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception); }
         this.Thread.Presentation.ShowException();
       }
     }

@@ -603,7 +603,7 @@ public class RptControleCompraMateriaPrima : Brabevex.Client.Presentation.Forms.
       // already recorded during the failed steps is kept and shown unchanged. ShowException runs
       // in both cases, so the user always sees some error.
       if(Thread.Exception.Number == 0){
-        Thread.Exception.Raise("BrabevexCl", 36,exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,exc.Message, exc);
       }
       Thread.Presentation.ShowException();
     }
@@ -678,7 +678,7 @@ public class RptControleCompraMateriaPrima : Brabevex.Client.Presentation.Forms.
       // Keeps an error number already set by the fill steps instead of replacing it with a generic
       // one built from the exception message.
       if(Thread.Exception.Number == 0){
-        Thread.Exception.Raise("BrabevexCl", 36,exc.Message, exc);
+        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,exc.Message, exc);
       }
       Thread.Presentation.ShowException();
     }

@@ -424,7 +424,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Relatorio
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -517,7 +517,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Relatorio
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -568,7 +568,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Relatorio
 			{
 				if (Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message);
 				}
 				Thread.Presentation.ShowException();
 			}

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using Brabevex.Client;
 namespace PelsaZa.SGE.Siderurgia.Producao.Relatorio {
 	//<summary>
 	//  RptRelatorioGerencialProducao
@@ -289,7 +290,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Relatorio {
 				// A new exception is raised only when none is already recorded on the thread, so
 				// an earlier, more specific error is the one shown.
 				if(this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, excep.Message, excep);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excep.Message, excep);
 				this.Thread.Presentation.ShowException();
 			}
 			finally{
@@ -514,7 +515,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Relatorio {
 				// Errors are reported the same way as in btnBrabevexClose_Click, keeping any
 				// exception already recorded on the thread.
 				if(this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, excep.Message, excep);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excep.Message, excep);
 				this.Thread.Presentation.ShowException();
 			}
 			finally {

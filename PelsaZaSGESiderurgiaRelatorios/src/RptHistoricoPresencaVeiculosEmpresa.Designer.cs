@@ -1171,7 +1171,7 @@ namespace PelsaZa.SGE.Siderurgia.Relatorios {
 			}
 			catch (Exception ex) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -1386,7 +1386,7 @@ namespace PelsaZa.SGE.Siderurgia.Relatorios {
 			}
 			catch (Exception ex) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}

@@ -10,6 +10,7 @@ using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Presentation;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Siderurgia.TermoEletrica.Fronteira
 {
@@ -452,7 +453,7 @@ public void brabevexDescLine_Refresh()
     catch(Exception e)
     {
         if (this.Thread.Exception.Number == 0)
-            this.Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+            this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
         this.Thread.Presentation.ShowException();
     }
 }
@@ -475,7 +476,7 @@ public void brabevexObject_Fill(bool refreshing)
     catch(Exception e)
     {
         if (this.Thread.Exception.Number == 0)
-            this.Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+            this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
         this.Thread.Presentation.ShowException();
     }
 }
@@ -497,7 +498,7 @@ public void btnBrabevexAdSearch_Click(object sender, System.EventArgs e)
     catch(Exception ex)
     {
         if (this.Thread.Exception.Number == 0)
-            this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+            this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         this.Thread.Presentation.ShowException();
     }
 }
@@ -520,7 +521,7 @@ public void btnBrabevexClose_Click(object sender, System.EventArgs e)
     catch(Exception ex)
     {
         if (this.Thread.Exception.Number == 0)
-            this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+            this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         this.Thread.Presentation.ShowException();
     }
 }
@@ -540,7 +541,7 @@ public void btnBrabevexDelete_Click(object sender, System.EventArgs e)
     catch(Exception ex)
     {
         if (this.Thread.Exception.Number == 0)
-            this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+            this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         this.Thread.Presentation.ShowException();
     }
 }
@@ -556,7 +557,7 @@ public void btnBrabevexEdit_Click(object sender, System.EventArgs e)
     catch(Exception ex)
     {
         if (this.Thread.Exception.Number == 0)
-            this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+            this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         this.Thread.Presentation.ShowException();
     }
 }
@@ -584,7 +585,7 @@ public void btnBrabevexNew_Click(object sender, System.EventArgs e)
     catch(Exception ex)
     {
         if (this.Thread.Exception.Number == 0)
-            this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+            this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         this.Thread.Presentation.ShowException();
     }
 }
@@ -613,7 +614,7 @@ public void btnBrabevexSave_Click(object sender, System.EventArgs e)
     catch(Exception ex)
     {
         if (this.Thread.Exception.Number == 0)
-            this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+            this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         this.Thread.Presentation.ShowException();
     }
 }
@@ -626,7 +627,7 @@ public void btnBrabevexSearch_Click(object sender, System.EventArgs e)
     catch(Exception ex)
     {
         if (this.Thread.Exception.Number == 0)
-            this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+            this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         this.Thread.Presentation.ShowException();
     }
 }
@@ -650,7 +651,7 @@ public void btnBrabevexUndo_Click(object sender, System.EventArgs e)
     catch(Exception ex)
     {
         if (this.Thread.Exception.Number == 0)
-            this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+            this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         this.Thread.Presentation.ShowException();
     }
 }

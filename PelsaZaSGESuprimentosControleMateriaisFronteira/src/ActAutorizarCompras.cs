@@ -406,7 +406,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			{
 				// A new exception is raised only when none is pending, so an error already
 				// recorded by the framework keeps its own number and text.
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 
@@ -477,7 +477,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(Exception exception)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 			finally
@@ -654,7 +654,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch (Exception exception)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -669,7 +669,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch (Exception exception)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -691,7 +691,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch (Exception exception)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
         	return lvi;
@@ -733,7 +733,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch (Exception exception)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -748,7 +748,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch (Exception exception)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
 				Thread.Presentation.ShowException();
 			}
 		}

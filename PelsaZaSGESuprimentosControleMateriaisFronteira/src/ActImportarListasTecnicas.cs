@@ -15,6 +15,7 @@ using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Collections;
 using Brabevex.Event;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 {
@@ -697,7 +698,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
             // an unclassified exception is wrapped as the generic client error 36.
             if (this.Thread.Exception.Number == 0)
             {
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
             }
             // Resets the shown flag so ShowException displays this error even if an earlier one in
             // the thread was already shown.
@@ -737,7 +738,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
          {
             if (this.Thread.Exception.Number == 0)
             {
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
             }
             this.Thread.Presentation.ShowException();
          }
@@ -785,7 +786,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
          {
             if (this.Thread.Exception.Number == 0)
             {
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
             }
             this.Thread.Presentation.ShowException();
          }
@@ -1065,7 +1066,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
          {
             if (this.Thread.Exception.Number == 0)
             {
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
             }
             this.Thread.Presentation.ShowException();
          }
@@ -1087,7 +1088,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
          {
             if (this.Thread.Exception.Number == 0)
             {
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
             }
             this.Thread.Presentation.ShowException();
          }
@@ -1116,7 +1117,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
          {
             if (this.Thread.Exception.Number == 0)
             {
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
             }
             this.Thread.Presentation.ShowException();
          }
@@ -1142,7 +1143,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
          {
             if (this.Thread.Exception.Number == 0)
             {
-               this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+               this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
             }
             this.Thread.Presentation.ShowException();
          }

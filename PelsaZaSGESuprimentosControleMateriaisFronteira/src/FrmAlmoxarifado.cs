@@ -14,6 +14,7 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Presentation.Forms;
 
 using PelsaZa.OfficeManager.ControleCl;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 {
@@ -259,7 +260,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 				// an error already raised with its own details is not overwritten before
 				// ShowException displays it.
 				if( this.Thread.Exception.Number == 0 )
-					this.Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -277,7 +278,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch( Exception ex )
 			{
 				if(this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -292,7 +293,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch( Exception ex )
 			{
 				if( this.Thread.Exception.Number == 0	)
-					this.Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -311,7 +312,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch( Exception ex )
 			{
 				if( this.Thread.Exception.Number == 0	)
-					this.Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -339,7 +340,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch( Exception ex )
 			{
 				if( this.Thread.Exception.Number == 0 )
-					this.Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -363,7 +364,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch( Exception ex )
 			{
 				if( this.Thread.Exception.Number == 0 )
-					this.Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -376,7 +377,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch( Exception ex )
 			{
 				if( this.Thread.Exception.Number == 0 )
-					this.Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -398,7 +399,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch( Exception ex )
 			{
 				if( this.Thread.Exception.Number == 0 )
-					this.Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -552,7 +553,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch(Exception ex)
 			{
 				if(this.Thread.Exception.Number == 0)
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -570,7 +571,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch( Exception ex )
 			{
 				if( this.Thread.Exception.Number == 0 )
-					this.Thread.Exception.Raise("BrabevexCl",36,ex.Message,ex);
+					this.Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,ex.Message,ex);
 				Thread.Presentation.ShowException();
 			}
 		}

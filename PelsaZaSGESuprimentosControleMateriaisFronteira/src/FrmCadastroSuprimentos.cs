@@ -10,6 +10,7 @@ using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Reflection;
 using PelsaZa.SGE.Siderurgia.Carvao.Fronteira;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 {
@@ -145,7 +146,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}

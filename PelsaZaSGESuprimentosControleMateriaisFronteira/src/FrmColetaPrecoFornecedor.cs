@@ -846,7 +846,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 				// This pattern repeats in every handler. The generic error is raised only when no
 				// specific error is pending, so a message raised deeper down is what gets shown.
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -864,7 +864,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -880,7 +880,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -902,7 +902,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -934,7 +934,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -959,7 +959,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -973,7 +973,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -994,7 +994,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1279,7 +1279,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1295,7 +1295,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1315,7 +1315,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			return item;
@@ -1332,7 +1332,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1348,7 +1348,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1369,7 +1369,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 				catch (System.Exception ex)
 				{
 					if (Thread.Exception.Number == 0)
-						Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 					Thread.Presentation.ShowException();
 				}
 			}
@@ -1390,7 +1390,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1406,7 +1406,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1423,7 +1423,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1439,7 +1439,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1458,7 +1458,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			return item;
@@ -1475,7 +1475,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1491,7 +1491,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1510,7 +1510,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 				catch (System.Exception ex)
 				{
 					if (Thread.Exception.Number == 0)
-						Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 					Thread.Presentation.ShowException();
 				}
 			}
@@ -1531,7 +1531,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1547,7 +1547,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1562,7 +1562,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1581,7 +1581,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch (System.Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1968,7 +1968,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 				// The generic error is raised only when nothing more specific is pending, so codes
 				// raised above are what the user sees.
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 				// Restoring the previous supplier and cancelling validation keeps focus on the
 				// field.

@@ -118,7 +118,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 				// The generic error 36 is raised only when nothing has been recorded on the thread
 				// yet. A more specific error raised deeper in the call is therefore the one shown.
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
 				Thread.Presentation.ShowException();
 			}
@@ -141,7 +141,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch(Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
 				Thread.Presentation.ShowException();
 			}
@@ -160,7 +160,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch(Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
 				Thread.Presentation.ShowException();
 			}
@@ -202,7 +202,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch(Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
 				Thread.Presentation.ShowException();
 			}
@@ -260,7 +260,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch(Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
 				Thread.Presentation.ShowException();
 			}
@@ -296,7 +296,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch(Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
 				Thread.Presentation.ShowException();
 			}
@@ -313,7 +313,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch(Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
 				Thread.Presentation.ShowException();
 			}
@@ -342,7 +342,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch(Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
 				Thread.Presentation.ShowException();
 			}
@@ -943,7 +943,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch(Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
 				Thread.Presentation.ShowException();
 			}
@@ -962,7 +962,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch(Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
 				Thread.Presentation.ShowException();
 			}
@@ -987,7 +987,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch(Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
 				Thread.Presentation.ShowException();
 			}
@@ -1009,7 +1009,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch(Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
 				Thread.Presentation.ShowException();
 			}
@@ -1028,7 +1028,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch(Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
 				Thread.Presentation.ShowException();
 			}
@@ -1051,7 +1051,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch(Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
 				Thread.Presentation.ShowException();
 			}
@@ -1074,7 +1074,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch(Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
 				Thread.Presentation.ShowException();
 			}
@@ -1095,7 +1095,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch(Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
 				Thread.Presentation.ShowException();
 			}
@@ -1122,7 +1122,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch(Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
 				Thread.Presentation.ShowException();
 			}
@@ -1141,7 +1141,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch(Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
 				Thread.Presentation.ShowException();
 			}
@@ -1163,7 +1163,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch(Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 
 				Thread.Presentation.ShowException();
 			}

@@ -36,7 +36,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 				// An error already registered on the thread is kept. Only an unregistered one is
 				// wrapped as a generic client error before being shown.
 				if (((BrabevexThreadContext)Thread).Exception.Number == 0)
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl",36, ex.Message, ex);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl",ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -52,7 +52,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch(Exception ex)
 			{
 				if ( ((BrabevexThreadContext)Thread).Exception.Number == 0 )
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl",36, ex.Message, ex);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl",ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -71,7 +71,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch(Exception ex)
 			{
 				if ( ((BrabevexThreadContext)Thread).Exception.Number == 0 )
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl",36, ex.Message, ex);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl",ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			finally
@@ -91,7 +91,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch(Exception ex)
 			{
 				if ( ((BrabevexThreadContext)Thread).Exception.Number == 0 )
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl",36, ex.Message, ex);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl",ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -106,7 +106,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch(Exception ex)
 			{
 				if ( ((BrabevexThreadContext)Thread).Exception.Number == 0 )
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl",36, ex.Message, ex);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl",ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -132,7 +132,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch(Exception ex)
 			{
 				if ( ((BrabevexThreadContext)Thread).Exception.Number == 0 )
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl",36, ex.Message, ex);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl",ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -581,7 +581,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			catch(Exception ex)
 			{
 				if ( ((BrabevexThreadContext)Thread).Exception.Number == 0 )
-					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl",36, ex.Message);
+					((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl",ErrorCode.Unexpected, ex.Message);
 				Thread.Presentation.ShowException();
 				componAcrescimo.Validate(acrescimoAnterior); // fallback
 				e.Cancel = true;

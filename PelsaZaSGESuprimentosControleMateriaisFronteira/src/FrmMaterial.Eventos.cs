@@ -103,7 +103,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
                 // number and text.
                 if ((Thread.Exception.Number == 0))
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 // The user always sees the error here, and it does not propagate. This is also
                 // true when an earlier step of the sequence has already run.
@@ -132,7 +132,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
             {
                 if ((Thread.Exception.Number == 0))
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -154,7 +154,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
             {
                 if ((Thread.Exception.Number == 0))
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -176,7 +176,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
             {
                 if ((Thread.Exception.Number == 0))
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -213,7 +213,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
             {
                 if ((Thread.Exception.Number == 0))
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -254,7 +254,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
             {
                 if ((Thread.Exception.Number == 0))
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -270,7 +270,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
             {
                 if ((Thread.Exception.Number == 0))
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -299,7 +299,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
             {
                 if ((Thread.Exception.Number == 0))
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
                 }
                 Thread.Presentation.ShowException();
             }

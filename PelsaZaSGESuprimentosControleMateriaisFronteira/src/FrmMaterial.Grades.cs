@@ -176,7 +176,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 				// A non-zero Number means an error was already raised further down. That error is
 				// kept so its own number and message reach the user. Only an exception not yet
 				// raised is raised here as BrabevexCl 36, passing its message and the exception.
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				// The exception is shown and swallowed here. The caller gets no throw and no
 				// signal that the fill failed.
 				Thread.Presentation.ShowException();
@@ -195,7 +195,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -218,7 +218,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			return rowItem;
@@ -237,7 +237,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -252,7 +252,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -271,7 +271,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			finally
@@ -290,7 +290,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -307,7 +307,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -332,7 +332,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			{
 				// An error already raised keeps its number; anything else is raised as BrabevexCl 36
 				// and then shown.
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -347,7 +347,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -367,7 +367,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			return rowItem;
@@ -384,7 +384,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -399,7 +399,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -417,7 +417,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			finally
@@ -436,7 +436,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -452,7 +452,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -477,7 +477,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			{
 				// An already raised error is kept; otherwise the exception is raised as BrabevexCl
 				// 36, then shown and swallowed.
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -492,7 +492,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -512,7 +512,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			return rowItem;
@@ -529,7 +529,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -544,7 +544,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -562,7 +562,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			finally
@@ -581,7 +581,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -597,7 +597,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -621,7 +621,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			{
 				// An error already raised keeps its number; otherwise the exception is raised as
 				// BrabevexCl 36 before being shown.
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -636,7 +636,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -656,7 +656,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			return rowItem;
@@ -673,7 +673,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -688,7 +688,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -706,7 +706,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			finally
@@ -725,7 +725,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -741,7 +741,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -765,7 +765,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			{
 				// An already raised error keeps its number; otherwise the exception is raised as
 				// BrabevexCl 36, then shown and swallowed.
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -780,7 +780,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -800,7 +800,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			return rowItem;
@@ -817,7 +817,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -832,7 +832,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -850,7 +850,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 			finally
@@ -869,7 +869,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -885,7 +885,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -909,7 +909,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			{
 				// An already raised error keeps its number; otherwise the exception is raised as
 				// BrabevexCl 36 before being shown.
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -926,7 +926,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			}
 			catch(System.Exception ex)
 			{
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}

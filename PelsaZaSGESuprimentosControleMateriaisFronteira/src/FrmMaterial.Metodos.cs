@@ -109,7 +109,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			{
         if(this.Thread.Exception.Number == 0)
         {
-          this.Thread.Exception.Raise("BrabevexCl", 36, ee.Message , ee);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ee.Message , ee);
         }
         ((BrabevexThreadContext)this.Thread).Presentation.ShowException();
 			}
@@ -170,7 +170,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			{
         if(this.Thread.Exception.Number == 0)
         {
-          this.Thread.Exception.Raise("BrabevexCl", 36, ee.Message , ee);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ee.Message , ee);
         }
         ((BrabevexThreadContext)this.Thread).Presentation.ShowException();
 			}
@@ -192,7 +192,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
       {
         if(this.Thread.Exception.Number == 0)
         {
-          this.Thread.Exception.Raise("BrabevexCl", 36, ee.Message , ee);
+          this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ee.Message , ee);
         }
         ((BrabevexThreadContext)this.Thread).Presentation.ShowException();
       }

@@ -17,6 +17,7 @@ using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Component.Atomics;
 using PelsaZa.SGE.Entidade;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira {
 	/// <summary>
@@ -405,7 +406,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira {
 				// an earlier, more specific error is not replaced by this generic one. The error
 				// is then shown in either case.
 				if(Thread.Exception.Number==0) {
-					Thread.Exception.Raise("BrabevexCl",36,exc.Message,exc);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exc.Message,exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -499,7 +500,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira {
 				componDgBrabevexObjs.FillPos(refreshing);
 			} catch (Exception exc) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -512,7 +513,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira {
 				componDgBrabevexObjs.MountColumnsPos();
 			} catch (Exception exc) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -530,7 +531,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira {
 				componDgBrabevexObjs.MountRowPos(vrItem);
 			} catch (Exception exc) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -546,7 +547,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira {
 				componDgBrabevexObjs.DeleteObjectPos(nselectedRows);
 			} catch (Exception exc) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -565,7 +566,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira {
 				componDgBrabevexObjs.EditObjectPos();
 			} catch (Exception exc) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -588,7 +589,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira {
 					componDgBrabevexObjs.ExpandObjectPos();
 				} catch (Exception exc) {
 					if (Thread.Exception.Number == 0) {
-						Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 					}
 					Thread.Presentation.ShowException();
 				}
@@ -610,7 +611,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira {
 				componDgBrabevexObjs.CreateNewObjectPos();
 			} catch (Exception exc) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -626,7 +627,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira {
 				componDgBrabevexObjs.ReturnResult();
 			} catch (Exception exc) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -641,7 +642,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira {
 				componBrabevexFrm.FillObjectPos(refreshing);
 			} catch (Exception exc) {
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();
 			}

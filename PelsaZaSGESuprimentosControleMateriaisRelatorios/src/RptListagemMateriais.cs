@@ -501,7 +501,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Relatorios {
 				// by the framework keeps its own number and message instead of being replaced by
 				// code 36.
 				if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0){
-					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -595,7 +595,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Relatorios {
 				componBrabevexFrm.FillObjectPos(refreshing);
 			}catch (System.Exception ex){
 				if (((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Number == 0){
-					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					((Brabevex.Context.BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				Thread.Presentation.ShowException();
 			}

@@ -13,6 +13,7 @@ using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Event;
 using Brabevex.Reflection;
+using Brabevex.Client;
 
 #endregion
 
@@ -666,7 +667,7 @@ namespace PelsaZa.SGE.Vendas.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36,
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
 						ex.Message, ex);
 
 				Thread.Presentation.ShowException ();
@@ -692,7 +693,7 @@ namespace PelsaZa.SGE.Vendas.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36,
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
 						ex.Message, ex);
 
 				Thread.Presentation.ShowException ();
@@ -719,7 +720,7 @@ namespace PelsaZa.SGE.Vendas.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36,
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
 						ex.Message, ex);
 
 				Thread.Presentation.ShowException ();
@@ -734,7 +735,7 @@ namespace PelsaZa.SGE.Vendas.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36,
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
 						ex.Message, ex);
 
 				Thread.Presentation.ShowException ();
@@ -758,7 +759,7 @@ namespace PelsaZa.SGE.Vendas.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36,
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
 						ex.Message, ex);
 
 				Thread.Presentation.ShowException ();
@@ -843,7 +844,7 @@ namespace PelsaZa.SGE.Vendas.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36,
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
 						ex.Message, ex);
 
 				Thread.Presentation.ShowException ();
@@ -864,7 +865,7 @@ namespace PelsaZa.SGE.Vendas.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36,
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
 						ex.Message, ex);
 
 				Thread.Presentation.ShowException ();

@@ -7,6 +7,7 @@ using Brabevex.Client.Component.Compounds;
 using Brabevex.Event;
 using Brabevex.Reflection;
 using PelsaZa.SGE.Siderurgia.Carvao.Fronteira;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Vendas.Fronteira
 {
@@ -123,7 +124,7 @@ namespace PelsaZa.SGE.Vendas.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}

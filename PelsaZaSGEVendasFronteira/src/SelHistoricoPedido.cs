@@ -10,6 +10,7 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Component.Compounds.Forms;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Vendas.Fronteira
 {
@@ -338,7 +339,7 @@ namespace PelsaZa.SGE.Vendas.Fronteira
 		private void Falha(Exception ex)
 		{
 			if (Thread.Exception.Number == 0)
-				Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+				Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 			Thread.Presentation.ShowException();
 		}
 	}

@@ -601,7 +601,7 @@ namespace PelsaZa.SGE.Vendas.Relatorio {
 				// when Number is 0, so an earlier, more specific error survives and is the one
 				// shown.
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, oErro.Message, oErro);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, oErro.Message, oErro);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -702,7 +702,7 @@ namespace PelsaZa.SGE.Vendas.Relatorio {
 				componBrabevexFrm.FillObjectPos(refreshing);
 			} catch (Exception oErro) {
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, oErro.Message, oErro);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, oErro.Message, oErro);
 				Thread.Presentation.ShowException();
 			}
 		}

@@ -17,6 +17,7 @@ using PelsaZa.SGE.Vendas;
 using System.Drawing;
 using PelsaZa.SGE;
 using Brabevex.Client.Presentation.Forms;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Vendas.Relatorio {
   /// <summary>
@@ -1002,7 +1003,7 @@ namespace PelsaZa.SGE.Vendas.Relatorio {
         // error, its number is non-zero and is kept. Only an unclassified exception is wrapped.
         // The error is then shown and not rethrown, so the WinForms event ends normally.
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }
@@ -1128,7 +1129,7 @@ namespace PelsaZa.SGE.Vendas.Relatorio {
       }
       catch (Exception ex) {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }
@@ -1145,7 +1146,7 @@ namespace PelsaZa.SGE.Vendas.Relatorio {
       }
       catch (Exception ex) {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }
@@ -1166,7 +1167,7 @@ namespace PelsaZa.SGE.Vendas.Relatorio {
       }
       catch (Exception ex) {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
 
@@ -1186,7 +1187,7 @@ namespace PelsaZa.SGE.Vendas.Relatorio {
       }
       catch (Exception ex) {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
       finally {
@@ -1202,7 +1203,7 @@ namespace PelsaZa.SGE.Vendas.Relatorio {
       }
       catch (Exception ex) {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }
@@ -1219,7 +1220,7 @@ namespace PelsaZa.SGE.Vendas.Relatorio {
       }
       catch (Exception ex) {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }
@@ -1238,7 +1239,7 @@ namespace PelsaZa.SGE.Vendas.Relatorio {
       }
       catch (Exception ex) {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }
@@ -1251,7 +1252,7 @@ namespace PelsaZa.SGE.Vendas.Relatorio {
       }
       catch (Exception ex) {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }
@@ -1271,7 +1272,7 @@ namespace PelsaZa.SGE.Vendas.Relatorio {
       }
       catch (Exception ex) {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
 
@@ -1290,7 +1291,7 @@ namespace PelsaZa.SGE.Vendas.Relatorio {
       }
       catch (Exception ex) {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
       finally {
@@ -1306,7 +1307,7 @@ namespace PelsaZa.SGE.Vendas.Relatorio {
       }
       catch (Exception ex) {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }
@@ -1322,7 +1323,7 @@ namespace PelsaZa.SGE.Vendas.Relatorio {
       }
       catch (Exception ex) {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }
@@ -1338,7 +1339,7 @@ namespace PelsaZa.SGE.Vendas.Relatorio {
         componBrabevexFrm.FillObjectPos(refreshing);
       } catch (Exception ex) {
         if (Thread.Exception.Number == 0)
-          Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }

@@ -85,7 +85,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 // Raises the generic code 36 only when no error has been recorded yet, so a more
                 // specific error raised deeper in the call keeps its number and text.
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 this.Thread.Presentation.ShowException();
             }
         }
@@ -101,7 +101,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (System.Exception exception)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 this.Thread.Presentation.ShowException();
             }
         }
@@ -128,7 +128,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (System.Exception exception)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 this.Thread.Presentation.ShowException();
             }
             return item;
@@ -147,7 +147,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (System.Exception exception)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 this.Thread.Presentation.ShowException();
             }
         }
@@ -163,7 +163,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (System.Exception exception)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 this.Thread.Presentation.ShowException();
             }
         }
@@ -182,7 +182,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (System.Exception exception)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 this.Thread.Presentation.ShowException();
             }
             finally
@@ -216,7 +216,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (System.Exception exception)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 this.Thread.Presentation.ShowException();
             }
         }
@@ -234,7 +234,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (System.Exception exception)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 this.Thread.Presentation.ShowException();
             }
         }
@@ -251,7 +251,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (System.Exception exception)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 this.Thread.Presentation.ShowException();
             }
         }
@@ -267,7 +267,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (System.Exception exception)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 this.Thread.Presentation.ShowException();
             }
         }
@@ -288,7 +288,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (System.Exception exception)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 this.Thread.Presentation.ShowException();
             }
             return item;
@@ -310,7 +310,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (System.Exception exception)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 this.Thread.Presentation.ShowException();
             }
             finally
@@ -330,7 +330,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (System.Exception exception)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 this.Thread.Presentation.ShowException();
             }
         }
@@ -347,7 +347,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (System.Exception exception)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 this.Thread.Presentation.ShowException();
             }
         }
@@ -366,7 +366,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
             catch (System.Exception exception)
             {
                 if (this.Thread.Exception.Number == 0)
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 this.Thread.Presentation.ShowException();
             }
         }

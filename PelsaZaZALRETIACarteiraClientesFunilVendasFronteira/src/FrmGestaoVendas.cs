@@ -7,6 +7,7 @@ using Brabevex.Context;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Context;
 using Brabevex.Client.Component.Compounds.Forms;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {
@@ -28,7 +29,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				// kept; the recorded error is shown either way.
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -44,7 +45,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -62,7 +63,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			{
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				}
 				this.Thread.Presentation.ShowException();
 			}

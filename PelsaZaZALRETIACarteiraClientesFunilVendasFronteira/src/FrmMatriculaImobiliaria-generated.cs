@@ -7,6 +7,7 @@ using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Compounds.Forms;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {
@@ -561,7 +562,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				// zero. An error that a component already raised keeps its own number and message,
 				// and this wrapper does not replace it before ShowException presents it.
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				
 				// Every failure ends here and nothing is rethrown. The grid stays as far as the
 				// failing step got.
@@ -580,7 +581,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch(Exception exc)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc); 
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc); 
 				
 				Thread.Presentation.ShowException();
 			}
@@ -609,7 +610,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch(Exception exc)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				
 				Thread.Presentation.ShowException();
 			}
@@ -631,7 +632,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch(Exception exc)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc); 
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc); 
 				
 				Thread.Presentation.ShowException();
 			}
@@ -654,7 +655,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch(Exception exc)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc); 
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc); 
 				
 				Thread.Presentation.ShowException();
 			}
@@ -672,7 +673,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch(Exception exc)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				
 				Thread.Presentation.ShowException();
 			}
@@ -689,7 +690,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch(Exception exc)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc); 
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc); 
 				
 				Thread.Presentation.ShowException();
 			}
@@ -711,7 +712,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch(Exception exc)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				
 				Thread.Presentation.ShowException();
 			}
@@ -730,7 +731,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch(Exception exc)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				
 				Thread.Presentation.ShowException();
 			}
@@ -747,7 +748,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch(Exception exc)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc); 
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc); 
 				
 				Thread.Presentation.ShowException();
 			}
@@ -769,7 +770,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch(Exception exc)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				
 				Thread.Presentation.ShowException();
 			}
@@ -789,7 +790,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch(Exception exc)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc); 
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc); 
 				
 				Thread.Presentation.ShowException();
 			}
@@ -810,7 +811,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch(Exception exc)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc); 
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc); 
 				
 				Thread.Presentation.ShowException();
 			}
@@ -828,7 +829,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch(Exception exc)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc); 
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc); 
 				
 				Thread.Presentation.ShowException();
 			}
@@ -850,7 +851,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch(Exception exc)
 			{
 				if(Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc); 
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc); 
 				
 				Thread.Presentation.ShowException();
 			}

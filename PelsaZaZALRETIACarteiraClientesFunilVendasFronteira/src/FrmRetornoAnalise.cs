@@ -36,7 +36,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
         // Raise only when no error is recorded yet, so an error set deeper in the call keeps its
         // own number and text; ShowException then shows whichever error is recorded.
         if(((BrabevexThreadContext) this.Thread).Exception.Number == 0)
-          ((BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          ((BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
       finally
@@ -57,7 +57,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
       catch (Exception ex)
       {
         if (((BrabevexThreadContext)Thread).Exception.Number == 0)
-          ((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          ((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }
@@ -82,7 +82,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
       catch(Exception ex)
       {
         if(((BrabevexThreadContext) this.Thread).Exception.Number == 0)
-          ((BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          ((BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }
@@ -98,7 +98,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
       catch(Exception ex)
       {
         if(((BrabevexThreadContext) this.Thread).Exception.Number == 0)
-          ((BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          ((BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }
@@ -119,7 +119,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
       catch(Exception ex)
       {
         if(((BrabevexThreadContext) this.Thread).Exception.Number == 0)
-          ((BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          ((BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
       return objListViewItem;
@@ -137,7 +137,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
       catch (Exception ex)
       {
         if (((BrabevexThreadContext)Thread).Exception.Number == 0)
-          ((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          ((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }
@@ -153,7 +153,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
       catch(Exception ex)
       {
         if(((BrabevexThreadContext) this.Thread).Exception.Number == 0)
-          ((BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          ((BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }
@@ -192,7 +192,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
       catch(Exception ex)
       {
         if(((BrabevexThreadContext) this.Thread).Exception.Number == 0)
-          ((BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          ((BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
       finally
@@ -212,7 +212,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
       catch(Exception ex)
       {
         if(((BrabevexThreadContext) this.Thread).Exception.Number == 0)
-          ((BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          ((BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }
@@ -228,7 +228,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
       catch (Exception ex)
       {
         if (((BrabevexThreadContext)Thread).Exception.Number == 0)
-          ((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          ((BrabevexThreadContext)Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }
@@ -243,7 +243,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
       catch(Exception ex)
       {
         if(((BrabevexThreadContext) this.Thread).Exception.Number == 0)
-          ((BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          ((BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }
@@ -259,7 +259,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
       catch(Exception ex)
       {
         if(((BrabevexThreadContext) this.Thread).Exception.Number == 0)
-          ((BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+          ((BrabevexThreadContext) this.Thread).Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
         Thread.Presentation.ShowException();
       }
     }

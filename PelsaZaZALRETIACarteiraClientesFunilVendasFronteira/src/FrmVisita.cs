@@ -10,6 +10,7 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Context;
 using System.Collections;
 using System.Resources;
+using Brabevex.Client;
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {
 	public partial class FrmVisita : FrmBrabevexDataEntry
@@ -123,7 +124,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				// Code 36 is raised only when nothing deeper has set an error number, so a more
 				// specific error is kept. The error is shown in either case.
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -143,7 +144,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -161,7 +162,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -187,7 +188,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -215,7 +216,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -247,7 +248,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -261,7 +262,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -284,7 +285,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -554,7 +555,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 				// The flag is reset so the error is displayed even if an earlier one was already
 				// marked as shown.
 				Thread.Exception.WasShowed = false;
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				Thread.Presentation.ShowException();
 				// On failure the field is cleared and focus kept. A failure in the follow-up step
 				// also clears the value the user typed.
@@ -679,7 +680,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch (Exception ex)
 			{
 				Thread.Exception.WasShowed = false;
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				Thread.Presentation.ShowException();
 				PelsaZa.OfficeManager.ControleCl.Utilidades.LimparComponente(componEnderecoCEP);
 				e.Cancel = true;
@@ -766,7 +767,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch (Exception ex)
 			{
 				Thread.Exception.WasShowed = false;
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				Thread.Presentation.ShowException();
 				PelsaZa.OfficeManager.ControleCl.Utilidades.LimparComponente(componEnderecoMunicipio);
 				e.Cancel = true;
@@ -1009,7 +1010,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			catch (Exception ex)
 			{
 				Thread.Exception.WasShowed = false;
-				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", 36, ex.Message);
+				if (Thread.Exception.Number == 0) Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message);
 				Thread.Presentation.ShowException();
 				PelsaZa.OfficeManager.ControleCl.Utilidades.LimparComponente(componNaturalidade);
 				e.Cancel = true;

@@ -9,6 +9,7 @@ namespace PelsaZa.ZALRETIA.CarteiraClientes.Relatorios {
     using Brabevex.Client.Presentation.Forms;
     using System.Drawing;
     using Brabevex.Reflection;
+    using Brabevex.Client;
     public class RptListagemOcorrenciasReclamacoes : FrmBrabevexReport, IFrmBrabevexReport, IFrmBrabevex, IDisposable, IFrmBrabevexNet {
         /// <summary>
         /// This identifier is passed to SetComplInfo together with the form number, and it
@@ -224,7 +225,7 @@ namespace PelsaZa.ZALRETIA.CarteiraClientes.Relatorios {
                 // 0). An error already recorded deeper in the close sequence keeps its own number
                 // and message. Either way the current exception is then shown to the user.
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }
@@ -331,7 +332,7 @@ namespace PelsaZa.ZALRETIA.CarteiraClientes.Relatorios {
                 // is kept, and otherwise the failure is wrapped as code 36. The error is shown
                 // instead of being rethrown, so a failed fill leaves the form open.
                 if (this.Thread.Exception.Number == 0) {
-                    this.Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception);
+                    this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception);
                 }
                 this.Thread.Presentation.ShowException();
             }

@@ -208,7 +208,7 @@ namespace PelsaZa.ZALRETIA.Controladoria.Contabilidade.Fronteira
 				// The generic error 36 is raised only when nothing more specific was raised
 				// earlier. This keeps the first, more precise error for display.
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, objErr.Message);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, objErr.Message);
 				
 				// Cleared so ShowException displays the error even if it was already marked as
 				// shown during componBrabevexFrm.Prepare.
@@ -259,7 +259,7 @@ namespace PelsaZa.ZALRETIA.Controladoria.Contabilidade.Fronteira
 			catch (Exception objErr)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, objErr.Message, objErr);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, objErr.Message, objErr);
 				
 				Thread.Presentation.ShowException();
 			}
@@ -298,7 +298,7 @@ namespace PelsaZa.ZALRETIA.Controladoria.Contabilidade.Fronteira
 			catch (Exception objErr)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, objErr.Message, objErr);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, objErr.Message, objErr);
 				
 				Thread.Presentation.ShowException();
 			}
@@ -427,7 +427,7 @@ namespace PelsaZa.ZALRETIA.Controladoria.Contabilidade.Fronteira
 			catch (Exception objErr)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, objErr.Message, objErr);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, objErr.Message, objErr);
 				
 				Thread.Presentation.ShowException();
 			}
@@ -444,7 +444,7 @@ namespace PelsaZa.ZALRETIA.Controladoria.Contabilidade.Fronteira
 			catch (Exception objErr)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, objErr.Message, objErr);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, objErr.Message, objErr);
 				
 				Thread.Presentation.ShowException();
 			}
@@ -464,7 +464,7 @@ namespace PelsaZa.ZALRETIA.Controladoria.Contabilidade.Fronteira
 			catch (Exception objErr)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, objErr.Message, objErr);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, objErr.Message, objErr);
 				
 				Thread.Presentation.ShowException();
 			}
@@ -485,7 +485,7 @@ namespace PelsaZa.ZALRETIA.Controladoria.Contabilidade.Fronteira
 			catch (Exception objErr)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, objErr.Message, objErr);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, objErr.Message, objErr);
 				
 				Thread.Presentation.ShowException();
 			}

@@ -10,6 +10,7 @@ using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Event;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
 {
@@ -111,7 +112,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
                 // replaced. ShowException then displays whichever entry is current. Every handler
                 // below repeats this rule.
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36,
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                     exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
@@ -137,7 +138,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             catch (Exception exc) 
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36,
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                     exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
@@ -160,7 +161,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             catch (Exception exc) 
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36,
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                     exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
@@ -180,7 +181,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             catch (Exception exc) 
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36,
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                     exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
@@ -217,7 +218,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             catch (Exception exc) 
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36,
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                     exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
@@ -253,7 +254,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             catch (Exception exc) 
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36,
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                     exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
@@ -270,7 +271,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             catch (Exception exc) 
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36,
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                     exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
@@ -300,7 +301,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             catch (Exception exc) 
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36,
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                     exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
@@ -752,7 +753,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             catch (Exception exc) 
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36,
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                     exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
@@ -774,7 +775,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             catch (Exception exc) 
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36,
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                     exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
@@ -804,7 +805,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             catch (Exception exc) 
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36,
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                     exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
@@ -828,7 +829,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             catch (Exception exc) 
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36,
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                     exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
@@ -850,7 +851,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             catch (Exception exc) 
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36,
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                     exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
@@ -876,7 +877,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
                 catch (Exception exc) 
                 {
                     if (Thread.Exception.Number == 0)
-                        Thread.Exception.Raise("BrabevexCl", 36,
+                        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                         exc.Message, exc);
                     Thread.Presentation.ShowException();
                 }
@@ -903,7 +904,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             catch (Exception exc) 
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36,
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                     exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
@@ -925,7 +926,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             catch (Exception exc) 
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36,
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                     exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
@@ -948,7 +949,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             catch (Exception exc) 
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36,
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                     exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
@@ -968,7 +969,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             catch (Exception exc) 
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36,
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                     exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
@@ -995,7 +996,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             catch (Exception exc) 
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36,
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                     exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
@@ -1019,7 +1020,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             catch (Exception exc) 
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36,
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                     exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
@@ -1039,7 +1040,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             catch (Exception exc) 
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36,
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                     exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
@@ -1064,7 +1065,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
                 catch (Exception exc) 
                 {
                     if (Thread.Exception.Number == 0)
-                        Thread.Exception.Raise("BrabevexCl", 36,
+                        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                         exc.Message, exc);
                     Thread.Presentation.ShowException();
                 }
@@ -1089,7 +1090,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             catch (Exception exc) 
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36,
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                     exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
@@ -1111,7 +1112,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             catch (Exception exc) 
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36,
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                     exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
@@ -1135,7 +1136,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             catch (Exception exc) 
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36,
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                     exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
@@ -1155,7 +1156,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             catch (Exception exc) 
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36,
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                     exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
@@ -1181,7 +1182,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             catch (Exception exc) 
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36,
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                     exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
@@ -1204,7 +1205,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             catch (Exception exc) 
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36,
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                     exc.Message, exc);
                 Thread.Presentation.ShowException();
             }
@@ -1224,7 +1225,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
             catch (Exception exc) 
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", 36,
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
                                     exc.Message, exc);
                 Thread.Presentation.ShowException();
             }

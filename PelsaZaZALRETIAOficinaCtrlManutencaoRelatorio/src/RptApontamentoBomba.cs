@@ -8,6 +8,7 @@ namespace PelsaZa.ZALRETIA.Oficina.CtrlManutencao.Relatorio
     using Brabevex.Client.Context;
     using Brabevex.Client.Component.Atomics;
     using Brabevex.Client.Component.Compounds.Forms;
+    using Brabevex.Client;
     public class RptApontamentoBomba : FrmBrabevexReport, IFrmBrabevexReport, IFrmBrabevex, IDisposable, IFrmBrabevexNet
     {
         private string                      FORM_VERSION;
@@ -452,7 +453,7 @@ namespace PelsaZa.ZALRETIA.Oficina.CtrlManutencao.Relatorio
                 // raising again would replace that more specific error with the generic one.
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                 }
                 Thread.Presentation.ShowException();
             }
@@ -553,7 +554,7 @@ namespace PelsaZa.ZALRETIA.Oficina.CtrlManutencao.Relatorio
                 // nothing has been raised on the thread yet, then always show it to the user.
                 if (Thread.Exception.Number == 0)
                 {
-                    Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
                 }
                 Thread.Presentation.ShowException();
             }

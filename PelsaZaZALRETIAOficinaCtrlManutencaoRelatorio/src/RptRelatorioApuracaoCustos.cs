@@ -12,6 +12,7 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Reflection;
 using PelsaZa.OfficeManager.ControleCl;
+using Brabevex.Client;
 
 namespace PelsaZa.ZALRETIA.Oficina.CtrlManutencao.Relatorio
 {
@@ -1236,7 +1237,7 @@ public class RptRelatorioApuracaoCustos : FrmBrabevexReport, IFrmBrabevexReport
 			// Same rule as in the fill: wrap the exception only if no error is already recorded,
 			// then always show it.
 			if(Thread.Exception.Number == 0)
-				Thread.Exception.Raise("BrabevexCl", 36, brabevexException.Message, brabevexException);
+				Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, brabevexException.Message, brabevexException);
 			Thread.Presentation.ShowException() ;
 		}
 	}
@@ -1475,7 +1476,7 @@ public class RptRelatorioApuracaoCustos : FrmBrabevexReport, IFrmBrabevexReport
 			// Records a new error only when none is pending (Number 0), so an error the framework
 			// already raised keeps its own code and message. The dialog is shown either way.
 			if(Thread.Exception.Number == 0)
-				Thread.Exception.Raise("BrabevexCl", 36, brabevexException.Message, brabevexException);
+				Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, brabevexException.Message, brabevexException);
 			Thread.Presentation.ShowException() ;
 		}
 	}

@@ -8,6 +8,7 @@ using Brabevex.Client.Component.Compounds.Forms;
 using Brabevex.Client.Context;
 using Brabevex.Client.Presentation.Forms;
 using PelsaZa.SGE.Siderurgia.Carvao.ControleCl;
+using Brabevex.Client;
 
 
 
@@ -101,7 +102,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
     // Raises the generic code 36 only when nothing more specific was raised during the import.
     // Unlike the other handlers, no inner exception is attached here.
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, null, null, null);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, null, null, null);
     Thread.Presentation.ShowException();
    }
   }
@@ -158,7 +159,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
     // Wraps any unexpected error as code 36 only when nothing more specific was already raised,
     // then shows it.
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception, null, null);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception, null, null);
     Thread.Presentation.ShowException();
    }
   }
@@ -177,7 +178,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
    catch (Exception exception)
    {
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception, null, null);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception, null, null);
     Thread.Presentation.ShowException();
    }
   }
@@ -196,7 +197,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
    catch (Exception exception)
    {
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception, null, null);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception, null, null);
     Thread.Presentation.ShowException();
    }
   }
@@ -223,7 +224,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
    catch (Exception exception)
    {
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception, null, null);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception, null, null);
     Thread.Presentation.ShowException();
    }
   }
@@ -257,7 +258,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
    catch (Exception exception)
    {
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception, null, null);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception, null, null);
     Thread.Presentation.ShowException();
    }
   }
@@ -286,7 +287,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
    catch (Exception exception)
    {
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception, null, null);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception, null, null);
     Thread.Presentation.ShowException();
    }
   }
@@ -301,7 +302,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
    catch (Exception exception)
    {
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception, null, null);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception, null, null);
     Thread.Presentation.ShowException();
    }
   }
@@ -325,7 +326,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
    catch (Exception exception)
    {
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception, null, null);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception, null, null);
     Thread.Presentation.ShowException();
    }
   }
@@ -392,7 +393,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
    catch (Exception exception)
    {
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception, null, null);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception, null, null);
     Thread.Presentation.ShowException();
     componContrato.Validate(oldvalue);
     e.Cancel = true;
@@ -416,7 +417,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
    catch (Exception exception)
    {
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception, null, null);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception, null, null);
     Thread.Presentation.ShowException();
     componContrato2.Validate(oldvalue);
     e.Cancel = true;
@@ -571,7 +572,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
    catch (Exception exception)
    {
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception, null, null);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception, null, null);
     Thread.Presentation.ShowException();
     // Restores the supplier held before this validation. The NFF supplier and the combo were not
     // touched, because the exception skipped those calls.
@@ -597,7 +598,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
    catch (Exception exception)
    {
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception, null, null);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception, null, null);
     Thread.Presentation.ShowException();
     componGuia.Validate(oldvalue);
     e.Cancel = true;
@@ -706,7 +707,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
    catch (Exception exception)
    {
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception, null, null);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception, null, null);
     Thread.Presentation.ShowException();
     componNFFAliquotaICMS.Validate(oldvalue);
     e.Cancel = true;
@@ -763,7 +764,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
    catch (Exception exception)
    {
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception, null, null);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception, null, null);
     Thread.Presentation.ShowException();
     componNFFDataEmissao.Validate(oldvalue);
     e.Cancel = true;
@@ -802,7 +803,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
    catch (Exception exception)
    {
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception, null, null);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception, null, null);
     Thread.Presentation.ShowException();
     componNFFFrete.Validate(oldvalue);
     e.Cancel = true;
@@ -825,7 +826,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
    catch (Exception exception)
    {
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception, null, null);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception, null, null);
     Thread.Presentation.ShowException();
     componNFFNumero.Validate(oldvalue);
     e.Cancel = true;
@@ -847,7 +848,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
    catch (Exception exception)
    {
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception, null, null);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception, null, null);
     Thread.Presentation.ShowException();
     componNFFPesoBruto.Validate(oldvalue);
     e.Cancel = true;
@@ -888,7 +889,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
    catch (Exception exception)
    {
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception, null, null);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception, null, null);
     Thread.Presentation.ShowException();
     componNFFPrecoUnitario.Validate(oldvalue);
     e.Cancel = true;
@@ -927,7 +928,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
    catch (Exception exception)
    {
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception, null, null);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception, null, null);
     Thread.Presentation.ShowException();
     componNFFTara.Validate(oldvalue);
     e.Cancel = true;
@@ -949,7 +950,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
    catch (Exception exception)
    {
     if (Thread.Exception.Number == 0)
-     Thread.Exception.Raise("BrabevexCl", 36, exception.Message, exception, null, null);
+     Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exception.Message, exception, null, null);
     Thread.Presentation.ShowException();
     componNFFValorICMS.Validate(oldvalue);
     e.Cancel = true;

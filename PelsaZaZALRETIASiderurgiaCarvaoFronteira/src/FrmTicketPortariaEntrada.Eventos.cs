@@ -117,7 +117,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				// under "BrabevexCl" 36 with its message. The error is shown in both cases.
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -139,7 +139,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -159,7 +159,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -181,7 +181,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -213,7 +213,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -242,7 +242,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -258,7 +258,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -283,7 +283,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -755,7 +755,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -773,7 +773,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -796,7 +796,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -816,7 +816,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -834,7 +834,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -854,7 +854,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -876,7 +876,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -895,7 +895,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -916,7 +916,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -937,7 +937,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			{
 				if(Thread.Exception.Number == 0)
 				{
-					Thread.Exception.Raise("BrabevexCl",36,exception.Message,exception);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,exception.Message,exception);
 				}
 				Thread.Presentation.ShowException();
 			}

@@ -11,6 +11,7 @@ using Brabevex.Reflection;
 using Brabevex.Client.Presentation.Forms;
 using Brabevex.Client.Component.Atomics;
 using Brabevex.Client.Component.Compounds.Forms;
+using Brabevex.Client;
 namespace PelsaZa.ZALRETIA.Siderurgia.Fronteira
 {
 	public class ActIndicaVolume : FrmBrabevexAction, IFrmBrabevexAction
@@ -171,7 +172,7 @@ namespace PelsaZa.ZALRETIA.Siderurgia.Fronteira
 			catch (Exception error)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -208,7 +209,7 @@ namespace PelsaZa.ZALRETIA.Siderurgia.Fronteira
 				// set by the framework keeps its own number and message instead of being
 				// overwritten.
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
 				Thread.Presentation.ShowException();
 			}
 			finally
@@ -300,7 +301,7 @@ namespace PelsaZa.ZALRETIA.Siderurgia.Fronteira
 			catch (Exception error)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
 				Thread.Presentation.ShowException();
 			}
 		}

@@ -567,7 +567,7 @@ namespace Brabevex.Client.Data
 
 				if (!removed)
 				{
-					thread.Exception.Raise("BrabevexCl", 36, exceptionInfo);
+					thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exceptionInfo);
 					if (thread.Exception.SException != null)
 						throw thread.Exception.SException;
 					else
@@ -598,7 +598,7 @@ namespace Brabevex.Client.Data
 						catch (Exception e)
 						{
 							e = new BrabevexStructException(e.Message, e);
-							thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+							thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 							throw e;
 						}
 

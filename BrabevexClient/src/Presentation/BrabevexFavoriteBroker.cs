@@ -225,7 +225,7 @@ namespace Brabevex.Client.Presentation
 				if (brabevexThread.Exception.Number <= 0)
 				{
 					e = new BrabevexUnknownException(e.Message, e);
-					brabevexThread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					brabevexThread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				}
 				ok = false;
 			}
@@ -409,7 +409,7 @@ namespace Brabevex.Client.Presentation
 				if (brabevexThread.Exception.Number <= 0)
 				{
 					e = new BrabevexUnknownException(e.Message, e);
-					brabevexThread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					brabevexThread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				}
 				ok = false;
 			}
@@ -463,7 +463,7 @@ namespace Brabevex.Client.Presentation
 				if (brabevexThread.Exception.Number <= 0)
 				{
 					e = new BrabevexUnknownException(e.Message, e);
-					brabevexThread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					brabevexThread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				}
 				ok = false;
 			}

@@ -133,7 +133,7 @@ try {
 				// error raised further down the call chain is kept. Error 36 of "BrabevexCl" just
 				// wraps the message. Whatever is recorded is then shown to the user.
 				if (Thread.Exception.Number == 0) {
-					Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
 				}
 				Thread.Presentation.ShowException();
 			}
@@ -903,7 +903,7 @@ try {
 				
 				if(Thread.Exception.Number == 0) {
 					
-					Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
 				}
 				
 				Thread.Presentation.ShowException();
@@ -925,7 +925,7 @@ try {
 				
 				if(Thread.Exception.Number == 0) {
 					
-					Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
 				}
 				
 				Thread.Presentation.ShowException();
@@ -955,7 +955,7 @@ try {
 				
 				if(Thread.Exception.Number == 0) {
 					
-					Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
 				}
 				
 				Thread.Presentation.ShowException();
@@ -985,7 +985,7 @@ try {
 					
 					if(Thread.Exception.Number == 0) {
 						
-						Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
 					}
 					
 					Thread.Presentation.ShowException();
@@ -1013,7 +1013,7 @@ try {
 				
 				if(Thread.Exception.Number == 0) {
 					
-					Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
 				}
 				
 				Thread.Presentation.ShowException();
@@ -1037,7 +1037,7 @@ try {
 				
 				if(Thread.Exception.Number == 0) {
 					
-					Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
 				}
 				
 				Thread.Presentation.ShowException();
@@ -1062,7 +1062,7 @@ try {
 				
 				if(Thread.Exception.Number == 0) {
 					
-					Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
 				}
 				
 				Thread.Presentation.ShowException();
@@ -1084,7 +1084,7 @@ try {
 				
 				if(Thread.Exception.Number == 0) {
 					
-					Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
 				}
 				
 				Thread.Presentation.ShowException();
@@ -1113,7 +1113,7 @@ try {
 				
 				if(Thread.Exception.Number == 0) {
 					
-					Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
 				}
 				
 				Thread.Presentation.ShowException();
@@ -1142,7 +1142,7 @@ try {
 					
 					if(Thread.Exception.Number == 0) {
 						
-						Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
 					}
 					
 					Thread.Presentation.ShowException();
@@ -1170,7 +1170,7 @@ try {
 				
 				if(Thread.Exception.Number == 0) {
 					
-					Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
 				}
 				
 				Thread.Presentation.ShowException();
@@ -1193,7 +1193,7 @@ try {
 				
 				if(Thread.Exception.Number == 0) {
 					
-					Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
 				}
 				
 				Thread.Presentation.ShowException();
@@ -1221,7 +1221,7 @@ try {
 				
 				if(Thread.Exception.Number == 0) {
 					
-					Thread.Exception.Raise("BrabevexCl", 36, error.Message, error);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, error.Message, error);
 				}
 				
 				Thread.Presentation.ShowException();

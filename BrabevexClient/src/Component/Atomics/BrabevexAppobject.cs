@@ -159,7 +159,7 @@ namespace Brabevex.Client.Component.Atomics
 				if (Thread.Exception.Number <= 0)
 				{
 					tsEx = new BrabevexStructException(ex.Message, ex);
-					Thread.Exception.Raise("BrabevexCl", 36,
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
 						"[" + brabevexName + "] " + tsEx.Message, tsEx);
 					throw tsEx;
 				}
@@ -392,7 +392,7 @@ namespace Brabevex.Client.Component.Atomics
 				if (Thread.Exception.Number <= 0)
 				{
 					tsEx = new BrabevexStructException(e.Message, e);
-					Thread.Exception.Raise("BrabevexCl", 36,
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
 						"[" + brabevexName + "] " + tsEx.Message, tsEx);
 					throw tsEx;
 				}

@@ -874,7 +874,7 @@ namespace Brabevex.Client.Component.Atomics
                     {
                         e = new BrabevexUnknownException(e.Message, e);
 
-                        Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+                        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
                     }
 
                     Thread.Presentation.ShowSystemException();

@@ -997,7 +997,7 @@ namespace Brabevex.Client.Component.Compounds
 							if (this.Thread.Exception.Number <= 0)
 							{
 								e = new BrabevexUnknownException(e.Message, e);
-								this.Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+								this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 							}
 							this.Thread.Presentation.ShowException();
 							break;
@@ -1496,7 +1496,7 @@ namespace Brabevex.Client.Component.Compounds
 				if (this.Thread.Exception.Number <= 0)
 				{
 					e = new BrabevexUnknownException(e.Message, e);
-					this.Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
 				}
 				success = false;
 			}
@@ -1813,7 +1813,7 @@ namespace Brabevex.Client.Component.Compounds
 				if (this.Thread.Exception.Number <= 0)
 				{
 					e = new BrabevexUnknownException(e.Message, e);
-					this.Thread.Exception.Raise("BrabevexCl", 36, e.Message, e);						
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);						
 				}
 				success = false;
 			}

@@ -78,7 +78,7 @@ namespace Brabevex.Client.Presentation.Forms
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}

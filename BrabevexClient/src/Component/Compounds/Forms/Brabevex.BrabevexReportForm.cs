@@ -300,7 +300,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 					if (this.Thread.Exception.Number <= 0)
 					{
 						auxEx = new BrabevexUnknownException(auxEx.Message, auxEx);
-						this.Thread.Exception.Raise("BrabevexCl", 36, auxEx.Message, auxEx);
+						this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, auxEx.Message, auxEx);
 					}
 				}
 				// On success the report named in the returned set is opened for preview, and the
@@ -414,7 +414,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 					if (this.Thread.Exception.Number <= 0)
 					{
 						auxEx = new BrabevexUnknownException(auxEx.Message, auxEx);
-						this.Thread.Exception.Raise("BrabevexCl", 36, auxEx.Message, auxEx);
+						this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, auxEx.Message, auxEx);
 					}
 				}
 				activationArs = null;
@@ -522,7 +522,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 					if (this.Thread.Exception.Number <= 0)
 					{
 						auxEx = new BrabevexUnknownException(auxEx.Message, auxEx);
-						this.Thread.Exception.Raise("BrabevexCl", 36, auxEx.Message, auxEx);
+						this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, auxEx.Message, auxEx);
 					}
 				}
 				if (success)
@@ -679,7 +679,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				if (!canDispose)
 				{
 					auxEx = new BrabevexUnknownException(auxEx.Message, auxEx);
-					this.Thread.Exception.Raise("BrabevexCl", 36, auxEx.Message, auxEx);
+					this.Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, auxEx.Message, auxEx);
 				}
 				this.Thread.Presentation.ShowException();
 			}

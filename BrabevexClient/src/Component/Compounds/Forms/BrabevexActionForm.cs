@@ -273,7 +273,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 					if(Thread.Exception.Number <= 0)
 					{
 						innerExc = new BrabevexStructException(innerExc.Message, innerExc);
-						Thread.Exception.Raise("BrabevexCl", 36, "[" + brabevexSvPvd.FullName + "] " + innerExc.Message, innerExc);
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, "[" + brabevexSvPvd.FullName + "] " + innerExc.Message, innerExc);
 					}
 					Thread.ExceptionSet.AppendCurrentExc();
 
@@ -334,7 +334,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 						if(Thread.Exception.Number <= 0)
 						{
 							innerExc = new BrabevexUnknownException(innerExc.Message, innerExc);
-							Thread.Exception.Raise("BrabevexCl", 36, "[" + brabevexSvPvd.FullName + "] " + innerExc.Message, innerExc);
+							Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, "[" + brabevexSvPvd.FullName + "] " + innerExc.Message, innerExc);
 						}
 						Thread.ExceptionSet.AppendCurrentExc();
 
@@ -375,7 +375,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			if(!withSuccess)
 			{
 				if(Thread.Exception.Number <= 0)
-					Thread.Exception.Raise("BrabevexCl", 36, brabevexSvPvd != null ? brabevexSvPvd.FullName : "");
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, brabevexSvPvd != null ? brabevexSvPvd.FullName : "");
 				Thread.Presentation.ShowException();
 			}
 			else
@@ -542,7 +542,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				if(thread.Exception.Number <= 0)
 				{
 					innerExc = new BrabevexUnknownException(innerExc.Message, innerExc);
-					thread.Exception.Raise("BrabevexCl", 36, innerExc.Message, innerExc);
+					thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, innerExc.Message, innerExc);
 				}
 				withSuccess = false;
 				if(brabevexForm != null)
@@ -569,7 +569,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 						if(thread.Exception.Number <= 0)
 						{
 							innerExc = new BrabevexUnknownException(innerExc.Message, innerExc);
-							thread.Exception.Raise("BrabevexCl", 36, innerExc.Message, innerExc);
+							thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, innerExc.Message, innerExc);
 						}
 						withSuccess = false;
 					}
@@ -650,7 +650,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				if(Thread.Exception.Number <= 0)
 				{
 					exc = new BrabevexStructException(exc.Message, exc);
-					Thread.Exception.Raise("BrabevexCl", 36, exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 				}
 				Thread.Presentation.ShowException();			
 			}

@@ -1145,7 +1145,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				{
 					e = new BrabevexStructException(e.Message,e);
 				}
-				Thread.Exception.Raise("BrabevexCl",36,e.Message,e);
+				Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,e.Message,e);
 				throw e;
 			}
 		}
@@ -1178,7 +1178,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				{
 					e = new BrabevexStructException(e.Message,e);
 				}
-				Thread.Exception.Raise("BrabevexCl",36,e.Message,e);
+				Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,e.Message,e);
 				throw e;
 			}
 		}
@@ -1393,7 +1393,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				if(Thread.Exception.Number <= 0)
 				{
 					e = new BrabevexStructException(e.Message,e);
-					Thread.Exception.Raise("BrabevexCl",36,e.Message,e);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,e.Message,e);
 				}
 				throw e;
 			}
@@ -1421,7 +1421,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				if(Thread.Exception.Number <= 0)
 				{
 					e = new BrabevexStructException(e.Message,e);
-					Thread.Exception.Raise("BrabevexCl",36,e.Message,e);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,e.Message,e);
 				}
 				throw e;
 			}
@@ -1479,7 +1479,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				if(Thread.Exception.Number <= 0)
 				{
 					e = new BrabevexStructException(e.Message,e);
-					Thread.Exception.Raise("BrabevexCl",36,e.Message,e);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,e.Message,e);
 				}
 				throw e;
 			}
@@ -1525,7 +1525,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				if(Thread.Exception.Number <= 0)
 				{
 					e = new BrabevexStructException(e.Message,e);
-					Thread.Exception.Raise("BrabevexCl",36,e.Message,e);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,e.Message,e);
 				}
 				throw e;
 			}
@@ -1610,7 +1610,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				if(Thread.Exception.Number <= 0)
 				{
 					e = new BrabevexStructException(e.Message,e);
-					Thread.Exception.Raise("BrabevexCl",36,e.Message,e);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,e.Message,e);
 				}
 				throw e;
 			}
@@ -1644,7 +1644,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				if(Thread.Exception.Number <= 0)
 				{
 					e = new BrabevexStructException(e.Message,e);
-					Thread.Exception.Raise("BrabevexCl",36,e.Message,e);
+					Thread.Exception.Raise("BrabevexCl",ErrorCode.Unexpected,e.Message,e);
 				}
 				throw e;
 			}

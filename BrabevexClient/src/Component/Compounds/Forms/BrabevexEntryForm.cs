@@ -678,7 +678,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				if (Thread.Exception.Number <= 0)
 				{
 					exceptionx = new BrabevexUnknownException(exceptionx.Message, exceptionx);
-					Thread.Exception.Raise("BrabevexCl", 36,
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
 						exceptionx.Message, exceptionx);
 				}
 				success = false;
@@ -721,7 +721,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 					if (Thread.Exception.Number <= 0)
 					{
 						exceptionx = new BrabevexUnknownException(exceptionx.Message, exceptionx);
-						Thread.Exception.Raise("BrabevexCl", 36,
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
 							exceptionx.Message, exceptionx);
 					}
 					success = false;
@@ -744,7 +744,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 						if (Thread.Exception.Number <= 0)
 						{
 							exceptionx = new BrabevexUnknownException(exceptionx.Message, exceptionx);
-							Thread.Exception.Raise("BrabevexCl", 36,
+							Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
 								exceptionx.Message, exceptionx);
 						}
 						success = false;
@@ -775,7 +775,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 						if (Thread.Exception.Number <= 0)
 						{
 							exceptionx = new BrabevexUnknownException(exceptionx.Message, exceptionx);
-							Thread.Exception.Raise("BrabevexCl", 36,
+							Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
 								exceptionx.Message, exceptionx);
 						}
 						success = false;
@@ -822,7 +822,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 					{
 						e = new BrabevexUnknownException(e.Message, e);
 						Thread.Exception.Raise("BrabevexCl", 
-							36,
+							ErrorCode.Unexpected,
 							e.Message, e);
 					} 
 					Thread.Presentation.ShowSystemException();
@@ -856,7 +856,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 					{
                         e = new BrabevexUnknownException(e.Message, e);
 						Thread.Exception.Raise("BrabevexCl", 
-							36,
+							ErrorCode.Unexpected,
 							e.Message, e);
 					} 
 					Thread.Presentation.ShowSystemException();
@@ -892,7 +892,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 					{
                         e = new BrabevexUnknownException(e.Message, e);
 						Thread.Exception.Raise("BrabevexCl", 
-							36,
+							ErrorCode.Unexpected,
 							e.Message, e);
 					} 
 					Thread.Presentation.ShowSystemException();
@@ -928,7 +928,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 					{
                         e = new BrabevexUnknownException(e.Message, e);
 						Thread.Exception.Raise("BrabevexCl", 
-							36,
+							ErrorCode.Unexpected,
 							e.Message, e);
 					} 
 					Thread.Presentation.ShowSystemException();
@@ -1044,7 +1044,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				if (Thread.Exception.Number <= 0)
 				{
 					exceptionx = new BrabevexUnknownException(exceptionx.Message, exceptionx);
-					Thread.Exception.Raise("BrabevexCl", 36,
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
 						exceptionx.Message, exceptionx);
 				} //EndIf
 				throw exceptionx;
@@ -1569,7 +1569,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 						if (thread.Exception.Number <= 0)
 						{
 							exceptionx = new BrabevexUnknownException(exceptionx.Message, exceptionx);
-							thread.Exception.Raise("BrabevexCl", 36,
+							thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
 								exceptionx.Message, exceptionx);
 						} //EndIf
 						success = false;
@@ -1737,7 +1737,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				if(Thread.Exception.Number <= 0) 
 				{
 					exceptionx = new BrabevexUnknownException(exceptionx.Message, exceptionx);
-					Thread.Exception.Raise("BrabevexCl", 36,
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
 						exceptionx.Message, exceptionx);
 				} 
 				success = false;
@@ -1844,7 +1844,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				{
 					if (Thread.Exception.Number <= 0)
 					{
-						Thread.Exception.Raise("BrabevexCl", 36, 
+						Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, 
 							exceptionx.Message, exceptionx);
 						exceptionx = new BrabevexUnknownException(exceptionx.Message, exceptionx);
 					} // endif
@@ -1889,7 +1889,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 				if (Thread.Exception.Number <= 0)
 				{
 					exceptionx = new BrabevexUnknownException(exceptionx.Message, exceptionx);
-					Thread.Exception.Raise("BrabevexCl", 36,
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected,
 						exceptionx.Message, exceptionx);
 				} // endif
 				Thread.Presentation.ShowException();

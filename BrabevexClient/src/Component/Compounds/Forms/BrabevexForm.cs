@@ -439,7 +439,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number <= 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -470,7 +470,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number <= 0)
-					Thread.Exception.Raise("BrabevexCl", 36, ex.Message, ex);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
 				Thread.Presentation.ShowException();
 			}
 		}

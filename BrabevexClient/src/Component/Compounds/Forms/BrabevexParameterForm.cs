@@ -110,14 +110,14 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			catch (Exception exc)
 			{
 				if (Thread.Exception.Number <= 0)
-					Thread.Exception.Raise("BrabevexCl", 36, "[" + brabevexSvPvd.FullName + "] " + exc.Message, exc);
+					Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, "[" + brabevexSvPvd.FullName + "] " + exc.Message, exc);
 			}
 			finally
 			{
 				Cursor.Current = Cursors.Default;
 			}
 			if (Thread.Exception.Number <= 0)
-				Thread.Exception.Raise("BrabevexCl", 36, brabevexSvPvd.FullName);
+				Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, brabevexSvPvd.FullName);
 			Thread.Presentation.ShowException();
 		}
 
