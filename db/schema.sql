@@ -38,13 +38,13 @@ create table brabevex_message (
   primary key (module, number)
 );
 
--- >>> tool069: part 069 (patch installer). Its database step writes the installed version here,
+-- >>> part 069 (patch installer). Its database step writes the installed version here,
 -- through the SQL Server stand-in (stubs/SqlServer).
 create table if not exists parametroglobal (versaobase varchar(10));
 alter table parametroglobal add column if not exists versaobase varchar(10);
--- <<< tool069
+-- <<< part 069
 
--- PelsaZa.OfficeManager.Entidade (commonsv: parts 050/058)
+-- PelsaZa.OfficeManager.Entidade (parts 050/058)
 create table if not exists moedas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), nome varchar(60), tipovalor varchar(1), diariomensal varchar(1), estrangeira boolean);
 create table if not exists cotacoes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo integer, datacotacao timestamp, valor numeric(18,6));
 create table if not exists paises (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), nome varchar(60));
@@ -60,7 +60,7 @@ create table if not exists telefones (autoid serial primary key, brabevexrgdt ti
 create table if not exists parametrosinternos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), nomeparametro varchar(60), filtroempresa varchar(20), valor varchar(255));
 create table if not exists imagens (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), nome varchar(120), dadosimagem text);
 create table if not exists configuracoesofficemanager (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), permissaoie boolean, permissaoim boolean);
--- PelsaZa.SGE.Entidade (commonsv: part 063, first batch)
+-- PelsaZa.SGE.Entidade (part 063)
 create table if not exists empresas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(20), filial boolean, empresapai integer, pessoa integer, padraoestruturasetores varchar(40), planocentrosresultadosempresa integer, empresacontabil integer);
 create table if not exists empresascontabeis (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(20), planoempresa integer);
 create table if not exists planoscontas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), descricao varchar(60), padraoestruturas varchar(60));
@@ -86,13 +86,13 @@ create table if not exists tabelasirrf (autoid serial primary key, brabevexrgdt 
 create table if not exists condicoespagamento (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), fora varchar(1));
 create table if not exists parcelascondicaopagamento (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), condicaoparcela integer, numerodias integer, percentual numeric(18,6));
 
--- >>> start: texts of the client's screens (GetLocDescription keys of part 226), read by GetPresentationInfo as "BrabevexPsLoc".
+-- >>> texts of the client's screens (GetLocDescription keys of part 226), read by GetPresentationInfo as "BrabevexPsLoc".
 create table brabevex_loc (
   name varchar(120) primary key,
   value varchar(400) not null
 );
--- <<< start
--- PelsaZa.SGE.Entidade, accounting (commonsv2)
+-- <<< texts of the client's screens
+-- PelsaZa.SGE.Entidade, accounting
 create table if not exists contas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), estrutura varchar(40), codigoreduzido integer, descricao varchar(120), filtroplanocontas varchar(60), contapai integer, grupoconta integer, naturezaconta integer, contareferencial integer, tipodetalhetotalizador varchar(1), lancamentomanual boolean, desativada boolean);
 create table if not exists gruposcontabeis (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), planogrupo integer, tipocreditodebito varchar(1), composicaoreceitas boolean, composicaodespesas boolean);
 create table if not exists interessesempresagrupoconta (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresainteressada integer, grupointeresse integer);
@@ -103,12 +103,12 @@ create table if not exists saldosmensais (autoid serial primary key, brabevexrgd
 create table if not exists saldosmestransportados (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), data timestamp, empresatransportada integer);
 create table if not exists configuracoessge (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), padraoestruturanatureza varchar(60));
 
--- commoncl: columns the screens of parts 101/108/130 edit (FrmMotorista)
+-- Columns the screens of parts 101/108/130 edit (FrmMotorista)
 alter table motoristas add column if not exists cnh varchar(11), add column if not exists dataemissaocnh timestamp,
   add column if not exists datavencimentocnh timestamp, add column if not exists orgaoexpedidorcnh varchar(8), add column if not exists cursomopp varchar(20),
   add column if not exists dataemissaomopp timestamp, add column if not exists datavencimentomopp timestamp, add column if not exists inativo boolean default false;
 
--- PelsaZa.SGE.Entidade + Brabevex.App.Entities (commonsv3: part 063 payments, receipts, sales invoices, agents, charcoal, pre-entries, roles)
+-- PelsaZa.SGE.Entidade + Brabevex.App.Entities (part 063 payments, receipts, sales invoices, agents, charcoal, pre-entries, roles)
 alter table credores add column if not exists reterinss boolean, add column if not exists producaocarvao varchar(10), add column if not exists classecarvao integer, add column if not exists cotistacarvao integer, add column if not exists condicaopagamento integer, add column if not exists qualificadordia1 varchar(2);
 alter table estados add column if not exists paisestado integer;
 create table if not exists tiposdocumentos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60), adiantamentotipodocumento boolean, previsao boolean);
@@ -158,7 +158,7 @@ create table if not exists prelancsnfsapuracao (autoid serial primary key, brabe
 create table if not exists responsaveis (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(20), nome varchar(60), usuario integer);
 create table if not exists brabevex_role (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), name varchar(60));
 create table if not exists brabevex_userrole (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), userrole integer, role integer);
--- smallsv: PelsaZa.SGE.Siderurgia.TermoEletrica.Entidade (part 067 ControleRelatorio) + Setor.Descricao
+-- PelsaZa.SGE.Siderurgia.TermoEletrica.Entidade (part 067 ControleRelatorio) + Setor.Descricao
 create table if not exists itensavaliacoestermoeletrica (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(20), descricao varchar(255), tipoavaliacao varchar(2), origemavaliacao varchar(1));
 create table if not exists lancamentosdiariostermoeletrica (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), data timestamp, geracaototal numeric(18,6), exportacao numeric(18,6), importacao numeric(18,6), consumoagua numeric(18,6), producaogusa numeric(18,6), observacao varchar(255));
 create table if not exists componentestermoeletrica (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), lancamentodiario integer, itemavaliacao integer, origemavaliacao varchar(1), tipoavaliacao varchar(2), mediadia numeric(18,6), valordia numeric(18,6), valorminimodia numeric(18,6), valormaximodia numeric(18,6));
@@ -168,7 +168,7 @@ create table if not exists consumosmhwstermoeletrica (autoid serial primary key,
 create table if not exists tabelasvaloresentalpia (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), limitesuperiorpressao numeric(18,6), limitesuperiortemperatura numeric(18,6), valorentalpia numeric(18,6));
 alter table setores add column if not exists descricao varchar(120);
 
--- >>> report (issue 5: RptListagemMateriais, part 203) — material groups, makers, company interests; materials' listing columns
+-- >>> RptListagemMateriais (part 203): material groups, makers, company interests; materials' listing columns
 create table if not exists gruposmateriais (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), estrutura varchar(40), descricao varchar(120), grupopai integer);
 create table if not exists fabricantes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), nome varchar(120));
 create table if not exists interessesempresagrupomateriais (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresainteressada integer, grupointeresse integer);
@@ -177,8 +177,8 @@ alter table materiais add column if not exists grupo integer;
 alter table materiais add column if not exists fabricantematerial integer;
 alter table materiais add column if not exists forauso boolean;
 alter table materiais add column if not exists descontinuado boolean;
--- <<< report
--- smallsv: ElementoQuimico, Corrida (PelsaZa.SGE.Entidade) and PelsaZa.SGE.Siderurgia.Laboratorio.Entidade (part 054)
+-- <<< RptListagemMateriais
+-- ElementoQuimico, Corrida (PelsaZa.SGE.Entidade) and PelsaZa.SGE.Siderurgia.Laboratorio.Entidade (part 054)
 create table if not exists elementosquimicos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60));
 create table if not exists corridas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 create table if not exists metodosanalise (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60));
@@ -186,7 +186,7 @@ create table if not exists elementospadroesanalises (autoid serial primary key, 
 create table if not exists analisesquimicas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), filtroempresa varchar(20), corridaanalise integer, data timestamp);
 create table if not exists elementosanalisadosgusa (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), analiseelemento integer, elemento integer, valor numeric(18,6), metodo integer, valida boolean);
 create table if not exists faixasmaterial (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), materialfaixalote integer, elementofaixalote integer);
--- rpa (issue 8, part 061 RPA/DIRF): RPAs, tax tables and accumulators, freight tickets, RPA settings (PelsaZa.SGE.Entidade, .Controladoria.RPA.Entidade, .Siderurgia.Entidade, .Controladoria.Contabilidade.Entidade)
+-- RPA/DIRF: RPAs, tax tables and accumulators, freight tickets, RPA settings (PelsaZa.SGE.Entidade, .Controladoria.RPA.Entidade, .Siderurgia.Entidade, .Controladoria.Contabilidade.Entidade)
 create table if not exists tiposprestadoresservicos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60), percentbasecalcinss numeric(18,6), percentbasecalcir numeric(18,6), valorreducaobasecalcir numeric(19,6), categoria varchar(10));
 create table if not exists codigosrecolhimentosir (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(100));
 create table if not exists tabelasimpostos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), descricao varchar(60), percentual numeric(18,6), descontaservico varchar(1), impostocontaspagar integer);
@@ -206,11 +206,11 @@ create table if not exists ticketsmps (autoid serial primary key, brabevexrgdt t
 create table if not exists ticketspas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresaticket integer, cancelado varchar(1), codigofrete integer, ticketsparpa integer, dataentrada timestamp, datasaida timestamp, transportador integer, produto integer, pesoliquido integer, nfsaida integer);
 create table if not exists historicospadronizados (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), padrao varchar(255));
 create table if not exists contascontabeisgruposnaturezas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), grupo integer, contacontabil integer, historico integer, referencia integer);
--- smallsv: PelsaZa.SGE.Suprimentos.Entidades (part 066 ImportadorListasTecnicasProdutos)
+-- PelsaZa.SGE.Suprimentos.Entidades (part 066 ImportadorListasTecnicasProdutos)
 create table if not exists listastecnicasprodutos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), datavigenciainicial timestamp, produto integer);
 create table if not exists composicoeslistastecnicas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), listatecnica integer, materialfilho integer, quantidade numeric(18,6), percentualperdapadrao numeric(18,6), unidade integer);
 create table if not exists unidadesproducaomateriais (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), materialproducao integer, empresaproducao integer, unidadeproducao integer);
--- rpa (issue 8, part 061): pre-entries of RPAs, result-centre/account stubs of the apuração, contas a pagar settings; columns 061 reads on existing tables
+-- RPA/DIRF (part 061): pre-entries of RPAs, result-centre/account stubs of the apuração, contas a pagar settings; columns 061 reads on existing tables
 create table if not exists prelancamentoscontabeis (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), filtroempresa varchar(20), rpaorigem integer, data timestamp, conta integer, valor numeric(18,6), importado boolean);
 create table if not exists centrosresultados (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), estrutura varchar(60), descricao varchar(60));
 create table if not exists contasdeapuracao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), estrutura varchar(60), descricao varchar(60));
@@ -224,13 +224,13 @@ alter table pessoas add column if not exists cbo varchar(10), add column if not 
 alter table materiais add column if not exists abreviatura varchar(30);
 alter table interfacessistemas add column if not exists datalimite timestamp;
 alter table prelancscpapuracao add column if not exists centroapuracao integer, add column if not exists contaapuracao integer, add column if not exists valor numeric(18,6);
--- smallsv: Ticket (PelsaZa.SGE.Siderurgia.Entidade), LoteProducao, TipoVeiculo, Veiculo.Placa/Cidade (part 044 ControleImpressaoTicket)
+-- Ticket (PelsaZa.SGE.Siderurgia.Entidade), LoteProducao, TipoVeiculo, Veiculo.Placa/Cidade (part 044 ControleImpressaoTicket)
 create table if not exists lotesproducao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), numerolote varchar(20));
 create table if not exists tiposveiculos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60));
 create table if not exists tickets (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), numero integer, empresaticket integer, placaveiculo integer, tipoveiculopresente integer, motoristaveiculo integer, fornecedorcarvao integer, transportadorcarvao integer, classecarvaorecebido integer, municipiodesmate integer, enderecoorigem integer, lotedestino integer, porteiroentrada integer, porteirosaida integer, balanceiroentrada integer, balanceirosaida integer, caixoteiro integer, metreiro integer, dataentrada timestamp, horaentrada varchar(8), datasaida timestamp, horasaida varchar(8), dataentradadescarga timestamp, horaentradadescarga varchar(8), datasaidadescarga timestamp, horasaidadescarga varchar(8), pesobruto numeric(18,6), tara numeric(18,6), pesoliquido numeric(18,6), pesoentradaautomatico boolean, pesosaidaautomatico boolean, pesagemdescargaautomatica boolean, alturamedida numeric(18,6), larguramedida numeric(18,6), comprimentomedido numeric(18,6), alturamaismenos varchar(1), diferencaaltura numeric(18,6), metragem numeric(18,6), densidadeumida numeric(18,6), densidadeseca numeric(18,6), densidadesemumidade numeric(18,6), umidade numeric(18,6), descontoterra numeric(18,6), descontoterrapercentual numeric(18,6), descontotico numeric(18,6), observacaoentrada text, observacaosaida text, obervacaodescarga text);
 alter table veiculos add column if not exists placa varchar(10);
 alter table veiculos add column if not exists cidade integer;
--- fin (issue 6, part 047 ContasPagar.ControleSv): payables authorization, complementary entries, payment types, document history/invoices, creditor categories, contracts (PelsaZa.SGE.Entidade, .Servicos.CtrlServicos.Entidade); columns 047 reads on existing tables
+-- ContasPagar.ControleSv (part 047): payables authorization, complementary entries, payment types, document history/invoices, creditor categories, contracts (PelsaZa.SGE.Entidade, .Servicos.CtrlServicos.Entidade); columns 047 reads on existing tables
 create table if not exists autorizacoescompromissos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), compromissoautorizacao integer, data timestamp, valor numeric(18,6), autorizante integer);
 create table if not exists configuracoesautorizantes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), filtroempresa varchar(60), perfila integer, perfilb integer);
 create table if not exists tiposcdcomplementar (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60), creditodebito varchar(1));
@@ -260,7 +260,7 @@ alter table configuracoescontaspagar add column if not exists autorizacaomultipl
 create table if not exists contratos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), centroresultadocontrato integer);
 create table if not exists ajustescontratuais (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), contrato integer, data timestamp, taxacomplementar numeric(18,6));
 
--- sped (issue 9, part 064 SPED Fiscal): PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade
+-- SPED Fiscal (part 064): PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade
 create table if not exists periodosfiscais (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), filtroempresa varchar(60), datainicio timestamp, datafim timestamp, periodoanterior integer, saldocredoricms numeric(18,6), saldocredoripi numeric(18,6));
 create table if not exists nfesef (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), filtroempresa varchar(60), fornecedornota integer, modelodocumentonfe integer, tiponfe varchar(1), situacaonota varchar(1), finalidadeemissao smallint, serie varchar(5), numero integer, chavenfe varchar(44), dataemissao timestamp, dataentrada timestamp, valorcontabil numeric(18,6), valordesconto numeric(18,6), valorfrete numeric(18,6), valorseguro numeric(18,6), outrasdespesasacessorias numeric(18,6), valoripi numeric(18,6), valoricmsst numeric(18,6), indicadortipopagamento varchar(1), indicadorfrete varchar(1), informacaocomplementar text);
 create table if not exists nfssef (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), filtroempresa varchar(60), clientenota integer, modelodocumentonfe integer, situacaonota varchar(1), finalidadeemissao smallint, serie varchar(5), numero integer, chavenfe varchar(44), dataemissao timestamp, datasaida timestamp, valorcontabil numeric(18,6), valordesconto numeric(18,6), valorfrete numeric(18,6), valorseguro numeric(18,6), outrasdespesasacessorias numeric(18,6), valoripi numeric(18,6), valoricmsst numeric(18,6), indicadortipopagamento varchar(1), indicadorfrete varchar(1), informacaocomplementar text);
@@ -270,7 +270,7 @@ create table if not exists configuracoesescritafiscal (autoid serial primary key
 alter table configuracoesescritafiscal add column if not exists perfil varchar(1);
 alter table configuracoesescritafiscal add column if not exists indicadortipoatividade varchar(1);
 
--- ==== piscofins (issue 10, part 065 SPED PIS/COFINS): PelsaZa.SGE.Entidade / OfficeManager.Entidade / EscritaFiscal.Entidade tables and columns ====
+-- ==== SPED PIS/COFINS (part 065): PelsaZa.SGE.Entidade / OfficeManager.Entidade / EscritaFiscal.Entidade tables and columns ====
 set client_min_messages = warning;
 create table if not exists periodosapuracaopiscofins (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table periodosapuracaopiscofins add column if not exists datainicial timestamp;
@@ -738,16 +738,16 @@ alter table seriesnotasfiscais add column if not exists serie varchar(4);
 alter table paises add column if not exists codigobacen varchar(5);
 alter table pessoas add column if not exists suframa varchar(9);
 reset client_min_messages;
--- ==== end piscofins ====
+-- ==== end of SPED PIS/COFINS ====
 
--- gerador (part 169): receivables' status and the columns the agent-movements generator filters on
+-- Part 169 (agent-movements generator): receivables' status and the columns the generator filters on
 create table if not exists statusdocumentosreceber (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60));
 alter table statusdocumentosreceber add column if not exists codigo varchar(10);
 alter table statusdocumentosreceber add column if not exists descricao varchar(60);
 alter table documentosreceber add column if not exists empresadocumento varchar(20);
 alter table documentosreceber add column if not exists statusdocumento integer;
 
--- carteira (issue 12: part 043 CarteiraClientes.ControleSv) — batch 1
+-- CarteiraClientes.ControleSv (part 043)
 create table if not exists correcoesgruposrecebimentos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 alter table correcoesgruposrecebimentos add column if not exists codigo varchar(255);
 alter table correcoesgruposrecebimentos add column if not exists descricao varchar(255);
@@ -863,7 +863,7 @@ alter table cotacoes add column if not exists datacotacao timestamp;
 alter table cotacoes add column if not exists valor numeric(18,6);
 alter table cotacoes add column if not exists valormedio numeric(18,6);
 
--- >>> banks (issue 7: PelsaZa.SGE.Entidade for parts 042/040/052/055)
+-- >>> banks: PelsaZa.SGE.Entidade for parts 042/040/052/055
 create table if not exists bancos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), numero varchar(3), descricao varchar(60), caminhoretornopagamento varchar(200), caminhogeracaopagamento varchar(200), espacosentrecheques integer);
 create table if not exists agencias (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), numero varchar(10), descricao varchar(60), bancoagencia integer, pessoaagencia integer);
 create table if not exists ocorrenciasretornoremessa (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), banco integer, codigo varchar(2), descricao varchar(100), sucesso boolean, baixa boolean);
@@ -977,7 +977,7 @@ drop trigger if exists documentosbancos_transferencia on documentosbancos;
 create trigger documentosbancos_transferencia after insert or update or delete on documentosbancos
   for each row execute function documentosbancos_transferencia();
 -- <<< banks
--- fin (issue 6, parts 048/045 ContasReceber.ControleSv): bank remittance (borderôs, carteiras, instructions), return occurrences, client current account, renegotiations, substitutions, receivables settings; columns 048/045 read on existing tables
+-- ContasReceber.ControleSv (parts 048/045): bank remittance (borderôs, carteiras, instructions), return occurrences, client current account, renegotiations, substitutions, receivables settings; columns 048/045 read on existing tables
 create table if not exists borderosremessas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), numerobordero varchar(20), filtroempresa varchar(20), carteirabordero integer, agenterecebedor integer, jurosdiarios numeric(18,6));
 create table if not exists movimentosccclientes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), clientemovimento integer, data timestamp, tipo varchar(10), historico text, valorcredito numeric(18,6), valordebito numeric(18,6), valorauxiliar numeric(18,6), saldoanterior numeric(18,6), saldoposterior numeric(18,6), documentoreceberorigem integer, recebimentoorigem integer, estornorecebimentoorigem integer, documentobancoorigem integer, devolucaoadiantamentoorigem integer);
 create table if not exists carteiras (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), numerocarteira varchar(10), bancocarteira integer, numeroconvenientelider varchar(10), sequencialremessa varchar(10), grupovalor varchar(2), prefixotitulo varchar(3), variacao varchar(3), contacaucao varchar(1), codigoresponsabilidade varchar(6), ocorrenciacarteira varchar(2), especie varchar(2), instrucao1 varchar(2), instrucao2 varchar(2), mensagem varchar(60), mensagemboleto varchar(60), prazoprotesto integer, conveniohead varchar(20));
@@ -1083,7 +1083,7 @@ alter table condicoespagamento add column if not exists descricao varchar(60);
 alter table unidadesempreendimento add column if not exists codigo varchar(20);
 alter table prelancamentoscontabeis add column if not exists documentobaixaorigem integer;
 
--- servicos (part 049, PelsaZa.SGE.Servicos.CtrlServicos.Entidade + PelsaZa.SGE.Entidade)
+-- Services (part 049, PelsaZa.SGE.Servicos.CtrlServicos.Entidade + PelsaZa.SGE.Entidade)
 create table if not exists configuracoesservicos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), padraoestrutura varchar(40), tipoajuste integer, cobrartaxaadm boolean);
 create table if not exists gruposservicos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), estrutura varchar(40), descricao varchar(60), detalhetotalizador varchar(1), grupopai integer);
 create table if not exists tiposdetalhetotalizador (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(1), nome varchar(30));
@@ -1140,7 +1140,7 @@ alter table compromissos add column if not exists datafechamentomedicao integer,
 alter table documentosreceber add column if not exists datamedicao integer;
 alter table agentescomerciais add column if not exists credoragentecomercial integer;
 
--- contab (issue 8: parts 046, 170): accounting entities (PelsaZa.SGE.Entidade, ...Contabilidade.Entidade)
+-- Accounting entities of parts 046, 170 (PelsaZa.SGE.Entidade, ...Contabilidade.Entidade)
 create table if not exists lotes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), identificador varchar(20), empresacontabillote integer, valortotal numeric(18,6));
 create table if not exists qualificadoresassinantessped (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(3), nome varchar(120));
 create table if not exists contastiposdocumentosbancarios (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), filtroempresanormal varchar(20), historico integer, complementohistorico text);
@@ -1194,7 +1194,7 @@ alter table pagamentos add column if not exists observacoes text;
 alter table propostasvendasunidades add column if not exists observacao text;
 alter table unidadesempreendimento add column if not exists areautil numeric(18,6);
 alter table unidadesempreendimento add column if not exists regiao integer;
--- nfe (issue 10: parts 056/171 NF-e): invoice transport/contingency/DI columns, NF-e references, correction letters, e-mail configuration
+-- NF-e (parts 056/171): invoice transport/contingency/DI columns, NF-e references, correction letters, e-mail configuration
 alter table notasfiscaissaida add column if not exists transportadornota integer;
 alter table notasfiscaissaida add column if not exists enderecoentrega integer;
 alter table notasfiscaissaida add column if not exists notafiscalentradanota integer;
@@ -1321,11 +1321,11 @@ alter table estados add column if not exists codigoibge varchar(2);
 alter table pessoas add column if not exists optantesimples varchar(1);
 create table if not exists replicasdadosfiscaistickets (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), nfentrada integer, motorista integer);
 alter table configuracoesnotasfiscais add column if not exists formatoimpressaodanfe smallint;
--- nfe: parametroglobal (created by tool069's block with versaobase only) as an entity table (ParametroGlobal)
+-- NF-e: parametroglobal (created by part 069's block with versaobase only) as an entity table (ParametroGlobal)
 alter table parametroglobal add column if not exists autoid serial primary key;
 alter table parametroglobal add column if not exists brabevexrgdt timestamp default now();
 alter table parametroglobal add column if not exists brabevexupdt timestamp default now();
--- >>> bankssv2 (issue 7: PelsaZa.SGE.Financeiro.Entidade and application entities of part 040)
+-- >>> PelsaZa.SGE.Financeiro.Entidade and application entities of part 040
 create table if not exists aplicacoesfinanceiras (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo integer, empresa varchar(60), contabancaria integer, contabancariaorigem integer, modalidade integer, dataaplicacao timestamp, datavencimento timestamp, valoraplicado numeric(18,6), indiceredimento integer, percentualindice numeric(18,6), faixarendimento integer, diamensalrendimento integer, antecipaprorroga varchar(1));
 create table if not exists modalidadesaplicacoes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(3), descricao varchar(40), percentualdeducaoinformada numeric(18,6), recolhimentosemestralirrf boolean, utilizafaixadeducao varchar(1));
 create table if not exists movimentosaplicacoes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), aplicacao integer, datamovimento timestamp, tipomovimento varchar(2), valormovimentacao numeric(18,6), valorrendimentocalculado numeric(18,6), valorajuste numeric(18,6), valorrendimentofinal numeric(18,6), valorirrf numeric(18,6));
@@ -1335,9 +1335,9 @@ create table if not exists itensfaixaporcentagemaplicacao (autoid serial primary
 alter table configuracoesbancos add column if not exists faixadeducaoirrf integer;
 alter table tiposdocumentobancario add column if not exists tipodocumentoestorno integer;
 alter table moedas add column if not exists tipomoeda varchar(1);
--- <<< bankssv2
+-- <<< PelsaZa.SGE.Financeiro.Entidade
 
--- vendas (part 068 PelsaZa.SGE.Vendas.ControleSv: orders, items, sales situations, quotas, commercial data, stock balances)
+-- Sales (part 068 PelsaZa.SGE.Vendas.ControleSv: orders, items, sales situations, quotas, commercial data, stock balances)
 create table if not exists itenspedidoproduto (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), pedidoitem integer, produtoitem integer, unidadeitem integer, varianteitem integer, embalagemitem integer, qtdfaturada numeric(18,6), quantidadefaturadanf numeric(18,6), situacaofaturamentoitempedido varchar(1), precounitario numeric(18,6), precototal numeric(18,6), valordesconto numeric(18,6), percdesconto numeric(18,6), precofinal numeric(18,6), perccomissao numeric(18,6), perccomissaocoordenador numeric(18,6), observacao text, dataentrega timestamp, aliquotaicms numeric(18,6), aliquotaipi numeric(18,6), aliquotapis numeric(18,6), aliquotacofins numeric(18,6), basecalculoicms numeric(18,6), basecalcsubstributaria numeric(18,6), valoricms numeric(18,6), valoripi numeric(18,6), valorpis numeric(18,6), valorcofins numeric(18,6), valorsubstributaria numeric(18,6), pesobrutounitarioproduto numeric(18,6));
 create table if not exists itenspedidoservico (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), pedidoitem integer, servicoitem integer, unidadeitem integer, qtdfaturada numeric(18,6), quantidadefaturadanf numeric(18,6), situacaofaturamentoitempedido varchar(1), precounitario numeric(18,6), precototal numeric(18,6), valordesconto numeric(18,6), precofinal numeric(18,6), perccomissao numeric(18,6), perccomissaocoordenador numeric(18,6), aliquotaicms numeric(18,6), aliquotaiss numeric(18,6), aliquotapis numeric(18,6), aliquotacofins numeric(18,6), basecalculoicms numeric(18,6), valoricms numeric(18,6), valoriss numeric(18,6), valorpis numeric(18,6), valorcofins numeric(18,6));
 create table if not exists situacoesvenda (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60));
@@ -1415,15 +1415,15 @@ alter table pedidos add column if not exists descontoservicos numeric(18,6);
 alter table tiposrecebimentos add column if not exists cartorio boolean;
 alter table itenspedidoservico add column if not exists observacao text;
 alter table situacoesvenda add column if not exists situacaopadraopedido boolean;
--- supscreens (issue 16, screen 088 FrmAlmoxarifado): the columns the screen edits
+-- Screen 088 FrmAlmoxarifado: the columns the screen edits
 alter table almoxarifados add column if not exists descricao varchar(40), add column if not exists empresaalmoxarifado integer,
   add column if not exists controleestoque boolean, add column if not exists controlepostergado boolean,
   add column if not exists tipoestoque varchar(1), add column if not exists proprietario integer;
--- finscreens (screens of issue 6: FrmPagamento)
+-- FrmPagamento
 alter table pagamentos add column if not exists pago boolean default false;
 alter table pagamentos add column if not exists cancelado boolean default false;
 alter table pagamentos add column if not exists credordevolucao integer;
--- funil (issue 13: part 053; PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade, PelsaZa.SGE.CarteiraClientes.Entidade, funnel entities of PelsaZa.SGE.Entidade; columns added to others' tables)
+-- Sales funnel (part 053; PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade, PelsaZa.SGE.CarteiraClientes.Entidade, funnel entities of PelsaZa.SGE.Entidade; columns added to others' tables)
 create table if not exists funisvendasempreendimentos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), numero integer, observacao text, correspondente integer, responsavelconferencia integer, dataconferencia timestamp, documentacaoconferida text, dataregistroportalcef timestamp, dataanalisedefinitiva timestamp, resultadoanalisedefinitiva varchar(2), responsavelanalisedefinitiva integer, dataenviocehop timestamp, dataassinaturaformulario timestamp, horaassinaturaformulario varchar(10), datadebitofgts timestamp, historicoreanalisecredito text, dataassinatura timestamp, datacertidaomatricula timestamp, distratar boolean, dataemissaocontratobanco timestamp, numerocontratobanco varchar(30), datapagamentoguiaitbi timestamp, datasolicitacaoguiaitbi timestamp, dataregistrocontratocartor timestamp, financiamentobancario boolean, representanteassinatura integer, valorprecalculoregistro numeric(18,6), faseatualfunil integer, empreendimento integer, prospeccaofunil integer, proposta integer, canal integer, midia integer, atendente integer, corretor integer, motivodesistencia integer, nivelnegociacao varchar(1), resultadoanalise varchar(2), resultadoanalisefinproposta varchar(2), resultadoconsultafinanceira varchar(2), passivelrenegociacao varchar(2), documentosanalisados text, dataanalise timestamp, responsavelanalise integer, valoravaliacao numeric(18,6), rendacomprovadacefcliente numeric(18,6), rendaclienteapurada numeric(18,6), saldofgts numeric(18,6), valorsubsidio numeric(18,6), valorfinanciamento numeric(18,6), valorparcela numeric(18,6), processodiferenciado boolean, datacancelamento timestamp, datadesistencia timestamp, demonstrouinteresse boolean, datavisitaapresentacao timestamp, contratoaditivado boolean, utilizafgts boolean, documentacaodisponivelfgts boolean, dataressarcimentosfgts timestamp, dataliberacaocehop timestamp, confissaodivida boolean, datatermoconfissaodivida timestamp, entregaautorizada boolean, aprovadocliente boolean, dataentregachaves timestamp, datatransferenciaiptu timestamp, datatransferenciataxacondom timestamp, checklistprocessovenda integer, checklistcomiteclientes integer, checklistliberacaounidade integer, checklistentregacliente integer, checklistpesquisasatisfacao integer);
 create table if not exists fasesfunisvendas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(3), descricao varchar(60), sequencial smallint);
 create table if not exists registrosfasesfunisvendas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), funilvendaregistro integer, faseregistro integer, responsavelregistro integer, dataregistro timestamp, horaregistro varchar(10));
@@ -1463,7 +1463,7 @@ alter table responsaveis add column if not exists email varchar(100);
 alter table responsaveis add column if not exists telefone varchar(100);
 alter table unidadesempreendimento add column if not exists situacao integer;
 alter table pessoas add column if not exists telefonemovel1 varchar(100);
--- >>> bankssv2 (issue 7, part 052: PelsaZa.SGE.Financeiro.FluxoCaixa.Entidade and the columns its report reads)
+-- >>> part 052: PelsaZa.SGE.Financeiro.FluxoCaixa.Entidade and the columns its report reads
 create table if not exists fluxosdecaixa (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), descricaofluxo varchar(60), datafinal timestamp);
 create table if not exists linhasfluxos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), descricaocampo varchar(60), descricaonatureza varchar(60), tiponatureza varchar(1), ano smallint, mes smallint, semana smallint, segunda numeric(18,6), terca numeric(18,6), quarta numeric(18,6), quinta numeric(18,6), sexta numeric(18,6), sabado numeric(18,6), domingo numeric(18,6), diasegunda smallint, diaterca smallint, diaquarta smallint, diaquinta smallint, diasexta smallint, diasabado smallint, diadomingo smallint, totalsemana numeric(18,6));
 create table if not exists linhasfluxosnaturezas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
@@ -1479,29 +1479,29 @@ alter table centrosresultados add column if not exists apelido varchar(60);
 alter table compromissos add column if not exists filtroempresa varchar(60);
 alter table compromissos add column if not exists renegociado boolean;
 alter table tiposdocumentos add column if not exists gerarapuracao boolean;
--- <<< bankssv2 (052)
--- funil batch 2 (part 053 reports: regions, stores, prospect contacts)
+-- <<< part 052
+-- Sales funnel (part 053 reports: regions, stores, prospect contacts)
 create table if not exists regioesdeatuacao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60));
 alter table funisvendasempreendimentos add column if not exists loja integer;
 alter table prospeccoes add column if not exists email varchar(100), add column if not exists telefonecelular varchar(30), add column if not exists telefonecomercial varchar(30), add column if not exists telefoneresidencial varchar(30);
 alter table lojasvendasempreendimentos add column if not exists codigo varchar(10);
 alter table agentescomerciais add column if not exists regiaoatuacaoagentecomercial integer;
--- funil batch 3 (flags that part 053 filters by "= false" default to false)
+-- Sales funnel: flags that part 053 filters by "= false" default to false
 alter table situacoespropostasvendas alter column cancelada set default false, alter column aprovada set default false, alter column reprovada set default false, alter column expirada set default false;
 alter table propostasvendasunidades alter column propostacontratada set default false;
 alter table motivoscontatosatendimentos alter column geratratamentomanutencao set default false, alter column geratratamentodistrato set default false;
 alter table atendimentosrelacionamentos alter column garantia set default false, alter column emtratamento set default false;
--- prodscreens (issue 15 screens 095/107/123): PelsaZa.SGE.Siderurgia.Entidade PLC, BalancaPLC, ItemBalancaPLC; PelsaZa.SGE.Entidade CorridaLote
+-- Production screens 095/107/123: PelsaZa.SGE.Siderurgia.Entidade PLC, BalancaPLC, ItemBalancaPLC; PelsaZa.SGE.Entidade CorridaLote
 create table if not exists plcs (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(30));
 create table if not exists balancasplc (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresaplc integer);
 create table if not exists itensbalancaplc (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), balancaitem integer, plc integer, carvao boolean, minerio boolean, fundente boolean);
 create table if not exists corridaslotes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), corridacorridalote integer, lotecorridalote integer, quantidadesolicitada numeric(18,6));
 
--- PelsaZa.SGE.Siderurgia.Entidade (carvao: screen 120 FrmHistoricoAlteracaoTicket)
+-- PelsaZa.SGE.Siderurgia.Entidade (screen 120 FrmHistoricoAlteracaoTicket)
 create table if not exists historicosalteracoestickets (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
   responsavelalteracao integer, ticketalterado integer, datadaalteracao timestamp, detalhes text);
 
--- escrita (issue 9, parts 051/064: escrita fiscal, DAPI, IN86, Sintegra, EFD): PelsaZa.SGE.Controladoria.Patrimonio.Entidade, PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade, columns added to existing tables
+-- Parts 051/064 (escrita fiscal, DAPI, IN86, Sintegra, EFD): PelsaZa.SGE.Controladoria.Patrimonio.Entidade, PelsaZa.SGE.Controladoria.EscritaFiscal.Entidade, columns added to existing tables
 create table if not exists benspatrimoniais (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresabem integer, codigobem varchar(20), adicional varchar(10), descricao varchar(120), observacao varchar(255), datacompra timestamp, documento integer, fornecedorbem integer, itemnfe integer, valoricms numeric(18,6));
 create table if not exists contaspatrimonio (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(20), descricao varchar(120), quantidademeses_pis_cofins integer);
 create table if not exists transferenciasbem (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), bemtransferencia integer, data timestamp, contapatrimonialdest integer, centroresultadotransferencia integer, setortransferencia integer);
@@ -1579,17 +1579,17 @@ alter table seriesnotasfiscais add column if not exists configuracaonotafiscal i
 alter table paises add column if not exists codigosiscomex varchar(10);
 alter table agrupamentoscfop add column if not exists tipo varchar(10);
 
--- escrita (issue 9, part 064 block K): stock documents
+-- SPED Fiscal block K (part 064): stock documents
 create table if not exists tiposdocumentosestoques (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(80), tipomovimento varchar(1), classificacaoproducao varchar(2));
 create table if not exists itensdocumentosestoques (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), documento integer, materialdoc integer, quantidade numeric(18,6), materialsubstituido integer, itemproduzido integer);
 alter table documentosestoques add column if not exists filtroempresa varchar(20), add column if not exists tipo integer, add column if not exists almoxarifadodoc integer,
   add column if not exists datadocumento timestamp, add column if not exists dataajuste timestamp;
--- vendscreens (issue 11 screen 121 FrmHistoricoPedido): PelsaZa.SGE.Entidade HistoricoPedido
+-- Screen 121 FrmHistoricoPedido: PelsaZa.SGE.Entidade HistoricoPedido
 create table if not exists historicospedido (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
   pedidoorigem integer, situacaoapontada integer, brabevexrgus varchar(15), data timestamp);
--- common6 (issue 4, screens 108 SelCredor/FrmCredor): Credor members the screens bind
+-- Screens 108 SelCredor/FrmCredor: Credor members the screens bind
 alter table credores add column if not exists naturezapadrao integer, add column if not exists descontoadiantamentoempreiteir boolean;
--- credor (issue 4: FrmCredor fields)
+-- FrmCredor fields
 alter table credores add column if not exists nomeagencia varchar(255);
 alter table credores add column if not exists datadecadastramento timestamp;
 alter table credores add column if not exists materialservicofornecido varchar(255);
@@ -1628,26 +1628,26 @@ alter table credores add column if not exists entrevista varchar(255);
 alter table credores add column if not exists outrasverificacoes varchar(255);
 alter table configuracoessge add column if not exists qualificacaocredorobrigatoria boolean;
 
--- funilscreens (issue 13: RptFunilVendas) — members added to existing entities
+-- RptFunilVendas: members added to existing entities
 alter table agentescomerciais add column if not exists ativo boolean default true;
 alter table regioesdeatuacao add column if not exists loja integer;
 alter table prospeccoes add column if not exists regiaointeresse integer;
 alter table configuracoesfunisvendas add column if not exists canalportadentro integer;
 
--- common7 (session 2): FrmCredor's child collections (inscrições rurais, casos de pagamento da taxa de reposição)
+-- FrmCredor's child collections (inscrições rurais, casos de pagamento da taxa de reposição)
 create table if not exists inscricoesrurais (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
   fornecedorcarvao integer, numeroinscricao varchar(30), enderecoorigem integer);
 create table if not exists casospagamentotaxareposicao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
   fornecedorcarvao integer, tipocarvaopagamento varchar(10));
--- vendas (session 2, issue 11 screens 148 FrmRateioItemNFEProdutoCentroResultado): PelsaZa.SGE.Entidade RateioItemNFEProdutoCentroResultado
+-- Screen 148 FrmRateioItemNFEProdutoCentroResultado: PelsaZa.SGE.Entidade RateioItemNFEProdutoCentroResultado
 create table if not exists rateiositensnfeprodutocentroresultado (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
   itemnfe integer, quantidade numeric(18,6), centroresultadodestino integer);
--- receber (session 2: ActAlterarDataMedicao)
+-- ActAlterarDataMedicao
 alter table documentosreceber add column if not exists aliquotapresuncao numeric(18,6);
 alter table documentosreceber add column if not exists dataprevista timestamp;
--- vendas (session 2): CentroResultado.Desativado (148's destination-center check)
+-- CentroResultado.Desativado (148's destination-center check)
 alter table centrosresultados add column if not exists desativado boolean;
--- bancos (session 2): account types and cash accounts as their screens (162 FrmTipoConta, 104 FrmContaCaixa) edit them
+-- Account types and cash accounts as their screens (162 FrmTipoConta, 104 FrmContaCaixa) edit them
 alter table tiposconta add column if not exists mutuo boolean;
 alter table tiposconta add column if not exists aplicacao boolean;
 alter table tiposconta add column if not exists garantida boolean;
@@ -1659,7 +1659,7 @@ alter table contascaixas add column if not exists juros numeric(18,6);
 alter table contascaixas add column if not exists rendimento numeric(18,6);
 alter table contascaixas add column if not exists juroscontratual numeric(18,6);
 alter table contascaixas add column if not exists datacontagarantida timestamp;
--- controlad (session 2): PelsaZa.SGE.Controladoria.ApuracaoResultados.Entidade, PelsaZa.SGE.CustoOrcamento.Entidade, results entities of PelsaZa.SGE.Entidade / Patrimonio.Entidade (part 041)
+-- PelsaZa.SGE.Controladoria.ApuracaoResultados.Entidade, PelsaZa.SGE.CustoOrcamento.Entidade, results entities of PelsaZa.SGE.Entidade / Patrimonio.Entidade (part 041)
 create table if not exists periodosapuracao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), datainicio timestamp, datafim timestamp, descricao varchar(60));
 create table if not exists periodosprocessadosapuracao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), periodoprocessadoempresa integer, empresaprocessada integer, dataultimoproc timestamp, responsavelultimoproc varchar(60));
 create table if not exists configuracoesapuracao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), filtroempresa varchar(20), origemnaturezasugerida varchar(1));
@@ -1757,21 +1757,21 @@ alter table prelancsnfsapuracao add column if not exists contaapuracao integer;
 alter table prelancsnfsapuracao add column if not exists historico varchar(250);
 alter table prelancsnfsapuracao add column if not exists projeto integer;
 alter table prelancsnfsapuracao add column if not exists valor numeric(18,6);
--- bancos (session 2): filters a user saved last for a report (RptMovimentoFinanceiro's CarregarFiltros/SalvarFiltros)
+-- Filters a user saved last for a report (RptMovimentoFinanceiro's CarregarFiltros/SalvarFiltros)
 create table if not exists filtrosrelatorios (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), usuario varchar(60), relatorio varchar(120), filtros text);
--- vendas (session 2): NotaFiscalEntrada.TransportadorNota (133's referenced-invoice data)
+-- NotaFiscalEntrada.TransportadorNota (133's referenced-invoice data)
 alter table notasfiscaisentrada add column if not exists transportadornota integer;
 
--- carvao (session 2): ticket closing date (RptDescontosVolume date base F; PelsaZa.SGE.Siderurgia.Entidade.Ticket.DataFechamento)
+-- Ticket closing date (RptDescontosVolume date base F; PelsaZa.SGE.Siderurgia.Entidade.Ticket.DataFechamento)
 alter table tickets add column if not exists datafechamento timestamp;
--- receber (session 2: ActBordero)
+-- ActBordero
 alter table borderosremessas add column if not exists databordero timestamp;
--- fiscal (session 2): PelsaZa.SGE.Entidade.AproveitamentoCreditoPISCOFINS (screens 093 Frm/SelAproveitamentoCreditoPISCOFINS)
+-- PelsaZa.SGE.Entidade.AproveitamentoCreditoPISCOFINS (screens 093 Frm/SelAproveitamentoCreditoPISCOFINS)
 create table if not exists aproveitamentoscreditopiscofins (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
   periodoaproveitador integer, periodoanterior integer, valortotalcreditoaproveitado numeric(18,6), tipocreditoaproveitado integer, imposto varchar(6));
--- bancos (session 2): accounting parameters of a cash account's reconciliation (FrmContaCaixa's grid)
+-- Accounting parameters of a cash account's reconciliation (FrmContaCaixa's grid)
 create table if not exists parametroscontabeisconciliacao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), contacaixaparametrizada integer, tipodocumentoparametrizado integer, contacontabilconciliacao integer);
--- carteira2 (session 2): issue 12 reports (184 commission after conciliated percentage)
+-- Portfolio reports (184 commission after conciliated percentage)
 alter table propostasvendasunidades add column if not exists comissaopaga boolean;
 alter table propostasvendasunidades add column if not exists percentualrecebtocomissao numeric(18,8);
 alter table propostasvendasunidades add column if not exists datapagamentocomissao timestamp;
@@ -1786,9 +1786,9 @@ alter table propostasvendasunidades add column if not exists comissaocorretor nu
 alter table propostasvendasunidades add column if not exists comissaooutro1 numeric(18,6);
 alter table propostasvendasunidades add column if not exists comissaooutro2 numeric(18,6);
 create table if not exists sinaisunidadesempreendimentos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), propostacontratada integer, documento integer);
--- carteira2 (session 2): 119 FrmGrupoRecebimentosVinculacao (the group's down payment slip)
+-- 119 FrmGrupoRecebimentosVinculacao (the group's down payment slip)
 alter table gruposrecebimentos add column if not exists sinal integer;
--- carteira2 (session 2): 144 FrmParticipacoesClientesProposta / SelPropostaVendaUnidade
+-- 144 FrmParticipacoesClientesProposta / SelPropostaVendaUnidade
 create table if not exists formulariosvendasunidades (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empreendimento integer, numero integer);
 create table if not exists motivosdistratos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(15), descricao varchar(60));
 create table if not exists participacoesclientespropostas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), proposta integer, participante integer);
@@ -1799,10 +1799,10 @@ alter table propostasvendasunidades add column if not exists mesanoultimoreajust
 alter table propostasvendasunidades add column if not exists motivodistrato integer;
 alter table propostasvendasunidades add column if not exists observacaodistrato varchar(255);
 alter table propostasvendasunidades add column if not exists filtropropostacontratada varchar(1);
--- carteira2 (session 2): 201 RptInadimplenciaFaixaAtraso (late-day bands; a receipt's own date)
+-- 201 RptInadimplenciaFaixaAtraso (late-day bands; a receipt's own date)
 create table if not exists faixasatrasocarteira (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), descricao varchar(60), numerodiasinicial integer, numerodiasfinal integer);
 alter table recebimentos add column if not exists datarecebimento timestamp;
--- suprim3 (session 2): 127 FrmMaterial/SelMaterial — material fields, material types, dangerous-product risks
+-- 127 FrmMaterial/SelMaterial — material fields, material types, dangerous-product risks
 alter table materiais add column if not exists tipo integer;
 alter table materiais add column if not exists moedaprecomedio integer;
 alter table materiais add column if not exists tempoprocessamento integer;
@@ -1840,13 +1840,13 @@ alter table materiais add column if not exists textoemergenciaacidentepessoas va
 alter table materiais add column if not exists textoemergenciaacidentemedico varchar(500);
 create table if not exists tiposmateriais (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(3), descricao varchar(60), exibirpocompras boolean, exibirpoestoque boolean, exibirpoplanejamento boolean, exibirpoproducao boolean, exibirpovendas boolean);
 create table if not exists riscosprodutosperigosos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(120));
--- carvao2 (session 2): lot's company (its code; the lot's key is company.number)
+-- The lot's company (its code; the lot's key is company.number)
 alter table lotesproducao add column if not exists empresalote varchar(10);
--- ==== funil2 (session 2, issue 13 funnel screens: ActGerenciarPendencias and others) ====
+-- ==== funnel screens: ActGerenciarPendencias and others ====
 alter table funisvendasempreendimentos add column if not exists pendente boolean, add column if not exists faseanteriorpendencia integer,
   add column if not exists datapendencia timestamp, add column if not exists relatopendencia text;
 
--- producao2 (session 2): issue 15 tickets PA/MP, lots, corrida weighings, analysed elements
+-- Production: tickets PA/MP, lots, corrida weighings, analysed elements
 create table if not exists elementosanalisadosticketpa (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), ticket integer, elementoquimicoanalisado integer, valorencontrado numeric(18,6), medialote numeric(18,6), minimolote numeric(18,6), maximolote numeric(18,6), minimopedido numeric(18,6), maximopedido numeric(18,6));
 create table if not exists pesagenscorrida (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresapesagemcorrida varchar(20), numeropesagem integer, corridapesagem integer, lotedestino integer, recipientepesagem integer, veiculopesagem integer, motoristapesagem integer, balanceiropesagem integer, balanceirosaida integer, datapesagem timestamp, horapesagem varchar(8), horaentrada varchar(8), datachegadamotorista timestamp, horachegadamotorista varchar(8), datasaidamotorista timestamp, horasaidamotorista varchar(8), pesobruto integer, tarapesagem integer, pesoliquido integer, pesagemsaidaauto boolean, fecharcorrida boolean, cancelado boolean, motivocancelamento text, observacao text);
 create table if not exists recipientes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(20), descricao varchar(60));
@@ -1891,26 +1891,26 @@ alter table lotesproducao add column if not exists datafechamento timestamp;
 alter table lotesproducao add column if not exists lotepa boolean;
 alter table lotesproducao add column if not exists materiallote integer;
 alter table lotesproducao add column if not exists statuslote boolean;
--- pagar2 (session 2): 109 FrmDocumento (document fields, instalment bank, substitution total, CP accounting pre-entries)
+-- 109 FrmDocumento (document fields, instalment bank, substitution total, CP accounting pre-entries)
 alter table documentos add column if not exists dataprimeiropagamento timestamp, add column if not exists datafixa integer, add column if not exists pedidovenda integer, add column if not exists serie varchar(10), add column if not exists nfeorigemid integer;
 alter table compromissos add column if not exists bancocredor varchar(60);
 alter table documentosfaturacp add column if not exists total numeric(18,6), add column if not exists filtroempresa varchar(20);
 alter table prelancamentoscontabeis add column if not exists documentoorigem integer, add column if not exists contadebito integer, add column if not exists contacredito integer, add column if not exists historico varchar(250);
--- carteira2 (session 2): 034 ActRenegociacaoVencimento (the company's renegotiation charges)
+-- 034 ActRenegociacaoVencimento (the company's renegotiation charges)
 alter table configuracoescarteirasclientes add column if not exists percentualjurosdia numeric(18,6);
 alter table configuracoescarteirasclientes add column if not exists percentualmultaatraso numeric(18,6);
 alter table configuracoescarteirasclientes add column if not exists diascarenciajuros smallint;
 alter table configuracoescarteirasclientes add column if not exists diascarenciamulta smallint;
 alter table configuracoescarteirasclientes add column if not exists diasrenegociacaosemencargos smallint;
 alter table configuracoescarteirasclientes add column if not exists usuariosdispensaencargos varchar(255);
--- suprim3 (session 2): 105 FrmContrato — contract fields
+-- 105 FrmContrato — contract fields
 alter table contratos add column if not exists previsaoatendimento integer;
 alter table contratos add column if not exists dataincorporacao timestamp;
 alter table contratos add column if not exists datainstalacao timestamp;
 alter table contratos add column if not exists senha varchar(8);
 alter table contratos add column if not exists contrasenha varchar(8);
 alter table veiculos add column if not exists tara integer;
--- carvao2 (session 2): a charcoal ticket's billing (volumes, unit prices and totals of its note and of its complement; the entry notes made from it)
+-- A charcoal ticket's billing (volumes, unit prices and totals of its note and of its complement; the entry notes made from it)
 alter table tickets add column if not exists volumenota numeric(18,6);
 alter table tickets add column if not exists precounitarionota numeric(18,6);
 alter table tickets add column if not exists valortotalnota numeric(18,6);
@@ -1919,11 +1919,11 @@ alter table tickets add column if not exists precounitariocomplem numeric(18,6);
 alter table tickets add column if not exists valortotalcomplement numeric(18,6);
 alter table tickets add column if not exists nfegerada integer;
 alter table tickets add column if not exists nfecomplementarpreco integer;
--- vendas2 (issue 11): delivery terms of order items (212), export payment orders (209)
+-- Delivery terms of order items (212), export payment orders (209)
 create table if not exists prazosentrega (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(5), descricao varchar(60));
 alter table itenspedidoproduto add column if not exists prazoentregaitem integer;
 create table if not exists ordenspagamentoexportacao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), data timestamp, clienteordem integer, bancoordem integer, valor numeric(18,6), valorvinculado numeric(18,6));
--- ==== bancos2 (session 2, issue 7): documentosbancos columns of the bank-document screens (cheque, card, investment, nature) ====
+-- ==== documentosbancos columns of the bank-document screens (cheque, card, investment, nature) ====
 alter table documentosbancos add column if not exists natureza integer, add column if not exists moedaaplicacao integer, add column if not exists valoraplicado numeric(18,6),
   add column if not exists situacaoaplicacao varchar(2), add column if not exists datavecimento timestamp, add column if not exists bancocliente integer,
   add column if not exists agenciacliente varchar(20), add column if not exists contacliente varchar(30), add column if not exists numerochequecartao varchar(30),
@@ -1931,20 +1931,20 @@ alter table documentosbancos add column if not exists natureza integer, add colu
   add column if not exists datavencimentocheque timestamp, add column if not exists alineaprimeirareapresentacaoch varchar(4), add column if not exists dataprimeirareapresentacaoch timestamp,
   add column if not exists alineasegundareapresentacaoch varchar(4), add column if not exists datasegundareapresentacaoch timestamp, add column if not exists mesanovalidadecartao timestamp,
   add column if not exists tipocartao varchar(2);
--- suprim3 (session 2): 105 FrmContrato — the contract's responsible people and termination terms, job functions
+-- 105 FrmContrato — the contract's responsible people and termination terms, job functions
 create table if not exists responsaveiscontrato (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), contrato integer, responsavel integer, cargo integer);
 create table if not exists termosrecisao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), contrato integer, data timestamp, termo text);
 create table if not exists funcoes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(5), descricao varchar(60));
 create table if not exists estornospagamentos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), documentoestorno integer, pagamentoestornado integer, valorpagamento numeric(18,6));
 alter table prelancsbcapuracao add column if not exists validadorcontrapartida varchar(1);
 alter table tiposdocumentobancario add column if not exists geraapuracao boolean;
--- carteira3 (session 2): a receivable group interrupted by a renegotiation (149)
+-- A receivable group interrupted by a renegotiation (149)
 alter table gruposrecebimentos add column if not exists interrompido boolean default false;
--- prodact (session 2): volumes of a raw-material ticket (ActIndicaVolume, 026)
+-- Volumes of a raw-material ticket (ActIndicaVolume, 026)
 alter table ticketsmps add column if not exists volumeinicial integer;
 alter table ticketsmps add column if not exists volumefinal integer;
 
--- supr4: PelsaZa.SGE.Entidade ColetaPreco, ProcessoCompra, ColetaPrecoFornecedor (part 100 FrmColetaPrecoFornecedor)
+-- PelsaZa.SGE.Entidade ColetaPreco, ProcessoCompra, ColetaPrecoFornecedor (part 100 FrmColetaPrecoFornecedor)
 create table coletasprecos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 create table processoscompras (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now());
 create table coletasprecosfornecedores (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
@@ -1952,14 +1952,14 @@ create table coletasprecosfornecedores (autoid serial primary key, brabevexrgdt 
   diferencaicms numeric(19,6), frete numeric(19,6), acrescimos numeric(19,6), descontos numeric(19,6), telefone varchar(255), pessoacontato varchar(64),
   coleta integer, processo integer, melhoracrescimo boolean, melhordesconto boolean, melhorformapagamento boolean, melhorfrete boolean,
   melhorprazoentrega boolean, melhordiferencaicms boolean);
--- prodact (session 2): freight bill of a finished-product ticket (ActAssociacaoTicketPAConhecimento, 005)
+-- Freight bill of a finished-product ticket (ActAssociacaoTicketPAConhecimento, 005)
 alter table ticketspas add column if not exists conhecimento varchar(10);
 alter table ticketspas add column if not exists datapagamento timestamp;
 alter table ticketspas add column if not exists pesocliente integer;
--- prodact (session 2): freight bill of a raw-material ticket (ActAssociacaoTicketMPNFConhecimento, 004)
+-- Freight bill of a raw-material ticket (ActAssociacaoTicketMPNFConhecimento, 004)
 alter table ticketsmps add column if not exists conhecimento varchar(25);
 
--- nfe11 (session 3): FrmEmbarqueLoteExportacao (part 114) header fields
+-- FrmEmbarqueLoteExportacao (part 114) header fields
 alter table embarqueslotesexportacao add column if not exists empresaexportadora integer, add column if not exists quantidadeentregue numeric(18,6),
   add column if not exists processada boolean default false, add column if not exists portoembarque integer, add column if not exists navio varchar(30),
   add column if not exists valorunitariomoedaestrangeira numeric(18,6), add column if not exists valortotalmoedaestrangeira numeric(18,6),
@@ -1969,7 +1969,7 @@ alter table embarqueslotesexportacao add column if not exists empresaexportadora
   add column if not exists conhecimentoembarque varchar(16), add column if not exists dataconhecimentoembarque timestamp,
   add column if not exists dataaverbacaodeclaracaoembarqu timestamp, add column if not exists tipoconhecimentotransporte varchar(2),
   add column if not exists paisdestinoexportacao integer;
--- carvao14 (session 3): ticket situation (SituacaoTicket code, a new ticket is open: B), bulletin, alarm flag, its further entry/exit notes,
+-- Ticket situation (SituacaoTicket code, a new ticket is open: B), bulletin, alarm flag, its further entry/exit notes,
 -- the two tare readings, the soil discount in weight and the charcoal analysis (PelsaZa.SGE.Siderurgia.Entidade.Ticket)
 alter table tickets add column if not exists situacao varchar(1) default 'B';
 alter table tickets add column if not exists romaneio integer;
@@ -1985,7 +1985,7 @@ alter table tickets add column if not exists descontoterrapeso numeric(18,6);
 alter table tickets add column if not exists cinza numeric(18,6);
 alter table tickets add column if not exists volateis numeric(18,6);
 alter table tickets add column if not exists carbonofixo numeric(18,6);
--- ==== banks7 (session 3, issue 7: FrmDocumentoBancos (110) and its server side (112)) ====
+-- ==== FrmDocumentoBancos (110) and its server side (112) ====
 alter table tiposdocumentobancario add column if not exists numeracaoautomatica boolean default false;
 alter table tiposdocumentobancario add column if not exists geracontabilidade boolean default false;
 alter table configuracoesbancos add column if not exists historicoporcompromisso boolean default false;
@@ -1993,7 +1993,7 @@ alter table bancos add column if not exists padraopagtoeletronico varchar(2);
 alter table contasbancariascredores add column if not exists contapadrao boolean default false;
 alter table contasbancariascredores add column if not exists banco integer;
 create table if not exists situacoesaplicacao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(2), descricao varchar(60));
--- ==== sup16a (session 3, issue 16: workshop 090/091 — assets, control readings, fuel pumps) ====
+-- ==== workshop 090/091: assets, control readings, fuel pumps ====
 create table if not exists tiposaplicacao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(5), descricao varchar(60));
 create table if not exists categoriasctrlmanutencao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(5), descricao varchar(60));
 create table if not exists modelos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(5), descricao varchar(60));
@@ -2015,21 +2015,21 @@ alter table aplicacoespatrimoniais add column if not exists codigo varchar(10), 
   add column if not exists obervarcao text, add column if not exists numeropatrimonio integer, add column if not exists localizacao integer;
 alter table configuracoesctrlmanutencao add column if not exists usuariosleituraautomatica varchar(200);
 
--- funil13b (issue 13 screens 097/116/128/131/154/168): the funnel fields these screens bind
+-- Funnel screens 097/116/128/131/154/168: the funnel fields these screens bind
 alter table funisvendasempreendimentos add column if not exists acompanhanteinteressado text, add column if not exists atividadeprofissional integer, add column if not exists bairro text, add column if not exists cep text, add column if not exists cnp text, add column if not exists cpf text, add column if not exists carteiraidentidade text, add column if not exists cartorio integer, add column if not exists cidade integer, add column if not exists complemento text, add column if not exists concorrentevisitado text, add column if not exists contratodata timestamp, add column if not exists contratonumero integer, add column if not exists coordenador integer, add column if not exists corretoranterior integer, add column if not exists dataautorizacaoentrega timestamp, add column if not exists dataautorizacaoenvio timestamp, add column if not exists dataconsultafinentrega timestamp, add column if not exists datacontatoagendamento timestamp, add column if not exists datacontrato timestamp, add column if not exists dataemissao timestamp, add column if not exists dataemissaodocumento timestamp, add column if not exists dataentradacartorio timestamp, add column if not exists dataenviocontratobanco timestamp, add column if not exists dataenviocontratocliente timestamp, add column if not exists datanascimento timestamp, add column if not exists datanovocontato timestamp, add column if not exists datapagamentotaxascartorio timestamp, add column if not exists dataprevisaoentregaempreendiment timestamp, add column if not exists dataprevistaentregacartorio timestamp, add column if not exists dataregistro timestamp, add column if not exists datarenegociacao timestamp, add column if not exists dataretornoprefeitura timestamp, add column if not exists datasolicitacaomatricula timestamp, add column if not exists datavisitaassinatura timestamp, add column if not exists demandaminima boolean default false, add column if not exists email text, add column if not exists emailalternativo text, add column if not exists empresafunil integer, add column if not exists encaminhamento boolean default false, add column if not exists encaminharnovaanalise boolean default false, add column if not exists enderecobairro text, add column if not exists enderecocep text, add column if not exists enderecocomplemento text, add column if not exists enderecoestado integer, add column if not exists enderecologradouro text, add column if not exists enderecomunicipio integer, add column if not exists endereconumero integer, add column if not exists estado integer, add column if not exists estadocivil integer, add column if not exists funilvendaanterior integer, add column if not exists horacontatoagendamento varchar(10), add column if not exists horadisponibilidadeligacao varchar(10), add column if not exists horaregistro varchar(10), add column if not exists horavisitaapresentacao varchar(10), add column if not exists horavisitaassinatura varchar(10), add column if not exists logradouro text, add column if not exists moradiaatual integer, add column if not exists motivacaoaquisicao integer, add column if not exists motivodesistenciadeclarado integer, add column if not exists motivotrocacorretor text, add column if not exists naturalidade integer, add column if not exists nome text, add column if not exists numeroarcliente text, add column if not exists numerocontrato integer, add column if not exists numeroendereco integer, add column if not exists numeroprotocolobanco text, add column if not exists numeroprotocolocartorio text, add column if not exists observacaocancelamento text, add column if not exists orgaoemissor text, add column if not exists paisorigem integer, add column if not exists possuicontabancaria boolean default false, add column if not exists possuioutroimovel boolean default false, add column if not exists possuioutrosfinanciamentos boolean default false, add column if not exists prazosimuladomeses integer, add column if not exists profissao integer, add column if not exists quantidadeproponentes integer, add column if not exists refazerproposta boolean default false, add column if not exists regiaointeresse integer, add column if not exists relatoexperiencia text, add column if not exists relatopendenciacartorio text, add column if not exists relatoresultadoanalisecredito text, add column if not exists rendacliente numeric(18,6) default 0, add column if not exists rendacomplementarcliente numeric(18,6) default 0, add column if not exists rendacomprovada boolean default false, add column if not exists rendacomprovadacliente numeric(18,6) default 0, add column if not exists repique boolean default false, add column if not exists repiqueencerrado boolean default false, add column if not exists responsavelautorizacaoentr integer, add column if not exists responsavelcancelamento integer, add column if not exists responsavelconsultafinentga integer, add column if not exists responsavelentregaunidade integer, add column if not exists responsavelliberacaoalcada integer, add column if not exists responsavelregistro integer, add column if not exists responsavelregistrocontrato integer, add column if not exists responsavelrenegociacao integer, add column if not exists resultadoconsultafinentrega varchar(10), add column if not exists segundamidia integer, add column if not exists sexo integer, add column if not exists sexoprospeccao integer, add column if not exists situacao integer, add column if not exists situacaoproposta integer, add column if not exists telefonecelular text, add column if not exists telefonecelularalternativo text, add column if not exists telefonecomercial text, add column if not exists telefoneresidencial text, add column if not exists uforgaoemissor integer, add column if not exists valorcefsimulado numeric(18,6) default 0, add column if not exists valorguiaitbi numeric(18,6) default 0, add column if not exists valorimovelsimulado numeric(18,6) default 0, add column if not exists valorliberadoconfissao numeric(18,6) default 0, add column if not exists valorparcelasimulado numeric(18,6) default 0, add column if not exists valorsinalentrada numeric(18,6) default 0, add column if not exists valortaxascartorio numeric(18,6) default 0, add column if not exists vinculoacompanhante integer;
 create table if not exists moradiasatuaisvendas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), descricao varchar(60));
 create table if not exists motivosaquisicaoimovel (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), descricao varchar(60));
 create table if not exists estadoscivis (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), descricao varchar(60));
--- funil13a (issue 13 screens 074/083/086): the financial check of the funnel these screens bind
+-- Funnel screens 074/083/086: the financial check of the funnel these screens bind
 alter table funisvendasempreendimentos add column if not exists dataconsultafinanceira timestamp, add column if not exists responsavelconsultafinanceira integer;
--- ==== coordinator (session 3): a lot's daily shipping limit (FrmLoteProducao's LimiteExpedicao; the exit tickets check it) ====
+-- ==== a lot's daily shipping limit (FrmLoteProducao's LimiteExpedicao; the exit tickets check it) ====
 alter table lotesproducao add column if not exists limiteexpedicao numeric(15,3);
--- ==== banks7 (session 3): FrmDocumentoBancos's payment-history grid ====
+-- ==== FrmDocumentoBancos's payment-history grid ====
 create table if not exists historicosdocbanco (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), documentopagcancelado integer, descricao text);
--- ==== coordinator (session 3): the ECF's period of apuração (017 ActGerarEscrituracaoContabilFiscal) ====
+-- ==== the ECF's period of apuração (017 ActGerarEscrituracaoContabilFiscal) ====
 create table if not exists periodoscontabeisfiscais (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo integer, descricao varchar(16), datainicial timestamp, datafinal timestamp);
 
--- nfe11 (session 3): NotaFiscalSaida members of the output-invoice server twins (parts 137, 138, 140), Observacao
+-- NotaFiscalSaida members of the output-invoice server twins (parts 137, 138, 140), Observacao
 alter table notasfiscaissaida add column if not exists almoxarifadodestino integer,
   add column if not exists areanegocionota integer,
   add column if not exists atoconcessioriodrawback varchar(255),
@@ -2108,9 +2108,9 @@ alter table notasfiscaissaida add column if not exists almoxarifadodestino integ
   add column if not exists valortotalicmsdestino numeric(18,6),
   add column if not exists valortotalicmsremetente numeric(18,6);
 create table if not exists observacoes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), texto text);
--- nfe11 (session 3): items shipped
+-- Items shipped
 alter table itensnotasembarcados add column if not exists quantidade numeric(18,6);
--- ==== sup16a (session 3, issue 16: 098 — PelsaZa.SGE.AutoEstoque.Entidade, dealer vehicles' check-in) ====
+-- ==== 098: PelsaZa.SGE.AutoEstoque.Entidade, dealer vehicles' check-in ====
 create table if not exists veiculosconcessionaria (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), chassi varchar(17), descricao varchar(60), concessionaria integer, diascarencia smallint);
 create table if not exists vagasestacionamento (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), empresavaga integer, codigo varchar(10), descricao varchar(60));
 create table if not exists partesveiculoconcessionaria (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(8), descricao varchar(60), verificacaopadrao boolean);
@@ -2120,7 +2120,7 @@ create table if not exists checkinsveiculoconcessionaria (autoid serial primary 
 create table if not exists verificacoescheckinveiculo (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), checkin integer, parteverificada integer, tipoavariapossivel integer, aprovado varchar(1));
 create table if not exists servicosexecutadosveiculo (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), checkin integer, servicoexecutado integer, executante integer, valorunitario numeric(18,6), quantidade numeric(18,6), valortotal numeric(18,6));
 alter table liquidacoescontratocambioembarque add column if not exists embarqueliquidante integer;
--- carvao14 (session 3): the gate's call to unload a charcoal ticket (FrmTicketPortariaChamadaDescarga) and the badges handed out with it
+-- The gate's call to unload a charcoal ticket (FrmTicketPortariaChamadaDescarga) and the badges handed out with it
 alter table tickets add column if not exists celularmotorista varchar(20);
 alter table tickets add column if not exists dddcelularmotorista varchar(4);
 alter table tickets add column if not exists datachamadadescarga timestamp;
@@ -2135,25 +2135,25 @@ alter table utilitarioscontasreceber add column if not exists sugerirnaturezacon
 alter table clientes add column if not exists retemiss boolean, add column if not exists observacaofaturamento text;
 alter table agentescomerciais add column if not exists perccomissaoprodutocoordenador numeric(18,6), add column if not exists perccomissaoservicocoordenador numeric(18,6);
 alter table configuracoesnotasfiscais add column if not exists observacaopadraonfs text, add column if not exists alteracaoquantidadeitensnf varchar(1);
--- sup16b (session 3): PelsaZa.SGE.Entidade purchase-order lines (125 FrmItemOrdemCompra)
+-- PelsaZa.SGE.Entidade purchase-order lines (125 FrmItemOrdemCompra)
 create table if not exists ordenscompra (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo integer, fornecedor integer, data timestamp);
 create table if not exists itenspedidoscompra (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo integer, material integer, unidade integer, quantidade numeric(18,6), quantidadependente numeric(18,6), dataobjetiva timestamp, observacao text, liberado boolean, almoxarifado integer, naturezaaplicacao integer);
 create table if not exists itensordenscompra (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo integer, ordemcompra integer, material integer, quantidadeordenada numeric(18,6), quantidadecancelada numeric(18,6), quantidaderecebida numeric(18,6), quantidadependente numeric(18,6), unidade integer, precounitario numeric(18,6), valortotal numeric(19,6), ipi numeric(18,6), icms numeric(18,6), substituicaotributaria numeric(19,6), desconto numeric(18,6), descontoabsoluto numeric(19,6), valorfinal numeric(19,6), acrescimo numeric(19,6), naturezaaplicacaoitem integer, almoxarifadoreferencia integer, previsaoentrega timestamp, valorfrete numeric(19,6), moedacompra integer, transportador integer, dataatendimento timestamp, observacao text, quantidadependenteitempedido numeric(18,6));
 create table if not exists relacoesitenspcoc (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), itemordem integer, itempedido integer, quantidade numeric(18,6), quantidadecancelada numeric(18,6));
 create table if not exists faixasitensordenscompra (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), itemespecificado integer, elemento integer, minimo numeric(18,6), maximo numeric(18,6));
 alter table fornecimentos add column if not exists tempotransporte smallint;
--- cart12 (session 3): occurrences and complaints of sale proposals (PelsaZa.SGE.Entidade; report 204)
+-- Occurrences and complaints of sale proposals (PelsaZa.SGE.Entidade; report 204)
 create table if not exists ocorrenciaspropostasvenda (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), proposta integer, data timestamp, descricao text);
 create table if not exists reclamacoespropostasvenda (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), proposta integer, data timestamp, descricao text);
--- funil13b: the funnel's yes/no fields start as "no" (the screens require them)
+-- The funnel's yes/no fields start as "no" (the screens require them)
 alter table funisvendasempreendimentos alter column distratar set default false, alter column financiamentobancario set default false,
   alter column processodiferenciado set default false, alter column demonstrouinteresse set default false, alter column contratoaditivado set default false,
   alter column utilizafgts set default false, alter column documentacaodisponivelfgts set default false, alter column confissaodivida set default false,
   alter column entregaautorizada set default false, alter column aprovadocliente set default false, alter column pendente set default false;
--- qa13a (session 11): the credit analysis values start at 0 (106 and 085 require them on fields they never enable: a funnel made before its analysis was refused there)
+-- The credit analysis values start at 0 (106 and 085 require them on fields they never enable: a funnel made before its analysis was refused there)
 alter table funisvendasempreendimentos alter column valoravaliacao set default 0, alter column rendacomprovadacefcliente set default 0, alter column rendaclienteapurada set default 0,
   alter column saldofgts set default 0, alter column valorsubsidio set default 0, alter column valorfinanciamento set default 0, alter column valorparcela set default 0;
--- sup16b (session 3): PelsaZa.SGE.Oficina.CtrlManutencao.Entidade (141 FrmOrdemServicoManutencao) and the service order's fields
+-- PelsaZa.SGE.Oficina.CtrlManutencao.Entidade (141 FrmOrdemServicoManutencao) and the service order's fields
 create table if not exists prioridadesmanutencao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(8), descricao varchar(60));
 create table if not exists planosmanutencao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60));
 create table if not exists itensplanomanutencao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60), planoitem integer);
@@ -2206,20 +2206,20 @@ alter table maosobrautilizadas add column if not exists funcionariomaoobra integ
 alter table maosobrautilizadas add column if not exists horastrabalhadas varchar(8);
 alter table aplicacoespatrimoniais add column if not exists prioridademanutencao integer;
 alter table configuracoesctrlmanutencao add column if not exists tipomanutencaopadrao integer;
--- fin6 (session 4): documents to receive offset in a payment (FrmPagamento's EncontroContas grid, ParDocumentoReceberEncontroContas)
+-- Documents to receive offset in a payment (FrmPagamento's EncontroContas grid, ParDocumentoReceberEncontroContas)
 create table if not exists encontroscontas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
   pagamentoec integer, documentoreceber integer, valorpendente numeric(18,6), valorbaixar numeric(18,6), recebimentoec integer);
--- cart12 (session 4): instalment anticipation (182; 043 AntecipadorParcelas): anticipated instalments, the document that replaced them, discount bands
+-- Instalment anticipation (182; 043 AntecipadorParcelas): anticipated instalments, the document that replaced them, discount bands
 alter table parcelasgruposrecebimentos add column if not exists antecipadaourenegociadoatraso boolean;
 alter table documentosreceber add column if not exists documentoantecipacao integer;
 alter table configuracoescarteirasclientes add column if not exists valortaxaboleto numeric(18,6);
 create table if not exists faixasdescontosantecipacao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
   configuracao integer, parcelainicial integer, parcelafinal integer, percentualdesconto numeric(18,6));
--- carvao14 (session 4, issue 14): the ticket's origin as typed at the gate (160 FrmTicketPortariaEntrada)
+-- The ticket's origin as typed at the gate (160 FrmTicketPortariaEntrada)
 alter table tickets add column if not exists inscricaoprodutorrural varchar(20);
 alter table tickets add column if not exists distanciaconsumidoraestimada integer;
 alter table tickets add column if not exists roteirotransporte text;
--- cart12 (session 4): 180's data (043 GeradorRelatorioAcertoConciliacao): down payments' means of payment, portfolio complementary-credit types
+-- 180's data (043 GeradorRelatorioAcertoConciliacao): down payments' means of payment, portfolio complementary-credit types
 create table if not exists meiospagamentos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
   codigo varchar(10), nome varchar(60));
 alter table sinaisunidadesempreendimentos add column if not exists unidade integer;
@@ -2234,7 +2234,7 @@ alter table configuracoescarteirasclientes add column if not exists tipocredcomp
 alter table configuracoescarteirasclientes add column if not exists tipocredcomplcorrecaoaltplano integer;
 alter table configuracoescarteirasclientes add column if not exists tipocredcomplmultaatraltplano integer;
 alter table configuracoescarteirasclientes add column if not exists tipocredcompljurosatraltplano integer;
--- vendas11 (session 4): output invoice from orders (137): operation type flags and its admitted CFOps, series numbering, client ICMS-ST, client account, invoice pre-entries
+-- Output invoice from orders (137): operation type flags and its admitted CFOps, series numbering, client ICMS-ST, client account, invoice pre-entries
 alter table tiposoperacoesnf add column if not exists alteraestoque varchar(1), add column if not exists trasnferencia varchar(1), add column if not exists destacaicms varchar(1), add column if not exists destacaipi varchar(1), add column if not exists contabil varchar(1), add column if not exists seriepadrao integer, add column if not exists situacaofiscalpadrao varchar(10), add column if not exists aliquotapis numeric(18,6), add column if not exists aliquotacofins numeric(18,6), add column if not exists observacaonf text;
 create table if not exists cfopossiveis (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), tipooperacaorelacao integer, cfoprelacao integer, padraodentroestado boolean, padraoforaestado boolean, padraoexterior boolean);
 alter table configuracoesnotasfiscais add column if not exists tipooperacaovenda integer, add column if not exists configuracaoabasnfs varchar(500), add column if not exists abaterdescontobasecalculo boolean, add column if not exists abatericmsbasecalculopiscofins boolean;
@@ -2244,10 +2244,10 @@ alter table infssubsttributaria add column if not exists aliquotasubsttrib numer
 alter table contasclientes add column if not exists clienteconta integer, add column if not exists contacontabil integer;
 alter table prelancamentoscontabeis add column if not exists nfsorigem integer;
 alter table documentosbancos add column if not exists datavencimentocheque timestamp;
--- carvao14 (session 4, issue 14): weighings of a ticket's unloading and the automatic-volume setting (165 FrmValeDescarga)
+-- Weighings of a ticket's unloading and the automatic-volume setting (165 FrmValeDescarga)
 create table if not exists pesagens (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), valepesagem integer, peso numeric(18,6));
 alter table configuracoescarvao add column if not exists metragemautomatica boolean;
--- vendas11 (session 4, continued): 138's item variant/packing and vehicle RNTRC; 140's operation type, order, order line, settings columns
+-- 138's item variant/packing and vehicle RNTRC; 140's operation type, order, order line, settings columns
 alter table itensnfsproduto add column if not exists varianteitem integer, add column if not exists embalagemitem integer;
 alter table veiculos add column if not exists rntrc varchar(20);
 alter table tiposoperacoesnf add column if not exists tiporemessa varchar(3), add column if not exists situacaotributariapis integer, add column if not exists situacaotributariaipi integer, add column if not exists situacaotributariacofins integer, add column if not exists simplesremessaretorno varchar(1), add column if not exists percentualreducaovaloricms numeric(18,6), add column if not exists notafiscalremessafaturamento varchar(1), add column if not exists notafiscalcomplementar varchar(1), add column if not exists naturezareceitast integer, add column if not exists naturezafinanceira integer, add column if not exists lancamentoloteobrigatorio varchar(1), add column if not exists enquadramentolegalipi integer, add column if not exists diasretornoremessasimples integer;
@@ -2263,9 +2263,9 @@ alter table clientes add column if not exists substituicaotributaria boolean;
 alter table empresascontabeis add column if not exists moduloslancamentoprimeiraformula varchar(100);
 alter table configuracoesnotasfiscais add column if not exists meiopagamentopadrao integer;
 
--- funil13 (session 4): the development's expected delivery date (099 FrmChecklistVendaImobiliaria shows it)
+-- The development's expected delivery date (099 FrmChecklistVendaImobiliaria shows it)
 alter table empreendimentos add column if not exists dataprevisaoentrega timestamp;
--- carvao14 (session 4, issue 14): contracts, guides, farms, supplier invoices and planting types a charcoal ticket refers to; the ticket's columns 081 FrmAlteracaoTicket edits
+-- Contracts, guides, farms, supplier invoices and planting types a charcoal ticket refers to; the ticket's columns 081 FrmAlteracaoTicket edits
 create table if not exists contratoscarvao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), numero varchar(10));
 create table if not exists guiasambientais (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), numero integer);
 create table if not exists fazendas (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), nome varchar(60));
@@ -2279,7 +2279,7 @@ alter table tickets add column if not exists contrato integer, add column if not
   add column if not exists horasaidaportaria varchar(8), add column if not exists permitiralteracoesavancadas boolean,
   add column if not exists precisanfeterceiroscomplpreco boolean, add column if not exists precisanfeterceiroscomplvolume boolean,
   add column if not exists precisanfsdevolucaopreco boolean, add column if not exists precisanfsdevolucaovolume boolean;
--- carvao14 (session 4, issue 14): the supplier invoice that comes with a ticket and the ticket's fields of 156 FrmTicketAntecipacao
+-- The supplier invoice that comes with a ticket and the ticket's fields of 156 FrmTicketAntecipacao
 alter table notasfiscaisfornecedor add column if not exists serie varchar(3), add column if not exists dataemissao timestamp, add column if not exists fornecedor integer,
   add column if not exists volume numeric(18,6), add column if not exists precounitario numeric(18,6), add column if not exists frete numeric(18,6),
   add column if not exists basecalculoicms numeric(18,6), add column if not exists aliquotaicms numeric(18,6), add column if not exists valoricms numeric(18,6),
@@ -2287,17 +2287,17 @@ alter table notasfiscaisfornecedor add column if not exists serie varchar(3), ad
   add column if not exists pesoliquido numeric(18,6), add column if not exists chaveacessonfe varchar(44);
 alter table tickets add column if not exists comissaomotorista numeric(18,6), add column if not exists distanciaconsumidoraauferida integer,
   add column if not exists observacaofaturamento text, add column if not exists observacaorota text;
--- cart12 (session 4): 147 FrmPropostaVendaUnidade's grid of assignors (Cedentes)
+-- 147 FrmPropostaVendaUnidade's grid of assignors (Cedentes)
 create table if not exists cedentespropostasvenda (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
   propostacedida integer, clientecedente integer, datacessaodireito timestamp);
 
--- sup16 (session 4): description of a work-order situation (shown beside its code, as other type tables show theirs)
+-- Description of a work-order situation (shown beside its code, as other type tables show theirs)
 alter table situacoesosmanutencao add column if not exists descricao varchar(60);
--- escrita9b (session 4): port of the mail server (EnviadorEmailNFe)
+-- Port of the mail server (EnviadorEmailNFe)
 alter table configuracoesemail add column if not exists porta integer;
--- prod15 (session 5): weighing alarms of the tickets' alarm grids (PelsaZa.SGE.Siderurgia.Entidade.AlarmePesagemBalanca)
+-- Weighing alarms of the tickets' alarm grids (PelsaZa.SGE.Siderurgia.Entidade.AlarmePesagemBalanca)
 create table if not exists alarmespesagembalanca (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), ticketmp integer, ticketpa integer, datahora timestamp, motivo varchar(1), valormedido numeric(18,6), valoresperado numeric(18,6), variacao numeric(18,6), tolerancia numeric(18,6));
--- cart12 (session 5): 147 FrmPropostaVendaUnidade's fields, the printed contract model, the development's sale defaults, the unit's table price
+-- 147 FrmPropostaVendaUnidade's fields, the printed contract model, the development's sale defaults, the unit's table price
 alter table propostasvendasunidades add column if not exists datavalidade timestamp;
 alter table propostasvendasunidades add column if not exists dataproposta timestamp;
 alter table propostasvendasunidades add column if not exists datarepasse timestamp;
@@ -2331,7 +2331,7 @@ alter table empreendimentos add column if not exists percentualcomissaooutro1 nu
 alter table empreendimentos add column if not exists percentualcomissaooutro2 numeric(18,6);
 alter table unidadesempreendimento add column if not exists valortabela numeric(18,6);
 alter table modelosrecebimentos add column if not exists percentualdescontoadm numeric(18,6);
--- prod15 (session 5): FrmLoteProducao (126): the lot's fields and its three grids (PelsaZa.SGE.Entidade FaixaLote, FaixaFixaLote, TransporteLote)
+-- FrmLoteProducao (126): the lot's fields and its three grids (PelsaZa.SGE.Entidade FaixaLote, FaixaFixaLote, TransporteLote)
 alter table lotesproducao add column if not exists codigoplc varchar(30), add column if not exists localarmazenagemlote integer,
   add column if not exists responsavelabertura integer, add column if not exists responsavelfechamento integer, add column if not exists lotegerencial boolean,
   add column if not exists pesomaximo numeric(18,6), add column if not exists pesolote numeric(18,6), add column if not exists pesoexpedido numeric(18,6),
@@ -2343,18 +2343,18 @@ create table if not exists faixaslote (autoid serial primary key, brabevexrgdt t
 create table if not exists faixasfixaslote (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), lotefaixafixa integer, elementoquimico integer, minima numeric(18,6), maximo numeric(18,6));
 create table if not exists transporteslote (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), lotetransportado integer, datatransporte timestamp, portotransporte integer, quantidadetransportada numeric(18,6));
 
--- v139 (session 5): columns the output invoice screen (139) and its grids bind
+-- Columns the output invoice screen (139) and its grids bind
 alter table notasfiscaissaida add column if not exists observacao2 integer;
 alter table itensnfsproduto add column if not exists dataentrega timestamp;
 alter table impostosnfs add column if not exists percentual numeric(18,6), add column if not exists percentualbasecalculo numeric(18,6), add column if not exists valorbasecalculo numeric(18,6);
 alter table prelancamentoscontabeis add column if not exists classificacao varchar(1);
 
--- carvao14 (session 5, issue 14): charcoal price references by supplier, class and dry-density range (155 FrmTicket's ReferenciaPreco)
+-- Charcoal price references by supplier, class and dry-density range (155 FrmTicket's ReferenciaPreco)
 create table if not exists referenciasprecos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
   empresareferencia varchar(10), codigo integer, fornecedor integer, classecarvao integer, densidadeinicial numeric(18,6), densidadefinal numeric(18,6),
   precounitariocarvao numeric(18,6), ajustarprecoconftabfaixas boolean);
 
--- carvao14 (session 5, issue 14): the ticket's columns 155 FrmTicket edits, its additional costs and alarms (161 FrmTicketSv's child collections)
+-- The ticket's columns 155 FrmTicket edits, its additional costs and alarms (161 FrmTicketSv's child collections)
 alter table tickets add column if not exists nffornecedor2 integer, add column if not exists pesobruto1 numeric(18,6), add column if not exists pesobruto2 numeric(18,6), add column if not exists descontoticopercentual numeric(18,6), add column if not exists loteorigem integer, add column if not exists indicequalidade numeric(18,6), add column if not exists baixagranulometria boolean, add column if not exists carvaocomprido boolean, add column if not exists referenciapreco integer, add column if not exists custocarvao numeric(18,6), add column if not exists toleranciaumidadepgto numeric(18,6), add column if not exists faturista integer, add column if not exists pesopagamento numeric(18,6), add column if not exists precounitariopeso numeric(18,6), add column if not exists modofaturamento varchar(255), add column if not exists totaltransportador numeric(18,6), add column if not exists totalfornecedor numeric(18,6), add column if not exists totalliquidonf numeric(18,6), add column if not exists liberadoralarme integer, add column if not exists observacaoalarme varchar(255), add column if not exists historicotabdensidadeumidade varchar(255), add column if not exists usuariocancelamento integer, add column if not exists motivocancelamento varchar(255);
 alter table configuracoescarvao add column if not exists tipooperacaocepf integer;
 create table if not exists composicoescustoscarvao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
@@ -2362,7 +2362,7 @@ create table if not exists composicoescustoscarvao (autoid serial primary key, b
   credorpagamento varchar(1), compoenfentrada boolean, compoeboletim boolean, compoecustocarvao boolean, discriminanfe boolean);
 create table if not exists alarmes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
   valealarmado integer, datahora timestamp, motivo varchar(2), valormedido numeric(18,6), valoresperado numeric(18,6), variacao numeric(18,6), tolerancia numeric(18,6));
--- cart12 (session 5): 166 FrmVinculacaoVendaUnidade (the form's broker, the bonus table's keys, the development's commission, authorisers)
+-- 166 FrmVinculacaoVendaUnidade (the form's broker, the bonus table's keys, the development's commission, authorisers)
 alter table formulariosvendasunidades add column if not exists corretor integer;
 alter table formulariosvendasunidades add column if not exists dataentrega timestamp;
 alter table tabelasbonusintermediacoes add column if not exists empreendimentoparametrizado integer;
@@ -2370,56 +2370,56 @@ alter table tabelasbonusintermediacoes add column if not exists valortabelaunida
 alter table tabelasbonusintermediacoes add column if not exists modelo integer;
 alter table propostasvendasunidades add column if not exists comissaoempreendimento numeric(18,6);
 alter table configuracoescarteirasclientes add column if not exists usuariosautorizadorespropostas varchar(255);
--- (v139) the invoice's four transport flags are check boxes on the screens: boolean columns
+-- The output invoice's four transport flags are check boxes on the screens (139): boolean columns
 alter table notasfiscaissaida alter column cosignatariofretepago type boolean using cosignatariofretepago in ('S', 's', 'T', '1'),
   alter column lotacao type boolean using lotacao in ('S', 's', 'T', '1'), alter column redespachofretepago type boolean using redespachofretepago in ('S', 's', 'T', '1'),
   alter column retirada type boolean using retirada in ('S', 's', 'T', '1');
--- cart12 (session 5): the receipt model a proposal was built from (147/166 require it; 149 keeps its own)
+-- The receipt model a proposal was built from (147/166 require it; 149 keeps its own)
 alter table propostasvendasunidades add column if not exists modelorecebimentoreferencia integer;
--- banks7b (session 5): card brands (110 FrmDocumentoBancos Bandeira field, Frm/SelBandeiraCartao frm:4530)
+-- Card brands (110 FrmDocumentoBancos Bandeira field, Frm/SelBandeiraCartao frm:4530)
 create table if not exists bandeirascartao (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(6), descricao varchar(60));
 alter table documentosbancos add column if not exists bandeira integer;
--- carvao14 (session 6, issue 14): the farm's romaneio and the supplier's and carrier's payment bulletins a charcoal ticket (155 FrmTicket) refers to
+-- The farm's romaneio and the supplier's and carrier's payment bulletins a charcoal ticket (155 FrmTicket) refers to
 create table if not exists romaneiossilvicultura (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), numero integer, dataemissao timestamp, fazenda integer);
 create table if not exists boletinspagamento (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), numero integer, dataemissao timestamp, credor integer, valor numeric(18,6));
 alter table tickets add column if not exists romaneiofazenda integer, add column if not exists boletimfornecedor integer, add column if not exists boletimtransportador integer;
--- cart12 (session 6): 043 ControleProspeccao (a proposal's prospect becomes its client)
+-- 043 ControleProspeccao (a proposal's prospect becomes its client)
 alter table prospeccoes add column if not exists codigo integer, add column if not exists cnp varchar(20), add column if not exists sexoprospeccao varchar(1), add column if not exists estadocivil varchar(1), add column if not exists profissao integer, add column if not exists naturalidade integer, add column if not exists paisorigem integer, add column if not exists carteiraidentidade varchar(20), add column if not exists orgaoemissor varchar(20), add column if not exists uforgaoemissor integer, add column if not exists dataemissaodocumento timestamp, add column if not exists datanascimento timestamp, add column if not exists telefonecelularalternativo varchar(30), add column if not exists enderecologradouro varchar(100), add column if not exists endereconumero integer, add column if not exists enderecocomplemento varchar(60), add column if not exists enderecobairro varchar(60), add column if not exists enderecocep varchar(9), add column if not exists enderecomunicipio integer, add column if not exists enderecoestado integer;
 alter table pessoas add column if not exists datanascimento timestamp, add column if not exists estadocivilpessoa varchar(1), add column if not exists naturalidade integer, add column if not exists paisorigem integer, add column if not exists orgaoemissor varchar(20), add column if not exists uforgaoemissor integer, add column if not exists dataemissaodocumento timestamp, add column if not exists telefonemovel2 varchar(100), add column if not exists telefonefixo1 varchar(100), add column if not exists telefonefixo2 varchar(100);
 alter table enderecos add column if not exists tipologradouro integer;
 alter table clientes add column if not exists enderecocorrespondencia varchar(3), add column if not exists ativo boolean;
 alter table configuracoescarteirasclientes add column if not exists categoriacliente integer, add column if not exists naturezapadraocliente integer;
 
--- sup16 (session 6): 100's item grids (PelsaZa.SGE.Entidade ColetaPrecoMaterial / ColetaPrecoServico)
+-- 100's item grids (PelsaZa.SGE.Entidade ColetaPrecoMaterial / ColetaPrecoServico)
 create table if not exists coletasprecosmateriais (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
   coletafornecedor integer, materialcotado integer, materialcodigo varchar(10), materialdescricao varchar(255), precounitario numeric(18,6), quantidade numeric(18,6),
   ipi numeric(18,6), substituicaotributaria numeric(19,6), descontoabsoluto numeric(19,6), descontopercentual numeric(18,6), valorfinal numeric(19,6));
 create table if not exists coletasprecosservicos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
   coletafornecedor integer, servicocotado integer, precounitario numeric(18,6), quantidade numeric(18,6), iss numeric(18,6),
   descontoabsoluto numeric(19,6), descontopercentual numeric(18,6), valorfinal numeric(19,6));
--- prod15 (session 6): the raw-material ticket's fields 151/158 type (weighings, exit, cancellation, return) and its weighing alarm
+-- The raw-material ticket's fields 151/158 type (weighings, exit, cancellation, return) and its weighing alarm
 alter table ticketsmps add column if not exists tara integer, add column if not exists alarmado boolean default false, add column if not exists observacaoalarme text,
   add column if not exists tara1 integer, add column if not exists pesobruto1 integer, add column if not exists horasaida varchar(8), add column if not exists observacaosaida text,
   add column if not exists nfentrada varchar(20), add column if not exists pesobruto2 integer, add column if not exists tara2 integer, add column if not exists valorfrete numeric(18,6),
   add column if not exists balanceirosaida integer, add column if not exists motivocancelamento text, add column if not exists usuariocancelamento integer,
   add column if not exists constituidevolucao boolean, add column if not exists ticketdevolucao integer, add column if not exists itemoc integer, add column if not exists pesoentradaautomatico boolean;
 alter table ticketspas add column if not exists alarmado boolean default false, add column if not exists observacaoalarme text;
--- banks7 (session 6): powers of attorney RptListagemProcuracoes lists for the payees of a bank document (FrmDocumentoBancos "Verificar Procurações"); bank layout codes of 042 PadraoBancos (FEB, HSBC...)
+-- Powers of attorney RptListagemProcuracoes lists for the payees of a bank document (FrmDocumentoBancos "Verificar Procurações"); bank layout codes of 042 PadraoBancos (FEB, HSBC...)
 create table if not exists procuracoes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), outorgante integer, procurador integer, datavalidade timestamp, poderes varchar(255));
 alter table bancos alter column padraopagtoeletronico type varchar(4); -- 042 PadraoBancos.ObterPadrao codes: BB, FEB, HSBC, SFRA, BRAD...
--- sup16 (session 6): 092's lubrication grid (PelsaZa.SGE.Entidade Lubrificante / ServicoLubrificacaoApontado)
+-- 092's lubrication grid (PelsaZa.SGE.Entidade Lubrificante / ServicoLubrificacaoApontado)
 create table if not exists lubrificantes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
   codigo varchar(10), descricao varchar(60));
 create table if not exists servicoslubrificacaoapontados (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
   apontamento integer, lubrificanteutilizado integer, quantidade numeric(18,6));
--- carvao14 (session 6): the charcoal class's description (FrmClasseCarvao frm:1736)
+-- The charcoal class's description (FrmClasseCarvao frm:1736)
 alter table classescarvao add column if not exists descricao varchar(60);
--- v11b (session 6): the tickets of an output invoice (NotaFSTicketPA, 136/139's "Tickets" grid, FrmNotaFSTicketPA frm:2825)
+-- The tickets of an output invoice (NotaFSTicketPA, 136/139's "Tickets" grid, FrmNotaFSTicketPA frm:2825)
 create table if not exists notasfsticketspa (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), nfs integer, ticketpa integer);
 
--- v134 (session 6): complementary credits/debits of an output invoice (134 FrmNotaFiscalSaida's grid, detail form frm:3262)
+-- Complementary credits/debits of an output invoice (134 FrmNotaFiscalSaida's grid, detail form frm:3262)
 create table if not exists creditosdebitoscomplementaresnfs (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), notafiscalsaida integer, creditodebitocomplementar integer, tipocreditodebito varchar(1), valor numeric(18,6));
--- fat16 (session 6): 049 ControleFaturamento (016 documents from contracts)
+-- 049 ControleFaturamento (016 documents from contracts)
 alter table clientes add column if not exists diasuteisvencimento smallint, add column if not exists jurospraticados numeric(18,6), add column if not exists diaespecialvencsemana integer;
 alter table renegociacoes add column if not exists empresarenegociacao varchar(20);
 alter table lancamentoscomplrenegociacoes add column if not exists percnegociado numeric(18,6), add column if not exists pencsugerido numeric(18,6);
@@ -2427,7 +2427,7 @@ alter table utilitarioscontasreceber add column if not exists ap_datadocumento v
 alter table tiposdocumentos add column if not exists gerainterfacecontabil boolean;
 create table if not exists diasvencimentoscliente (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), clientevencimento integer, diavencimento integer);
 
--- vend11 (session 7): CT-e, drawback, process and collection-document grids of the output invoice (PelsaZa.SGE.Entidade)
+-- CT-e, drawback, process and collection-document grids of the output invoice (PelsaZa.SGE.Entidade)
 create table if not exists pontospassagemtransporte (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), cte integer, codigopassagem varchar(15), codigodestino varchar(15), codigorotaentrega varchar(10));
 create table if not exists veiculoscte (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), cte integer, veiculoassociado integer);
 create table if not exists documentosoriginarioscte (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), cte integer, tipodocumentooriginario varchar(2), numero varchar(60), chaveacessonfe varchar(44), valortotalprodutos numeric(18,6), valortotal numeric(18,6), quantidade numeric(18,6), unidade varchar(10), tipomedida varchar(20));
@@ -2435,7 +2435,7 @@ create table if not exists seguroscargacte (autoid serial primary key, brabevexr
 create table if not exists processosreferenciadosdrawbacknfs (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), notafiscal integer, numero varchar(60), origem varchar(1));
 create table if not exists processosreferenciadosnfs (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), notafiscal integer, numero varchar(60), origem varchar(1));
 create table if not exists documentosarrecadacaonfs (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), notafiscal integer, numerodocumento varchar(60), valor numeric(18,6), datavencimento timestamp);
--- ==== sup16 (session 7): purchase orders (FrmOrdemCompra, 006 authorisation), purchase processes, price collections ====
+-- ==== purchase orders (FrmOrdemCompra, 006 authorisation), purchase processes, price collections ====
 alter table ordenscompra add column if not exists situacao varchar(1) default 'N';
 alter table ordenscompra add column if not exists condicaopagamento integer;
 alter table ordenscompra add column if not exists centroresultado integer;
@@ -2458,9 +2458,9 @@ alter table ordenscompra add column if not exists freteitens boolean default fal
 alter table ordenscompra add column if not exists descontoglobalabsoluto numeric(19,6);
 alter table ordenscompra add column if not exists moedacompra integer;
 create table if not exists itenspedidoscoletamaterial (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), coletamaterial integer, itempedido integer, quantidade numeric(18,6));
--- ==== end sup16 (session 7) ====
+-- ==== end of purchase orders ====
 
--- carv14 (session 7): furnaces (Frm/SelForno), the furnace and date of a corrida, the furnace of a scale PLC
+-- Furnaces (Frm/SelForno), the furnace and date of a corrida, the furnace of a scale PLC
 create table if not exists fornos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(10), descricao varchar(60));
 alter table corridas add column if not exists forno integer;
 alter table corridas add column if not exists data timestamp;
@@ -2473,10 +2473,10 @@ alter table analisesquimicas add column if not exists observacao text;
 create table if not exists afericoespesagemporconjunto (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
   ticketaferido integer, dataafericao timestamp, pesoaferido integer, observacao varchar(255));
 
--- cart12 (session 7): a development is typed company.code (its fields' keys)
+-- A development is typed company.code (its fields' keys)
 alter table empreendimentos add column if not exists codigo varchar(30);
 
--- regnf (session 7): portfolio registers of 082's filters (TipoUnidadeEmpreendimento, RegiaoEmpreendimento over regioes, FaixaPrecoUnidadeEmpreendimento)
+-- Portfolio registers of 082's filters (TipoUnidadeEmpreendimento, RegiaoEmpreendimento over regioes, FaixaPrecoUnidadeEmpreendimento)
 create table if not exists tiposunidadeempreendimento (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
   codigo varchar(6), descricao varchar(60), percentualcomissaocoordenador numeric(18,6), percentualcomissaocorretor numeric(18,6),
   percentualcomissaocorretora numeric(18,6), percentualcomissaoempreendmnto numeric(18,6), percentualcomissaooutro1 numeric(18,6), percentualcomissaooutro2 numeric(18,6));
@@ -2484,35 +2484,35 @@ alter table regioes add column if not exists codigo varchar(10);
 create table if not exists faixasprecounidadeempreendimento (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(),
   codigo varchar(10), descricao varchar(60), empresaprecificadora integer, precoreferencia numeric(18,6));
 
--- regfin (session 7): the sale proposal a pre-entry comes from (FrmPreLancamentoContabilCRx, 147's "Visualizar Prelançamentos Contábeis")
+-- The sale proposal a pre-entry comes from (FrmPreLancamentoContabilCRx, 147's "Visualizar Prelançamentos Contábeis")
 alter table prelancamentoscontabeis add column if not exists propostavendaorigem integer;
 
--- act16 (session 7): the state of a check-in service (098 PopularServicos fills "Pendente")
+-- The state of a check-in service (098 PopularServicos fills "Pendente")
 alter table servicosexecutadosveiculo add column if not exists situacao varchar(20);
 
--- img15 (issue 15, session 7): the photo a weighbridge ticket keeps (base64, as ControladorCamera captures it)
+-- The photo a weighbridge ticket keeps (base64, as ControladorCamera captures it)
 alter table ticketsmps add column if not exists fotostring text;
 alter table ticketspas add column if not exists fotostring text;
--- h14e (session 14): the charcoal ticket's too (164 FrmValeBalanceiroEntrada's FotoString)
+-- The charcoal ticket's too (164 FrmValeBalanceiroEntrada's FotoString)
 alter table tickets add column if not exists fotostring text;
--- sup16 (session 8): asset movements (090's Localizacao field: FrmMovimento / SelMovimento)
+-- Asset movements (090's Localizacao field: FrmMovimento / SelMovimento)
 create table if not exists movimentos (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), aplicacao integer, codigo varchar(10), descricao varchar(60), data timestamp, hora varchar(8), observacao text);
--- sup16 (session 8): 105's adjustment grid column Observacoes
+-- 105's adjustment grid column Observacoes
 alter table ajustescontratuais add column if not exists observacoes varchar(130);
--- fun13 (session 8): the funnel's unit (Unidade of the funnel screens; 053's workload report reads it)
+-- The funnel's unit (Unidade of the funnel screens; 053's workload report reads it)
 alter table funisvendasempreendimentos add column if not exists unidade integer;
--- cart12 (session 8): 043's contract-model codes ("Intermediacao4"...) take 15 characters, as 147's field types them
+-- 043's contract-model codes ("Intermediacao4"...) take 15 characters, as 147's field types them
 alter table modeloscontratosvendasimobiliarias alter column codigo type varchar(15);
--- fun13f (session 9): 167's Lançamento Futuro check box (required; edits were refused with the column missing); "no" until checked, as funil13b's yes/no fields
+-- 167's Lançamento Futuro check box (required; edits were refused with the column missing); "no" until checked, as the funnel's other yes/no fields
 alter table funisvendasempreendimentos add column if not exists lancamentofuturo boolean default false;
--- prod15a (session 9): the exit weighing of a finished-product ticket (152/153/159 fields: gross readings, exit time/operator/remark, invoice weight)
+-- The exit weighing of a finished-product ticket (152/153/159 fields: gross readings, exit time/operator/remark, invoice weight)
 alter table ticketspas add column if not exists pesobruto integer, add column if not exists pesobruto1 integer, add column if not exists pesobruto2 integer,
   add column if not exists pesosaidaautomatico boolean, add column if not exists horasaida varchar(8), add column if not exists observacaosaida text,
   add column if not exists balanceirosaida integer, add column if not exists pesonota integer, add column if not exists diferenca integer;
 -- 159's cancel fields, as the raw-material ticket's
 alter table ticketspas add column if not exists motivocancelamento varchar(200), add column if not exists usuariocancelamento integer;
--- prod15c (session 9): a recipient is its company's (145/146 type it "<company>.<code>"; FrmRecipiente fills the current company)
+-- A recipient is its company's (145/146 type it "<company>.<code>"; FrmRecipiente fills the current company)
 alter table recipientes add column if not exists empresarecipiente integer;
--- cart12 (session 14): the service of a contracted-service row (147's Serviços Contratados grid, column Serviço/Taxa: PelsaZa.SGE.Entidade.ServicoCarteiraClientes)
+-- The service of a contracted-service row (147's Serviços Contratados grid, column Serviço/Taxa: PelsaZa.SGE.Entidade.ServicoCarteiraClientes)
 create table if not exists servicoscarteiraclientes (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), codigo varchar(6), descricao varchar(60));
 alter table contratacoesservicoscarteira add column if not exists servicocontratado integer;
