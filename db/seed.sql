@@ -26,7 +26,7 @@ insert into brabevex_message (module, number, text) values
   ('BrabevexCl', 45, 'A nova senha e a confirmação não conferem'),
   ('BrabevexCl', 48, 'Falha inesperada');
 
--- ==== start: menu table (brabevex_level) — modules of ControleMenuSGE.ObterModulos (part 062) and their screens ====
+-- ==== menu table (brabevex_level) — modules of ControleMenuSGE.ObterModulos (part 062) and their screens ====
 -- Root groups: the root ids of each module's ControleMenu* class (Menu = NULL). Screens: one row per screen class
 -- of the parts that no other screen opens, under a root of its module; Code = one of SGE's mnNNNN handlers.
 -- AR Apuração de Resultados: 1332 1333 1515 1565 2187
@@ -342,9 +342,9 @@ INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classna
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1718, NULL, 'Cotação Compra e Venda', 129, NULL, NULL, NULL, NULL);
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (818, NULL, 'Processos', 130, NULL, NULL, NULL, NULL);
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (660, 818, 'Gerenciar Pendencias', 1, 'SGE', 'PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira', 'ActGerenciarPendencias', '');
--- ==== end start ====
+-- ==== end of the menu table ====
 
--- ==== commonsv: codes the Office Manager controllers read (parts 050/058) and their message texts ====
+-- ==== codes the Office Manager controllers read (parts 050/058) and their message texts ====
 insert into tipospessoa (codigo, nome) values ('F', 'Física'), ('J', 'Jurídica');
 insert into sexos (codigo, nome) values ('M', 'Masculino'), ('F', 'Feminino');
 insert into brabevex_message (module, number, text) values
@@ -365,8 +365,8 @@ insert into brabevex_message (module, number, text) values
   ('c-OfficeManagerSv', 40, 'Pasta virtual inexistente'),
   ('c-OfficeManagerSv', 41, 'A imagem informada não existe'),
   ('c-OfficeManagerSv', 45, 'Não foi possível ler a imagem');
--- ==== end commonsv ====
--- ==== start: texts of the client's screens (brabevex_loc) ====
+-- ==== end of the Office Manager codes ====
+-- ==== texts of the client's screens (brabevex_loc) ====
 insert into brabevex_loc (name, value) values
   ('BrabevexAdSearch.Text', 'Pesquisa avançada'),
   ('BrabevexAdSearch.ToolTip', 'Pesquisa com mais critérios.'),
@@ -457,9 +457,9 @@ insert into brabevex_loc (name, value) values
   ('BrabevexUp.Text', 'Para cima'),
   ('BrabevexVisualize.Text', 'Visualizar'),
   ('BrabevexVisualize.ToolTip', 'Mostra o resultado em tela.');
--- ==== end start ====
+-- ==== end of the screens' texts ====
 
--- ==== commonsv3: message texts raised by part 063 (creditors, charcoal configuration, additional costs, sales agents) ====
+-- ==== message texts raised by part 063 (creditors, charcoal configuration, additional costs, sales agents) ====
 insert into brabevex_message (module, number, text) values
   ('c-SGESv', 4, 'Falha ao obter o próximo código reduzido da natureza'),
   ('c-SGESv', 5, 'Natureza inválida.'),
@@ -484,7 +484,7 @@ insert into brabevex_message (module, number, text) values
   ('c-CarvaoSv', 15, 'Custo adicional não encontrado'),
   ('OfficeManager', 2, 'Configuração ausente')
 on conflict do nothing;
--- ==== rpa (issue 8, part 061): module codes the RPA controllers read (ControleSistema.InterfaceEstaAtiva) and their message texts ====
+-- ==== RPA (part 061): module codes the RPA controllers read (ControleSistema.InterfaceEstaAtiva) and their message texts ====
 insert into sistemas (codigo, descricao, ativo)
   select v.codigo, v.descricao, true from (values ('PA', 'Pagamentos a autônomos (RPA)'), ('CT', 'Contabilidade'), ('AR', 'Apuração de resultados')) v(codigo, descricao)
   where not exists (select 1 from sistemas s where s.codigo = v.codigo);
@@ -506,21 +506,21 @@ insert into brabevex_message (module, number, text) values
   ('c-SgeCl', 1, 'Lançamento bloqueado pela apuração de resultados.'),
   ('c-SgeCl', 2, 'O total lançado na apuração difere do valor a lançar.')
 on conflict do nothing;
--- ==== end rpa ====
--- ==== piscofins (issue 10, part 065): CST 01 that the PIS/COFINS processing reads for automated F200 sales, and its message texts ====
+-- ==== end of RPA ====
+-- ==== SPED PIS/COFINS (part 065): CST 01 that the PIS/COFINS processing reads for automated F200 sales, and its message texts ====
 insert into situacoestributariaspis (codigo, descricao) select '01', 'Operação tributável com alíquota básica' where not exists (select 1 from situacoestributariaspis where codigo = '01');
 insert into situacoestributariascofins (codigo, descricao) select '01', 'Operação tributável com alíquota básica' where not exists (select 1 from situacoestributariascofins where codigo = '01');
 insert into brabevex_message (module, number, text) values
   ('OfficeManager', 5, 'Informação obrigatória'),
   ('OfficeManager', 6, 'Operação não permitida')
 on conflict do nothing;
--- ==== end piscofins ====
--- carteira (issue 12): amortisation systems read by FabricaParcelador ("0" SAC, "1" Price, "2" SAC incremental)
+-- ==== end of SPED PIS/COFINS ====
+-- Amortisation systems read by FabricaParcelador ("0" SAC, "1" Price, "2" SAC incremental)
 insert into tiposamortizacoes (codigo, nome)
 select v.codigo, v.nome from (values ('0', 'SAC'), ('1', 'Price'), ('2', 'SAC Incremental')) as v(codigo, nome)
 where not exists (select 1 from tiposamortizacoes t where t.codigo = v.codigo);
 
--- ==== banks: message texts raised by parts 042/040 (banks) ====
+-- ==== message texts raised by parts 042/040 (banks) ====
 insert into brabevex_message (module, number, text) values
   ('c-BancosSv', 1, 'A empresa corrente não tem configuração de bancos'),
   ('c-BancosSv', 2, 'Compromisso sem código de barras'),
@@ -538,7 +538,7 @@ insert into brabevex_message (module, number, text) values
   ('c-BancosSv', 17, 'Valor inválido'),
   ('c-BancosSv', 19, 'Erro no posicionamento do cheque');
 
--- ==== fin (issue 6, parts 047/048/045): codes the payables/receivables controllers read ====
+-- ==== codes the payables/receivables controllers read (parts 047/048/045) ====
 -- Status of a document to receive (StatusDocumentosReceber.Codigo loaded by ContasReceber.ControleSv and its return-file processing).
 insert into statusdocumentosreceber (codigo, descricao) select v.c, v.d from (values ('PD', 'Pendente'), ('EB', 'Em borderô'), ('RP', 'Recebido parcialmente'), ('RC', 'Recebido'), ('C', 'Cancelado')) v(c, d)
   where not exists (select 1 from statusdocumentosreceber s where s.codigo = v.c);
@@ -550,9 +550,9 @@ insert into brabevex_message (module, number, text) values
   ('c-ContasReceberSv', 6, 'O diretório de geração do arquivo de remessa não existe'),
   ('c-ContasReceberSv', 7, 'Número de agência ou conta bancária inválido')
   on conflict do nothing;
--- ==== end fin ====
+-- ==== end of the payables/receivables codes ====
 
--- contab (issue 8: parts 046, 170): signer qualifications of the SPED table (ECD/FCONT J930) and the accounting servers' messages
+-- Accounting (parts 046, 170): signer qualifications of the SPED table (ECD/FCONT J930) and the accounting servers' messages
 insert into qualificadoresassinantessped (codigo, nome) values
   ('203', 'Diretor'), ('204', 'Conselheiro de Administração'), ('205', 'Administrador'), ('309', 'Procurador'),
   ('801', 'Empresário'), ('900', 'Contador'), ('999', 'Outros');
@@ -564,7 +564,7 @@ insert into brabevex_message (module, number, text) values
   ('F-SGE', 1, 'Cadastro incompleto para a geração do arquivo'),
   ('F-SGE', 24, 'Parametrização incompleta para a geração do arquivo')
 on conflict do nothing;
--- ==== bankssv2 (issue 7, part 040): income-tax brackets of investments by age in days (ConfiguracaoBancos.FaixaDeducaoIRRF) and message texts ====
+-- ==== part 040: income-tax brackets of investments by age in days (ConfiguracaoBancos.FaixaDeducaoIRRF) and message texts ====
 insert into faixasporcentagemaplicacao (codigo, descricao) select 'IRRF', 'IRRF regressivo de aplicações financeiras'
   where not exists (select 1 from faixasporcentagemaplicacao where codigo = 'IRRF');
 insert into itensfaixaporcentagemaplicacao (faixa, diasinicial, diasfinal, porcentagem)
@@ -575,8 +575,8 @@ insert into brabevex_message (module, number, text) values
   ('OfficeManager', 3, 'Registro não encontrado'),
   ('OfficeManager', 4, 'Parâmetro não encontrado')
 on conflict do nothing;
--- ==== end bankssv2 ====
--- ==== funil (issue 13: phases of the sales funnel and of the relationship service, service situations, c-FunilVendasSv texts) ====
+-- ==== end of part 040 ====
+-- ==== phases of the sales funnel and of the relationship service, service situations, c-FunilVendasSv texts ====
 insert into fasesfunisvendas (codigo, descricao, sequencial) values
   ('GC', 'Geração de Contato', 1), ('AT', 'Atendimento', 2), ('AV', 'Agendamento de Visita', 3), ('VI', 'Visita', 4),
   ('SA', 'Solicitação de Análise', 5), ('AC', 'Análise de Crédito', 6), ('RA', 'Retorno da Análise', 7), ('NC', 'Negociação com o Cliente', 8),
@@ -597,8 +597,8 @@ insert into brabevex_message (module, number, text) values
   ('c-FunilVendasSv', 1, 'A empresa corrente não tem configuração do funil de vendas'),
   ('c-FunilVendasSv', 2, 'A fase não tem checklist padrão na configuração do funil de vendas')
 on conflict do nothing;
--- ==== end funil ====
--- ==== report (issue 5): texts of the messages the client's report path raises (BrabevexReportForm, NavigateToReport) ====
+-- ==== end of the sales funnel ====
+-- ==== texts of the messages the client's report path raises (BrabevexReportForm, NavigateToReport) ====
 insert into brabevex_message (module, number, text) values
   ('BrabevexCl', 41, 'Relatório emitido'),
   ('BrabevexCl', 42, 'Relatório agendado'),
@@ -606,8 +606,8 @@ insert into brabevex_message (module, number, text) values
   ('BrabevexCl', 62, 'Operação cancelada'),
   ('BrabevexCl', 700, 'Nenhuma impressora disponível')
 on conflict do nothing;
--- ==== end report ====
--- ==== common5 (issue 4): menu rows of the Common screens no screen opens, and the messages the screens raise ====
+-- ==== end of the report path ====
+-- ==== menu rows of the Common screens no screen opens, and the messages the screens raise ====
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (756, 1385, 'Motoristas', 9, 'SGE', 'PelsaZa.SGE.Fronteira', 'FrmMotorista', '') on conflict do nothing;
 insert into brabevex_message (module, number, text) values
   ('BrabevexCl', 19, 'Registro não encontrado'),
@@ -615,16 +615,16 @@ insert into brabevex_message (module, number, text) values
   ('MotoristaCl', 1, 'Pessoa não encontrada: informe o código de uma pessoa cadastrada'),
   ('MotoristaCl', 2, 'Transportador não encontrado: informe o código de um credor da empresa')
 on conflict do nothing;
--- ==== end common5 ====
+-- ==== end of the Common screens ====
 
--- nfscreens: the base version the NF-e generator writes as verProc (ParametroGlobal.VersaoBase; the patch installer 069 updates it)
+-- The base version the NF-e generator writes as verProc (ParametroGlobal.VersaoBase; the patch installer 069 updates it)
 insert into parametroglobal (versaobase) select '1.0.0' where not exists (select 1 from parametroglobal);
--- finscreens (screens of issue 6): messages the payment screens raise
+-- Messages the payment screens raise
 insert into brabevex_message (module, number, text) values
   ('BrabevexCl', 11, 'Nenhum registro encontrado'),
   ('f-ContasPagar', 13, 'O pagamento está ligado a um documento de bancos e não pode ser excluído.')
 on conflict do nothing;
--- ==== ctbscreens (issue 8: screens 012, 013, 027, 179, 218): messages raised by RptAberturaEncerramento and the accounting screens' servers ====
+-- ==== screens 012, 013, 027, 179, 218: messages raised by RptAberturaEncerramento and the accounting screens' servers ====
 insert into brabevex_message (module, number, text) values
   ('AberturaEncerramentoGn', 1, 'Número de folhas inválido'),
   ('AberturaEncerramentoGn', 2, 'Número do livro inválido'),
@@ -634,21 +634,21 @@ insert into brabevex_message (module, number, text) values
   ('c-ContabilidadeFronteiraSv', 2, 'A empresa corrente não tem empresa contábil com plano de contas:'),
   ('c-ContabilidadeFronteiraSv', 3, 'Nenhuma empresa corrente cadastrada com o código:')
 on conflict do nothing;
--- ==== end ctbscreens ====
--- ==== credor (issue 4: FrmCredor messages) ====
+-- ==== end of the accounting screens ====
+-- ==== FrmCredor messages ====
 insert into brabevex_message (module, number, text) values
   ('CredorCl', 1, 'O vencimento em dias úteis não pode passar do 23º dia útil'),
   ('CredorCl', 2, 'Comissão inválida'),
   ('CredorCl', 4, 'Modelo de impressão da nota fiscal de entrada inválido'),
   ('CredorCl', 5, 'Pessoa sem CPF/CNPJ não pode ser credor')
 on conflict do nothing;
--- ==== funilscreens (issue 13: RptFunilVendas) ====
+-- ==== RptFunilVendas ====
 insert into brabevex_message (module, number, text) values
   ('c-FunilVendasSv', 3, 'Informe um período válido: a data final não pode ser anterior à inicial'),
   ('c-FunilVendasSv', 4, 'O relatório analítico não detalha esta coluna')
 on conflict do nothing;
--- ==== end funilscreens ====
--- msgs: framework message texts
+-- ==== end of RptFunilVendas ====
+-- Framework message texts
 insert into brabevex_message (module, number, text) values
   ('BrabevexCl', 2, 'O provedor servidor da ação não tem assembly informado:'),
   ('BrabevexCl', 4, 'Não foi possível preencher a lista de registros'),
@@ -683,13 +683,13 @@ insert into brabevex_message (module, number, text) values
   ('BrabevexCl', 66, 'Informe a observação exigida pelo motivo')
 on conflict do nothing;
 
--- common7 (session 2): master-detail save
+-- Master-detail save
 insert into brabevex_message (module, number, text) values
   ('BrabevexSv', 47, 'O item não pertence ao registro que está sendo salvo');
--- ==== bancos (session 2, issue 7): menu rows of the banks screens no built screen opens ====
+-- ==== menu rows of the banks screens no built screen opens ====
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1161, 562, 'Conta Caixa', 4, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'FrmContaCaixa', '') on conflict do nothing;
--- ==== end bancos ====
--- ==== fiscal (session 2, issues 9/10 screens): SINTEGRA codes RptGeracaoArquivo looks up (record 10) and the messages its servers raise ====
+-- ==== end of the banks menu rows ====
+-- ==== SINTEGRA codes RptGeracaoArquivo looks up (record 10) and the messages its servers raise ====
 insert into tabelasidentnaturezaoperacoes (codigo, descricao) select v.c, v.d from (values
   ('1', 'Interestaduais - somente operações sujeitas à substituição tributária'),
   ('2', 'Interestaduais - operações com ou sem substituição tributária'),
@@ -709,8 +709,8 @@ insert into brabevex_message (module, number, text) values
   ('ControleSv', 6, 'A empresa corrente não tem configuração da escrita fiscal'),
   ('c-bancosSv', 12, 'Empresa corrente não informada')
 on conflict do nothing;
--- ==== end fiscal ====
--- ==== controlad (issue 8: part 041 results and screens 021/032): messages raised by the results controllers and screens ====
+-- ==== end of SINTEGRA ====
+-- ==== part 041 results and screens 021/032: messages raised by the results controllers and screens ====
 insert into brabevex_message (module, number, text) values
   ('c-ApuracaoSv', 1, 'Conta de apuração pai não encontrada:'),
   ('c-ApuracaoSv', 2, 'Não foi possível obter a próxima estrutura da conta de apuração:'),
@@ -725,28 +725,28 @@ on conflict do nothing;
 insert into sistemas (codigo, descricao, ativo)
   select v.codigo, v.descricao, true from (values ('CM', 'Controle de manutenção'), ('PT', 'Patrimônio')) v(codigo, descricao)
   where not exists (select 1 from sistemas s where s.codigo = v.codigo);
--- ==== end controlad ====
--- ==== pagar (issue 6 payables screens 174, 190, 210): messages of ParDadosAutorizacaoPg ====
+-- ==== end of the results messages ====
+-- ==== payables screens 174, 190, 210: messages of ParDadosAutorizacaoPg ====
 insert into brabevex_message (module, number, text) values
   ('f-ContasPagar', 2, 'O valor autorizado excede o valor a autorizar.'),
   ('f-ContasPagar', 5, 'O valor a liquidar não pode ser maior que o valor limite.'),
   ('f-ContasPagar', 17, 'O valor a liquidar não pode ser negativo.'),
   ('f-ContasPagar', 32, 'Autenticação não realizada.')
 on conflict do nothing;
--- ==== end pagar ====
--- ==== fiscal (session 2): menu rows of screen 093 (credit use of PIS/COFINS: entry under Lançamentos, search under Consultas) ====
+-- ==== end of the payables screens ====
+-- ==== menu rows of screen 093 (credit use of PIS/COFINS: entry under Lançamentos, search under Consultas) ====
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (3965, 1969, 'Aproveitamento Credito PIS COFINS', 15, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'FrmAproveitamentoCreditoPISCOFINS', '') ON CONFLICT DO NOTHING;
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (3966, 889, 'Aproveitamento Credito PIS COFINS', 3, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'SelAproveitamentoCreditoPISCOFINS', '') ON CONFLICT DO NOTHING;
--- ==== end fiscal menu ====
--- bancos (session 2): message ActImplantarAplicacaoExistente raises for a date typed that is not valid
+-- ==== end of the menu rows of screen 093 ====
+-- Message ActImplantarAplicacaoExistente raises for a date typed that is not valid
 insert into brabevex_message (module, number, text) values ('OfficeManager', 7, 'Data inválida:') on conflict do nothing;
--- receber (session 2): message texts the receivables screens 007 ActBordero and 010 ActDocumentosdeAdiantamento raise
+-- Message texts the receivables screens 007 ActBordero and 010 ActDocumentosdeAdiantamento raise
 insert into brabevex_message (module, number, text) values
   ('BorderoRemessaCl', 1, 'Agente recebedor sem conta.'),
   ('BorderoRemessaCl', 2, 'Selecione ao menos um documento para o borderô.'),
   ('DocumentosAdiantamento', 1, 'O tipo de documento informado não é de adiantamento.')
 on conflict do nothing;
--- ==== suprim3 (session 2, issue 16: 127 FrmMaterial) — menu row and the messages the material screen raises ====
+-- ==== 127 FrmMaterial: menu row and the messages the material screen raises ====
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1237, 682, 'Material', 5, 'SGE', 'PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira', 'FrmMaterial', '') on conflict do nothing;
 insert into brabevex_message (module, number, text) values
   ('MaterialCl', 1, 'Fator de conversão inválido.'),
@@ -762,14 +762,14 @@ insert into brabevex_message (module, number, text) values
   ('MaterialCl', 11, 'Tipo de material inválido.'),
   ('MaterialCl', 12, 'Erro ao tratar o tipo de material.')
 on conflict do nothing;
--- ==== end suprim3 (127) ====
--- ==== carvao2 (session 2): menu row 438 dropped: ParParcelaTicketPagamento is the parameter screen that ActImprimirTicketPagamentoCarvao's grid opens ====
+-- ==== end of 127 ====
+-- ==== menu row 438 dropped: ParParcelaTicketPagamento is the parameter screen that ActImprimirTicketPagamentoCarvao's grid opens ====
 DELETE FROM brabevex_level WHERE code = 438;
--- carteira2 (session 2): message of 182 RptAnteciparParcelasCarteira (BrabevexAssistCl.ActionsNotFulfilled)
+-- Message of 182 RptAnteciparParcelasCarteira (BrabevexAssistCl.ActionsNotFulfilled)
 insert into brabevex_message (module, number, text) values ('BrabevexCl', 67, 'Os dados exigidos pela ação não foram todos informados') on conflict do nothing;
 -- what an action screen's ShowExecutionResult says after a successful run (BrabevexActionForm)
 insert into brabevex_message (module, number, text) values ('BrabevexCl', 50, 'Operação realizada com sucesso'), ('BrabevexCl', 51, 'Operação agendada') on conflict do nothing;
--- ==== funil2 (session 2, issue 13 funnel screens) ====
+-- ==== funnel screens ====
 insert into brabevex_message (module, number, text) values
   ('c-FunilVendasSv', 5, 'É obrigatório preencher o relato da pendência'),
   ('c-FunilVendasSv', 6, 'O funil não está pendente'),
@@ -777,13 +777,13 @@ insert into brabevex_message (module, number, text) values
   ('c-FunilVendasSv', 8, 'Este filtro da pesquisa de funis não está disponível:')
 on conflict do nothing;
 insert into brabevex_message (module, number, text) values ('OfficeManager', 8, 'Valor inválido no campo:') on conflict do nothing;
--- ==== bancos2 (session 2, issue 7: 143 FrmPagamentoBC, 194 RptEmissaoRecibo, 198 RptGerarFluxoCaixa server twins) ====
+-- ==== 143 FrmPagamentoBC, 194 RptEmissaoRecibo, 198 RptGerarFluxoCaixa server twins ====
 insert into brabevex_message (module, number, text) values
   ('f-Bancos', 40, 'A data do pagamento não pode ser anterior à emissão do documento:'),
   ('f-Bancos', 41, 'Informe a pessoa e o texto do recibo.')
 on conflict do nothing;
 insert into brabevex_message (module, number, text) values ('c-FluxoCaixaSv', 1, 'Fluxo de caixa:') on conflict do nothing;
--- ==== pagar2 (session 2, issue 6: 109 FrmDocumento / SelDocumento menu rows, FrmDocumento messages) ====
+-- ==== 109 FrmDocumento / SelDocumento menu rows, FrmDocumento messages ====
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2293, 127, 'Documento', 2, 'SGE', 'PelsaZa.SGE.Financeiro.ContasPagar.Fronteira', 'FrmDocumento', '') on conflict do nothing;
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2294, 169, 'Documento', 2, 'SGE', 'PelsaZa.SGE.Financeiro.ContasPagar.Fronteira', 'SelDocumento', '') on conflict do nothing;
 insert into brabevex_message (module, number, text) values
@@ -795,18 +795,18 @@ insert into brabevex_message (module, number, text) values
   ('f-ContasPagar', 49, 'Um documento existente não pode passar a um tipo de adiantamento.'),
   ('F-SGE', 4, 'Dados duplicados:')
 on conflict do nothing;
--- ==== suprim3 (session 2, issue 16: 105 FrmContrato) — menu row under Controle de Serviços > Cadastros and the message the contract screen raises ====
+-- ==== 105 FrmContrato: menu row under Controle de Serviços > Cadastros and the message the contract screen raises ====
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1239, 423, 'Contrato', 1, 'SGE', 'PelsaZa.SGE.Servicos.CtrlServicos.Fronteira', 'FrmContrato', '') on conflict do nothing;
 insert into brabevex_message (module, number, text) values
   ('Contrato', 9, 'Informe as datas de início e de término do contrato.')
 on conflict do nothing;
--- ==== end suprim3 (105) ====
+-- ==== end of 105 ====
 insert into brabevex_message (module, number, text) values
   ('f-Bancos', 15, 'Conciliação:'),
   ('f-Bancos', 42, 'O documento pagou compromissos: estorne os pagamentos antes de excluí-lo ou cancelá-lo.')
 on conflict do nothing;
 
--- ==== producao2 (session 2): messages the weighbridge screens raise by number (FrmTransfMateriaPrima's TicketMPCl, the tickets' TicketPACl) ====
+-- ==== messages the weighbridge screens raise by number (FrmTransfMateriaPrima's TicketMPCl, the tickets' TicketPACl) ====
 insert into brabevex_message (module, number, text) select v.module, v.number, v.text from (values
   ('BrabevexCl', 1163, 'Erro na operação do formulário'),
   ('TicketMPCl', 1506, 'Peso bruto inválido'),
@@ -821,14 +821,14 @@ insert into brabevex_message (module, number, text) select v.module, v.number, v
   ('TicketPACl', 2, 'Veículo inválido'),
   ('f-Siderurgia', 3, 'Impossível determinar o lote')
 ) as v(module, number, text) where not exists (select 1 from brabevex_message m where m.module = v.module and m.number = v.number);
--- ==== fin6a (session 3, issue 6: 181/185 commitments grid and its selection ActAcaoSelecaoDocumento) ====
+-- ==== 181/185 commitments grid and its selection ActAcaoSelecaoDocumento ====
 insert into brabevex_message (module, number, text) values
   ('f-ContasPagar', 50, 'Erro na lista de compromissos:'),
   ('f-ContasPagar', 51, 'Marque ao menos um compromisso da lista.')
 on conflict do nothing;
--- fin6b (session 3): the message 035 ActSelecaoGeralDocumentosReceber raises when "Selecionar" is clicked with no document ticked
+-- The message 035 ActSelecaoGeralDocumentosReceber raises when "Selecionar" is clicked with no document ticked
 insert into brabevex_message (module, number, text) values ('ActSelecaoGeraldocumentosGn', 1, 'Marque ao menos um documento a receber') on conflict do nothing;
--- ==== banks7 (session 3, issue 7): FrmDocumentoBancos in the banks menu, and the messages it raises ====
+-- ==== FrmDocumentoBancos in the banks menu, and the messages it raises ====
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1200, 572, 'Documento Bancos', 1, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'FrmDocumentoBancos', '') on conflict do nothing;
 insert into brabevex_message (module, number, text) values
   ('f-Bancos', 1, 'Data anterior ao bloqueio da apuração.'),
@@ -845,13 +845,13 @@ insert into brabevex_message (module, number, text) values
   ('DocumentoBancosCl', 11, 'O total da apuração difere do valor do documento.'),
   ('DocumentoBancosCl', 14, 'O documento veio do Contas a Receber: seus pré-lançamentos contábeis são feitos lá.')
 on conflict do nothing;
--- ==== sup16a (session 3, issue 16: 090 FrmAplicacaoPatrimonial) — menu row under Ordem de Serviço Interna ====
+-- ==== 090 FrmAplicacaoPatrimonial: menu row under Ordem de Serviço Interna ====
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1339, 218, 'Aplicacao Patrimonial', 3, 'SGE', 'PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira', 'FrmAplicacaoPatrimonial', '') on conflict do nothing;
 insert into brabevex_message (module, number, text) values
   ('c-CtrlManutencaoSv', 1, 'O ponto de controle informado não é da aplicação patrimonial do apontamento'),
   ('c-CtrlManutencaoSv', 2, 'A aplicação patrimonial tem sub-aplicações: exclua-as ou mude-as de aplicação superior antes'),
   ('c-CtrlManutencaoSv', 3, 'A aplicação superior não pode ser a própria aplicação nem uma das suas sub-aplicações') on conflict do nothing;
--- ==== carvao14 (session 3, issue 14): messages of FrmTicketDescargaTara (157) and of its client controller ControleTicket ====
+-- ==== messages of FrmTicketDescargaTara (157) and of its client controller ControleTicket ====
 insert into brabevex_message (module, number, text) values
   ('TicketCl', 6, 'Tara inválida'),
   ('TicketCl', 7, 'Data de saída inválida'),
@@ -864,7 +864,7 @@ insert into brabevex_message (module, number, text) values
   ('TicketCl', 69, 'Empresa inválida:'),
   ('TicketCl', 80, 'A saída da descarga não pode ser anterior à entrada'),
   ('TicketCl', 81, 'A umidade deve estar entre 0 e 100%'),
-  -- msgs13 (carvão): raised by 164 FrmValeBalanceiroEntrada's fields and 155 FrmTicket's totals and costs grid, with no row held
+  -- Charcoal: raised by 164 FrmValeBalanceiroEntrada's fields and 155 FrmTicket's totals and costs grid, with no row held
   ('TicketCl', 1, 'Não foi possível preencher o transportador do motorista:'),
   ('TicketCl', 2, 'Veículo inválido'),
   ('TicketCl', 3, 'Motorista inválido'),
@@ -876,33 +876,33 @@ insert into brabevex_message (module, number, text) values
   ('TicketCl', 63, 'Os custos adicionais só podem ser alterados com o ticket em edição ou inclusão'),
   ('TicketCl', 99, 'Erro ao processar o ticket:')
 on conflict do nothing;
--- ==== sup16a (session 3, issue 16: 098 FrmCheckInVeiculoConcessionaria) — the message its server side raises ====
+-- ==== 098 FrmCheckInVeiculoConcessionaria: the message its server side raises ====
 insert into brabevex_message (module, number, text) values
   ('c-AutoEstoqueSv', 1, 'Só é permitido alterar ou excluir um check-in aberto') on conflict do nothing;
--- ==== sup16a (session 3, issue 16: 016 ActGerarDocumentosReceberContratos) — the messages its server side raises ====
+-- ==== 016 ActGerarDocumentosReceberContratos: the messages its server side raises ====
 insert into brabevex_message (module, number, text) values
   ('c-ServicosSv', 1, 'Selecione os contratos dos quais gerar os documentos a receber'),
   ('c-ServicosSv', 2, 'O contrato não tem serviços com valor a faturar no seu último ajuste') on conflict do nothing;
--- ==== funil13a (session 3, issue 13: 150 FrmRetornoAnalise) ====
+-- ==== 150 FrmRetornoAnalise ====
 insert into brabevex_message (module, number, text) values
   ('c-FunilVendasSv', 9, 'A análise de crédito do funil ainda não tem resultado')
 on conflict do nothing;
--- ==== sup16b (session 3, issue 16: 125 FrmItemOrdemCompra) — its server refusals ====
+-- ==== 125 FrmItemOrdemCompra: its server refusals ====
 insert into brabevex_message (module, number, text) values
   ('c-ControleMateriaisSv', 1, 'Informe a ordem de compra do item'),
   ('c-ControleMateriaisSv', 2, 'Informe o material do item de ordem de compra') on conflict do nothing;
--- fin6b (session 3): 200 RptImprimirDuplicata's server refuses an empty list of documents
+-- 200 RptImprimirDuplicata's server refuses an empty list of documents
 insert into brabevex_message (module, number, text) values ('RptImprimirDuplicataSv', 1, 'Inclua na lista os documentos a receber das duplicatas') on conflict do nothing;
--- ==== cart12 (session 3, issue 12: 204 RptListagemOcorrenciasReclamacoes) — the report's refusals ====
+-- ==== 204 RptListagemOcorrenciasReclamacoes: the report's refusals ====
 insert into brabevex_message (module, number, text) values
   ('c-CarteiraClientesSv', 1, 'Marque ocorrências e/ou reclamações.'),
   ('c-CarteiraClientesSv', 2, 'Data final anterior à data inicial.') on conflict do nothing;
--- ==== per8 (session 3, issue 8: FrmPeriodoContabilFiscalSv's refusal; no menu row: part 224 has no click handler for a new code, 017's search opens the screens) ====
+-- ==== FrmPeriodoContabilFiscalSv's refusal; no menu row: part 224 has no click handler for a new code, 017's search opens the screens ====
 insert into brabevex_message (module, number, text) values ('c-ContabilidadeFronteiraSv', 4, 'A data final não pode ser anterior à data inicial') on conflict do nothing;
--- ==== ctb8 (session 4, issue 8): FrmPeriodoContabilFiscal in the accounting menu (a free mnNNNN handler of 224), beside 017 which reads its periods ====
+-- ==== FrmPeriodoContabilFiscal in the accounting menu (a free mnNNNN handler of 224), beside 017 which reads its periods ====
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1184, 307, 'Periodo Contabil Fiscal', 3, 'SGE', 'PelsaZa.ZALRETIA.Controladoria.Contabilidade.Fronteira', 'FrmPeriodoContabilFiscal', '') on conflict do nothing;
--- ==== end ctb8 ====
--- ==== fin6 (session 4, issue 6: FrmPagamento's encontro de contas) — FrmPagamentoSv's refusals ====
+-- ==== end of FrmPeriodoContabilFiscal ====
+-- ==== FrmPagamento's encontro de contas: FrmPagamentoSv's refusals ====
 insert into brabevex_message (module, number, text) values
   ('FrmPagamentoSv', 1, 'Só um pagamento de tipo encontro de contas (EC) com o cliente informado baixa documentos a receber:'),
   ('FrmPagamentoSv', 2, 'O documento já foi baixado neste encontro de contas; o valor baixado não pode ser alterado:'),
@@ -912,24 +912,24 @@ insert into brabevex_message (module, number, text) values
 -- the offset payment type FrmPagamentoSv (TipoOperacao) and 048's customer account (TipoOperacaoRecebimento) read as "EC"; no cash moves
 insert into tiposrecebimentos (codigo, descricao, ingresso, tipooperacao, tipooperacaorecebimento)
   select 'EC', 'Encontro de Contas', false, 'EC', 'EC' where not exists (select 1 from tiposrecebimentos where codigo = 'EC');
--- ==== carvao14 (session 4, issue 14): messages of FrmTicketPortariaEntrada (160) ====
+-- ==== messages of FrmTicketPortariaEntrada (160) ====
 insert into brabevex_message (module, number, text) values
   ('TicketCl', 61, 'Veículo banido.'),
   ('f-Carvao', 9, 'Fornecedor banido.'),
-  -- msgs13 (carvão): raised by 177 ParParcelaTicketPagamento, 164, 165 FrmValeDescarga, 157, 025, 023 and 156 FrmTicketAntecipacao, with no row held
+  -- Charcoal: raised by 177 ParParcelaTicketPagamento, 164, 165 FrmValeDescarga, 157, 025, 023 and 156 FrmTicketAntecipacao, with no row held
   ('f-Carvao', 4, 'Valor inválido:'),
   ('f-Carvao', 8, 'Falha no processamento:'),
   ('f-Carvao', 10, 'Lote inválido'),
   ('f-Carvao', 59, 'Classe de carvão inválida') on conflict do nothing;
--- ==== ctb8 (session 4, issue 8): FrmPeriodoApuracao (the periods 032 ActProcessarPreLancamentos processes) in the results menu, and its refusal ====
+-- ==== FrmPeriodoApuracao (the periods 032 ActProcessarPreLancamentos processes) in the results menu, and its refusal ====
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1185, 1515, 'Periodo Apuracao', 3, 'SGE', 'PelsaZa.SGE.Controladoria.ApuracaoResultados.Fronteira', 'FrmPeriodoApuracao', '') on conflict do nothing;
 insert into brabevex_message (module, number, text) values ('c-ApuracaoFronteiraSv', 3, 'A data final não pode ser anterior à data inicial') on conflict do nothing;
--- ==== end ctb8 (032) ====
--- ==== vendas11 (session 4): systems the output invoices' interface checks name (ControleSistema.InterfaceEstaAtiva "FS" with "CT"/"AR"/"CR") ====
+-- ==== end of FrmPeriodoApuracao ====
+-- ==== systems the output invoices' interface checks name (ControleSistema.InterfaceEstaAtiva "FS" with "CT"/"AR"/"CR") ====
 insert into sistemas (codigo, descricao, ativo)
   select v.codigo, v.descricao, true from (values ('FS', 'Faturamento de saída'), ('CR', 'Contas a receber'), ('CP', 'Contas a pagar')) v(codigo, descricao)
   where not exists (select 1 from sistemas s where s.codigo = v.codigo);
--- ==== escrita9 (session 4, issues 9/10): 093's rows on free mnNNNN handlers of 224 (3965/3966 had none: they showed and opened nothing);
+-- ==== 093's rows on free mnNNNN handlers of 224 (3965/3966 had none: they showed and opened nothing);
 -- 071's FrmItemNFSProdutoEF has no row: it is a row form of the output invoice (its invoice field is required and hidden) ====
 update brabevex_level set code = 2689 where code = 3965;
 update brabevex_level set code = 2690 where code = 3966;
@@ -937,21 +937,21 @@ update brabevex_level set code = 2690 where code = 3966;
 insert into tipositem (codigo, nome) select v.c, v.n from (values ('00', 'Mercadoria para Revenda'), ('01', 'Matéria-prima'), ('02', 'Embalagem'),
   ('03', 'Produto em Processo'), ('04', 'Produto Acabado'), ('05', 'Subproduto'), ('06', 'Produto Intermediário'), ('07', 'Material de Uso e Consumo'),
   ('08', 'Ativo Imobilizado'), ('09', 'Serviços'), ('10', 'Outros insumos'), ('99', 'Outras')) v(c, n) where not exists (select 1 from tipositem t where t.codigo = v.c);
--- ==== end escrita9 ====
--- cart12 (session 4): the description 117 FrmGrupoRecebimento compares (PFValue "Recebido Parcial") for a partly received group's status
+-- ==== end of 093 and 071 ====
+-- The description 117 FrmGrupoRecebimento compares (PFValue "Recebido Parcial") for a partly received group's status
 update statusdocumentosreceber set descricao = 'Recebido Parcial' where codigo = 'RP' and descricao = 'Recebido parcialmente';
 
--- sup16 (session 4): work-order situations (141's required Situação; 219 starts on Encerrada; 041 leaves out C = cancelada)
+-- Work-order situations (141's required Situação; 219 starts on Encerrada; 041 leaves out C = cancelada)
 insert into situacoesosmanutencao (situacao, descricao) select v.s, v.d from (values ('A', 'Aberta'), ('E', 'Encerrada'), ('C', 'Cancelada')) v(s, d) where not exists (select 1 from situacoesosmanutencao where situacao = v.s);
--- prod15 (session 4): message of 039 ActTransferenciaCorridaLote (checked corridas above the lot's unclassified balance)
+-- Message of 039 ActTransferenciaCorridaLote (checked corridas above the lot's unclassified balance)
 insert into brabevex_message (module, number, text) select 'ActTransferirLote', 1, 'O total das corridas selecionadas é maior que o saldo do lote sem classificação'
   where not exists (select 1 from brabevex_message where module = 'ActTransferirLote' and number = 1);
--- prd10a (session 10): 039's refusal when no corrida is checked (it showed "ActTransferirCorrida 1")
+-- 039's refusal when no corrida is checked (it showed "ActTransferirCorrida 1")
 insert into brabevex_message (module, number, text) select 'ActTransferirCorrida', 1, 'Marque as corridas que irão para o lote'
   where not exists (select 1 from brabevex_message where module = 'ActTransferirCorrida' and number = 1);
--- cart12 (session 5): 147 FrmPropostaVendaUnidade from the Carteira's Cadastros (code 758: a handler of 224 with no row before)
+-- 147 FrmPropostaVendaUnidade from the Carteira's Cadastros (code 758: a handler of 224 with no row before)
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (758, 239, 'Proposta Venda Unidade', 7, 'SGE', 'PelsaZa.SGE.CarteiraClientes.Fronteira', 'FrmPropostaVendaUnidade', '') on conflict do nothing;
--- prod15 (session 5): 126 FrmLoteProducao / SelLoteProducao under Produção dos Fornos; its refusal of a lot number already used in the company
+-- 126 FrmLoteProducao / SelLoteProducao under Produção dos Fornos; its refusal of a lot number already used in the company
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) SELECT 1166, 1165, 'Lote de Produção', 7, 'SGE', 'PelsaZa.SGE.Siderurgia.Producao.Fronteira', 'FrmLoteProducao', ''
   WHERE NOT EXISTS (SELECT 1 FROM brabevex_level WHERE code = 1166);
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) SELECT 1167, 1170, 'Lote de Produção', 2, 'SGE', 'PelsaZa.SGE.Siderurgia.Producao.Fronteira', 'SelLoteProducao', ''
@@ -961,7 +961,7 @@ insert into brabevex_message (module, number, text) select 'c-ProducaoSv', 1, 'J
 insert into brabevex_message (module, number, text) select 'f-Producao', v.n, v.t from (values (3, 'Lote fechado:'), (4, 'O lote não é de produto acabado:'),
   (5, 'Faixas de elementos químicos não cadastradas:'), (6, 'Base de transferência do lote:')) v(n, t)
   where not exists (select 1 from brabevex_message where module = 'f-Producao' and number = v.n);
--- banks7 (session 5): the registers of banks, agencies, currencies/indices, credit/debit types, natures and bank document types under BC > Cadastros (handlers of 224 with no row before)
+-- The registers of banks, agencies, currencies/indices, credit/debit types, natures and bank document types under BC > Cadastros (handlers of 224 with no row before)
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1132, 562, 'Banco', 5, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'FrmBanco', '') on conflict do nothing;
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1133, 562, 'Agencia', 6, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'FrmAgencia', '') on conflict do nothing;
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1134, 562, 'Moeda / Indice', 7, 'SGE', 'PelsaZa.OfficeManager.Fronteira', 'FrmMoeda', '') on conflict do nothing;
@@ -971,13 +971,13 @@ INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classna
 insert into brabevex_message (module, number, text) select 'f-FluxoCaixa', 1, 'Fluxo de caixa não encontrado:'
   where not exists (select 1 from brabevex_message where module = 'f-FluxoCaixa' and number = 1);
 
--- ==== carvao14 (session 5, issue 14): menu row of the charcoal ticket 155 FrmTicket (224's mn1748) ====
+-- ==== menu row of the charcoal ticket 155 FrmTicket (224's mn1748) ====
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1748, 1385, 'Ticket', 10, 'SGE', 'PelsaZa.SGE.Siderurgia.Carvao.Fronteira', 'FrmTicket', '');
--- carvao14 (session 5): the codes FrmTicket's additional-costs grid and its cost calculator read (pay/discount, supplier/carrier, incidence)
+-- The codes FrmTicket's additional-costs grid and its cost calculator read (pay/discount, supplier/carrier, incidence)
 INSERT INTO pagamentosdescontos (codigo, nome) SELECT v.c, v.n FROM (VALUES ('P', 'Pagar'), ('D', 'Descontar')) v(c, n) WHERE NOT EXISTS (SELECT 1 FROM pagamentosdescontos p WHERE p.codigo = v.c);
 INSERT INTO credorescustocarvao (codigo, nome) SELECT v.c, v.n FROM (VALUES ('F', 'Fornecedor'), ('T', 'Transportador')) v(c, n) WHERE NOT EXISTS (SELECT 1 FROM credorescustocarvao p WHERE p.codigo = v.c);
 INSERT INTO incidenciasvalor (codigo, nome) SELECT v.c, v.n FROM (VALUES ('A', 'Valor absoluto'), ('Q', 'Múltiplo da quantidade'), ('M', 'Metro cúbico'), ('T', 'Tonelada'), ('P', 'Percentual do valor da nota'), ('F', 'Faixa de medida')) v(c, n) WHERE NOT EXISTS (SELECT 1 FROM incidenciasvalor p WHERE p.codigo = v.c);
--- v136 (session 5): messages of the output invoice from orders (FrmNotaFiscalSaidaPedido) the screen raises by number
+-- Messages of the output invoice from orders (FrmNotaFiscalSaidaPedido) the screen raises by number
 insert into brabevex_message (module, number, text) values
   ('FrmNotaFiscalSaidaCl', 5, 'CFOP não permitido para o tipo de operação da nota fiscal:'),
   ('FrmNotaFiscalSaidaCl', 6, 'Agente comercial inválido:'),
@@ -985,7 +985,7 @@ insert into brabevex_message (module, number, text) values
   ('FrmNotaFiscalSaidaCl', 15, 'Número da nota fiscal inválido ou já utilizado na série.'),
   ('f-NotasFiscais', 1, 'Valor total da nota fiscal divergente da soma dos itens.')
 on conflict do nothing;
--- msgs13 (notas fiscais): the other numbers 134/136 and 024 ActImpressaoGPS raise by number (20/21: no code throws the messages they answer)
+-- Invoices: the other numbers 134/136 and 024 ActImpressaoGPS raise by number (20/21: no code throws the messages they answer)
 insert into brabevex_message (module, number, text) values
   ('FrmNotaFiscalSaidaCl', 2, 'Não foi possível obter as informações do tipo de operação:'),
   ('FrmNotaFiscalSaidaCl', 3, 'Não foi possível obter os CFOPs permitidos do tipo de operação:'),
@@ -997,27 +997,27 @@ insert into brabevex_message (module, number, text) values
   ('f-NotasFiscais', 16, 'Total da nota fiscal divergente do valor calculado.')
 on conflict do nothing;
 
--- banks7b (session 5): registers of conventions, card brands and investment percentage bands under BC > Cadastros (224 handlers with no row before)
+-- Registers of conventions, card brands and investment percentage bands under BC > Cadastros (224 handlers with no row before)
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1106, 562, 'Convenio', 11, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'FrmConvenio', '') on conflict do nothing;
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1108, 562, 'Bandeira de Cartao', 12, 'SGE', 'PelsaZa.SGE.CarteiraClientes.Fronteira', 'FrmBandeiraCartao', '') on conflict do nothing;
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1109, 562, 'Faixa de Porcentagem de Aplicacao', 13, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'FrmFaixaPorcentagemAplicacao', '') on conflict do nothing;
 
--- banks7 (session 6): refusal of the bank actions and reports written from FrmDocumentoBancos; Empresa and Pessoa registers under Administração (2187)
+-- Refusal of the bank actions and reports written from FrmDocumentoBancos; Empresa and Pessoa registers under Administração (2187)
 insert into brabevex_message (module, number, text) values ('c-BancosSv', 20, 'Operação não realizada:') on conflict do nothing;
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1000, 2187, 'Empresa', 2, 'SGE', 'PelsaZa.SGE.Fronteira', 'FrmEmpresa', '') on conflict do nothing;
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1001, 2187, 'Pessoa', 3, 'SGE', 'PelsaZa.OfficeManager.Fronteira', 'FrmPessoa', '') on conflict do nothing;
 
--- carvao14 (session 6, issue 14): menu row of the charcoal price references (Frm/SelReferenciaPreco frm:2165; 224's mn1090)
+-- Menu row of the charcoal price references (Frm/SelReferenciaPreco frm:2165; 224's mn1090)
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1090, 1385, 'Referencia de Preco', 11, 'SGE', 'PelsaZa.SGE.Siderurgia.Carvao.Fronteira', 'FrmReferenciaPreco', '') on conflict do nothing;
 
--- v134 (session 6, issue 11): menu row of the output invoice 134 FrmNotaFiscalSaida (224's mn211, free) and the messages it raises by number
+-- Menu row of the output invoice 134 FrmNotaFiscalSaida (224's mn211, free) and the messages it raises by number
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (211, 1969, 'Nota Fiscal Saida', 16, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'FrmNotaFiscalSaida', '');
 insert into brabevex_message (module, number, text) values
   ('FrmNotaFiscalSaidaCl', 7, 'O tipo de operação caracteriza venda: informe o agente comercial. Tipo de operação:'),
   ('FrmNotaFiscalSaidaCl', 9, 'Informe o tipo de operação da nota fiscal.'),
   ('FrmNotaFiscalSaidaCl', 30, 'Informe o cliente da nota fiscal.')
 on conflict do nothing;
--- ==== sup16 (session 6, issue 16: 100's messages, texts from the screen's own calls) ====
+-- ==== 100's messages, texts from the screen's own calls ====
 insert into brabevex_message (module, number, text) values
   ('f-Suprimentos', 1, 'Valor de imposto inválido.'),
   ('f-Suprimentos', 2, 'Valor final inválido.'),
@@ -1033,9 +1033,9 @@ insert into brabevex_message (module, number, text) values
   ('f-Suprimentos', 30, 'Erro no cálculo do item.'),
   ('f-Suprimentos', 31, 'Desconto já lançado no cabeçalho da ordem de compra.')
 on conflict do nothing;
--- sup16 (session 6): 092 FrmApontamentoDeControle (typed control readings with their lubrications) had no menu row and no screen opens it
+-- 092 FrmApontamentoDeControle (typed control readings with their lubrications) had no menu row and no screen opens it
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (776, 218, 'Apontamento de Controle', 4, 'SGE', 'PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira', 'FrmApontamentoDeControle', '') on conflict do nothing;
--- prod15 (session 6): messages 151 FrmSaidaMateriaPrima raises by number (TicketMPCl)
+-- Messages 151 FrmSaidaMateriaPrima raises by number (TicketMPCl)
 insert into brabevex_message (module, number, text) select v.module, v.number, v.text from (values
   ('TicketMPCl', 3, 'Motorista inválido'), ('TicketMPCl', 4, 'Fornecedor inválido'), ('TicketMPCl', 5, 'Transportador inválido'),
   ('TicketMPCl', 6, 'Tara inválida'), ('TicketMPCl', 7, 'Data ou hora de saída inválida'), ('TicketMPCl', 9, 'Balanceiro inválido'),
@@ -1045,9 +1045,9 @@ insert into brabevex_message (module, number, text) select v.module, v.number, v
   ('TicketMPCl', 33, 'Fornecedor banido'), ('TicketMPCl', 34, 'Código de frete inválido para o produto e o fornecedor'),
   ('TicketMPCl', 35, 'Código de frete inválido'), ('TicketMPCl', 36, 'Produto inválido')
 ) as v(module, number, text) where not exists (select 1 from brabevex_message m where m.module = v.module and m.number = v.number);
--- carvao14 (session 6): the text of the framework's refusal of a server operation (BrabevexSv 60, raised with its reason by the screens' servers)
+-- The text of the framework's refusal of a server operation (BrabevexSv 60, raised with its reason by the screens' servers)
 insert into brabevex_message (module, number, text) values ('BrabevexSv', 60, 'Operação não realizada no servidor:') on conflict do nothing;
--- ==== nf10 (session 6): credit types of PIS/COFINS (SPED table 4.3.6) that 093's "Tipo de Crédito" list and part 065's blocks read ====
+-- ==== credit types of PIS/COFINS (SPED table 4.3.6) that 093's "Tipo de Crédito" list and part 065's blocks read ====
 insert into tiposcreditopiscofins (codigo, descricao)
 select g.c || t.c, t.d || ' - ' || g.d
 from (values ('1', 'Receita tributada no mercado interno'), ('2', 'Receita não tributada no mercado interno'), ('3', 'Receita de exportação')) g(c, d)
@@ -1055,10 +1055,10 @@ cross join (values ('01', 'Aquisição - Alíquota Básica'), ('02', 'Aquisiçã
   ('04', 'Estoque de Abertura'), ('05', 'Aquisição de Embalagens para Revenda'), ('06', 'Presumido da Agroindústria'), ('07', 'Outros Créditos Presumidos'),
   ('08', 'Importação'), ('09', 'Atividade Imobiliária'), ('99', 'Outros')) t(c, d)
 where not exists (select 1 from tiposcreditopiscofins x where x.codigo = g.c || t.c);
--- ==== end nf10 (session 6) ====
--- ==== cart12c (session 6): menu row of FrmModeloRecebimento (frm:4401) under Carteira > Cadastros ====
+-- ==== end of the PIS/COFINS credit types ====
+-- ==== menu row of FrmModeloRecebimento (frm:4401) under Carteira > Cadastros ====
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (2703, 239, 'Modelo Recebimento', 8, 'SGE', 'PelsaZa.SGE.CarteiraClientes.Fronteira', 'FrmModeloRecebimento', '') on conflict do nothing;
--- ==== fin7a (session 7, issue 7): refusals of the receivable, receipt and write-off screens (FrmDocumentosReceberSv, FrmRecebimentoSv, FrmDocumentoBaixaSv) ====
+-- ==== refusals of the receivable, receipt and write-off screens (FrmDocumentosReceberSv, FrmRecebimentoSv, FrmDocumentoBaixaSv) ====
 insert into brabevex_message (module, number, text) values
   ('FrmDocumentosReceberSv', 1, 'O valor do documento a receber deve ser maior que zero:'),
   ('FrmDocumentosReceberSv', 2, 'O desconto deve estar entre zero e o valor do documento:'),
@@ -1071,41 +1071,41 @@ insert into brabevex_message (module, number, text) values
   ('FrmRecebimentoSv', 3, 'O valor principal recebido deve estar entre zero e o saldo do documento:'),
   ('FrmDocumentoBaixaSv', 1, 'A data do crédito não pode ser anterior à data do recebimento:') on conflict do nothing;
 
--- regfin (session 7): menu rows of the bank screens no other screen opens (issue 7): the investment situations (FrmSituacaoAplicacao, frm:1184,
+-- Menu rows of the bank screens no other screen opens: the investment situations (FrmSituacaoAplicacao, frm:1184,
 -- the list of FrmDocumentoBancos' Situação field) and the bank-document issue (ActEmissaoDocumentoBancos, frm:1887 = 224's mn1887)
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1187, 562, 'Situacao de Aplicacao', 14, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'FrmSituacaoAplicacao', '') on conflict do nothing;
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1887, 614, 'Emissao de Documento', 4, 'SGE', 'PelsaZa.SGE.Financeiro.Bancos.Fronteira', 'ActEmissaoDocumentoBancos', '') on conflict do nothing;
 
--- nf10 (session 7): menu row of the entry invoice FrmNotaFiscalEntrada (frm:1601; 224's mn766, free) under Faturamento de Entrada > Lançamentos
+-- Menu row of the entry invoice FrmNotaFiscalEntrada (frm:1601; 224's mn766, free) under Faturamento de Entrada > Lançamentos
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (766, 1969, 'Nota Fiscal Entrada', 17, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'FrmNotaFiscalEntrada', '');
 
--- carv14 (session 7): menu row of the company's charcoal configuration (FrmConfiguracaoCarvao frm:1749; 224's mn1749, free) under Controle de Carvão > Cadastros
+-- Menu row of the company's charcoal configuration (FrmConfiguracaoCarvao frm:1749; 224's mn1749, free) under Controle de Carvão > Cadastros
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1749, 1385, 'Configuracao do Carvao', 12, 'SGE', 'PelsaZa.SGE.Siderurgia.Carvao.Fronteira', 'FrmConfiguracaoCarvao', '') on conflict do nothing;
--- ==== sup16 (session 7, issue 16): purchase orders and price collections under Controle de Materiais > Cadastros; 006's messages ====
+-- ==== purchase orders and price collections under Controle de Materiais > Cadastros; 006's messages ====
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1115, 682, 'Ordem de Compra', 6, 'SGE', 'PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira', 'FrmOrdemCompra', '') on conflict do nothing;
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1116, 682, 'Coleta de Preços', 7, 'SGE', 'PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira', 'FrmColetaPreco', '') on conflict do nothing;
 insert into brabevex_message (module, number, text) values
   ('ActAutorizarComprasCl', 1, 'Não foi possível recuperar as ordens de compra.'),
   ('ActAutorizarComprasCl', 2, 'Data inválida.'),
   ('ActAutorizarComprasCl', 3, 'Número inválido.') on conflict do nothing;
--- regnf (session 7): FrmSerieNotaFiscal (frm:2977) is named only by the invoices' link lists (their series field is a list): its menu row (224's mn1477)
+-- FrmSerieNotaFiscal (frm:2977) is named only by the invoices' link lists (their series field is a list): its menu row (224's mn1477)
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1477, 1969, 'Serie Nota Fiscal', 18, 'SGE', 'PelsaZa.SGE.NotasFiscais.Fronteira', 'FrmSerieNotaFiscal', '') on conflict do nothing;
--- sup16 (session 8): the asset movements register (FrmMovimento, frm:417) that 090's disabled Localização field names; 224's mn1340
+-- The asset movements register (FrmMovimento, frm:417) that 090's disabled Localização field names; 224's mn1340
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) VALUES (1340, 218, 'Movimento de Aplicacao Patrimonial', 5, 'SGE', 'PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira', 'FrmMovimento', '') on conflict do nothing;
--- carv14 (session 8): the seeded login's responsible (code = login; adm10: its user is the login, the session's responsible), the default of the gate and scale screens' operator fields (160/164/115 New)
+-- The seeded login's responsible (code = login; its user is the login, the session's responsible), the default of the gate and scale screens' operator fields (160/164/115 New)
 insert into responsaveis (codigo, nome, usuario) select 'admin', 'Administrador', autoid from brabevex_user where userid = 'admin' and not exists (select 1 from responsaveis where codigo = 'admin');
--- prod15 (session 8): messages 145 FrmPesagemCorrida / 146 FrmPesagemCorridaSaida raise by number (package FrmPesagemCorrida)
+-- Messages 145 FrmPesagemCorrida / 146 FrmPesagemCorridaSaida raise by number (package FrmPesagemCorrida)
 insert into brabevex_message (module, number, text) select 'FrmPesagemCorrida', v.n, v.t from (values
   (1, 'O peso bruto é menor que a tara'), (3, 'Tara inválida'), (4, 'A tara deve ser menor que o peso bruto'),
   (7, 'A corrida não pode ser fechada'), (8, 'A pesagem não pode ser alterada')) v(n, t)
   where not exists (select 1 from brabevex_message m where m.module = 'FrmPesagemCorrida' and m.number = v.n);
--- prod15 (session 8): the scale screens need the session company's charcoal configuration (TicketBalancaSv.ConfiguracaoBalanca)
+-- The scale screens need the session company's charcoal configuration (TicketBalancaSv.ConfiguracaoBalanca)
 insert into brabevex_message (module, number, text) select 'c-ProducaoSv', 2, 'A empresa não tem a configuração do carvão (Controle de Carvão > Cadastros > Configuracao do Carvao):'
   where not exists (select 1 from brabevex_message where module = 'c-ProducaoSv' and number = 2);
--- prd10b (session 10): the production reports' refusals (reversed dates, filters the data does not record)
+-- The production reports' refusals (reversed dates, filters the data does not record)
 insert into brabevex_message (module, number, text) select 'c-ProducaoSv', 3, 'O relatório não pode ser gerado:'
   where not exists (select 1 from brabevex_message where module = 'c-ProducaoSv' and number = 3);
--- prod15a (session 9): messages 152 FrmSaidaProdutoAcabado raises by number (TicketPACl; f-Siderurgia 11: Gravar without a lot), shown as bare codes
+-- Messages 152 FrmSaidaProdutoAcabado raises by number (TicketPACl; f-Siderurgia 11: Gravar without a lot), shown as bare codes
 insert into brabevex_message (module, number, text) select v.module, v.number, v.text from (values
   ('TicketPACl', 3, 'Motorista inválido'), ('TicketPACl', 4, 'Cliente inválido'), ('TicketPACl', 5, 'Transportador inválido'),
   ('TicketPACl', 6, 'Peso inválido'), ('TicketPACl', 7, 'Data inválida'), ('TicketPACl', 8, 'Lote inválido para a saída'),
@@ -1116,7 +1116,7 @@ insert into brabevex_message (module, number, text) select v.module, v.number, v
   ('TicketPACl', 30, 'Código de frete inválido'), ('TicketPACl', 32, 'Transportador banido'), ('TicketPACl', 33, 'Produto inválido'),
   ('f-Siderurgia', 11, 'Impossível determinar o lote: informe o lote')
 ) as v(module, number, text) where not exists (select 1 from brabevex_message m where m.module = v.module and m.number = v.number);
--- qa15b (session 11): the rest of the numbers 115 FrmEntradaTicketPA, 096 SelTicketPA, 158 FrmTicketMP and 159 FrmTicketPA raise (shown as bare codes);
+-- The rest of the numbers 115 FrmEntradaTicketPA, 096 SelTicketPA, 158 FrmTicketMP and 159 FrmTicketPA raise (shown as bare codes);
 -- TicketPACl 2, 6, 7 and 22 above are raised by 115's entry fields and by 096/152 alike (2: the vehicle typed, not 153's shipping limit)
 insert into brabevex_message (module, number, text) select v.module, v.number, v.text from (values
   ('TicketPACl', 13, 'Veículo banido'), ('TicketPACl', 18, 'Produto inválido'), ('TicketPACl', 19, 'Nota fiscal de saída inválida'),
@@ -1124,7 +1124,7 @@ insert into brabevex_message (module, number, text) select v.module, v.number, v
   ('TicketMPCl', 27, 'Item da ordem de compra inválido'), ('TicketMPCl', 28, 'A ordem de compra do item não está autorizada'),
   ('TicketMPCl', 30, 'O ticket tem RPA lançada: ele não pode ser alterado')
 ) as v(module, number, text) where not exists (select 1 from brabevex_message m where m.module = v.module and m.number = v.number);
--- prod15b (session 9): 145 FrmPesagemCorrida (the entry weighing of a corrida; no screen opens it new) under Produção dos Fornos;
+-- 145 FrmPesagemCorrida (the entry weighing of a corrida; no screen opens it new) under Produção dos Fornos;
 -- the messages 173 ParCorridasDisponiveis raises by number (039's corrida row; they showed "ParCorridasDisponiveis 1")
 INSERT INTO brabevex_level (code, menu, label, seq, assembly, namespace, classname, classcompl) SELECT 1034, 1165, 'Pesagem Corrida', 8, 'SGE', 'PelsaZa.SGE.Siderurgia.Producao.Fronteira', 'FrmPesagemCorrida', ''
   WHERE NOT EXISTS (SELECT 1 FROM brabevex_level WHERE code = 1034);
@@ -1132,14 +1132,14 @@ insert into brabevex_message (module, number, text) select v.module, v.number, v
   ('ParCorridasDisponiveis', 1, 'A quantidade a retirar é maior que o saldo a lançar da corrida'),
   ('ParCorridasDisponiveis', 2, 'A quantidade a retirar não pode ser negativa')
 ) as v(module, number, text) where not exists (select 1 from brabevex_message m where m.module = v.module and m.number = v.number);
--- fun13e (session 9): the advanced search button's text while filtering (BrabevexDataForm.ActivateAdSearchOptions reads it; without it the
+-- The advanced search button's text while filtering (BrabevexDataForm.ActivateAdSearchOptions reads it; without it the
 -- form's missing resource raised "Erro desconhecido" on every entry screen's Pesquisa avançada)
 insert into brabevex_loc (name, value) select 'BrabevexAdRecover.Text', 'Recuperar' where not exists (select 1 from brabevex_loc where name = 'BrabevexAdRecover.Text');
--- lists (session 11): the own/third-party charcoal types a ticket holds (tickets.proprioterceiros; FrmTicketSv lists them, 038/193/199/222
+-- The own/third-party charcoal types a ticket holds (tickets.proprioterceiros; FrmTicketSv lists them, 038/193/199/222
 -- filter by them)
 insert into tiposproducaocarvao (codigo, nome) select v.codigo, v.nome from (values ('P', 'Próprio'), ('T', 'Terceiros')) as v(codigo, nome)
   where not exists (select 1 from tiposproducaocarvao t where t.codigo = v.codigo);
--- ==== msgs13 (notas fiscais, serviços, bancos): texts of messages the code raises and no row held ====
+-- ==== invoices, services, banks: texts of messages the code raises and no row held ====
 -- PACOTE_MENSAGENS_ERRO: 049 ControleGrupoServico raises under the constant's name in quotes (the class has no such constant)
 insert into brabevex_message (module, number, text) values
   ('f-OfficeManager', 44, 'Categoria do credor inválida'),
@@ -1161,7 +1161,7 @@ insert into brabevex_message (module, number, text) values
   ('PACOTE_MENSAGENS_ERRO', 23, 'Grupo de serviços não encontrado.'),
   ('RelatorioOS', 1, 'Nenhum serviço de ordem de serviço encontrado para o relatório')
 on conflict do nothing;
--- ==== msgs13 (suprimentos, framework, raises through wrappers): texts of messages the code raises and no row held ====
+-- ==== supplies, framework, raises through wrappers: texts of messages the code raises and no row held ====
 -- 'Cl' 10: BrabevexAppObject.PrepareTypeTable (226) raises under 'Cl' (beside its BrabevexCl raises); the row is under the name raised.
 -- 'ControleSubstituicaoDcoumentos' 1: 048's PACOTE_ERRO holds that spelling (nothing calls ControleSubstituicaoDocumentos.Substitui).
 -- The rest: numbers handed to Utilidades.ValidacaoClassica (057), which raises them with no complement.
@@ -1173,7 +1173,7 @@ insert into brabevex_message (module, number, text) values
   ('SelecionarTicketsParaEmissaoCl', 3, 'Fornecedor/transportador inválido'),
   ('SelecionarTicketsParaEmissaoCl', 4, 'Data inválida'),
   ('SelecionarTicketsParaEmissaoCl', 5, 'Ticket inválido'),
-  -- msgs13 (carvão): 038's own raises of its package
+  -- Charcoal: 038's own raises of its package
   ('SelecionarTicketsParaEmissaoCl', 1, 'Não foi possível recuperar os tickets:'),
   ('SelecionarTicketsParaEmissaoCl', 6, 'Campo obrigatório não informado:'),
   ('SelecionarTicketsParaEmissaoCl', 7, 'Marque ao menos um ticket da lista'),
@@ -1185,7 +1185,7 @@ insert into brabevex_message (module, number, text) values
   ('RptEntradaDiariaCl', 7, 'Veículo inválido'),
   ('RptEntradaDiariaCl', 8, 'Contrato inválido')
 on conflict do nothing;
--- ==== msgs13 (carvão): texts of messages the code raises and no row held ====
+-- ==== charcoal: texts of messages the code raises and no row held ====
 -- 193 RptDescontosVolume's date fields (1, 2); 4 is its ValidarHora's, which nothing calls.
 -- 155 FrmTicket.5's totals raise under ControleCl.Constantes.PACOTE_MENSAGENS_ERRO = 'TicketCl' (34, 37, 99: in the TicketCl block), not 'c-OfficeManagerSv'.
 insert into brabevex_message (module, number, text) values
@@ -1193,7 +1193,7 @@ insert into brabevex_message (module, number, text) values
   ('RptDescontosVolumeCl', 2, 'A data final não pode ser anterior à data inicial'),
   ('RptDescontosVolumeCl', 4, 'Hora inválida')
 on conflict do nothing;
--- ==== msgs13 (common controllers, parts 063, 062, 051): texts of messages the code raises and no row held ====
+-- ==== common controllers, parts 063, 062, 051: texts of messages the code raises and no row held ====
 insert into brabevex_message (module, number, text) values
   ('ControlePlanoContasSv', 1, 'Falha ao obter o plano de contas.'),
   ('ControlePlanoContasSv', 3, 'Empresa contábil não encontrada.'),
