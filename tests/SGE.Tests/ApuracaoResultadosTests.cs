@@ -28,7 +28,7 @@ using ServerThread = Brabevex.Server.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 8, results (part 041) and its screens ActImportacaoDeApuracao (menu 75) and ActProcessarPreLancamentos (menu 105),
+	/// Results (part 041) and its screens ActImportacaoDeApuracao (menu 75) and ActProcessarPreLancamentos (menu 105),
 	/// run through their own form component and the in-process boundary; then the rules they rest on (apportionment, block date,
 	/// account checks, the external CSV/XML imports). Company AR8, its chart of results accounts and its entries are the test's own
 	/// rows, written and deleted by it.

@@ -17,7 +17,7 @@ using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 7's jobs as a user runs them from the menu, where other test files do not: 110 on receipt documents (the receipt operations a new
+	/// Bank jobs as a user runs them from the menu, where other test files do not: 110 on receipt documents (the receipt operations a new
 	/// document refuses, a receipt document shown with its write-off), 178's redemption handed back to 020's grid, 207 with a credit without
 	/// nature; and the amounts 143 and 198 show of a commitment paid by a bank document. Needs the database of db/setup.sh.
 	/// </summary>

@@ -22,7 +22,7 @@ using Xunit;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Banks screens of issue 7 through the in-process boundary as the client drives them: FrmTipoConta/SelTipoConta,
+	/// Banks screens through the in-process boundary as the client drives them: FrmTipoConta/SelTipoConta,
 	/// FrmModalidadeAplicacao/SelModalidadeAplicacao, FrmContaCaixa (FrmContaCaixaSv) and the rules they rest on.
 	/// Needs the database of db/setup.sh (user admin/admin).
 	/// </summary>

@@ -314,7 +314,7 @@ namespace SGE.Tests
 		}
 
 		/// <summary>FrmCredor's check of the default nature (ValidarNatureza710, the screen's own request) refuses a nature
-		/// that has children with the text of c-SGESv 5 (msgs13: before its row the user read "c-SGESv 5").</summary>
+		/// that has children with the text of c-SGESv 5 (before its row the user read "c-SGESv 5").</summary>
 		[Fact]
 		public void FrmCredorRefusesANatureWithChildrenWithItsText()
 		{

@@ -566,7 +566,7 @@ namespace SGE.Tests
 			}
 		}
 
-		// ---- master-detail: FrmCredor's child collections through FrmCredorSv (common7) ----
+		// ---- master-detail: FrmCredor's child collections through FrmCredorSv ----
 
 		private static void Evento(DataTable table, DataRow row, int ev)
 		{

@@ -34,7 +34,7 @@ using ServerThread = Brabevex.Server.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 8 screens with their server side: ActManad, ActEscrituracaoContabilDigital, ActFCONT (accounting files),
+	/// Controladoria screens with their server side: ActManad, ActEscrituracaoContabilDigital, ActFCONT (accounting files),
 	/// RptAberturaEncerramento (book terms) and RptRelacaoPagtoRPATipoPrestador (paid RPAs), run as their menu entries open
 	/// them, through their own form component and the in-process boundary; then the servers' rules. Company CS8 (chart 9.9.99,
 	/// entries of 2024) and its RPAs of June 2024 are the test's own rows, written and deleted by it.

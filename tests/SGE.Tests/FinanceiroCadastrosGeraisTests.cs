@@ -10,7 +10,7 @@ using Xunit;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// The finance registers first-commit lines open and no part held (issues 7 and 10): each through its search's New as a user does
+	/// The finance registers first-commit lines open and no part held: each through its search's New as a user does
 	/// (RegistroTeste), the menu rows of the bank screens no screen opens, the company's accounting firm the SPED files read, and the
 	/// fiscal period's rules. Codes RGF* are the test's own rows.
 	/// </summary>

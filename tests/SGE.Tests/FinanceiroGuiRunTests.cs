@@ -19,7 +19,7 @@ using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
-	/// <summary>Faults met running issue 6's screens on data from the menu (session 5): the payables search's grid column and the offset's receiving agent.</summary>
+	/// <summary>Faults met running the payables and receivables screens on data from the menu: the payables search's grid column and the offset's receiving agent.</summary>
 	public class FinanceiroGuiRunTests : IDisposable
 	{
 		private readonly BrabevexPersistenceBroker pb;
@@ -99,7 +99,7 @@ namespace SGE.Tests
 			Assert.Equal("Cobrança", agente.Descricao);
 		}
 
-		/// <summary>The searches and grid row screens the issue's fields and grids name (in no part before) open as their callers name them.</summary>
+		/// <summary>The searches and grid row screens the finance screens' fields and grids name (in no part before) open as their callers name them.</summary>
 		[Fact]
 		public void SearchesAndRowScreensTheFieldsNameOpen()
 		{

@@ -28,7 +28,7 @@ using static SGE.Tests.RegistroTeste;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Payables screens of issue 6 (parts 174, 175, 210...). Company P10, creditor 1090 and document P10-1 are the test's own rows:
+	/// Payables screens (parts 174, 175, 210...). Company P10, creditor 1090 and document P10-1 are the test's own rows:
 	/// P10-1 (1000, issued 05/01/2024) in two instalments of 500 (forecast 10/02 and 10/03), apportioned 60% to centre P10.1 and
 	/// 40% to P10.2; instalment 1 paid on 10/02/2024.
 	/// </summary>

@@ -26,7 +26,7 @@ using ServerThread = Brabevex.Server.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Receivables screens (issue 6): the "Recebimentos por ..." reports (213, 214, 215) and ActAlterarDataMedicao (001). Company RC6
+	/// Receivables screens: the "Recebimentos por ..." reports (213, 214, 215) and ActAlterarDataMedicao (001). Company RC6
 	/// and its rows are the test's own: RC6-1 (500, commercial agent RC6V1, result centre RC6C) received by agent RC6AG1 on 10/03/2024,
 	/// RC6-2 (200, agent RC6V2, type RC6E) received by RC6AG2 on 10/04/2024.
 	/// </summary>

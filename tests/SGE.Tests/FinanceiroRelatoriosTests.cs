@@ -26,7 +26,7 @@ using ServerThread = Brabevex.Server.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Payables reports (issue 6): RptSaldoAdiantamentos computed on the server (RptSaldoAdiantamentosSv over part 047's
+	/// Payables reports: RptSaldoAdiantamentos computed on the server (RptSaldoAdiantamentosSv over part 047's
 	/// ControleRelatorio) and shown through the report path. Company R77, creditor 7707 and documents R77-* are the test's own rows:
 	/// an advance R77-A of 1000 paid on 10/01/2024, of which 300 settled invoice R77-N on 05/02/2024.
 	/// </summary>

@@ -22,7 +22,7 @@ using ServerThread = Brabevex.Server.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Receivables (issue 6): 035 ActSelecaoGeralDocumentosReceber (the general search of documents to receive, with its
+	/// Receivables: 035 ActSelecaoGeralDocumentosReceber (the general search of documents to receive, with its
 	/// server twin) and 200 RptImprimirDuplicata, which it fills. Company F6B and the rows F6B-* are the test's own:
 	/// F6B-1 (1000, issued 02/05/2024, due 01/06, pending), F6B-2 (250, an advance type, pending) and F6B-3 (400, received
 	/// through write-off F6B-B1 of type F6R on 10/05, renegotiated).

@@ -11,7 +11,7 @@ using Xunit;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Screens of payables (issue 6, part 142): FrmPagamento saves through the in-process boundary and its server class
+	/// Screens of payables (part 142): FrmPagamento saves through the in-process boundary and its server class
 	/// FrmPagamentoSv, SelPagamento lists, and the screen's server operations. Needs the database of db/setup.sh (admin/admin).
 	/// </summary>
 	public class FinanceiroTelasTests : IDisposable

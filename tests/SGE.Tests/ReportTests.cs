@@ -23,7 +23,7 @@ using Brabevex.Server.Persistence;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// The report path (issue 5) with the materials listing of part 203: the screen's Visualize, Print and Save through the
+	/// The report path with the materials listing of part 203: the screen's Visualize, Print and Save through the
 	/// in-process boundary, the renderer's document and the spooler (fake lpstat/lp on PATH), and the listing's rules.
 	/// Groups R5 (R5.01 below it) and R6, makers, materials R5-00x and company R5EMP are the test's own rows.
 	/// </summary>
