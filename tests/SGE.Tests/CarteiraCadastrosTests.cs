@@ -18,7 +18,7 @@ using static SGE.Tests.RegistroTeste;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// The portfolio registers the funnel and portfolio fields open and no part held (issues 12/13): each through its search's New as a user
+	/// The portfolio registers the funnel and portfolio fields open and no part held (portfolio and sales funnel): each through its search's New as a user
 	/// does (RegistroTeste), and the development typed company.code as those fields take it. Codes C12* are the test's own rows.
 	/// </summary>
 	public class CarteiraCadastrosTests : IDisposable

@@ -10,7 +10,7 @@ using Xunit;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// FrmModeloRecebimento / SelModeloRecebimento (frm:4401, issue 12) through the in-process boundary: a model made with its standard
+	/// FrmModeloRecebimento / SelModeloRecebimento (frm:4401) through the in-process boundary: a model made with its standard
 	/// group in the grid, whose group FrmGrupoRecebimentoPadrao (part 118, frm:4395) then edits and saves from its menu row.
 	/// </summary>
 	public class CarteiraModeloTests : IDisposable

@@ -22,7 +22,7 @@ using ServerApp = Brabevex.Server.Context.BrabevexApplicationContext;
 
 namespace SGE.Tests
 {
-	/// <summary>Carteira reports of session 3 (issue 12): 204 RptListagemOcorrenciasReclamacoes through its server twin. Needs the database of db/setup.sh.</summary>
+	/// <summary>Carteira reports: 204 RptListagemOcorrenciasReclamacoes through its server twin. Needs the database of db/setup.sh.</summary>
 	public class CarteiraRelatoriosTests
 	{
 		/// <summary>Proposals 2041/2042 of company 'empresa' (C204 made when no company exists: the login's current company is the first one), 2043 of D204.</summary>

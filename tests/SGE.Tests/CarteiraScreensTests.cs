@@ -12,7 +12,7 @@ using Xunit;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Carteira screens (issue 12) as the client drives them through the in-process boundary: FrmGrupoRecebimentoPadrao
+	/// Carteira screens as the client drives them through the in-process boundary: FrmGrupoRecebimentoPadrao
 	/// (part 118; generic server form over PelsaZa.SGE.Entidade.GrupoRecebimentoPadrao). Needs the database of db/setup.sh.
 	/// </summary>
 	public class CarteiraScreensTests : IDisposable
@@ -130,7 +130,7 @@ namespace SGE.Tests
 		}
 
 		/// <summary>
-		/// Rows of company C184 (carteira2's, removed before and after): contract 184 of 100000 (commission reference 10%, broker
+		/// Rows of company C184 (the test's own, removed before and after): contract 184 of 100000 (commission reference 10%, broker
 		/// AC184 with 3000) whose instalment C184-1 of 15000 was received in liquidation C184-L1 and conciliated on 12/03/2024.
 		/// </summary>
 		private static BrabevexPersistenceBroker DadosComissao(string empresaCorrente)

@@ -11,7 +11,7 @@ using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 
 namespace SGE.Tests
 {
-	/// <summary>Issue 13's bank signing (083), contract sending (074) and signing appointment (085) screens run from the menu (sessions 9, 12). Rows marked "FAS" are the test's own.</summary>
+	/// <summary>The funnel's bank signing (083), contract sending (074) and signing appointment (085) screens run from the menu. Rows marked "FAS" are the test's own.</summary>
 	public class FunilAssinaturaTests : IDisposable
 	{
 		private const string NS = "PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira";

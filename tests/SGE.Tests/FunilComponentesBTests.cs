@@ -22,7 +22,7 @@ using ServerThread = Brabevex.Server.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Funnel screens whose controls had no InitializeComponent (issue 13: 097, 116, 128, 131, 154, 168), opened from their menu rows,
+	/// Funnel screens whose controls had no InitializeComponent (097, 116, 128, 131, 154, 168), opened from their menu rows,
 	/// and their server twins. Rows marked "FCB" are the test's own.
 	/// </summary>
 	public class FunilComponentesBTests : IDisposable

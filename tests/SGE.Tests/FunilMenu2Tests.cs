@@ -14,7 +14,7 @@ using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
-	/// <summary>Issue 13's screens 128/131/150/154/167/168/196 swept from the menu (session 9). Rows marked "FM2" are the test's own.</summary>
+	/// <summary>The funnel screens 128/131/150/154/167/168/196 run from the menu. Rows marked "FM2" are the test's own.</summary>
 	public class FunilMenu2Tests : IDisposable
 	{
 		private const string NS = "PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira";

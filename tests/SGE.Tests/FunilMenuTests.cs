@@ -16,7 +16,7 @@ using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 
 namespace SGE.Tests
 {
-	/// <summary>Issue 13's screens swept from the menu (session 9). Funnels named "FMT ..." are the test's own.</summary>
+	/// <summary>The funnel screens run from the menu. Funnels named "FMT ..." are the test's own.</summary>
 	public class FunilMenuTests : IDisposable
 	{
 		private const string NS = "PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira", FUNIL = "FunilVendaEmpreendimento";

@@ -9,7 +9,7 @@ using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
-	/// <summary>Issue 13's after-sale screens run from the menu (sessions 9, 10): 099's checklist, 102's edit profile, 094's forwarding, 019's CPF search. Rows marked "FPV" are the test's own.</summary>
+	/// <summary>The funnel's after-sale screens run from the menu: 099's checklist, 102's edit profile, 094's forwarding, 019's CPF search. Rows marked "FPV" are the test's own.</summary>
 	public class FunilPosVendaTests : IDisposable
 	{
 		private const string NS = "PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira";

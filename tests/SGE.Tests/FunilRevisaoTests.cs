@@ -14,7 +14,7 @@ using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
-	/// <summary>Issue 13's screens re-run from the menu (session 8). Rows marked "FRV" are the test's own.</summary>
+	/// <summary>The funnel screens run again from the menu. Rows marked "FRV" are the test's own.</summary>
 	public class FunilRevisaoTests : IDisposable
 	{
 		private const string NS = "PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira";

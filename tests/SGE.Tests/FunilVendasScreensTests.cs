@@ -30,7 +30,7 @@ using ServerThread = Brabevex.Server.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Funnel screens (issue 13): RptFunilVendas (part 196) run from its menu entry through the in-process boundary, and its
+	/// Funnel screens: RptFunilVendas (part 196) run from its menu entry through the in-process boundary, and its
 	/// server RptFunilVendasSv's rules. Rows marked "FVT" are the test's own; the period is in March 2031.
 	/// Funnel 1: channel "FVT Loja", active broker C1, store FVT1, GC + AT in the period (and a GC before it: funnel 3).
 	/// Funnel 2: walk-in channel "FVT Porta", inactive broker C2, no store, GC + VI.
@@ -263,7 +263,7 @@ namespace SGE.Tests
 			Assert.Equal(3, pb.Thread.Exception.Number);
 		}
 
-		// ---- funil2 (session 2): funnel screens opened from their menu entries, and their server twins ----
+		// ---- funnel screens opened from their menu entries, and their server twins ----
 
 		/// <summary>A screen operation as the screen sends it: through the in-process boundary, which finds the screen's server twin.</summary>
 		private DataTable OperacaoTela(string ns, string classe, string metodo, string parametro, BrabevexHashTable valores)
