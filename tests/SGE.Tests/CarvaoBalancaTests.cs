@@ -15,7 +15,7 @@ using static SGE.Tests.RegistroTeste;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 14 jobs as a user runs them: the current scale of the session (ActSelecionaBalanca, which the scale's searches open in the
+	/// Charcoal jobs as a user runs them: the current scale of the session (ActSelecionaBalanca, which the scale's searches open in the
 	/// "BL" system, the module open, lists the registered scales or the CFTV codes and leaves the one marked in the session), and the
 	/// ticket, gate and report screens from their menu rows. Needs the database of db/setup.sh.
 	/// </summary>

@@ -11,7 +11,7 @@ using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
-	/// <summary>Issue 14: the vehicle search SelVeiculo (frm:2109, in no part) that FrmTicket's plate field opens. Needs the database of db/setup.sh.</summary>
+	/// <summary>The vehicle search SelVeiculo (frm:2109, in no part) that FrmTicket's plate field opens. Needs the database of db/setup.sh.</summary>
 	public class CarvaoBuscasTests
 	{
 		/// <summary>SelVeiculo, the search FrmTicket's plate field opens, lists the vehicle of the plate typed.</summary>

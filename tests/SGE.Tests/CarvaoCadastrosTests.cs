@@ -20,7 +20,7 @@ using static SGE.Tests.RegistroTeste;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// The charcoal and production registers the ticket, weighing and production fields open and no part held (issues 14/15), the company's
+	/// The charcoal and production registers the ticket, weighing and production fields open and no part held, the company's
 	/// charcoal configuration screen and 164's camera settings. Rows C14* are the test's own. Needs the database of db/setup.sh.
 	/// </summary>
 	public class CarvaoCadastrosTests : IDisposable

@@ -19,7 +19,7 @@ using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Charcoal supply at the gate, the unloading voucher and later changes (issue 14, session 4): FrmTicketPortariaEntrada (part 160)
+	/// Charcoal supply at the gate, the unloading voucher and later changes: FrmTicketPortariaEntrada (part 160)
 	/// with FrmTicketPortariaEntradaSv, FrmValeDescarga (165) with FrmValeDescargaSv, FrmAlteracaoTicket (081) with FrmAlteracaoTicketSv, FrmTicketAntecipacao (156) with FrmTicketAntecipacaoSv
 	/// and the history search SelHistoricoAlteracaoTicket. Needs the database of db/setup.sh.
 	/// </summary>

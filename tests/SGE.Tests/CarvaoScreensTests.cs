@@ -18,7 +18,7 @@ using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Charcoal screens (issue 14) as the client drives them through the in-process boundary: FrmHistoricoAlteracaoTicket
+	/// Charcoal screens as the client drives them through the in-process boundary: FrmHistoricoAlteracaoTicket
 	/// (part 120, generic server form over PelsaZa.SGE.Siderurgia.Entidade.HistoricoAlteracaoTicket). Needs the database of db/setup.sh.
 	/// </summary>
 	public class CarvaoScreensTests : IDisposable

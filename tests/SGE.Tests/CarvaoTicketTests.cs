@@ -20,7 +20,7 @@ using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Charcoal tickets (issue 14, sessions 3-6): SelTicket (part 072) and its SelTicketSv, FrmTicketDescargaTara (157) with its
+	/// Charcoal tickets: SelTicket (part 072) and its SelTicketSv, FrmTicketDescargaTara (157) with its
 	/// client controller ControleTicket and FrmTicketDescargaTaraSv, RptEntradaDiaria (195) and RptEntradaDiariaSv; FrmTicket (155/161)
 	/// with its supplier invoices, romaneio and bulletins; Sel/FrmReferenciaPreco; FrmValeDescarga's PLC import.
 	/// Needs the database of db/setup.sh.

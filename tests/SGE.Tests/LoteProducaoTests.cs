@@ -17,7 +17,7 @@ using static SGE.Tests.RegistroTeste;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 15 screens as a user runs them from the menu (client form + in-process server): 004 ActAssociacaoTicketMPNFConhecimento
+	/// Production screens as a user runs them from the menu (client form + in-process server): 004 ActAssociacaoTicketMPNFConhecimento
 	/// (menu 126) with its tickets grid (ParTicketMP), the raw-material ticket search SelTicketMP, 005 ActAssociacaoTicketPAConhecimento (133), 026 ActIndicaVolume (144), 039 ActTransferenciaCorridaLote (628) and its
 	/// over-balance refusal, 126 SelLoteProducao (1167) opening the lot it finds. Needs the database of db/setup.sh.
 	/// </summary>

@@ -20,7 +20,7 @@ using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 15: the device and cutoff configurations 152 FrmSaidaProdutoAcabado and 159 FrmTicketPA read from their server twins.
+	/// The device and cutoff configurations 152 FrmSaidaProdutoAcabado and 159 FrmTicketPA read from their server twins.
 	/// Company T5B and its internal parameter are the test's own rows.
 	/// </summary>
 	public class ProducaoBalancaConfigTests : IDisposable

@@ -16,8 +16,8 @@ using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
-	/// <summary>Issue 15 (session 9): a PLC grid row form undone as the user undoes it; 152's exit weighing saved; (session 10) a corrida's
-	/// weighings numbered in it; (session 12) 096's bulletin saved with 113's element value.</summary>
+	/// <summary>Production: a PLC grid row form undone as the user undoes it; 152's exit weighing saved; a corrida's
+	/// weighings numbered in it; 096's bulletin saved with 113's element value.</summary>
 	public class ProducaoBalancaTests
 	{
 		[Fact]

@@ -19,7 +19,7 @@ using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 15 as a user runs it: 126 FrmLoteProducao (menu 1166) saves a lot and runs its operations; 158 FrmTicketMP (menu 198) shows a
+	/// Production lots and tickets as a user runs them: 126 FrmLoteProducao (menu 1166) saves a lot and runs its operations; 158 FrmTicketMP (menu 198) shows a
 	/// ticket with its weighing alarms; 096 SelTicketPA lists tickets on an empty Recuperar; SelLoteProducao (1167) by period; 153 (196) refuses a
 	/// one-stage ticket. Needs the database of db/setup.sh.
 	/// </summary>

@@ -13,7 +13,7 @@ using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
-	/// <summary>Issue 15 screens run from the menu (session 9, second sweep): the faults found there, through the in-process boundary.</summary>
+	/// <summary>Production screens run from the menu: the faults found there, through the in-process boundary.</summary>
 	public class ProducaoMenu2Tests : IDisposable
 	{
 		private const string OBJ = "TicketMP";

@@ -13,7 +13,7 @@ using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
-	/// <summary>Faults found running issue 15's screens from the main menu (session 9 sweep). Needs the database of db/setup.sh.</summary>
+	/// <summary>Faults found running the production screens from the main menu. Needs the database of db/setup.sh.</summary>
 	public class ProducaoMenuTests
 	{
 		[Fact]

@@ -14,7 +14,7 @@ using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
-	/// <summary>Issue 15 screens re-run from the menu (session 8): what broke there, through the in-process boundary as the client calls it.</summary>
+	/// <summary>Production screens run again from the menu: what broke there, through the in-process boundary as the client calls it.</summary>
 	public class ProducaoRevisaoTests : IDisposable
 	{
 		private const string SIDERURGIA = "PelsaZa.SGE.Siderurgia.Fronteira";

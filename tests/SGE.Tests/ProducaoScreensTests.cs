@@ -16,7 +16,7 @@ using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Production screens of issue 15 as the client drives them through the in-process boundary: FrmBalancaPLC/SelBalancaPLC (095),
+	/// Production screens as the client drives them through the in-process boundary: FrmBalancaPLC/SelBalancaPLC (095),
 	/// FrmCorridaLote/SelCorridaLote (107), FrmItemAvaliacaoTermoeletrica (122); and each from its menu row refusing an empty required field.
 	/// Needs the database of db/setup.sh.
 	/// </summary>
@@ -171,7 +171,7 @@ namespace SGE.Tests
 			Assert.Equal("Torre de resfriamento", origens.Rows.Find("R")["PF"]);
 		}
 
-		// ---- producao2 (session 2): tickets, analysed elements, scale items, corrida weighings, lots ----
+		// ---- tickets, analysed elements, scale items, corrida weighings, lots ----
 
 		private const string TICKET_PA = "PelsaZa.SGE.Siderurgia.Entidade.TicketPA", TICKET_MP = "PelsaZa.SGE.Siderurgia.Entidade.TicketMP",
 			ELEMENTO = "PelsaZa.SGE.Siderurgia.Entidade.ElementoAnalisadoTicketPA", ITEM_BALANCA = "PelsaZa.SGE.Siderurgia.Entidade.ItemBalancaPLC",
@@ -603,7 +603,7 @@ namespace SGE.Tests
 			}
 		}
 
-		// ---- prodact (session 2): server twins of the production actions 026, 005, 004, 039 ----
+		// ---- server twins of the production actions 026, 005, 004, 039 ----
 
 		private static readonly string[] ACT_VOLUME = { "", "ActIndicaVolume", "PelsaZa.ZALRETIA.Siderurgia.Fronteira", "ActIndicaVolume", "", "3439", "" };
 
@@ -732,7 +732,7 @@ namespace SGE.Tests
 			}
 			Assert.Equal(18m, Convert.ToDecimal(Operacao(boundary, ACT_TRANSF_CORRIDA, "LeSaldoDoLote1237", "idLote", lote)));
 		}
-		// ---- end prodact ----
+		// ---- end of the production actions' server twins ----
 
 		[Fact]
 		public void RptControleCompraMateriaPrimaSvSumsTheDayMonthAndYear()

@@ -16,8 +16,8 @@ using static SGE.Tests.RegistroTeste;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Units of corrida balances (issue 15): weighings and tickets are kg (146's labels), corrida quantities given to lots are t (107's
-	/// "(Ton)", 039's total, 152's check of the lot balance against net/1000); and the weights and lots typed on issue 15's ticket screens.
+	/// Units of corrida balances: weighings and tickets are kg (146's labels), corrida quantities given to lots are t (107's
+	/// "(Ton)", 039's total, 152's check of the lot balance against net/1000); and the weights and lots typed on the production ticket screens.
 	/// Needs the database of db/setup.sh.
 	/// </summary>
 	public class ProducaoUnidadesTests

@@ -19,7 +19,7 @@ using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 16 as a user runs it from the menu: 141's workshop order takes the session's current company; 098's check-in approves its
+	/// Supplies and workshop screens as a user runs them from the menu: 141's workshop order takes the session's current company; 098's check-in approves its
 	/// checklist through the "Aprovado" list (Sim/Não). Needs the database of db/setup.sh (user admin/admin).
 	/// </summary>
 	public class SuprimentosCadastrosTests : IDisposable

@@ -22,7 +22,7 @@ using static SGE.Tests.RegistroTeste;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 16's purchase orders (sup16, session 7): an order typed in FrmOrdemCompra, authorised in 006 ActAutorizarCompras and then
+	/// Purchase orders: an order typed in FrmOrdemCompra, authorised in 006 ActAutorizarCompras and then
 	/// accepted by 158's ticket; the authorisation's rules; the registers written from their callers. Rows "SG17..."; needs db/setup.sh's database.
 	/// </summary>
 	public class SuprimentosComprasTests : IDisposable

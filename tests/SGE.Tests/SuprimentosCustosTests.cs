@@ -15,7 +15,7 @@ using ServerThread = Brabevex.Server.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 16 (helper sup16, session 4): 141's situation description, 092's server operations and 219's cost report, through the
+	/// Workshop costs: 141's situation description, 092's server operations and 219's cost report, through the
 	/// in-process boundary or the report's server. Rows are coded "SC..." / orders "9917.." and deleted after.
 	/// </summary>
 	public class SuprimentosCustosTests : IDisposable

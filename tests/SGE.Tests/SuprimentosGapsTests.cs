@@ -19,7 +19,7 @@ using static SGE.Tests.RegistroTeste;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 16's screens that no part held (sup16, session 6), opened as a user does: SelItemOrdemCompra (as 158's line field opens it),
+	/// Supplies screens that no part held, opened as a user does: SelItemOrdemCompra (as 158's line field opens it),
 	/// SelColetaPrecoFornecedor and 100's item detail forms from their menu rows. Rows are coded "SG16..." and deleted after. Needs the database of db/setup.sh.
 	/// </summary>
 	public class SuprimentosGapsTests : IDisposable

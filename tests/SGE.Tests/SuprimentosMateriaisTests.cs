@@ -24,7 +24,7 @@ using ServerThread = Brabevex.Server.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 16's screens of helper sup16b (part 125 FrmItemOrdemCompra) opened as their menu rows open them and driven through the
+	/// Purchase-order line screens (part 125 FrmItemOrdemCompra) opened as their menu rows open them and driven through the
 	/// in-process boundary. Rows of the tests are coded "SB..." (orders 9916xx) and deleted after. Needs the database of db/setup.sh.
 	/// </summary>
 	public class SuprimentosMateriaisTests : IDisposable

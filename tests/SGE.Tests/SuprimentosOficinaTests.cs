@@ -24,7 +24,7 @@ using ServerThread = Brabevex.Server.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 16's workshop and contract screens of session 3 (parts 090, 091, 098, 016) opened as their menu rows open them and
+	/// Workshop and contract screens (parts 090, 091, 098, 016) opened as their menu rows open them and
 	/// driven through the in-process boundary. Rows of the tests are coded "OF..." and deleted after. Needs the database of db/setup.sh.
 	/// </summary>
 	public class SuprimentosOficinaTests : IDisposable

@@ -16,7 +16,7 @@ using static SGE.Tests.RegistroTeste;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 16's leftovers: 090's asset movements (FrmMovimento), FrmContrato's (105) fee, tax, responsible and adjustment row forms,
+	/// Supplies and workshop screens: 090's asset movements (FrmMovimento), FrmContrato's (105) fee, tax, responsible and adjustment row forms,
 	/// the control point of an asset registered outside 090's grid (091/092's point field), 009's contract page, 141's order numbers.
 	/// Rows SR*/R* are the test's own. Needs the database of db/setup.sh.
 	/// </summary>

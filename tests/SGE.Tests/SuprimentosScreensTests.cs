@@ -24,7 +24,7 @@ using ServerThread = Brabevex.Server.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 16's screens whose server side is in the build, opened as their menu rows open them and driven through the
+	/// Supplies screens whose server side is in the build, opened as their menu rows open them and driven through the
 	/// in-process boundary: FrmAlmoxarifado/SelAlmoxarifado (088). Rows of the tests are coded "SUP-..." and deleted after.
 	/// Needs the database of db/setup.sh (user admin/admin).
 	/// </summary>
@@ -660,7 +660,7 @@ namespace SGE.Tests
 			Assert.Equal("Estoque próprio em posse de terceiros", tipo.EKControl.GetItemText(tipo.EKControl.Items[1]));
 		}
 
-		// ---- 100: supplier's price collection (supr4) ----
+		// ---- 100: supplier's price collection ----
 
 		[Fact]
 		public void FrmColetaPrecoFornecedorCreatesEditsDeletesRefusesAnEmptySupplierAndReadsTheSuppliersData()

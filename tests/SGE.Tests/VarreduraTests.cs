@@ -11,7 +11,7 @@ using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
-	/// <summary>Screens of the menu rows swept by their empty saves and lists (session 15), opened as a user does.</summary>
+	/// <summary>Screens of the menu rows swept by their empty saves and lists, opened as a user does.</summary>
 	public class VarreduraTests
 	{
 		/// <summary>
