@@ -12,7 +12,7 @@ using static SGE.Tests.RegistroTeste;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 49, item 2: criteria of searches that name no column of their entity (Custom), typed and recovered from their menu rows:
+	/// Criteria of searches that name no column of their entity (Custom), typed and recovered from their menu rows:
 	/// SelNotaFiscalSaida's Pedido and SelCheckInVeiculoConcessionaria's Cliente. Needs the database of db/setup.sh.
 	/// </summary>
 	public class BuscasPedidoClienteTests : IDisposable

@@ -27,7 +27,7 @@ using ServerThread = Brabevex.Server.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 9 reports: 197 RptGeracaoArquivo's warehouse grid through ActSelecionarAlmoxarifados and its twin; 189 RptControleProducaoEstoque's
+	/// Escrita fiscal reports: 197 RptGeracaoArquivo's warehouse grid through ActSelecionarAlmoxarifados and its twin; 189 RptControleProducaoEstoque's
 	/// Visualizar. Companies ER9/ER8 and their warehouses are the test's own rows, deleted by it.
 	/// </summary>
 	public class EscritaFiscalRelatoriosTests : IDisposable

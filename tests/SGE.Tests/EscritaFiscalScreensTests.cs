@@ -33,7 +33,7 @@ using ServerThread = Brabevex.Server.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 9/10 screens (fiscal books, PIS/COFINS, NF-e) opened from their menu entries and run through their own form component and
+	/// Fiscal screens (fiscal books, PIS/COFINS, NF-e) opened from their menu entries and run through their own form component and
 	/// the in-process boundary, then their servers' rules. Company FS9 with its fiscal period 11/2031 and an export invoice of that month
 	/// are the test's own rows, written and deleted by it.
 	/// </summary>

@@ -31,7 +31,7 @@ using ServerThread = Brabevex.Server.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issues 9/10: 015 ActGerarArquivoEletronicoNFE generating the NF-e of an own-issue entry invoice in part 171's layouts through its
+	/// 015 ActGerarArquivoEletronicoNFE generating the NF-e of an own-issue entry invoice in part 171's layouts through its
 	/// menu entry, the boundary and its server twin; 071's item screen and its twin; 197's product selection. Company EN9, its supplier
 	/// and the invoice are the test's own rows, deleted by it.
 	/// </summary>

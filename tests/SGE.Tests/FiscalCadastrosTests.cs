@@ -9,7 +9,7 @@ using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
-	/// <summary>The fiscal and portfolio registers that invoice, material and portfolio fields open (regnf, session 7).</summary>
+	/// <summary>The fiscal and portfolio registers that invoice, material and portfolio fields open.</summary>
 	public class FiscalCadastrosTests
 	{
 		private static readonly string n = new System.Random().Next(100, 999).ToString();

@@ -24,7 +24,7 @@ using static SGE.Tests.RegistroTeste;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 10: the NF-e mail (171 BuilderEnviadorEmailNFe over RepositorioNFe, BuilderUnwrapperNFeBribeNex, BuilderGeradorDanfe and
+	/// The NF-e mail (171 BuilderEnviadorEmailNFe over RepositorioNFe, BuilderUnwrapperNFeBribeNex, BuilderGeradorDanfe and
 	/// FabricaArquivoDocumentoEletronico) reaching stubs/Smtp, and the item screens of 002 ActAlterarNFESemProcessar and 003 ActAlterarNFSSemProcessar. Rows named "NF10" + suffix are the test's own.
 	/// </summary>
 	public class NFeEmailTests : IDisposable

@@ -26,7 +26,7 @@ using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 11, part 136: the output invoice from orders (FrmNotaFiscalSaidaPedido) as the menu opens it, and the invoice of an order
+	/// Part 136: the output invoice from orders (FrmNotaFiscalSaidaPedido) as the menu opens it, and the invoice of an order
 	/// saved through its server (FrmNotaFiscalSaidaPedidoSv, frm:1686) with the grids' collections. Needs the database of db/setup.sh.
 	/// </summary>
 	public class NotaFiscalSaidaPedidoTests

@@ -18,7 +18,7 @@ using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 11, part 134: the output invoice FrmNotaFiscalSaida with its server FrmNotaFiscalSaidaSv (part 138)
+	/// Part 134: the output invoice FrmNotaFiscalSaida with its server FrmNotaFiscalSaidaSv (part 138)
 	/// through the in-process boundary, and the screen as the menu opens it. Needs the database of db/setup.sh (user admin/admin).
 	/// </summary>
 	public class NotaFiscalSaidaTests : IDisposable

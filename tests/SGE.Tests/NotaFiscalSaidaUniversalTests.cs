@@ -19,7 +19,7 @@ using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 11, part 139: the general output invoice FrmNotaFiscalSaidaUniversal with its server FrmNotaFiscalSaidaUniversalSv (part 140)
+	/// Part 139: the general output invoice FrmNotaFiscalSaidaUniversal with its server FrmNotaFiscalSaidaUniversalSv (part 140)
 	/// through the in-process boundary, and the screen as the menu opens it. Needs the database of db/setup.sh (user admin/admin).
 	/// </summary>
 	public class NotaFiscalSaidaUniversalTests : IDisposable
@@ -187,7 +187,7 @@ namespace SGE.Tests
 			}
 		}
 
-		// ---- issue 39: the company, client, series and material of a user's own, the screen from its menu ----
+		// ---- the company, client, series and material of a user's own, the screen from its menu ----
 
 		private readonly List<BrabevexPersistentObject> criados = new List<BrabevexPersistentObject>();
 		private string empresa;
@@ -261,7 +261,7 @@ namespace SGE.Tests
 			return outras;
 		}
 
-		/// <summary>Issue 39: a product line typed with its material (no description, no NCM) keeps the material's description and NCM, as an
+		/// <summary>A product line typed with its material (no description, no NCM) keeps the material's description and NCM, as an
 		/// entry line does; Processar Periodo Pis Cofins (menu 557) for the invoice's month then completes and record 0200 carries them.</summary>
 		[Fact]
 		public void AProductLineTypedWithItsMaterialKeepsTheMaterialsDescriptionAndNcm()
@@ -329,7 +329,7 @@ namespace SGE.Tests
 			}
 		}
 
-		/// <summary>Issue 39: a saved invoice opened from the search shows its series, and Alterar, Gravar saves it again (before, its series was
+		/// <summary>A saved invoice opened from the search shows its series, and Alterar, Gravar saves it again (before, its series was
 		/// blank once read and the save failed: "Couldn't store &lt;&gt; in Serie Column").</summary>
 		[Fact]
 		public void ASavedInvoiceOpensWithItsSeriesAndSavesAgain()

@@ -21,7 +21,7 @@ using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
-	/// <summary>Issue 11: the output invoice's print preview RptVisualizacaoNFSEmissao (frm:1678), opened by the output invoice's save (136, 139), through the report path.</summary>
+	/// <summary>The output invoice's print preview RptVisualizacaoNFSEmissao (frm:1678), opened by the output invoice's save (136, 139), through the report path.</summary>
 	public class NotasFiscaisPreviewTests
 	{
 		[Fact]

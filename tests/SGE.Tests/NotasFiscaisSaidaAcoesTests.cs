@@ -20,7 +20,7 @@ using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 11: the actions an output invoice's save opens (receivables, print, NF-e file: 136's ActGerarCompromissosReceberNFS,
+	/// The actions an output invoice's save opens (receivables, print, NF-e file: 136's ActGerarCompromissosReceberNFS,
 	/// ActImprimirNFS, ActGerarArquivoEletronicoNFS with their servers). Needs db/setup.sh's database.
 	/// </summary>
 	public class NotasFiscaisSaidaAcoesTests : IDisposable

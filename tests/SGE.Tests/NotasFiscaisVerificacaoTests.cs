@@ -21,7 +21,7 @@ using static SGE.Tests.RegistroTeste;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 10 verification: the PIS/COFINS period screens that 031's and 093's Período fields open (FrmPeriodoApuracaoPISCOFINS /
+	/// The PIS/COFINS period screens that 031's and 093's Período fields open (FrmPeriodoApuracaoPISCOFINS /
 	/// SelPeriodoApuracaoPISCOFINS, in no part) and the credit types 093's list reads. Company NV10 and its periods are the test's own rows.
 	/// </summary>
 	public class NotasFiscaisVerificacaoTests : IDisposable

@@ -13,7 +13,7 @@ using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
-	/// <summary>Issue 11: 139's universal output invoice opened on the company's tab settings (ConfiguracaoAbasNFS). Needs the database of db/setup.sh.</summary>
+	/// <summary>139's universal output invoice opened on the company's tab settings (ConfiguracaoAbasNFS). Needs the database of db/setup.sh.</summary>
 	public class NotasSaidaLayoutTests : IDisposable
 	{
 		private readonly BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null));

@@ -29,7 +29,7 @@ using ServerApp = Brabevex.Server.Context.BrabevexApplicationContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 11: what the output invoice screens open on themselves — 139's order selection (ActSelecionarPedidosVendas), 136/139's
+	/// What the output invoice screens open on themselves — 139's order selection (ActSelecionarPedidosVendas), 136/139's
 	/// referenced-invoice selection (ActSelecionarNotasFiscaisSaida) and 139's return document print (RptImprimirDocumentoDevolucao), with
 	/// their servers. Needs the database of db/setup.sh (user admin/admin); the data is committed and deleted at the end.
 	/// </summary>

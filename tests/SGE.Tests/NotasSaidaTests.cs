@@ -15,7 +15,7 @@ using ClientThread = Brabevex.Client.Context.BrabevexThreadContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Export shipments (issue 11, part 114: FrmEmbarqueLoteExportacao, SelEmbarqueLoteExportacao) through the in-process boundary
+	/// Export shipments (part 114: FrmEmbarqueLoteExportacao, SelEmbarqueLoteExportacao) through the in-process boundary
 	/// and their server twins (PelsaZa.SGE.Exportacao.FronteiraSv). Needs the database of db/setup.sh.
 	/// </summary>
 	public class NotasSaidaTests : IDisposable

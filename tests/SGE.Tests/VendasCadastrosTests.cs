@@ -16,7 +16,7 @@ using static SGE.Tests.RegistroTeste;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 11 (vend11, session 7): the sales registers that customer, agent, order and invoice fields open, and the output invoice's
+	/// The sales registers that customer, agent, order and invoice fields open, and the output invoice's
 	/// transport (CT-e) and drawback grids saved through FrmNotaFiscalSaidaUniversalSv (part 140). Needs the database of db/setup.sh.
 	/// </summary>
 	public class VendasCadastrosTests

@@ -14,7 +14,7 @@ using Xunit;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Issue 11, part 137: the server side of the output invoice from orders (FrmNotaFiscalSaidaPedidoSv) through its own
+	/// Part 137: the server side of the output invoice from orders (FrmNotaFiscalSaidaPedidoSv) through its own
 	/// ProcessOperation, on a transaction rolled back at the end. Needs the database of db/setup.sh.
 	/// </summary>
 	public class VendasFaturamentoTests : IDisposable

@@ -24,7 +24,7 @@ using ServerApp = Brabevex.Server.Context.BrabevexApplicationContext;
 namespace SGE.Tests
 {
 	/// <summary>
-	/// Sales screens of issue 11: FrmHistoricoPedido (121, generic server form over HistoricoPedido) through the in-process
+	/// Sales screens: FrmHistoricoPedido (121, generic server form over HistoricoPedido) through the in-process
 	/// boundary, RptContaCorrenteAgenteComercial (186) through its screen and RptContaCorrenteAgenteComercialSv's rules.
 	/// Agent "VS" + suffix, its clients, order and statuses are the test's own rows.
 	/// </summary>
