@@ -11,7 +11,7 @@ using PelsaZa.SGE.Entidade;
 namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 {
 	/// <summary>
-	/// Server side of 147 FrmPropostaVendaUnidade (first pass): the sale proposal with its grids (clients' participations, receivable groups,
+	/// Server side of 147 FrmPropostaVendaUnidade: the sale proposal with its grids (clients' participations, receivable groups,
 	/// occurrences, complaints, assignors, contracted services) and the operations whose data the program holds: a new proposal's default situation (the first one neither
 	/// approved, refused, expired nor cancelled), whether a proposal may still be edited here (not contracted), and the sold unit's data.
 	/// </summary>
