@@ -14,7 +14,7 @@ using static SGE.Tests.RegistroTeste;
 
 namespace SGE.Tests
 {
-	public class MaterialTests9
+	public class MaterialMenuTests
 	{
 		/// <summary>
 		/// 127 from its menu row: the SelMaterial that opens before any search lists into a table that holds its grid's custom column
