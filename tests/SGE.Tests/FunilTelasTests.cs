@@ -15,7 +15,7 @@ using static SGE.Tests.RegistroTeste;
 namespace SGE.Tests
 {
 	/// <summary>The funnel screens 128/131/150/154/167/168/196 run from the menu. Rows marked "FM2" are the test's own.</summary>
-	public class FunilMenu2Tests : IDisposable
+	public class FunilTelasTests : IDisposable
 	{
 		private const string NS = "PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira";
 		private readonly BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null));
