@@ -14,7 +14,7 @@ using static SGE.Tests.RegistroTeste;
 namespace SGE.Tests
 {
 	/// <summary>Production screens run from the menu: the faults found there, through the in-process boundary.</summary>
-	public class ProducaoMenu2Tests : IDisposable
+	public class ProducaoTelasTests : IDisposable
 	{
 		private const string OBJ = "TicketMP";
 		private static readonly string[] TRANSF = { "", "FrmTransfMateriaPrima", "PelsaZa.SGE.Siderurgia.Fronteira", "FrmTransfMateriaPrima", "", "2112", "TicketMP" };
@@ -22,7 +22,7 @@ namespace SGE.Tests
 		private readonly BrabevexBoundaryBroker sessao;
 		private readonly BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null));
 
-		public ProducaoMenu2Tests()
+		public ProducaoTelasTests()
 		{
 			DataSet session = new DataSet();
 			DataTable info = session.Tables.Add("SessionInfo");
