@@ -282,7 +282,7 @@ namespace SGE.Tests
 		[Fact]
 		public void TheServiceOrderPrintListsTheServicesAndTheirTotal()
 		{
-			string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "sge-a16-" + Guid.NewGuid().ToString("N"));
+			string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "sge-autoestoque-" + Guid.NewGuid().ToString("N"));
 			System.IO.Directory.CreateDirectory(pasta);
 			string visto = System.IO.Path.Combine(pasta, "visto.txt"), visor = System.IO.Path.Combine(pasta, "visor");
 			System.IO.File.WriteAllText(visor, "#!/bin/sh\necho \"$1\" > \"" + visto + "\"\n");

@@ -27,7 +27,7 @@ namespace SGE.Tests
 		private readonly TipoDocumentoBancario tipoBordero, tipoCheque;
 		private readonly DocumentoBancos bordero;
 		private readonly Pagamento pagamento;
-		private readonly string pasta = Path.Combine(Path.GetTempPath(), "banks7-" + Guid.NewGuid().ToString("N"));
+		private readonly string pasta = Path.Combine(Path.GetTempPath(), "sge-bancos-acoes-" + Guid.NewGuid().ToString("N"));
 
 		public BancosAcoesTests()
 		{

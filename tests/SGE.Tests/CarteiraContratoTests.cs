@@ -181,7 +181,7 @@ namespace SGE.Tests
 				int n = new Random().Next(100000, 999999999);
 				Proposta(pb, n, true);
 				Modelo(pb, "Mariposas");
-				string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "sge-k12-" + Guid.NewGuid().ToString("N"));
+				string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "sge-carteira-contrato-" + Guid.NewGuid().ToString("N"));
 				System.IO.Directory.CreateDirectory(pasta);
 				string visto = System.IO.Path.Combine(pasta, "visto.txt"), visor = System.IO.Path.Combine(pasta, "visor");
 				System.IO.File.WriteAllText(visor, "#!/bin/sh\necho \"$1\" > \"" + visto + "\"\n");

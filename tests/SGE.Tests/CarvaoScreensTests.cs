@@ -781,7 +781,7 @@ namespace SGE.Tests
 		[Fact]
 		public void RptResumoGeralNotasFiscaisCarvaoSendsTheReportByEmail()
 		{
-			string pasta = Path.Combine(Path.GetTempPath(), "sge-h18f-" + Guid.NewGuid().ToString("N"));
+			string pasta = Path.Combine(Path.GetTempPath(), "sge-carvao-telas-" + Guid.NewGuid().ToString("N"));
 			string[] rpt = { "", "RptResumoGeralNotasFiscaisCarvao", "PelsaZa.SGE.Siderurgia.Carvao.Relatorios", "RptResumoGeralNotasFiscaisCarvao", "", "frm:3615" };
 			using (SmtpStandIn.SmtpServer servidor = new SmtpStandIn.SmtpServer(0, pasta))
 			using (BrabevexBoundaryBroker sessao = Sessao(null))

@@ -35,7 +35,7 @@ namespace SGE.Tests
 	public class FinanceiroCompromissosTests : IDisposable
 	{
 		private readonly BrabevexPersistenceBroker pb;
-		private readonly string tools = Path.Combine(Path.GetTempPath(), "sge-fin6a-tests-" + Guid.NewGuid().ToString("N"));
+		private readonly string tools = Path.Combine(Path.GetTempPath(), "sge-compromissos-tests-" + Guid.NewGuid().ToString("N"));
 
 		public FinanceiroCompromissosTests()
 		{

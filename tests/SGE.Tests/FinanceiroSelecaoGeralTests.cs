@@ -205,7 +205,7 @@ namespace SGE.Tests
 		[Fact]
 		public void ImprimirDuplicataListsTheDocumentsChosenOnTheSelectionShowsAndPrintsTheirDuplicatas()
 		{
-			string tools = Path.Combine(Path.GetTempPath(), "sge-fin6b-" + Guid.NewGuid().ToString("N"));
+			string tools = Path.Combine(Path.GetTempPath(), "sge-selecao-geral-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(tools);
 			string viewed = Path.Combine(tools, "viewed.txt"), viewer = Path.Combine(tools, "viewer");
 			File.WriteAllText(viewer, "#!/bin/sh\necho \"$1\" > \"" + viewed + "\"\n");
@@ -443,7 +443,7 @@ namespace SGE.Tests
 		public void AModelForTheDotMatrixPrinterGivesATextFileAndTheHtmlModelAPage()
 		{
 			Modelo();
-			string pasta = Path.Combine(Path.GetTempPath(), "sge-fin6b-app-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+			string pasta = Path.Combine(Path.GetTempPath(), "sge-selecao-geral-app-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
 			string modelos = Path.Combine(Path.Combine(pasta, "Bin"), "ModelosImpressao");
 			Directory.CreateDirectory(modelos);
 			try

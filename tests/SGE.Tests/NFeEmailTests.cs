@@ -31,7 +31,7 @@ namespace SGE.Tests
 	{
 		private readonly string sufixo = Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
 		private readonly BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null));
-		private readonly string pasta = Path.Combine(Path.GetTempPath(), "sge-nf10-" + Guid.NewGuid().ToString("N"));
+		private readonly string pasta = Path.Combine(Path.GetTempPath(), "sge-nfe-email-" + Guid.NewGuid().ToString("N"));
 
 		private readonly System.Globalization.CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
 

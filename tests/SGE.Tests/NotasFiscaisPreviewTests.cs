@@ -36,7 +36,7 @@ namespace SGE.Tests
 			IFrmBrabevex aberto = null;
 			Responder(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaidaUniversal"), ref aberto, "", 564, thread); });
 			FrmNotaFiscalSaidaUniversal frm = Assert.IsType<FrmNotaFiscalSaidaUniversal>(aberto);
-			string tools = Path.Combine(Path.GetTempPath(), "sge-v11c-" + Guid.NewGuid().ToString("N"));
+			string tools = Path.Combine(Path.GetTempPath(), "sge-notas-preview-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(tools);
 			string viewed = Path.Combine(tools, "viewed.txt"), viewer = Path.Combine(tools, "viewer");
 			File.WriteAllText(viewer, "#!/bin/sh\necho \"$1\" > \"" + viewed + "\"\n");

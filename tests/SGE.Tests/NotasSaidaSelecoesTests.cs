@@ -261,7 +261,7 @@ namespace SGE.Tests
 			int id = Id("notasfiscaissaida", "insert into notasfiscaissaida (numero, dataemissao, notafiscalentradanota, valortotalnota) values (@p0, @p1, @p2, 30)",
 				numero, new DateTime(2031, 6, 7), entrada);
 			Id("itensnfsproduto", "insert into itensnfsproduto (nfsitem, quantidade, valorunitario, valortotal) values (@p0, 3, 10, 30)", id);
-			string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "sge-nf11-" + sufixo);
+			string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "sge-notas-saida-selecoes-" + sufixo);
 			System.IO.Directory.CreateDirectory(pasta);
 			string visto = System.IO.Path.Combine(pasta, "visto.txt"), visor = System.IO.Path.Combine(pasta, "visor");
 			System.IO.File.WriteAllText(visor, "#!/bin/sh\necho \"$1\" > \"" + visto + "\"\n");

@@ -568,7 +568,7 @@ namespace SGE.Tests
 		/// <summary>An application folder holding the shipped ticket model (and the company's own when given); reports go to its rpt folder.</summary>
 		private string PastaAplicacao(string modeloEmpresa = null)
 		{
-			string pasta = Path.Combine(Path.GetTempPath(), "smallsv-ticket-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+			string pasta = Path.Combine(Path.GetTempPath(), "sge-impressao-ticket-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
 			string modelos = Path.Combine(Path.Combine(pasta, "Bin"), "ModelosImpressao");
 			Directory.CreateDirectory(modelos);
 			pastaCriada = pasta;
@@ -774,7 +774,7 @@ namespace SGE.Tests
 		public void TicketPrintRefusesNoTicketAndAMissingModel()
 		{
 			Assert.Throws<ArgumentNullException>(() => new ControleImpressaoTicket(pb, (Ticket)null));
-			pb.Thread.Session.Application.FullAppPath = Path.Combine(Path.GetTempPath(), "smallsv-vazio") + Path.DirectorySeparatorChar;
+			pb.Thread.Session.Application.FullAppPath = Path.Combine(Path.GetTempPath(), "sge-pasta-vazia") + Path.DirectorySeparatorChar;
 			Ticket ticket = NovoTicket();
 			Assert.Throws<FileNotFoundException>(() => new ControleImpressaoTicket(pb, ticket.AutoId).Gerar(false, ""));
 		}

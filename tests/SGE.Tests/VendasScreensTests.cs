@@ -710,7 +710,7 @@ namespace SGE.Tests
 		/// <summary>Runs click with a stand-in viewer (MONO_HELP_VIEWER) and returns the page the report path showed.</summary>
 		private string Visualizar(Action click)
 		{
-			string tools = Path.Combine(Path.GetTempPath(), "sge-vendas2-" + Guid.NewGuid().ToString("N"));
+			string tools = Path.Combine(Path.GetTempPath(), "sge-vendas-telas-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(tools);
 			string viewed = Path.Combine(tools, "viewed.txt"), viewer = Path.Combine(tools, "viewer");
 			File.WriteAllText(viewer, "#!/bin/sh\necho \"$1\" > \"" + viewed + "\"\n");
@@ -976,7 +976,7 @@ namespace SGE.Tests
 		[Fact]
 		public void ContaCorrenteAgenteComercialVisualizeShowsTheComputedStatement()
 		{
-			string tools = Path.Combine(Path.GetTempPath(), "sge-vendscreens-" + sufixo);
+			string tools = Path.Combine(Path.GetTempPath(), "sge-vendas-menu-" + sufixo);
 			Directory.CreateDirectory(tools);
 			string viewed = Path.Combine(tools, "viewed.txt"), viewer = Path.Combine(tools, "viewer");
 			File.WriteAllText(viewer, "#!/bin/sh\necho \"$1\" > \"" + viewed + "\"\n");
