@@ -805,7 +805,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
       }
       catch (Exception e)
       {
-        if (Thread.Exception.Number == (int)0)
+        if (Thread.Exception.Number == 0)
         {
           Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
         }
@@ -824,7 +824,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
       }
       catch (Exception e)
       {
-        if (Thread.Exception.Number == (int)0)
+        if (Thread.Exception.Number == 0)
         {
           Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
         }
@@ -1008,7 +1008,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
       }
       catch (Exception e)
       {
-        if (Thread.Exception.Number == (int)0)
+        if (Thread.Exception.Number == 0)
         {
           Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, e.Message, e);
         }

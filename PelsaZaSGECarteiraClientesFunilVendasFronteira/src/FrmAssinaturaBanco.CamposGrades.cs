@@ -512,7 +512,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 		/// </summary>
 		private void DisponibilizarInformacaoFaseParaPesquisa(BrabevexActivationInfo activationInfo)
 		{
-			((Hashtable)activationInfo.CustomValue)[(String)"Fase"] = (String)"AS";
+			((Hashtable)activationInfo.CustomValue)["Fase"] = "AS";
 		}
 
 		protected override void Dispose(bool disposing)

@@ -55,7 +55,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv {
 		}
 
 		private bool EhContaZerada() {
-            return TotalizarValoresConta() == (decimal) 0;
+            return TotalizarValoresConta() == 0;
 		}
 
 		private int LerCodigoConta() {

@@ -660,9 +660,9 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 				// Para operação: Transferência entre contas, Transferência entre Aplicações e Aplicação e Transferência entre Aplicações e Contas 
 				// (Aplicação e Transferência de Aplicação para Contas, Transferência de Conta para Conta Aplicação)
 				if (! cpoTipo.Text.Equals("") && ! cpoOperacao.Text.Equals(""))
-				if ((short)componOperacao.PKValue == (short)4 || (short)componOperacao.PKValue == (short)5 || // transferência entre contas
-					(short)componOperacao.PKValue == (short)0 || (short)componOperacao.PKValue == (short)1 || // aplicação (conta para conta ou contas para conta aplicação)
-					(short)componOperacao.PKValue == (short)8) // recebimento (entra o pagamento de multa e juros)
+				if ((short)componOperacao.PKValue == 4 || (short)componOperacao.PKValue == 5 || // transferência entre contas
+					(short)componOperacao.PKValue == 0 || (short)componOperacao.PKValue == 1 || // aplicação (conta para conta ou contas para conta aplicação)
+					(short)componOperacao.PKValue == 8) // recebimento (entra o pagamento de multa e juros)
 				{
 					PreencherListaContas();
 				}
@@ -892,7 +892,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 						// refills it for codes 0, 1 and 8.
 						if (! cpoOperacao.Text.Equals("") && Contabilizar(contabilizar))
 						{
-							if ((short)componOperacao.PKValue == (short)4 || (short)componOperacao.PKValue == (short)5)
+							if ((short)componOperacao.PKValue == 4 || (short)componOperacao.PKValue == 5)
 							{
 								PreencherListaContas();
 							}

@@ -12,6 +12,7 @@ using Brabevex.Context;
 using Brabevex.Event;
 using Brabevex.Reflection;
 using PelsaZa.SGE.ControleCl;
+using Brabevex.Client;
 
 #endregion
 
@@ -117,7 +118,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                 // has been saved on the server at that point.
                 if (drEvento.Equals(DialogResult.No))
                 {
-                    Thread.Exception.Raise("FrmNotaFiscalSaidaCl", (long)14, componNumero.PKValue.ToString());
+                    Thread.Exception.Raise("FrmNotaFiscalSaidaCl", 14, componNumero.PKValue.ToString());
                     throw new System.Exception(Thread.Exception.FullDescription);
                 }
 
@@ -174,20 +175,20 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                 // exception is then wrapped as BrabevexCl 36 so ShowException has something to
                 // display.
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", (long)36, excecao.Message, excecao);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excecao.Message, excecao);
 
                 // Specific messages are mapped to form errors 15, 20 and 21. These Raise calls run
                 // after the generic BrabevexCl 36 raise, so they replace the error that was just set.
                 switch (excecao.Message)
                 {
                     case "Numero":
-                        Thread.Exception.Raise("FrmNotaFiscalSaidaCl", (long)15);
+                        Thread.Exception.Raise("FrmNotaFiscalSaidaCl", 15);
                         break;
                     case "MovimentacaoNFS":
-                        Thread.Exception.Raise("FrmNotaFiscalSaidaCl", (long)20);
+                        Thread.Exception.Raise("FrmNotaFiscalSaidaCl", 20);
                         break;
                     case "MovimentacaoConfigVendas":
-                        Thread.Exception.Raise("FrmNotaFiscalSaidaCl", (long)21);
+                        Thread.Exception.Raise("FrmNotaFiscalSaidaCl", 21);
                         break;
                 }
 
@@ -212,7 +213,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             catch (System.Exception excecao)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", (long)36, excecao.Message, excecao);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excecao.Message, excecao);
                 Thread.Presentation.ShowException();
             }
         }
@@ -296,7 +297,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                 // one was already marked as shown.
                 this.Thread.Exception.WasShowed = false;
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", (long)36, excecao.Message);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excecao.Message);
                 Thread.Presentation.ShowException();
             }
         }
@@ -329,7 +330,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                 {
                     // Any failure from Validate or ValidarAgenteComercial is reported as error 6
                     // with the typed text, whatever the actual cause was.
-                    Thread.Exception.Raise("FrmNotaFiscalSaidaCl", (long)6, cpoAgenteComercialNota.Text);
+                    Thread.Exception.Raise("FrmNotaFiscalSaidaCl", 6, cpoAgenteComercialNota.Text);
                     lblBrabevexFooter.Text = Thread.Exception.Description + " " + Thread.Exception.DescCompl;
                     Thread.Presentation.ShowException();
                     componAgenteComercialNota.Validate(oldValue);
@@ -635,7 +636,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                 {
                     // A lookup failure is raised as OfficeManager 1, and throw rethrows it so the
                     // outer catch shows it and clears the field.
-                    this.Thread.Exception.Raise("OfficeManager", (long)1, cpoCfopNota.Text);
+                    this.Thread.Exception.Raise("OfficeManager", 1, cpoCfopNota.Text);
                     throw;
                 }
 
@@ -645,7 +646,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                     // Verifica se existem CFOPs possíveis para CFOP informado na nota. Caso não exista dispara a exceção.
                     if(!ExisteCFOPDentroCFOPPossiveis(componCfopNota.EKValue))
                     {
-                        Thread.Exception.Raise("FrmNotaFiscalSaidaCl", (long)5, cpoCfopNota.Text);
+                        Thread.Exception.Raise("FrmNotaFiscalSaidaCl", 5, cpoCfopNota.Text);
                         // The message is empty on purpose. Number is already non-zero, so the
                         // catch block keeps error 5 instead of raising the generic one.
                         throw new System.Exception();
@@ -658,7 +659,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             {
                 Thread.Exception.WasShowed = false;
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise("BrabevexCl", (long)36, excecao.Message);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excecao.Message);
                 Thread.Presentation.ShowException();
 
                 // The CFOP field is cleared on any failure as well as cancelling, so no rejected
@@ -753,7 +754,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                     // company. Other messages are shown with whatever error was already raised.
                     if(ex.Message == "NaoTemConfiguracaoVendas")
                     {
-                        Thread.Exception.Raise("FrmPedidoCl", (long)18, componEmpresaNota.EKValue);
+                        Thread.Exception.Raise("FrmPedidoCl", 18, componEmpresaNota.EKValue);
                     }
                     Thread.Presentation.ShowException();
                     componClienteNota.Validate((object)strClienteAnterior);
@@ -925,7 +926,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                     {
                         // RNG 179
                         //A data deste documento (xxx) é anterior a data de bloqueio da Contabilidade (ddd). Verifique com a Contabilidade um possível desbloqueio para que este documento seja Excluido.
-                        Thread.Exception.Raise("f-NotasFiscais", (long)2, "A data deste documento (" + dtDataEmissao.ToShortDateString()
+                        Thread.Exception.Raise("f-NotasFiscais", 2, "A data deste documento (" + dtDataEmissao.ToShortDateString()
                             + ") é anterior a data de bloqueio da Contabilidade (" + dateDataLimite.ToString("d") + "). Verifique com a Contabilidade um"
                             + " possível desbloqueio para que este documento seja Excluido.");
 
@@ -1163,7 +1164,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
                     }
                     catch (System.Exception ex)
                     {
-                        Thread.Exception.Raise("BrabevexCl", (long)36, ex.Message, ex);
+                        Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, ex.Message, ex);
                         Thread.Presentation.ShowException();
                     }
                 }

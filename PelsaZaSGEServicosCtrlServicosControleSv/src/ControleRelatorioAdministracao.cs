@@ -430,7 +430,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
         {
             // Convert.ToInt32 is used here, unlike the direct casts, so any numeric column type is
             // accepted.
-            return Convert.ToInt32(LerObjeto(obj, nomePropriedade, (int)0));
+            return Convert.ToInt32(LerObjeto(obj, nomePropriedade, 0));
         }
 
         private object LerObjeto(BrabevexPersistentObject obj, string nomePropriedade,

@@ -280,7 +280,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 				btnResponsavelAlteracao.Tag = "ResponsavelAlteracao";
 				btnResponsavelAlteracao.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
 				btnResponsavelAlteracao.ImageList = this.Thread.Presentation.ImageList;
-				btnResponsavelAlteracao.ImageIndex = ((System.Int32) (12));
+				btnResponsavelAlteracao.ImageIndex = 12;
 				btnResponsavelAlteracao.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
 				btnResponsavelAlteracao.BackColor = System.Drawing.Color.Transparent;
 			}
@@ -350,7 +350,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira {
 				btnTicketAlterado.Tag = "TicketAlterado";
 				btnTicketAlterado.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
 				btnTicketAlterado.ImageList = this.Thread.Presentation.ImageList;
-				btnTicketAlterado.ImageIndex = ((System.Int32) (12));
+				btnTicketAlterado.ImageIndex = 12;
 				btnTicketAlterado.FlatStyle = System.Windows.Forms.FlatStyle.Standard;
 				btnTicketAlterado.BackColor = System.Drawing.Color.Transparent;
 			}

@@ -306,7 +306,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             }
             catch
             {
-                Thread.Exception.Raise(PACOTE_MENSAGENS_ERRO, (short)6, "Tara inválida: " + cpoTara1.Text);
+                Thread.Exception.Raise(PACOTE_MENSAGENS_ERRO, 6, "Tara inválida: " + cpoTara1.Text);
                 Thread.Presentation.ShowException();
                 Utilidades.LimparComponente(componTara1);
 
@@ -342,7 +342,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             }
             catch(Exception e)
             {
-                Thread.Exception.Raise ( PACOTE_MENSAGENS_ERRO, (Int16)26, e.Message);
+                Thread.Exception.Raise ( PACOTE_MENSAGENS_ERRO, 26, e.Message);
                 Thread.Presentation.ShowException();
                 // On failure the volume is set to 0, so VolumeFoiInformado is false afterwards and
                 // no density is computed from a stale volume.
@@ -376,7 +376,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             }
             catch
             {
-                Thread.Exception.Raise(PACOTE_MENSAGENS_ERRO, (Int16)8, "Diferença de altura inválida: " + componDiferencaAltura.EKControl.Text + " / Não use sinal negativo. Use a caixa 'Mais/Menos' para indicar se a diferença é para mais ou para menos.");
+                Thread.Exception.Raise(PACOTE_MENSAGENS_ERRO, 8, "Diferença de altura inválida: " + componDiferencaAltura.EKControl.Text + " / Não use sinal negativo. Use a caixa 'Mais/Menos' para indicar se a diferença é para mais ou para menos.");
                 Thread.Presentation.ShowException();
                 componDiferencaAltura.Validate(ultimoValor);
 
@@ -400,7 +400,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             }
             catch
             {
-                Thread.Exception.Raise(PACOTE_MENSAGENS_ERRO, (Int16)8, "Desconto de voluem inválido: " + componDesconto.EKControl.Text);
+                Thread.Exception.Raise(PACOTE_MENSAGENS_ERRO, 8, "Desconto de voluem inválido: " + componDesconto.EKControl.Text);
                 Thread.Presentation.ShowException();
                 componDesconto.Validate(ultimoValor);
 
@@ -423,7 +423,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             }
             catch (Exception )
             {
-                Thread.Exception.Raise("f-Carvao", (Int16)10, "Lote inválido: " + cpo.Text);
+                Thread.Exception.Raise("f-Carvao", 10, "Lote inválido: " + cpo.Text);
                 Thread.Presentation.ShowException();
                 compon.Validate(ultimoValor);
 
@@ -450,7 +450,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
                 }
                 catch
                 {
-                    Thread.Exception.Raise("f-Carvao", (Int16)4, 
+                    Thread.Exception.Raise("f-Carvao", 4, 
                         "A medida tem que ser um número não negativo com precisão máxima de 3 casas decimais.");
                     throw;
                 }
@@ -462,7 +462,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
                 }
                 catch (Exception exc)
                 {
-                    Thread.Exception.Raise("f-Carvao", (Int16)8, 
+                    Thread.Exception.Raise("f-Carvao", 8, 
                         exc.Message);
                     throw;
                 }
@@ -488,7 +488,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
                 }
                 catch
                 {
-                    Thread.Exception.Raise (PACOTE_MENSAGENS_ERRO, (Int16)8, 
+                    Thread.Exception.Raise (PACOTE_MENSAGENS_ERRO, 8, 
                         "Metragem inválida: " + componMetragem.EKControl.Text);
                     // FullDescription carries the raised message into the exception caught below.
                     throw new System.Exception(Thread.Exception.FullDescription);
@@ -503,7 +503,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
                     // calculation.
                     if (diferenca <= 0.0m)
                     {
-                        Thread.Exception.Raise (PACOTE_MENSAGENS_ERRO, (Int16)8, 
+                        Thread.Exception.Raise (PACOTE_MENSAGENS_ERRO, 8, 
                             "Metragem inválida: " + componMetragem.EKControl.Text);
                         throw new System.Exception(Thread.Exception.FullDescription);
                     }
@@ -566,7 +566,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
                 // The pending error is cleared first so the message carries only this failure. The
                 // exception is then rethrown for the caller's handler to show.
                 Thread.Exception.Clear();
-                Thread.Exception.Raise (PACOTE_MENSAGENS_ERRO, (Int16)11, exc.Message);
+                Thread.Exception.Raise (PACOTE_MENSAGENS_ERRO, 11, exc.Message);
                 throw new System.Exception(Thread.Exception.FullDescription);
             }
             

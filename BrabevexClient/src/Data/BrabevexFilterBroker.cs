@@ -152,8 +152,8 @@ namespace Brabevex.Client.Data
 													// EK and EK_PF.
 													if ( theTypeRow == null )
 													{
-														fieldRow["EK"] = (string)"";
-														fieldRow["EK_PF"] = (string)"";
+														fieldRow["EK"] = "";
+														fieldRow["EK_PF"] = "";
 														fieldRow["PF"] = "(" + BrabevexPresentationContext.NEW_CONST + ")";
 													}
 													else
@@ -167,8 +167,8 @@ namespace Brabevex.Client.Data
 												}
 												catch
 												{
-													fieldRow["EK"] = (string)"";
-													fieldRow["EK_PF"] = (string)"";
+													fieldRow["EK"] = "";
+													fieldRow["EK_PF"] = "";
 													fieldRow["PF"] = "(" + BrabevexPresentationContext.NEW_CONST + ")";
 												}
 											}
@@ -275,7 +275,7 @@ namespace Brabevex.Client.Data
 							if( indRowLevel )
 							{
 								phRow = objRow["BrabevexObj_Rf"] as DataRow;
-								filRow["Owner"] = (string)"";
+								filRow["Owner"] = "";
 							}
 							else
 							{
@@ -299,8 +299,8 @@ namespace Brabevex.Client.Data
 							filRow["EK_PF"] = filRow["EK"];
 							filRow["PF"] = filRow["EK"];
 							filRow["Fixed"] = fixedFilters;
-							filRow["Owner"] = (string)"";
-							filRow["OwnerLink"] = (string)"";
+							filRow["Owner"] = "";
+							filRow["OwnerLink"] = "";
 							break;
 						default:
 							// an empty value names the field of the filter's own name: at row level (a search's selected row)
@@ -310,7 +310,7 @@ namespace Brabevex.Client.Data
 							{
 								filRow["PK"] = objRow[ varName ];
 								filRow["EK"] = filRow["EK_PF"] = filRow["PF"] = Convert.ToString( objRow[ varName ] );
-								filRow["Owner"] = (string)"";
+								filRow["Owner"] = "";
 								filRow["OwnerLink"] = varName;
 							}
 							// A variable value must name a field in objCompons. If it does not, a
@@ -374,7 +374,7 @@ namespace Brabevex.Client.Data
 			filRow["Field"] = strCtrl;
 			filRow["Label"] = strCtrl;
 			filRow["OwnerLink"] = "BrabevexObj";
-			filRow["Owner"] = (string)"";
+			filRow["Owner"] = "";
 			filRow["PK"] = objParent["BrabevexPKey"];
 			filRow["EK"] = Convert.ToString( filRow["PK"] );
 			filRow["EK_PF"] = filRow["EK"];
@@ -407,8 +407,8 @@ namespace Brabevex.Client.Data
 			filRow["Row"] = idRow;
 			filRow["Field"] = strCtrl;
 			filRow["Label"] = strCtrl;
-			filRow["OwnerLink"] = (string)"";
-			filRow["Owner"] = (string)"";
+			filRow["OwnerLink"] = "";
+			filRow["Owner"] = "";
 			filRow["PK"] = obj.PKey;
 			filRow["EK"] = Convert.ToString( filRow["PK"] );
 			filRow["EK_PF"] = filRow["EK"];

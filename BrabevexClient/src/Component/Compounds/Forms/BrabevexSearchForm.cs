@@ -379,25 +379,25 @@ namespace Brabevex.Client.Component.Compounds.Forms
             // modelling error naming its property.
             if (brabevexGdCompon == null)
             {
-                Thread.Exception.Raise("BrabevexCl", (long)5, "[this, GridCompon]");
+                Thread.Exception.Raise("BrabevexCl", 5, "[this, GridCompon]");
                 throw new BrabevexModelingException(Thread);
             }
 
             if (brabevexRecoverCtrl == null)
             {
-                Thread.Exception.Raise("BrabevexCl", (long)5, "[this, RecoverControl]");
+                Thread.Exception.Raise("BrabevexCl", 5, "[this, RecoverControl]");
                 throw new BrabevexModelingException(Thread);
             }
 
             if (brabevexClearComponsCtrl == null)
             {
-                Thread.Exception.Raise("BrabevexCl", (long)5, "[this, ClearComponsControl]");
+                Thread.Exception.Raise("BrabevexCl", 5, "[this, ClearComponsControl]");
                 throw new BrabevexModelingException(Thread);
             }
 
             if (brabevexSelLblCtrl == null)
             {
-                Thread.Exception.Raise("BrabevexCl", (long)5, "[this, SelectionLblControl]");
+                Thread.Exception.Raise("BrabevexCl", 5, "[this, SelectionLblControl]");
                 throw new BrabevexModelingException(Thread);
             }
         }
@@ -568,7 +568,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
                 if (Thread.Exception.Number <= 0)
                 {
                     excp = new BrabevexUnknownException(excp.Message, excp);
-                    Thread.Exception.Raise("BrabevexCl", (long)36, excp.Message, excp);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excp.Message, excp);
                 }
 
                 Thread.Presentation.ShowSystemException();
@@ -678,7 +678,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
                     if (brabevexActivationInfo.Filters == null &&
                         !brabevexObjs.AutoLoad)
                     {
-                        Thread.Exception.Raise("BrabevexCl", (long)11, "");
+                        Thread.Exception.Raise("BrabevexCl", 11, "");
                         MessageBox.Show(Thread.Exception.Description, "", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         Thread.Exception.Clear();
                     }
@@ -692,7 +692,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
                     // by the limit. It then enables the next-page button without the previous one.
                     if (retRows == Thread.Session.Application.SelTopLimit)
                     {
-                        Thread.Exception.Raise("BrabevexCl", (long)49);
+                        Thread.Exception.Raise("BrabevexCl", 49);
                         string m = Thread.Exception.Description;
                         m = m.Replace("@q", Convert.ToString(Thread.Session.Application.SelTopLimit));
                         MessageBox.Show(m + ".", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -723,7 +723,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
                 if (Thread.Exception.Number <= 0)
                 {
                     excp = new BrabevexUnknownException(excp.Message, excp);
-                    Thread.Exception.Raise("BrabevexCl", (long)36, excp.Message, excp);
+                    Thread.Exception.Raise("BrabevexCl", ErrorCode.Unexpected, excp.Message, excp);
                 }
                 Thread.Presentation.ShowSystemException();
             }
@@ -772,7 +772,7 @@ namespace Brabevex.Client.Component.Compounds.Forms
                 if (Thread.Exception.Number <= 0)
                 {
                     excp = new BrabevexUnknownException(excp.Message, excp);
-                    Thread.Exception.Raise("BrabevexCl", (long)04, excp.Message, excp);
+                    Thread.Exception.Raise("BrabevexCl", 04, excp.Message, excp);
                 }
                 // Unlike the recover paths, errors here are rethrown rather than shown, so the
                 // caller decides how to present them. Note that `throw excp` resets the stack
