@@ -123,7 +123,7 @@ namespace PelsaZa.SGE.Siderurgia.ControleCl
 				return null;
 			decimal valor;
 			string[] partes = File.ReadAllText(ArquivoPeso).Split(new char[] { ' ', '\n', '\r', '\t', ';' }, StringSplitOptions.RemoveEmptyEntries);
-			return partes.Length > 0 && decimal.TryParse(partes[0].Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out valor) ? valor : (decimal?)null;
+			return partes.Length > 0 && decimal.TryParse(partes[0].Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out valor) ? valor : null;
 		}
 	}
 }

@@ -85,7 +85,7 @@ namespace PelsaZa.OfficeManager.ControleCl
 				return null;
 			decimal valor;
 			string[] partes = File.ReadAllText(ArquivoVolume).Split(new char[] { ' ', '\n', '\r', '\t', ';' }, StringSplitOptions.RemoveEmptyEntries);
-			return Registro >= 0 && partes.Length > Registro && decimal.TryParse(partes[Registro].Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out valor) ? valor : (decimal?)null;
+			return Registro >= 0 && partes.Length > Registro && decimal.TryParse(partes[Registro].Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out valor) ? valor : null;
 		}
 	}
 }

@@ -29,7 +29,7 @@ namespace PelsaZa.OfficeManager.ControleCl
 
 		/// <summary>lista: the list's name (dg...); colunas: its headers; colunasData: the columns shown as dates; rotuloMarcar: the refusal when none is marked.</summary>
 		protected ActSelecaoLista(BrabevexThreadContext thread, string frmId, string titulo, string lista, string[] colunas, int[] colunasData, string operacao,
-			string rotuloMarcar) : base((object)thread)
+			string rotuloMarcar) : base(thread)
 		{
 			this.operacao = operacao;
 			this.colunasData = colunasData;
@@ -38,7 +38,7 @@ namespace PelsaZa.OfficeManager.ControleCl
 			componBrabevexFrm = new BrabevexActionForm(Thread);
 			InitializeComponent(titulo, lista, colunas);
 			this.Size = new Size(thread.Presentation.FormWidth, thread.Presentation.FormHeight);
-			thread.Presentation.SetSkin(this as IFrmBrabevexNet);
+			thread.Presentation.SetSkin(this);
 			componBrabevexFrm.Form = this;
 			componBrabevexFrm.ClearControl = btnBrabevexClearCtrls;
 			componBrabevexFrm.FinishControl = btnBrabevexFinish;

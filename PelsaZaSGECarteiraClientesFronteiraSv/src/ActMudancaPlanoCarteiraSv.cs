@@ -301,7 +301,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 					if (n == 1)
 						atualizadoParcela = p.ValorParcelaComLegadoAlteracaoPlano;
 				}
-				grupos.Rows.Add(alterador.ObterGrupoPadraoOrigem(grupo).AutoId, grupo.DataInicioReajuste == DateTime.MinValue ? (object)DBNull.Value : grupo.DataInicioReajuste,
+				grupos.Rows.Add(alterador.ObterGrupoPadraoOrigem(grupo).AutoId, grupo.DataInicioReajuste == DateTime.MinValue ? DBNull.Value : grupo.DataInicioReajuste,
 					grupo.DataPrimeiroVencimento, grupo.QuantidadeParcelas, alterador.ObterValorAtualizadoGrupo(grupo), grupo.ValorPrincipal, atualizadoParcela, grupo.ValorParcelas);
 			}
 			return retorno;

@@ -39,7 +39,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 				if (empresa == DBNull.Value || Convert.ToString(empresa).Length == 0)
 				{
 					corrente = new ControleEmpresa(brabevexPb).EmpresaCorrente;
-					empresa = corrente == null ? (object)DBNull.Value : corrente.AutoId;
+					empresa = corrente == null ? DBNull.Value : corrente.AutoId;
 				}
 				object id = rootNode.Table.Columns.Contains("AutoId") && rootNode["AutoId"] != DBNull.Value ? rootNode["AutoId"] : 0;
 				string tabela = BrabevexTypeDef.Of(entidade).NewObject(brabevexPb).TableName.ToLowerInvariant();

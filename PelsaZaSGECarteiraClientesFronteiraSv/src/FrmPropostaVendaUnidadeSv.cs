@@ -91,7 +91,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 			{
 				if (row.RowState == DataRowState.Deleted)
 					continue;
-				row["DataReferencia"] = row.IsNull(PropostaVendaUnidade.DataProposta_Name) ? (object)DateTime.Today : row[PropostaVendaUnidade.DataProposta_Name];
+				row["DataReferencia"] = row.IsNull(PropostaVendaUnidade.DataProposta_Name) ? DateTime.Today : row[PropostaVendaUnidade.DataProposta_Name];
 				row["GerarParcelasCoincidentes"] = false;
 				if (!row.IsNull(PropostaVendaUnidade.UnidadeVendida_Name) && Convert.ToInt32(row[PropostaVendaUnidade.UnidadeVendida_Name]) > 0)
 				{
@@ -292,7 +292,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FronteiraSv
 					vencimento, grupo.QuantidadeParcelas > 0 ? decimal.Round(principal / grupo.QuantidadeParcelas, 2) : 0m,
 					grupo.RecebeValorSeguro, grupo.CobrarTaxaBoleto, EK(grupo.Correcao), EK(grupo.IndiceCorrecao), EK(grupo.IndiceCorrecaoAposEntrega),
 					grupo.Retroagir, grupo.TaxaJurosMensal, dataBase,
-					grupo.DataInicioReajuste == DateTime.MinValue ? (object)DBNull.Value : grupo.DataInicioReajuste, amortizacao,
+					grupo.DataInicioReajuste == DateTime.MinValue ? DBNull.Value : grupo.DataInicioReajuste, amortizacao,
 					grupo.IncidenciaJurosSoAposEntreg, grupo.TirarCorrecaoAntecipacaoParcel, grupo.Deflacao);
 			}
 			DataSet ds = new DataSet("Modelo");

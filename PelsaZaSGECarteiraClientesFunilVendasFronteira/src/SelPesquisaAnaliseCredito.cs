@@ -12,7 +12,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			Name = "SelPesquisaAnaliseCredito";
 			Text = "Pesquisa de Análises de Crédito";
 			FormCompon.GridCompon.ExpandProvider = new BrabevexProviderInfo("", "FrmAnaliseCredito", "PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira", "FrmAnaliseCredito", "", "frm:5206", " ");
-			((BrabevexForm)FormCompon).SetComplInfo("5206", "1", "FunilVendaEmpreendimento", "PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.FunilVendaEmpreendimento", false);
+			FormCompon.SetComplInfo("5206", "1", "FunilVendaEmpreendimento", "PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.FunilVendaEmpreendimento", false);
 		}
 	}
 }

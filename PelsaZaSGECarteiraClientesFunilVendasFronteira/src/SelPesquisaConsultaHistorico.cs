@@ -13,7 +13,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			Text = "Pesquisa do Histórico de Interessados";
 			FormCompon.GridCompon.NewHandler = null;
 			FormCompon.GridCompon.ExpandProvider = new BrabevexProviderInfo("", "FrmConsultaHistoricoInteressados", "PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira", "FrmConsultaHistoricoInteressados", "", "frm:688", " ");
-			((BrabevexForm)FormCompon).SetComplInfo("688", "1", "FunilVendaEmpreendimento", "PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.FunilVendaEmpreendimento", false);
+			FormCompon.SetComplInfo("688", "1", "FunilVendaEmpreendimento", "PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.FunilVendaEmpreendimento", false);
 		}
 	}
 }

@@ -12,7 +12,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 			Name = "SelPesquisaControleOportunidade";
 			Text = "Pesquisa de Oportunidades";
 			FormCompon.GridCompon.ExpandProvider = new BrabevexProviderInfo("", "FrmControleOportunidade", "PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira", "FrmControleOportunidade", "", "frm:5219", " ");
-			((BrabevexForm)FormCompon).SetComplInfo("5219", "1", "FunilVendaEmpreendimento", "PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.FunilVendaEmpreendimento", false);
+			FormCompon.SetComplInfo("5219", "1", "FunilVendaEmpreendimento", "PelsaZa.SGE.CarteiraClientes.FunilVendas.Entidade.FunilVendaEmpreendimento", false);
 		}
 	}
 }

@@ -30,7 +30,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Relatorios
 		public override void Prepare(BrabevexActivationInfo activationInfo, IBrabevexFormComponent container, BrabevexReturnedInfo returnedInfo)
 		{
 			base.Prepare(activationInfo, container, returnedInfo);
-			Hashtable sessao = (Hashtable)Thread.Session.CustomValue;
+			Hashtable sessao = Thread.Session.CustomValue;
 			Hashtable chamador = container == null || container.ActivationInfo == null ? null : container.ActivationInfo.CustomValue as Hashtable;
 			DataSet previa = chamador == null ? null : chamador[CHAVE_DADOS] as DataSet;
 			if (previa != null)

@@ -108,9 +108,9 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira
 			componBrabevexFrm.RecoverControl = btnBrabevexRecover;
 			componBrabevexFrm.ClearComponsControl = btnBrabevexClearCtrls;
 			componBrabevexFrm.SelectionLblControl = base.BrabevexSelLblCtrl;
-			((BrabevexForm)componBrabevexFrm).SetComplInfo(frmId, FORM_VERSION, "Pré-Lançamentos Contábeis", "PelsaZa.SGE.Entidade.PreLancamentoContabil", false);
-			((BrabevexForm)componBrabevexFrm).FillHandler = new BrabevexFillHandler(brabevexObject_Fill);
-			((BrabevexForm)componBrabevexFrm).CloseHandler = new EventHandler(btnBrabevexClose_Click);
+			componBrabevexFrm.SetComplInfo(frmId, FORM_VERSION, "Pré-Lançamentos Contábeis", "PelsaZa.SGE.Entidade.PreLancamentoContabil", false);
+			componBrabevexFrm.FillHandler = new BrabevexFillHandler(brabevexObject_Fill);
+			componBrabevexFrm.CloseHandler = new EventHandler(btnBrabevexClose_Click);
 		}
 
 		private BrabevexText Filtro(BrabevexText c, string nome, Label rotulo, TextBox caixa, string primitivo, string formato)
@@ -143,12 +143,12 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira
 
 		public virtual void Prepare(BrabevexActivationInfo activationInfo, IBrabevexFormComponent container, BrabevexReturnedInfo returnedInfo)
 		{
-			((BrabevexForm)componBrabevexFrm).Prepare(activationInfo, container, returnedInfo);
+			componBrabevexFrm.Prepare(activationInfo, container, returnedInfo);
 		}
 
 		public virtual void RefreshObjects()
 		{
-			((BrabevexForm)componBrabevexFrm).RefreshObjects();
+			componBrabevexFrm.RefreshObjects();
 		}
 
 		public BrabevexSearchForm FormCompon

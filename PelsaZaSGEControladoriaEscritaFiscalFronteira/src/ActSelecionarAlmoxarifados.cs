@@ -103,7 +103,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Fronteira
 			DataSet returnSet = componBrabevexFrm.ProcessOperation("ObterAlmoxarifados", Thread.RMDataBroker.MountParametersSet(hPar));
 			DataSet almoxarifados = UtilidadesGn.XMLParaDataSet(Convert.ToString(Thread.RMDataBroker.GetReturnedValue(returnSet)));
 			ArrayList anteriores = new ArrayList();
-			Hashtable sessao = (Hashtable)Thread.Session.CustomValue;
+			Hashtable sessao = Thread.Session.CustomValue;
 			if (sessao.ContainsKey(SELECIONADOS))
 				foreach (DataRow linha in UtilidadesGn.XMLParaDataSet(Convert.ToString(sessao[SELECIONADOS])).Tables[0].Rows)
 					anteriores.Add(Convert.ToString(linha["AlmoxarifadoAutoId"]));

@@ -30,7 +30,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.FronteiraSv
 
 		public void Executar(int idPeriodo, string ade)
 		{
-			IDictionary customs = (IDictionary)brabevexPb.Thread.Session.CustomValue;
+			IDictionary customs = brabevexPb.Thread.Session.CustomValue;
 			customs.Remove(RETORNO_ARQUIVOS);
 			DataSet arquivos = new ControleIN86Builder(brabevexPb, idPeriodo).Gerar(ade);
 			StringWriter xml = new StringWriter();

@@ -40,7 +40,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.RelatorioSv
 		public DataSet Gerar(int idPeriodo, string entradaSaida, int tipoOperacaoEntrada, int tipoOperacaoSaida, int estado, decimal identificacao,
 			decimal finalidade, decimal convenio)
 		{
-			IDictionary customs = (IDictionary)brabevexPb.Thread.Session.CustomValue;
+			IDictionary customs = brabevexPb.Thread.Session.CustomValue;
 			customs.Remove(RETORNO_ARQUIVO);
 			PeriodoFiscal periodo = new PeriodoFiscal(brabevexPb);
 			periodo.Load(idPeriodo);

@@ -71,7 +71,7 @@ namespace PelsaZa.SGE.Entidade
 		public PelsaZa.OfficeManager.Entidade.Municipio EnderecoMunicipio { get { return GetObject<PelsaZa.OfficeManager.Entidade.Municipio>(EnderecoMunicipio_Name); } set { SetObject(EnderecoMunicipio_Name, value); } }
 		public PelsaZa.OfficeManager.Entidade.Estado EnderecoEstado { get { return GetObject<PelsaZa.OfficeManager.Entidade.Estado>(EnderecoEstado_Name); } set { SetObject(EnderecoEstado_Name, value); } }
 		/// <summary>Set true on a new prospect: its Codigo becomes the next one of its company.</summary>
-		public bool PermitirGerarCodigo { get { return permitirGerarCodigo; } set { permitirGerarCodigo = value; if (value) Codigo = Convert.ToInt32(brabevexPb.ExecuteQuery("select coalesce(max(codigo), 0) + 1 from prospeccoes where empresaprospectora is not distinct from @p0", EmpresaProspectora == null ? (object)DBNull.Value : EmpresaProspectora.AutoId).Rows[0][0]); } }
+		public bool PermitirGerarCodigo { get { return permitirGerarCodigo; } set { permitirGerarCodigo = value; if (value) Codigo = Convert.ToInt32(brabevexPb.ExecuteQuery("select coalesce(max(codigo), 0) + 1 from prospeccoes where empresaprospectora is not distinct from @p0", EmpresaProspectora == null ? DBNull.Value : EmpresaProspectora.AutoId).Rows[0][0]); } }
 		private bool permitirGerarCodigo;
 	}
 }

@@ -22,7 +22,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 		private readonly string acao;
 		private readonly System.Resources.ResourceManager resources;
 
-		protected ActBancos(BrabevexThreadContext thread, string codigo, string titulo, string acao) : base((object)thread)
+		protected ActBancos(BrabevexThreadContext thread, string codigo, string titulo, string acao) : base(thread)
 		{
 			this.acao = acao;
 			resources = new System.Resources.ResourceManager(GetType());
@@ -36,7 +36,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			ShowInTaskbar = false;
 			Campos();
 			Size = new Size(thread.Presentation.FormWidth, thread.Presentation.FormHeight);
-			thread.Presentation.SetSkin(this as IFrmBrabevexNet);
+			thread.Presentation.SetSkin(this);
 			componBrabevexFrm.Form = this;
 			componBrabevexFrm.ClearControl = btnBrabevexClearCtrls;
 			componBrabevexFrm.FinishControl = btnBrabevexFinish;

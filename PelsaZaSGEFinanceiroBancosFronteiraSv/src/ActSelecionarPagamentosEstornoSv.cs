@@ -34,7 +34,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.FronteiraSv
 				"and (@p1::timestamp is null or p.data >= @p1) and (@p2::timestamp is null or p.data < @p2) " +
 				"and not exists (select 1 from estornospagamentos e join documentosbancos de on de.autoid = e.documentoestorno " +
 				"where e.pagamentoestornado = p.autoid and coalesce(de.situacao, '') <> 'C') order by p.data, p.autoid",
-				idConta, inicio == DateTime.MinValue ? (object)DBNull.Value : inicio, fim == DateTime.MinValue ? (object)DBNull.Value : fim.AddDays(1));
+				idConta, inicio == DateTime.MinValue ? DBNull.Value : inicio, fim == DateTime.MinValue ? DBNull.Value : fim.AddDays(1));
 			pagamentos.TableName = "Pagamentos";
 			DataSet set = new DataSet("Resultado");
 			set.Tables.Add(pagamentos);

@@ -309,7 +309,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.FronteiraSv
 		/// <summary>The cheque models of the bank (print models CHEQUE_&lt;bank&gt;*.xml) as a data set's XML (Modelo = file, Descricao).</summary>
 		private string RecuperarModelos(string codigoBanco)
 		{
-			return UtilidadesGn.DataSetParaXML(ControleImpressaoCheque.ObterArquivosXML(((BrabevexApplicationContext)Thread.Session.Application).FullAppPath, codigoBanco));
+			return UtilidadesGn.DataSetParaXML(ControleImpressaoCheque.ObterArquivosXML(Thread.Session.Application.FullAppPath, codigoBanco));
 		}
 
 		/// <summary>The server's printers, separated by ';'.</summary>
@@ -355,7 +355,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.FronteiraSv
 			if (controle != null)
 			{
 				ParametrosImpressao parametros = controle.Parametros;
-				System.Collections.IDictionary sessao = (System.Collections.IDictionary)Thread.Session.CustomValue;
+				System.Collections.IDictionary sessao = Thread.Session.CustomValue;
 				sessao["NOMEIMPRESSORA"] = parametros.CaminhoImpressora;
 				sessao["DOCUMENTOIMPRESSAO"] = parametros.Modo == ParametrosImpressao.ModoImpressao.Matricial ? parametros.Texto : parametros.UrlHTML;
 				sessao["MODOIMPRESSAO"] = parametros.Modo.ToString();
@@ -543,7 +543,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.FronteiraSv
 			DataTable t = ds.Tables.Add("Adiantamentos");
 			t.Columns.Add("akValue");
 			t.Columns.Add("Valor", typeof(decimal));
-			System.Collections.Hashtable sessao = Thread.Session.CustomValue as System.Collections.Hashtable;
+			System.Collections.Hashtable sessao = Thread.Session.CustomValue;
 			if (sessao != null && sessao.ContainsKey("FILTRO_ADIANTAMENTOS"))
 			{
 				BrabevexHashTable ids = new BrabevexHashTable();

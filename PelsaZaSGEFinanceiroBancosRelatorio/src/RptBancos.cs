@@ -24,7 +24,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Relatorio
 		protected BrabevexReportForm componBrabevexFrm;
 		private readonly System.Resources.ResourceManager resources;
 
-		protected RptBancos(BrabevexThreadContext thread, string codigo, string titulo) : base((object)thread)
+		protected RptBancos(BrabevexThreadContext thread, string codigo, string titulo) : base(thread)
 		{
 			resources = new System.Resources.ResourceManager(GetType());
 			componBrabevexFrm = new BrabevexReportForm(Thread);
@@ -40,7 +40,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Relatorio
 			ShowInTaskbar = false;
 			Campos();
 			Size = new Size(thread.Presentation.FormWidth, thread.Presentation.FormHeight);
-			thread.Presentation.SetSkin(this as IFrmBrabevexNet);
+			thread.Presentation.SetSkin(this);
 			componBrabevexFrm.Form = this;
 			componBrabevexFrm.ClearControl = btnBrabevexClearCtrls;
 			componBrabevexFrm.VisualizeControl = btnBrabevexVisualize;

@@ -45,11 +45,11 @@ namespace PelsaZa.SGE.Financeiro.Bancos.RelatorioSv
 			Filtro(sql, valores, "d.numero = @p", Texto(pars["Numero"]));
 			Filtro(sql, valores, "d.valor = @p", pars["ValorDocumento"]);
 			Filtro(sql, valores, "d.data >= @p", Data(pars["DataInicial"]));
-			Filtro(sql, valores, "d.data < @p", Data(pars["DataFinal"]) == null ? null : (object)((DateTime)Data(pars["DataFinal"])).AddDays(1));
+			Filtro(sql, valores, "d.data < @p", Data(pars["DataFinal"]) == null ? null : ((DateTime)Data(pars["DataFinal"])).AddDays(1));
 			Filtro(sql, valores, "d.datalancamento >= @p", Data(pars["DataInicialLancamento"]));
-			Filtro(sql, valores, "d.datalancamento < @p", Data(pars["DataFinalLancamento"]) == null ? null : (object)((DateTime)Data(pars["DataFinalLancamento"])).AddDays(1));
+			Filtro(sql, valores, "d.datalancamento < @p", Data(pars["DataFinalLancamento"]) == null ? null : ((DateTime)Data(pars["DataFinalLancamento"])).AddDays(1));
 			Filtro(sql, valores, "d.datavencimentocheque >= @p", Data(pars["DataInicialVctoCheque"]));
-			Filtro(sql, valores, "d.datavencimentocheque < @p", Data(pars["DataFinalVctoCheque"]) == null ? null : (object)((DateTime)Data(pars["DataFinalVctoCheque"])).AddDays(1));
+			Filtro(sql, valores, "d.datavencimentocheque < @p", Data(pars["DataFinalVctoCheque"]) == null ? null : ((DateTime)Data(pars["DataFinalVctoCheque"])).AddDays(1));
 			string situacao = Texto(pars["Situacao"]);
 			if (situacao == "C")
 				sql.Append(" and d.situacao = 'C'");
@@ -61,7 +61,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.RelatorioSv
 				sql.Append(" and d.dataconciliacao is null");
 			else if (conciliacao == "C")
 				sql.Append(" and d.dataconciliacao is not null");
-			Filtro(sql, valores, "d.operacao = @p", Texto(pars["Operacao"]).Length == 0 ? null : (object)Convert.ToInt16(pars["Operacao"]));
+			Filtro(sql, valores, "d.operacao = @p", Texto(pars["Operacao"]).Length == 0 ? null : Convert.ToInt16(pars["Operacao"]));
 			Filtro(sql, valores, "d.contacaixadocumento = any(@p)", contas.Count == 0 ? null : contas.ToArray());
 			Filtro(sql, valores, "d.tipo = any(@p)", tipos.Count == 0 ? null : tipos.ToArray());
 			string ordem = Texto(pars["OpcaoOrdenacao"]);
@@ -93,7 +93,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.RelatorioSv
 
 		private static object Data(object v)
 		{
-			return Texto(v).Length == 0 ? null : (object)Convert.ToDateTime(v).Date;
+			return Texto(v).Length == 0 ? null : Convert.ToDateTime(v).Date;
 		}
 
 		/// <summary>Keys of the field typed in the rows of the screen's grids (rows outside the main filter row).</summary>

@@ -41,12 +41,12 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.ControleSv
 
 		internal static object Texto(BrabevexPersistentObject obj)
 		{
-			return obj == null ? (object)DBNull.Value : obj.PsFormat();
+			return obj == null ? DBNull.Value : obj.PsFormat();
 		}
 
 		internal static object Data(DateTime data)
 		{
-			return data == DateTime.MinValue ? (object)DBNull.Value : data;
+			return data == DateTime.MinValue ? DBNull.Value : data;
 		}
 	}
 }

@@ -27,7 +27,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.ControleSv
 			{
 				Compromisso compromisso = pagamento.CompromissoPagamento;
 				tabela.Rows.Add(pagamento.AutoId, ControleDocumento.Texto(compromisso),
-					compromisso == null || compromisso.DocumentoCompromisso == null ? (object)DBNull.Value : compromisso.DocumentoCompromisso.AutoId,
+					compromisso == null || compromisso.DocumentoCompromisso == null ? DBNull.Value : compromisso.DocumentoCompromisso.AutoId,
 					pagamento.Numero, ControleDocumento.Data(pagamento.Data), pagamento.ValorAPagar);
 			}
 			DataSet set = new DataSet();

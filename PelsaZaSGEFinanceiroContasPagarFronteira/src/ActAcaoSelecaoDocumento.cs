@@ -41,12 +41,12 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 		private BrabevexActionForm componBrabevexFrm;
 		private System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(ActAcaoSelecaoDocumento));
 
-		public ActAcaoSelecaoDocumento(BrabevexThreadContext thread) : base((object)thread)
+		public ActAcaoSelecaoDocumento(BrabevexThreadContext thread) : base(thread)
 		{
 			componBrabevexFrm = new BrabevexActionForm(Thread);
 			InitializeComponent();
 			this.Size = new Size(thread.Presentation.FormWidth, thread.Presentation.FormHeight);
-			thread.Presentation.SetSkin(this as IFrmBrabevexNet);
+			thread.Presentation.SetSkin(this);
 			ConfigureComponentHandler();
 		}
 

@@ -21,7 +21,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 		/// <summary>The creditor suggested by the opener, taken out of the session (the opener adds it again on its next call).</summary>
 		protected override BrabevexHashTable Parametros()
 		{
-			Hashtable sessao = (Hashtable)Thread.Session.CustomValue;
+			Hashtable sessao = Thread.Session.CustomValue;
 			BrabevexHashTable pars = new BrabevexHashTable();
 			pars["Credor"] = sessao.ContainsKey(SUGESTAO) ? System.Convert.ToString(sessao[SUGESTAO]) : "";
 			sessao.Remove(SUGESTAO);

@@ -44,12 +44,12 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 		private BrabevexActionForm componBrabevexFrm;
 		private System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(ActDocumentosBordero));
 
-		public ActDocumentosBordero(BrabevexThreadContext thread) : base((object)thread)
+		public ActDocumentosBordero(BrabevexThreadContext thread) : base(thread)
 		{
 			componBrabevexFrm = new BrabevexActionForm(Thread);
 			InitializeComponent();
 			this.Size = new Size(thread.Presentation.FormWidth, thread.Presentation.FormHeight);
-			thread.Presentation.SetSkin(this as IFrmBrabevexNet);
+			thread.Presentation.SetSkin(this);
 			ConfigureComponentHandler();
 		}
 

@@ -115,9 +115,9 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 			componBrabevexFrm.RecoverControl = btnBrabevexRecover;
 			componBrabevexFrm.ClearComponsControl = btnBrabevexClearCtrls;
 			componBrabevexFrm.SelectionLblControl = base.BrabevexSelLblCtrl;
-			((BrabevexForm)componBrabevexFrm).SetComplInfo("479", FORM_VERSION, "Cliente", "PelsaZa.SGE.Entidade.Cliente", false);
-			((BrabevexForm)componBrabevexFrm).FillHandler = new BrabevexFillHandler(brabevexObject_Fill);
-			((BrabevexForm)componBrabevexFrm).CloseHandler = new EventHandler(btnBrabevexClose_Click);
+			componBrabevexFrm.SetComplInfo("479", FORM_VERSION, "Cliente", "PelsaZa.SGE.Entidade.Cliente", false);
+			componBrabevexFrm.FillHandler = new BrabevexFillHandler(brabevexObject_Fill);
+			componBrabevexFrm.CloseHandler = new EventHandler(btnBrabevexClose_Click);
 		}
 
 		private BrabevexText Filtro(string nome, Label rotulo, TextBox caixa, string primitivo, string formato)
@@ -151,12 +151,12 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.Fronteira
 
 		public virtual void Prepare(BrabevexActivationInfo activationInfo, IBrabevexFormComponent container, BrabevexReturnedInfo returnedInfo)
 		{
-			((BrabevexForm)componBrabevexFrm).Prepare(activationInfo, container, returnedInfo);
+			componBrabevexFrm.Prepare(activationInfo, container, returnedInfo);
 		}
 
 		public virtual void RefreshObjects()
 		{
-			((BrabevexForm)componBrabevexFrm).RefreshObjects();
+			componBrabevexFrm.RefreshObjects();
 		}
 
 		public BrabevexSearchForm FormCompon

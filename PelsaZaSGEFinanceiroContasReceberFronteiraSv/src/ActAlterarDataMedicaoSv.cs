@@ -24,8 +24,8 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.FronteiraSv
 			object aliquota = pars["aliquotanova"];
 			object prevista = pars["DataPrevista"];
 			Alterar(Id(pars["Documento"]), Id(pars["DataMedicao"]),
-				Vazio(aliquota) ? (decimal?)null : Convert.ToDecimal(aliquota),
-				Vazio(prevista) ? (DateTime?)null : Convert.ToDateTime(prevista).Date);
+				Vazio(aliquota) ? null : Convert.ToDecimal(aliquota),
+				Vazio(prevista) ? null : Convert.ToDateTime(prevista).Date);
 			return new DataSet("Resultado");
 		}
 

@@ -48,7 +48,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.FronteiraSv
 				if (evento == TELOSOBJECT_EVENT_TYPE.TELOSINSERT)
 				{
 					Empresa empresa = new ControleEmpresa(brabevexPb).EmpresaCorrente;
-					rootNode[DocumentoBaixa.EmpresaBaixa_Name] = empresa != null ? (object)empresa.Codigo : DBNull.Value;
+					rootNode[DocumentoBaixa.EmpresaBaixa_Name] = empresa != null ? empresa.Codigo : DBNull.Value;
 					rootNode[DocumentoBaixa.ValorTotal_Name] = 0m;
 				}
 			}

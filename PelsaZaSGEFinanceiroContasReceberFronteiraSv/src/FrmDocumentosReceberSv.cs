@@ -69,7 +69,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.FronteiraSv
 			if (inserindo)
 			{
 				Empresa empresa = new ControleEmpresa(brabevexPb).EmpresaCorrente;
-				row[DocumentosReceber.EmpresaDocumento_Name] = empresa != null ? (object)empresa.Codigo : DBNull.Value;
+				row[DocumentosReceber.EmpresaDocumento_Name] = empresa != null ? empresa.Codigo : DBNull.Value;
 				StatusDocumentosReceber pendente = new StatusDocumentosReceber(brabevexPb);
 				pendente.Codigo = "PD";
 				pendente.Load();

@@ -70,7 +70,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.RelatorioSv
 				case "RecuperarCDComplementar314":
 					return RecuperarCDComplementar(Int(p, "TipoCDComplementar"), Valor(p, "Valor"));
 				case "RecuperarAdiantamentos494":
-					IDictionary customs = (IDictionary)brabevexThread.Session.CustomValue;
+					IDictionary customs = brabevexThread.Session.CustomValue;
 					List<int> adiantamentos = new List<int>();
 					if (customs[FILTRO_ADIANTAMENTOS] != null)
 						foreach (object id in UtilidadesGn.Desserializar(Convert.ToString(customs[FILTRO_ADIANTAMENTOS])).Keys)

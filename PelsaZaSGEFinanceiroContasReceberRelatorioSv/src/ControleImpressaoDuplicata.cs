@@ -34,7 +34,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.RelatorioSv
 
 		public override string GerarNomeArquivoHTML()
 		{
-			return ELEMENTO_RAIZ + ((BrabevexSessionContext)Thread.Session).UserId + DateTime.Now.Ticks + ".html";
+			return ELEMENTO_RAIZ + Thread.Session.UserId + DateTime.Now.Ticks + ".html";
 		}
 
 		public override string ObterNomeElementoRaiz()

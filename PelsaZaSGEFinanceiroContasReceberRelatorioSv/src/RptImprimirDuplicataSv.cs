@@ -73,7 +73,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.RelatorioSv
 		/// <summary>Writes the forms of the documents and returns the document the session names (DOCUMENTOIMPRESSAO).</summary>
 		public string ImprimeDuplicata(List<int> ids)
 		{
-			string pasta = ((BrabevexApplicationContext)brabevexThread.Session.Application).FullOnlineRptExpPath;
+			string pasta = brabevexThread.Session.Application.FullOnlineRptExpPath;
 			Directory.CreateDirectory(pasta);
 			StringBuilder paginas = new StringBuilder();
 			ControleImpressaoDuplicata forma = null;
@@ -94,7 +94,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.RelatorioSv
 				File.WriteAllText(arquivo, documento, Encoding.Default);
 				documento = arquivo;
 			}
-			IDictionary customs = (IDictionary)brabevexThread.Session.CustomValue;
+			IDictionary customs = brabevexThread.Session.CustomValue;
 			customs["DOCUMENTOIMPRESSAO"] = documento;
 			customs["MODOIMPRESSAO"] = texto ? "TEXTO" : "BROWSER";
 			customs["NOMEIMPRESSORA"] = forma.Parametros.CaminhoImpressora ?? "";

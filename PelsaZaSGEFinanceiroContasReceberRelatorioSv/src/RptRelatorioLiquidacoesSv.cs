@@ -93,7 +93,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.RelatorioSv
 
 		private static object Nulo(DateTime data)
 		{
-			return data == DateTime.MinValue ? (object)DBNull.Value : data;
+			return data == DateTime.MinValue ? DBNull.Value : data;
 		}
 
 		private static int Id(object valor)

@@ -30,12 +30,12 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.Fronteira
 		private string chave;
 		private System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(ActNavegarFluxoCaixa));
 
-		public ActNavegarFluxoCaixa(BrabevexThreadContext thread) : base((object)thread)
+		public ActNavegarFluxoCaixa(BrabevexThreadContext thread) : base(thread)
 		{
 			componBrabevexFrm = new BrabevexActionForm(Thread);
 			InitializeComponent();
 			this.Size = new Size(thread.Presentation.FormWidth, thread.Presentation.FormHeight);
-			thread.Presentation.SetSkin(this as IFrmBrabevexNet);
+			thread.Presentation.SetSkin(this);
 			componBrabevexFrm.Form = this;
 			componBrabevexFrm.ClearControl = btnBrabevexClearCtrls;
 			componBrabevexFrm.FinishControl = btnBrabevexFinish;

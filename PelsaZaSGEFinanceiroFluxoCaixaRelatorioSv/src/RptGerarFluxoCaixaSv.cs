@@ -302,7 +302,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.RelatorioSv
 
 		private static object Data(object v)
 		{
-			return Texto(v).Length == 0 ? null : (object)Convert.ToDateTime(v).Date;
+			return Texto(v).Length == 0 ? null : Convert.ToDateTime(v).Date;
 		}
 
 		private static bool Sim(object v)

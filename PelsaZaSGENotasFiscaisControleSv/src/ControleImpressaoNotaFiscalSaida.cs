@@ -43,7 +43,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv
 
 		public override string GerarNomeArquivoHTML()
 		{
-			return ELEMENTO_RAIZ + ((BrabevexSessionContext)Thread.Session).UserId + DateTime.Now.Ticks + ".html";
+			return ELEMENTO_RAIZ + Thread.Session.UserId + DateTime.Now.Ticks + ".html";
 		}
 
 		public override string ObterNomeElementoRaiz()

@@ -52,7 +52,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv
 		string UnwrapperNFe.OperacaoPresencial { get { return FinalidadeEmissao == "1" ? "9" : "0"; } }
 		string UnwrapperNFe.ProcessoEmissao { get { return ProcessoEmissao; } }
 		UnwrapperProcessoReferenciadoNFe UnwrapperNFe.ProcessosReferenciados { get { return null; } }
-		UnwrapperItemNFe UnwrapperNFe.Produtos { get { return (UnwrapperItemNFe)Itens; } }
+		UnwrapperItemNFe UnwrapperNFe.Produtos { get { return Itens; } }
 		decimal UnwrapperNFe.ValorTotalFcpDestino { get { return 0m; } }
 		decimal UnwrapperNFe.ValorTotalICMSDesonerado { get { return 0m; } }
 		decimal UnwrapperNFe.ValorTotalIcmsDestino { get { return 0m; } }

@@ -23,7 +23,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			BrabevexHashTable pars = new BrabevexHashTable(1);
 			pars["idNota"] = NotaFiscal;
 			Resultado(Operacao("Imprimir", pars));
-			Hashtable sessao = (Hashtable)Thread.Session.CustomValue;
+			Hashtable sessao = Thread.Session.CustomValue;
 			try
 			{
 				string documento = Convert.ToString(sessao["DOCUMENTOIMPRESSAO"]);

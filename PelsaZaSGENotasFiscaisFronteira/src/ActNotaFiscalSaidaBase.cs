@@ -42,7 +42,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			lblBrabevexFormName.Text = titulo;
 			ResumeLayout(false);
 			Size = new Size(thread.Presentation.FormWidth, thread.Presentation.FormHeight);
-			thread.Presentation.SetSkin((IFrmBrabevexNet)this);
+			thread.Presentation.SetSkin(this);
 			componNotaFiscalSaida = painel.Objeto(0, "NotaFiscalSaida", "Nota Fiscal de Saída", 10, true, true);
 			componNotaFiscalSaida.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexWord", "v,10", "");
 			componNotaFiscalSaida.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "NotaFiscalSaida", "", "");

@@ -83,7 +83,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 		/// and a new invoice starts with them.</summary>
 		public override void Prepare(BrabevexActivationInfo activationInfo, IBrabevexFormComponent container, BrabevexReturnedInfo returnedInfo)
 		{
-			Hashtable sessao = Thread.Session.CustomValue as Hashtable;
+			Hashtable sessao = Thread.Session.CustomValue;
 			DataSet dados = null;
 			if (sessao != null && sessao[PREENCHIMENTO] is string)
 			{

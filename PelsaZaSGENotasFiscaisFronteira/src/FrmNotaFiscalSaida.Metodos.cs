@@ -216,7 +216,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 		/// <summary>Hands the items what they read from the header: payment condition, agent and client.</summary>
 		private void AdicionarValores()
 		{
-			Hashtable custom = (Hashtable)FormCompon.ActivationInfo.CustomValue;
+			Hashtable custom = FormCompon.ActivationInfo.CustomValue;
 			custom["CondicaoPagamento"] = componCondicaoPagamentoNota.PKValue;
 			custom["AgenteComercial"] = componAgenteComercialNota.PKValue;
 			custom["Cliente"] = componClienteNota.PKValue;

@@ -2580,7 +2580,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 
 		private void CrivoAtendimentoItem()
 		{
-			if (componDgProdutos.GetExpandEntryForm() != null && ((System.Collections.Hashtable)componDgProdutos.GetExpandEntryForm().FormCompon.CompoundCompons).ContainsKey("Lotes"))
+			if (componDgProdutos.GetExpandEntryForm() != null && componDgProdutos.GetExpandEntryForm().FormCompon.CompoundCompons.ContainsKey("Lotes"))
 				VerificarAtendimentoItem();
 		}
 
@@ -2767,13 +2767,13 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 		/// <summary>Opens the electronic-invoice file action for the saved invoice.</summary>
 		private void GerarArquivoEletronicoNFS()
 		{
-			BrabevexActionForm.CallActionForm(new Brabevex.Reflection.BrabevexProviderInfo("", "ActGerarArquivoEletronicoNFS", "PelsaZa.SGE.NotasFiscais.Fronteira", "ActGerarArquivoEletronicoNFS", "", "frm:3247", ""), (System.Data.DataSet)null, componBrabevexFrm, this.Thread);
+			BrabevexActionForm.CallActionForm(new Brabevex.Reflection.BrabevexProviderInfo("", "ActGerarArquivoEletronicoNFS", "PelsaZa.SGE.NotasFiscais.Fronteira", "ActGerarArquivoEletronicoNFS", "", "frm:3247", ""), null, componBrabevexFrm, this.Thread);
 		}
 
 		/// <summary>Opens the print action for the saved invoice.</summary>
 		private void ImprimirNFS()
 		{
-			BrabevexActionForm.CallActionForm(new Brabevex.Reflection.BrabevexProviderInfo("", "ActImprimirNFS", "PelsaZa.SGE.NotasFiscais.Fronteira", "ActImprimirNFS", "", "frm:2278", ""), (System.Data.DataSet)null, componBrabevexFrm, this.Thread);
+			BrabevexActionForm.CallActionForm(new Brabevex.Reflection.BrabevexProviderInfo("", "ActImprimirNFS", "PelsaZa.SGE.NotasFiscais.Fronteira", "ActImprimirNFS", "", "frm:2278", ""), null, componBrabevexFrm, this.Thread);
 		}
 	}
 }

@@ -367,7 +367,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 		/// <summary>What the results entry form of the grid reads: the invoice's nature, client and total.</summary>
 		private void AdicionarNaturezaActivationInfoParaApuracao()
 		{
-			Hashtable custom = (Hashtable)FormCompon.ActivationInfo.CustomValue;
+			Hashtable custom = FormCompon.ActivationInfo.CustomValue;
 			custom["NaturezaApuracao"] = componNatureza.EKValue;
 			custom["ClienteApuracao"] = Utilidades.ObterValorCampoInteiro(componClienteNota);
 			custom["ValorTotalApuracao"] = Utilidades.ObterValorCampoDecimal(componValorTotalNota);

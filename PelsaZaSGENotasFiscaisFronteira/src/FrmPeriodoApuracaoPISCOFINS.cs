@@ -130,7 +130,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			try
 			{
 				CheckBox marca = sender as CheckBox;
-				Compon(sender).Validate(marca != null ? (object)marca.Checked : ((Control)sender).Text);
+				Compon(sender).Validate(marca != null ? marca.Checked : ((Control)sender).Text);
 			}
 			catch
 			{

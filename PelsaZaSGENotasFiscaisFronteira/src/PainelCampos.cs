@@ -108,7 +108,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			Control caixa = (Control)sender;
 			try
 			{
-				campos[caixa].Validate(caixa is CheckBox ? (object)((CheckBox)caixa).Checked : caixa.Text);
+				campos[caixa].Validate(caixa is CheckBox ? ((CheckBox)caixa).Checked : caixa.Text);
 			}
 			catch
 			{

@@ -37,7 +37,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			ShowInTaskbar = false;
 			ResumeLayout(false);
 			Size = new Size(thread.Presentation.FormWidth, thread.Presentation.FormHeight);
-			thread.Presentation.SetSkin((IFrmBrabevexNet)this);
+			thread.Presentation.SetSkin(this);
 			componBrabevexPKey = new BrabevexNum { Name = "BrabevexPKey", SourceName = "BrabevexPKey", Container = componBrabevexFrm, Required = false, Visible = false };
 			componBrabevexParent = new BrabevexNum { Name = "BrabevexParent", SourceName = "BrabevexParent", Container = componBrabevexFrm, Required = false, Visible = false };
 		}
@@ -46,8 +46,8 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 		protected void Concluir(BrabevexField descricao, string codigo, string versao)
 		{
 			componBrabevexFrm.Form = this;
-			((System.Collections.Hashtable)((BrabevexDataForm)componBrabevexFrm).DescLineCompons)[0] = descricao;
-			((System.Collections.Hashtable)((BrabevexDataForm)componBrabevexFrm).PKCompons)[0] = componBrabevexPKey;
+			((System.Collections.Hashtable)componBrabevexFrm.DescLineCompons)[0] = descricao;
+			((System.Collections.Hashtable)componBrabevexFrm.PKCompons)[0] = componBrabevexPKey;
 			componBrabevexFrm.SetComplInfo(codigo, versao, "BrabevexObject", GetType().FullName, false);
 			componBrabevexFrm.NewHandler = new EventHandler(btnBrabevexNew_Click);
 			componBrabevexFrm.UndoHandler = new EventHandler(btnBrabevexUndo_Click);

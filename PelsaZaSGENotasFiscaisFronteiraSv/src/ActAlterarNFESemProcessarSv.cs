@@ -44,7 +44,7 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 				t.Columns.Add(c, typeof(decimal));
 			t.Columns.Add("DataExecucaoServico", typeof(DateTime));
 			t.Columns.Add("ItemEhProduto", typeof(bool));
-			object data = nota.DataExecucaoServico == DateTime.MinValue ? (object)DBNull.Value : nota.DataExecucaoServico;
+			object data = nota.DataExecucaoServico == DateTime.MinValue ? DBNull.Value : nota.DataExecucaoServico;
 			ItensNFEProduto produtos = new ItensNFEProduto(brabevexPb);
 			produtos.FilterByNFEItem(nota);
 			produtos.LoadSet();

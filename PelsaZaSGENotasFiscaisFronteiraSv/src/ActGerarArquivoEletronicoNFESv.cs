@@ -90,7 +90,7 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 			string falta = nota.TipoNFE == "T" ? "A NF-e é gerada só para a nota de emissão própria; esta é de terceiros." : itens.HasObjects ? "" : "A nota não tem itens.";
 			for (; !itens.IsAfterLast; itens.MoveNext())
 			{
-				ItemNFEProduto item = (ItemNFEProduto)itens.CurrentObject;
+				ItemNFEProduto item = itens.CurrentObject;
 				string campos = (item.MaterialItem == null ? ", produto" : "") + (item.CFOPItem == null ? ", CFOP" : "") + (item.UnidadeCompra == null ? ", unidade" : "")
 					+ (item.ClassificacaoFiscalItem == null ? ", classificação fiscal" : "") + (item.SituacaoTributariaItemA == null ? ", situação tributária A" : "")
 					+ (item.SituacaoTributariaItemB == null ? ", situação tributária B" : "") + (item.SituacaoTributariaIPI == null ? ", situação tributária do IPI" : "")

@@ -43,7 +43,7 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 				brabevexThread.Exception.Raise("OfficeManager", 1, "Nota fiscal de saída não encontrada.");
 				throw new InvalidOperationException(brabevexThread.Exception.FullDescription);
 			}
-			string pasta = ((BrabevexApplicationContext)brabevexThread.Session.Application).FullOnlineRptExpPath;
+			string pasta = brabevexThread.Session.Application.FullOnlineRptExpPath;
 			Directory.CreateDirectory(pasta);
 			ControleImpressaoNotaFiscalSaida forma = new ControleImpressaoNotaFiscalSaida(brabevexPb, idNota);
 			string documento = forma.Gerar(true, String.Empty);
@@ -54,7 +54,7 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 				File.WriteAllText(arquivo, documento, Encoding.Default);
 				documento = arquivo;
 			}
-			IDictionary customs = (IDictionary)brabevexThread.Session.CustomValue;
+			IDictionary customs = brabevexThread.Session.CustomValue;
 			customs["DOCUMENTOIMPRESSAO"] = documento;
 			customs["MODOIMPRESSAO"] = texto ? "TEXTO" : "BROWSER";
 			customs["NOMEIMPRESSORA"] = forma.Parametros.CaminhoImpressora ?? "";

@@ -35,7 +35,7 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 
 		public void Executar(int idPeriodo, string operacao, string tipoEscrituracao, string situacaoEspecial, string reciboAnterior)
 		{
-			IDictionary customs = (IDictionary)brabevexPb.Thread.Session.CustomValue;
+			IDictionary customs = brabevexPb.Thread.Session.CustomValue;
 			customs.Remove(RETORNO_LOG_ERROS);
 			customs.Remove(RETORNO_ARQUIVO);
 			PeriodoApuracaoPISCOFINS periodo = new PeriodoApuracaoPISCOFINS(brabevexPb);

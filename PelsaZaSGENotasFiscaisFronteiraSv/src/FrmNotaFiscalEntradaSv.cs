@@ -78,7 +78,7 @@ namespace PelsaZa.SGE.NotasFiscais.FronteiraSv
 			ItensNFEProduto itens = nota.ItensNotaFiscalEntrada;
 			for (; !itens.IsAfterLast; itens.MoveNext())
 			{
-				ItemNFEProduto item = (ItemNFEProduto)itens.CurrentObject;
+				ItemNFEProduto item = itens.CurrentObject;
 				if (item.Quantidade <= 0)
 					Recusar("A quantidade do item " + item.DescricaoMaterial + " deve ser maior que zero.");
 				Material material = item.MaterialItem;

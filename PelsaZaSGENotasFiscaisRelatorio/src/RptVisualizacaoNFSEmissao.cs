@@ -29,7 +29,7 @@ namespace PelsaZa.SGE.NotasFiscais.Relatorio
 		public override void Prepare(BrabevexActivationInfo activationInfo, IBrabevexFormComponent container, BrabevexReturnedInfo returnedInfo)
 		{
 			base.Prepare(activationInfo, container, returnedInfo);
-			Hashtable sessao = Thread.Session.CustomValue as Hashtable;
+			Hashtable sessao = Thread.Session.CustomValue;
 			if (sessao == null || !sessao.ContainsKey(DADOS))
 				return;
 			componTipoNotaFiscal.Validate(Convert.ToString(sessao[TIPO]));

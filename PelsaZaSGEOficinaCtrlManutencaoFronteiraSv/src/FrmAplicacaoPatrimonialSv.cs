@@ -88,7 +88,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.FronteiraSv
 					if (ids.Contains(id))
 						continue;
 					ids.Add(id);
-					arvore.Rows.Add(id, i == 0 ? (object)DBNull.Value : ids[i], filho["codigo"] + " - " + filho["descricao"]);
+					arvore.Rows.Add(id, i == 0 ? DBNull.Value : ids[i], filho["codigo"] + " - " + filho["descricao"]);
 				}
 			return set;
 		}

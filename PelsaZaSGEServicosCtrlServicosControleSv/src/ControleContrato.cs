@@ -67,15 +67,15 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
 					contratados.FilterByServicoContratado(servico);
 					contratados.FilterByPeriodo(periodos.Rows[p]["Periodo"]);
 					contratados.LoadSet();
-					Contratado contratado = contratados.HasObjects ? (Contratado)contratados.CurrentObject : null;
+					Contratado contratado = contratados.HasObjects ? contratados.CurrentObject : null;
 					foreach (DataRow linha in new DataRow[] { qtd, val })
 					{
 						linha[4 * p + 1] = contratado != null ? contratado.AutoId.ToString() : "-";
 						linha[4 * p + 2] = periodos.Rows[p]["Periodo"].ToString();
 						linha[4 * p + 3] = servico.AutoId.ToString();
 					}
-					qtd[4 * p + 4] = contratado != null ? (object)contratado.Quantidade : "-";
-					val[4 * p + 4] = contratado != null ? (object)contratado.ValorFinal : "-";
+					qtd[4 * p + 4] = contratado != null ? contratado.Quantidade : "-";
+					val[4 * p + 4] = contratado != null ? contratado.ValorFinal : "-";
 				}
 			}
 			return ds;

@@ -26,7 +26,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.FronteiraSv
 
 		public DataSet Process(DataSet filterSet, string[] activationArs, ref string layoutName)
 		{
-			Hashtable sessao = (Hashtable)brabevexPb.Thread.Session.CustomValue;
+			Hashtable sessao = brabevexPb.Thread.Session.CustomValue;
 			object lista = sessao[CONTRATOS];
 			DataSet contratos = lista == null || Convert.ToString(lista).Length == 0 ? null : UtilidadesGn.XMLParaDataSet(Convert.ToString(lista));
 			if (contratos == null || contratos.Tables.Count == 0 || contratos.Tables[0].Rows.Count == 0)
@@ -67,11 +67,11 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.FronteiraSv
 			DateTime hoje = DateTime.Today, vencimento = hoje;
 			if (contrato.DiaPagamentoMensal > 0)
 			{
-				vencimento = new DateTime(hoje.Year, hoje.Month, Math.Min((int)contrato.DiaPagamentoMensal, DateTime.DaysInMonth(hoje.Year, hoje.Month)));
+				vencimento = new DateTime(hoje.Year, hoje.Month, Math.Min(contrato.DiaPagamentoMensal, DateTime.DaysInMonth(hoje.Year, hoje.Month)));
 				if (vencimento < hoje)
 				{
 					DateTime proximo = hoje.AddMonths(1);
-					vencimento = new DateTime(proximo.Year, proximo.Month, Math.Min((int)contrato.DiaPagamentoMensal, DateTime.DaysInMonth(proximo.Year, proximo.Month)));
+					vencimento = new DateTime(proximo.Year, proximo.Month, Math.Min(contrato.DiaPagamentoMensal, DateTime.DaysInMonth(proximo.Year, proximo.Month)));
 				}
 			}
 			int idCentro = contrato.CentroResultadoContrato == null ? 0 : contrato.CentroResultadoContrato.AutoId;

@@ -84,7 +84,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.ControleCl
 		{
 			if (!Digitado("FornecedorCarvao") || obterInfoFornecedor == null)
 				return;
-			int id = Utilidades.ObterValorCampoInteiro((BrabevexEditableComponent)Campo("FornecedorCarvao"));
+			int id = Utilidades.ObterValorCampoInteiro(Campo("FornecedorCarvao"));
 			if (id <= 0)
 				return;
 			BrabevexHashTable info = new BrabevexHashTable();
@@ -92,7 +92,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.ControleCl
 			string banido = Convert.ToString(info["PelsaZa.SGE.Siderurgia.Carvao.HashVeiculoBanido"] ?? "");
 			if (banido.Length > 0)
 			{
-				Utilidades.LimparComponente((BrabevexEditableComponent)Campo("FornecedorCarvao"));
+				Utilidades.LimparComponente(Campo("FornecedorCarvao"));
 				Falhar("f-Carvao", 9, "Motivo de banimento: " + banido);
 			}
 		}
@@ -137,7 +137,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.ControleCl
 			string nome = (segunda ? "NFF2" : "NFF") + "DataEmissao";
 			if (!Digitado(nome))
 				return;
-			DateTime emissao = Utilidades.ObterValorCampoData((BrabevexEditableComponent)Campo(nome));
+			DateTime emissao = Utilidades.ObterValorCampoData(Campo(nome));
 			if (emissao > DateTime.Today)
 				Falhar(PACOTE, VALOR_INVALIDO, "Data de emissão posterior a hoje: " + Texto(Campo(nome)));
 		}

@@ -30,12 +30,12 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 		private BrabevexActionForm componBrabevexFrm;
 		private System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(ActGerarOrdensPagamentoCarvao));
 
-		public ActGerarOrdensPagamentoCarvao(BrabevexThreadContext thread) : base((object)thread)
+		public ActGerarOrdensPagamentoCarvao(BrabevexThreadContext thread) : base(thread)
 		{
 			componBrabevexFrm = new BrabevexActionForm(Thread);
 			InitializeComponent();
 			this.Size = new Size(thread.Presentation.FormWidth, thread.Presentation.FormHeight);
-			thread.Presentation.SetSkin(this as IFrmBrabevexNet);
+			thread.Presentation.SetSkin(this);
 			ConfigureComponentHandler();
 		}
 

@@ -31,12 +31,12 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 		private BrabevexActionForm componBrabevexFrm;
 		private System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(ActImportarPLCDescarga));
 
-		public ActImportarPLCDescarga(BrabevexThreadContext thread) : base((object)thread)
+		public ActImportarPLCDescarga(BrabevexThreadContext thread) : base(thread)
 		{
 			componBrabevexFrm = new BrabevexActionForm(Thread);
 			InitializeComponent();
 			this.Size = new Size(thread.Presentation.FormWidth, thread.Presentation.FormHeight);
-			thread.Presentation.SetSkin(this as IFrmBrabevexNet);
+			thread.Presentation.SetSkin(this);
 			ConfigureComponentHandler();
 		}
 
@@ -142,7 +142,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 				bool agendado, sucesso;
 				DataSet resultado;
 				componBrabevexFrm.Execute(out agendado, out sucesso, out resultado);
-				((Hashtable)Thread.Session.CustomValue).Remove("ActImportarPLCDescarga_ConteudoArquivo");
+				Thread.Session.CustomValue.Remove("ActImportarPLCDescarga_ConteudoArquivo");
 				if (!sucesso || resultado == null || !resultado.Tables.Contains("Descarga")) {
 					componBrabevexFrm.ShowExecutionResult(agendado, sucesso, resultado);
 					return;

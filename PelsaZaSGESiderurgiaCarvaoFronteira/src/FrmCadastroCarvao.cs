@@ -41,8 +41,8 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			compon.Required = obrigatorio;
 			if (primitivo != null)
 				compon.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", primitivo, formato, "");
-			Control caixa = compon is BrabevexBoolean ? (Control)new CheckBox { Text = rotulo } : compon is BrabevexAppObject
-				? (Control)new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList } : new TextBox();
+			Control caixa = compon is BrabevexBoolean ? new CheckBox { Text = rotulo } : compon is BrabevexAppObject
+				? new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList } : new TextBox();
 			caixa.Name = "cpo" + nome;
 			caixa.SetBounds(180, 10 + 26 * linha, compon is BrabevexBoolean ? 300 : 120, 20);
 			caixa.TabIndex = linha + 1;
@@ -92,7 +92,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			if (compon == null)
 				return;
 			try {
-				compon.Validate(caixa is CheckBox ? (object)((CheckBox)caixa).Checked : caixa.Text);
+				compon.Validate(caixa is CheckBox ? ((CheckBox)caixa).Checked : caixa.Text);
 			} catch {
 				e.Cancel = true;
 			}

@@ -40,7 +40,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			compon.SourceName = nome;
 			compon.Container = componBrabevexFrm;
 			compon.Required = obrigatorio;
-			Control caixa = compon is BrabevexBoolean ? (Control)new CheckBox { Text = rotulo } : compon is BrabevexAppObject ? new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList } : new TextBox();
+			Control caixa = compon is BrabevexBoolean ? new CheckBox { Text = rotulo } : compon is BrabevexAppObject ? new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList } : new TextBox();
 			caixa.Name = "cpo" + nome;
 			caixa.SetBounds(180, 10 + 26 * linha, compon is BrabevexBoolean ? 300 : 200, 20);
 			caixa.TabIndex = linha + 1;
@@ -72,7 +72,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			if (caixa == null)
 				caixa = cpoBrabevexRoot.Controls["cpo" + compon.Name];
 			try {
-				compon.Validate(caixa is CheckBox ? (object)((CheckBox)caixa).Checked : caixa.Text);
+				compon.Validate(caixa is CheckBox ? ((CheckBox)caixa).Checked : caixa.Text);
 			} catch {
 				e.Cancel = true;
 			}

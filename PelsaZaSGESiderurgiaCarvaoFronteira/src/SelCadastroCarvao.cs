@@ -168,19 +168,19 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			componBrabevexFrm.RecoverControl = btnBrabevexRecover;
 			componBrabevexFrm.ClearComponsControl = btnBrabevexClearCtrls;
 			componBrabevexFrm.SelectionLblControl = base.BrabevexSelLblCtrl;
-			((BrabevexForm)componBrabevexFrm).SetComplInfo(frmId, FORM_VERSION, objeto, entidade, false);
-			((BrabevexForm)componBrabevexFrm).FillHandler = new BrabevexFillHandler(brabevexObject_Fill);
-			((BrabevexForm)componBrabevexFrm).CloseHandler = new EventHandler(btnBrabevexClose_Click);
+			componBrabevexFrm.SetComplInfo(frmId, FORM_VERSION, objeto, entidade, false);
+			componBrabevexFrm.FillHandler = new BrabevexFillHandler(brabevexObject_Fill);
+			componBrabevexFrm.CloseHandler = new EventHandler(btnBrabevexClose_Click);
 		}
 
 		public virtual void Prepare(BrabevexActivationInfo activationInfo, IBrabevexFormComponent container, BrabevexReturnedInfo returnedInfo)
 		{
-			((BrabevexForm)componBrabevexFrm).Prepare(activationInfo, container, returnedInfo);
+			componBrabevexFrm.Prepare(activationInfo, container, returnedInfo);
 		}
 
 		public virtual void RefreshObjects()
 		{
-			((BrabevexForm)componBrabevexFrm).RefreshObjects();
+			componBrabevexFrm.RefreshObjects();
 		}
 
 		public BrabevexSearchForm FormCompon

@@ -151,9 +151,9 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			componBrabevexFrm.RecoverControl = btnBrabevexRecover;
 			componBrabevexFrm.ClearComponsControl = btnBrabevexClearCtrls;
 			componBrabevexFrm.SelectionLblControl = base.BrabevexSelLblCtrl;
-			((BrabevexForm)componBrabevexFrm).SetComplInfo("2922", FORM_VERSION, "HistoricoAlteracaoTicket", "PelsaZa.SGE.Siderurgia.Entidade.HistoricoAlteracaoTicket", false);
-			((BrabevexForm)componBrabevexFrm).FillHandler = new BrabevexFillHandler(brabevexObject_Fill);
-			((BrabevexForm)componBrabevexFrm).CloseHandler = new EventHandler(btnBrabevexClose_Click);
+			componBrabevexFrm.SetComplInfo("2922", FORM_VERSION, "HistoricoAlteracaoTicket", "PelsaZa.SGE.Siderurgia.Entidade.HistoricoAlteracaoTicket", false);
+			componBrabevexFrm.FillHandler = new BrabevexFillHandler(brabevexObject_Fill);
+			componBrabevexFrm.CloseHandler = new EventHandler(btnBrabevexClose_Click);
 		}
 
 		private BrabevexText Filtro(string nome, Label rotulo, TextBox caixa, string primitivo, string formato)
@@ -187,12 +187,12 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 
 		public virtual void Prepare(BrabevexActivationInfo activationInfo, IBrabevexFormComponent container, BrabevexReturnedInfo returnedInfo)
 		{
-			((BrabevexForm)componBrabevexFrm).Prepare(activationInfo, container, returnedInfo);
+			componBrabevexFrm.Prepare(activationInfo, container, returnedInfo);
 		}
 
 		public virtual void RefreshObjects()
 		{
-			((BrabevexForm)componBrabevexFrm).RefreshObjects();
+			componBrabevexFrm.RefreshObjects();
 		}
 
 		public BrabevexSearchForm FormCompon

@@ -64,7 +64,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
 				NotaFiscalFornecedor nff = ticket.NFFornecedor;
 				foreach (string[] campo in NFF)
 				{
-					object valor = nff == null ? null : campo[1] == NotaFiscalFornecedor.Fornecedor_Name ? (object)nff.Fornecedor : nff.GetSProperty(campo[1]);
+					object valor = nff == null ? null : campo[1] == NotaFiscalFornecedor.Fornecedor_Name ? nff.Fornecedor : nff.GetSProperty(campo[1]);
 					SetRowField(row, "NFF" + campo[0], nff, valor, 0, credores);
 				}
 			}

@@ -25,7 +25,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 		private BrabevexActionForm componBrabevexFrm;
 		private readonly System.Resources.ResourceManager resources;
 
-		protected ActVisualizarImagemTicket(BrabevexThreadContext thread, string frmId, string titulo, string campoFiltro) : base((object)thread)
+		protected ActVisualizarImagemTicket(BrabevexThreadContext thread, string frmId, string titulo, string campoFiltro) : base(thread)
 		{
 			this.campoFiltro = campoFiltro;
 			resources = new System.Resources.ResourceManager(GetType());
@@ -39,7 +39,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			Text = lblBrabevexFormLabel.Text = titulo;
 			ShowInTaskbar = false;
 			this.Size = new Size(thread.Presentation.FormWidth, thread.Presentation.FormHeight);
-			thread.Presentation.SetSkin(this as IFrmBrabevexNet);
+			thread.Presentation.SetSkin(this);
 			componBrabevexFrm.Form = this;
 			componBrabevexFrm.ClearControl = btnBrabevexClearCtrls;
 			componBrabevexFrm.FinishControl = btnBrabevexFinish;

@@ -34,7 +34,7 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 					if (nome == FRM_ORIGEM)
 						field.Delete();
 					else if (nome == TicketPA.Cancelado_Name && GetType() == typeof(SelTicketPASv))
-						field["PK"] = Convert.ToString(field["PK"]) == bool.TrueString ? (object)"S" : DBNull.Value;
+						field["PK"] = Convert.ToString(field["PK"]) == bool.TrueString ? "S" : DBNull.Value;
 				}
 			}
 			base.FillObjectTree(objTree, filters, sorts, editMode, topLimit, useLike, bookmark, types, ref customPar);

@@ -77,7 +77,7 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 		{
 			if (CanceladoTexto(rootNode.Table)) {
 				string marca = Convert.ToString(rootNode[CANCELADO]).ToUpperInvariant();
-				rootNode[CANCELADO] = marca.Length > 0 && "STV1".Contains(marca.Substring(0, 1)) ? (object)"S" : DBNull.Value;
+				rootNode[CANCELADO] = marca.Length > 0 && "STV1".Contains(marca.Substring(0, 1)) ? "S" : DBNull.Value;
 			}
 			if (entidade == typeof(PelsaZa.SGE.Siderurgia.Entidade.TicketMP).FullName || entidade == typeof(PelsaZa.SGE.Siderurgia.Entidade.TicketPA).FullName) {
 				// A new ticket is numbered here (Numero is disabled on every ticket screen): one more than the highest of its company. Its
@@ -113,7 +113,7 @@ namespace PelsaZa.SGE.Siderurgia.FronteiraSv
 		{
 			ControleConfiguracaoCarvao controle = new ControleConfiguracaoCarvao(brabevexPb);
 			if (controle.ObterConfiguracaoEmpresaCorrente() == null) {
-				brabevexThread.Exception.Raise("c-ProducaoSv", 2, Convert.ToString(((BrabevexHashTable)brabevexThread.Session.CustomValue)["EmpresaCorrente"]));
+				brabevexThread.Exception.Raise("c-ProducaoSv", 2, Convert.ToString(brabevexThread.Session.CustomValue["EmpresaCorrente"]));
 				throw new InvalidOperationException(brabevexThread.Exception.Description);
 			}
 			BrabevexHashTable config = controle.ObterParametrosConfiguracaoBalanca();

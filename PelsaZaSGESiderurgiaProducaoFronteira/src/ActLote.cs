@@ -29,14 +29,14 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 		private System.Resources.ResourceManager resources;
 		private string concluir;
 
-		protected ActLote(BrabevexThreadContext thread, string codigo, string titulo, string concluir) : base((object)thread)
+		protected ActLote(BrabevexThreadContext thread, string codigo, string titulo, string concluir) : base(thread)
 		{
 			resources = new System.Resources.ResourceManager(GetType());
 			this.concluir = concluir;
 			componBrabevexFrm = new BrabevexActionForm(Thread);
 			InitializeComponent(titulo, concluir);
 			this.Size = new Size(thread.Presentation.FormWidth, thread.Presentation.FormHeight);
-			thread.Presentation.SetSkin(this as IFrmBrabevexNet);
+			thread.Presentation.SetSkin(this);
 
 			componLote = new BrabevexUserObject();
 			componLote.Name = "Lote";

@@ -18,7 +18,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			lbl.Text = rotulo;
 			lbl.Location = new System.Drawing.Point(10, 10 + 46 * linha);
 			lbl.Size = new System.Drawing.Size(300, 17);
-			Control cpo = compon is BrabevexAppObject ? (Control)new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList } : new TextBox();
+			Control cpo = compon is BrabevexAppObject ? new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList } : new TextBox();
 			cpo.Name = "cpo" + nome;
 			cpo.Location = new System.Drawing.Point(10, 27 + 46 * linha);
 			cpo.Size = new System.Drawing.Size(200, 21);

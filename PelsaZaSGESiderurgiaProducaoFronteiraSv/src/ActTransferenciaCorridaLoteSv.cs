@@ -31,7 +31,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 				return base.ProcessOperation(methodName, parameters);
 			DataRow pars = BrabevexRemoteMethod.GetParameters(parameters, brabevexThread);
 			int lote = Convert.ToInt32(pars["idLote"]);
-			object valor = methodName == "LeSaldoDoLote1237" ? (object)SaldoLote(lote)
+			object valor = methodName == "LeSaldoDoLote1237" ? SaldoLote(lote)
 				: RecuperarCorridas(Data(pars["dataInicial"]), Data(pars["dataFinal"]));
 			return BrabevexRemoteMethod.MountReturnedSet(valor, brabevexThread);
 		}
@@ -64,7 +64,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 				+ " where corridacorridalote = c.corridapesagem), 0), 3) as \"Saldo\" from (select corridapesagem, sum(pesoliquido) * 0.001 as pesado from pesagenscorrida"
 				+ " where corridapesagem is not null and not coalesce(cancelado, false) and (@p2 = '' or empresapesagemcorrida = @p2) group by corridapesagem having"
 				+ " bool_or((@p0::timestamp is null or datapesagem >= @p0) and (@p1::timestamp is null or datapesagem < @p1))) c", (object)inicio ?? DBNull.Value,
-				fim.HasValue ? (object)fim.Value.AddDays(1) : DBNull.Value, empresa == null ? "" : empresa.Codigo);
+				fim.HasValue ? fim.Value.AddDays(1) : DBNull.Value, empresa == null ? "" : empresa.Codigo);
 			DataTable corridas = saldos.Clone();
 			corridas.TableName = "Corridas";
 			foreach (DataRow row in saldos.Rows)
@@ -124,7 +124,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.FronteiraSv
 		private static DateTime? Data(object valor)
 		{
 			DateTime data;
-			return DateTime.TryParse(Convert.ToString(valor), out data) && data > DateTime.MinValue ? data.Date : (DateTime?)null;
+			return DateTime.TryParse(Convert.ToString(valor), out data) && data > DateTime.MinValue ? data.Date : null;
 		}
 	}
 }

@@ -64,7 +64,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			BrabevexField compon = (BrabevexField)componBrabevexFrm.Compons[caixa.Name.Substring(3)];
 			try
 			{
-				compon.Validate(caixa is CheckBox ? (object)((CheckBox)caixa).Checked : caixa.Text);
+				compon.Validate(caixa is CheckBox ? ((CheckBox)caixa).Checked : caixa.Text);
 				Validado(compon);
 			}
 			catch

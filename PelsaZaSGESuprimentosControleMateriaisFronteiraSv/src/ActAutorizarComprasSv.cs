@@ -73,7 +73,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.FronteiraSv
 		public DataSet Process(DataSet filterSet, string[] activationArs, ref string layoutName)
 		{
 			Hashtable campos = BrabevexFilter.GetFieldsValues(filterSet);
-			Hashtable sessao = (Hashtable)brabevexPb.Thread.Session.CustomValue;
+			Hashtable sessao = brabevexPb.Thread.Session.CustomValue;
 			BrabevexHashTable ordens = UtilidadesGn.Desserializar(Convert.ToString(sessao[ORDENS] ?? ""));
 			int autorizante = Convert.ToString(campos["Autorizante"]).Length > 0 ? Convert.ToInt32(campos["Autorizante"]) : 0;
 			sessao[RESULTADO] = Autorizar(ordens.Values, autorizante);

@@ -129,9 +129,9 @@ namespace PelsaZa.SGE.Vendas.Fronteira
 			componBrabevexFrm.RecoverControl = btnBrabevexRecover;
 			componBrabevexFrm.ClearComponsControl = btnBrabevexClearCtrls;
 			componBrabevexFrm.SelectionLblControl = base.BrabevexSelLblCtrl;
-			((BrabevexForm)componBrabevexFrm).SetComplInfo("3951", FORM_VERSION, "HistoricoPedido", "PelsaZa.SGE.Entidade.HistoricoPedido", false);
-			((BrabevexForm)componBrabevexFrm).FillHandler = new BrabevexFillHandler(brabevexObject_Fill);
-			((BrabevexForm)componBrabevexFrm).CloseHandler = new EventHandler(btnBrabevexClose_Click);
+			componBrabevexFrm.SetComplInfo("3951", FORM_VERSION, "HistoricoPedido", "PelsaZa.SGE.Entidade.HistoricoPedido", false);
+			componBrabevexFrm.FillHandler = new BrabevexFillHandler(brabevexObject_Fill);
+			componBrabevexFrm.CloseHandler = new EventHandler(btnBrabevexClose_Click);
 		}
 
 		private BrabevexText Filtro(BrabevexText c, string nome, Label rotulo, TextBox caixa, string primitivo, string formato)
@@ -173,12 +173,12 @@ namespace PelsaZa.SGE.Vendas.Fronteira
 
 		public virtual void Prepare(BrabevexActivationInfo activationInfo, IBrabevexFormComponent container, BrabevexReturnedInfo returnedInfo)
 		{
-			((BrabevexForm)componBrabevexFrm).Prepare(activationInfo, container, returnedInfo);
+			componBrabevexFrm.Prepare(activationInfo, container, returnedInfo);
 		}
 
 		public virtual void RefreshObjects()
 		{
-			((BrabevexForm)componBrabevexFrm).RefreshObjects();
+			componBrabevexFrm.RefreshObjects();
 		}
 
 		public BrabevexSearchForm FormCompon

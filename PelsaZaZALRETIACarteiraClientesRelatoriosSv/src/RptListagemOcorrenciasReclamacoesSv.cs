@@ -46,8 +46,8 @@ namespace PelsaZa.ZALRETIA.CarteiraClientes.RelatoriosSv
 				+ " left join pessoas pe on pe.autoid = c.pessoacliente where p.empresaproponente = @p0 and (@p1 = 0 or p.autoid = @p1)"
 				+ " and (@p2::timestamp is null or o.data >= @p2) and (@p3::timestamp is null or o.data < @p3) order by 2, 5, 1";
 			DataTable resultado = brabevexPb.ExecuteQuery(sql, empresa.AutoId, proposta,
-				dataInicial == DateTime.MinValue ? (object)DBNull.Value : dataInicial.Date,
-				dataFinal == DateTime.MinValue ? (object)DBNull.Value : dataFinal.Date.AddDays(1));
+				dataInicial == DateTime.MinValue ? DBNull.Value : dataInicial.Date,
+				dataFinal == DateTime.MinValue ? DBNull.Value : dataFinal.Date.AddDays(1));
 			resultado.TableName = "Result";
 			DataSet retorno = new DataSet();
 			retorno.Tables.Add(resultado);

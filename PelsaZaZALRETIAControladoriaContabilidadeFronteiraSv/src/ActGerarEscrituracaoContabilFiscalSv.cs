@@ -207,7 +207,7 @@ namespace PelsaZa.ZALRETIA.Controladoria.Contabilidade.FronteiraSv
 		/// <summary>The ids the screen ticked (session "ResponsaveiLegais", BrabevexHashTable text).</summary>
 		private List<int> Selecionados()
 		{
-			IDictionary sessao = brabevexThread.Session.CustomValue as IDictionary;
+			IDictionary sessao = brabevexThread.Session.CustomValue;
 			List<int> ids = new List<int>();
 			foreach (object valor in UtilidadesGn.Desserializar(sessao == null ? "" : Convert.ToString(sessao[SESSAO_RESPONSAVEIS])).Values)
 			{

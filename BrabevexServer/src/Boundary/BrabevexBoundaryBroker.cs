@@ -464,7 +464,7 @@ namespace Brabevex.Server.Boundary
 				foreach (DataRow row in rows.Rows)
 				{
 					string code = Convert.ToString(row[ek]).Length > 0 ? Convert.ToString(row[ek]) : Convert.ToString(row["autoid"]);
-					BrabevexType.AddObject(table, porCodigo ? (object)code : row["autoid"], code, code, Convert.ToString(row[pf]), false, null);
+					BrabevexType.AddObject(table, porCodigo ? code : row["autoid"], code, code, Convert.ToString(row[pf]), false, null);
 				}
 				objSet.Tables.Add(table);
 			}

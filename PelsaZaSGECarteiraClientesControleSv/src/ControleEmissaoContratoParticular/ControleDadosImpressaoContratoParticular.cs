@@ -218,7 +218,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.ControleEmissaoContratoParticu
 				return tabela;
 			DataTable imagem = brabevexPb.ExecuteQuery("select dadosimagem from imagens where nome = @p0 order by autoid desc limit 1", empresa.Codigo);
 			string dados = imagem.Rows.Count == 0 ? "" : Convert.ToString(imagem.Rows[0][0]);
-			tabela.Rows.Add(empresa.Pessoa == null ? empresa.Codigo : empresa.Pessoa.Nome, dados.Length == 0 ? (object)DBNull.Value : Convert.FromBase64String(dados));
+			tabela.Rows.Add(empresa.Pessoa == null ? empresa.Codigo : empresa.Pessoa.Nome, dados.Length == 0 ? DBNull.Value : Convert.FromBase64String(dados));
 			return tabela;
 		}
 
