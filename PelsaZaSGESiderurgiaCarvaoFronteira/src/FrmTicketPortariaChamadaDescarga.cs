@@ -2304,8 +2304,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 		private object cpoDataChamadaDescarga_GetDValue()
 		{
 			// DateTime.Today has no time part. The time is kept in its own field.
-			object temp = DateTime.Today;
-			return temp;
+			return DateTime.Today;
 		}
 		
 		public void cpoDataChamadaDescarga_GotFocus(object sender, System.EventArgs e)
@@ -2379,8 +2378,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 		private object cpoHoraChamadaDescarga_GetDValue()
 		{
 			// For example, 7:05 in the morning gives "07:05".
-			object temp = System.DateTime.Now.ToString("HH:mm");
-			return temp;
+			return System.DateTime.Now.ToString("HH:mm");
 		}
 		
 		public void cpoHoraChamadaDescarga_GotFocus(object sender, System.EventArgs e)
@@ -2557,8 +2555,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 		private object cpoResponsavelChamadoDescarga_GetDValue()
 		{
 			// The logged-in user becomes the default person responsible for the call.
-			object temp = this.Thread.Session.UserId;
-			return temp;
+			return this.Thread.Session.UserId;
 		}
 		
 		public void cpoResponsavelChamadoDescarga_GotFocus(object sender, System.EventArgs e)

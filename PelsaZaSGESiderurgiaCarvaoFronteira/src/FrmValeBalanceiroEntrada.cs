@@ -874,9 +874,8 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 		private object	cpoBalanceiroEntrada_GetDValue()
 		{
 			// The operator defaults to the logged-in user id.
-			object	value = Thread.Session.UserId;
 
-			return value;
+			return Thread.Session.UserId;
 		}
 
 		public	void cpoBalanceiroEntrada_GotFocus(object sender, EventArgs e)
@@ -900,9 +899,8 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 		{
 			// The date default is the local date as a culture-formatted short string, not a
 			// DateTime.
-			object	value = DateTime.Today.ToShortDateString();
 
-			return value;
+			return DateTime.Today.ToShortDateString();
 		}
 
 		public	void cpoDataEntrada_GotFocus(object sender, EventArgs e)
@@ -946,9 +944,8 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 		{
 			// The time default is the current local time as a short culture-formatted string, so
 			// seconds are dropped.
-			object	value = DateTime.Now.ToShortTimeString();
 
-			return value;
+			return DateTime.Now.ToShortTimeString();
 		}
 
 		public	void cpoHoraEntrada_GotFocus(object sender, EventArgs e)

@@ -14,8 +14,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.FronteiraSv
         /// </summary>
         protected override Brabevex.Collections.BrabevexHashTable GetObjectPermissions(Brabevex.Server.Persistence.BrabevexPersistentObject obj, object customPar)
         {
-            Brabevex.Collections.BrabevexHashTable result = base.GetObjectPermissions(obj, customPar);
-            return result;
+            return base.GetObjectPermissions(obj, customPar);
         }
 
         /// <summary>

@@ -744,8 +744,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 		private object cpoBalanceiroEntrada_GetDValue()
 		{
 			// The weigher defaults to the logged-in user.
-			object obj = ((BrabevexSessionContext)Thread.Session).UserId;
-			return obj;
+			return ((BrabevexSessionContext)Thread.Session).UserId;
 		}
 
 		public void cpoBalanceiroEntrada_GotFocus(object sender, EventArgs e)
@@ -878,8 +877,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 		{
 			// The ticket's company defaults to the session's EmpresaCorrente entry. A Hashtable
 			// returns null for a missing key.
-			object obj = ((Hashtable)((BrabevexSessionContext)Thread.Session).CustomValue)["EmpresaCorrente"];
-			return obj;
+			return ((Hashtable)((BrabevexSessionContext)Thread.Session).CustomValue)["EmpresaCorrente"];
 		}
 
 		public void cpoGusaLingotado_GotFocus(object sender, EventArgs e)
@@ -966,8 +964,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 						// The product field is disabled, so a lot is the only way the product gets
 						// a value here. The server returns the product for the lot's id, and that
 						// product is validated into the field.
-						string text = this.ConsistirLotexMaterial(System.Convert.ToInt32(this.componLote.PKValue));
-						this.componProduto.Validate(text);
+						this.componProduto.Validate(this.ConsistirLotexMaterial(System.Convert.ToInt32(this.componLote.PKValue)));
 					}
 					this.ValidarRetornarCodigoFrete();
 				}
@@ -1077,8 +1074,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 		private object cpoPesoEntradaAutomatico_GetDValue()
 		{
 			// New tickets start marked as automatic weighing.
-			object obj = "true";
-			return obj;
+			return "true";
 		}
 
 		public void cpoPesoEntradaAutomatico_GotFocus(object sender, EventArgs e)

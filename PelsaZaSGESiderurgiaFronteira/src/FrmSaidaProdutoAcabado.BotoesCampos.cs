@@ -653,8 +653,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 					// the product from the lot's material and then checks the lot balance.
 					if (num > 0)
 					{
-						string text = ConsistirLotexMaterial(num);
-						((BrabevexField)componProduto).Validate((object)text);
+						((BrabevexField)componProduto).Validate((object)ConsistirLotexMaterial(num));
 						try
 						{
 							ValidarSaldoLote();

@@ -834,9 +834,8 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			// This supplies the default value of the hidden EmpresaTicket field from the session's
 			// "EmpresaCorrente" entry. If that key is missing, the indexer returns null and
 			// ToString throws. The method does no catching of its own.
-			object val = ((System.Collections.Hashtable)((Brabevex.Context.BrabevexSessionContext)Thread.Session).CustomValue)["EmpresaCorrente"].ToString();
 
-			return val;
+			return ((System.Collections.Hashtable)((Brabevex.Context.BrabevexSessionContext)Thread.Session).CustomValue)["EmpresaCorrente"].ToString();
 		}
 
 		public void cpoGusaLingotado_GotFocus(System.Object sender, System.EventArgs e)

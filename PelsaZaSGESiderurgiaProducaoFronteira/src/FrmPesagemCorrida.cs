@@ -1743,8 +1743,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 			#region GetDefaultValue
 			// A missing "EmpresaCorrente" entry makes ToString throw, and the default cannot be
 			// produced.
-			object value = Thread.Session.CustomValue["EmpresaCorrente"].ToString();
-			return value;
+			return Thread.Session.CustomValue["EmpresaCorrente"].ToString();
 			#endregion GetDefaultValue
 		}
 		public void cpoHoraChegadaMotorista_GotFocus(object sender, System.EventArgs e)
