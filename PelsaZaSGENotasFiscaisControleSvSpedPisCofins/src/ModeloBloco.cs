@@ -328,8 +328,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
         {
             // Each message is an object array in the fixed order status, invoice number, company,
             // description, details. Code that reads info relies on this position order.
-            object[] obj = new object[5] { status, notaFiscal, empresa, descricao, detalhes };
-            info.Add(obj);
+            info.Add(new object[5] { status, notaFiscal, empresa, descricao, detalhes });
         }
 
         /// <summary>

@@ -87,9 +87,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
         {
             get
             {
-                decimal ret = new decimal(0);
-
-                return ret;
+                return new decimal(0);
             }
         }
 
@@ -97,8 +95,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
         {
             get
             {
-                decimal ret = new decimal(0);
-                return ret;
+                return new decimal(0);
             }
         }
 

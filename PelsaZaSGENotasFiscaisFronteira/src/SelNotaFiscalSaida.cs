@@ -561,8 +561,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
         {
             // The hidden company filter defaults to the session's "EmpresaCorrente" entry. The
             // session's custom value must therefore be a Hashtable.
-            object obj2 = ((Hashtable)this.Thread.Session.CustomValue)["EmpresaCorrente"];
-            return obj2;
+            return ((Hashtable)this.Thread.Session.CustomValue)["EmpresaCorrente"];
         }
 
         public void cpoNumero_GotFocus(object sender, EventArgs e)
@@ -1050,8 +1049,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
         /// </summary>
         private void PreenchimentoAutomaticoPedidoTicket()
         {
-            string str = "ActEmitirNFSPedidoTicket_NotaFiscalSaidaPedido";
-            if (((Hashtable)this.Thread.CustomValue).ContainsKey(str))
+            if (((Hashtable)this.Thread.CustomValue).ContainsKey("ActEmitirNFSPedidoTicket_NotaFiscalSaidaPedido"))
             {
                 BrabevexForm container = (BrabevexForm)this.FormCompon.Container;
                 container.NewHandler(null, null);
@@ -1069,9 +1067,8 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             // The document number is copied only when the server reported automatic numbering as
             // present and switched off. If the key is missing, or numbering is automatic, the
             // number is left to the system.
-            bool flag = chavesAcesso.ContainsKey("NumeradorAutomaticoNFS") &&
-                !Convert.ToBoolean(chavesAcesso["NumeradorAutomaticoNFS"]);
-            if (flag)
+            if (chavesAcesso.ContainsKey("NumeradorAutomaticoNFS") &&
+                !Convert.ToBoolean(chavesAcesso["NumeradorAutomaticoNFS"]))
             {
                 this.PreencherCampo(formNF, "Numero", nfe.Numero, false);
             }
