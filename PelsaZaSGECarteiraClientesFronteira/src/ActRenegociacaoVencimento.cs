@@ -869,9 +869,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 				{
 					if (this.FormCompon.ActivationInfo.CustomValue.ContainsKey("AUTENTICOU"))
 					{
-						bool flag = Convert.ToBoolean(this.FormCompon.ActivationInfo.CustomValue["AUTENTICOU"]);
-						bool result;
-						if (flag)
+						if (Convert.ToBoolean(this.FormCompon.ActivationInfo.CustomValue["AUTENTICOU"]))
 						{
 							System.Windows.Forms.MessageBox.Show("Autenticação Aprovada. Não será gerado Juros e Multa. ", "Autenticado", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 							this.componJuros.Validate(0);
@@ -883,21 +881,18 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 							// The returned keys are always removed, so an earlier approval cannot
 							// be read again on a later request.
 							this.RetirarInformacoesUsuario();
-							result = true;
-							return result;
+							return true;
 						}
 						System.Windows.Forms.MessageBox.Show("Atenção, Senha errada ou Usuário Não Autenticado. A Ação foi cancelada. \nTente Novamente.", "Autenticação Abortada", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
 						this.RetirarInformacoesUsuario();
-						result = false;
-						return result;
+						return false;
 					}
 				}
 				else
 				{
 					System.Windows.Forms.MessageBox.Show("Atenção,Você não tem permissão para Cancelar Geração de Juros/Multa. Favor procure seu supervisor.", "Autenticação Abortada", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
 					this.RetirarInformacoesUsuario();
-					bool result = false;
-					return result;
+					return false;
 				}
 			}
 			// Reached when the dialog returned no user, or an authorised user with no AUTENTICOU
@@ -916,9 +911,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 				{
 					if (this.FormCompon.ActivationInfo.CustomValue.ContainsKey("AUTENTICOU"))
 					{
-						bool flag = Convert.ToBoolean(this.FormCompon.ActivationInfo.CustomValue["AUTENTICOU"]);
-						bool result;
-						if (flag)
+						if (Convert.ToBoolean(this.FormCompon.ActivationInfo.CustomValue["AUTENTICOU"]))
 						{
 							System.Windows.Forms.MessageBox.Show("Autenticação Aprovada. Juros e Multa Dispesados. ", "Autenticado", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 							this.componJuros.Validate(0);
@@ -927,21 +920,18 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 							// interest and penalty.
 							this.componTotal.Validate(Math.Round(Convert.ToDecimal(this.componValoraReceber.PKValue), 2));
 							this.RetirarInformacoesUsuario();
-							result = true;
-							return result;
+							return true;
 						}
 						System.Windows.Forms.MessageBox.Show("Atenção, Senha errada ou Usuário Não Autenticado. A Ação foi cancelada. \nTente Novamente.", "Autenticação Abortada", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
 						this.RetirarInformacoesUsuario();
-						result = false;
-						return result;
+						return false;
 					}
 				}
 				else
 				{
 					System.Windows.Forms.MessageBox.Show("Atenção,Você não tem permissão para Cancelar Geração de Juros/Multa. Favor procure seu supervisor.", "Autenticação Abortada", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
 					this.RetirarInformacoesUsuario();
-					bool result = false;
-					return result;
+					return false;
 				}
 			}
 			this.RetirarInformacoesUsuario();

@@ -694,8 +694,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
         /// </summary>
         object cpoDataProposta_GetDValue()
         {
-            object value = DateTime.Today;
-            return value;
+            return DateTime.Today;
         }
 
         public void cpoDataProposta_GotFocus(object sender, EventArgs e)
@@ -1017,8 +1016,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
         /// </summary>
         object cpoSituacao_GetDValue()
         {
-            object value = ObterSituacaoPadrao();
-            return value;
+            return ObterSituacaoPadrao();
         }
 
         public void cpoSituacao_GotFocus(object sender, EventArgs e)

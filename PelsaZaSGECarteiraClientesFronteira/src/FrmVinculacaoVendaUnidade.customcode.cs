@@ -179,8 +179,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 		/// </summary>
 		private object cpoValorSinal_GetDValue()
 		{
-			object obj = ((object)"");
-			return obj;
+			return ((object)"");
 		}
 
 		public void cpoValorSinal_GotFocus(object sender, EventArgs e)

@@ -34,8 +34,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
     {
       try
       {
-        string text = componBrabevexFrm.GetDescLine();
-        componBrabevexFrm.SetDescLine(text);
+        componBrabevexFrm.SetDescLine(componBrabevexFrm.GetDescLine());
       }
       catch (Exception ex)
       {

@@ -175,8 +175,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Importadores
                 stringPreco = LerCelulaComoString();
                 // Convert.ToDecimal uses the current culture, so the decimal separator in the file
                 // has to match the server's culture.
-                decimal retorno = Convert.ToDecimal(stringPreco);
-                return retorno;
+                return Convert.ToDecimal(stringPreco);
             }
             catch (FormatException)
             {
@@ -191,8 +190,7 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Importadores
             try
             {
                 stringValorAvaliacao = LerCelulaComoString();
-                decimal retorno = Convert.ToDecimal(stringValorAvaliacao);
-                return retorno;
+                return Convert.ToDecimal(stringValorAvaliacao);
             }
             catch (FormatException)
             {

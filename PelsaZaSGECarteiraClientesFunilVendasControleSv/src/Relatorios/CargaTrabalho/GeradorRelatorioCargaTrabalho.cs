@@ -1012,8 +1012,7 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.Relatorios.CargaTr
 		string Descrever(Atividade atividade)
 		{
 			// Underscores in the enum name become spaces, e.g. A_B becomes "A B".
-			string s = atividade.ToString().Replace("_", " ");
-			return s;
+			return atividade.ToString().Replace("_", " ");
 		}
 
 		string Concatenar(params string[] textos)
