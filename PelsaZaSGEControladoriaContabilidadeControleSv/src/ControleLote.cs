@@ -167,8 +167,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.ControleSv
             }
             else
             {
-                string str = modulo + data.ToString("ddMMyy");
-                return str;
+                return modulo + data.ToString("ddMMyy");
             }
         }
 

@@ -289,8 +289,7 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.InterfaceSv {
 		/// </summary>
 		/// <returns>texto do complemento solicitado.</returns>
 		protected override String ObterDescricaoTipoDocumento() {
-			String retorno = this.documento != null ? this.documento.TipoDocumentoDocumento.Descricao : String.Empty;
-			return retorno;
+			return this.documento != null ? this.documento.TipoDocumentoDocumento.Descricao : String.Empty;
 		}
 		/// <summary>
 		/// Obtém descrição do tipo do documento.

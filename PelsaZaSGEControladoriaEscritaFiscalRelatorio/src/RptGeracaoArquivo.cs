@@ -1517,8 +1517,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 		{
 			// The default comes from a server operation that runs each time the framework asks for
 			// the default.
-			object ret = ObterCodigoFinalidade();
-			return ret;
+			return ObterCodigoFinalidade();
 		}
 
 
@@ -1550,8 +1549,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.Relatorio
 		///</summary>
 		private object cpoCodigoIdentif_GetDValue()
 		{
-			object ret = ObterCodigoIdentificacao();
-			return ret;
+			return ObterCodigoIdentificacao();
 		}
 
 

@@ -26,8 +26,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv.Totalizacao
         {
             // Shallow copy. Conta, Natureza, Centro, TipoCentro and Projeto still point at the
             // same objects as the source.
-            PseudoLancamento retorno = (PseudoLancamento)this.MemberwiseClone();
-            return retorno;
+            return (PseudoLancamento)this.MemberwiseClone();
         }
     }
 }
