@@ -212,8 +212,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv.AplicacaoFinanceiraSv {
 		}
 
 		internal bool ExisteMovimento(ControleMovimento ctrlMovimentos) {
-			bool retorno = ctrlMovimentos.BuscarMovimentos().HasObjects;
-			return retorno;
+			return ctrlMovimentos.BuscarMovimentos().HasObjects;
 		}
 
 		//*

@@ -52,8 +52,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv.AplicacaoFinanceiraSv
             // Rounded to 4 decimal places, for example 1000.123456 becomes 1000.1235.
             controle.ValorDocumento = Decimal.Round(valorDocumento, 4);
             controle.Condicao = ControleAplicacaoDocumentoBancos.ControladorDocumentoBancos.CondicaoDocumento.Novo;
-            int result = controle.CriarDocumento();
-            return result;
+            return controle.CriarDocumento();
         }
         //---------------------------------------------------------------------
 

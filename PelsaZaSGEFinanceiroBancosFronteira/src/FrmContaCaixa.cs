@@ -1849,8 +1849,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			// The default company comes from the session's custom values under "EmpresaCorrente".
 			// A missing key yields null from the Hashtable indexer. If CustomValue is not a
 			// Hashtable the cast throws, and if it is null the lookup throws.
-			object result = ((Hashtable)Thread.Session.CustomValue)["EmpresaCorrente"];
-			return result;
+			return ((Hashtable)Thread.Session.CustomValue)["EmpresaCorrente"];
 		}
 
 		public void cpoEmpresaContaCaixa_GotFocus(object sender, System.EventArgs e)

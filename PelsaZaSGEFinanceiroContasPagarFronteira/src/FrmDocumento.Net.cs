@@ -1634,9 +1634,8 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
 
 				// Convert.ToBoolean returns false for a null return value and throws FormatException
 				// for text other than "True" or "False".
-				bool result = Convert.ToBoolean(this.componBrabevexFrm.Thread.RMDataBroker.GetReturnedValue(operResult));
 
-				return result;
+				return Convert.ToBoolean(this.componBrabevexFrm.Thread.RMDataBroker.GetReturnedValue(operResult));
 			} finally {
 				// These lines run whether or not a call above throws. An exception still
 				// propagates to the Delete handler's catch afterwards.

@@ -50,8 +50,7 @@ namespace PelsaZa.SGE.Financeiro.ContasReceber.ControleSv
         /// </summary>
         protected string RecuperarNumeroAgencia(Agencia agencia, int quantidadeDigitos)
         {
-            string str = agencia.Numero;
-            string agenciaAux = ManipuladorString.Remover(str, '-', '.');
+            string agenciaAux = ManipuladorString.Remover(agencia.Numero, '-', '.');
             if (agenciaAux.Length > quantidadeDigitos)
             {
                 // Raises the error through Thread.Exception and then throws its full description,
