@@ -656,8 +656,7 @@ namespace PelsaZa.SGE.Exportacao.Fronteira {
 		/// non-null value that is not a string makes the cast throw.
 		/// </summary>
 		private object cpoEmpresaExportadora_GetDValue() {
-			object retorno = ((string)(this.Thread.Session.CustomValue[((object)("EmpresaCorrente"))]));
-			return retorno;
+			return ((string)(this.Thread.Session.CustomValue[((object)("EmpresaCorrente"))]));
 		}
 		#endregion
 		#endregion

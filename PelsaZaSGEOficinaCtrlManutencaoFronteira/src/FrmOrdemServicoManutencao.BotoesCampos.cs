@@ -546,8 +546,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
     {
       // Default company filter comes from the session's custom values table under
       // "EmpresaCorrente"; the cast assumes CustomValue is a Hashtable holding a string there.
-      object retorno = (string) ((Hashtable) Thread.Session.CustomValue)["EmpresaCorrente"];
-      return retorno;
+      return (string) ((Hashtable) Thread.Session.CustomValue)["EmpresaCorrente"];
     }
 
     public void cpoFuncionarAplicacaoData_GotFocus(object sender, EventArgs e)

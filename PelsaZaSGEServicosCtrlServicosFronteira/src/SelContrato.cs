@@ -934,8 +934,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.Fronteira {
     /// the Hashtable indexer returns null.
     /// </summary>
     private object cpoFiltroEmpresa_GetDValue() {
-      object value = ((System.Collections.Hashtable)this.Thread.Session.CustomValue)["EmpresaCorrente"];
-      return value;
+      return ((System.Collections.Hashtable)this.Thread.Session.CustomValue)["EmpresaCorrente"];
     }
 
     public void cpoOperadora_GotFocus(System.Object sender, System.EventArgs e) {

@@ -481,9 +481,8 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
         /// </summary>
         private object cpoEmpresaAplicacao_GetDValue()
         {
-            object obj = ((System.Collections.Hashtable)((Brabevex.Context.BrabevexSessionContext)(Thread.Session)).CustomValue)["EmpresaCorrente"].ToString(); 
 
-            return obj;
+            return ((System.Collections.Hashtable)((Brabevex.Context.BrabevexSessionContext)(Thread.Session)).CustomValue)["EmpresaCorrente"].ToString();
         }
 
 
