@@ -203,9 +203,8 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			{
 				if (brabevexActivationInfo.LevelIndex == 0)
 				{
-					bool temp = brabevexActivationInfo.Permissions != null && brabevexActivationInfo.Permissions.Contains("Search");
 					//if the event to ProcessEvent has not been defined, we define the default event as "Search".
-					if (temp) 
+					if (brabevexActivationInfo.Permissions != null && brabevexActivationInfo.Permissions.Contains("Search")) 
 					{
 						events = new BrabevexHashTable(1);
 						events[0] = "Search";
