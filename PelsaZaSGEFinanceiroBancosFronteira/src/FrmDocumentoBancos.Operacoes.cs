@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using Brabevex.Client;
 
 namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 {
@@ -979,7 +980,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
                 // The error is reported through the thread's exception channel, with the original
                 // message appended to the text.
                 this.Thread.Exception.Raise("BrabevexCl",
-                                                 36,
+                                                 ErrorCode.Unexpected,
                                                  "Erro ao tentar preencher o valor do documento: " +
                                                  erro.Message);
                 // Rethrows the same exception so the caller also sees the failure. The accounting

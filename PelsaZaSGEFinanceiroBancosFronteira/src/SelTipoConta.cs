@@ -1,6 +1,7 @@
  namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
  {
- 	using Brabevex.Client.Presentation.Forms ;
+ 	using Brabevex.Client ;
+	using Brabevex.Client.Presentation.Forms ;
 
  	/// <summary>
  	/// Search screen for account types: four filter fields feed a framework search form, and
@@ -526,7 +527,7 @@
 				// it is shown.
 				if ( Thread.Exception.Number == 0 )
 					{
-					Thread.Exception.Raise( "BrabevexCl" , 36 ,
+					Thread.Exception.Raise( "BrabevexCl" , ErrorCode.Unexpected ,
 											nException.Message, nException);
 					}
 				Thread.Presentation.ShowException() ;
@@ -644,7 +645,7 @@
 				{
 				if ( Thread.Exception.Number == 0 )
 					{
-					Thread.Exception.Raise( "BrabevexCl" , 36 ,
+					Thread.Exception.Raise( "BrabevexCl" , ErrorCode.Unexpected ,
 											nException.Message, nException);
 					}
 				Thread.Presentation.ShowException() ;
@@ -666,7 +667,7 @@
 				{
 				if ( Thread.Exception.Number == 0 )
 					{
-					Thread.Exception.Raise( "BrabevexCl" , 36 ,
+					Thread.Exception.Raise( "BrabevexCl" , ErrorCode.Unexpected ,
 											nException.Message, nException);
 					}
 				Thread.Presentation.ShowException() ;
@@ -694,7 +695,7 @@
 				{
 				if ( Thread.Exception.Number == 0 )
 					{
-					Thread.Exception.Raise( "BrabevexCl" , 36 ,
+					Thread.Exception.Raise( "BrabevexCl" , ErrorCode.Unexpected ,
 											nException.Message, nException);
 					}
 				Thread.Presentation.ShowException() ;
@@ -716,7 +717,7 @@
 				{
 				if ( Thread.Exception.Number == 0 )
 					{
-					Thread.Exception.Raise( "BrabevexCl" , 36 ,
+					Thread.Exception.Raise( "BrabevexCl" , ErrorCode.Unexpected ,
 											nException.Message, nException);
 					}
 				Thread.Presentation.ShowException() ;
@@ -744,7 +745,7 @@
 				{
 				if ( Thread.Exception.Number == 0 )
 					{
-					Thread.Exception.Raise( "BrabevexCl" , 36 ,
+					Thread.Exception.Raise( "BrabevexCl" , ErrorCode.Unexpected ,
 											nException.Message, nException);
 					}
 				Thread.Presentation.ShowException() ;
@@ -775,7 +776,7 @@
 				{
 				if ( Thread.Exception.Number == 0 )
 					{
-					Thread.Exception.Raise( "BrabevexCl" , 36 ,
+					Thread.Exception.Raise( "BrabevexCl" , ErrorCode.Unexpected ,
 											nException.Message, nException);
 					}
 				Thread.Presentation.ShowException() ;
@@ -810,7 +811,7 @@
 				{
 				if ( Thread.Exception.Number == 0 )
 					{
-					Thread.Exception.Raise( "BrabevexCl" , 36 ,
+					Thread.Exception.Raise( "BrabevexCl" , ErrorCode.Unexpected ,
 											nException.Message, nException);
 					}
 				Thread.Presentation.ShowException() ;
@@ -827,7 +828,7 @@
 				{
 				if ( Thread.Exception.Number == 0 )
 					{
-					Thread.Exception.Raise( "BrabevexCl" , 36 ,
+					Thread.Exception.Raise( "BrabevexCl" , ErrorCode.Unexpected ,
 											nException.Message, nException);
 					}
 				Thread.Presentation.ShowException() ;
@@ -849,7 +850,7 @@
 				{
 				if ( Thread.Exception.Number == 0 )
 					{
-					Thread.Exception.Raise( "BrabevexCl" , 36 ,
+					Thread.Exception.Raise( "BrabevexCl" , ErrorCode.Unexpected ,
 											nException.Message, nException);
 					}
 				Thread.Presentation.ShowException() ;

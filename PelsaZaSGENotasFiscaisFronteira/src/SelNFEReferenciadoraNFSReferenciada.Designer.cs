@@ -369,7 +369,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if( Thread.Exception.Number == 0 )
 				{
-					Thread.Exception.Raise( "BrabevexCl", 36, ex.Message, ex );
+					Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, ex.Message, ex );
 				}
 				//show user the exception message
 				Thread.Presentation.ShowException();
@@ -517,7 +517,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if( Thread.Exception.Number == 0 )
 				{
-					Thread.Exception.Raise( "BrabevexCl", 36, ex.Message, ex );
+					Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, ex.Message, ex );
 				}
 				//show user the exception message
 				Thread.Presentation.ShowException();
@@ -546,7 +546,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if( Thread.Exception.Number == 0 )
 				{
-					Thread.Exception.Raise( "BrabevexCl", 36, ex.Message, ex );
+					Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, ex.Message, ex );
 				}
 				//show user the exception message
 				Thread.Presentation.ShowException();
@@ -583,7 +583,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if( Thread.Exception.Number == 0 )
 				{
-					Thread.Exception.Raise( "BrabevexCl", 36, ex.Message, ex );
+					Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, ex.Message, ex );
 				}
 				//show user the exception message
 				Thread.Presentation.ShowException();
@@ -616,7 +616,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if( Thread.Exception.Number == 0 )
 				{
-					Thread.Exception.Raise( "BrabevexCl", 36, ex.Message, ex );
+					Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, ex.Message, ex );
 				}
 				//show user the exception message
 				Thread.Presentation.ShowException();
@@ -655,7 +655,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if( Thread.Exception.Number == 0 )
 				{
-					Thread.Exception.Raise( "BrabevexCl", 36, ex.Message, ex );
+					Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, ex.Message, ex );
 				}
 				//show user the exception message
 				Thread.Presentation.ShowException();
@@ -696,7 +696,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if( Thread.Exception.Number == 0 )
 				{
-					Thread.Exception.Raise( "BrabevexCl", 36, ex.Message, ex );
+					Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, ex.Message, ex );
 				}
 				//show user the exception message
 				Thread.Presentation.ShowException();
@@ -739,7 +739,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if( Thread.Exception.Number == 0 )
 				{
-					Thread.Exception.Raise( "BrabevexCl", 36, ex.Message, ex );
+					Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, ex.Message, ex );
 				}
 				//show user the exception message
 				Thread.Presentation.ShowException();
@@ -763,7 +763,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if( Thread.Exception.Number == 0 )
 				{
-					Thread.Exception.Raise( "BrabevexCl", 36, ex.Message, ex );
+					Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, ex.Message, ex );
 				}
 				//show user the exception message
 				Thread.Presentation.ShowException();
@@ -792,7 +792,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			{
 				if( Thread.Exception.Number == 0 )
 				{
-					Thread.Exception.Raise( "BrabevexCl", 36, ex.Message, ex );
+					Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, ex.Message, ex );
 				}
 				//show user the exception message
 				Thread.Presentation.ShowException();

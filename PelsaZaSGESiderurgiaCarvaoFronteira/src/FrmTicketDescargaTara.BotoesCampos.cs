@@ -6,6 +6,7 @@
     using Brabevex.Client.Component.Compounds.Forms;
     using Brabevex.Client.Context;
     using Brabevex.Client.Presentation.Forms;
+    using Brabevex.Client;
 #endregion
 
 namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
@@ -110,7 +111,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch (Exception exc)
             { 
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise ("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise ("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 		        Thread.Presentation.ShowException ();
             }
         }
@@ -130,7 +131,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch (Exception exc)
             { 
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise ("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise ("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 		        Thread.Presentation.ShowException ();
             }
         }
@@ -149,7 +150,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch (Exception exc)
             { 
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise ("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise ("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 		        Thread.Presentation.ShowException ();
             }
         }
@@ -194,7 +195,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch (Exception exc)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise ("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise ("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 		        Thread.Presentation.ShowException ();
             }
         }
@@ -219,7 +220,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch (Exception exc)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise ("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise ("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 		        Thread.Presentation.ShowException ();
             }
         }
@@ -255,7 +256,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch (Exception exc)
             { 
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise ("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise ("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 		        Thread.Presentation.ShowException ();
             }            
         }
@@ -269,7 +270,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch (Exception exc)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise ("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise ("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 		        Thread.Presentation.ShowException ();
             }
         }
@@ -295,7 +296,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch (Exception exc)
             { 
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise ("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise ("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 		        Thread.Presentation.ShowException ();
             }
         }
@@ -886,7 +887,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
             catch (Exception exc)
             {
                 if (Thread.Exception.Number == 0)
-                    Thread.Exception.Raise ("BrabevexCl", 36, exc.Message, exc);
+                    Thread.Exception.Raise ("BrabevexCl", ErrorCode.Unexpected, exc.Message, exc);
 		        Thread.Presentation.ShowException ();
             }
         }

@@ -142,7 +142,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				// raised only when nothing more specific was reported. The same pattern repeats in
 				// every handler below.
 				if ( Thread.Exception.Number == 0 )
-					Thread.Exception.Raise( "BrabevexCl" , 36 , ex.Message, ex );
+					Thread.Exception.Raise( "BrabevexCl" , ErrorCode.Unexpected , ex.Message, ex );
 				Thread.Presentation.ShowException();
 			}
 			/*<code_inibe element="btnBrabevexAdSearch" event="OnClick"/>*/
@@ -164,7 +164,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch ( Exception ex )
 			{
 				if ( Thread.Exception.Number == 0 )
-					Thread.Exception.Raise( "BrabevexCl" , 36 , ex.Message, ex );
+					Thread.Exception.Raise( "BrabevexCl" , ErrorCode.Unexpected , ex.Message, ex );
 				Thread.Presentation.ShowException();
 			}
 			/*<code_inibe element="btnBrabevexClose" event="OnClick"/>*/
@@ -182,7 +182,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch ( Exception ex )
 			{
 				if ( Thread.Exception.Number == 0 )
-					Thread.Exception.Raise( "BrabevexCl" , 36 , ex.Message, ex );
+					Thread.Exception.Raise( "BrabevexCl" , ErrorCode.Unexpected , ex.Message, ex );
 				Thread.Presentation.ShowException();
 			}
 			/*<code_inibe element="btnBrabevexDelete" event="OnClick"/>*/
@@ -497,7 +497,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise( "BrabevexCl", 36, ex.Message );
+					Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, ex.Message );
 				Thread.Presentation.ShowException();
 				Utilidades.LimparComponente(componCodigoFrete);
 				e.Cancel = true;				
@@ -577,7 +577,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise( "BrabevexCl" , 36 , ex.Message );
+					Thread.Exception.Raise( "BrabevexCl" , ErrorCode.Unexpected , ex.Message );
 				Thread.Presentation.ShowException();
 				Utilidades.LimparComponente(componFornecedor);
 				e.Cancel = true;				
@@ -688,7 +688,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise( "BrabevexCl" , 36 , ex.Message );
+					Thread.Exception.Raise( "BrabevexCl" , ErrorCode.Unexpected , ex.Message );
 				Thread.Presentation.ShowException();
 				// Any failure in the lot handler clears the lot field and cancels focus change,
 				// leaving the user on the lot.
@@ -1024,7 +1024,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise( "BrabevexCl" , 36 , ex.Message );
+					Thread.Exception.Raise( "BrabevexCl" , ErrorCode.Unexpected , ex.Message );
 				Thread.Presentation.ShowException();
 				// On failure the product is cleared and focus is kept, just as for supplier, lot,
 				// freight code and carrier.
@@ -1139,7 +1139,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise( "BrabevexCl", 36, ex.Message );
+					Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, ex.Message );
 				Thread.Presentation.ShowException();
 				Utilidades.LimparComponente(componTransportador);
 				e.Cancel = true;				
@@ -1188,7 +1188,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch ( Exception ex )
 			{
 				if ( Thread.Exception.Number == 0 )
-					Thread.Exception.Raise( "BrabevexCl" , 36 , ex.Message, ex );
+					Thread.Exception.Raise( "BrabevexCl" , ErrorCode.Unexpected , ex.Message, ex );
 				Thread.Presentation.ShowException();
 			}
 		}
@@ -1205,7 +1205,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			catch ( Exception ex )
 			{
 				if ( Thread.Exception.Number == 0 )
-					Thread.Exception.Raise( "BrabevexCl" , 36 , ex.Message, ex );
+					Thread.Exception.Raise( "BrabevexCl" , ErrorCode.Unexpected , ex.Message, ex );
 				Thread.Presentation.ShowException();
 			}
 			/*</code_protege>*/

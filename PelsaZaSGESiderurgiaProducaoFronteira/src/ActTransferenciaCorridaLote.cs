@@ -760,7 +760,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 				//Exceção do Framework
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise( "BrabevexCl", 36, exception.Message, exception );
+					this.Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, exception.Message, exception );
 				}
 				this.Thread.Presentation.ShowException();
 			}
@@ -786,7 +786,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 				// Criando exceção não tratada no AM
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise( "BrabevexCl", 36, exception.Message, exception );
+					this.Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, exception.Message, exception );
 				}
 				
 				// Tratamento no BrabevexForm
@@ -840,7 +840,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 				// Criando exceção não tratada no AM
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise( "BrabevexCl", 36, exception.Message, exception );
+					this.Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, exception.Message, exception );
 				}
 									
 				// Tratamento no BrabevexForm
@@ -945,7 +945,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 				// Criando exceção não tratada no AM
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise( "BrabevexCl", 36, exception.Message, exception );
+					this.Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, exception.Message, exception );
 				}
 									
 				// Tratamento no BrabevexForm
@@ -967,7 +967,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 				// Criando exceção não tratada no AM
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise( "BrabevexCl", 36, exception.Message, exception );
+					this.Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, exception.Message, exception );
 				}
 									
 				// Tratamento no BrabevexForm
@@ -993,7 +993,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 				// Criando exceção não tratada no AM
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise( "BrabevexCl", 36, exception.Message, exception );
+					this.Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, exception.Message, exception );
 				}
 									
 				// Tratamento no BrabevexForm
@@ -1045,7 +1045,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 				// Criando exceção não tratada no AM
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise( "BrabevexCl", 36, exception.Message, exception );
+					this.Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, exception.Message, exception );
 				}
 									
 				// Tratamento no BrabevexForm
@@ -1072,7 +1072,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 				// Criando exceção não tratada no AM
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise( "BrabevexCl", 36, exception.Message, exception );
+					this.Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, exception.Message, exception );
 				}
 									
 				// Tratamento no BrabevexForm
@@ -1093,7 +1093,7 @@ namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 				// Exceção não tratada
 				if (this.Thread.Exception.Number == 0)
 				{
-					this.Thread.Exception.Raise( "BrabevexCl", 36, exception.Message, exception );
+					this.Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, exception.Message, exception );
 				}
 
 				// Tratamento no BrabevexForm

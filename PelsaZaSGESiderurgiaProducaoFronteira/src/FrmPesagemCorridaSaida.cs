@@ -800,7 +800,7 @@ public void btnCancelarPesagem_Click(object sender, EventArgs e)
 				// As elsewhere in this form, the generic error is raised only when no specific
 				// error is pending.
 				if( this.Thread.Exception.Number == 0 )
-					this.Thread.Exception.Raise( "BrabevexCl", 36,
+					this.Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected,
 						exp.Message );
 
 				this.Thread.Presentation.ShowException();
@@ -871,7 +871,7 @@ public void btnBrabevexAdSearch_Click(object sender, EventArgs e)
 			catch( Exception exp )
 			{
 				if( this.Thread.Exception.Number == 0 )
-					this.Thread.Exception.Raise( "BrabevexCl", 36, exp.Message, exp );
+					this.Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, exp.Message, exp );
 				this.Thread.Presentation.ShowException();
 			}
 }
@@ -896,7 +896,7 @@ public void btnBrabevexClose_Click(object sender, EventArgs e)
 			catch( Exception exp )
 			{
 				if( this.Thread.Exception.Number == 0 )
-					this.Thread.Exception.Raise( "BrabevexCl", 36, exp.Message, exp );
+					this.Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, exp.Message, exp );
 				this.Thread.Presentation.ShowException();
 			}
 }
@@ -967,7 +967,7 @@ public void btnBrabevexClose_Click(object sender, EventArgs e)
                 }
 
 				if( this.Thread.Exception.Number == 0 )
-					this.Thread.Exception.Raise( "BrabevexCl", 36,
+					this.Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected,
 						exp.Message );
 
 				this.Thread.Presentation.ShowException();
@@ -1021,7 +1021,7 @@ public void btnBrabevexClose_Click(object sender, EventArgs e)
 				// The generic error 36 is raised only when nothing more specific has been raised.
 				// This lets messages such as number 8 reach the user unchanged.
 				if( this.Thread.Exception.Number == 0 )
-					this.Thread.Exception.Raise( "BrabevexCl", 36, exp.Message, exp );
+					this.Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, exp.Message, exp );
 
 				this.Thread.Presentation.ShowException();
 			}
@@ -1073,7 +1073,7 @@ public void btnBrabevexClose_Click(object sender, EventArgs e)
 			catch( Exception exp )
 			{
 				if( this.Thread.Exception.Number == 0 )
-					this.Thread.Exception.Raise( "BrabevexCl", 36, exp.Message, exp );
+					this.Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, exp.Message, exp );
 
 				this.Thread.Presentation.ShowException();
 			}
@@ -1134,7 +1134,7 @@ public void btnBrabevexClose_Click(object sender, EventArgs e)
 			catch( Exception exp )
 			{
 				if( this.Thread.Exception.Number == 0 )
-					this.Thread.Exception.Raise( "BrabevexCl", 36, exp.Message, exp );
+					this.Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, exp.Message, exp );
 
 				this.Thread.Presentation.ShowException();
 			}
@@ -1153,7 +1153,7 @@ public void btnBrabevexClose_Click(object sender, EventArgs e)
 			catch( Exception exp )
 			{
 				if( this.Thread.Exception.Number == 0 )
-					this.Thread.Exception.Raise( "BrabevexCl", 36, exp.Message, exp );
+					this.Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, exp.Message, exp );
 
 				this.Thread.Presentation.ShowException();
 			}
@@ -1197,7 +1197,7 @@ public void btnBrabevexClose_Click(object sender, EventArgs e)
 			catch( Exception exp )
 			{
 				if( this.Thread.Exception.Number == 0 )
-					this.Thread.Exception.Raise( "BrabevexCl", 36, exp.Message, exp );
+					this.Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, exp.Message, exp );
 
 				this.Thread.Presentation.ShowException();
 			}
@@ -1620,7 +1620,7 @@ public void dgListaAnalise_Fill( bool refreshing, ref bool hasModifiedRows )
     catch( Exception exp )
     {
         if( this.Thread.Exception.Number == 0 )
-            this.Thread.Exception.Raise( "BrabevexCl", 36, exp.Message, exp );
+            this.Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, exp.Message, exp );
 
         this.Thread.Presentation.ShowException();
     }
@@ -1636,7 +1636,7 @@ public void dgListaAnalise_Fill( bool refreshing, ref bool hasModifiedRows )
             catch( Exception exp )
             {
                 if( this.Thread.Exception.Number == 0 )
-                    this.Thread.Exception.Raise( "BrabevexCl", 36, exp.Message, exp );
+                    this.Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, exp.Message, exp );
 
                 this.Thread.Presentation.ShowException();
             }
@@ -1656,7 +1656,7 @@ public System.Windows.Forms.ListViewItem dgListaAnalise_MountRow( System.Data.Da
     catch( Exception exp )
     {
         if( this.Thread.Exception.Number == 0 )
-            this.Thread.Exception.Raise( "BrabevexCl", 36, exp.Message, exp );
+            this.Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, exp.Message, exp );
 
         this.Thread.Presentation.ShowException();
     }
@@ -1679,7 +1679,7 @@ public void dgListaAnalise_Expand_Click( object sender, System.EventArgs e )
         catch( Exception exp )
         {
             if( this.Thread.Exception.Number == 0 )
-                this.Thread.Exception.Raise( "BrabevexCl", 36, exp.Message, exp );
+                this.Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, exp.Message, exp );
 
             this.Thread.Presentation.ShowException();
         }
@@ -1708,7 +1708,7 @@ public void dgListaAnalise_Expand_Click( object sender, System.EventArgs e )
             catch( Exception exp )
             {
                 if( this.Thread.Exception.Number == 0 )
-                    this.Thread.Exception.Raise( "BrabevexCl", 36, exp.Message, exp );
+                    this.Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, exp.Message, exp );
 
                 this.Thread.Presentation.ShowException();
             }
@@ -1728,7 +1728,7 @@ public void dgListaAnalise_Expand_Click( object sender, System.EventArgs e )
             catch( Exception exp )
             {
                 if( this.Thread.Exception.Number == 0 )
-                    this.Thread.Exception.Raise( "BrabevexCl", 36, exp.Message, exp );
+                    this.Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, exp.Message, exp );
 
                 this.Thread.Presentation.ShowException();
             }
@@ -1753,7 +1753,7 @@ public void dgListaAnalise_Expand_Click( object sender, System.EventArgs e )
             catch( Exception exp )
             {
                 if( this.Thread.Exception.Number == 0 )
-                    this.Thread.Exception.Raise( "BrabevexCl", 36, exp.Message, exp );
+                    this.Thread.Exception.Raise( "BrabevexCl", ErrorCode.Unexpected, exp.Message, exp );
 
                 this.Thread.Presentation.ShowException();
             }

@@ -47,7 +47,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
         // shown.
         if(this.Thread.Exception.Number == 0)
         {
-          this.Thread.Exception.Raise("BrabevexCl" , 36 , e.Message , e);
+          this.Thread.Exception.Raise("BrabevexCl" , ErrorCode.Unexpected , e.Message , e);
         }
         ((BrabevexThreadContext)this.Thread).Presentation.ShowException();
       }
@@ -71,7 +71,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			{
         if(this.Thread.Exception.Number == 0)
         {
-          this.Thread.Exception.Raise("BrabevexCl" , 36  , ex.Message , ex);
+          this.Thread.Exception.Raise("BrabevexCl" , ErrorCode.Unexpected  , ex.Message , ex);
         }
         ((BrabevexThreadContext)this.Thread).Presentation.ShowException();
 			}
@@ -89,7 +89,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			{
         if(this.Thread.Exception.Number == 0)
         {
-          this.Thread.Exception.Raise("BrabevexCl" , 36 , ex.Message , ex);
+          this.Thread.Exception.Raise("BrabevexCl" , ErrorCode.Unexpected , ex.Message , ex);
         }
         ((BrabevexThreadContext)this.Thread).Presentation.ShowException();
 			}
@@ -131,7 +131,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
       {
         if(this.Thread.Exception.Number == 0)
         {
-          this.Thread.Exception.Raise("BrabevexCl" , 36  , ex.Message , ex);
+          this.Thread.Exception.Raise("BrabevexCl" , ErrorCode.Unexpected  , ex.Message , ex);
         }
         ((BrabevexThreadContext)this.Thread).Presentation.ShowException();
       }
@@ -149,7 +149,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			{
         if(this.Thread.Exception.Number == 0)
         {
-          this.Thread.Exception.Raise("BrabevexCl" , 36  , ex.Message , ex);
+          this.Thread.Exception.Raise("BrabevexCl" , ErrorCode.Unexpected  , ex.Message , ex);
         }
         ((BrabevexThreadContext)this.Thread).Presentation.ShowException();
 			}

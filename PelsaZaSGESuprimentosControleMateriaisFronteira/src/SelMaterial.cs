@@ -550,7 +550,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira {
                   // message is shown.
                   if (Thread.Exception.Number == 0) {
                       Thread.Exception.Raise(
-                          "BrabevexCl", 36 /*BRABEVEX_CANNOT_FILLING*/, 
+                          "BrabevexCl", ErrorCode.Unexpected, 
                           exception.Message, exception);
                   }
                   Thread.Presentation.ShowException();
@@ -577,7 +577,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira {
                     } catch (System.Exception exception) {
                         if (Thread.Exception.Number == 0) {
                             Thread.Exception.Raise(
-                                "BrabevexCl", 36 /*BRABEVEX_CANNOT_FILLING*/, 
+                                "BrabevexCl", ErrorCode.Unexpected, 
                                 exception.Message, exception);
                         }
                         Thread.Presentation.ShowException();
@@ -599,7 +599,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira {
                 } catch (System.Exception exception) {
                     if (Thread.Exception.Number == 0) {
                         Thread.Exception.Raise(
-                            "BrabevexCl", 36 /*BRABEVEX_CANNOT_FILLING*/, 
+                            "BrabevexCl", ErrorCode.Unexpected, 
                             exception.Message, exception);
                     }
                     Thread.Presentation.ShowException();
@@ -631,7 +631,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira {
                     } catch (System.Exception exception) {
                         if (Thread.Exception.Number == 0) {
                             Thread.Exception.Raise(
-                                "BrabevexCl", 36 /*BRABEVEX_CANNOT_FILLING*/, 
+                                "BrabevexCl", ErrorCode.Unexpected, 
                                 exception.Message, exception);
                         }
                         Thread.Presentation.ShowException();
@@ -652,7 +652,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira {
                     } catch (System.Exception exception) {
                         if (Thread.Exception.Number == 0) {
                             Thread.Exception.Raise(
-                                "BrabevexCl", 36 /*BRABEVEX_CANNOT_FILLING*/, 
+                                "BrabevexCl", ErrorCode.Unexpected, 
                                 exception.Message, exception);
                         }
                         Thread.Presentation.ShowException();
@@ -679,7 +679,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira {
                     } catch (System.Exception exception) {
                         if (Thread.Exception.Number == 0) {
                             Thread.Exception.Raise(
-                                "BrabevexCl", 36 /*BRABEVEX_CANNOT_FILLING*/, 
+                                "BrabevexCl", ErrorCode.Unexpected, 
                                 exception.Message, exception);
                         }
                         Thread.Presentation.ShowException();
@@ -707,7 +707,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira {
                     } catch (System.Exception exception) {
                         if (Thread.Exception.Number == 0) {
                             Thread.Exception.Raise(
-                                "BrabevexCl", 36 /*BRABEVEX_CANNOT_FILLING*/, 
+                                "BrabevexCl", ErrorCode.Unexpected, 
                                 exception.Message, exception);
                         }
                         Thread.Presentation.ShowException();
@@ -733,7 +733,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira {
             } catch (System.Exception exception) {
                 if (Thread.Exception.Number == 0) {
                     Thread.Exception.Raise(
-                        "BrabevexCl", 36 /*BRABEVEX_CANNOT_FILLING*/, 
+                        "BrabevexCl", ErrorCode.Unexpected, 
                         exception.Message, exception);
                 }
                 Thread.Presentation.ShowException();
@@ -752,7 +752,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira {
                     } catch (System.Exception exception) {
                         if (Thread.Exception.Number == 0) {
                             Thread.Exception.Raise(
-                                "BrabevexCl", 36 /*BRABEVEX_CANNOT_FILLING*/, 
+                                "BrabevexCl", ErrorCode.Unexpected, 
                                 exception.Message, exception);
                         }
                         Thread.Presentation.ShowException();
@@ -800,7 +800,7 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira {
               } catch (System.Exception exception) {
                   if (Thread.Exception.Number == 0) {
                       Thread.Exception.Raise(
-                          "BrabevexCl", 36 /*BRABEVEX_CANNOT_FILLING*/, 
+                          "BrabevexCl", ErrorCode.Unexpected, 
                           exception.Message, exception);
                   }
                   Thread.Presentation.ShowException();

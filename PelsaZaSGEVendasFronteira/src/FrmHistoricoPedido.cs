@@ -609,7 +609,7 @@ namespace PelsaZa.SGE.Vendas.Fronteira
 				// text; only errors not yet recorded are raised here under code 36 before being
 				// shown.
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise ("BrabevexCl", 36,
+					Thread.Exception.Raise ("BrabevexCl", ErrorCode.Unexpected,
 						ex.Message, ex);
 
 				Thread.Presentation.ShowException ();
@@ -631,7 +631,7 @@ namespace PelsaZa.SGE.Vendas.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise ("BrabevexCl", 36,
+					Thread.Exception.Raise ("BrabevexCl", ErrorCode.Unexpected,
 					ex.Message, ex);
 
 				Thread.Presentation.ShowException ();
@@ -650,7 +650,7 @@ namespace PelsaZa.SGE.Vendas.Fronteira
 			catch (Exception ex)
 			{
 				if (Thread.Exception.Number == 0)
-					Thread.Exception.Raise ("BrabevexCl", 36,
+					Thread.Exception.Raise ("BrabevexCl", ErrorCode.Unexpected,
 						ex.Message, ex);
 
 				Thread.Presentation.ShowException ();

@@ -455,7 +455,7 @@ namespace Brabevex.Client.Presentation
 				{
 					ex = new BrabevexUnknownException(ex.Message, ex);
 					Thread.Exception.Raise("BrabevexCl",
-						36,
+						ErrorCode.Unexpected,
 						ex.Message,
 						ex);
 					Thread.Exception.DescCompl += " - Http Connection failed: " + ex.Message;
@@ -1592,7 +1592,7 @@ namespace Brabevex.Client.Presentation
 			{
 				ex = new BrabevexUnknownException(ex.Message, ex);
 				Thread.Exception.Raise("BrabevexCl",
-					36,
+					ErrorCode.Unexpected,
 					url + " --> " + ex.Message,
 					ex);
 				ShowException();
