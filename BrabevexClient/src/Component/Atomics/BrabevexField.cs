@@ -320,9 +320,9 @@ namespace Brabevex.Client.Component.Atomics
                                 }
                                 if (brabevexEnabled == true)
                                 {
-                                    // -1 matches no case, so a field outside a data-entry form, or
+                                    // UNDEFINED matches no case, so a field outside a data-entry form, or
                                     // one without Objects, gets the default enabled colour.
-                                    TELOSOBJECT_EVENT_TYPE currentEvent = (TELOSOBJECT_EVENT_TYPE)(-1);
+                                    TELOSOBJECT_EVENT_TYPE currentEvent = TELOSOBJECT_EVENT_TYPE.UNDEFINED;
                                     if (brabevexContainer != null)
                                     {
                                         if (brabevexContainer.Tp == BRABEVEX_FORM_TYPE.DATA_ENTRY)
@@ -1321,9 +1321,9 @@ namespace Brabevex.Client.Component.Atomics
         {
             get
             {
-                // Zero means no operation is running. With no container or no Objects, the field
+                // NONE means no operation is running. With no container or no Objects, the field
                 // is never validating.
-                TELOSOBJECT_EVENT_TYPE currentEvent = 0;
+                TELOSOBJECT_EVENT_TYPE currentEvent = TELOSOBJECT_EVENT_TYPE.NONE;
 
                 // Captura o evento atual, caso tenha conteiners conectados
                 if (brabevexContainer != null)
@@ -1335,7 +1335,7 @@ namespace Brabevex.Client.Component.Atomics
                 }
 
                 // If there is a current event running, the object must be validated
-                if (currentEvent != 0)
+                if (currentEvent != TELOSOBJECT_EVENT_TYPE.NONE)
                 {
                     return true;
                 }

@@ -60,8 +60,8 @@ namespace Brabevex.Client.Component.Compounds.Forms
 			SelectedObject_Row = null;
 			SelectedObject_Table = null;
 			SelectedObject_TableRowsCount = 0;
-			// -1 is outside the named event values and marks that no event has happened yet.
-			LastEvent = (TELOSOBJECT_EVENT_TYPE)(-1);
+			// UNDEFINED (-1) marks that no event has happened yet.
+			LastEvent = TELOSOBJECT_EVENT_TYPE.UNDEFINED;
 			IndCloseCaller = false;
 			IndCloseThis = false;
 		}
