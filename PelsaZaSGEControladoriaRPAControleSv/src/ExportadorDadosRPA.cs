@@ -213,7 +213,7 @@ namespace PelsaZa.SGE.Controladoria.RPA.ControleSv
             rpas.BrabevexFilterBy(
                 (short)    0, "",
                 (short)    0, RpaLancada.FiltroEmpresa_Name, "=",
-                (BRABEVEX_JOIN_TYPE) 1,
+                BRABEVEX_JOIN_TYPE.LEFT_JOIN,
                 (BrabevexPersistentCollection)empresasFiliaisMatriz,
                 Empresa.Codigo_Name,
                 (short)    0 );
