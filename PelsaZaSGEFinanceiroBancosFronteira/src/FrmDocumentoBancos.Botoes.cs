@@ -517,7 +517,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 							// reconciliation may be changed here; the number field is locked in
 							// both cases.
 							switch(Convert.ToInt32(this.componOperacao.PKValue)) {
-								case 7: {
+								case ESTORNO_RECEBIMENTO: {
 									this.bloquearCamposEdicao();
 									this.cpoNumero.Enabled = false;
 									this.componNumero.Enabled = false;
@@ -525,7 +525,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 									break;
 								}
 
-								case 6: {
+								case (int)OperationType.Recebimento: {
 									System.Windows.Forms.MessageBox.Show("É possível editar somente a conciliação. \nQualquer edição em um documento de operação \"Recebimento ou Estorno\"deve ser feito \natravés do Contas a Receber.");
 									this.cpoNumero.Enabled = false;
 									this.componNumero.Enabled = false;

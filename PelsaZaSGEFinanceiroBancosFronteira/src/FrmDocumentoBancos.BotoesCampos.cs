@@ -165,7 +165,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 
 			    // A new payment document must have at least one commitment in the payments grid.
 			    // The check uses ModoCriacao, not CurrentEvent.
-			    if (this.operacaoAtual == 3 && PelsaZa.OfficeManager.ControleCl.Utilidades.ModoCriacao(this.FormCompon) && this.componDgPagamentos.Objects.Count < 1 )
+			    if (this.operacaoAtual == (int)OperationType.Pagamento && PelsaZa.OfficeManager.ControleCl.Utilidades.ModoCriacao(this.FormCompon) && this.componDgPagamentos.Objects.Count < 1 )
 			    {
 			        Thread.Exception.Raise("OfficeManager", 6, "Para operação de pagamento, pelo menos um compromisso deve ser informado na grid de pagamentos.");
                     throw new Exception(Thread.Exception.FullDescription);
@@ -176,7 +176,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			    // in ADD or MODIFY are put into edit mode first. MoveNextHandler runs for every
 			    // row, including skipped ones, so the index stays in step with the loop. The
 			    // per-row check reads CurrentEvent of the current row, not of row i.
-			    if (this.operacaoAtual == 3 && FormCompon.Objects.CurrentEvent == TELOSOBJECT_EVENT_TYPE.MODIFY &&
+			    if (this.operacaoAtual == (int)OperationType.Pagamento && FormCompon.Objects.CurrentEvent == TELOSOBJECT_EVENT_TYPE.MODIFY &&
                     !RecuperarDocumento((int)componTipo.PKValue).Equals("BD"))
 			    {
                     BrabevexEntryForm formPagamentos = this.componDgPagamentos.GetExpandEntryForm().FormCompon;
@@ -234,7 +234,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			    // receivables grid. The IDs of the advance documents are collected and passed as
 			    // one string to check their accounts. When an account differs, the user may still
 			    // go on. Answering No raises an error, which stops the save.
-			    if (this.operacaoAtual == 0 && PelsaZa.OfficeManager.ControleCl.Utilidades.ModoCriacao(this.FormCompon) &&
+			    if (this.operacaoAtual == (int)OperationType.DevolucaoCliente && PelsaZa.OfficeManager.ControleCl.Utilidades.ModoCriacao(this.FormCompon) &&
 			        this.componDgDocumentosReceber.Objects.Count > 0)
 			    {
                     BrabevexHashTable listaIdsDocumentos = new BrabevexHashTable();

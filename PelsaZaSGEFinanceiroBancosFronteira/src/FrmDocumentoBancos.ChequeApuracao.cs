@@ -366,7 +366,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
         private bool EhOperacaoContrapartida() {
             int operacao =  global::PelsaZa.OfficeManager.ControleCl.Utilidades.ObterValorCampoInteiro(this.componOperacao);
             // Operation code 2 is counter-entry; it must match case 2 in DefinirOperacao.
-            return ( operacao == 2 );
+            return ( operacao == (int)OperationType.Contrapartida );
         }
         
         /// <summary>
@@ -378,7 +378,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
         private bool EhOperacaoPagamento() {
             int operacao =  global::PelsaZa.OfficeManager.ControleCl.Utilidades.ObterValorCampoInteiro(this.componOperacao);
             // Operation code 3 is payment; it must match case 3 in DefinirOperacao.
-            return ( operacao == 3 );
+            return ( operacao == (int)OperationType.Pagamento );
         }
         
         /// <summary>
@@ -390,7 +390,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
         private bool EhOperacaoRecebimento() {
             int operacao =  global::PelsaZa.OfficeManager.ControleCl.Utilidades.ObterValorCampoInteiro(this.componOperacao);
             // Operation code 6 is receipt.
-            return ( operacao == 6 );
+            return ( operacao == (int)OperationType.Recebimento );
         }
         
         /// <summary>
@@ -811,25 +811,25 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
                 // The unboxing cast requires PKValue to be a boxed short; any other type throws
                 // InvalidCastException.
                 switch (((short)(this.componOperacao.PKValue))) {
-                    case 0:
+                    case (short)OperationType.DevolucaoCliente:
                         this.AtivarContaContabil(false);
                         return;
-                    case 8:
+                    case (short)OperationType.Reapresentacao:
                         this.AtivarContaContabil(false);
                         this.ExibirReapresentacao();
                         return;
-                    case 1:
+                    case (short)OperationType.DevolucaoCredor:
                         this.AtivarContaContabil(false);
                         return;
-                    case 2:
+                    case (short)OperationType.Contrapartida:
                         this.ModificarObrigatoriedadeContraPartida(true);
                         this.AtivarContaContabil(false);
                         return;
-                    case 3:
+                    case (short)OperationType.Pagamento:
                         this.ModificarObrigatoriedadePagamento(true);
                         this.AtivarContaContabil(false);
                         return;
-                    case 9:
+                    case (short)PelsaZa.OfficeManager.BANCOS.OperacaoBanco.Estorno:
                         this.AtivarContaContabil(false);
                         return;
                     default:

@@ -493,7 +493,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
                         // or undone, and the reconciliation tab alone is reopened. The
                         // reconciliation tab must be unlocked after the full lock, or it would
                         // stay locked.
-                        if (idOperacao == 6 || idOperacao == 7)
+                        if (idOperacao == (int)OperationType.Recebimento || idOperacao == ESTORNO_RECEBIMENTO)
                         {
                             Utilidades.BloquearComponentes(cpoTabsDocumento.Controls, true);
                             this.btnBrabevexHelp.Enabled = true;

@@ -945,7 +945,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
             // The field is enabled only when the operation is not 6 and the form is in creation or
             // edit mode. In any other mode it is disabled whatever the value.
             cpoOperacao.Enabled =
-             ((campoOperacao != 6)
+             ((campoOperacao != (int)OperationType.Recebimento)
               && (PelsaZa.OfficeManager.ControleCl.Utilidades.ModoCriacao(this.FormCompon) ||
                   PelsaZa.OfficeManager.ControleCl.Utilidades.ModoEdicao(this.FormCompon)));
         }

@@ -533,21 +533,21 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
         {
             int codOperacao = Utilidades.ObterValorCampoInteiro(componOperacao);
 
-            return codOperacao == 3; //OperacaoPagamento
+            return codOperacao == (int)OperationType.Pagamento;
         }
 
         private bool EhOperacaoRecebimento()
         {
             int codOperacao = Utilidades.ObterValorCampoInteiro(componOperacao);
 
-            return codOperacao == 6; //OperacaoRecebimento
+            return codOperacao == (int)OperationType.Recebimento;
         }
 
         private bool EhOperacaoContrapartida()
         {
             int codOperacao = Utilidades.ObterValorCampoInteiro(componOperacao);
 
-            return codOperacao == 2; //OperacaoContrapartida
+            return codOperacao == (int)OperationType.Contrapartida;
         }
         #endregion
 
