@@ -131,7 +131,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			string placa = Convert.ToString(componPlaca.PKValue).Replace("-", "").Trim().ToUpperInvariant();
 			if (placa.Length > 0 && !Regex.IsMatch(placa, "^[A-Z]{3}[0-9][A-Z0-9][0-9]{2}$"))
 			{
-				Thread.Exception.Raise("OfficeManager", 8, "Placa: " + placa);
+				Thread.Exception.Raise("OfficeManager", (int)ExceptionCl.ErroValidacaoCampo, "Placa: " + placa);
 				throw new Exception(Thread.Exception.FullDescription);
 			}
 			componPlaca.Validate(placa);
@@ -142,7 +142,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 			string uf = Convert.ToString(componUFPlacaTransportador.PKValue).Trim().ToUpperInvariant();
 			if (uf.Length > 0 && !Regex.IsMatch(uf, "^[A-Z]{2}$"))
 			{
-				Thread.Exception.Raise("OfficeManager", 8, "UF: " + uf);
+				Thread.Exception.Raise("OfficeManager", (int)ExceptionCl.ErroValidacaoCampo, "UF: " + uf);
 				throw new Exception(Thread.Exception.FullDescription);
 			}
 			componUFPlacaTransportador.Validate(uf);
@@ -266,7 +266,7 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 					return;
 				if (Utilidades.ObterValorCampoDecimal(campo) < 0)
 				{
-					Thread.Exception.Raise("OfficeManager", 8, "Valor: " + campo.EKControl.Text);
+					Thread.Exception.Raise("OfficeManager", (int)ExceptionCl.ErroValidacaoCampo, "Valor: " + campo.EKControl.Text);
 					throw new Exception(Thread.Exception.FullDescription);
 				}
 				bool peso = campo == componEmpreiteiroValorUnitarioPeso || campo == componEmpreiteiroPesoDescarregado;
