@@ -167,7 +167,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 			    // The check uses ModoCriacao, not CurrentEvent.
 			    if (this.operacaoAtual == (int)OperationType.Pagamento && PelsaZa.OfficeManager.ControleCl.Utilidades.ModoCriacao(this.FormCompon) && this.componDgPagamentos.Objects.Count < 1 )
 			    {
-			        Thread.Exception.Raise("OfficeManager", 6, "Para operação de pagamento, pelo menos um compromisso deve ser informado na grid de pagamentos.");
+			        Thread.Exception.Raise("OfficeManager", (int)DocumentoEx.OPERACAO_INVALIDA, "Para operação de pagamento, pelo menos um compromisso deve ser informado na grid de pagamentos.");
                     throw new Exception(Thread.Exception.FullDescription);
 			    }
 

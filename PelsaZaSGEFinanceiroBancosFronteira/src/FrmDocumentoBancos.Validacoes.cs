@@ -236,7 +236,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
             }
             if (EstaConciliado())
             {
-                Thread.Exception.Raise("OfficeManager", 6, "Esse documento já está conciliado.");
+                Thread.Exception.Raise("OfficeManager", (int)DocumentoEx.OPERACAO_INVALIDA, "Esse documento já está conciliado.");
                 throw new Exception(Thread.Exception.FullDescription);
             }
         }
