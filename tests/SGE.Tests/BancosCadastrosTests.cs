@@ -113,7 +113,7 @@ namespace SGE.Tests
 			DataTable agencias = Buscar("Agencia", "PelsaZa.SGE.Entidade.Agencia", Tela("SelAgencia", "frm:1136"), "Descricao", "Agencia B7C");
 			Assert.Equal(idAgencia, Convert.ToInt32(((DataRow)Assert.Single(agencias.Rows))["AutoId"]));
 			// the search hands the agency back as its field takes it typed
-			DataRow tipo = (DataRow)Assert.Single(Buscar("Agencia", "PelsaZa.SGE.Entidade.Agencia", Tela("SelAgencia", "frm:1136"), "Numero", "0042").DataSet
+			DataRow tipo = Assert.Single(Buscar("Agencia", "PelsaZa.SGE.Entidade.Agencia", Tela("SelAgencia", "frm:1136"), "Numero", "0042").DataSet
 				.Tables["Type_Agencia"].Select("PK = " + idAgencia));
 			Assert.Equal(banco + ".0042", tipo["EK"]);
 

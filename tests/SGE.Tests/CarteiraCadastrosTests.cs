@@ -191,7 +191,7 @@ namespace SGE.Tests
 				"cast(substring(d.numerodocumento from 6) as integer) from gruposrecebimentos g, documentosreceber d where (g.descricao = 'C12 Mensal' and " +
 				"d.numerodocumento like 'C12P%') or (g.descricao = 'C12 Antigo' and d.numerodocumento = 'C12V-1')", id);
 			string layout = null;
-			System.Collections.IDictionary sessao = (System.Collections.IDictionary)pb.Thread.Session.CustomValue;
+			System.Collections.IDictionary sessao = pb.Thread.Session.CustomValue;
 			sessao.Remove(RptParcelasPropostaVendaContratada.CHAVE_DADOS);
 			System.Data.DataTable parcelas = new RptParcelasPropostaVendaContratadaSv(pb).Process(Chave(id), null, ref layout).Tables["Parcelas"];
 			Assert.Equal(new[] { "C12P-1", "C12P-2" }, parcelas.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["Documento"]));

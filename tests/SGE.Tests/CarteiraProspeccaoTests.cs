@@ -60,7 +60,7 @@ namespace SGE.Tests
 			int categoria = Id(pb, "insert into categoriasclientes (codigo, descricao) values ('C612', 'Compradores')");
 			int natureza = Id(pb, "insert into naturezas (codigoreduzido, descricao) values (61201, 'Clientes de imóveis')");
 			Id(pb, "insert into configuracoescarteirasclientes (empresaconfigurada, categoriacliente, naturezapadraocliente) values ('C612', @p0, @p1)",
-				categoria, configuracaoCompleta ? (object)natureza : DBNull.Value);
+				categoria, configuracaoCompleta ? natureza : DBNull.Value);
 			int pais = Id(pb, "insert into paises (codigo, nome) values ('C612', 'Brasil C612')");
 			int estado = Id(pb, "insert into estados (sigla, nome, paisestado) values ('Z6', 'Estado C612', @p0)", pais);
 			int municipio = Id(pb, "insert into municipios (nome, estadomunicipio) values ('Cidade C612', @p0)", estado);

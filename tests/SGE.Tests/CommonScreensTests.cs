@@ -276,7 +276,7 @@ namespace SGE.Tests
 				primeira = Convert.ToString(pb.ExecuteQuery("select codigo from empresas where codigo is not null order by autoid limit 1").Rows[0][0]);
 			}
 			ClientThread thread = Logado();
-			Assert.Equal(primeira, Convert.ToString(((Brabevex.Context.BrabevexSessionContext)thread.Session).CustomValue["EmpresaCorrente"]));
+			Assert.Equal(primeira, Convert.ToString(thread.Session.CustomValue["EmpresaCorrente"]));
 		}
 
 		// ---- FrmConfiguracaoOfficeManager (part 101) from its menu row 757 (Administração) ----

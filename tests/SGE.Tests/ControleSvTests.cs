@@ -538,7 +538,7 @@ namespace SGE.Tests
 		public void ImpressaoPlacesTheFieldsOfTheDefinitionFile()
 		{
 			string xml = "ControleSvTests_" + Guid.NewGuid().ToString("N") + ".xml";
-			string caminho = ((Brabevex.Context.BrabevexApplicationContext)session.Application).FullAppPath + xml;
+			string caminho = session.Application.FullAppPath + xml;
 			System.IO.File.WriteAllText(caminho, "<FORMULARIO LINHAS=\"2\" COLUNAS=\"12\"><MODOIMPRESSAO MODO=\"Matricial\"/>" +
 				"<CAMPO NOME=\"Nome\" LINHAINICIAL=\"1\" COLUNAINICIAL=\"2\" COLUNAFINAL=\"5\" MAIUSCULA=\"true\"/>" +
 				"<CAMPO NOME=\"Quantidade\" LINHAINICIAL=\"2\" COLUNAINICIAL=\"1\" COLUNAFINAL=\"12\" ALINHAMENTODIREITA=\"true\" CASASDECIMAIS=\"2\"/></FORMULARIO>");

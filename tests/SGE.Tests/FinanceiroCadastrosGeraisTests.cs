@@ -86,8 +86,8 @@ namespace SGE.Tests
 				tree.Tables.Remove("CustomValue");
 				DataTable tabela = tree.Tables[entidade];
 				DataRow linha = tabela.NewRow();
-				linha[campo] = tabela.Columns[campo].DataType == typeof(DateTime) ? (object)DateTime.Parse(valor, System.Globalization.CultureInfo.InvariantCulture) : valor;
-				linha[outro] = tabela.Columns[outro].DataType == typeof(DateTime) ? (object)DateTime.Parse(outroValor, System.Globalization.CultureInfo.InvariantCulture) : outroValor;
+				linha[campo] = tabela.Columns[campo].DataType == typeof(DateTime) ? DateTime.Parse(valor, System.Globalization.CultureInfo.InvariantCulture) : valor;
+				linha[outro] = tabela.Columns[outro].DataType == typeof(DateTime) ? DateTime.Parse(outroValor, System.Globalization.CultureInfo.InvariantCulture) : outroValor;
 				tabela.Rows.Add(linha);
 				if (!tabela.Columns.Contains("BrabevexObj_Ev"))
 					tabela.Columns.Add("BrabevexObj_Ev", typeof(short));

@@ -615,7 +615,7 @@ namespace SGE.Tests
 				}
 				Assert.Equal(new[] { "P10-1", "P10-2" }, listados.ToArray());
 				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens.ToArray()));
-				Assert.False(((System.Collections.Hashtable)thread.Session.CustomValue).ContainsKey(ActDocumentoFatura.SUGESTAO));
+				Assert.False(thread.Session.CustomValue.ContainsKey(ActDocumentoFatura.SUGESTAO));
 				ListViewItem linha = Assert.Single(System.Linq.Enumerable.Cast<ListViewItem>(((ListView)frm.Controls.Find("dgDocumentosSubstituicao", true)[0]).Items));
 				Assert.Contains(System.Linq.Enumerable.Cast<ListViewItem.ListViewSubItem>(linha.SubItems), c => c.Text.Contains("P10-2") || c.Text == p102.ToString());
 			}

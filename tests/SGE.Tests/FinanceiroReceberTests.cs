@@ -367,7 +367,7 @@ namespace SGE.Tests
 				string erro = Erro(ret);
 				if (erro != null)
 					return new InvalidOperationException(erro);
-				return ret.Tables.Contains("BrabevexPar") ? ret.Tables["BrabevexPar"].Rows[0]["RetValue"] : (object)ret;
+				return ret.Tables.Contains("BrabevexPar") ? ret.Tables["BrabevexPar"].Rows[0]["RetValue"] : ret;
 			}
 		}
 

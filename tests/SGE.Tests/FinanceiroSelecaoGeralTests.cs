@@ -423,7 +423,7 @@ namespace SGE.Tests
 		[Fact]
 		public void DuplicatasNeedDocumentsListedAndCarryTheObservationOnlyWhenAsked()
 		{
-			System.Collections.Hashtable customs = (System.Collections.Hashtable)pb.Thread.Session.CustomValue;
+			System.Collections.Hashtable customs = pb.Thread.Session.CustomValue;
 			customs["EmpresaCorrente"] = "F6B";
 			RptImprimirDuplicataSv sv = new RptImprimirDuplicataSv(pb);
 			// no list: refused with its own message
@@ -452,7 +452,7 @@ namespace SGE.Tests
 				pb.Thread.Session.Application.FullOnlineRptExpPath = pasta + "rpt" + Path.DirectorySeparatorChar;
 				File.WriteAllText(Path.Combine(modelos, "DUPLICATA.xml"), "<DUPLICATA LINHAS=\"2\" COLUNAS=\"30\"><MODOIMPRESSAO MODO=\"Matricial\" IMPRESSORA=\"lp0\" />" +
 					"<CAMPO NOME=\"NUMERO\" LINHAINICIAL=\"1\" COLUNAINICIAL=\"1\" COLUNAFINAL=\"10\" /><CAMPO NOME=\"VALOR\" LINHAINICIAL=\"2\" COLUNAINICIAL=\"1\" COLUNAFINAL=\"12\" /></DUPLICATA>");
-				System.Collections.Hashtable customs = (System.Collections.Hashtable)pb.Thread.Session.CustomValue;
+				System.Collections.Hashtable customs = pb.Thread.Session.CustomValue;
 				customs["EmpresaCorrente"] = "F6B";
 				RptImprimirDuplicataSv sv = new RptImprimirDuplicataSv(pb);
 				List<int> ids = new List<int> { Id("select autoid from documentosreceber where numerodocumento = 'F6B-1'"),

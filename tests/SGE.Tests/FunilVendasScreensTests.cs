@@ -94,7 +94,7 @@ namespace SGE.Tests
 		private int Funil(int canal, int corretor, int loja)
 		{
 			return Convert.ToInt32(pb.ExecuteQuery("insert into funisvendasempreendimentos (observacao, canal, corretor, loja) values ('FVT', @p0, @p1, @p2) returning autoid",
-				canal, corretor, loja == 0 ? (object)DBNull.Value : loja).Rows[0][0]);
+				canal, corretor, loja == 0 ? DBNull.Value : loja).Rows[0][0]);
 		}
 
 		private void Registro(int funil, string fase, DateTime data)

@@ -208,7 +208,7 @@ namespace SGE.Tests
 			ItensNFSProduto itens = new ItensNFSProduto(pb);
 			itens.FilterByNFSItem(nota);
 			itens.LoadSet();
-			ItemNFSProduto item = (ItemNFSProduto)itens.CurrentObject;
+			ItemNFSProduto item = itens.CurrentObject;
 			item.Edit();
 			item.MaterialItem = null;
 			item.Update();

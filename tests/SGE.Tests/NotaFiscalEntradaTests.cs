@@ -336,8 +336,8 @@ namespace SGE.Tests
 			FrmNotaFiscalEntrada tela = Assert.IsType<FrmNotaFiscalEntrada>(frm);
 			try
 			{
-				Assert.False(((Hashtable)thread.Session.CustomValue).ContainsKey("PelsaZa.OfficeManager.DefinicoesGn.ParametosPreenchimentoAutomatico"));
-				Assert.Equal(fornecedor.EKey, ((System.Windows.Forms.Control)tela.Controls.Find("cpoFornecedor", true)[0]).Text);
+				Assert.False(thread.Session.CustomValue.ContainsKey("PelsaZa.OfficeManager.DefinicoesGn.ParametosPreenchimentoAutomatico"));
+				Assert.Equal(fornecedor.EKey, tela.Controls.Find("cpoFornecedor", true)[0].Text);
 				Assert.Equal("P", tela.Controls.Find("cpoTipoNFE", true)[0].Text);
 				Assert.Contains(numero.ToString(), tela.Controls.Find("cpoObservacao", true)[0].Text);
 			}

@@ -126,7 +126,7 @@ namespace SGE.Tests
 			Nota();
 			Modelo();
 			string pagina = new ActImprimirNFSSv(pb).Imprimir(nota.AutoId);
-			System.Collections.IDictionary sessao = (System.Collections.IDictionary)pb.Thread.Session.CustomValue;
+			System.Collections.IDictionary sessao = pb.Thread.Session.CustomValue;
 			Assert.Equal("BROWSER", sessao["MODOIMPRESSAO"]);
 			string texto = File.ReadAllText(pb.Thread.Session.Application.FullOnlineRptExpPath + pagina, System.Text.Encoding.Default);
 			Assert.Contains(nota.Numero.ToString(), texto);

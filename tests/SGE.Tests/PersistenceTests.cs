@@ -362,8 +362,8 @@ namespace SGE.Tests
 			x.LoadByEKey("ZZ");
 			Assert.False(x.IsPersistent);
 			Assert.True(x.Exists("A1"));
-			Assert.True(new TesteItem(pb).Exists((object)a.AutoId));
-			Assert.False(new TesteItem(pb).Exists((object)999999));
+			Assert.True(new TesteItem(pb).Exists(a.AutoId));
+			Assert.False(new TesteItem(pb).Exists(999999));
 			Assert.True(a.ContainsProperty("Valor"));
 			Assert.False(a.ContainsProperty("Nada"));
 		}

@@ -38,7 +38,7 @@ namespace SGE.Tests
 					{
 						corridas[i] = id("insert into corridas default values returning autoid", new object[0]);
 						pb.ExecuteNonQuery("insert into pesagenscorrida (numeropesagem, datapesagem, corridapesagem, lotedestino, pesoliquido) values (@p0, @p1, @p0, @p2, @p3)",
-							corridas[i], dia, i == 0 ? (object)DBNull.Value : lote, i == 0 ? 20000 : 7500);
+							corridas[i], dia, i == 0 ? DBNull.Value : lote, i == 0 ? 20000 : 7500);
 						pb.ExecuteNonQuery("with a as (insert into analisesquimicas (corridaanalise, data) values (@p0, now()) returning autoid)" +
 							" insert into elementosanalisadosgusa (analiseelemento, elemento, valor, valida) select autoid, @p1, @p2, true from a", corridas[i], elemento, i == 0 ? 4 : 6);
 					}

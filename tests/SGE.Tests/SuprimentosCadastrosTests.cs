@@ -110,7 +110,7 @@ namespace SGE.Tests
 				Assert.Equal("SC16P", salvas.Rows[0][1]);
 
 				// a session with no current company (a database without companies): the hidden company field is refused
-				((ClientSession)thread.Session).CustomValue["EmpresaCorrente"] = "";
+				thread.Session.CustomValue["EmpresaCorrente"] = "";
 				PreencherOrdem(frm);
 				List<string> mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
 				Assert.Contains(mensagens, m => m.Contains("Campo obrigatório não preenchido"));

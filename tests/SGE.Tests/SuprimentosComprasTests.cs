@@ -126,7 +126,7 @@ namespace SGE.Tests
 				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
 				Assert.True(Digitar(ordem, "Fornecedor", "9971"), thread.Exception.FullDescription);
 				List<string> recusas = new List<string>();
-				mensagens = Responder(delegate { ((Brabevex.Client.Component.Compounds.BrabevexGrid)((Brabevex.Client.Component.Compounds.Forms.BrabevexForm)ordem.FormCompon)
+				mensagens = Responder(delegate { ((Brabevex.Client.Component.Compounds.BrabevexGrid)ordem.FormCompon
 					.CompoundCompons["Itens"]).NewHandler(null, EventArgs.Empty); }, form =>
 				{
 					FrmItemOrdemCompra item = form as FrmItemOrdemCompra;
@@ -278,7 +278,7 @@ namespace SGE.Tests
 				coleta.Show();
 				Assert.True(Digitar(coleta, "Descricao", "SG17 Coleta") && Digitar(coleta, "Processo", "9717"), thread.Exception.FullDescription);
 				List<string> materiais = null, recusas = new List<string>();
-				mensagens.AddRange(Responder(delegate { ((Brabevex.Client.Component.Compounds.BrabevexGrid)((Brabevex.Client.Component.Compounds.Forms.BrabevexForm)coleta.FormCompon)
+				mensagens.AddRange(Responder(delegate { ((Brabevex.Client.Component.Compounds.BrabevexGrid)coleta.FormCompon
 					.CompoundCompons["Fornecedores"]).NewHandler(null, EventArgs.Empty); }, form =>
 				{
 					FrmColetaPrecoFornecedor fornecedor = form as FrmColetaPrecoFornecedor;
