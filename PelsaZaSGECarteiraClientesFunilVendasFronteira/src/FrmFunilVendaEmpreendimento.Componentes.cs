@@ -1,4 +1,5 @@
 using Brabevex.Client;
+
 namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
 {
 	public partial class FrmFunilVendaEmpreendimento

@@ -1,4 +1,5 @@
 using Brabevex.Client;
+
 namespace PelsaZa.SGE.Exportacao.Fronteira
 {
     #region Brabevex.Browser.NetCodeGenerator

@@ -1,4 +1,5 @@
 using Brabevex.Client;
+
 namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 {
 	public partial class FrmDocumento

@@ -1,4 +1,5 @@
 using Brabevex.Client;
+
 namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
     
     public partial class FrmPagamento : Brabevex.Client.Presentation.Forms.FrmBrabevexDataEntry, Brabevex.Client.Presentation.Forms.IFrmBrabevexDataEntry, Brabevex.Client.Presentation.Forms.IFrmBrabevexData, Brabevex.Client.Presentation.Forms.IFrmBrabevex, System.IDisposable, Brabevex.Client.Presentation.Forms.IFrmBrabevexNet {

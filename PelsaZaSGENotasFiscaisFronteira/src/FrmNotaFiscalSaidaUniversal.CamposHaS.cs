@@ -1,4 +1,5 @@
 using Brabevex.Client;
+
 namespace PelsaZa.SGE.NotasFiscais.Fronteira
 {
     public partial class FrmNotaFiscalSaidaUniversal

@@ -1,4 +1,5 @@
 using Brabevex.Client;
+
 namespace PelsaZa.SGE.Siderurgia.Producao.Fronteira
 {
 	public class ActCancelarPesagemCorrida : Brabevex.Client.Presentation.Forms.FrmBrabevexAction, Brabevex.Client.Presentation.Forms.IFrmBrabevexAction, Brabevex.Client.Presentation.Forms.IFrmBrabevex, System.IDisposable, Brabevex.Client.Presentation.Forms.IFrmBrabevexNet
