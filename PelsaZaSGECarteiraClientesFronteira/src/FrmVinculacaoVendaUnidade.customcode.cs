@@ -179,7 +179,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
 		/// </summary>
 		private object cpoValorSinal_GetDValue()
 		{
-			return ((object)"");
+			return "";
 		}
 
 		public void cpoValorSinal_GotFocus(object sender, EventArgs e)

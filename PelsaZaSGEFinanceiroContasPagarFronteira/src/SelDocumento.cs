@@ -1634,7 +1634,6 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira {
 
 				// Convert.ToBoolean returns false for a null return value and throws FormatException
 				// for text other than "True" or "False".
-
 				return Convert.ToBoolean(this.componBrabevexFrm.Thread.RMDataBroker.GetReturnedValue(operResult));
 			} finally {
 				// These lines run whether or not a call above throws. An exception still

@@ -874,7 +874,6 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 		private object	cpoBalanceiroEntrada_GetDValue()
 		{
 			// The operator defaults to the logged-in user id.
-
 			return Thread.Session.UserId;
 		}
 
@@ -899,7 +898,6 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 		{
 			// The date default is the local date as a culture-formatted short string, not a
 			// DateTime.
-
 			return DateTime.Today.ToShortDateString();
 		}
 
@@ -944,7 +942,6 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 		{
 			// The time default is the current local time as a short culture-formatted string, so
 			// seconds are dropped.
-
 			return DateTime.Now.ToShortTimeString();
 		}
 

@@ -834,7 +834,6 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 			// This supplies the default value of the hidden EmpresaTicket field from the session's
 			// "EmpresaCorrente" entry. If that key is missing, the indexer returns null and
 			// ToString throws. The method does no catching of its own.
-
 			return ((System.Collections.Hashtable)((Brabevex.Context.BrabevexSessionContext)Thread.Session).CustomValue)["EmpresaCorrente"].ToString();
 		}
 

@@ -481,7 +481,6 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
         /// </summary>
         private object cpoEmpresaAplicacao_GetDValue()
         {
-
             return ((System.Collections.Hashtable)((Brabevex.Context.BrabevexSessionContext)(Thread.Session)).CustomValue)["EmpresaCorrente"].ToString();
         }
 
