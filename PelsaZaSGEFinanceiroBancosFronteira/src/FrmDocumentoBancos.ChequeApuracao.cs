@@ -365,7 +365,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
         ///          
         private bool EhOperacaoContrapartida() {
             int operacao =  global::PelsaZa.OfficeManager.ControleCl.Utilidades.ObterValorCampoInteiro(this.componOperacao);
-            // Operation code 2 is counter-entry; it must match case 2 in DefinirOperacao.
+            // It must match DefinirOperacao's Contrapartida case.
             return ( operacao == (int)OperationType.Contrapartida );
         }
         
@@ -377,7 +377,7 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
         ///          
         private bool EhOperacaoPagamento() {
             int operacao =  global::PelsaZa.OfficeManager.ControleCl.Utilidades.ObterValorCampoInteiro(this.componOperacao);
-            // Operation code 3 is payment; it must match case 3 in DefinirOperacao.
+            // It must match DefinirOperacao's Pagamento case.
             return ( operacao == (int)OperationType.Pagamento );
         }
         
@@ -389,7 +389,6 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
         ///          
         private bool EhOperacaoRecebimento() {
             int operacao =  global::PelsaZa.OfficeManager.ControleCl.Utilidades.ObterValorCampoInteiro(this.componOperacao);
-            // Operation code 6 is receipt.
             return ( operacao == (int)OperationType.Recebimento );
         }
         
