@@ -71,7 +71,7 @@ namespace PelsaZa.OfficeManager.ControleSv
                     foreach (string arquivo in arquivosPastaVirtual)
                     {
                         dtRow = dtImagens.NewRow();
-                        dtRow["NomeArquivo"] = arquivo.Substring(arquivo.LastIndexOf("\\")+1);
+                        dtRow["NomeArquivo"] = Path.GetFileName(arquivo);
                         dtRow["CaminhoCompleto"] = arquivo;
 
                         dtImagens.Rows.Add(dtRow);
@@ -105,13 +105,18 @@ namespace PelsaZa.OfficeManager.ControleSv
         /// <summary>
         /// Obtém imagem do Disco, tipando-a no formato de referência
         /// </summary>
-        /// <param name="nomeArquivo">caminho completo da imagem no Disco.</param>
+        /// <param name="nomeArquivo">caminho completo da imagem no Disco, como ObterImagensDisponiveis o lista (ou só o nome): só uma imagem da última pasta virtual da empresa é lida.</param>
         /// <returns>imagem tipada no formato de referência ou Nothing na ausência da imagem.</returns>
         public string ObterImagem(string nomeArquivo)
         {
             try
             {
-                return BrabevexImage.Serialize(nomeArquivo, this.Thread);
+                ParametroInterno pasta = new ParametroInterno(this.brabevexPb);
+                pasta.NomeParametro = "UltimaPastaVirtualImagens";
+                pasta.FiltroEmpresa = ((BrabevexHashTable)this.Thread.Session.CustomValue)["EmpresaCorrente"].ToString();
+                if (!pasta.Exists() || Array.IndexOf(Directory.GetFiles(pasta.Valor, FORMATOS_IMAGENS_SUPORTADOS), Path.Combine(pasta.Valor, nomeArquivo)) < 0)
+                    throw new UnauthorizedAccessException("A imagem não está na pasta virtual de imagens: " + nomeArquivo);
+                return BrabevexImage.Serialize(Path.Combine(pasta.Valor, nomeArquivo), this.Thread);
             }
             catch (Exception ex)
             {

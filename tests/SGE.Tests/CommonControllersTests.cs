@@ -184,14 +184,43 @@ namespace SGE.Tests
 		[Fact]
 		public void ControleImagemSerializesAFileAndRefusesAnUnknownId()
 		{
-			string arquivo = Path.GetTempFileName();
-			File.WriteAllBytes(arquivo, new byte[] { 1, 2, 3 });
+			string pasta = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+			File.WriteAllBytes(Path.Combine(pasta, "foto.jpg"), new byte[] { 1, 2, 3 });
 			ControleImagem ctrl = new ControleImagem(pb);
+			string arquivo = (string)ctrl.ObterImagensDisponiveis(pasta).Tables[0].Rows[0]["CaminhoCompleto"];
 
 			Assert.Equal("AQID", ctrl.ObterImagem(arquivo));
 			Exception e = Assert.Throws<Exception>(() => ctrl.ObterImagemSerializada(999999));
 			Assert.Contains("A imagem informada não existe", e.Message);
-			File.Delete(arquivo);
+			Directory.Delete(pasta, true);
+		}
+
+		[Fact]
+		public void ControleImagemReadsOnlyTheImagesOfTheImageFolder()
+		{
+			string pasta = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+			string fora = Path.GetTempFileName();
+			File.WriteAllBytes(fora, new byte[] { 4, 5, 6 });
+			ControleImagem ctrl = new ControleImagem(pb);
+			ctrl.ObterImagensDisponiveis(pasta);
+
+			Exception e = Assert.Throws<Exception>(() => ctrl.ObterImagem(fora));
+			Assert.Contains("Não foi possível ler a imagem", e.Message);
+			File.Delete(fora);
+			Directory.Delete(pasta, true);
+		}
+
+		[Fact]
+		public void ControleImagemListsEachImageByItsFileNameAndReadsItByThatName()
+		{
+			string pasta = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+			File.WriteAllBytes(Path.Combine(pasta, "foto.jpg"), new byte[] { 1, 2, 3 });
+			ControleImagem ctrl = new ControleImagem(pb);
+			string nome = (string)ctrl.ObterImagensDisponiveis(pasta).Tables[0].Rows[0]["NomeArquivo"];
+
+			Assert.Equal("foto.jpg", nome);
+			Assert.Equal("AQID", ctrl.ObterImagem(nome));
+			Directory.Delete(pasta, true);
 		}
 
 		[Fact]
