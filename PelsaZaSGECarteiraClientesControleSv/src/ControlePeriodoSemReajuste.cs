@@ -136,21 +136,19 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv {
         /// </summary>
         private Boolean Match(PeriodoSemReajusteCarteira periodo, Empreendimento empreendimento, EtapaLancamentoEmpreendimento etapa, GrupoUnidadesEmpreendimento quadra, DateTime dataContrato) {
 
-            // Match order is development, then phase only when the period sets one, then block and
-            // contract dates only when it also sets a block.
+            // Match order is development, then phase only when the period sets one, then block only
+            // when it also sets a block; contract dates are checked for every period.
             if (periodo == null) throw new ArgumentNullException();
 
             Boolean match = this.Match(periodo, empreendimento);
-            // A period with no phase matches every unit of its development, and its contract dates
-            // are never checked.
+            // A period with no phase matches every unit of its development within its contract dates.
             if (match && periodo.Etapa != null) {
                 match &= this.Match(periodo, etapa);
                 if (match && periodo.Quadra != null) {
                     match &= this.Match(periodo, quadra);
-                    // Contract dates are checked only for periods that set a block.
-                    match &= this.Match(periodo, dataContrato);
                 }
             }
+            match &= this.Match(periodo, dataContrato);
 
             return match;
         }

@@ -291,6 +291,21 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void PeriodoSemReajuste_DatasDeContratoConferidasSemQuadraOuSemEtapa()
+		{
+			EtapaLancamentoEmpreendimento etapa = proposta.UnidadeVendida.Quadra.EtapaLancamento;
+			// contract of 05/01/2024: only the period whose contract dates take it in counts, whether or not it sets a phase or block
+			Novo(new PeriodoSemReajusteCarteira(pb), s => { s.Empreendimento = empreendimento; s.DataInicialContrato = new DateTime(2024, 2, 1);
+				s.MesAnoSemReajuste = new DateTime(2024, 3, 1); s.SemCorrecao = true; });
+			Novo(new PeriodoSemReajusteCarteira(pb), s => { s.Empreendimento = empreendimento; s.Etapa = etapa; s.DataFinalContrato = new DateTime(2023, 12, 31);
+				s.MesAnoSemReajuste = new DateTime(2024, 4, 1); s.SemCorrecao = true; });
+			Novo(new PeriodoSemReajusteCarteira(pb), s => { s.Empreendimento = empreendimento; s.DataInicialContrato = new DateTime(2024, 1, 1);
+				s.DataFinalContrato = new DateTime(2024, 1, 31); s.MesAnoSemReajuste = new DateTime(2024, 5, 1); s.SemCorrecao = true; });
+			ControlePeriodoSemReajuste ctrl = new ControlePeriodoSemReajuste(pb, empresa);
+			Assert.Equal(new[] { new DateTime(2024, 5, 1) }, ctrl.ObterMesesSemCorrecao(proposta));
+		}
+
+		[Fact]
 		public void GeradorGrupos_SemModeloOuSemCalculoRecusado()
 		{
 			Assert.Throws<InvalidOperationException>(() => new GeradorGruposRecebimentosVinculacao().Gerar());
