@@ -561,11 +561,11 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv
         }
         private bool EhLancamentoMultaAtrasoInedito(Recebimento dadosRecebimento)
         {
-            return EhLancamentoComplementarEsperado(dadosRecebimento, this.ConfigContasReceber.JurosCobrancaEscritural);
+            return EhLancamentoComplementarEsperado(dadosRecebimento, this.ConfigContasReceber.MultaCobrancaEscritural);
         }
         private bool EhLancamentoJurosAtrasoInedito(Recebimento dadosRecebimento)
         {
-            return EhLancamentoComplementarEsperado(dadosRecebimento, this.ConfigContasReceber.MultaCobrancaEscritural);
+            return EhLancamentoComplementarEsperado(dadosRecebimento, this.ConfigContasReceber.JurosCobrancaEscritural);
         }
         private bool EhLancamentoJurosAlteracaoPlanoInedito(Recebimento dadosRecebimento)
         {

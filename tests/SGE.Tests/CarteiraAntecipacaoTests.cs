@@ -182,6 +182,34 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void AcertoSocios_MultaEJurosDeAtrasoDoRecebimentoNasSuasColunas()
+		{
+			Grupo("1", 1000m);
+			Pessoa pessoa = Novo(new Pessoa(pb), p => { p.Nome = "Cliente A182"; p.Tipo = "F"; });
+			Cliente cliente = Novo(new Cliente(pb), c => { c.PessoaCliente = pessoa; c.EmpresaCliente = empresa; });
+			proposta.Edit();
+			proposta.ClienteProposta = cliente;
+			proposta.Update();
+			TipoCDComplementar juros = Novo(new TipoCDComplementar(pb), t => { t.Codigo = "JA182"; t.Descricao = "Juros de atraso"; t.CreditoDebito = "C"; });
+			TipoCDComplementar multa = Novo(new TipoCDComplementar(pb), t => { t.Codigo = "MA182"; t.Descricao = "Multa de atraso"; t.CreditoDebito = "C"; });
+			Novo(new ConfiguracaoCarteiraClientes(pb), c => c.EmpresaConfigurada = empresa);
+			Novo(new UtilitariosContasReceber(pb), u => { u.FiltroEmpresa = "A182"; u.JurosCobrancaEscritural = juros; u.MultaCobrancaEscritural = multa; });
+			DocumentosReceber documento = new DocumentosReceber(pb);
+			documento.Load(Convert.ToInt32(pb.ExecuteQuery("select autoid from documentosreceber where numerodocumento = @p0", "1820-1").Rows[0][0]));
+			DocumentoBaixa baixa = Novo(new DocumentoBaixa(pb), b => b.DataRecebimento = new DateTime(2030, 3, 15));
+			Recebimento recebimento = Novo(new Recebimento(pb), r => { r.DocumentoReceberRecebimento = documento; r.DocumentoBaixaRecebimento = baixa;
+				r.ValorRecebidoRecebimento = 1025m; r.SetSProperty(Recebimento.DataRecebimento_Name, new DateTime(2030, 3, 15)); });
+			Novo(new LancamentoComplementar(pb), l => { l.RecebimentoLancamento = recebimento; l.TipoCDLancamento = multa; l.ValorLancamento = 20m; });
+			Novo(new LancamentoComplementar(pb), l => { l.RecebimentoLancamento = recebimento; l.TipoCDLancamento = juros; l.ValorLancamento = 5m; });
+
+			DataSet ds = new RptAcertoSociosEmpreendimentoSv(pb).Gerar(new DateTime(2030, 3, 1), new DateTime(2030, 3, 31), 0.4m, 0m, 0m, "", 0, "", 0m, "", 0m, 0);
+			Assert.Single(ds.Tables["Result"].Rows);
+			DataRow linha = ds.Tables["Result"].Rows[0];
+			Assert.Equal(new object[] { 1025m, 20m, 5m, 0m }, new[] { linha["ValorRecebido"], linha["ValorComplementarMultaAtraso"], linha["ValorComplementarJurosAtraso"],
+				linha["ValorComplementarOutros"] });
+		}
+
+		[Fact]
 		public void RelatorioVendasUnidades_EmpreendimentoCorrenteDaConfiguracaoDaEmpresa()
 		{
 			RptRelatorioVendasUnidadesSv sv082 = new RptRelatorioVendasUnidadesSv(pb);
