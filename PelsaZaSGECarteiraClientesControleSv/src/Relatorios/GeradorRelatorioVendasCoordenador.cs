@@ -140,10 +140,10 @@ namespace PelsaZa.SGE.CarteiraClientes.ControleSv.Relatorios
 
             if(FiltroCoordenador != null) 
             {
-                coordenador.FilterByAutoId(FiltroCoordenador.AutoId);
-                // The selected agent's id also restricts the broker join, so the chosen agent
-                // limits both the coordinator and the broker side of each sale.
-                corretor.FilterByAutoId(FiltroCoordenador);
+                // One OR group: the sales the agent coordinates, or sold himself as broker (a "CD"
+                // broker fills the coordinator columns below).
+                coordenador.FilterByAutoId((short)0, "", 1, "=", FiltroCoordenador.AutoId, 0);
+                corretor.FilterByAutoId((short)0, "or", 0, "=", FiltroCoordenador.AutoId, 1);
             }
 
             // Stage and block filters can be combined. The block must then also belong to the
