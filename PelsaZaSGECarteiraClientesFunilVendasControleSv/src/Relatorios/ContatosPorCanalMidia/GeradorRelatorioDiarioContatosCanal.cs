@@ -210,10 +210,12 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.ControleSv.Relatorios.Contato
             registro["NomeRegiaoInteresse"] = regiao.Descricao;
             registro["FundoLinha"] = corLinha;
             registro["Mes"] = mes.Key;
-            registro["MesNome"] = Calendario.NomeMes(mes.Key);
-            // Marks rows of the month that contains the filter's end date by comparing month
-            // numbers only.
-            registro["UltimoMes"] = (mes.Key == _pesquisador.FiltroDataFinal.Month);
+            // The key runs on past 12 across a year end (November to January gives 11, 12, 13),
+            // so the month is taken from it modulo 12.
+            registro["MesNome"] = Calendario.NomeMes((mes.Key - 1) % 12 + 1);
+            // Marks rows of the month that contains the filter's end date: the start month's key
+            // plus the months between the two dates.
+            registro["UltimoMes"] = (mes.Key == _pesquisador.FiltroDataInicial.Month + Calendario.CalcularMesesEntreDatasIgnorandoDias(_pesquisador.FiltroDataFinal, _pesquisador.FiltroDataInicial));
 
             //Colunas dos Dias
             Dictionary<System.DateTime, System.DayOfWeek> datas = mes.Value;
