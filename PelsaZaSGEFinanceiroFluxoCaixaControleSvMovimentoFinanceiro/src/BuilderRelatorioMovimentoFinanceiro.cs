@@ -674,15 +674,16 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.ControleSv.MovimentoFinanceiro {
         }
 
         /// <summary>
-        /// Builds a copy of the parameters covering the whole calendar month before
-        /// FiltroDataFinal, from its first day to its last. Example: with FiltroDataFinal on 15
-        /// March, the clone runs from 1 February to the last day of February. The copy is taken
-        /// from Parametros, so filters other than the dates carry over unchanged.
+        /// Builds a copy of the parameters covering the whole calendar month of
+        /// FiltroDataReferenciaMesAnterior, from its first day to its last. Example: with
+        /// FiltroDataReferenciaMesAnterior on 10 February, the clone runs from 1 February to the
+        /// last day of February. The copy is taken from Parametros, so filters other than the
+        /// dates carry over unchanged.
         /// </summary>
         private ParametrizacaoRelatorioMovimentoFinanceiro ClonarParametrosParaMesAnteriorInteiro() {
             ParametrizacaoRelatorioMovimentoFinanceiro parametrosMesAnterior = ParametrizacaoRelatorioMovimentoFinanceiro.Clonar(Parametros);
 
-            DateTime mesAnterior = Calendario.MesAno(Parametros.FiltroDataFinal.AddMonths(-1));
+            DateTime mesAnterior = Calendario.MesAno(Parametros.FiltroDataReferenciaMesAnterior);
             DateTime ultimoDiaMesAnterior = Calendario.UltimoDiaMes(mesAnterior);
 
             parametrosMesAnterior.FiltroDataInicial = mesAnterior;

@@ -269,6 +269,51 @@ namespace SGE.Tests
 				}
 			}
 		}
+
+		/// <summary>The receivables' previous-month section covers the month of the previous-month date typed, as the investments and
+		/// exports do: with February typed for an April report, a receivable issued in March counts in the month's variation.</summary>
+		[Fact]
+		public void RptMovimentoFinanceiroComparesTheReceivablesWithTheMonthOfThePreviousMonthDateTyped()
+		{
+			BrabevexSessionContext session = new BrabevexSessionContext(new BrabevexApplicationContext());
+			session.UserId = "admin";
+			session.CustomValue["EmpresaCorrente"] = "MV1";
+			using (BrabevexPersistenceBroker tpb = new BrabevexPersistenceBroker(new BrabevexThreadContext(session)))
+			{
+				tpb.OpenConnection();
+				tpb.BeginTransaction();
+				try
+				{
+					Novo(new Empresa(tpb), e => e.Codigo = "MV1");
+					PelsaZa.SGE.Entidade.Natureza vendas = Novo(new PelsaZa.SGE.Entidade.Natureza(tpb), n => { n.Estrutura = "8"; n.Descricao = "Vendas MV"; });
+					TipoDocumento duplicata = Novo(new TipoDocumento(tpb), t => { t.Codigo = "MVD"; t.GerarFluxoCaixa = true; });
+					Novo(new DocumentosReceber(tpb), d => { d.NumeroDocumento = "MV1"; d.Serie = ""; d.EmpresaDocumento = "MV1"; d.TipoDocumentoDocumento = duplicata;
+						d.NaturezaDocumentosReceber = vendas; d.DataEmissao = new DateTime(2024, 3, 5); d.DataVencimentoDocumento = new DateTime(2024, 5, 5);
+						d.ValorDocumentoReceber = 500m; d.TotalaReceber = 500m; });
+					TipoDocumentoBancario rendimento = Novo(new TipoDocumentoBancario(tpb), t => { t.Codigo = "MVR"; t.Movimento = "C"; });
+					TipoDocumentoBancario ir = Novo(new TipoDocumentoBancario(tpb), t => { t.Codigo = "MVI"; t.Movimento = "D"; });
+
+					ParametrizacaoRelatorioMovimentoFinanceiro p = new ParametrizacaoRelatorioMovimentoFinanceiro();
+					p.FiltroDataInicial = new DateTime(2024, 4, 10);
+					p.FiltroDataFinal = new DateTime(2024, 4, 10);
+					p.FiltroDataReferenciaMesAnterior = new DateTime(2024, 2, 29);
+					p.NivelTotalizacaoNatureza = 1;
+					p.TipoBancarioRendimento = rendimento;
+					p.TipoBancarioImpostoRenda = ir;
+					p.FiltroIdNaturezas = new System.Collections.Generic.List<int>();
+					p.FiltroIdContasCaixas = new System.Collections.Generic.List<int>();
+					p.FiltroCodigosEmpresas = new System.Collections.Generic.List<string>(new string[] { "MV1" });
+					DataRow duplicatas = new RptMovimentoFinanceiroSv(tpb).Gerar(p, false).Tables["ResumoSaldos"].Select("Descricao = 'Duplicatas a Receber'")[0];
+					Assert.Equal(500m, Convert.ToDecimal(duplicatas["Dia"]));
+					Assert.Equal(500m, Convert.ToDecimal(duplicatas["VariacaoMes"]));
+				}
+				finally
+				{
+					tpb.CloseTransaction();
+					tpb.CloseConnection();
+				}
+			}
+		}
 			[Fact]
 		public void ActImplantarAplicacaoExistenteRegistersTheInvestmentWithItsRedemptions()
 		{
