@@ -663,10 +663,9 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.ControleSv.MovimentoFinanceiro {
                 decimal saldoInicial = Repositorio.ObterSaldo(contaCaixa, diaAnteriorInicial);
                 _saldosAnterioresContas.Adicionar(contaCaixa, saldoInicial);
 
-                // Unlike ClonarParametrosParaMesAnteriorInteiro, this uses FiltroDataFinal rather
-                // than FiltroDataReferenciaMesAnterior. So the month-end balance always refers to
-                // the month before the final date, even when the reference date points elsewhere.
-                DateTime ultimoDiaMesAnterior = Calendario.UltimoDiaMes(dataFinal.AddMonths(-1));
+                // Like ClonarParametrosParaMesAnteriorInteiro, the month-end balance refers to the
+                // month of FiltroDataReferenciaMesAnterior.
+                DateTime ultimoDiaMesAnterior = Calendario.UltimoDiaMes(Parametros.FiltroDataReferenciaMesAnterior);
                 decimal saldoMesAnterior = Repositorio.ObterSaldo(contaCaixa, ultimoDiaMesAnterior);
                 _saldosContasMesAnterior.Adicionar(contaCaixa, saldoMesAnterior);
             }

@@ -369,7 +369,10 @@ namespace SGE.Tests
 			}
 			foreach (string f in System.IO.Directory.GetFiles(pb.Thread.Session.Application.FullOnlineRptExpPath, rpt.GetType().Name + "_*.html"))
 				if (System.IO.File.GetLastWriteTime(f) >= antes)
+				{
+					antes = System.IO.File.GetLastWriteTime(f);
 					pagina = System.IO.File.ReadAllText(f);
+				}
 			return pagina;
 		}
 

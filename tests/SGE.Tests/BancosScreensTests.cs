@@ -284,7 +284,7 @@ namespace SGE.Tests
 				tpb.BeginTransaction();
 				try
 				{
-					Novo(new Empresa(tpb), e => e.Codigo = "MV1");
+					Empresa empresa = Novo(new Empresa(tpb), e => e.Codigo = "MV1");
 					PelsaZa.SGE.Entidade.Natureza vendas = Novo(new PelsaZa.SGE.Entidade.Natureza(tpb), n => { n.Estrutura = "8"; n.Descricao = "Vendas MV"; });
 					TipoDocumento duplicata = Novo(new TipoDocumento(tpb), t => { t.Codigo = "MVD"; t.GerarFluxoCaixa = true; });
 					Novo(new DocumentosReceber(tpb), d => { d.NumeroDocumento = "MV1"; d.Serie = ""; d.EmpresaDocumento = "MV1"; d.TipoDocumentoDocumento = duplicata;
@@ -292,6 +292,11 @@ namespace SGE.Tests
 						d.ValorDocumentoReceber = 500m; d.TotalaReceber = 500m; });
 					TipoDocumentoBancario rendimento = Novo(new TipoDocumentoBancario(tpb), t => { t.Codigo = "MVR"; t.Movimento = "C"; });
 					TipoDocumentoBancario ir = Novo(new TipoDocumentoBancario(tpb), t => { t.Codigo = "MVI"; t.Movimento = "D"; });
+					TipoConta tipoConta = Novo(new TipoConta(tpb), t => { t.Codigo = "MVT"; t.GerarFluxo = true; });
+					ContaCaixa conta = Novo(new ContaCaixa(tpb), c => { c.Codigo = "MV-CC"; c.Tipo = "CT"; c.TipoCT = tipoConta; c.EmpresaContaCaixa = empresa; });
+					TipoDocumentoBancario deposito = Novo(new TipoDocumentoBancario(tpb), t => { t.Codigo = "MVP"; t.Documento = "DP"; t.Movimento = "C"; t.NaturezaTipoDocumento = vendas; });
+					Novo(new DocumentoBancos(tpb), d => { d.Numero = "MV"; d.DataLancamento = new DateTime(2024, 3, 5); d.Data = d.DataLancamento;
+						d.Valor = 300m; d.ContaCaixaDocumento = conta; d.Tipo = deposito; d.FiltroEmpresa = "MV1"; d.Operacao = 4; });
 
 					ParametrizacaoRelatorioMovimentoFinanceiro p = new ParametrizacaoRelatorioMovimentoFinanceiro();
 					p.FiltroDataInicial = new DateTime(2024, 4, 10);
@@ -306,6 +311,9 @@ namespace SGE.Tests
 					DataRow duplicatas = new RptMovimentoFinanceiroSv(tpb).Gerar(p, false).Tables["ResumoSaldos"].Select("Descricao = 'Duplicatas a Receber'")[0];
 					Assert.Equal(500m, Convert.ToDecimal(duplicatas["Dia"]));
 					Assert.Equal(500m, Convert.ToDecimal(duplicatas["VariacaoMes"]));
+					// the cash balance is compared with the end of the same month: the March deposit is in the variation
+					DataRow caixas = new RptMovimentoFinanceiroSv(tpb).Gerar(p, false).Tables["ResumoSaldos"].Select("Descricao = 'Caixas e Bancos'")[0];
+					Assert.Equal(300m, Convert.ToDecimal(caixas["VariacaoMes"]));
 				}
 				finally
 				{
