@@ -55,11 +55,12 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 		}
 
 		/// <summary>
-		/// Reads Pai0001, which this constructor never sets.
+		/// Builds a record with only the code set, in the form of Wrapper.WrapCodigoBem ("15-2"),
+		/// so it can be matched against others by Equals; it has no parent.
 		/// </summary>
 		public Registro0300( string codigo, int adicional ) : this()
 		{
-            Codigo = Pai0001.PaiBloco0.Builder.Wrapper.WrapCodigoBem(codigo, adicional);
+            Codigo = string.Format("{0}-{1}", codigo, adicional);
 		}
 
 		public Registro0300(string codigoMontado)

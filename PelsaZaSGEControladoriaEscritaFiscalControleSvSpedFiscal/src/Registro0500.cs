@@ -5,8 +5,8 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 {
 
 	/// <summary>
-	/// Account record of block 0. Two instances with the same code and date are treated as one by
-	/// Equals and GetHashCode.
+	/// Account record of block 0. Two instances with the same code are treated as one by Equals
+	/// and GetHashCode.
 	/// </summary>
 	public class Registro0500 : ModeloRegistro
     {
@@ -57,8 +57,8 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
         #region Métodos sobrescritos
 
         /// <summary>
-        /// Compares only Codigo and Data, so records differing just in description or level still
-        /// count as the same.
+        /// Compares only Codigo, so records differing just in date, description or level still
+        /// count as the same, and a record built from the code alone finds its stored one.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -73,7 +73,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 
             Registro0500 outro = ((Registro0500)(obj));
 
-            return Object.Equals(this.Codigo, outro.Codigo) && Object.Equals(this.Data, outro.Data);
+            return Object.Equals(this.Codigo, outro.Codigo);
         }
 
         /// <summary>
@@ -81,8 +81,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
         /// </summary>
         public override int GetHashCode()
         {
-            return UtilHashCode(this.Codigo)
-                    + 313 * UtilHashCode(this.Data);
+            return UtilHashCode(this.Codigo);
         }
 
         public override string ToString()

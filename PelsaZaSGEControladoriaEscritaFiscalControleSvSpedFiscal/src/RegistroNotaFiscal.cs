@@ -48,8 +48,8 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
 
         #region Métodos sobrescritos
         /// <summary>
-        /// The order below is the order in the file: C110, C113 through C190, then C195. C110 and
-        /// C195 appear only when their text is set.
+        /// The order below is the order in the file: C110, C113 through C190, then C195. C110
+        /// appears only when its text is set, C195 when its text or its C197 adjustments are.
         /// </summary>
         public override ModeloRegistro[] Filhos
         {
@@ -69,7 +69,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
                 listaRegistros.AddRange(this.listaRegistrosC170);
                 listaRegistros.AddRange(this.listaRegistrosC190);
 
-                if (this.TemObservacao)
+                if (this.TemObservacao || this.C195.TemAjustes)
                     listaRegistros.Add(this.C195);
                     
                 return (ModeloRegistro[])listaRegistros.ToArray(typeof(ModeloRegistro));
@@ -187,7 +187,7 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv.SpedFiscal
         #region Construtores
         /// <summary>
         /// C110 and C195 are always created here, so their properties are never null. Whether they
-        /// are written depends on their text.
+        /// are written depends on their text (and, for C195, its adjustments).
         /// </summary>
         public RegistroNotaFiscal(RegistroC001 pai) : base("C100") 
         {

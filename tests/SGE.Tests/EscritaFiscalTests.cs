@@ -246,6 +246,50 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void SpedFiscal_BemRegistradoNo0300EAchadoPeloCodigoEAdicional()
+		{
+			BuilderSpedFiscal builder = new BuilderSpedFiscal(pb, NovoPeriodo(true), 9, "0", DateTime.MinValue);
+			Registro0300 bem = new Registro0300(builder.Bloco0.R0001);
+			bem.Codigo = builder.Wrapper.WrapCodigoBem(15, 2);
+			builder.Bloco0.RegistrarBemPatrimonial(bem);
+
+			// a key built from the asset's code and additional finds the 0300 registered for it
+			Registro0300 chave = new Registro0300("15", 2);
+			Assert.Equal("15-2", chave.Codigo);
+			Assert.True(builder.Bloco0.TemBemPatrimonial(chave));
+		}
+
+		[Fact]
+		public void SpedFiscal_ContaRegistradaNo0500EAchadaPeloCodigo()
+		{
+			BuilderSpedFiscal builder = new BuilderSpedFiscal(pb, NovoPeriodo(true), 9, "0", DateTime.MinValue);
+			GrupoContabil grupo = Novo(new GrupoContabil(pb), g => { g.Estrutura = 1; g.Descricao = "Ativo"; g.TipoAtivoPassivo = "01"; });
+			Conta nova = Novo(new Conta(pb), c => { c.Estrutura = "1.2.01"; c.Descricao = "Máquinas"; c.TipoDetalheTotalizador = "D"; c.GrupoConta = grupo; });
+			Conta conta = new Conta(pb);
+			conta.Load(nova.AutoId);
+			builder.Bloco0.RegistrarContaContabil(builder.Wrapper.WrapContaContabil(conta));
+
+			// the account, registered with its recording date, is found again by its code alone
+			Assert.True(builder.Bloco0.TemContaContabil(new Registro0500("1.2.01")));
+		}
+
+		[Fact]
+		public void SpedFiscal_AjusteDaNotaSemObservacaoSaiNoC195EC197()
+		{
+			BuilderSpedFiscal builder = new BuilderSpedFiscal(pb, NovoPeriodo(true), 9, "0", DateTime.MinValue);
+			RegistroNotaFiscal c100 = new RegistroNotaFiscal(builder.BlocoC.C001);
+			RegistroOutrosImpostos c197 = new RegistroOutrosImpostos(c100.C195);
+			c197.Codigo = "MG10990001";
+			c197.ValorICMS = 12m;
+			c100.C195.AdicionarRegistroC197(c197);
+
+			// the adjustment is written under its note record even though the note has no text
+			string[] linhas = Linhas(c100.ToString());
+			Assert.Contains(linhas, l => l.StartsWith("|C195|"));
+			Assert.Contains(linhas, l => l.StartsWith("|C197|MG10990001|"));
+		}
+
+		[Fact]
 		public void EFDBloco9_TotalizaOsRegistrosDosBlocos()
 		{
 			ControleEFD.registrosBloco0.Clear();
