@@ -106,11 +106,10 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
 			get
 			{
 				decimal retorno = default(decimal);
-				// Looks up M210 and then M230 by the credit type code of this record; assumes
-				// PaiM001 is set, because both constructors take the parent and the getter does
-				// not check it.
-				RegistroM210 r210 = this.PaiM001.M200.EncontrarRegistroM210(this.CodigoTipoCredito);
-				if (r210 != null)
+				// Sums the M230 of every M210 (they hang under their contribution type) that carry
+				// the credit type code of this record; assumes PaiM001 is set, because both
+				// constructors take the parent and the getter does not check it.
+				foreach (RegistroM210 r210 in this.PaiM001.M200.RegistrosM210)
 				{
 					RegistroM230[] registrosM230 = r210.EncontrarRegistrosM230(this.CodigoTipoCredito);
 					foreach (RegistroM230 r230 in registrosM230)

@@ -111,23 +111,22 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
         }
 
         /// <summary>
-        /// Deferred credit comes from the PIS-side M210 and M230 records with the same credit type
-        /// code. It is zero when no M210 exists.
+        /// Deferred credit comes from the COFINS-side M630 records with the same credit type code,
+        /// under any M610. It is zero when there is none.
         /// </summary>
         public decimal ValorTotalCreditoDiferido
         {
             get
             {
                 decimal ret = new decimal(0);
-                RegistroM210 m210 = PaiM001.M200.EncontrarRegistroM210(CodigoTipoCredito);
-                if (m210 != null)
+                foreach (RegistroM610 m610 in PaiM001.M600.RegistrosM610)
                 {
-                    RegistroM230[] regs = m210.EncontrarRegistrosM230(CodigoTipoCredito);
+                    RegistroM630[] regs = m610.EncontrarRegistrosM630(CodigoTipoCredito);
                     if (regs.Length > 0)
                     {
-                        foreach (RegistroM230 m230 in regs)
+                        foreach (RegistroM630 m630 in regs)
                         {
-                            ret += m230.ValorCreditoDiferido;
+                            ret += m630.ValorCreditoDiferido;
                         }
                     }
                 }

@@ -223,6 +223,38 @@ namespace SGE.Tests
 			Assert.Equal(4.5m, m200.ValorContribuicaoCumulativoRecolher);
 		}
 
+		/// <summary>A deferment of the period lowers each tax's own credit of its type: PIS's M100 by its M230, COFINS's M500 by its M630.</summary>
+		[Fact]
+		public void CreditoDiferidoDeCadaImpostoSaiNoSeuRegistroDeCredito()
+		{
+			PeriodoApuracaoPISCOFINS periodo = NovoPeriodo(new DateTime(2015, 3, 1), false);
+			new ProcessadorPeriodoApuracaoPisCofins(pb, periodo).Processar();
+			BuilderSpedPisCofins builder = new BuilderSpedPisCofins(pb, periodo, "0", "", "");
+			RegistroM001 m001 = builder.BlocoM.M001;
+			m001.M200.RegistrarContribuicaoPIS("01", 1000m, 1000m, 0.0165m, "", "PC1", false);
+			m001.M600.RegistrarContribuicaoCOFINS("01", 1000m, 1000m, 0.076m, "", "PC1", false);
+			m001.RegistrarCreditoPIS("01", "50", 1000m, 0.0165m, "Compras", "", "PC1");
+			m001.RegistrarCreditoCOFINS("01", "50", 1000m, 0.076m, "Compras", "", "PC1");
+			// as the block adds them: each deferment under its tax's contribution line, marked with its credit type
+			RegistroM210 m210 = m001.M200.RegistrosM210.Single();
+			RegistroM230 m230 = new RegistroM230(m210);
+			m230.TipoCredito = "101";
+			m230.ValorCreditoDiferido = 2m;
+			m210.AdicionarRegistroM230(m230);
+			RegistroM610 m610 = m001.M600.RegistrosM610.Single();
+			RegistroM630 m630 = new RegistroM630(m610);
+			m630.TipoCredito = "101";
+			m630.ValorCreditoDiferido = 9m;
+			m610.AdicionarRegistroM630(m630);
+
+			RegistroM100 m100 = m001.EncontrarRegistroM100("101");
+			RegistroM500 m500 = m001.EncontrarRegistroM500("101");
+			Assert.Equal(2m, m100.ValorTotalCreditoDiferido);
+			Assert.Equal(16.5m - 2m, m100.ValorTotalCreditoDisponivel);
+			Assert.Equal(9m, m500.ValorTotalCreditoDiferido);
+			Assert.Equal(76m - 9m, m500.ValorTotalCreditoDisponivel);
+		}
+
 		[Fact]
 		public void ItemDeEntradaSemMaterialNaoInterrompeOArquivo()
 		{
