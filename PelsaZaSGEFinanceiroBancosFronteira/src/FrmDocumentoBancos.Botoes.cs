@@ -300,17 +300,17 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira {
 					this.Thread.Exception.Raise("BrabevexCl",26,ex.Message);
 				}
 				this.Thread.Presentation.ShowException();
-			}
-			
-			// Cleanup runs after the catch, so the session keys "DadosPerfis" and
-			// "ContaContabilLanc" are removed on success, on error and on the early returns alike,
-			// and cannot leak into a later call.
-			if(((BrabevexHashTable)this.Thread.Session.CustomValue).ContainsKey("PelsaZa.SGE.Fronteira.DadosPerfis")) {
-				((BrabevexHashTable)this.Thread.Session.CustomValue).Remove("PelsaZa.SGE.Fronteira.DadosPerfis");
-			}
-			//Remoção dos dados da sessão.
-			if(((BrabevexHashTable)this.Thread.Session.CustomValue).ContainsKey("ContaContabilLanc")) {
-				((BrabevexHashTable)this.Thread.Session.CustomValue).Remove("ContaContabilLanc");
+			} finally {
+				// Cleanup runs in the finally, after the catch, so the session keys "DadosPerfis" and
+				// "ContaContabilLanc" are removed on success, on error and on the early returns alike,
+				// and cannot leak into a later call.
+				if(((BrabevexHashTable)this.Thread.Session.CustomValue).ContainsKey("PelsaZa.SGE.Fronteira.DadosPerfis")) {
+					((BrabevexHashTable)this.Thread.Session.CustomValue).Remove("PelsaZa.SGE.Fronteira.DadosPerfis");
+				}
+				//Remoção dos dados da sessão.
+				if(((BrabevexHashTable)this.Thread.Session.CustomValue).ContainsKey("ContaContabilLanc")) {
+					((BrabevexHashTable)this.Thread.Session.CustomValue).Remove("ContaContabilLanc");
+				}
 			}
 
 		}

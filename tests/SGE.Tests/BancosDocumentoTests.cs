@@ -563,6 +563,35 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>110's Emitir on a saved bordereau opens its issue report and leaves no bordereau marker in the session after (the early
+		/// return skipped the cleanup).</summary>
+		[Fact]
+		public void IssuingABordereauLeavesNoBordereauMarkerInTheSession()
+		{
+			Empresa empresa = EmpresaDaSessao();
+			int conta = Convert.ToInt32(pb.ExecuteQuery("insert into contascaixas (codigo, empresacontacaixa, descricao, desativada) values (@p0, @p1, 'Caixa', false) returning autoid", codigo, empresa.Codigo).Rows[0][0]);
+			int tipo = Convert.ToInt32(pb.ExecuteQuery("insert into tiposdocumentobancario (codigo, documento, movimento, descricao) values (@p0, 'BD', 'D', 'Borderô') returning autoid", codigo).Rows[0][0]);
+			pb.ExecuteNonQuery("insert into documentosbancos (numero, operacao, tipo, tiposervicobordero, data, datalancamento, valor, contacaixadocumento, filtroempresa, historico, situacao)" +
+				" values (@p0, 4, @p1, 4, current_date, current_date, 80, @p2, @p3, 'Borderô', 'L')", codigo, tipo, conta, empresa.Codigo);
+			ClientThread thread = Logado();
+			Form tela = AbrirNaBusca(thread, "PelsaZa.SGE.Financeiro.Bancos.Fronteira", "FrmDocumentoBancos", 1200, "Numero=" + codigo);
+			try
+			{
+				FrmDocumentoBancos frm = Assert.IsType<FrmDocumentoBancos>(tela);
+				frm.Show();
+				Button emitir = (Button)frm.Controls.Find("btnEmitir", true)[0];
+				List<string> mensagens = Responder(delegate { frm.btnEmitir_Click(emitir, EventArgs.Empty); });
+				Assert.Contains(mensagens, m => m.Contains("Emissão de Borderô"));
+				Assert.False(((BrabevexHashTable)thread.Session.CustomValue).ContainsKey("PelsaZa.SGE.Fronteira.DadosPerfis"));
+			}
+			finally
+			{
+				if (tela != null)
+					tela.Dispose();
+				pb.ExecuteNonQuery("delete from empresas where autoid = @p0 and codigo = @p1", empresa.AutoId, codigo);
+			}
+		}
+
 		[Fact]
 		public void TheResultsBlockDateTheDocumentChecksIsTheOneTheImportRecorded()
 		{
