@@ -297,6 +297,8 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
 					dRow = dtResult.NewRow();
 					dRow.BeginEdit();
 					dRow["OS"] = x.OS.AutoID;
+					// The order's own status, shown and grouped on below; an order without one shows it empty.
+					statusOS = x.OS.Status != null ? x.OS.Status : new Status(this.brabevexPb);
 					dRow["Situacao"] = statusOS.PsFormat();
 					dRow["Usuario"] = x.OS.Atendente != null ? x.OS.Atendente.Nome : "";
 					dRow["Solicitante"] = x.OS.Solicitante;

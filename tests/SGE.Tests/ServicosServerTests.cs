@@ -219,5 +219,45 @@ namespace SGE.Tests
 			Assert.Equal(5m, Convert.ToDecimal(rel.Tables["Total"].Rows[0]["QuantidadeTotal"]));
 			Assert.Equal(500m, Convert.ToDecimal(rel.Tables["Total"].Rows[0]["ValorTotal"]));
 		}
+
+		private static T Novo<T>(T obj, Action<T> set) where T : BrabevexPersistentObject
+		{
+			obj.CreateNew();
+			set(obj);
+			obj.Update();
+			return obj;
+		}
+
+		[Fact]
+		public void RelatorioServicos_CadaOrdemMostraEAgrupaPelaSuaSituacao()
+		{
+			Empresa empresa = new Empresa(pb);
+			empresa.Codigo = "SV1";
+			empresa.Load();
+			Cliente cliente = Novo(new Cliente(pb), c => { c.EmpresaCliente = empresa; c.CodigoCliente = 99711; });
+			Area area = Novo(new Area(pb), a => { a.Codigo = "SVA"; a.Descricao = "Área SV"; });
+			TipoSolicitacaoOS tipo = Novo(new TipoSolicitacaoOS(pb), t => { t.Codigo = "SVT"; t.Descricao = "Tipo SV"; });
+			Unidade unidade = Novo(new Unidade(pb), u => { u.Codigo = "SVU"; u.Descricao = "Hora"; });
+			ServicoPadronizado servico = Servico("SV-REL", 10m);
+			servico.Unidade = unidade;
+			servico.Update();
+			LocalServico local = Novo(new LocalServico(pb), l => l.Nome = "Oficina SV");
+			foreach (string situacao in new[] { "Aberta SV", "Fechada SV" })
+			{
+				PelsaZa.SGE.Entidade.Status status = Novo(new PelsaZa.SGE.Entidade.Status(pb), s => { s.Codigo = situacao.Substring(0, 1); s.Descricao = situacao; });
+				SolicitacaoOS os = Novo(new SolicitacaoOS(pb), o => { o.FiltroEmpresa = empresa; o.ClienteOS = cliente; o.Area = area; o.TipoSolicitacaoOS = tipo; o.Status = status; o.Solicitante = situacao; });
+				Novo(new ServicoOS(pb), s => { s.OS = os; s.Servico = servico; s.Local = local; s.Quantidade = 1; });
+			}
+
+			DataTable r = new ControleRelatorio(pb).MontarRelatorioServicos(0, cliente.AutoId, 0, 0, 0, "", DateTime.MinValue, DateTime.MinValue, 0, new System.Collections.ArrayList(),
+				null, false, "", DateTime.MinValue, DateTime.MinValue, null, "Status", "Listagem", 0, null).Tables[DefinicaoTabelas.TABELA_RESULT];
+
+			Assert.Equal(2, r.Rows.Count);
+			foreach (DataRow linha in r.Rows)
+			{
+				Assert.Contains(Convert.ToString(linha["Solicitante"]), Convert.ToString(linha["Situacao"]));
+				Assert.Equal("Status: " + linha["Situacao"], linha["Agrupamento"]);
+			}
+		}
 	}
 }
