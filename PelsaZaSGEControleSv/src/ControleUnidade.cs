@@ -56,9 +56,8 @@ namespace PelsaZa.SGE.ControleSv
                         Thread.Exception.Raise("c-SGESv", 18, unidade1.PsFormat() + "->" + unidade2.PsFormat() + "\r\nVerifique o cadastro de conversão entre unidades no Office Manager.");
                         throw new Exception(Thread.Exception.FullDescription);
                     }
-                    // With the conversion not required, the result is 1 whatever the input
-                    // quantity is, not the quantity unchanged.
-                    return 1.0M;
+                    // With the conversion not required, the quantity is returned unchanged.
+                    return valor;
                 }
             }
         }

@@ -561,6 +561,21 @@ namespace SGE.Tests
 			}
 		}
 
+		// ---- ControleUnidade ----
+
+		[Fact]
+		public void ControleUnidadeConvertsBothWaysAndKeepsTheQuantityWhenNoConversionIsRequired()
+		{
+			Unidade caixa = Novo(new Unidade(pb), u => { u.Codigo = "T3CX"; u.Descricao = "Caixa"; });
+			Unidade peca = Novo(new Unidade(pb), u => { u.Codigo = "T3PC"; u.Descricao = "Peça"; });
+			Unidade metro = Novo(new Unidade(pb), u => { u.Codigo = "T3M"; u.Descricao = "Metro"; });
+			Novo(new ConversaoUnidades(pb), c => { c.UnidadeOrigem = caixa; c.UnidadeDestino = peca; c.FatorConversao = 12m; });
+			ControleUnidade ctrl = new ControleUnidade(pb);
+			Assert.Equal(36m, ctrl.Converter(3m, caixa, peca, false));
+			Assert.Equal(2m, ctrl.Converter(24m, peca, caixa, false));
+			Assert.Equal(24m, ctrl.Converter(24m, peca, metro, false));
+		}
+
 		// ---- persistence rules these rest on ----
 
 		[Fact]
