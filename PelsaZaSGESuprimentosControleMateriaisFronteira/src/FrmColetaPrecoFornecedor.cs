@@ -1881,8 +1881,9 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 			try
 			{
 				// Items are searched before the header value is validated. This lets the user
-				// decide about item discounts before any header value is accepted.
-				int itemComDesconto = componDescontos.EKControl.Text == valorAnterior ? 0 : EncontrarItemComDesconto();
+				// decide about item discounts before any header value is accepted. A text left as
+				// shown (the formatted value) is no new discount and asks nothing.
+				int itemComDesconto = componDescontos.EKControl.Text == componDescontos.EKPFValue ? 0 : EncontrarItemComDesconto();
 				if (itemComDesconto > 0)
 				{
 					DialogResult resposta = MessageBox.Show(this, "Ao lançar um novo desconto no cabeçalho da coleta de fornecedor, os descontos lançados nos itens serão descartados. Deseja prosseguir?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question);

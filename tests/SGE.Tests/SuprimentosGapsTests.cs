@@ -192,6 +192,50 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>100 on a supplier's collection with a discounted material line: leaving the header discount unchanged asks nothing and keeps
+		/// the line's discount (the unchanged text was compared with the raw value, not the one shown, so every exit asked to erase them).</summary>
+		[Fact]
+		public void LeavingTheHeaderDiscountUnchangedKeepsTheLinesDiscountsWithoutAsking()
+		{
+			pb.ExecuteNonQuery("insert into coletasprecosmateriais (coletafornecedor, materialcotado, materialcodigo, materialdescricao, precounitario, quantidade, descontoabsoluto, descontopercentual, valorfinal)" +
+				" select f.autoid, m.autoid, m.codigo, m.descricao, 2.5, 4, 1, 0, 9 from coletasprecosfornecedores f, materiais m where f.pessoacontato = 'SG16 Contato' and m.codigo = 'SG16M'");
+			ClientThread thread = Logado();
+			List<string> mensagens = new List<string>();
+			FrmColetaPrecoFornecedor frm = AbrirMenu<FrmColetaPrecoFornecedor>(thread, 621, form =>
+			{
+				SelColetaPrecoFornecedor sel = form as SelColetaPrecoFornecedor;
+				if (sel == null)
+					return false;
+				Assert.True(Digitar(sel, "PessoaContato", "SG16%"));
+				((Button)sel.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick();
+				sel.dgBrabevexObjs_Select_Click(null, EventArgs.Empty);
+				return true;
+			}, mensagens);
+			try
+			{
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+				mensagens = Responder(delegate { frm.btnBrabevexEdit_Click(null, EventArgs.Empty); });
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+				string desconto = frm.Controls.Find("cpoDescontos", true)[0].Text;
+				bool aceito = false;
+				mensagens = Responder(delegate { aceito = Digitar(frm, "Descontos", desconto, "cpoDescontos_Validating"); }, null, DialogResult.Yes);
+				Assert.True(aceito && mensagens.Count == 0, desconto + ": " + string.Join(" | ", mensagens));
+				mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens) + " " + thread.Exception.FullDescription);
+				Assert.Equal(1m, Convert.ToDecimal(pb.ExecuteQuery("select m.descontoabsoluto from coletasprecosmateriais m join coletasprecosfornecedores f on f.autoid = m.coletafornecedor" +
+					" where f.pessoacontato = 'SG16 Contato'").Rows[0][0]));
+				// a new header discount still asks; declined, it is refused
+				Responder(delegate { frm.btnBrabevexEdit_Click(null, EventArgs.Empty); });
+				mensagens = Responder(delegate { aceito = Digitar(frm, "Descontos", "5", "cpoDescontos_Validating"); }, null, DialogResult.No);
+				Assert.True(!aceito && mensagens.Count > 0);
+				Responder(delegate { frm.btnBrabevexUndo_Click(null, EventArgs.Empty); }, null, DialogResult.Yes);
+			}
+			finally
+			{
+				frm.Dispose();
+			}
+		}
+
 		/// <summary>The registers the searches' N/E open (none in a part before): a new record typed and saved, its required field refused empty.</summary>
 		[Theory]
 		[InlineData("PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira", "FrmParteComponente", "Descricao", "partescomponentes", "descricao")]
