@@ -338,6 +338,8 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                             drSolicitacoes = dtSolicitacoes.NewRow();
                             drSolicitacoes.BeginEdit();
                             drSolicitacoes["OS"] = servicoOS.OS.AutoID;
+                            // The order's own status, shown and grouped on below; an order without one shows it empty.
+                            statusAux = servicoOS.OS.Status != null ? servicoOS.OS.Status : new PelsaZa.SGE.Entidade.Status(brabevexPb);
                             drSolicitacoes["Situacao"] = statusAux.PsFormat();
                             drSolicitacoes["Usuario"] = servicoOS.OS.Atendente != null ? servicoOS.OS.Atendente.Nome : "";
                             drSolicitacoes["Solicitante"] = servicoOS.OS.Solicitante;
