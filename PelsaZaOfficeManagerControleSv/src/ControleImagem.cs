@@ -111,12 +111,10 @@ namespace PelsaZa.OfficeManager.ControleSv
         {
             try
             {
-                ParametroInterno pasta = new ParametroInterno(this.brabevexPb);
-                pasta.NomeParametro = "UltimaPastaVirtualImagens";
-                pasta.FiltroEmpresa = ((BrabevexHashTable)this.Thread.Session.CustomValue)["EmpresaCorrente"].ToString();
-                if (!pasta.Exists() || Array.IndexOf(Directory.GetFiles(pasta.Valor, FORMATOS_IMAGENS_SUPORTADOS), Path.Combine(pasta.Valor, nomeArquivo)) < 0)
-                    throw new UnauthorizedAccessException("A imagem não está na pasta virtual de imagens: " + nomeArquivo);
-                return BrabevexImage.Serialize(Path.Combine(pasta.Valor, nomeArquivo), this.Thread);
+                foreach (DataRow imagem in this.ObterImagensDisponiveis(null).Tables[0].Rows)
+                    if (nomeArquivo == (string)imagem["CaminhoCompleto"] || nomeArquivo == (string)imagem["NomeArquivo"])
+                        return BrabevexImage.Serialize((string)imagem["CaminhoCompleto"], this.Thread);
+                throw new UnauthorizedAccessException("A imagem não está na pasta virtual de imagens: " + nomeArquivo);
             }
             catch (Exception ex)
             {
