@@ -213,12 +213,11 @@ namespace SGE.Tests
 			{
 				for (int vez = 0; vez < 2; vez++)
 				{
-					List<string> janelas;
-					frm = AbrirPagamento(thread, pagamento, out janelas);
+					frm = AbrirPagamento(thread, pagamento, out _);
 					FrmPagamentoBC aberto = frm;
 					if (vez == 0)
 					{
-						janelas = Responder(delegate { aberto.BrabevexCloseCtrl.PerformClick(); });
+						List<string> janelas = Responder(delegate { aberto.BrabevexCloseCtrl.PerformClick(); });
 						Assert.True(janelas.Exists(j => j.Contains("ATENÇÃO")), string.Join(" | ", janelas));
 					}
 					else

@@ -355,7 +355,7 @@ namespace SGE.Tests
 		/// <summary>The report screen's Visualizar link clicked with no message box, and the page it wrote.</summary>
 		internal static string PaginaRelatorio(BrabevexPersistenceBroker pb, Form rpt)
 		{
-			string viewer = Environment.GetEnvironmentVariable("MONO_HELP_VIEWER"), pagina = "";
+			string viewer = Environment.GetEnvironmentVariable("MONO_HELP_VIEWER");
 			DateTime antes = DateTime.Now.AddSeconds(-1);
 			Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", "/bin/true");
 			try
@@ -367,13 +367,9 @@ namespace SGE.Tests
 			{
 				Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
 			}
-			foreach (string f in System.IO.Directory.GetFiles(pb.Thread.Session.Application.FullOnlineRptExpPath, rpt.GetType().Name + "_*.html"))
-				if (System.IO.File.GetLastWriteTime(f) >= antes)
-				{
-					antes = System.IO.File.GetLastWriteTime(f);
-					pagina = System.IO.File.ReadAllText(f);
-				}
-			return pagina;
+			string nova = System.IO.Directory.GetFiles(pb.Thread.Session.Application.FullOnlineRptExpPath, rpt.GetType().Name + "_*.html")
+				.Where(f => System.IO.File.GetLastWriteTime(f) >= antes).OrderBy(System.IO.File.GetLastWriteTime).LastOrDefault();
+			return nova == null ? "" : System.IO.File.ReadAllText(nova);
 		}
 
 		[Fact]

@@ -308,11 +308,12 @@ namespace SGE.Tests
 					p.FiltroIdNaturezas = new System.Collections.Generic.List<int>();
 					p.FiltroIdContasCaixas = new System.Collections.Generic.List<int>();
 					p.FiltroCodigosEmpresas = new System.Collections.Generic.List<string>(new string[] { "MV1" });
-					DataRow duplicatas = new RptMovimentoFinanceiroSv(tpb).Gerar(p, false).Tables["ResumoSaldos"].Select("Descricao = 'Duplicatas a Receber'")[0];
+					DataTable resumo = new RptMovimentoFinanceiroSv(tpb).Gerar(p, false).Tables["ResumoSaldos"];
+					DataRow duplicatas = resumo.Select("Descricao = 'Duplicatas a Receber'")[0];
 					Assert.Equal(500m, Convert.ToDecimal(duplicatas["Dia"]));
 					Assert.Equal(500m, Convert.ToDecimal(duplicatas["VariacaoMes"]));
 					// the cash balance is compared with the end of the same month: the March deposit is in the variation
-					DataRow caixas = new RptMovimentoFinanceiroSv(tpb).Gerar(p, false).Tables["ResumoSaldos"].Select("Descricao = 'Caixas e Bancos'")[0];
+					DataRow caixas = resumo.Select("Descricao = 'Caixas e Bancos'")[0];
 					Assert.Equal(300m, Convert.ToDecimal(caixas["VariacaoMes"]));
 				}
 				finally

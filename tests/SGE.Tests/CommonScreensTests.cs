@@ -1036,7 +1036,7 @@ namespace SGE.Tests
 					RegistroTeste.Digitar(linha, "DDD=31");
 					RegistroTeste.Digitar(linha, "Numero=3771-0042");
 					RegistroTeste.Digitar(linha, "Contato=Fiscal");
-					Responder(delegate { linha.GetType().GetMethod("btnBrabevexClose_Click").Invoke(linha, new object[] { null, EventArgs.Empty }); });
+					Responder(delegate { Invoke(linha, "btnBrabevexClose_Click", null, EventArgs.Empty); });
 					return true;
 				});
 				mensagens.AddRange(Responder(delegate { tela.GetType().GetMethod("btnBrabevexSave_Click").Invoke(tela, new object[] { null, EventArgs.Empty }); }));
@@ -1071,7 +1071,7 @@ namespace SGE.Tests
 					RegistroTeste.Digitar(linha, "DDD=31");
 					mensagens = Responder(((Button)linha.Controls.Find("btnBrabevexNext", true)[0]).PerformClick, f => f == linha);
 					RegistroTeste.Digitar(linha, "Numero=3771-0042");
-					Responder(delegate { linha.GetType().GetMethod("btnBrabevexClose_Click").Invoke(linha, new object[] { null, EventArgs.Empty }); });
+					Responder(delegate { Invoke(linha, "btnBrabevexClose_Click", null, EventArgs.Empty); });
 					return true;
 				});
 			}
