@@ -440,9 +440,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.ControleSv.MovimentoFinanceiro {
         /// day of the month that holds FiltroDataReferenciaMesAnterior.
         /// </summary>
         private SecaoAplicacoesFinanceiras BuildSecaoAplicacoesFinanceirasMesAnteriorInteiro() {
-            ParametrizacaoRelatorioMovimentoFinanceiro parametrizacao = ParametrizacaoRelatorioMovimentoFinanceiro.Clonar(Parametros);
-            parametrizacao.FiltroDataInicial = Calendario.MesAno(Parametros.FiltroDataReferenciaMesAnterior);
-            parametrizacao.FiltroDataFinal = Calendario.UltimoDiaMes(Parametros.FiltroDataReferenciaMesAnterior);
+            ParametrizacaoRelatorioMovimentoFinanceiro parametrizacao = ClonarParametrosParaMesAnteriorInteiro();
 
             BuilderSecaoAplicacoesFinanceiras builderSecaoAplicacoes = new BuilderSecaoAplicacoesFinanceiras();
             builderSecaoAplicacoes.Parametros = parametrizacao;
@@ -641,7 +639,7 @@ namespace PelsaZa.SGE.Financeiro.FluxoCaixa.ControleSv.MovimentoFinanceiro {
         /// Fills all three balance sets in a single pass over the accounts, which is why each of
         /// the three lazy properties calls this method. Each account costs three ObterSaldo calls:
         /// the balance at the final date, the balance on the day before the initial date, and the
-        /// balance on the last day of the month before the final date. Calling it again replaces
+        /// balance on the last day of the month of FiltroDataReferenciaMesAnterior. Calling it again replaces
         /// all three sets.
         /// </summary>
         private void IniciarSaldos() {
