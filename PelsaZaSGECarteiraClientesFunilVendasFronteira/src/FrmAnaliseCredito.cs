@@ -186,10 +186,11 @@ namespace PelsaZa.SGE.CarteiraClientes.FunilVendas.Fronteira
                 componBrabevexFrm.Dispose();
                 componBrabevexFrm=null;
             }
-            // Passing true takes the disposing path of the base Dispose(bool), which releases
-            // managed resources as well as unmanaged ones. It runs after the entry form is
-            // released, so the base never sees a live entry form during its own cleanup.
-            base.Dispose(true);
+            // Passing true takes the disposing path of this class's Dispose(bool), which releases
+            // the designer components and then the base's managed and unmanaged resources. It runs
+            // after the entry form is released, so the base never sees a live entry form during its
+            // own cleanup.
+            Dispose(true);
         }
         #endregion
     }

@@ -117,7 +117,7 @@ namespace PelsaZa.SGE.Oficina.CtrlManutencao.Fronteira
 
 				/// <summary>
 				/// Releases componBrabevexFrm once and clears the field, so a second call skips it and
-				/// FormCompon returns null afterwards. Then hands over to the base Dispose(bool)
+				/// FormCompon returns null afterwards. Then hands over to this class's Dispose(bool)
 				/// with disposing set to true.
 				/// </summary>
 				public override void Dispose()

@@ -241,8 +241,8 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 					this.componBrabevexFrm.Dispose();
 					this.componBrabevexFrm = null;
 				}
-                // Passing true makes the base form release its managed resources, including its
-                // controls.
+                // Passing true makes this class's Dispose(bool) and then the base form release their
+                // managed resources, including the controls.
                 Dispose(true);
             }
             catch (Exception Excecao)

@@ -241,7 +241,7 @@ namespace PelsaZa.SGE.Siderurgia.Fronteira
 				((System.IDisposable)componBrabevexFrm).Dispose();
 				componBrabevexFrm = null;
 			}
-			// Always calls the base with true, so managed components are released as well.
+			// Always calls this class's Dispose(bool) with true, so managed components are released as well.
 			Dispose(true);
 		}
 		#endregion
