@@ -1085,12 +1085,14 @@ namespace PelsaZa.SGE.Controladoria.Contabilidade.Fronteira
 
         private string ObterCaminhoMaquinaLocal()
         {
-            FolderBrowserDialog diagoFileSave = new FolderBrowserDialog();
-            DialogResult result = diagoFileSave.ShowDialog(this);
-
-            if (result == DialogResult.OK)
+            using (FolderBrowserDialog diagoFileSave = new FolderBrowserDialog())
             {
-                return diagoFileSave.SelectedPath;
+                DialogResult result = diagoFileSave.ShowDialog(this);
+
+                if (result == DialogResult.OK)
+                {
+                    return diagoFileSave.SelectedPath;
+                }
             }
 
             return string.Empty;
