@@ -21,11 +21,7 @@ namespace Brabevex.Flow
 			string reportName;
 			string reportServer;
 			GetReportInfo(retInfo, out reportName, out reportServer);
-			if (reportServer.Length > 0)
-			{
-				return reportServer + reportName;
-			}
-			return reportName;
+			return reportServer + reportName;
 		}
 
 		/// <summary>

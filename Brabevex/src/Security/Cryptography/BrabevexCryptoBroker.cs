@@ -74,8 +74,8 @@ namespace Brabevex.Security.Cryptography
 
 			byteValue = System.Text.Encoding.ASCII.GetBytes(encValue);		// Convert the encValue
 
-			try { byte[] keyBytes = System.Convert.FromBase64String(privateKey);	// Set Private Key
-				  byte[] ivBytes = System.Convert.FromBase64String(publicKey);	// Set Public Key
+			try { byte[] keyBytes = System.Convert.FromBase64String(privateKey);	// Private Key
+				  byte[] ivBytes = System.Convert.FromBase64String(publicKey);	// Public Key
 					encValue = System.Convert.ToBase64String(desCrypto.CreateEncryptor(keyBytes, ivBytes).TransformFinalBlock(byteValue, 0, byteValue.Length)); }
 																							// Encrypt the encValue
 
@@ -102,8 +102,8 @@ namespace Brabevex.Security.Cryptography
 
 			byteValue = System.Convert.FromBase64String(decValue);			// Convert the decValue
 
-			try { byte[] keyBytes = System.Convert.FromBase64String(privateKey);	// Set Private Key
-				  byte[] ivBytes = System.Convert.FromBase64String(publicKey);	// Set Public Key
+			try { byte[] keyBytes = System.Convert.FromBase64String(privateKey);	// Private Key
+				  byte[] ivBytes = System.Convert.FromBase64String(publicKey);	// Public Key
 				decValue = System.Text.Encoding.ASCII.GetString(desCrypto.CreateDecryptor(keyBytes, ivBytes).TransformFinalBlock(byteValue, 0, byteValue.Length)); }
 																							// Decrypt the decValue
 
