@@ -1181,12 +1181,13 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                     infoAuxApos.Add(docs);
                     aux.Add(true);
                     datavenc = docs.NumeroDocumento.ToString();
-                    // Once set, DocumentoEditado stays true for the rest of this instance's life.
-                    // Later documents, including later calls on the same instance, then skip the
-                    // contract link and the new apportionment, and are reported as regenerated.
+                    // The loop below sets DocumentoEditado again for each document, from aux, so
+                    // only renegotiated documents skip the contract link and the new
+                    // apportionment and are reported as regenerated.
                     this.DocumentoEditado = true;
 
                     Ocorrencia ocorrencia = new Ocorrencia(this.brabevexPb);
+                    infoAuxAntes.Add(null);
                 }
                 else
                 {
@@ -1391,6 +1392,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                 for (int i = 0; i < linhas; i++)
                 {
                     DocumentosReceber doc = infoAuxApos[i] as DocumentosReceber;
+                    this.DocumentoEditado = (bool)aux[i];
                     doc.Update(true);
 
                     if (!(bool)aux[i])
@@ -1441,9 +1443,9 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                         _cronogcd.Update();
                     }
 
-                    // infoAuxAntes receives one occurrence only per newly created document. It is
-                    // indexed by the same i as infoAuxApos.
-                    if (infoAuxAntes.Count > 0)
+                    // infoAuxAntes receives one occurrence only per newly created document, and null
+                    // for a renegotiated one. It is indexed by the same i as infoAuxApos.
+                    if (infoAuxAntes[i] != null)
                     {
                         Ocorrencia ocorrencia = infoAuxAntes[i] as Ocorrencia;
                         ocorrencia.DocumentosReceberOcorrencia = doc;

@@ -151,5 +151,87 @@ namespace SGE.Tests
 			Assert.Contains("não tem serviços", erro.Message);
 			Assert.Equal(0, Id("select count(*) from contratosdocumentosreceber where contrato = " + contrato));
 		}
+
+		private DataTable GerarPeloControle(PelsaZa.SGE.Servicos.CtrlServicos.ControleSv.ControleFaturamento ctrl, string contrato, string condicao,
+			decimal valor, int idTipoCDComplementar)
+		{
+			PelsaZa.SGE.Servicos.CtrlServicos.Entidade.Contrato c = new PelsaZa.SGE.Servicos.CtrlServicos.Entidade.Contrato(pb);
+			c.Load(Id("select autoid from contratos where observacao = '" + contrato + "'"));
+			return ctrl.GerarDocumentosReceber(c, Id("select autoid from tiposdocumentos where codigo = 'FT6D'"),
+				Id("select autoid from condicoespagamento where codigo = '" + condicao + "'"), Id("select autoid from agentesrecebedores where codigo = 'FT6AG'"),
+				Id("select autoid from tiposrecebimentos where codigo = 'FT6'"), Id("select autoid from contasdeapuracao where estrutura = 'FT6'"),
+				Id("select autoid from centrosresultados where estrutura = 'FT6'"), 0, valor, new DateTime(2026, 3, 10), true, 1, null, idTipoCDComplementar,
+				null, null, 0, 0, "", new DateTime(2026, 3, 10));
+		}
+
+		/// <summary>A payment term 'FT6U' of one installment and a complementary type 'FT6R' for renegotiating; then what the documents of FT6
+		/// carry elsewhere is removed when the test ends.</summary>
+		private void PrepararRenegociacao()
+		{
+			pb.ExecuteNonQuery("insert into condicoespagamento (codigo) select 'FT6U' where not exists (select 1 from condicoespagamento where codigo = 'FT6U');" +
+				"delete from parcelascondicaopagamento where condicaoparcela = (select autoid from condicoespagamento where codigo = 'FT6U');" +
+				"insert into parcelascondicaopagamento (condicaoparcela, numerodias, percentual) select autoid, 0, 1 from condicoespagamento where codigo = 'FT6U';" +
+				"insert into tiposcdcomplementar (codigo, descricao, creditodebito) select 'FT6R', 'FT6 renegociação', 'C' where not exists (select 1 from tiposcdcomplementar where codigo = 'FT6R')");
+		}
+
+		private void LimparDocumentos()
+		{
+			string docs = "(select autoid from documentosreceber where empresadocumento = 'FT6')";
+			pb.ExecuteNonQuery("delete from lancamentoscomplrenegociacoes where renegociacaolancamento in (select autoid from renegociacoes where documentoreceberrenegociacao in " + docs + ");" +
+				"delete from renegociacoes where documentoreceberrenegociacao in " + docs + "; delete from ocorrencias where documentosreceberocorrencia in " + docs + ";" +
+				"delete from historicosdocumentosreceber where documentoreceberhistorico in " + docs + "; delete from prelancscrapuracao where documentoapuracao in " + docs + ";" +
+				"delete from movimentosccclientes where documentoreceberorigem in " + docs + "; delete from contratosdocumentosreceber where documentoreceber in " + docs + ";" +
+				"delete from documentosreceber where empresadocumento = 'FT6'");
+		}
+
+		/// <summary>The first installment exists and is renegotiated, the second is made anew: the new one is linked to the contract, reported
+		/// as generated and takes the occurrence; the renegotiated one takes none.</summary>
+		[Fact]
+		public void ARenegotiatedInstallmentLeavesTheNewOneItsLinkAndItsOccurrence()
+		{
+			PrepararRenegociacao();
+			try
+			{
+				var ctrl = new PelsaZa.SGE.Servicos.CtrlServicos.ControleSv.ControleFaturamento(pb);
+				GerarPeloControle(ctrl, "FT6A", "FT6U", 1000m, 0);
+				DataTable ret = GerarPeloControle(new PelsaZa.SGE.Servicos.CtrlServicos.ControleSv.ControleFaturamento(pb), "FT6A", "FT6", 1200m,
+					Id("select autoid from tiposcdcomplementar where codigo = 'FT6R'"));
+				Assert.Equal(2, ret.Rows.Count);
+				Assert.Contains("regerado", Convert.ToString(ret.Rows[0]["Mensagem"]));
+				Assert.Contains("gerado com sucesso!", Convert.ToString(ret.Rows[1]["Mensagem"]));
+				DataTable docs = pb.ExecuteQuery("select d.numerodocumento, (select count(*) from contratosdocumentosreceber l where l.documentoreceber = d.autoid), " +
+					"(select count(*) from ocorrencias o where o.documentosreceberocorrencia = d.autoid) from documentosreceber d where d.empresadocumento = 'FT6' " +
+					"order by d.numerodocumento");
+				Assert.Equal(2, docs.Rows.Count);
+				Assert.EndsWith("02", Convert.ToString(docs.Rows[1][0]));
+				Assert.Equal(1, Convert.ToInt32(docs.Rows[1][1]));
+				Assert.Equal(1, Convert.ToInt32(docs.Rows[1][2]));
+				Assert.Equal(1, Convert.ToInt32(docs.Rows[0][2]));
+			}
+			finally
+			{
+				LimparDocumentos();
+			}
+		}
+
+		/// <summary>After a call on the same controller that renegotiated documents, the next contract's new documents are still linked to it.</summary>
+		[Fact]
+		public void NewDocumentsAfterARenegotiationAreLinkedToTheirContract()
+		{
+			PrepararRenegociacao();
+			try
+			{
+				var ctrl = new PelsaZa.SGE.Servicos.CtrlServicos.ControleSv.ControleFaturamento(pb);
+				GerarPeloControle(ctrl, "FT6A", "FT6", 1000m, 0);
+				GerarPeloControle(ctrl, "FT6A", "FT6", 1200m, Id("select autoid from tiposcdcomplementar where codigo = 'FT6R'"));
+				DataTable ret = GerarPeloControle(ctrl, "FT6B", "FT6", 800m, 0);
+				Assert.Contains("gerado com sucesso!", Convert.ToString(ret.Rows[0]["Mensagem"]));
+				Assert.Equal(2, Id("select count(*) from contratosdocumentosreceber where contrato = (select autoid from contratos where observacao = 'FT6B')"));
+			}
+			finally
+			{
+				LimparDocumentos();
+			}
+		}
 	}
 }
