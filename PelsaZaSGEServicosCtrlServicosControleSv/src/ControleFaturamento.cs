@@ -1111,8 +1111,8 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
             {
                 // The last installment takes whatever is left of the total so that rounding never
                 // leaves a gap. For example, 100.00 split into three parts of 0.3333 gives 33.33
-                // and 33.33, and the last part becomes 100.00 - 66.66 = 33.34. Only the amounts of
-                // newly created documents are added to validacao.
+                // and 33.33, and the last part becomes 100.00 - 66.66 = 33.34. The amounts of
+                // created and renegotiated documents alike are added to validacao.
                 if (i == linhas)
                     resultado = Decimal.Round(valorTotalDocumentosReceber - validacao, 2);
                 else
@@ -1180,6 +1180,9 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
 
                     infoAuxApos.Add(docs);
                     aux.Add(true);
+                    validacao += resultado;
+                    if (!lista.IsAfterLast)
+                        lista.MoveNext();
                     datavenc = docs.NumeroDocumento.ToString();
                     // The loop below sets DocumentoEditado again for each document, from aux, so
                     // only renegotiated documents skip the contract link and the new
@@ -1210,8 +1213,8 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                     }
 
                     // The day offset is read before the cursor advances. Installment i therefore
-                    // uses the i-th parcel's NumeroDias. The cursor only advances for documents
-                    // that are created.
+                    // uses the i-th parcel's NumeroDias. The cursor advances for renegotiated
+                    // documents too.
                     object days = lista.CurrentObject.NumeroDias;
 
                     if (!lista.IsAfterLast)

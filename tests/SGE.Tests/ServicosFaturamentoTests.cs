@@ -214,6 +214,33 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>The first installment exists and is renegotiated: the second, made anew, takes its own share of the total and its own due
+		/// day; renegotiating both asks each for its share.</summary>
+		[Fact]
+		public void InstallmentsAfterARenegotiatedOneTakeTheirOwnShareAndDueDay()
+		{
+			PrepararRenegociacao();
+			try
+			{
+				GerarPeloControle(new PelsaZa.SGE.Servicos.CtrlServicos.ControleSv.ControleFaturamento(pb), "FT6A", "FT6U", 1000m, 0);
+				int tipoCD = Id("select autoid from tiposcdcomplementar where codigo = 'FT6R'");
+				GerarPeloControle(new PelsaZa.SGE.Servicos.CtrlServicos.ControleSv.ControleFaturamento(pb), "FT6A", "FT6", 1200m, tipoCD);
+				DataTable docs = pb.ExecuteQuery("select valordocumentoreceber, datavencimentodocumento from documentosreceber where empresadocumento = 'FT6' " +
+					"order by numerodocumento");
+				Assert.Equal(600m, Convert.ToDecimal(docs.Rows[1][0]));
+				Assert.True(Convert.ToDateTime(docs.Rows[1][1]) > Convert.ToDateTime(docs.Rows[0][1]).AddDays(20));
+				GerarPeloControle(new PelsaZa.SGE.Servicos.CtrlServicos.ControleSv.ControleFaturamento(pb), "FT6A", "FT6", 1400m, tipoCD);
+				DataTable finais = pb.ExecuteQuery("select r.valorfinalnegociado from renegociacoes r join documentosreceber d on d.autoid = r.documentoreceberrenegociacao " +
+					"where d.empresadocumento = 'FT6' and r.valorareceber = 600");
+				Assert.Equal(1, finais.Rows.Count);
+				Assert.Equal(700m, Convert.ToDecimal(finais.Rows[0][0]));
+			}
+			finally
+			{
+				LimparDocumentos();
+			}
+		}
+
 		/// <summary>After a call on the same controller that renegotiated documents, the next contract's new documents are still linked to it.</summary>
 		[Fact]
 		public void NewDocumentsAfterARenegotiationAreLinkedToTheirContract()
