@@ -176,6 +176,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                                 servicosvazio = true;
                             }
 
+                            contratadovazio = true;
                             foreach (ValorServico valorservico in valoresservicos)
                             {
                                 contratado.Clear();
@@ -202,10 +203,6 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                                 {
                                     contratado.MoveFirst();
                                     contratadovazio = false;
-                                }
-                                else if (!contratadovazio)
-                                {
-                                    contratadovazio = true;
                                 }
                                 if (contratado.HasObjects)
                                 {
