@@ -240,12 +240,15 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                             this.AtualizarValorPedido(pedido);
                             // The transaction is committed only when service or contracted items
                             // were billed. An order with neither has its number dropped from the
-                            // result.
+                            // result and is rolled back below.
                             if (servicosvazio && contratadovazio)
                                 NPedidos.Remove(pedido.Numero);
                             else
                                 this.brabevexPb.Transaction.Commit();
                         }
+                        // What was not committed (nothing to bill) is rolled back, so the
+                        // transaction never stays open under the next adjustment's.
+                        this.brabevexPb.Transaction.RollBack();
                     }
                     catch (MyException Ex)
                     {

@@ -260,5 +260,35 @@ namespace SGE.Tests
 				LimparDocumentos();
 			}
 		}
+
+		/// <summary>An adjustment of 2026 (type 'FT6' of apportionment) of a contract 'FT6C' of client 7616, with service values and nothing
+		/// contracted or done in March 2026, is billed for that month; then the contract FT6A's receivables are made on the same connection:
+		/// they are kept when the connection closes, as at the end of each request.</summary>
+		[Fact]
+		public void AnAdjustmentWithNothingToBillLeavesTheNextWorkKept()
+		{
+			try
+			{
+				pb.ExecuteNonQuery("insert into tiposapuracoesvaloresservicos (codigo, descricao, cobraross) select 'FT6', 'FT6 apuração', true " +
+					"where not exists (select 1 from tiposapuracoesvaloresservicos where codigo = 'FT6');" +
+					"insert into contratos (cliente, datainicio, datatermino, ativo, observacao, filtroempresa) select c.autoid, '2026-01-01', '2027-12-31', true, 'FT6C', e.autoid " +
+					"from clientes c, empresas e where c.codigocliente = 7616 and e.codigo = 'FT6'");
+				int ajuste = Id("insert into ajustescontratuais (contrato, data, datafinal, databaseindice, tipoapuracaoservico) select c.autoid, '2026-01-01', '2026-12-31', " +
+					"'2026-01-01', t.autoid from contratos c, tiposapuracoesvaloresservicos t where c.observacao = 'FT6C' and t.codigo = 'FT6' returning autoid");
+				pb.ExecuteNonQuery("insert into valoresservico (ajustecontratual, valorfinal) values (@p0, 150)", ajuste);
+				var ctrl = new PelsaZa.SGE.Servicos.CtrlServicos.ControleSv.ControleFaturamento(pb);
+				Assert.Contains("Não houve", ctrl.CriarPedidosContrato(new Hashtable { { 1, ajuste.ToString() } }, "3", "2026"));
+				GerarPeloControle(ctrl, "FT6A", "FT6", 1000m, 0);
+				pb.CloseConnection();
+				Assert.Equal(2, Id("select count(*) from documentosreceber where empresadocumento = 'FT6'"));
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from valoresservico where ajustecontratual in (select a.autoid from ajustescontratuais a join contratos c on c.autoid = a.contrato " +
+					"where c.observacao = 'FT6C'); delete from ajustescontratuais where contrato in (select autoid from contratos where observacao = 'FT6C');" +
+					"delete from contratos where observacao = 'FT6C'");
+				LimparDocumentos();
+			}
+		}
 	}
 }
