@@ -1066,10 +1066,10 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.SpedPisCofins
                  !interessaParaC100))
             {
                 // Older periods map the code as follows: "1" or "4" become "2", "0" or "3" become
-                // "1", "9" becomes "0", and anything else, including null, becomes "9".
+                // "1", "2" (third party) becomes "0", and anything else, including null, becomes "9".
                 if (responsavelFrete == "1" || responsavelFrete == "4") indicadorTipoFrete = "2";
                 else if (responsavelFrete == "0" || responsavelFrete == "3") indicadorTipoFrete = "1";
-                else if (responsavelFrete == "9") indicadorTipoFrete = "0";
+                else if (responsavelFrete == "2") indicadorTipoFrete = "0";
                 else indicadorTipoFrete = "9";
             }
             return indicadorTipoFrete;

@@ -300,6 +300,28 @@ namespace SGE.Tests
 			Assert.Contains("|A010|11222333000181|", linhas);
 		}
 
+		/// <summary>A period before 2012 writes C100's freight in the old table: third party (2) as 0, no freight (9) as 9 (before, the two swapped).</summary>
+		[Fact]
+		public void PeriodoAnteriorA2012EscreveOFreteDeTerceirosEOSemFreteNaTabelaAntiga()
+		{
+			PeriodoApuracaoPISCOFINS periodo = NovoPeriodo(new DateTime(2011, 3, 1), false);
+			foreach (string frete in new[] { "2", "9" })
+			{
+				NotaFiscalEntrada nota = NovaNFE(frete == "2" ? 21 : 22, new DateTime(2011, 3, 10), "55");
+				nota.Edit();
+				nota.ResponsavelFrete = frete;
+				nota.Update();
+				NovoItem(nota);
+			}
+			new ProcessadorPeriodoApuracaoPisCofins(pb, periodo).Processar();
+
+			string[] linhas = Gerar(new BuilderSpedPisCofins(pb, periodo, "0", "", ""));
+
+			Func<string, string> indicador = numero => linhas.Select(l => l.Split('|')).Single(c => c[1] == "C100" && c[8] == numero)[17];
+			Assert.Equal("0", indicador("21"));
+			Assert.Equal("9", indicador("22"));
+		}
+
 		[Fact]
 		public void ModelosDoBlocoCEDoBlocoD()
 		{
