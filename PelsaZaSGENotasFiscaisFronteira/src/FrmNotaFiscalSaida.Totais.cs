@@ -241,8 +241,9 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
             // Inicializa o Total Desonerado.
             decimal totalDesonerado = TotalizarValorGrid(componDgProdutos, "ValorICMSDesonerado");
 
-            // As with the discount, a zero sum leaves the previous desoneration total in place.
-            if (totalDesonerado > 0)
+            // Unlike the discount, a zero sum is written too, as the desoneration total has no
+            // source but the lines.
+            if (totalDesonerado >= 0)
             {
                 componValorTotalICMSDesoneracao.Validate(Math.Round(totalDesonerado, 2));
             }

@@ -280,9 +280,9 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira {
         
         private void AtualizarTotalDesoneracao() {
             decimal valorTotalDesoneracao = this.TotalizarValorGrid(componDgProdutos, "ValorICMSDesonerado");
-            // This works the same way as the discount: a zero sum leaves the stored exemption
-            // total unchanged.
-            if (valorTotalDesoneracao > 0) {
+            // Unlike the discount, a zero sum is written too, as the exemption total has no
+            // source but the lines.
+            if (valorTotalDesoneracao >= 0) {
                 this.componValorTotalICMSDesoneracao.Validate(Math.Round(valorTotalDesoneracao, 2));
             }
         }

@@ -239,8 +239,9 @@ namespace PelsaZa.SGE.NotasFiscais.Fronteira
 		{
 			decimal valorICMSDesoneradoTotal = TotalizarValorGrid(componDgProdutos, "ValorICMSDesonerado");
 
-			// As with discounts, a zero total does not overwrite the header field.
-			if (valorICMSDesoneradoTotal > 0)
+			// Unlike discounts, a zero total is written too, as the header field has no source but
+			// the lines.
+			if (valorICMSDesoneradoTotal >= 0)
 			{
 				componValorTotalICMSDesoneracao.Validate(Math.Round(valorICMSDesoneradoTotal,2));
 			}

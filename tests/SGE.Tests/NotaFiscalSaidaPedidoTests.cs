@@ -362,6 +362,33 @@ namespace SGE.Tests
 			return mensagens;
 		}
 
+		/// <summary>An order's invoice (35,00) whose line is given an ICMS exemption of 5,00 and then has it cleared: the invoice's exemption total
+		/// and its total follow the line (before, the 5,00 stayed in the exemption total and the invoice stayed at 30,00).</summary>
+		[Fact]
+		public void ClearingTheLinesIcmsExemptionClearsTheInvoicesExemptionTotal()
+		{
+			NotaDigitada(delegate(FrmNotaFiscalSaidaPedido frm, ClientThread thread, int pedido)
+			{
+				ComPedidoEModelo(frm, pedido);
+				Func<string, decimal> campo = nome => Convert.ToDecimal(((Brabevex.Client.Component.Atomics.BrabevexEditableComponent)frm.FormCompon.Compons[nome]).PKValue);
+				foreach (decimal desonerado in new[] { 5m, 0m })
+					Assert.Empty(ResponderFechandoBusca(delegate
+					{
+						BrabevexGrid produtos = (BrabevexGrid)((System.Collections.Hashtable)frm.FormCompon.CompoundCompons)["Produtos"];
+						Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm linha = produtos.GetExpandEntryForm().FormCompon;
+						linha.MoveFirstHandler(null, null);
+						if (!PelsaZa.OfficeManager.ControleCl.Utilidades.ModoCriacao(linha) && !PelsaZa.OfficeManager.ControleCl.Utilidades.ModoEdicao(linha))
+							linha.EditHandler(null, null);
+						PelsaZa.OfficeManager.ControleCl.Utilidades.PreencherCampoFormulario(linha, "ValorICMSDesonerado", desonerado);
+						linha.CloseHandler(null, null);
+						bool mudou = true;
+						produtos.FillHandler(mudou, ref mudou);
+						Assert.Equal(desonerado, campo("ValorTotalICMSDesoneracao"));
+						Assert.Equal(35m - desonerado, campo("ValorTotalNota"));
+					}));
+			});
+		}
+
 		/// <summary>A transit point typed through its grid's row form (frm:4056) on a new invoice is saved with the invoice (before its grid had
 		/// no container, parent filter nor server collection: "Erro desconhecido" on New, nothing saved).</summary>
 		[Fact]

@@ -285,6 +285,48 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>A saved invoice (menu 211, Alterar) given a product line of 35,00 with an ICMS desoneration of 5,00, then the line's
+		/// desoneration cleared: the invoice's desoneration total and its total follow the line (before, the 5,00 stayed and the total with it).</summary>
+		[Fact]
+		public void ClearingTheLinesIcmsDesonerationClearsTheInvoicesDesonerationTotal()
+		{
+			int criada = ConfiguracaoDaEmpresa(), numero = new Random().Next(100000000, 999999999), id = 0;
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				object empresa = pb.ExecuteQuery("select autoid from empresas where codigo is not null order by autoid limit 1").Rows[0][0];
+				id = Convert.ToInt32(pb.ExecuteQuery("insert into notasfiscaissaida (numero, dataemissao, empresanota) values (@p0, @p1, @p2) returning autoid",
+					numero, new DateTime(2031, 5, 9), empresa).Rows[0][0]);
+			}
+			ClientThread thread = Logado();
+			Form nota = AbrirNaBusca(thread, "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaida", 211, "Numero=" + numero);
+			try
+			{
+				nota.Show();
+				ResponderFechandoBusca(delegate { ((FrmNotaFiscalSaida)nota).btnBrabevexEdit_Click(null, EventArgs.Empty); });
+				Func<string, decimal> campo = nome => PelsaZa.OfficeManager.ControleCl.Utilidades.ObterValorCampoDecimal(
+					(Brabevex.Client.Component.Atomics.BrabevexEditableComponent)((IFrmBrabevexDataEntry)nota).FormCompon.Compons[nome]);
+				Brabevex.Client.Component.Compounds.BrabevexGrid produtos = (Brabevex.Client.Component.Compounds.BrabevexGrid)((IFrmBrabevexDataEntry)nota).FormCompon.CompoundCompons["Produtos"];
+				IFrmBrabevexDataEntry linha = produtos.GetExpandEntryForm();
+				bool mudou = true;
+				Responder(() => linha.FormCompon.NewHandler(null, null));
+				Digitar((Form)linha, "ValorTotal=35");
+				Digitar((Form)linha, "ValorICMSDesonerado=5");
+				Responder(() => { linha.FormCompon.CloseHandler(null, null); produtos.FillHandler(mudou, ref mudou); });
+				Assert.Equal(new[] { 5m, 30m }, new[] { campo("ValorTotalICMSDesoneracao"), campo("ValorTotalNota") });
+				Responder(() => { linha.FormCompon.MoveFirstHandler(null, null); linha.FormCompon.EditHandler(null, null); });
+				Digitar((Form)linha, "ValorICMSDesonerado=0");
+				Responder(() => { linha.FormCompon.CloseHandler(null, null); produtos.FillHandler(mudou, ref mudou); });
+				Assert.Equal(new[] { 0m, 35m }, new[] { campo("ValorTotalICMSDesoneracao"), campo("ValorTotalNota") });
+			}
+			finally
+			{
+				ResponderFechandoBusca(delegate { nota.Close(); }, DialogResult.Yes);
+				using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+					pb.ExecuteNonQuery("delete from itensnfsproduto where nfsitem = @p0; delete from notasfiscaissaida where autoid = @p0; delete from configuracoesnotasfiscais" +
+						" where autoid = @p1", id, criada);
+			}
+		}
+
 		/// <summary>A SUFRAMA client's invoice with a service line (menu 211, Alterar): the screen's walk over the service lines, run when the
 		/// client and operation type are known (their values as the client's validation leaves them), finds the line's SUFRAMA discount field.</summary>
 		[Fact]

@@ -329,6 +329,62 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>A new invoice with a product line of 35,00 typed with an ICMS desoneration of 5,00, then the line's desoneration cleared: the
+		/// invoice's desoneration total and its total follow the line (before, the 5,00 stayed and the total with it).</summary>
+		[Fact]
+		public void ClearingTheLinesIcmsDesonerationClearsTheInvoicesDesonerationTotal()
+		{
+			using (BrabevexPersistenceBroker pb = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+			{
+				ClientThread thread = Cadastrar(pb);
+				Unidade unidade = Novo(new Unidade(pb), u => { u.Codigo = "UN"; u.Descricao = "Unidade"; });
+				IFrmBrabevex aberto = null;
+				ResponderFechandoBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.NotasFiscais.Fronteira", "FrmNotaFiscalSaidaUniversal"), ref aberto, "", 564, thread); });
+				FrmNotaFiscalSaidaUniversal frm = Assert.IsType<FrmNotaFiscalSaidaUniversal>(aberto);
+				try
+				{
+					frm.Show();
+					ResponderFechandoBusca(delegate
+					{
+						frm.btnBrabevexNew_Click(null, EventArgs.Empty);
+						foreach (string[] campo in new[] { new[] { "cpoNumero", "9002" }, new[] { "cpoTipoOperacaoNota", empresa + ".S" }, new[] { "cpoClienteNota", cliente.AutoId.ToString() },
+							new[] { "cpoCfopNota", empresa } })
+							Assert.True(NotasSaidaSelecoesTests.Digitar(frm, campo[0], campo[1]), campo[0]);
+					});
+					Responder(delegate { frm.dgProdutos_New_Click(null, EventArgs.Empty); }, f =>
+					{
+						if (!(f is FrmItemNFSProdutoUniversal))
+							return false;
+						foreach (string digitado in new[] { "MaterialItem=" + empresa, "Quantidade=10", "UnidadeItem=" + unidade.EKey, "ValorUnitario=3,5", "ValorTotal=35,00",
+							"CFOPItem=" + empresa, "ValorICMSDesonerado=5" })
+							Digitar(f, digitado);
+						((FrmItemNFSProdutoUniversal)f).btnBrabevexClose_Click(null, EventArgs.Empty);
+						return true;
+					});
+					Func<string, decimal> total = nome => PelsaZa.OfficeManager.ControleCl.Utilidades.ObterValorCampoDecimal((Brabevex.Client.Component.Atomics.BrabevexEditableComponent)frm.FormCompon.Compons[nome]);
+					Assert.Equal(new[] { 5m, 30m }, new[] { total("ValorTotalICMSDesoneracao"), total("ValorTotalNota") });
+					ResponderFechandoBusca(delegate
+					{
+						Brabevex.Client.Component.Compounds.BrabevexGrid produtos = (Brabevex.Client.Component.Compounds.BrabevexGrid)((System.Collections.Hashtable)frm.FormCompon.CompoundCompons)["Produtos"];
+						Brabevex.Client.Component.Compounds.Forms.BrabevexEntryForm linha = produtos.GetExpandEntryForm().FormCompon;
+						linha.MoveFirstHandler(null, null);
+						if (!PelsaZa.OfficeManager.ControleCl.Utilidades.ModoCriacao(linha) && !PelsaZa.OfficeManager.ControleCl.Utilidades.ModoEdicao(linha))
+							linha.EditHandler(null, null);
+						PelsaZa.OfficeManager.ControleCl.Utilidades.PreencherCampoFormulario(linha, "ValorICMSDesonerado", 0m);
+						linha.CloseHandler(null, null);
+						bool mudou = true;
+						produtos.FillHandler(mudou, ref mudou);
+					});
+					Assert.Equal(new[] { 0m, 35m }, new[] { total("ValorTotalICMSDesoneracao"), total("ValorTotalNota") });
+				}
+				finally
+				{
+					ResponderFechandoBusca(delegate { frm.Close(); }, DialogResult.Yes);
+					Descadastrar(pb);
+				}
+			}
+		}
+
 		/// <summary>A saved invoice opened from the search shows its series, and Alterar, Gravar saves it again (before, its series was
 		/// blank once read and the save failed: "Couldn't store &lt;&gt; in Serie Column").</summary>
 		[Fact]
