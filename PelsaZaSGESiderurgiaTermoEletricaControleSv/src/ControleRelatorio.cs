@@ -377,7 +377,7 @@ namespace PelsaZa.SGE.Siderurgia.TermoEletrica.ControleSv
 			decimal temperaturaSuperaquecedor = (decimal)dtComponente.Rows.Find(configuracao.TemperaturaSuperaquecedor.PKey)[MEDIA_DIA];
 
 			// The daily efficiency uses the day's averages of pressure and temperature.
-			rowRelacaoArGAF[RENDIMENTO_CALDEIRA_MEDIA_DIA] = ObterRendimentoCaldeira(vazaoGAF_VALORDIA, pressaoCaldeira, temperaturaCaldeira, pressaoEconomizador, temperaturaEconomizador, 
+			rowRelacaoArGAF[RENDIMENTO_CALDEIRA_MEDIA_DIA] = ObterRendimentoCaldeira(vazaoGAF, pressaoCaldeira, temperaturaCaldeira, pressaoEconomizador, temperaturaEconomizador, 
 				vazaoTotalVaporCaldeira, vazaoVaporEquipamentosAux, pressaoSuperaquecedor, temperaturaSuperaquecedor);
 
 			// Only the pressures and temperatures are switched to month averages. The GAF and
@@ -389,7 +389,7 @@ namespace PelsaZa.SGE.Siderurgia.TermoEletrica.ControleSv
 			pressaoSuperaquecedor = (decimal)dtComponente.Rows.Find(configuracao.PressaoSuperaquecedor.PKey)[MEDIA_MES];
 			temperaturaSuperaquecedor = (decimal)dtComponente.Rows.Find(configuracao.TemperaturaSuperaquecedor.PKey)[MEDIA_MES];
 
-			rowRelacaoArGAF[RENDIMENTO_CALDEIRA_MEDIA_MES] = ObterRendimentoCaldeira(vazaoGAF_VALORDIA, pressaoCaldeira, temperaturaCaldeira, pressaoEconomizador, temperaturaEconomizador,
+			rowRelacaoArGAF[RENDIMENTO_CALDEIRA_MEDIA_MES] = ObterRendimentoCaldeira(vazaoGAF, pressaoCaldeira, temperaturaCaldeira, pressaoEconomizador, temperaturaEconomizador,
 				vazaoTotalVaporCaldeira, vazaoVaporEquipamentosAux, pressaoSuperaquecedor, temperaturaSuperaquecedor);
 			
 			rowRelacaoArGAF[RENDIMENTO_CALDEIRA_MELHOR_DIA] = ObterMelhorDiaRendimentoCaldeira(data);

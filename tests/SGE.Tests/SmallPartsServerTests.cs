@@ -222,9 +222,9 @@ namespace SGE.Tests
 			Assert.Equal(5m, Dec(indices, "IndiceKWGusa"));
 			Assert.Equal(20.8333m, Dec(indices, "IndiceNm3GAF"));
 			Assert.Equal(Math.Round(480m * 1000 * 860 / (10000m * 820) * 100, 4), Dec(indices, "RendimentoBruto"));
-			// boiler 700, economiser 600, superheater 700: (12000 * 100 + 12000 * 0 + 12000 * 77.1) / (10000 * 800) * 100
-			Assert.Equal(26.565m, Dec(indices, "RendimentoCaldeiraMediaDia"));
-			Assert.Equal(26.565m, Dec(indices, "RendimentoCaldeiraMediaMes"));
+			// boiler 700, economiser 600, superheater 700, GAF 10000 over 22 worked hours: (12000 * 100 + 12000 * 0 + 12000 * 77.1) / (10000 / 22 * 800) * 100
+			Assert.Equal(584.43m, Dec(indices, "RendimentoCaldeiraMediaDia"));
+			Assert.Equal(584.43m, Dec(indices, "RendimentoCaldeiraMediaMes"));
 			Assert.Equal("sem ocorrências", indices["Observacao"]);
 		}
 
@@ -275,6 +275,15 @@ namespace SGE.Tests
 			// 9th: no boiler items (0); 10th: the stored GAF average 450 and the economiser's 30 and 200 (enthalpy 600).
 			decimal esperado = (12000m * 100 + 12000m * 77.1m) / (450m * 800) * 100;
 			Assert.Equal(Math.Round(esperado, 2), Math.Round((decimal)indices["RendimentoCaldeiraMelhorDia"], 2));
+		}
+
+		[Fact]
+		public void DailyBoilerEfficiencyTakesTheHourlyGafFlowAsTheBestDayDoes()
+		{
+			// the 10th's GAF: 9900 m³ over its 22 worked hours, the 450 an hour that the best day reads
+			DataRow indices = RelatorioDoMes(9900).Tables["Result"].Select("CampoDescricao is null")[0];
+
+			Assert.Equal(Math.Round((decimal)indices["RendimentoCaldeiraMelhorDia"], 2), Math.Round((decimal)indices["RendimentoCaldeiraMediaDia"], 2));
 		}
 
 		[Fact]
