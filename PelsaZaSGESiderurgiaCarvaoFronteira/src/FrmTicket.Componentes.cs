@@ -969,7 +969,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			componPlacaVeiculo.ServerProvider = new BrabevexProviderInfo("", "e-SGE", "PelsaZa.SGE.Entidade", "Veiculo", "", "");
 			componPlacaVeiculo.SearchProvider = new BrabevexProviderInfo("", "FrmVeiculo", "PelsaZa.SGE.Fronteira", "SelVeiculo", "", "frm:2109", "Placa do Veículo");
 			componPlacaVeiculo.ExpandProvider = new BrabevexProviderInfo("", "FrmVeiculo", "PelsaZa.SGE.Fronteira", "FrmVeiculo", "", "frm:2109", "Placa do Veículo");
-			componPlacaVeiculo.ExpandProvider = new BrabevexProviderInfo("", "FrmVeiculoCarvao", "PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "FrmVeiculoCarvao", "", "Placa do Veículo");
+			componPlacaVeiculo.ExpandProvider = new BrabevexProviderInfo("", "FrmVeiculoCarvao", "PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "FrmVeiculoCarvao", "", "frm:2110", "Placa do Veículo");
 
 			componMotoristaVeiculo = new Brabevex.Client.Component.Atomics.BrabevexUserObject();
 			componMotoristaVeiculo.Name = "MotoristaVeiculo";

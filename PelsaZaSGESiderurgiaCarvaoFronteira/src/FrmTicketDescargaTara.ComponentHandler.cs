@@ -592,8 +592,8 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			this.componBrabevexFrm.Actions[0] = this.brabevexAction;
 			// This replaces the ExpandProvider set earlier for PlacaVeiculo, so expanding the
 			// plate opens FrmVeiculoCarvao. The SearchProvider still uses SelVeiculo. This call
-			// passes six arguments, where the earlier one passed seven.
-			this.componPlacaVeiculo.ExpandProvider = new BrabevexProviderInfo("", "FrmVeiculoCarvao", "PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "FrmVeiculoCarvao", "", "Placa do Veículo");
+			// names FrmVeiculoCarvao's own id, frm:2110, where the earlier one named frm:2109.
+			this.componPlacaVeiculo.ExpandProvider = new BrabevexProviderInfo("", "FrmVeiculoCarvao", "PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "FrmVeiculoCarvao", "", "frm:2110", "Placa do Veículo");
 		}
 	}
 }

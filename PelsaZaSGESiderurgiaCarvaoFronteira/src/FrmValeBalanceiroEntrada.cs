@@ -480,7 +480,7 @@ namespace PelsaZa.SGE.Siderurgia.Carvao.Fronteira
 			componBrabevexFrm.Actions[0] = brabevexAction;
 
 			//info usada para expandir este objeto a partir de outro, sem criar novo objeto
-			componPlacaVeiculo.ExpandProvider = new BrabevexProviderInfo("","FrmVeiculoCarvao","PelsaZa.SGE.Siderurgia.Carvao.Fronteira","FrmVeiculoCarvao","","Placa do Veículo");
+			componPlacaVeiculo.ExpandProvider = new BrabevexProviderInfo("","FrmVeiculoCarvao","PelsaZa.SGE.Siderurgia.Carvao.Fronteira","FrmVeiculoCarvao","","frm:2110","Placa do Veículo");
 
 			//foto captada na entrada do caminhão
 			this.imagemcaptada = new PictureBox();

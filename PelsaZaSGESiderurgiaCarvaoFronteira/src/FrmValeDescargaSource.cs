@@ -746,9 +746,9 @@ public partial class FrmValeDescarga: FrmBrabevexDataEntry
 		componBrabevexFrm.Actions[0].Handler = new EventHandler(btnImportarPLC_Click);
 		// This replaces the ExpandProvider set earlier for the plate field, so expanding the
 		// vehicle opens FrmVeiculoCarvao and not FrmVeiculo. It must stay after the earlier
-		// assignment, or the earlier value would win. This constructor call has one argument fewer
-		// than the other provider infos, and none of them reads "frm:2109".
-		componPlacaVeiculo.ExpandProvider = new BrabevexProviderInfo("", "FrmVeiculoCarvao", "PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "FrmVeiculoCarvao", "", "Placa do Veículo");
+		// assignment, or the earlier value would win. It names FrmVeiculoCarvao's own id, frm:2110,
+		// where the earlier one names FrmVeiculo's frm:2109.
+		componPlacaVeiculo.ExpandProvider = new BrabevexProviderInfo("", "FrmVeiculoCarvao", "PelsaZa.SGE.Siderurgia.Carvao.Fronteira", "FrmVeiculoCarvao", "", "frm:2110", "Placa do Veículo");
 	}
 }
 
