@@ -185,6 +185,9 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
                 Thread.Presentation.ShowException();
                 // Restaura o valor válido anterior no campo 'Quantidade Cancelada'
                 componQuantidadeCancelada.Validate(obj);
+                // The total and final value may already hold the refused quantity, so they are
+                // worked out again from the restored one.
+                ResolverValorFinal();
                 e.Cancel = true;
             }
         }

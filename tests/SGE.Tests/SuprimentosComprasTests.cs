@@ -242,6 +242,45 @@ namespace SGE.Tests
 			Assert.True(escolhido);
 		}
 
+		/// <summary>125 on a saved order's line (10 ordered at 3): a cancelled quantity of 4 gives a final value of 18; a negative one is refused and
+		/// the final value stays 18 (it was worked out with the quantity refused, and only the quantity was put back).</summary>
+		[Fact]
+		public void ACancelledQuantityRefusedLeavesTheLinesValuesAsTheQuantityKept()
+		{
+			pb.ExecuteNonQuery("insert into ordenscompra (codigo, fornecedor, data) select 99174, autoid, now() from credores where codigo = 9971;" +
+				"insert into itensordenscompra (codigo, ordemcompra, material, unidade, quantidadeordenada, precounitario) select 1, o.autoid, m.autoid, u.autoid, 10, 3" +
+				" from ordenscompra o, materiais m, unidades u where o.codigo = 99174 and m.codigo = 'SG17M' and u.codigo = 'S17U'");
+			Form ordem = AbrirNaBusca(Logado(), NS, "FrmOrdemCompra", 1115, "Fornecedor=9971");
+			bool aceito = false, recusado = false;
+			decimal? aceita = null, recusada = null;
+			List<string> mensagens = new List<string>();
+			try
+			{
+				ordem.Show();
+				Responder(delegate { Clicar(ordem, "btnBrabevexEdit_Click"); });
+				Responder(delegate { ((Brabevex.Client.Component.Compounds.BrabevexGrid)((FrmOrdemCompra)ordem).FormCompon.CompoundCompons["Itens"]).EditHandler(null, EventArgs.Empty); }, form =>
+				{
+					FrmItemOrdemCompra item = form as FrmItemOrdemCompra;
+					if (item == null)
+						return false;
+					Control final = item.Controls.Find("cpoValorFinal", true)[0];
+					mensagens.AddRange(Responder(delegate { aceito = Digitar(item, "QuantidadeCancelada", "4"); }, f => f == item));
+					aceita = Convert.ToDecimal(final.Text);
+					mensagens.AddRange(Responder(delegate { recusado = !Digitar(item, "QuantidadeCancelada", "-2"); }, f => f == item));
+					recusada = Convert.ToDecimal(final.Text);
+					Responder(delegate { item.btnBrabevexUndo_Click(null, EventArgs.Empty); item.btnBrabevexClose_Click(null, EventArgs.Empty); }, f => f == item, DialogResult.Yes);
+					return true;
+				});
+			}
+			finally
+			{
+				ordem.Dispose();
+			}
+			Assert.True(aceito && recusado && mensagens.Count == 1, string.Join(" | ", mensagens));
+			Assert.Equal(18m, aceita);
+			Assert.Equal(18m, recusada);
+		}
+
 		/// <summary>FrmOrdemCompra opened on the first of two orders its search lists, each with a line 1: Next shows the second with its own lines (the line codes clashed).</summary>
 		[Fact]
 		public void NextShowsTheNextOrderWithItsLinesWhenBothHaveALineOne()
