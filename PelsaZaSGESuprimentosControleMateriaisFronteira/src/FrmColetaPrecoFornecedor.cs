@@ -1951,10 +1951,6 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 					// Banido, Email and Telefone.
 					dadosFornecedor.LoadString(dados);
 					bool banido = Convert.ToBoolean(dadosFornecedor["Banido"]);
-					// E-mail and phone are written before the ban check. Restoring the supplier in
-					// the catch does not reset these two fields.
-					componEmailFornecedor.Validate(dadosFornecedor["Email"]);
-					componTelefoneFornecedor.Validate(dadosFornecedor["Telefone"]);
 					if (banido)
 					{
 						// A banned supplier is refused with its display text in the message. The
@@ -1962,6 +1958,10 @@ namespace PelsaZa.SGE.Suprimentos.ControleMateriais.Fronteira
 						Thread.Exception.Raise("f-Suprimentos", 27, componFornecedor.PFValue);
 						throw new System.Exception(Thread.Exception.FullDescription);
 					}
+					// E-mail and phone are written after the ban check, so a banned supplier leaves
+					// the previous supplier's e-mail and phone in place.
+					componEmailFornecedor.Validate(dadosFornecedor["Email"]);
+					componTelefoneFornecedor.Validate(dadosFornecedor["Telefone"]);
 				}
 			}
 			catch (System.Exception ex)

@@ -49,7 +49,7 @@ namespace SGE.Tests
 			pb.ExecuteNonQuery("delete from contratos where observacao = 'SG16'");
 			pb.ExecuteNonQuery("delete from coletasprecosmateriais where materialcodigo = 'SG16M'; delete from coletasprecosservicos where coletafornecedor in (select autoid from coletasprecosfornecedores where pessoacontato like 'SG16%');" +
 				"delete from coletasprecosfornecedores where pessoacontato like 'SG16%'; delete from condicoespagamento where codigo = 'S16';" +
-				"delete from credores where codigo = 9961; delete from pessoas where nome = 'SG16 Fornecedor';" +
+				"delete from credores where codigo in (9961, 9962); delete from pessoas where nome in ('SG16 Fornecedor', 'SG16 Banido');" +
 				"delete from itensordenscompra where ordemcompra in (select autoid from ordenscompra where codigo = 991661); delete from ordenscompra where codigo = 991661;" +
 				"delete from materiais where codigo = 'SG16M'");
 		}
@@ -229,6 +229,47 @@ namespace SGE.Tests
 				mensagens = Responder(delegate { aceito = Digitar(frm, "Descontos", "5", "cpoDescontos_Validating"); }, null, DialogResult.No);
 				Assert.True(!aceito && mensagens.Count > 0);
 				Responder(delegate { frm.btnBrabevexUndo_Click(null, EventArgs.Empty); }, null, DialogResult.Yes);
+			}
+			finally
+			{
+				frm.Dispose();
+			}
+		}
+
+		/// <summary>100 on a saved supplier's collection: a banned supplier typed over the saved one is refused, and the saved supplier keeps
+		/// its own e-mail (the banned one's e-mail and phone stayed in the fields and were saved with the record).</summary>
+		[Fact]
+		public void ABannedSupplierRefusedLeavesTheSavedSuppliersEmailAsItWas()
+		{
+			pb.ExecuteNonQuery("insert into pessoas (nome, tipo, email) values ('SG16 Banido', 'J', 'banido@sg16.com');" +
+				"insert into credores (codigo, pessoacredor, banido) select 9962, autoid, true from pessoas where nome = 'SG16 Banido'");
+			ClientThread thread = Logado();
+			List<string> mensagens = new List<string>();
+			FrmColetaPrecoFornecedor frm = AbrirMenu<FrmColetaPrecoFornecedor>(thread, 621, form =>
+			{
+				SelColetaPrecoFornecedor sel = form as SelColetaPrecoFornecedor;
+				if (sel == null)
+					return false;
+				Assert.True(Digitar(sel, "PessoaContato", "SG16%"));
+				((Button)sel.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick();
+				sel.dgBrabevexObjs_Select_Click(null, EventArgs.Empty);
+				return true;
+			}, mensagens);
+			try
+			{
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+				mensagens = Responder(delegate { frm.btnBrabevexEdit_Click(null, EventArgs.Empty); });
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens));
+				bool aceito = true;
+				mensagens = Responder(delegate { aceito = Digitar(frm, "Fornecedor", "9962", "cpoFornecedor_Validating"); });
+				Assert.True(!aceito && mensagens.Count == 1, string.Join(" | ", mensagens));
+				Assert.Equal("9961", frm.Controls.Find("cpoFornecedor", true)[0].Text);
+				Assert.Equal("", frm.Controls.Find("cpoEmailFornecedor", true)[0].Text);
+				thread.Exception.Clear();
+				mensagens = Responder(delegate { frm.btnBrabevexSave_Click(null, EventArgs.Empty); });
+				Assert.True(mensagens.Count == 0, string.Join(" | ", mensagens) + " " + thread.Exception.FullDescription);
+				Assert.Equal("", Convert.ToString(pb.ExecuteQuery("select coalesce(f.emailfornecedor, '') from coletasprecosfornecedores f join credores c on c.autoid = f.fornecedor" +
+					" where f.pessoacontato = 'SG16 Contato' and c.codigo = 9961").Rows[0][0]));
 			}
 			finally
 			{
