@@ -266,7 +266,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 			componValorAutorizado.GotFocusHandler = new EventHandler(cpoValorAutorizado_GotFocus);
 			// This is the only required field. Its Validating handler turns empty input into 0.
 			componValorAutorizado.Required = true;
-			componValorAutorizado.Enabled = false;
+			componValorAutorizado.Enabled = true;
 			componValorAutorizado.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexCurrency", "", "");
 
 			componCodigoBarras.Name = "CodigoBarras";

@@ -386,6 +386,59 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>174's row screen takes the amount the user types (its required field was disabled, so a commitment could only be
+		/// authorised in full): 200 of the 500 left is authorised, and 300 is left.</summary>
+		[Fact]
+		public void ThePartOfACommitmentTypedInItsRowScreenIsAuthorised()
+		{
+			ClientThread thread;
+			ActAutorizarCompromissos tela = Abrir<ActAutorizarCompromissos>("PelsaZa.SGE.Financeiro.ContasPagar.Fronteira", 263, out thread);
+			try
+			{
+				Assert.Empty(Responder(() => tela.btnPesquisar_Click(null, EventArgs.Empty)));
+				ListView grade = (ListView)tela.Controls.Find("dgCompromissos", true)[0];
+				Assert.Single(grade.Items);
+				grade.Items[0].Selected = true;
+				Brabevex.Client.Component.Compounds.BrabevexGrid linhas = (Brabevex.Client.Component.Compounds.BrabevexGrid)typeof(ActAutorizarCompromissos)
+					.GetField("componDgCompromissos", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tela);
+				bool? digitado = null;
+				using (Timer timer = new Timer { Interval = 200 })
+				{
+					timer.Tick += delegate
+					{
+						foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+							if (form is ParDadosAutorizacaoPg && form.Visible && timer.Enabled)
+							{
+								timer.Stop();
+								TextBox valor = (TextBox)form.Controls.Find("cpoValorAutorizado", true)[0];
+								digitado = valor.Enabled;
+								if (valor.Enabled)
+								{
+									valor.Text = "200";
+									System.ComponentModel.CancelEventArgs e = new System.ComponentModel.CancelEventArgs();
+									((ParDadosAutorizacaoPg)form).cpoValorAutorizado_Validating(valor, e);
+									digitado = !e.Cancel;
+								}
+								((ParDadosAutorizacaoPg)form).btnBrabevexClose_Click(null, EventArgs.Empty);
+							}
+					};
+					timer.Start();
+					linhas.ExpandHandler(null, EventArgs.Empty);
+				}
+				Assert.True(digitado);
+				List<string> mensagens = Responder(() => tela.Autorizar_LinkClicked(null, null));
+				Assert.True(mensagens.Count == 1, string.Join(" | ", mensagens) + thread.Exception.FullDescription);
+				Assert.Equal(200m, Convert.ToDecimal(pb.ExecuteQuery("select c.valorautorizado from compromissos c join documentos d on d.autoid = c.documentocompromisso " +
+					"where d.numerodocumento = 'P10-1' and c.parcela = 2").Rows[0][0]));
+				// the search again shows the 300 left
+				Assert.Contains("300.00", System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<ListViewItem.ListViewSubItem>(((ListViewItem)Assert.Single(grade.Items)).SubItems), c => c.Text));
+			}
+			finally
+			{
+				tela.Close();
+			}
+		}
+
 		[Fact]
 		public void OnlyAUserWithTheConfiguredRoleMayAcceptADivergentBarcode()
 		{
