@@ -648,10 +648,9 @@ namespace PelsaZa.SGE.Financeiro.Bancos.Fronteira
 					return;
 				}
 
-				// Convert.ToInt32 throws if PKValue is DBNull or otherwise not convertible. The
-				// outer catch then cancels validation silently, with no message. operacaoAtual
-				// must be set before DefinirOperacao and the code-8 check below read it.
-				operacaoAtual = Convert.ToInt32(componOperacao.PKValue);
+				// An empty field (PKValue DBNull) leaves no operation, -1 as before any was chosen.
+				// operacaoAtual must be set before DefinirOperacao and the code-8 check below read it.
+				operacaoAtual = componOperacao.PKValue == DBNull.Value ? -1 : Convert.ToInt32(componOperacao.PKValue);
 				DefinirOperacao();
 
 				// Define se a guia Lançamentos contábeis será exibida ou não.

@@ -96,6 +96,10 @@ namespace SGE.Tests
 				Assert.Equal(5, thread.Exception.Number);
 				Assert.Contains(motivo, thread.Exception.DescCompl);
 				Assert.Equal(-1, caixa.SelectedIndex);
+				// the emptied field can then be left, as the save asks for it (its empty value stopped the exit with no message)
+				CancelEventArgs saida = new CancelEventArgs();
+				Assert.Empty(RegistroTeste.Responder(delegate { frm.cpoOperacao_Validating(caixa, saida); }));
+				Assert.False(saida.Cancel);
 			}
 			finally
 			{
