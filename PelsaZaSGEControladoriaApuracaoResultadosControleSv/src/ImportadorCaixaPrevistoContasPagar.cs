@@ -106,17 +106,17 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv {
 
 		/// <summary>
 		/// Builds the join from charge type through charge, payment, commitment and document to
-		/// pre-posting. Every join is INNER, so a commitment needs at least one payment with a
-		/// complementary charge to appear.
+		/// pre-posting. Payment, charge and charge type are LEFT joins, so a commitment without a
+		/// payment or a charge still appears, with a null charge type.
 		/// </summary>
 		private PreLancsCPApuracao ObterPreLancamentos() {
 			TiposCDComplementar tiposComplementares = new TiposCDComplementar(brabevexPb);
 			CDComplementares cdComplementares = new CDComplementares(brabevexPb);
-			cdComplementares.FilterByTipo(BRABEVEX_JOIN_TYPE.INNER, tiposComplementares);
+			cdComplementares.FilterByTipo(BRABEVEX_JOIN_TYPE.LEFT, tiposComplementares);
 
 			Pagamentos pagamentos = new Pagamentos(brabevexPb);
 			pagamentos.BrabevexFilterBy(
-				0, "", 0, Pagamento.AutoID_Name, "=", BRABEVEX_JOIN_TYPE.INNER,
+				0, "", 0, Pagamento.AutoID_Name, "=", BRABEVEX_JOIN_TYPE.LEFT,
 				cdComplementares, CDComplementar.PagamentoLancamento_Name, 0);
 
 			Compromissos compromissos = new Compromissos(brabevexPb);
@@ -124,7 +124,7 @@ namespace PelsaZa.SGE.Controladoria.ApuracaoResultados.ControleSv {
 			// for compromissos below.
 			pagamentos.LimitarAoMaximo();
 			compromissos.BrabevexFilterBy(
-				0, "", 0, Compromisso.AutoId_Name, "=", BRABEVEX_JOIN_TYPE.INNER,
+				0, "", 0, Compromisso.AutoId_Name, "=", BRABEVEX_JOIN_TYPE.LEFT,
 				pagamentos, Pagamento.CompromissoPagamento_Name, 0);
 
 			compromissos.LimitarAoMaximo();
