@@ -14,7 +14,7 @@ namespace PelsaZa.SGE.Financeiro.ContasPagar.Fronteira
 {
 	/// <summary>
 	/// Payment authorisation of commitments: the selection of ActAcaoSelecaoDocumento lists the commitments with an amount still to
-	/// authorise in grid "Compromissos", each to be authorised in full, whose rows ParDadosAutorizacaoPg (frm 687) shows with their
+	/// authorise in grid "Compromissos", each offered for its whole balance, whose rows ParDadosAutorizacaoPg (frm 687) shows with their
 	/// barcode and its check (the divergence notes it keeps in this screen's activation values, "HistoricoCodigoBarras");
 	/// "Autorizar" sends the grid and the notes to the server (ActAutorizarCompromissosSv).
 	/// </summary>
