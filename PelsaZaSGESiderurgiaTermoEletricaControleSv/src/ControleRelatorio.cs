@@ -381,7 +381,7 @@ namespace PelsaZa.SGE.Siderurgia.TermoEletrica.ControleSv
 				vazaoTotalVaporCaldeira, vazaoVaporEquipamentosAux, pressaoSuperaquecedor, temperaturaSuperaquecedor);
 
 			// Only the pressures and temperatures are switched to month averages. The GAF and
-			// steam flows stay at the day's values.
+			// steam flows stay at the day's averages.
 			pressaoCaldeira = (decimal)dtComponente.Rows.Find(configuracao.PressaoCaldeira.PKey)[MEDIA_MES];
 			temperaturaCaldeira = (decimal)dtComponente.Rows.Find(configuracao.TemperaturaCaldeira.PKey)[MEDIA_MES];
 			pressaoEconomizador = (decimal)dtComponente.Rows.Find(configuracao.PressaoEconomizador.PKey)[MEDIA_MES];
