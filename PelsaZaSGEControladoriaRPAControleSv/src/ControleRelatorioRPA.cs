@@ -581,12 +581,11 @@ namespace PelsaZa.SGE.Controladoria.RPA.ControleSv
                 drResult["Natureza"] = impostoRecebido.CodigoRecolhimento != null ? impostoRecebido.CodigoRecolhimento.Codigo : "";
                 drResult["DataAssinatura"] = parDataAssinatura.ToShortDateString();
                 drResult["CredorAssinatura"] = credorResponsavel.PessoaCredor.Nome;
-                // The address here comes from the signing creditor, not from the document's
-                // creditor.
-                drResult["Endereco"] = credorResponsavel.PessoaCredor.EnderecoPessoa.Logradouro + " "
-                    + credorResponsavel.PessoaCredor.EnderecoPessoa.Numero + " "
-                    + credorResponsavel.PessoaCredor.EnderecoPessoa.Complemento + " "
-                    + credorResponsavel.PessoaCredor.EnderecoPessoa.Bairro;
+                // The address, like the name and tax id above, is the document's creditor's.
+                drResult["Endereco"] = impostoRecebido.DocumentoRecebido.CredorDocumento.PessoaCredor.EnderecoPessoa.Logradouro + " "
+                    + impostoRecebido.DocumentoRecebido.CredorDocumento.PessoaCredor.EnderecoPessoa.Numero + " "
+                    + impostoRecebido.DocumentoRecebido.CredorDocumento.PessoaCredor.EnderecoPessoa.Complemento + " "
+                    + impostoRecebido.DocumentoRecebido.CredorDocumento.PessoaCredor.EnderecoPessoa.Bairro;
                 drResult["Mes"] = impostoRecebido.DocumentoRecebido.DataEmissao.Month;
                 drResult["Codigo"] = impostoRecebido.CodigoRecolhimento != null ? impostoRecebido.CodigoRecolhimento.Codigo : "";
                 drResult["NaturezaRendimento"] = impostoRecebido.CodigoRecolhimento != null ? impostoRecebido.CodigoRecolhimento.Descricao : "";

@@ -198,6 +198,33 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void InformeRendimentoPjPrintsEachBeneficiarysOwnAddress()
+		{
+			Estado mg = Novo(new Estado(pb), e => { e.Sigla = "MG"; e.Nome = "Minas Gerais"; });
+			Endereco sede = empresa.Pessoa.EnderecoPessoa;
+			sede.Edit();
+			sede.EstadoEndereco = mg;
+			sede.Update();
+			Credor fornecedor = NovoPrestador(14, "Transportes Beta", "", "");
+			Endereco enderecoFornecedor = fornecedor.PessoaCredor.EnderecoPessoa;
+			enderecoFornecedor.Edit();
+			enderecoFornecedor.Logradouro = "Avenida do Fornecedor";
+			enderecoFornecedor.Update();
+			Credor responsavel = NovoPrestador(15, "Contador Gama", "", "");
+			Documento doc = Novo(new Documento(pb), d => { d.NumeroDocumento = "PJ1"; d.CredorDocumento = fornecedor; d.DataEmissao = new DateTime(2024, 5, 10);
+				d.ValorDocumento = 2000m; d.FiltroEmpresa = "R1"; d.Cancelado = false; });
+			Novo(new ImpostoRecebido(pb), i => { i.DocumentoRecebido = doc; i.CodigoRecolhimento = codigo0588; i.Percentual = 0.015m; });
+
+			DataSet ds = new ControleRelatorioRPA(pb).InformeRendimentoPJ(0, 2024, responsavel.AutoId, new DateTime(2025, 2, 1), "C");
+
+			DataTable result = ds.Tables["Result"];
+			Assert.Single(result.Rows);
+			Assert.Equal("Transportes Beta", result.Rows[0]["Nome"]);
+			Assert.Equal("Contador Gama", result.Rows[0]["CredorAssinatura"]);
+			Assert.StartsWith("Avenida do Fornecedor ", (string)result.Rows[0]["Endereco"]);
+		}
+
+		[Fact]
 		public void GeraDirfWritesOneFixedWidthRecordPerProviderAndCode()
 		{
 			string pasta = Path.Combine(Path.GetTempPath(), "rpa-dirf-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
