@@ -737,8 +737,8 @@ namespace PelsaZa.SGE.Vendas.ControleSv
         }
 
         /// <summary>
-        /// Loads the three receipts of the client and company with the earliest due dates, ordered
-        /// ascending; the limit mirrors QUANTIDADE_ULTIMOS_VENCIMENTOS but is written as a literal.
+        /// Loads the three receipts of the client and company with the latest due dates, newest
+        /// first; the limit mirrors QUANTIDADE_ULTIMOS_VENCIMENTOS but is written as a literal.
         /// </summary>
         private void PopularUltimosVencimentos()
         {
