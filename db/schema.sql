@@ -1799,6 +1799,15 @@ alter table propostasvendasunidades add column if not exists mesanoultimoreajust
 alter table propostasvendasunidades add column if not exists motivodistrato integer;
 alter table propostasvendasunidades add column if not exists observacaodistrato varchar(255);
 alter table propostasvendasunidades add column if not exists filtropropostacontratada varchar(1);
+-- filtropropostacontratada (SelPropostaVendaUnidade's "Proposta Contratada" filter and column, S/N) follows propostacontratada.
+create or replace function propostasvendasunidades_filtrocontratada() returns trigger language plpgsql as $$
+begin
+  new.filtropropostacontratada := case when new.propostacontratada then 'S' else 'N' end;
+  return new;
+end $$;
+drop trigger if exists propostasvendasunidades_filtrocontratada on propostasvendasunidades;
+create trigger propostasvendasunidades_filtrocontratada before insert or update on propostasvendasunidades
+  for each row execute function propostasvendasunidades_filtrocontratada();
 -- 201 RptInadimplenciaFaixaAtraso (late-day bands; a receipt's own date)
 create table if not exists faixasatrasocarteira (autoid serial primary key, brabevexrgdt timestamp default now(), brabevexupdt timestamp default now(), descricao varchar(60), numerodiasinicial integer, numerodiasfinal integer);
 alter table recebimentos add column if not exists datarecebimento timestamp;

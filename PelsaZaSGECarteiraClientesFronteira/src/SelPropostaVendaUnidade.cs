@@ -436,7 +436,7 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
       componDgBrabevexObjsFiltroPropostaContratada.PfLength = 19;
       componDgBrabevexObjsFiltroPropostaContratada.PfType = 0;
       componDgBrabevexObjsFiltroPropostaContratada.Required = false;
-      componDgBrabevexObjsFiltroPropostaContratada.Custom = true;
+      componDgBrabevexObjsFiltroPropostaContratada.Custom = false;
       componDgBrabevexObjsFiltroPropostaContratada.ClientProviders[0] = new BrabevexProviderInfo("", "Brabevex", "Brabevex.Primitive", "BrabevexString", "f,1");
       componDgBrabevexObjsFiltroPropostaContratada.ServerProvider = new BrabevexProviderInfo("", "e-Enumeracoes", "PelsaZa.SGE.Enumeracoes", "TipoSimNao");
 
@@ -1023,14 +1023,14 @@ namespace PelsaZa.SGE.CarteiraClientes.Fronteira
     #region Metodos de Instancia
 
     /// <summary>
-    /// Fills the contract-state filter with two choices: "PC" for contracted and "SC" for without
+    /// Fills the contract-state filter with two choices: "S" for contracted and "N" for without
     /// contract. These codes are what the filter carries.
     /// </summary>
     private void MontarDropDownListPropostaContratada()
     {
       BrabevexHashTable valoresDropDownList = new BrabevexHashTable(4);
-      valoresDropDownList.Add("PC", "Contratada");
-      valoresDropDownList.Add("SC", "Sem contrato");
+      valoresDropDownList.Add("S", "Contratada");
+      valoresDropDownList.Add("N", "Sem contrato");
       PelsaZa.OfficeManager.ControleCl.Utilidades.MontarDropDownList(ref this.componFiltroPropostaContratada, valoresDropDownList, String.Empty);
     }
 

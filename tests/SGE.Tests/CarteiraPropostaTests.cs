@@ -224,6 +224,41 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>
+		/// 147's search from its menu row: "Proposta Contratada" Contratada lists the contracted proposals, Sem contrato the others, with
+		/// Sim/Não in the list (the choices' codes PC and SC were filtered on the one-character S/N column, which nothing filled: neither listed any).
+		/// </summary>
+		[Fact]
+		public void ABuscaFiltraAsPropostasContratadasEAsSemContrato()
+		{
+			using (BrabevexPersistenceBroker dados = new BrabevexPersistenceBroker(BrabevexBoundaryBroker.MountThread(null)))
+				try
+				{
+					dados.ExecuteNonQuery("insert into propostasvendasunidades (numero, observacao, propostacontratada) values (14471, 'F147 contratada', true), (14472, 'F147 sem contrato', false)");
+					foreach (string[] caso in new string[][] { new string[] { "Contratada", "14471", "14472" }, new string[] { "Sem contrato", "14472", "14471" } })
+					{
+						IFrmBrabevex aberta = null;
+						string lista = null;
+						ResponderBusca(delegate { BrabevexMenuThread.PrepareForm(new BrabevexProviderInfo("", "SGE", "PelsaZa.SGE.CarteiraClientes.Fronteira", "FrmPropostaVendaUnidade"), ref aberta, "", 758, Logado()); }, busca =>
+						{
+							Digitar(busca, "Observacao=F147%");
+							Digitar(busca, "FiltroPropostaContratada=" + caso[0]);
+							lista = string.Join(" | ", Responder(() => ((Button)busca.Controls.Find("btnBrabevexRecover", true)[0]).PerformClick(), f => f == busca))
+								+ Textos(busca.Controls.Find("dgBrabevexObjs", true)[0]);
+							busca.GetType().GetMethod("btnBrabevexClose_Click").Invoke(busca, new object[] { null, EventArgs.Empty });
+						});
+						if (aberta != null)
+							ResponderFechandoBusca(() => ((Form)aberta).Close(), DialogResult.Yes);
+						Assert.Contains(caso[1], lista);
+						Assert.DoesNotContain(caso[2], lista);
+					}
+				}
+				finally
+				{
+					dados.ExecuteNonQuery("delete from propostasvendasunidades where observacao like 'F147 %'");
+				}
+		}
+
 		[Fact]
 		public void ModeloDeRecebimentoDaGruposComValoresEVencimentos()
 		{
