@@ -1184,10 +1184,6 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                     if (!lista.IsAfterLast)
                         lista.MoveNext();
                     datavenc = docs.NumeroDocumento.ToString();
-                    // The loop below sets DocumentoEditado again for each document, from aux, so
-                    // only renegotiated documents skip the contract link and the new
-                    // apportionment and are reported as regenerated.
-                    this.DocumentoEditado = true;
 
                     Ocorrencia ocorrencia = new Ocorrencia(this.brabevexPb);
                     infoAuxAntes.Add(null);
@@ -1395,6 +1391,8 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                 for (int i = 0; i < linhas; i++)
                 {
                     DocumentosReceber doc = infoAuxApos[i] as DocumentosReceber;
+                    // Only a renegotiated document skips the contract link and the new apportionment
+                    // and is reported as regenerated.
                     this.DocumentoEditado = (bool)aux[i];
                     doc.Update(true);
 
