@@ -332,6 +332,34 @@ namespace SGE.Tests
 
 		// ---- ParDadosAutorizacaoPg (174) ----
 
+		/// <summary>174 searched: its one commitment left is selected and its row screen (ParDadosAutorizacaoPg), as the grid's Expand opens it,
+		/// goes to naTela, then is closed; returns the grid.</summary>
+		private static ListView NaTelaDaLinha(ActAutorizarCompromissos tela, Action<ParDadosAutorizacaoPg> naTela)
+		{
+			Assert.Empty(Responder(() => tela.btnPesquisar_Click(null, EventArgs.Empty)));
+			ListView grade = (ListView)tela.Controls.Find("dgCompromissos", true)[0];
+			Assert.Single(grade.Items);
+			grade.Items[0].Selected = true;
+			Brabevex.Client.Component.Compounds.BrabevexGrid linhas = (Brabevex.Client.Component.Compounds.BrabevexGrid)typeof(ActAutorizarCompromissos)
+				.GetField("componDgCompromissos", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tela);
+			using (Timer timer = new Timer { Interval = 200 })
+			{
+				timer.Tick += delegate
+				{
+					foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+						if (form is ParDadosAutorizacaoPg && form.Visible && timer.Enabled)
+						{
+							timer.Stop();
+							naTela((ParDadosAutorizacaoPg)form);
+							((ParDadosAutorizacaoPg)form).btnBrabevexClose_Click(null, EventArgs.Empty);
+						}
+				};
+				timer.Start();
+				linhas.ExpandHandler(null, EventArgs.Empty);
+			}
+			return grade;
+		}
+
 		[Fact]
 		public void TheCommitmentsLeftToAuthoriseAreAuthorisedWithTheirRowScreen()
 		{
@@ -339,30 +367,9 @@ namespace SGE.Tests
 			ActAutorizarCompromissos tela = Abrir<ActAutorizarCompromissos>("PelsaZa.SGE.Financeiro.ContasPagar.Fronteira", 263, out thread);
 			try
 			{
-				Assert.Empty(Responder(() => tela.btnPesquisar_Click(null, EventArgs.Empty)));
-				ListView grade = (ListView)tela.Controls.Find("dgCompromissos", true)[0];
-				// instalment 1 is paid: only instalment 2 (500) is left to authorise
-				Assert.Single(grade.Items);
-				grade.Items[0].Selected = true;
-				Brabevex.Client.Component.Compounds.BrabevexGrid linhas = (Brabevex.Client.Component.Compounds.BrabevexGrid)typeof(ActAutorizarCompromissos)
-					.GetField("componDgCompromissos", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tela);
-				// the row screen, as its Expand opens it, shows the commitment
+				// instalment 1 is paid: only instalment 2 (500) is left to authorise; the row screen, as its Expand opens it, shows the commitment
 				string documento = null;
-				using (Timer timer = new Timer { Interval = 200 })
-				{
-					timer.Tick += delegate
-					{
-						foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
-							if (form is ParDadosAutorizacaoPg && form.Visible && timer.Enabled)
-							{
-								timer.Stop();
-								documento = form.Controls.Find("cpoDocumento", true)[0].Text + " " + form.Controls.Find("cpoValorAutorizado", true)[0].Text;
-								((ParDadosAutorizacaoPg)form).btnBrabevexClose_Click(null, EventArgs.Empty);
-							}
-					};
-					timer.Start();
-					linhas.ExpandHandler(null, EventArgs.Empty);
-				}
+				ListView grade = NaTelaDaLinha(tela, form => documento = form.Controls.Find("cpoDocumento", true)[0].Text + " " + form.Controls.Find("cpoValorAutorizado", true)[0].Text);
 				Assert.Equal("P1N P10-1 500.00", documento);
 				// done, then the search again finds nothing left
 				List<string> mensagens = Responder(() => tela.Autorizar_LinkClicked(null, null));
@@ -395,36 +402,19 @@ namespace SGE.Tests
 			ActAutorizarCompromissos tela = Abrir<ActAutorizarCompromissos>("PelsaZa.SGE.Financeiro.ContasPagar.Fronteira", 263, out thread);
 			try
 			{
-				Assert.Empty(Responder(() => tela.btnPesquisar_Click(null, EventArgs.Empty)));
-				ListView grade = (ListView)tela.Controls.Find("dgCompromissos", true)[0];
-				Assert.Single(grade.Items);
-				grade.Items[0].Selected = true;
-				Brabevex.Client.Component.Compounds.BrabevexGrid linhas = (Brabevex.Client.Component.Compounds.BrabevexGrid)typeof(ActAutorizarCompromissos)
-					.GetField("componDgCompromissos", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tela);
 				bool? digitado = null;
-				using (Timer timer = new Timer { Interval = 200 })
+				ListView grade = NaTelaDaLinha(tela, form =>
 				{
-					timer.Tick += delegate
+					TextBox valor = (TextBox)form.Controls.Find("cpoValorAutorizado", true)[0];
+					digitado = valor.Enabled;
+					if (valor.Enabled)
 					{
-						foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
-							if (form is ParDadosAutorizacaoPg && form.Visible && timer.Enabled)
-							{
-								timer.Stop();
-								TextBox valor = (TextBox)form.Controls.Find("cpoValorAutorizado", true)[0];
-								digitado = valor.Enabled;
-								if (valor.Enabled)
-								{
-									valor.Text = "200";
-									System.ComponentModel.CancelEventArgs e = new System.ComponentModel.CancelEventArgs();
-									((ParDadosAutorizacaoPg)form).cpoValorAutorizado_Validating(valor, e);
-									digitado = !e.Cancel;
-								}
-								((ParDadosAutorizacaoPg)form).btnBrabevexClose_Click(null, EventArgs.Empty);
-							}
-					};
-					timer.Start();
-					linhas.ExpandHandler(null, EventArgs.Empty);
-				}
+						valor.Text = "200";
+						System.ComponentModel.CancelEventArgs e = new System.ComponentModel.CancelEventArgs();
+						form.cpoValorAutorizado_Validating(valor, e);
+						digitado = !e.Cancel;
+					}
+				});
 				Assert.True(digitado);
 				List<string> mensagens = Responder(() => tela.Autorizar_LinkClicked(null, null));
 				Assert.True(mensagens.Count == 1, string.Join(" | ", mensagens) + thread.Exception.FullDescription);
