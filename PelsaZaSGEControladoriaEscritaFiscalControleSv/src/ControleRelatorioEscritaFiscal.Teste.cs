@@ -242,11 +242,13 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
             /// 
             if (tipoEntradaSaida.Equals("") || tipoEntradaSaida.Equals("S"))
             {
-            // Output notes are filtered by model and situation only. No date range is applied
-            // here, unlike the entries.
+            // Output notes are filtered by model, situation and issue date in the range, as the
+            // entries are by receipt date.
             NfsEFs nfsEFs = new NfsEFs(brabevexPb);
             nfsEFs.FilterByModeloDocumentoNFE(modeloNFE);
             nfsEFs.FilterBySituacaoNota("E");
+            nfsEFs.FilterByDataEmissao(">=", dataInicio);
+            nfsEFs.FilterByDataEmissao("<=", dataFinal);
             nfsEFs.LoadSet();
             foreach (NfsEF nota in nfsEFs)
             {

@@ -322,6 +322,31 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void Teste_RefazSoAsNotasDeSaidaDoIntervalo()
+		{
+			// the routine takes the NF-e model by its id, 18
+			pb.ExecuteQuery("insert into modelosdocumentofiscal (autoid, codigo) values (@p0, @p1) on conflict do nothing", 18, "55");
+			ModeloDocumentoFiscal modelo = new ModeloDocumentoFiscal(pb);
+			modelo.Load(18);
+			Tributacao diferenca = Novo(new Tributacao(pb), t => { t.Codigo = "D"; t.Descricao = "Diferença"; t.CalculaImposto = "N"; t.ColunaLivroFiscal = "OT"; });
+			TipoOperacaoNF venda = Novo(new TipoOperacaoNF(pb), t => { t.Codigo = "VEN"; t.Descricao = "Venda"; t.EntradaSaida = "S"; t.TributacaoDiferencaICMS = diferenca; });
+			CFOp cfop = Novo(new CFOp(pb), c => { c.Codigo = "5102"; c.Tipo = "S"; });
+			ConfiguracaoNotasFiscais config = Novo(new ConfiguracaoNotasFiscais(pb), c => c.EmpresaConfiguracao = empresa);
+			SerieNotaFiscal serie = Novo(new SerieNotaFiscal(pb), s => { s.ConfiguracaoNotaFiscal = config; s.Serie = "1"; s.EntradaSaida = "S"; });
+			// invoice 101 is of January 2024, 102 of February; neither has its taxation in the books yet
+			NotaFiscalSaida[] notas = new[] { 101, 102 }.Select(numero => Novo(new NotaFiscalSaida(pb), n => { n.Numero = numero; n.Serie = serie; n.EmpresaNota = empresa;
+				n.CfopNota = cfop; n.TipoOperacaoNota = venda; n.ValorTotalNota = 1000m; })).ToArray();
+			foreach (NotaFiscalSaida nota in notas)
+				Novo(new NfsEF(pb), n => { n.FiltroEmpresa = empresa; n.ModeloDocumentoNFE = modelo; n.SituacaoNota = "E"; n.Serie = "1"; n.Numero = nota.Numero;
+					n.DataEmissao = new DateTime(2024, nota.Numero - 100, 10); n.ValorContabil = 1000m; });
+
+			new ControleRelatorioEscritaFiscal(pb).Teste(new DateTime(2024, 1, 1), new DateTime(2024, 1, 31), "S");
+
+			// January's invoice is rebuilt and marked imported; February's is left as it was
+			Assert.Equal(new[] { true, false }, notas.Select(n => { NotaFiscalSaida lida = new NotaFiscalSaida(pb); lida.Load(n.AutoId); return lida.ImportadaEF; }).ToArray());
+		}
+
+		[Fact]
 		public void Estoque_PosicoesAteADataNosAlmoxarifadosEProdutos()
 		{
 			Almoxarifado a1 = Novo(new Almoxarifado(pb), a => a.Codigo = "A1");
