@@ -957,9 +957,9 @@ namespace PelsaZa.SGE.Controladoria.EscritaFiscal.ControleSv
             string serie = notaE.Serie;
             double numeroNota = notaE.Numero;
             string cfop = cfopTeste;
-            // The issuer flag is "P" when the period's company is the session's current company,
-            // otherwise "T".
-            string tipoEmi = ((Brabevex.Collections.BrabevexHashTable)((Brabevex.Context.BrabevexSessionContext)this.Thread.Session).CustomValue)["EmpresaCorrente"].Equals(periodo.FiltroEmpresa.Codigo) == true ? "P" : "T";
+            // The issuer flag is "T" for an invoice a third party issued (TipoNfe "T"), otherwise
+            // "P".
+            string tipoEmi = notaE.TipoNfe.Equals("T") == true ? "T" : "P";
             // An invoice whose situation is "E" is written as "N". Every other value is written as
             // "S".
             string situacao = notaE.SituacaoNota.Equals("E") == true ? "N" : "S";

@@ -272,6 +272,26 @@ namespace SGE.Tests
 			Assert.Equal(new[] { "5101P0000000100000", "5102P0000000050000" }, tipo50);
 		}
 
+		/// <summary>An incoming invoice the supplier issued (TipoNfe "T") gives a type 50 record whose issuer is the third party, T.</summary>
+		[Fact]
+		public void RptGeracaoArquivoWritesASuppliersInvoiceAsIssuedByAThirdParty()
+		{
+			ModeloDocumentoFiscal modelo = Novo(new ModeloDocumentoFiscal(pb), m => m.Codigo = "55");
+			Tributacao tributada = Novo(new Tributacao(pb), t => { t.Codigo = "FS9T"; t.Descricao = "Tributada FS9"; t.CalculaImposto = "S"; t.ColunaLivroFiscal = "BC"; });
+			CFOp cfop = Novo(new CFOp(pb), c => { c.Codigo = "1101"; c.Tipo = "E"; });
+			Pessoa pessoa = Novo(new Pessoa(pb), p => { p.Nome = "Fornecedor FS9"; p.RazaoSocial = "Fornecedor FS9 Ltda"; p.Tipo = "J"; p.CNP = "55444333000122";
+				p.InscrEstadual = "0012345"; p.EnderecoPessoa = empresa.Pessoa.EnderecoPessoa; });
+			Credor fornecedor = Novo(new Credor(pb), c => { c.Codigo = 9; c.EmpresaCredor = empresa; c.PessoaCredor = pessoa; });
+			NfeEF nota = Novo(new NfeEF(pb), n => { n.FiltroEmpresa = empresa; n.FornecedorNota = fornecedor; n.ModeloDocumentoNFE = modelo; n.TipoNfe = "T";
+				n.SituacaoNota = "E"; n.Serie = "1"; n.Numero = 90004; n.DataEmissao = new DateTime(2031, 11, 5); n.DataEntrada = new DateTime(2031, 11, 6); n.ValorContabil = 1000m; });
+			Novo(new TributacaoNFE(pb), t => { t.NFETributada = nota; t.ImpostoTributado = icms; t.TributacaoTributada = tributada; t.CFOPTributado = cfop;
+				t.Aliquota = 18m; t.BaseCalculo = 1000m; t.ValorImposto = 180m; t.ValorDestacado = 180m; });
+			Novo(new PeriodoNFE(pb), p => { p.PeriodoConsiderado = periodo; p.NFE = nota; });
+			DataTable registros = new RptGeracaoArquivoSv(pb).Gerar(periodo.AutoId, "E", 0, 0, 0, 3m, 1m, 3m).Tables["Registros"];
+			// as above: the CFOP (4), the issuer (1), the base (13)
+			Assert.Equal("1101T0000000100000", Convert.ToString(Assert.Single(registros.Select("Tipo = '50'"))["Linha"]).Substring(51, 18));
+		}
+
 		[Fact]
 		public void RptDapiRefusesAnUnprocessedPeriodAndWritesTheFileOfAProcessedOne()
 		{
