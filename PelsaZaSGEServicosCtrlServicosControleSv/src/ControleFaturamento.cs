@@ -1754,8 +1754,8 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
         }
 
         /// <summary>
-        /// Maps a base weekday and a target from 1 to 5 to a day count taken from the table below.
-        /// Weekends and unknown targets give 0.
+        /// Maps a base weekday and a target from 1 (Monday) to 5 (Friday) to the days forward from the
+        /// base to the target, taken from the table below. Weekends and unknown targets give 0.
         /// </summary>
         private int ObterDiferencaDiasSemana(DayOfWeek diaSemanaBase, int diaSemanaAlvo)
         {
@@ -1767,71 +1767,71 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                         case DayOfWeek.Monday:
                             return 0;
                         case DayOfWeek.Tuesday:
-                            return 1;
+                            return 6;
                         case DayOfWeek.Wednesday:
-                            return 2;
+                            return 5;
                         case DayOfWeek.Thursday:
-                            return 3;
-                        case DayOfWeek.Friday:
                             return 4;
+                        case DayOfWeek.Friday:
+                            return 3;
                     }
                     break;
                 case 2: // terça
                     switch (diaSemanaBase)
                     {
                         case DayOfWeek.Monday:
-                            return 6;
+                            return 1;
                         case DayOfWeek.Tuesday:
                             return 0;
                         case DayOfWeek.Wednesday:
-                            return 1;
+                            return 6;
                         case DayOfWeek.Thursday:
-                            return 2;
+                            return 5;
                         case DayOfWeek.Friday:
-                            return 3;
+                            return 4;
                     }
                     break;
                 case 3: // quarta
                     switch (diaSemanaBase)
                     {
                         case DayOfWeek.Monday:
-                            return 5;
+                            return 2;
                         case DayOfWeek.Tuesday:
-                            return 6;
+                            return 1;
                         case DayOfWeek.Wednesday:
                             return 0;
                         case DayOfWeek.Thursday:
-                            return 1;
+                            return 6;
                         case DayOfWeek.Friday:
-                            return 2;
+                            return 5;
                     }
                     break;
                 case 4: // quinta
                     switch (diaSemanaBase)
                     {
                         case DayOfWeek.Monday:
-                            return 4;
+                            return 3;
                         case DayOfWeek.Tuesday:
-                            return 5;
+                            return 2;
                         case DayOfWeek.Wednesday:
-                            return 6;
+                            return 1;
                         case DayOfWeek.Thursday:
                             return 0;
                         case DayOfWeek.Friday:
-                            return 1;
+                            return 6;
                     }
                     break;
                 case 5: // sexta
                     switch (diaSemanaBase)
                     {
                         case DayOfWeek.Monday:
-                            return 3;
-                        case DayOfWeek.Tuesday:
                             return 4;
+                        case DayOfWeek.Tuesday:
+                            return 3;
                         case DayOfWeek.Wednesday:
-                            return 5;
+                            return 2;
                         case DayOfWeek.Thursday:
-                            return 6;
+                            return 1;
                         case DayOfWeek.Friday:
                             return 0;
                     }

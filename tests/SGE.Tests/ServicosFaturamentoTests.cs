@@ -241,6 +241,32 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>Client 7616 set up by <paramref name="cliente"/>, then the one installment of 'FT6U', due on Tuesday 10/03/2026 before the
+		/// client's rules: the due date it takes. The client's settings, due days and the holidays 'FT6' are undone after.</summary>
+		private DateTime VencimentoDoCliente(string cliente)
+		{
+			PrepararRenegociacao();
+			try
+			{
+				pb.ExecuteNonQuery(cliente);
+				GerarPeloControle(new PelsaZa.SGE.Servicos.CtrlServicos.ControleSv.ControleFaturamento(pb), "FT6A", "FT6U", 1000m, 0);
+				return Convert.ToDateTime(pb.ExecuteQuery("select datavencimentodocumento from documentosreceber where empresadocumento = 'FT6'").Rows[0][0]);
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("update clientes set diasuteisvencimento = null, diaespecialvencsemana = null where codigocliente = 7616;" +
+					"delete from diasvencimentoscliente where clientevencimento = (select autoid from clientes where codigocliente = 7616);" +
+					"delete from feriados where descricao = 'FT6'");
+				LimparDocumentos();
+			}
+		}
+
+		[Fact]
+		public void AClientsDueWeekdayMovesTheDueDateForwardToThatWeekday()
+		{
+			Assert.Equal(new DateTime(2026, 3, 16), VencimentoDoCliente("update clientes set diaespecialvencsemana = 1 where codigocliente = 7616"));
+		}
+
 		/// <summary>After a call on the same controller that renegotiated documents, the next contract's new documents are still linked to it.</summary>
 		[Fact]
 		public void NewDocumentsAfterARenegotiationAreLinkedToTheirContract()
