@@ -1302,13 +1302,15 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                         {
                             diasVencCliente.MoveLast();
                             // The client's due days are sorted, so MoveLast gives the largest one.
-                            // A due date later in the month than every listed day is moved into
-                            // the next month before the forward search runs.
+                            // A due date later in the month than every listed day is moved to the
+                            // 1st of the next month, so the forward search gives that month's first
+                            // listed day.
                             if (docs.DataVencimentoDocumento.Day > diasVencCliente.CurrentObject.DiaVencimento)
                             {
                                 // somente joga o vencimento para o próx. mês se ele cair depois do
                                 // último dia de vencimento informado pelo cliente
-                                docs.DataVencimentoDocumento = docs.DataVencimentoDocumento.AddMonths(1);
+                                docs.DataVencimentoDocumento = new DateTime(docs.DataVencimentoDocumento.Year,
+                                                                docs.DataVencimentoDocumento.Month, 1).AddMonths(1);
                             }
 
                             diasVencCliente.MoveFirst();
@@ -1316,8 +1318,8 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                             {
                                 // This moves forward to the first listed day that is strictly
                                 // greater than the current day. A date that already falls on a
-                                // listed day, or after the last one, stays as it is. For example,
-                                // with days 10 and 20 and a due day of 12, the result is the 20th.
+                                // listed day stays as it is. For example, with days 10 and 20 and
+                                // a due day of 12, the result is the 20th.
                                 if (docs.DataVencimentoDocumento.Day < diaItem.DiaVencimento)
                                 {
                                     docs.DataVencimentoDocumento = docs.DataVencimentoDocumento.AddDays(diaItem.DiaVencimento - docs.DataVencimentoDocumento.Day);

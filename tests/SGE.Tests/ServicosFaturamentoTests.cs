@@ -267,6 +267,13 @@ namespace SGE.Tests
 			Assert.Equal(new DateTime(2026, 3, 16), VencimentoDoCliente("update clientes set diaespecialvencsemana = 1 where codigocliente = 7616"));
 		}
 
+		[Fact]
+		public void ADueDayAfterTheClientsLastDueDayGoesToTheFirstOneOfTheNextMonth()
+		{
+			Assert.Equal(new DateTime(2026, 4, 2), VencimentoDoCliente("insert into diasvencimentoscliente (clientevencimento, diavencimento) " +
+				"select c.autoid, v.d from clientes c, (values (2), (8)) v(d) where c.codigocliente = 7616"));
+		}
+
 		/// <summary>After a call on the same controller that renegotiated documents, the next contract's new documents are still linked to it.</summary>
 		[Fact]
 		public void NewDocumentsAfterARenegotiationAreLinkedToTheirContract()
