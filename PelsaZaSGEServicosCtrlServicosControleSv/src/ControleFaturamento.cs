@@ -1229,9 +1229,6 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                         feriados.FilterByMes(docs.DataVencimentoDocumento.Month);
                         feriados.LoadSet();
 
-                        // The business-day adjustment applies only when the due month has at least
-                        // one holiday registered.
-                        if (feriados.HasObjects)
                         {
                             ArrayList dataferiado = new ArrayList(feriados.ObjectsCount);
                             foreach (Feriado fer in feriados)

@@ -274,6 +274,13 @@ namespace SGE.Tests
 				"select c.autoid, v.d from clientes c, (values (2), (8)) v(d) where c.codigocliente = 7616"));
 		}
 
+		/// <summary>The 10th is past March's 5th business day: the due date is April's 5th, with no holiday registered.</summary>
+		[Fact]
+		public void AClientsNthBusinessDayHoldsInAMonthWithoutHolidays()
+		{
+			Assert.Equal(new DateTime(2026, 4, 7), VencimentoDoCliente("update clientes set diasuteisvencimento = 5 where codigocliente = 7616"));
+		}
+
 		/// <summary>After a call on the same controller that renegotiated documents, the next contract's new documents are still linked to it.</summary>
 		[Fact]
 		public void NewDocumentsAfterARenegotiationAreLinkedToTheirContract()
