@@ -1275,14 +1275,14 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                                 while (uteis < docs.ClienteDocumento.DiasUteisVencimento)
                                 {
                                     if (date.DayOfWeek != DayOfWeek.Saturday &&
-                                        date.DayOfWeek != DayOfWeek.Sunday && !dataferiado.Contains((Int16)date.Day))
+                                        date.DayOfWeek != DayOfWeek.Sunday && !this.FeriadoSN(date))
                                         uteis++;
 
                                     date = date.AddDays(1);
                                 }
 
-                                // Holidays loaded earlier belong to the original month. After
-                                // AddMonths(1) the same day numbers are still used as holidays.
+                                // Holidays are matched by each date's own day and month, so after
+                                // AddMonths(1) the holidays of the new month count.
                                 docs.DataVencimentoDocumento = date.AddDays(-1);
                             }
                         }

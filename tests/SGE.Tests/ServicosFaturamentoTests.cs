@@ -281,6 +281,14 @@ namespace SGE.Tests
 			Assert.Equal(new DateTime(2026, 4, 7), VencimentoDoCliente("update clientes set diasuteisvencimento = 5 where codigocliente = 7616"));
 		}
 
+		/// <summary>March's holiday on the 2nd is not one in April: April's 5th business day is still the 7th.</summary>
+		[Fact]
+		public void TheNextMonthsBusinessDaysSkipThatMonthsHolidaysOnly()
+		{
+			Assert.Equal(new DateTime(2026, 4, 7), VencimentoDoCliente("update clientes set diasuteisvencimento = 5 where codigocliente = 7616;" +
+				"insert into feriados (dia, mes, descricao) values (2, 3, 'FT6')"));
+		}
+
 		/// <summary>After a call on the same controller that renegotiated documents, the next contract's new documents are still linked to it.</summary>
 		[Fact]
 		public void NewDocumentsAfterARenegotiationAreLinkedToTheirContract()
