@@ -1568,6 +1568,8 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
 
                 foreach (ValorServico servico in ajusteContratual.ValorNoAjuste)
                 {
+                    // Each service searches the earlier adjustments from the latest one.
+                    ajusteAnterior.MoveFirst();
                     // Buscar Cronogramas de Documento
                     CronogramasDocumentos cdbr = new CronogramasDocumentos(this.brabevexPb);
                     cdbr.FilterByAjusteCronograma(ajusteAnterior.CurrentObject);
@@ -1579,15 +1581,15 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                     while (!cdbr.HasObjects)
                     {
                         ajusteAnterior.MoveNext();
+                        if (ajusteAnterior.IsAfterLast)
+                        {
+                            break;
+                        }
 
                         cdbr.Clear();
                         cdbr.FilterByAjusteCronograma(ajusteAnterior.CurrentObject);
                         cdbr.FilterByServico(servico.Servico);
                         cdbr.LoadSet();
-                        if (ajusteAnterior.IsAfterLast)
-                        {
-                            break;
-                        }
                     }
 
                     foreach (CronogramaDocumento cd in cdbr)

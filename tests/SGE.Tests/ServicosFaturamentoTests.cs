@@ -338,5 +338,56 @@ namespace SGE.Tests
 				LimparDocumentos();
 			}
 		}
+
+		/// <summary>Services 'FT6S1' and 'FT6S2' and the months January to April 2026; then the schedules, contracted rows, service values
+		/// and adjustments that the test's contract made, with those services and months, are removed.</summary>
+		private void PrepararServicosPeriodos()
+		{
+			pb.ExecuteNonQuery("insert into servicospadronizados (codigo, descricao) select v.c, v.c from (values ('FT6S1'), ('FT6S2')) v(c) " +
+				"where not exists (select 1 from servicospadronizados where codigo = v.c);" +
+				"insert into periodos (data) select d from generate_series(timestamp '2026-01-01', '2026-04-01', interval '1 month') d " +
+				"where not exists (select 1 from periodos where data = d)");
+		}
+
+		private void LimparServicosPeriodos(string contrato)
+		{
+			string ajustes = "(select a.autoid from ajustescontratuais a join contratos c on c.autoid = a.contrato where c.observacao = '" + contrato + "')";
+			pb.ExecuteNonQuery("delete from cronogramasdocumentos where ajustecronograma in " + ajustes + "; delete from contratados where ajuste in " + ajustes + ";" +
+				"delete from valoresservico where ajustecontratual in " + ajustes + "; delete from ajustescontratuais where autoid in " + ajustes + " and data > '2026-01-01';" +
+				"delete from periodos where data between '2026-01-01' and '2026-04-01'; delete from servicospadronizados where codigo like 'FT6S_'");
+		}
+
+		/// <summary>Reajusting on an adjustment of February 2026 whose first service has no schedule in an earlier adjustment: the second
+		/// service's document, scheduled in the January adjustment, is still renegotiated.</summary>
+		[Fact]
+		public void ReajustingFindsTheSchedulesOfAServiceAfterOneWithNone()
+		{
+			PrepararRenegociacao();
+			PrepararServicosPeriodos();
+			try
+			{
+				GerarPeloControle(new PelsaZa.SGE.Servicos.CtrlServicos.ControleSv.ControleFaturamento(pb), "FT6A", "FT6U", 1000m, 0);
+				int ajuste = Id("insert into ajustescontratuais (contrato, data, databaseindice) select autoid, '2026-02-01', '2026-02-01' from contratos " +
+					"where observacao = 'FT6A' returning autoid");
+				pb.ExecuteNonQuery("insert into valoresservico (ajustecontratual, servico, valorfinal) select @p0, autoid, 1100 from servicospadronizados " +
+					"where codigo in ('FT6S1', 'FT6S2') order by codigo;" +
+					"insert into cronogramasdocumentos (ajustecronograma, servico, documentoreceber, mesanogeracao) select a.autoid, s.autoid, d.autoid, '2026-03-01' " +
+					"from ajustescontratuais a, servicospadronizados s, documentosreceber d where a.contrato = (select contrato from ajustescontratuais where autoid = @p0) " +
+					"and a.autoid <> @p0 and s.codigo = 'FT6S2' and d.empresadocumento = 'FT6';" +
+					"insert into contratados (ajuste, periodo, servicocontratado, quantidade, valorfinal) select @p0, p.autoid, s.autoid, 1, 1100 " +
+					"from periodos p, servicospadronizados s where p.data = '2026-03-01' and s.codigo = 'FT6S2'", ajuste);
+				var ac = new PelsaZa.SGE.Servicos.CtrlServicos.Entidade.AjusteContratual(pb);
+				ac.Load(ajuste);
+				DataTable ret = new PelsaZa.SGE.Servicos.CtrlServicos.ControleSv.ControleFaturamento(pb).ReajustarDocumentosReceber(ac,
+					Id("select autoid from tiposcdcomplementar where codigo = 'FT6R'"));
+				Assert.Equal(1, ret.Rows.Count);
+				Assert.Contains("renegociado com sucesso", Convert.ToString(ret.Rows[0]["Mensagem"]));
+			}
+			finally
+			{
+				LimparServicosPeriodos("FT6A");
+				LimparDocumentos();
+			}
+		}
 	}
 }
