@@ -941,22 +941,22 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
 
 
         /// <summary>
-        /// Copies posicao periods, each made of three columns ending at a multiple of 4, reading
-        /// the old row from its last period backwards. A posicao of 0 or -1 copies nothing.
+        /// Copies posicao periods, each made of three columns ending at a multiple of 4, from the
+        /// old row's last posicao periods in their order. A posicao of 0 or -1 copies nothing.
         /// </summary>
         private void CopiarPeriodoIgual(DataRowCollection novo, DataRowCollection antigo, int posicao)
         {
             for (int i = 0; i < novo.Count; i++)
             {
                 int aux = 4;
-                int aux2 = antigo[0].ItemArray.Length - 1;
+                int aux2 = antigo[0].ItemArray.Length - 1 - (posicao - 1) * 4;
                 while (aux <= (posicao * 4))
                 {
                     novo[i][aux] = antigo[i][aux2];
                     novo[i][aux - 1] = antigo[i][aux2 - 1];
                     novo[i][aux - 2] = antigo[i][aux2 - 2];
                     aux += 4;
-                    aux2 -= 4;
+                    aux2 += 4;
                 }
             }
         }

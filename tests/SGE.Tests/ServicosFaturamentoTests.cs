@@ -389,5 +389,50 @@ namespace SGE.Tests
 				LimparDocumentos();
 			}
 		}
+
+		/// <summary>A contract 'FT6E' of January to April 2026 whose adjustment has services FT6S1 and FT6S2 with the quantities (a month's
+		/// number) that a select of service codes and period dates picks, adjusted from March; gives the new adjustment's service code, month
+		/// and quantity. Then all of it is removed.</summary>
+		private DataTable AjustarDeMarco(string contratados)
+		{
+			PrepararServicosPeriodos();
+			try
+			{
+				pb.ExecuteNonQuery("insert into configuracoesservicos (padraoestrutura) select 'FT6' where not exists (select 1 from configuracoesservicos);" +
+					"insert into contratos (cliente, datainicio, datatermino, ativo, observacao, filtroempresa) select c.autoid, '2026-01-01', '2026-05-01', true, 'FT6E', " +
+					"e.autoid from clientes c, empresas e where c.codigocliente = 7616 and e.codigo = 'FT6'");
+				int contrato = Id("select autoid from contratos where observacao = 'FT6E'");
+				int antigo = Id("insert into ajustescontratuais (contrato, data, datafinal, databaseindice, percreajusteacumulado) " +
+					"values (" + contrato + ", '2026-01-01', '2026-05-01', '2026-01-01', 0) returning autoid");
+				pb.ExecuteNonQuery("insert into valoresservico (ajustecontratual, servico, valorfinal) select @p0, autoid, 100 from servicospadronizados " +
+					"where codigo like 'FT6S_' order by codigo;" +
+					"insert into contratados (ajuste, periodo, servicocontratado, quantidade, valorfinal) select @p0, p.autoid, s.autoid, extract(month from p.data), " +
+					"100 * extract(month from p.data) from periodos p, servicospadronizados s where (s.codigo, p.data) in (" + contratados + ")", antigo);
+				Brabevex.Collections.BrabevexHashTable lista = new Brabevex.Collections.BrabevexHashTable(1);
+				lista.Add(1, contrato);
+				new PelsaZa.SGE.Servicos.CtrlServicos.ControleSv.ControleFaturamento(pb).AjustarContratos(lista.ToString(), new DateTime(2026, 3, 1), 0.05m, 1);
+				return pb.ExecuteQuery("select s.codigo, extract(month from p.data), c.quantidade from contratados c join periodos p on p.autoid = c.periodo " +
+					"join servicospadronizados s on s.autoid = c.servicocontratado join ajustescontratuais a on a.autoid = c.ajuste " +
+					"where a.contrato = @p0 and a.autoid <> @p1 order by s.codigo, p.data", contrato, antigo);
+			}
+			finally
+			{
+				pb.ExecuteNonQuery("delete from configuracoesservicos where padraoestrutura = 'FT6'");
+				LimparServicosPeriodos("FT6E");
+				pb.ExecuteNonQuery("delete from ajustescontratuais where contrato in (select autoid from contratos where observacao = 'FT6E'); " +
+					"delete from contratos where observacao = 'FT6E'");
+			}
+		}
+
+		/// <summary>With quantities 1 to 4 of FT6S1 from January to April, the adjustment from March takes March's 3 and April's 4 in their
+		/// own months.</summary>
+		[Fact]
+		public void AnAdjustmentCopiesTheOverlappingMonthsInTheirOrder()
+		{
+			DataTable novos = AjustarDeMarco("select 'FT6S1', d from generate_series(timestamp '2026-01-01', '2026-04-01', interval '1 month') d");
+			Assert.Equal(2, novos.Rows.Count);
+			Assert.Equal(3m, Convert.ToDecimal(novos.Rows[0][2]));
+			Assert.Equal(4m, Convert.ToDecimal(novos.Rows[1][2]));
+		}
 	}
 }
