@@ -943,6 +943,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
         /// <summary>
         /// Copies posicao periods, each made of three columns ending at a multiple of 4, from the
         /// old row's last posicao periods in their order. A posicao of 0 or -1 copies nothing.
+        /// The old row is the one of the same service (its id in column 3).
         /// </summary>
         private void CopiarPeriodoIgual(DataRowCollection novo, DataRowCollection antigo, int posicao)
         {
@@ -950,11 +951,15 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
             {
                 int aux = 4;
                 int aux2 = antigo[0].ItemArray.Length - 1 - (posicao - 1) * 4;
+                DataRow velho = null;
                 while (aux <= (posicao * 4))
                 {
-                    novo[i][aux] = antigo[i][aux2];
-                    novo[i][aux - 1] = antigo[i][aux2 - 1];
-                    novo[i][aux - 2] = antigo[i][aux2 - 2];
+                    foreach (DataRow linha in antigo)
+                        if (linha[3].Equals(novo[i][3]))
+                            velho = linha;
+                    novo[i][aux] = velho[aux2];
+                    novo[i][aux - 1] = velho[aux2 - 1];
+                    novo[i][aux - 2] = velho[aux2 - 2];
                     aux += 4;
                     aux2 += 4;
                 }

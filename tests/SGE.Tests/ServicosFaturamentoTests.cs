@@ -434,5 +434,17 @@ namespace SGE.Tests
 			Assert.Equal(3m, Convert.ToDecimal(novos.Rows[0][2]));
 			Assert.Equal(4m, Convert.ToDecimal(novos.Rows[1][2]));
 		}
+
+		/// <summary>FT6S1 has nothing in April, so only FT6S2 (3 in March, 4 in April) goes on to the adjustment from March, with its own
+		/// quantities.</summary>
+		[Fact]
+		public void AnAdjustmentCopiesEachServicesOwnMonths()
+		{
+			DataTable novos = AjustarDeMarco("values ('FT6S1', timestamp '2026-03-01'), ('FT6S2', '2026-03-01'), ('FT6S2', '2026-04-01')");
+			Assert.Equal(2, novos.Rows.Count);
+			Assert.Equal("FT6S2", Convert.ToString(novos.Rows[0][0]));
+			Assert.Equal(3m, Convert.ToDecimal(novos.Rows[0][2]));
+			Assert.Equal(4m, Convert.ToDecimal(novos.Rows[1][2]));
+		}
 	}
 }
