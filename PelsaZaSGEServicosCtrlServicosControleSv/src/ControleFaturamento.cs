@@ -536,9 +536,11 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                     impostos = comp.TotalPagar / comp.DocumentoCompromisso.Total;
                     prelancs.MoveFirst();
                     // The pre-entry is matched to the commitment by equal value. When none
-                    // matches, the cursor ends past the last item.
+                    // matches, the cursor ends past the last item and the commitment adds nothing.
                     while (!prelancs.IsAfterLast && prelancs.CurrentObject.Valor != comp.Valor)
                         prelancs.MoveNext();
+                    if (prelancs.IsAfterLast)
+                        continue;
 
                     PreLancamentoServicoApuracao prelancservico = prelancs.CurrentObject;
 
