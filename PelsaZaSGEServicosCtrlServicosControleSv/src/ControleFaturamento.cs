@@ -583,7 +583,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                                 // With only the fee charged, a budgeted document adds taxes plus
                                 // fee on the first occurrence. Otherwise only the fee is added.
                                 if (this.DocumentoOrcado
-                                    (prelancservico.IdServico))
+                                    (comp.DocumentoCompromisso.AutoID))
                                 {
                                     taxa = total_doc * servico.TaxaServico;
                                     servicos.Add(prelancservico.IdServico, TotalImpostos + taxa );
