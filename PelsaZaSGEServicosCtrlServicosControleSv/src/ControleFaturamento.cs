@@ -954,11 +954,11 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                 int aux = 4;
                 int aux2 = antigo[0].ItemArray.Length - 1 - (posicao - 1) * 4;
                 DataRow velho = null;
+                foreach (DataRow linha in antigo)
+                    if (linha[3].Equals(novo[i][3]))
+                        velho = linha;
                 while (aux <= (posicao * 4))
                 {
-                    foreach (DataRow linha in antigo)
-                        if (linha[3].Equals(novo[i][3]))
-                            velho = linha;
                     novo[i][aux] = velho[aux2];
                     novo[i][aux - 1] = velho[aux2 - 1];
                     novo[i][aux - 2] = velho[aux2 - 2];
