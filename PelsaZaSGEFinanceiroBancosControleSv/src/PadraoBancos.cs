@@ -58,11 +58,12 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
         /// <returns>String formatada com o nome do arquivo</returns>
         protected string GerarNomeArquivoRemessa(string numeroBanco, int sequencial) 
         {
-            // Only the first character of the sequence is used. 7 and 75 both give "7".
+            // Only the last digit of the sequence is used, so the name keeps 8 characters. 7 and 75
+            // give "7" and "5".
             string valorRetornado = numeroBanco.Substring(0, 3) +
                     DateTime.Now.Day.ToString().InsereZeroEsquerda(2) +
                     DateTime.Now.Month.ToString().InsereZeroEsquerda(2) +
-                    sequencial.ToString().Substring(0, 1);
+                    sequencial.ToString().InsereZeroEsquerda(1);
 
             return valorRetornado;
         }
@@ -1497,9 +1498,9 @@ namespace PelsaZa.SGE.Financeiro.Bancos.ControleSv
                 caminhoArquivo = caminho;
             }
 
-            // The file name is the bank number (3), day (2), month (2) and the first digit of the
+            // The file name is the bank number (3), day (2), month (2) and the last digit of the
             // sequence, with a ".trm" extension. Sequence 12 on 5 March for bank 001 gives
-            // "00105031.trm". Sequences that start with the same digit on the same day overwrite
+            // "00105032.trm". Sequences that end with the same digit on the same day overwrite
             // each other's file.
             string path = Path.Combine(caminhoArquivo, nomeArquivoRemessa + ".trm");
 

@@ -103,6 +103,17 @@ namespace SGE.Tests
 		}
 
 		[Fact]
+		public void ActGerarRemessaPagamentoGivesSequences1And12OfOneDayFilesOfTheirOwn()
+		{
+			string primeiro = Convert.ToString(new ActGerarRemessaPagamentoSv(pb).Gerar(bordero.AutoId, 1, pasta).Tables["Resultado"].Rows[0]["Arquivo"]);
+			string segundo = Convert.ToString(new ActGerarRemessaPagamentoSv(pb).Gerar(bordero.AutoId, 12, pasta).Tables["Resultado"].Rows[0]["Arquivo"]);
+
+			Assert.NotEqual(primeiro, segundo);
+			Assert.Equal(8, Path.GetFileNameWithoutExtension(segundo).Length);
+			Assert.Equal(2, Directory.GetFiles(pasta).Length);
+		}
+
+		[Fact]
 		public void ActGerarRemessaPagamentoRefusesADocumentThatIsNoBordereauOrABankWithoutLayout()
 		{
 			Assert.Throws<InvalidOperationException>(() => new ActGerarRemessaPagamentoSv(pb).Gerar(Cheque("11", "L").AutoId, 1, pasta));
