@@ -411,6 +411,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
             {
                 int grupo = 0;
                 int c = 4;
+                totalQuantidade = 0;
                 while (c < _dsDatagrama.Tables[DefinicaoTabelas.TABELA_QUANTIDADE].Columns.Count)
                 {
                     drRelatorio = dsRelDatagramaServicos.NewRow();
@@ -423,8 +424,8 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                     {
                         // A "-" cell is left blank and counts as zero in the total.
                         drRelatorio["Coluna" + l] = !drQuantidade[c].Equals("-") ? drQuantidade[c] : "";
-                        // totalQuantidade is not reset between services, so each total row carries
-                        // the running sum up to that service.
+                        // totalQuantidade starts at zero for each service, so each total row carries
+                        // that service's own sum.
                         totalQuantidade += !drQuantidade[c].Equals("-") ? Convert.ToDecimal(drQuantidade[c]) : 0;
                         c = c + 4;
                         l++;
@@ -454,6 +455,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
             // order and sv walks the total rows.
             foreach (DataRow drValor in _dsDatagrama.Tables[DefinicaoTabelas.TABELA_VALOR].Rows)
             {
+                totalValor = 0;
 
                 for (int y = 4; y < _dsDatagrama.Tables[DefinicaoTabelas.TABELA_VALOR].Columns.Count; y += 4)
                 {
@@ -464,7 +466,7 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                         // Values go to Coluna13 to Coluna24, beside the quantities in Coluna1 to
                         // Coluna12.
                         drRelatorio["Coluna" + (z + 12)] = !drValor[y].Equals("-") ? drValor[y] : "";
-                        // Like the quantity total, totalValor accumulates across services.
+                        // Like the quantity total, totalValor is the service's own sum.
                         totalValor += !drValor[y].Equals("-") ? Convert.ToDecimal(drValor[y]) : 0;
                     }
                     // Takes y back one step, because the outer loop's y += 4 advances it again.

@@ -220,6 +220,34 @@ namespace SGE.Tests
 			Assert.Equal(500m, Convert.ToDecimal(rel.Tables["Total"].Rows[0]["ValorTotal"]));
 		}
 
+		[Fact]
+		public void Cronograma_TotalDeCadaServicoEhOSeuProprio()
+		{
+			Contrato contrato = Novo(new Contrato(pb), c => c.Ativo = true);
+			AjusteContratual ajuste = Novo(new AjusteContratual(pb), a => { a.Contrato = contrato; a.Data = new DateTime(2031, 1, 15); a.DataFinal = new DateTime(2031, 2, 15); });
+			foreach (int mes in new[] { 1, 2 })
+				Novo(new Periodo(pb), p => p.Data = new DateTime(2031, mes, 1));
+			foreach (string codigo in new[] { "SV-CRA", "SV-CRB" })
+				Novo(new ValorServico(pb), v => { v.AjusteContratual = ajuste; v.Servico = Servico(codigo, 100m); v.ValorFinal = 100m; });
+
+			ControleContrato ctrl = new ControleContrato(pb);
+			DataSet grade = ctrl.MontarDatagrama(ajuste.AutoId);
+			for (int s = 0; s < 2; s++)
+			{
+				grade.Tables[DefinicaoTabelas.TABELA_QUANTIDADE].Rows[s][4] = 2;
+				grade.Tables[DefinicaoTabelas.TABELA_VALOR].Rows[s][4] = 200;
+			}
+			ctrl.CarregarCronograma(grade);
+
+			DataTable total = new ControleRelatorio(pb).MontarRelatorioCronograma(ajuste.AutoId).Tables["Total"];
+			Assert.Equal(2, total.Rows.Count);
+			foreach (DataRow linha in total.Rows)
+			{
+				Assert.Equal(2m, Convert.ToDecimal(linha["QuantidadeTotal"]));
+				Assert.Equal(200m, Convert.ToDecimal(linha["ValorTotal"]));
+			}
+		}
+
 		private static T Novo<T>(T obj, Action<T> set) where T : BrabevexPersistentObject
 		{
 			obj.CreateNew();
