@@ -160,14 +160,13 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv
         }
 
         /// <summary>
-        /// For entry invoices type "2" is chosen when the invoice has any tax rows, not from a
-        /// cancel flag as for exit invoices.
+        /// For entry invoices type "2" is chosen when the invoice is cancelled (StatusNota "C").
         /// </summary>
         private string DeterminarTipo(NotaFiscalEntrada nf)
         {
             string tipo;
 
-            if (nf.ImpostoDaNFE.HasObjects)
+            if (nf.StatusNota == "C")
                 tipo = "2";
             else
                 tipo = "1";

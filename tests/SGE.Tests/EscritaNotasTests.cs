@@ -253,6 +253,24 @@ namespace SGE.Tests
 			}
 		}
 
+		/// <summary>GeradorGovernoDigitalISS on the invoice as a service taken with an ISS row withheld: its record is of type 1 (normal), and of
+		/// type 2 once the invoice is cancelled (StatusNota C); the tax row made it 2.</summary>
+		[Fact]
+		public void GovernoDigitalIssWritesAnEntryInvoiceWithTaxRowsAsNormalUntilItIsCancelled()
+		{
+			nota.EnderecoFornecedor = fornecedor.PessoaCredor.EnderecoPessoa;
+			nota.Update();
+			Novo(new ItemNFEServico(pb), i => { i.NFSItem = nota; i.ServicoItem = Novo(new ServicoPadronizado(pb), s => { s.Codigo = "EN9FRT"; s.Descricao = "Frete"; }); });
+			Novo(new ImpostoNFE(pb), i => { i.NFEOrigem = nota; i.ImpostoNota = Novo(new ImpostoNaFonte(pb), f => { f.Codigo = "EN9ISS"; f.Identificacao = "ISS"; }); i.Valor = 25m; });
+			foreach (string status in new[] { "", "C" })
+			{
+				nota.StatusNota = status;
+				nota.Update();
+				string tipo = status == "C" ? "2" : "1";
+				Assert.StartsWith("T0000004321000000000115/03/2031" + tipo, new GeradorGovernoDigitalISS(pb, new DateTime(2031, 3, 1), new DateTime(2031, 3, 31)).Gerar());
+			}
+		}
+
 		[Fact]
 		public void NfsItemScreenRefusesChangesInAProcessedPeriodAndFillsTheMaterialsDescription()
 		{
