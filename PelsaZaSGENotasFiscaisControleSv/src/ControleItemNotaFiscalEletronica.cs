@@ -1109,8 +1109,8 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv
             }
 
             XmlElement cSitTribElement = xmlNFe.CreateElement("cSitTrib");
-            // cSitTrib is always written as "XXX".
-            cSitTribElement.InnerText = "XXX";
+            // cSitTrib is always written as "N" (normal taxation).
+            cSitTribElement.InnerText = "N";
             issqnElement.AppendChild(cSitTribElement);
 
             return issqnElement;

@@ -2202,7 +2202,7 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.NFe
                 MemorizarPossivelErro("Para a geração da nota fiscal eletrônica conjugada é obrigatório que o serviço informado esteja classificado de acordo com LC 116/03.", cListServ.Name, cListServ.InnerText, TipoMensagem.ERRO);
 
             XmlElement cSitTrib = XmlNFe.CreateElement ("cSitTrib");
-            cSitTrib.InnerText = "XXX";
+            cSitTrib.InnerText = "N";
             ISSQN.AppendChild (cSitTrib);
 			
             return ISSQN;

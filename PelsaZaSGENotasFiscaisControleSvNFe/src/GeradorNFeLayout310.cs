@@ -1182,9 +1182,14 @@ namespace PelsaZa.SGE.NotasFiscais.ControleSv.NFe
             }
 
             //Outros Parâmetros de Acordo Com o Leiaute do Danfe       
-            XmlElement nodecSitTrib = XmlNFe.CreateElement("cSitTrib");
-            nodecSitTrib.InnerText = "XXX";
-            nodeISSQN.AppendChild(nodecSitTrib);
+            // The 3.10 and 4.00 layouts have no cSitTrib: the ISS is due (indISS 1) and no tax incentive applies (indIncentivo 2).
+            XmlElement nodeindISS = XmlNFe.CreateElement("indISS");
+            nodeindISS.InnerText = "1";
+            nodeISSQN.AppendChild(nodeindISS);
+
+            XmlElement nodeindIncentivo = XmlNFe.CreateElement("indIncentivo");
+            nodeindIncentivo.InnerText = "2";
+            nodeISSQN.AppendChild(nodeindIncentivo);
 
             return nodeISSQN;
         }
