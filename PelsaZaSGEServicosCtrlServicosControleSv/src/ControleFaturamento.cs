@@ -1236,62 +1236,60 @@ namespace PelsaZa.SGE.Servicos.CtrlServicos.ControleSv
                         feriados.FilterByMes(docs.DataVencimentoDocumento.Month);
                         feriados.LoadSet();
 
+                        ArrayList dataferiado = new ArrayList(feriados.ObjectsCount);
+                        foreach (Feriado fer in feriados)
                         {
-                            ArrayList dataferiado = new ArrayList(feriados.ObjectsCount);
-                            foreach (Feriado fer in feriados)
+                            dataferiado.Add(fer.Dia);
+                        }
+
+                        Int16 soma = 0;
+                        DateTime date = new DateTime(docs.DataVencimentoDocumento.Year, 
+                                                        docs.DataVencimentoDocumento.Month, 1);
+
+                        // Counts the business days from the 1st up to the computed due day. A
+                        // day counts when it is not a Saturday, Sunday or listed holiday.
+                        // Holidays are matched by day number only, using the list loaded for
+                        // the due date's month.
+                        for (Int16 a = 1; a <= docs.DataVencimentoDocumento.Day; a++)
+                        {
+                            if (date.DayOfWeek != DayOfWeek.Saturday &&
+                                date.DayOfWeek != DayOfWeek.Sunday && !dataferiado.Contains(a))
+                                soma++;
+
+                            date = date.AddDays(1);
+                        }
+
+                        // When the client's configured business-day count differs from the
+                        // count reached, the due date is moved to the Nth business day. If the
+                        // count already reached is greater than N, the Nth business day is
+                        // taken from the next month instead.
+                        if (docs.ClienteDocumento.DiasUteisVencimento != soma)
+                        {
+                            if (docs.ClienteDocumento.DiasUteisVencimento < soma)
                             {
-                                dataferiado.Add(fer.Dia);
+                                docs.DataVencimentoDocumento = docs.DataVencimentoDocumento.AddMonths(1);
                             }
 
-                            Int16 soma = 0;
-                            DateTime date = new DateTime(docs.DataVencimentoDocumento.Year, 
-                                                            docs.DataVencimentoDocumento.Month, 1);
+                            date = new DateTime(docs.DataVencimentoDocumento.Year, 
+                                                docs.DataVencimentoDocumento.Month, 1);
 
-                            // Counts the business days from the 1st up to the computed due day. A
-                            // day counts when it is not a Saturday, Sunday or listed holiday.
-                            // Holidays are matched by day number only, using the list loaded for
-                            // the due date's month.
-                            for (Int16 a = 1; a <= docs.DataVencimentoDocumento.Day; a++)
+                            Int16 uteis = 0;
+                            // The loop stops one day past the Nth business day, which is why
+                            // the date is moved back by one afterwards. For example, with N =
+                            // 5 in a month that starts on a Monday and has no holidays, the
+                            // loop ends on the 6th and the due date becomes the 5th.
+                            while (uteis < docs.ClienteDocumento.DiasUteisVencimento)
                             {
                                 if (date.DayOfWeek != DayOfWeek.Saturday &&
-                                    date.DayOfWeek != DayOfWeek.Sunday && !dataferiado.Contains(a))
-                                    soma++;
+                                    date.DayOfWeek != DayOfWeek.Sunday && !this.FeriadoSN(date))
+                                    uteis++;
 
                                 date = date.AddDays(1);
                             }
 
-                            // When the client's configured business-day count differs from the
-                            // count reached, the due date is moved to the Nth business day. If the
-                            // count already reached is greater than N, the Nth business day is
-                            // taken from the next month instead.
-                            if (docs.ClienteDocumento.DiasUteisVencimento != soma)
-                            {
-                                if (docs.ClienteDocumento.DiasUteisVencimento < soma)
-                                {
-                                    docs.DataVencimentoDocumento = docs.DataVencimentoDocumento.AddMonths(1);
-                                }
-
-                                date = new DateTime(docs.DataVencimentoDocumento.Year, 
-                                                    docs.DataVencimentoDocumento.Month, 1);
-
-                                Int16 uteis = 0;
-                                // The loop stops one day past the Nth business day, which is why
-                                // the date is moved back by one afterwards. For example, with N =
-                                // 5 in a month that starts on a Monday and has no holidays, the
-                                // loop ends on the 6th and the due date becomes the 5th.
-                                while (uteis < docs.ClienteDocumento.DiasUteisVencimento)
-                                {
-                                    if (date.DayOfWeek != DayOfWeek.Saturday &&
-                                        date.DayOfWeek != DayOfWeek.Sunday && !this.FeriadoSN(date))
-                                        uteis++;
-
-                                    date = date.AddDays(1);
-                                }
-
-                                // Holidays are matched by each date's own day and month, so after
-                                // AddMonths(1) the holidays of the new month count.
-                                docs.DataVencimentoDocumento = date.AddDays(-1);
-                            }
+                            // Holidays are matched by each date's own day and month, so after
+                            // AddMonths(1) the holidays of the new month count.
+                            docs.DataVencimentoDocumento = date.AddDays(-1);
                         }
                     }
                     else
